@@ -1,0 +1,167 @@
+using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.OpenSsl;
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Xml.Linq;
+using System.IO;
+
+namespace Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib
+{
+   public class ScxmlParser
+   {
+      public string GetWidgetTypeStrByWidgetType(WidgetItemType type)
+      {
+         switch ( type )
+         {
+            case WidgetItemType.wCalendarAdv:
+               return "Calendar Advanced";
+            case WidgetItemType.wCalendarSimple:
+               return "Calendar Simple";
+            case WidgetItemType.wCoreApp:
+               return "Core App";
+            case WidgetItemType.wMapNoType:
+               return "Map Simple";
+            case WidgetItemType.wMappingAdv:
+               return "Map Advanced";
+            case WidgetItemType.wMappingSimple:
+               return "Map Simple";
+            case WidgetItemType.wMessagingAdv:
+               return "Messaging Advanced";
+            case WidgetItemType.wMessagingSimple:
+               return "Messaging Simple";
+            case WidgetItemType.wMyApps:
+               return "My Apps";
+            case WidgetItemType.wMyIncident:
+               return "My Incident";
+            case WidgetItemType.wMyStatus:
+               return "Status";
+            case WidgetItemType.wQuery:
+               return "Query";
+            case WidgetItemType.wRadio:
+               return "Radio";
+            case WidgetItemType.wSearch:
+               return "Search";
+            case WidgetItemType.wStatusMonitor:
+               return "Status Monitor";
+            default:
+               return "unknown";
+         }
+      }
+
+      public int[] GetPanelAndWidgetCounts(XElement state)
+      {
+         int[] retVal = { 0, 0 };
+
+         if ( state.Descendants("screen") != null )
+         {
+            retVal[0] = state.Descendants("screen").Count();
+         }
+
+         if ( state.Descendants("appwidget") != null )
+         {
+            retVal[1] = state.Descendants("appwidget").Count();
+         }
+
+         if ( state.Descendants("mapwidget") != null )
+         {
+            retVal[1] += state.Descendants("mapwidget").Count();
+         }
+
+         return retVal;
+      }
+
+      public string GetPackageNameByWidgetItemTypeAndSize( WidgetItemType itemType, int XSpan, int YSpan )
+      {
+         switch ( itemType )
+         {
+            case WidgetItemType.wMessagingSimple:
+            case WidgetItemType.wMessagingAdv:
+               return "com.ralromex.messaging";
+            case WidgetItemType.wMyStatus:
+            case WidgetItemType.wSearch:
+            case WidgetItemType.wCalendarSimple:
+            case WidgetItemType.wCalendarAdv:
+               return "com.ralromex.mhx";
+            case WidgetItemType.wMyApps:
+               return "com.ralromex.mhx";
+            case WidgetItemType.wQuery:
+            case WidgetItemType.wMyIncident:
+            case WidgetItemType.wStatusMonitor:
+               return "com.pritatro.p1hh";
+            case WidgetItemType.wRadio:
+               return "com.ralromex.radioservices";
+            case WidgetItemType.wCoreApp:
+               return "com.ralromex.mhx";
+            case WidgetItemType.wMappingSimple:
+               return "com.ralromex.mapping";
+            default:
+               return "com.ralromex.mhx";
+         }
+      }
+
+      public string GetClassNameByWidgetItemTypeAndSize( WidgetItemType itemType, int XSpan, int YSpan )
+      {
+         switch ( itemType )
+         {
+            case WidgetItemType.wMessagingSimple:
+               return "com.ralromex.messaging.widget.SimpleMessagingWidgetProvider";
+            case WidgetItemType.wMessagingAdv:
+               return "com.ralromex.messaging.widget.AdvancedMessagingWidgetProvider";
+
+            case WidgetItemType.wSearch:
+               return "com.ralromex.mhx.search.widget.SearchWidgetProvider";
+
+            case WidgetItemType.wMyApps:
+               return "com.ralromex.mhx.myapps.widget.MyAppsWidgetProvider";
+
+            case WidgetItemType.wMyStatus:
+               return "com.ralromex.mhx.mystatuswidget.MyStatusWidget";
+
+            case WidgetItemType.wCalendarAdv:
+               return "com.ralromex.mhx.calendarwidget.CalendarListWidgetProvider";
+            case WidgetItemType.wCalendarSimple:
+               return "com.ralromex.mhx.calendarwidget.simpleWidget.CalendarWidgetProvider";
+
+            case WidgetItemType.wQuery:
+               return "com.pritatro.p1hhwidgets.provider.QueryProvider";
+            case WidgetItemType.wMyIncident:
+               return "com.pritatro.p1hhwidgets.provider.MyIncidentProvider";
+            case WidgetItemType.wStatusMonitor:
+               return "com.pritatro.p1hhwidgets.provider.IncidentMonitorProvider";
+            case WidgetItemType.wRadio:
+               return "com.msi.rrc.RRCTalkGroupDisplayWidgetProvider";
+            case WidgetItemType.wCoreApp:
+               return "com.ralromex.mhx.myapps.widget.CoreAppsWidgetProvider";
+            case WidgetItemType.wMappingSimple:
+               return "com.ralromex.mapping.io.widget.MappingWidgetProvider";
+            default:
+               return String.Empty;
+         }
+      }
+
+      public string GetMapTypeByMapItemType( MapItemType mapItemType )
+      {
+         switch ( mapItemType )
+         {
+            case MapItemType.MyLocation:
+               return @"MyLocation";
+            case MapItemType.MapView:
+               return @"MapView";
+            case MapItemType.IncidentLocation:
+               return @"IncidentLocation";
+            default:
+               return String.Empty;
+         }
+      }
+
+      public void FileSignature(string filePath, string signaturePath, string cerfilePath)
+      {
+         byte[] input = File.ReadAllBytes(filePath);
+         string pkey = File.ReadAllText(@"privkey.pem");
+         byte[] sign = input.Sign(pkey, "PRIVATE_KEY_PASSWORD");
+         File.WriteAllBytes(signaturePath, sign);
+      }
+
+   }
+}

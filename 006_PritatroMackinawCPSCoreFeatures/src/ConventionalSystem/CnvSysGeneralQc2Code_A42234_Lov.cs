@@ -1,0 +1,153 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
+{
+    public static class CnvSysGeneralQc2Code_A42234_Lov
+    {
+        /// <summary>
+        /// None is 0. The other codes mix numeric and letter-digit names in an interleaved order,
+        /// so code order is not name order.
+        /// </summary>
+        public const int None = 0;
+        public const int P_138 = 1;
+        public const int P_108 = 2;
+        public const int P_139 = 3;
+        public const int P_109 = 4;
+        public const int P_140 = 5;
+        public const int P_110 = 6;
+        public const int P_141 = 7;
+        public const int CZ = 8;
+        public const int P_111 = 9;
+        public const int P_142 = 10;
+        public const int CA = 11;
+        public const int P_112 = 12;
+        public const int CB = 13;
+        public const int P_143 = 14;
+        public const int DZ = 15;
+        public const int P_113 = 16;
+        public const int DA = 17;
+        public const int P_144 = 18;
+        public const int P_114 = 19;
+        public const int DB = 20;
+        public const int P_145 = 21;
+        public const int EZ = 22;
+        public const int P_115 = 23;
+        public const int EA = 24;
+        public const int P_146 = 25;
+        public const int EB = 26;
+        public const int P_116 = 27;
+        public const int P_147 = 28;
+        public const int FZ = 29;
+        public const int P_117 = 30;
+        public const int FA = 31;
+        public const int P_148 = 32;
+        public const int FB = 33;
+        public const int P_118 = 34;
+        public const int B7 = 35;
+        public const int P_149 = 36;
+        public const int GZ = 37;
+        public const int C7 = 38;
+        public const int P_119 = 39;
+        public const int GA = 40;
+        public const int A7 = 41;
+        public const int P_150 = 42;
+        public const int GB = 43;
+        public const int B8 = 44;
+        public const int P_120 = 45;
+        public const int C8 = 46;
+        public const int HZ = 47;
+        public const int P_151 = 48;
+        public const int A1 = 49;
+        public const int P_121 = 50;
+        public const int HA = 51;
+        public const int B1 = 52;
+        public const int P_152 = 53;
+        public const int C9 = 54;
+        public const int HB = 55;
+        public const int P_122 = 56;
+        public const int A9 = 57;
+        public const int JZ = 58;
+        public const int P_153 = 59;
+        public const int B0 = 60;
+        public const int C0 = 61;
+        public const int JA = 62;
+        public const int P_123 = 63;
+        public const int A0 = 64;
+        public const int P_154 = 65;
+        public const int JB = 66;
+        public const int B9 = 67;
+        public const int P_124 = 68;
+        public const int C1 = 69;
+        public const int KZ = 70;
+        public const int P_155 = 71;
+        public const int A8 = 72;
+        public const int KA = 73;
+        public const int P_125 = 74;
+        public const int A2 = 75;
+        public const int P_156 = 76;
+        public const int C2 = 77;
+        public const int B2 = 78;
+        public const int P_126 = 79;
+        public const int LZ = 80;
+        public const int A3 = 81;
+        public const int P_157 = 82;
+        public const int C3 = 83;
+        public const int LA = 84;
+        public const int P_127 = 85;
+        public const int A4 = 86;
+        public const int LB = 87;
+        public const int P_158 = 88;
+        public const int C4 = 89;
+        public const int B4 = 90;
+        public const int P_128 = 91;
+        public const int MZ = 92;
+        public const int A5 = 93;
+        public const int P_159 = 94;
+        public const int C5 = 95;
+        public const int MA = 96;
+        public const int B5 = 97;
+        public const int P_129 = 98;
+        public const int A6 = 99;
+        public const int MB = 100;
+        public const int C6 = 101;
+        public const int P_160 = 102;
+        public const int B6 = 103;
+        public const int P_130 = 104;
+        public const int P_161 = 105;
+        public const int P_131 = 106;
+        public const int P_162 = 107;
+        /// <summary>
+        /// From code 108 the names jump to P_189 through P_199, then P_170 through P_179, then
+        /// P_200 through P_209. These follow list position, not numeric name.
+        /// </summary>
+        public const int P_189 = 108;
+        public const int P_190 = 109;
+        public const int P_191 = 110;
+        public const int P_192 = 111;
+        public const int P_193 = 112;
+        public const int P_194 = 113;
+        public const int P_195 = 114;
+        public const int P_196 = 115;
+        public const int P_197 = 116;
+        public const int P_198 = 117;
+        public const int P_199 = 118;
+        public const int P_170 = 119;
+        public const int P_171 = 120;
+        public const int P_172 = 121;
+        public const int P_173 = 122;
+        public const int P_174 = 123;
+        public const int P_175 = 124;
+        public const int P_176 = 125;
+        public const int P_177 = 126;
+        public const int P_178 = 127;
+        public const int P_179 = 128;
+        public const int P_200 = 129;
+        public const int P_201 = 130;
+        public const int P_202 = 131;
+        public const int P_203 = 132;
+        public const int P_204 = 133;
+        public const int P_205 = 134;
+        public const int P_206 = 135;
+        public const int P_207 = 136;
+        public const int P_208 = 137;
+        public const int P_209 = 138;
+    }
+}

@@ -1,0 +1,179 @@
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Windows;
+using System.Diagnostics;
+using System.Windows.Controls;
+using Microsoft.Win32;
+using Pritatro.MackinawCPS.Common;
+using Pritatro.MackinawCPS.AcpUI;
+using Pritatro.MackinawCPS.CoreFeatures;
+using CustomizationToolApplication;
+using Infragistics.Windows.DataPresenter.Events;
+using Infragistics.Windows.DataPresenter;
+using CommonResources;
+
+namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
+{
+    public partial class PageDataWide : AcpUI.AcpPageFeature, System.Windows.Markup.IStyleConnector
+    {
+        #region IStyleConnector Members
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [DebuggerNonUserCode]
+        [GeneratedCode("PresentationBuildTasks", "8.0.8.0")]
+        void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target) {
+            switch (connectionId)
+              {
+              case 2:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 3:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 4:
+                ((AcpUI.AcpTableComboBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 5:
+                ((AcpUI.AcpTablePasswordEyeBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 6:
+                ((AcpUI.AcpTableCheckBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 7:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 8:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 9:
+                ((AcpUI.AcpTableComboBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 10:
+                ((AcpUI.AcpTablePasswordEyeBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 11:
+                ((AcpUI.AcpTableComboBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 12:
+                ((AcpUI.AcpTablePasswordEyeBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 13:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 14:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 15:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 16:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 17:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 18:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 19:
+                ((AcpUI.AcpTableCheckBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 20:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 21:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 22:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 23:
+                ((AcpUI.AcpTableTextBoxSpinner)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 24:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 25:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 26:
+                ((AcpUI.AcpTableCheckBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 27:
+                ((AcpUI.AcpTableViewOnlyCtrl)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 28:
+                ((AcpUI.AcpTableComboBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 29:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              case 30:
+                ((AcpUI.AcpTableTextBox)(target)).GotFocus += new System.Windows.RoutedEventHandler(this.OnFieldNameDoubleClick);
+                break;
+              }
+          }
+        #endregion
+    }
+
+    [Serializable]
+    public class DataWideRecset : Pritatro.MackinawCPS.AcpBusinessLayer.Recordset
+    {
+        #region Constructors
+        public DataWideRecset()
+            : base("Data Wide")
+        {
+            this.SetValues();
+        }
+
+        public DataWideRecset(System.Runtime.Serialization.SerializationInfo info,
+            System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            if (info == null)
+                throw new ArgumentNullException(Pritatro.MackinawCPS.CommonResources.AcgResources.ID_INFO);
+
+            this.SetValues();
+
+        }
+		#endregion
+
+        public override Pritatro.MackinawCPS.AcpBusinessLayer.FeatureNode CreateDefaultRecord()
+        {
+            return new Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide(this);
+        }
+
+        internal void SetValues()
+        {
+            this.Id = 2028;
+            this.SingleInstance = true;
+            this.UIPagePath = "AllFeatures;Component\\Data Configuration\\Data Wide\\DataWide.xaml";
+            this.UIName = AcgResources.ID_DATAWIDE;
+            this.DataTransferOrder = 14;       
+        }
+    }
+
+    public static class LegacyTitles
+    {
+        public static string[] DataWideGeneralBroadbandCheckbackTime_A42862LegacyTitles = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_LTECHECKBACKTIMESEC };
+        public static string[] DataWideLTELTECheckbackTime_A42205LegacyTitles = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_LTECHECKBACKTIMESEC };
+    }
+    public static class LOVs
+    {
+        public static string[] DataWideGeneralPeerIPAddressAssignmentType1_A22376LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DYNAMIC, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_STATIC };
+        public static string[] DataWideGeneralPeerIPAddressAssignmentType2_A22377LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DYNAMIC, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_STATIC };
+        public static string[] DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DYNAMIC, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_STATIC };
+        public static string[] DataWidePOP25OTAPIndications_A8670LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_ALERTONLY, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_ALERTDISPLAY };
+        public static int[] indexDataWidePOP25OTAPIndications_A8670LovStrs = { 1,3 };
+        public static string[] idDataWidePOP25OTAPIndications_A8670LovStrs = { "ID_ALERTONLY", "ID_ALERTDISPLAY" };
+        public static string[] DataWideWiFiNetworkSecurityType_42516LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_NONE, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WEP, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WPAWPA2, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_EAP, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WPA3 };
+        public static int[] indexDataWideWiFiNetworkSecurityType_42516LovStrs = { 0, 1, 2, 3, 4 };
+        public static string[] idDataWideWiFiNetworkSecurityType_42516LovStrs = { "ID_NONE", "ID_WEP", "ID_WPAWPA2", "ID_EAP", "ID_WPA3" };
+        public static string[] DataWideExternalDataModemType_42843LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_PRITATROVML, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSAIRLINK, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSMG90, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_CRADLEPOINT,Pritatro.MackinawCPS.CommonResources.AcgResources.ID_MSI_APPROVED_MODEM };
+        public static string[] ModemConnectionType_43350LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WIRED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WIRELESS, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLE };
+        public static string[] DataWideExternalDataModemSecurityType_43360LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_NONE, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WEP, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WPAWPA2 };
+        public static string[] DataWideExternalDataModemType_43362LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_PRITATROVML, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSAIRLINK, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSMG90, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_CRADLEPOINT, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_MSI_APPROVED_MODEM };
+        public static string[] DataWideWebBrowserEnableFldLovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_LISTONLY };
+    }
+}

@@ -1,0 +1,174 @@
+using AcpBusinessLayer.Plugin;
+using AcpBusinessLayer;
+using AcpCommunicationLib.Messages;
+using AcpCommunicationLib;
+using SeldeTro;
+using CpsCommunicationLib;
+using System;
+using AcpBusinessLayer.UndoRedo;
+using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3;
+using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
+using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
+using SeldeTro.UndoRedo;
+using Pritatro.MackinawCPS.CoreFeatures.SampleAppWide;
+
+namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
+    /// <summary>
+    /// Constraint callbacks for the emergency feature sections; each casts its argument to the
+    /// section type it is registered on, so a wrong registration throws InvalidCastException.
+    /// </summary>
+    public static class EmergencyWideConstraints {
+        /// <summary>
+        /// False only when switch position 1 is a monitoring or muting type (T8 or T11) and
+        /// emergency power-up is also on.
+        /// </summary>
+        internal static bool ConMCHAndIgnitionNotInhibit(IAcpFeatureSection self) {
+            var obj = (General)self;
+            var obj1 = obj.RefRadioWide.Features.SwitchConventionalSwitchesPosition1_A12643;
+            return !(((obj1.Value == (Int32)enumMCHSwitchConfig.T8_EMERGENCY_MONITORING_OR_MUTING) || (obj1.Value == (Int32)enumMCHSwitchConfig.T11_MONITORING_OR_MUTING)) && obj.EmerWideGeneralEmergencyPowerUp_A7942.Value);
+        }
+
+        internal static bool conEmerSilentAlarmIsDisabled(IAcpFeatureSection self) {
+            var obj = (General)self;
+            return !obj.EmerWideGeneralSilentAlarm_A9130.Value;
+        }
+
+        internal static bool conRXIndIsDisabled(IAcpFeatureSection self) {
+            var obj = (General)self;
+            return !obj.EmerWideGeneralEmergencyCallReceive_A7937.Value;
+        }
+
+        /// <summary>
+        /// Suppressing the emergency call is valid only when the unmute option is on; with
+        /// suppression off, any unmute setting is valid.
+        /// </summary>
+        internal static bool ConUnmuteOptionValid(IAcpFeatureSection self) {
+            var obj = (General)self;
+            return obj.EmerWideGeneralUnmuteOption_A9598.Value || !obj.EmerWideGeneralSuppressEmergencyCall_A42142.Value;
+        }
+
+        internal static bool SetEditabilityAlwaysFalse(IAcpFeatureSection self) {
+            return false;
+        }
+
+        internal static bool ConManDownTriggerIsNotDisabled(IAcpFeatureSection self) {
+            var obj = (ManDown)self;
+            return obj.EmerWideManDownTrigger_A40001.Value != (Int32)enumEmerWideManDownTrigger.T0_Disabled;
+        }
+
+        /// <summary>
+        /// Reads the parent EmergencyWide, so it can serve sections other than ManDown, such as
+        /// EmergencyToneTrigger; true only when man-down is enabled and configured per emergency
+        /// profile.
+        /// </summary>
+        internal static bool ConPerEmerProfIsSelected(IAcpFeatureSection self) {
+            var obj = (EmergencyWide)self.Parent;
+            return (obj.ManDown.EmerWideManDownTrigger_A40001.Value != (Int32) enumEmerWideManDownTrigger.T0_Disabled && obj.ManDown.ManDownConfigurabilityGranularityLevel_42057.Value == (Int32) enumManDownConfigPreEmerProf.T1_PerEmergencyProfile);
+        }
+
+        /// <summary>
+        /// Queues the change on the caller's task, so the tone-trigger flag follows the granularity
+        /// level inside the same undoable operation.
+        /// </summary>
+        internal static void conSetTriggedByManDownValue(IAcpFeatureSection self, ContainerTask task) {
+            var local0 = (ManDown)self;
+            var local1 = ((EmergencyWide)self.Parent).EmergencyToneTrigger.TriggedByManDown_42135;
+            if (local0.ManDownConfigurabilityGranularityLevel_42057.Value == (Int32)enumManDownConfigPreEmerProf.T1_PerEmergencyProfile) {
+                task.AddTask(new ModifyDataTask<Boolean>(local1, true));
+            } else {
+                task.AddTask(new ModifyDataTask<Boolean>(local1, false));
+            }
+        }
+        internal static bool ConSilientAlarmEnabled(IAcpFeatureSection self) {
+            return ((General)self).EmerWideGeneralSilentAlarm_A9130.Value;
+        }
+        /// <summary>
+        /// The labtool bit short-circuits to valid; without it, suppressing the emergency call
+        /// needs silent alarm on, the audible beacon disabled and the fireground dekey sidetone
+        /// off.
+        /// </summary>
+        internal static bool ConDisableEmergencyCallIndicationsValid(IAcpFeatureSection self) {
+            var localObj = (General)self;
+            // The null checks here cover only the labtool path; the fallback below dereferences
+            // localObj and RefRadioWide without them.
+            if (localObj != null && (localObj.RefRadioWide?.Labtool?.RadWideLabtoolSilentEmergencyPerProfilePCIBit.Value ?? false)) {
+                return true;
+            }
+            else
+            {
+                return (!localObj.EmerWideGeneralSuppressEmergencyCall_A42142.Value) ||
+            ((localObj.EmerWideGeneralSilentAlarm_A9130.Value)
+            && (localObj.RefRadioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.Value == (Int32)enumRadWideTPSAudibleEmergencyBeaconsec.T0_Disable)
+            && (!localObj.RefRadioWide.TPS.RadWideTPSFiregroundEmergencyCallDekeySidetone_A7936.Value)
+            );
+            }
+        }
+        internal static bool DisableEmergencyCallIndicationsApplicable(IAcpFeatureSection self) {
+            return ((General)self).EmerWideGeneralSilentAlarm_A9130.Value;
+        }
+        internal static bool ConDualRadioSystemIsNOTSecondaryApp(IAcpFeatureSection self) {
+
+            return !(((General)self).RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value == (Int32)enumRadWideDualRadioSelection.T2_SECONDARY_APPLICATION);
+        }
+
+        /// <summary>
+        /// Recalculates validity of the control head and keypad mic recsets as a side effect before
+        /// answering, so their constraints see the current impact-detection level.
+        /// </summary>
+        internal static bool ConConfigLevelIsNotDisabled(IAcpFeatureSection self) {
+            var localObj = (EmergencyWideImpactDetection)self;
+            ControlHeadO3Recset RecSet1 = (ControlHeadO3Recset)FeatureManager.GetFeature((Int32)enumFeatNum.ControlHeadO3_FeatNum);// Control Head 
+            KeypadMicAndAccessoriesRecset RecSet2 = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((Int32)enumFeatNum.KeypadMicAndAccessories_FeatNum);// KeypadMicAndAccessoriesRecset
+            RecSet1.CalculateValidity();
+            RecSet2.CalculateValidity();
+            return (localObj.EmerWideImpactDetectionConfigLevel_A43384.Value != (Int32) enumEmerWideImpactDetectionConfigLevel.T0_Disabled);
+        }
+
+        internal static bool conImpDetectApplicable(IAcpFeatureSection self) {
+            return ((EmergencyWideImpactDetection)self).EmerWideImpactDetectionConfigLevel_A43384.Value == (Int32)enumEmerWideImpactDetectionConfigLevel.PerEmergencyProfile;
+        }
+
+        /// <summary>
+        /// Same pattern as the man-down version: the tone-trigger flag is true only for the
+        /// per-emergency-profile level and false for Disabled or radio-wide.
+        /// </summary>
+        internal static void conSetTriggedByImpDetectValue(IAcpFeatureSection self, ContainerTask task) {
+            var localObj = (EmergencyWideImpactDetection)self;
+            var localField2 = localObj.EmerWideImpDectToneTrigger_A43386;
+            if (localObj.EmerWideImpactDetectionConfigLevel_A43384.Value == (Int32)enumEmerWideImpactDetectionConfigLevel.PerEmergencyProfile) {
+                task.AddTask(new ModifyDataTask<Boolean>(localField2, true));
+            } else {
+                task.AddTask(new ModifyDataTask<Boolean>(localField2, false));
+            }
+        }
+
+        /// <summary>
+        /// Allowed only for indicator types that include a display, Displayonly or AlertDisplay.
+        /// </summary>
+        internal static bool ConEmerConfEmerWideDistingEmerTypeAllow(IAcpFeatureSection self) {
+            var localobj = (General)self;
+            return (localobj.EmerWideGeneralEmergencyAlarmRxIndicatorType_A7933.Value == (Int32) enumEmerWideGeneralEmergencyAlarmRxIndicatorType.Displayonly) 
+                || (localobj.EmerWideGeneralEmergencyAlarmRxIndicatorType_A7933.Value == (Int32) enumEmerWideGeneralEmergencyAlarmRxIndicatorType.AlertDisplay);
+        }
+
+        internal static bool ConEmerWideKeepAliveValid(IAcpFeatureSection self)
+        {
+            var local0Obj = (General)self;
+
+            var setting = (RadioErgonomicsWide.RadioErgonomicsWide)FeatureManager.GetFeature((Int32)enumFeatNum.RadioErgonomicsWide_FeatNum)[0];
+            // When the long-keypress field does not exist on this radio, keep-alive is not
+            // restricted.
+            if (setting.Advanced.RadErgoWideAdvancedLongKeypressDurationforEmergencyms_A8451 == null)
+            {
+                return true;
+            }
+            // Keep-alive is invalid only when the long-keypress duration for emergency is disabled
+            // while keep-alive is on.
+            if (setting.Advanced.RadErgoWideAdvancedLongKeypressDurationforEmergencyms_A8451Value == (Int32)enumRadErgoWideAdvancedLongKeypressDurationforEmergencyms.T0_Disabled && local0Obj.EmerWideGeneralKeepAlive_A8360Value)
+            {
+                return false;
+            }
+            return true;
+        }
+    }
+}

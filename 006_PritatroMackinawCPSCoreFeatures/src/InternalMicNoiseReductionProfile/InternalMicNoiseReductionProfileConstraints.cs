@@ -1,0 +1,141 @@
+using AcpBusinessLayer;
+using SeldeTro;
+using System;
+
+
+namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
+{
+    /// <summary>
+    /// Validation rules for the noise-reduction profile's hex fields; each returns false when the
+    /// value is null or fails its length or range check.
+    /// </summary>
+    public static class InternalMicNoiseReductionProfileConstraints
+    {
+        internal static bool ConIntMicMaxVectorsLengthNoLessThan128(IAcpFeatureSection self)
+        {
+            // The section must be a General; any other type makes the cast null and the access
+            // throws.
+            AcpField<string> temp = (self as General).RadErgoCfgGeneralMAXSVECTOR_A21565;
+
+            if (temp.Value == null)
+            {
+                return false;
+            }
+
+            // Only a lower bound; longer strings pass.
+            return (temp.Value.Length >= 128);
+        }
+
+        internal static bool ConIntMicDincOutputEqVectorLengthEqualsTo124(IAcpFeatureSection self)
+        {
+            AcpField<string> temp = (self as General).IntMicNsRdGenDINCOUTPUTEQVECTOR_A37718;
+
+            if (temp.Value == null)
+            {
+                return false;
+            }
+
+            return (temp.Value.Length == 124);
+        }
+
+        internal static bool ConIntMicDincEPVectorLengthEqualsTo64(IAcpFeatureSection self)
+        {
+            AcpField<string> temp = (self as General).IntMicNsRdGenDINCEPVECTOR_A37719;
+
+            if (temp.Value == null)
+            {
+                return false;
+            }
+
+            return (temp.Value.Length == 64);
+        }
+
+        internal static bool ConRADAUTONSBDSDBQ8LengthEqualsTo8(IAcpFeatureSection self)
+        {
+            AcpField<string> temp = (self as General).IntMicNsRdGenRADIOAUTONOISEBOUNDSDBQ8_42676;
+
+            if (temp.Value == null)
+            {
+                return false;
+            }
+
+            // Two 4-hex-digit 16-bit values, e.g. "A600FF00" gives -23040 and -256, which passes.
+            if (temp.Value.Length == 8)
+            {
+                string lower = temp.Value.Substring(0, 4);
+                string upper = temp.Value.Substring(4, 4);
+                // Convert.ToInt16 with base 16 reads "8000" to "FFFF" as negative and throws
+                // FormatException on non-hex digits, so bad text throws rather than returning
+                // false.
+                short lowerbound = Convert.ToInt16(lower, 16);
+                short upperbound = Convert.ToInt16(upper, 16);
+
+                // Both bounds lie in -23040..0 and the lower must not exceed the upper.
+                if (lowerbound >= -23040 && lowerbound <= 0 && upperbound >= -23040 && upperbound <= 0 && lowerbound <= upperbound)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        internal static bool ConRADAUTOMINGAINVCTLengthEqualsTo8(IAcpFeatureSection self)
+        {
+            AcpField<string> temp = (self as General).IntMicNsRdGenRADIOAUTOMINGAINVECTOR_42677;
+
+            if (temp.Value == null)
+            {
+                return false;
+            }
+
+            if (temp.Value.Length == 8)
+            {
+                // Split into two 16-bit values; the checks below require the first to be at least
+                // the second.
+                string lower = temp.Value.Substring(0, 4);
+                string upper = temp.Value.Substring(4, 4);
+                short lowerbound = Convert.ToInt16(lower, 16);
+                short upperbound = Convert.ToInt16(upper, 16);
+
+                // Any non-negative short is at most 32767, so the upper checks always hold; e.g.
+                // "7FFF0100" passes.
+                if (lowerbound >= 0 && lowerbound <= 32767 && upperbound >= 0 && upperbound <= 32767 && lowerbound >= upperbound)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        internal static bool ConRADAUTORELAXTIONBDSEqualsTo4(IAcpFeatureSection self)
+        {
+            AcpField<string> temp = (self as General).IntMicNsRdGenRADIOAUTORELAXTIONBOUNDS_42678;
+
+            if (temp.Value == null)
+            {
+                return false;
+            }
+
+            // Two 2-hex-digit bytes, e.g. "020A" gives 2 and 10.
+            if (temp.Value.Length == 4)
+            {
+                string lower = temp.Value.Substring(0, 2);
+                string upper = temp.Value.Substring(2, 2);
+                short lowerbound = Convert.ToInt16(lower, 16);
+                short upperbound = Convert.ToInt16(upper, 16);
+
+                // Each operand appears twice, so only lowerbound >= 0 and upperbound <= 10 are
+                // tested, plus lower <= upper; the upper bound is never checked against 0 and the
+                // lower never against 10 directly.
+                if (lowerbound >= 0 && upperbound <= 10 && lowerbound >= 0 && upperbound <= 10 && lowerbound <= upperbound)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+    }
+}

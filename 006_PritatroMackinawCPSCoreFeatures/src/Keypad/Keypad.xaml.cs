@@ -1,0 +1,389 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
+{
+    using System;
+    using System.Windows;
+    using System.Windows.Data;
+    using System.Windows.Controls;
+
+    using AcpBusinessLayer;
+    using SeldeTro;    
+    using AcpUI;
+    using AcpUI.Common;
+    using AcpUILib;
+
+    /// <summary>
+    /// Contains Keypad PageKeypad, the primary function UI feature object for Keypad. 
+    /// </summary>
+    public partial class PageKeypad : AcpPageFeature
+    {
+        /// <summary>
+        /// Guards OnLoaded and OnUnloaded so the base load work, and the filling of Expanders, runs
+        /// once per load/unload cycle; without it the expanders would be added again on every load.
+        /// </summary>
+        private bool isLoaded = false;
+
+        #region Initialization
+
+        /// <summary>
+        /// Initializes a new instance of the PageKeypad class. Establishes UI forward and reverse bindings.
+        /// Binds local class bindings to UIDAL CodeObject Class Bindings.
+        /// </summary>
+        public PageKeypad()
+        {
+            try
+            {
+                this.InitializeComponent();
+
+                // Establish reverse and forward links between UI features and objects  
+                Utility.SetDirection(this);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Called when the page is loaded.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">A <see cref="RoutedEventArgs"/> that contains the event data.</param>
+        public override void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            // Page is reloaded and to be re-initialized if isLoaded is false
+            // Set isLoaded to false to force page to reload, but do not reset DataContext                 
+            if (!isLoaded)
+            {
+                object o = this.RecNavToolbarExpanderKeypadKeypadButton.MyRecordsetDataSource;
+
+                if ((o != null))
+                {
+                    // The returned view is never used here; only the assignment below takes
+                    // effect.
+                    CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(o);
+                    // The toolbar is handed the table presenter only when its record set source is
+                    // present; with a null source it keeps whatever presenter it had.
+                    RecNavToolbarExpanderKeypadKeypadButton.MyDataPresenter = this.ExpanderKeypadKeypadButton;
+                }
+
+                //Add all the expanders to the collection
+                AcpExpander myAcpExpander = null;
+                
+                // Only children of MyStackPanel that are AcpExpander instances are collected; the
+                // two expanders declared in the markup are gathered here in their declared order.
+                foreach (object myUIElement in MyStackPanel.Children)
+                {
+                    myAcpExpander = myUIElement as AcpExpander;
+                    if (myAcpExpander != null)
+                    {
+                        this.Expanders.Add(myAcpExpander);
+                    }
+                }
+
+                // Force reload
+                base.OnLoaded(sender, e);
+                // Set after base.OnLoaded so a repeated Loaded event before an unload skips the
+                // setup above.
+                isLoaded = true;
+            }
+            // Focus goes to the first child of the stack panel on every load, including reloads
+            // where isLoaded was already true, so the panel must always hold at least one child.
+            MyStackPanel.Children[0].Focus();
+        }
+
+        /// <summary>
+        /// Called when PageKeypad is unloaded.
+        /// Clears the DataContext property, setting it local reference to null. Clears Infragistics knowledge of the objects data.
+        /// Set isLoaded to false so page is always initialized when loaded again.
+        /// Remove all the expander refrences
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">A <see cref="RoutedEventArgs"/> that contains the event data.</param>
+        public override void OnUnloaded(object sender, RoutedEventArgs e)
+        {
+            //  Perform additional cleanup needed if user switches mode while page is in table view
+            this.RecNavToolbarExpanderKeypadKeypadButton.DataContext = null;
+            // The toolbar's context and presenter are cleared on every unload, even when isLoaded
+            // is already false.
+            this.RecNavToolbarExpanderKeypadKeypadButton.MyDataPresenter = null;
+           
+            // Reset only isLoaded, but do not set DataContext null
+            if (this.isLoaded)
+            {
+                // Force reload
+                base.OnUnloaded(sender, e);
+
+                // Mark to reload on next OnLoaded()
+                this.isLoaded = false;
+            }
+        }
+
+        /// <summary>
+        /// Load the data context for this item
+        /// </summary>
+        public override void SetDataContext()
+        {
+            // Multiple mode reads feature 4109 from the default document; every other mode,
+            // comparator included, reads it through FeatureManager.
+            if (AppInfoManager.AppMode == ApplicationMode.Multiple)
+            {
+                this.DataContext = AppInfoManager.DefaultDocument.GetFeature(4109);
+            }
+            else
+            {
+                this.DataContext = FeatureManager.GetFeature(4109);
+            }
+
+            //Update Secondary Record Set
+            if (AppInfoManager.AppMode == ApplicationMode.Comparator)
+            {
+                // In comparator mode the second configuration is read from the comparator document
+                // under the same feature key 4109 as the primary one.
+                object o = AppInfoManager.ComparatorDocument.GetFeature(4109);
+
+                // Each part of the chain is null-checked before the next index, so a comparator
+                // document without this feature, without a first record or without an embedded
+                // record set at key 10710 leaves the secondary source as it was and skips the
+                // sync.
+                if (o != null && (((IAcpRecordset)o))[0] != null && (((IAcpRecordset)o))[0][10710] != null && (((IAcpRecordset)o))[0][10710].EmbeddedRecset != null)
+                {
+                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderKeypadKeypadButton).MySecondaryRecordsetDataSource = ((IAcpRecordset)o)[0][10710].EmbeddedRecset;
+                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderKeypadKeypadButton).SyncDataSources();
+                }
+            }
+            else
+            {
+                ((IAcpRecNavToolbar)this.RecNavToolbarExpanderKeypadKeypadButton).MySecondaryRecordsetDataSource = null;
+            }
+        }
+
+        #endregion
+
+        #region Private Methods
+
+        /// <summary>
+        /// Toggles the toolbar between table view and single-record view. Only the toolbar with
+        /// this exact name is handled, so renaming it in the markup stops the toggle.
+        /// </summary>
+        private void OnModeClick(object sender, RoutedEventArgs e)
+        {
+            if (sender is AcpRecNavToolbar && ((AcpRecNavToolbar)sender).Name == "RecNavToolbarExpanderKeypadKeypadButton")
+            {
+                if (((AcpRecNavToolbar)sender).TableMode) //Indicates regular table view
+                {
+                    ((AcpRecNavToolbar)sender).TableMode = false;
+                    object datasource = RecNavToolbarExpanderKeypadKeypadButton.MyRecordsetDataSource;
+                    if (datasource != null)
+                    {
+                        CollectionView myview = (CollectionView)CollectionViewSource.GetDefaultView(datasource);
+                        // The cast throws if the current item is not a KeypadButtonInner; a null
+                        // current item passes through the cast.
+                        KeypadButtonInner curr = (KeypadButtonInner)myview.CurrentItem;
+                        // Moving to the current item again, then syncing, makes the single-record
+                        // view show the row that was current in the table.
+                        myview.MoveCurrentTo(curr);
+                        ((AcpRecNavToolbar)sender).SyncDataSources();
+                    }
+                }
+                else
+                {
+                    ((AcpRecNavToolbar)sender).TableMode = true;
+                }
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// One keypad button record, holding a single section reached through key 10709.
+    /// </summary>
+    [Serializable]
+    public class KeypadButtonInner : FeatureNode
+    {
+        /// <summary>
+        /// Public accessor of a collection of contained data items
+        /// </summary>
+        public KeypadButtonInnerSection KeypadButtonInnerSection { get { return ((KeypadButtonInnerSection)this[10709]); } }
+
+        #region Constructors/DeSerialization
+        /// <summary>
+        /// This function is the constructor for this class.
+        /// </summary> 
+        public KeypadButtonInner(Recordset parent)
+            : base(parent)
+        {
+            this.FeatureName = "Keypad Button";
+            this.UIName = CommonResources.AcgResources.ID_KEYPADBUTTON;
+            KeypadButtonInnerSection keypadButtonInnerSection = new KeypadButtonInnerSection(this);
+            this.AddFeatureSection(keypadButtonInnerSection);
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the KeypadButtonInner class that is serializable.
+        /// </summary>
+        /// <param name="info">The SerializationInfo to populate with data. </param>
+        /// <param name="context">The destination (see StreamingContext) for this serialization.</param>
+        protected KeypadButtonInner(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            // The UI name and section are not recreated here; they are expected to come back
+            // through the base deserialization.
+            this.FeatureName = "Keypad Button";
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// Record set of keypad buttons. The limits are static, so changing them affects every
+    /// instance, while _DynMax is per instance.
+    /// </summary>
+    [Serializable]
+    public class KeypadButtonInnerRecset : Recordset
+    {
+        #region Data members
+        /// <summary>
+        /// -1 means no override: Max then returns _Max. For example, setting Max to 12 makes Max
+        /// return 12, and SetValues puts it back to -1 so it returns 5000 again.
+        /// </summary>
+        public int _DynMax = -1;
+        public static int _MaxPool = Int32.MaxValue;
+        public static int _Max = 5000;
+        public static int _Min = 1;
+        /// <summary>
+        /// Static, so setting DefaultRecordCount on one record set changes it for all of them.
+        /// </summary>
+        public static int _DefaultRecordCount = 0;
+
+        #endregion
+
+        #region Constructors/Initialization/DeSerialization
+
+        /// <summary>
+        /// This function is the constructor for this class.
+        /// </summary> 
+        public KeypadButtonInnerRecset()
+            : base(CommonResources.AcgResources.ID_KEYPADBUTTON)
+        {
+            // Both constructors end in SetValues so a new and a deserialized record set start from
+            // the same settings.
+            SetValues();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the KeypadButtonInnerRecset class that is serializable.
+        /// </summary>
+        /// <param name="info">The SerializationInfo to populate with data. </param>
+        /// <param name="context">The destination (see StreamingContext) for this serialization.</param>
+        public KeypadButtonInnerRecset(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            // This check runs only after the base constructor has already been given info.
+            if (info == null)
+            {
+                throw new System.ArgumentNullException(CommonResources.AcgResources.ID_INFO);
+            }
+            SetValues();
+        }
+        #endregion
+
+        #region Public Properties
+        /// <summary>
+        /// Gets the maximum size the <see cref="Recordset"/> data can grow to.
+        /// </summary>
+        public override int MaxPool
+        {
+            get
+            {
+                return _MaxPool;
+            }
+        }
+
+        /// <summary>
+        /// Gets the maximum number of records that are allowed to be in the <see cref="Recordset"/>.
+        /// </summary>
+        public override int Max
+        {
+            get
+            {
+                if (_DynMax == -1)
+                {
+                    return _Max;
+                }
+                return _DynMax;
+            }
+
+            set
+            {
+                _DynMax = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets the minimum number of records that are allowed to be in the <see cref="Recordset"/>.
+        /// </summary>
+        public override int Min
+        {
+            get
+            {
+                return _Min;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the default number of records that are allowed to be in the <see cref="Recordset"/>.
+        /// </summary>
+        public override int DefaultRecordCount
+        {
+            get
+            {
+                return _DefaultRecordCount;
+            }
+
+            set
+            {
+                _DefaultRecordCount = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets a value indicating whether the <see cref="Recordset"/> has any items that have been modified.
+        /// </summary>
+        public bool HasDiffs
+        {
+            get { return this._HasDiffs; }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Creates a default record meeting the criteria specified by the given <see cref="Recordset"/>.
+        /// </summary>
+        /// <returns>A newly created <see cref="FeatureNode"/>.</returns>
+        public override FeatureNode CreateDefaultRecord()
+        {
+            return new KeypadButtonInner(this);
+        }
+        #endregion //Public Methods
+
+        #region Private Methods
+
+        internal void SetValues()
+        {
+            _DynMax = -1;
+            // More than one record is allowed in this set.
+            this.SingleInstance = false;
+            this.UIName = CommonResources.AcgResources.ID_KEYPADBUTTON;
+            // Position of this record set in the data transfer sequence; other record sets use
+            // their own values.
+            this.DataTransferOrder = 56;
+        }
+        #endregion //Private Methods        
+
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using AcpBusinessLayer;
+
+namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
+{
+	[Serializable]
+	public class RadioWideRecset : Recordset
+	{
+		public RadioWideRecset()
+			: base("Radio Wide")
+		{
+			SetValues();
+		}
+
+		public RadioWideRecset(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+			// Guards the deserialization path so SetValues is not reached with missing data.
+			if (info == null)
+			{
+				throw new ArgumentNullException(CommonResources.AcgResources.ID_INFO);
+			}
+			SetValues();
+		}
+
+		#region Overrides
+		public override FeatureNode CreateDefaultRecord()
+		{
+			RadioWide radWide = new RadioWide(this);
+			return radWide;
+		}
+
+		#endregion
+		#region Private Methods
+		internal void SetValues()
+		{
+			// Id 2045 identifies this feature within the document; only one instance exists
+			// because SingleInstance is true.
+			this.Id = 2045;
+			this.SingleInstance = true;
+			this.UIPagePath = "AllFeatures;Component\\Radio Wide\\RadioWide.xaml";
+			this.UIName = CommonResources.AcgResources.ID_RADIOWIDE;
+			DataTransferOrder = 8;
+		}
+#endregion
+		#region Properties
+		#endregion
+    }
+}

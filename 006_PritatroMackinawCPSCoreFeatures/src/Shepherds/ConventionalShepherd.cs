@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using AcpBusinessLayer;
+using SeldeTro;
+using CommonResources;
+
+
+namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
+{
+    /// <summary>
+    /// Section with no fields of its own; it holds the embedded recordset of conventional shepherd
+    /// list entries.
+    /// </summary>
+    [Serializable()]
+    public class ConventionalShepherd : FeatureSection
+    {
+        private ConventionalShepherdListInnerRecset innerRecset;
+        #region .NET constructor
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <remarks>
+        /// Methodology:
+        /// 1. Instantiate this feature and add a reference to a "m_Feature_Name_Rec"
+        /// 2. Create a reference to each field that will exist in the section.
+        /// 3. Add constraints
+        /// 4. Set dependency rules.
+        /// 
+        /// Requirements for this constructor:
+        /// 1. It will need the feature node that is the immediate ancestor of this feature section.
+        /// 
+        /// Calls:
+        /// 1. Establish references to all of the fields that are part of this section.
+        /// 2. Set the constraints
+        /// 3. set the dependency rules between individual fields in the section or features
+        /// outside the section
+        /// </remarks>
+        /// <param name="parent"></param>
+        public ConventionalShepherd(FeatureNode parent)
+            : base(parent)
+        {
+            //1.
+            innerRecset = new ConventionalShepherdListInnerRecset();
+            // The recordset is linked to this section before Init runs.
+            EmbeddedRecset = innerRecset;
+            innerRecset.ParentSection = this;
+            Init();
+        }
+        #endregion
+
+        #region Serialize and Deserialize
+        /// <summary>
+        /// Constructor for deserialization (implements ISerializable).
+        /// </summary>
+        protected ConventionalShepherd(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+        #endregion
+
+        /// <summary>
+        /// Do not Call directly as  it does not initialize its Embedded Recordsets and Fields. More Related to performance(speed) issues.
+        /// Call Init(List<string> producerFields) Instead.
+        /// </summary>
+        public override void Init()
+        {
+            // Sets identity only; it builds no fields or recordsets.
+            FeatureSectionName = "Conventional Shepherd";
+            Id = 10035;
+            UIName = AcgResources.ID_CONVENTIONALSHEPHERD;
+            DataTransferOrder = 2;
+        }
+        /// <summary>
+        /// Initializes The Feature Section, It's fields and it's embedded Recordsets.
+        /// </summary>
+        /// <param name="producerFields">List of Producer Field Names</param>
+        public override void Init(List<string> producerFields)
+        {
+            // Matches Init(), because there are no producer fields to filter.
+            FeatureSectionName = "Conventional Shepherd";
+            Id =  10035;
+            UIName =  AcgResources.ID_CONVENTIONALSHEPHERD;
+            DataTransferOrder = 2;
+        }
+
+        public override void PopulateReferences()
+        {
+        }
+
+        public override void DropReferences()
+        {
+        }
+
+        public override void SetConstraints()
+        {
+        }
+
+        public override void SetupDependencies()
+        {
+        }
+        public bool HasDiffs { get { return _HasDiffs; } }
+
+        /// <summary>
+        /// Null unless the section sits in a recordset that belongs to a document.
+        /// </summary>
+        private IAcpRecordset GetFeature(int id)
+        {
+            IAcpRecordset recordset = null;
+
+            // Make sure that the feature we're calling is a dictionary feature.
+            // non-dictionary features are not available through the parentRecset.
+            if ((ParentRecset != null) &&
+                (ParentRecset.ContainerDoc != null))
+            {
+                recordset = ParentRecset.ContainerDoc.GetFeature(id);
+            }
+
+            return recordset;
+        }
+    }
+}

@@ -1,0 +1,566 @@
+using SeldeTro;
+using Pritatro.MackinawCPS.CoreFeatures.Buttons;
+using Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic;
+
+namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
+{
+    /// <summary>
+    /// Constraint functions for SmartKeyFob Features Setting
+    /// </summary>
+    public static class SmartKeyFobConstraints
+    {
+
+        #region Constraints Functions
+        /// <summary>
+        /// Constraint function for SmartKeyFobButtonTableInnerSection:RadErgoCfgFobConventionalFeature_A41574
+        /// </summary>
+        /// <param name="self"></param>
+        /// <param name="index"></param>
+        public static bool ConConventionalFobFeaturesValid(IAcpFeatureSection self, int index)
+        {
+            SmartKeyFobButtonTableInnerSection chi = self as SmartKeyFobButtonTableInnerSection;
+            AcpBusinessLayer.AcpListField position1Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734;
+            AcpBusinessLayer.AcpListField position2Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735;
+            AcpBusinessLayer.AcpListField position3Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
+            AcpBusinessLayer.AcpListField position4Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
+            AcpBusinessLayer.AcpListField position5Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531;
+
+            AcpBusinessLayer.AcpListField position1Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466;
+            AcpBusinessLayer.AcpListField position2Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
+            AcpBusinessLayer.AcpListField position3Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468;
+            AcpBusinessLayer.AcpListField position4Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
+            AcpBusinessLayer.AcpListField position5Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
+
+            PortableButtonInnerRecset portableConvEmergencyOnButton = SeldeTro.FeatureManager.GetFeature(2042)[0][10091].EmbeddedRecset as PortableButtonInnerRecset;
+            RSMButtonInnerRecset rsmConvEmergencyOnButtonChannel = SeldeTro.FeatureManager.GetFeature(2036)[0][10079].EmbeddedRecset as RSMButtonInnerRecset;
+            IAcpRecordset menuItemsRecset = SeldeTro.FeatureManager.GetFeature(2088);
+            bool flag = true;
+            RadioErgonomicsWide.RadioErgonomicsWide raioErgInfo = SeldeTro.FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
+            _ = SeldeTro.FeatureManager.GetFeature(2038)[0];
+            RadioWide.Features featureId8 = SeldeTro.FeatureManager.GetFeature(2045)[0][10105] as RadioWide.Features;
+            AcpBusinessLayer.AcpListField emerTrigger = ((SeldeTro.FeatureManager.GetFeature(2032) as EmergencyWide.EmergencyWideRecset)[0][10639] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
+
+            // The index is the candidate option value, not a row number. Each case hides the
+            // option when the same function is already placed elsewhere, or when a radio-wide
+            // setting it depends on is off.
+            switch (index)
+            {
+                // Directory is offered only when none of the five conventional switch positions
+                // already holds it. On a portable, as decided by IsMobile being false, it must
+                // also be absent from the conventional display menu.
+                case 26:
+                    flag = (position1Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
+                                && (position2Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
+                                && (position3Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
+                                && (position4Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
+                                && (position5Conventional.Value != (int)CommonResources.AcgResources.ID_DIR);
+                    // The menu check runs only while flag is still true and the menu recordset has
+                    // at least one record. With no menu record, only the switch positions decide
+                    // the result.
+                    if (flag && menuItemsRecset != null && menuItemsRecset.Count > 0)
+                    {
+                        if (ConstraintHelper.UtilityMack.IsMobile() == false)
+                        {
+                            MenuItems.MenuItems menuItemInstance = menuItemsRecset[0] as MenuItems.MenuItems;
+                            for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
+                            {
+                                if ((int)menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == (int)CommonResources.AcgResources.ID_DIR)
+                                {
+                                    flag = false;
+                                }
+                            }
+                        }
+                    }
+                    break;
+                // Scan is checked against both the conventional and the trunking switch positions
+                // and menus, because one placement serves both channel types. Each loop condition
+                // stops scanning once a match has cleared flag.
+                case 33:
+                    flag = (position1Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position2Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position3Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position4Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position5Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position1Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position2Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position3Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position4Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position5Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN);
+                    if (flag && menuItemsRecset != null && menuItemsRecset.Count > 0)
+                    {
+                        if (ConstraintHelper.UtilityMack.IsMobile() == false)
+                        {
+                            MenuItems.MenuItems menuItemInstance = menuItemsRecset[0] as MenuItems.MenuItems;
+                            for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count && flag == true; i++)
+                            {
+                                if ((int)menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                                {
+                                    flag = false;
+                                }
+                            }
+                            for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count && flag; i++)
+                            {
+                                if ((int)menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                                {
+                                    flag = false;
+                                }
+                            }
+                        }
+                    }
+                    break;
+                // Here the rule is inverted: the option is offered only if at least one portable
+                // button already has 149 as its conventional feature. An empty portable button
+                // table therefore hides it.
+                case 149:
+                    flag = false;
+                    foreach (IAcpFeatureNode recInstance in portableConvEmergencyOnButton)
+                    {
+                        if (((recInstance[10092] as PortableButtonInnerSection).BtnGeneralConventionalFeature_A19544).Value == 149)
+                        {
+                            flag = true;
+                        }
+                    }
+                    break;
+                // Same inverted rule as case 149, for value 214.
+                case 214:
+                    flag = false;
+                    foreach (IAcpFeatureNode recInstance in portableConvEmergencyOnButton)
+                    {
+                        if (((recInstance[10092] as PortableButtonInnerSection).BtnGeneralConventionalFeature_A19544).Value == 214)
+                        {
+                            flag = true;
+                        }
+                    }
+                    break;
+                // Applies only when side button lock is enabled; with the lock off the option
+                // stays allowed. Any RSM button whose feature is 31 and whose BCO is not 151 hides
+                // it.
+                case 61:
+                    if (raioErgInfo.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value == true)
+                    {
+                        if (rsmConvEmergencyOnButtonChannel != null)
+                        {
+                            for (int i = 0; i < rsmConvEmergencyOnButtonChannel.Count; i++)
+                            {
+                                if (((rsmConvEmergencyOnButtonChannel[i] as RemoteSpeakerMic.RSMButtonInner)
+                                                        .RSMButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639).Value != 151
+                                    && ((rsmConvEmergencyOnButtonChannel[i] as RemoteSpeakerMic.RSMButtonInner)
+                                                        .RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 31)
+                                {
+                                    flag = false;
+                                    break;
+                                }
+                            }
+                        }
+                        // Portable buttons are checked only if no RSM button has already hidden
+                        // the option. The same rule applies here, with 148 as the BCO value to
+                        // skip.
+                        if (flag && portableConvEmergencyOnButton != null)
+                        {
+                            for (int i = 0; i < portableConvEmergencyOnButton.Count; i++)
+                            {
+                                if (((portableConvEmergencyOnButton[i] as PortableButtonInner)
+                                                        .PortableButtonInnerSection.BtnGeneralConventionalBCO_A19543).Value != 148
+                                    && ((portableConvEmergencyOnButton[i] as PortableButtonInner)
+                                                        .PortableButtonInnerSection.BtnGeneralConventionalFeature_A19544).Value == 31)
+                                {
+                                    flag = false;
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                    break;
+                // Allowed only when the man down trigger is set to a nonzero value; zero hides it.
+                case 217:
+                    flag = emerTrigger.Value != 0;
+                    break;
+                // Only switch position 1 is checked for this value, not positions 2 to 5.
+                case 81:
+                    if (position1Conventional.Value == 81)
+                    {
+                        flag = false;
+                    }
+                    break;
+                // Both values depend on the radio-wide channel fallback setting. The cast to bool
+                // assumes that value is never null.
+                case 290:
+                case 291:
+                    flag = (bool)featureId8.RadWideFeaturesChannelFallbackEnableValue;
+                    break;
+                default:
+                    break;
+            }
+            return flag;
+
+        }
+
+        /// <summary>
+        /// Keeps the trunking choice in step with the conventional choice inside the caller's undo
+        /// task, so one undo reverts both fields together. Each of the fifteen listed conventional
+        /// values is copied unchanged to the trunking field. For example, conventional 214 queues a
+        /// write of 214 to trunking.
+        /// </summary>
+        internal static void conUpdateFieldsDepOnFobCnvButton(IAcpFeatureSection self, SeldeTro.UndoRedo.ContainerTask task)
+        {
+            SmartKeyFobButtonTableInnerSection chi = self as SmartKeyFobButtonTableInnerSection;
+            AcpBusinessLayer.AcpListField FobConventionalSelectionField = chi.RadErgoCfgFobConventionalFeature_A41574;
+            AcpBusinessLayer.AcpListField FobTrunkingSelectionField = chi.RadErgoCfgFobTrunkingFeature_A41575;
+
+            if (FobConventionalSelectionField.Value == 149)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 149));
+            }
+            else if (FobConventionalSelectionField.Value == 214)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 214));
+            }
+            else if (FobConventionalSelectionField.Value == 66)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 66));
+            }
+            else if (FobConventionalSelectionField.Value == 67)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 67));
+            }
+            else if (FobConventionalSelectionField.Value == 211)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 211));
+            }
+            else if (FobConventionalSelectionField.Value == 212)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 212));
+            }
+            else if (FobConventionalSelectionField.Value == 209)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 209));
+            }
+            else if (FobConventionalSelectionField.Value == 210)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 210));
+            }
+            else if (FobConventionalSelectionField.Value == 236)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 236));
+            }
+            else if (FobConventionalSelectionField.Value == 235)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 235));
+            }
+            else if (FobConventionalSelectionField.Value == 27)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 27));
+            }
+            else if (FobConventionalSelectionField.Value == 64)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 64));
+            }
+            else if (FobConventionalSelectionField.Value == 65)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 65));
+            }
+            else if (FobConventionalSelectionField.Value == 87)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 87));
+            }
+            else if (FobConventionalSelectionField.Value == 88)
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 88));
+            }
+            else if (FobTrunkingSelectionField.Value == 149 ||
+                FobTrunkingSelectionField.Value == 214 ||
+                FobTrunkingSelectionField.Value == 66 ||
+                FobTrunkingSelectionField.Value == 67 ||
+                FobTrunkingSelectionField.Value == 211 ||
+                FobTrunkingSelectionField.Value == 212 ||
+                FobTrunkingSelectionField.Value == 209 ||
+                FobTrunkingSelectionField.Value == 210 ||
+                FobTrunkingSelectionField.Value == 236 ||
+                FobTrunkingSelectionField.Value == 235 ||
+                FobTrunkingSelectionField.Value == 64 ||
+                FobTrunkingSelectionField.Value == 65 ||
+                FobTrunkingSelectionField.Value == 87 ||
+                FobTrunkingSelectionField.Value == 88 ||
+                FobTrunkingSelectionField.Value == 27
+                )
+            {
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<int>(FobTrunkingSelectionField, 35));
+            }
+        }
+
+        /// <summary>
+        /// Recalculates validity of the portable and RSM button tables after a change to the fob
+        /// conventional feature, because their own constraints read fob settings. It always returns
+        /// true, so it never blocks the edit itself.
+        /// </summary>
+        internal static bool conFobConventionalTriggerProRSMButTableFeature(IAcpFeatureSection self)
+        {
+            IAcpRecordset conProPortableButtonToneTriggerAccess = SeldeTro.FeatureManager.GetFeature(2042)[0][10091].EmbeddedRecset;
+            conProPortableButtonToneTriggerAccess.CalculateValidity();
+            IAcpRecordset conProRSMButtonToneTriggerAccess = SeldeTro.FeatureManager.GetFeature(2036)[0][10079].EmbeddedRecset;
+            conProRSMButtonToneTriggerAccess.CalculateValidity();
+            return true;
+        }
+
+        /// <summary>
+        /// Locks the trunking field, by returning false, whenever the conventional choice is one of
+        /// the fifteen values that conUpdateFieldsDepOnFobCnvButton mirrors. This value list must
+        /// match both that method and the paired cases in ConTrunkingFobFeaturesValid. Otherwise a
+        /// mirrored value could stay editable, or an unmirrored one could be locked.
+        /// </summary>
+        public static bool conSetEditabilityFobTrkFeature(IAcpFeatureSection self)
+        {
+            SmartKeyFobButtonTableInnerSection featureInfo = self as SmartKeyFobButtonTableInnerSection;
+
+            if (featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 149
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 214
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 66
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 67
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 211
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 212
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 209
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 27
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 87
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 88
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 64
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 65
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 210
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 236
+                || featureInfo.RadErgoCfgFobConventionalFeature_A41574.Value == 235
+                )
+            {
+                return false;
+            }
+            return true;
+
+        }
+
+        /// <summary>
+        /// Same refresh as the conventional variant, run after a change to the fob trunking
+        /// feature. It always returns true.
+        /// </summary>
+        internal static bool conFobTrunkingTriggerProRSMButTableFeature(IAcpFeatureSection self)
+        {
+            IAcpRecordset conProPortableButtonToneTriggerAccess = SeldeTro.FeatureManager.GetFeature(2042)[0][10091].EmbeddedRecset;
+            conProPortableButtonToneTriggerAccess.CalculateValidity();
+            IAcpRecordset conProRSMButtonToneTriggerAccess = SeldeTro.FeatureManager.GetFeature(2036)[0][10079].EmbeddedRecset;
+            conProRSMButtonToneTriggerAccess.CalculateValidity();
+            return true;
+        }
+
+        /// <summary>
+        /// Constraint function for SmartKeyFobButtonTableInnerSection:RadErgoCfgFobTrunkingFeature_A41575
+        /// </summary>
+        /// <param name="self"></param>
+        /// <param name="index"></param>
+        public static bool ConTrunkingFobFeaturesValid(IAcpFeatureSection self, int index)
+        {
+            SmartKeyFobButtonTableInnerSection chi = self as SmartKeyFobButtonTableInnerSection;
+            AcpBusinessLayer.AcpListField position1Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734;
+            AcpBusinessLayer.AcpListField position2Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735;
+            AcpBusinessLayer.AcpListField position3Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
+            AcpBusinessLayer.AcpListField position4Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
+            AcpBusinessLayer.AcpListField position5Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531;
+
+            AcpBusinessLayer.AcpListField position1Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466;
+            AcpBusinessLayer.AcpListField position2Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
+            AcpBusinessLayer.AcpListField position3Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468;
+            AcpBusinessLayer.AcpListField position4Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
+            AcpBusinessLayer.AcpListField position5Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
+
+            RSMButtonInnerRecset rsmConvEmergencyOnButtonChannel = SeldeTro.FeatureManager.GetFeature(2036)[0][10079].EmbeddedRecset as RSMButtonInnerRecset;
+            bool flag = true;
+            RadioErgonomicsWide.RadioErgonomicsWide raioErgInfo = SeldeTro.FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
+            IAcpRecordset portableButToneConstraints = SeldeTro.FeatureManager.GetFeature(2042)[0][10091].EmbeddedRecset;
+            _ = SeldeTro.FeatureManager.GetFeature(2038)[0];
+            RadioWide.Features radioWideFeatures = SeldeTro.FeatureManager.GetFeature(2045)[0][10105] as RadioWide.Features;
+            AcpBusinessLayer.AcpListField emerTrigger = ((SeldeTro.FeatureManager.GetFeature(2032) as EmergencyWide.EmergencyWideRecset)[0][10639] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
+            _ = SeldeTro.FeatureManager.GetFeature(4130)[0][10747].EmbeddedRecset;
+            switch (index)
+            {
+                // Scan is checked against both switch sets, as on the conventional side. Here the
+                // menu lists are checked without the portable-only condition, and both loops
+                // always run to the end.
+                case 33:
+                    flag = (position1Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position2Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position3Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position4Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position5Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position1Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position2Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position3Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position4Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
+                                && (position5Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN);
+
+                    // The menu recordset is fetched only for this case, so a missing menu feature
+                    // affects only the scan rule.
+                    IAcpRecordset tempMenuItemsRecset = SeldeTro.FeatureManager.GetFeature(2088);
+                    if (flag && tempMenuItemsRecset != null && tempMenuItemsRecset.Count > 0)
+                    {
+                        MenuItems.MenuItems menuItemInstance = tempMenuItemsRecset[0] as MenuItems.MenuItems;
+                        for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
+                        {
+                            if ((int)menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                            {
+                                flag = false;
+                            }
+                        }
+                        for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count; i++)
+                        {
+                            if ((int)menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                            {
+                                flag = false;
+                            }
+                        }
+                    }
+                    break;
+                // From here to case 88, each paired value is offered on trunking only when the
+                // conventional field already holds the same value. Together with the mirroring and
+                // the editability lock, this means trunking can only ever show the conventional
+                // value for these entries.
+                case 149:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 149)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 214:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 214)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 66:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 66)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 67:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 67)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 211:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 211)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 212:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 212)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 209:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 209)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 236:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 236)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 235:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 235)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 27:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 27)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 64:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 64)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 65:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 65)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 87:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 87)
+                    {
+                        flag = false;
+                    }
+                    break;
+                case 88:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 88)
+                    {
+                        flag = false;
+                    }
+                    break;
+                // Trunking version of the side button lock rule. It reads the trunking BCO and
+                // feature fields of each RSM and portable button, with the same skip values, 151
+                // and 148.
+                case 61:
+                    if (raioErgInfo.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value == true)
+                    {
+                        if (rsmConvEmergencyOnButtonChannel != null)
+                        {
+                            for (int i = 0; i < rsmConvEmergencyOnButtonChannel.Count; i++)
+                            {
+                                if (((rsmConvEmergencyOnButtonChannel[i] as RemoteSpeakerMic.RSMButtonInner)
+                                                        .RSMButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741).Value != 151
+                                    && ((rsmConvEmergencyOnButtonChannel[i] as RemoteSpeakerMic.RSMButtonInner)
+                                                        .RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value == 31)
+                                {
+                                    flag = false;
+                                    break;
+                                }
+                            }
+                        }
+                        // The portable table is scanned only if the RSM scan left flag true.
+                        if (flag && portableButToneConstraints != null)
+                        {
+                            for (int i = 0; i < portableButToneConstraints.Count; i++)
+                            {
+                                if (((portableButToneConstraints[i] as PortableButtonInner)
+                                                        .PortableButtonInnerSection.BtnTrunkingPortableTrunkingBCO_A19545).Value != 148
+                                    && ((portableButToneConstraints[i] as PortableButtonInner)
+                                                        .PortableButtonInnerSection.BtnTrunkingPortableButtonFeature_A19546).Value == 31)
+                                {
+                                    flag = false;
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                    break;
+                // Same man down trigger rule as on the conventional side.
+                case 217:
+                    flag = emerTrigger.Value != 0;
+                    break;
+                // The result depends on conventional switch position 1, not a trunking position,
+                // matching the conventional rule for this value.
+                case 81:
+                    flag = position1Conventional.Value != 81;
+                    break;
+                // Both values follow the radio-wide channel fallback setting, as on the
+                // conventional side.
+                case 290:
+                case 291:
+                    flag = (bool)radioWideFeatures.RadWideFeaturesChannelFallbackEnableValue;
+                    break;
+                default:
+                    break;
+            }
+            return flag;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
+{
+    /// <summary>
+    /// This class contains the constants for the TrkEmerAudioRouting_42111_Lov
+    /// </summary>
+    public static class TrkEmerAudioRouting_42111_Lov
+    {
+        #region Constants
+
+        /// <summary>
+        /// Zero keeps the normal audio routing.
+        /// </summary>
+        public const int NormalAudioRouting = (int)0;
+
+        public const int InternalSpeakerAudioRouting = (int) 1;
+
+        #endregion
+
+
+    }
+}

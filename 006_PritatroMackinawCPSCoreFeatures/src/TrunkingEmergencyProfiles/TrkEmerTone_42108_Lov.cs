@@ -1,0 +1,21 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
+{
+    /// <summary>
+    /// This class contains the constants for the TrkEmerTone_42108_Lov
+    /// </summary>
+    public static class TrkEmerTone_42108_Lov
+    {
+        #region Constants
+
+        /// <summary>
+        /// Zero selects the legacy tone.
+        /// </summary>
+        public const int LegacyEmergencyTone = (int)0;
+
+        public const int CriticalEmergencyTone = (int) 1;
+
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,24 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
+{
+    /// <summary>
+    /// This class contains the constants for the TrkPerCallPagePrivateCallOperation_A8759_Lov
+    /// </summary>
+    public static class TrkPerCallPagePrivateCallOperation_A8759_Lov
+    {
+        #region Constants
+
+        /// <summary>
+        /// No value is 1 and there is no disabled code; RespOnly is 0 here, while it is 1 in the
+        /// call alert list.
+        /// </summary>
+        public const int RespOnly = (int)0;
+
+        public const int ListOnly = (int)2;
+
+        public const int Unlimited = (int) 3;
+
+        #endregion
+
+
+    }
+}

@@ -1,0 +1,25 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
+{
+    /// <summary>
+    /// This class contains the constants for the TrkPerFeatureBackupPTTOperation_A43628_Lov
+    /// </summary>
+    public static class TrkPerFeatureBackupPTTOperation_A43628_Lov
+    {
+        #region Constants
+
+        /// <summary>
+        /// No value is 2, so the codes cannot be used as a contiguous index.
+        /// </summary>
+        public const int LMROnly = (int)0;
+
+        public const int LMRPreferred = (int)1;
+
+        public const int BroadbandOnly = (int)3;
+
+        public const int BroadbandPreferredWhileStreaming = (int) 4;
+
+        #endregion
+
+
+    }
+}

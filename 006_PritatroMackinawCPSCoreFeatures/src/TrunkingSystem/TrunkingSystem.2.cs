@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using AcpBusinessLayer;
+using SeldeTro;
+using SeldeTro.Data;
+using SeldeTro.Validation.ParameterValidationFramework;
+using Common;
+using CommonResources;
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
+{
+	[Serializable()]
+	public class TrunkingSystem : AcpBusinessLayer.FeatureNode
+	{
+		public TrunkingSystem(Recordset parent) : base(parent)
+		{
+			FeatureName = "Trunking System";
+			UIName = AcgResources.ID_TRUNKINGSYSTEM;
+			UIPagePath = "AllFeatures;Component\\Trunking Configuration\\Trunking System\\TrunkingSystem.xaml";
+
+        // The codeplug status is saved here and restored after the sections are built, so building
+        // them does not leave a lasting change to it.
+        CodeplugStatus currentStatus =   CodeplugStatusManager.Status;
+
+        // The status stays New while the sections below are created; any section constructor that
+        // reads it sees New, not the caller's status.
+        CodeplugStatusManager.Status = CodeplugStatus.New;
+
+
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.General(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.OBTChannelAssignment(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.ControlChannels(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.ASTRO25ChannelID(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.Features(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.MessageAlias(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TypeIIChannelSetup(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.StatusAlias(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.SiteAlias(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.OneTouch(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.ASTRO26(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.Digital(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.SecureMultikey(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.Labtool(this));
+			AddFeatureSection(new  Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.Broadband(this));
+      
+      // Restores the saved status. An exception in a section constructor skips this line and
+      // leaves the status at New.
+      CodeplugStatusManager.Status = currentStatus;
+			
+		}
+		/// <summary>
+		/// Deserialization does not run the section setup above; the sections come from the
+		/// serialized data, and only the names and page path are set again here.
+		/// </summary>
+		protected TrunkingSystem(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			FeatureName = "Trunking System";
+			UIName = AcgResources.ID_TRUNKINGSYSTEM;
+			UIPagePath = "AllFeatures;Component\\Trunking Configuration\\Trunking System\\TrunkingSystem.xaml";
+		}
+		/// <summary>
+		/// Each accessor looks up its section by a fixed numeric key and casts it; a missing key or
+		/// a section of another type fails at that point.
+		/// </summary>
+		public General General
+		{
+			get { return (General)base[10157]; }
+		}
+		public OBTChannelAssignment OBTChannelAssignment
+		{
+			get { return (OBTChannelAssignment)base[10167]; }
+		}
+		public ControlChannels ControlChannels
+		{
+			get { return (ControlChannels)base[10169]; }
+		}
+		public ASTRO25ChannelID ASTRO25ChannelID
+		{
+			get { return (ASTRO25ChannelID)base[10160]; }
+		}
+		public Features Features
+		{
+			get { return (Features)base[10154]; }
+		}
+		public MessageAlias MessageAlias
+		{
+			get { return (MessageAlias)base[10163]; }
+		}
+		public TypeIIChannelSetup TypeIIChannelSetup
+		{
+			get { return (TypeIIChannelSetup)base[10155]; }
+		}
+		public StatusAlias StatusAlias
+		{
+			get { return (StatusAlias)base[10173]; }
+		}
+		public SiteAlias SiteAlias
+		{
+			get { return (SiteAlias)base[10171]; }
+		}
+		public OneTouch OneTouch
+		{
+			get { return (OneTouch)base[10165]; }
+		}
+		public ASTRO26 ASTRO26
+		{
+			get { return (ASTRO26)base[10162]; }
+		}
+		public Digital Digital
+		{
+			get { return (Digital)base[10159]; }
+		}
+		public SecureMultikey SecureMultikey
+		{
+			get { return (SecureMultikey)base[10158]; }
+		}
+		public Labtool Labtool
+		{
+			get { return (Labtool)base[10156]; }
+		}
+		public Broadband Broadband
+		{
+			get { return (Broadband)base[10889]; }
+		}
+		
+		/// <summary>
+		/// In Ace3600 mode the node is taken from the default document; in every other mode it
+		/// comes from the global feature manager. Both take the first match for feature 2064, so an
+		/// empty result throws instead of returning null.
+		/// </summary>
+		public static IAcpFeatureNode GetTrunkingSystem()
+        {
+            IAcpFeatureNode tsNode = null;
+            if (AppInfoManager.AppMode == ApplicationMode.CpsAce3600)
+            {
+                tsNode = (IAcpFeatureNode)AppInfoManager.DefaultDocument.GetFeature(2064)[0];
+            }
+            else
+            {
+                tsNode = (IAcpFeatureNode)FeatureManager.GetFeature(2064)[0];                             
+            }
+            return tsNode;
+        }
+	}
+}

@@ -1,0 +1,61 @@
+using BL.Core.Interface;
+using BL.Core.Interface.EntityModel.Fields;
+using BL.Core.Interface.EntityModel.Nodes;
+using BL.Core.Interface.SettingsModel.Constraints;
+using Pritatro.Common.CustomException;
+
+namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
+{
+    #region Internal Constraints
+
+    /// <summary>
+    /// Links the ASTRO conventional hot-list call ID to its contact alias.
+    /// </summary>
+    [ConstraintSettingClass(Common.RadioFeatures.Consts.Call_List_Configuration.HotList.ASTROConventionalHotItem.name, ConstraintLevel.SingleNode)]
+    public static class ASTROConventionalHotItem_Internal
+    {
+        /// <summary>
+        /// The call ID is applicable only when the contact alias is not a prepended value, such as
+        /// unassigned.
+        /// </summary>
+        [HostNode(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path, HostNodeType.Applicable)]
+        public static bool ConAstroContactAliasIsNotUnassigned(INode self)
+        {
+            IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_ContactAlias_A00043.path) as IRefField;
+
+            return !contactAliasRef.IsValuePrepend;
+        }
+
+        /// <summary>
+        /// The unassigned prepended value is rejected for the call ID. Other prepended values are
+        /// accepted.
+        /// </summary>
+        [HostNode(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path, HostNodeType.Valid_PrependValue)]
+        public static bool ConAstroHotListCallIDIsValid(INode self, string itemValue)
+        {
+            if (itemValue == ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044_Lov.ID_UNASSIGNED.Key)
+            {
+                self.SendInvalidError(CPSErrorCodes.ASTRO_CONVENTIONAL_HOT_LIST_NO_UNASSIGNED);
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// An unassigned contact forces the call ID to unassigned. Otherwise the current call ID is
+        /// kept as is.
+        /// </summary>
+        [HostNode(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path, HostNodeType.PassiveValueSetter)]
+        public static void SetCallIDToUnassignedIfContactIsUnassigned(INode self)
+        {
+            IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_ContactAlias_A00043.path) as IRefField;
+
+            if (contactAliasRef.Value == ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_ContactAlias_A00043_Lov.ID_UNASSIGNED.Key)
+            {
+                (self as IRefField).Value = ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044_Lov.ID_UNASSIGNED.Key;
+            }
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,55 @@
+using BL.Core.Interface;
+using BL.Core.Interface.EntityModel.Fields;
+using BL.Core.Interface.EntityModel.Nodes;
+using BL.Core.Interface.SettingsModel.Constraints;
+
+namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
+{
+	#region Internal Constraints
+
+	/// <summary>
+	/// Keeps the editing-permission flags of the call list consistent with each other.
+	/// </summary>
+	[ConstraintSettingClass(Common.RadioFeatures.Consts.Call_List_Configuration.UclWide.CallListWide.name, ConstraintLevel.SingleNode)]
+	public static class CallListWide_Internal
+	{
+        /// <summary>
+        /// Phone-number and radio-ID editing apply only while UCL editing is enabled.
+        /// </summary>
+        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_PhoneNumEdit_A00004.path, HostNodeType.Applicable)]
+        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_RadioIdEdit_A00003.path, HostNodeType.Applicable)]
+        public static bool ConUclIsEditable(INode self)
+        {
+            return ((self.GetSibling(ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path)) as IBoolField).Value;
+        }
+
+        /// <summary>
+        /// Turning UCL editing on forces hot-list editing on. Turning it off never clears hot-list
+        /// editing.
+        /// </summary>
+        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_HotListEdit_A00002.path, HostNodeType.PassiveValueSetter)]
+        public static void ConSetValueHotListEditable(INode self)
+        {
+            IBoolField editable = self.GetSibling(ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path) as IBoolField;
+            if (editable.Value)
+            {
+                (self as IBoolField).Value = true;
+            }
+        }
+
+        /// <summary>
+        /// Hot-list editing off forces UCL editing off. Together with the setter above, UCL editing
+        /// always implies hot-list editing.
+        /// </summary>
+        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path, HostNodeType.PassiveValueSetter)]
+        public static void ConSetValueUclEditable(INode self)
+        {
+            IBoolField editable = self.GetSibling(ASTRO.RadioFeatures.Consts.UclWideGen_HotListEdit_A00002.path) as IBoolField;
+            if (!editable.Value)
+            {
+                (self as IBoolField).Value = false;
+            }
+        }
+    }
+	#endregion
+}

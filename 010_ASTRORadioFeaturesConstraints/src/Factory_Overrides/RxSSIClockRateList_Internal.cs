@@ -1,0 +1,33 @@
+using BL.Constructor.Attribute;
+using BL.Core.Interface;
+using BL.Utility;
+using ASTRO.RadioFeatures.Constraints.Utility;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
+{
+    /// <summary>
+    /// Internal constraint that makes the Rx SSI list fields applicable.
+    /// </summary>
+    [ConstraintSettingClassAttribute("RxSSIClockRateList", ConstraintLevel.Internal)]
+    public static class RxSSIClockRateList_Internal
+    {
+        /// <summary>
+        /// Both the frequency and clock rate columns are enabled only when factory overrides are
+        /// switched on.
+        /// </summary>
+        [ReferSetAttribute("FactoryOverrides")]
+        [HostNodeAttribute("Applicable", "FctOrdsRxSSIClockRateListRxFrequencyMHz_A42468")]
+        [HostNodeAttribute("Applicable", "FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469")]
+        public static bool ConFactoryOverridesEnableIsChecked(INode self)
+        {
+            // The record comes from the FactoryOverrides set within the same top-level set as this
+            // node.
+            IRecord intraTopSetRecord = self.GetIntraTopSetRecord("FactoryOverrides");
+            IBoolField overridesEnableField = intraTopSetRecord.GetField("RadWideAdvancedFactoryOverrides_A8004") as IBoolField;
+            return overridesEnableField.Value;
+        }
+    }
+   
+ 
+}

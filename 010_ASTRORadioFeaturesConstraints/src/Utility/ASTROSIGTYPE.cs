@@ -1,0 +1,23 @@
+using ASTRO.RadioFeatures.Utility;
+using BL.Core.Interface;
+using Pritatro.Common.COM.Base;
+using Pritatro.Common.CustomException;
+using BL.Utility.Constraint;
+using ASTRO.RadioFeatures.Consts;
+using FunctionConstraint;
+using SpecialFeatures;
+
+namespace ASTRO.RadioFeatures.Constraints.Utility
+{
+    /// <summary>
+    /// The signalling kinds; MIXED and NONE sit beside the single kinds.
+    /// </summary>
+    public enum ASTROSIGTYPE
+    {
+        MDC,
+        ASTRO,
+        DVRS,
+        MIXED,
+        NONE
+    }
+}

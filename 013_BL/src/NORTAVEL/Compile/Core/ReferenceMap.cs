@@ -1,0 +1,26 @@
+namespace NORTAVEL.Compile.Core
+{
+    using NORTAVEL.Compile.Interface;
+    using NORTAVEL.Core.Interface;
+    
+    /// <summary>
+    /// Define reference map info, used by <see cref="IReferenceConverter"/>
+    /// </summary>
+    internal class ReferenceMap
+    {
+        /// <summary>
+        /// Gets or sets TargetSetName
+        /// </summary>
+        public string TargetSetName { get; set; }
+
+        /// <summary>
+        /// Gets or sets IshItemName
+        /// </summary>
+        public IshItemName IshItemName { get; set; }
+
+        /// <summary>
+        /// Gets or sets TargetRecord
+        /// </summary>
+        public IRecord TargetRecord { get; set; }
+    }
+}

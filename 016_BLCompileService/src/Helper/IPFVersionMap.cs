@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+using StringResources = Pritatro.Common.Resources.STRINGS_BL;
+using StringResources2 = Pritatro.Common.Resources.STRINGS_BLCompile;
+
+namespace BL.Compile.Service.Helper
+{
+    /// <summary>
+    /// This interface is used to get the supported version
+    /// </summary>
+    internal interface IPFVersionMap
+    {
+        /// <summary>
+        /// Get the supported lastest version identifier
+        /// </summary>
+        /// <param name="productFamily">Product Family</param>
+        /// <returns>Supported lastest version identifier</returns>
+        IList<BLVersion> GetSupportedVersions(ProductFamily productFamily);
+    }
+}

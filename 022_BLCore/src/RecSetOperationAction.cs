@@ -1,0 +1,54 @@
+using System;
+
+using System.Runtime.Serialization;
+
+namespace BL.Core
+{
+    /// <summary>
+    /// 集合操作行为
+    /// </summary>
+    [Flags]
+    [DataContract]
+    public enum RecSetOperationAction
+    {
+        #region 集合操作行为
+
+        /// <summary>
+        /// Single-bit values that can be combined. None is zero and sets no bit. AddFromZero marks
+        /// adds to a set that was empty.
+        /// </summary>
+        [DataMember]
+        None = 0x00000000,
+        /// <summary>
+        /// 添加记录
+        /// </summary>
+        [DataMember]
+        Add = 0x00000001,
+        /// <summary>
+        /// 集合从空集初始添加记录
+        /// </summary>
+        [DataMember]
+        AddFromZero = 0x00000002,
+        /// <summary>
+        /// 删除记录
+        /// </summary>
+        [DataMember]
+        Del = 0x00000004,
+        /// <summary>
+        /// 记录位置顺序变化
+        /// </summary>
+        [DataMember]
+        ChangeOrder = 0x00000008,
+        /// <summary>
+        /// 构造添加外部添加记录
+        /// </summary>
+        [DataMember]
+        InnerAdd = 0x00000010,
+        /// <summary>
+        /// 构造添加外部删除记录
+        /// </summary>
+        [DataMember]
+        InnerDel = 0x00000020,
+        #endregion
+    };
+}

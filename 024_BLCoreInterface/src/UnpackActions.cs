@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// Any special unpacking or validation that should be performed
+    /// </summary>    
+    [DataContract]
+    [Flags]
+    public enum UnpackActions
+    {
+        /// <summary>
+        /// No unpack actions
+        /// </summary>
+        [EnumMember]
+        None = 0,
+
+        /// <summary>
+        /// Set the MVO dynamic fields based on the rules of MVO
+        /// </summary>
+        [EnumMember]
+        SetMVODynamic = 1,
+
+        /// <summary>
+        /// Reset the tiered out fields
+        /// </summary>
+        [EnumMember]
+        ResetTieredOutFields = 2,
+
+        /// <summary>
+        /// both
+        /// </summary>
+        [EnumMember]
+        FullActions = SetMVODynamic | ResetTieredOutFields,
+
+        /// <summary>
+        /// Perform a spelling validation as prevalidation, by
+        /// default, as this will suffice for the vast majority of
+        /// cases.
+        /// </summary>
+        [EnumMember]
+        SpellingCheck = 4
+    }
+}

@@ -1,0 +1,37 @@
+namespace BL.Utility
+{
+    public enum TestCategory
+    {
+        None,
+        ASTRONonDefaultPackUnpackTest
+    }
+
+    public enum PathDiffLevel
+    {
+        /// <summary>
+        /// The places a path comparison can stop, from the block down to a single field, or not
+        /// found at all.
+        /// </summary>
+        Block,
+        IshHeader,
+        Field,
+        NotFound
+    }
+
+    public enum TestModeEnum
+    {
+        None, OneBranch
+    }
+
+    public enum MetaDataType
+    {
+        CPLayout,
+        FeatureMap,
+        FieldAttribute,
+        SetLayout,
+        SetOfRadioLayout,
+        ConfigLayout,
+        RadioLayout,
+        ModelTiering
+    }
+}

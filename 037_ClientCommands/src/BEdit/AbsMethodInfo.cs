@@ -1,0 +1,9 @@
+namespace Client.Commands.BEdit
+{
+    /// <summary>
+    /// Empty class.
+    /// </summary>
+    public class AbsMethodInfo
+    {
+    }
+}

@@ -1,0 +1,42 @@
+using Client.Controller;
+using BL.Operations;
+using RadioFeatures.TestTool;
+using Pritatro.CommonCPS.Server.EntityModel;
+using BL.Core.Interface;
+using System.Windows;
+using RFResourceRepository;
+using BL.OperationsForTest;
+using System.IO;
+using BL.RadioDataHandler.Interface;
+namespace Client.Commands.CExport
+{
+    public class CmdExportDBNode : IMenuCommand
+    {
+        public bool CanAction()
+        {
+            if (PureUIControllerSingleTon.Instance.BLDocument != null)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public void DoAction(object arg)
+        {
+            System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            saveFileDialog1.Filter = "XML File(*.xml)|*.xml";
+            saveFileDialog1.RestoreDirectory = true;
+            // Nothing is exported unless the dialog returns OK.
+            if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                string path = saveFileDialog1.FileName;
+                // The export needs the operation factory to implement the constructor operations
+                // interface; otherwise the cast throws.
+                DBNode node = ((IConstructorOperations)OperationFactory.Instance).ExportDBNodeFromDocument(PureUIControllerSingleTon.Instance.BLDocument);
+
+                // Export to file
+                node.Serialize(path);                
+            }
+        }
+    }
+}

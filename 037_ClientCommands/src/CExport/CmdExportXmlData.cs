@@ -1,0 +1,22 @@
+using Client.Controller;
+
+namespace Client.Commands.CExport
+{
+    /// <summary>
+    /// XML export. CanAction is always true, so DoAction relies on a document already being loaded.
+    /// </summary>
+    public class CmdExportXmlData : IMenuCommand
+    {
+        public void DoAction(object arg)
+        {
+            var visitor = new ExportDatab2XmlVisitor();
+            PureUIControllerSingleTon.Instance.BLDocument.Root.Accept(visitor);
+            new ResultWindow(visitor.Result) { Owner = PureUIControllerSingleTon.Instance.MainWindow, DisplayString = visitor.Result }.Show();
+        }
+
+        public bool CanAction()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using BL.Compile.Interface;
+using BL.Compile.Interface.Converters;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+
+namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
+{
+    /// <summary>
+    /// Uses the base UUID conversion unchanged; the attribute limits it to version 13.01.00 as
+    /// given there.
+    /// </summary>
+    [BLValueConverter("ExtendedFields", "RadInfoLabtoolUUID_42562", ProductFamily.APX3000, "13.01.00")]
+    public class UUIDConverter : CPUUIDConverter
+    {
+        public UUIDConverter() { }
+    }
+}

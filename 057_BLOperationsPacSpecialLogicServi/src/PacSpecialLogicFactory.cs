@@ -1,0 +1,23 @@
+using BL.Operations.PacSpecialLogic.Interface;
+using BL.RFHooks;
+
+namespace BL.Operations.PacSpecialLogic.Service
+{
+    /// <summary>
+    /// Factory class for PacSpecialLogic CPS Extension.
+    /// </summary>
+    public class PacSpecialLogicFactory
+    {
+        /// <summary>
+        /// Returns null when the registry has no handler for CurrentPAC, so callers must check
+        /// before use.
+        /// </summary>
+        public static IPacSpecialLogic GetPacSpecialLogic(Pritatro.CommonCPS.Server.EntityModel.PACType CurrentPAC)
+        {
+            // The "as" cast yields null, not an exception, if the handler is not an
+            // IPacSpecialLogic.
+            IPacSpecialLogic item = RFHandlerFactory.Instance().Get_PacSpecialLogic(CurrentPAC) as IPacSpecialLogic;
+            return item;
+        }
+    }
+}

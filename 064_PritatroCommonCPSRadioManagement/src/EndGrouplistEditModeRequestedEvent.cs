@@ -1,0 +1,9 @@
+using Microsoft.Practices.Prism.Events;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+    /// <summary>
+    /// The payload carries no defined data; only the signal matters.
+    /// </summary>
+    public class EndGrouplistEditModeRequestedEvent : CompositePresentationEvent<object> { }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+    /// <summary>
+    /// This event indicates that a request was sent to go to Radio Reports
+    /// </summary>
+    public class GoToRadioReportsRequestedEvent : Microsoft.Practices.Prism.Events.CompositePresentationEvent<Object> { }
+}

@@ -1,0 +1,11 @@
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+
+    /// <summary>
+    /// Subscribers show the DVRS file packs dialog for the given context.
+    /// </summary>
+    public class ShowDVRSFilesPacksDialogRequestedEvent : CompositePresentationEvent<ShowDVRSFilePacksContext> { }
+}

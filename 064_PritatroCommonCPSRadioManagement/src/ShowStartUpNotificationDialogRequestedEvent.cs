@@ -1,0 +1,10 @@
+using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+    /// <summary>
+	/// This event displays a notification to User at the start up of RM.
+	/// </summary>
+    public class ShowStartUpNotificationDialogRequestedEvent : CompositePresentationEvent<Notification> { }
+}

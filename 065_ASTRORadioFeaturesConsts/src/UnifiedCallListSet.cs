@@ -1,0 +1,13 @@
+using Pritatro.ASTRO.Radio.Constructor.Sets.Fields.Common;
+using System;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+    /// <summary>
+    /// Constants for UnifiedCallList Set.
+    /// </summary>
+    [Serializable]
+    public sealed class UnifiedCallListSet
+    {
+    }
+}

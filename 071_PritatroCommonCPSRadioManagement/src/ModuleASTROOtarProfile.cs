@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
+{
+    /// <summary>
+    /// Empty class.
+    /// </summary>
+    public class ModuleASTROOtarProfile
+    {       
+    }
+}

@@ -1,0 +1,44 @@
+using System.Windows.Controls;
+using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
+using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
+using Pritatro.CommonCPS.Common.CommonUtility.Logging;
+
+namespace Pritatro.CommonCPS.RadioManagement.Command
+{
+    /// <summary>
+    /// Opens the dialog for adding a talkgroup access record for the system given as a string in
+    /// paras[0].
+    /// </summary>
+    internal class PrepareAddTGSARecordCommand : CommandBase
+    {
+        #region [Command override methods]
+
+        public override bool CanExecute(params object[] paras)
+        {
+            // A non-string or empty system ID disables the command.
+            string systemID = paras[0] as string;//systemID is required else DicEngine will crash.
+
+            if (string.IsNullOrEmpty(systemID))
+            {
+                return false;
+            }
+            return true;
+        }
+
+        protected override object ExecuteCmd(params object[] paras)
+        {
+            string systemID = paras[0] as string;
+            IInteraction interaction = InteractionFactory.GetInstance();
+            // A new validator is attached for every dialog, so no validation state carries over
+            // between opens.
+            AddTGSARecordContext context = new AddTGSARecordContext(systemID);
+            context.Validator = new PCRTGSARecordContextValidator();
+
+            interaction.ShowAddTGSARecordDialog(context);
+            return true;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Enums;
+using Pritatro.Common.CustomException;
+using Pritatro.Common.Utilities;
+using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.RadioManagement.AutoFac;
+using Pritatro.CommonCPS.RadioManagement.BatchOp;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.EntityModel;
+using CommonUtility;
+
+namespace Pritatro.CommonCPS.RadioManagement.Command
+{
+    /// <summary>
+    /// The SaveTemplate command.
+    /// </summary>
+    internal class SaveTemplateCommandFromCPS : CommandBase
+    {
+        /// <summary>
+        /// Arguments are the codeplug bytes, an optional radio and a template; when a radio is
+        /// given, its working codeplug's template takes precedence.
+        /// </summary>
+        protected override object ExecuteCmd(params object[] paras)
+        {
+            byte[] data = paras[0] as byte[];
+            Radio radio = paras[1] as Radio;
+            Template template = paras[2] as Template;
+            // Without data there is nothing to save, so the method returns false instead of a
+            // template.
+            if (data == null)
+            {
+                return false;
+            }
+
+            Template template2 = null;
+            if (radio != null)
+            {
+                template2 = radio.WorkingCodeplug.Template;
+            }
+            else
+            {
+                template2 = template;
+            }
+
+            ITemplateService temSvr = ServiceContainer.Instance.TemplateService;
+            var refferCount = ServerAccessor.GetInstance().GetReferencedRadiosCount(new List<Guid>{template2.Uuid});
+            // A template with no referencing radios and no stored raw data cannot be saved.
+            if (refferCount == 0 && temSvr.GetTemplateRawData(template2.Uuid) == null)
+            {
+                throw new CommonException(CommonErrorCode.TemplateMissingEx);
+            }
+            // Editing a template directly while no radio uses it overwrites it in place and
+            // replaces the cached view item.
+            if (radio == null && refferCount == 0)
+            {
+                var ret3 = temSvr.SaveTemplate(template2, data);
+                var templateDict = new Dictionary<Guid, TemplateBase>();
+                templateDict.Add(template2.Uuid, ret3.ToUiModel(true));
+                ViewCacheNotifier.NotifyViewCacheReplaceItems(templateDict);
+                return ret3;
+            }
+
+            // Otherwise the change is saved as a new template, so radios that already use the
+            // original are left unaffected.
+            var context = new SaveTemplateAsContext();
+            context.IsCancel = true;
+            context.DefaultTemplateName =
+                global::CommonUtility.NameUtility.GetDefaultSaveAsName(template2.Name, true, false);
+            context.RadioOptions = LocalService.GetReferencedRadioList(template2.Uuid);
+            var saveAsResult = Interaction.ShowSaveTemplateAsDialog(context);
+            // On cancel the original template is returned unsaved.
+            if (saveAsResult.IsCancel)
+            {
+                return template2;
+            }
+            template2.Name = RadioManagement.CommonBase.Utility.Utility.GetActualValue(saveAsResult.DefaultTemplateName);
+            var ret = temSvr.SaveTemplate(template2, data);
+            ViewCacheNotifier.NotifyViewCacheAddItems(new List<TemplateBase>() { ret.ToUiModel(true) });
+
+            // Only radios the user ticked in the dialog are assigned to the new template; if none
+            // are ticked, the template is saved without assigning it.
+            var assignedRadios = (from ro in saveAsResult.ShowingRadioOptions where ro.Option select ro.InnerRadio).ToList();
+            if (assignedRadios.Count == 0)
+            {
+                return ret;
+            }
+            var assignTemplateCmd = new ApplyTemplateBatchOp(assignedRadios, ret.Uuid, CommandType.AssignTemplate);
+            
+            ExecuteBatchOp(assignTemplateCmd);
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Infragistics.Windows.DataPresenter;
+using System.Windows.Controls;
+using CP = Pritatro.CommonCPS.ResourceRepository.CommonProperties;
+
+namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
+{
+    /// <summary>
+    /// Interaction logic for SearchResultView.xaml
+    /// </summary>
+    public partial class SearchResultView : UserControl
+    {
+        /// <summary>
+        /// Holds no logic of its own; the layout is an empty grid.
+        /// </summary>
+        public SearchResultView()
+        {
+            InitializeComponent();
+        }
+    }
+}

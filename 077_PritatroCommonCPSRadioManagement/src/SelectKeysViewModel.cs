@@ -1,0 +1,97 @@
+using Microsoft.Practices.Prism.Commands;
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using System;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Windows.Data;
+
+namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
+
+	public abstract partial class SelectKeysViewModel<T> : PopoupViewModelBase where T : PCRKeyBase {
+
+		private AddKeyContext<T> _addKeyContext;
+		private DelegateCommand<object[]> _fieldCheckChangedCommand;
+		private DelegateCommand _selectKeyCommand;
+		private DelegateCommand<object> _selectedAllCheckChangedCommand;
+
+		public SelectKeysViewModel(IEventAggregator eventAggregator, ServiceProxy serviceProxy, AddKeyContext<T> addKeyContext) : base(eventAggregator, serviceProxy) {
+			this.AddKeyContext = addKeyContext;
+
+			this.AddKeyContext.SelectedKeys.CollectionChanged += this.SelectedKeys_CollectionChanged;
+
+			this.FieldCheckChangedCommand = new DelegateCommand<object[]>(this.FieldCheckChanged);
+			this.SelectKeyCommand = new DelegateCommand(this.SelectKeys, this.CanSelectKeys);
+			this.SelectedAllCheckChangedCommand = new DelegateCommand<object>(this.SelectedAllCheckChanged);
+
+			this.AddKeyContext.PropertyChanged += this.AddKeyContext_PropertyChanged;
+		}
+
+		/// <summary>
+		/// Closes the dialog before running AddOneSet, so an exception from the add is only
+		/// recorded on the context's ExceptionMessage and is not seen in the closed dialog.
+		/// </summary>
+		private void SelectKeys() {
+			try {
+				this.CloseCommand.Execute();
+				this.ServiceProxy.CommandHandler.AddOneSet.Execute(new object[] { this.AddKeyContext });
+			} catch (Exception ex) {
+				this.AddKeyContext.ExceptionMessage = ExceptionHandler.Receive(ex);
+			}
+		}
+		/// <summary>
+		/// Any exception from the CanExecute query disables OK rather than propagating into WPF's
+		/// command requery.
+		/// </summary>
+		private bool CanSelectKeys() {
+			try {
+				return this.ServiceProxy.CommandHandler.AddOneSet.CanExecute(new object[] { this.AddKeyContext });
+			} catch (Exception ex) {
+				ExceptionHandler.Receive(ex);
+				return false;
+			}
+		}
+
+		public AddKeyContext<T> AddKeyContext {
+			get { return _addKeyContext; }
+			set { _addKeyContext = value; }
+		}
+		public ICollectionView Items {
+			get {
+				return CollectionViewSource.GetDefaultView(this.AddKeyContext.KeyCollection);
+			}
+		}
+
+		public DelegateCommand<object[]> FieldCheckChangedCommand {
+			get { return _fieldCheckChangedCommand; }
+			private set { _fieldCheckChangedCommand = value; }
+		}
+		public DelegateCommand SelectKeyCommand {
+			get { return _selectKeyCommand; }
+			private set { _selectKeyCommand = value; }
+		}
+		public DelegateCommand<object> SelectedAllCheckChangedCommand {
+			get { return _selectedAllCheckChangedCommand; }
+			private set { _selectedAllCheckChangedCommand = value; }
+		}
+
+		/// <summary>
+		/// A change in the selected set invalidates the previous error and may change whether OK is
+		/// allowed.
+		/// </summary>
+		private void SelectedKeys_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
+			this.AddKeyContext.ExceptionMessage = string.Empty;
+			this.SelectKeyCommand.RaiseCanExecuteChanged();
+		}
+		private void AddKeyContext_PropertyChanged(object sender, PropertyChangedEventArgs e) {
+			// Skipping ExceptionMessage stops the clear below from raising PropertyChanged again
+			// and wiping out a message that was just reported.
+			if (e.PropertyName == "ExceptionMessage") {
+				return;
+			}
+			this.AddKeyContext.ExceptionMessage = string.Empty;
+			this.SelectKeyCommand.RaiseCanExecuteChanged();
+		}
+	}
+}

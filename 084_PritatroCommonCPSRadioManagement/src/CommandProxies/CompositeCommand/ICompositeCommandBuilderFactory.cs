@@ -1,0 +1,10 @@
+namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.CommandProxies.CompositeCommand
+{
+    /// <summary>
+    /// Hands out composite command builders.
+    /// </summary>
+    public interface ICompositeCommandBuilderFactory
+    {
+        ICompositeCommandBuilder CreateInstance { get; }
+    }
+}

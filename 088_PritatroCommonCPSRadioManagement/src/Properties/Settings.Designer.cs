@@ -1,0 +1,19 @@
+using System.Configuration;
+namespace Pritatro.CommonCPS.RadioManagement.LanguagePack.Properties
+{
+	///<summary>
+//Class Settings
+	///</summary>
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "14.0.0.0")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1822:MarkMembersAsStatic")]
+internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+{ private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+public static Settings Default
+	{ get
+	{ return defaultInstance;
+		}
+	}
+  }
+}

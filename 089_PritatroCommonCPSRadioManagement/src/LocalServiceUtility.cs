@@ -1,0 +1,567 @@
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
+using Pritatro.CommonCPS.RadioManagement.Converters;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.RadioManagement.ViewCache;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.LocalService
+{
+    /// <summary>
+    /// Local Service tool class
+    /// </summary>
+    public static class LocalServiceUtility
+    {
+        #region Group View Modes
+
+        /// <summary>
+        /// Gets or sets the group view mode, which determines whether subgroups should be processed.
+        /// </summary>
+        public static GroupViewModes ViewMode { get; set; }
+
+        #endregion
+        /// <summary>
+        /// Special Columns Value converter for CSV Output
+        /// </summary>
+        /// <param name="fieldName">name of field</param>
+        /// <param name="rd">radio object</param>
+        /// <returns>string representation</returns>
+        public static string SpecialFieldsConverterForCSV(string fieldName, RadioBase rd)
+        {
+            string result = string.Empty;
+
+            switch (fieldName)
+            {
+                case "UIChangeIndicator":
+                    // Only these two columns need conversion; any other field name yields an empty
+                    // string, not the raw value.
+                    result = ChangeIndivatorConverter.ConvertChangeIndicatorToString(rd.UIChangeIndicator);
+                    break;
+                case "UIJobStatus":
+                    // A null job status also gives an empty string.
+                    if (rd.UIJobStatus.HasValue)
+                    {
+                        result = ConvertorExtensions.Enum2ResourceString.ToResourceString(rd.UIJobStatus.Value);
+                    }
+
+                    break;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Converts a group ID.
+        /// </summary>
+        /// <param name="groupId">The original group ID (Guid).</param>
+        /// <returns>
+        /// The group ID, unchanged.
+        /// </returns>
+        public static Guid? ConvertGroupID(Guid? groupId)
+        {
+            return groupId;
+        }
+
+        /// <summary>
+        /// Determines whether subgroups need to be processed.
+        /// </summary>
+        /// <param name="groupId">The group ID (Guid).</param>
+        /// <returns>
+        /// <see langword="true"/> if subgroups need to be processed; otherwise, <see
+        /// langword="false"/>.
+        /// </returns>
+        public static bool NeedToProcessSubgroups(Guid? groupId)
+        {
+            // Subgroups are walked only outside "This" mode and only for a real group ID; a null
+            // ID always returns false.
+            return ViewMode != GroupViewModes.This && groupId.HasValue;
+        }
+
+        /// <summary>
+        /// Processes all subgroups in the specified groups.
+        /// </summary>
+        /// <typeparam name="T">The type of items.</typeparam>
+        /// <param name="groupId">The group ID (Guid) for which to get subgroups.</param>
+        /// <param name="items">The target collection.</param>
+        /// <param name="provider">The provider.</param>
+        /// <returns>
+        /// <see langword="true"/> if the method has handled the collection; <see
+        /// langword="false"/> if the method has not handled the collection.
+        /// </returns>
+        public static bool ProcessSubgroups<T>(
+            Guid? groupId,
+            List<T> items,
+            Func<Guid?, IItemsProvider<T>> provider)
+        {
+            // ViewMode is a shared static. It is switched to This while the subgroups are fetched,
+            // so a provider that checks NeedToProcessSubgroups returns only its own group instead
+            // of recursing again. It is not restored if the loop throws, and concurrent callers
+            // see each other's changes.
+            if (NeedToProcessSubgroups(groupId))
+            {
+                ViewMode = GroupViewModes.This;
+
+                // The root group is excluded here because the caller is expected to fill in its
+                // own items. Subgroups run in parallel, so the order of items in the list is not
+                // defined.
+                Parallel.ForEach(
+                    GetSubgroupList(groupId).Where(x => x.Uuid != groupId),
+                    subgroup => ProcessGroup(provider(subgroup.Uuid), items));
+
+                // This sets Subgroups rather than restoring the earlier value; the earlier value
+                // can only have been something other than This to reach this branch.
+                ViewMode = GroupViewModes.Subgroups;
+                return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Processes all subgroups in the specified groups.
+        /// </summary>
+        /// <typeparam name="T">The type of items.</typeparam>
+        /// <param name="group">The group for which to get subgroups.</param>
+        /// <param name="items">The target collection.</param>
+        /// <param name="provider">The provider.</param>
+        /// <returns>
+        /// <see langword="true"/> if the method has handled the collection; <see
+        /// langword="false"/> if the method has not handled the collection.
+        /// </returns>
+        public static bool ProcessSubgroups<T>(
+            Group group,
+            List<T> items,
+            Func<Group, IItemsProvider<T>> provider)
+        {
+            // Same flow as the Guid overload, but it works on the in-memory group tree instead of
+            // querying the server.
+            if (NeedToProcessSubgroups(group.ID))
+            {
+                ViewMode = GroupViewModes.This;
+
+                Parallel.ForEach(
+                    GetSubgroupList(group).Where(x => x.ID != group.ID),
+                    subgroup => ProcessGroup(provider(subgroup), items));
+
+                ViewMode = GroupViewModes.Subgroups;
+                return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Gets the list of all subgroups in the specified group. The specified group is included
+        /// in the returned list, i.e. if the specified group doesn't have any subgroups, the <see
+        /// cref="List{Group}"/> will contain the specified group.
+        /// </summary>
+        /// <param name="group">The group.</param>
+        /// <returns>A <see cref="List{Group}"/> containing the group and all its subgroups.</returns>
+        public static List<Group> GetSubgroupList(Group group)
+        {
+            // The tree walk keeps the parent before its children (depth first), and groups with a
+            // null ID are skipped.
+            return FetchSubgroups(group, g => g.Children, g => g.ID);
+        }
+
+        /// <summary>
+        /// Gets the list of all subgroups in the specified group. The specified group is included
+        /// in the returned list, i.e. if the specified group doesn't have any subgroups, the <see
+        /// cref="List{Group}"/> will contain the specified group.
+        /// </summary>
+        /// <param name="groupId">The ID (Guid) of the group.</param>
+        /// <returns>A <see cref="List{Group}"/> containing the group and all its subgroups.</returns>
+        public static List<EntityModel.Group> GetSubgroupList(Guid? groupId)
+        {
+            // This fetches every group from the server and then searches for the ID. An unknown
+            // ID, or a null group list, gives an empty list.
+            var allGroups = ServerAccessor.GetInstance(true, false).GetGroups();
+
+            return FetchSubgroups(
+                allGroups?.FirstOrDefault(g => g.Uuid == groupId),
+                g => g.Children,
+                g => g.Uuid);
+        }
+
+        /// <summary>
+        /// Processes all items in the specified group.
+        /// </summary>
+        /// <typeparam name="T">The type of items.</typeparam>
+        /// <param name="provider">The items source.</param>
+        /// <param name="collection">The target collection.</param>
+        public static void ProcessGroup<T>(IItemsProvider<T> provider, List<T> collection)
+        {
+            // The count is read first and the whole range is then fetched in one call. A count of
+            // zero or less adds nothing and never calls FetchRange.
+            int totalCount = provider.GetTotalCount();
+            if (totalCount > 0)
+            {
+                int total;
+                var list = provider.FetchRange(0, totalCount, out total);
+
+                // ProcessGroup runs concurrently from Parallel.ForEach, and List<T> is not thread
+                // safe, so the add is done under a lock.
+                lock (collection)
+                {
+                    collection.AddRange(list);
+                }
+            }
+        }
+
+        public static bool IsIntegrated(RadioBase validatedRadio)
+        {
+            // A radio counts as integrated exactly when it has a model number.
+            return HasMVO(validatedRadio);
+        }
+
+        public static bool IsConfigurationMode()
+        {
+            return RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration;
+        }
+
+        /// <summary>
+        /// Maps a validation error code to its localized message. Any code not listed, including an
+        /// empty user name, throws NotImplementedException, so a new code needs a case here.
+        /// </summary>
+        public static string CommonConstrainErrorCodeToResource(CommonErrorCode CommonConstrainErrorCode)
+        {
+            switch (CommonConstrainErrorCode)
+            {
+                case CommonErrorCode.BluetoothDUNPeerIP_NoSame_PeerIP:
+                    return Resources.BluetoothDUNPeerIP_NoSame_PeerIP;
+
+                case CommonErrorCode.BluetoothDUNPeerIP_NoSame_SubIP:
+                    return Resources.BluetoothDUNPeerIP_NoSame_SubIP;
+
+                case CommonErrorCode.BluetoothDUNSubIP_NoSame_BDUNPeerIP:
+                    return Resources.BluetoothDUNSubIP_NoSame_BDUNPeerIP;
+
+                case CommonErrorCode.BluetoothDUNSubIP_NoSame_PeerIP:
+                    return Resources.BluetoothDUNSubIP_NoSame_PeerIP;
+
+                case CommonErrorCode.BluetoothDUNSubIP_NoSame_SubIP:
+                    return Resources.BluetoothDUNSubIP_NoSame_SubIP;
+
+                case CommonErrorCode.BluetoothName_Over14Chars:
+                    return Resources.Validator_BluetoothName_Over14Chars;
+
+                case CommonErrorCode.OTARIdInvalid:
+                    return Resources.Error_InvalidOTARId;
+
+                case CommonErrorCode.VRIdInvalid:
+                    return Resources.Error_InvalidVRID;
+
+                case CommonErrorCode.RadioAliasInvalid:
+                    return Resources.Error_InvalidRadioAlias;
+                case CommonErrorCode.IP_NoStartZero:
+                    return Resources.IP_NoStartZero;
+
+                case CommonErrorCode.IP_NotProperFormat:
+                    return Resources.IP_NotProperFormat;
+
+                case CommonErrorCode.IPFirstPart_NotProperNumber:
+                    return Resources.IPFirstPart_NotProperNumber;
+
+                case CommonErrorCode.IP_NotProperClassCFormat:
+                    return Resources.IP_NotProperClassCFormat;
+
+                case CommonErrorCode.IP_NotProperClassBFormat:
+                    return Resources.IP_NotProperClassBFormat;
+
+                case CommonErrorCode.IP_NotProperClassAFormat:
+                    return Resources.IP_NotProperClassAFormat;
+
+                case CommonErrorCode.PeerIP_NoSame_AirInterfaceIP:
+                    return Resources.PeerIP_NoSame_AirInterfaceIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNPeerIP_NoSame_ProfilePeerIP:
+                    return Resources.ProfileBluetoothDUNPeerIP_NoSame_ProfilePeerIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNPeerIP_NoSame_ProfileSubIP:
+                    return Resources.ProfileBluetoothDUNPeerIP_NoSame_ProfileSubIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNSubIP_NoSame_ProfileBDUNPeerIP:
+                    return Resources.ProfileBluetoothDUNSubIP_NoSame_ProfileBDUNPeerIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNSubIP_NoSame_ProfilePeerIP:
+                    return Resources.ProfileBluetoothDUNSubIP_NoSame_ProfilePeerIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNSubIP_NoSame_ProfileSubIP:
+                    return Resources.ProfileBluetoothDUNSubIP_NoSame_ProfileSubIP;
+
+                case CommonErrorCode.ProfilePeerIP_NoSame_AirInterfaceIP:
+                    return Resources.ProfilePeerIP_NoSame_AirInterfaceIP;
+
+                case CommonErrorCode.ProfileSubIP_NoSame_AirInterfaceIP:
+                    return Resources.ProfileSubIP_NoSame_AirInterfaceIP;
+
+                case CommonErrorCode.ProfileSubIP_NoSame_AutomaticRegistrationServerAddressIP:
+                    return Resources.ProfileSubIP_NoSame_AutomaticRegistrationServerAddressIP;
+
+                case CommonErrorCode.ProfileSubIP_NoSame_ProfilePeerIP:
+                    return Resources.ProfileSubIP_NoSame_ProfilePeerIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_AutomaticRegistrationServerAddressIP:
+                    return Resources.SubAirInterfaceIP_NoSame_AutomaticRegistrationServerAddressIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_BlueToothDUNPeerIP:
+                    return Resources.SubAirInterfaceIP_NoSame_BlueToothDUNPeerIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_BlueToothDUNSubIP:
+                    return Resources.SubAirInterfaceIP_NoSame_BlueToothDUNSubIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_PeerIP:
+                    return Resources.SubAirInterfaceIP_NoSame_PeerIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_ProfileBlueToothDUNPeerIP:
+                    return Resources.SubAirInterfaceIP_NoSame_ProfileBlueToothDUNPeerIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_ProfileBlueToothDUNSubIP:
+                    return Resources.SubAirInterfaceIP_NoSame_ProfileBlueToothDUNSubIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_ProfilePeerIP:
+                    return Resources.SubAirInterfaceIP_NoSame_ProfilePeerIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_ProfileSubIP:
+                    return Resources.SubAirInterfaceIP_NoSame_ProfileSubIP;
+
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_SubIP:
+                    return Resources.SubAirInterfaceIP_NoSame_SubIP;
+
+                case CommonErrorCode.SubIP_NoSame_AutomaticRegistrationServerAddressIP:
+                    return Resources.SubIP_NoSame_AutomaticRegistrationServerAddressIP;
+
+                case CommonErrorCode.SubIP_NoSame_LocationServerIPAddress:
+                    return Resources.SubIP_NoSame_LocationServerIPAddress;
+
+                case CommonErrorCode.BlueToothDunSubIP_NoSame_LocationServerIPAddress:
+                    return Resources.BlueToothDunSubIP_NoSame_LocationServerIPAddress;
+                case CommonErrorCode.ProfileSubIP_NoSame_LocationServerIPAddress:
+                    return Resources.ProfileSubIP_NoSame_LocationServerIPAddress;
+                case CommonErrorCode.ProfileBlueToothDunSubIP_NoSame_LocationServerIPAddress:
+                    return Resources.ProfileBlueToothDunSubIP_NoSame_LocationServerIPAddress;
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_LocationServerIPAddress:
+                    return Resources.SubAirInterfaceIP_NoSame_LocationServerIPAddress;
+
+                case CommonErrorCode.SubIP_NoSame_PeerIP:
+                    return Resources.SubIP_NoSame_PeerIP;
+
+                case CommonErrorCode.SubIP_NoSame_ProfilePeerIP:
+                    return Resources.SubIP_NoSame_ProfilePeerIP;
+
+                case CommonErrorCode.UserLoginUnitIDCannotAllWhiteSpace:
+                    return Resources.Wizard_Warning_UserLoginUnitID_CannotAllWhiteSpace;
+
+                case CommonErrorCode.UserLoginUnitIDCannotExceed16Bytes:
+                    return Resources.Validator_UserLoginUnitID_Exceed_User_Login_UnitID_Text_Size;
+
+                case CommonErrorCode.EmptyUserLoginUnitID:
+                    return Resources.Wizard_Warning_UserLoginUnitID;
+
+                // don't handle emptyusername, this is already handled by wizard Control
+                case CommonErrorCode.UserNameInvalidChars:
+                    return Resources.Validator_UserName_InvalidChars;
+
+                case CommonErrorCode.UserNameCannot16Bytes:
+                    return Resources.Validator_UserName_OverChars;
+
+                case CommonErrorCode.PinNotProperFormat:
+                    return Resources.Wizard_Warning_PinFormatError;
+
+                case CommonErrorCode.EmptyPin:
+                    return Resources.Wizard_Warning_Pin;
+
+                case CommonErrorCode.ProfilePeerIP_Same_DataWidePeerIP:
+                    return Resources.ProfilePeerIP_Same_DataWidePeerIP;
+
+                case CommonErrorCode.ProfileSubIP_Same_DataWideSubIP:
+                    return Resources.ProfileSubIP_Same_DataWideSubIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNPeerIP_Same_DataWideBluetoothDUNPeerIP:
+                    return Resources.ProfileBluetoothDUNPeerIP_Same_DataWideBluetoothDUNPeerIP;
+
+                case CommonErrorCode.ProfileBluetoothDUNSubIP_Same_DataWideBluetoothDUNSubIP:
+                    return Resources.ProfileBluetoothDUNSubIP_Same_DataWideBluetoothDUNSubIP;
+
+                // For DataWideLink2
+                case CommonErrorCode.Constrain_PeerIP_NoSame_PeerIPLink2:
+                    return Resources.Constrain_PeerIP_NoSame_PeerIPLink2;
+                case CommonErrorCode.Constrain_SubIP_NoSame_SubIPLink2:
+                    return Resources.Constrain_SubIP_NoSame_SubIPLink2;
+                case CommonErrorCode.Constrain_PeerIP_NoSame_SubIPLink2:
+                    return Resources.Constrain_PeerIP_NoSame_SubIPLink2;
+                case CommonErrorCode.Constrain_SubIP_NoSame_PeerIPLink2:
+                    return Resources.Constrain_SubIP_NoSame_PeerIPLink2;
+                case CommonErrorCode.BluetoothDUNPeerIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.BluetoothDUNPeerIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.BluetoothDUNSubIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.BluetoothDUNSubIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.PeerIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.PeerIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.ProfileBluetoothDUNPeerIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.ProfileBluetoothDUNPeerIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.ProfileBluetoothDUNSubIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.ProfileBluetoothDUNSubIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.ProfilePeerIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.ProfilePeerIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.SubAirInterfaceIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.SubAirInterfaceIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.SubscriberIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.SubscriberIP_NoSame_BluetoothPANNetworkBaseAddress;
+                case CommonErrorCode.ProfileSubIP_NoSame_BluetoothPANNetworkBaseAddress:
+                    return Resources.ProfileSubIP_NoSame_BluetoothPANNetworkBaseAddress;
+                default:
+                    throw new NotImplementedException("error");
+            }
+        }
+
+        #region Radio
+
+        public static bool HasMVO(RadioBase radio)
+        {
+            // Null and empty model numbers are treated the same.
+            if (string.IsNullOrEmpty(radio.ModelNumber))
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Get the maximum version of the latest group version
+        /// </summary>
+        /// <param name="versions">The versions to compare.</param>
+        /// <returns>The highest version, or an empty string if there is none.</returns>
+        private static string GetMaxVersion(IList<string> versions)
+        {
+            // Versions are compared from the second character on, ignoring the first one, as
+            // strings under the current culture. This is not a numeric comparison, so "X10" sorts
+            // before "X9". Entries that are null or only one character long are dropped. A null or
+            // empty input gives an empty string.
+            return versions?.Where(v => !string.IsNullOrEmpty(v) && v.Length > 1)
+                    .OrderByDescending(v => v.Substring(1), StringComparer.CurrentCulture)
+                    .FirstOrDefault()
+                ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Uses only the locally held working codeplug versions and makes no server call.
+        /// </summary>
+        public static string GetMaximumCpWorkingVer(IList<RadioBase> devList)
+        {
+            if (devList == null || devList.Count == 0)
+            {
+                return string.Empty;
+            }
+
+            return GetMaxVersion(devList.Select(r => r.CodeplugVersion).ToList());
+        }
+
+        public static string GetMaximumCpCurrentVer(IList<RadioBase> devList)
+        {
+            // Re-reads every radio from the server. The first radio that is missing, or whose
+            // timestamp differs from the local copy, throws and abandons the whole result.
+            IDeviceService deviceService = ServiceContainer.Instance.RadioService;
+            string maxVersion = string.Empty;
+            if (devList != null && devList.Count > 0)
+            {
+                // The first radio's current version seeds the maximum, so a blank version there
+                // would make the Substring calls below throw.
+                EntityModel.Radio temp = deviceService.GetRadio((Guid)devList[0].ID, true);
+                if (temp == null)
+                {
+                    throw new CommonException(CommonErrorCode.GetRadioFail);
+                }
+
+                if (!Utility.CompareTimeStamp(temp.Timestamp, devList[0].RadioTimestamp))
+                {
+                    throw new CommonException(CommonErrorCode.MultiUserDetected);
+                }
+
+                // The loop starts again at index 0, so the first radio is fetched and checked
+                // twice. Its firmware version is still compared inside the loop.
+                maxVersion = temp.CurrentCodeplug.CodeplugVersion;
+                for (int i = 0; i < devList.Count; i++)
+                {
+                    EntityModel.Radio r = deviceService.GetRadio((Guid)devList[i].ID, true);
+                    if (r == null)
+                    {
+                        throw new CommonException(CommonErrorCode.GetRadioFail);
+                    }
+
+                    if (!Utility.CompareTimeStamp(r.Timestamp, devList[i].RadioTimestamp))
+                    {
+                        throw new CommonException(CommonErrorCode.MultiUserDetected);
+                    }
+
+                    // Both the current codeplug version and the working firmware version take part
+                    // in the maximum. Each is compared without its first character under the
+                    // current culture; for example, "R02" beats "R01".
+                    if (string.Compare(
+                            maxVersion.Substring(1),
+                            r.CurrentCodeplug.CodeplugVersion.Substring(1),
+                            StringComparison.CurrentCulture) < 0)
+                    {
+                        maxVersion = r.CurrentCodeplug.CodeplugVersion;
+                    }
+
+                    if (string.Compare(
+                            maxVersion.Substring(1),
+                            r.WorkingCodeplug.FirmwareVersion.Substring(1),
+                            StringComparison.CurrentCulture) < 0)
+                    {
+                        maxVersion = r.WorkingCodeplug.FirmwareVersion;
+                    }
+                }
+
+                return maxVersion;
+            }
+
+            return string.Empty;
+        }
+        #endregion
+
+        private static List<T> FetchSubgroups<T>(T group, Func<T, IEnumerable<T>> getChildren, Func<T, object> getId)
+        {
+            var list = new List<T>();
+
+            // A null group, or one whose ID is null, gives an empty list rather than a list
+            // holding the group.
+            if (group == null
+                || getId(group) == null)
+            {
+                return list;
+            }
+
+            list.Add(group);
+
+            var subgroups = getChildren(group);
+
+            if (subgroups == null
+                || !subgroups.Any())
+            {
+                return list;
+            }
+
+            foreach (var subgroup in subgroups)
+            {
+                if (getId(subgroup) != null)
+                {
+                    // Recursion has no cycle check, so a group that is its own descendant would
+                    // recurse without end.
+                    list.AddRange(FetchSubgroups(subgroup, getChildren, getId));
+                }
+            }
+
+            return list;
+        }
+    }
+}

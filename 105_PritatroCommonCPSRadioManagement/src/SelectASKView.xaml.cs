@@ -1,0 +1,35 @@
+using Infragistics.Windows.DataPresenter;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
+{
+    public partial class SelectASKView : UserControl
+    {
+        public SelectASKView()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// DataContextChanged evnet
+        /// </summary>
+        /// <param name="sender">compoenet</param>
+        /// <param name="e">EventArgs subclass</param>
+        private void uscRadios_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            // A new DataContext clears every activation key choice, so the user starts each pick
+            // with empty ASK cells; group and summary records are skipped.
+            foreach (Record record in this.dgrRadios.Records)
+            {
+                if (record.IsDataRecord)
+                {
+                    DataRecord detail = (DataRecord)record;
+                    detail.Cells["ASK"].Value = null;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Pritatro.CommonCPS.RadioManagement.AppDomainCommunication;
+using System.Windows;
+using System.Windows.Media.Animation;
+using Pritatro.CommonCPS.RadioManagement.Controls;
+using Pritatro.CommonCPS.RadioManagement.ConfigurationToModelConnector;
+using Pritatro.CommonCPS.RadioManagement.DataLayer;
+using Pritatro.CommonCPS.RadioManagement.AbstractDataItems;
+
+namespace Pritatro.CommonCPS.RadioManagement.SetLibrary
+{
+	/// <summary>
+	/// Interaction logic for ConventionalOneTouch.xaml
+	/// </summary>
+	public partial class ConventionalOneTouch : RMSetEditor
+	{
+		/// <summary>
+		/// Builds the one-touch editor from its XAML. Any added setup that touches named controls
+		/// must come after InitializeComponent.
+		/// </summary>
+		public ConventionalOneTouch()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System.Windows.Controls;
+using Pritatro.CommonCPS.RadioManagement.ML.Interface;
+using Pritatro.CommonCPS.RadioManagement.SetLibrary;
+using Pritatro.CommonCPS.RadioManagement.Controls;
+using System.Windows;
+using Pritatro.CommonCPS.RadioManagement.UI.CS.Common;
+using Pritatro.CommonCPS.RadioManagement.Framework.Utility;
+
+namespace Pritatro.CommonCPS.RadioManagement.SetLibrary
+{
+    /// <summary>
+    /// Interaction logic for MPLConfiguration.xaml
+    /// </summary>
+    public partial class MPLConfiguration : RMSetEditor
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Parameterless constructor.
+        /// </summary>
+        public MPLConfiguration()
+        {
+            // InitializeComponent builds the editors declared in MPLConfiguration.xaml and assigns
+            // their x:Name fields. Those fields stay null until this call returns, so any code
+            // touching them must come after it.
+            InitializeComponent();
+        }
+        #endregion
+    }
+}

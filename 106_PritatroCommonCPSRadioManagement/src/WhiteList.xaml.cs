@@ -1,0 +1,25 @@
+using Pritatro.CommonCPS.RadioManagement.AppDomainCommunication;
+using System.Windows;
+using System.Windows.Media.Animation;
+using Pritatro.CommonCPS.RadioManagement.Controls;
+using Pritatro.CommonCPS.RadioManagement.ConfigurationToModelConnector;
+using Pritatro.CommonCPS.RadioManagement.DataLayer;
+using Pritatro.CommonCPS.RadioManagement.AbstractDataItems;
+
+namespace Pritatro.CommonCPS.RadioManagement.SetLibrary
+{
+	/// <summary>
+	/// Interaction logic for WhiteList.xaml
+	/// </summary>
+	public partial class WhiteList : RMSetEditor
+	{
+        /// <summary>
+        /// Builds the WhiteList editor from its XAML. Any code that uses named controls must run
+        /// after InitializeComponent.
+        /// </summary>
+        public WhiteList()
+		{
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+
+
+namespace Pritatro.CommonCPS.RadioManagement.SharedServices
+{
+    /// <summary>
+    /// Single access point for the shared services, so consumers resolve each service through one
+    /// container instead of building their own.
+    /// </summary>
+    public interface IServiceContainer
+    {
+        IDataProviderService DataProviderService { get; }
+        IGroupService GroupService { get; }
+        IDBMigrationService DbMigrationService { get; }
+        IPackageManagementService PackageManagementService { get; }
+        IDeviceService RadioService { get; }
+        IRadioDetailService RadioDetailService { get; }
+        ITemplateService TemplateService { get; }
+        IValidationServiceBase ValidationService { get; }
+        IASTRODataProfileService AstroDataProfileService { get; }
+        IASTROSystemService AstroSystemService { get; }
+        IASTROOTARProfileService AstroOTARProfileService { get; }
+        IRadioLicenseService RadioLicenseService { get; }
+        ILicenseService AppLicenseService { get; }
+        IManageRadioLicenseService ManageRadioLicenseService { get; }
+        IDeviceOperation DeviceOperation { get; }
+        /// <summary>
+        /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
+        /// other values pick a family-specific package service next to the PackageManagementService
+        /// property.
+        /// </summary>
+        IPackageManagementService GetPackageManagementService(ProductFamily productFamily = ProductFamily.None);
+    }
+}

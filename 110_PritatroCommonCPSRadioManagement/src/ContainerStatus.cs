@@ -1,0 +1,23 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// Progress status of a container
+    /// </summary>
+    public enum ContainerStatus
+    {
+        /// <summary>
+        /// Not started
+        /// </summary>
+        NOT_START,
+
+        /// <summary>
+        /// In progress
+        /// </summary>
+        IN_PROGRESS,
+
+        /// <summary>
+        /// Complete
+        /// </summary>
+        COMPLETE,
+    }
+}

@@ -1,0 +1,18 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The enums for PBA restart time.
+    /// </summary>
+    public enum RestartOptions
+    {
+        /// <summary>
+        /// restart now
+        /// </summary>
+        Now,
+
+        /// <summary>
+        /// restart after saving password
+        /// </summary>
+        Later
+    }
+}

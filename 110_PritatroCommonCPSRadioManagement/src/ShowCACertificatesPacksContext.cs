@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// Holds no state of its own; everything it exposes comes from ContextBase.
+    /// </summary>
+    public class ShowCACertificatesPacksContext : ContextBase
+    {
+    }
+}

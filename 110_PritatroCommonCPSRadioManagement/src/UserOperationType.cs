@@ -1,0 +1,73 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// user options enum
+    /// </summary>
+    public enum UserOperationType
+    {
+        /// <summary>
+        /// Open Codeplug.
+        /// </summary>
+        Open,
+
+        /// <summary>
+        /// Save codeplug
+        /// </summary>
+        Save,
+
+        /// <summary>
+        /// Read.
+        /// </summary>
+        Read,
+
+        /// <summary>
+        /// Write
+        /// </summary>
+        Write,
+
+        /// <summary>
+        /// Clone
+        /// </summary>
+        Clone,
+
+        /// <summary>
+        /// Register 
+        /// </summary>
+        Register,
+
+        /// <summary>
+        /// Update
+        /// </summary>
+        Update,
+
+        /// <summary>
+        /// Recover 
+        /// </summary>
+        Recover,
+
+        /// <summary>
+        /// Activate
+        /// </summary>
+        Activate,
+
+        /// <summary>
+        /// Import
+        /// </summary>
+        Import,
+
+        /// <summary>
+        /// License Recover Device
+        /// </summary>
+        LicenseRecDev,
+
+        /// <summary>
+        /// License Recover Application
+        /// </summary>
+        LicenseRecApp,
+
+        /// <summary>
+        /// Log setting.
+        /// </summary>
+        ChangeLogSetting,
+    }
+}

@@ -1,0 +1,8 @@
+namespace CodeplugExchangeLibrary.Enums
+{
+    internal enum CodeplugExchangeFileType
+    {
+        New,
+        Existing
+    }
+}

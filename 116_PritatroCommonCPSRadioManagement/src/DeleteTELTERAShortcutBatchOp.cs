@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
+
+namespace Pritatro.CommonCPS.RadioManagement.BatchOp
+{
+    /// <summary>
+    /// DeleteTELTERAShortcutBatchOp
+    /// </summary>
+    public class DeleteTELTERAShortcutBatchOp : DeletePackageBatchOp
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="rds"></param>
+        public DeleteTELTERAShortcutBatchOp(IList<PackageBase> rds)
+            : base(rds)
+        { }
+
+        /// <summary>
+        /// JobType
+        /// </summary>
+        public override JobType Type
+        {
+            // Only the job type and name differ; the deletion itself is inherited from
+            // DeletePackageBatchOp.
+            get { return JobType.RmcDeleteTELTERAShortcut; }
+        }
+
+        /// <summary>
+        /// JobName
+        /// </summary>
+        public override string JobName
+        {
+            get { return Resources.RMC_PM_DeleteShortcut; }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using Pritatro.Acp.PackUnpack.Ish.Layouts;
+
+namespace Pritatro.Acp.PackUnpack.Ish.Fields
+{
+    /// <summary>
+    /// Represents an ISH Boolean field.
+    /// </summary>
+    public class BoolField : Field, IFieldValue<bool>
+    {
+        /// <summary>
+        /// A new Boolean field starts as false.
+        /// </summary>
+        internal BoolField(BoolFieldLayout layout) :
+            this(layout, false)
+        {
+        }
+
+        internal BoolField(BoolFieldLayout layout, bool value) :
+            base(layout)
+        {
+            this.value = value;
+        }
+
+        internal override TypeCode TypeCode
+        {
+            // Fixed to Boolean regardless of the layout's own type code.
+            get { return TypeCode.Boolean; }
+        }
+
+        /// <summary>
+        /// Gets or sets the value.
+        /// </summary>
+        /// <value>The value.</value>
+        public bool Value
+        {
+            get { return this.value; }
+            set { this.value = value; }
+        }
+
+        private bool value;
+    }
+}

@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+using BL.Core.Interface;
+using BL.Constructor.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
+using BL.Constructor.ModelTiering;
+using BL.Constructor.ModelTiering.Engine;
+
+namespace TELTERA.ModelTiering.Special
+{
+    /// <summary>
+    /// Tiering for the VVS family: fixes the three option flags before handing them to the engine.
+    /// </summary>
+    public class ModelTiering : ModelTieringBase, IModelTiering, System.IDisposable
+    {
+        protected Dictionary<string, bool> m_dictAllOptions;
+        protected string m_strModelNumber = string.Empty;
+        protected string m_strVersion;
+
+        public ModelTiering(IBLDocument doc, MVOEntry mvo, ActionTypes action)
+        {
+            ProductFamily = ProductFamily.VVS;
+
+            this.actionType = action;
+
+            // A null entry yields an empty model number, which still becomes a dictionary key.
+            m_strModelNumber = mvo == null ? string.Empty : mvo.ModelNumber;
+            m_strVersion = (mvo == null ? string.Empty : ModelTieringConsts.GetVersion(mvo));
+
+            this.isNoMVO = ModelTieringConsts.IsNoMVO(mvo);
+
+            m_dictAllOptions = new Dictionary<string, bool>();
+            // The two builders set opposite flags: no entry enables only NOMVO, otherwise the
+            // model number and DEFAULT are enabled.
+            if (this.isNoMVO)
+                BuildNoMVOOptions();
+            else
+                BuildAllOptions();
+            // The engine must be built after the dictionary is filled, since it receives the
+            // finished options.
+            mte = new CModelTieringEngine(PACType.CPS, true, m_dictAllOptions, ModelTieringConsts.GetVersion(mvo));
+        }
+
+        /// <summary>
+        /// Dictionary.Add throws on a duplicate key, so a model number equal to "NOMVO" or
+        /// "DEFAULT" fails here.
+        /// </summary>
+        protected void BuildNoMVOOptions()
+        {
+            // Model number is present but disabled, so it never matches as an option.
+            m_dictAllOptions.Add(m_strModelNumber, false);
+            m_dictAllOptions.Add(Constants.STRING_OPTION_NOMVO, true);
+            m_dictAllOptions.Add(Constants.STRING_OPTION_DEFAULT, false);
+        }
+
+        protected void BuildAllOptions()
+        {
+            m_dictAllOptions.Add(m_strModelNumber, true);
+            m_dictAllOptions.Add(Constants.STRING_OPTION_NOMVO, false);
+            m_dictAllOptions.Add(Constants.STRING_OPTION_DEFAULT, true);
+        }
+
+        public void ProcessField(IField blField)
+        {
+            ProcessFieldInternal(blField, false);
+        }
+
+        public void ProcessRecordset(IRecSet blRecset)
+        {
+            ProcessRecset(blRecset);
+        }
+
+        /// <summary>
+        /// Always returns an empty map, so no record gets a minimum option.
+        /// </summary>
+        public Dictionary<IRecord, OptionsCollection> EvalutationMinimumOptionPerRecord(IList<IRecord> records)
+        {
+            return new Dictionary<IRecord, OptionsCollection>();
+        }
+
+        #region IDisposable Members
+
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+            }
+        }
+        #endregion
+
+        #region IModelTiering Members
+        protected override PACType CurPac
+        {
+            get { return PACType.CPS; }
+        }
+
+        protected override void ProcessDefaultValuesPerRecord(IField blField)
+        {
+        }
+
+        public void SetPossibleFPSDefaultValue(IField blField)
+        {
+        }
+
+        /// <summary>
+        /// Always reports no mismatched feature sets.
+        /// </summary>
+        public List<RadioFeatureSet> RadioOptionCheck(OptionMismatchCheckArg arg)
+        {
+            return new List<RadioFeatureSet>();
+        }
+
+        public void RemoveNodeFromStructureForPacking(IBLDocument doc)
+        {            
+        }
+
+        public void ProcessSpecailRecordset(IRecSet blRecset)
+        {            
+        }
+        #endregion
+
+        /// <summary>
+        /// Explicit implementation forwarding to the base, so the interface call uses the shared
+        /// lookup.
+        /// </summary>
+        Dictionary<string, int> IModelTiering.GetRecsetNumber(List<string> recsetNames)
+        {
+            return base.GetRecsetNumber(recsetNames);
+        }
+
+    }
+}

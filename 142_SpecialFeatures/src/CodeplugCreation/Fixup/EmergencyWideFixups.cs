@@ -1,0 +1,21 @@
+using SeldeTro;
+using Pritatro.MackinawCPS.CoreFeatures.EmergencyWide;
+
+namespace SpecialFeatures.CodeplugCreation.Fixup
+{
+    public class EmergencyWideFixups
+    {
+        public static void ResetMotionSensitivityDefaultValue()
+        {
+            // The cast and [0] are not guarded, so a missing EmergencyWide throws here; only the
+            // ManDown section is null-checked.
+            ManDown manDownFeature = (FeatureManager.GetFeature(EmergencyWideRecset.CommonLink.Type) as EmergencyWideRecset)[0][EmergencyWideFID.ManDown] as ManDown;
+            if (manDownFeature != null)
+            {
+                // Motionless sensitivity is reset to 1 whenever ManDown exists, whatever value was
+                // stored.
+                manDownFeature.EmerWideManDownMotionlessSensitivity_A40002.SetValue(1);
+            }
+        }
+    }
+}

@@ -1,0 +1,151 @@
+using Pritatro.CommonCPS.UI.Utility;
+using SpecialFeatures.Comms.Util;
+using SpecialFeatures.Flashport.FlashRadio.Resources;
+using SpecialFeatures.Model_Configuration;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+
+namespace SpecialFeatures.Flashport.FlashRadio
+{
+    /// <summary>
+    /// This class provides utility functions that validate application specific business logic while
+    /// performing radio firmware upgradation operation.
+    /// </summary>
+    public class UpgradeRadioValidator
+    {
+	#region Fields
+        private static Dictionary<string, string> _allSupportedFirmwareVersions;
+        #endregion Fields
+
+        #region Methods
+
+        /// <summary>
+        /// Determines whether(true) or not(false) the CPS major version is lower than the CVN host firmware major version.
+        /// </summary>
+        /// <param name="cvnHostVersion">CVN host version</param>
+        /// <param name="cpsVersion">CPS version</param>
+        /// <returns>true if the CPS version is lower than the CVN host firmware version or a version is unknown; otherwise false.</returns>
+        public static bool IsCPSVersionLowerThanFirmwareUpgradeVersion(string cvnHostVersion, string cpsVersion)
+        {
+            bool isCpsVersionLower = false;
+            try
+            {
+                if (cvnHostVersion == null || cpsVersion == null)
+                {
+                    // We don't know the contents of the CVN and couldn't get a value from the radio
+                    // which means the CVN might contain an unsupported radio/model or this read failed.
+                    isCpsVersionLower = true;
+                }
+                else
+                {
+                    int cvnHostMajorVersion = GetMajorVersion(cvnHostVersion);
+                    int cpsMajorVersion = GetMajorVersion(cpsVersion);
+
+                    isCpsVersionLower = (cpsMajorVersion < cvnHostMajorVersion);
+                }
+            }
+            catch
+            {
+                // Don't know the version, therefore can't be sure firmware version is lower than CPS version
+                isCpsVersionLower = true;
+            }
+
+            return isCpsVersionLower;
+        }
+
+        /// <summary>
+        /// Determines whether(true) or not(false) the firmware version is supported by the radio.
+        /// </summary>
+        /// <param name="modelNumber">Radio model number</param>
+        /// <param name="fwVersionFromFile">Firmware version</param>
+        /// <returns>true if the firmware version is supported by the radio; otherwise false.</returns>
+        public static bool IsFirmwareVersionSupportedByRadio(string modelNumber, string fwVersionFromFile)
+        {
+            if (AllSupportedFirmwareVersions.TryGetValue(modelNumber, out string finalVersion))
+            {
+                int finalVersionInt = GetMajorVersion(finalVersion);
+                int fwVersionFromFileInt = GetMajorVersion(fwVersionFromFile);
+
+                return finalVersionInt >= fwVersionFromFileInt;
+            }
+            return true;
+        }
+
+        private static int GetMajorVersion(string version)
+        {
+            if(!int.TryParse(version.Substring(1, 2), out int versionNr))
+            {
+                throw new FormatException($"Invalid version format: '{version}'. Unable to parse major version.");
+            }
+            return versionNr;
+        }
+
+        /// <summary>
+        /// Determines whether the codeplug size exceeds the expected limit for the given radio model.
+        /// Throws an exception if the codeplug size exceeds the expected limit.
+        /// </summary>
+        /// <param name="cpSize">Codeplug size</param>
+        /// <param name="isFreon">Whether radio is Freon platform or not</param>
+        /// <param name="expandedVATTSPCI">Whether radio is capable of supporting expanded vatts and sp_ci functionality</param>
+        public static void ValidateCodeplugSize(long cpSize, bool isFreon, bool expandedVATTSPCI = false)
+        {
+            if (!BigCodeplugHelper.ValidateCodeplugSize(cpSize, isFreon, expandedVATTSPCI))
+            {
+                throw new UpgradeRadioException(CommonResources.AppResources.Codeplug_Exceeds_Size_Limit_On_Write);
+            }
+        }
+
+        public static Dictionary<string, string> AllSupportedFirmwareVersions
+        {
+            get 
+            {
+                if (_allSupportedFirmwareVersions != null)
+                    return _allSupportedFirmwareVersions;
+
+                _allSupportedFirmwareVersions = new Dictionary<string, string>();
+
+                var mtf = new ModelTiering("H97TGD9PW1AN",
+                                        ModelTiering.ActionTypes.NONE, ModelTiering.TargetTypes.NONE, false);
+
+                if (File.Exists(mtf.MTFPath))
+                {
+                    var xDoc = new XmlDocument();
+                    var acpXML = new AcpCryptoLib.AcpXMLEncryptDecrypt();
+                    xDoc = acpXML.DecryptXMLFile(mtf.MTFPath);
+
+                    var nl = xDoc.SelectNodes("/root/ModelTieringFile/SupportedHOptions");
+
+                    foreach (var node in nl)
+                    {
+                        XmlNode childNodeLvl1 = (XmlNode)node;
+
+                        foreach (var child in childNodeLvl1.ChildNodes)
+                        {
+                            XmlNode childNodeLvl2 = (XmlNode)child;
+
+                            var evalNodeList = childNodeLvl2.SelectNodes("Models/Model");
+
+                            foreach (XmlNode evalNode in evalNodeList)
+                            {
+                                string model = evalNode.Attributes["name"]?.Value;
+                                string finalFWVersion = evalNode.Attributes["final_fw_version"]?.Value;
+                                if (string.IsNullOrEmpty(model) || string.IsNullOrEmpty(finalFWVersion))
+                                    continue;
+
+                                _allSupportedFirmwareVersions[model] = finalFWVersion;
+                            }
+                        }
+
+                    }
+                }
+
+
+                return _allSupportedFirmwareVersions;
+            }
+        }
+
+        #endregion Methods
+    }
+}

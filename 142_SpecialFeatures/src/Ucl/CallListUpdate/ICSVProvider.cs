@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Collections.Specialized;
+
+namespace SpecialFeatures.UCL.CallListUpdate
+{
+    internal interface ICSVProvider
+    {
+        IDictionary<string, string> getUnitIdAndAliasDict();
+        IDictionary<string, string> getUnitIdAndSortedAliasDict();
+        bool isCsvValid();
+        /// <summary>
+        /// A NameValueCollection can keep several aliases under one unit ID, unlike the
+        /// dictionaries above.
+        /// </summary>
+        NameValueCollection getUnitIdAndAliasList();
+    }
+}
