@@ -1,0 +1,23 @@
+using System;
+
+namespace Pritatro.Common.LogUtility
+{
+    /// <summary>
+    /// A named logger. The Ex overloads write to a file of their own, named by the suffix.
+    /// </summary>
+    public interface ILog
+    {
+        void Debug(string message);
+        void Debug(string format, params object[] message);
+        void DebugEx(string logFileSuffix, string format, params object[] message);
+
+        void Error(string message);
+        void Error(string format, params object[] message);
+        void Error(Exception e, string message);
+        void Error(Exception e, string format, params object[] message);
+
+        void Performance(string stampName, string message);
+        void Performance(string stampName, string format, params object[] message);
+        void PerformanceEx(string logFileSuffix, string stampName, string format, params object[] message);
+    }
+}

@@ -1,0 +1,23 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// How an option of a radio stands under its licences.
+    /// </summary>
+    public enum OptionStatusEnum
+    {
+        Locked,
+        LockedNoLicense,
+        Unlocked
+    }
+
+    /// <summary>
+    /// How a feature is shown to the user.
+    /// </summary>
+    public enum FeatureStatus
+    {
+        Available,
+        Unlockable,
+        Unavailable,
+        Unlocked
+    }
+}

@@ -1,0 +1,18 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The product application of a configuration: the key under which its per-product handlers,
+    /// metadata and rules are found.
+    /// </summary>
+    public enum PACType
+    {
+        P25Lecacy,
+        NonP25,
+        LSR,
+        MSSA,
+        Phoenix,
+        Tiered,
+        ASTRO,
+        TELTERA
+    }
+}
