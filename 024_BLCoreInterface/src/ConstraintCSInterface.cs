@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Reflection;
-using Pritatro.CommonCPS.Error;
 using Pritatro.CommonCPS.Server.Utility;
 
 namespace BL.Core.Interface

@@ -12,6 +12,7 @@ namespace BL.Core.Interface
         Information, // 0
         Warning,     // 1,
         ErrorAsWarning, // 2 -- Ready used by CPS and NSIS
-        Error        // 3
+        Error,       // 3
+        InfoMessageBox
     }
 }

@@ -30,5 +30,8 @@ namespace BL.Core.Interface
         /// </summary>
         [EnumMember]
         FullActions = ResetWeakTypeTieredOutFields,
+
+        [EnumMember]
+        DeleteUnpopulatedDescendants = 2,
     }
 }

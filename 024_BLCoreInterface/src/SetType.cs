@@ -10,6 +10,28 @@ namespace BL.Core.Interface
         /// </summary>
         Structure,
     TopSet,
-    EmbededSet
+    EmbededSet,
+    MASTER,
+    TopLevel,
+    Internal,
+    SINGLETON,
+    SpecificEmbedded,
+    RootEmbeddedRFCUSTOM,
+    RootVirtual,
+    Ext,
+    TW_Embedded,
+    ServiceElementPack,
+    RefTable,
+    Varying,
+    Detached,
+    SingleSet,
+    SingleRecord,
+    SemiFixed,
+    STopSetRecord,
+    MTopSetRecord,
+    FillInRS,
+    EMBEDDEDDATALIST,
+    Dictionary,
+    BLOCKLIST
     }
 }

@@ -15,18 +15,18 @@ namespace BL.Core.Interface
         /// General string field, no restrictions.
         /// </summary>
         [EnumMember]
-        GeneralString = 0,
+        GeneralStringField = 0,
 
         /// <summary>
         /// IP addresse. 
         /// </summary>
         [EnumMember]
-        IPAddr = 1,
+        IpAddrField = 1,
 
         /// <summary>
         /// Localized field.
         /// </summary>
         [EnumMember]
-        Localized = 2
+        LocalizationField = 2
     }
 }

@@ -21,19 +21,19 @@ namespace BL.Core.Interface
         /// Set the MVO dynamic fields based on the rules of MVO
         /// </summary>
         [EnumMember]
-        SetMVODynamic = 1,
+        SetDynamicMVODefaultValue = 1,
 
         /// <summary>
         /// Reset the tiered out fields
         /// </summary>
         [EnumMember]
-        ResetTieredOutFields = 2,
+        ResetWeakTypeUnknownFields = 2,
 
         /// <summary>
         /// both
         /// </summary>
         [EnumMember]
-        FullActions = SetMVODynamic | ResetTieredOutFields,
+        FullActions = SetDynamicMVODefaultValue | ResetWeakTypeUnknownFields,
 
         /// <summary>
         /// Perform a spelling validation as prevalidation, by
@@ -41,6 +41,9 @@ namespace BL.Core.Interface
         /// cases.
         /// </summary>
         [EnumMember]
-        SpellingCheck = 4
+        Spelling = 4,
+
+        [EnumMember]
+        RemoveWeakFieldGroup = 8
     }
 }

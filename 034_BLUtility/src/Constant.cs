@@ -3,7 +3,9 @@ namespace BL.Utility
     public enum TestCategory
     {
         None,
-        ASTRONonDefaultPackUnpackTest
+        ASTRONonDefaultPackUnpackTest,
+        Performance,
+        NO_VALIDATION_VERIFY_CHECK
     }
 
     public enum PathDiffLevel

@@ -14,9 +14,9 @@ namespace BL.Utility
 {
     class LogWrapper: ILog
     {
-        ILog _realLog;
+        Pritatro.Common.LogUtility.ILog _realLog;
         public bool realLogOnly = false;
-        public LogWrapper(ILog log)
+        public LogWrapper(Pritatro.Common.LogUtility.ILog log)
         {
             _realLog = log;
         }

@@ -21,3 +21,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Unlocked
     }
 }
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// How a feature of a radio stands.
+    /// </summary>
+    public enum RadioFeatureStatus
+    {
+        CFSRegistered
+    }
+}

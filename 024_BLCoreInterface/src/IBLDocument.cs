@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A BL document: the root of record sets, records and fields of a configuration or a radio.
+    /// </summary>
+    public interface IBLDocument : System.IDisposable
+    {
+        BLVersion CPVersion { get; }
+        IRecord CurConfiguration { get; }
+        IRecord CurRadio { get; }
+        DocMode DocMode { get; }
+        bool IsCurConfiguationWiMVO { get; set; }
+        bool IsDisposed { get; }
+        bool IsEditMode { get; }
+        bool IsTestMode { get; set; }
+        bool IsUnpacking { get; set; }
+        bool LogUserInput { get; set; }
+        ProductFamily ProductLine { get; set; }
+        INodeSet Root { get; }
+    }
+}

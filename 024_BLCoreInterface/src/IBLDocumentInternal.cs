@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// The members of a document that the business layer itself uses.
+    /// </summary>
+    public interface IBLDocumentInternal
+    {
+        ConstraintLevel DocConstraintLevel { get; set; }
+        int GetCurrentEmSetPoolNumber(IRecSet set, out int topRecordThres);
+        string GetDocSetPath(string setTypeName);
+        IList<IRecSet> GetSetCollectionInternal(INode rootNode, string setName);
+        bool IsCurConfiguationWiMVO { get; set; }
+        bool IsEmSetUnderMasterSet(string masterSet, string emSet);
+        bool IsSetInDocument(string setTypeName);
+    }
+}

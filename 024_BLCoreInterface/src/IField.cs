@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A field of a record.
+    /// </summary>
+    public interface IField : INode
+    {
+        string StrValueCultureInsensitive { get; }
+        ConsMethodInfo ConPassiveValueSetter { get; }
+        ConsMethodInfo ConValueMask { get; }
+        object GetFieldValue();
+        bool IsForceMVODynamic { get; set; }
+        bool IsKeyField { get; set; }
+        bool IsLimitedKeyField { get; set; }
+        bool IsMVODynamic { get; set; }
+        bool IsNonCPSField { get; set; }
+        bool IsValueKeyFieldDefault { get; }
+        bool IsWeakTypeTieredOut { get; }
+        ProductFamily PackUsedProductFamily { get; set; }
+        void Reset();
+        void Reset(bool force);
+        void SetFieldValue(object val);
+        bool UseMVODefault { get; set; }
+    }
+}

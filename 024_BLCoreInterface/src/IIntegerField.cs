@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// An integer field.
+    /// </summary>
+    public interface IIntegerField : INumericField
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A field whose value is one of a list of choices.
+    /// </summary>
+    public interface IListField : IField
+    {
+        IList<KeyValuePair<int, ValueChoiceInfo>> ValueChoiceMap { get; set; }
+    }
+}

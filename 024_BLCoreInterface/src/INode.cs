@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A node of a BL document: a record set, a record or a field.
+    /// </summary>
+    public interface INode
+    {
+        IRecSet RecSet { get; }
+        string Name { get; set; }
+        INode Parent { get; set; }
+        string FullName { get; }
+        IBLDocument Document { get; }
+        IBLDocumentInternal DocumentInternal { get; }
+        string FullRelPath { get; }
+        bool IsVirtualOrRadioSpecific { get; }
+        void Accept(Visitor v);
+        void AcceptFromLeaf2Top(Visitor v);
+        INode GetChild(string name);
+        bool IsRadioSpecific { get; set; }
+        bool IsTheRootNode();
+        string OriginalVersion { get; set; }
+        bool TieredOut { get; set; }
+        void AcceptStructureOnly(Visitor v);
+        INode GetNode(string path);
+        IRecSet GetRecSetFromSelf(string setName);
+        bool UIVisible { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// What a node tells about its state to the ones that show or edit it.
+    /// </summary>
+    public interface INodeInteraction
+    {
+    }
+}

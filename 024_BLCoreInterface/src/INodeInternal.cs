@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// The members of a node that the business layer itself uses.
+    /// </summary>
+    public interface INodeInternal
+    {
+        bool OperationalAction_Start();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A node that holds child nodes: the root of a document or a record.
+    /// </summary>
+    public interface INodeSet : INode
+    {
+        INode[] Children { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A numeric field, with its range and step.
+    /// </summary>
+    public interface INumericField : IField
+    {
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A record set: the records of one set of the document.
+    /// </summary>
+    public interface IRecSet : INode, System.Collections.Generic.IEnumerable<IRecord>
+    {
+        SetType RecSetType { get; set; }
+        String FixedTypeTableFieldName { get; set; }
+        IRecord GetRecord(String uuid);
+        Boolean IgnoreMinNumValidation { get; set; }
+        bool IsEmbeddedWeakTypePool { get; set; }
+        bool IsPerFixedTypeTable { get; }
+        Boolean IsShareableSet { get; set; }
+        bool IsWeakTypePool { get; set; }
+        Boolean IsWeakTypeTable { get; }
+        int MaxNum { get; set; }
+        int MaxNumOriginal { get; }
+        int MaxPoolNum { get; set; }
+        int MinNum { get; set; }
+        NatureType RecSetNatureType { get; set; }
+        List<String> ShareRecNumSetLst { get; set; }
+        int TotalNum { get; }
+        String WeakTypeFieldName { get; set; }
+    }
+}

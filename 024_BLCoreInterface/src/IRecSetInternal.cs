@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// The members of a record set that the business layer itself uses.
+    /// </summary>
+    public interface IRecSetInternal : IRecSet
+    {
+        IRecord FirstRecordInternal { get; }
+        bool IsContainsRecset(String recsetName);
+        IDictionary<INode, Object> LatNodeDic { get; }
+        IDictionary<IRecord, HashSet<INode>> LatRecordByOrderDic { get; }
+    }
+}

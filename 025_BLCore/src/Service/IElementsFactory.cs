@@ -1,0 +1,11 @@
+using BL.Core.Interface;
+
+namespace BL.Core.Service
+{
+    /// <summary>
+    /// Creates the elements of a document: record sets and typed fields.
+    /// </summary>
+    public interface IElementsFactory
+    {
+    }
+}

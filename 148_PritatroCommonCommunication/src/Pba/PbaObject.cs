@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using Pritatro.Common.Communication.CommonUtil;
+
+namespace Pritatro.Common.Communication.Pba
+{
+    /// <summary>
+    /// A codeplug archive: the codeplug read from a radio or from a file, partition by partition.
+    /// </summary>
+    public class PbaObject
+    {
+        public PbaObject()
+        {
+            this.CodeplugData = new CodeplugData();
+        }
+
+        public CodeplugData CodeplugData { get; set; }
+
+        /// <summary>
+        /// The blocks of every partition as ISH items, keyed by partition, block type and block ID.
+        /// </summary>
+        public IshItemCollection GetCodeplugInIshItemCollection()
+        {
+            IshItemCollection collection = new IshItemCollection();
+            foreach (DataPartition partition in this.CodeplugData.DataPartitions)
+            {
+                foreach (DataBlock block in partition.DataBlocks)
+                {
+                    IshHeader header = new IshHeader(partition.PartitionID, block.BlockType, block.BlockID);
+                    collection.Add(header, new IshItem(block.PacketValue.Length, block.PacketValue, SequenceManagerResult.Success));
+                }
+            }
+            return collection;
+        }
+    }
+
+    /// <summary>
+    /// The codeplug of a <see cref="PbaObject"/>: its version and its partitions.
+    /// </summary>
+    public class CodeplugData
+    {
+        public CodeplugData()
+        {
+            this.DataPartitions = new List<DataPartition>();
+        }
+
+        public string CPVersion { get; set; }
+
+        public List<DataPartition> DataPartitions { get; set; }
+    }
+
+    public class DataPartition
+    {
+        public DataPartition()
+        {
+            this.DataBlocks = new List<DataBlock>();
+        }
+
+        public byte PartitionID { get; set; }
+
+        public List<DataBlock> DataBlocks { get; set; }
+    }
+
+    /// <summary>
+    /// One block of a partition: its ISH type and ID and its bytes.
+    /// </summary>
+    public class DataBlock
+    {
+        public ushort BlockType { get; set; }
+
+        public ushort BlockID { get; set; }
+
+        public byte[] PacketValue { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// What a record set stands for: plain data, a volatile set, or a set that selects from,
+    /// compares with or refers to another.
+    /// </summary>
+    public enum NatureType
+    {
+        NORMAL,
+        VOLATILE,
+        ReferSet,
+        ParallelSet,
+        ParentSelect,
+        ParentComparition
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The options of a radio model (its feature options and their states).
+    /// </summary>
+    [Serializable]
+    public class OptionsCollection
+    {
+    }
+}
