@@ -5,7 +5,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Core.Interface;
 using BL.Utility;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonUtility;
 using System.Runtime.Serialization;
 using System.Linq;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using BL.Core.Interface;
-using CommonError;
 
 namespace BL.Core
 {

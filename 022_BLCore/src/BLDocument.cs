@@ -13,7 +13,6 @@ using System.Threading;
 using Pritatro.CommonCPS.Server.EntityModel;
 using CommonUtility;
 using System.IO;
-using BL.Core.Interface.ReferenceValidate;
 namespace BL.Core
 {
     [Serializable]
@@ -1525,7 +1524,7 @@ namespace BL.Core
             // null reference; in other modes it takes the root's first child.
             if (DocMode == DocMode.Config)
             {
-                INode cur = this.CurConfiguration;
+                IRecord cur = this.CurConfiguration;
                 foreach (INode node in cur.Children)
                 {
                     if (node is IRecSet)

@@ -13,7 +13,6 @@ using Pritatro.Common.CustomException;
 using BL.Core.Interface;
 using BL.Utility;
 using CommonError = Pritatro.Common.CustomException.CommonErrorCode;
-using PrjCommon = Pritatro.CommonCPS.Common;
 using PrjCommonEntityModel = Pritatro.CommonCPS.Server.EntityModel;
 
 #endregion

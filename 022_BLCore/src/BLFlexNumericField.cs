@@ -395,7 +395,7 @@ namespace BL.Core
         {
             if (!ValidateValueInRange(this, setValue, true))
             {
-                PostVolatileMessage(MessageLevel.InfoMessageBox, CPSWarnings.InvalidValueNotInAllowableRane);
+                PostVolatileMessage(MessageLevel.InfoMessageBox, CPSErrorCodes.InvalidValueNotInAllowableRane);
                 return false;
             }
 
@@ -1005,6 +1005,15 @@ namespace BL.Core
             // if this value is binary specified constraint, then get it
             int tempDefaultValue = base.Default;
             return tempDefaultValue;
+        }
+
+        /// <summary>
+        /// The default of a key field for its record, moved on while the value is used by another
+        /// record of the set.
+        /// </summary>
+        internal int RetrieveIntFieldDefaultValue(IList<object> usedValues)
+        {
+            return DefaultValueExtension.GetDefautValue<int>(this, string.Empty, this.Default, usedValues);
         }
 
         private void HandleDefaultValueExtension(ref int tempDefaultValue)

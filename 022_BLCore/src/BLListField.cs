@@ -6,7 +6,6 @@ using BL.Core.Interface;
 using BL.Utility;
 
 using Pritatro.Common.CustomException;
-using Pritatro.Common.TransactionModels;
 
 namespace BL.Core
 {

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using BL.Core;
 using BL.Core.Interface;
 using BL.Utility;
-using BL.Resources;
 
-using Pritatro.Common.BO;
-using Pritatro.Common.TransactionModels;
 using Pritatro.Common.CustomException;
 
 namespace BL.Core

@@ -13,7 +13,7 @@ namespace BL.Core
 {
     [Serializable]
     [DataContract(IsReference = true)]
-    public class BLRecSet : BLNode, IRecSetInternal
+    public class BLRecSet : BLNode, IRecSetInternal, IRecSetOperation
     {
         private const int TopSetMaxNumUponSetMode = 5000;
         private const int MaxNumThreshold = 20000;
@@ -547,7 +547,7 @@ namespace BL.Core
         /// </summary>
         public bool IsContainsRecset(String recsetName)
         {
-            using (BLNode.FindRecsetVisitor visitor = new BLNode.FindRecsetVisitor(recsetName))
+            using (FindRecsetVisitor visitor = new FindRecsetVisitor(recsetName))
             {
                 this.AcceptStructureOnly(visitor);
                 if (visitor.FoundRecset == null)
@@ -1375,7 +1375,7 @@ namespace BL.Core
             if (CheckIfAllowRunNewTopRecordCons(record))
             {
                 Object voidData = null;
-                return CallConstraint(ConNewTopSetExtension, "NewTopSetExtesion", ref voidData, record);
+                return CallConstraint(ConNewTopSetExtension, "NewTopSetExtesion", ref voidData, new object[] { record });
             }
             else
             {
@@ -1388,7 +1388,7 @@ namespace BL.Core
             if (CheckIfAllowRunNewTopRecordCons(record))
             {
                 Object voidData = null;
-                return CallConstraint(ConNewFixup_TopRecordExtension, "NewFixupTopRecordExtension", ref voidData, record);
+                return CallConstraint(ConNewFixup_TopRecordExtension, "NewFixupTopRecordExtension", ref voidData, new object[] { record });
             }
             else
             {

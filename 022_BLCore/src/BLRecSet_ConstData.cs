@@ -3,20 +3,14 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using Pritatro.Common;
-using Pritatro.CommonCPS.Server.BusinessLogic;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.Utility;
 
 using BL.Core;
 using BL.Core.Interface;
 using BL.Utility;
-using BL.Resources;
 using System.Transactions;
-using Pritatro.Common.Utility;
 using Pritatro.Common.CustomException;
-using Pritatro.TechnicalUtility;
-using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.Common.Exceptions;
 
 namespace BL.Core
 {

@@ -66,8 +66,8 @@ namespace BL.Core
                             // For a weak-type table, an invalid type field makes the whole record
                             // invalid, and the record takes over the error from the temporary
                             // slot.
-                            IField field = this.GetField(this.RecSet.WeakTypeFieldName);
-                            if (!field.Valid)
+                            IField @field = this.GetField(this.RecSet.WeakTypeFieldName);
+                            if (!@field.Valid)
                             {
                                 this.SetInvalidErrorInternal(CPSErrorCodes.RecSetWeakTypeFieldInvalidKey, null);
                                 this._uiInvalidError = this._tempInvalidError;

@@ -172,6 +172,21 @@ namespace BL.Core
             }
         }
 
+        /// <summary>
+        /// The default of a key field for its record: the default with the record's number, moved
+        /// on to the next number while that value is used by another record of the set.
+        /// </summary>
+        internal string RetreiveKeyStringFieldDefaultValue(IList<object> usedValues)
+        {
+            string pattern = this.AppendKeyFieldTailIfNeed(base.Default ?? string.Empty);
+            if ((this.IsKeyField || this.IsValueKeyFieldDefault) && pattern.Contains("{0"))
+            {
+                return DefaultValueExtension.GetDefautValue(this, pattern, (this.Parent as IRecord).RecNum + 1, usedValues);
+            }
+
+            return this.Default;
+        }
+
         private void HandleDefaultValueExtension(ref string tempDefaultValue)
         {
             if (this.IsKeyField || this.IsValueKeyFieldDefault)

@@ -369,7 +369,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
             }
 
             // Flag test. Only methods whose exception type includes CPEMessage may send warnings.
-            if ((mi.ConstraintExceptionType & ConsMethodInfo.ExceptionTypeEnum.CPEMessage) == ConsMethodInfo.ExceptionTypeEnum.CPEMessage)
+            if ((mi.ConstraintExceptionType & ConsExceptionType.CPEMessage) == ConsExceptionType.CPEMessage)
             {
                 return;
             }
@@ -405,7 +405,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
             // node, unless the method carries the VirtualWithPassiveSetter exception.
             if (node.IsVirtualOrRadioSpecific&& (node as IFieldHelper).ConPassiveValueSetter != null)
             {
-                if ((mi.ConstraintExceptionType & ConsMethodInfo.ExceptionTypeEnum.VirtualWithPassiveSetter) == ConsMethodInfo.ExceptionTypeEnum.VirtualWithPassiveSetter)
+                if ((mi.ConstraintExceptionType & ConsExceptionType.VirtualWithPassiveSetter) == ConsExceptionType.VirtualWithPassiveSetter)
                 {
                     return;
                 }
@@ -478,7 +478,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
             }
 
             // Methods flagged BypassSetCheck skip every set rule below.
-            if ((mi.ConstraintExceptionType & ConsMethodInfo.ExceptionTypeEnum.BypassSetCheck) == ConsMethodInfo.ExceptionTypeEnum.BypassSetCheck)
+            if ((mi.ConstraintExceptionType & ConsExceptionType.BypassSetCheck) == ConsExceptionType.BypassSetCheck)
             {
                 return;
             }
@@ -646,7 +646,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
             {
                 if (curNode.FullRelPath != checkNode.FullRelPath)
                 {
-                    if ((mi.ConstraintExceptionType & ConsMethodInfo.ExceptionTypeEnum.PassiveValueSetterDependsOthers) == ConsMethodInfo.ExceptionTypeEnum.PassiveValueSetterDependsOthers)
+                    if ((mi.ConstraintExceptionType & ConsExceptionType.PassiveValueSetterDependsOthers) == ConsExceptionType.PassiveValueSetterDependsOthers)
                     {
                         return;
                     }
@@ -715,8 +715,8 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 }
 
                 // The DependsOnLargeSet flag lets a method depend on a large set.
-                if ((consMethodInfo.ConstraintExceptionType & ConsMethodInfo.ExceptionTypeEnum.DependsOnLargeSet) ==
-              ConsMethodInfo.ExceptionTypeEnum.DependsOnLargeSet)
+                if ((consMethodInfo.ConstraintExceptionType & ConsExceptionType.DependsOnLargeSet) ==
+              ConsExceptionType.DependsOnLargeSet)
                 {
 
                     return;

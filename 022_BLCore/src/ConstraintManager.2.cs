@@ -100,6 +100,14 @@ namespace BL.Core
 		{
 			this.state = new ConDisableState(this) ;
 		}
+		/// <summary>
+		/// A node that triggers its own check.
+		/// </summary>
+		public void WillValidCheck(BLNode node)
+		{
+			WillValidCheck(node, node);
+		}
+
 		public void WillValidCheck(BLNode node, BLNode tigger)
 		{
             if (ShouldValidCheck(node, tigger))

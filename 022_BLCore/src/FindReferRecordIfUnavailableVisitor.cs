@@ -3,7 +3,6 @@ namespace BL.Core
     using System.Collections.Generic;
     using BL.Core.Interface;
     using Pritatro.CommonCPS.Server.EntityModel;
-    using Pritatro.RF.ObjectModel.RFScript;
     using Pritatro.Common.CustomException;
 
     /// <summary>

@@ -21,5 +21,6 @@ namespace BL.Core
         bool IsTypeField { get; }
         string GetDebugValueData();
         bool CheckIfValueEqualDefaultValue();
+        void SetFieldInternalValue(object val);
     }
 }

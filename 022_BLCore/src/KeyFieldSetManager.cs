@@ -21,7 +21,7 @@ namespace BL.Core
         /// </summary>
         /// <param name="recSet">The rec set.</param>
         /// <param name="triggerNode">The trigger node.</param>
-         public void ValidateRecSetShallCheckKeyFields(BLRecSet recSet, INode triggerNode)
+         public void ValidateRecSetShallCheckKeyFields(BLRecSet recSet, INode triggerNode = null)
         {
             // Key checking needs a built document, so calling it while the document is still in
             // construct mode is a sequence error.

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.Common.Utility;
 using BL.Core.Visitors;
 using BL.Core.Interface;
 

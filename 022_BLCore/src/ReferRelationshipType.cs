@@ -1,5 +1,4 @@
 using System;
-using CommonError;
 
 namespace BL.Core
 {

@@ -835,7 +835,7 @@ namespace BL.Core
             {
 
                 bExecuted = CallConstraint<object>(ConValidAll, "ValidAll",
-                       ref returnValue, result, ConstraintLevel.CrossRecord);
+                       ref returnValue, new object[] { result }, ConstraintLevel.CrossRecord);
 
                 if (bExecuted)
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Pritatro.Common.Utility;
 using BL.Core.Interface;
 
 namespace BL.Core

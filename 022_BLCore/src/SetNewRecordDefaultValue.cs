@@ -5,7 +5,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Utility;
 using System.Security;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonUtility;
 using BL.Core;
 using BL.Core.Interface;
 

@@ -4,7 +4,6 @@ namespace BL.Core
     using System.Collections.Generic;
     using System;
     using System.Linq;
-    using Pritatro.RF.ObjectModel.RFScript;
     using System.Diagnostics.CodeAnalysis;
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.Common.CustomException;

@@ -1,5 +1,4 @@
 using System.Collections;
-using Pritatro.Common.Utility; 
 using BL.Core.Interface;
 using System.Collections.Generic;
 using Pritatro.Common.CustomException; 

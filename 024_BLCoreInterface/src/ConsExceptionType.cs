@@ -11,6 +11,9 @@ namespace BL.Core.Interface
         None = 0,
         AllowedRestrictedCrossSetPassiveValSetter = 1,
         BypassSetCheck = 2,
-        CPEMessage = 4
+        CPEMessage = 4,
+        VirtualWithPassiveSetter = 8,
+        PassiveValueSetterDependsOthers = 16,
+        DependsOnLargeSet = 32
     }
 }

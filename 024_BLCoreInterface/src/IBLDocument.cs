@@ -9,6 +9,10 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IBLDocument : System.IDisposable
     {
+        string OriginalConfigurationVersion { get; set; }
+        bool IsStatusThatShallNotVisitMVODynamic { get; }
+        bool IsPacking { get; }
+        string CodeplugVersion { get; set; }
         BLVersion CPVersion { get; }
         IRecord CurConfiguration { get; }
         IRecord CurRadio { get; }

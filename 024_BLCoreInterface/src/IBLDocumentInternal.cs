@@ -9,6 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IBLDocumentInternal
     {
+        bool IsTestMode { get; set; }
         ConstraintLevel DocConstraintLevel { get; set; }
         int GetCurrentEmSetPoolNumber(IRecSet set, out int topRecordThres);
         string GetDocSetPath(string setTypeName);

@@ -9,5 +9,6 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IBoolField : IField
     {
+        bool Value { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IDecimalField : INumericField
     {
+        decimal Value { get; set; }
+        decimal Step { get; set; }
     }
 }

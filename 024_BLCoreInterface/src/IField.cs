@@ -25,5 +25,6 @@ namespace BL.Core.Interface
         void Reset(bool force);
         void SetFieldValue(object val);
         bool UseMVODefault { get; set; }
+        object CPValue { get; set; }
     }
 }

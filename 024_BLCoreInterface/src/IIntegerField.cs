@@ -9,5 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IIntegerField : INumericField
     {
+        int Step { get; set; }
+        int Value { get; set; }
     }
 }

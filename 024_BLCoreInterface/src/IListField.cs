@@ -9,6 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IListField : IField
     {
+        string Value { get; set; }
         IList<KeyValuePair<int, ValueChoiceInfo>> ValueChoiceMap { get; set; }
     }
 }

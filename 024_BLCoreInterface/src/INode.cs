@@ -9,6 +9,9 @@ namespace BL.Core.Interface
     /// </summary>
     public interface INode
     {
+        bool Valid { get; }
+        bool UIValid { get; }
+        ProductFamily ResideProductFamily { get; set; }
         IRecSet RecSet { get; }
         string Name { get; set; }
         INode Parent { get; set; }
@@ -28,5 +31,6 @@ namespace BL.Core.Interface
         INode GetNode(string path);
         IRecSet GetRecSetFromSelf(string setName);
         bool UIVisible { get; }
+        IRecSet GetRecSetByAbsOrRelPath(string path);
     }
 }

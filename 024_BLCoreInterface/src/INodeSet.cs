@@ -9,6 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface INodeSet : INode
     {
+        IField this[string key] { get; }
         INode[] Children { get; }
     }
 }

@@ -9,6 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IRecSet : INode, System.Collections.Generic.IEnumerable<IRecord>
     {
+        IRecord this[int index] { get; }
         SetType RecSetType { get; set; }
         String FixedTypeTableFieldName { get; set; }
         IRecord GetRecord(String uuid);

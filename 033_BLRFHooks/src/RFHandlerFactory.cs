@@ -72,6 +72,10 @@ namespace BL.RFHooks
         {
             return GetRFHandler<ConstManager>(ConstManager.ConstMgrName, "COMMON");
         }
+        public ResourceManager GetResourceManager(PACType pacType)
+        {
+            return GetRFHandler<ResourceManager>(ResourceManager.ResourceManagerName, pacType.ToString());
+        }
         public CompileManager GetCompileManager(PACType pacType)
         {
             var assembles= GetRepositoryManager(pacType).GetCompileLogicAssemlies();

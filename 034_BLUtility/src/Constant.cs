@@ -34,6 +34,12 @@ namespace BL.Utility
         SetOfRadioLayout,
         ConfigLayout,
         RadioLayout,
-        ModelTiering
+        ModelTiering,
+        CPSetting,
+        Attribute = FieldAttribute,
+        DBSet = SetLayout,
+        DBSetOfRadio = SetOfRadioLayout,
+        DBConfig = ConfigLayout,
+        DBRadio = RadioLayout
     }
 }

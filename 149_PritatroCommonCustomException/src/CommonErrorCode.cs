@@ -6,6 +6,10 @@ namespace Pritatro.Common.CustomException
     public enum CommonErrorCode
     {
         NoError = 0,
+        BLCOMMONERROR_RECORDSET_HAS_NO_ALLOWN_TO_ADD,
+        BLCOMMONERROR_RECORDSET_HAS_NO_ALLOWN_TO_DELETE,
+        BLCOMMONERROR_RECORDSET_DELETE_NUM_OUT_OF_RANGE,
+        BLCOMMONERROR_RECORDSET_NEW_NUM_OUT_OF_RANGE,
         AM_DeleteNotAllow,
         ArgumentBondaryInvalid,
         BLDisposed,

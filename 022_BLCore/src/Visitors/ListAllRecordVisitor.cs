@@ -3,7 +3,6 @@ namespace BL.Core.Visitors
     using System.Collections.Generic;
     using BL.Core.Interface;
 
-    using Pritatro.RF.ObjectModel.RFScript;
     using Pritatro.Common.CustomException;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using BL.Core.Interface;
-using BL.Core.RulesService;
 using BL.Core.Service;
 
 namespace BL.Core.Service

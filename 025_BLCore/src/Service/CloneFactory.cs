@@ -6,7 +6,6 @@ using System.IO.Compression;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using Pritatro.CommonCPS.Server.Diagnostic;
 using System.Xml;
 using Pritatro.Common.CustomException;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Pritatro.Common.CustomException;
-using BL.Core.Service.CompilerService.CpsService;
 
 namespace BL.Core.Service
 {

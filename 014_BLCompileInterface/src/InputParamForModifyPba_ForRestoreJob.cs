@@ -1,0 +1,9 @@
+namespace BL.Compile.Interface
+{
+    /// <summary>
+    /// What a restore job changes in the codeplug it writes back.
+    /// </summary>
+    public class InputParamForModifyPba_ForRestoreJob
+    {
+    }
+}

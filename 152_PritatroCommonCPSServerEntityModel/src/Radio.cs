@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// A radio kept on the Radio Management server.
+    /// </summary>
+    public class Radio
+    {
+    }
+}
