@@ -26,5 +26,11 @@ namespace BL.Core.Interface
         void SetFieldValue(object val);
         bool UseMVODefault { get; set; }
         object CPValue { get; set; }
+        ConsMethodInfo ConDefaultValue { get; }
+        IList<ConsMethodInfo> ConEditable { get; }
+        ConsMethodInfo ConPreCheck4SetValue { get; }
+        ConsMethodInfo ConValueConvertBack { get; }
+        ConsMethodInfo ConWeakTypeTieredOut { get; }
+        bool IsAskProtected { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace BL.Core.Interface
     {
         string Value { get; set; }
         IList<KeyValuePair<int, ValueChoiceInfo>> ValueChoiceMap { get; set; }
+        IList<ConsMethodInfo> ConValidChoiceItemValue { get; }
     }
 }

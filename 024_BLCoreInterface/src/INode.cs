@@ -32,5 +32,10 @@ namespace BL.Core.Interface
         IRecSet GetRecSetFromSelf(string setName);
         bool UIVisible { get; }
         IRecSet GetRecSetByAbsOrRelPath(string path);
+        System.Collections.Generic.IList<ConsMethodInfo> ConValid { get; }
+        IList<KeyValuePair<string, ConsMethodInfo>> ConsData { get; set; }
+        bool IsVirtual { get; set; }
+        System.Collections.Generic.IList<ConsMethodInfo> ConApplicable { get; }
+        System.Collections.Generic.IList<ConsMethodInfo> ConVisible { get; }
     }
 }

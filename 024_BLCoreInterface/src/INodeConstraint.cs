@@ -9,7 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface INodeConstraint
     {
-        IList<ConsMethodInfo> ConApplicable { get; }
         System.Collections.Generic.List<INode> DependList { get; }
+        void AddSensitiveSet(IList<string> depSet);
     }
 }

@@ -10,5 +10,6 @@ namespace BL.Core.Interface
     public interface INodeInternal
     {
         bool OperationalAction_Start();
+        void ValidateAllCons_Initialize();
     }
 }

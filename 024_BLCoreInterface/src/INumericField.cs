@@ -9,5 +9,6 @@ namespace BL.Core.Interface
     /// </summary>
     public interface INumericField : IField
     {
+        ConsMethodInfo ConStepConstraint { get; }
     }
 }

@@ -27,5 +27,7 @@ namespace BL.Core.Interface
         List<String> ShareRecNumSetLst { get; set; }
         int TotalNum { get; }
         String WeakTypeFieldName { get; set; }
+        ConsMethodInfo ConMaxNumConstraint { get; }
+        ConsMethodInfo ConMinNumConstraint { get; }
     }
 }

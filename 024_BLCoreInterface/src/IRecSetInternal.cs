@@ -13,5 +13,6 @@ namespace BL.Core.Interface
         bool IsContainsRecset(String recsetName);
         IDictionary<INode, Object> LatNodeDic { get; }
         IDictionary<IRecord, HashSet<INode>> LatRecordByOrderDic { get; }
+        IRecord DefRecord { get; }
     }
 }
