@@ -7,5 +7,8 @@ namespace BL.Core.Service
     /// </summary>
     public interface IElementsFactory
     {
+        IField CreateField(string fieldType, string name);
+
+        IRecSet CreateRecSet(string name, int minRec, int maxRec);
     }
 }
