@@ -37,11 +37,24 @@ namespace BL.Core
 
 namespace BL.Core
 {
+    using System.Collections.Generic;
+    using BL.Core.Interface;
+
     /// <summary>
-    /// Record set operations that visitors call on a set.
+    /// Adding, copying and deleting the records of a record set.
     /// </summary>
-    internal interface IRecSetOperation
+    public interface IRecSetOperation
     {
+        IRecord AppendRecordWoChildSet();
+
+        IRecord AppendRecordWiChildSet();
+
         void AppendRecordsWiChildSet(int num);
+
+        void DelRecord(IRecord record);
+
+        IRecord CopySpecifiedRecord(IRecord record);
+
+        List<KeyValuePair<string, IRecord>> BatchCopySpecifiedRecords(List<IRecord> records);
     }
 }

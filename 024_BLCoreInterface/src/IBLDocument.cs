@@ -25,5 +25,13 @@ namespace BL.Core.Interface
         bool LogUserInput { get; set; }
         ProductFamily ProductLine { get; set; }
         INodeSet Root { get; }
+        INode Undo();
+        INode Redo();
+        bool CanUndo();
+        void BeginAction();
+        void EndAction();
+        void RollBackAction();
+        void UndoAllOperations();
+        string DocumentName { get; set; }
     }
 }

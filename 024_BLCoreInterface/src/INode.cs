@@ -37,5 +37,6 @@ namespace BL.Core.Interface
         bool IsVirtual { get; set; }
         System.Collections.Generic.IList<ConsMethodInfo> ConApplicable { get; }
         System.Collections.Generic.IList<ConsMethodInfo> ConVisible { get; }
+        void AddChild(INode child);
     }
 }

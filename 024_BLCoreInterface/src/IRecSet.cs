@@ -29,5 +29,10 @@ namespace BL.Core.Interface
         String WeakTypeFieldName { get; set; }
         ConsMethodInfo ConMaxNumConstraint { get; }
         ConsMethodInfo ConMinNumConstraint { get; }
+        Boolean AlwaysInVisible { get; set; }
+        Boolean IsMandatory { get; set; }
+        IRecord InsertRecordWiChildSet(int before);
+        void MoveRecord(int recNum, int offset);
+        void MoveRecord(int index, int count, int offset);
     }
 }
