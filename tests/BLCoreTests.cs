@@ -54,5 +54,49 @@ namespace Tests
             Assert.False(((IBoolField)((INodeSet)zones[1])["Enabled"]).Value);
             Assert.Same(zones, ((INodePath)doc.Root).GetNode("Zones"));
         }
+
+        [Fact]
+        public void ChangedFieldIsUndoneAndRedone()
+        {
+            IRecSet zones;
+            IBLDocument doc = BuildDocument(out zones);
+            IStrField name = (IStrField)((INodeSet)zones[1])["ZoneName"];
+
+            doc.BeginAction();
+            name.Value = "Harbour";
+            doc.EndAction();
+            Assert.Equal("Harbour", name.Value);
+            Assert.True(doc.CanUndo());
+
+            Assert.Same(name, doc.Undo());
+            Assert.Equal("South", name.Value);
+            doc.Redo();
+            Assert.Equal("Harbour", name.Value);
+        }
+
+        [Fact]
+        public void RecordsAreAddedInsertedMovedAndDeleted()
+        {
+            IRecSet zones;
+            IBLDocument doc = BuildDocument(out zones);
+
+            IRecord added = ((IRecSetOperation)zones).AppendRecordWiChildSet();
+            ((IStrField)((INodeSet)added)["ZoneName"]).Value = "West";
+            Assert.Equal(4, zones.TotalNum);
+
+            IRecord inserted = zones.InsertRecordWiChildSet(1);
+            ((IStrField)((INodeSet)inserted)["ZoneName"]).Value = "Centre";
+            Assert.Equal(new[] { "North", "Centre", "South", "East", "West" }, Enumerable.Range(0, 5).Select(i => ZoneName(zones, i)));
+
+            zones.MoveRecord(4, -3);
+            Assert.Equal(new[] { "North", "West", "Centre", "South", "East" }, Enumerable.Range(0, 5).Select(i => ZoneName(zones, i)));
+
+            ((IRecSetOperation)zones).DelRecord(zones[2]);
+            Assert.Equal(new[] { "North", "West", "South", "East" }, Enumerable.Range(0, 4).Select(i => ZoneName(zones, i)));
+            Assert.Equal(Enumerable.Range(0, 4), Enumerable.Range(0, 4).Select(i => zones[i].RecNum));
+
+            doc.UndoAllOperations();
+            Assert.Equal(new[] { "North", "South", "East" }, Enumerable.Range(0, 3).Select(i => ZoneName(zones, i)));
+        }
     }
 }
