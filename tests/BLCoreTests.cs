@@ -21,7 +21,9 @@ namespace Tests
             IStrField name = (IStrField)ElementFactorySingleton.Factory.CreateField("StringField", "ZoneName");
             name.MaxLength = 16;
             zones.AddChild(name);
-            zones.AddChild(ElementFactorySingleton.Factory.CreateField("IntegerField", "Channels"));
+            IIntegerField channels = (IIntegerField)ElementFactorySingleton.Factory.CreateField("IntegerField", "Channels");
+            channels.SetFieldRange(new[] { new[] { 1, 16 } }, 1);
+            zones.AddChild(channels);
             zones.AddChild(ElementFactorySingleton.Factory.CreateField("BoolField", "Enabled"));
             string[] names = { "North", "South", "East" };
             for (int i = 0; i < names.Length; i++)
@@ -97,6 +99,23 @@ namespace Tests
 
             doc.UndoAllOperations();
             Assert.Equal(new[] { "North", "South", "East" }, Enumerable.Range(0, 3).Select(i => ZoneName(zones, i)));
+        }
+
+        [Fact]
+        public void BackupComparedWithChangedDocumentNamesTheChangedField()
+        {
+            IRecSet zones;
+            IBLDocument doc = BuildDocument(out zones);
+            DocumentBackUpResult backup = DocumentFactorySingleTon.Factory.DoBackUpDocument(doc);
+
+            IStrField name = (IStrField)((INodeSet)zones[2])["ZoneName"];
+            name.Value = "Harbour";
+            var changes = DocumentFactorySingleTon.Factory.CmpDocumentWithBackDataForCompile(doc, backup, null);
+
+            CompareResult change = Assert.Single(changes, c => c.Node is IField);
+            Assert.Same(name, change.Node);
+            Assert.Equal("East", change.OldValues["StrValue"]);
+            Assert.Equal("Harbour", change.NewValues["StrValue"]);
         }
     }
 }

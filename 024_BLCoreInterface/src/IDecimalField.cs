@@ -11,5 +11,8 @@ namespace BL.Core.Interface
     {
         decimal Value { get; set; }
         decimal Step { get; set; }
+        decimal Default { get; set; }
+        bool IsCustomRange { get; set; }
+        void SetFieldRange(decimal[][] rangeSections, decimal step);
     }
 }

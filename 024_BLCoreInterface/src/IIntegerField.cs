@@ -10,6 +10,9 @@ namespace BL.Core.Interface
     public interface IIntegerField : INumericField
     {
         int Step { get; set; }
+        int Default { get; set; }
+        bool IsCustomRange { get; set; }
+        void SetFieldRange(int[][] rangeSections, int step);
         int Value { get; set; }
     }
 }
