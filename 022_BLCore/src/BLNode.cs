@@ -404,8 +404,12 @@ namespace BL.Core
                 }
             }
 
+            // A constraint without a ReferSet attribute has no list, which stands for no required
+            // set.
+            IEnumerable<string> mustLstDepSets = mi.MustLstDepSets ?? Enumerable.Empty<string>();
+
             // Every required set must at least be defined in the document, whatever the level.
-            foreach (string set in mi.MustLstDepSets)
+            foreach (string set in mustLstDepSets)
             {
                 if (!DocumentInternal.IsSetInDocument(set))
                 {
@@ -417,7 +421,7 @@ namespace BL.Core
             // records under this node's top record.
             if (mi.ConstraintLevel == ConstraintLevel.TopFieldsOrTopRecords)
             {
-                foreach (string set in mi.MustLstDepSets)
+                foreach (string set in mustLstDepSets)
                 {
                     if (!CheckAllPossbileRecSetFromTopRecord(set))
                     {
@@ -431,7 +435,7 @@ namespace BL.Core
             // Above that level, a record anywhere in the document satisfies each required set.
             if (mi.ConstraintLevel > ConstraintLevel.TopFieldsOrTopRecords)
             {
-                foreach (string set in mi.MustLstDepSets)
+                foreach (string set in mustLstDepSets)
                 {
                     if (set == currentSetName)
                     {

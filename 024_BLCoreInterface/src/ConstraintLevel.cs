@@ -5,7 +5,8 @@ namespace BL.Core.Interface
     /// Set (a set's own fields and records), IntraTopSet (other sets inside its top record),
     /// CrossSet (other top sets) or CrossMVOSet (the model, options and radios). A call passes a
     /// cap (LowAdminStruc ... AllLevels): constraints above the cap are not run, and a call above
-    /// the document's level (Off runs nothing) is not made.
+    /// the document's level (Off runs nothing) is not made. Constraints up to LowerCONS are the
+    /// ones of a top set's own data; those above it read other top sets.
     /// </summary>
     public enum ConstraintLevel
     {
@@ -13,9 +14,9 @@ namespace BL.Core.Interface
         Set = 1,
         RecSet = Set,
         Internal = Set,
-        LowerCONS = Set,
+        TopFieldsOrTopRecords = Set,
         IntraTopSet = 2,
-        TopFieldsOrTopRecords = IntraTopSet,
+        LowerCONS = IntraTopSet,
         SingleTopSetRecord = IntraTopSet,
         CrossSet = 3,
         CustFunction = CrossSet,

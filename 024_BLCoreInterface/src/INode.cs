@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.Common.CustomException;
 
 namespace BL.Core.Interface
 {
@@ -38,5 +39,8 @@ namespace BL.Core.Interface
         System.Collections.Generic.IList<ConsMethodInfo> ConApplicable { get; }
         System.Collections.Generic.IList<ConsMethodInfo> ConVisible { get; }
         void AddChild(INode child);
+        void SendInvalidError(CPSErrorCodes errorCodeID, params string[] parameters);
+        void SendInvalidError(CPSErrorCodes errorCodeID);
+        CPSMessage InvalidError { get; }
     }
 }

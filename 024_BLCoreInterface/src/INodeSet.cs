@@ -7,7 +7,7 @@ namespace BL.Core.Interface
     /// <summary>
     /// A node that holds child nodes: the root of a document or a record.
     /// </summary>
-    public interface INodeSet : INode
+    public interface INodeSet : ISet
     {
         IField this[string key] { get; }
         INode[] Children { get; }

@@ -7,7 +7,7 @@ namespace BL.Core.Interface
     /// <summary>
     /// A record set: the records of one set of the document.
     /// </summary>
-    public interface IRecSet : INode, System.Collections.Generic.IEnumerable<IRecord>
+    public interface IRecSet : ISet, System.Collections.Generic.IEnumerable<IRecord>
     {
         IRecord this[int index] { get; }
         SetType RecSetType { get; set; }

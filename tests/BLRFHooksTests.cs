@@ -1,0 +1,158 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BL.Core;
+using BL.Core.ConstraintsBuilder;
+using BL.Core.Interface;
+using BL.Core.Service;
+using BL.RFHooks;
+using Microsoft.CSharp;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+
+namespace Tests
+{
+    public class BLRFHooksTests
+    {
+        // RFHandlerFactory loads the handlers that its embedded RFHandlerConfiguration.xml names
+        // from the program's folder (bin/). Where the product's metadata assembly is not built, the
+        // test compiles one there under the name the XML gives; its repository manager hands out a
+        // constraint assembly that the test compiles too.
+        private const string ConstraintSource = @"
+using BL.Core.Interface;
+namespace Test.RadioFeatures.Constraints
+{
+    [ConstraintSettingClass(""Zones"", ConstraintLevel.RecSet)]
+    public class ZonesConstraints
+    {
+        [HostNode(""Valid"", ""ZoneName"")]
+        public static bool ZoneNameValid(INode self)
+        {
+            if (((IStrField)self).Value == ""Invalid"")
+            {
+                self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.InvalidValueNotInAllowableRane);
+                return false;
+            }
+            return true;
+        }
+    }
+}";
+
+        private static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
+
+        private static string RepositoryManagerSource(string ns, string className, string constraintAssembly)
+        {
+            string load = constraintAssembly == null ? string.Empty
+                : "list.Add(Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(" + className + ").Assembly.Location), \"" + constraintAssembly + "\")));";
+            return @"
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using BL.RFHooks;
+using BL.Utility;
+namespace " + ns + @"
+{
+    public class " + className + @" : RepositoryManager
+    {
+        public override List<Assembly> GetConstraintAssemblies() { var list = new List<Assembly>(); " + load + @" return list; }
+        public override List<Assembly> GetCompileLogicAssemlies() { return new List<Assembly>(); }
+        public override List<Assembly> GetCMDBLLSpecialLogicAssemlies() { return new List<Assembly>(); }
+        public override List<Assembly> GetDBUpgradeResolverAssemlies() { return new List<Assembly>(); }
+        public override StreamReader GetResourceStream(string resourceName) { return null; }
+        public override T GetResourceData<T>(string resourceName) { return null; }
+        public override List<string> GetManifest(MetaDataType metadataType) { return new List<string>(); }
+        public override string RetrieveFeatureMapResPrefix() { return string.Empty; }
+        public override string RetrieveModelTieringResPrefix() { return string.Empty; }
+        public override string RetrieveDBFileFolder() { return string.Empty; }
+        public override string RetrieveAttributeResPrefix() { return string.Empty; }
+        public override string RetrieveASKFieldMapPath() { return string.Empty; }
+        public override string RetrieveDataModelSettingsResPrefix() { return string.Empty; }
+        public override string DBUpgradeSetsPath { get { return string.Empty; } }
+    }
+}";
+        }
+
+        private static void CompileIntoBin(string assemblyName, string source)
+        {
+            string path = Path.Combine(BinFolder, assemblyName);
+            if (File.Exists(path))
+            {
+                return;
+            }
+            CompilerParameters parameters = new CompilerParameters { OutputAssembly = path };
+            foreach (string reference in new[] { "System.dll", "System.Core.dll", "BL.RFHooks.dll", "BL.Utility.dll", "BL.Core.Interface.dll", "Pritatro.Common.CustomException.dll" })
+            {
+                parameters.ReferencedAssemblies.Add(File.Exists(Path.Combine(BinFolder, reference)) ? Path.Combine(BinFolder, reference) : reference);
+            }
+            using (CSharpCodeProvider provider = new CSharpCodeProvider())
+            {
+                CompilerResults results = provider.CompileAssemblyFromSource(parameters, source);
+                Assert.False(results.Errors.HasErrors, string.Join(Environment.NewLine, results.Output.Cast<string>()));
+            }
+        }
+
+        internal static void PlaceTelteraHandlers()
+        {
+            CompileIntoBin("Test.RadioFeatures.Constraints.dll", ConstraintSource);
+            CompileIntoBin("TELTERA.Metadata.dll", RepositoryManagerSource("TELTERA.Metadata", "TELTERARepositoryManager", "Test.RadioFeatures.Constraints.dll"));
+            CompileIntoBin("Common.Metadata.dll", RepositoryManagerSource("Common.Metadata", "CommonRepositoryManager", null));
+        }
+
+        [Fact]
+        public void FactoryHandsBackTheRepositoryManagerNamedForThePac()
+        {
+            PlaceTelteraHandlers();
+
+            RepositoryManager manager = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA);
+
+            Assert.Equal("TELTERA.Metadata.TELTERARepositoryManager", manager.GetType().FullName);
+            Assert.Same(manager, RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA));
+            Assert.Equal("Common.Metadata.CommonRepositoryManager", RFHandlerFactory.Instance().GetCommonRepositoryManager().GetType().FullName);
+        }
+
+        [Fact]
+        public void PacWithoutHandlerIsNotFound()
+        {
+            Assert.Throws<KeyNotFoundException>(() => RFHandlerFactory.Instance().GetRepositoryManager(PACType.LSR));
+        }
+
+        [Fact]
+        public void FieldBreakingItsConstraintIsInvalidWhenTheDocumentRunsThatLevel()
+        {
+            PlaceTelteraHandlers();
+            IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
+            IRecSet zones = ElementFactorySingleton.Factory.CreateRecSet("Zones", 0, 16);
+            zones.ResideProductFamily = ProductFamily.ASTRO;
+            doc.Root.AddChild(zones);
+            AttachDepUtility attach = new AttachDepUtility(PACType.TELTERA);
+            attach.AttachRecSet(zones);
+            IStrField name = (IStrField)ElementFactorySingleton.Factory.CreateField("StringField", "ZoneName");
+            name.MaxLength = 16;
+            name.ResideProductFamily = ProductFamily.ASTRO;
+            name.PackUsedProductFamily = ProductFamily.ASTRO;
+            zones.AddChild(name);
+            attach.AttachField(name);
+            IRecord record = ((IRecSetOperation)zones).AppendRecordWiChildSet();
+            IStrField recordName = (IStrField)((INodeSet)record)["ZoneName"];
+            recordName.Value = "North";
+            doc.IsCurConfiguationWiMVO = true;
+            doc.IsTestMode = true;
+            DocumentFactorySingleTon.Factory.BeginEditDocument(doc);
+            Assert.True(recordName.Valid);
+
+            DocumentFactorySingleTon.Factory.SetConstaintLevel(ConstraintLevel.Off, doc);
+            recordName.Value = "Invalid";
+            Assert.True(recordName.Valid);
+
+            DocumentFactorySingleTon.Factory.SetConstaintLevel(ConstraintLevel.All, doc);
+            recordName.Value = "Invalid ";
+            recordName.Value = "Invalid";
+            Assert.False(recordName.Valid);
+            Assert.Equal(Pritatro.Common.CustomException.CPSErrorCodes.InvalidValueNotInAllowableRane, recordName.InvalidError.MsgCode);
+        }
+    }
+}
