@@ -84,7 +84,7 @@ namespace MackinawTuner
 
         public void CloseWindow(bool forceClose)
         {
-            
+            this.HandleAppCloseWindowRequest(forceClose);
         }
 
         /// <summary>
