@@ -33,7 +33,7 @@ namespace MackinawTuner
         /// Clears the text, then shows the field name in bold. An empty help string shows "Not
         /// available."; a null one takes the first branch.
         /// </summary>
-        private void DisplayFieldHlptxt(string FieldName, string Hlptxt)
+        public void DisplayFieldHlptxt(string FieldName, string Hlptxt)
         {
             getFieldInfo.Text = null;
             getFieldInfo.Inlines.Add(new Bold(new Run(FieldName)));

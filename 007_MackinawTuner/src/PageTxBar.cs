@@ -13,6 +13,7 @@ namespace MackinawTuner
         /// </summary>
         private const int SoftpotRefFreq = 0;
         private const int SoftpotPower = 1;
+        private const int SoftpotTxDevBal = 2;
         private const int SoftpotCurrentLimit = 4;
         private const int SoftpotTxCharPoint = 17;
         private const int SoftpotVoltageLimit = 39;
@@ -399,6 +400,9 @@ namespace MackinawTuner
                         break;
                     case SoftpotPower:
                         progResult = winMain.TunMgr.Program(winMain.SoftpotType, winMain.SubSoftpotType, ref PageTuning.sftPotArray, winMain.TunMgr.Radio.PwrNo);
+                        break;
+                    case SoftpotTxDevBal:
+                        progResult = winMain.TunMgr.Program(winMain.SoftpotType, winMain.SubSoftpotType, ref PageTuning.sftPotArray, winMain.TunMgr.Radio.BalNo);
                         break;
                     case SoftpotCurrentLimit:
                         progResult = this.winMain.TunMgr.Program(this.winMain.SoftpotType, this.winMain.SubSoftpotType, ref PageTuning.sftPotArray, this.winMain.TunMgr.Radio.CurrNo);

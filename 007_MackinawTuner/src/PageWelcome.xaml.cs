@@ -8,10 +8,6 @@ using System.Windows.Documents;
 using System.Windows.Forms;
 using System.Windows.Media.Imaging;
 using MackinawTuner;
-using MackinawTuner.PopupWin;
-using Pritatro.Cps.Acp.Tuner.AutoDetectLib;
-using Pritatro.Cps.Acp.Communication.UsbAutoDetectLib;
-using Pritatro.Cps.Acp.Tuner;
 using System.Security.Principal;
 
 

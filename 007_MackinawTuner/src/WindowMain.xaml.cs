@@ -17,7 +17,6 @@ using AcpFileHandlerLib;
 using AcpUI.Common;
 using DevComponents.WpfDock;
 using DevComponents.WpfRibbon;
-using DevComponents.WpfRibbon.themes;
 using Pritatro.Cps.Acp.Communication;
 using Tuner2Lib;
 using Color = System.Windows.Media.Color;
@@ -1937,7 +1936,7 @@ namespace MackinawTuner
 		/// drawn carry IsPrinted and are skipped without moving the cursor, so the next page
 		/// resumes at the first undrawn one.
 		/// </summary>
-		private void myPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
+		internal void myPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			string strLine = "";
 

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using MackinawTuner.PopupWin;
-using MackinawTuner.AcpCommonWin;
-using Pritatro.Cps.Acp.Communication.CommunicationManager;
 using System.Xml.Serialization;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation;

@@ -36,6 +36,15 @@ namespace DevComponents.WpfDock
         public DockWindow ActiveDockWindow { get; set; }
 
         /// <summary>
+        /// Paints the dock site in the base colour of the style, the ribbon's colour of the same
+        /// name.
+        /// </summary>
+        public void ChangeColorScheme(eDockVisualStyle style)
+        {
+            ChangeColorScheme(style, DevComponents.WpfRibbon.Ribbon.StyleColor((DevComponents.WpfRibbon.eRibbonVisualStyle)style));
+        }
+
+        /// <summary>
         /// Paints the dock site in the given colour.
         /// </summary>
         public void ChangeColorScheme(eDockVisualStyle style, Color baseColor)

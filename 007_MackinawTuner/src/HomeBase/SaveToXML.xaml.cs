@@ -3,24 +3,6 @@ using System.Windows.Controls;
 
 using AcpUI;
 using Tuner2Lib;
-using SeldeTro;
-using SeldeTro.Configuration;
-using SeldeTro.ConfigData;
-using SeldeTro.ConfigData.ConfigurationSections;
-using SeldeTro.ConfigData.Protocols;
-using SeldeTro.Constants;
-using SeldeTro.Dictionaries;
-using SeldeTro.Enums;
-using SeldeTro.Factory;
-using SeldeTro.HelperClasses;
-using SeldeTro.Logger;
-using SeldeTro.Security;
-using SeldeTro.Serialization;
-using SeldeTro.Services;
-using SeldeTro.Services.Interface;
-using SeldeTro.VariantType;
-using AcpUI.Configuration.ConfigurationSections;
-using AcpUI.Configuration.UIConfig;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Effects;
 
