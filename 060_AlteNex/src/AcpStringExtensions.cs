@@ -5,7 +5,7 @@ namespace AlteNex
     /// <summary>
     /// String Extensions Extension Class.
     /// </summary>
-    public static class TornevanStringExtensions
+    public static class AcpStringExtensions
     {
         /// <summary>
         /// Formatting a string.
@@ -13,7 +13,7 @@ namespace AlteNex
         /// <param name="fmt">Input string.</param>
         /// <param name="args">Arguments.</param>
         /// <returns>Formmated string.</returns>
-        public static string TornevanStringFormat(this string fmt, params object[] args)
+        public static string AcpStringFormat(this string fmt, params object[] args)
         {
             string output = string.Empty;
 
@@ -41,5 +41,5 @@ namespace AlteNex
 
             return output;
         }
-    } /* class TornevanStringExtensions */
+    } /* class AcpStringExtensions */
 } // end of namespace

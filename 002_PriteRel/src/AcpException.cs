@@ -1,4 +1,4 @@
-using TornevanCommonResources;
+using AcpCommonResources;
 using AlteNex;
 using System;
 using System.Collections.Generic;
@@ -14,7 +14,7 @@ namespace PriteRel
     ///     已指出不良錯誤
     /// </summary>
     [Serializable]
-    public class TornevanException : Exception
+    public class AcpException : Exception
     {
         // 若未指定錯誤代碼，則預設錯誤號碼。
         private const int DefaultErrorNumber = -1;
@@ -47,7 +47,7 @@ namespace PriteRel
         /// 不良錯誤訊息，此會顯示在不良對話方塊會顯示。
         /// 
         /// </summary>
-        private static readonly String DefaultErrorMessage = TornevanResources.Unknown_Error;
+        private static readonly String DefaultErrorMessage = AcpResources.Unknown_Error;
 
         /// <summary>
         /// 用戶定義的資源管理員。
@@ -59,18 +59,18 @@ namespace PriteRel
         /// </summary>
         private static readonly Dictionary<string, int> m_ErrorNumberMapOffsets = new Dictionary<string, int>();
 
-        protected TornevanException() : this(DefaultErrorMessage) { }
+        protected AcpException() : this(DefaultErrorMessage) { }
 
-        protected TornevanException(String message) : this(message, null) { }
+        protected AcpException(String message) : this(message, null) { }
 
-        protected TornevanException(String message, Exception innerException) : base(message, innerException) { }
+        protected AcpException(String message, Exception innerException) : base(message, innerException) { }
 
         /// <summary>
         /// 建構函式
         /// </summary>
         /// <param name="info">要填入序列化物件資料的 System.Runtime.Serialization.SerializationInfo。</param>
         /// <param name="context">關於來源或目的地的 System.Runtime.Serialization.StreamingContext。</param>
-        protected TornevanException(SerializationInfo info, StreamingContext context) : base(info, context)
+        protected AcpException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
             if (info == null)
             {
@@ -166,7 +166,7 @@ namespace PriteRel
         /// <param name="errorDetails">錯誤的詳細資料。</param>
         /// <param name="severity">不良的嚴重性。</param>
         /// <param name="innerException">內部例外。<see langword="Null"/>重表示內部不良。</param>
-        public static TornevanException CreateNewException(String errorCode, String errorDetails,
+        public static AcpException CreateNewException(String errorCode, String errorDetails,
             SeverityLevel severity, Exception innerException)
         {
             // GetCallingAssembly must stay directly in this public method: it yields the assembly
@@ -175,11 +175,11 @@ namespace PriteRel
             Assembly curAssembly = Assembly.GetCallingAssembly();
             int errorNumber = GetErrorNumber(errorCode, curAssembly);
 
-            // The message comes from the shared TornevanResources, while the number comes from the
+            // The message comes from the shared AcpResources, while the number comes from the
             // caller's assembly. If the code has no entry, GetString returns null and Exception
             // falls back to its own default message text.
-            string errorMessage = TornevanResources.ResourceManager.GetString(errorCode);
-            TornevanException newException = new TornevanException(errorMessage, innerException)
+            string errorMessage = AcpResources.ResourceManager.GetString(errorCode);
+            AcpException newException = new AcpException(errorMessage, innerException)
             {
                 m_ErrorCode = errorCode,
                 m_ErrorDetails = errorDetails,
@@ -211,17 +211,17 @@ namespace PriteRel
             // while an empty code or empty details are omitted.
             if (!string.IsNullOrEmpty(ErrorCode))
             {
-                builder.AppendFormat(" " + TornevanResources.Error_Code.TornevanStringFormat(ErrorCode));
+                builder.AppendFormat(" " + AcpResources.Error_Code.AcpStringFormat(ErrorCode));
                 builder.AppendLine();
             }
 
-            builder.AppendFormat("  " + TornevanResources.Error_Number.TornevanStringFormat(ErrorNumber));
+            builder.AppendFormat("  " + AcpResources.Error_Number.AcpStringFormat(ErrorNumber));
             builder.AppendLine();
-            builder.AppendFormat("  " + TornevanResources.Severity.TornevanStringFormat(Severity.ToString()));
+            builder.AppendFormat("  " + AcpResources.Severity.AcpStringFormat(Severity.ToString()));
             builder.AppendLine();
             if (!string.IsNullOrEmpty(ErrorDetails))
             {
-                builder.AppendFormat("  " + TornevanResources.Error_Details.TornevanStringFormat(ErrorDetails));
+                builder.AppendFormat("  " + AcpResources.Error_Details.AcpStringFormat(ErrorDetails));
                 builder.AppendLine();
             }
 
@@ -276,17 +276,17 @@ namespace PriteRel
             int errorNumber = DefaultErrorNumber;
             try
             {
-                // Only the first resource whose name contains TornevanExceptionNumbers.resources is
+                // Only the first resource whose name contains AcpExceptionNumbers.resources is
                 // consulted. Both outcomes break out of the loop, so later matches are never read.
                 foreach (var resourceName in sourceAssembly.GetManifestResourceNames())
                 {
-                   //僅錯誤編號的資源檔被定義為*.TornevanExceptionNumbers.resx.
-                    //注意，其中資源檔Localized版本的名稱類似于 TornevanExceptionNumbers.en-US.resource & TornevanExceptionNumbers.ja-JP.resource
-                    if (resourceName.Contains("TornevanExceptionNumbers.resources"))
+                   //僅錯誤編號的資源檔被定義為*.AcpExceptionNumbers.resx.
+                    //注意，其中資源檔Localized版本的名稱類似于 AcpExceptionNumbers.en-US.resource & AcpExceptionNumbers.ja-JP.resource
+                    if (resourceName.Contains("AcpExceptionNumbers.resources"))
                     {
                         // The manifest name minus ".resources" is the ResourceManager base name.
-                        // For example, "X.TornevanExceptionNumbers.resources" becomes
-                        // "X.TornevanExceptionNumbers".
+                        // For example, "X.AcpExceptionNumbers.resources" becomes
+                        // "X.AcpExceptionNumbers".
                         ResourceManager rm = new ResourceManager(resourceName.Replace(".resources", ""), sourceAssembly);
                         if (int.TryParse(rm.GetString(errorCode), out errorNumber))
                             break;
