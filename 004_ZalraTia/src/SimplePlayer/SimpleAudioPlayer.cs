@@ -3,7 +3,7 @@ using System.IO;
 using System.Media;
 using System.Text;
 
-//This is implementation for TORNEVAN voice announcement supported formats
+//This is implementation for ACP voice announcement supported formats
 namespace ZalraTia.SimplePlayer
 {
     internal class SimpleAudioPlayer
@@ -60,7 +60,7 @@ namespace ZalraTia.SimplePlayer
                 // Stops any current sound first, because the next file may be decoded into the
                 // same temp files. Returns true only when playback actually started.
                 sp.Stop();
-                if (StartPlayAudio(AudioFile) == TORNEVANSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_STARTED)
+                if (StartPlayAudio(AudioFile) == ACPSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_STARTED)
                 {
                     bPlayed = true;
                 }
@@ -79,9 +79,9 @@ namespace ZalraTia.SimplePlayer
         /// Any exception gives AUDIO_PLAYBACK_FILE_OTHER. An unknown type or the VF1 type gives
         /// AUDIO_PLAYBACK_FILE_WRONG_FORMAT.
         /// </summary>
-        private TORNEVANSimpleAudioPlayerCompleteCodes StartPlayAudio(string filename)
+        private ACPSimpleAudioPlayerCompleteCodes StartPlayAudio(string filename)
         {
-            TORNEVANSimpleAudioPlayerCompleteCodes code;
+            ACPSimpleAudioPlayerCompleteCodes code;
             bool bOtherExceptionHappened = false;
             bool bWrongFormat = false;
             byte[] signature;
@@ -140,8 +140,8 @@ namespace ZalraTia.SimplePlayer
                 }
                 else if (audioFileType == SimpleAudioPlayer.ACPAUDIOFILETYPE.AUDIO_FILE_MOT_VF2)
                 {
-                    TORNEVANVoiceAnnouncementInflateDeflate dv = new TORNEVANVoiceAnnouncementInflateDeflate();
-                    if (dv.InflateFile(filename, tempWavFile) == TORNEVANInflateDeflateErrorCodes.DEFLATE_INFLATE_SUCCESS)
+                    ACPVoiceAnnouncementInflateDeflate dv = new ACPVoiceAnnouncementInflateDeflate();
+                    if (dv.InflateFile(filename, tempWavFile) == ACPInflateDeflateErrorCodes.DEFLATE_INFLATE_SUCCESS)
                     {
                         sp.SoundLocation = tempWavFile;
                         sp.Load();
@@ -171,13 +171,13 @@ namespace ZalraTia.SimplePlayer
             if (bOtherExceptionHappened == false)
             {
                 if (bWrongFormat)
-                    code = TORNEVANSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_FILE_WRONG_FORMAT;
+                    code = ACPSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_FILE_WRONG_FORMAT;
                 else
-                    code = TORNEVANSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_STARTED;
+                    code = ACPSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_STARTED;
             }
             else
             {
-                code = TORNEVANSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_FILE_OTHER;
+                code = ACPSimpleAudioPlayerCompleteCodes.AUDIO_PLAYBACK_FILE_OTHER;
             }
 
             return code;

@@ -6,7 +6,7 @@ namespace ZalraTia
 {
     
     //Class for manipulation of Pritatro Voice Alert File format
-    public class TORNEVANMotVoiceAnnouncementFileClass
+    public class ACPMotVoiceAnnouncementFileClass
     {   //private declarations
         /// <summary>
         /// Header layout written and read below: this 11-byte ASCII signature, five Int32 (header
@@ -39,7 +39,7 @@ namespace ZalraTia
         /// Builds the lookup table for the reflected CRC-32 polynomial 0xEDB88320. With it,
         /// CalculateCRC32 over the ASCII bytes "123456789" gives 0xCBF43926.
         /// </summary>
-        static TORNEVANMotVoiceAnnouncementFileClass()
+        static ACPMotVoiceAnnouncementFileClass()
         {
             UInt32 crc;
             crc32Table = new uint[256];
@@ -116,7 +116,7 @@ namespace ZalraTia
         }
 
         //constructor
-        private TORNEVANMotVoiceAnnouncementFileClass()
+        private ACPMotVoiceAnnouncementFileClass()
         {
             this.voiceData = null;
         }
@@ -169,7 +169,7 @@ namespace ZalraTia
         }
 
         //static 
-        public static TORNEVANMotVoiceAnnouncementFileClass LoadFromFile(string filename)
+        public static ACPMotVoiceAnnouncementFileClass LoadFromFile(string filename)
         {
             // A null or missing file throws, but a file whose signature does not match returns
             // null.
@@ -179,7 +179,7 @@ namespace ZalraTia
             }
             using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
-                TORNEVANMotVoiceAnnouncementFileClass _pritatro = TORNEVANMotVoiceAnnouncementFileClass.LoadFromStream(fs);
+                ACPMotVoiceAnnouncementFileClass _pritatro = ACPMotVoiceAnnouncementFileClass.LoadFromStream(fs);
                 if (_pritatro != null)
                     _pritatro.filename = filename;
                 return _pritatro;
@@ -190,22 +190,22 @@ namespace ZalraTia
         /// VOICE_FILE_EXCEPTION; other errors, such as the stream ending inside the header, pass
         /// through unchanged. The BinaryReader closes the stream passed in when it is done.
         /// </summary>
-        public static TORNEVANMotVoiceAnnouncementFileClass LoadFromStream(Stream fs)
+        public static ACPMotVoiceAnnouncementFileClass LoadFromStream(Stream fs)
         {
-            TORNEVANMotVoiceAnnouncementFileClass _pritatro;
+            ACPMotVoiceAnnouncementFileClass _pritatro;
             try
             {
                 using (BinaryReader br = new BinaryReader(fs))
                 {
                     //signature
-                    byte[] signature = new byte[TORNEVANMotVoiceAnnouncementFileClass.FileSignature.Length]; ;
-                    br.Read(signature, 0, TORNEVANMotVoiceAnnouncementFileClass.FileSignature.Length);
+                    byte[] signature = new byte[ACPMotVoiceAnnouncementFileClass.FileSignature.Length]; ;
+                    br.Read(signature, 0, ACPMotVoiceAnnouncementFileClass.FileSignature.Length);
 
-                    if (Encoding.ASCII.GetString(signature, 0, signature.Length) != TORNEVANMotVoiceAnnouncementFileClass.FileSignature)
+                    if (Encoding.ASCII.GetString(signature, 0, signature.Length) != ACPMotVoiceAnnouncementFileClass.FileSignature)
                     {
                         return null;
                     }
-                    _pritatro = new TORNEVANMotVoiceAnnouncementFileClass();
+                    _pritatro = new ACPMotVoiceAnnouncementFileClass();
                     _pritatro.headerOffset = br.ReadInt32();
                     _pritatro.headerLength = br.ReadInt32();
                     _pritatro.dataOffset = br.ReadInt32();
@@ -262,9 +262,9 @@ namespace ZalraTia
         /// Reads only the header, without the voice data or any CRC check. Returns null for a
         /// missing file, a signature mismatch or any read error.
         /// </summary>
-        internal static TORNEVANMotVoiceAnnouncementInfo GetVoiceAnnouncementInfo(string filename)
+        internal static ACPMotVoiceAnnouncementInfo GetVoiceAnnouncementInfo(string filename)
         {
-            TORNEVANMotVoiceAnnouncementInfo info = null;
+            ACPMotVoiceAnnouncementInfo info = null;
             BinaryReader br = null;
 
             if (filename != null && File.Exists(filename))
@@ -273,10 +273,10 @@ namespace ZalraTia
                 {
                     br = new BinaryReader(new FileStream(filename, FileMode.Open));
                     //signature
-                    byte[] signature = new byte[TORNEVANMotVoiceAnnouncementFileClass.FileSignature.Length]; ;
-                    br.Read(signature, 0, TORNEVANMotVoiceAnnouncementFileClass.FileSignature.Length);
+                    byte[] signature = new byte[ACPMotVoiceAnnouncementFileClass.FileSignature.Length]; ;
+                    br.Read(signature, 0, ACPMotVoiceAnnouncementFileClass.FileSignature.Length);
 
-                    if (Encoding.ASCII.GetString(signature, 0, signature.Length) == TORNEVANMotVoiceAnnouncementFileClass.FileSignature)
+                    if (Encoding.ASCII.GetString(signature, 0, signature.Length) == ACPMotVoiceAnnouncementFileClass.FileSignature)
                     {
                         // Skips header offset, header length and data offset (3 x 4 bytes), so
                         // dataLength is read at byte 23.
@@ -294,7 +294,7 @@ namespace ZalraTia
                         compressionParameter = (int)br.ReadInt32();
                         crc32 = (uint)br.ReadUInt32();
 
-                        info = new TORNEVANMotVoiceAnnouncementInfo(filename, compressionType, compressionParameter, dataLength, crc32);
+                        info = new ACPMotVoiceAnnouncementInfo(filename, compressionType, compressionParameter, dataLength, crc32);
                     }
                 }
                 catch
@@ -356,7 +356,7 @@ namespace ZalraTia
                 {
                     // Written as a char array so that BinaryWriter adds no length prefix. The
                     // ASCII encoding makes this 11 bytes.
-                    w.Write(TORNEVANMotVoiceAnnouncementFileClass.FileSignature.ToCharArray());
+                    w.Write(ACPMotVoiceAnnouncementFileClass.FileSignature.ToCharArray());
                     headerOffsetPosition = (int)w.BaseStream.Position;
                     // Placeholders for header offset, header length and data offset. They are
                     // patched below once the positions are known.
