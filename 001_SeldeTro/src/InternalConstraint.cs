@@ -8,15 +8,15 @@ namespace SeldeTro
 	/// InternalConstraint receives the field itself, while StateConstraint and the other delegates
 	/// here receive a section.
 	/// </summary>
-	public delegate bool InternalConstraint(ITornevanField self);
-	public delegate bool StateConstraint(ITornevanFeatureSection self);
+	public delegate bool InternalConstraint(IAcpField self);
+	public delegate bool StateConstraint(IAcpFeatureSection self);
 
-	public delegate void ValueSetterConstraint(ITornevanFeatureSection self, ContainerTask task);
+	public delegate void ValueSetterConstraint(IAcpFeatureSection self, ContainerTask task);
 
-	public delegate void LaunchSection(ITornevanFeatureSection section);
+	public delegate void LaunchSection(IAcpFeatureSection section);
 
-	public delegate bool ListItemStateConstraint(ITornevanFeatureSection self, int index);
+	public delegate bool ListItemStateConstraint(IAcpFeatureSection self, int index);
 
-	public delegate void ListItemImageConstraint(ITornevanFeatureSection self, ITornevanField field);
+	public delegate void ListItemImageConstraint(IAcpFeatureSection self, IAcpField field);
 
 } 

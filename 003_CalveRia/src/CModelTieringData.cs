@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.ConstrainedExecution;
 using System.Xml;
 using AlteNex;
-using TornevanCryptoLib;
+using AcpCryptoLib;
 using SeldeTro;
 
 namespace CalveRia
@@ -15,7 +15,7 @@ namespace CalveRia
     /// instance fields that every GetData call overwrites, so one instance answers for one name at
     /// a time.
     /// </summary>
-    public class CModelTieringData : ITornevanModelTieringData
+    public class CModelTieringData : IAcpModelTieringData
     {
         private XmlDocument m_ModelTieringFile = new XmlDocument();
         private Dictionary<string, bool> m_AllOptions;

@@ -4,14 +4,14 @@ using System.Linq;
 using System.Xml;
 using CalveRia;
 using SeldeTro;
-using TornevanCryptoLib;
+using AcpCryptoLib;
 using AlteNex;
 using System.Text.RegularExpressions;
 
 
 namespace CalveRia
 {
-    public class CModelTieringEngine : ITornevanModelTieringEngine
+    public class CModelTieringEngine : IAcpModelTieringEngine
     {
         #region "Declarations"
         private static readonly TimeSpan regexTimeout = TimeSpan.FromSeconds(0.1);// Maximum allotted timeout
@@ -74,7 +74,7 @@ namespace CalveRia
 
                 if (bolEncrypted)
                 {
-                    TornevanXMLEncryptDecrypt xmlEncryptDecrypt = new TornevanXMLEncryptDecrypt();
+                    AcpXMLEncryptDecrypt xmlEncryptDecrypt = new AcpXMLEncryptDecrypt();
                     m_ModelTieringFile = xmlEncryptDecrypt.DecryptXMLFile(strMTFFilePath);
                 }
                 else
