@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 need=()
 command -v mono >/dev/null 2>&1 || need+=(mono-devel)
 command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
+ldconfig -p | grep -q libopencore-amrnb.so.0 || need+=(libopencore-amrnb0)
 if [ ${#need[@]} -gt 0 ]; then
     SUDO=; [ "$(id -u)" -ne 0 ] && SUDO=sudo
     $SUDO apt-get update

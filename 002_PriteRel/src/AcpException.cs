@@ -132,13 +132,11 @@ namespace PriteRel
         /// <value>錯誤號碼。</value>
         internal int ErrorNumber
         {
-            // While no offsets are registered at all, this always reports DefaultErrorNumber,
-            // whatever number was stored.
             get
             {
                 // 可順利地優雅地處理，如果沒有錯誤的號碼為客戶/請專案。
                 if (m_ErrorNumberMapOffsets.Count == 0)
-                    return DefaultErrorNumber;
+                    return m_ErrorNumber;
                 // The stored number is shifted by the offset registered under Source. For example,
                 // a stored 12 with an offset of 1000 for this Source reads as 1012. A null or
                 // unregistered Source adds 0.
