@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 need=()
 command -v mono >/dev/null 2>&1 || need+=(mono-devel)
 command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
+command -v gcc >/dev/null 2>&1 || need+=(gcc libc6-dev)
 if [ ${#need[@]} -gt 0 ]; then
     SUDO=; [ "$(id -u)" -ne 0 ] && SUDO=sudo
     $SUDO apt-get update
@@ -13,6 +14,10 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 
 dotnet build FrontEnd.sln -nologo -v q -clp:ErrorsOnly
+
+# Native stand-ins (stubs/*/): one shared library each, mapped for Mono by the .dll.config beside it.
+gcc -shared -fPIC -O2 -o bin/libConfusability.so stubs/Confusability/confusability.c
+cp stubs/Confusability/ConfusabilityBridge.dll.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using ConfusabilityBridge;
+using Xunit;
+
+namespace Tests
+{
+    public class ConfusabilityTests
+    {
+        [Fact]
+        public void AlikeStringsScoreHighAndUnlikeLowAndOnlyAlikeAreConfused()
+        {
+            using (Clarity clarity = new Clarity("enu"))
+            {
+                Assert.Equal(100UL, clarity.compare("Channel 2", "Channel too"));
+                Assert.True(clarity.compare("Alpha", "Bravo") < 50);
+
+                // As VoiceAnnouncementCollisionChecker asks: partners scoring above 99.
+                Clarity.Evaluation evaluation = clarity.compare(new[] { "Zone one", "Zone won", "Fire", "Police" });
+                Assert.Equal(new List<string> { "Zone won" }, evaluation.getConfusedWith("Zone one", 99));
+                Assert.Empty(evaluation.getConfusedWith("Fire", 99));
+                Assert.True(evaluation.lookup("Police", "Fire") < 50);
+            }
+        }
+    }
+}
