@@ -18,6 +18,8 @@ dotnet build FrontEnd.sln -nologo -v q -clp:ErrorsOnly
 # Native stand-ins (stubs/*/): one shared library each, mapped for Mono by the .dll.config beside it.
 gcc -shared -fPIC -O2 -o bin/libConfusability.so stubs/Confusability/confusability.c
 cp stubs/Confusability/ConfusabilityBridge.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libibfs.so stubs/ibfs/ibfs.c
+cp stubs/ibfs/IBtnWrapperLib.dll.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
