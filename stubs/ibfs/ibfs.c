@@ -416,17 +416,13 @@ short TMDeleteFile(int32_t session_handle, uint8_t *state_buffer, uint8_t *fentr
     return save(&img) ? 0 : XFILE_WRITE_ERR;
 }
 
+short TMNextFile(int32_t session_handle, uint8_t *state_buffer, uint8_t *fentry);
+
 short TMFirstFile(int32_t session_handle, uint8_t *state_buffer, uint8_t *fentry)
 {
-    session *s;
-    device_image img;
-    int rc = begin(session_handle, &s, &img);
-    (void)state_buffer;
-    if (rc < 0) return (short)rc;
-    s->next_file = 0;
-    if (img.count == 0) return 0;
-    fill_fentry(&img.dir[s->next_file++], fentry);
-    return 1;
+    session *s = get_session(session_handle);
+    if (s) s->next_file = 0;
+    return TMNextFile(session_handle, state_buffer, fentry);
 }
 
 short TMNextFile(int32_t session_handle, uint8_t *state_buffer, uint8_t *fentry)
