@@ -20,6 +20,8 @@ gcc -shared -fPIC -O2 -o bin/libConfusability.so stubs/Confusability/confusabili
 cp stubs/Confusability/ConfusabilityBridge.dll.config bin/
 gcc -shared -fPIC -O2 -o bin/libibfs.so stubs/ibfs/ibfs.c
 cp stubs/ibfs/IBtnWrapperLib.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libpbtsrec.so stubs/pbtsrec/pbtsrec.c
+cp stubs/pbtsrec/PbtSrec.dll.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"

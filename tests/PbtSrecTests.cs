@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Linq;
+using PbtSrec;
+using Xunit;
+
+namespace Tests
+{
+    public class PbtSrecTests
+    {
+        private static string Config(string folder, string text)
+        {
+            string path = Path.Combine(folder, "Apx_external.cfg");
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        [Fact]
+        public void DataFileBecomesSRecordImageAtTheConfiguredAddress()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            try
+            {
+                string config = Config(folder, "OUTPUT = codeplug.srec\nADDRESS = 0x8000 ; application partition\nMODEL = S28\nLINE = 16\n");
+                string data = Path.Combine(folder, "codeplug.bin");
+                File.WriteAllBytes(data, Enumerable.Range(0, 40).Select(i => (byte)i).ToArray());
+
+                Assert.Equal(0, PbtSrecWrapper.PBTMain2(config, data, 3));
+
+                Assert.Equal(new[]
+                {
+                    "S214008000000102030405060708090A0B0C0D0E0FF3",
+                    "S214008010101112131415161718191A1B1C1D1E1FE3",
+                    "S20C008020202122232425262737",
+                    "S5030003F9",
+                    "S8040080007B",
+                }, File.ReadAllLines(Path.Combine(folder, "codeplug.srec")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SRecordTextIsPlacedInMemoryModelAndBadInputIsRefused()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            // Records out of order, with a header and a termination record that are not data.
+            string input = "S00600004844521B\r\nS107001045464748CE\r\nS107000041424344EE\r\nS9030000FC\r\n";
+            try
+            {
+                string srec;
+                Assert.Equal(0, PbtSrecWrapper.PBTMainSA2(Config(folder, "ADDRESS = 0x8000\nMODEL = S28\n"), input, out srec, 3));
+                Assert.Equal("S208008000414243446D\r\nS208008010454647484D\r\nS5030002FA\r\nS8040080007B", srec);
+
+                // A wrong checksum, and an image past the memory model's size, give no output.
+                Assert.Equal(2, PbtSrecWrapper.PBTMainSA2(Config(folder, "MODEL = S28\n"), input.Replace("EE\r", "EF\r"), out srec, 3));
+                Assert.Null(srec);
+                Assert.Equal(3, PbtSrecWrapper.PBTMainSA2(Config(folder, "SIZE = 16\n"), input, out srec, 3));
+                Assert.Null(srec);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
