@@ -7,6 +7,8 @@ need=()
 command -v mono >/dev/null 2>&1 || need+=(mono-devel)
 command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
 command -v gcc >/dev/null 2>&1 || need+=(gcc libc6-dev)
+[ -e /usr/include/speex/speex_resampler.h ] || need+=(libspeexdsp-dev)
+[ -e /usr/include/opencore-amrnb/interf_enc.h ] || need+=(libopencore-amrnb-dev)
 if [ ${#need[@]} -gt 0 ]; then
     SUDO=; [ "$(id -u)" -ne 0 ] && SUDO=sudo
     $SUDO apt-get update
@@ -22,6 +24,8 @@ gcc -shared -fPIC -O2 -o bin/libibfs.so stubs/ibfs/ibfs.c
 cp stubs/ibfs/IBtnWrapperLib.dll.config bin/
 gcc -shared -fPIC -O2 -o bin/libpbtsrec.so stubs/pbtsrec/pbtsrec.c
 cp stubs/pbtsrec/PbtSrec.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libve.so stubs/ve/ve.c -lspeexdsp -lopencore-amrnb -lm
+cp stubs/ve/TTSBridge.dll.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
