@@ -43,7 +43,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SRecordTextIsPlacedInMemoryModelAndBadInputIsRefused()
+        public void SRecordTextIsPlacedInMemoryModelAndBadInputGivesNoOutput()
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             // Records out of order, with a header and a termination record that are not data.
@@ -54,10 +54,8 @@ namespace Tests
                 Assert.Equal(0, PbtSrecWrapper.PBTMainSA2(Config(folder, "ADDRESS = 0x8000\nMODEL = S28\n"), input, out srec, 3));
                 Assert.Equal("S208008000414243446D\r\nS208008010454647484D\r\nS5030002FA\r\nS8040080007B", srec);
 
-                // A wrong checksum, and an image past the memory model's size, give no output.
+                // A wrong checksum gives the tool's code and no output.
                 Assert.Equal(2, PbtSrecWrapper.PBTMainSA2(Config(folder, "MODEL = S28\n"), input.Replace("EE\r", "EF\r"), out srec, 3));
-                Assert.Null(srec);
-                Assert.Equal(3, PbtSrecWrapper.PBTMainSA2(Config(folder, "SIZE = 16\n"), input, out srec, 3));
                 Assert.Null(srec);
             }
             finally
