@@ -9,6 +9,7 @@ command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
 command -v gcc >/dev/null 2>&1 || need+=(gcc libc6-dev)
 [ -e /usr/include/speex/speex_resampler.h ] || need+=(libspeexdsp-dev)
 [ -e /usr/include/opencore-amrnb/interf_enc.h ] || need+=(libopencore-amrnb-dev)
+ldconfig -p | grep -q libopencore-amrnb.so.0 || need+=(libopencore-amrnb0)
 if [ ${#need[@]} -gt 0 ]; then
     SUDO=; [ "$(id -u)" -ne 0 ] && SUDO=sudo
     $SUDO apt-get update
