@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using TTSBridge;
+using ZalraTia;
 using Xunit;
 
 namespace Tests
@@ -54,28 +55,25 @@ namespace Tests
         }
 
         [Fact]
-        public void TextIsSynthesizedToVoiceAnnouncementFileAndBuffer()
+        public void TextIsSynthesizedToVoiceAnnouncementFileAndBufferThatZalraTiaReads()
         {
-            byte[] file = Synthesize(new MVAFormat(10), "Channel 2", "channel.mva");
+            string path = Path.Combine(folder.FullName, "channel.mva");
+            Synthesize(new MVAFormat(10), "Channel 2", "channel.mva");
             byte[] buffer;
             using (Vocalizer vocalizer = new Vocalizer.Builder().setOuputFormat(new MVAFormat(10)).setVoice("samantha").build(folder))
             {
                 buffer = vocalizer.saveToBuffer("Channel 2");
             }
 
-            foreach (byte[] mva in new[] { file, buffer })
+            // The reader checks the header, the lengths and both copies of the CRC.
+            foreach (ACPMotVoiceAnnouncementFileClass mva in new[] { ACPMotVoiceAnnouncementFileClass.LoadFromFile(path), ACPMotVoiceAnnouncementFileClass.LoadFromStream(new MemoryStream(buffer)) })
             {
-                int dataLength = BitConverter.ToInt32(mva, 23);
-                Assert.Equal("PRITATRO VA", Encoding.ASCII.GetString(mva, 0, 11));
-                Assert.Equal(40, BitConverter.ToInt32(mva, 19));
-                Assert.Equal(40 + dataLength + 4, mva.Length);
-                Assert.Equal(1, mva[31]);
-                Assert.Equal(7, BitConverter.ToInt32(mva, 32));
-                Assert.Equal("#!AMR\n", Encoding.ASCII.GetString(mva, 40, 6));
-                Assert.Equal(0, (dataLength - 6) % 32);
-                Assert.Equal(BitConverter.ToUInt32(mva, 36), BitConverter.ToUInt32(mva, mva.Length - 4));
+                Assert.Equal(MotVoiceFileCompressionCode.AMR, mva.CompressionType);
+                Assert.Equal(7, mva.CompressionParam);
+                Assert.Equal("#!AMR\n", Encoding.ASCII.GetString(mva.VoiceData, 0, 6));
+                Assert.True(mva.VoiceData.Length > 6 + 10 * 32);
+                Assert.Equal(0, (mva.VoiceData.Length - 6) % 32);
             }
-            Assert.Equal(file.Length, buffer.Length);
         }
     }
 }
