@@ -14,7 +14,7 @@ namespace Pritatro.Cps.Acp.Communication
         /// <summary>
         /// The operation succeeded.
         /// </summary>
-        Success = 0x00,
+        Ok = 0x00,
 
         /// <summary>
         /// The operation failed.  Could be due to a bad parameter or an invalid mode of operation.

@@ -1,6 +1,7 @@
 namespace Pritatro.Cps.Acp.Communication
 {
     using System.ServiceModel;
+    using Pritatro.Common.Communication.CommonUtil;
 
     /// <summary>
     /// This contract inherits OpenPort, ClosePort and GetSpecificRadioInformation from

@@ -1,6 +1,7 @@
 namespace Pritatro.Cps.Acp.Communication
 {
     using System;
+    using Pritatro.Common.Communication.CommonUtil;
 
     /// <summary>
     /// Defines an interface for performing flash operations on a radio.

@@ -3,6 +3,7 @@ namespace Pritatro.Cps.Acp.Communication
     using System;
     using System.Linq;
     using Pritatro.Cps.Acp.Communication.FlashUtils;
+    using Pritatro.Common.Communication.CommonUtil;
 
     /// <summary>
     /// This interface declares UnlockRadioPartition as void, whereas the CPS and flash contracts

@@ -17,7 +17,7 @@ namespace Pritatro.Cps.Acp.Communication
         /// <summary>
         /// Failure.
         /// </summary>
-        Failure = 1,
+        Fail = 1,
 
         /// <summary>
         /// RCMP: Present mode of the radio does not support execution of the opcode.
@@ -132,6 +132,28 @@ namespace Pritatro.Cps.Acp.Communication
         /// <summary>
         /// Failure: Flash Downgrade
         /// </summary>
-        FlashDowngrade = 0x95
+        FlashDowngrade = 0x95,
+
+        /// <summary>
+        /// Names the tuner log (Tuner2Lib.Global) gives the reply codes; each value is the code
+        /// of the reply byte, so some are second names of the codes above.
+        /// </summary>
+        Ok = 0x00,
+        Unknow = 0x01,
+        BufferOverflow = 0x02,
+        InvalidParameter = 0x03,
+        Transmiting = 0x04,
+        SequenceNotRegisterInCommunicator = 0x05,
+        TimerExpired = 0x06,
+        BadStatus = 0x40,
+        PoolingTimeExpired = 0x41,
+        ScriptPoolingTimeExpired = 0x42,
+        BadRequest = 0x80,
+        BadOpcode = 0x81,
+        BadAction = 0x82,
+        ChannelNotSupported = 0x83,
+        InvalidData = 0x84,
+        EngineeringModeFailure = 0x85,
+        RadioInUseFailure = 0x86
     }
 }
