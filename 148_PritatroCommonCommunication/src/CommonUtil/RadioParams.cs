@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Pritatro.Common.Communication.CommonUtil
+{
+    /// <summary>
+    /// Identity and versions of a radio as read at the start of a codeplug read, write or flash.
+    /// The serial number is Base64, since the radio keeps it as raw bytes.
+    /// </summary>
+    [DataContract]
+    public class RadioParams
+    {
+        [DataMember]
+        public string SerialNumber { get; set; }
+
+        [DataMember]
+        public string ModelNumber { get; set; }
+
+        [DataMember]
+        public Guid Uuid { get; set; }
+
+        [DataMember]
+        public string CodeplugVersion { get; set; }
+
+        [DataMember]
+        public string HostVersion { get; set; }
+
+        [DataMember]
+        public string TuneVersion { get; set; }
+
+        [DataMember]
+        public string BootAppVersion { get; set; }
+
+        [DataMember]
+        public string DspVersion { get; set; }
+
+        [DataMember]
+        public string MaceFlashVersion { get; set; }
+
+        [DataMember]
+        public string PsdtVersion { get; set; }
+
+        [DataMember]
+        public byte[] FeatureDescriptorBlock { get; set; }
+
+        [DataMember]
+        public string RadioAlias { get; set; }
+
+        [DataMember]
+        public int CsdVersion { get; set; }
+
+        /// <summary>Flash code of the codeplug, Base64.</summary>
+        [DataMember]
+        public string FlashCode { get; set; }
+    }
+}
