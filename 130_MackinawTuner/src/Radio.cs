@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 
-namespace MackinawTuner
+namespace Tuner2Lib
 {
     /// <summary>
     /// DataContractSerializer writes only members marked DataMember, private ones included, under
@@ -479,6 +479,7 @@ namespace MackinawTuner
         private bool isUHFR1 = false;
         [System.Runtime.Serialization.DataMember]
         private bool isUHFR2 = false;
+        private bool is7800 = false;
         //Frequency occupation values to be read when importing file for checking the validity of the data
         [System.Runtime.Serialization.DataMember]
         private int freqCountVHF = 0;
@@ -803,6 +804,11 @@ namespace MackinawTuner
         {
             set { isUHFR2 = value; }
             get { return isUHFR2; }
+        }
+        public bool Is7800
+        {
+            set { is7800 = value; }
+            get { return is7800; }
         }
         //Frequency count
         public int FreqCountVHF

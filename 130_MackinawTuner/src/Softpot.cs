@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-namespace MackinawTuner
+namespace Tuner2Lib
 {
     [Serializable]
     [DataContract]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Diagnostics;
+using Tuner2Lib;
 
 namespace TunerLib
 {

@@ -1,5 +1,6 @@
 namespace TunerLib {
     using Pritatro.Cps.Acp.Communication;
+    using Tuner2Lib;
     using PriteRel;
     using System.Collections.Generic;
     using System.Text;
@@ -11,7 +12,7 @@ namespace TunerLib {
 
     public class TuningManager {
 
-        private Radio radio;
+        private Tuner2Lib.Radio radio;
         private bool isPortOpen;
         private int softPotType;
         private int softSubType;
@@ -69,7 +70,7 @@ namespace TunerLib {
 
         public ITunerSequenceManager SeqMgr { get; set; }
 
-        public Radio Radio { get { return radio; } set { radio = value; } }
+        public Tuner2Lib.Radio Radio { get { return radio; } set { radio = value; } }
         public bool IsPortOpen { get { return isPortOpen; } set { isPortOpen = value; } }
 
         public bool IsWritingToDevice { get { return isWritingToDevice; } set { isWritingToDevice = value; } }
@@ -97,7 +98,7 @@ namespace TunerLib {
 
         // Constructor
         public TuningManager() {
-            Radio = new Radio();
+            Radio = new Tuner2Lib.Radio();
         }
 
         public void OpenPort(ComboBox m_Ports) {
@@ -139,7 +140,7 @@ namespace TunerLib {
         public bool ReadRadio() {
             // A new Radio is created for each read, so the counters and arrays start from empty.
             // The VHF front-end dictionary is not cleared, and keys from an earlier radio remain.
-            Radio = new Radio();
+            Radio = new Tuner2Lib.Radio();
             LogManager.OutputInitialLines();
 
             //UUId,Enter Test mode,RxFreq,ReadIsh
@@ -267,7 +268,7 @@ namespace TunerLib {
             return true;
         }
 
-        public bool InitialSetup(ComboBox m_Ports, Radio radioFromFile) {
+        public bool InitialSetup(ComboBox m_Ports, Tuner2Lib.Radio radioFromFile) {
             this.Radio = radioFromFile;
             bool result = true;
             try {
@@ -1226,7 +1227,7 @@ namespace TunerLib {
             }
         }
 
-        private void SetRadioBand(ref Radio Radio, long channel) {
+        private void SetRadioBand(ref Tuner2Lib.Radio Radio, long channel) {
             string frequency = null;
             frequency = Global.ConvertFreqVal(channel).ToString();
 
@@ -1333,7 +1334,7 @@ namespace TunerLib {
             }
         }
 
-        private void ExtractSoftpotArray(Radio Radio) {
+        private void ExtractSoftpotArray(Tuner2Lib.Radio Radio) {
             int noOfSoftpotsRetrieved = 0;
             Radio.ClearSftpotArray();
             if(Radio.IsRefOscAvailable) {
@@ -1533,9 +1534,9 @@ namespace TunerLib {
         public void GetValuesFromList(int type, int subType, ref long[] freqArray, ref long[] sftArray) {
             // The last item examined is used when no item matches the type, or when the list is
             // empty and a default Softpot is used. The caller then gets that item's values.
-            Softpot sp = new Softpot();
-            List<Softpot> list = this.Radio.MainList;
-            foreach(Softpot i in list) {
+            Tuner2Lib.Softpot sp = new Tuner2Lib.Softpot();
+            IList<Tuner2Lib.Softpot> list = this.Radio.MainList;
+            foreach(Tuner2Lib.Softpot i in list) {
                 sp = i;
                 softPotType = i.SftPotType;
                 softSubType = i.SftPotSubType;
@@ -1562,7 +1563,7 @@ namespace TunerLib {
             // Each index from 0 to 50 adds one list entry, including empty Softpots for unused or
             // unavailable indices, so the list positions stay fixed by index.
             for(int i = 0; i <= 50; i++) {
-                Softpot sp = new Softpot();
+                Tuner2Lib.Softpot sp = new Tuner2Lib.Softpot();
                 switch(i) {
 
                     case 0:
@@ -1762,14 +1763,14 @@ namespace TunerLib {
 
         private string GetTypeInfor(byte type) {
             string res = null;
-            Softpot sp;
+            Tuner2Lib.Softpot sp;
             //Extended check for channel information in TX power
             if(this.Radio.MainList.Count == 0) {
-                sp = new Softpot(type);
+                sp = new Tuner2Lib.Softpot(type);
                 res = sp.SoftpotName;
             } else {
                 if(!(1 == type)) {
-                    foreach(Softpot i in this.Radio.MainList) {
+                    foreach(Tuner2Lib.Softpot i in this.Radio.MainList) {
                         sp = i;
                         if(type == sp.SftPotType) {
                             res = sp.SoftpotName;
@@ -1828,7 +1829,7 @@ namespace TunerLib {
                 if(result == SequenceManagerResult.Success) {
                     // On mobile radios, the type 39 and type 4 softpots are written with 0x0f 0xff
                     // after keying. These write results are ignored.
-                    if(this.Radio.IsMobile()) {
+                    if(this.Radio.IsMobile) {
                         SoftPot(0x02, 39, ref disableTimerPortable);
                         SoftPot(0x02, 4, ref disableTimer);
                     }
@@ -1867,7 +1868,7 @@ namespace TunerLib {
             if(flag) {
                 result = Transmit(0x01);
                 if(result == SequenceManagerResult.Success) {
-                    if(this.Radio.IsMobile()) {
+                    if(this.Radio.IsMobile) {
                         SoftPot(0x02, 39, ref disableTimerPortable);
                         SoftPot(0x02, 4, ref disableTimer);
                     }
@@ -1931,7 +1932,7 @@ namespace TunerLib {
                         // the toggle report false.
                         result = SoftPot(0x02, 1, ref dac);
                     }
-                    if(this.Radio.IsMobile()) {
+                    if(this.Radio.IsMobile) {
                         SoftPot(0x02, 39, ref disableTimerPortable);
                         SoftPot(0x02, 4, ref disableTimer);
                     }
@@ -1961,7 +1962,7 @@ namespace TunerLib {
             if(flag) {
                 result = Transmit(0x01);
                 // In this overload the mobile writes run even when Transmit failed.
-                if(this.Radio.IsMobile()) {
+                if(this.Radio.IsMobile) {
                     SoftPot(0x02, 39, ref disableTimerPortable);
                     SoftPot(0x02, 4, ref disableTimer);
                 }
@@ -2430,7 +2431,7 @@ namespace TunerLib {
             // returned are 7, 6, 0, and 5 for anything else.
             if(isTxFreq)         //For band selection pins:Band is represented in terms of frequency.
             {
-                if(this.Radio.IsMobile()) {
+                if(this.Radio.IsMobile) {
                     //VHF
                     if(val >= 27202500 && val <= 34797500) {
                         return 7;
@@ -2466,7 +2467,7 @@ namespace TunerLib {
                     }
                 }
             } else {
-                if(this.Radio.IsMobile()) {
+                if(this.Radio.IsMobile) {
                     //VHF
                     if(val >= 27212500 && val <= 34787500) {
                         return 7;
@@ -2588,7 +2589,7 @@ namespace TunerLib {
                 // 200000 = 173.9875, which is the top of the mobile VHF list. Duplicate
                 // frequencies are collapsed by the dictionaries, so each count is a number of
                 // distinct channels.
-                if(this.Radio.IsMobile()) {
+                if(this.Radio.IsMobile) {
                     if(0 < freqValue && freqValue <= 34797500) //VHF
                     {
                         if(!vhfDictionary.ContainsKey(freqValue))
