@@ -1,0 +1,211 @@
+// Stand-in for the radio (a device that can't be had here): a small in-memory portable radio that
+// answers the RCMP requests of the tuner. A request is a two-byte opcode and its fields; the reply
+// is the opcode with bit 0x8000 set, a result byte and the reply fields. Numbers are big-endian.
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace RadioStandIn
+{
+    public class StandInRadio
+    {
+        private const byte Ok = 0x00;
+        private const byte IncorrectMode = 0x02;
+        private const byte OpcodeNotSupported = 0x03;
+        private const byte InvalidParameter = 0x04;
+        private const byte SoftpotOperationNotSupported = 0x40;
+        private const byte SoftpotTypeNotSupported = 0x41;
+        private const byte SoftpotValueOutOfRange = 0x42;
+        private const byte IshItemNotFound = 0x81;
+
+        private const byte TxPowerType = 1;
+
+        /// <summary>Model UUID of the portable radio family that the tuner supports.</summary>
+        private readonly byte[] uuid = { 80, 126, 36, 76, 12, 239, 69, 146, 179, 141, 240, 128, 18, 190, 90, 125 };
+        private string modelNumber = "H51KDF9PW6AN";
+        private byte[] serialNumber = Encoding.ASCII.GetBytes("478CTA0012");
+        private readonly Dictionary<byte, string> versions = new Dictionary<byte, string>
+        {
+            { 0x00, "R12.00.07" }, { 0x10, "D05.01.02" }, { 0x40, "T02" },
+        };
+
+        /// <summary>
+        /// Tuning frequency table (ISH item partition 0x99, type 0x1772, id 0): 8 header bytes
+        /// holding the entry count at byte 7, then per entry 4 feature flag bytes and a 4-byte
+        /// channel (5 Hz steps). The VHF channels carry Tx power, the first one the reference
+        /// oscillator as well.
+        /// </summary>
+        private readonly byte[] frequencyTable =
+        {
+            0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x03,
+            0x01, 0x00, 0x00, 0x03, 0x01, 0x9F, 0x1D, 0x88,
+            0x01, 0x00, 0x00, 0x02, 0x01, 0xD6, 0xA8, 0x48,
+            0x01, 0x00, 0x00, 0x02, 0x02, 0x12, 0xED, 0xF8,
+        };
+
+        /// <summary>Stored softpots (two bytes per channel) by type, Tx power by type and level.</summary>
+        private readonly Dictionary<int, ushort[]> softpots = new Dictionary<int, ushort[]>
+        {
+            { 0x0000, new ushort[] { 288 } },
+            { 0x0100, new ushort[] { 100, 102, 104 } },
+            { 0x0101, new ushort[] { 70, 72, 74 } },
+            { 0x0103, new ushort[] { 40, 42, 44 } },
+        };
+
+        /// <summary>Range of the softpot values by type.</summary>
+        private readonly Dictionary<byte, ushort[]> ranges = new Dictionary<byte, ushort[]>
+        {
+            { 0, new ushort[] { 0, 511 } }, { TxPowerType, new ushort[] { 0, 127 } },
+        };
+
+        private bool testMode;
+        private byte powerLevel;
+        private ushort liveValue;
+
+        public byte[] Answer(byte[] request)
+        {
+            ushort opcode = (ushort)(request[0] << 8 | request[1]);
+            List<byte> reply = new List<byte> { (byte)(request[0] | 0x80), request[1], Ok };
+            reply[2] = Handle(opcode, request, reply);
+            return reply.ToArray();
+        }
+
+        private byte Handle(ushort opcode, byte[] request, List<byte> reply)
+        {
+            switch (opcode)
+            {
+                case 0x0012: // read UUID
+                    reply.AddRange(uuid);
+                    return Ok;
+                case 0x0010: // model number: operation 0 reads, 1 writes
+                    if (request[2] == 1)
+                    {
+                        modelNumber = Encoding.ASCII.GetString(request, 3, request.Length - 3);
+                    }
+                    reply.AddRange(Encoding.ASCII.GetBytes(modelNumber));
+                    return Ok;
+                case 0x0011: // serial number: operation 0 reads, 1 writes
+                    if (request[2] == 1)
+                    {
+                        serialNumber = Slice(request, 3, request.Length - 3);
+                    }
+                    reply.AddRange(serialNumber);
+                    return Ok;
+                case 0x000F: // version information by type
+                    string version;
+                    if (!versions.TryGetValue(request[2], out version))
+                    {
+                        return InvalidParameter;
+                    }
+                    reply.AddRange(Encoding.ASCII.GetBytes(version));
+                    return Ok;
+                case 0x000C: // enter test mode
+                    testMode = true;
+                    return Ok;
+                case 0x000D: // reset: back to normal operation
+                    testMode = false;
+                    return Ok;
+                case 0x0006: // Tx power level index
+                    powerLevel = request[2];
+                    return Ok;
+                case 0x0001:
+                    return Softpot(request, reply);
+                case 0x0100:
+                    return ReadIshItem(request, reply);
+                default:
+                    return OpcodeNotSupported;
+            }
+        }
+
+        private byte Softpot(byte[] request, List<byte> reply)
+        {
+            byte operation = request[2];
+            byte type = request[3];
+            if (!testMode)
+            {
+                return IncorrectMode;
+            }
+            ushort[] values;
+            ushort[] range;
+            int key = type == TxPowerType ? type << 8 | powerLevel : type;
+            if (!softpots.TryGetValue(key, out values) || !ranges.TryGetValue(type, out range))
+            {
+                return SoftpotTypeNotSupported;
+            }
+            reply.Add(operation);
+            reply.Add(type);
+            switch (operation)
+            {
+                case 2: // update: the radio runs on the value until it is written
+                    ushort value = (ushort)(request[4] << 8 | request[5]);
+                    if (value < range[0] || value > range[1])
+                    {
+                        return SoftpotValueOutOfRange;
+                    }
+                    liveValue = value;
+                    AddValues(reply, new[] { liveValue });
+                    return Ok;
+                case 3: // read all
+                    AddValues(reply, values);
+                    return Ok;
+                case 4: // write all
+                    if (request.Length != 4 + 2 * values.Length)
+                    {
+                        return InvalidParameter;
+                    }
+                    ushort[] written = new ushort[values.Length];
+                    for (int i = 0; i < written.Length; i++)
+                    {
+                        written[i] = (ushort)(request[4 + 2 * i] << 8 | request[5 + 2 * i]);
+                        if (written[i] < range[0] || written[i] > range[1])
+                        {
+                            return SoftpotValueOutOfRange;
+                        }
+                    }
+                    softpots[key] = written;
+                    AddValues(reply, written);
+                    return Ok;
+                case 6: // read min
+                case 7: // read max
+                    AddValues(reply, new[] { range[operation - 6] });
+                    return Ok;
+                default:
+                    return SoftpotOperationNotSupported;
+            }
+        }
+
+        private byte ReadIshItem(byte[] request, List<byte> reply)
+        {
+            byte partition = request[2];
+            ushort type = (ushort)(request[3] << 8 | request[4]);
+            ushort id = (ushort)(request[5] << 8 | request[6]);
+            ushort count = (ushort)(request[7] << 8 | request[8]);
+            ushort offset = (ushort)(request[9] << 8 | request[10]);
+            if (partition != 0x99 || type != 0x1772 || id != 0 || offset > frequencyTable.Length)
+            {
+                return IshItemNotFound;
+            }
+            count = (ushort)Math.Min(count, frequencyTable.Length - offset);
+            reply.Add(partition);
+            AddValues(reply, new[] { type, id, count, offset, (ushort)frequencyTable.Length });
+            reply.AddRange(Slice(frequencyTable, offset, count));
+            return Ok;
+        }
+
+        private static void AddValues(List<byte> reply, ushort[] values)
+        {
+            foreach (ushort value in values)
+            {
+                reply.Add((byte)(value >> 8));
+                reply.Add((byte)value);
+            }
+        }
+
+        private static byte[] Slice(byte[] data, int offset, int count)
+        {
+            byte[] part = new byte[count];
+            Buffer.BlockCopy(data, offset, part, 0, count);
+            return part;
+        }
+    }
+}

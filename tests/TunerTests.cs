@@ -1,0 +1,126 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Pritatro.Cps.Acp.Communication;
+using RadioStandIn;
+using TunerLib;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The tuner against the radio stand-in (stubs/RadioStandIn), which listens on the address of
+    /// its settings; each test takes a free port there.
+    /// </summary>
+    public class TunerTests : IDisposable
+    {
+        private readonly RadioServer radio = RadioServer.FromSettings(0);
+
+        public TunerTests()
+        {
+            // The tuner logs each message to a file in a machine folder; the tests leave it out.
+            LogManager.SendMsg -= LogManager.OnSendMsg;
+        }
+
+        public void Dispose()
+        {
+            radio.Dispose();
+        }
+
+        private TcpParam RadioParam(int port)
+        {
+            TcpParam param = new TcpParam();
+            param.RadioIPAddress = radio.Address;
+            param.RadioPortNumber = port;
+            return param;
+        }
+
+        [Fact]
+        public void OpenPortAndReadRadioInfo()
+        {
+            ITunerSequenceManager seqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(radio.Port));
+            seqMgr.OpenPort();
+
+            byte[] uuid;
+            Assert.Equal(SequenceManagerResult.Success, seqMgr.ReadUUID(out uuid));
+            Assert.Equal(new Guid("4c247e50-ef0c-9245-b38d-f08012be5a7d"), new Guid(uuid));
+
+            string model = null;
+            Assert.Equal(SequenceManagerResult.Success, seqMgr.ReadWriteModelNumber(0, ref model));
+            Assert.Equal("H51KDF9PW6AN", model);
+
+            string serial = null;
+            Assert.Equal(SequenceManagerResult.Success, seqMgr.ReadWriteSerialNumber(0, ref serial));
+            Assert.Equal("478CTA0012", Encoding.ASCII.GetString(Convert.FromBase64String(serial)));
+
+            string host;
+            Assert.Equal(SequenceManagerResult.Success, seqMgr.VersionInformation(0, out host));
+            Assert.Equal("R12.00.07", host);
+
+            ushort size;
+            byte[] table;
+            Assert.Equal(SequenceManagerResult.Success, seqMgr.ReadIshItem(0x99, 0x1772, 0, 1000, 0, out size, out table));
+            Assert.Equal(32, size);
+            Assert.Equal(size, table.Length);
+            Assert.Equal(SequenceManagerResult.RcmpIshItemNotFound, seqMgr.ReadIshItem(0x82, 0x1772, 0, 1000, 0, out size, out table));
+            seqMgr.ClosePort();
+        }
+
+        [Fact]
+        public void ReadChangeProgramAndReadBackSoftpot()
+        {
+            TuningManager tuner = new TuningManager();
+            tuner.SeqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(radio.Port));
+            tuner.SeqMgr.OpenPort();
+
+            byte[] values = null;
+            Assert.Equal(SequenceManagerResult.RcmpIncorrectMode, tuner.SoftPot(0x03, 1, ref values));
+            Assert.True(tuner.EnterTestMode());
+
+            tuner.TxPowerLevelIndex(0);
+            Assert.Equal(SequenceManagerResult.Success, tuner.SoftPot(0x03, 1, ref values));
+            long[] high = new long[25];
+            tuner.ConvertSptByteArrayToLongArray(ref high, ref values, values.Length);
+            Assert.Equal(new long[] { 100, 102, 104 }, new[] { high[0], high[1], high[2] });
+
+            high[1] = 110;
+            Assert.True(tuner.Program(1, 0, ref high, 3));
+
+            values = null;
+            tuner.TxPowerLevelIndex(0);
+            tuner.SoftPot(0x03, 1, ref values);
+            Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104 }, values);
+            values = null;
+            tuner.TxPowerLevelIndex(3);
+            tuner.SoftPot(0x03, 1, ref values);
+            Assert.Equal(new byte[] { 0, 40, 0, 42, 0, 44 }, values);
+
+            // A value beyond the radio's range is refused and the stored one stays.
+            high[1] = 300;
+            Assert.False(tuner.Program(1, 0, ref high, 3));
+            values = null;
+            tuner.TxPowerLevelIndex(0);
+            tuner.SoftPot(0x03, 1, ref values);
+            Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104 }, values);
+            tuner.SeqMgr.ClosePort();
+        }
+
+        [Fact]
+        public void RequestToPortWhereNothingListensFailsAtOnce()
+        {
+            TcpListener probe = new TcpListener(radio.Address, 0);
+            probe.Start();
+            int deadPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            Stopwatch watch = Stopwatch.StartNew();
+            TuningManager tuner = new TuningManager();
+            tuner.SeqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(deadPort));
+            Assert.Throws<CommFailureException>(() => tuner.SeqMgr.OpenPort());
+            Assert.False(tuner.EnterTestMode());
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(10));
+        }
+    }
+}
