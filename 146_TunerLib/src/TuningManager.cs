@@ -718,6 +718,8 @@ namespace TunerLib {
                 // different length never matches.
                 isMackinawPortable = IsUUidSupported(ref uuidvalue, ref uuid_Mackinaw_Portable);
                 isMackinawMobile = IsUUidSupported(ref uuidvalue, ref uuid_Mackinaw_Mobile);
+                Radio.IsPortable = isMackinawPortable;
+                Radio.IsMobile = isMackinawMobile;
                 // Unsupported models cause a message, and the port is closed and disposed before
                 // returning.
                 if(isMackinawPortable || (CanTuneMackinawMobile && isMackinawMobile))
