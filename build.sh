@@ -6,6 +6,9 @@ cd "$(dirname "$0")"
 need=()
 command -v mono >/dev/null 2>&1 || need+=(mono-devel)
 command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
+command -v gcc >/dev/null 2>&1 || need+=(gcc libc6-dev)
+[ -e /usr/include/speex/speex_resampler.h ] || need+=(libspeexdsp-dev)
+[ -e /usr/include/opencore-amrnb/interf_enc.h ] || need+=(libopencore-amrnb-dev)
 ldconfig -p | grep -q libopencore-amrnb.so.0 || need+=(libopencore-amrnb0)
 if [ ${#need[@]} -gt 0 ]; then
     SUDO=; [ "$(id -u)" -ne 0 ] && SUDO=sudo
@@ -14,6 +17,16 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 
 dotnet build FrontEnd.sln -nologo -v q -clp:ErrorsOnly
+
+# Native stand-ins (stubs/*/): one shared library each, mapped for Mono by the .dll.config beside it.
+gcc -shared -fPIC -O2 -o bin/libConfusability.so stubs/Confusability/confusability.c
+cp stubs/Confusability/ConfusabilityBridge.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libibfs.so stubs/ibfs/ibfs.c
+cp stubs/ibfs/IBtnWrapperLib.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libpbtsrec.so stubs/pbtsrec/pbtsrec.c
+cp stubs/pbtsrec/PbtSrec.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libve.so stubs/ve/ve.c -lspeexdsp -lopencore-amrnb -lm
+cp stubs/ve/TTSBridge.dll.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
