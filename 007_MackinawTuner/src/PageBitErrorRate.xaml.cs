@@ -6,6 +6,7 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Text.RegularExpressions;
 using Tuner2Lib;
+using LogManager = TunerLib.LogManager;
 using System.Windows.Threading;
 using System.Threading;
 using System.Timers;

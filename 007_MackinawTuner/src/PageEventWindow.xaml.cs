@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Controls;
-using Tuner2Lib;
+using TunerLib;
 
 namespace MackinawTuner
 {

@@ -26,10 +26,10 @@ namespace MackinawTuner
         public void Init(object sender, RoutedEventArgs e)
         {
             Paragraph para = new Paragraph();
-            int nMax = Tuner2Lib.LogManager.messageList.Count;
+            int nMax = TunerLib.LogManager.messageList.Count;
             String nStr = null;
             for (int i = 0; i < nMax; i++) {
-                nStr = Tuner2Lib.LogManager.messageList[i].ToString();
+                nStr = TunerLib.LogManager.messageList[i].ToString();
                 para.Inlines.Add(new Run(nStr));
                 // The paragraph joins the document only on the first pass, because it has no
                 // parent yet.

@@ -6,6 +6,8 @@ using Microsoft.Win32;
 using PriteRel;
 using Pritatro.Cps.Acp.Communication;
 using Tuner2Lib;
+using TuningManager = TunerLib.TuningManager;
+using LogManager = TunerLib.LogManager;
 
 
 namespace MackinawTuner
@@ -103,7 +105,7 @@ namespace MackinawTuner
             double tempFreq2 = 0;
 
             TuningManager tm = winMain.TunMgr;
-            RadioSessionClass radio = tm.Radio;
+            Radio radio = tm.Radio;
 
             winMain.TunMgr.GetValuesFromList(type, subType, ref freqArray, ref sftPotArray);
 

@@ -3,6 +3,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Tuner2Lib;
+using TuningManager = TunerLib.TuningManager;
+using LogManager = TunerLib.LogManager;
 using PriteRel;
 using System.Collections.Generic;
 using System.Windows.Threading;

@@ -480,7 +480,7 @@ namespace MackinawTuner
             isValueProgrammed = false;
             didValuesChange = false;
             
-            Tuner2Lib.LogManager.LogToFile(Environment.NewLine + winMain.StrFeatureName + Environment.NewLine);
+            TunerLib.LogManager.LogToFile(Environment.NewLine + winMain.StrFeatureName + Environment.NewLine);
 
             // A session loaded from a file may have no open port, so the port is opened here
             // before InitValue sends radio messages.

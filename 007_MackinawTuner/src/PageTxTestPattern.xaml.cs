@@ -100,7 +100,7 @@ namespace MackinawTuner
             winMain.TunMgr.Radio.IsPttToggleOn = false;
             TestPatternType.IsEnabled = true;
             ChannelSpacing.IsEnabled = true;
-            Tuner2Lib.LogManager.LogToFile(Environment.NewLine + winMain.StrFeatureName + Environment.NewLine);
+            TunerLib.LogManager.LogToFile(Environment.NewLine + winMain.StrFeatureName + Environment.NewLine);
 
             // A configuration loaded from file may find the port closed, so it is opened before
             // test mode is entered.
@@ -492,7 +492,7 @@ namespace MackinawTuner
        /// </summary>
        private bool SendTxConfigMessage(int source, string screenName)
         {
-            bool rt = winMain.TunMgr.TransmitConfiguration((byte)source);
+            bool rt = winMain.TunMgr.TransmitConfiguration((byte)source, null);
             return rt;
         }
 
@@ -710,7 +710,7 @@ namespace MackinawTuner
                     {
                         m_strPttState = "TRANSMITTING AT - ";
                         winMain.TunMgr.PttToggle(false, 0x1F);
-                        winMain.TunMgr.SendTxChanNumMessageForTxTestPt(currentFrq, GetChannelSpacing(ChannelSpacing.SelectedIndex));
+                        winMain.TunMgr.SendTxTstPattChanNumMessage(currentFrq, GetChannelSpacing(ChannelSpacing.SelectedIndex));
                         curChan = currentFrq;
                         winMain.TunMgr.PttToggle(true, 0x1F);
                     }
@@ -722,7 +722,7 @@ namespace MackinawTuner
                 {
                     // With the transmitter off, the channel is sent on every apply, even when it
                     // is unchanged.
-                    winMain.TunMgr.SendTxChanNumMessageForTxTestPt(currentFrq, GetChannelSpacing(ChannelSpacing.SelectedIndex));
+                    winMain.TunMgr.SendTxTstPattChanNumMessage(currentFrq, GetChannelSpacing(ChannelSpacing.SelectedIndex));
                     m_strPttState = "TRANSMITTER OFF - ";
                     Freqstr = string.Format("{0:F6}", m_TxFreq);
                     m_strPttState += Freqstr;
@@ -741,7 +741,7 @@ namespace MackinawTuner
             {
                 strTestPatt = (string)TestPatternType.SelectedValue;
                 mode = GetTstPattern(strTestPatt);
-                winMain.TunMgr.TransmitConfiguration((byte)mode);
+                winMain.TunMgr.TransmitConfiguration((byte)mode, null);
             }
         }
 

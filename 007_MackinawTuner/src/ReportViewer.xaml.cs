@@ -1,5 +1,6 @@
 using System.Drawing.Printing;
 using System.Windows;
+using Tuner2Lib;
 
 namespace MackinawTuner
 {

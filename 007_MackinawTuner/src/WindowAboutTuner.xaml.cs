@@ -40,7 +40,7 @@ namespace MackinawTuner
         /// </summary>
         private void GetAssemblyVersion()
         {
-            Version.Content = "Version " + Startup.ProductVersion;
+            Version.Content = "Version " + WindowMain.GetProductVersion();
         }
 
         #endregion

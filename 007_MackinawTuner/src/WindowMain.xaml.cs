@@ -19,6 +19,8 @@ using DevComponents.WpfDock;
 using DevComponents.WpfRibbon;
 using Pritatro.Cps.Acp.Communication;
 using Tuner2Lib;
+using TuningManager = TunerLib.TuningManager;
+using LogManager = TunerLib.LogManager;
 using Color = System.Windows.Media.Color;
 using Colors = System.Windows.Media.Colors;
 using DockWindow = DevComponents.WpfDock.DockWindow;
@@ -1940,7 +1942,7 @@ namespace MackinawTuner
 		{
 			string strLine = "";
 
-			List<Softpot> list1 = new List<Softpot>();
+			IList<Softpot> list1 = new List<Softpot>();
 			long[] lFreqArray = new long[25];
 			long[] lSftArray = new long[25];
 
