@@ -584,6 +584,15 @@ namespace MackinawTuner
                 if ((listOfRadio == null) || (listOfRadio.Count == 0))
                 {
                     portList.Clear();
+                    // Without a USB radio, a radio reached by its address (the radio stand-in on
+                    // this machine, for one) is listed when the RadioAddress setting names it.
+                    string radioAddress = System.Configuration.ConfigurationManager.AppSettings["RadioAddress"];
+                    if (!string.IsNullOrEmpty(radioAddress))
+                    {
+                        TcpParam addressParam = new TcpParam();
+                        addressParam.RadioIPAddress = IPAddress.Parse(radioAddress);
+                        portList.Add(new PortListItem(addressParam, "Radio at " + radioAddress));
+                    }
                 }
                 while ((i < 60) && ((listOfRadio != null) && (listOfRadio.Count > 0)))
                 {
