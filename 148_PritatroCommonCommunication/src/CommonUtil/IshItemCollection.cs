@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Pritatro.Common.Communication.CommonUtil
+{
+    /// <summary>
+    /// A codeplug as the radio holds it: the items keyed by their header (partition, type, id).
+    /// </summary>
+    public class IshItemCollection : Dictionary<IshHeader, IshItem>
+    {
+        /// <summary>
+        /// True when the codeplug holds the item of this header.
+        /// </summary>
+        public bool ContainsHeader(IshHeader header)
+        {
+            return this.ContainsKey(header);
+        }
+    }
+}
