@@ -31,6 +31,8 @@ namespace BL.Core.Interface
         void AcceptStructureOnly(Visitor v);
         INode GetNode(string path);
         IRecSet GetRecSetFromSelf(string setName);
+        IRecSet GetRecSetOfTopLevel(string setName);
+        IField GetField(string path);
         bool UIVisible { get; }
         IRecSet GetRecSetByAbsOrRelPath(string path);
         System.Collections.Generic.IList<ConsMethodInfo> ConValid { get; }

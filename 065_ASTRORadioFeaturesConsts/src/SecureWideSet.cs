@@ -1,4 +1,3 @@
-using Pritatro.ASTRO.Radio.Constructor.Sets.Fields.Common;
 using System;
 namespace ASTRO.RadioFeatures.Consts
 {

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Common.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class CommonTrkEmerProfGeneralSecureClearStrapping_A9092_Lov
+	{
+		public static KeyValuePair<string, int?> ID_CLEAR = new KeyValuePair<string, int?>("ID_CLEAR", null);
+	}
+}

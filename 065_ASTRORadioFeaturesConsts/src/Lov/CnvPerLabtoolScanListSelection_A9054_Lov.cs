@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class CnvPerLabtoolScanListSelection_A9054_Lov
+	{
+		public static KeyValuePair<string, int?> ID_NONE_1 = new KeyValuePair<string, int?>("ID_NONE_1", null);
+	}
+}

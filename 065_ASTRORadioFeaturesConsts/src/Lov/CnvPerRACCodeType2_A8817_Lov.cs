@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class CnvPerRACCodeType2_A8817_Lov
+	{
+		public static KeyValuePair<string, int?> ID_NONE = new KeyValuePair<string, int?>("ID_NONE", 0);
+		public static KeyValuePair<string, int?> ID_MDC = new KeyValuePair<string, int?>("ID_MDC", 1);
+		public static KeyValuePair<string, int?> ID_SINGLETONE = new KeyValuePair<string, int?>("ID_SINGLETONE", 2);
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class CnvPerTxOptionsTransmitPowerLevel_A9420_Lov
+	{
+		public static KeyValuePair<string, int?> ID_HIGH = new KeyValuePair<string, int?>("ID_HIGH", 0);
+	}
+}

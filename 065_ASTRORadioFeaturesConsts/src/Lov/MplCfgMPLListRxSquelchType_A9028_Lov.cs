@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class MplCfgMPLListRxSquelchType_A9028_Lov
+	{
+		public static KeyValuePair<string, int?> ID_DPL = new KeyValuePair<string, int?>("ID_DPL", null);
+		public static KeyValuePair<string, int?> ID_PL = new KeyValuePair<string, int?>("ID_PL", null);
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class RadWideDualRadioEmergencyRadio_A42239_Lov
+	{
+		public static KeyValuePair<string, int?> ID_SELECTEDRADIO = new KeyValuePair<string, int?>("ID_SELECTEDRADIO", 0);
+		public static KeyValuePair<string, int?> ID_PRIMARYRADIO = new KeyValuePair<string, int?>("ID_PRIMARYRADIO", 1);
+		public static KeyValuePair<string, int?> ID_SECONDARYRADIO = new KeyValuePair<string, int?>("ID_SECONDARYRADIO", 2);
+	}
+}

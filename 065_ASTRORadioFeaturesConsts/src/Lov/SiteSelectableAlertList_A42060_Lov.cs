@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class SiteSelectableAlertList_A42060_Lov
+	{
+		public static KeyValuePair<string, int?> ID_DISABLED = new KeyValuePair<string, int?>("ID_DISABLED", null);
+	}
+}

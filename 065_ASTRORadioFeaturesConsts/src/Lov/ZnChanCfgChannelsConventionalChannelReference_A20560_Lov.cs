@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class ZnChanCfgChannelsConventionalChannelReference_A20560_Lov
+	{
+		public static KeyValuePair<string, int?> ID_DISABLED = new KeyValuePair<string, int?>("ID_DISABLED", null);
+	}
+}

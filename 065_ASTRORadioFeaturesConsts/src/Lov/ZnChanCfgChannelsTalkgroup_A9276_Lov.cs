@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class ZnChanCfgChannelsTalkgroup_A9276_Lov
+	{
+		public static KeyValuePair<string, int?> ID_ATG = new KeyValuePair<string, int?>("ID_ATG", null);
+		public static KeyValuePair<string, int?> ID_DISABLED = new KeyValuePair<string, int?>("ID_DISABLED", null);
+		public static KeyValuePair<string, int?> ID_DYN = new KeyValuePair<string, int?>("ID_DYN", null);
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace ASTRO.RadioFeatures.Consts
+{
+	[Serializable]
+	public sealed class ZoneVoiceAnnouncementID_A21514_Lov
+	{
+		public static KeyValuePair<string, int?> ID_TTS = new KeyValuePair<string, int?>("ID_TTS", null);
+	}
+}
