@@ -130,11 +130,11 @@ namespace SharedUtility
         /// <returns></returns>
         internal MethodInfo GetConstraintDefault(string Cons_ID)
         {
-            // Returns the single method with no version sections, or null when there is none. More
-            // than one throws.
+            // Returns the single method of this identifier with no version sections, or null when
+            // there is none. More than one throws.
             var q = ListOfConstraints.Where(item =>
             {
-                return (item.List_ProductCPVersion == null || item.List_ProductCPVersion.Count() == 0);
+                return item.ConstraintID == Cons_ID && (item.List_ProductCPVersion == null || item.List_ProductCPVersion.Count() == 0);
             });
             if (q.Count() > 1)
             {

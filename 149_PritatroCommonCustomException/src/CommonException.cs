@@ -13,6 +13,11 @@ namespace Pritatro.Common.CustomException
         {
         }
 
+        public CommonException(string message)
+            : base(message)
+        {
+        }
+
         public CommonException(CommonErrorCode errorCode, string message)
             : base(message)
         {

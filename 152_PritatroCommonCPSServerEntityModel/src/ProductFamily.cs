@@ -30,6 +30,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         GSS = 1L << 14,
         LCR = 1L << 15,
         RADIOIDENTITYMODELOPTION = 1L << 16,
+        ASTRO25 = 1L << 17,
         All = ~0L
     }
 }

@@ -1,0 +1,14 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The system type of an ASTRO data profile.
+    /// </summary>
+    public enum AstroSystemType
+    {
+        CONVENTIONAL,
+        CONVENTIONALBROADBAND,
+        BROADBANDONLY,
+        TRUNKING,
+        TRUNKINGBROADBAND
+    }
+}

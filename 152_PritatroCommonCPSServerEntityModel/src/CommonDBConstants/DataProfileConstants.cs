@@ -1,0 +1,38 @@
+namespace Pritatro.CommonCPS.Server.CommonDBConstants
+{
+    /// <summary>
+    /// How the peer IP address of a Bluetooth dial-up networking link is assigned.
+    /// </summary>
+    public enum BluetoothDunPeerIpAssignmentType
+    {
+        DYNAMIC,
+        PREDETERMINED
+    }
+
+    /// <summary>
+    /// The packet data mode of a data profile.
+    /// </summary>
+    public enum PacketDataMode
+    {
+        FNE
+    }
+
+    /// <summary>
+    /// The automatic registration service mode of an ASTRO system.
+    /// </summary>
+    public enum AstroSystemARSMode
+    {
+        AUTODISABLE,
+        AUTOENABLE,
+        ENABLEDEVICE
+    }
+
+    /// <summary>
+    /// The secure operation of a radio.
+    /// </summary>
+    public enum SecureOperation
+    {
+        OTAR,
+        OTAR_SECURE
+    }
+}
