@@ -1,0 +1,45 @@
+namespace ASK.Interface
+{
+    /// <summary>
+    /// The kind of system a key unlocks.
+    /// </summary>
+    public enum KeyType
+    {
+        UNKNOWN = 0,
+        LocalKey = 1,
+        RoamingKey = 2,
+        WACN = 3,
+        Advanced = 4,
+        AnyKey = 0xFF
+    }
+
+    /// <summary>
+    /// Whether a key grants every access element (Unlimit) or only those of its access record.
+    /// </summary>
+    public enum KeyAccessLevelType
+    {
+        Limit,
+        Unlimit
+    }
+
+    /// <summary>
+    /// Where a loaded key came from: the key store of the program (Internal), an attached ASK, or a
+    /// legacy software key file.
+    /// </summary>
+    public enum KeySource
+    {
+        Internal,
+        AttachedASK,
+        LegacySoftware
+    }
+
+    /// <summary>
+    /// An access element of a key: the bit of the access record's field code that grants it,
+    /// counted from the first (most significant) bit. Key_None names no element.
+    /// </summary>
+    public enum AccessElementIDType
+    {
+        Key_None = -1,
+        WriteProtect = 108
+    }
+}
