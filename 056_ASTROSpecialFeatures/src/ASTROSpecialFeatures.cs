@@ -52,6 +52,11 @@ namespace ASTRO.SpecialFeatures
         {
             return _flashPort.GetASTROOptionsCollection(modelNumber, flashCode, productFamily);
         }
+
+        public OptionsCollection GetASTROOptionsCollection(string modelNumber, string flashCode)
+        {
+            return _flashPort.GetASTROOptionsCollection(modelNumber, flashCode, ProductFamily.ASTRO);
+        }
         /// <summary>
         /// Any exception from the handler is turned into a common error with the VALIDATE_MODEL_NUM
         /// code by MVO_Feature, so callers see that error rather than the raw one.

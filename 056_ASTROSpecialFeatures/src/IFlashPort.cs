@@ -17,6 +17,8 @@ namespace ASTRO.SpecialFeatures
 
         new OptionsCollection GetASTROOptionsCollection(string modelNumber, string flashCode, ProductFamily productFamily);
 
+        OptionsCollection GetASTROOptionsCollection(string modelNumber, string flashCode);
+
         new bool ValidateModelNumberAndFlashcode(PACType pacType, string flashcode, string modelNumber, string codeplugVersion, ProductFamily productFamily);
 
         new bool ValidateFlashcode(PACType pacType, string flashcode, List<string> hOptions, string modelNumber, string codeplugVersion, ProductFamily productFamily);

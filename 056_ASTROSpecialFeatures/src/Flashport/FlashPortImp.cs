@@ -266,7 +266,7 @@ namespace ASTRO.SpecialFeatures.Flashport
         {
             var prc = _rfHandlerFactory.Get_PacSpecialLogic(productFamily.Convert()) as PacSpecialLogicImp;
 
-            return prc.GetASTROOptionsCollection(modelNumber, flashCode, productFamily);
+            return prc.GetASTROOptionsCollection(modelNumber, flashCode);
         }
 
         private Dictionary<string, string> GetOptionsFieldName(string modelNumber, string flashCode)
