@@ -12,7 +12,7 @@ namespace ASTRO.RadioFeatures.Consts
     /// The radio profile data set used in radio profile Audio Setting case.
     /// </summary>
     [Serializable]
-    public sealed class RadioProfilesSet
+    public sealed partial class RadioProfilesSet
     {
         /// <summary>
         /// Appended to base accessory names to form the APX3000 copies. The parsing code assumes it
