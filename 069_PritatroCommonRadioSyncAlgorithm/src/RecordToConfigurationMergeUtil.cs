@@ -1,5 +1,4 @@
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Collections.Generic;

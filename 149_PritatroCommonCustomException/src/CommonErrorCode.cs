@@ -56,6 +56,7 @@ namespace Pritatro.Common.CustomException
         RestrictedEditError,
         SQRDocEngineDocCallSequenceError,
         SQRDocEngineError,
+        SyncDataTypeNotSupport,
         UndefinedError,
         UnexpectedDataValue,
         UnexpectedError,

@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// An ASTRO data profile of a configuration.
+    /// </summary>
+    public class APXDataProfile
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// An ASTRO trunking system of a configuration.
+    /// </summary>
+    public class APXRadioSystem
+    {
+        /// <summary>
+        /// The record whose full-trunk (FNE) values were merged into this system.
+        /// </summary>
+        public string RefTrueRecordUUID_FNE { get; set; }
+    }
+}

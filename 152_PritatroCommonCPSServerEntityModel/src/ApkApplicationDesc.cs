@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// An application (APK) that a configuration installs on the radio.
+    /// </summary>
+    public class ApkApplicationDesc
+    {
+    }
+}
