@@ -161,8 +161,9 @@ namespace QuareTix
 
             // The worker result is expected to be a string array of converted file names; null
             // means nothing was converted.
+            // The result ends with a spare null slot, which Mono's TextBox does not take as a line.
             if (e.Result != null)
-                convertedList.Lines = (string[])e.Result;
+                convertedList.Lines = Array.FindAll((string[])e.Result, name => name != null);
             else
             {
                 convertedList.Clear();

@@ -266,7 +266,9 @@ namespace QuareTix {
             fileName.Filter = "Codeplug file| *.cpg; |All Files| *.*";
                 fileName.Multiselect = true;                   // allow the selection of many codeplugs at once
                 fileName.ShowDialog();  
-             string[] my_File_Location1 = fileName.FileNames;
+            // The conversion builds its paths with '\\', so the names are given in that form; under
+            // Mono, MONO_IOMAP=all maps them back to the system's separator.
+             string[] my_File_Location1 = Array.ConvertAll(fileName.FileNames, name => name.Replace(Path.DirectorySeparatorChar, '\\'));
 
             MessageBoxButtons Q = MessageBoxButtons.OKCancel;
             DialogResult R = DialogResult.OK;
@@ -276,7 +278,7 @@ namespace QuareTix {
                     R = MessageBox.Show(" NO Codeplug File was selected !\r To select click OK!\r To cancel click Cancel ", "File Selection", Q);
                     if (R != DialogResult.Cancel) {
                         fileName.ShowDialog();
-                        my_File_Location1 = fileName.FileNames;
+                        my_File_Location1 = Array.ConvertAll(fileName.FileNames, name => name.Replace(Path.DirectorySeparatorChar, '\\'));
                     } else {
                         CodeplugLocationButton.Text = "Codeplug Location";
                         CodeplugLocationButton.Enabled = true;

@@ -963,6 +963,7 @@ namespace QuareTix
             string line = null;
             int i = 0;
             StreamReader outPut1 = new StreamReader(Assembly.GetExecutingAssembly().GetManifestResourceStream("QuareTix.Def_RadioProfiles.txt"));
+            RadioProfilesFeatureID = myNodeSnameID("Radio Profiles");
             while((line = outPut1.ReadLine()) != null)
             {
                 i = LocateRecord(RadioProfilesFeatureID);
