@@ -88,7 +88,20 @@ Member ID=2001
             using (QuareTixWindow window = new QuareTixWindow())
             {
                 window.Convert("Portable", true, output, portable);
+                Validation_report report = window.ViewReports();
+                Assert.True(report.IsOpen);
+                ReportViewer viewer = Field<ReportViewer>(report, "reportViewer1");
+                // Validation turned the system's Auto Generate IP Address on, and says so.
+                List<DisplayValReport> validated = (List<DisplayValReport>)viewer.LocalReport.DataSources.Single(d => d.Name == "Validation - north.cpg").Value;
+                Assert.Contains(validated, row => row.APXLocation == "Data Profiles General Auto Generate IP Address" && row.OldValue == "Unchecked" && row.APXValue == "Checked");
+                List<DisplayValReport> converted = (List<DisplayValReport>)viewer.LocalReport.DataSources.Single(d => d.Name == "Conversion - north.cpg").Value;
+                Assert.Contains(converted, row => row.OldValue == "Unit 7" && row.APXValue == "Unit 7");
+
                 window.Convert("Mobile", false, output, mobile);
+                // The open report now shows an earlier conversion's rows.
+                Assert.False(report.IsActive);
+                window.Run(report.Close);
+                Assert.False(report.IsOpen);
 
                 string north = File.ReadAllText(Directory.GetFiles(output, "north*.xml").Single());
                 Assert.Contains("<Field Name= \"Radio Alias\" >Unit 7</Field>", north);
@@ -101,17 +114,7 @@ Member ID=2001
                 Assert.Contains("<Field Name= \"Call ID\" >2001</Field>", metro);
                 Assert.NotEmpty(Directory.GetFiles(Path.Combine(output, "Log"), "Log_north*.xml"));
                 Assert.NotEmpty(Directory.GetFiles(Path.Combine(output, "Log"), "metro_IDDBs_found_in_Patriarch_DB.txt"));
-
-                Validation_report report = window.ViewReports();
-                ReportViewer viewer = Field<ReportViewer>(report, "reportViewer1");
-                Assert.True(report.IsOpen);
-                // Only the second conversion's codeplug is reported, and it ran without validation.
-                List<DisplayValReport> converted = (List<DisplayValReport>)viewer.LocalReport.DataSources.Single(d => d.Name == "Conversion - metro.cpg").Value;
-                Assert.Contains(converted, row => row.OldValue == "Car 12" && row.APXValue == "Car 12");
-                Assert.Empty((List<DisplayValReport>)viewer.LocalReport.DataSources.Single(d => d.Name == "Validation - metro.cpg").Value);
                 Assert.Equal(new[] { "CP Type", "CP Type" }, window.Messages);
-                window.Run(report.Close);
-                Assert.False(report.IsOpen);
             }
             Directory.Delete(input, true);
             Directory.Delete(output, true);

@@ -26,17 +26,17 @@ namespace QuareTix
             TypeLabel.Location = new Point(20, 20);
             TypeLabel.Text = "Select the type of the selected codeplug file(s):";
 
-            PortableButton.Location = new Point(20, 55);
+            PortableButton.Location = new Point(40, 55);
             PortableButton.Size = new Size(110, 28);
             PortableButton.Text = "Portable";
             PortableButton.Click += new EventHandler(TypeButton_Click);
 
-            MobileButton.Location = new Point(150, 55);
+            MobileButton.Location = new Point(190, 55);
             MobileButton.Size = new Size(110, 28);
             MobileButton.Text = "Mobile";
             MobileButton.Click += new EventHandler(TypeButton_Click);
 
-            ClientSize = new Size(300, 100);
+            ClientSize = new Size(340, 100);
             Controls.Add(TypeLabel);
             Controls.Add(PortableButton);
             Controls.Add(MobileButton);
