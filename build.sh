@@ -10,6 +10,7 @@ command -v gcc >/dev/null 2>&1 || need+=(gcc libc6-dev)
 [ -e /usr/include/speex/speex_resampler.h ] || need+=(libspeexdsp-dev)
 [ -e /usr/include/opencore-amrnb/interf_enc.h ] || need+=(libopencore-amrnb-dev)
 ldconfig -p | grep -q libopencore-amrnb.so.0 || need+=(libopencore-amrnb0)
+[ -e /usr/include/xcb/xcb.h ] || need+=(libxcb1-dev)
 if [ ${#need[@]} -gt 0 ]; then
     SUDO=; [ "$(id -u)" -ne 0 ] && SUDO=sudo
     $SUDO apt-get update
@@ -27,6 +28,9 @@ gcc -shared -fPIC -O2 -o bin/libpbtsrec.so stubs/pbtsrec/pbtsrec.c
 cp stubs/pbtsrec/PbtSrec.dll.config bin/
 gcc -shared -fPIC -O2 -o bin/libve.so stubs/ve/ve.c -lspeexdsp -lopencore-amrnb -lm
 cp stubs/ve/TTSBridge.dll.config bin/
+# User32 stand-in for QuareTix (stubs/user32): answers from the X windows, mapped for Mono.
+gcc -shared -fPIC -O2 -o bin/libuser32.so stubs/user32/user32.c -lxcb
+cp stubs/user32/QuareTix.exe.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
