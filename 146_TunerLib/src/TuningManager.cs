@@ -60,6 +60,19 @@ namespace TunerLib {
         public List<double> freqListUhfR2MobR = new List<double>() { 450.075, 455.625, 463.625, 473.325, 484.925, 485.075, 490.875, 496.675, 508.325, 519.925 };
         public List<double> freqList7800MobT = new List<double>() { 762.0125, 768.9875, 776.0125, 793.9875, 805.9125, 806.0125, 823.9875, 851.0125, 860.0125, 869.8875 };
         public List<double> freqList7800MobR = new List<double>() { 762.0625, 769.0625, 775.9375, 851.0625, 860.0625, 860.0625, 869.9375, 851.0625, 860.0625, 869.9375 };
+        // Mobile radios tune UHF range 1 on the portable channels (SetRadioBand), so their list is
+        // the portable one.
+        public List<double> freqListUhfR1MobR { get { return freqListUhfR1PorR; } }
+
+        // The transmit lists as channels (5 Hz steps), the unit of the radio's frequency arrays.
+        public List<long> freqListVhfPorTLong { get { return freqListVhfPorT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqListUhfR1PorTLong { get { return freqListUhfR1PorT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqListUhfR2PorTLong { get { return freqListUhfR2PorT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqList7800PorTLong { get { return freqList7800PorT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqListVhfMobTLong { get { return freqListVhfMobT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqListUhfR1MobTLong { get { return freqListUhfR1PorT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqListUhfR2MobTLong { get { return freqListUhfR2MobT.ConvertAll(Global.ConvertToChan); } }
+        public List<long> freqList7800MobTLong { get { return freqList7800MobT.ConvertAll(Global.ConvertToChan); } }
 
         private Dictionary<long, long> frontEndFilterFreqSftpotForVHFDic = new Dictionary<long, long>();
 
@@ -67,6 +80,12 @@ namespace TunerLib {
 
         public static bool CanTuneMackinawMobile { get; set; } //only get initailized once
         public static bool CanTuneUBandPortable { get; set; } //only get initailized once
+
+        // Set when a PA bias value was moved to the first slot on reading the radio
+        // (MovePaBiasSoftpotValue); it goes back to the second slot when written.
+        public static bool IsPaBias1SoftpotValueMoved { get; set; }
+        public static bool IsPaBias2SoftpotValueMoved { get; set; }
+        public static bool IsPaBias3SoftpotValueMoved { get; set; }
 
         public ITunerSequenceManager SeqMgr { get; set; }
 
@@ -383,6 +402,7 @@ namespace TunerLib {
                 }
                 if(Radio.IsPABias1Available) {
                     GetValuesFromList(9, 0, ref freqArray, ref sftptArray);
+                    MoveBackPaBiasSoftpotValue(IsPaBias1SoftpotValueMoved, sftptArray);
                     // The PA bias write size is fixed at 2 rather than a count taken from the
                     // radio.
                     result = Program(9, 0, ref sftptArray, 2);
@@ -390,11 +410,13 @@ namespace TunerLib {
                 }
                 if(Radio.IsPABias2Available) {
                     GetValuesFromList(10, 0, ref freqArray, ref sftptArray);
+                    MoveBackPaBiasSoftpotValue(IsPaBias2SoftpotValueMoved, sftptArray);
                     result = Program(10, 0, ref sftptArray, 2);
                     ClearArrays(ref freqArray, ref sftptArray);
                 }
                 if(Radio.IsPABias3Available) {
                     GetValuesFromList(11, 0, ref freqArray, ref sftptArray);
+                    MoveBackPaBiasSoftpotValue(IsPaBias3SoftpotValueMoved, sftptArray);
                     result = Program(11, 0, ref sftptArray, 2);
                     ClearArrays(ref freqArray, ref sftptArray);
                 }
@@ -1668,6 +1690,7 @@ namespace TunerLib {
                             sp.SoftpotName = "PA Bias 1";
                             sp.SftPotType = 9;
                             sp.SftPotSubType = 0;
+                            IsPaBias1SoftpotValueMoved = MovePaBiasSoftpotValue(Radio.PABias1FreqArray, Radio.PABias12ByteSftPotArray);
                             sp.SetSoftPotValues(ref Radio.PABias12ByteSftPotArray);
                         }
                         break;
@@ -1678,6 +1701,7 @@ namespace TunerLib {
                             sp.SoftpotName = "PA Bias 2";
                             sp.SftPotType = 10;
                             sp.SftPotSubType = 0;
+                            IsPaBias2SoftpotValueMoved = MovePaBiasSoftpotValue(Radio.PABias2FreqArray, Radio.PABias22ByteSftPotArray);
                             sp.SetSoftPotValues(ref Radio.PABias22ByteSftPotArray);
                         }
                         break;
@@ -1688,6 +1712,7 @@ namespace TunerLib {
                             sp.SoftpotName = "PA Bias 3";
                             sp.SftPotType = 11;
                             sp.SftPotSubType = 0;
+                            IsPaBias3SoftpotValueMoved = MovePaBiasSoftpotValue(Radio.PABias3FreqArray, Radio.PABias32ByteSftPotArray);
                             sp.SetSoftPotValues(ref Radio.PABias32ByteSftPotArray);
                         }
                         break;
@@ -2379,6 +2404,38 @@ namespace TunerLib {
             return false;
         }
 
+        public bool ReadMinMaxValuesPaBias(int type, int subtype, ref Byte[] Values, out int minLow, out int maxLow, out int minHigh, out int maxHigh, out int min, out int max) {
+            // A PA bias softpot has a low-band and a high-band slot. The radio gives one limit for
+            // both (one or two bytes), or a two-byte limit for each slot (four bytes, low band
+            // first); the limits it does not give stay 0.
+            SequenceManagerResult sequenceResult = SoftPot(0x06, (byte)type, ref Values);
+            ReadPaBiasLimits(sequenceResult, Values, out min, out minLow, out minHigh);
+            Values = null;
+            sequenceResult = SoftPot(0x07, (byte)type, ref Values);
+            ReadPaBiasLimits(sequenceResult, Values, out max, out maxLow, out maxHigh);
+            // As in ReadMinMaxValues, the return value reflects only the max read.
+            if(sequenceResult == SequenceManagerResult.Success)
+                return true;
+            return false;
+        }
+
+        private static void ReadPaBiasLimits(SequenceManagerResult sequenceResult, Byte[] Values, out int limit, out int lowBand, out int highBand) {
+            limit = 0;
+            lowBand = 0;
+            highBand = 0;
+            if(sequenceResult != SequenceManagerResult.Success) {
+                return;
+            }
+            if(Values.Length == 1) {
+                limit = ((int)Values[0]);
+            } else if(Values.Length == 2) {
+                limit = ((int)Global.Convert2ByteArraytoLong(Values[0], Values[1]));
+            } else if(Values.Length == 4) {
+                lowBand = ((int)Global.Convert2ByteArraytoLong(Values[0], Values[1]));
+                highBand = ((int)Global.Convert2ByteArraytoLong(Values[2], Values[3]));
+            }
+        }
+
         public bool SendTxTstPattChanNumMessage(long chan, int bandWidth) {
             byte secondIFFiltering = 0;
             SequenceManagerResult sequenceResult = TxFrequency((uint)chan, (byte)bandWidth, secondIFFiltering);
@@ -2549,6 +2606,30 @@ namespace TunerLib {
                 for(int i = 0; i <= CountForVHF - 1; i++) {
                     sftPotArray[i] = frontEndFilterFreqSftpotForVHFDic[this.Radio.BandVHFFreqArray[i]];
                 }
+            }
+        }
+
+        /// <summary>
+        /// A PA bias softpot holds a low-band and a high-band value. On a dual-band radio whose PA
+        /// bias has one frequency and only the high-band value set, that value is moved to the
+        /// first slot, the one shown for the first frequency. Returns whether it was moved.
+        /// </summary>
+        private bool MovePaBiasSoftpotValue(long[] freqArray, long[] sftPotArray) {
+            if(!Radio.IsDualBand || freqArray[0] == 0 || freqArray[1] != 0 || sftPotArray[0] != 0 || sftPotArray[1] == 0) {
+                return false;
+            }
+            MoveBackPaBiasSoftpotValue(true, sftPotArray);
+            return true;
+        }
+
+        /// <summary>
+        /// Swaps the two PA bias values when they were moved, which restores the radio's order.
+        /// </summary>
+        private static void MoveBackPaBiasSoftpotValue(bool isMoved, long[] sftPotArray) {
+            if(isMoved) {
+                long valueHolder = sftPotArray[0];
+                sftPotArray[0] = sftPotArray[1];
+                sftPotArray[1] = valueHolder;
             }
         }
 
