@@ -62,7 +62,7 @@ namespace Tests
             ushort size;
             byte[] table;
             Assert.Equal(SequenceManagerResult.Success, seqMgr.ReadIshItem(0x99, 0x1772, 0, 1000, 0, out size, out table));
-            Assert.Equal(32, size);
+            Assert.Equal(40, size);
             Assert.Equal(size, table.Length);
             Assert.Equal(SequenceManagerResult.RcmpIshItemNotFound, seqMgr.ReadIshItem(0x82, 0x1772, 0, 1000, 0, out size, out table));
             seqMgr.ClosePort();
@@ -83,27 +83,69 @@ namespace Tests
             Assert.Equal(SequenceManagerResult.Success, tuner.SoftPot(0x03, 1, ref values));
             long[] high = new long[25];
             tuner.ConvertSptByteArrayToLongArray(ref high, ref values, values.Length);
-            Assert.Equal(new long[] { 100, 102, 104 }, new[] { high[0], high[1], high[2] });
+            Assert.Equal(new long[] { 100, 102, 104, 106 }, new[] { high[0], high[1], high[2], high[3] });
 
             high[1] = 110;
-            Assert.True(tuner.Program(1, 0, ref high, 3));
+            Assert.True(tuner.Program(1, 0, ref high, 4));
 
             values = null;
             tuner.TxPowerLevelIndex(0);
             tuner.SoftPot(0x03, 1, ref values);
-            Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104 }, values);
+            Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104, 0, 106 }, values);
             values = null;
             tuner.TxPowerLevelIndex(3);
             tuner.SoftPot(0x03, 1, ref values);
-            Assert.Equal(new byte[] { 0, 40, 0, 42, 0, 44 }, values);
+            Assert.Equal(new byte[] { 0, 40, 0, 42, 0, 44, 0, 46 }, values);
 
             // A value beyond the radio's range is refused and the stored one stays.
             high[1] = 300;
-            Assert.False(tuner.Program(1, 0, ref high, 3));
+            Assert.False(tuner.Program(1, 0, ref high, 4));
             values = null;
             tuner.TxPowerLevelIndex(0);
             tuner.SoftPot(0x03, 1, ref values);
-            Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104 }, values);
+            Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104, 0, 106 }, values);
+            tuner.SeqMgr.ClosePort();
+        }
+
+        [Fact]
+        public void MovedPaBiasValueIsWrittenBackToTheHighBandSlot()
+        {
+            TuningManager tuner = new TuningManager();
+            tuner.SeqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(radio.Port));
+            tuner.SeqMgr.OpenPort();
+            Assert.True(tuner.EnterTestMode());
+            byte[] values = null;
+            int minLow, maxLow, minHigh, maxHigh, min, max;
+            Assert.True(tuner.ReadMinMaxValuesPaBias(9, 0, ref values, out minLow, out maxLow, out minHigh, out maxHigh, out min, out max));
+            Assert.Equal(new[] { 0, 0, 20, 90, 0, 0 }, new[] { minLow, maxLow, minHigh, maxHigh, min, max });
+
+            // The radio as ReadRadio leaves it (ReadRadio itself shows WPF message boxes): dual
+            // band, PA bias 1 on one 7/800 MHz channel, its high-band value moved to the first slot.
+            string model = null;
+            string serial = null;
+            tuner.SeqMgr.ReadWriteModelNumber(0, ref model);
+            tuner.SeqMgr.ReadWriteSerialNumber(0, ref serial);
+            tuner.Radio.ModelNumber = model;
+            tuner.Radio.SerialNumber = Encoding.ASCII.GetString(Convert.FromBase64String(serial));
+            tuner.Radio.IsDualBand = true;
+            tuner.Radio.IsPABias1Available = true;
+            long[] freqArray = { 170202500, 0 };
+            long[] sftArray = { 75, 0 };
+            Tuner2Lib.Softpot paBias1 = new Tuner2Lib.Softpot();
+            paBias1.SftPotType = 9;
+            paBias1.SetFreqValues(ref freqArray);
+            paBias1.SetSoftPotValues(ref sftArray);
+            tuner.Radio.MainList.Add(paBias1);
+            TuningManager.IsPaBias1SoftpotValueMoved = true;
+
+            Assert.True(tuner.ProgramAllSoftpots());
+            values = null;
+            tuner.SoftPot(0x03, 9, ref values);
+            Assert.Equal(new byte[] { 0, 0, 0, 75 }, values);
+
+            // Not moved, the value would go to the low band, which the radio refuses.
+            TuningManager.IsPaBias1SoftpotValueMoved = false;
+            Assert.False(tuner.ProgramAllSoftpots());
             tuner.SeqMgr.ClosePort();
         }
 

@@ -1,5 +1,5 @@
-// Stand-in for the radio (a device that can't be had here): a small in-memory portable radio that
-// answers the RCMP requests of the tuner. A request is a two-byte opcode and its fields; the reply
+// Stand-in for the radio (a device that can't be had here): a small in-memory dual-band portable
+// radio (VHF and 7/800 MHz) that answers the RCMP requests of the tuner. A request is a two-byte opcode and its fields; the reply
 // is the opcode with bit 0x8000 set, a result byte and the reply fields. Numbers are big-endian.
 using System;
 using System.Collections.Generic;
@@ -19,6 +19,7 @@ namespace RadioStandIn
         private const byte IshItemNotFound = 0x81;
 
         private const byte TxPowerType = 1;
+        private const byte PaBias1Type = 9;
 
         /// <summary>Model UUID of the portable radio family that the tuner supports.</summary>
         private readonly byte[] uuid = { 80, 126, 36, 76, 12, 239, 69, 146, 179, 141, 240, 128, 18, 190, 90, 125 };
@@ -32,35 +33,46 @@ namespace RadioStandIn
         /// <summary>
         /// Tuning frequency table (ISH item partition 0x99, type 0x1772, id 0): 8 header bytes
         /// holding the entry count at byte 7, then per entry 4 feature flag bytes and a 4-byte
-        /// channel (5 Hz steps). The VHF channels carry Tx power, the first one the reference
-        /// oscillator as well.
+        /// channel (5 Hz steps). Every channel carries Tx power, the first VHF one the reference
+        /// oscillator as well, the 7/800 MHz one PA bias 1.
         /// </summary>
         private readonly byte[] frequencyTable =
         {
-            0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x03,
+            0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x04,
             0x01, 0x00, 0x00, 0x03, 0x01, 0x9F, 0x1D, 0x88,
             0x01, 0x00, 0x00, 0x02, 0x01, 0xD6, 0xA8, 0x48,
             0x01, 0x00, 0x00, 0x02, 0x02, 0x12, 0xED, 0xF8,
+            0x08, 0x00, 0x01, 0x02, 0x0A, 0x25, 0x15, 0x84,
         };
 
-        /// <summary>Stored softpots (two bytes per channel) by type, Tx power by type and level.</summary>
+        /// <summary>
+        /// Stored softpots (two bytes per channel) by type, Tx power by type and level. PA bias
+        /// has a low-band and a high-band value; this radio biases only its high band.
+        /// </summary>
         private readonly Dictionary<int, ushort[]> softpots = new Dictionary<int, ushort[]>
         {
             { 0x0000, new ushort[] { 288 } },
-            { 0x0100, new ushort[] { 100, 102, 104 } },
-            { 0x0101, new ushort[] { 70, 72, 74 } },
-            { 0x0103, new ushort[] { 40, 42, 44 } },
+            { 0x0100, new ushort[] { 100, 102, 104, 106 } },
+            { 0x0101, new ushort[] { 70, 72, 74, 76 } },
+            { 0x0103, new ushort[] { 40, 42, 44, 46 } },
+            { PaBias1Type, new ushort[] { 0, 60 } },
         };
 
-        /// <summary>Range of the softpot values by type.</summary>
+        /// <summary>
+        /// Range of the softpot values by type: a minimum and a maximum for all values, or one pair
+        /// for each value (PA bias: the unused low band only takes 0).
+        /// </summary>
         private readonly Dictionary<byte, ushort[]> ranges = new Dictionary<byte, ushort[]>
         {
             { 0, new ushort[] { 0, 511 } }, { TxPowerType, new ushort[] { 0, 127 } },
+            { PaBias1Type, new ushort[] { 0, 0, 20, 90 } },
         };
 
         private bool testMode;
         private byte powerLevel;
         private ushort liveValue;
+        private bool berEnabled;
+        private byte berTag;
 
         public byte[] Answer(byte[] request)
         {
@@ -108,6 +120,29 @@ namespace RadioStandIn
                 case 0x0006: // Tx power level index
                     powerLevel = request[2];
                     return Ok;
+                case 0x0002: // transmit configuration
+                case 0x0003: // receive configuration
+                case 0x0004: // transmit
+                case 0x0005: // receive
+                case 0x0007: // pre-emphasis and de-emphasis
+                case 0x000A: // Rx frequency
+                case 0x000B: // Tx frequency
+                    // The radio takes these settings in test mode; it has no RF part, so they
+                    // change nothing that it answers.
+                    return testMode ? Ok : IncorrectMode;
+                case 0x0016: // Rx BER control: operation 0 stops the test
+                    berEnabled = testMode && request[2] != 0;
+                    return testMode ? Ok : IncorrectMode;
+                case 0x0017: // Rx BER and sync report
+                    if (!testMode || !berEnabled)
+                    {
+                        return IncorrectMode;
+                    }
+                    // One record: tag, sync status (1: no sync, as no signal comes in) and a
+                    // three-byte bit error count.
+                    berTag = (byte)(berTag % 255 + 1);
+                    reply.AddRange(new byte[] { berTag, 1, 0, 0, 0 });
+                    return Ok;
                 case 0x0001:
                     return Softpot(request, reply);
                 case 0x0100:
@@ -138,7 +173,7 @@ namespace RadioStandIn
             {
                 case 2: // update: the radio runs on the value until it is written
                     ushort value = (ushort)(request[4] << 8 | request[5]);
-                    if (value < range[0] || value > range[1])
+                    if (!InRange(range, 0, value) && !InRange(range, 1, value))
                     {
                         return SoftpotValueOutOfRange;
                     }
@@ -157,7 +192,7 @@ namespace RadioStandIn
                     for (int i = 0; i < written.Length; i++)
                     {
                         written[i] = (ushort)(request[4 + 2 * i] << 8 | request[5 + 2 * i]);
-                        if (written[i] < range[0] || written[i] > range[1])
+                        if (!InRange(range, i, written[i]))
                         {
                             return SoftpotValueOutOfRange;
                         }
@@ -166,8 +201,13 @@ namespace RadioStandIn
                     AddValues(reply, written);
                     return Ok;
                 case 6: // read min
-                case 7: // read max
-                    AddValues(reply, new[] { range[operation - 6] });
+                case 7: // read max: one for all values, or one for each
+                    List<ushort> limits = new List<ushort>();
+                    for (int i = operation - 6; i < range.Length; i += 2)
+                    {
+                        limits.Add(range[i]);
+                    }
+                    AddValues(reply, limits.ToArray());
                     return Ok;
                 default:
                     return SoftpotOperationNotSupported;
@@ -190,6 +230,13 @@ namespace RadioStandIn
             AddValues(reply, new[] { type, id, count, offset, (ushort)frequencyTable.Length });
             reply.AddRange(Slice(frequencyTable, offset, count));
             return Ok;
+        }
+
+        /// <summary>Whether the value at the index lies in its range.</summary>
+        private static bool InRange(ushort[] range, int index, ushort value)
+        {
+            int pair = 2 * index % range.Length;
+            return value >= range[pair] && value <= range[pair + 1];
         }
 
         private static void AddValues(List<byte> reply, ushort[] values)
