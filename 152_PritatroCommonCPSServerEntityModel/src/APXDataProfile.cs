@@ -1,11 +1,8 @@
-using System;
-
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// A data profile record of an APX radio, as the shared constraints are handed it.
+    /// An ASTRO data profile of a configuration.
     /// </summary>
-    [Serializable]
     public class APXDataProfile
     {
     }
