@@ -21,6 +21,17 @@ namespace DB.DataAdapter
         {
             curPac = pacType;
         }
+
+        public override object VisitField(DBNode node, object context)
+        {
+            DBRefField refField = node as DBRefField;
+            if (refField != null && !string.IsNullOrEmpty(refField.Value))
+            {
+                FindRefRecord(node, refField.ReferSetName, new List<string> { refField.Value });
+            }
+
+            return null;
+        }
         private void FindRefRecord(DBNode node, string refSetName, List<string> lstUUID)
         {
             if (!cache.Keys.Contains(refSetName))
