@@ -15,6 +15,7 @@ namespace BL.Core.Interface
         string CodeplugVersion { get; set; }
         BLVersion CPVersion { get; }
         IRecord CurConfiguration { get; }
+        IRecSet ConfigurationSet { get; }
         IRecord CurRadio { get; }
         DocMode DocMode { get; }
         bool IsCurConfiguationWiMVO { get; set; }

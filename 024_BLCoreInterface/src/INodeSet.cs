@@ -11,5 +11,6 @@ namespace BL.Core.Interface
     {
         IField this[string key] { get; }
         INode[] Children { get; }
+        IRecSet GetRecSetOfTopLevel(string setName);
     }
 }

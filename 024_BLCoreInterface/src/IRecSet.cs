@@ -13,6 +13,8 @@ namespace BL.Core.Interface
         SetType RecSetType { get; set; }
         String FixedTypeTableFieldName { get; set; }
         IRecord GetRecord(String uuid);
+        IRecord AppendRecordWiChildSet();
+        INode[] Children { get; }
         Boolean IgnoreMinNumValidation { get; set; }
         bool IsEmbeddedWeakTypePool { get; set; }
         bool IsPerFixedTypeTable { get; }

@@ -32,6 +32,7 @@ namespace BL.Core.Interface
     FillInRS,
     EMBEDDEDDATALIST,
     Dictionary,
-    BLOCKLIST
+    BLOCKLIST,
+    EmbeddedSet = EmbededSet
     }
 }

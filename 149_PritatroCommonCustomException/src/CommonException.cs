@@ -8,6 +8,16 @@ namespace Pritatro.Common.CustomException
     [Serializable]
     public class CommonException : Exception
     {
+        public CommonException(string message)
+            : base(message)
+        {
+        }
+
+        public CommonException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+
         public CommonException(CommonErrorCode errorCode)
             : this(errorCode, errorCode.ToString())
         {

@@ -24,5 +24,18 @@ namespace Pritatro.Common.CommonLib
                 return new XmlSerializer(typeof(T)).Deserialize(stream) as T;
             }
         }
+
+        /// <summary>
+        /// The stream of an embedded resource; the caller disposes it.
+        /// </summary>
+        public static Stream GetStream(Assembly assembly, string resourceName)
+        {
+            Stream stream = assembly.GetManifestResourceStream(resourceName);
+            if (stream == null)
+            {
+                throw new FileNotFoundException("Embedded resource not found: " + resourceName);
+            }
+            return stream;
+        }
     }
 }

@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A codeplug kept on the Radio Management server.
     /// </summary>
-    public class Codeplug
+    public class Codeplug : IEntity
     {
     }
 }

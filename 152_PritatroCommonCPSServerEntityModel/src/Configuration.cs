@@ -5,5 +5,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Configuration
     {
+        public ProductFamily ProductFamily { get; set; }
     }
 }

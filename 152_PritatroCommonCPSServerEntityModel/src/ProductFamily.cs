@@ -30,6 +30,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         GSS = 1L << 14,
         LCR = 1L << 15,
         RADIOIDENTITYMODELOPTION = 1L << 16,
-        All = ~0L
+        All = ~0L,
+        CM3 = 1L << 40,
+        CMUHF = 1L << 41,
+        MDC = 1L << 42,
+        THINLINE = 1L << 43,
+        SABER = 1L << 44,
+        TRBO = 1L << 45,
+        CMV = 1L << 46
     }
 }

@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A radio kept on the Radio Management server.
     /// </summary>
-    public class Radio
+    public class Radio : IEntity
     {
     }
 }

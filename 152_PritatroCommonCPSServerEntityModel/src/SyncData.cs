@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// An entity property's value in sync data; a list item's value is a list of items.
+    /// </summary>
+    [Serializable]
+    public class SyncData_FieldItem
+    {
+        public SyncData_FieldItem(string name, object value)
+        {
+            this.Name = name;
+            this.Value = value;
+        }
+
+        public string Name { get; set; }
+
+        public object Value { get; set; }
+
+        /// <summary>
+        /// True when the value is kept for the radio alone.
+        /// </summary>
+        public bool NotAboutConfiguration { get; set; }
+    }
+
+    /// <summary>
+    /// The sync data of one BL top record: its entity property values, grouped by entity type.
+    /// </summary>
+    [Serializable]
+    public class SyncData_Record
+    {
+        public string BLRecordUuid { get; set; }
+
+        public string BLRecSetName { get; set; }
+
+        public bool IsEntryForSyncData { get; set; }
+
+        public SyncDataTypes TargetEntityType { get; set; }
+
+        public List<SyncData_FieldItem> FieldsAndValue { get; } = new List<SyncData_FieldItem>();
+
+        public Dictionary<SyncDataTypes, List<SyncData_FieldItem>> FieldItemsOfTypes { get; } = new Dictionary<SyncDataTypes, List<SyncData_FieldItem>>();
+
+        public void AddFieldItem(SyncDataTypes type, SyncData_FieldItem item)
+        {
+            if (!this.FieldItemsOfTypes.ContainsKey(type))
+            {
+                this.FieldItemsOfTypes.Add(type, new List<SyncData_FieldItem>());
+            }
+
+            this.FieldItemsOfTypes[type].Add(item);
+        }
+    }
+
+    /// <summary>
+    /// The sync data of a configuration: all its records, or those a change touched.
+    /// </summary>
+    [Serializable]
+    public class SyncData
+    {
+        public string ConfigUuid { get; set; }
+
+        public List<SyncData_Record> RecordsOfOneWholeConfiguration { get; } = new List<SyncData_Record>();
+
+        public List<SyncData_Record> ModifiedRecords { get; } = new List<SyncData_Record>();
+    }
+}
