@@ -60,6 +60,14 @@ namespace Pritatro.Common.CustomException
         UnexpectedDataValue,
         UnexpectedError,
         UnknowError,
-        VisibleFieldNotExist
+        VisibleFieldNotExist,
+        Validation_InvalidPackageFile,
+        Validation_FilenameTooLong,
+        Validation_MissingPermissionOnFilePath,
+        Validation_InvalidFormat,
+        Internal_Unknown,
+        ThrowInvalidPackageFileExtention,
+        ThrowInvalidPackageFile,
+        ThrowInvalidLanguagePackFile
     }
 }

@@ -13,6 +13,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Phoenix,
         Tiered,
         ASTRO,
-        TELTERA
+        TELTERA,
+        APX,
+        PCR,
+        XTS
     }
 }

@@ -10,7 +10,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 
-namespace SpecialFeatures.Flashport
+namespace ASTRO.Utility
 {
     /// <summary>
     /// Serves two package forms. Component queries parse the XML text loaded by OpenUpgradeFile, so

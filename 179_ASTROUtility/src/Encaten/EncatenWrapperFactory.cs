@@ -1,4 +1,4 @@
-namespace BL.PackageProcessor.FW
+namespace Encaten
 {
     using System;
     using ENCATENCOMPONENTLib;
@@ -7,9 +7,9 @@ namespace BL.PackageProcessor.FW
     /// An in-process COM server must match the bitness of the loading process, so the wrapper is
     /// chosen from Environment.Is64BitProcess.
     /// </summary>
-    internal class EncatenWrapperFactory
+    public class EncatenWrapperFactory
     {
-        internal static IEncateWrapper CreateEncatenWrapper()
+        public static IEncateWrapper CreateEncatenWrapper()
         {
             if (Environment.Is64BitProcess)
                 return new Encaten64Wrapper();

@@ -1,0 +1,191 @@
+using System;
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The kinds of radio software packages.
+    /// </summary>
+    public enum PackageType
+    {
+        /// <summary>
+        /// A firmware file.
+        /// </summary>
+        Firmware,
+        /// <summary>
+        /// A firmware with the codeplugs that go with it.
+        /// </summary>
+        FW,
+        /// <summary>
+        /// A language pack.
+        /// </summary>
+        LP,
+        /// <summary>
+        /// Voice announcements.
+        /// </summary>
+        VA,
+        /// <summary>
+        /// A text-to-speech pack.
+        /// </summary>
+        TTS
+    }
+
+    /// <summary>
+    /// Where a package's file is kept.
+    /// </summary>
+    [Serializable]
+    public class RMFile
+    {
+        public string Url { get; set; }
+    }
+
+    /// <summary>
+    /// A radio software package kept on the Radio Management server.
+    /// </summary>
+    [Serializable]
+    public class Package
+    {
+        public string PackageName { get; set; }
+
+        public string PackageVersion { get; set; }
+
+        public RMFile RMFile { get; set; }
+
+        public DateTime ModifiedDate { get; set; }
+    }
+
+    /// <summary>
+    /// An ASTRO firmware upgrade file: the versions of its components and the models it is for.
+    /// </summary>
+    [Serializable]
+    public class ASTROFirmware : Package
+    {
+        public string SoftwareVersion { get; set; }
+
+        public string DspVersion { get; set; }
+
+        public string PsdtVersion { get; set; }
+
+        public string MaceFlashVersion { get; set; }
+
+        public string ConBrdHwHostVersion { get; set; }
+
+        public string OptBrdHwHostVersion { get; set; }
+
+        public string LTEOptBrdHwHostVersion { get; set; }
+
+        /// <summary>
+        /// 1 when the host software (HFWS) carries the DSP software too.
+        /// </summary>
+        public int HfwsFlag { get; set; }
+
+        public string TargetModel { get; set; }
+
+        public bool IsFreonFirmwareUpgradeFile { get; set; }
+
+        public bool IsOMAPFirmwareUpgradeFile { get; set; }
+
+        /// <summary>
+        /// True for the entry that sums up the sections of a mega bundle.
+        /// </summary>
+        public bool IsVirtualSummaryFirmware { get; set; }
+
+        /// <summary>
+        /// True for a section of a mega bundle.
+        /// </summary>
+        public bool IsSubFirmware { get; set; }
+    }
+
+    [Serializable]
+    public class ASTROLanguagePack : Package
+    {
+        public string LpID { get; set; }
+
+        public string CompatibleVersion { get; set; }
+
+        public string PackageLanguage { get; set; }
+    }
+
+    /// <summary>
+    /// The families of PCR language packs, by file extension.
+    /// </summary>
+    public enum LanguagePackFamily
+    {
+        LIVRSA,
+        LIBECO,
+        LIDON
+    }
+
+    [Serializable]
+    public class PCRLanguagePack : Package
+    {
+        public string PackageID { get; set; }
+
+        /// <summary>
+        /// The <see cref="EntityModel.LanguagePackFamily"/> as its number.
+        /// </summary>
+        public int LanguagePackFamily { get; set; }
+    }
+
+    [Serializable]
+    public class PCRVoiceAnnouncement : Package
+    {
+    }
+
+    [Serializable]
+    public class PCRTextToSpeech : Package
+    {
+        public string LanguageID { get; set; }
+
+        public string SpeakerName { get; set; }
+
+        public byte VoiceGender { get; set; }
+    }
+
+    /// <summary>
+    /// A firmware of a PCR radio with the codeplugs that go with it.
+    /// </summary>
+    [Serializable]
+    public class PCRFirmware : Package
+    {
+        public string PackageDescription { get; set; }
+
+        public long Size { get; set; }
+
+        public string CodeplugVersion { get; set; }
+
+        public string Region { get; set; }
+    }
+
+    public enum VAType
+    {
+        MVA,
+        WAV
+    }
+
+    /// <summary>
+    /// A voice announcement file: its name, where it is and its kind.
+    /// </summary>
+    [Serializable]
+    public class VAInformation
+    {
+        public string VAName { get; set; }
+
+        public string URL { get; set; }
+
+        public VAType VAType { get; set; }
+    }
+
+    [Serializable]
+    public class PCRVAInformation : VAInformation
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    [System.Serializable]
+    public class ASTROVoiceAnnouncement : Package
+    {
+        public VAType VAType { get; set; }
+    }
+}

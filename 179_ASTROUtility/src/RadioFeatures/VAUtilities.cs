@@ -1,0 +1,41 @@
+using System.IO;
+using CommonUtility;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace ASTRO.Utility.RadioFeatures
+{
+    /// <summary>
+    /// Reads ASTRO voice announcement files and makes their packages.
+    /// </summary>
+    public static class VAUtilities
+    {
+        /// <summary>
+        /// The file's name, place and kind; a missing file is an invalid package.
+        /// </summary>
+        public static VAInformation ParseVAFile(string filePath)
+        {
+            if (!File.Exists(filePath))
+            {
+                throw new CommonException(CommonErrorCode.Validation_InvalidPackageFile);
+            }
+
+            return new VAInformation
+            {
+                VAName = Path.GetFileName(filePath),
+                URL = filePath,
+                VAType = LPVAUtitity.IsMvaExtension(filePath) ? VAType.MVA : VAType.WAV
+            };
+        }
+
+        public static Package ConvertVA2Package(VAInformation vaInfo)
+        {
+            return new ASTROVoiceAnnouncement
+            {
+                PackageName = vaInfo.VAName,
+                VAType = vaInfo.VAType,
+                RMFile = new RMFile { Url = vaInfo.URL }
+            };
+        }
+    }
+}
