@@ -2,7 +2,6 @@ using BL.Compile.Core.Utility;
 using BL.Compile.Interface;
 using BL.Compile.Definitions;
 using BL.Compile.Metadata;
-using BL.Compile.Definitions.ConstLists;
 using BL.Compile.Interface.DataContract;
 
 namespace BL.Compile.Core.CPHandler

@@ -1,12 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using BL.Compile.Core.Ish.Collections;
-using BL.Compile.Core.Ish.Cryptography;
 using BL.Compile.Core.Ish.Layouts;
 using BL.Compile.Core.Ish.Loggers;
 using BL.Compile.Interface;
 using Partition = BL.Compile.Core.Ish.Partition;
 using PartitionType = BL.Compile.Interface.PartitionType;
-using BL.Compile.Core.Resources;
 using BL.Compile.Core.Utility;
 
 namespace BL.Compile.Core.CPHandler

@@ -7,15 +7,13 @@ namespace BL.Compile.Core.CPVisitor
 
     using BL.Compile.Core.Ish;
     using BL.Compile.Core.Ish.Collections;
-    using BL.Compile.Core.Ish.Elements;
-    using BL.Compile.Core.Ish.Layouts;
+        using BL.Compile.Core.Ish.Layouts;
     using BL.Compile.Core.Interface;
     using BL.Compile.Core.Utility;
     using BL.Compile.Interface;
     using BL.Compile.Interface.CPVisitor;
     using BL.Core.Interface;
-    using BL.Core.Interface.Extend;
-    using BL.Compile.Definitions;
+        using BL.Compile.Definitions;
     using BL.Compile.Core.Definitions;
 
     /// <summary>

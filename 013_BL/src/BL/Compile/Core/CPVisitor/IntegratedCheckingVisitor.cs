@@ -5,8 +5,7 @@ namespace BL.Compile.Core.CPVisitor
     using BL.Compile.Interface;
     using BL.Compile.Interface.CPVisitor;
     using BL.Core.Interface;
-    using BL.Core.Interface.Elements;
-
+    
     /// <summary>
     /// When CP doc root node is not aligned with BL doc, this visitor is used
     /// to pre-check the integretity of all CP fields. If any field can't be 

@@ -5,8 +5,7 @@ namespace BL.Compile.Core.CPVisitor
     using BL.Compile.Core.Ish.Fields;
     using BL.Compile.Interface;
     using BL.Core.Interface;
-    using BL.Core.Interface.Elements;
-    using BL.Compile.Core.Utility;
+        using BL.Compile.Core.Utility;
     using BL.Compile.Core.Definitions;
     using BL.Compile.Definitions;
     using System.Globalization;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using BL.Compile.Core.Ish.Collections;
 using BL.Compile.Core.Ish.Layouts;
-using BL.Compile.Core.Resources;
 using BL.Compile.Core.Ish;
 using BL.Compile.Core;
 using BL.Compile.Interface;

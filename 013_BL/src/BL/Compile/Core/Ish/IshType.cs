@@ -4,6 +4,12 @@ namespace BL.Compile.Core.Ish
 {
     public abstract class IshType : IComparable<IshType>
     {
+        /// <summary>
+        /// The top three bits of a data field's id; 7 is the bit offset of a field that fills
+        /// whole bytes.
+        /// </summary>
+        public const int IshDataField = unchecked((int)0xE0000000);
+
         private string name;
         private int value;
         private bool isSingleInstance;

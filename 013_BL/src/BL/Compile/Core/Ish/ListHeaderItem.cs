@@ -1,7 +1,6 @@
 using System;
 using BL.Compile.Core.Ish.Collections;
 using BL.Compile.Interface;
-using BL.Compile.Interface.Log;
 using BL.Compile.Core.Ish.Layouts;
 using BL.Compile.Definitions;
 

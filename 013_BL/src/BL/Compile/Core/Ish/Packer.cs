@@ -16,7 +16,6 @@ namespace BL.Compile.Core.Ish
     using BL.Compile.Core.Ish.Exceptions;
     using BL.Compile.Core.Ish.Layouts;
     using BL.Core.Interface;
-    using BL.CPS.CommonLib.Trace;
     using BL.Compile.Core.Utility;
     using Pritatro.CommonCPS.Server.EntityModel;
     using BL.Compile.Interface;

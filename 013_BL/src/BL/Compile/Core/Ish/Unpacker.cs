@@ -680,8 +680,8 @@ namespace BL.Compile.Core.Ish
             CanReadFieldDelegate readHandler;
             switch (layouts.Parent.AreaType)
             {
-                case DataAreaType.MainDataArea:
-                case DataAreaType.HeaderDataArea:
+                case DataAreaType.Composite:
+                case DataAreaType.ListHeader:
                     readHandler = CanReadCompositeDataAreaField;
                     break;
                 case DataAreaType.ListEntry:

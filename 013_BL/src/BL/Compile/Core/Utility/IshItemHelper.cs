@@ -4,7 +4,6 @@ using System.Globalization;
 using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Layouts;
 using BL.Compile.Definitions;
-using BL.Compile.Core.Ish.Types;
 
 using BL.Compile.Core.ISHBasic;
 using System.Collections.Generic;

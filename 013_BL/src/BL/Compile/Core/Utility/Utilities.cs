@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using BL.Compile.Core.CPHandler;
 using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Layouts;
-using BL.Compile.Core.Ish.Cryptography;
 using BL.Compile.Core.Ish.Collections;
 
 namespace BL.Compile.Core.Utility

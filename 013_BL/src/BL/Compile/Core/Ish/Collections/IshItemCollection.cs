@@ -2,11 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using BL.Compile.Core.Ish.ListCollections;
-using BL.Compile.Definitions.Extensions.Errors;
 using BL.Compile.Interface;
-using Engine.Components.ExceptionManagement;
-using Definitions.Errors;
 
 namespace BL.Compile.Core.Ish.Collections
 {

@@ -5,8 +5,6 @@ using BL.Compile.Definitions;
 using BL.Compile.Core.Utility;
 using BL.Compile.Core.Ish.Collections;
 
-using CommonLib.Utility;
-
 namespace BL.Compile.Core.Ish.Layouts {
   public abstract class FieldLayout : Layout, IFieldLayout {
     public const int MaxByteOffset=2047;
@@ -67,6 +65,10 @@ namespace BL.Compile.Core.Ish.Layouts {
     public int Id {
       get { return id; }
     }
+
+    public abstract void Pack(PartitionIOProvider ioProvider, LogHelper logHelper, object value, long dataAreaBaseOffset);
+
+    public abstract void Unpack(ByteBufferStreamReader reader, FieldCollection unpackedFields, int baseOffset);
 
     private DataAreaLayout parent;
     private int id;

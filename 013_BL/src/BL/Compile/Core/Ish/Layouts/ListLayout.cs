@@ -81,7 +81,7 @@ namespace BL.Compile.Core.Ish.Layouts
 
             if (headerDataAreaSize > 0)
             {
-                this.headerDataAreaLayout = new DataAreaLayout(this, DataAreaType.Header, name + " Header Data Area Layout", headerDataAreaSize);
+                this.headerDataAreaLayout = new DataAreaLayout(this, DataAreaType.ListHeader, name + " Header Data Area Layout", headerDataAreaSize);
             }
             else
             {
