@@ -8,9 +8,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 
 using Pritatro.Common.Communication.Pba;
-using Pritatro.Common.Utility;
 using BL.Core.Interface;
-using BL.Core.Interface.EntityModel;
 using BL.Utility;
 
 namespace BL.Compile.Interface

@@ -8,15 +8,21 @@ namespace BL.Compile.Interface
     /// </summary>
     public interface ICPBlockType : ICPElement, IEnumerable<ICPRecord>
     {
-        int IshType { get; }
+        int IshItemType { get; }
 
         bool IsListBlk { get; set; }
+
+        bool IsSynedRecord { get; set; }
+
+        ICPRecord this[int index] { get; }
 
         ICPRecord DefaultRecord { get; }
 
         List<ICPRecord> CPRecords { get; }
 
         ICPRecord AppendOneDefaultRecord();
+
+        List<ICPRecord> AppendDefaultRecords(int num);
 
         void DelCPRecord(ICPRecord record);
     }

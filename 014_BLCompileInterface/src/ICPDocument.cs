@@ -11,7 +11,7 @@ namespace BL.Compile.Interface
     {
         ProductFamily ProductFamily { get; }
 
-        string CPLayoutVersion { get; }
+        string CodeplugVersion { get; }
 
         /// <summary>
         /// The block type of that name, or null.
@@ -24,5 +24,10 @@ namespace BL.Compile.Interface
         /// Writes the document to the debug log; with details the field values too.
         /// </summary>
         void Output(bool details);
+
+        /// <summary>
+        /// Visits the block types in name order.
+        /// </summary>
+        void AcceptWithSortedItems(CPVisitor.CPAVisitor vt, object context);
     }
 }

@@ -48,7 +48,7 @@ namespace BL.Compile.Interface
 
     public interface ICPRefField : ICPField
     {
-        CPValue.ReferenceValue RefValue { get; }
+        ReferenceValue RefValue { get; }
 
         ICPFieldContainer ReferredCPItem { get; set; }
     }

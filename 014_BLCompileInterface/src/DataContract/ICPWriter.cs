@@ -1,4 +1,6 @@
-namespace BL.Compile.Interface.DataContract
+using BL.Compile.Interface.DataContract;
+
+namespace BL.Compile.Interface
 {
     /// <summary>
     /// Writes a CP document into the codeplug image, driven by the pack visitor: a header and
@@ -30,6 +32,10 @@ namespace BL.Compile.Interface.DataContract
 
         void WriteBlockTailer(ItemContext itCtx, ICPRecord record);
     }
+}
+
+namespace BL.Compile.Interface.DataContract
+{
 
     /// <summary>
     /// Where a writer is within the record being written.

@@ -5,8 +5,7 @@ using System.IO;
 using BL.RFHooks;
 using System.Xml.Serialization;
 using BL.Compile.Definitions;
-using CommonError;
-using Pritatro.CommonCPS.Server;
+using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Compile.Metadata
 {

@@ -13,6 +13,10 @@ namespace BL.Compile.Metadata
         Int = 2,
         String = 3,
         Refer = 4,
+        BOOL = Bool,
+        INTEGER = Int,
+        STRING = String,
+        REFERENCE = Refer,
     }
 
     public enum SetRelationship
@@ -29,6 +33,19 @@ namespace BL.Compile.Metadata
         /// </summary>
         HeadeAndEntryrMap = 0,
         EntryMap,
+    }
+
+    /// <summary>
+    /// The default values of one record, by record number.
+    /// </summary>
+    [Serializable]
+    public class Record
+    {
+        [XmlAttribute("number")]
+        public int Number { get; set; }
+
+        [XmlElement("Field")]
+        public List<Field> Fields { get; set; } = new List<Field>();
     }
 
     [XmlInclude(typeof(Record))]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BL.Compile.Data.CPLayoutSchema;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Compile.Definitions.RFHandler;
 using BL.Compile.Data;

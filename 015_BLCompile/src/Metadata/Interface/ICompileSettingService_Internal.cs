@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using BL.Compile.Interface.Interface;
-using BL.Compile.Infrastructure;
 
 namespace BL.Compile.Metadata.Interface
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-using BL.Compile.Infrastructure;
 using BL.Compile.Definitions.RFHandler;
 using BL.Compile.Metadata.Interface;
 

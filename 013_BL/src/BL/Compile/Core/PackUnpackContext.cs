@@ -6,6 +6,7 @@ namespace BL.Compile.Core
     using BL.Compile.Core.Ish;
     using BL.Compile.Interface;
     using Pritatro.CommonCPS.Server.EntityModel;
+    using Codeplug = BL.Compile.Core.Ish.Codeplug;
 
     #endregion Using Directives
 

@@ -79,4 +79,9 @@ namespace BL.Compile.Engine.CPVisitor
             }
         }
     }//~end class
+
+    /// <summary>
+    /// Deletes the CP item at the given index.
+    /// </summary>
+    internal delegate void DelCPItem(int index);
 }

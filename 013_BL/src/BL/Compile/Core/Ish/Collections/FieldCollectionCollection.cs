@@ -52,5 +52,22 @@ namespace BL.Compile.Core.Ish.Collections
             }
             return null;
         }
+
+        public ICollection<FieldCollection> FindAll(Predicate<FieldCollection> match)
+        {
+            if (match == null)
+            {
+                throw new ArgumentNullException("match");
+            }
+            List<FieldCollection> result = new List<FieldCollection>();
+            foreach (FieldCollection item in this)
+            {
+                if (match(item))
+                {
+                    result.Add(item);
+                }
+            }
+            return result;
+        }
     }
 }

@@ -1,6 +1,6 @@
 using BL.Core.Interface;
 
-namespace BL.Compile.Interface.CPValue
+namespace BL.Compile.Interface
 {
     public enum ReferenceType
     {
@@ -51,5 +51,16 @@ namespace BL.Compile.Interface.CPValue
         {
             return ReferenceType + ":" + ResolveStatus + "[" + IshItemName.Type + ":" + IshItemName.Id + "/" + ReferenceIndex + "]";
         }
+    }
+
+    /// <summary>
+    /// Marker values of reference fields. They are compared by reference.
+    /// </summary>
+    public static class CPRefConst
+    {
+        /// <summary>
+        /// A synchronised reference, resolved from the record the field's item belongs to.
+        /// </summary>
+        public static readonly object CPSyncRefField = new object();
     }
 }
