@@ -17,9 +17,10 @@ using AcpFileHandlerLib;
 using AcpUI.Common;
 using DevComponents.WpfDock;
 using DevComponents.WpfRibbon;
-using DevComponents.WpfRibbon.themes;
 using Pritatro.Cps.Acp.Communication;
 using Tuner2Lib;
+using TuningManager = TunerLib.TuningManager;
+using LogManager = TunerLib.LogManager;
 using Color = System.Windows.Media.Color;
 using Colors = System.Windows.Media.Colors;
 using DockWindow = DevComponents.WpfDock.DockWindow;
@@ -583,6 +584,15 @@ namespace MackinawTuner
                 if ((listOfRadio == null) || (listOfRadio.Count == 0))
                 {
                     portList.Clear();
+                    // Without a USB radio, a radio reached by its address (the radio stand-in on
+                    // this machine, for one) is listed when the RadioAddress setting names it.
+                    string radioAddress = System.Configuration.ConfigurationManager.AppSettings["RadioAddress"];
+                    if (!string.IsNullOrEmpty(radioAddress))
+                    {
+                        TcpParam addressParam = new TcpParam();
+                        addressParam.RadioIPAddress = IPAddress.Parse(radioAddress);
+                        portList.Add(new PortListItem(addressParam, "Radio at " + radioAddress));
+                    }
                 }
                 while ((i < 60) && ((listOfRadio != null) && (listOfRadio.Count > 0)))
                 {
@@ -1937,11 +1947,11 @@ namespace MackinawTuner
 		/// drawn carry IsPrinted and are skipped without moving the cursor, so the next page
 		/// resumes at the first undrawn one.
 		/// </summary>
-		private void myPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
+		internal void myPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			string strLine = "";
 
-			List<Softpot> list1 = new List<Softpot>();
+			IList<Softpot> list1 = new List<Softpot>();
 			long[] lFreqArray = new long[25];
 			long[] lSftArray = new long[25];
 

@@ -73,7 +73,7 @@ namespace BL.Compile.Interface
     {
         public string Name { get; set; }
 
-        public List<Pritatro.Common.Communication.CommonUtil.ValidationField> validationFieldList { get; set; }
+        public List<Pritatro.Common.Communication.Pba.ValidationField> validationFieldList { get; set; }
     }
 
     /// <summary>

@@ -3,7 +3,9 @@ namespace BL.Utility
     public enum TestCategory
     {
         None,
-        ASTRONonDefaultPackUnpackTest
+        ASTRONonDefaultPackUnpackTest,
+        Performance,
+        NO_VALIDATION_VERIFY_CHECK
     }
 
     public enum PathDiffLevel
@@ -32,6 +34,12 @@ namespace BL.Utility
         SetOfRadioLayout,
         ConfigLayout,
         RadioLayout,
-        ModelTiering
+        ModelTiering,
+        CPSetting,
+        Attribute = FieldAttribute,
+        DBSet = SetLayout,
+        DBSetOfRadio = SetOfRadioLayout,
+        DBConfig = ConfigLayout,
+        DBRadio = RadioLayout
     }
 }

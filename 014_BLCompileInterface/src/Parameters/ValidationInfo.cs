@@ -37,9 +37,4 @@ namespace BL.Compile.Interface.Parameters
 
         public PbaObject Pba { get; set; }
     }
-
-    public class InputParamForModifyPba_ForRestoreJob
-    {
-        public Codeplug TargetCodeplug { get; set; }
-    }
 }

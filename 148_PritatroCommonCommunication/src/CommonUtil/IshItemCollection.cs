@@ -7,5 +7,12 @@ namespace Pritatro.Common.Communication.CommonUtil
     /// </summary>
     public class IshItemCollection : Dictionary<IshHeader, IshItem>
     {
+        /// <summary>
+        /// True when the codeplug holds the item of this header.
+        /// </summary>
+        public bool ContainsHeader(IshHeader header)
+        {
+            return this.ContainsKey(header);
+        }
     }
 }

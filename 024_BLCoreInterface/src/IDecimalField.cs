@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A decimal field.
+    /// </summary>
+    public interface IDecimalField : INumericField
+    {
+        decimal Value { get; set; }
+        decimal Step { get; set; }
+        decimal Default { get; set; }
+        bool IsCustomRange { get; set; }
+        void SetFieldRange(decimal[][] rangeSections, decimal step);
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// An integer field.
+    /// </summary>
+    public interface IIntegerField : INumericField
+    {
+        int Step { get; set; }
+        int Default { get; set; }
+        bool IsCustomRange { get; set; }
+        void SetFieldRange(int[][] rangeSections, int step);
+        int Value { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// A field whose value is one of a list of choices.
+    /// </summary>
+    public interface IListField : IField
+    {
+        string Value { get; set; }
+        IList<KeyValuePair<int, ValueChoiceInfo>> ValueChoiceMap { get; set; }
+        IList<ConsMethodInfo> ConValidChoiceItemValue { get; }
+    }
+}
