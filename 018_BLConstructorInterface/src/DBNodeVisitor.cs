@@ -51,7 +51,7 @@ namespace BL.Constructor.Interface
 		/// </summary>
 		/// <param name="node">node that represent record field</param>
 		/// <param name="context">context from last visiting</param>
-		public virtual object VisitField(DBNode node, Object context)
+		public virtual object VisitField(DBNode node, object context)
 		{
 			return null;
 		}
@@ -61,7 +61,7 @@ namespace BL.Constructor.Interface
 		/// </summary>
 		/// <param name="node">node that represent a record</param>
 		/// <param name="context">context that contains parsed values</param>
-		public void BeginVisitRecord(DBNode node, Object context)
+		public void BeginVisitRecord(DBNode node, object context)
 		{
 		}
 
