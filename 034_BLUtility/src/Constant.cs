@@ -22,7 +22,7 @@ namespace BL.Utility
 
     public enum TestModeEnum
     {
-        None, OneBranch
+        None, OneBranch, FeatureTest, Enable
     }
 
     public enum MetaDataType
@@ -40,6 +40,10 @@ namespace BL.Utility
         DBSet = SetLayout,
         DBSetOfRadio = SetOfRadioLayout,
         DBConfig = ConfigLayout,
-        DBRadio = RadioLayout
+        DBRadio = RadioLayout,
+        AttributeRes = FieldAttribute,
+        CPLAYOUT = CPLayout,
+        Manifest = ConfigLayout,
+        SetDef = SetLayout
     }
 }
