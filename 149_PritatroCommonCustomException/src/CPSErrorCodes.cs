@@ -34,6 +34,11 @@ namespace Pritatro.Common.CustomException
         ReferNoInvokedReferSetError,
         ReferToHiddenPrependValueError,
         ReferToTieredOutRecordError,
-        SlaveFieldError
+        SlaveFieldError,
+        COMPILE_FIXUP_ERROR_MESSAGE_DATA_TREE_POPULATION,
+        COMPILE_FIXUP_ERROR_MESSAGE_DEFAULT,
+        COMPILE_FIXUP_ERROR_MESSAGE_FLASH_POPULATION,
+        COMPILE_FIXUP_ERROR_MESSAGE_GUI_POPULATION,
+        ExceptionOntParamSpellCheck
     }
 }
