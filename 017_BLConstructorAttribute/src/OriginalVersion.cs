@@ -69,7 +69,7 @@ namespace BL.Constructor.Attribute
             // Keep the members passed here the same as those Equals compares, or equal entries may
             // hash apart. The members are mutable, so an entry must not change while it sits in a
             // hashed collection.
-            return new f<ProductFamily, string, bool, bool>
+            return new Tuple<ProductFamily, string, bool, bool>
                 (ProductFamily, Version, IsDefaultSensitiveIfTieredOut, FamilyTieredOut).GetHashCode();
         }
 

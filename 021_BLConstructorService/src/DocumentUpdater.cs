@@ -10,7 +10,6 @@ using BL.Utility;
 using BL.RFHooks;
 using BL.DBNodeOperation;
 using BL.Constructor.Interface;
-using BL.Constructor.Interface.Excp;
 using BL.Constructor.ModelTiering;
 using BL.Constructor.Attribute;
 

@@ -10,7 +10,6 @@ using BL.Core.ConstraintsBuilder;
 
 using BL.Constructor.Attribute;
 using BL.Constructor.Interface;
-using BL.Constructor.Interface.Excp;
 using BL.Constructor.ModelTiering;
 
 using BL.RFHooks;

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 
 using System.Text.RegularExpressions;
-using Pritatro.CommonCPS.Data;
 namespace BL.Constructor.ModelTiering.Engine
 {
     public abstract class AbsExpEvaluator

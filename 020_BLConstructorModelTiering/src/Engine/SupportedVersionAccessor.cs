@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Data;
 using BL.RFHooks;
 using System.Xml.Serialization;
 using Pritatro.CommonCPS.Server.EntityModel;
