@@ -34,27 +34,3 @@ namespace BL.Core
         Valid_Record
     }
 }
-
-namespace BL.Core
-{
-    using System.Collections.Generic;
-    using BL.Core.Interface;
-
-    /// <summary>
-    /// Adding, copying and deleting the records of a record set.
-    /// </summary>
-    public interface IRecSetOperation
-    {
-        IRecord AppendRecordWoChildSet();
-
-        IRecord AppendRecordWiChildSet();
-
-        void AppendRecordsWiChildSet(int num);
-
-        void DelRecord(IRecord record);
-
-        IRecord CopySpecifiedRecord(IRecord record);
-
-        List<KeyValuePair<string, IRecord>> BatchCopySpecifiedRecords(List<IRecord> records);
-    }
-}

@@ -17,6 +17,9 @@ namespace BL.Core.Interface
         DefInner,
         INTERNAL,
         LOCAL,
-        Virtual
+        Virtual,
+        New,
+        None,
+        createNew,
     }
 }

@@ -22,6 +22,8 @@ namespace BL.Core.Interface
         UI,
         WORKSTATION,
         Manufacturing,
-        LOAD
+        LOAD,
+        SingleRecord,
+        prod,
     }
 }

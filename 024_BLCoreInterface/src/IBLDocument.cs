@@ -33,5 +33,9 @@ namespace BL.Core.Interface
         void RollBackAction();
         void UndoAllOperations();
         string DocumentName { get; set; }
+
+        IRecSet ConfigurationSet { get; }
+
+        IRecSet RadioSet { get; }
     }
 }

@@ -10,5 +10,7 @@ namespace BL.Core.Interface
     public interface IBoolField : IField
     {
         bool Value { get; set; }
+
+        bool Default { get; set; }
     }
 }

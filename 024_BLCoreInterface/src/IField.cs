@@ -32,5 +32,13 @@ namespace BL.Core.Interface
         ConsMethodInfo ConValueConvertBack { get; }
         ConsMethodInfo ConWeakTypeTieredOut { get; }
         bool IsAskProtected { get; set; }
+
+        List<DefaultValuePerRecordObj> DefaultValuePerRecords { get; set; }
+
+        bool Editable { get; set; }
+
+        bool IsDefaultSensitiveIfTieredOut { get; set; }
+
+        List<string> PossibleMVODefaultValueList { get; set; }
     }
 }

@@ -12,5 +12,7 @@ namespace BL.Core.Interface
         string Value { get; set; }
         IList<KeyValuePair<int, ValueChoiceInfo>> ValueChoiceMap { get; set; }
         IList<ConsMethodInfo> ConValidChoiceItemValue { get; }
+
+        string Default { get; set; }
     }
 }

@@ -42,5 +42,7 @@ namespace BL.Core.Interface
         void SendInvalidError(CPSErrorCodes errorCodeID, params string[] parameters);
         void SendInvalidError(CPSErrorCodes errorCodeID);
         CPSMessage InvalidError { get; }
+
+        INode[] Children { get; }
     }
 }

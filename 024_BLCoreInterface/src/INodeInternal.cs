@@ -11,5 +11,11 @@ namespace BL.Core.Interface
     {
         bool OperationalAction_Start();
         void ValidateAllCons_Initialize();
+
+        bool IsPotentialMVOStaticTieredOut { get; set; }
+
+        bool PossibleFamilyTieredOut { get; set; }
+
+        bool PossibleMVOTieredOutOnlyByOptions { get; set; }
     }
 }

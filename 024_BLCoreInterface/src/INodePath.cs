@@ -14,5 +14,7 @@ namespace BL.Core.Interface
         INode GetNode(string path);
         IRecord GetRadioIdentityModelOptionRecord(string setName);
         IRecSet GetRecSetOfTopLevel(string setName);
+
+        IRecSet GetRecSetByAbsOrRelPath(string path);
     }
 }

@@ -34,5 +34,13 @@ namespace BL.Core.Interface
         IRecord InsertRecordWiChildSet(int before);
         void MoveRecord(int recNum, int offset);
         void MoveRecord(int index, int count, int offset);
+
+        IRecord AppendRecordWoChildSet();
+
+        int DefaultNum { get; set; }
+
+        void DelRecord(IRecord record);
+
+        bool Visible { get; set; }
     }
 }

@@ -14,5 +14,11 @@ namespace BL.Core.Interface
         IDictionary<INode, Object> LatNodeDic { get; }
         IDictionary<IRecord, HashSet<INode>> LatRecordByOrderDic { get; }
         IRecord DefRecord { get; }
+
+        bool SetNewFixup_TopRecordExtension(IRecord record);
+
+        bool SetNewFixup_TopSetExtension();
+
+        bool SetNewTopRecordDataExtension(IRecord record);
     }
 }

@@ -57,5 +57,7 @@ namespace BL.Core.Interface
         /// <param name="setName">the set name.</param>
         /// <returns>A list containing all the refer fields which refers to the specified set</returns>
         IList<IRefField> ListAllReferFieldsInSet(string setName);
+
+        IField GetField(string path);
     }
 }

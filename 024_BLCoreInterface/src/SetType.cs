@@ -32,6 +32,8 @@ namespace BL.Core.Interface
     FillInRS,
     EMBEDDEDDATALIST,
     Dictionary,
-    BLOCKLIST
+    BLOCKLIST,
+    SingleRecordSet,
+    table,
     }
 }

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace BL.Core.Interface
+{
+    /// <summary>
+    /// Adding, copying and deleting the records of a record set.
+    /// </summary>
+    public interface IRecSetOperation
+    {
+        IRecord AppendRecordWoChildSet();
+
+        IRecord AppendRecordWiChildSet();
+
+        void AppendRecordsWiChildSet(int num);
+
+        void DelRecord(IRecord record);
+
+        IRecord CopySpecifiedRecord(IRecord record);
+
+        List<KeyValuePair<string, IRecord>> BatchCopySpecifiedRecords(List<IRecord> records);
+    }
+}
