@@ -12,6 +12,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public static readonly BLVersion DefaultBLVersion = new BLVersion();
 
+        /// <summary>
+        /// The version of a BLVersion made from no text: 0.0.
+        /// </summary>
+        public static readonly Version DefaultVersion = new Version(0, 0);
+
         public Version version;
 
         public BLVersion()
@@ -55,6 +60,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                 default:
                     return new Version(numbers[0], numbers[1], numbers[2], numbers[3]);
             }
+        }
+
+        /// <summary>
+        /// True when major and minor (the first two parts) are the same.
+        /// </summary>
+        public bool EqualsMajMid(BLVersion other)
+        {
+            return !ReferenceEquals(other, null) && this.version.Major == other.version.Major && this.version.Minor == other.version.Minor;
         }
 
         public int CompareTo(BLVersion other)

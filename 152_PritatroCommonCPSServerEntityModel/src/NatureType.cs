@@ -11,6 +11,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ReferSet,
         ParallelSet,
         ParentSelect,
-        ParentComparition
+        ParentComparition,
+        VirtualExtendsSingle,
     }
 }
