@@ -5,5 +5,5 @@ namespace BL.Constructor.ModelTiering
     /// Marked serializable so values of this enum can travel inside serialized tiering objects.
     /// </summary>
     [Serializable]
-    public enum MVODynamicType { Support, NotSupport, Force }
+    public enum MVODynamicType { Support, NotSupport, Force, Yes = Support }
 }

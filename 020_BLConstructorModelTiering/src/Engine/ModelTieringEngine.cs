@@ -114,7 +114,11 @@ namespace BL.Constructor.ModelTiering.Engine
 
         ControlByOther = 1 << 3,
 
-        ControlByProductFamily = 1 << 4
+        ControlByProductFamily = 1 << 4,
+
+        DefaultNumAppend = 1 << 5,
+
+        VisibleDefaultNumAppend = 1 << 6
     }
 
     public interface IAcpModelTieringData
