@@ -3,13 +3,8 @@ using BL.Core.Interface;
 namespace BL.Compile.Interface
 {
     /// <summary>
-    /// Asks the compile engine for the business value of another field, in the context the
-    /// converter was initialised with.
-    /// </summary>
-    public delegate object ExecuteConverterFunc(IField field, object context);
-
-    /// <summary>
-    /// Converts a field's business value to its codeplug value (pack) and back (unpack).
+    /// Converts a BL field's value to the value the codeplug stores (Pack) and back (UnPack),
+    /// through the field's CPValue.
     /// </summary>
     public interface IBLValueConverter
     {
@@ -17,42 +12,30 @@ namespace BL.Compile.Interface
 
         void UnPack(IField dlField);
 
-        void Init(ExecuteConverterFunc ConverterCaller, object context);
+        bool NeedRunPack(IField dlField);
 
         bool NeedRunUnpack(IField field);
 
-        bool NeedRunPack(IField dlField);
-
+        /// <summary>
+        /// Set for the standard converters the compile service picks by field type.
+        /// </summary>
         bool IsStandardConverter { get; set; }
 
         ICallbackLoger Loger { get; set; }
     }
 
     /// <summary>
-    /// A converter for one kind of field.
+    /// A converter for one kind of BL field, taking the value to pack or the CP value to unpack.
     /// </summary>
     public interface IStdBLValueConverter<T> : IBLValueConverter where T : IField
     {
         void Pack(T dlField, object value);
 
         void Unpack(T dlField, object cpValue);
-    }
 
-    /// <summary>
-    /// Where converters and callbacks write what they did.
-    /// </summary>
-    public interface ICallbackLoger
-    {
-        void Log(string msg);
-    }
-
-    /// <summary>
-    /// The name of an ISH item: its type and its ID.
-    /// </summary>
-    public interface IIshItemName
-    {
-        int Type { get; }
-
-        int Id { get; }
+        /// <summary>
+        /// Gives the converter the function and context it asks other fields' values through.
+        /// </summary>
+        void Init(ExecuteConverterFunc converterCaller, object context);
     }
 }

@@ -33,6 +33,8 @@ namespace BL.Core.Interface
     EMBEDDEDDATALIST,
     Dictionary,
     BLOCKLIST,
+    SingleRecordSet,
+    table,
     EmbeddedSet = EmbededSet
     }
 }

@@ -5,6 +5,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Configuration
     {
+        public DBNodeDataModels.ConfigurationExtention ConfigurationExt { get; set; }
         public ProductFamily ProductFamily { get; set; }
     }
 }
