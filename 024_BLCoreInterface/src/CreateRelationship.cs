@@ -21,5 +21,6 @@ namespace BL.Core.Interface
         New,
         None,
         createNew,
+        REF,
     }
 }

@@ -25,5 +25,6 @@ namespace BL.Core.Interface
         LOAD,
         SingleRecord,
         prod,
+        DOC_FILE,
     }
 }

@@ -15,7 +15,7 @@ namespace BL.Core.Interface
         string CodeplugVersion { get; set; }
         BLVersion CPVersion { get; }
         IRecord CurConfiguration { get; }
-        IRecSet ConfigurationSet { get; }
+        DocChangedLog GetDocChangedLog();
         IRecord CurRadio { get; }
         DocMode DocMode { get; }
         bool IsCurConfiguationWiMVO { get; set; }

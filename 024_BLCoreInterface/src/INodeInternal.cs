@@ -17,5 +17,7 @@ namespace BL.Core.Interface
         bool PossibleFamilyTieredOut { get; set; }
 
         bool PossibleMVOTieredOutOnlyByOptions { get; set; }
+
+        IRecSet TopRecSet { get; }
     }
 }

@@ -35,6 +35,8 @@ namespace BL.Core.Interface
     BLOCKLIST,
     SingleRecordSet,
     table,
-    EmbeddedSet = EmbededSet
+    EmbeddedSet = EmbededSet,
+    TOPLEVEL = TopLevel,
+    AmbiguousTopSet
     }
 }

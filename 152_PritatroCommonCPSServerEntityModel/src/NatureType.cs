@@ -13,5 +13,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ParentSelect,
         ParentComparition,
         VirtualExtendsSingle,
+        RAW_DATA,
+        PROPERTY,
     }
 }

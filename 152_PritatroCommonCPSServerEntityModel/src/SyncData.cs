@@ -5,28 +5,6 @@ using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// An entity property's value in sync data; a list item's value is a list of items.
-    /// </summary>
-    [Serializable]
-    public class SyncData_FieldItem
-    {
-        public SyncData_FieldItem(string name, object value)
-        {
-            this.Name = name;
-            this.Value = value;
-        }
-
-        public string Name { get; set; }
-
-        public object Value { get; set; }
-
-        /// <summary>
-        /// True when the value is kept for the radio alone.
-        /// </summary>
-        public bool NotAboutConfiguration { get; set; }
-    }
-
-    /// <summary>
     /// The sync data of one BL top record: its entity property values, grouped by entity type.
     /// </summary>
     [Serializable]

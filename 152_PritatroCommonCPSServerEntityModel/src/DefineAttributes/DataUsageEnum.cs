@@ -27,13 +27,4 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DefineAttributes
         RadioConvert_Item = 8
     }
 
-    /// <summary>
-    /// The entity types that sync data carries.
-    /// </summary>
-    public enum SyncDataTypes
-    {
-        Radio,
-        Codeplug,
-        COSConventional
-    }
 }
