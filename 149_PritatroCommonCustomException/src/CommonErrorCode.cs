@@ -92,6 +92,8 @@ namespace Pritatro.Common.CustomException
         Internal_Unknown,
         ThrowInvalidPackageFileExtention,
         ThrowInvalidPackageFile,
-        ThrowInvalidLanguagePackFile
+        ThrowInvalidLanguagePackFile,
+        IndexOverflow,
+        SetNameConflict
     }
 }
