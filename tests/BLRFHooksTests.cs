@@ -41,7 +41,7 @@ namespace Test.RadioFeatures.Constraints
     }
 }";
 
-        private static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
+        internal static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
 
         private static string RepositoryManagerSource(string ns, string className, string constraintAssembly)
         {
@@ -50,7 +50,9 @@ namespace Test.RadioFeatures.Constraints
             return @"
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Xml.Serialization;
 using BL.RFHooks;
 using BL.Utility;
 namespace " + ns + @"
@@ -60,22 +62,26 @@ namespace " + ns + @"
         public override List<Assembly> GetConstraintAssemblies() { var list = new List<Assembly>(); " + load + @" return list; }
         public override List<Assembly> GetCompileLogicAssemlies() { return new List<Assembly>(); }
         public override List<Assembly> GetCMDBLLSpecialLogicAssemlies() { return new List<Assembly>(); }
-        public override List<Assembly> GetDBUpgradeResolverAssemlies() { return new List<Assembly>(); }
+        // DB-upgrade resolvers, metadata and set definitions are the files beside the assembly
+        // that a test puts there: the <PAC>.RadioFeatures.DBUpgrade.dll and the <namespace>.*.xml files.
+        private static string Beside(string name) { return Path.Combine(Path.GetDirectoryName(typeof(" + className + @").Assembly.Location), name); }
+        public override List<Assembly> GetDBUpgradeResolverAssemlies() { string path = Beside(""" + ns.Split('.')[0] + @".RadioFeatures.DBUpgrade.dll""); return File.Exists(path) ? new List<Assembly> { Assembly.LoadFrom(path) } : new List<Assembly>(); }
         public override StreamReader GetResourceStream(string resourceName) { return null; }
-        public override T GetResourceData<T>(string resourceName) { return null; }
-        public override List<string> GetManifest(MetaDataType metadataType) { return new List<string>(); }
+        public override T GetResourceData<T>(string resourceName) { if (!File.Exists(Beside(resourceName))) { return null; } using (var stream = File.OpenRead(Beside(resourceName))) { return (T)new XmlSerializer(typeof(T)).Deserialize(stream); } }
+        public override List<string> GetManifest(MetaDataType metadataType) { return Directory.GetFiles(Beside(string.Empty), """ + ns + @"."" + metadataType + "".*.xml"").Select(Path.GetFileName).ToList(); }
+        public override string RetrieveDataModelReleaseVersionsPath() { return """ + ns + @".DataModelReleaseVersions.xml""; }
         public override string RetrieveFeatureMapResPrefix() { return string.Empty; }
         public override string RetrieveModelTieringResPrefix() { return string.Empty; }
         public override string RetrieveDBFileFolder() { return string.Empty; }
         public override string RetrieveAttributeResPrefix() { return string.Empty; }
         public override string RetrieveASKFieldMapPath() { return string.Empty; }
         public override string RetrieveDataModelSettingsResPrefix() { return string.Empty; }
-        public override string DBUpgradeSetsPath { get { return string.Empty; } }
+        public override string DBUpgradeSetsPath { get { return """ + ns + @".DBUpgrade.DBUpgradeSets.xml""; } }
     }
 }";
         }
 
-        private static void CompileIntoBin(string assemblyName, string source)
+        internal static void CompileIntoBin(string assemblyName, string source)
         {
             string path = Path.Combine(BinFolder, assemblyName);
             if (File.Exists(path))
@@ -83,7 +89,7 @@ namespace " + ns + @"
                 return;
             }
             CompilerParameters parameters = new CompilerParameters { OutputAssembly = path };
-            foreach (string reference in new[] { "System.dll", "System.Core.dll", "BL.RFHooks.dll", "BL.Utility.dll", "BL.Core.Interface.dll", "Pritatro.Common.CustomException.dll" })
+            foreach (string reference in new[] { "System.dll", "System.Core.dll", "BL.RFHooks.dll", "BL.Utility.dll", "BL.Core.Interface.dll", "Pritatro.Common.CustomException.dll", "System.Xml.dll", "BL.DBUpgrade.dll", "Pritatro.CommonCPS.Server.EntityModel.dll" })
             {
                 parameters.ReferencedAssemblies.Add(File.Exists(Path.Combine(BinFolder, reference)) ? Path.Combine(BinFolder, reference) : reference);
             }

@@ -1,3 +1,4 @@
+using BL.DBUpgrade.Interface;
 using BL.RFHooks;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
