@@ -1,3 +1,5 @@
+using Pritatro.CommonCPS.Server.EntityModel;
+
 namespace BL.Compile.Interface
 {
     /// <summary>
@@ -5,5 +7,6 @@ namespace BL.Compile.Interface
     /// </summary>
     public class InputParamForModifyPba_ForRestoreJob
     {
+        public Codeplug TargetCodeplug { get; set; }
     }
 }

@@ -15,6 +15,7 @@ namespace BL.Core.Interface
         string CodeplugVersion { get; set; }
         BLVersion CPVersion { get; }
         IRecord CurConfiguration { get; }
+        DocChangedLog GetDocChangedLog();
         IRecord CurRadio { get; }
         DocMode DocMode { get; }
         bool IsCurConfiguationWiMVO { get; set; }
@@ -33,5 +34,9 @@ namespace BL.Core.Interface
         void RollBackAction();
         void UndoAllOperations();
         string DocumentName { get; set; }
+
+        IRecSet ConfigurationSet { get; }
+
+        IRecSet RadioSet { get; }
     }
 }

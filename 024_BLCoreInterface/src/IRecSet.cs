@@ -13,6 +13,8 @@ namespace BL.Core.Interface
         SetType RecSetType { get; set; }
         String FixedTypeTableFieldName { get; set; }
         IRecord GetRecord(String uuid);
+        IRecord AppendRecordWiChildSet();
+        INode[] Children { get; }
         Boolean IgnoreMinNumValidation { get; set; }
         bool IsEmbeddedWeakTypePool { get; set; }
         bool IsPerFixedTypeTable { get; }
@@ -34,5 +36,13 @@ namespace BL.Core.Interface
         IRecord InsertRecordWiChildSet(int before);
         void MoveRecord(int recNum, int offset);
         void MoveRecord(int index, int count, int offset);
+
+        IRecord AppendRecordWoChildSet();
+
+        int DefaultNum { get; set; }
+
+        void DelRecord(IRecord record);
+
+        bool Visible { get; set; }
     }
 }

@@ -13,6 +13,26 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Phoenix,
         Tiered,
         ASTRO,
-        TELTERA
+        TELTERA,
+        Bravo,
+        BravoXTL,
+        XTL5000,
+        ASTRO25,
+        CPS,
+        STPLUS,
+        PreMappingCPS,
+        OSSE,
+        Fennovik,
+        DIMETRAPLUS,
+        DIMETRA,
+        Conventional,
+        Common,
+        CPSUnite,
+        BL,
+        House,
+        PHOENIX = Phoenix,
+        APX,
+        PCR,
+        XTS
     }
 }

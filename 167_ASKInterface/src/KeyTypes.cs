@@ -40,6 +40,10 @@ namespace ASK.Interface
     public enum AccessElementIDType
     {
         Key_None = -1,
+        UNDEFINED_ELEMENT_ID = 0,
+        NO_ACCESS_CONTROL,
+        RadioMemServiceInterfaceComponent,
+        ASTRO25_INDIVIDUAL_CALL_ID,
         WriteProtect = 108
     }
 }
