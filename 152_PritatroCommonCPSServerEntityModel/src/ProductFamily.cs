@@ -59,6 +59,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         THINLINE = 1L << 43,
         SABER = 1L << 44,
         TRBO = 1L << 45,
-        CMV = 1L << 46
+        CMV = 1L << 46,
+        ASTRO25 = 1L << 35,
     }
 }
