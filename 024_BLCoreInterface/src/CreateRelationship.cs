@@ -22,5 +22,7 @@ namespace BL.Core.Interface
         None,
         createNew,
         REF,
+        DefCopyOnly,
+        Definition,
     }
 }

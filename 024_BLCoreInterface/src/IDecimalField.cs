@@ -14,5 +14,7 @@ namespace BL.Core.Interface
         decimal Default { get; set; }
         bool IsCustomRange { get; set; }
         void SetFieldRange(decimal[][] rangeSections, decimal step);
+
+        IList<KeyValuePair<decimal, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
     }
 }

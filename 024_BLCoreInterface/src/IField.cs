@@ -40,5 +40,9 @@ namespace BL.Core.Interface
         bool IsDefaultSensitiveIfTieredOut { get; set; }
 
         List<string> PossibleMVODefaultValueList { get; set; }
+
+        bool ForceValueInRange { get; set; }
+
+        string UIName { get; set; }
     }
 }

@@ -14,5 +14,7 @@ namespace BL.Core.Interface
         bool IsCustomRange { get; set; }
         void SetFieldRange(int[][] rangeSections, int step);
         int Value { get; set; }
+
+        IList<KeyValuePair<int, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
     }
 }

@@ -46,5 +46,9 @@ namespace BL.Core.Interface
         CPSMessage InvalidError { get; }
 
         INode[] Children { get; }
+
+        bool Applicable { get; set; }
+
+        bool Visible { get; set; }
     }
 }

@@ -44,5 +44,7 @@ namespace BL.Core.Interface
         void DelRecord(IRecord record);
 
         bool Visible { get; set; }
+
+        void DelAllRecords();
     }
 }

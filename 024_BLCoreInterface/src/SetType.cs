@@ -37,6 +37,9 @@ namespace BL.Core.Interface
     table,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
-    AmbiguousTopSet
+    AmbiguousTopSet,
+    Contain,
+    GlobalSet,
+    Reference,
     }
 }

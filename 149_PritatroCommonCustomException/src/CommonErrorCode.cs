@@ -145,6 +145,16 @@ namespace Pritatro.Common.CustomException
         RadioIpAddressIllformed,
         UserLoginUnitIDInvalidPatternWSONLYErrorMessage,
         UserNameTooLongErrorMessage,
+        AppendDefaultRadioRecord2Configuration_MethodError,
+        AppendDefaultRadioStructure2Configuration_MethodError,
+        AppendVirtualRadionInfoStructure_MethodError,
+        CreateDefStructureOfSet_MethodError,
+        FillMissedConfigurationRecords_MethodError,
+        GenerateDefaultConfigurationStructure_MethodError,
+        GenerateDefaultConfiguration_MethodError,
+        GetStructureHeader_MethodError,
+        OpenBLDocument_MethodError,
+        UpdateBLDocument_MethodError,
         NOERROR = NoError,
     }
 }

@@ -7,5 +7,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public DBNodeDataModels.ConfigurationExtention ConfigurationExt { get; set; }
         public ProductFamily ProductFamily { get; set; }
+
+        /// <summary>
+        /// The stored configuration's tree (the Configs set with its records).
+        /// </summary>
+        public DBNode DBNode { get; set; }
+
+        /// <summary>
+        /// The codeplug version the configuration was made for.
+        /// </summary>
+        public string OrginalCPVersion { get; set; }
+
+        /// <summary>
+        /// The options (with their PCI values) the configuration was made for, as a zipped XML
+        /// list of HOption.
+        /// </summary>
+        public string Original_OptionsWithPCI { get; set; }
     }
 }

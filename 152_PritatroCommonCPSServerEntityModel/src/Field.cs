@@ -14,6 +14,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// True when the field takes the model's default and stores no value.
         /// </summary>
         public bool UseMVODefault { get; set; }
+
+        /// <summary>
+        /// True for a field of the document that the server keeps no column for.
+        /// </summary>
+        public bool IsVirtual { get; set; }
     }
 
     [Serializable]

@@ -15,5 +15,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         VirtualExtendsSingle,
         RAW_DATA,
         PROPERTY,
+        ATTHardware,
+        ATTMiscSetting,
+        GenData,
+        ModelDB,
+        RadioSpecific,
+        Segment,
+        Virtual,
+        constructor,
     }
 }

@@ -41,6 +41,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string UUID { get; set; }
 
         /// <summary>
+        /// What the server keeps beside the record, such as the minimum options it needs.
+        /// </summary>
+        public RSExtentions Extention { get; set; }
+
+        /// <summary>
         /// The record's number in its set.
         /// </summary>
         public int Index { get; set; }
