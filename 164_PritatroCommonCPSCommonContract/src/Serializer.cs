@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Xml.Serialization;
+
+namespace Pritatro.CommonCPS.CommonContract
+{
+    /// <summary>
+    /// Turns objects that the server keeps as text into strings and back: XML, zipped (gzip)
+    /// and written as base64 for the zip forms.
+    /// </summary>
+    public static class Serializer
+    {
+        public static string Serialize_ToXMLZipString(object obj)
+        {
+            if (obj == null)
+            {
+                return null;
+            }
+
+            using (MemoryStream zipped = new MemoryStream())
+            {
+                using (GZipStream zip = new GZipStream(zipped, CompressionMode.Compress))
+                {
+                    new XmlSerializer(obj.GetType()).Serialize(zip, obj);
+                }
+
+                return Convert.ToBase64String(zipped.ToArray());
+            }
+        }
+
+        public static object Deserialize_FromXMLZipString(string text, Type type)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return null;
+            }
+
+            using (MemoryStream zipped = new MemoryStream(Convert.FromBase64String(text)))
+            using (GZipStream zip = new GZipStream(zipped, CompressionMode.Decompress))
+            {
+                return new XmlSerializer(type).Deserialize(zip);
+            }
+        }
+    }
+}
