@@ -203,11 +203,11 @@ namespace BL.Constructor.Attribute
         /// <summary>
         /// 1. String
         /// </summary>
-        String,
+        @string,
         /// <summary>
         /// 2. List
         /// </summary>
-        List,
+        list,
         /// <summary>
         /// 3. Refer
         /// </summary>
@@ -215,24 +215,24 @@ namespace BL.Constructor.Attribute
         /// <summary>
         /// 4. Bool
         /// </summary>
-        Bool,
+        boolean,
         /// <summary>
         /// 5. Int
         /// </summary>
-        Int,
+        integer,
         /// <summary>
         /// 6. Numeric
         /// </summary>
-        Numeric,
+        @decimal,
         /// <summary>
         /// 7. Binary
         /// </summary>
-        Binary,
+        binary,
         /// <summary>
         /// The values run in declared order from String at zero, so inserting a member shifts the
         /// numbers of all that follow.
         /// </summary>
-        IPAddress
+        ipv4
     }
 
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Linq;
-using BL.DBNodeOperation;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Core.Interface;
 using BL.Utility;

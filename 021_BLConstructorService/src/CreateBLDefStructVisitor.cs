@@ -1,10 +1,11 @@
 using BL.Constructor.Interface;
 using BL.Constructor.ModelTiering;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
-using Core = BL.Core.Interface;
 
 namespace BL.Constructor.Service
 {
+    using Core = BL.Core.Interface;
+
     /// <summary>
     /// First visitor pass, which creates record sets and fields from the cached structure. It fills
     /// no values.

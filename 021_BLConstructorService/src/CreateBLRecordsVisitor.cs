@@ -6,12 +6,12 @@ using BL.Constructor.Interface;
 using BL.DBNodeOperation;
 using BL.Utility;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
-using Core = BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
-using CommonError;
 
 namespace BL.Constructor.Service
 {
+    using Core = BL.Core.Interface;
+
     /// <summary>
     /// Second visitor pass that fills records and typed field values into a structure already built
     /// by CreateBLDefStructVisitor. It creates no sets or fields; nodes missing from the structure

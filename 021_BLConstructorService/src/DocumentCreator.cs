@@ -1,11 +1,12 @@
 using System;
 using System.Diagnostics;
 using BL.Constructor.Interface;
-using Core = BL.Core.Interface;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Constructor.Service
 {
+    using Core = BL.Core.Interface;
+
     /// <summary>
     /// Builds a document's structure for one stored set and then loads its records into it. Init
     /// must be called before Create.

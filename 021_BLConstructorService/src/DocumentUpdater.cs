@@ -3,12 +3,9 @@ using System.Diagnostics;
 using BL.Core.Interface;
 using BL.Core.ConstraintsBuilder;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.Data.Base;
-using Pritatro.CommonCPS.Data.AccessPersistence;
 
 using BL.Utility;
 using BL.RFHooks;
-using BL.DBNodeOperation;
 using BL.Constructor.Interface;
 using BL.Constructor.ModelTiering;
 using BL.Constructor.Attribute;

@@ -5,19 +5,17 @@ using System.Globalization;
 using System.Diagnostics;
 using System.Linq;
 using BL.Constructor.Attribute;
-using BL.Constructor.Integration;
 using BL.Constructor.Interface;
 using BL.Constructor.ModelTiering;
 using BL.Core.ConstraintsBuilder;
 using BL.Core.Interface;
 using BL.Core.Service;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Field = Pritatro.CommonCPS.Server.EntityModel.Field;
 using BL.Utility;
-using BL.Constructor.Attribute.Cache;
 using cpsMVO = Pritatro.CommonCPS.Server.EntityModel;
 using BLExtension = BL.Utility.Extension;
 using System.Collections.Concurrent;
-using BL.Constructor.Attribute.Cache.Supportingdata;
 
 namespace BL.Constructor.Service
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Pritatro.CommonCPS.Data.AccessPersistence;
-using Pritatro.CommonCPS.Server.Data.Base;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 using BL.Core.Interface;

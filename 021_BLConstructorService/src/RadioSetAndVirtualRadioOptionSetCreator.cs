@@ -2,6 +2,7 @@ using BL.Constructor.Interface;
 using BL.Constructor.ModelTiering;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 using System;
 using System.Collections.Generic;
 

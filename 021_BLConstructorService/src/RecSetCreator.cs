@@ -7,7 +7,6 @@ using BL.Constructor.Attribute;
 using BL.Core.ConstraintsBuilder;
 using BL.Core.Interface;
 using BL.Core.Service;
-using BL.DBNodeOperation;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.RFHooks;
 using BL.Utility;

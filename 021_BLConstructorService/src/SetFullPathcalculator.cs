@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BL.Constructor.Attribute;
 using BL.Constructor.Interface;
-using BL.Core.Attribute;
 using BL.Core.Interface;
-using BL.DBNodeOperation;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Constructor.Service

@@ -7,14 +7,12 @@ using System.Text;
 
 using BL.Constructor.Attribute;
 using BL.Constructor.Interface;
-using BL.Core.Attribute;
 using BL.Core.Interface;
 using BL.DBNodeOperation;
 using BL.RFHooks;
 using BL.Utility;
 
 using Pritatro.CommonCPS.Server.EntityModel;
-using XmlManifest = Pritatro.CommonCPS.Server.EntityModel.Manifest;
 
 namespace BL.Constructor.Service
 {
