@@ -10,7 +10,7 @@ namespace BL.Utility
     /// to bool
     /// to string
     /// </summary>
-    public class GlobalUtility
+    public static class GlobalUtility
     {
         /// <summary>
         /// Test Mode
@@ -85,7 +85,7 @@ namespace BL.Utility
         /// </summary>
         /// <param name="ver">version to trim.</param>
         /// <returns>trimmed version.</returns>
-        public static string TrimVersion(string ver)
+        public static string TrimVersion(this string ver)
         {
             BLVersion version = new BLVersion(ver);
 
@@ -100,7 +100,7 @@ namespace BL.Utility
         /// </summary>
         /// <param name="version">The version to remove tag</param>
         /// <returns>Version without tag.</returns>
-        public static string RemoveVersionTag(string version)
+        public static string RemoveVersionTag(this string version)
         {
             if (string.IsNullOrEmpty(version))
             {
@@ -122,7 +122,7 @@ namespace BL.Utility
         /// </summary>
         /// <param name="version">version to trim.</param>
         /// <returns>trimmed version value.</returns>
-        public static string TrimVersion(BLVersion version)
+        public static string TrimVersion(this BLVersion version)
         {
             string resultWithoutV = RemoveVersionTag(new Version(version.version.Major, version.version.Minor).ToString());
             return resultWithoutV;
