@@ -140,7 +140,7 @@ namespace BL.Compile.Interface
             return path + PathSeparator;
         }
 
-        public static string[] TrimSpaceForStringArray(string[] arr)
+        public static string[] TrimSpaceForStringArray(this string[] arr)
         {
             return TrimStringArray(arr, ' ');
         }

@@ -6,6 +6,7 @@ using BL.Compile.Definitions.RFHandler;
 using BL.Compile.Metadata.Interface;
 using BL.Utility;
 using BL.Compile.Definitions.Interface;
+using BL.Compile.Service;
 
 namespace BL.Compile.Metadata.Service
 {
