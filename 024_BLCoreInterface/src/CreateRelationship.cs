@@ -24,5 +24,6 @@ namespace BL.Core.Interface
         REF,
         DefCopyOnly,
         Definition,
+        CheckExist,
     }
 }

@@ -41,5 +41,6 @@ namespace BL.Core.Interface
     Contain,
     GlobalSet,
     Reference,
+    DOCU_EMBEDDED_SET,
     }
 }
