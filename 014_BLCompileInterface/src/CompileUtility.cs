@@ -24,7 +24,7 @@ namespace BL.Compile.Interface
         public const string PathSeparator = "/";
         private const int RASKEY_SIZE_IN_BYTES = 7;
 
-        public static string RemoveIndex(string path)
+        public static string RemoveIndex(this string path)
         {
             // Strips every numeric index, so "a[1]/b[2]" becomes "a/b". The "[%d]" placeholder is
             // not numeric and stays.
@@ -35,14 +35,14 @@ namespace BL.Compile.Interface
         /// Works for a single index: "a[3]" gives 3. With two indexes the digits join, so
         /// "a[1]/b[2]" gives 12. With none, Convert.ToInt32 of an empty string throws.
         /// </summary>
-        public static int GetIndex(string path)
+        public static int GetIndex(this string path)
         {
             var clearName = RemoveIndex(path);
             var num = path.Replace(clearName, "").Replace("[", "").Replace("]", "");
             return Convert.ToInt32(num, CultureInfo.InvariantCulture);
         }
 
-        public static string RemoveSpecialIndex(string path, string pattern)
+        public static string RemoveSpecialIndex(this string path, string pattern)
         {
             var refinedPath = RemoveIndex(path);
             return Regex.Replace(refinedPath, pattern, "");
@@ -108,7 +108,7 @@ namespace BL.Compile.Interface
                 System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retNum);
         }
 
-        public static string RemoveLastIndex(string path)
+        public static string RemoveLastIndex(this string path)
         {
             // Only an index at the very end is removed: "a[1]/b[2]" becomes "a[1]/b".
             return Regex.Replace(path, @"\[\d+\]$", "");
@@ -203,7 +203,7 @@ namespace BL.Compile.Interface
                                  };
         }
 
-        public static void SetupBLReference(IRefField refFld, IRecord refRecord)
+        public static void SetupBLReference(this IRefField refFld, IRecord refRecord)
         {
             var refRecUUID = refRecord.UUID;
 

@@ -25,5 +25,7 @@ namespace BL.Compile.Interface
         List<ICPRecord> AppendDefaultRecords(int num);
 
         void DelCPRecord(ICPRecord record);
+
+        void DelCPRecord(int index);
     }
 }

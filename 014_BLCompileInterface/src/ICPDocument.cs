@@ -18,6 +18,11 @@ namespace BL.Compile.Interface
         /// </summary>
         ICPBlockType this[string blockName] { get; set; }
 
+        /// <summary>
+        /// The block type whose items have that ISH type, or null.
+        /// </summary>
+        ICPBlockType this[int ishItemType] { get; }
+
         int Count { get; }
 
         /// <summary>

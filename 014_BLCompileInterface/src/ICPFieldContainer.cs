@@ -28,7 +28,7 @@ namespace BL.Compile.Interface
         /// <summary>
         /// The BL records this container was built from or builds.
         /// </summary>
-        List<IRecord> MappedBLRecords { get; }
+        List<IRecord> MappedBLRecords { get; set; }
 
         bool Marked { get; set; }
 

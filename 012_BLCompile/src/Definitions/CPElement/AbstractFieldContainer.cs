@@ -58,6 +58,7 @@ namespace BL.Compile.Definitions.CPElement
         public List<IRecord> MappedBLRecords
         {
             get { return _mappedBLRecords; }
+            set { _mappedBLRecords = value; }
         }
 
         public abstract bool Marked { get; set; }

@@ -79,6 +79,11 @@ namespace BL.Compile.Definitions.CPElement
         /// <summary>
         /// The records after the deleted one move up by one.
         /// </summary>
+        public void DelCPRecord(int index)
+        {
+            DelCPRecord(_cpRecords[index]);
+        }
+
         public void DelCPRecord(ICPRecord record)
         {
             if (!_cpRecords.Remove(record))

@@ -58,6 +58,11 @@ namespace BL.Compile.Definitions.CPElement
             }
         }
 
+        public ICPBlockType this[int ishItemType]
+        {
+            get { return _blockTypes.FirstOrDefault(b => b.IshItemType == ishItemType); }
+        }
+
         public int Count
         {
             get { return _blockTypes.Count; }

@@ -7,5 +7,6 @@ namespace BL.Compile.Core.Ish.Layouts
     {
         Left = 0,
         Right = 1,
+        None = Left,
     }
 }

@@ -7,5 +7,8 @@ namespace BL.Compile.Core.Ish.Layouts
     {
         Upper = 0x7,
         Lower = 0x3,
+        Left = Upper,
+        Right = Lower,
+        High = Upper,
     }
 }

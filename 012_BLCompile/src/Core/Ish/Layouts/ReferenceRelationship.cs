@@ -9,6 +9,10 @@ namespace BL.Compile.Core.Ish.Layouts
         Selection = 1,
         PreviousNavigation = 2,
         NextNavigation = 3,
-        Self = 4
+        Self = 4,
+        Sync = Synchronization,
+        Embed = Synchronization,
+        Down = Synchronization,
+        Hyperlink = Selection
     }
 }

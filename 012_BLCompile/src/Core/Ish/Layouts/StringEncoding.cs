@@ -11,6 +11,15 @@ namespace BL.Compile.Core.Ish.Layouts
         Bch = 3,
         LittenEndianUnicode = 4,
         UTF8 = 5,
-        LittenEndianUTF8 = 6
+        LittenEndianUTF8 = 6,
+        ASCII = Ascii,
+        UNICODE = Unicode,
+        BinaryCodedChar4Bit = Bcd,
+        BC = Bcd,
+        BinaryCodedChar6Bit = Bch,
+        BC_FILL = Bch,
+        UnicodeLittleEndian = LittenEndianUnicode,
+        UNICODE_LE = LittenEndianUnicode,
+        Utf8 = UTF8
     }
 }

@@ -409,7 +409,7 @@ namespace BL.Compile.Core
                 // Assumes the layout is a StructureLayout with at least one type; a different
                 // layout gives a NullReferenceException, and the first listed type is the one
                 // used.
-                TypeCodeValue ishType = (blockType.Layout as Ish.Layouts.StructureLayout).IshTypes[0];
+                Ish.IshType ishType = (blockType.Layout as Ish.Layouts.StructureLayout).IshTypes[0];
                 return ishType.Value;
             }
 

@@ -362,7 +362,7 @@ namespace BL.Compile.Core.CPHandler
             Debug.Assert(remainingEntries >= 0);
 
             // Get type/Id info emitted to ISH
-            IshItemName nextItemName = null;
+            IshItemName nextItemName = IshItemName.Null;
             int nextItemType = IshItemHelper.GetNextTypeId(listLayout.ListletType);
             Loger.Debug("\n" + "Packing List Let Block: " + listLayout.ListletType.Value + " - " + nextItemType);
 

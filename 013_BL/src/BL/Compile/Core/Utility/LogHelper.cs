@@ -159,7 +159,7 @@ namespace BL.Compile.Core.Utility
             }
         }
 
-        internal void LogPaddingField(IPartitionLogger logger, long offset, int size, byte padByte)
+        internal void LogPaddingField(IPartitionLogger logger, long offset, int size, byte padByte = 0)
         {
             if (this.LogEnabled)
             {

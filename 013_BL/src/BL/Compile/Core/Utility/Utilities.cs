@@ -13,7 +13,7 @@ namespace BL.Compile.Core.Utility
 {
     using Interface = BL.Compile.Interface;
 
-    public class Utilities
+    public static class Utilities
     {
 
         #region Endian
@@ -94,7 +94,7 @@ namespace BL.Compile.Core.Utility
         /// references can be resolved afterwards. Unpacking reads the name off the item, and
         /// packing has to work it out.
         /// </summary>
-        internal static void TrackIshItemBLRecsetMap(Interface.ICPFieldContainer cpItem,
+        internal static void TrackIshItemBLRecsetMap(this Interface.ICPFieldContainer cpItem,
             BL.Core.Interface.IRecord blRec,
             Dictionary<string, Dictionary<Interface.IshItemName, List<int>>> ListletItemMap,
             ReferenceTracker tracker,
