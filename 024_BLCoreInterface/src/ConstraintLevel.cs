@@ -32,6 +32,8 @@ namespace BL.Core.Interface
         UIWarning = 13,
         AllLevels = 20,
         All = AllLevels,
-        DefaultConstraint = AllLevels
+        DefaultConstraint = AllLevels,
+        HardInputRestricted = AllLevels,
+        AllSoftRestricted = AllLevels
     }
 }

@@ -11,7 +11,7 @@ namespace BL.Core.Interface
     {
         string OriginalConfigurationVersion { get; set; }
         bool IsStatusThatShallNotVisitMVODynamic { get; }
-        bool IsPacking { get; }
+        bool IsPacking { get; set; }
         string CodeplugVersion { get; set; }
         BLVersion CPVersion { get; }
         IRecord CurConfiguration { get; }
@@ -38,5 +38,7 @@ namespace BL.Core.Interface
         IRecSet ConfigurationSet { get; }
 
         IRecSet RadioSet { get; }
+
+        IList<INode> GetInvalidNodeList();
     }
 }

@@ -7,7 +7,7 @@ namespace BL.Core.Interface
     /// <summary>
     /// The members of a document that the business layer itself uses.
     /// </summary>
-    public interface IBLDocumentInternal
+    public interface IBLDocumentInternal : IBLDocument
     {
         bool IsTestMode { get; set; }
         ConstraintLevel DocConstraintLevel { get; set; }
@@ -17,5 +17,13 @@ namespace BL.Core.Interface
         bool IsCurConfiguationWiMVO { get; set; }
         bool IsEmSetUnderMasterSet(string masterSet, string emSet);
         bool IsSetInDocument(string setTypeName);
+
+        void BeginRestrictEdit(INode node);
+
+        void BeginRestrictEditOnTopSets(List<string> setNames);
+
+        void EndRestrictEdit();
+
+        void EndRestrictEditOnTopSets();
     }
 }

@@ -42,7 +42,5 @@ namespace BL.Core.Interface
         List<string> PossibleMVODefaultValueList { get; set; }
 
         bool ForceValueInRange { get; set; }
-
-        string UIName { get; set; }
     }
 }

@@ -50,5 +50,7 @@ namespace BL.Core.Interface
         bool Applicable { get; set; }
 
         bool Visible { get; set; }
+
+        string UIName { get; set; }
     }
 }

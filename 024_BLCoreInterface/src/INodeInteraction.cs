@@ -9,5 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface INodeInteraction
     {
+
+        CPSMessage InvalidError { get; }
     }
 }

@@ -46,5 +46,15 @@ namespace BL.Core.Interface
         bool Visible { get; set; }
 
         void DelAllRecords();
+
+        bool AddNodeToStructureAndRecords(INode node);
+
+        void AppendRecordsWiChildSet(int num);
+
+        void DelRecords(Int32 start, Int32 num);
+
+        bool IsNodeInStructure(String nodeName);
+
+        bool RemoveNodeFromStructureAndRecords(String nodeName);
     }
 }

@@ -59,5 +59,7 @@ namespace BL.Core.Interface
         IList<IRefField> ListAllReferFieldsInSet(string setName);
 
         IField GetField(string path);
+
+        IDictionary<string, IField> FieldsCollection { get; }
     }
 }

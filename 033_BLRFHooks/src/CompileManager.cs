@@ -60,7 +60,7 @@ namespace BL.RFHooks
 
         protected abstract Dictionary<PartitionType, int> GetPartitionMap(ProductFamily productFamily);
 
-        public abstract int GetCPLayoutStdByProductFamilty(ProductFamily productFamily);
+        public abstract CPLayout_Standard GetCPLayoutStdByProductFamilty(ProductFamily productFamily);
 
         /// <summary>
         /// The default maps the layout name straight from the enum name, for example a member Foo

@@ -5,7 +5,9 @@ namespace BL.Utility
         None,
         ASTRONonDefaultPackUnpackTest,
         Performance,
-        NO_VALIDATION_VERIFY_CHECK
+        NO_VALIDATION_VERIFY_CHECK,
+        OnlyFlash,
+        StubTest
     }
 
     public enum PathDiffLevel

@@ -84,6 +84,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             return this.CompareTo(obj as BLVersion);
         }
 
+        /// <summary>
+        /// The reverse order of CompareTo: the newer version comes first.
+        /// </summary>
+        public int CompareTo_Descending(BLVersion other)
+        {
+            return -this.CompareTo(other);
+        }
+
         public override bool Equals(object obj)
         {
             BLVersion other = obj as BLVersion;

@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
@@ -13,9 +14,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         NONE = None,
         NotSpecified = None,
         Product_General = None,
+        [DefinedPACType(PACType.P25Lecacy)]
         P25 = 1L << 0,
+        [DefinedPACType(PACType.NonP25)]
         NonP25 = 1L << 1,
+        [DefinedPACType(PACType.LSR)]
         LSR = 1L << 2,
+        [DefinedPACType(PACType.MSSA)]
         RalroMexServicesAndAccessories = 1L << 3,
         XiR = 1L << 4,
         XiRR = 1L << 5,

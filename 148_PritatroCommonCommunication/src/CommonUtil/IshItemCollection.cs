@@ -14,5 +14,16 @@ namespace Pritatro.Common.Communication.CommonUtil
         {
             return this.ContainsKey(header);
         }
+
+        /// <summary>
+        /// Adds the items of another collection; a header already held is replaced.
+        /// </summary>
+        public void AddRange(IshItemCollection items)
+        {
+            foreach (KeyValuePair<IshHeader, IshItem> item in items)
+            {
+                this[item.Key] = item.Value;
+            }
+        }
     }
 }

@@ -31,6 +31,26 @@ namespace Pritatro.Common.Communication.Pba
             }
             return collection;
         }
+
+        /// <summary>
+        /// Replaces the codeplug's partitions by the blocks of the ISH items, partition by
+        /// partition in the items' order; the codeplug version stays.
+        /// </summary>
+        public void SetCodeplug(IshItemCollection collection)
+        {
+            this.CodeplugData.DataPartitions = new List<DataPartition>();
+            foreach (KeyValuePair<IshHeader, IshItem> item in collection)
+            {
+                DataPartition partition = this.CodeplugData.DataPartitions.Find(p => p.PartitionID == item.Key.PartitionNumber);
+                if (partition == null)
+                {
+                    partition = new DataPartition { PartitionID = item.Key.PartitionNumber };
+                    this.CodeplugData.DataPartitions.Add(partition);
+                }
+
+                partition.DataBlocks.Add(new DataBlock { BlockType = item.Key.IshType, BlockID = item.Key.IshID, PacketValue = item.Value.Data });
+            }
+        }
     }
 
     /// <summary>
@@ -70,5 +90,10 @@ namespace Pritatro.Common.Communication.Pba
         public ushort BlockID { get; set; }
 
         public byte[] PacketValue { get; set; }
+
+        public int LegthInBits
+        {
+            get { return this.PacketValue == null ? 0 : this.PacketValue.Length * 8; }
+        }
     }
 }
