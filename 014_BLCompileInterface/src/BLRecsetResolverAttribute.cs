@@ -19,8 +19,8 @@ namespace BL.Compile.Interface
         /// Leaves the block name empty and IsCPRecordResolver true, so the resolver is registered
         /// by product family and version alone.
         /// </summary>
-        public BLRecsetResolverAttribute(ProductFamily proF, string version)
-            : base(version, proF)
+        public BLRecsetResolverAttribute(ProductFamily productFamily = ProductFamily.All, string version = "")
+            : base(version, productFamily)
         {
         }
 

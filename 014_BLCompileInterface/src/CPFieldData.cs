@@ -11,11 +11,18 @@ namespace BL.Compile.Interface
     public interface ICPFieldData
     {
         T GetFieldValue<T>();
+
+        bool IsNull { get; }
     }
 
     public class CPFieldData : ICPFieldData
     {
         public object Value { get; set; }
+
+        public bool IsNull
+        {
+            get { return Value == null; }
+        }
 
         /// <summary>
         /// The value as T; a value of another type is converted.

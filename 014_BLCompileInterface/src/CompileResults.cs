@@ -62,11 +62,13 @@ namespace BL.Compile.Interface
 
         public int BlockType { get; set; }
 
-        public int OffsetInBits { get; set; }
+        public uint OffsetInBits { get; set; }
 
-        public int LengthInBits { get; set; }
+        public uint LengthInBits { get; set; }
 
-        public int LastOffsetInBits { get; set; }
+        public uint LastOffsetInBits { get; set; }
+
+        public bool BypassMissing { get; set; }
     }
 
     public class ValidationFieldsItem

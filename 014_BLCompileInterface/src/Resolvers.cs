@@ -71,12 +71,12 @@ namespace BL.Compile.Interface
 
         public override string Identifier { get { return setName; } }
 
-        public CPStructureResolverAttribute(ProductFamily proF = ProductFamily.NONE, string version = "")
+        public CPStructureResolverAttribute(ProductFamily proF = ProductFamily.All, string version = "")
             : base(version, proF)
         {
         }
 
-        public CPStructureResolverAttribute(string setName, ProductFamily proF = ProductFamily.NONE, string version = "")
+        public CPStructureResolverAttribute(string setName, ProductFamily proF = ProductFamily.All, string version = "")
             : this(proF, version)
         {
             this.setName = setName;

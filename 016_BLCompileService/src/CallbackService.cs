@@ -6,7 +6,6 @@ using BL.Constructor.Service;
 using BL.Core.Interface;
 using BL.Utility;
 using Pritatro.Common.Communication.CommonUtil;
-using Pritatro.Common.Communication.DB;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;

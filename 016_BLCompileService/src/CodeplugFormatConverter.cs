@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using IshItem = Pritatro.Common.Communication.CommonUtil.IshItem;
 
 namespace BL.Compile.Service
 {

@@ -30,6 +30,8 @@ using BL.Compile.Service.Utility;
 using BL.RFHooks;
 using BL.Utility;
 using System.Globalization;
+using Codeplug = BL.Compile.Core.Ish.Codeplug;
+using IshItemCollection = Pritatro.Common.Communication.CommonUtil.IshItemCollection;
 
 namespace BL.Compile.Service
 {

@@ -30,6 +30,8 @@ namespace BL.Compile.Service
    using Pritatro.Common.Communication.Pba;
    using Pritatro.Common.CustomException;
    using Pritatro.CommonCPS.Server.EntityModel;
+   using Codeplug = BL.Compile.Core.Ish.Codeplug;
+   using RFHandler = BL.Compile.Definitions.RFHandler;
 
    internal class CompileService : ICompileService
    {

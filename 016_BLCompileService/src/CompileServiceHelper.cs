@@ -6,31 +6,25 @@ using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Collections;
 using BL.Compile.Core.Ish.Layouts;
 using BL.Compile.Definitions;
-using BL.Compile.Helper;
 using BL.Compile.Interface;
 using BL.Compile.Metadata;
 using BL.Compile.Service.BLVisitors;
 using BL.Compile.Service.Callback;
 using BL.Compile.Service.Fixup;
 using BL.Compile.Service.Helper;
-using BL.Constructor.Metadata.Attributes;
 using BL.Constructor.Service;
 using BL.RFHooks;
 using BL.Core.Interface;
 using BL.Core.Service;
 using BL.Utility;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.BusinessLogic.RFParameterConfigProcess;
-using Pritatro.CommonCPS.Server.BusinessLogic.RFParameterConvertTools;
-using Pritatro.CommonCPS.Server.BusinessLogic.RFParameterConvertTools.ConstraintUpgrade;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Constraint = Pritatro.CommonCPS.Server.BusinessLogic.RFParameterConvertTools.ConstraintUpgrade.Constraint;
 using System.Collections;
 using System;
 using System.Globalization;
 using System.Linq;
-using BL.Compile.Core.Ish.Internal;
 using BL.Compile.Service.Visitors;
+using Codeplug = BL.Compile.Core.Ish.Codeplug;
 
 namespace BL.Compile.Service
 {

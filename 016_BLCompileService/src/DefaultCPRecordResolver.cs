@@ -11,7 +11,6 @@ using BL.Compile.Service.Utility;
 using BL.Compile.Metadata.Service;
 using BL.Compile.Metadata;
 using System.Globalization;
-using BL.Compile.Interface.BLVisitors;
 
 namespace BL.Compile.Service
 {

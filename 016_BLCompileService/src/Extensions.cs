@@ -6,7 +6,6 @@ using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Layouts;
 using BL.Compile.Interface;
 using BL.Compile.Interface.CPVisitor;
-using CommonLib;
 using Pritatro.Common.Communication;
 using Pritatro.Common.Communication.CommonUtil;
 using System;

@@ -6,20 +6,11 @@ using BL.Compile.Interface;
 using BL.Compile.Metadata;
 using BL.Core.Interface;
 using BL.Utility;
-using CommonLib.ControlLib.Scheduler;
-using Pritatro.Common.BL.Constructor.Interface;
-using Pritatro.Common.BL.Constructor.Service;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
-using Pritatro.Common.CommonError;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pba;
-using ResourceLibrary.Event.Exception;
-using Pritatro.Common.BL.Constructor.Attribute;
 using Pritatro.Common.CommonLib;
 
-using StringResources = Pritatro.Common.Resources.STRINGS_BL;
-using StringResources2 = Pritatro.Common.Resources.STRINGS_BLCompile;
 using BL.Compile.Service.Helper;
 using BL.Compile.Service.Callback;
 
@@ -217,5 +208,7 @@ namespace BL.Compile.Service
         /// The set is present only inside another set.
         /// </summary>
         EmbeddedSet,
+        ExistAndConfigSet = TopSet,
+        ExistAndOtherSet = EmbeddedSet,
     }
 }

@@ -3,18 +3,18 @@ using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Collections;
 using BL.Compile.Core.Ish.Fields;
 using BL.Compile.Core.Ish.Layouts;
-using BL.Compile.Core.Ish.Vistors;
 using BL.Compile.Definitions;
 using BL.Compile.Interface;
 using BL.Compile.Service.Helper;
 using Pritatro.Common.Communication;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
-using Pritatro.Common.Communication.Pba.ConfigData;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using IshItemCollection = Pritatro.Common.Communication.CommonUtil.IshItemCollection;
+using Field = BL.Compile.Core.Ish.Fields.Field;
 
 namespace BL.Compile.Service
 {

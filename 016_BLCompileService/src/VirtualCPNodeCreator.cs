@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Globalization;
 
-using BL.Compile.Helper;
 using BL.Compile.Interface;
 using BL.Compile.Metadata;
 

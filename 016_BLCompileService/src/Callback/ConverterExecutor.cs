@@ -8,12 +8,10 @@ using BL.Compile.Interface.Converters;
 using BL.Compile.Metadata;
 using BL.Compile.Metadata.Service;
 using BL.Core.Interface;
-using Pritatro.Common.Constants;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.Common;
-using Pritatro.CommonCPS.Server.Common.Tracing;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Utility;
+using BL.Compile.Definitions;
 
 namespace BL.Compile.Service.Callback
 {

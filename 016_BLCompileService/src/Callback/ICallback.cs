@@ -4,8 +4,6 @@ using System.Linq;
 using BL.Compile.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Reflection;
-using ResourceLibrary.Event.Exception;
-using StringResources2 = Pritatro.Common.Resources.STRINGS_BLCompile;
 
 namespace BL.Compile.Service.Callback
 {

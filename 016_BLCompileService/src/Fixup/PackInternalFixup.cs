@@ -2,7 +2,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Compile.Interface;
 using BL.Core.Interface;
 using BL.Core.Service;
-using BL.Constructor.Service.QueryOperation;
 using BL.Constructor.Service;
 using BL.Compile.Service.BLVisitors;
 using BL.Utility;

@@ -5,7 +5,6 @@ using System.Text;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Compile.Interface;
 using BL.Core.Interface;
-using BL.Constructor.Service.QueryOperation;
 using BL.Constructor.Service;
 using BL.Compile.Service.BLVisitors;
 using BL.Utility;

@@ -4,8 +4,6 @@ using System.Text;
 using System.Xml.XPath;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
-using Pritatro.CommonCPS.Server.EntityModel.WebServiceHelper;
-using Pritatro.Common.Utilities;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.Communication.CommonUtil;
 
@@ -13,7 +11,6 @@ using BL.Compile.Definitions;
 using BL.Utility;
 using BL.Constructor.Service;
 using BL.Compile.Interface;
-using BL.Core.Service.BLDocuments;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
 using BL.Constructor.Interface;

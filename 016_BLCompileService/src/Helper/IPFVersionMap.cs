@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.EntityModel;
-using StringResources = Pritatro.Common.Resources.STRINGS_BL;
-using StringResources2 = Pritatro.Common.Resources.STRINGS_BLCompile;
 
 namespace BL.Compile.Service.Helper
 {

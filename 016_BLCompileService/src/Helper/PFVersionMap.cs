@@ -6,18 +6,10 @@ using BL.Compile.Definitions;
 using BL.Constructor.Service;
 using BL.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.Common.Communication.DB;
-using Pritatro.Common.Communication.DAL;
 using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
 using System.Reflection;
 using System.Data.SqlClient;
-using Pritatro.CommonCPS.Server.EntityModel.Linq;
 using System.Collections;
-using Pritatro.CommonCPS.Server.EntityModel.BLConfigurationDocument.V1_14;
-using Pritatro.CommonCPS.Server.EntityModel.BLConfigurationDocument.V1_15;
-using Pritatro.CommonCPS.Server.EntityModel.BLConfigurationDocument.V1_11;
-using Pritatro.CommonCPS.Server.EntityModel.BLConfigurationDocument.V1_16;
-using Pritatro.CommonCPS.Server.EntityModel.BLConfigurationDocument.V1_17;
 
 namespace BL.Compile.Service.Helper
 {

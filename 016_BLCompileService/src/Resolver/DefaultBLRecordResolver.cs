@@ -11,11 +11,6 @@ using BL.Compile.Service.Visitors;
 using BL.Core.Interface;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
 using Debug = System.Diagnostics.Debug;
-using BL.Compile.Interface.BLVisitors;
-using BL.Compile.Interface.CPVisitors;
-using BL.Compile.Interface.CPFieldValue;
-using BL.Compile.Definitions.CPVisitor;
-using BL.Compile.Interface.Resolver;
 
 
 namespace BL.Compile.Service.Resolver

@@ -11,5 +11,7 @@ namespace BL.Compile.Core.Definitions
     {
         PBA = 0,
         XML = 1,
+        IspFormat = 2,
+        Unknown = 3,
     }
 }

@@ -11,7 +11,7 @@ namespace BL.Compile.Definitions.Interface
     /// </summary>
     public interface ICPLayoutService_Internal : ICPLayoutService
     {
-        CPLayout GetCPLayout(ProductFamily productFamily, string version, string MVOID);
+        CPLayout GetCPLayout(ProductFamily productFamily, string version, string MVOID = "");
         List<int> GetBlockTpyeListMustContainOne(ProductFamily productFamily, string version, string MVOID);
         /// <summary>
         /// Returns null when no field of that name is in the layout.
