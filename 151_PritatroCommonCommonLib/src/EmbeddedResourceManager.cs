@@ -37,5 +37,13 @@ namespace Pritatro.Common.CommonLib
             }
             return stream;
         }
+
+        /// <summary>
+        /// A reader over an embedded resource's text; the caller disposes it.
+        /// </summary>
+        public static StreamReader GetStreamReader(Assembly assembly, string resourceName)
+        {
+            return new StreamReader(GetStream(assembly, resourceName));
+        }
     }
 }
