@@ -42,6 +42,25 @@ namespace Common.Metadata
             return constraintAssemblies;
         }
 
+        /// <summary>
+        /// The common metadata names no compile logic, CMD-BLL special logic or DB upgrade
+        /// resolver assemblies of its own; the product's repositories list those.
+        /// </summary>
+        public override List<Assembly> GetCompileLogicAssemlies()
+        {
+            return new List<Assembly>();
+        }
+
+        public override List<Assembly> GetCMDBLLSpecialLogicAssemlies()
+        {
+            return new List<Assembly>();
+        }
+
+        public override List<Assembly> GetDBUpgradeResolverAssemlies()
+        {
+            return new List<Assembly>();
+        }
+
         public override string RetrieveModelTieringResPrefix()
         {
             return ModelTieringResPrefix;
