@@ -122,8 +122,8 @@ namespace BL.Constructor.Attribute
         /// </summary>
         public T[][] GetRangeSection<T>() where T : struct
         {
-            if (this.FieldType == Pritatro.CommonCPS.Server.EntityModel.DBFieldType.Byte.ToString() ||
-                this.FieldType == Pritatro.CommonCPS.Server.EntityModel.DBFieldType.Integer.ToString())
+            if (string.Equals(this.FieldType, Pritatro.CommonCPS.Server.EntityModel.DBFieldType.Byte.ToString(), StringComparison.OrdinalIgnoreCase) ||
+                string.Equals(this.FieldType, Pritatro.CommonCPS.Server.EntityModel.DBFieldType.Integer.ToString(), StringComparison.OrdinalIgnoreCase))
             {
                 double[] xmin, xmax;
                 // An empty Min counts as a single section starting at 0.

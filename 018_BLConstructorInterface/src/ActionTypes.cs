@@ -26,7 +26,6 @@ namespace BL.Constructor.Interface
         FLASHPORT,
         InitialEdit,
         InsertRadio,
-        NEW,
         NewDocument,
         OPEN,
         Operate,
@@ -37,11 +36,12 @@ namespace BL.Constructor.Interface
         RedefineBL,
         ReplaceTopRecord,
         Reset,
-        SetPrototypeCopy,
         TransferData,
         TransferDataForCompileOnly,
         Update,
         Verify,
         VirtualSetPrototypeCopy,
+        NEW = NewDocument,
+        SetPrototypeCopy = NewDocument,
     }
 }

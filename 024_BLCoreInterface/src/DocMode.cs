@@ -26,12 +26,12 @@ namespace BL.Core.Interface
         SingleRecord,
         prod,
         DOC_FILE,
-        SandBox,
         Series,
         SetMode,
         VIEW,
         redefine,
         virtualize,
         EDIT = Edit,
+        SandBox = Config,
     }
 }

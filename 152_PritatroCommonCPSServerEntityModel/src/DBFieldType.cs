@@ -9,12 +9,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Bool,
         Byte,
         Int,
-        Integer = Int,
         Double,
         DateTime,
         TYPE_STRING,
         TYPE_BOOL,
         TYPE_SIGNED,
         TYPE_UNSIGNED,
+        Integer,
     }
 }

@@ -5,9 +5,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
     /// The product families a radio, a codeplug element or a constraint belongs to. Families are
-    /// flags: an element that serves several families carries all of them.
+    /// bits: an element that serves several families carries all of them. The enum has several
+    /// names for none (0), so it is not marked [Flags]: Mono's flags formatting would write those
+    /// names into every family's name (P25 would read "NONE, ..., P25").
     /// </summary>
-    [Flags]
     public enum ProductFamily : long
     {
         None = 0,
