@@ -9,8 +9,6 @@ namespace BL.Core.Interface
         Edit,
         Create,
         Config,
-        Configure,
-        Configuration,
         SetupUpdate,
         ORDER_CFG,
         MVOEdit,
@@ -33,5 +31,7 @@ namespace BL.Core.Interface
         virtualize,
         EDIT = Edit,
         SandBox = Config,
+        Configure = Config,
+        Configuration = Config,
     }
 }

@@ -37,6 +37,7 @@ namespace BL.Core.Interface
     AmbiguousTopSet,
     GlobalSet,
     OtherSet,
+    DOCU_EMBEDDED_SET,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
     table = TopLevel,
@@ -44,7 +45,6 @@ namespace BL.Core.Interface
     Normal = TopLevel,
     Contain = SpecificEmbedded,
     Embedded = SpecificEmbedded,
-    DOCU_EMBEDDED_SET = SpecificEmbedded,
     ConfigSet = TopLevel,
     }
 }
