@@ -22,5 +22,8 @@ namespace BL.Core.Interface
         None,
         createNew,
         REF,
+        DefCopyOnly,
+        Definition,
+        CheckExist,
     }
 }

@@ -9,8 +9,6 @@ namespace BL.Core.Interface
         Edit,
         Create,
         Config,
-        Configure,
-        Configuration,
         SetupUpdate,
         ORDER_CFG,
         MVOEdit,
@@ -26,5 +24,14 @@ namespace BL.Core.Interface
         SingleRecord,
         prod,
         DOC_FILE,
+        Series,
+        SetMode,
+        VIEW,
+        redefine,
+        virtualize,
+        EDIT = Edit,
+        SandBox = Config,
+        Configure = Config,
+        Configuration = Config,
     }
 }

@@ -40,5 +40,7 @@ namespace BL.Core.Interface
         bool IsDefaultSensitiveIfTieredOut { get; set; }
 
         List<string> PossibleMVODefaultValueList { get; set; }
+
+        bool ForceValueInRange { get; set; }
     }
 }

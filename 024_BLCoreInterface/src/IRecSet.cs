@@ -44,5 +44,17 @@ namespace BL.Core.Interface
         void DelRecord(IRecord record);
 
         bool Visible { get; set; }
+
+        void DelAllRecords();
+
+        bool AddNodeToStructureAndRecords(INode node);
+
+        void AppendRecordsWiChildSet(int num);
+
+        void DelRecords(Int32 start, Int32 num);
+
+        bool IsNodeInStructure(String nodeName);
+
+        bool RemoveNodeFromStructureAndRecords(String nodeName);
     }
 }

@@ -34,9 +34,17 @@ namespace BL.Core.Interface
     Dictionary,
     BLOCKLIST,
     SingleRecordSet,
-    table,
+    AmbiguousTopSet,
+    GlobalSet,
+    OtherSet,
+    DOCU_EMBEDDED_SET,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
-    AmbiguousTopSet
+    table = TopLevel,
+    Reference = TopLevel,
+    Normal = TopLevel,
+    Contain = SpecificEmbedded,
+    Embedded = SpecificEmbedded,
+    ConfigSet = TopLevel,
     }
 }

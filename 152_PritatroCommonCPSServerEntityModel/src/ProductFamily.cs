@@ -1,21 +1,27 @@
 using System;
+using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
     /// The product families a radio, a codeplug element or a constraint belongs to. Families are
-    /// flags: an element that serves several families carries all of them.
+    /// bits: an element that serves several families carries all of them. The enum has several
+    /// names for none (0), so it is not marked [Flags]: Mono's flags formatting would write those
+    /// names into every family's name (P25 would read "NONE, ..., P25").
     /// </summary>
-    [Flags]
     public enum ProductFamily : long
     {
         None = 0,
         NONE = None,
         NotSpecified = None,
         Product_General = None,
+        [DefinedPACType(PACType.P25Lecacy)]
         P25 = 1L << 0,
+        [DefinedPACType(PACType.NonP25)]
         NonP25 = 1L << 1,
+        [DefinedPACType(PACType.LSR)]
         LSR = 1L << 2,
+        [DefinedPACType(PACType.MSSA)]
         RalroMexServicesAndAccessories = 1L << 3,
         XiR = 1L << 4,
         XiRR = 1L << 5,

@@ -1,17 +1,15 @@
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// The kind of a set in the set structures (a DBNode's Type).
+    /// How a stored set hangs in the configuration (a DBNode's Type): a collection or top set
+    /// of its own, a subset, a one-to-one set, or a Tier0 set.
     /// </summary>
     public enum RelationShipType
     {
-        /// <summary>
-        /// A set of top-level records, kept in their own pool.
-        /// </summary>
+        Collection,
         TopSet,
-        /// <summary>
-        /// A top-level set whose records are collected from several pools.
-        /// </summary>
-        Collection
+        Subset,
+        OneToOne,
+        Tier0,
     }
 }
