@@ -2,46 +2,65 @@ using BL.Core.Interface;
 
 namespace BL.Compile.Interface
 {
-    /// <summary>
-    /// The codeplug value of a reference field: the record it refers to, or a prepend value, as
-    /// the index the codeplug stores, and how far the reference is resolved.
-    /// </summary>
-    public class ReferenceValue
+    public enum ReferenceType
     {
-        public bool IsPrependValue { get; set; }
-
-        public int ReferenceIndex { get; set; }
-
-        public IRecord ReferRecord { get; set; }
-
-        public ResolvedStatus ResolveStatus { get; set; }
-
-        public ReferenceType ReferenceType { get; set; }
-
-        /// <summary>
-        /// True when the codeplug holds no value for the field, so it keeps its default.
-        /// </summary>
-        public bool FieldNotExistInCP { get; set; }
+        BLRef2CPInt = 0,
+        IshItemName,
+        IndexReferenceField,
+        ListElementIndex,
+        SyncReference,
+        Synchronize,
     }
 
     public enum ResolvedStatus
     {
-        Unresolved,
-        Pending,
+        Unresolved = 0,
         Resolved,
-        Unexpected
+        ResolvedByParent,
+        Pending,
+        Unexpected,
+        ETSI_OUT,
+        FULLYRESOLVED,
+        KEYERR,
     }
 
     /// <summary>
-    /// How a reference is stored in the codeplug.
+    /// The CP value of a reference field: the record it refers to on the BL side and the item name
+    /// or index that stands for it in the codeplug.
     /// </summary>
-    public enum ReferenceType
+    public class ReferenceValue
     {
-        BLRef2CPInt,
-        IndexReferenceField,
-        IshItemName,
-        ListElementIndex,
-        SyncReference,
-        Synchronize
+        public ReferenceType ReferenceType { get; set; }
+
+        public ResolvedStatus ResolveStatus { get; set; }
+
+        public IRecord ReferRecord { get; set; }
+
+        public int ReferenceIndex { get; set; }
+
+        public IshItemName IshItemName { get; set; }
+
+        /// <summary>
+        /// The index is one of the field's prepended choices, not a record.
+        /// </summary>
+        public bool IsPrependValue { get; set; }
+
+        public bool FieldNotExistInCP { get; set; }
+
+        public override string ToString()
+        {
+            return ReferenceType + ":" + ResolveStatus + "[" + IshItemName.Type + ":" + IshItemName.Id + "/" + ReferenceIndex + "]";
+        }
+    }
+
+    /// <summary>
+    /// Marker values of reference fields. They are compared by reference.
+    /// </summary>
+    public static class CPRefConst
+    {
+        /// <summary>
+        /// A synchronised reference, resolved from the record the field's item belongs to.
+        /// </summary>
+        public static readonly object CPSyncRefField = new object();
     }
 }

@@ -17,6 +17,10 @@ namespace BL.Core.Interface
         DefInner,
         INTERNAL,
         LOCAL,
-        Virtual
+        Virtual,
+        New,
+        None,
+        createNew,
+        REF,
     }
 }

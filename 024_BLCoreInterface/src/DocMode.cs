@@ -22,6 +22,9 @@ namespace BL.Core.Interface
         UI,
         WORKSTATION,
         Manufacturing,
-        LOAD
+        LOAD,
+        SingleRecord,
+        prod,
+        DOC_FILE,
     }
 }

@@ -11,5 +11,13 @@ namespace BL.Core.Interface
     {
         bool OperationalAction_Start();
         void ValidateAllCons_Initialize();
+
+        bool IsPotentialMVOStaticTieredOut { get; set; }
+
+        bool PossibleFamilyTieredOut { get; set; }
+
+        bool PossibleMVOTieredOutOnlyByOptions { get; set; }
+
+        IRecSet TopRecSet { get; }
     }
 }

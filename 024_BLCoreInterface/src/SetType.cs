@@ -32,6 +32,11 @@ namespace BL.Core.Interface
     FillInRS,
     EMBEDDEDDATALIST,
     Dictionary,
-    BLOCKLIST
+    BLOCKLIST,
+    SingleRecordSet,
+    table,
+    EmbeddedSet = EmbededSet,
+    TOPLEVEL = TopLevel,
+    AmbiguousTopSet
     }
 }

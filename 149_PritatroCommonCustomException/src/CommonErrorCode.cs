@@ -62,6 +62,7 @@ namespace Pritatro.Common.CustomException
         UnexpectedError,
         UnknowError,
         VisibleFieldNotExist,
+<<<<<<< HEAD
         AutomaticRegistrationServerAddressesCannotBeSameAsDataProfileAirInterfaceIPAddresses,
         BTPeerIPMustBeEqualToBTSubscriberIPNetworkID,
         BluetoothFriendlyNameLengthLimitationErrorMessage,
@@ -115,5 +116,38 @@ namespace Pritatro.Common.CustomException
         UserLoginUnitIDInvalidPatternWSONLYErrorMessage,
         UserNameTooLongErrorMessage,
         NOERROR = NoError
+=======
+        CP_OPERATION_FIXED_CP_REC_FAILED,
+        CP_OPERATION_FIXED_CP_REC_ON_UNPACKING_FAILED,
+        CS_Compile_Exception,
+        CS_Decompile_Exception,
+        ConvertPBA2CPDocException,
+        Exception,
+        GeneralCompilePackConverterError,
+        GeneralCompileUnpackConverterError,
+        GetBlockListFromCPLException,
+        MVOHandlerApplyFPSToCodeplug,
+        MVOHandlerApplyMVO,
+        MVOHandlerEvalutationMinimumOptionPerRecord,
+        MVOHandlerFillMissedRecordsByMVO,
+        MVOHandlerFpsValidateModelNumberandFlashcode,
+        MVOHandlerGetMVOEntryFromBLDocument,
+        MVOHandlerGetPCIFields,
+        RewritePCC_spell_Check_Failed,
+        UNKNOWN_EXCEPTION,
+        UnSupportedCodeplugVersion,
+        UnSupportedCodeplugVersionForCompile,
+        UnknownError,
+        UnspecifiedCommonException,
+        ValidateRadioSpecificFieldsFailed,
+        Validation_InvalidPackageFile,
+        Validation_FilenameTooLong,
+        Validation_MissingPermissionOnFilePath,
+        Validation_InvalidFormat,
+        Internal_Unknown,
+        ThrowInvalidPackageFileExtention,
+        ThrowInvalidPackageFile,
+        ThrowInvalidLanguagePackFile
+>>>>>>> issue9
     }
 }

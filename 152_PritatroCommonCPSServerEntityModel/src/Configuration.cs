@@ -6,5 +6,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class Configuration
     {
         public DBNodeDataModels.ConfigurationExtention ConfigurationExt { get; set; }
+        public ProductFamily ProductFamily { get; set; }
     }
 }

@@ -11,6 +11,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ReferSet,
         ParallelSet,
         ParentSelect,
-        ParentComparition
+        ParentComparition,
+        VirtualExtendsSingle,
+        RAW_DATA,
+        PROPERTY,
     }
 }
