@@ -62,7 +62,6 @@ namespace Pritatro.Common.CustomException
         UnexpectedError,
         UnknowError,
         VisibleFieldNotExist,
-<<<<<<< HEAD
         AutomaticRegistrationServerAddressesCannotBeSameAsDataProfileAirInterfaceIPAddresses,
         BTPeerIPMustBeEqualToBTSubscriberIPNetworkID,
         BluetoothFriendlyNameLengthLimitationErrorMessage,
@@ -115,8 +114,7 @@ namespace Pritatro.Common.CustomException
         RadioIpAddressIllformed,
         UserLoginUnitIDInvalidPatternWSONLYErrorMessage,
         UserNameTooLongErrorMessage,
-        NOERROR = NoError
-=======
+        NOERROR = NoError,
         CP_OPERATION_FIXED_CP_REC_FAILED,
         CP_OPERATION_FIXED_CP_REC_ON_UNPACKING_FAILED,
         CS_Compile_Exception,
@@ -148,6 +146,5 @@ namespace Pritatro.Common.CustomException
         ThrowInvalidPackageFileExtention,
         ThrowInvalidPackageFile,
         ThrowInvalidLanguagePackFile
->>>>>>> issue9
     }
 }

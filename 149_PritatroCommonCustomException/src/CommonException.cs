@@ -23,11 +23,6 @@ namespace Pritatro.Common.CustomException
         {
         }
 
-        public CommonException(string message)
-            : base(message)
-        {
-        }
-
         public CommonException(CommonErrorCode errorCode, string message)
             : base(message)
         {

@@ -40,6 +40,7 @@ namespace ASK.Interface
     public enum AccessElementIDType
     {
         Key_None = -1,
+        RadioMemServiceInterfaceComponent = 0,
         WriteProtect = 108
     }
 }
