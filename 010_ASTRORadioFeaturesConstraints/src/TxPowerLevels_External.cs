@@ -6,7 +6,6 @@ namespace ASTRO.RadioFeatures.Constraints
 	using ASTRO.RadioFeatures.Consts;
 	using System.Reflection;
 	using Pritatro.Common.CustomException;
-	using ASTRO.SpecialFeatures.Utility;
 	using ASTRO.RadioFeatures.Utility;
     
 	/// <summary>

@@ -14,6 +14,22 @@ namespace BL.Core.Interface
         CPEMessage = 4,
         VirtualWithPassiveSetter = 8,
         PassiveValueSetterDependsOthers = 16,
-        DependsOnLargeSet = 32
+        DependsOnLargeSet = 32,
+
+        // The exceptions under the names the rule plug-ins give them.
+        ConstraintExpress = DependsOnLargeSet,
+        GlobalDependency = DependsOnLargeSet,
+        Scalar = DependsOnLargeSet,
+        ASTRO = DependsOnLargeSet,
+        ModelBuilder = DependsOnLargeSet,
+        ODSE = DependsOnLargeSet,
+        TrkSysAstro25Options = DependsOnLargeSet,
+        MANUALSET = BypassSetCheck,
+        Exception = BypassSetCheck,
+        Function = BypassSetCheck,
+        SELFNODE = PassiveValueSetterDependsOthers,
+        CX_INTRA = PassiveValueSetterDependsOthers,
+        CPS = PassiveValueSetterDependsOthers,
+        Both = AllowedRestrictedCrossSetPassiveValSetter | PassiveValueSetterDependsOthers
     }
 }

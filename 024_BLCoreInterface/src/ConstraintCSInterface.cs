@@ -19,6 +19,14 @@ namespace BL.Core.Interface
         public ConstraintSettingClassAttribute()
         { }
 
+        /// <summary>
+        /// A class without a level holds the set's own rules.
+        /// </summary>
+        public ConstraintSettingClassAttribute(string setName)
+            : this(setName, ConstraintLevel.Set)
+        {
+        }
+
         public ConstraintSettingClassAttribute(string setName, ConstraintLevel constraintLevel)
         {
             this.SetName = setName;

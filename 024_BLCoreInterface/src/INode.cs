@@ -24,6 +24,11 @@ namespace BL.Core.Interface
         void Accept(Visitor v);
         void AcceptFromLeaf2Top(Visitor v);
         INode GetChild(string name);
+
+        /// <summary>
+        /// The child of this node's parent with the name; null for the root.
+        /// </summary>
+        INode GetSibling(string name);
         bool IsRadioSpecific { get; set; }
         bool IsTheRootNode();
         string OriginalVersion { get; set; }

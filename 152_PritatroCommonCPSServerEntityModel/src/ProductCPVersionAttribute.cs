@@ -59,11 +59,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         }
 
         /// <summary>
-        /// True when the family shares a family with the section and the version lies in its range.
+        /// True when the family shares a family with the section (a section without a family
+        /// holds for every family) and the version lies in its range.
         /// </summary>
         public bool IsMatch(ProductFamily productFamily, BLVersion cpVersion)
         {
-            if ((this.Product & productFamily) == 0)
+            if (this.Product != ProductFamily.None && (this.Product & productFamily) == 0)
             {
                 return false;
             }

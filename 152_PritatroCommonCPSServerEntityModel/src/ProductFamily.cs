@@ -60,6 +60,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         SABER = 1L << 44,
         TRBO = 1L << 45,
         CMV = 1L << 46,
-        ASTRO25 = 1L << 47
+        ASTRO25 = ASTRO,
+        Astro25 = ASTRO25,
+        ASTROMissionCritical = 1L << 47,
+        PRITATRO_ENHANCED_P25 = 1L << 48,
+        Pronto = 1L << 49,
+        DIMETAC = 1L << 50
     }
 }

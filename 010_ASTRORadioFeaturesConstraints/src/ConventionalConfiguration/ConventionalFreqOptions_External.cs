@@ -1,12 +1,7 @@
 using System;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.ConstraintUtility;
-using Pritatro.CommonCPS.Server.ConstraintUtility.BLInterface;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityModel.BLInterface;
-using Pritatro.CommonCPS.Server.Utility.BL;
-using Pritatro.CommonCPS.Server.Exception;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using ASTRO.RadioFeatures.Utility;
 using ASTRO.RadioFeatures.Consts;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using BL.Core.Interface;
-using Pritatro.CPS.SUT.BL.Core.Interface.DataLink.Local.ConstraintSetting;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.RadioFeatures.Consts;

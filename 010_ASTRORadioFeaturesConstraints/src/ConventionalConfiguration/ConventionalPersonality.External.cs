@@ -2,7 +2,6 @@
 using System;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Core.Interface;
-using BL.Utility.Interface;
 using Pritatro.Common.CustomException;
 using EM = Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.RadioFeatures.Utility;

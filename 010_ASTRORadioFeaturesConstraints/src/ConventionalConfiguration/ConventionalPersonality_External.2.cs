@@ -7,8 +7,6 @@ using ASTRO.RadioFeatures.Consts;
 using Pritatro.CommonCPS.Server.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utility;
-using RadioFeaturesMarket = ASTRO.RadioFeatures.Consts.RadioFeaturesMarket;
 using ASTRO.RadioFeatures.Constraints.Utility;
 
 

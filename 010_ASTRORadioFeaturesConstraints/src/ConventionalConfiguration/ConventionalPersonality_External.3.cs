@@ -1,11 +1,8 @@
-using Pritatro.Common.RadioFeatures;
 using System;
 using System.Linq;
 using Pritatro.CommonCPS;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
-using ASTRO.RadioFeatures.Model.ConventionalConfiguration;
-using ASTRO.RadioFeatures.Model.TrunkingConfiguration;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.RadioFeatures.Utility;

@@ -2,9 +2,7 @@ using System;
 using BL.Core.Interface;
 using BL.Core;
 using Pritatro.CommonCPS.Server.EntityModel;
-using ASTRO.RadioFeatures.Common;
 using Pritatro.Common.CustomException;
-using ASTRO.RadioFeatures.ApplicabilityLib;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.RadioFeatures.Utility;
 

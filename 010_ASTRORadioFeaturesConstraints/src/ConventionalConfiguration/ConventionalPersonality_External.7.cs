@@ -12,7 +12,7 @@ using Pritatro.Common.CustomException;
 namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
 {
     [ConstraintSettingClass("ASTROConvPersonality", ConstraintLevel.Record)]
-    public static class ConventionalPersonality_External
+    public static partial class ConventionalPersonality_External
     {
         #region  ConRefAstroSysIsDVRS
 

@@ -6,15 +6,13 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
     using ASTRO.RadioFeatures.Constraints.Utility;
     using BL.Core.Interface;
     using BL.Constructor.Attribute;
-    using Pritatro.Common.Cps190tb3consts;
     using Pritatro.CommonCPS.Server.EntityModel;
     using ASTRO.RadioFeatures.Utility;
 
     /// <summary>
     /// Class to define constraints for ASTROConvPersonality 
     /// </summary>
-    [ConstraintSettingClass("ASTROConvPersonality")]
-    public static class ConventionalPersonality_External
+    public static partial class ConventionalPersonality_External
     {
         /// <summary>
         /// If in ASTROConvPersonality the Incident Signaling Type is valid.

@@ -1,7 +1,5 @@
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
-using Pritatro.CPS.Unified.DataModel;
-using Pritatro.CPS.Unified.Common;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 

@@ -1,22 +1,13 @@
 namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
 {
     using System;
-    using Pritatro.CommonCPS.Server.LibraryUtility;
     using Pritatro.CommonCPS.Server.EntityModel;
-    using Pritatro.CommonCPS.Built.Shared;
-    using Pritatro.Common.Customization.Eclipse.MetaData.Constrains;
     using Pritatro.Common.CustomException;
     using ASTRO.RadioFeatures.Utility;
-    using SharedUtility.SharedConstrains;
     using SharedUtility.Arguments;
     using ASTRO.RadioFeatures.Consts;
-    using BL.Core.Interface.EntityInterface;
     using BL.Core.Interface;
-    using BL.Utility.Common.Constant;
-    using SharedUtility.SharedConstrains.ConstraintUtility;
     using ASTRO.RadioFeatures.Constraints.Utility;
-    using BL.Device.ConstantFC;
-    using ASK_Library.Interface.Function.Formula;
 
 
     #region Conventional System

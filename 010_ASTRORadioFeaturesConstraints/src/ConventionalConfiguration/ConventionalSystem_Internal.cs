@@ -1,11 +1,7 @@
 using BL.Core.Interface;
 using BL.Utility;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.BL;
 using Pritatro.CommonCPS.Server.Utility;
-using Pritatro.CommonCPS.Server.SL;
-using Common.Con.Err.Const;
-using Pritatro.CommonCPS.Server.UiDF;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.RadioFeatures.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;

@@ -1,5 +1,4 @@
 using BL.Constructor.Attribute;
-using BL.CPM.RFHooks.Validation;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Consts;

@@ -2,16 +2,11 @@ using System;
 using ASK.Interface;
 using BL.Core.Interface;
 using BL.RFHooks;
-using CommonError;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityModel.FieldBrowsing;
 using Pritatro.Common.CustomException;
-using CustomException = Pritatro.Common.CustomException.CPSException;
-using ServerConProvider = ASTRO.RadioFeatures.Constraints.ConstraintProvider;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using CPSErrorCodes = Pritatro.Common.CustomException.CPSErrorCodes;
 using ASTRO.RadioFeatures.Consts;
-using ASTRO.RadioFeatures.Constraints.Common;
 using Pritatro.CommonCPS.Server;
 
 namespace ASTRO.RadioFeatures.Constraints.DataProfiles

@@ -5,8 +5,6 @@ using BL.Constructor.Attribute;
 using ASTRO.RadioFeatures.Constraints.Utility;
 
 using ASTRO.RadioFeatures.Consts;
-using ASTRO.SpecialFeatures.SpecialFunctionsServices;
-using ASTRO.SpecialFeatures.Utility;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 using SharedUtility;

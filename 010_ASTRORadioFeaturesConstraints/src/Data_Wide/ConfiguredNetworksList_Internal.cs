@@ -1,6 +1,5 @@
 using ASTRO.RadioFeatures.Consts;
 using BL.Constructor.Attribute;
-using BL.CPM.RFHooks.Validation;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
 using System;

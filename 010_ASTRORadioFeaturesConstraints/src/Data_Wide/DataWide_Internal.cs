@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
-using CustomException = Pritatro.Common.CustomException.CPSException;
-using ServerConProvider = ASTRO.RadioFeatures.Constraints.ConstraintProvider;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using ASK.Interface;

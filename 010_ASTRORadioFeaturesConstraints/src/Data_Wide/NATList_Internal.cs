@@ -1,8 +1,5 @@
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
-using CustomException = Pritatro.Common.CustomException.CPSException;
-using ServerConProvider = ASTRO.RadioFeatures.Constraints.ConstraintProvider;
-using ghu.Mototrbo;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using ASK.Interface;
 using Pritatro.Common.CustomException;

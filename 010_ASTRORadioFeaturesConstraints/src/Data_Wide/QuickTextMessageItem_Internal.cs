@@ -2,17 +2,12 @@ using System.IO.Ports;
 using System.IO.Compression;
 using System.Resources;
 using BL.Core.Interface;
-using BL.Core.Interface.EditProvider;
 using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
-using ServerConProvider = ASTRO.RadioFeatures.Constraints.ConstraintProvider;
-using CPSError = Pritatro.Common.CustomException.CPSException;
 using CPSErrorCodes = Pritatro.Common.CustomException.CPSErrorCodes;
 using ServerNodePath = Pritatro.CommonCPS.Server.EntityModel.CPSTree;
-using ghu.Mototrbo;
 using Common.RadioFeatures.Consts;
-using ASK.Interface.EditProvider;
 using ASK.Interface;
 using ASTRO.RadioFeatures.Constraints.Utility;
 

@@ -1,7 +1,5 @@
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.DevicePlan;
 using BL.Core.Interface;
-using Definition.CPS;
 
 namespace ASTRO.RadioFeatures.Constraints.Emergency_Configuration
 {

@@ -1,5 +1,4 @@
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.DevicePlan;
 using BL.Core.Interface;
 
 namespace ASTRO.RadioFeatures.Constraints.Emergency_Configuration

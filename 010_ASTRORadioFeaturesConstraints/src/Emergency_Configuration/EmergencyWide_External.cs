@@ -1,10 +1,8 @@
 using System;
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.DevicePlan;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Definition.CPS;
 
 namespace ASTRO.RadioFeatures.Constraints.Emergency_Configuration
 {

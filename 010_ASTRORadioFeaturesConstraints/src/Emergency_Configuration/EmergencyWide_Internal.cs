@@ -1,9 +1,6 @@
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.DevicePlan;
 using BL.Core.Interface;
-using ASTRO.SpecialFeatures.Constraints.Common;
 using  Pritatro.Common.CustomException;
-using Definition.CPS;
 
 namespace ASTRO.RadioFeatures.Constraints.Emergency_Configuration
 {

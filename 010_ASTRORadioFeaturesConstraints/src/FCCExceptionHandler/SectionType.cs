@@ -3,10 +3,6 @@ using ASTRO.RadioFeatures.Utility;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
-using FunctionConstraint;
-using ASTRO.RadioFeatures.Utility.ExceptionHandle;
-using BL.Utility.Constraint;
-using BL.Utility.Helper;
 using SpecialFeatures;
 
 namespace ASTRO.RadioFeatures.Constraints.FCCExceptionHandler

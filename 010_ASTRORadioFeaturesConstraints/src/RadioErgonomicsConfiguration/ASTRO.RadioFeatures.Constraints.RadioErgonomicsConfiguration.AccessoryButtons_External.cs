@@ -1,15 +1,7 @@
 using BL.Constructor.Attribute;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utility.IO.File;
-using Pritatro.Cps4.Commons.Exceptions;
-using Pritatro.Cps4.Xml.Measurement;
-using Pritatro.Cps4.Xml.Record;
-using Pritatro.Cps4.Xml.Attribute;
-using Pritatro.Cps4.Xml.Observers;
-using BL.Core.Utility;
 using ASTRO.RadioFeatures.Consts;
-using ASTRO.SpecialFeatures.Consts;
 using ASTRO.RadioFeatures.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration

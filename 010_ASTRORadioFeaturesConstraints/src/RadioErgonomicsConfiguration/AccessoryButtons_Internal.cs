@@ -1,7 +1,5 @@
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration {
     using BL.Core.Interface;
-    using CommonError;
-    using EntityModel;
     using CommonASK;
     using ASTRO.RadioFeatures.Consts;
 

@@ -1,7 +1,6 @@
 using System;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.Constructor.Attribute;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
 

@@ -1,10 +1,7 @@
 using BL.Core.Interface;
 using BL.Constructor.Attribute;
 
-using Pritatro.Common.Utility;
-using Pritatro.Common.CommonDefines;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.LogInterface;
 
 
 using ASTRO.RadioFeatures.Consts;

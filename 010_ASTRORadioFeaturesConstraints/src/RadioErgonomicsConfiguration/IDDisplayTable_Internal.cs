@@ -1,18 +1,13 @@
 using System;
 
 using BL.Core.Interface;
-using BL.Core.View.Interface;
 using BL.Constructor.Attribute;
 
 using Pritatro.Common.CustomException;
 using System.Globalization;
-using ASTRO.RadioFeatures.Interface;
-using ASTRO.Utility.CommonAST.Interface;
 using ASTRO.SpecialFeatures;
 
 
-using ASTRO.RadioFeatures.Interface;
-using ASTRO.Utility.UtilityAST.Interface;
 using ASTRO.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration

@@ -2,17 +2,12 @@ using System;
 using System.Linq;
 
 using BL.Core.Interface;
-using BL.Core.View.Interface;
 using BL.Constructor.Attribute;
 
 using Pritatro.Common.CustomException;
-using ASTRO.RadioFeatures.Interface;
-using ASTRO.Utility.CommonAST.Interface;
 using ASTRO.SpecialFeatures;
 
 
-using ASTRO.RadioFeatures.Interface;
-using ASTRO.Utility.UtilityAST.Interface;
 using ASTRO.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.Attribute;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 using BL.Core.Interface;

@@ -3,7 +3,6 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
     using ASTRO.RadioFeatures.Consts;
     using BL.Constructor.Attribute;
     using BL.Core.Interface;
-    using CommonError;
 
     [ConstraintSettingClass("O9RelayPatternBCOList", ConstraintLevel.Constructor)]
     public static class O9RelayPatternBCOList_Internal

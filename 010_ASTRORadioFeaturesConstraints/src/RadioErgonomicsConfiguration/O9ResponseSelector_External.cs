@@ -3,7 +3,6 @@ using BL.Core.Interface;
 using BL.Constructor.Attribute;
 using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Consts;
-using BL.Utility.Interface;
 using BL.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
 

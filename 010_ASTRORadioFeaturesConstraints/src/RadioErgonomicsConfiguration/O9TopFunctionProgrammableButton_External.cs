@@ -4,12 +4,8 @@ using ASTRO.RadioFeatures.Consts;
 using BL.Core.Interface;
 using BL.Constructor.Attribute;
 using BL.RFHooks;
-using Pritatro.Common.SecurityAccess;
-using Pritatro.Common.AccessControl;
-using Pritatro.Common.Framework;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
-using ASTRO.RadioFeatures.Constraints.ConstValDefine;
 #if CONSISTENCY_CHECK
 #endif
 // complex id: 90301703228320661

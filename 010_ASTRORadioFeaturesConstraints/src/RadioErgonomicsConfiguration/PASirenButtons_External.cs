@@ -1,12 +1,8 @@
 using System;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.ErrorManagement.Writer;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.Services;
-using Pritatro.CommonCPS.Server.Services.DB;
 using ASTRO.RadioFeatures.Consts;
-using CommonASK.Interface;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {

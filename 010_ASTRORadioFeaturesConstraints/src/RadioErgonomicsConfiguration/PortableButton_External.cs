@@ -1,9 +1,7 @@
-using BL.Constraint.Constructor;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using BL.Constructor.Attribute;
 using ASTRO.RadioFeatures.Utility;
-using Pritatro.Common.Extension.Managed;
 using Pritatro.Common.CustomException;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration

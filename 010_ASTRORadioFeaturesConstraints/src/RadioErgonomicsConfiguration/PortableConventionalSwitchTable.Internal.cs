@@ -1,4 +1,3 @@
-using BL.Core.Constructor.Attribute;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;

@@ -1,6 +1,5 @@
 using ASTRO.RadioFeatures.Consts;
 using BL.Core.Interface;
-using BL.Utility.NodeUtilities;
 using Common.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;

@@ -1,24 +1,7 @@
 using System;
-using Pritatro.CommonCPS.Errors.ASK;
 using Pritatro.Common.Communication;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Collection;
-using Pritatro.CommonCPS.TypeLib;
-using Pritatro.CommonCPS.IO;
-using Pritatro.CommonCPS.Geometrics;
-using Pritatro.CommonCPS.Persistence;
-using Pritatro.CommonCPS.Utility;
-using Pritatro.CommonCPS.Version;
 using BL.Core.Interface;
-using HP.Helium.Private;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Pritatro.CommonCPS.Math;
-using Pritatro.CommonCPS.GUI.Util;
-using CPSDebugLogger = ASTRO.Utility.CPSDebugLogger;
-using CPSAction = ASTRO.Utility.CPSAction;
-using EntityModel = BL.Core.Interface.EntityModel;
-using ModelUtility = BL.Core.Interface.ModelUtility;
-using IVersionHandler = BL.Core.Interface.IVersionHandler;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {

@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics;
 using Pritatro.Common;
 using Pritatro.Common.CustomException;
-using Microsoft.Win32;
 using BL.Core.Interface;
-using BL.Core.Builtin;
 using ASTRO.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration

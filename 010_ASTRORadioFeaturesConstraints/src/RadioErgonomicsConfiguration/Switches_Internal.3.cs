@@ -1,11 +1,9 @@
 using System.Diagnostics;
 using ASTRO.SpecialFeatures;
 using BL.Core.Interface;
-using BL.Core.Interface.PathUtilities;
 using BL.Utility;
 using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Consts;
-using Pritatro.Common.Collections;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {

@@ -9,8 +9,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
     /// Registered as the "Switches" constraint at channel level, so it runs against one channel's
     /// copy of the portable control data.
     /// </summary>
-    [ConstraintSettingClass("Switches", ConstraintLevel.Model_Channel)]
-    public static class Switches_Internal
+    public static partial class Switches_Internal
     {
         /// <summary>
         /// To validate congventional feature of switches position 5

@@ -5,7 +5,6 @@ using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
 using BL.Core.Interface;
 using BL.Utility;
-using ASTRO.Utility.SharedFunction;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using BL.Core.Interface;
 using BL.Core;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.SharedUtility;
 using ASTRO.RadioFeatures.Utility;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.RadioFeatures.Constraints.Utility;

@@ -7,7 +7,6 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
 	using System.Reflection;
 	using Pritatro.Common.CustomException;
 	using System.Globalization;
-	using ASTRO.SpecialFeatures.Utility;
 
     /// <summary>
     /// Internal rules for the transmit power fields: the low-power check, rounding of entered

@@ -1,11 +1,7 @@
 using BL.Core.Interface;
 using BL.Utility;
-using Pritatro.APX.Hooks.Transmit;
-using Pritatro.Common.Custom;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.PropertyReader;
-using Pritatro.CommonCPS.Server.ServerServices;
 using System;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioWide

@@ -5,11 +5,6 @@ using BL.Core.Interface;
 using BL.Constructor.Attribute;
 using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.Utility;
-using ASTRO.RadioFeatures.Constraints.Common;
-using BL.Constructor.Core;
-using BL.SpecialFeatures.OverFact.IF;
-using BL.Constructor.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.ScanConfiguration
 {

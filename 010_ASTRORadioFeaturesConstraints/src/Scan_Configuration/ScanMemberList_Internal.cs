@@ -4,7 +4,6 @@ using ASTRO.RadioFeatures.Utility;
 using BL.Constructor.Attribute;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
 {

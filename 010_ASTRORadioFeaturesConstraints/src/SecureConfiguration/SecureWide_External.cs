@@ -4,8 +4,6 @@ using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.RadioFeatures.Utility;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utility;
-using ASTRO.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.SecureConfiguration
 {

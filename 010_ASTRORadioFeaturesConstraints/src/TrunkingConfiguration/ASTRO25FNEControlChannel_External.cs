@@ -4,12 +4,10 @@ using System.Xml.Serialization;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.Utilities;
 
 using ASK.Interface;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.RadioFeatures.Constraints.Utility;
-using ASK.Interface.BusinessModel.BuildOrder;
 using BL.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration

@@ -1,7 +1,5 @@
 using ASTRO.RadioFeatures.Consts;
 using BL.Core.Interface;
-using Common.BL.Utility;
-using CommonBL;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 

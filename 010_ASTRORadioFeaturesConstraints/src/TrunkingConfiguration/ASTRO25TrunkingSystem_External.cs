@@ -5,9 +5,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using BL.Core.Interface;
-using BL.Core.Interface.Constant;
-using BL.Core.Interface.Exception;
-using BL.Core.Interface.Runtime;
 
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -15,7 +12,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using SharedUtility.Arguments;
 
 using ASTRO.RadioFeatures.Consts;
-using ASTRO.RadioFeatures.Constraints.Exception;
 using ASTRO.RadioFeatures.Constraints.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration

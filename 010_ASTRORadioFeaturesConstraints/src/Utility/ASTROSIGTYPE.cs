@@ -1,10 +1,7 @@
 using ASTRO.RadioFeatures.Utility;
 using BL.Core.Interface;
-using Pritatro.Common.COM.Base;
 using Pritatro.Common.CustomException;
-using BL.Utility.Constraint;
 using ASTRO.RadioFeatures.Consts;
-using FunctionConstraint;
 using SpecialFeatures;
 
 namespace ASTRO.RadioFeatures.Constraints.Utility

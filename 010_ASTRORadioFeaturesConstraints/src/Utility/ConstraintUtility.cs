@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using ASK.Interface;
 using ASKLib;
-using AcpCryptoLib;
 using ASTRO.RadioFeatures.Consts;
 using BL.Constructor.Attribute;
 using BL.Core.Interface;

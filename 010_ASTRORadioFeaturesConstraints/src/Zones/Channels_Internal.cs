@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ASTRO.ZoneFeature.Framework;
-using ASTRO.ZoneFeature.Framework.RelationshipCheckExtension;
 using ASTRO.RadioFeatures.Utility;
 using ASTRO.RadioFeatures.Consts;
 using BL.Utility;
-using ASTRO.RadioFeatures.Utility.ExceptionHandle;
 using Pritatro.Common.CustomException;
 using BL.Core.Interface;
-using FunctionConstraint;
-using BL.Utility.Constraint;
 
 namespace ASTRO.RadioFeatures.Constraints.Zones
 {

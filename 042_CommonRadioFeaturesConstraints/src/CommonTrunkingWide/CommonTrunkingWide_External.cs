@@ -1,12 +1,10 @@
 using System;
 
 using BL.Core.Interface;
-using BL.Core.Interface.EntityInterface;
 
 using Common.RadioFeatures.Consts;
 
 
-using CommonError;
 
 namespace Common.RadioFeatures.Constraints.CommonTrunkingWide
 {

@@ -1,5 +1,4 @@
 using BL.Core.Interface;
-using BL.Core.Interface.EntityInterface;
 
 using Common.RadioFeatures.Consts;
 

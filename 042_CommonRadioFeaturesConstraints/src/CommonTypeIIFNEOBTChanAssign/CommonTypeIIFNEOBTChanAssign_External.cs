@@ -1,11 +1,7 @@
-using Pritatro.Common.CommonFramework.Utility;
-using Pritatro.Common.CommonFramework.CommonError;
 using Common.RadioFeatures.Consts;
-using Pritatro.Common.CommonFramework.CommonError;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Constraints;
-using Pritatro.Common.RecSetUtils;
 using ASTRO.RadioFeatures.Consts;
 
 namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using BL.Core.Interface;
-using CommonError;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
-using Pritatro.CPS.BusinessLogic.FNEConfigurator;
 namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
 {
     [SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1309:FieldNamesMustNotBeginWithUnderscore",

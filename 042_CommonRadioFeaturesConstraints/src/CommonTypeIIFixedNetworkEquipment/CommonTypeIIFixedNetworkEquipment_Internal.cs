@@ -1,16 +1,9 @@
 using BL.Core.Interface;
-using Common.CustomException;
-using Common.EntityModel;
-using Common.Error;
 using Common.RadioFeatures.Constraints;
 using Common.RadioFeatures.Consts;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.Utility;
-using Pritatro.CommonCPS.Server.Utility.Extensions;
-using Pritatro.Com.Bll.Utility;
-using Pritatro.Common.Consts;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Error;
 
 namespace Common.RadioFeatures.Constraints.CommonTypeIIFixedNetworkEquipment
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using BL.Core.Interface;
-using BL.Core.Interface.EntityModel.Nodes;
-using BL.Core.Interface.SettingsModel.Constraints;
 using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Constraints.Utility;
 

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using Pritatro.Common.CustomException;
 using BL.Core.Interface;
-using BL.Core.Interface.EntityModel.Nodes;
-using BL.Core.Interface.SettingsModel.Constraints;
 using ASTRO.RadioFeatures.Constraints.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact

@@ -1,7 +1,4 @@
 using BL.Core.Interface;
-using BL.Core.Interface.EntityModel.Fields;
-using BL.Core.Interface.EntityModel.Nodes;
-using BL.Core.Interface.SettingsModel.Constraints;
 
 namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
 {

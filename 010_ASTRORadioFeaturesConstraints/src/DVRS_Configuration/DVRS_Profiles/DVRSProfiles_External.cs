@@ -1,6 +1,5 @@
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
-using ASTRO.SpecialFeatures.SpecialFunctionsServices;
 
 namespace ASTRO.RadioFeatures.Constraints.DVRS_Configuration.DVRS_Profiles
 {

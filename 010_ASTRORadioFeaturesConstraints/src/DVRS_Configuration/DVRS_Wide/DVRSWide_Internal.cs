@@ -1,6 +1,5 @@
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
-using ASTRO.SpecialFeatures.SpecialFunctionsServices;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.Constraints.DVRS_Configuration.DVRS_Wide
