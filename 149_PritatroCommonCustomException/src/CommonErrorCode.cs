@@ -114,7 +114,6 @@ namespace Pritatro.Common.CustomException
         RadioIpAddressIllformed,
         UserLoginUnitIDInvalidPatternWSONLYErrorMessage,
         UserNameTooLongErrorMessage,
-        NOERROR = NoError,
         CP_OPERATION_FIXED_CP_REC_FAILED,
         CP_OPERATION_FIXED_CP_REC_ON_UNPACKING_FAILED,
         CS_Compile_Exception,
@@ -145,6 +144,9 @@ namespace Pritatro.Common.CustomException
         Internal_Unknown,
         ThrowInvalidPackageFileExtention,
         ThrowInvalidPackageFile,
-        ThrowInvalidLanguagePackFile
+        ThrowInvalidLanguagePackFile,
+        IndexOverflow,
+        SetNameConflict,
+        NOERROR = NoError
     }
 }
