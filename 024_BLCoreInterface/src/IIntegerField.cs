@@ -14,5 +14,6 @@ namespace BL.Core.Interface
         bool IsCustomRange { get; set; }
         void SetFieldRange(int[][] rangeSections, int step);
         int Value { get; set; }
+        int Max { get; }
     }
 }

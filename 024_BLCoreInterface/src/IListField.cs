@@ -10,6 +10,7 @@ namespace BL.Core.Interface
     public interface IListField : IField
     {
         string Value { get; set; }
+        string DefaultOriginal { get; }
         IList<KeyValuePair<int, ValueChoiceInfo>> ValueChoiceMap { get; set; }
         IList<ConsMethodInfo> ConValidChoiceItemValue { get; }
 

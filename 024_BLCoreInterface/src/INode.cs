@@ -29,6 +29,12 @@ namespace BL.Core.Interface
         /// The child of this node's parent with the name; null for the root.
         /// </summary>
         INode GetSibling(string name);
+        IRecord GetRadioIdentityModelOptionRecord(string setName);
+        IRecord GetIntraTopSetRecord(string setName);
+        bool IsExistingChild(string name);
+        void PostVolatileMessage(MessageLevel msgLevel, CPSErrorCodes msgCode);
+        void RegisterConcreteMessage(MessageLevel msgLevel, CPSErrorCodes msgCode);
+        void UnRegisterConcreteMessage();
         bool IsRadioSpecific { get; set; }
         bool IsTheRootNode();
         string OriginalVersion { get; set; }

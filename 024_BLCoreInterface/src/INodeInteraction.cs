@@ -9,5 +9,7 @@ namespace BL.Core.Interface
     /// </summary>
     public interface INodeInteraction
     {
+        void SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes errorCodeID, params string[] parameters);
+        void SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes errorCodeID);
     }
 }

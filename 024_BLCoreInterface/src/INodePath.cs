@@ -13,6 +13,8 @@ namespace BL.Core.Interface
         IField GetField(string path);
         INode GetNode(string path);
         IRecord GetRadioIdentityModelOptionRecord(string setName);
+        IRecord GetIntraTopSetRecord(string setName);
+        IRecSet GetRecSetFromSelf(string setName);
         IRecSet GetRecSetOfTopLevel(string setName);
 
         IRecSet GetRecSetByAbsOrRelPath(string path);

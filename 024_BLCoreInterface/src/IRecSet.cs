@@ -10,6 +10,8 @@ namespace BL.Core.Interface
     public interface IRecSet : ISet, System.Collections.Generic.IEnumerable<IRecord>
     {
         IRecord this[int index] { get; }
+        void DelRecords(int start, int num);
+        void AppendRecordsWiChildSet(int num);
         SetType RecSetType { get; set; }
         String FixedTypeTableFieldName { get; set; }
         IRecord GetRecord(String uuid);

@@ -13,6 +13,7 @@ namespace BL.Core.Interface
         Warning,     // 1,
         ErrorAsWarning, // 2 -- Ready used by CPS and NSIS
         Error,       // 3
-        InfoMessageBox
+        InfoMessageBox,
+        Info = Information
     }
 }

@@ -37,6 +37,8 @@ namespace BL.Core.Interface
     table,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
-    AmbiguousTopSet
+    AmbiguousTopSet,
+    Singleton = SINGLETON,
+    TopBag = Internal
     }
 }

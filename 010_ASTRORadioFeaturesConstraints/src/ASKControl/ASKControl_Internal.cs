@@ -175,7 +175,7 @@ namespace ASTRO.RadioFeatures.Constraints.ASKControl
             KeyType CurMVOType = KeyType.UNKNOWN;
             // The conventional customer ID is checked against the ACK directly and reports a
             // different message than the ASK checks below.
-            if (self.Name == RadioFeatures.Consts.CnvWideConventionalCustomerID_41558)
+            if (self.Name == "CnvWideConventionalCustomerID_41558")
             {
                 isPermitted = SystemKeyHelper.CheckIfCustomerIDIsInACK(value);
                 if (!isPermitted)
@@ -197,7 +197,7 @@ namespace ASTRO.RadioFeatures.Constraints.ASKControl
                     // FNE_Profile_ID in the check.
                     if (fMap.FieldMapType == "KeyField")
                     {
-                        if (self.Name == RadioFeatures.Consts.TrkSysGeneralHomeWACNID_A8205)
+                        if (self.Name == "TrkSysGeneralHomeWACNID_A8205")
                         {
                             // The home WACN ID value must have a matching WACN key loaded.
                             isPermitted = SystemKeyHelper.IsWACNKeyLoaded(value);
@@ -261,7 +261,7 @@ namespace ASTRO.RadioFeatures.Constraints.ASKControl
             bool isPermitted = true;
             // Assumes the node always resolves to an FNE record; a null record throws here.
             IRecord fne = ASKConstraintsHelper.GetFNERecordFromUnknownNode(self);
-            IField wacnField = fne.GetField(RadioFeatures.Consts.TrkSysGeneralHomeWACNID_A8205);
+            IField wacnField = fne.GetField("TrkSysGeneralHomeWACNID_A8205");
             // An FNE without a home WACN field accepts any coverage type.
             if (wacnField == null) return true;
             int wacn = (wacnField as IIntegerField).Value;
@@ -269,7 +269,7 @@ namespace ASTRO.RadioFeatures.Constraints.ASKControl
             {
                 // The cast assumes the legacy-key field exists as a boolean field; a missing field
                 // throws.
-                isPermitted = !((fne.GetField(RadioFeatures.Consts.FNE_AllowLegacySoftwareKey_RMOnlyField) as IBoolField).Value) && SystemKeyHelper.IsWACNKeyLoaded(wacn);
+                isPermitted = !((fne.GetField("FNE_AllowLegacySoftwareKey_RMOnlyField") as IBoolField).Value) && SystemKeyHelper.IsWACNKeyLoaded(wacn);
             }
             if (isPermitted == false)
             {

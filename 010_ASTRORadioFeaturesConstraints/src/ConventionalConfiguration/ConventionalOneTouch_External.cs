@@ -538,7 +538,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 IRecSet selSet = (IRecSet)self2.GetRecSetOfTopLevel("PhoneHotList");
                 // Only the items under the first PhoneHotList record are counted. Index 5 with 4
                 // items is an error, and index 4 passes.
-                if (cnvPerOneTouchIndex.Value > selSet[0].GetChild("PhoneHotItem").Cast<IRecord>().Count())
+                if (cnvPerOneTouchIndex.Value > (selSet[0].GetChild("PhoneHotItem") as IRecSet).Cast<IRecord>().Count())
                 {
                     self.SendInvalidError(ASTROErrorCode.CnvPerOneTouchFeat_PhoneHotIndex);
                     return false;
@@ -577,7 +577,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 {
                     IRefField asHotListRef = cnvPerRecord.GetField("CnvPerASTROCallASTROCallHotList_A7488") as IRefField;
                     int asHots = (asHotListRef.SelRecord == null) ?
-                            -1 : asHotListRef.SelRecord.GetChild("ASTROConventionalHotItem").Cast<IRecord>().Count();
+                            -1 : (asHotListRef.SelRecord.GetChild("ASTROConventionalHotItem") as IRecSet).Cast<IRecord>().Count();
                     // asHots is -1 when no ASTRO hot list is selected, so every index from 1 to
                     // 100 fails. With a list of 2 items, index 2 passes and index 3 fails.
                     if (asHots >= cnvPerOneTouchIndex.Value)
@@ -590,7 +590,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 {
                     IRefField mdcHotListRef = cnvPerRecord.GetField("CnvPerLabtoolAnalogHotListItemID_A21918") as IRefField;
                     int mdcHots = (mdcHotListRef.SelRecord == null) ?
-                            -1 : mdcHotListRef.SelRecord.GetChild("MDCConventionalHotItem").Cast<IRecord>().Count();
+                            -1 : (mdcHotListRef.SelRecord.GetChild("MDCConventionalHotItem") as IRecSet).Cast<IRecord>().Count();
                     // mdcHots uses the same -1 rule for a missing analog hot list, so any positive
                     // index is rejected until a list is selected.
                     if (mdcHots >= cnvPerOneTouchIndex.Value)
@@ -624,7 +624,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 // hot list checks, there is no upper bound of 100 here.
                 if (selSet != null)
                 {
-                    if (cnvPerOneTouchIndex.Value > selSet[0].GetChild("ConventionalStatusAliasItem").Cast<IRecord>().Count())
+                    if (cnvPerOneTouchIndex.Value > (selSet[0].GetChild("ConventionalStatusAliasItem") as IRecSet).Cast<IRecord>().Count())
                     {
                         self.SendInvalidError(ASTROErrorCode.CnvPerOneTouchFeat_StatusAliasIndex);
                         return false;
@@ -655,7 +655,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 // status alias check.
                 if (selSet != null)
                 {
-                    if (cnvPerOneTouchIndex.Value > selSet[0].GetChild("ConventionalMessageAliasItem").Cast<IRecord>().Count())
+                    if (cnvPerOneTouchIndex.Value > (selSet[0].GetChild("ConventionalMessageAliasItem") as IRecSet).Cast<IRecord>().Count())
                     {
                         self.SendInvalidError(ASTROErrorCode.CnvPerOneTouchFeat_MessageAliasIndex);
                         return false;

@@ -4,6 +4,7 @@ using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using SharedUtility;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 {

@@ -4,6 +4,7 @@ using SharedUtility;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 {

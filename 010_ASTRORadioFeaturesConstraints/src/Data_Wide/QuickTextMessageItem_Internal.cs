@@ -6,7 +6,6 @@ using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
 using CPSErrorCodes = Pritatro.Common.CustomException.CPSErrorCodes;
-using ServerNodePath = Pritatro.CommonCPS.Server.EntityModel.CPSTree;
 using Common.RadioFeatures.Consts;
 using ASK.Interface;
 using ASTRO.RadioFeatures.Constraints.Utility;

@@ -3,7 +3,6 @@ using ASTRO.RadioFeatures.Utility;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
-using SpecialFeatures;
 
 namespace ASTRO.RadioFeatures.Constraints.FCCExceptionHandler
 {

@@ -32,7 +32,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
                 return true;
 
             // get the value of the selected attribute
-            int freqHz = (self as IDecimalField).Value.FrequencyConvertBack(FormatAppliedEnum.Formatted, false) * 5; // since the frequency is 1MHZ, multiply by 5 to get the frequency in 200KHZ
+            int freqHz = (self as IDecimalField).Value.FrequencyConvertBack() * 5; // since the frequency is 1MHZ, multiply by 5 to get the frequency in 200KHZ
 
             // get all virtual elements
             IRecord modelOption = self.GetRadioIdentityModelOptionRecord("VirtualRadioOptions");
@@ -81,7 +81,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
                 return true;
 
             // get the value of the selected attribute
-            int freqHz = (self as IDecimalField).Value.FrequencyConvertBack(FormatAppliedEnum.Formatted, false) * 5; // since the frequency is 1MHZ, multiply by 5 to get the frequency in 200KHZ
+            int freqHz = (self as IDecimalField).Value.FrequencyConvertBack() * 5; // since the frequency is 1MHZ, multiply by 5 to get the frequency in 200KHZ
 
             // get all virtual elements
             IRecord modelOption = self.GetRadioIdentityModelOptionRecord("VirtualRadioOptions");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace ASTRO.RadioFeatures.Constraints.Radio
 {

@@ -6,7 +6,7 @@ using Pritatro.Common.CustomException;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("DEKVIP", Level = ConstraintLevel.External)]
+    [ConstraintSettingClass("DEKVIP", ConstraintLevel.External)]
     public static class DEKVIP_External
     {
         [ReferSet("EmergencyWide")]

@@ -7,7 +7,7 @@ using ASTRO.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClassAttribute("MissionCriticalGeofence", Level = ConstraintLevel.Internal)]
+    [ConstraintSettingClassAttribute("MissionCriticalGeofence", ConstraintLevel.Internal)]
     public static class MissionCriticalGeofence_Internal
     {
         ///<summary> This function is called when MissionCriticalGeofence is created,opened ,or the value within is changed in a created MissionCriticalGeofence.</summary>

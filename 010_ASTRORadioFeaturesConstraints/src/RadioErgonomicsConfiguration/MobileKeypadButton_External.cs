@@ -16,8 +16,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// DimensionRecSet: NA.
         /// Software Value/Limit: NA.
         /// </summary>
-        [ReferSet(ReferSetAttribute.ConstraintSet.RelayPattern)]//Refer Field ChangedTriggerField RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071 triggers constraint on RadErgCtrlKeypadGeneralKeypadButtonIndex_41415
-        [HostNode(HostNodeAttribute.UsageNode.Valid_Record, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
+        [ReferSet(ConReferSet.RelayPattern)]//Refer Field ChangedTriggerField RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071 triggers constraint on RadErgCtrlKeypadGeneralKeypadButtonIndex_41415
+        [HostNode(HostNodeType.Valid_Record, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
         public static bool ConIsKeypadIndexValid(INode self, IRecord refRecord)
         {
             bool isValid = true;
@@ -77,8 +77,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// DimensionRecSet: NA.
         /// Software Value/Limit: NA.
         /// </summary>
-        [HostNode(HostNodeAttribute.UsageNode.Applicable, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioWide)]
+        [HostNode(HostNodeType.Applicable, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
+        [ReferSet(ConReferSet.RadioWide)]
         public static bool ConIsKeypadIndexApplicable(INode self)
         {
             IListField sibFeatureValue = self.GetSibling("RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071") as IListField;
@@ -99,8 +99,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 
 
 
-        [HostNode(HostNodeAttribute.UsageNode.Applicable, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioWide)]
+        [HostNode(HostNodeType.Applicable, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
+        [ReferSet(ConReferSet.RadioWide)]
         [ProductCPVersion(Version = "12.00.00")]
         public static bool ConIsKeypadIndexApplicable_120000(INode self)
         {
@@ -125,9 +125,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         }
 
 
-        [HostNode(HostNodeAttribute.UsageNode.Applicable, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
+        [HostNode(HostNodeType.Applicable, "RadErgCtrlKeypadGeneralKeypadButtonIndex_41415")]
         [ProductCPVersion(Version = "12.00.00")]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioWide)]
+        [ReferSet(ConReferSet.RadioWide)]
         public static bool ConIsKeypadIndexApplicable_7145(INode self)
         {
             bool isAble = false;
@@ -164,9 +164,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// DimensionRecSet: NA.
         /// Software Value/Limit: NA.
         /// </summary>
-        [HostNode(HostNodeAttribute.UsageNode.Valid_ItemValue, "RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071")]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioErgonomicsWide)]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioWide)]
+        [HostNode(HostNodeType.Valid_ItemValue, "RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071")]
+        [ReferSet(ConReferSet.RadioErgonomicsWide)]
+        [ReferSet(ConReferSet.RadioWide)]
         [ProductCPVersion(Version = "-12.00.00")]
         public static bool ConIsKeypadFeatureValidity(INode self, string value)
         {
@@ -333,9 +333,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 
 
 
-        [HostNode(HostNodeAttribute.UsageNode.Valid_ItemValue, "RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071")]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioErgonomicsWide)]
-        [ReferSet(ReferSetAttribute.ConstraintSet.RadioWide)]
+        [HostNode(HostNodeType.Valid_ItemValue, "RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071")]
+        [ReferSet(ConReferSet.RadioErgonomicsWide)]
+        [ReferSet(ConReferSet.RadioWide)]
         [ProductCPVersion(Version = "12.00.00")]
         public static bool ConIsKeypadFeatureValidity_7145(INode self, string value)
         {

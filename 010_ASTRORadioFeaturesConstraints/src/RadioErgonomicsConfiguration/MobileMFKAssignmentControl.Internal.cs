@@ -5,7 +5,7 @@ using Pritatro.Common.CustomException;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("MobileMFKAssignmentControl", Level = ConstraintLevel.Internal)]
+    [ConstraintSettingClass("MobileMFKAssignmentControl", ConstraintLevel.Internal)]
     public static class MobileMFKAssignmentControl_Internal
     {
         /// <summary>

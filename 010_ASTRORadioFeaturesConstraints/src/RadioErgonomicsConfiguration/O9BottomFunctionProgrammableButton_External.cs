@@ -19,8 +19,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// EventSet: Editable
         /// Hostnode: CHO9BottomFunctionButtonIndex, CHO9BottomFunctionButtonFeature, 
         /// </summary>
-        [HostNode(Name = "CHO9BottomFunctionButtonFeature_A36664", EventSet = "Editable")]
-        [HostNode(Name = "CHO9BottomFunctionButtonIndex_A36665", EventSet = "Editable")]
+        [HostNode("Editable", "CHO9BottomFunctionButtonFeature_A36664")]
+        [HostNode("Editable", "CHO9BottomFunctionButtonIndex_A36665")]
         [ProductCPVersionAttribute(Version = "12.00.00")]
         [ReferSet("RadioWide")]
         public static bool ConStandaloneRadioSystemEnableEditable(INode self)
@@ -36,7 +36,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// </summary>
         [ReferSet("RadioWide")]
         [ProductCPVersionAttribute(Version = "12.00.00")]
-        [HostNode(Name = "CHO9BottomFunctionButtonFeature_A36664", EventSet = "Applicable")]
+        [HostNode("Applicable", "CHO9BottomFunctionButtonFeature_A36664")]
         public static bool ConStandaloneRadioSystemEnableApp(INode self)
         {
             return RadioErgoBase.ConStandaloneRadioSystemEnableApp(self);
@@ -47,7 +47,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// EventSet: Valid_ItemValue
         /// Hostnode: CHO9BottomFunctionButtonFeature
         /// </summary>
-        [HostNode(Name = "CHO9BottomFunctionButtonFeature_A36664", EventSet = "Valid_ItemValue")]
+        [HostNode("Valid_ItemValue", "CHO9BottomFunctionButtonFeature_A36664")]
         [ReferSet("RadioErgonomicsWide")]
         [ReferSet("RadioWide")]
         public static bool ConO9BottomProBtnFeatureValidity(INode self, string value)
@@ -212,7 +212,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// Applicable
         /// Hostnode: CHO9BottomFunctionButtonIndex
         /// </summary>
-        [HostNode(Name = "CHO9BottomFunctionButtonIndex_A36665", EventSet = "Applicable")]
+        [HostNode("Applicable", "CHO9BottomFunctionButtonIndex_A36665")]
         [ReferSet("RadioWide")]
         [ProductCPVersionAttribute(Version = "12.00.00")]
         public static bool ConO9BottomProBtnIndexApplicability_R1200(INode self)
@@ -229,7 +229,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// Hostnode: CHO9BottomFunctionButtonIndex
         /// </summary>
         [ReferSet("RelayPattern")]
-        [HostNode(Name = "CHO9BottomFunctionButtonIndex_A36665", EventSet = "Valid_Record")]
+        [HostNode("Valid_Record", "CHO9BottomFunctionButtonIndex_A36665")]
         [ReferSet("ActionConsolidation")]
         [ReferSet("RadioWide")]
         public static bool ConACorRelayPatternUniqueinTopandBottomandDirLightTBL(INode self, IRecord refRecord)
@@ -324,7 +324,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// have the control action type. It does not check uniqueness.
         /// </summary>
         [ReferSet("ActionConsolidation")]
-        [HostNode(Name = "CHO9BottomFunctionButtonIndex_A36665", EventSet = "Valid_Record")]
+        [HostNode("Valid_Record", "CHO9BottomFunctionButtonIndex_A36665")]
         [ProductCPVersionAttribute(Version = "15.00.00")]
         public static bool ConACorRelayPatternUniqueinTopandBottomandDirLightTBL_717
            (INode self, IRecord refRecord)

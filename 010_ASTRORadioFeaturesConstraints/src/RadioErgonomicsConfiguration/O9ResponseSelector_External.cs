@@ -20,8 +20,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// EventSet: Editable
         /// Hostnode: CHO9PursuitKnobAction, CHO9PursuitKnobIndex, 
         /// </summary>
-        [HostNode(Name = "CHO9PursuitKnobAction_A36684", EventSet = "Editable")]
-        [HostNode(Name = "CHO9PursuitKnobIndex_A36685", EventSet = "Editable")]
+        [HostNode("Editable", "CHO9PursuitKnobAction_A36684")]
+        [HostNode("Editable", "CHO9PursuitKnobIndex_A36685")]
         [ProductCPVersionAttribute(Version = "12.00.00")]
         [ReferSet("RadioWide")]
         public static bool ConStandaloneRadioSystemEnableEditable(INode self)
@@ -34,9 +34,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// Event: Applicable
         /// </summary>
         [ProductCPVersionAttribute(Version = "12.00.00")]
-        [HostNode(Name = "CHO9PursuitKnobAction_A36684", EventSet = "Applicable")]
+        [HostNode("Applicable", "CHO9PursuitKnobAction_A36684")]
         [ReferSet("RadioWide")]
-        [HostNode(Name = "CHO9PursuitKnobIndex_A36685", EventSet = "Applicable")]
+        [HostNode("Applicable", "CHO9PursuitKnobIndex_A36685")]
         public static bool ConStandaloneRadioSystemEnableApp(INode self)
         {
             return RadioErgoBase.ConStandaloneRadioSystemEnableApp(self);
@@ -47,7 +47,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// Valid_Record
         /// Hostnode: CHO9PursuitKnobIndex
         /// </summary>
-        [HostNode(Name = "CHO9PursuitKnobIndex_A36685", EventSet = "Valid_Record")]
+        [HostNode("Valid_Record", "CHO9PursuitKnobIndex_A36685")]
         [ReferSet("ActionConsolidation")]
         public static bool ConResponseSelectorIndexValid(INode self, IRecord record)
         {
@@ -78,7 +78,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         /// Version 15.00.00 rule: the referenced action consolidation record must be of the control
         /// action type. The older rule checked the general-action flag instead.
         /// </summary>
-        [HostNode(Name = "CHO9PursuitKnobIndex_A36685", EventSet = "Valid_Record")]
+        [HostNode("Valid_Record", "CHO9PursuitKnobIndex_A36685")]
         [ReferSet("ActionConsolidation")]
         [ProductCPVersionAttribute(Version = "15.00.00")]
         public static bool ConResponseSelectorIndexValid_717(INode self, IRecord record)

@@ -5,7 +5,7 @@ using Pritatro.Common.CustomException;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("PerAccList", Level = ConstraintLevel.External)]
+    [ConstraintSettingClass("PerAccList", ConstraintLevel.External)]
     public class PerAccList_External
     {
 
@@ -24,7 +24,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         }
     }
 
-    [ConstraintSettingClass("PerAccList", Level = ConstraintLevel.Internal)]
+    [ConstraintSettingClass("PerAccList", ConstraintLevel.Internal)]
     public class PerAccList_Internal
     {
 

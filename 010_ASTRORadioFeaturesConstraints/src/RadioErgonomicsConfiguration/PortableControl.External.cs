@@ -4,7 +4,7 @@ using Pritatro.Common.CustomException;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("PortableControl", Level = ConstraintLevel.External)]
+    [ConstraintSettingClass("PortableControl", ConstraintLevel.External)]
     public static class PortableControl_External
     {
         #region ConMobilePortableControlHeadMutex

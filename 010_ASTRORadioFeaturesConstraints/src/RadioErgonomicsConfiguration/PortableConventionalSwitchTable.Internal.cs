@@ -5,7 +5,7 @@ using ASTRO.RadioFeatures.Constraints.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("PortableConventionalSwitchTable", Level = ConstraintLevel.Internal)]
+    [ConstraintSettingClass("PortableConventionalSwitchTable", ConstraintLevel.Internal)]
 
     public static class PortableConventionalSwitchTable_Internal
     {

@@ -2,6 +2,7 @@ using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using SharedUtility;
 using ASTRO.RadioFeatures.Consts;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 namespace ASTRO.RadioFeatures.Constraints.SecureConfiguration
 {
     /// <summary>

@@ -27,11 +27,11 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IListField siteAliseType = self.GetSibling("TrkSysSiteAliasSiteAliasType_A41343") as IListField;
             // The alias number needs both a Site alias type and a coverage type of SmartZone,
             // SmartZone OmniLink or either WACN roaming type.
-            return siteAliseType.Value == (long)TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key &&
-                (system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONE_1.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return siteAliseType.Value == TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key &&
+                (system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONE_1.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
 
         #endregion
@@ -72,17 +72,17 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
 
             // Disabled coverage hides the system number whatever the alias type, so the System
             // alias type is only honoured when coverage is enabled.
-            if (system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key)
+            if (system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key)
             {
                 return false;
             }            
-            else if (siteAliseType.Value == (long)TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key && 
-                (system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key ||
-                system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key)) 
+            else if (siteAliseType.Value == TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key && 
+                (system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key ||
+                system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key)) 
             {
                 return true;
             }
-            else if (siteAliseType.Value == (long)TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SYSTEM.Key) 
+            else if (siteAliseType.Value == TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SYSTEM.Key) 
             {
                 return true;
             }
@@ -96,16 +96,16 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IListField system = fnTopSet.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
             IListField siteAliseType = self.GetSibling("TrkSysSiteAliasSiteAliasType_A41343") as IListField;
 
-            if (system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key)
+            if (system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key)
             {
                 return false;
             }
-            else if (siteAliseType.Value == (long)TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key &&
-                system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
+            else if (siteAliseType.Value == TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key &&
+                system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
             {
                 return true;
             }
-            else if (siteAliseType.Value == (long)TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SYSTEM.Key) 
+            else if (siteAliseType.Value == TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SYSTEM.Key) 
             {
                 return true;
             }
@@ -149,10 +149,10 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
 
             // Applicability needs the OmniLink group and a Site alias type. The Editable rule
             // below checks only the coverage group.
-            return ((system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                 || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                 || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key)
-                && siteAliseType.Value == (long)TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key);
+            return ((system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                 || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                 || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key)
+                && siteAliseType.Value == TrkSysSiteAliasSiteAliasType_A41343_Lov.ID_SITE.Key);
         }
 
         /// <summary>
@@ -164,9 +164,9 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         {
             IRecord fnTopSet = self.GetIntraTopSetRecord("ASTRO25FixedNetworkEquipment");
             IListField system = fnTopSet.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
-            return (system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                 || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return (system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                 || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
 
         /// <summary>
@@ -180,9 +180,9 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         {
             IRecord fnTopSet = self.GetIntraTopSetRecord("ASTRO25FixedNetworkEquipment");
             IListField system = fnTopSet.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
-            if (system.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                 && system.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                 && system.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key)
+            if (system.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                 && system.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                 && system.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key)
             {
                 var nSourceItem = fnTopSet.GetField("TrkSysGeneralRFSSID_A8980") as IIntegerField;
                 var nTargetItem = self as IIntegerField;
@@ -206,10 +206,10 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IListField system = fnTopSet.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
             // Same four coverage types as the alias number rule, but the alias type is not
             // checked.
-            return (system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONE_1.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                || system.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return (system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONE_1.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                || system.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IRecord fnTopSet = self.GetIntraTopSetRecord("ASTRO25FixedNetworkEquipment");
             IListField system = fnTopSet.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
             // Every coverage type except Disabled makes the alias type applicable.
-            return system.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key;
+            return system.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key;
         }
         #endregion
     }

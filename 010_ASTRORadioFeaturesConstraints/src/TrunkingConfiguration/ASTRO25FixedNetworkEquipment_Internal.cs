@@ -92,9 +92,9 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNode(NodeInteraction.Applicable, "TrkSysGeneralRFSSDebounceTimersec_A8979")]
         public static bool ConTrkSysCvgTypeIsSmartZoneAndOmniLink(INode self) {
             IListField trkSysGeneralCoverageType = self.GetSibling("TrkSysGeneralCoverageType_A7782") as IListField;
-            return (trkSysGeneralCoverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                || trkSysGeneralCoverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                || trkSysGeneralCoverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return (trkSysGeneralCoverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                || trkSysGeneralCoverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                || trkSysGeneralCoverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
 
         /// <summary>
@@ -105,9 +105,9 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNode(NodeInteraction.Applicable, "TrkSysGeneralRFSSID_A8980")]
         public static bool ConTrkSysCvgTypeNotSmartZoneOmniLink(INode self) {
             IListField trkSysGeneralCoverageType = self.GetSibling("TrkSysGeneralCoverageType_A7782") as IListField;
-            return (trkSysGeneralCoverageType.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
-                && trkSysGeneralCoverageType.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
-                && trkSysGeneralCoverageType.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return (trkSysGeneralCoverageType.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key
+                && trkSysGeneralCoverageType.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key
+                && trkSysGeneralCoverageType.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
         #endregion
 
@@ -123,10 +123,10 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
 
             // Same group as the debounce timer rule plus plain SmartZone; Disabled is the only
             // shown type left out.
-            return (coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key || 
-                coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONE_1.Key || 
-                coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key ||
-                coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return (coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONEOMNILINK.Key || 
+                coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_SMARTZONE_1.Key || 
+                coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key ||
+                coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
 
         [HostNode(NodeInteraction.Applicable, "TrkSysGeneralSiteID_A9150")]
@@ -136,7 +136,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
 
             // Site ID is applicable only when coverage is Disabled, which is the opposite of what
             // the method name suggests.
-            return (trkSysGeneralCoverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key);
+            return (trkSysGeneralCoverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_DISABLED.Key);
         }
 
         #endregion
@@ -153,7 +153,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IBoolField wuidValiditySupport = self as IBoolField;
             // Only the pairing of InterWACN roaming with a checked flag fails; every other
             // coverage type accepts either value.
-            if (coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key && (bool)wuidValiditySupport.Value)
+            if (coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key && (bool)wuidValiditySupport.Value)
             {
                 self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.FNE_INTERWACNAndWUIDValidityError);
                 return false;
@@ -169,8 +169,8 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             // Reduces to: fail only when coverage is InterWACN roaming and WUID validity is
             // checked. The same pairing rule is applied to the NAC flag above with a different
             // error code.
-            if ((coverageType.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
-                || ((coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
+            if ((coverageType.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
+                || ((coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
                 && (bool)wuidValiditySupport.Value == false))
             {
                 return true;
@@ -188,7 +188,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IBoolField x2Enabled = self as IBoolField;
             // The implicit bool conversion of Value is used here, unlike the explicit casts
             // elsewhere. The two settings are checked in only this direction, on the X2 field.
-            if (x2Enabled.Value && coverageType.Value == (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key )
+            if (x2Enabled.Value && coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key )
             {
                 self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.FNE_InterWACNAndX2EnabledCheckedError);
                 return false;
@@ -210,7 +210,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IListField coverageType = self.GetSibling("TrkSysGeneralCoverageType_A7782") as IListField;
             // Every coverage type except IntraWACN roaming creates the legacy key field, Disabled
             // included.
-            return (coverageType.Value != (long)TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
+            return (coverageType.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key);
         }
         #endregion
     }

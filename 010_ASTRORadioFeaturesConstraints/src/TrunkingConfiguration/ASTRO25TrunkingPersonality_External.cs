@@ -13,7 +13,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
     /// <summary>
     /// Trunk Personality component constraints and supporting visibility/grouping constraints.
     /// </summary>
-    [ConstraintSettingClassAttribute(ManagedComponents.ASTRO25TrunkingPersonality, ConstraintLevel.Personality)]
+    [ConstraintSettingClassAttribute(RadioFeaturesName.ASTRO25TrunkingPersonality, ConstraintLevel.Personality)]
     public static class ASTRO25TrunkingPersonality_External
     {
         /// <summary>

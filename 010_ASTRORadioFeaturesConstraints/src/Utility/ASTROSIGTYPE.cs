@@ -2,7 +2,6 @@ using ASTRO.RadioFeatures.Utility;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Consts;
-using SpecialFeatures;
 
 namespace ASTRO.RadioFeatures.Constraints.Utility
 {

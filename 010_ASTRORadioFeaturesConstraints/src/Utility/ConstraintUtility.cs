@@ -884,7 +884,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
         /// also a multiple of step and of 5; otherwise this throws ArgumentException. It never
         /// rounds.
         /// </summary>
-        public static int FrequencyConvertBack(decimal value, int step = 1, bool kiloHertz = false)
+        public static int FrequencyConvertBack(this decimal value, int step = 1, bool kiloHertz = false)
         {
             decimal temp_value = value;
 

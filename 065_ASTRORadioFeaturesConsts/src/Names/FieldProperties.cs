@@ -359,4 +359,14 @@ namespace ASTRO.RadioFeatures.Consts
     {
         public const string Id = "SwitchConventionalSwitchesPosition1_A12643";
     }
+
+    public static class RadVipInputFeature_A21329
+    {
+        public const string String = "RadVipInputFeature_A21329";
+    }
+
+    public static class RadVipOutputFeature_A20947
+    {
+        public const string String = "RadVipOutputFeature_A20947";
+    }
 }

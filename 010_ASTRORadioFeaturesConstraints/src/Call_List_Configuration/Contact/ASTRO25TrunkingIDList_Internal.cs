@@ -20,12 +20,12 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// </summary>
         /// <param name="self">self</param>
         /// <returns></returns>
-        [HostNode("Valid", RadioFeatures.Consts.UclAstro25Trk_IndividualID_A00013)]
+        [HostNode("Valid", "UclAstro25Trk_IndividualID_A00013")]
         public static bool ConIsTrkIndividualIdValid(INode self)
         {
             // Assumes the system alias sibling exists and is a reference field; otherwise the
             // checks below throw.
-            IRefField sysAliasField = self.GetSibling(RadioFeatures.Consts.UclAstro25Trk_SystemAlias_A00010) as IRefField;
+            IRefField sysAliasField = self.GetSibling("UclAstro25Trk_SystemAlias_A00010") as IRefField;
             IIntegerField individualIdField = self as IIntegerField;
 
             // for user defined invalid alias
@@ -86,13 +86,13 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// Determines if the system ID is customized or not.
         /// </summary>
         /// <returns>bool</returns>
-        [HostNode("Visible", RadioFeatures.Consts.UclAstro25Trk_CustomizedWACNID_A00015)]
-        [HostNode("Visible", RadioFeatures.Consts.UclAstro25Trk_CustomizedHomeSystemID_A00016)]
+        [HostNode("Visible", "UclAstro25Trk_CustomizedWACNID_A00015")]
+        [HostNode("Visible", "UclAstro25Trk_CustomizedHomeSystemID_A00016")]
         public static bool ConIsCustomizedAstro25System(INode self)
         {
             // Compares against the MDC conventional CUSTOMIZED key, not the ASTRO 25 one; it works
             // only while both keys hold the same value.
-            return (self.GetSibling(RadioFeatures.Consts.UclAstro25Trk_SystemAlias_A00010) as IRefField).Value == RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_CUSTOMIZED.Key;
+            return (self.GetSibling("UclAstro25Trk_SystemAlias_A00010") as IRefField).Value == RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_CUSTOMIZED.Key;
         }
 
         #endregion
@@ -125,8 +125,8 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
             bool blRet = false;
             if (cnvIDRecord != null)
             {
-                if ((((cnvIDRecord.GetField(RadioFeatures.Consts.UclAstro25Trk_SystemAlias_A00010) as IRefField).Value == RadioFeatures.Consts.UclAstro25Trk_SystemAlias_A00010_Lov.ID_UNASSIGNED.Key)
-                    && ((cnvIDRecord.GetField(RadioFeatures.Consts.UclAstro25Trk_IndividualID_A00013) as IIntegerField).Value == RadioFeatures.Consts.UclAstro25Trk_IndividualID_A00013_CustomRangeLov.ID_UNASSIGNED_1.Value)
+                if ((((cnvIDRecord.GetField("UclAstro25Trk_SystemAlias_A00010") as IRefField).Value == RadioFeatures.Consts.UclAstro25Trk_SystemAlias_A00010_Lov.ID_UNASSIGNED.Key)
+                    && ((cnvIDRecord.GetField("UclAstro25Trk_IndividualID_A00013") as IIntegerField).Value == RadioFeatures.Consts.UclAstro25Trk_IndividualID_A00013_CustomRangeLov.ID_UNASSIGNED_1.Value)
                     ))
                 {
                     blRet = true;

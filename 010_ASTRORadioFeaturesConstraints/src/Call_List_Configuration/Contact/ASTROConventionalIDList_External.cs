@@ -20,12 +20,12 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// <param name="refRecord">refRecord</param>
         /// <returns>bool</returns>
         [ReferSet("ConventionalSystem")]
-        [HostNode("Valid_Record", RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022)]
+        [HostNode("Valid_Record", "UclAstroCnv_SystemAlias_A00022")]
         public static bool ConIsAstroSystemAliasValid(INode self, IRecord refRecord)
         {
             // Assumes both fields exist on the referenced system record; a missing field throws.
-            IListField sysTypeField = refRecord.GetField(RadioFeatures.Consts.CnvSysGeneralSystemType_A13262) as IListField;
-            IBoolField useRsiToIdentifyAstroField = refRecord.GetField(RadioFeatures.Consts.ConvConfigConvSystemFeatRSISys_A41838) as IBoolField;
+            IListField sysTypeField = refRecord.GetField("CnvSysGeneralSystemType_A13262") as IListField;
+            IBoolField useRsiToIdentifyAstroField = refRecord.GetField("ConvConfigConvSystemFeatRSISys_A41838") as IBoolField;
             // ASTRO systems qualify only when RSI is not used to identify them; DVRS systems
             // always qualify.
             if ((sysTypeField.Value == RadioFeatures.Consts.CnvSysGeneralSystemType_A13262_Lov.ID_ASTRO.Key && !useRsiToIdentifyAstroField.Value)

@@ -20,14 +20,14 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// </summary>
         /// <param name="self">self</param>
         /// <returns></returns>
-        [HostNode("Valid", RadioFeatures.Consts.UclAstroCnv_IndividualID_A00024)]
+        [HostNode("Valid", "UclAstroCnv_IndividualID_A00024")]
         public static bool ConIsAstroIndividualIdValid(INode self)
         {
             // Assumes the alias and call type siblings exist with these field types; otherwise the
             // checks throw.
-            IRefField sysAliasField = self.GetSibling(RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022) as IRefField;
+            IRefField sysAliasField = self.GetSibling("UclAstroCnv_SystemAlias_A00022") as IRefField;
             IIntegerField individualIdField = self as IIntegerField;
-            IListField callTypeField = self.GetSibling(RadioFeatures.Consts.UclAstroCnv_ListinfoCallType_A00025) as IListField;
+            IListField callTypeField = self.GetSibling("UclAstroCnv_ListinfoCallType_A00025") as IListField;
 
             // for user defined invalid alias
             if (sysAliasField.Value == RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_UNASSIGNED.Key && individualIdField.Value == RadioFeatures.Consts.UclAstroCnv_IndividualID_A00024_CustomRangeLov.ID_UNASSIGNED_1.Value)
@@ -94,12 +94,12 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// <param name="self">self</param>
         /// <param name="itemValue">itemValue</param>
         /// <returns>bool</returns>
-        [HostNode("Valid_ItemValue", RadioFeatures.Consts.UclAstroCnv_ListinfoCallType_A00025)]
+        [HostNode("Valid_ItemValue", "UclAstroCnv_ListinfoCallType_A00025")]
         public static bool ConIsAstroCallTypeValid(INode self, string itemValue)
         {
             // Group calls are invalid with an unassigned alias, or when a prepended alias value
             // has an invalid index.
-            IRefField sysAliasField = self.GetSibling(RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022) as IRefField;
+            IRefField sysAliasField = self.GetSibling("UclAstroCnv_SystemAlias_A00022") as IRefField;
             // Assumes the system alias sibling exists as a reference field.
             if ((sysAliasField.Value == RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_UNASSIGNED.Key) && itemValue == RadioFeatures.Consts.UclAstroCnv_ListinfoCallType_A00025_Lov.ID_GROUP.Key
                 || (sysAliasField.IsValuePrepend && sysAliasField.IsCurValueIsInvalidIndex))
@@ -118,10 +118,10 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// Determines if the system ID is customized or not.
         /// </summary>
         /// <returns>bool</returns>
-        [HostNode("Visible", RadioFeatures.Consts.UclAstroCnv_CustomizedSysGrpNumber_A00027)]
+        [HostNode("Visible", "UclAstroCnv_CustomizedSysGrpNumber_A00027")]
         public static bool ConIsCustomizedAstroSystem(INode self)
         {
-            return (self.GetSibling(RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022) as IRefField).Value == RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_CUSTOMIZED.Key;
+            return (self.GetSibling("UclAstroCnv_SystemAlias_A00022") as IRefField).Value == RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_CUSTOMIZED.Key;
         }
 
         #endregion
@@ -152,9 +152,9 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
             bool blRet = false;
             if (cnvIDRecord != null)
             {
-                if ((((cnvIDRecord.GetField(RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022) as IRefField).Value == RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_UNASSIGNED.Key)
-                    && ((cnvIDRecord.GetField(RadioFeatures.Consts.UclAstroCnv_IndividualID_A00024) as IIntegerField).Value == RadioFeatures.Consts.UclAstroCnv_IndividualID_A00024_CustomRangeLov.ID_UNASSIGNED_1.Value)
-                    && ((cnvIDRecord.GetField(RadioFeatures.Consts.UclAstroCnv_ListinfoCallType_A00025) as IListField).Value == RadioFeatures.Consts.UclAstroCnv_ListinfoCallType_A00025_Lov.ID_INDIVIDUAL.Key)
+                if ((((cnvIDRecord.GetField("UclAstroCnv_SystemAlias_A00022") as IRefField).Value == RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_UNASSIGNED.Key)
+                    && ((cnvIDRecord.GetField("UclAstroCnv_IndividualID_A00024") as IIntegerField).Value == RadioFeatures.Consts.UclAstroCnv_IndividualID_A00024_CustomRangeLov.ID_UNASSIGNED_1.Value)
+                    && ((cnvIDRecord.GetField("UclAstroCnv_ListinfoCallType_A00025") as IListField).Value == RadioFeatures.Consts.UclAstroCnv_ListinfoCallType_A00025_Lov.ID_INDIVIDUAL.Key)
                     ))
                 {
                     blRet = true;

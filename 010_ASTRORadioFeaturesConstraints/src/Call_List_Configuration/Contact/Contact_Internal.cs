@@ -16,7 +16,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// Value converter for name of contact.
         /// This will remove leading and trailing spaces on the name.
         /// </summary>
-        [HostNode("ValueConverterToSetValue", RadioFeatures.Consts.UclGen_ContactAlias_A00009)]
+        [HostNode("ValueConverterToSetValue", "UclGen_ContactAlias_A00009")]
         public static string ConContactNameTrim(INode self, string value)
         {
             // Throws if value is null. Leading and trailing spaces are removed so that aliases

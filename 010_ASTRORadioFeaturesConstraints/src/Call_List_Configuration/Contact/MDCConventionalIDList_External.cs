@@ -19,12 +19,12 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// <param name="refRecord">refRecord</param>
         /// <returns>bool</returns>
         [ReferSet("ConventionalSystem")]
-        [HostNode("Valid_Record", RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028)]
+        [HostNode("Valid_Record", "UclMDCCnv_SystemAlias_A00028")]
         public static bool ConIsMDCSystemAliasValid(INode self, IRecord refRecord)
         {
             // Assumes the referenced conventional system record has a system type field; a missing
             // field throws.
-            IListField sysTypeField = refRecord.GetField(RadioFeatures.Consts.CnvSysGeneralSystemType_A13262) as IListField;
+            IListField sysTypeField = refRecord.GetField("CnvSysGeneralSystemType_A13262") as IListField;
             // Only MDC systems may be chosen as the alias of an MDC conventional ID entry.
             if (sysTypeField.Value == RadioFeatures.Consts.CnvSysGeneralSystemType_A13262_Lov.ID_MDC.Key)
             {

@@ -19,11 +19,11 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// </summary>
         /// <param name="self">self</param>
         /// <returns></returns>
-        [HostNode("Valid", RadioFeatures.Consts.UclMDCCnv_PrimaryID_A00030)]
+        [HostNode("Valid", "UclMDCCnv_PrimaryID_A00030")]
         public static bool ConIsPrimaryIdValid(INode self)
         {
             // Assumes the system alias sibling exists as a reference field.
-            IRefField sysAliasField = self.GetSibling(RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028) as IRefField;
+            IRefField sysAliasField = self.GetSibling("UclMDCCnv_SystemAlias_A00028") as IRefField;
             IIntegerField primaryIdField = self as IIntegerField;
 
             // for user defined invalid alias
@@ -83,11 +83,11 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// Determines if the system ID is customized or not.
         /// </summary>
         /// <returns>bool</returns>
-        [HostNode("Visible", RadioFeatures.Consts.UclMDCCnv_CustomizedSysGrpNumber_A00032)]
+        [HostNode("Visible", "UclMDCCnv_CustomizedSysGrpNumber_A00032")]
         public static bool ConIsCustomizedMDCSystem(INode self)
         {
             // The primary ID fields show only for a customized system alias.
-            return (self.GetSibling(RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028) as IRefField).Value == RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_CUSTOMIZED.Key;
+            return (self.GetSibling("UclMDCCnv_SystemAlias_A00028") as IRefField).Value == RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_CUSTOMIZED.Key;
         }
 
         #endregion
@@ -118,8 +118,8 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
             bool blRet = false;
             if (cnvIDRecord != null)
             {
-                if ((((cnvIDRecord.GetField(RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028) as IRefField).Value == RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_UNASSIGNED.Key)
-                    && ((cnvIDRecord.GetField(RadioFeatures.Consts.UclMDCCnv_PrimaryID_A00030) as IIntegerField).Value == RadioFeatures.Consts.UclMDCCnv_PrimaryID_A00030_CustomRangeLov.ID_UNASSIGNED_1.Value)
+                if ((((cnvIDRecord.GetField("UclMDCCnv_SystemAlias_A00028") as IRefField).Value == RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_UNASSIGNED.Key)
+                    && ((cnvIDRecord.GetField("UclMDCCnv_PrimaryID_A00030") as IIntegerField).Value == RadioFeatures.Consts.UclMDCCnv_PrimaryID_A00030_CustomRangeLov.ID_UNASSIGNED_1.Value)
                     ))
                 {
                     blRet = true;
