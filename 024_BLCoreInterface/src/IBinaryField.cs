@@ -9,6 +9,6 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IBinaryField : IField
     {
-        byte[] BinValue { get; }
+        byte[] BinValue { get; set; }
     }
 }

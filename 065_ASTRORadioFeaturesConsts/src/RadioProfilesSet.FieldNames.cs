@@ -71,5 +71,19 @@ namespace ASTRO.RadioFeatures.Consts
         public const string SecurenetLowFrequencyBandAccessory_426571 = "SecurenetLowFrequencyBandAccessory_426571";
         public const string SecurenetMidFrequencyBandAccessory_426591 = "SecurenetMidFrequencyBandAccessory_426591";
         public const string SecurenetMidFrequencyBandRadio_42658 = "SecurenetMidFrequencyBandRadio_42658";
+        public const string AudioEqualizationGroupSettingAccessory_426051 = "AudioEqualizationGroupSettingAccessory_426051";
+        public const string AudioEqualizationGroupSettingAccessory_426141 = "AudioEqualizationGroupSettingAccessory_426141";
+        public const string AudioEqualizationGroupSettingRadio_42604 = "AudioEqualizationGroupSettingRadio_42604";
+        public const string GainSensitivityGroupSettingAccessory_426101 = "GainSensitivityGroupSettingAccessory_426101";
+        public const string NoiseReductionGroupSettingAccessory_425851 = "NoiseReductionGroupSettingAccessory_425851";
+        public const string RadProfAudioSettingsAnalogAGC1_A7440 = "RadProfAudioSettingsAnalogAGC1_A7440";
+        public const string RadProfAudioSettingsAnalogAGC2_A7439 = "RadProfAudioSettingsAnalogAGC2_A7439";
+        public const string RadProfAudioSettingsCustomExtMicNoiseReductionEnable_A22294 = "RadProfAudioSettingsCustomExtMicNoiseReductionEnable_A22294";
+        public const string RadProfAudioSettingsDigitalAGC1_A7854 = "RadProfAudioSettingsDigitalAGC1_A7854";
+        public const string RadProfAudioSettingsDigitalAGC2_A7853 = "RadProfAudioSettingsDigitalAGC2_A7853";
+        public const string RadProfAudioSettingsExternalMicGeneralNoiseReductionLevelSelection_A22291 = "RadProfAudioSettingsExternalMicGeneralNoiseReductionLevelSelection_A22291";
+        public const string RadProfAudioSettingsSecurenetAGC1_A9099 = "RadProfAudioSettingsSecurenetAGC1_A9099";
+        public const string RadProfAudioSettingsSecurenetAGC2_A9098 = "RadProfAudioSettingsSecurenetAGC2_A9098";
+        public const string RadProfNVGEnable_A41615 = "RadProfNVGEnable_A41615";
     }
 }

@@ -9,6 +9,11 @@ namespace SharedUtility
         TRUNKING = 1,
         BROADBANDONLY = 2,
         CONVENTIONALBROADBAND = 3,
-        TRUNKINGBROADBAND = 4
+        TRUNKINGBROADBAND = 4,
+        Conventional = CONVENTIONAL,
+        Trunking = TRUNKING,
+        BroadbandOnly = BROADBANDONLY,
+        ConventionalBroadband = CONVENTIONALBROADBAND,
+        TrunkingBroadband = TRUNKINGBROADBAND
     }
 }

@@ -1098,6 +1098,7 @@ namespace Pritatro.Common.CustomException
         wrongValueSirenPA,
         wrongValueSirenWail,
         wrongValueSirenYelp,
+        ASTRO25FNET_talkgroupValidationError,
         ExceptionOntParamSpellCheck
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
@@ -8,5 +9,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class OptionsCollection
     {
+        public List<OptionDesItem> OptionsList { get; set; } = new List<OptionDesItem>();
     }
 }

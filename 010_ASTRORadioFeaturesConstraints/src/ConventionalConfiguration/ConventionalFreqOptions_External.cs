@@ -762,7 +762,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
 
             // The talkgroup table's parent is taken to be the personality record that owns the
             // unmute rule and the talkgroup options.
-            INodeSet talkgroupTablePt = self.RecSet;
+            IRecSet talkgroupTablePt = self.RecSet;
             IRecord astroRec = talkgroupTablePt.Parent as IRecord;
             // The rule fires only when talkgroups are enabled and the selection type is strapped.
             // It then rejects a selected talkgroup of 65535 unless the unmute rule is normal

@@ -4,6 +4,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.Common.CustomException;
     using ASTRO.RadioFeatures.Utility;
+    using SharedUtility;
     using SharedUtility.Arguments;
     using ASTRO.RadioFeatures.Consts;
     using BL.Core.Interface;

@@ -96,7 +96,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 						return false;
 					}
 			}
-			if(!Utility.ValidateIPFormat(subAirIp.Value,out error))
+			if(!SharedUtility.Utility.ValidateIPFormat(subAirIp.Value,out error))
 			{
 				ConverttoCPSErrorCode_ConEnsureSubscriberAirInterfaceIPAddressDifferentIpAddress(self,error);
 				return false;
@@ -169,7 +169,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 						return false;
 					}
 			}
-			if(!Utility.ValidateIPFormat(subAirIp.Value,out error))
+			if(!SharedUtility.Utility.ValidateIPFormat(subAirIp.Value,out error))
 			{
 				ConverttoCPSErrorCode_ConEnsureSubscriberAirInterfaceIPAddressDifferentIpAddress(self,error);
 				return false;

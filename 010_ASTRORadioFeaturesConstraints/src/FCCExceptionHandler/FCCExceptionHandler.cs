@@ -3,6 +3,8 @@ namespace ASTRO.RadioFeatures.Constraints.FCCExceptionHandler
     using System.IO;
     using System.Xml;
     using System.Collections.Generic;
+    using Constraints.Utility;
+    using AcpCryptoLib;
     using System.Globalization;
 
     /// <summary>

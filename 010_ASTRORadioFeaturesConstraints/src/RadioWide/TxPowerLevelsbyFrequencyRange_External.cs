@@ -43,7 +43,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IListField conType = ((INodePath)radioRecord).GetField("RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179") as IListField;
             // The Smartnet and Smartzone options come from the model option record. Trunk limits
             // only apply when one of them is set.
-            IRecord virtRadOptRecord = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioOptions);
+            IRecord virtRadOptRecord = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS);
             IBoolField isSmartnet = ((INodePath)virtRadOptRecord).GetField(RadioWideExternal.RadInfoLabtoolH37G50Smartnet_A8184) as IBoolField;
             IBoolField isSmartzone = ((INodePath)virtRadOptRecord).GetField(RadioWideExternal.RadInfoLabtoolH38G51Smartzone_A8185) as IBoolField;
             // The conventional and trunk specific mode is split on the Smartnet and Smartzone
@@ -132,7 +132,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             // This takes the first record of the top level set. It assumes the set holds at least
             // one record, since indexing an empty set throws.
-            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions)[0];
+            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS)[0];
             IRecord radioWideRecord = ((INodePath)self).GetIntraTopSetRecord(ReferSetCategory.RadioWide);
             IListField primaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolPrimaryBands_A23987) as IListField;
             IListField secondaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolSecondaryBands_A23988) as IListField;
@@ -151,7 +151,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             // This starts false, so the power entries are hidden and locked for a model that is
             // neither mobile nor portable, or for a record number outside the listed cases.
             Boolean flag = false;
-            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel);
+            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             // The mobile check comes first. A model matching both mobile and portable gets the
             // mobile row layout.
             if (Utility.UtilityMack.IsMobile(virtualRadioModel))
@@ -307,9 +307,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             // Same band-to-row mapping as the version before it, plus option fields that are used
             // only when the model reports IsFreon.
-            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions)[0];
+            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS)[0];
             IRecord radioWideRecord = ((INodePath)self).GetIntraTopSetRecord(ReferSetCategory.RadioWide);
-            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel);
+            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             IListField primaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolPrimaryBands_A23987) as IListField;
             IListField secondaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolSecondaryBands_A23988) as IListField;
             IBoolField dualBandMode = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolDualBandEnable_A23986) as IBoolField;
@@ -525,9 +525,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             // This is the newest variant. Mobile and portable both branch on IsFreon, and the
             // mobile 7/800 rows are split into 700 and 800.
-            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions)[0];
+            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS)[0];
             IRecord radioWideRecord = ((INodePath)self).GetIntraTopSetRecord(ReferSetCategory.RadioWide);
-            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel);
+            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             IListField primaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolPrimaryBands_A23987) as IListField;
             IListField secondaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolSecondaryBands_A23988) as IListField;
             IBoolField dualBandMode = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolDualBandEnable_A23986) as IBoolField;

@@ -47,10 +47,10 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IDecimalField channelSpacing = self.GetSibling("TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660") as IDecimalField;
             // Frequencies are turned into integer Hz, so the thresholds below are in Hz: 34800000
             // is 34.8 MHz.
-            int baseFrequencyData = ConstraintUtility.FrequencyConvertBack((double)baseFrequency.Value, 1, false);
+            int baseFrequencyData = ConstraintUtility.FrequencyConvertBack(baseFrequency.Value, 1, false);
             // The final true marks the spacing as a kHz value, unlike the MHz base frequency, so
             // both end up in the same Hz units.
-            int channelSpacingData = ConstraintUtility.FrequencyConvertBack((double)channelSpacing.Value, 1, true);
+            int channelSpacingData = ConstraintUtility.FrequencyConvertBack(channelSpacing.Value, 1, true);
             if (baseFrequencyData > 34800000)
             {
                 // Base and spacing must share a step. A base of 851.0125 MHz (851012500 Hz) with
@@ -87,8 +87,8 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         {
             IDecimalField baseFrequency = self.GetSibling("TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546") as IDecimalField;
             IDecimalField channelSpacing = self as IDecimalField;
-            int baseFrequencyData = ConstraintUtility.FrequencyConvertBack((double)baseFrequency.Value, 1, false);
-            int channelSpacingData = ConstraintUtility.FrequencyConvertBack((double)channelSpacing.Value, 1, true);
+            int baseFrequencyData = ConstraintUtility.FrequencyConvertBack(baseFrequency.Value, 1, false);
+            int channelSpacingData = ConstraintUtility.FrequencyConvertBack(channelSpacing.Value, 1, true);
             // Unlike the base frequency rule, the spacing is checked alone and does not need to
             // share a step with the base.
             if (baseFrequencyData > 34800000)
@@ -146,9 +146,9 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IDecimalField baseFrequency = self.GetSibling("TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546") as IDecimalField;
             IDecimalField channelSpacing = self.GetSibling("TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660") as IDecimalField;
             IDecimalField transOffset = self as IDecimalField;
-            int baseFrequencyData = ConstraintUtility.FrequencyConvertBack((double)baseFrequency.Value, 1, false);
-            int channelSpacingData = ConstraintUtility.FrequencyConvertBack((double)channelSpacing.Value, 1, true);
-            int transOffsetData = ConstraintUtility.FrequencyConvertBack((double)transOffset.Value, 1, false);
+            int baseFrequencyData = ConstraintUtility.FrequencyConvertBack(baseFrequency.Value, 1, false);
+            int channelSpacingData = ConstraintUtility.FrequencyConvertBack(channelSpacing.Value, 1, true);
+            int transOffsetData = ConstraintUtility.FrequencyConvertBack(transOffset.Value, 1, false);
             // The range computed here never decides the result, because isLegal starts false and
             // is only set true below.
             long tx = (long)transOffsetData * 5;

@@ -68,7 +68,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 return true;
             else
             {
-                (self as INodeInteraction).SendInvalidError((Pritatro.Common.CustomException.CPSErrorCodes)(Error.ID.ASTRO25FNET_talkgroupValidationError));
+                (self as INodeInteraction).SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.ASTRO25FNET_talkgroupValidationError);
                 return false;
             }
         }

@@ -3,6 +3,7 @@ namespace ASTRO.RadioFeatures.Constraints.VoiceAnnouncements
     using System.Collections.Generic;
     using BL.Core.Interface;
     using Pritatro.Common.CustomException;
+    using Utility;
 
     /// <summary>
     /// Record-set validations for the voice announcement list held under the first

@@ -71,7 +71,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                         foreach (INode node in DynamicZoneEnableNodes)
                         {
                             INode tempNode = node;
-                            tempNode.SendInvalidError((int)ZoneFeatureErrorCode.DynamicZoneDisableUnderDspSoftwareLimitation);
+                            tempNode.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneDisableUnderDspSoftwareLimitation);
                             result[tempNode] = false;
                         }
                         return;
@@ -87,7 +87,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                 // invalid, but the checks below still run.
                 if ((tempNode.Parent.GetChild("Channel") as IRecSet).TotalNum != 16)
                 {
-                    tempNode.SendInvalidError((int)ZoneFeatureErrorCode.DynamicZoneZoneChanAssignTablsMustEqual16);
+                    tempNode.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneZoneChanAssignTablsMustEqual16);
                     result[tempNode] = false;
                 }
             }
@@ -142,7 +142,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                 foreach (INode node in DynamicZoneEnableNodes)
                 {
                     INode tempNode = node;
-                    tempNode.SendInvalidError((int)ZoneFeatureErrorCode.DynamicZoneChanSumCanNotExceedMinimumOfChanPoolAndMaxCount);
+                    tempNode.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneChanSumCanNotExceedMinimumOfChanPoolAndMaxCount);
                     result[tempNode] = false;
                 }
             }
@@ -156,7 +156,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                     foreach (INode node in DynamicZoneEnableNodes)
                     {
                         INode tempNode = node;
-                        tempNode.SendInvalidError((int)ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
+                        tempNode.SendInvalidError(ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
                         result[tempNode] = false;
                     }
                 }
@@ -172,7 +172,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                     {
                         if (fppDisableField.Value == true || protectedZoneField.Value == true)
                         {
-                            tempNode.SendInvalidError((int)ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
+                            tempNode.SendInvalidError(ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
                             result[tempNode] = false;
                         }
                     }
@@ -310,11 +310,11 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                     {
                         if (self.Name == "ZnChanCfgFPPProtectionFPPEnable_A19562")
                         {
-                            self.SendInvalidError((int)ZoneFeatureErrorCode.ChannelTypeIsNotCvnAndFPPEnableIsUnChecked);
+                            self.SendInvalidError(ZoneFeatureErrorCode.ChannelTypeIsNotCvnAndFPPEnableIsUnChecked);
                         }
                         else if (self.Name == "ZnChanCfgFPPProtectionProtectedZone_A8765")
                         {
-                            self.SendInvalidError((int)ZoneFeatureErrorCode.ChannelTypeIsNotCvnAndProtZoneIsUnChecked);
+                            self.SendInvalidError(ZoneFeatureErrorCode.ChannelTypeIsNotCvnAndProtZoneIsUnChecked);
                         }
                         return false;
                     }
@@ -350,7 +350,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             {
                 if (record.ListAllReferFields().Any())
                 {
-                    self.PostVolatileMessage(MessageLevel.Info, (int)ZoneFeatureErrorCode.DynamicZoneChannelContactSettingExist);
+                    self.PostVolatileMessage(MessageLevel.Info, ZoneFeatureErrorCode.DynamicZoneChannelContactSettingExist);
                     return false;
                 }
             }
@@ -408,7 +408,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                 IRecSet chanRecSet = self.Parent.GetChild("Channel") as IRecSet;
                 if (chanRecSet != null && chanRecSet.TotalNum != 16)
                 {
-                    self.SendInvalidError((int)ZoneFeatureErrorCode.DynamicZoneZoneChanAssignTablsMustEqual16);
+                    self.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneZoneChanAssignTablsMustEqual16);
                     return false;
                 }
                 else
@@ -421,7 +421,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                     {
                         if (fppDisableField.Value == true || protectedZoneField.Value == true)
                         {
-                            self.SendInvalidError((int)ZoneFeatureErrorCode.DynamicZoneDisable);
+                            self.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneDisable);
                             return false;
                         }
                     }
@@ -490,7 +490,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                 IBoolField fppEnableChecked = self.GetSibling("ZnChanCfgFPPProtectionFPPEnable_A19562") as IBoolField;
                 if (dzpEnableChecked.Value == true || fppEnableChecked.Value == true)
                 {
-                    self.SendInvalidError((int)ZoneFeatureErrorCode.FPPEnableAndDynamicZoneEnableMustBeUnchecked);
+                    self.SendInvalidError(ZoneFeatureErrorCode.FPPEnableAndDynamicZoneEnableMustBeUnchecked);
                     return false;
                 }
             }

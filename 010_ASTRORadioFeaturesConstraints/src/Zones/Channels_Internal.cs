@@ -119,7 +119,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             if (ChannelType.Value == ZnChanCfgChannelsChannelType_A22241_Lov.ID_CNV.Key
                 && item == ZnChanCfgChannelsConventionalChannelReference_A20560_Lov.ID_DISABLED.Key)
             {
-                self.PostVolatileMessage(MessageLevel.Info, (int)ZoneFeatureErrorCode.ChannelFreqCannotBeSetToDisableWhenChannelTypeIsConventional);
+                self.PostVolatileMessage(MessageLevel.Info, ZoneFeatureErrorCode.ChannelFreqCannotBeSetToDisableWhenChannelTypeIsConventional);
                 return false;
             }
             return true;
@@ -137,7 +137,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             if (ChannelType.Value == ZnChanCfgChannelsChannelType_A22241_Lov.ID_CNV.Key
                 && item == ZnChanCfgChannelsConventionalChannelReference_A20560_Lov.ID_DISABLED.Key)
             {
-                self.SendInvalidError((int)ZoneFeatureErrorCode.ChannelFreqCannotBeSetToDisableWhenChannelTypeIsConventional);
+                self.SendInvalidError(ZoneFeatureErrorCode.ChannelFreqCannotBeSetToDisableWhenChannelTypeIsConventional);
                 return false;
             }
             return true;
@@ -158,7 +158,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             if (ChannelType.Value == ZnChanCfgChannelsChannelType_A22241_Lov.ID_TRK.Key
                 && item == ZnChanCfgChannelsTalkgroup_A9276_Lov.ID_DISABLED.Key)
             {
-                self.PostVolatileMessage(MessageLevel.Info, (int)ZoneFeatureErrorCode.TalkgroupCannotBeSetToDisableWhenChannelTypeIsTrunking);
+                self.PostVolatileMessage(MessageLevel.Info, ZoneFeatureErrorCode.TalkgroupCannotBeSetToDisableWhenChannelTypeIsTrunking);
                 return false;
             }
             return true;
@@ -176,7 +176,7 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             if (ChannelType.Value == ZnChanCfgChannelsChannelType_A22241_Lov.ID_TRK.Key
                 && item == ZnChanCfgChannelsTalkgroup_A9276_Lov.ID_DISABLED.Key)
             {
-                self.SendInvalidError((int)ZoneFeatureErrorCode.TalkgroupCannotBeSetToDisableWhenChannelTypeIsTrunking);
+                self.SendInvalidError(ZoneFeatureErrorCode.TalkgroupCannotBeSetToDisableWhenChannelTypeIsTrunking);
                 return false;
             }
             return true;

@@ -369,4 +369,34 @@ namespace ASTRO.RadioFeatures.Consts
     {
         public const string String = "RadVipOutputFeature_A20947";
     }
+
+    public static class RadInfoLabtoolH37G50Smartnet_A8184
+    {
+        public const string path = "RadInfoLabtoolH37G50Smartnet_A8184";
+    }
+
+    public static class RadInfoLabtoolH38G51Smartzone_A8185
+    {
+        public const string path = "RadInfoLabtoolH38G51Smartzone_A8185";
+    }
+
+    public static class RadInfoLabtoolP25CommonAirInterface_A42122
+    {
+        public const string path = "RadInfoLabtoolP25CommonAirInterface_A42122";
+    }
+
+    public static class RadInfoLabtoolQ173G173Omnilink_A8788
+    {
+        public const string path = "RadInfoLabtoolQ173G173Omnilink_A8788";
+    }
+
+    public static class RadInfoLabtoolQ361G361APCOTrunking_A8794
+    {
+        public const string path = "RadInfoLabtoolQ361G361APCOTrunking_A8794";
+    }
+
+    public static class RadInfoLabtoolQ806IMBE_A8191
+    {
+        public const string path = "RadInfoLabtoolQ806IMBE_A8191";
+    }
 }

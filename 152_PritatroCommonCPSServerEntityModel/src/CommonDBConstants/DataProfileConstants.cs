@@ -6,7 +6,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     public enum BluetoothDunPeerIpAssignmentType
     {
         DYNAMIC,
-        PREDETERMINED
+        PREDETERMINED,
+        Dynamic = DYNAMIC,
+        Static = PREDETERMINED
     }
 
     /// <summary>
@@ -14,7 +16,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     /// </summary>
     public enum PacketDataMode
     {
-        FNE
+        FNE,
+        Repeated,
+        Direct
     }
 
     /// <summary>
@@ -24,7 +28,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         AUTODISABLE,
         AUTOENABLE,
-        ENABLEDEVICE
+        ENABLEDEVICE,
+        NonServer,
+        Disabled = AUTODISABLE,
+        Server = AUTOENABLE,
+        EnhancedServer = ENABLEDEVICE
     }
 
     /// <summary>
@@ -33,6 +41,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     public enum SecureOperation
     {
         OTAR,
-        OTAR_SECURE
+        OTAR_SECURE,
+        SecureOperationNone,
+        SecureOperationHardware = OTAR,
+        SecureOperationAdvancedDigitalPrivacy = OTAR_SECURE
     }
 }
