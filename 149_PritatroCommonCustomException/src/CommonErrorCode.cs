@@ -176,6 +176,8 @@ namespace Pritatro.Common.CustomException
         UNIT_ID_EQUAL_TO_ASTRO25_GROUP_ID,
         UNIT_ID_EQUAL_TO_DATA_PROFILES_GROUP_ID,
         UNIT_ID_OUT_OF_RANGE,
+        TrkPer387_01_1_Included,
+        TrkPer387_02_ShouldBeInASTRORange,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -65,6 +65,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ASTROMissionCritical = 1L << 47,
         PRITATRO_ENHANCED_P25 = 1L << 48,
         Pronto = 1L << 49,
-        DIMETAC = 1L << 50
+        DIMETAC = 1L << 50,
+        RADIUS_PCR = 1L << 51,
+        WAVE_CPG = 1L << 52,
+        R4 = 1L << 53,
+        CPS23 = 1L << 54,
+        T5 = 1L << 55,
+        ASTRO25_PASSPORT = 1L << 56,
+        APX_CP2K = 1L << 57
     }
 }

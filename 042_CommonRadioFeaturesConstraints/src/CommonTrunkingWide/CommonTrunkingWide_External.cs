@@ -44,7 +44,7 @@ namespace Common.RadioFeatures.Constraints.CommonTrunkingWide
                     // customer tries to use the site trunking feature while the RC_DISABLEALLT is disabled, which
                     // is not correct.
                     ((INodeInteraction)self).SendInvalidError(
-                        (Pritatro.Common.CustomException.CPSErrorCodes)CommonErrorCode.ERR_TRUNK_WIDE_DISABLE_ALL_TRUNKING);
+                        Pritatro.Common.CustomException.CPSErrorCodes.ERR_TRUNK_WIDE_DISABLE_ALL_TRUNKING);
                     // Returning false after reporting the error is what rejects the value; true
                     // anywhere else accepts it.
                     return false;

@@ -7,7 +7,7 @@ using Pritatro.Common.CustomException;
 
 namespace Common.RadioFeatures.Constraints.CommonTypeIIFixedNetworkEquipment
 {
-    [ConstraintSettingClass("CommonTypeIIFixedNetworkEquipment",level=ConstraintLevel.Node)]
+    [ConstraintSettingClass("CommonTypeIIFixedNetworkEquipment",ConstraintLevel.Node)]
     public static class CommonTypeIIFixedNetworkEquipment_Internal
     {
         #region Applicable constraint

@@ -3,7 +3,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingPersonality
     using BL.Core.Interface;
     using Common.RadioFeatures.Consts;
     using Pritatro.Common.CustomException;
-    using ErrorCodes = CommonError.ErrorCodes;
+    using ErrorCodes = Pritatro.Common.CustomException.CPSErrorCodes;
 
     /// <summary>
     /// Defines the <see cref="CommonTypeIITrunkingPersonality_Internal" />
