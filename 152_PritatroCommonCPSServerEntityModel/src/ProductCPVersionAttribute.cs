@@ -10,7 +10,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true, Inherited = false)]
     public class ProductCPVersionAttribute : Attribute
     {
-        public ProductFamily Product { get; set; }
+        /// <summary>
+        /// All families unless the attribute names one.
+        /// </summary>
+        public ProductFamily Product { get; set; } = ProductFamily.All;
 
         public string Version { get; set; }
 
@@ -59,12 +62,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         }
 
         /// <summary>
-        /// True when the family shares a family with the section (a section without a family
-        /// holds for every family) and the version lies in its range.
+        /// True when the family shares a family with the section and the version lies in its range.
         /// </summary>
         public bool IsMatch(ProductFamily productFamily, BLVersion cpVersion)
         {
-            if (this.Product != ProductFamily.None && (this.Product & productFamily) == 0)
+            if ((this.Product & productFamily) == 0)
             {
                 return false;
             }
