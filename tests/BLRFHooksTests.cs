@@ -43,7 +43,7 @@ namespace Test.RadioFeatures.Constraints
 
         internal static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
 
-        private static string RepositoryManagerSource(string ns, string className, string constraintAssembly)
+        internal static string RepositoryManagerSource(string ns, string className, string constraintAssembly)
         {
             string load = constraintAssembly == null ? string.Empty
                 : "list.Add(Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(" + className + ").Assembly.Location), \"" + constraintAssembly + "\")));";
@@ -104,7 +104,9 @@ namespace " + ns + @"
         {
             CompileIntoBin("Test.RadioFeatures.Constraints.dll", ConstraintSource);
             CompileIntoBin("TELTERA.Metadata.dll", RepositoryManagerSource("TELTERA.Metadata", "TELTERARepositoryManager", "Test.RadioFeatures.Constraints.dll"));
-            CompileIntoBin("Common.Metadata.dll", RepositoryManagerSource("Common.Metadata", "CommonRepositoryManager", null));
+            // The common repository manager (041) hands out the common constraint plug-in (042).
+            string commonConstraints = File.Exists(Path.Combine(BinFolder, "Common.RadioFeatures.Constraints.dll")) ? "Common.RadioFeatures.Constraints.dll" : null;
+            CompileIntoBin("Common.Metadata.dll", RepositoryManagerSource("Common.Metadata", "CommonRepositoryManager", commonConstraints));
         }
 
         [Fact]

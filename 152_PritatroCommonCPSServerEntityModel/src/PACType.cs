@@ -31,7 +31,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         BL,
         House,
         PHOENIX = Phoenix,
-        APX,
+        APX = House + 1,
         PCR,
         XTS
     }

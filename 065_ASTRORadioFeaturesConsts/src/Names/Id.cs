@@ -3,7 +3,8 @@ using System;
 namespace ASTRO.RadioFeatures.Consts
 {
     /// <summary>
-    /// Full names of the conventional personality, system, data and secure fields by their name without the attribute number.
+    /// Full names of the conventional personality, system, data and secure fields by their name
+    /// without the attribute number.
     /// </summary>
     [Serializable]
     public static class Id

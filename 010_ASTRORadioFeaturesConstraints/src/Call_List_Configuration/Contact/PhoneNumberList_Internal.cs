@@ -14,7 +14,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
     [ConstraintSettingClass(Common.RadioFeatures.Consts.Call_List_Configuration.Contact.PhoneNumberList.name, ConstraintLevel.SingleNode)]
 	public static class PhoneNumberList_Internal
 	{
-        [HostNode(ASTRO.RadioFeatures.Consts.UclPhone_ListinfoPhoneCategory_A00034.path, HostNodeType.Valid_ItemValue)]
+        [HostNode(HostNodeType.Valid_ItemValue, ASTRO.RadioFeatures.Consts.UclPhone_ListinfoPhoneCategory_A00034.path)]
         public static bool ConIsPhoneCategoryTypeValid(INode self, string itemValue)
         {
             // The first record is the reference the others are compared against, so its own
@@ -36,7 +36,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
             return true;
         }
 
-        [HostNode(ASTRO.RadioFeatures.Consts.UclPhone_PhoneNumber_A00033.path, HostNodeType.Valid)]
+        [HostNode(HostNodeType.Valid, ASTRO.RadioFeatures.Consts.UclPhone_PhoneNumber_A00033.path)]
         public static bool ConIsPhoneNumberValid(INode self)
         {
             var rs = self.RecSet;
@@ -60,7 +60,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
             return false;
         }
 
-        [HostNode("RecSet", HostNodeType.AddPrecheck)]
+        [HostNode(HostNodeType.AddPrecheck, "RecSet")]
         public static bool CanAdd(INode self)
         {
             IRecord record = self.Parent as IRecord;

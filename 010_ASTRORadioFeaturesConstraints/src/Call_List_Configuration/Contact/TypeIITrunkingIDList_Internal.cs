@@ -12,7 +12,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
 	[ConstraintSettingClass(Common.RadioFeatures.Consts.Call_List_Configuration.Contact.TypeIITrunkingIDList.name, ConstraintLevel.SingleNode)]
 	public static class TypeIITrunkingIDList_Internal
 	{
-        [HostNode(ASTRO.RadioFeatures.Consts.UclT2Trk_IndividualID_A00019.path, HostNodeType.Valid)]
+        [HostNode(HostNodeType.Valid, ASTRO.RadioFeatures.Consts.UclT2Trk_IndividualID_A00019.path)]
         public static bool ConIsT2IndividualIdValid(INode self)
         {
             var systemAliasNode = self.GetSibling(ASTRO.RadioFeatures.Consts.UclT2Trk_SystemAlias_A00017.path) as IRefField;
@@ -69,7 +69,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// <summary>
         /// The customized system ID is shown only when the alias selects the customized entry.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclT2Trk_CustomizedSystemID_A00021.path, HostNodeType.Visible)]
+        [HostNode(HostNodeType.Visible, ASTRO.RadioFeatures.Consts.UclT2Trk_CustomizedSystemID_A00021.path)]
         public static bool ConIsCustomizedT2System(INode self)
         {
             var systemAliasNode = self.GetSibling(ASTRO.RadioFeatures.Consts.UclT2Trk_SystemAlias_A00017.path) as IRefField;
@@ -77,7 +77,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
             return systemAliasNode.Value == ASTRO.RadioFeatures.Consts.UclT2Trk_SystemAlias_A00017_Lov.ID_CUSTOMIZED.Key;
         }
 
-        [HostNode("RecSet", HostNodeType.AddPrecheck)]
+        [HostNode(HostNodeType.AddPrecheck, "RecSet")]
         public static bool CanAdd(INode self)
         {
             IRecord record = self.Parent as IRecord;

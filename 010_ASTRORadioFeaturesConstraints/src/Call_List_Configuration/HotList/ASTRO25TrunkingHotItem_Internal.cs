@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// The call ID applies only while the contact alias holds a real reference rather than a
         /// prepended value such as unassigned.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038.path, HostNodeType.Applicable)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038.path)]
         public static bool ConAstro25ContactAliasIsNotUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_ContactAlias_A00037.path) as IRefField;
@@ -27,7 +27,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// A hot-list entry may not point at the unassigned call ID. Any other prepended value
         /// passes.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038.path, HostNodeType.Valid_PrependValue)]
+        [HostNode(HostNodeType.Valid_PrependValue, ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038.path)]
         public static bool ConAstro25HotListCallIDIsValid(INode self, string itemValue)
         {
             if (itemValue == ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038_Lov.ID_UNASSIGNED.Key)
@@ -43,7 +43,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// When the contact becomes unassigned, the call ID is pulled back to unassigned. An
         /// assigned contact leaves the call ID untouched.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_CallID_a00038.path)]
         public static void SetCallIDToUnassignedIfContactIsUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclAstro25TrkHotList_ContactAlias_A00037.path) as IRefField;

@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// The call ID is applicable only when the contact alias is not a prepended value, such as
         /// unassigned.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path, HostNodeType.Applicable)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path)]
         public static bool ConAstroContactAliasIsNotUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_ContactAlias_A00043.path) as IRefField;
@@ -27,7 +27,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// The unassigned prepended value is rejected for the call ID. Other prepended values are
         /// accepted.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path, HostNodeType.Valid_PrependValue)]
+        [HostNode(HostNodeType.Valid_PrependValue, ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path)]
         public static bool ConAstroHotListCallIDIsValid(INode self, string itemValue)
         {
             if (itemValue == ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044_Lov.ID_UNASSIGNED.Key)
@@ -43,7 +43,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// An unassigned contact forces the call ID to unassigned. Otherwise the current call ID is
         /// kept as is.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_CallID_A00044.path)]
         public static void SetCallIDToUnassignedIfContactIsUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclAstroCnvHotList_ContactAlias_A00043.path) as IRefField;

@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// The call ID applies only while the contact alias refers to a real entry, not a prepended
         /// value.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047.path, HostNodeType.Applicable)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047.path)]
         public static bool ConMDCContactAliasIsNotUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_ContactAlias_A00046.path) as IRefField;
@@ -26,7 +26,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// <summary>
         /// Rejects the unassigned call ID for a hot-list entry. Other prepended values pass.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047.path, HostNodeType.Valid_PrependValue)]
+        [HostNode(HostNodeType.Valid_PrependValue, ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047.path)]
         public static bool ConMDCHotListCallIDIsValid(INode self, string itemValue)
         {
             if (itemValue == ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047_Lov.ID_UNASSIGNED.Key)
@@ -42,7 +42,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// Resets the call ID to unassigned whenever the contact is unassigned. It is never changed
         /// otherwise.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_CallID_A00047.path)]
         public static void SetCallIDToUnassignedIfContactIsUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclMDCCnvHotList_ContactAlias_A00046.path) as IRefField;

@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// The call ID applies only when the contact alias is not a prepended value, such as
         /// unassigned.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050.path, HostNodeType.Applicable)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050.path)]
         public static bool ConPhoneContactAliasIsNotUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclPhoneHotList_ContactAlias_A00049.path) as IRefField;
@@ -27,7 +27,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// A phone hot-list entry may not use the unassigned call ID. Other prepended values are
         /// allowed.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050.path, HostNodeType.Valid_PrependValue)]
+        [HostNode(HostNodeType.Valid_PrependValue, ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050.path)]
         public static bool ConPhoneHotListCallIDIsValid(INode self, string itemValue)
         {
             if (itemValue == ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050_Lov.ID_UNASSIGNED.Key)
@@ -43,7 +43,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// An unassigned contact drags the call ID back to unassigned. An assigned contact leaves
         /// it unchanged.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclPhoneHotList_CallID_A00050.path)]
         public static void SetCallIDToUnassignedIfContactIsUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclPhoneHotList_ContactAlias_A00049.path) as IRefField;

@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// The call ID applies only while the contact alias refers to a real entry rather than a
         /// prepended value.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041.path, HostNodeType.Applicable)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041.path)]
         public static bool ConTrkT2ContactAliasIsNotUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclT2TrkHotList_ContactAlias_A00040.path) as IRefField;
@@ -26,7 +26,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// <summary>
         /// The unassigned call ID is not allowed for a hot-list entry. Other prepended values pass.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041.path, HostNodeType.Valid_PrependValue)]
+        [HostNode(HostNodeType.Valid_PrependValue, ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041.path)]
         public static bool ConTrkT2HotListCallIDIsValid(INode self, string itemValue)
         {
             if (itemValue == ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041_Lov.ID_UNASSIGNED.Key)
@@ -42,7 +42,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.HotList
         /// When the contact is unassigned, the call ID is forced to unassigned. Otherwise it is
         /// left alone.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclT2TrkHotList_CallID_A00041.path)]
         public static void SetCallIDToUnassignedIfContactIsUnassigned(INode self)
         {
             IRefField contactAliasRef = self.GetSibling(ASTRO.RadioFeatures.Consts.UclT2TrkHotList_ContactAlias_A00040.path) as IRefField;

@@ -13,8 +13,8 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
         /// <summary>
         /// Phone-number and radio-ID editing apply only while UCL editing is enabled.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_PhoneNumEdit_A00004.path, HostNodeType.Applicable)]
-        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_RadioIdEdit_A00003.path, HostNodeType.Applicable)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclWideGen_PhoneNumEdit_A00004.path)]
+        [HostNode(HostNodeType.Applicable, ASTRO.RadioFeatures.Consts.UclWideGen_RadioIdEdit_A00003.path)]
         public static bool ConUclIsEditable(INode self)
         {
             return ((self.GetSibling(ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path)) as IBoolField).Value;
@@ -24,7 +24,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
         /// Turning UCL editing on forces hot-list editing on. Turning it off never clears hot-list
         /// editing.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_HotListEdit_A00002.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclWideGen_HotListEdit_A00002.path)]
         public static void ConSetValueHotListEditable(INode self)
         {
             IBoolField editable = self.GetSibling(ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path) as IBoolField;
@@ -38,7 +38,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
         /// Hot-list editing off forces UCL editing off. Together with the setter above, UCL editing
         /// always implies hot-list editing.
         /// </summary>
-        [HostNode(ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path, HostNodeType.PassiveValueSetter)]
+        [HostNode(HostNodeType.PassiveValueSetter, ASTRO.RadioFeatures.Consts.UclWideGen_UCLEdit_A00001.path)]
         public static void ConSetValueUclEditable(INode self)
         {
             IBoolField editable = self.GetSibling(ASTRO.RadioFeatures.Consts.UclWideGen_HotListEdit_A00002.path) as IBoolField;

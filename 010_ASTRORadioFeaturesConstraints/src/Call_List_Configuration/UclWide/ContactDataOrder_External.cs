@@ -14,7 +14,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
         /// Each list type is shown only when the required radio options are present. Values not
         /// matched below are always visible.
         /// </summary>
-        [HostNode("Record", HostNodeType.Visible)]
+        [HostNode(HostNodeType.Visible, "Record")]
         [ReferSet("VirtualRadioOptions")]
         public static bool ConVisibleIndicator(INode self)
         {
