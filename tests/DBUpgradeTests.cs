@@ -63,8 +63,6 @@ namespace TELTERA.RadioFeatures.DBUpgrade
         {
             BLRFHooksTests.PlaceTelteraHandlers();
             BLRFHooksTests.CompileIntoBin("TELTERA.RadioFeatures.DBUpgrade.dll", ResolverSource);
-            File.WriteAllText(Path.Combine(BLRFHooksTests.BinFolder, "Common.Metadata.DataModelReleaseVersions.xml"),
-                "<DataModelReleaseVersions><Version value=\"1.0\" /><Version value=\"2.0\" /></DataModelReleaseVersions>");
             File.WriteAllText(Path.Combine(BLRFHooksTests.BinFolder, "TELTERA.Metadata.DBUpgrade.DBUpgradeSets.xml"),
                 "<DBUpgradeSets><DBUpgradeSet version=\"2.0\"><Set value=\"Zones\" /></DBUpgradeSet></DBUpgradeSets>");
             WriteXml("TELTERA.Metadata." + MetaDataType.SetDef + ".Zones.xml", SetStructure("Zones", "TopSet",

@@ -16,5 +16,6 @@ namespace BL.Core.Interface
         int Value { get; set; }
 
         IList<KeyValuePair<int, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
+        int Max { get; }
     }
 }

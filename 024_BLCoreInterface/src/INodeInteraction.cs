@@ -11,5 +11,7 @@ namespace BL.Core.Interface
     {
 
         CPSMessage InvalidError { get; }
+        void SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes errorCodeID, params string[] parameters);
+        void SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes errorCodeID);
     }
 }

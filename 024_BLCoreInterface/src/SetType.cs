@@ -46,5 +46,7 @@ namespace BL.Core.Interface
     Contain = SpecificEmbedded,
     Embedded = SpecificEmbedded,
     ConfigSet = TopLevel,
+    Singleton = SINGLETON,
+    TopBag = Internal
     }
 }

@@ -1,12 +1,7 @@
 using System;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.ConstraintUtility;
-using Pritatro.CommonCPS.Server.ConstraintUtility.BLInterface;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityModel.BLInterface;
-using Pritatro.CommonCPS.Server.Utility.BL;
-using Pritatro.CommonCPS.Server.Exception;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using ASTRO.RadioFeatures.Utility;
 using ASTRO.RadioFeatures.Consts;
@@ -767,7 +762,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
 
             // The talkgroup table's parent is taken to be the personality record that owns the
             // unmute rule and the talkgroup options.
-            INodeSet talkgroupTablePt = self.RecSet;
+            IRecSet talkgroupTablePt = self.RecSet;
             IRecord astroRec = talkgroupTablePt.Parent as IRecord;
             // The rule fires only when talkgroups are enabled and the selection type is strapped.
             // It then rejects a selected talkgroup of 65535 unless the unmute rule is normal

@@ -4,6 +4,7 @@ using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using SharedUtility;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 {
@@ -95,7 +96,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 						return false;
 					}
 			}
-			if(!Utility.ValidateIPFormat(subAirIp.Value,out error))
+			if(!SharedUtility.Utility.ValidateIPFormat(subAirIp.Value,out error))
 			{
 				ConverttoCPSErrorCode_ConEnsureSubscriberAirInterfaceIPAddressDifferentIpAddress(self,error);
 				return false;
@@ -168,7 +169,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 						return false;
 					}
 			}
-			if(!Utility.ValidateIPFormat(subAirIp.Value,out error))
+			if(!SharedUtility.Utility.ValidateIPFormat(subAirIp.Value,out error))
 			{
 				ConverttoCPSErrorCode_ConEnsureSubscriberAirInterfaceIPAddressDifferentIpAddress(self,error);
 				return false;

@@ -1,15 +1,13 @@
 using BL.Core.Interface;
 using BL.Utility;
-using Pritatro.APX.Hooks.Transmit;
-using Pritatro.Common.Custom;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.PropertyReader;
-using Pritatro.CommonCPS.Server.ServerServices;
 using System;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioWide
 {
+    using Utility = ASTRO.RadioFeatures.Utility;
+
     /// <summary>
     ///Constraint for the Radio Features 15.00.00
     ///TxPowerLevelsbyFrequencyRange_External
@@ -45,7 +43,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IListField conType = ((INodePath)radioRecord).GetField("RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179") as IListField;
             // The Smartnet and Smartzone options come from the model option record. Trunk limits
             // only apply when one of them is set.
-            IRecord virtRadOptRecord = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioOptions);
+            IRecord virtRadOptRecord = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS);
             IBoolField isSmartnet = ((INodePath)virtRadOptRecord).GetField(RadioWideExternal.RadInfoLabtoolH37G50Smartnet_A8184) as IBoolField;
             IBoolField isSmartzone = ((INodePath)virtRadOptRecord).GetField(RadioWideExternal.RadInfoLabtoolH38G51Smartzone_A8185) as IBoolField;
             // The conventional and trunk specific mode is split on the Smartnet and Smartzone
@@ -134,7 +132,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             // This takes the first record of the top level set. It assumes the set holds at least
             // one record, since indexing an empty set throws.
-            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions)[0];
+            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS)[0];
             IRecord radioWideRecord = ((INodePath)self).GetIntraTopSetRecord(ReferSetCategory.RadioWide);
             IListField primaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolPrimaryBands_A23987) as IListField;
             IListField secondaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolSecondaryBands_A23988) as IListField;
@@ -153,7 +151,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             // This starts false, so the power entries are hidden and locked for a model that is
             // neither mobile nor portable, or for a record number outside the listed cases.
             Boolean flag = false;
-            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel);
+            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             // The mobile check comes first. A model matching both mobile and portable gets the
             // mobile row layout.
             if (Utility.UtilityMack.IsMobile(virtualRadioModel))
@@ -309,9 +307,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             // Same band-to-row mapping as the version before it, plus option fields that are used
             // only when the model reports IsFreon.
-            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions)[0];
+            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS)[0];
             IRecord radioWideRecord = ((INodePath)self).GetIntraTopSetRecord(ReferSetCategory.RadioWide);
-            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel);
+            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             IListField primaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolPrimaryBands_A23987) as IListField;
             IListField secondaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolSecondaryBands_A23988) as IListField;
             IBoolField dualBandMode = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolDualBandEnable_A23986) as IBoolField;
@@ -329,11 +327,11 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IListField Mode7800 = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField; 
             // The 700 MHz row is enabled when the 7800 mode list is set to 700 MHz alone or to the
             // combined 7/800 MHz value.
-            Boolean isOnlyFourRange700 = ((Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange700 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
                 
             // The 800 MHz row is enabled for the 800 MHz value or the combined value, so the
             // combined setting turns on both rows.
-            Boolean isOnlyFourRange800 = ((Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange800 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
             IBoolField uhf900Freon = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
             // This used-in-codeplug flag is tested with the 800 MHz row and with the 900 MHz row
             // for models where IsFreon is false.
@@ -527,9 +525,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             // This is the newest variant. Mobile and portable both branch on IsFreon, and the
             // mobile 7/800 rows are split into 700 and 800.
-            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions)[0];
+            IRecord virtualRadioOptionsRecord = ((INodePath)self).GetRecSetOfTopLevel(ASTRO.RadioFeatures.Consts.VirtualRadioOptions.RIID_VIRTUALRADIOOPTIONS)[0];
             IRecord radioWideRecord = ((INodePath)self).GetIntraTopSetRecord(ReferSetCategory.RadioWide);
-            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel);
+            IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             IListField primaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolPrimaryBands_A23987) as IListField;
             IListField secondaryBand = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolSecondaryBands_A23988) as IListField;
             IBoolField dualBandMode = ((INodePath)virtualRadioOptionsRecord).GetField(RadioWideExternal.RadInfoLabtoolDualBandEnable_A23986) as IBoolField;
@@ -543,8 +541,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IBoolField uhfr1FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00571UHFRange1_A42594) as IBoolField;
             IBoolField uhfr2FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00572UHFRange2_A42595) as IBoolField;
             IListField Mode7800 = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField ;
-            Boolean isOnlyFourRange700 = ((Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
-            Boolean isOnlyFourRange800 = ((Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == (ulong)ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange700 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange800 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
             IBoolField uhf900Freon = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
             IBoolField uhf900DupFreonEn = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRanges8900MHzUsedinCodeplug_A42502) as IBoolField;
             IBoolField rdInfo700Used = ((INode)radioWideRecord).GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
