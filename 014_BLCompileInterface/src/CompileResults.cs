@@ -88,5 +88,23 @@ namespace BL.Compile.Interface
         public Codeplug CurrentCodeplug { get; set; }
 
         public PbaObject CurrentPba { get; set; }
+
+        /// <summary>
+        /// The codeplug the job writes.
+        /// </summary>
+        public Codeplug TargetCodeplug { get; set; }
+
+        /// <summary>
+        /// The configuration document a normal write packs; null when a restore writes a stored
+        /// PBA back.
+        /// </summary>
+        public IBLDocument TargetDocument { get; set; }
+
+        /// <summary>
+        /// The PBA a restore writes back.
+        /// </summary>
+        public PbaObject TargetPba { get; set; }
+
+        public Pritatro.Common.Communication.CommonUtil.DeviceInfo DeviceInfo { get; set; }
     }
 }

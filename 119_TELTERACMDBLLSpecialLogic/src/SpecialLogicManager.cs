@@ -122,5 +122,52 @@ namespace TELTERA.CMDBLL.SpecialLogic
         public override void HandleVATTSDependency(IBLDocument doc, Codeplug codeplug)
         {
         }
+
+        /// <summary>
+        /// A write of file sets needs no codeplug values checked against the radio.
+        /// </summary>
+        public override List<ValidationField> PopulateValidationFields(PbaObject pba, ContextForWriteTarget contextForWriteTarget, ProductFamily productFamily, DeviceInfo devInfo)
+        {
+            return new List<ValidationField>();
+        }
+
+        public override List<ValidationField> PopulateUpgradeValidationFields(PbaObject pba, ContextForWriteTarget contextForWriteTarget, int? changeIndicator, ProductFamily productFamily, DeviceInfo devInfo)
+        {
+            return new List<ValidationField>();
+        }
+
+        public override List<ValidationInfo> PopulateValidationInfosFromPBA(Codeplug codePlug, ContextForWriteTarget contextForWriteTarget)
+        {
+            return new List<ValidationInfo>();
+        }
+
+        public override List<ValidationInfo> PopulateUpgradeValidationInfosFromPBA(Codeplug currentCodeplug, Codeplug targetCodeplug, ContextForWriteTarget contextForWriteTarget)
+        {
+            return new List<ValidationInfo>();
+        }
+
+        /// <summary>
+        /// Nothing of the codeplug is flashed; the device info stays as it is.
+        /// </summary>
+        public override UpdateDeviceData BuildUpdateDataForCruncher(ref DeviceInfo devInfo, PbaObject upgradedPba, Codeplug codeplug)
+        {
+            return new UpdateDeviceData();
+        }
+
+        public override void PCIValidate(IBLDocument workingDoc, PbaObject currentPBA)
+        {
+        }
+
+        public override void GetWelcomeBitmap(PbaObject pba, IBLDocument doc, ProductFamily productFamily)
+        {
+        }
+
+        public override void GetVoiceAnnouncements(Codeplug codeplug, PbaObject pba, IBLDocument doc)
+        {
+        }
+
+        public override void ProcessLanguageBeforeUpgrade(ContextForWriteTarget contextForWriteTarget, PbaObject TargetPba, Codeplug currentCodeplug)
+        {
+        }
     }
 }

@@ -320,6 +320,15 @@ namespace TELTERA.Metadata
         }
 
         /// <summary>
+        /// TELTERA radios take no system key (ASK), so no field is protected by one.
+        /// </summary>
+        /// <returns>An empty path: the family has no ASK field map.</returns>
+        public override string RetrieveASKFieldMapPath()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
         /// Gets the resource path for DBUpgradeSets.xml
         /// </summary>
         /// <returns>DBUpgradeSets.xml path</returns>

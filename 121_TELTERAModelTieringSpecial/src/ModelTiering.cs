@@ -37,7 +37,7 @@ namespace TELTERA.ModelTiering.Special
                 BuildAllOptions();
             // The engine must be built after the dictionary is filled, since it receives the
             // finished options.
-            mte = new CModelTieringEngine(PACType.CPS, true, m_dictAllOptions, ModelTieringConsts.GetVersion(mvo));
+            mte = new CModelTieringEngine(PACType.TELTERA, true, m_dictAllOptions, ModelTieringConsts.GetVersion(mvo));
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace TELTERA.ModelTiering.Special
         #region IModelTiering Members
         protected override PACType CurPac
         {
-            get { return PACType.CPS; }
+            get { return PACType.TELTERA; }
         }
 
         protected override void ProcessDefaultValuesPerRecord(IField blField)
@@ -121,6 +121,32 @@ namespace TELTERA.ModelTiering.Special
 
         public void ProcessSpecailRecordset(IRecSet blRecset)
         {            
+        }
+
+        /// <summary>
+        /// TELTERA models have no PCI fields.
+        /// </summary>
+        public List<KeyValuePair<string, bool>> GetPCIBitsToBeSet(string strHostVersion)
+        {
+            return new List<KeyValuePair<string, bool>>();
+        }
+
+        public List<string> GetPCIFields()
+        {
+            return new List<string>();
+        }
+
+        public Dictionary<string, MTFData> GetMTFData(Dictionary<string, string> fieldsName)
+        {
+            return GetMTFDataInCurrentMVO(fieldsName);
+        }
+
+        /// <summary>
+        /// TELTERA radios have no flashcode; the model number must be one the tiering data lists.
+        /// </summary>
+        public bool ValidateModelNumberAndFlashcode()
+        {
+            return mte.IsModelNumberValid(m_strModelNumber);
         }
         #endregion
 

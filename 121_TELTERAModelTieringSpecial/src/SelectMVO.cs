@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using BL.Constructor.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Constructor.ModelTiering;
@@ -39,13 +40,73 @@ namespace TELTERA.ModelTiering.Special
         {
             // An engine with no options and an empty version is enough to read the supported
             // version table.
-            CModelTieringEngine mte = new CModelTieringEngine(PACType.CPS, false, new Dictionary<string, bool>(), string.Empty);
+            CModelTieringEngine mte = new CModelTieringEngine(PACType.TELTERA, false, new Dictionary<string, bool>(), string.Empty);
             return ModelTieringUtility.FindSupportedVerByProductFamily(mte.ModelTieringSupportedVersions, productFamily);
         }
 
         public List<string> GetFPSFieldsName(MVOEntry mvoEntry, BLVersion SecurityPartitionVersion)
         {
             return new List<string>();
+        }
+
+        /// <summary>
+        /// TELTERA models have no feature options, so there is nothing to select, flash or
+        /// alias.
+        /// </summary>
+        public List<HOption> GetAvailableOptionForModel(MVOEntry mvoEntry)
+        {
+            return new List<HOption>();
+        }
+
+        public List<string> GetAvailableOptionForTest(string modelNumber)
+        {
+            return new List<string>();
+        }
+
+        public List<OptionDesc> GetHOptions(string modelNumber, string flashCode)
+        {
+            return new List<OptionDesc>();
+        }
+
+        public List<HOption> GetFPSEnabledOptions(MVOEntry mvoEntry, Dictionary<string, string> fpsFieldsValue)
+        {
+            return new List<HOption>();
+        }
+
+        public Dictionary<string, string> ConvertFPSFieldsToGUIValue(MVOEntry mvoEntry, Dictionary<string, string> fpsFieldsValue)
+        {
+            return fpsFieldsValue;
+        }
+
+        public bool CheckModelNumberInAliasMap(ProductFamily productFamily, string modelNumber, string aliasName)
+        {
+            return false;
+        }
+
+        public bool CheckAliasIsTure(MVOEntry mvo, string aliasName)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The products and their models as the tiering data lists them.
+        /// </summary>
+        public IList<string> GetProductIdentifierList(ProductFamily productFamily, BLVersion version, RegionName region)
+        {
+            CModelTieringEngine mte = new CModelTieringEngine(PACType.TELTERA, true, new Dictionary<string, bool>(), string.Empty);
+            return mte.ModelTieringHOptions.ProductIdentifiers.SelectMany(p => p.ProductIdentifierNames).Select(n => n.name).ToList();
+        }
+
+        public IList<string> GetModelNumberList(ProductFamily productFamily, BLVersion Version, string productIdentifier, RegionName region)
+        {
+            CModelTieringEngine mte = new CModelTieringEngine(PACType.TELTERA, true, new Dictionary<string, bool>(), string.Empty);
+            return mte.ModelTieringHOptions.ProductIdentifiers.Where(p => p.ProductIdentifierNames.Any(n => n.name == productIdentifier)).SelectMany(p => p.Models).Select(m => m.name).ToList();
+        }
+
+        public HashSet<string> GetAvailableOptionForSupportedVersion(ProductFamily productFamily)
+        {
+            CModelTieringEngine mte = new CModelTieringEngine(PACType.TELTERA, true, new Dictionary<string, bool>(), string.Empty);
+            return mte.GetAvailableOptionForSupportedVersion();
         }
 
         public MVOEntry GetMVOEntryFromBLDocument(IBLDocument doc)

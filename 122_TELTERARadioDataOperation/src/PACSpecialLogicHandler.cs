@@ -30,5 +30,36 @@ namespace TELTERA.RadioDataOperation
         {
             IRecord curRadio = Doc_C_R_MVO.CurRadio;
         }
+
+        public override Configuration EmptyEMConfiguration(ProductFamily productFamily)
+        {
+            Configuration configuration = new Configuration();
+            configuration.ProductFamily = productFamily;
+            configuration.ConfigurationExt = new Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels.ConfigurationExtention();
+            return configuration;
+        }
+
+        public override KeyValuePair<Radio, Codeplug> EmptyEMRadio()
+        {
+            return new KeyValuePair<Radio, Codeplug>(new TELTERARadio(), new TELTERACodeplug());
+        }
+
+        /// <summary>
+        /// TELTERA radios have no feature options; their licences travel in the codeplug's CFS.
+        /// </summary>
+        public override void SetCFSProperty(KeyValuePair<Radio, Codeplug> emRadio, OptionsCollection options)
+        {
+        }
+
+        /// <summary>
+        /// A flashport changes no model of a TELTERA radio: the entry is the radio's, at the given
+        /// codeplug version.
+        /// </summary>
+        public override MVOEntry RetrievePureMVOForFlashport(KeyValuePair<Radio, Codeplug> emRadio, OptionsCollection optionsCollection, string codeplugVersion)
+        {
+            MVOEntry mvo = RetrievePureMVOFromRadio(emRadio);
+            mvo.Version = new BLVersion(codeplugVersion);
+            return mvo;
+        }
     }
 }

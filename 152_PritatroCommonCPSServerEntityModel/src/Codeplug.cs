@@ -1,3 +1,5 @@
+using System;
+
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
@@ -5,5 +7,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Codeplug : IEntity
     {
+        /// <summary>
+        /// The radio the codeplug was read from or is written to.
+        /// </summary>
+        public Guid? RadioUuid { get; set; }
+
+        public string CodeplugVersion { get; set; }
+
+        public string FirmwareVersion { get; set; }
     }
 }

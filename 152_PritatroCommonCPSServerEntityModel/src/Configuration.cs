@@ -5,6 +5,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Configuration
     {
+        public string Name { get; set; }
+
         public DBNodeDataModels.ConfigurationExtention ConfigurationExt { get; set; }
         public ProductFamily ProductFamily { get; set; }
 

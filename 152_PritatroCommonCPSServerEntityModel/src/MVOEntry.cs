@@ -44,6 +44,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class ASTROMVOEntry : MVOEntry
     {
+        /// <summary>
+        /// The product the radio is (APX7500 ...), from its product model identifier.
+        /// </summary>
+        public string ProductIdentifier { get; set; }
+
         public string FlashCode { get; set; }
     }
 

@@ -1,14 +1,34 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Xml.Serialization;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// The options of a radio model (its feature options and their states).
+    /// The options of a radio model (its feature options and their states). A codeplug keeps them
+    /// as XML (its CFS).
     /// </summary>
     [Serializable]
     public class OptionsCollection
     {
         public List<OptionDesItem> OptionsList { get; set; } = new List<OptionDesItem>();
+
+        public static OptionsCollection DeserializeFromXML(string xml)
+        {
+            using (StringReader reader = new StringReader(xml))
+            {
+                return (OptionsCollection)new XmlSerializer(typeof(OptionsCollection)).Deserialize(reader);
+            }
+        }
+
+        public string SerializeToXML()
+        {
+            using (StringWriter writer = new StringWriter(System.Globalization.CultureInfo.InvariantCulture))
+            {
+                new XmlSerializer(typeof(OptionsCollection)).Serialize(writer, this);
+                return writer.ToString();
+            }
+        }
     }
 }

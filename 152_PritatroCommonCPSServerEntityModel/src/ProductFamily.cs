@@ -66,6 +66,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         SABER = 1L << 44,
         TRBO = 1L << 45,
         CMV = 1L << 46,
+        [DefinedPACType(PACType.ASTRO)]
+        Converged = 1L << 35,
+        [DefinedPACType(PACType.TELTERA)]
+        TELTERA = 1L << 36,
+        [DefinedPACType(PACType.TELTERA)]
+        VVS = 1L << 37,
+        [DefinedPACType(PACType.TELTERA)]
+        IDRADIO = 1L << 38,
         ASTRO25 = ASTRO,
         Astro25 = ASTRO25,
         ASTROMissionCritical = 1L << 47,

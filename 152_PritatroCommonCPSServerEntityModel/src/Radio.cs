@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
@@ -5,5 +7,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Radio : IEntity
     {
+        /// <summary>
+        /// The radio's <see cref="EntityModel.ProductFamily"/> flags; null while not known.
+        /// </summary>
+        public long? ProductFamily { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public string ModelNumber { get; set; }
+
+        /// <summary>
+        /// The licensed features of the radio, as the server keeps them.
+        /// </summary>
+        public ICollection<RadioFeature> RadioFeatures { get; set; } = new List<RadioFeature>();
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using BL.Core.Interface;
 using TELTERA.RadioFeatures.Consts;
-using CommonError;
 
 namespace TELTERA.RadioFeatures.Constraints.Si500
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using BL.Core.Interface;
-using CommonError;
 using TELTERA.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
 

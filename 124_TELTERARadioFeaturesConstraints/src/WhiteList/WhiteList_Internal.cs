@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using BL.Core.Interface;
-using CommonError;
 using TELTERA.RadioFeatures.Constraints;
 using RFResourceRepository;
 using Pritatro.Common.CustomException;

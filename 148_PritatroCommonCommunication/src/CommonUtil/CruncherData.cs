@@ -9,5 +9,12 @@ namespace Pritatro.Common.Communication.CommonUtil
         /// The PBA file a restore job writes back to the radio; null when the job is no restore.
         /// </summary>
         public string RestoreTargetPbaFile { get; set; }
+
+        /// <summary>
+        /// The radio and codeplug of the job, whose columns a read fills.
+        /// </summary>
+        public Pritatro.CommonCPS.Server.EntityModel.Radio Radio { get; set; }
+
+        public Pritatro.CommonCPS.Server.EntityModel.Codeplug Codeplug { get; set; }
     }
 }

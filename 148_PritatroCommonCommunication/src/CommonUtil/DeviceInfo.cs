@@ -5,5 +5,45 @@ namespace Pritatro.Common.Communication.CommonUtil
     /// </summary>
     public class DeviceInfo
     {
+        public DeviceFamily Family { get; set; }
+
+        public string ModelNumber { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public string CodeplugVersion { get; set; }
+
+        public string SoftwareVersion { get; set; }
+
+        public string ESN { get; set; }
+
+        public string IMEI { get; set; }
+
+        public ConnectionInfo ConnectionInfo { get; set; }
+    }
+
+    /// <summary>
+    /// A TELTERA radio, which also tells its maker.
+    /// </summary>
+    public class TELTERADeviceInfo : DeviceInfo
+    {
+        public string ManufacturerName { get; set; }
+    }
+
+    /// <summary>
+    /// How a job reaches the radio: its unique address on the network.
+    /// </summary>
+    public class ConnectionInfo
+    {
+        public string UniqueAddress { get; set; }
+    }
+
+    /// <summary>
+    /// The kind of device a job talks to, as the communication layer names it.
+    /// </summary>
+    public enum DeviceFamily
+    {
+        Unknown,
+        TELTERA
     }
 }

@@ -6,7 +6,7 @@ namespace Pritatro.Common.Communication.Pba
     /// <summary>
     /// A codeplug archive: the codeplug read from a radio or from a file, partition by partition.
     /// </summary>
-    public class PbaObject
+    public partial class PbaObject
     {
         public PbaObject()
         {

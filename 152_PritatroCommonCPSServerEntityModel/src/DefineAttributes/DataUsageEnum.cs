@@ -17,6 +17,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DefineAttributes
         /// A value kept for the radio alone, not about the configuration.
         /// </summary>
         RadioSpecificData = 2,
+        Both = RadioSpecific | RadioSpecificData,
         /// <summary>
         /// A value sent as soon as it changes.
         /// </summary>

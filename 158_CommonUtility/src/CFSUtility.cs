@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace CommonUtility
+{
+    /// <summary>
+    /// The licence sets (CFS) of radios that take files: which licences a product has and in
+    /// what state. A CFS is XML: the product and licence set it is for, and under LICENSES one
+    /// element per licence, named by its feature code, holding its event (32: activated) with
+    /// the licence type as an attribute.
+    /// </summary>
+    public static class CFSUtility
+    {
+        public static string GenerateCFS(PacIdentifier pac, string productIdentifier, IEnumerable<string> licenses, int licenseType, int eventType)
+        {
+            XElement licenseNodes = new XElement(LicenseTags.LICENSES);
+            foreach (string license in licenses ?? Enumerable.Empty<string>())
+            {
+                licenseNodes.Add(new XElement(license, new XAttribute(LicenseTags.TYPE, licenseType), eventType));
+            }
+
+            return new XElement(LicenseTags.CFS, new XAttribute(LicenseTags.PAC, pac), new XAttribute(LicenseTags.PRODUCT, productIdentifier ?? string.Empty), licenseNodes).ToString();
+        }
+
+        /// <summary>
+        /// The features a radio of the product gets with the licence set: one request for each
+        /// feature code the set holds.
+        /// </summary>
+        public static List<RadioFeature> GetRadioFeatureRequests(PacIdentifier pac, string productIdentifier, string serialNumber)
+        {
+            return Enum.GetValues(typeof(TELTERAFeatureCode)).Cast<TELTERAFeatureCode>()
+                .Select(code => new RadioFeature { FeatureName = (int)code, ProductIdentifier = productIdentifier, SerialNumber = serialNumber })
+                .ToList();
+        }
+    }
+
+    /// <summary>
+    /// The licence sets of the products.
+    /// </summary>
+    public enum PacIdentifier
+    {
+        FT_Activate_Licenses_TELTERA,
+        FT_Inbuilt_Licenses_Denali
+    }
+
+    public enum FeatureLicenseType
+    {
+        PERM,
+        TEMP
+    }
+
+    public enum EventType
+    {
+        DEACTIVATED = 2,
+        ACTIVATED = 32
+    }
+
+    /// <summary>
+    /// The feature codes of TELTERA licences.
+    /// </summary>
+    public enum TELTERAFeatureCode
+    {
+        FC_WiFiFirmwarePackage = 1
+    }
+
+    public static class LicenseTags
+    {
+        public const string CFS = "CFS";
+        public const string PAC = "pac";
+        public const string PRODUCT = "product";
+        public const string LICENSES = "LICENSES";
+        public const string TYPE = "type";
+    }
+}
