@@ -15,6 +15,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("RF handlers")]
     public class BLRFHooksTests
     {
         // RFHandlerFactory loads the handlers that its embedded RFHandlerConfiguration.xml names
@@ -99,6 +100,7 @@ namespace " + ns + @"
             CompileIntoBin("Test.RadioFeatures.Constraints.dll", ConstraintSource);
             CompileIntoBin("TELTERA.Metadata.dll", RepositoryManagerSource("TELTERA.Metadata", "TELTERARepositoryManager", "Test.RadioFeatures.Constraints.dll"));
             CompileIntoBin("Common.Metadata.dll", RepositoryManagerSource("Common.Metadata", "CommonRepositoryManager", null));
+            CompileIntoBin("Common.RadioFeatures.Constraints.dll", "namespace Common.RadioFeatures.Constraints { }");
         }
 
         [Fact]
