@@ -10,6 +10,8 @@ namespace BL.Core.Interface
     public interface IRecSet : ISet, System.Collections.Generic.IEnumerable<IRecord>
     {
         IRecord this[int index] { get; }
+        void DelRecords(int start, int num);
+        void AppendRecordsWiChildSet(int num);
         SetType RecSetType { get; set; }
         String FixedTypeTableFieldName { get; set; }
         IRecord GetRecord(String uuid);
@@ -49,9 +51,7 @@ namespace BL.Core.Interface
 
         bool AddNodeToStructureAndRecords(INode node);
 
-        void AppendRecordsWiChildSet(int num);
 
-        void DelRecords(Int32 start, Int32 num);
 
         bool IsNodeInStructure(String nodeName);
 

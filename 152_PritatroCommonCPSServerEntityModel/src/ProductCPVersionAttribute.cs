@@ -10,7 +10,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true, Inherited = false)]
     public class ProductCPVersionAttribute : Attribute
     {
-        public ProductFamily Product { get; set; }
+        /// <summary>
+        /// All families unless the attribute names one.
+        /// </summary>
+        public ProductFamily Product { get; set; } = ProductFamily.All;
 
         public string Version { get; set; }
 

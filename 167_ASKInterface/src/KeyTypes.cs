@@ -40,7 +40,10 @@ namespace ASK.Interface
     public enum AccessElementIDType
     {
         Key_None = -1,
-        WriteProtect = 108,
-        RadioMemServiceInterfaceComponent
+        UNDEFINED_ELEMENT_ID = 0,
+        NO_ACCESS_CONTROL,
+        RadioMemServiceInterfaceComponent,
+        ASTRO25_INDIVIDUAL_CALL_ID,
+        WriteProtect = 108
     }
 }

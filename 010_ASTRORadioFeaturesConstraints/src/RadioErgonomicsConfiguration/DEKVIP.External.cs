@@ -1,13 +1,12 @@
 using System;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
-using BL.Core.Constructor.Attribute;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("DEKVIP", Level = ConstraintLevel.External)]
+    [ConstraintSettingClass("DEKVIP", ConstraintLevel.External)]
     public static class DEKVIP_External
     {
         [ReferSet("EmergencyWide")]

@@ -1,4 +1,3 @@
-using BL.Core.Constructor.Attribute;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
 using Pritatro.Common.CustomException;
@@ -6,7 +5,7 @@ using ASTRO.RadioFeatures.Constraints.Utility;
 
 namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 {
-    [ConstraintSettingClass("PortableConventionalSwitchTable", Level = ConstraintLevel.Internal)]
+    [ConstraintSettingClass("PortableConventionalSwitchTable", ConstraintLevel.Internal)]
 
     public static class PortableConventionalSwitchTable_Internal
     {

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using ASK.Interface;
 using ASKLib;
-using AcpCryptoLib;
 using ASTRO.RadioFeatures.Consts;
 using BL.Constructor.Attribute;
 using BL.Core.Interface;
@@ -885,7 +884,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
         /// also a multiple of step and of 5; otherwise this throws ArgumentException. It never
         /// rounds.
         /// </summary>
-        public static int FrequencyConvertBack(decimal value, int step = 1, bool kiloHertz = false)
+        public static int FrequencyConvertBack(this decimal value, int step = 1, bool kiloHertz = false)
         {
             decimal temp_value = value;
 
