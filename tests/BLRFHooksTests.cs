@@ -15,6 +15,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("RF handlers")]
     public class BLRFHooksTests
     {
         // RFHandlerFactory loads the handlers that its embedded RFHandlerConfiguration.xml names
