@@ -29,6 +29,8 @@ namespace BL.Core.Interface
         VIEW,
         redefine,
         virtualize,
+        newProject,
+        convProj,
         EDIT = Edit,
         SandBox = Config,
         Configure = Config,

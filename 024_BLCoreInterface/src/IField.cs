@@ -17,6 +17,8 @@ namespace BL.Core.Interface
         bool IsKeyField { get; set; }
         bool IsLimitedKeyField { get; set; }
         bool IsMVODynamic { get; set; }
+        bool IsPossbileMVODynamic { get; set; }
+        Dictionary<int, List<string>> PossbileFPSDefaultValue { get; set; }
         bool IsNonCPSField { get; set; }
         bool IsValueKeyFieldDefault { get; }
         bool IsWeakTypeTieredOut { get; }

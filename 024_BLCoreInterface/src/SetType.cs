@@ -47,6 +47,7 @@ namespace BL.Core.Interface
     Embedded = SpecificEmbedded,
     ConfigSet = TopLevel,
     Singleton = SINGLETON,
-    TopBag = Internal
+    TopBag = Internal,
+    MultiRecord = TopLevel
     }
 }

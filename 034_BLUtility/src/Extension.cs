@@ -76,6 +76,11 @@ namespace BL.Utility
                 return PACType.MSSA;
             }
 
+            if (productFamily == ProductFamily.ASTRO)
+            {
+                return PACType.ASTRO;
+            }
+
             // Reached for None and for combinations within the P25, LSR and MSSA group.
             throw new NotSupportedException();
         }
@@ -139,6 +144,11 @@ namespace BL.Utility
             if (pacType == PACType.LSR)
             {
                 return ProductFamily.LSR;
+            }
+
+            if (pacType == PACType.ASTRO)
+            {
+                return ProductFamily.ASTRO;
             }
 
             // A new PACType must be added here, or it throws.

@@ -6,13 +6,11 @@ using System.Text.RegularExpressions;
 using BL.Compile.Core.Ish.Layouts;
 using BL.Compile.Engine;
 using BL.Constructor.Interface;
-using BL.RFHooksInterfaces;
 using BL.Constructor.ModelTiering;
 using BL.Constructor.ModelTiering.Engine;
 using BL.Core.Interface;
 using BL.Utility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using DependencyInjectionMainContainer;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CommonLib;
 using Pritatro.Common.CustomException;
@@ -43,8 +41,14 @@ namespace ASTRO.ModelTiering.Special
 
         Pritatro.Common.CommonLib.FlashcodeDecoder flashcodeDecoder = new Pritatro.Common.CommonLib.FlashcodeDecoder();
 
+        /// <summary>
+        /// For a family's tiering built on this one: it sets its family, then calls Init.
+        /// </summary>
+        protected ModelTiering()
+        {
+        }
+
         public ModelTiering(IBLDocument doc, MVOEntry mvo, ActionTypes action)
-            : base(DependencyInjectionMainContainer.MainDependencyInjectionContainer.GetInstance<BL.RFHooksInterfaces.IRFHandlerFactory>())
         {
             // Falls back to Astro25 when there is no MVO or when its family is Undefined. The
             // fallback must be applied before Init creates a FlashcodeTable for the family.
@@ -52,7 +56,7 @@ namespace ASTRO.ModelTiering.Special
                 ? mvo.Productfamily
                 : ProductFamily.Astro25;
 
-            Init(PACType.Normal, doc, mvo, action);
+            Init(PACType.ASTRO, doc, mvo, action);
         }
 
         protected void Init(PACType pacType, IBLDocument doc, MVOEntry mvo, ActionTypes Action)
@@ -123,7 +127,7 @@ namespace ASTRO.ModelTiering.Special
                     m_dictAllOptions.Add("NOMVO", false);//mvo shouldn't be NOMVO
                     BuildAllOptions();
                 }
-                mte = new CModelTieringEngine(pacType, true, m_dictAllOptions, m_strVersion, DependencyInjectionMainContainer.MainDependencyInjectionContainer.GetInstance<IRFHandlerFactory>());
+                mte = new CModelTieringEngine(pacType, true, m_dictAllOptions, m_strVersion);
             }
             catch (Exception)
             {
@@ -1191,7 +1195,7 @@ namespace ASTRO.ModelTiering.Special
 
         protected override PACType CurPac
         {
-            get { return PACType.Normal; }
+            get { return PACType.ASTRO; }
         }
 
         public void Dispose()

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BL.Constructor.ModelTiering.Engine;
-using DependencyInjectionMainContainer;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 
@@ -62,7 +61,7 @@ namespace ASTRO.ModelTiering.Special
             // Also add MN to PIDs to evaluate custom options
             additionalInputs.Add(mvo.ModelNumber, true);
 
-            return new CModelTieringEngine(PACType.MAIN, true, additionalInputs, version, MainDependencyInjectionContainer.GetInstance<BL.RFHooksInterfaces.IRFHandlerFactory>());
+            return new CModelTieringEngine(PACType.ASTRO, true, additionalInputs, version);
         }
 
         /// <summary>
@@ -79,7 +78,7 @@ namespace ASTRO.ModelTiering.Special
             Dictionary<string, bool> additionalInputs = new Dictionary<string, bool> { { modelNumber, true } };
             CModelTieringEngine mteObj = null;
 
-            mteObj = new CModelTieringEngine(PACType.MAIN, true, additionalInputs, version, MainDependencyInjectionContainer.GetInstance<BL.RFHooksInterfaces.IRFHandlerFactory>());
+            mteObj = new CModelTieringEngine(PACType.ASTRO, true, additionalInputs, version);
             return mteObj;
         }
 
@@ -100,7 +99,7 @@ namespace ASTRO.ModelTiering.Special
         public static CModelTieringEngine GetInstance()
         {
             // The engine gets false and no inputs, unlike the other overloads.
-            return new CModelTieringEngine(PACType.MAIN, false, new Dictionary<string, bool>(),string.Empty, MainDependencyInjectionContainer.GetInstance<BL.RFHooksInterfaces.IRFHandlerFactory>());
+            return new CModelTieringEngine(PACType.ASTRO, false, new Dictionary<string, bool>(),string.Empty);
         }
     }
 }

@@ -188,6 +188,9 @@ namespace Pritatro.Common.CustomException
         UNIT_ID_OUT_OF_RANGE,
         TrkPer387_01_1_Included,
         TrkPer387_02_ShouldBeInASTRORange,
+        ID_NOTSUPPORTED,
+        ID_INVALIDFLASHCODE,
+        InvalidFlashCode = ID_INVALIDFLASHCODE,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

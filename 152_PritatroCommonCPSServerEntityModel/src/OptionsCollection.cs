@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Xml.Serialization;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
@@ -10,5 +12,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class OptionsCollection
     {
         public List<OptionDesItem> OptionsList { get; set; } = new List<OptionDesItem>();
+
+        /// <summary>
+        /// The options collection that the XML serializer wrote.
+        /// </summary>
+        public static OptionsCollection DeserializeFromXML(string serializedOptions)
+        {
+            using (StringReader reader = new StringReader(serializedOptions))
+            {
+                return new XmlSerializer(typeof(OptionsCollection)).Deserialize(reader) as OptionsCollection;
+            }
+        }
     }
 }

@@ -78,6 +78,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         CPS23 = 1L << 54,
         T5 = 1L << 55,
         ASTRO25_PASSPORT = 1L << 56,
-        APX_CP2K = 1L << 57
+        APX_CP2K = 1L << 57,
+        AMP = 1L << 35,
+        APXT = 1L << 36,
+        DENALI = 1L << 37,
+        Undefined = None
     }
 }

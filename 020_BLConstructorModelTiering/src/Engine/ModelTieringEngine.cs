@@ -118,7 +118,11 @@ namespace BL.Constructor.ModelTiering.Engine
 
         DefaultNumAppend = 1 << 5,
 
-        VisibleDefaultNumAppend = 1 << 6
+        VisibleDefaultNumAppend = 1 << 6,
+
+        IsRemovedForMTF = ControlByVersion,
+
+        IsSetForMTF = ControlByModel
     }
 
     public interface IAcpModelTieringData

@@ -1,6 +1,6 @@
 using BL.Constructor.ModelTiering.Engine;
-using DependencyInjectionMainContainer;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using System.Collections.Generic;
 
 namespace ASTRO.ModelTiering.Special.Utility
@@ -29,7 +29,7 @@ namespace ASTRO.ModelTiering.Special.Utility
             {
                 Dictionary<string, bool> modelPids = new Dictionary<string, bool>();
                 modelPids.Add(modelNumber, true);
-                CModelTieringEngine tempMTEObj = new CModelTieringEngine(PACType.MAIN, true, modelPids, string.Empty, MainDependencyInjectionContainer.GetInstance<BL.RFHooksInterfaces.IRFHandlerFactory>());
+                CModelTieringEngine tempMTEObj = new CModelTieringEngine(PACType.ASTRO, true, modelPids, string.Empty);
 
                 bool isFronModel = tempMTEObj.ModelTieringData.EvaluateOptions("ae_FREON_FOR_Code");
 

@@ -225,7 +225,9 @@ namespace BL.Compile.Core.Ish
         public enum MaskApplication
         {
             Pack = 0,
-            Unpack = 1
+            Unpack = 1,
+            Shifted = Unpack,
+            GetBitsValue = Unpack
         }
 
         /// <summary>
