@@ -97,8 +97,9 @@ namespace BL.Utility
             foreach (ProductFamily item in allValue)
             {
                 // None is skipped because HasFlag(None) is true for every value. Composite enum
-                // members that are fully set would also be listed.
-                if (item != ProductFamily.None && productFamily.HasFlag(item))
+                // members that are fully set would also be listed. A value with several names
+                // (ASTRO, ASTRO25) is listed once.
+                if (item != ProductFamily.None && productFamily.HasFlag(item) && !ret.Contains(item))
                 {
                     ret.Add(item);
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using BL.Compile.Core.Ish.Layouts;
+using BL.Core;
 using BL.Core.Interface;
 using Pritatro.Common.CommonLib;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -91,35 +92,66 @@ namespace ASTRO.ModelTiering.Special
                 return 0;
             }
 
+            // A definition record's field keeps its value as its original default.
+            bool isDefinition = ((BLNode)field).IsDefaultNode;
             if (field is IBoolField)
             {
-                return (field as IBoolField).Value ? 1 : 0;
+                return (isDefinition ? ((BLField<bool>)field).DefaultOriginal : (field as IBoolField).Value) ? 1 : 0;
             }
 
             if (field is IListField)
             {
-                return (field as IListField).ValueChoiceMap.FindCPValueByStringValue((field as IListField).Value);
+                return (field as IListField).ValueChoiceMap.FindCPValueByStringValue(isDefinition ? (field as IListField).DefaultOriginal : (field as IListField).Value);
             }
 
-            return Convert.ToInt32(field.GetFieldValue());
+            return isDefinition ? ((BLField<int>)field).DefaultOriginal : Convert.ToInt32(field.GetFieldValue());
         }
 
         /// <summary>
-        /// Sets an option field from its flashcode value; a missing field is left alone.
+        /// Sets an option field from its flashcode value (the default of a definition record's
+        /// field); a missing field is left alone.
         /// </summary>
         public void SetFieldValue(IField field, int value)
         {
+            if (field == null)
+            {
+                return;
+            }
+
+            bool isDefinition = ((BLNode)field).IsDefaultNode;
             if (field is IBoolField)
             {
-                (field as IBoolField).Value = value != 0;
+                if (isDefinition)
+                {
+                    (field as IBoolField).Default = value != 0;
+                }
+                else
+                {
+                    (field as IBoolField).Value = value != 0;
+                }
             }
             else if (field is IListField)
             {
-                (field as IListField).Value = (field as IListField).ValueChoiceMap.FindStringValueByCPValue(value);
+                string choice = (field as IListField).ValueChoiceMap.FindStringValueByCPValue(value);
+                if (isDefinition)
+                {
+                    (field as IListField).Default = choice;
+                }
+                else
+                {
+                    (field as IListField).Value = choice;
+                }
             }
             else if (field is IIntegerField)
             {
-                (field as IIntegerField).Value = value;
+                if (isDefinition)
+                {
+                    (field as IIntegerField).Default = value;
+                }
+                else
+                {
+                    (field as IIntegerField).Value = value;
+                }
             }
         }
 

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Linq;
+using BL.Constructor.Interface;
+using BL.Constructor.Service;
+using BL.Core;
+using BL.Core.Interface;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+
+namespace Tests
+{
+    public class ASTROModelTieringTests
+    {
+        private const string PortableModel = "H91TGD9PW6AN";
+
+        // The ASTRO PAC's repository manager (Converged.Metadata, 047) loads the ASTRO plug-ins from
+        // bin/; those not built yet stand in empty.
+        internal static void PlaceAstroHandlers()
+        {
+            BLRFHooksTests.PlaceTelteraHandlers();
+            BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.Constraints.dll", "namespace ASTRO.RadioFeatures.Constraints { }");
+            BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.CompileLogic.dll", "namespace ASTRO.RadioFeatures.CompileLogic { }");
+            BLRFHooksTests.CompileIntoBin("Converged.CMDBLL.SpecialLogic.dll", "namespace Converged.CMDBLL.SpecialLogic { }");
+            BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.DBUpgrade.dll", "namespace ASTRO.RadioFeatures.DBUpgrade { }");
+        }
+
+        private static ASTROMVOEntry Entry(string flashcode, params string[] options)
+        {
+            return new ASTROMVOEntry
+            {
+                Productfamily = ProductFamily.ASTRO,
+                ModelNumber = PortableModel,
+                Version = new BLVersion("R01.00.00"),
+                FlashCode = flashcode,
+                Options = options.Select(tag => new HOption { OptionTag = tag }).ToList()
+            };
+        }
+
+        [Fact]
+        public void DefaultConfigurationGetsTheFlashcodeOfItsOptionsWhichTheModelTieringValidates()
+        {
+            PlaceAstroHandlers();
+
+            // The constructor applies the MVO through ModelTieringUtility, which loads
+            // ASTRO.ModelTiering.Special: the options' bits make the flashcode of the virtual
+            // option record (OTAP byte 1 bit 3, ASK byte 5 bit 3, check digit 6).
+            IBLDocument doc = BLLoaderFactory.Instance(PACType.ASTRO).GenerateDefaultConfiguration(ProductFamily.ASTRO, Entry(null, "G996", "QA01648"), false);
+            IRecord options = ((IRecSetInternal)((INodePath)((IRecSetInternal)doc.ConfigurationSet).DefRecord).GetRecSetByAbsOrRelPath("VirtualRadioOptions")).DefRecord;
+            string flashcode = ((IStrField)options.GetField("RadInfoFLASHportFLASHcode_A8132")).DefaultOriginal;
+            Assert.Equal("800080-000000-6", flashcode);
+            Assert.True(((BLField<bool>)options.GetField("RadInfoLabtoolG966OTAP_A22740")).DefaultOriginal);
+            Assert.False(((BLField<bool>)options.GetField("RadInfoLabtoolQA02006APX6000XE_A38951")).DefaultOriginal);
+
+            IMVOHanlder handler = MVOHandlerFactory.Instance(PACType.ASTRO);
+            Assert.True(handler.ValidateModelNumberAndFlashcode(Entry(flashcode)));
+            Assert.Equal(new[] { "G996", "QA01648" }, handler.GetASTROFeatureList(PortableModel, flashcode).Select(option => option.OptionTag).OrderBy(tag => tag));
+            // A wrong check digit makes the flashcode invalid; one that enables an option the model
+            // does not have (APX XE, byte 1 bit 2) does not validate.
+            Assert.Throws<CommonException>(() => handler.ValidateModelNumberAndFlashcode(Entry("800080-000000-5")));
+            Assert.False(handler.ValidateModelNumberAndFlashcode(Entry("C00080-000000-7")));
+        }
+    }
+}
