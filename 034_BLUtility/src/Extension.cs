@@ -76,6 +76,11 @@ namespace BL.Utility
                 return PACType.MSSA;
             }
 
+            if (productFamily == ProductFamily.ASTRO)
+            {
+                return PACType.ASTRO;
+            }
+
             // Reached for None and for combinations within the P25, LSR and MSSA group.
             throw new NotSupportedException();
         }
@@ -92,8 +97,9 @@ namespace BL.Utility
             foreach (ProductFamily item in allValue)
             {
                 // None is skipped because HasFlag(None) is true for every value. Composite enum
-                // members that are fully set would also be listed.
-                if (item != ProductFamily.None && productFamily.HasFlag(item))
+                // members that are fully set would also be listed. A value with several names
+                // (ASTRO, ASTRO25) is listed once.
+                if (item != ProductFamily.None && productFamily.HasFlag(item) && !ret.Contains(item))
                 {
                     ret.Add(item);
                 }
@@ -139,6 +145,11 @@ namespace BL.Utility
             if (pacType == PACType.LSR)
             {
                 return ProductFamily.LSR;
+            }
+
+            if (pacType == PACType.ASTRO)
+            {
+                return ProductFamily.ASTRO;
             }
 
             // A new PACType must be added here, or it throws.

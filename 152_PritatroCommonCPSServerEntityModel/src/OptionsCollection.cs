@@ -14,6 +14,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public List<OptionDesItem> OptionsList { get; set; } = new List<OptionDesItem>();
 
+        /// <summary>
+        /// The options collection that the XML serializer wrote.
+        /// </summary>
         public static OptionsCollection DeserializeFromXML(string xml)
         {
             using (StringReader reader = new StringReader(xml))

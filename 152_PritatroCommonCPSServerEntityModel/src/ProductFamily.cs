@@ -67,13 +67,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TRBO = 1L << 45,
         CMV = 1L << 46,
         [DefinedPACType(PACType.ASTRO)]
-        Converged = 1L << 35,
+        Converged = 1L << 38,
         [DefinedPACType(PACType.TELTERA)]
-        TELTERA = 1L << 36,
+        TELTERA = 1L << 39,
         [DefinedPACType(PACType.TELTERA)]
-        VVS = 1L << 37,
+        VVS = 1L << 60,
         [DefinedPACType(PACType.TELTERA)]
-        IDRADIO = 1L << 38,
+        IDRADIO = 1L << 61,
         ASTRO25 = ASTRO,
         Astro25 = ASTRO25,
         ASTROMissionCritical = 1L << 47,
@@ -86,6 +86,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         CPS23 = 1L << 54,
         T5 = 1L << 55,
         ASTRO25_PASSPORT = 1L << 56,
-        APX_CP2K = 1L << 57
+        APX_CP2K = 1L << 57,
+        AMP = 1L << 35,
+        APXT = 1L << 36,
+        DENALI = 1L << 37,
+        Undefined = None
     }
 }
