@@ -21,6 +21,11 @@ namespace BL.Compile.Interface
         }
 
         public IBLDocument Document { get; set; }
+
+        /// <summary>
+        /// The records the check had to add to the document before it ran.
+        /// </summary>
+        public List<string> ComplementRecordUuids { get; set; }
     }
 
     /// <summary>

@@ -35,6 +35,7 @@ namespace BL.Core.Interface
         DefaultConstraint = AllLevels,
         HardInputRestricted = AllLevels,
         AllSoftRestricted = AllLevels,
+        Structure = Off,
 
         // The class levels of the rule plug-ins under the names they use: a set's own rules
         // (Set) and the rules that read other top sets (CrossSet).

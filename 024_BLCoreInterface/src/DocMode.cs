@@ -29,9 +29,13 @@ namespace BL.Core.Interface
         VIEW,
         redefine,
         virtualize,
+        Compile,
         EDIT = Edit,
         SandBox = Config,
         Configure = Config,
         Configuration = Config,
+        Normal = Config,
+        SYNC = Config,
+        TableSet = SetMode,
     }
 }

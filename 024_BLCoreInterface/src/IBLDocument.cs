@@ -40,5 +40,15 @@ namespace BL.Core.Interface
         IRecSet RadioSet { get; }
 
         IList<INode> GetInvalidNodeList();
+    
+        IList<IRecSet> GetTopSetList();
+
+        bool IsDocumentDirty();
+
+        bool IsEnterEditModeWithNewData();
+
+        void SetDocumentClean();
+
+        void ValidateAllNodes();
     }
 }

@@ -25,5 +25,19 @@ namespace BL.Core.Interface
         void EndRestrictEdit();
 
         void EndRestrictEditOnTopSets();
+    
+        void EnterEditSuspendModeValidateOnly();
+
+        void ExitEditSuspendModeValidateOnly();
+
+        void EnterEditSuspendModeValidateAndValueSetter();
+
+        void ExitEditSuspendModeValidateAndValueSetter();
+
+        IList<IRefField> FindReferFieldIfValueUnavailable(IRecord topRecord);
+
+        IList<IRecSet> GetEmbeddedSetFromTopRecord(IRecord topRecord, string setTypeName);
+
+        void ResetReferFieldToDefaultIfValueUnkonw(IRecord topRecord);
     }
 }

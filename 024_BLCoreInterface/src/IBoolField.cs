@@ -12,5 +12,7 @@ namespace BL.Core.Interface
         bool Value { get; set; }
 
         bool Default { get; set; }
+    
+        bool TryParseStringValueToValue(string strValue, out bool tValue);
     }
 }

@@ -16,5 +16,7 @@ namespace BL.Core.Interface
         void SetFieldRange(decimal[][] rangeSections, decimal step);
 
         IList<KeyValuePair<decimal, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
+    
+        bool TryParseStringValueToValue(string strValue, out decimal tValue);
     }
 }

@@ -42,5 +42,7 @@ namespace BL.Core.Interface
         List<string> PossibleMVODefaultValueList { get; set; }
 
         bool ForceValueInRange { get; set; }
+    
+        void SetFieldInternalValue(object val);
     }
 }

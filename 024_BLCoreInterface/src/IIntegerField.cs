@@ -17,5 +17,7 @@ namespace BL.Core.Interface
 
         IList<KeyValuePair<int, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
         int Max { get; }
+    
+        bool TryParseStringValueToValue(string strValue, out int tValue);
     }
 }

@@ -15,5 +15,7 @@ namespace BL.Core.Interface
         IList<ConsMethodInfo> ConValidChoiceItemValue { get; }
 
         string Default { get; set; }
+    
+        bool TryParseStringValueToValue(string strValue, out string tValue);
     }
 }

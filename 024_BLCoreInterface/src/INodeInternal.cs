@@ -19,5 +19,9 @@ namespace BL.Core.Interface
         bool PossibleMVOTieredOutOnlyByOptions { get; set; }
 
         IRecSet TopRecSet { get; }
+    
+        IRecord TopRecord { get; }
+
+        void OperationalAction_End(bool reStart);
     }
 }

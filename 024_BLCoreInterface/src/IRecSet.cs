@@ -11,6 +11,8 @@ namespace BL.Core.Interface
     {
         IRecord this[int index] { get; }
         void DelRecords(int start, int num);
+
+        void DelRecords(IList<String> uuidLst);
         void AppendRecordsWiChildSet(int num);
         SetType RecSetType { get; set; }
         String FixedTypeTableFieldName { get; set; }
@@ -56,5 +58,15 @@ namespace BL.Core.Interface
         bool IsNodeInStructure(String nodeName);
 
         bool RemoveNodeFromStructureAndRecords(String nodeName);
+    
+        IRecord AppendRecordWiChildSetAndInputData(IList<KeyValuePair<string, object>> inputData);
+
+        bool CanAppendRecordWithInput(KeyValuePair<String, Object> typeFieldValue);
+
+        bool CanAppendRecords(int num);
+
+        KeyValuePair<String, IList<string>> GetAvailableWeakTypes(bool bNeedPrecheck);
+
+        int GetNewNumThres();
     }
 }

@@ -20,5 +20,11 @@ namespace BL.Core.Interface
         bool SetNewFixup_TopSetExtension();
 
         bool SetNewTopRecordDataExtension(IRecord record);
+    
+        IRecord AppendEmRecordForOperation(bool bNew);
+
+        void AppendTopRecordsForOperation(IList<IRecord> newTopRecords);
+
+        IRecord GetNoParentTopRecordForOperation(bool bNew);
     }
 }

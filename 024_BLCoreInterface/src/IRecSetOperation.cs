@@ -18,5 +18,13 @@ namespace BL.Core.Interface
         IRecord CopySpecifiedRecord(IRecord record);
 
         List<KeyValuePair<string, IRecord>> BatchCopySpecifiedRecords(List<IRecord> records);
+    
+        IRecord AppendRecordWiChildSetForSpecial();
+
+        bool CanDelRecords(IList<string> uuidList, out Pritatro.Common.CustomException.CommonErrorCode errorCode);
+
+        void DelRecords(IList<string> uuidLst);
+
+        void DelRecords(IList<IRecord> recordLst);
     }
 }

@@ -14,6 +14,7 @@ namespace BL.Core.Interface
         ErrorAsWarning, // 2 -- Ready used by CPS and NSIS
         Error,       // 3
         InfoMessageBox,
-        Info = Information
+        Info = Information,
+        SEVERE = Error
     }
 }

@@ -38,6 +38,8 @@ namespace BL.Core.Interface
     GlobalSet,
     OtherSet,
     DOCU_EMBEDDED_SET,
+    TYPE_RS_SPANNED_LIST,
+    SpecialRecordSet,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
     table = TopLevel,
@@ -47,6 +49,8 @@ namespace BL.Core.Interface
     Embedded = SpecificEmbedded,
     ConfigSet = TopLevel,
     Singleton = SINGLETON,
-    TopBag = Internal
+    TopBag = Internal,
+    Top = TopLevel,
+    TOP_RECORD = TopLevel
     }
 }

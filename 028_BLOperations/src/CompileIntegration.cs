@@ -1,3 +1,4 @@
+using BL.Operations.Interface;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -31,7 +32,7 @@ namespace BL.Operations {
 
         public Pritatro.CommonCPS.Server.EntityModel.ResultOfImportPBA ImportPBA(Pritatro.Common.Communication.Pba.PbaObject pba, Pritatro.Common.Communication.CommonUtil.DeviceInfo deviceInfo, Pritatro.CommonCPS.Server.EntityModel.ImportParameter importPara) {
             try {
-                Pritatro.CommonCPS.Server.EntityModel.ResultOfImportPBA result = ParsePBA(pba, deviceInfo, null, Pritatro.CommonCPS.Server.EntityModel.OperationType.Import, importPara.Password, importPara.IsPasswordRequired);
+                Pritatro.CommonCPS.Server.EntityModel.ResultOfImportPBA result = ParsePBA(pba, deviceInfo, null, Pritatro.Common.Communication.CommonUtil.OperationType.Import, importPara.Password, importPara.IsPasswordRequired);
 
                 var productFamily = CommonUtility.ProductFamilyConverter.FromFENSALIXProductFamily(deviceInfo.Family);
                 var cmdLogicMgr = BL.RFHooks.RFHandlerFactory.Instance().GetCMDBLLLogicManager(productFamily.Convert());
@@ -179,7 +180,7 @@ namespace BL.Operations {
         /// </summary>
         private Pritatro.CommonCPS.Server.EntityModel.ResultOfImportPBA ParsePBA(Pritatro.Common.Communication.Pba.PbaObject pba, Pritatro.Common.Communication.CommonUtil.DeviceInfo deviceInfo,
                 Nullable<KeyValuePair<Pritatro.CommonCPS.Server.EntityModel.Radio, Pritatro.CommonCPS.Server.EntityModel.Codeplug>> EMRadioOnServer,
-                    Pritatro.CommonCPS.Server.EntityModel.OperationType op, string password, bool IsPasswordRequired) {
+                    Pritatro.Common.Communication.CommonUtil.OperationType op, string password, bool IsPasswordRequired) {
 
             BL.Utility.ILog log = BL.Utility.LogManager.GetLogger("Exception_Logger");
 
@@ -252,7 +253,7 @@ namespace BL.Operations {
             sw.Start();
             // The config column holds only data marked as modified on the device. The original
             // MVO, the DBNode and the sync records are then added to it in that order.
-            resultOfImportPba.ConfigColumn = (OperationFactory.Instance as Operations).GetConfigColumn_SyncDataUpdated(resultOfImportPba.UnpackedDoc, DefineAttributes.DataUsageEnum.ModifiedOnDevice);
+            resultOfImportPba.ConfigColumn = (OperationFactory.Instance as Operations).GetConfigColumn_SyncDataUpdated(resultOfImportPba.UnpackedDoc, Pritatro.CommonCPS.Server.EntityModel.DefineAttributes.DataUsageEnum.ModifiedOnDevice);
             sw.Stop();
             log.Debug("[GetConfigColumn_SyncDataUpdated] takes " + sw.LastData);
 
@@ -468,7 +469,7 @@ namespace BL.Operations {
             }
         }
 
-        public PbaObject ModifyTargetPbaObject_forRestoreJob(ProductFamily productFamily, PbaObject TargetPba, Compile.Interface.Parameters.InputParamForModifyPba_ForRestoreJob inputParameters, DeviceInfo devInfo) {
+        public PbaObject ModifyTargetPbaObject_forRestoreJob(ProductFamily productFamily, PbaObject TargetPba, Compile.Interface.InputParamForModifyPba_ForRestoreJob inputParameters, DeviceInfo devInfo) {
             try {
                 var pacType = productFamily.Convert();
                 return BL.RFHooks.RFHandlerFactory.Instance().GetCMDBLLLogicManager(pacType).ModifyTargetPbaObject_forRestoreJob(productFamily, TargetPba, inputParameters, devInfo);

@@ -1,5 +1,4 @@
 using BL.Core.Interface;
-using BL.Core.SpecialLogic;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Operations

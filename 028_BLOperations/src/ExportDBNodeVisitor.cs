@@ -4,9 +4,6 @@ using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.DBNodeOperation;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
-using Pritatro.CommonCPS.Server.EntityModel.DataModel;
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterHelper;
-using Pritatro.Common.Utilities;
 using System.Globalization;
 using Pritatro.Common.CustomException;
 
@@ -39,7 +36,7 @@ namespace BL.Operations
                 return;
             }
 
-            AddToParent(blField.CreateField(), blField.FullName);
+            AddToParent(BL.DBNodeOperation.RecordToDBNodeUtil.CreateField(blField), blField.FullName);
         }
 
         public override void VisitRecordHeader(IRecord blRecord)

@@ -4,7 +4,6 @@ using System.Linq;
 using BL.Core.Interface;
 using BL.RadioDataHandler.Interface;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Operations

@@ -4,12 +4,11 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Parameters;
 using BL.Constructor.Interface.Object;
 using BL.Core.Interface;
-using BL.DATAMODEL.DB;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;
 
-namespace BL.Operations
+namespace BL.Operations.Interface
 {
     public interface ICompileIntegration
     {

@@ -3,15 +3,12 @@ namespace BL.Operations
     using System.Collections.Generic;
     using System.ServiceModel.Channels;
     using BL.Constructor.Interface;
-    using BL.Constructor.Interface.DB;
     using BL.DBUpgrade.Interface;
     using BL.DBUpgrade.Interface.Database;
     using BL.Core.Interface;
-    using BL.Core.Interface.Definition;
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
     using CommonUtility;
-    using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConstructorArgs;
     
     /// <summary>
     /// IDBUpgradeOperations

@@ -1,4 +1,4 @@
-namespace BL.Operations
+namespace BL.Operations.Interface
 {
     using System.Collections.Generic;
     using BL.Compile.Interface;

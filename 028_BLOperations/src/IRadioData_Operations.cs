@@ -1,4 +1,4 @@
-namespace BL.Operations
+namespace BL.Operations.Interface
 {
     using System.ServiceModel.Channels;
     using BL.Core.Interface;

@@ -3,7 +3,6 @@ using System.Linq;
 using BL.Core.Interface;
 using BL.DBNodeOperation;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Constructor.Interface;
 

@@ -9,6 +9,7 @@ namespace BL.Operations
     using BL.Constructor.Interface;
     using BL.Constructor.Service;
     using BL.Core.Interface;
+    using BL.Operations.Interface;
     using BL.RadioDataHandler.Interface;
     using BL.RadioDataHandler.Interface.DataContract;
     using BL.RFHooks;

@@ -1,3 +1,4 @@
+using BL.Operations.Interface;
 namespace BL.Operations
 {
     /// <summary>

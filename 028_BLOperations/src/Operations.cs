@@ -1,3 +1,4 @@
+using BL.Operations.Interface;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -306,8 +307,8 @@ namespace BL.Operations
             // the flag already holds.
             foreach (RelationshipMap map in editSaveResult.RelationshipChanges)
             {
-                if (map.RelationshipChange == RelationshipModifier.Create ||
-                    map.RelationshipChange == RelationshipModifier.Alter)
+                if (map.RelationshipChange == RelationshipModifier.ADDED_RELATIONSHIP ||
+                    map.RelationshipChange == RelationshipModifier.REF_CHANGED)
                 {
                     bool IsNeedSync = OperationFactory.Instance.IsSetTypeNeedSync(map.Child.RecordType, curPac);
                     map.IsNeedSyncBLLData = IsNeedSync;
@@ -2914,7 +2915,7 @@ namespace BL.Operations
             // Runs after the node export, so the configuration carries both the nodes and the
             // hOption data.
             OptionListCaculateUtility.FillHoptionDataIntoRecords(doc.ProductLine.Convert(), result.ConfigurationExt.SyncRecords, doc);
-            result.FillSyncDatasourceOfConfiguration();
+            RecordToConfigurationProcessForImport.FillSyncDatasourceOfConfiguration(result);
 
             return result;
         }

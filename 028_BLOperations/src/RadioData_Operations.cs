@@ -4,6 +4,7 @@ namespace BL.Operations
     using BL.Constructor.ModelTiering.Factory;
     using BL.Constructor.Service;
     using BL.Core.Interface;
+    using BL.Operations.Interface;
     using BL.Core.Service;
     using BL.Operations.PacSpecialLogic.Service;
     using BL.Operations.Utility;
@@ -12,7 +13,6 @@ namespace BL.Operations
     using BL.Utility;
     using Pritatro.Common.CustomException;
     using Pritatro.CommonCPS.Server.EntityModel;
-    using Pritatro.CommonCPS.Server.EntityModel.DatabaseNodeLoad;
     using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
     using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
     using Pritatro.CommonCPS.Server.GenericModel;

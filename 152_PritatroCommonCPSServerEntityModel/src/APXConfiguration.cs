@@ -6,5 +6,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class APXConfiguration : Configuration
     {
         public string OriginalModelNumber { get; set; }
+
+        public string OriginalFlashCode { get; set; }
+
+        /// <summary>
+        /// The options the original model number and flash code give, as serialized XML.
+        /// </summary>
+        public string Original_CFS { get; set; }
     }
 }

@@ -19,5 +19,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public List<string> AllChangesImpactedTopSetUuids { get; set; } = new List<string>();
 
         public List<RecordSummary> ChangedAncestorRecordSumaries { get; set; } = new List<RecordSummary>();
+
+        /// <summary>
+        /// The synced values of the records the changes touch.
+        /// </summary>
+        public SyncData SyncData { get; set; }
+
+        /// <summary>
+        /// The synced data of the changed top records, by record UUID, as the server keeps it.
+        /// </summary>
+        public Dictionary<Guid, GenericModel.DBNodeDataModels.SyncDataSourceRecordDataCarrier> SyncRecords { get; set; }
     }
 }

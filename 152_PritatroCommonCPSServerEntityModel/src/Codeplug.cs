@@ -5,5 +5,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Codeplug : IEntity
     {
+        public string CodeplugVersion { get; set; }
+
+        public string FirmwareVersion { get; set; }
+
+        /// <summary>
+        /// Whether the radio has a codeplug password of its own.
+        /// </summary>
+        public bool PasswordPerDevice { get; set; }
     }
 }

@@ -23,5 +23,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// list of HOption.
         /// </summary>
         public string Original_OptionsWithPCI { get; set; }
+
+        public string Original_RadioSN { get; set; }
+
+        public string Original_FirmwareVersion { get; set; }
     }
 }

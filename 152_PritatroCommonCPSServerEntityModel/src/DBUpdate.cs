@@ -7,7 +7,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         CREATED_RECORD,
         MODIFIED_RECORD,
-        DELETED_RECORD
+        DELETED_RECORD,
+        DataModified,
+        AddRecord
     }
 
     /// <summary>
@@ -61,6 +63,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int Order { get; set; }
 
         public bool IsNeedCheckRelationShip { get; set; }
+
+        /// <summary>
+        /// True when the child's set carries synced data, so the link change is synced too.
+        /// </summary>
+        public bool IsNeedSyncBLLData { get; set; }
     }
 
     /// <summary>

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 
@@ -27,6 +28,43 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// <summary>
         /// Identifies the model the CP layout and model-group checks are made for.
         /// </summary>
+        public string ProductIdentifier { get; set; }
+
+        /// <summary>
+        /// A copy of the entry with its own option list.
+        /// </summary>
+        public object Clone()
+        {
+            MVOEntry copy = (MVOEntry)this.MemberwiseClone();
+            if (this.Options != null)
+            {
+                copy.Options = new List<HOption>(this.Options);
+            }
+
+            return copy;
+        }
+
+        /// <summary>
+        /// Two entries are equal when family, version, model number and the option tags match.
+        /// </summary>
+        public static bool IsEqual(MVOEntry first, MVOEntry second)
+        {
+            if (first == null || second == null)
+            {
+                return ReferenceEquals(first, second);
+            }
+
+            if (first.Productfamily != second.Productfamily || first.ModelNumber != second.ModelNumber
+                || !Equals(first.Version == null ? null : first.Version.ToString(), second.Version == null ? null : second.Version.ToString()))
+            {
+                return false;
+            }
+
+            var firstTags = (first.Options ?? new List<HOption>()).Select(item => item.OptionTag).OrderBy(tag => tag, StringComparer.Ordinal);
+            var secondTags = (second.Options ?? new List<HOption>()).Select(item => item.OptionTag).OrderBy(tag => tag, StringComparer.Ordinal);
+            return firstTags.SequenceEqual(secondTags);
+        }
+
         public string IDString
         {
             get { return ModelNumber ?? string.Empty; }

@@ -23,5 +23,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Segment,
         Virtual,
         constructor,
+        Embedded,
+        ForceLoad,
+        ForceLoadTop,
+        Global,
+        TYPE_FORCELOADED_SET,
     }
 }

@@ -2,12 +2,33 @@ using System;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
-    /// <summary>
-    /// One option of an options collection, named by its tag (the H-option, such as QA01648).
-    /// </summary>
     [Serializable]
     public class OptionDesItem
     {
+        public OptionDesItem()
+        {
+            this.IsActive = true;
+        }
+
+        public OptionDesItem(string optionTag, OptionIDDefinition optionID, ProductFamily optionProductFamily)
+            : this()
+        {
+            this.OptionTag = optionTag;
+            this.OptionID = optionID;
+            this.OptionProductFamily = optionProductFamily;
+        }
+
         public string OptionTag { get; set; }
+
+        public OptionIDDefinition OptionID { get; set; }
+
+        public ProductFamily OptionProductFamily { get; set; }
+
+        public bool Visible { get; set; }
+
+        /// <summary>
+        /// False for an option the radio has but does not use.
+        /// </summary>
+        public bool IsActive { get; set; }
     }
 }

@@ -10,5 +10,23 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class OptionsCollection
     {
         public List<OptionDesItem> OptionsList { get; set; } = new List<OptionDesItem>();
+
+        /// <summary>
+        /// True when the collection holds an option with the same tag.
+        /// </summary>
+        public bool ContainOption(OptionDesItem option)
+        {
+            return this.OptionsList.Exists(item => item.OptionTag == option.OptionTag);
+        }
+
+        public string SerializeToXML()
+        {
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(OptionsCollection));
+            using (var writer = new System.IO.StringWriter(System.Globalization.CultureInfo.InvariantCulture))
+            {
+                serializer.Serialize(writer, this);
+                return writer.ToString();
+            }
+        }
     }
 }

@@ -33,6 +33,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         PHOENIX = Phoenix,
         APX = House + 1,
         PCR,
-        XTS
+        XTS,
+        XTS3000
     }
 }

@@ -78,6 +78,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         CPS23 = 1L << 54,
         T5 = 1L << 55,
         ASTRO25_PASSPORT = 1L << 56,
-        APX_CP2K = 1L << 57
+        APX_CP2K = 1L << 57,
+        PLD = 1L << 58,
+        USTG2 = 1L << 59,
+        Max = 1L << 62
     }
 }

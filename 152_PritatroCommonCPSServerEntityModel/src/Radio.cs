@@ -5,5 +5,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class Radio : IEntity
     {
+        /// <summary>
+        /// The radio's product family (a ProductFamily value).
+        /// </summary>
+        public long? ProductFamily { get; set; }
+
+        public string ModelNumber { get; set; }
+
+        public string SerialNumber { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Subset,
         OneToOne,
         Tier0,
+        Embedded,
+        Normal,
     }
 }

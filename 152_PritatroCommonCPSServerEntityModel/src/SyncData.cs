@@ -22,6 +22,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public Dictionary<SyncDataTypes, List<SyncData_FieldItem>> FieldItemsOfTypes { get; } = new Dictionary<SyncDataTypes, List<SyncData_FieldItem>>();
 
+        /// <summary>
+        /// The records this record's synced data refers to.
+        /// </summary>
+        public List<Guid> SyncDataReferChildUuids { get; } = new List<Guid>();
+
+        public IList<Guid> Get_SyncDataReferChildUuids()
+        {
+            return this.SyncDataReferChildUuids;
+        }
+
+        public Dictionary<SyncDataTypes, List<SyncData_FieldItem>> Get_SyncFieldsAndValue()
+        {
+            return this.FieldItemsOfTypes;
+        }
+
         public void AddFieldItem(SyncDataTypes type, SyncData_FieldItem item)
         {
             if (!this.FieldItemsOfTypes.ContainsKey(type))

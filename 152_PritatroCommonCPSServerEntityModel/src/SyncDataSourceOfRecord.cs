@@ -19,6 +19,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public List<Guid> SyncDataReferChildUuids { get; set; }
 
         /// <summary>
+        /// The minimum options the record needs.
+        /// </summary>
+        public OptionsCollection HOptionData { get; set; }
+
+        /// <summary>
+        /// The records the minimum options were taken from beside the top record.
+        /// </summary>
+        public List<Guid> HoptionReferChildUuids { get; set; } = new List<Guid>();
+
+        /// <summary>
         /// The record's synced values, grouped by the entity they go to.
         /// </summary>
         public Dictionary<SyncDataTypes, List<SyncData_FieldItem>> BLLSyncData { get; set; } = new Dictionary<SyncDataTypes, List<SyncData_FieldItem>>();

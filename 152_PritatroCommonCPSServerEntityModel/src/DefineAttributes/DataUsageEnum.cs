@@ -24,7 +24,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DefineAttributes
         /// <summary>
         /// A value converted between the radio entity and the BL document.
         /// </summary>
-        RadioConvert_Item = 8
+        RadioConvert_Item = 8,
+        FixSyncTableViolation = 16,
+        OptimizeSyncAll = 32,
+        ModifiedOnDevice = 64,
+        Full = RadioSpecific | RadioSpecificData | RealtimeUpdate | RadioConvert_Item | FixSyncTableViolation | OptimizeSyncAll | ModifiedOnDevice
     }
 
 }
