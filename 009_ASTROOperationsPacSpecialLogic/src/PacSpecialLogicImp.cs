@@ -14,7 +14,7 @@ using BL.Utility;
 using RFResourceRepository;
 using ASTRO.Utility;
 using BL.Operations;
-using BL.Operations.PacSpecialLogic;
+using BL.Operations.PacSpecialLogic.Interface;
 using BL.RFHooks;
 using ASTRO.Utility.Flashport;
 

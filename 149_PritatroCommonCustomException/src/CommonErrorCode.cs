@@ -299,6 +299,7 @@ namespace Pritatro.Common.CustomException
         OPNSETAPPLICATIONLICENSESFAILED,
         OPNSETVIRTUALRADIOOPTIONSFIELDSPCIFAILED,
         PE_NeedReLogin,
+        GetAstroHOption_FromModelNumberAndAnSp02FlashCodeError,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -43,11 +43,15 @@ namespace ASTRO.RadioFeatures.Consts
     public static class UclPhone_ListinfoPhoneCategory_A00034
     {
         public const string path = "UclPhone_ListinfoPhoneCategory_A00034";
+
+        public const string NAME = path;
     }
 
     public static class UclPhone_PhoneNumber_A00033
     {
         public const string path = "UclPhone_PhoneNumber_A00033";
+
+        public const string NAME = path;
     }
 
     public static class UclT2TrkHotList_CallID_A00041
@@ -63,16 +67,22 @@ namespace ASTRO.RadioFeatures.Consts
     public static class UclT2Trk_CustomizedSystemID_A00021
     {
         public const string path = "UclT2Trk_CustomizedSystemID_A00021";
+
+        public const string NAME = path;
     }
 
     public static class UclT2Trk_IndividualID_A00019
     {
         public const string path = "UclT2Trk_IndividualID_A00019";
+
+        public const string NAME = path;
     }
 
     public static class UclT2Trk_SystemAlias_A00017
     {
         public const string path = "UclT2Trk_SystemAlias_A00017";
+
+        public const string NAME = path;
     }
 
     public static class UclWideGen_ContactDataOrder_A00005
