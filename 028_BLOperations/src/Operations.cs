@@ -529,6 +529,13 @@ namespace BL.Operations
 
                 Console.WriteLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Construct document from DB Nodes takes [{0}] milliseconds.", spOpenBLDocumentFromDBNodes.ElapsedMilliseconds));
 
+                // A configuration opened with its MVO is a configuration with MVO, which editing
+                // requires: the virtual model and option records are added and the document says so.
+                if (mvo != null)
+                {
+                    BL.Constructor.ModelTiering.VirtualSetUtility.AddOneRecordForVirtualOptionModel(result, mvo);
+                }
+
                 DocumentFactorySingleTon.Factory.BeginEditDocument(result);
                 return result;
             }
