@@ -9,7 +9,6 @@ using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.CommonCPS.Server.GenericModel;
-using Pritatro.Common.BusinessLayerDataCodecs;
 using System.Collections;
 using PCR.RadioFeatures.Utility;
 using RMCBLL.Interfaces;
@@ -20,29 +19,29 @@ namespace RMCBLL
     /// Thin facade over process-wide singletons; it holds no state of its own, so every call lands
     /// on the shared instances created elsewhere.
     /// </summary>
-    class FeatureOperations 
+    partial class FeatureOperations 
         : IFeatureOperations
     {
         /// <summary>
         /// Each field captures its singleton when this object is constructed, so later replacement
         /// of a SingleInstance is not seen by an existing instance.
         /// </summary>
-        private BL.Operations.IMVOProvider mvoProvider = MVOProvider.SingleInstance;
+        private BL.Operations.Interface.IMVOProvider mvoProvider = MVOProvider.SingleInstance;
         #region RadioData Operations instance
 
-        private BL.Operations.IRadioData_Operations radioDataHandler = RadioData_Operations.SingleInstance;
+        private BL.Operations.Interface.IRadioData_Operations radioDataHandler = RadioData_Operations.SingleInstance;
 
         #endregion
 
         #region CompileIntegration instance
 
-        private BL.Operations.ICompileIntegration compileIntegration = CompileIntegration.SingleInstance;
+        private BL.Operations.Interface.ICompileIntegration compileIntegration = CompileIntegration.SingleInstance;
 
         #endregion
 
         #region IOperations instance
 
-        private BL.Operations.IOperations BLOperation = OperationFactory.Instance;
+        private BL.Operations.Interface.IOperations BLOperation = OperationFactory.Instance;
 
         #endregion
 

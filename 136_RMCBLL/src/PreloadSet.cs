@@ -1,14 +1,28 @@
 using System;
 using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Xml;
 
 namespace RMCBLL
 {
     [Serializable()]
+    [XmlInclude(typeof(PreloadField))]
     public class PreloadSet
     {
+        private List<PreloadField> _fields;
+
+        [XmlAttribute("SetName")]
+        public string Name { get; set; }
+
         public string Type { get; set; }
         public Guid? Guid { get; set; }
-        public List<PreloadField> PreloadFields { get; set; }
+
+        /// <summary>
+        /// Without a wrapper element, the set's fields appear as bare PreloadField children.
+        /// PreloadFields is null when none exist.
+        /// </summary>
+        [XmlElement(ElementName = "PreloadField")]
+        public List<PreloadField> PreloadFields { get { return _fields; } set { _fields = value; } }
         public bool IsTopSet { get; set; }
 
         /// <summary>

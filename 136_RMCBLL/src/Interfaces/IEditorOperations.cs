@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
-using Pritatro.CommonCPS.Server.RequestData.BL;
+using ConfigurationArgs = Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 using BL.Core.Interface;
 using System;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
