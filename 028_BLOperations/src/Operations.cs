@@ -1,3 +1,4 @@
+using BL.Operations.Interface;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -306,8 +307,8 @@ namespace BL.Operations
             // the flag already holds.
             foreach (RelationshipMap map in editSaveResult.RelationshipChanges)
             {
-                if (map.RelationshipChange == RelationshipModifier.Create ||
-                    map.RelationshipChange == RelationshipModifier.Alter)
+                if (map.RelationshipChange == RelationshipModifier.ADDED_RELATIONSHIP ||
+                    map.RelationshipChange == RelationshipModifier.REF_CHANGED)
                 {
                     bool IsNeedSync = OperationFactory.Instance.IsSetTypeNeedSync(map.Child.RecordType, curPac);
                     map.IsNeedSyncBLLData = IsNeedSync;
@@ -527,6 +528,13 @@ namespace BL.Operations
                 spOpenBLDocumentFromDBNodes.Stop();
 
                 Console.WriteLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Construct document from DB Nodes takes [{0}] milliseconds.", spOpenBLDocumentFromDBNodes.ElapsedMilliseconds));
+
+                // A configuration opened with its MVO is a configuration with MVO, which editing
+                // requires: the virtual model and option records are added and the document says so.
+                if (mvo != null)
+                {
+                    BL.Constructor.ModelTiering.VirtualSetUtility.AddOneRecordForVirtualOptionModel(result, mvo);
+                }
 
                 DocumentFactorySingleTon.Factory.BeginEditDocument(result);
                 return result;
@@ -2914,7 +2922,7 @@ namespace BL.Operations
             // Runs after the node export, so the configuration carries both the nodes and the
             // hOption data.
             OptionListCaculateUtility.FillHoptionDataIntoRecords(doc.ProductLine.Convert(), result.ConfigurationExt.SyncRecords, doc);
-            result.FillSyncDatasourceOfConfiguration();
+            RecordToConfigurationProcessForImport.FillSyncDatasourceOfConfiguration(result);
 
             return result;
         }

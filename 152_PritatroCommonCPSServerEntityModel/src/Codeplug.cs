@@ -15,5 +15,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string CodeplugVersion { get; set; }
 
         public string FirmwareVersion { get; set; }
+
+        /// <summary>
+        /// Whether the radio has a codeplug password of its own.
+        /// </summary>
+        public bool PasswordPerDevice { get; set; }
     }
 }

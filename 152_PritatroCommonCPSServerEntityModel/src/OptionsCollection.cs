@@ -25,11 +25,20 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             }
         }
 
+        /// <summary>
+        /// True when the collection holds an option with the same tag.
+        /// </summary>
+        public bool ContainOption(OptionDesItem option)
+        {
+            return this.OptionsList.Exists(item => item.OptionTag == option.OptionTag);
+        }
+
         public string SerializeToXML()
         {
-            using (StringWriter writer = new StringWriter(System.Globalization.CultureInfo.InvariantCulture))
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(OptionsCollection));
+            using (var writer = new System.IO.StringWriter(System.Globalization.CultureInfo.InvariantCulture))
             {
-                new XmlSerializer(typeof(OptionsCollection)).Serialize(writer, this);
+                serializer.Serialize(writer, this);
                 return writer.ToString();
             }
         }

@@ -1,7 +1,7 @@
 namespace Pritatro.Common.Communication.CommonUtil
 {
     /// <summary>
-    /// What is known of the radio a job talks to.
+    /// What a radio tells about itself beside its codeplug: its family and serial number.
     /// </summary>
     public class DeviceInfo
     {
@@ -36,14 +36,5 @@ namespace Pritatro.Common.Communication.CommonUtil
     public class ConnectionInfo
     {
         public string UniqueAddress { get; set; }
-    }
-
-    /// <summary>
-    /// The kind of device a job talks to, as the communication layer names it.
-    /// </summary>
-    public enum DeviceFamily
-    {
-        Unknown,
-        TELTERA
     }
 }
