@@ -19,29 +19,9 @@ namespace Tests
     public class BLRFHooksTests
     {
         // RFHandlerFactory loads the handlers that its embedded RFHandlerConfiguration.xml names
-        // from the program's folder (bin/). Where the product's metadata assembly is not built, the
-        // test compiles one there under the name the XML gives; its repository manager hands out a
-        // constraint assembly that the test compiles too.
-        private const string ConstraintSource = @"
-using BL.Core.Interface;
-namespace Test.RadioFeatures.Constraints
-{
-    [ConstraintSettingClass(""Zones"", ConstraintLevel.RecSet)]
-    public class ZonesConstraints
-    {
-        [HostNode(""Valid"", ""ZoneName"")]
-        public static bool ZoneNameValid(INode self)
-        {
-            if (((IStrField)self).Value == ""Invalid"")
-            {
-                self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.InvalidValueNotInAllowableRane);
-                return false;
-            }
-            return true;
-        }
-    }
-}";
-
+        // from the program's folder (bin/): for TELTERA its repository manager (TELTERA.Metadata,
+        // 120), which hands out the TELTERA constraint plug-in (124). Where a product's metadata
+        // assembly is not built, a test compiles a small repository manager there under its name.
         internal static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
 
         internal static string RepositoryManagerSource(string ns, string className, string constraintAssembly)
@@ -103,8 +83,6 @@ namespace " + ns + @"
 
         internal static void PlaceTelteraHandlers()
         {
-            CompileIntoBin("Test.RadioFeatures.Constraints.dll", ConstraintSource);
-            CompileIntoBin("TELTERA.Metadata.dll", RepositoryManagerSource("TELTERA.Metadata", "TELTERARepositoryManager", "Test.RadioFeatures.Constraints.dll"));
             // The common repository manager (041) hands out the common constraint plug-in (042);
             // until 042 is built beside it, one without rules stands in.
             CompileIntoBin("Common.RadioFeatures.Constraints.dll", "namespace Common.RadioFeatures.Constraints { }");
@@ -131,37 +109,23 @@ namespace " + ns + @"
         [Fact]
         public void FieldBreakingItsConstraintIsInvalidWhenTheDocumentRunsThatLevel()
         {
-            PlaceTelteraHandlers();
-            IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
-            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
-            IRecSet zones = ElementFactorySingleton.Factory.CreateRecSet("Zones", 0, 16);
-            zones.ResideProductFamily = ProductFamily.ASTRO;
-            doc.Root.AddChild(zones);
-            AttachDepUtility attach = new AttachDepUtility(PACType.TELTERA);
-            attach.AttachRecSet(zones);
-            IStrField name = (IStrField)ElementFactorySingleton.Factory.CreateField("StringField", "ZoneName");
-            name.MaxLength = 16;
-            name.ResideProductFamily = ProductFamily.ASTRO;
-            name.PackUsedProductFamily = ProductFamily.ASTRO;
-            zones.AddChild(name);
-            attach.AttachField(name);
-            IRecord record = ((IRecSetOperation)zones).AppendRecordWiChildSet();
-            IStrField recordName = (IStrField)((INodeSet)record)["ZoneName"];
-            recordName.Value = "North";
-            doc.IsCurConfiguationWiMVO = true;
-            doc.IsTestMode = true;
-            DocumentFactorySingleTon.Factory.BeginEditDocument(doc);
-            Assert.True(recordName.Valid);
+            // A Wi-Fi network with encryption needs its password (124's WifiList_Internal).
+            IBLDocument doc = TELTERATests.BuildConfiguration();
+            IRecord wifi = TELTERATests.Record(doc, "/WiFiList[0]/Wifi[0]");
+            ((IListField)((INodeSet)wifi)["TELTERAWiFiEncryption"]).Value = "ID_TELTERAWifiEncryption_Lov_WPAWPA2PSK";
+            IStrField password = (IStrField)((INodeSet)wifi)["TELTERAWiFiPassword"];
+            password.Value = "s3cret";
+            Assert.True(password.Valid);
 
             DocumentFactorySingleTon.Factory.SetConstaintLevel(ConstraintLevel.Off, doc);
-            recordName.Value = "Invalid";
-            Assert.True(recordName.Valid);
+            password.Value = string.Empty;
+            Assert.True(password.Valid);
 
             DocumentFactorySingleTon.Factory.SetConstaintLevel(ConstraintLevel.All, doc);
-            recordName.Value = "Invalid ";
-            recordName.Value = "Invalid";
-            Assert.False(recordName.Valid);
-            Assert.Equal(Pritatro.Common.CustomException.CPSErrorCodes.InvalidValueNotInAllowableRane, recordName.InvalidError.MsgCode);
+            password.Value = "s3cret";
+            password.Value = string.Empty;
+            Assert.False(password.Valid);
+            Assert.Equal(Pritatro.Common.CustomException.CPSErrorCodes.ERR_TELTERA_WIFI_PASSWORD_MUST_BE_INPUTTED, password.InvalidError.MsgCode);
         }
     }
 }

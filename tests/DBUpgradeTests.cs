@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
+using System.Reflection;
 using BL.DBUpgrade;
-using BL.Utility;
+using BL.RFHooks;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
 using Xunit;
@@ -11,117 +11,109 @@ using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 
 namespace Tests
 {
+    [Collection("RF handlers")]
     public class DBUpgradeTests
     {
-        // Data model 2.0 gives zones a Mode field and a resolver that names each zone in capitals
-        // and gives it a first channel. The test repository managers read the metadata from files
-        // beside them in bin/; the resolver assembly is compiled there under the name TELTERA's
-        // repository manager loads.
+        // TELTERA's data model 2.0 (its DBUpgradeSets metadata, 120) upgrades the Wi-Fi list,
+        // whose networks gained comments (its set structures). The test adds a resolver plug-in
+        // to the resolver assemblies TELTERA's repository manager hands out: it writes each
+        // network's name in capitals and adds a guest network.
         private const string ResolverSource = @"
 using BL.DBUpgrade;
 using BL.DBUpgrade.Interface;
-namespace TELTERA.RadioFeatures.DBUpgrade
+namespace Test.RadioFeatures.DBUpgrade
 {
-    [DBUpgradeResolver(""Zones"", ""2.0"")]
-    [SameConfigSet(""Channels"")]
-    public static class ZonesResolver
+    [DBUpgradeResolver(""WiFiList"", ""2.0"")]
+    [SameConfigSet(""WhiteList"")]
+    public static class WiFiListResolver
     {
         [ResolveMethod(1)]
-        public static void NameInCapitals(IResolverConext context)
+        public static void NamesInCapitals(IResolverConext context)
         {
-            context.Master.UpdateFieldValue(""ZoneName"", context.Master.GetFieldValue(""ZoneName"").ToUpperInvariant());
+            foreach (IRecordAccessor wifi in context.Master.GetEmbeddedSets(""Wifi""))
+            {
+                wifi.UpdateFieldValue(""TELTERAWiFiSSID"", wifi.GetFieldValue(""TELTERAWiFiSSID"").ToUpperInvariant());
+            }
         }
 
         [ResolveMethod(2)]
-        public static void AddFirstChannel(IResolverConext context)
+        public static void AddGuestNetwork(IResolverConext context)
         {
-            IRecordAccessor channel = context.Master.CreateNewChildRecord(""Channels"");
-            channel.UpdateFieldValue(""ChannelName"", ""Channel 1"");
-            context.Master.AddChildRecord(channel);
+            IRecordAccessor wifi = context.Master.CreateNewChildRecord(""Wifi"");
+            wifi.UpdateFieldValue(""TELTERAWiFiSSID"", ""GUEST"");
+            context.Master.AddChildRecord(wifi);
         }
     }
 }";
 
-        private static void WriteXml<T>(string name, T data)
-        {
-            using (var stream = File.Create(Path.Combine(BLRFHooksTests.BinFolder, name)))
-            {
-                new XmlSerializer(typeof(T)).Serialize(stream, data);
-            }
-        }
-
-        private static DBNode SetStructure(string name, string type, params DBNode[] fields)
-        {
-            var record = new Record();
-            fields.ToList().ForEach(record.AddChild);
-            var set = new DBNode(name) { Type = type };
-            set.AddChild(record);
-            return set;
-        }
-
-        private static void PlaceUpgradeMetadata()
+        private static DBUpgrade UpgradeWithTestResolver()
         {
             BLRFHooksTests.PlaceTelteraHandlers();
-            BLRFHooksTests.CompileIntoBin("TELTERA.RadioFeatures.DBUpgrade.dll", ResolverSource);
-            File.WriteAllText(Path.Combine(BLRFHooksTests.BinFolder, "TELTERA.Metadata.DBUpgrade.DBUpgradeSets.xml"),
-                "<DBUpgradeSets><DBUpgradeSet version=\"2.0\"><Set value=\"Zones\" /></DBUpgradeSet></DBUpgradeSets>");
-            WriteXml("TELTERA.Metadata." + MetaDataType.SetDef + ".Zones.xml", SetStructure("Zones", "TopSet",
-                new DBField { Name = "ZoneName", Value = string.Empty }, new DBField { Name = "Mode", Value = "Digital" }, new RefSet { Name = "Channels" }));
-            WriteXml("TELTERA.Metadata." + MetaDataType.SetDef + ".Channels.xml", SetStructure("Channels", null,
-                new DBField { Name = "ChannelName", Value = string.Empty }));
+            BLRFHooksTests.CompileIntoBin("Test.RadioFeatures.DBUpgrade.dll", ResolverSource);
+            List<Assembly> resolvers = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA).GetDBUpgradeResolverAssemlies();
+            if (!resolvers.Any(assembly => assembly.GetName().Name == "Test.RadioFeatures.DBUpgrade"))
+            {
+                resolvers.Add(Assembly.LoadFrom(Path.Combine(BLRFHooksTests.BinFolder, "Test.RadioFeatures.DBUpgrade.dll")));
+            }
+            return DBUpgradeFactory.Instance(PACType.TELTERA);
         }
 
         [Fact]
         public void ConfigurationOfAnOlderDataModelIsUpgraded()
         {
-            PlaceUpgradeMetadata();
-            DBUpgrade upgrade = DBUpgradeFactory.Instance(PACType.TELTERA);
+            DBUpgrade upgrade = UpgradeWithTestResolver();
 
             DBUpgradeInfo info = upgrade.GetDBUpgradeInfo(new BLVersion("1.0"));
             Assert.Equal(new[] { new BLVersion("2.0") }, info.Versions);
-            Assert.Equal(new[] { "Zones" }, info.Sets);
+            Assert.Equal(new[] { "WiFiList" }, info.Sets);
 
-            // A stored zone of data model 1.0, with a record of a set that 2.0 no longer has.
-            var zone = new Record { UUID = "z1" };
-            zone.AddChild(new DBField { Name = "ZoneName", Value = "north" });
+            // A stored Wi-Fi list of data model 1.0: one network without comments, and a record of
+            // a set that 2.0 no longer has.
+            var network = new Record { UUID = "n1" };
+            network.AddChild(new DBField { Name = "TELTERAWiFiSSID", Value = "station7" });
+            var networks = new RefSet { Name = "Wifi" };
+            networks.AddChild(network);
+            var list = new Record { UUID = "w1" };
+            list.AddChild(networks);
             var legacy = new RefSet { Name = "Legacy" };
             legacy.AddChild(new Record { UUID = "l1" });
-            zone.AddChild(legacy);
-            var zones = new DBNode("Zones");
-            zones.AddChild(zone);
+            list.AddChild(legacy);
+            var wifiLists = new DBNode("WiFiList");
+            wifiLists.AddChild(list);
 
             // Step 1: the new fields come with their defaults, stored values stay.
-            upgrade.InitDBNodeToLatestStruct(zones);
-            Assert.Equal("Digital", ((Field)zone.ChildNodesList.Single(n => n.Name == "Mode")).Value);
-            Assert.Equal("north", ((Field)zone.ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
+            upgrade.InitDBNodeToLatestStruct(wifiLists);
+            Assert.Equal(string.Empty, ((Field)network.ChildNodesList.Single(n => n.Name == "TELTERAWiFiComments")).Value);
+            Assert.Equal("ID_TELTERAWifiEncryption_Lov_WPAWPA2PSK", ((Field)network.ChildNodesList.Single(n => n.Name == "TELTERAWiFiEncryption")).Value);
+            Assert.Equal("station7", ((Field)network.ChildNodesList.Single(n => n.Name == "TELTERAWiFiSSID")).Value);
 
-            // Step 2: the resolvers of 2.0 ask for each zone with the channels of its configuration,
-            // and give the changed zone, its new channel and their link.
+            // Step 2: the resolvers of 2.0 ask for each Wi-Fi list with the white list of its
+            // configuration, and give the changed network, the new one and its link.
             DBUpgradeResolverSetRequest request = upgrade.GetDBUpgradeResolverSetRequests(new BLVersion("2.0")).Single();
-            Assert.Equal("Zones", request.MasterSetType);
-            Assert.Equal(new[] { "Channels" }, ((ResolverSameConfigRelationship)request.Relationship.Single()).RelatedSets);
+            Assert.Equal("WiFiList", request.MasterSetType);
+            Assert.Equal(new[] { "WhiteList" }, ((ResolverSameConfigRelationship)request.Relationship.Single()).RelatedSets);
 
             DBResolverSaveData saveData = upgrade.ResolveDBSet(new DBUpgradeSet
             {
-                MasterSet = zones,
+                MasterSet = wifiLists,
                 ToVersion = new BLVersion("2.0.1"),
                 Configuration = new RecordSummary { RecordType = "Configs", UUID = "c1" }
             });
             DBUpdate modified = saveData.UpdatedRecords.Single(u => u.recordModifier == RecordModifier.MODIFIED_RECORD);
-            Assert.Equal("NORTH", ((Field)modified.node.ChildNodesList[0].ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
+            Assert.Equal("STATION7", ((Field)modified.node.ChildNodesList[0].ChildNodesList.Single(n => n.Name == "TELTERAWiFiSSID")).Value);
             DBUpdate created = saveData.UpdatedRecords.Single(u => u.recordModifier == RecordModifier.CREATED_RECORD);
-            Assert.Equal("Channels", created.node.Name);
-            string channelUuid = ((Record)created.node.ChildNodesList[0]).UUID;
+            Assert.Equal("Wifi", created.node.Name);
+            string guestUuid = ((Record)created.node.ChildNodesList[0]).UUID;
             RelationshipMap link = saveData.RelationshipChanges.Single();
             Assert.Equal(RelationshipModifier.ADDED_RELATIONSHIP, link.RelationshipChange);
-            Assert.Equal("z1", link.Parent.UUID);
-            Assert.Equal(channelUuid, link.Child.UUID);
+            Assert.Equal("w1", link.Parent.UUID);
+            Assert.Equal(guestUuid, link.Child.UUID);
 
             // Step 3: the top sets are saved again; the record of the dropped set is deleted.
-            Assert.Equal(new[] { "Zones" }, upgrade.GetDBUpgradeFinalizeInfo(new BLVersion("1.0")).TopSets);
-            DBUpgradePreFinalizeData preData = upgrade.GetDBUpgradeFinalizeChangeData(zones);
+            Assert.Equal(new[] { "WiFiList" }, upgrade.GetDBUpgradeFinalizeInfo(new BLVersion("1.0")).TopSets);
+            DBUpgradePreFinalizeData preData = upgrade.GetDBUpgradeFinalizeChangeData(wifiLists);
             Assert.Equal("l1", ((Record)preData.RemovedRecords.Single().node.ChildNodesList[0]).UUID);
-            Assert.Equal("z1", preData.RemovedRelationships.Single().Parent.UUID);
+            Assert.Equal("w1", preData.RemovedRelationships.Single().Parent.UUID);
         }
     }
 }

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("RF handlers")]
     public class TELTERAConstsTests
     {
         [Fact]

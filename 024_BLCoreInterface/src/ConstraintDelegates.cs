@@ -9,8 +9,9 @@ namespace BL.Core.Interface
     /// <summary>A state of the node: Valid, Applicable, Visible, Editable.</summary>
     public delegate bool ConState(INode self);
 
-    /// <summary>Checks all the records of a set at once and puts each one's validity in result.</summary>
-    public delegate void ConValidAllInOne(INode self, IDictionary<INode, bool> result);
+    /// <summary>Checks all the records of a set at once and puts each one's validity in result;
+    /// it takes the set the checked field belongs to.</summary>
+    public delegate void ConValidAllInOne(IRecSet self, IDictionary<INode, bool> result);
 
     /// <summary>Sets values of the node's fields when the trigger node changes.</summary>
     public delegate void ConActiveValueSetter(INode self, INode trigger);
