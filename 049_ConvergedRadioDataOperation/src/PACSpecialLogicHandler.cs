@@ -3,7 +3,6 @@ namespace Converged.RadioDataOperation
     using System.Collections.Generic;
 
     using ASTRO.RadioDataOperation;
-    using ASTRO.RadioFeatures.EntityModel;
     using ASTRO.RadioFeatures.Utility;
     using Pritatro.CommonCPS.Server.EntityModel;
 

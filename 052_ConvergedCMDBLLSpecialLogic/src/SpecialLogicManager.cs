@@ -32,7 +32,7 @@ namespace Converged.CMDBLL.SpecialLogic
             IRecord radioInformation = doc.Root.GetRecSetOfTopLevel("Radios")[0];
 
             deviceInfo.CodeplugVersion = doc.CodeplugVersion;
-            deviceInfo.Family = Pritatro.Common.Communication.CommonUtil.ProductFamily.TELTERA;
+            deviceInfo.Family = Pritatro.Common.Communication.CommonUtil.DeviceFamily.TELTERA;
             // Each field is cast with "as", so a missing field or one that is not a string field
             // leaves null and the .Value access throws.
             deviceInfo.ModelNumber = (virtualRadioModel.GetField("RadInfoGeneralModelNumber_A8539") as IStrField).Value;

@@ -72,6 +72,18 @@ namespace ASTRO.RadioFeatures.Utility
         }
 
         /// <summary>
+        /// The product a radio's product model identifier names, as the names of
+        /// <see cref="ProductModelId"/> give them ("APX7500" ...); an identifier the list does not
+        /// hold names an incorrect model.
+        /// </summary>
+        public static string ProductModelID(int productModelIdentifier)
+        {
+            ProductModelId model = Enum.IsDefined(typeof(ProductModelId), productModelIdentifier) ? (ProductModelId)productModelIdentifier : ProductModelId.IncorrectModelID;
+            var description = typeof(ProductModelId).GetField(model.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false);
+            return (description[0] as DescriptionAttribute).Description;
+        }
+
+        /// <summary>
         /// World-wide pro models are the portables of the APX 8000 world-wide line: the APX8000XE
         /// and the APX8000HXE.
         /// </summary>
