@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Pritatro.Cps.Acp.Communication;
+using Pritatro.Common.Communication.CommonUtil;
 
 namespace Pritatro.Acp.Codeplug
 {
