@@ -12,7 +12,12 @@ namespace ASTRO.RadioFeatures.Utility
     /// </summary>
     public static class AESCryptoUtil
     {
-        private static readonly byte[] DefaultKey = Encoding.ASCII.GetBytes("ASTRO.RadioFeatures.Default.Key!");
+        /// <summary>
+        /// The program's default cipher key.
+        /// </summary>
+        public const string CIPHER_DEF_KEY = "ASTRO.RadioFeatures.Default.Key!";
+
+        private static readonly byte[] DefaultKey = Encoding.ASCII.GetBytes(CIPHER_DEF_KEY);
 
         private static readonly byte[] DefaultIV = Encoding.ASCII.GetBytes("ASTRO.Default.IV");
 
