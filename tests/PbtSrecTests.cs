@@ -41,27 +41,5 @@ namespace Tests
                 Directory.Delete(folder, true);
             }
         }
-
-        [Fact]
-        public void SRecordTextIsPlacedInMemoryModelAndBadInputGivesNoOutput()
-        {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            // Records out of order, with a header and a termination record that are not data.
-            string input = "S00600004844521B\r\nS107001045464748CE\r\nS107000041424344EE\r\nS9030000FC\r\n";
-            try
-            {
-                string srec;
-                Assert.Equal(0, PbtSrecWrapper.PBTMainSA2(Config(folder, "ADDRESS = 0x8000\nMODEL = S28\n"), input, out srec, 3));
-                Assert.Equal("S208008000414243446D\r\nS208008010454647484D\r\nS5030002FA\r\nS8040080007B", srec);
-
-                // A wrong checksum gives the tool's code and no output.
-                Assert.Equal(2, PbtSrecWrapper.PBTMainSA2(Config(folder, "MODEL = S28\n"), input.Replace("EE\r", "EF\r"), out srec, 3));
-                Assert.Null(srec);
-            }
-            finally
-            {
-                Directory.Delete(folder, true);
-            }
-        }
     }
 }

@@ -6,9 +6,10 @@ using System.Text;
 namespace ASTRO.RadioFeatures.Utility
 {
     /// <summary>
-    /// Secret codeplug values (the user PIN password ...) are kept AES encrypted with the
-    /// program's default key: the field holds the base64 of the AES-256-CBC cipher of the UTF-8
-    /// text.
+    /// Secret codeplug values (the user PIN password ...) are kept AES encrypted with a default
+    /// key: the field holds the base64 of the AES-256-CBC cipher of the UTF-8 text. The product's
+    /// own key is not in the tree; the key and IV here are invented, so values encrypted by the
+    /// product do not decrypt with them.
     /// </summary>
     public static class AESCryptoUtil
     {

@@ -5,6 +5,9 @@ using BL.Compile.Core.Ish.Fields;
 using BL.Compile.Core.Utility;
 
 namespace BL.Compile.Core.Ish.Layouts {
+	/// <summary>
+	/// A single-bit boolean inside one byte; the mask covers just that bit.
+	/// </summary>
 	public class BoolFieldLayout : FieldLayout {
 		private int bitOffset;
 		private IntMask mask;
@@ -16,6 +19,10 @@ namespace BL.Compile.Core.Ish.Layouts {
 			return;
 		}
 
+		/// <summary>
+		/// Replaces the top three id bits with the bit offset, so two booleans in the same byte get
+		/// distinct ids; bit offsets above 7 lose their high bits.
+		/// </summary>
 		protected override int GetId() {
 			return ((base.GetId() & 0x1fffffff) | (this.mask.BitOffset << 29));
 		}
