@@ -19,5 +19,7 @@ namespace Pritatro.Common.LogUtility
         void Performance(string stampName, string message);
         void Performance(string stampName, string format, params object[] message);
         void PerformanceEx(string logFileSuffix, string stampName, string format, params object[] message);
+
+        void WriteEventEntry(Exception e, LoggingLevel level);
     }
 }

@@ -1,0 +1,10 @@
+namespace Pritatro.Common.LogUtility
+{
+    /// <summary>
+    /// The level an event entry is written at; each name is the log4net level of that name.
+    /// </summary>
+    public enum LoggingLevel
+    {
+        ERROR
+    }
+}
