@@ -70,6 +70,8 @@ namespace BL.Constructor.Interface
 
         bool ValidateModelNumberAndFlashcode(MVOEntry mvoEntry);
 
+        bool ValidateFlashcode(MVOEntry mvoEntry, List<string> hOptions);
+
         void SetPossibleFPSDefaultValue(IBLDocument doc, MVOEntry mvoEntry);
 
         Dictionary<string, int> GetRecsetLatestVersionMinNumber(MVOEntry mvoEntry, List<string> recsetName);

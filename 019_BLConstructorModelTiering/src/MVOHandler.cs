@@ -983,6 +983,16 @@ namespace BL.Constructor.ModelTiering
             }
         }
 
+        /// <summary>
+        /// True when the flash code of the ASTRO entry enables every one of the H-options.
+        /// </summary>
+        public bool ValidateFlashcode(MVOEntry mvoEntry, List<string> hOptions)
+        {
+            ASTROMVOEntry astroEntry = mvoEntry as ASTROMVOEntry;
+            List<HOption> enabled = this.GetASTROFeatureList(mvoEntry.ModelNumber, astroEntry == null ? null : astroEntry.FlashCode);
+            return hOptions == null || hOptions.TrueForAll(option => enabled.Exists(item => item.OptionTag == option));
+        }
+
         public bool ValidateModelNumberAndFlashcode(MVOEntry mvoEntry)
         {
             // Performance Tracer

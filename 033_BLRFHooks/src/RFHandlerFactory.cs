@@ -14,7 +14,7 @@ namespace BL.RFHooks
     /// Process-wide singleton. Each handler is built once per key and the same instance is returned
     /// to every caller.
     /// </summary>
-    public class RFHandlerFactory
+    public class RFHandlerFactory : BL.RFHooksInterfaces.IRFHandlerFactory
     {
         private static String RFConfigFileName = "BL.RFHooks.RFHandlerConfiguration.xml";
         private Dictionary<String, IRFHandler> _rfConfiguratorMap = new Dictionary<string, IRFHandler>();

@@ -300,6 +300,8 @@ namespace Pritatro.Common.CustomException
         OPNSETVIRTUALRADIOOPTIONSFIELDSPCIFAILED,
         PE_NeedReLogin,
         GetAstroHOption_FromModelNumberAndAnSp02FlashCodeError,
+        VALIDATE_MODEL_NUM,
+        VALIDATE_FLASHCODE_FAIL,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -25,7 +25,7 @@ namespace BL.Operations.Utility
     /// one call to the matching factory instance, so behavior per product line is decided by what
     /// those factories return.
     /// </summary>
-    public class BLOperationInternalUtilitiy
+    public class BLOperationInternalUtilitiy : BL.Operations.Interface.IBLOperationInternalUtilitiy
     {
         private static readonly object lockObj = new object();
         
@@ -804,6 +804,16 @@ namespace BL.Operations.Utility
         {
             // Equality is decided entirely by MVOEntry.IsEqual.
             return !MVOEntry.IsEqual(mvoEntry, newMVOEntry);
+        }
+    
+        List<string> BL.Operations.Interface.IBLOperationInternalUtilitiy.GetFPSFieldsName(PACType pacType, MVOEntry mvoEntry, BLVersion Version)
+        {
+            return GetFPSFieldsName(pacType, mvoEntry, Version);
+        }
+
+        List<KeyValuePair<string, bool>> BL.Operations.Interface.IBLOperationInternalUtilitiy.GetPCIFieldsByFirmware(IBLDocument doc, MVOEntry mvo, string firmwareVersion)
+        {
+            return GetPCIFieldsByFirmware(doc, mvo, firmwareVersion);
         }
     }
 }

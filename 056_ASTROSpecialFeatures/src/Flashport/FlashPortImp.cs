@@ -5,7 +5,7 @@ using BL.Constructor.Interface;
 using BL.Core.Interface;
 using BL.Operations.Interface;
 using BL.RadioDataHandler.Interface.DataContract;
-using BL.RadioDataTranporter.Interface;
+using BL.RadioDataOperation;
 using BL.RFHooksInterfaces;
 using BL.Utility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
