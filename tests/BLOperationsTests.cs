@@ -4,6 +4,11 @@ using System.Linq;
 using BL.Core.Interface;
 using BL.Operations;
 using BL.Operations.Interface;
+using BL.Operations.Interfaces;
+using BL.Operations.PacSpecialLogic.Service;
+using Pritatro.Common.Communication.CommonUtil;
+using Pritatro.Common.Communication.Pba;
+using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
 using Xunit.Abstractions;
@@ -68,6 +73,42 @@ namespace Tests
             Assert.Contains(save.UpdatedRecords, u => u.recordModifier == RecordModifier.DELETED_RECORD && ((Record)u.node.ChildNodesList[0]).UUID == deleted.UUID);
             DBUpdate modified = save.UpdatedRecords.Single(u => u.recordModifier == RecordModifier.MODIFIED_RECORD);
             Assert.Equal("North", ((Field)((Record)modified.node.ChildNodesList[0]).ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
+        }
+    
+        [Fact]
+        public void ConfigurationCompilesThroughTheFacade()
+        {
+            IOperations operations = OperationFactory.Instance;
+            IBLDocument doc = operations.OpenConfiguration(P25Configuration(operations), P25Mvo());
+            IRecord radioWide = TopSet(doc, "RadioWide").First();
+            Assert.True(operations.TrySetFieldValueByStringValue((IField)((INodeSet)radioWide)["TxPower"], "9"));
+
+            PbaObject pba = operations.Compile(doc);
+
+            MVOEntry fromImage = operations.GenerateMVOEntryFromPBA(pba, ProductFamily.P25, new DeviceInfo { Family = DeviceFamily.P25 });
+            Assert.Equal("M25K", fromImage.ModelNumber);
+            Assert.Equal(9, CompileIntegration.SingleInstance.ExtractFieldValueFromPBA(ProductFamily.P25, pba, "TxPower", null).Single().GetFieldValue<int>());
+        }
+
+        [Fact]
+        public void PacSpecialLogicIsTheHandlerRegisteredForThePac()
+        {
+            Assert.IsType<ASTRO.Operations.PacSpecialLogic.PacSpecialLogicImp>(PacSpecialLogicFactory.GetPacSpecialLogic(PACType.ASTRO));
+            // The registry names no PAC special logic for the P25 PAC.
+            Assert.Throws<KeyNotFoundException>(() => PacSpecialLogicFactory.GetPacSpecialLogic(PACType.P25Lecacy));
+        }
+    
+        [Fact]
+        public void AstroOptionsOfARadioWithoutFlashCodeAreRefused()
+        {
+            // The special features come from the main container, which builds the flashport with
+            // the ASTRO PAC special logic (009) that reads a model's options from its flash code.
+            ASTRO.SpecialFeatures.IASTROSpecialFeatures features = ASTRO.SpecialFeatures.ASTROSpecialFeatures.Instance;
+
+            CommonException refused = Assert.Throws<CommonException>(() => features.GetASTROOptionsCollection("H98UCF9PW6AN", string.Empty));
+
+            Assert.Equal(CommonErrorCode.GetAstroHOption_FromModelNumberAndAnSp02FlashCodeError, refused.ErrorCode);
+            Assert.IsType<ArgumentNullException>(refused.InnerException);
         }
     }
 }

@@ -66,6 +66,11 @@ namespace BL.Utility
                 return PACType.NonP25;
             }
 
+            if (productFamily == ProductFamily.ASTRO)
+            {
+                return PACType.ASTRO;
+            }
+
             if (productFamily == ProductFamily.LSR)
             {
                 return PACType.LSR;
