@@ -124,6 +124,16 @@ namespace P25Lecacy.ModelTiering.Special
         public Dictionary<string, string> ConvertFPSFieldsToGUIValue(MVOEntry mvoEntry, Dictionary<string, string> fpsFieldsValue) { return fpsFieldsValue; }
         public HashSet<string> GetAvailableOptionForSupportedVersion(ProductFamily productFamily) { return Engine().GetAvailableOptionForSupportedVersion(); }
     }
+
+    // Opening a configuration asks each top record's minimum options: the P25 models require none.
+    public class OptionMismatchCheck : IOptionMismatch
+    {
+        public Dictionary<IRecord, OptionsCollection> EvalutationMinimumOptionPerRecord(IList<IRecord> records) { return records.ToDictionary(r => r, r => new OptionsCollection()); }
+        public List<string> GetMessageForMismatchedOptions(IBLDocument doc, List<ASTRO_OptionIDs> mismatchedOptionIds) { throw new System.NotSupportedException(); }
+        public List<RadioFeatureSet> RadioOptionCheck(OptionMismatchCheckArg arg) { throw new System.NotSupportedException(); }
+        public OptionsCollection GetOptionsCollection(ProductFamily productFamily, string serializedOptions) { throw new System.NotSupportedException(); }
+        public void AddMismatchOptionsToMVOEntry(Configuration config, List<RadioFeatureSet> mismatchOptions, ProductFamily productFamily, MVOEntry mvoEntry) { throw new System.NotSupportedException(); }
+    }
 }";
 
         private static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);

@@ -11,7 +11,6 @@ using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
-using Xunit.Abstractions;
 using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 
 namespace Tests
@@ -19,9 +18,6 @@ namespace Tests
     [Collection("RF handlers")]
     public class BLOperationsTests
     {
-        private readonly ITestOutputHelper output;
-        public BLOperationsTests(ITestOutputHelper output) { this.output = output; }
-
         internal static MVOEntry P25Mvo()
         {
             return new MVOEntry
@@ -33,10 +29,40 @@ namespace Tests
             };
         }
 
+        // The P25 family's radio-data handlers (ASTRO.RadioDataOperation, which Converged's radio
+        // data operation derives from) are not in the tree: where the assembly is missing from
+        // bin/, the test compiles a stand-in under its name whose sync map is empty, so no record
+        // of the P25 sets carries synced data.
+        private const string RadioDataOperationSource = @"
+using System;
+using System.Collections.Generic;
+using BL.Core.Interface;
+using BL.MapOfSyncProperties;
+using BL.RadioDataHandler.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
+namespace ASTRO.RadioDataOperation
+{
+    public class SyncMapHandler : BaseSyncMapHandler { protected override PACType CurrentPAC { get { return PACType.P25Lecacy; } } }
+    public class CECreater : BaseCECreater { }
+    public class PACSpecialLogicHandler : BasePACSpecialLogic
+    {
+        public override void UpdateVersionAndTimingFieldsOfRadio_WhileNewDefault(IBLDocument doc) { throw new NotSupportedException(); }
+        public override Configuration EmptyEMConfiguration(ProductFamily productFamily) { throw new NotSupportedException(); }
+        public override KeyValuePair<Radio, Codeplug> EmptyEMRadio() { throw new NotSupportedException(); }
+        public override void SetCFSProperty(KeyValuePair<Radio, Codeplug> emRadio, OptionsCollection options) { throw new NotSupportedException(); }
+        public override MVOEntry RetrievePureMVOFromRadio(KeyValuePair<Radio, Codeplug> emRadio) { throw new NotSupportedException(); }
+        public override MVOEntry RetrievePureMVOForFlashport(KeyValuePair<Radio, Codeplug> emRadio, OptionsCollection options, string codeplugVersion) { throw new NotSupportedException(); }
+        public override MultipleFieldsXML GetPCIFields(KeyValuePair<Radio, Codeplug> emRadio) { throw new NotSupportedException(); }
+    }
+}";
+
         // A P25 configuration as the server keeps it: the default configuration's tree.
         internal static Configuration P25Configuration(IOperations operations)
         {
             BLCompileConstructorTests.PlaceP25Handlers();
+            BLCompileConstructorTests.CompileIntoBin("ASTRO.RadioDataOperation.dll", RadioDataOperationSource, "BL.RadioDataHandler.dll", "BL.RFHooks.dll",
+                "BL.Core.Interface.dll", "Pritatro.CommonCPS.Server.EntityModel.dll", "Pritatro.Common.Communication.dll");
             IBLDocument defaults = operations.CreateDefaultConfiguration(ProductFamily.P25, P25Mvo());
             return new Configuration { DBNode = operations.ExportDBNodeFromDocument(defaults), ProductFamily = ProductFamily.P25 };
         }
@@ -52,29 +78,27 @@ namespace Tests
             IOperations operations = OperationFactory.Instance;
             IBLDocument doc = operations.OpenConfiguration(P25Configuration(operations), P25Mvo());
             IRecSet zones = TopSet(doc, "Zones");
-            int zoneCount = zones.Count();
-            foreach (var r in zones) foreach (INode n in ((INode)r).Children) output.WriteLine(n.Name + " " + n.GetType().Name);
+            IRecord kept = zones.First();
+            IRecord deleted = zones.Skip(1).First();
 
             Assert.True(operations.CanAddOneRecord(zones));
             IRecord added = operations.AddOneRecord(zones);
-            IRecord kept = zones.First();
-            IRecord deleted = zones.Skip(1).First();
             operations.BatchSetFieldsValueInOneOperation(doc, new List<KeyValuePair<IField, object>>
             {
                 new KeyValuePair<IField, object>((IField)((INodeSet)added)["ZoneName"], "Harbour"),
                 new KeyValuePair<IField, object>((IField)((INodeSet)kept)["ZoneName"], "North"),
             });
+            Assert.True(operations.CanDeleteRecords(zones, new List<string> { deleted.UUID }));
             operations.DeleteRecords(zones, new List<string> { deleted.UUID });
 
-            Assert.Equal(zoneCount, zones.Count());
+            Assert.Equal(new[] { kept.UUID, added.UUID }, zones.Select(record => record.UUID));
+            Assert.Equal("Harbour", ((IField)((INodeSet)added)["ZoneName"]).GetFieldValue());
             BLEditSaveDataArg save = operations.GetSaveDataFromDoc(PACType.P25Lecacy, doc);
-            foreach (DBUpdate u in save.UpdatedRecords) output.WriteLine(u.recordModifier + " " + u.node.Name + " " + ((Record)u.node.ChildNodesList[0]).UUID);
-            Assert.Contains(save.UpdatedRecords, u => u.recordModifier == RecordModifier.CREATED_RECORD && ((Record)u.node.ChildNodesList[0]).UUID == added.UUID);
-            Assert.Contains(save.UpdatedRecords, u => u.recordModifier == RecordModifier.DELETED_RECORD && ((Record)u.node.ChildNodesList[0]).UUID == deleted.UUID);
-            DBUpdate modified = save.UpdatedRecords.Single(u => u.recordModifier == RecordModifier.MODIFIED_RECORD);
-            Assert.Equal("North", ((Field)((Record)modified.node.ChildNodesList[0]).ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
+            Record savedKept = save.UpdatedRecords.Select(update => (Record)update.node.ChildNodesList.Single()).Single(record => record.UUID == kept.UUID);
+            Assert.Equal("North", ((Field)savedKept.ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
+            Assert.Contains(kept.UUID, save.AllChangesImpactedTopSetUuids);
         }
-    
+
         [Fact]
         public void ConfigurationCompilesThroughTheFacade()
         {

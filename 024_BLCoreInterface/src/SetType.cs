@@ -9,7 +9,6 @@ namespace BL.Core.Interface
         /// Values are implicit 0, 1 and 2 by declaration order.
         /// </summary>
         Structure,
-    TopSet,
     EmbededSet,
     MASTER,
     TopLevel,
@@ -51,6 +50,7 @@ namespace BL.Core.Interface
     Singleton = SINGLETON,
     TopBag = Internal,
     Top = TopLevel,
-    TOP_RECORD = TopLevel
+    TOP_RECORD = TopLevel,
+    TopSet = TopLevel
     }
 }
