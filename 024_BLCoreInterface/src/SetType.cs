@@ -9,7 +9,6 @@ namespace BL.Core.Interface
         /// Values are implicit 0, 1 and 2 by declaration order.
         /// </summary>
         Structure,
-    TopSet,
     EmbededSet,
     MASTER,
     TopLevel,
@@ -38,6 +37,8 @@ namespace BL.Core.Interface
     GlobalSet,
     OtherSet,
     DOCU_EMBEDDED_SET,
+    TYPE_RS_SPANNED_LIST,
+    SpecialRecordSet,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
     table = TopLevel,
@@ -47,6 +48,9 @@ namespace BL.Core.Interface
     Embedded = SpecificEmbedded,
     ConfigSet = TopLevel,
     Singleton = SINGLETON,
-    TopBag = Internal
+    TopBag = Internal,
+    Top = TopLevel,
+    TOP_RECORD = TopLevel,
+    TopSet = TopLevel
     }
 }
