@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("RF handlers")]
     public class ASTROConstraintsTests
     {
         // The ASTRO repository manager (Converged.Metadata, 047) hands out the ASTRO constraint
@@ -17,7 +18,7 @@ namespace Tests
         private static IBLDocument BeginAstroDocument(out AttachDepUtility attach)
         {
             BLRFHooksTests.PlaceTelteraHandlers();
-            BLRFHooksTests.CompileIntoBin("Converged.Metadata.dll", BLRFHooksTests.RepositoryManagerSource("Converged.Metadata", "ConvergedRepositoryManager", "ASTRO.RadioFeatures.Constraints.dll"));
+            BLCompileConstructorTests.PlaceP25Handlers();
             IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
             attach = new AttachDepUtility(PACType.ASTRO);

@@ -13,6 +13,9 @@ using Microsoft.CSharp;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
 
+// The tests share the plug-ins they place in bin/ and the RF handler registry: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     [Collection("RF handlers")]
