@@ -9,7 +9,6 @@ namespace BL.Core.Interface
         /// Values are implicit 0, 1 and 2 by declaration order.
         /// </summary>
         Structure,
-    TopSet,
     EmbededSet,
     MASTER,
     TopLevel,
@@ -52,6 +51,7 @@ namespace BL.Core.Interface
     TopBag = Internal,
     MultiRecord = TopLevel,
     Top = TopLevel,
-    TOP_RECORD = TopLevel
+    TOP_RECORD = TopLevel,
+    TopSet = TopLevel
     }
 }
