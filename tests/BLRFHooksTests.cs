@@ -23,47 +23,8 @@ namespace Tests
     {
         // RFHandlerFactory loads the handlers that its embedded RFHandlerConfiguration.xml names
         // from the program's folder (bin/): for TELTERA its repository manager (TELTERA.Metadata,
-        // 120), which hands out the TELTERA constraint plug-in (124). Where a product's metadata
-        // assembly is not built, a test compiles a small repository manager there under its name.
+        // 120), which hands out the TELTERA constraint plug-in (124).
         internal static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
-
-        internal static string RepositoryManagerSource(string ns, string className, string constraintAssembly)
-        {
-            string load = constraintAssembly == null ? string.Empty
-                : "list.Add(Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(typeof(" + className + ").Assembly.Location), \"" + constraintAssembly + "\")));";
-            return @"
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Xml.Serialization;
-using BL.RFHooks;
-using BL.Utility;
-namespace " + ns + @"
-{
-    public class " + className + @" : RepositoryManager
-    {
-        public override List<Assembly> GetConstraintAssemblies() { var list = new List<Assembly>(); " + load + @" return list; }
-        public override List<Assembly> GetCompileLogicAssemlies() { return new List<Assembly>(); }
-        public override List<Assembly> GetCMDBLLSpecialLogicAssemlies() { return new List<Assembly>(); }
-        // DB-upgrade resolvers, metadata and set definitions are the files beside the assembly
-        // that a test puts there: the <PAC>.RadioFeatures.DBUpgrade.dll and the <namespace>.*.xml files.
-        private static string Beside(string name) { return Path.Combine(Path.GetDirectoryName(typeof(" + className + @").Assembly.Location), name); }
-        public override List<Assembly> GetDBUpgradeResolverAssemlies() { string path = Beside(""" + ns.Split('.')[0] + @".RadioFeatures.DBUpgrade.dll""); return File.Exists(path) ? new List<Assembly> { Assembly.LoadFrom(path) } : new List<Assembly>(); }
-        public override StreamReader GetResourceStream(string resourceName) { return null; }
-        public override T GetResourceData<T>(string resourceName) { if (!File.Exists(Beside(resourceName))) { return null; } using (var stream = File.OpenRead(Beside(resourceName))) { return (T)new XmlSerializer(typeof(T)).Deserialize(stream); } }
-        public override List<string> GetManifest(MetaDataType metadataType) { return Directory.GetFiles(Beside(string.Empty), """ + ns + @"."" + metadataType + "".*.xml"").Select(Path.GetFileName).ToList(); }
-        public override string RetrieveDataModelReleaseVersionsPath() { return """ + ns + @".DataModelReleaseVersions.xml""; }
-        public override string RetrieveFeatureMapResPrefix() { return string.Empty; }
-        public override string RetrieveModelTieringResPrefix() { return string.Empty; }
-        public override string RetrieveDBFileFolder() { return string.Empty; }
-        public override string RetrieveAttributeResPrefix() { return string.Empty; }
-        public override string RetrieveASKFieldMapPath() { return string.Empty; }
-        public override string RetrieveDataModelSettingsResPrefix() { return string.Empty; }
-        public override string DBUpgradeSetsPath { get { return """ + ns + @".DBUpgrade.DBUpgradeSets.xml""; } }
-    }
-}";
-        }
 
         internal static void CompileIntoBin(string assemblyName, string source)
         {
