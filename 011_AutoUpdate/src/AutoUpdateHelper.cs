@@ -28,7 +28,9 @@ namespace AutoUpdate
 
         /// <summary>
         /// A channel to the discovery server: the client endpoint of that configuration name, at
-        /// the server's address and port, as the user.
+        /// the server's address and port, as the user. The user type, authentication method,
+        /// product line and activation are what the server's token service signs a user in by;
+        /// that service is not in the tree, so the channel carries the user name and password.
         /// </summary>
         public static IRMServiceManagement GetChannel(string currentUserType, string authenticationMethodType, string serverAddress, int serverPort,
             string wcfConfigurationName, string productLine, string userName, SecureString password, bool activating)

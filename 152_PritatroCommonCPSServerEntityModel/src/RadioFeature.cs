@@ -32,8 +32,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public enum LicenseFrom
     {
-        FromRadioOrWeb,
-        PhysicalProgrammingCable,
         ByCFS
     }
 
@@ -42,7 +40,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public enum FeatureIdentifierType
     {
-        ASTROFeatureIdentifier,
         TELTERAFeatureIdentifier
     }
 }

@@ -48,13 +48,11 @@ namespace CommonUtility
 
     public enum FeatureLicenseType
     {
-        PERM,
-        TEMP
+        PERM
     }
 
     public enum EventType
     {
-        DEACTIVATED = 2,
         ACTIVATED = 32
     }
 
