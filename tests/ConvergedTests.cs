@@ -44,7 +44,7 @@ namespace Tests
             DenaliRadio radio = new DenaliRadio { ProductFamily = (long)ProductFamily.Converged, ModelNumber = "H91TGD9PW6AN" };
             DenaliCodeplug codeplug = new DenaliCodeplug { RadInfoLabtoolProductModelIdentifier_A37178 = 0x1D, CodeplugVersion = "R01.00.00", CFS = cfs.SerializeToXML() };
             KeyValuePair<Radio, Codeplug> emRadio = new KeyValuePair<Radio, Codeplug>(radio, codeplug);
-            IRadioDataTransporter transporter = RadioDataTransporter.CreateInstance(PACType.ASTRO);
+            IRadioDataTransporter transporter = RadioDataTransporter.CreateInstance(ProductFamily.Converged.Convert());
 
             // The model, the product its model identifier names, the codeplug's version and the
             // options the radio has active.

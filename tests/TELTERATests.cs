@@ -198,7 +198,7 @@ namespace Tests
             };
             PbaObject pba = new PbaObject();
 
-            RFHandlerFactory.Instance().GetCMDBLLLogicManager(PACType.TELTERA).ProcessFileItemBeforeWrite(context, pba);
+            RFHandlerFactory.Instance().GetCMDBLLLogicManager(ProductFamily.TELTERA.Convert()).ProcessFileItemBeforeWrite(context, pba);
 
             Assert.Equal(firmware.ToString(), pba.UpdateData.MemoryImages.Single(image => image.FileType == RadioImage.UpdateFileType.Firmware).FileUri);
             Assert.Equal(new[] { "TELTERAProvisioningPackage", "TELTERALicense", "TELTERAApplicationInstall", "TELTERAApplicationUninstall", "Configuration" }, pba.FileSetList.Select(set => set.Name));
@@ -232,7 +232,7 @@ namespace Tests
             // Without photo capture the camera settings leave the photo block out.
             SetValue(camera, "PhotoCapture", false);
             pba = new PbaObject();
-            RFHandlerFactory.Instance().GetCMDBLLLogicManager(PACType.TELTERA).ProcessFileItemBeforeWrite(context, pba);
+            RFHandlerFactory.Instance().GetCMDBLLLogicManager(ProductFamily.TELTERA.Convert()).ProcessFileItemBeforeWrite(context, pba);
             string settings = Encoding.UTF8.GetString(pba.FileSetList.Single(set => set.Name == "Configuration").FileItemsList.Single(item => item.Name == "Si500").FileContent);
             Assert.DoesNotContain("<Photo>", settings);
             Assert.Contains("<AudioRecording>true</AudioRecording>", settings);

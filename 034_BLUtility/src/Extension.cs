@@ -86,6 +86,17 @@ namespace BL.Utility
                 return PACType.ASTRO;
             }
 
+            // The converged radio is served by the ASTRO PAC, the TELTERA devices by TELTERA.
+            if (productFamily == ProductFamily.Converged)
+            {
+                return PACType.ASTRO;
+            }
+
+            if (productFamily == ProductFamily.TELTERA || productFamily == ProductFamily.VVS || productFamily == ProductFamily.IDRADIO)
+            {
+                return PACType.TELTERA;
+            }
+
             // Reached for None and for combinations within the P25, LSR and MSSA group.
             throw new NotSupportedException();
         }
