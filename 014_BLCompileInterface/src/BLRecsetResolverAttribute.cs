@@ -34,5 +34,20 @@ namespace BL.Compile.Interface
             _blockName = blockName;
             _isCPRecordResolver = cpRecord;
         }
+
+        /// <summary>
+        /// A CP record resolver of the block; ProductId names its family (every family when
+        /// omitted).
+        /// </summary>
+        public BLRecsetResolverAttribute(string blockName)
+            : this(blockName, true, ProductFamily.All, string.Empty)
+        {
+        }
+
+        public ProductFamily ProductId
+        {
+            get { return ProductFamily; }
+            set { ProductFamily = value; }
+        }
     }
 }

@@ -39,5 +39,18 @@ namespace BL.Compile.Interface
             Version = ver;
             ProductFamily = productFamily;
         }
+
+        /// <summary>
+        /// A converter that names no family serves every family whose compile loads it.
+        /// </summary>
+        public BLValueConverterAttribute(string setName, string fieldName, string ver = "")
+            : this(setName, fieldName, ProductFamily.All, ver)
+        {
+        }
+
+        public BLValueConverterAttribute(string setName, string fieldName, ProductFamily productFamily)
+            : this(setName, fieldName, productFamily, string.Empty)
+        {
+        }
     }
 }

@@ -42,7 +42,7 @@ namespace BL.Compile.Interface
     /// Marks an OperationLogicFunc method: the operation it runs at, on a BL document or a CP
     /// document, and its order among the logic of that operation.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class OperationLogicAttribute : VersioningAttribute
     {
         private OperationLogicType operationType;
@@ -51,6 +51,14 @@ namespace BL.Compile.Interface
         public override string Identifier { get { return operationType.ToString(); } }
 
         public int Order { get; set; }
+
+        /// <summary>
+        /// Marks a class that holds operation logic; only its marked methods are registered.
+        /// </summary>
+        public OperationLogicAttribute()
+            : base(string.Empty, ProductFamily.All)
+        {
+        }
 
         public OperationLogicAttribute(OperationLogicType operationType, bool isBLDocument, ProductFamily proF, string version, Priority priority)
             : this(operationType, isBLDocument, proF, version, (int)priority)

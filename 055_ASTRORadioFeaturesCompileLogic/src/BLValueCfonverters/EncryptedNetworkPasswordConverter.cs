@@ -1,8 +1,9 @@
-using authAES;
+using ASTRO.RadioFeatures.Utility;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueCfonverters
 {
@@ -25,7 +26,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueCfonverters
                 strField.Value = _strField;
                 return;
             }
-            strField.Value = AESCryptography.AESDecryptWithDefKey_ForWiFiPassword(_strField);
+            strField.Value = AESCryptoUtil.AESDecryptWithDefKey_ForWiFiPassword(_strField);
         }
 
         /// <summary>
@@ -48,7 +49,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueCfonverters
                     return;
                 }
             }
-            dlField.CPValue = AESCryptography.AESEncryptWithDefKey_ForWiFiPassword(strField);
+            dlField.CPValue = AESCryptoUtil.AESEncryptWithDefKey_ForWiFiPassword(strField);
         }
     }
 }

@@ -3,10 +3,11 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("ASTROConvPersonality", "CnvPerGeneralTalkgroupTextList_A19822", ProductFamily.APX3000)]
+    [BLValueConverter("ASTROConvPersonality", "CnvPerGeneralTalkgroupTextList_A19822", ProductFamily.ASTRO)]
     public class ASTROTalkgroupTextRefConverter : PackOnlyConverter
     {
         /// <summary>

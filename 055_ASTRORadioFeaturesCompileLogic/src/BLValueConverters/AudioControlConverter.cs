@@ -1,11 +1,12 @@
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using System;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BL.Compile.Interface.BLValueConverter("RadioProfiles", "ReceiveAGCGainControlOutputInternal", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.CSTAR, "20.00.00")]
-    [BL.Compile.Interface.BLValueConverter("RadioProfiles", "ReceiveAGCGainControlOutputAccessory", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.CSTAR, "20.00.00")]
+    [BL.Compile.Interface.BLValueConverter("RadioProfiles", "ReceiveAGCGainControlOutputInternal", ProductFamily.ASTRO, "20.00.00")]
+    [BL.Compile.Interface.BLValueConverter("RadioProfiles", "ReceiveAGCGainControlOutputAccessory", ProductFamily.ASTRO, "20.00.00")]
     public class AudioControlConverter : AbstractBLValueConverter
     {
         public override void Pack(IField dlField)

@@ -6,7 +6,7 @@ using BL.Compile.Interface.Converters;
 using BL.Core;
 using System.Globalization;
 using ASTRO.RadioFeatures.Consts;
-using ProductFamily = Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 #endregion
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {    
@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// edit. The momentary and toggle choices pass through unchanged; any other value is stored in
     /// units of 100 of the edited value.
     /// </summary>
-    [BLValueConverter(Consts.Codeplug.ZoneControllerRecordNames.AuxControlTable, "RadErgoWideAuxControlActiveDuration_A37249", ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter(ASTRO.RadioFeatures.Consts.Codeplug.ZoneControllerRecordNames.AuxControlTable, "RadErgoWideAuxControlActiveDuration_A37249", ProductFamily.ASTRO)]
     public class AuxControl_ActiveDurationmsConverter : AbstractBLValueConverter
     {
         public override void UnPack(BL.Core.Interface.IField dlField)

@@ -1,10 +1,11 @@
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Consts;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BL.Compile.Interface.BLValueConverter("DataProfiles", "DataProfBroadbandSource_A42858", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
+    [BL.Compile.Interface.BLValueConverter("DataProfiles", "DataProfBroadbandSource_A42858", ProductFamily.ASTRO25, "")]
     public class BroadbandSourceConverter : CPListConverter
     {
         public BroadbandSourceConverter()

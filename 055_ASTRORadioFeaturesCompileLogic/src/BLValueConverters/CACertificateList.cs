@@ -4,11 +4,13 @@ using System.IO;
 using ASTRO.RadioFeatures.Consts;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
+using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("CACertificatesList", "SecSysCertGeneralCertificateFileData_A43635", ProductFamily.TrunkedData, "20.00.00")]
+    [BLValueConverter("CACertificatesList", "SecSysCertGeneralCertificateFileData_A43635", ProductFamily.ASTRO, "20.00.00")]
     public class CACertificateUnpackConverter : UnpackOnlyConverter
     {
         public CACertificateUnpackConverter()
@@ -32,7 +34,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// convert persist data to cp values
     /// this field just a place holder, used for fix the CPS and BL data structure
     /// </summary>
-    [BLValueConverter("CACertificateData", "CACertificateFile_A43635", ProductFamily.TrunkedData, "20.00.00")]
+    [BLValueConverter("CACertificateData", "CACertificateFile_A43635", ProductFamily.ASTRO, "20.00.00")]
     public class CACertificatePackConverter : PackOnlyConverter
     {
         public override void Pack(IField dlField)

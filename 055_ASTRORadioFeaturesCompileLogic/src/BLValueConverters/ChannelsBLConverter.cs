@@ -8,7 +8,7 @@ using BL.Core;
 using BL.Utility;
 using System.Globalization;
 using ASTRO.RadioFeatures.Consts;
-using ProductFamily = Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 #endregion
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
@@ -18,7 +18,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// When unpacking, if the channnel type is CNV, CP value should be 
     /// resolved to "DISABLED", don't ask why,just do it.
     /// </summary>
-    [BLValueConverter(ZoneControllerRecordNames.Channel, "ZnChanCfgChannelsTalkgroup_A9276", ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter(ZoneControllerRecordNames.Channel, "ZnChanCfgChannelsTalkgroup_A9276", ProductFamily.ASTRO)]
     public class TrunkingTalkgroup_UnpackConverter : OneBaseRefFieldConverter
     {
         /// <summary>
@@ -50,7 +50,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// When unpacking, if the channnel type is TRK, CP value should be 
     /// resolved to "DISABLED", don't ask why,just do it.
     /// </summary>
-    [BLValueConverter(ZoneControllerRecordNames.Channel, "ZnChanCfgChannelsConventionalChannelReference_A20560", ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter(ZoneControllerRecordNames.Channel, "ZnChanCfgChannelsConventionalChannelReference_A20560", ProductFamily.ASTRO)]
     public class ConventionalFrequencyOption_UnpackConverter : PrependWithZeroBaseRefConverter
     {
         /// <summary>

@@ -5,11 +5,12 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("MobileConventionalSwitchTable", "SwitchConventionalSwitchTablePosition1Feature_A19655", ProductFamily.APX3000)]
-    [BLValueConverter("MobileTrunkingSwitchTable", "SwitchTrunkingSwitchTablePosition1Feature_A21004", ProductFamily.APX3000)]
+    [BLValueConverter("MobileConventionalSwitchTable", "SwitchConventionalSwitchTablePosition1Feature_A19655", ProductFamily.ASTRO)]
+    [BLValueConverter("MobileTrunkingSwitchTable", "SwitchTrunkingSwitchTablePosition1Feature_A21004", ProductFamily.ASTRO)]
     public class CnvAndTrkSwitchTablePositionAConverter : AbstractBLValueConverter
     {
         public override void Pack(IField dlField)

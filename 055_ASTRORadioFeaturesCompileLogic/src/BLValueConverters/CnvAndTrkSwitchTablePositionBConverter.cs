@@ -5,11 +5,12 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("MobileConventionalSwitchTable", "SwitchConventionalSwitchTablePosition2Feature_A19656", ProductFamily.APX3000)]
-    [BLValueConverter("MobileTrunkingSwitchTable", "SwitchTrunkingSwitchTablePosition2Feature_A21005", ProductFamily.APX3000)]
+    [BLValueConverter("MobileConventionalSwitchTable", "SwitchConventionalSwitchTablePosition2Feature_A19656", ProductFamily.ASTRO)]
+    [BLValueConverter("MobileTrunkingSwitchTable", "SwitchTrunkingSwitchTablePosition2Feature_A21005", ProductFamily.ASTRO)]
     public class CnvAndTrkSwitchTablePositionBConverter : AbstractBLValueConverter
     {
         public override void Pack(IField dlField)

@@ -5,11 +5,12 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("MobileConventionalSwitchTable", "SwitchConventionalSwitchTablePosition3Feature_A19657", ProductFamily.APX3000)]
-    [BLValueConverter("MobileTrunkingSwitchTable", "SwitchTrunkingSwitchTablePosition3Feature_A21006", ProductFamily.APX3000)]
+    [BLValueConverter("MobileConventionalSwitchTable", "SwitchConventionalSwitchTablePosition3Feature_A19657", ProductFamily.ASTRO)]
+    [BLValueConverter("MobileTrunkingSwitchTable", "SwitchTrunkingSwitchTablePosition3Feature_A21006", ProductFamily.ASTRO)]
     public class CnvAndTrkSwitchTablePositionCConverter : AbstractBLValueConverter
     {
         public override void Pack(IField dlField)

@@ -2,12 +2,13 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.IO;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("DeviceMgmt", "DeviceMgmtEnterpriseWifiCodeplugId", ProductFamily.ASTRO | ProductFamily.CSTAR, "")]
+    [BLValueConverter("DeviceMgmt", "DeviceMgmtEnterpriseWifiCodeplugId", ProductFamily.ASTRO, "")]
     public class CodeplugIdConverter : AbstractBLValueConverter
     {
         public override void Pack(IField dlField)

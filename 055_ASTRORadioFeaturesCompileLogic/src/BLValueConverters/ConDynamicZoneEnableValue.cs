@@ -2,6 +2,7 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
@@ -9,7 +10,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// Converter for DynamicZoneEnable:
     /// if the value of DynamicZoneEnable of all zones is false, then this value is false,otherwise it is true
     /// </summary>
-    [BLValueConverter("RadioWide", "RadWideLabtoolDynamicZoneCable_A41258", ProductFamily.APX3000)]
+    [BLValueConverter("RadioWide", "RadWideLabtoolDynamicZoneCable_A41258", ProductFamily.ASTRO)]
     public class ConDynamicZoneEnableValue : CPBoolConverter
     {
         /// <summary>

@@ -5,10 +5,11 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("ASTROConvPersonality", "ConventionalPersonalityType", ProductFamily.APX3000)]
+    [BLValueConverter("ASTROConvPersonality", "ConventionalPersonalityType", ProductFamily.ASTRO)]
     public class ConventionalPersonalityTypeConverter : UnpackOnlyConverter
     {
         public ConventionalPersonalityTypeConverter()

@@ -1,14 +1,15 @@
-using authAES;
+using ASTRO.RadioFeatures.Utility;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
     [BLValueConverter("DataWide", "DataWideDataModemPassword_A42848",
-        Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO, "15.00.00")]
+        ProductFamily.ASTRO, "15.00.00")]
     [BLValueConverter("WirelessModemConfigurationList", "DataWideEncryptedModemPassword_43363",
-        Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO, "17.00.00")]
+        ProductFamily.ASTRO, "17.00.00")]
     public class DataModemPasswordConverter : AbstractBLValueConverter
     {
         public override void UnPack(IField dlField)
@@ -22,7 +23,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                 strField.Value = _strField;
                 return;
             }
-            string temp = AESCryptography.AESDecryptWithDefKey_ForDataModemPassword(_strField);
+            string temp = AESCryptoUtil.AESDecryptWithDefKey_ForDataModemPassword(_strField);
             strField.Value = temp.Length > 32 ? temp.Substring(0, 32) : temp;
         }
 
@@ -47,7 +48,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                     return;
                 }
             }
-            string temp = AESCryptography.AESEncryptWithDefKey_ForDataModemPassword(strField);
+            string temp = AESCryptoUtil.AESEncryptWithDefKey_ForDataModemPassword(strField);
             dlField.CPValue = temp.Length > 66 ? temp.Substring(0, 66) : temp;
         }
     }

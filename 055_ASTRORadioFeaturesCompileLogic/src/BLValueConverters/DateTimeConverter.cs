@@ -3,13 +3,14 @@ using ASTRO.Utility;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BL.Compile.Interface.BLValueConverter("Radios", "RadInfoLabtoolLastProgrammedDateDBValue_A8411", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
-    [BL.Compile.Interface.BLValueConverter("ExtendedFields", "RadInfoLabtoolBornOnDateDBValue_A7568", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
-    [BL.Compile.Interface.BLValueConverter("ExtendedFields", "RadInfoLabtoolLastFLASHKeyDateStampData_A8388", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
-    [BL.Compile.Interface.BLValueConverter("AdvancedSystemKeyInfo", "RadInfoAdvancedSystemKeyInfoAdvancedSystemKeyLastProgramDateCP_A7410", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
+    [BL.Compile.Interface.BLValueConverter("Radios", "RadInfoLabtoolLastProgrammedDateDBValue_A8411", ProductFamily.ASTRO25, "")]
+    [BL.Compile.Interface.BLValueConverter("ExtendedFields", "RadInfoLabtoolBornOnDateDBValue_A7568", ProductFamily.ASTRO25, "")]
+    [BL.Compile.Interface.BLValueConverter("ExtendedFields", "RadInfoLabtoolLastFLASHKeyDateStampData_A8388", ProductFamily.ASTRO25, "")]
+    [BL.Compile.Interface.BLValueConverter("AdvancedSystemKeyInfo", "RadInfoAdvancedSystemKeyInfoAdvancedSystemKeyLastProgramDateCP_A7410", ProductFamily.ASTRO25, "")]
     public class DateTimeConverter : AbstractBLValueConverter
     {
         const string const_NA = "N/A";

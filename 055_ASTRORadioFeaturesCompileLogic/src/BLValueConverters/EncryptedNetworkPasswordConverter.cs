@@ -6,7 +6,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-	[BLValueConverter("ConfiguredNetworksList", "DataWideWiFiNetworkEncryptedNetworkPassword_42517", ProductFamily.ASTRO25_9600_MOTOTRBO, "")]
+	[BLValueConverter("ConfiguredNetworksList", "DataWideWiFiNetworkEncryptedNetworkPassword_42517", ProductFamily.ASTRO, "")]
 	public class EncryptedNetworkPasswordConverter : AbstractBLValueConverter
 	{
 		public override void UnPack(IField dlField)

@@ -5,6 +5,7 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters

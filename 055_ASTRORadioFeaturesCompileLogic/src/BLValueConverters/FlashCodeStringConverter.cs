@@ -1,10 +1,11 @@
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("VirtualRadioOptions", "RadInfoFLASHportFLASHcode_A8132", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "18.00.00")]
+    [BLValueConverter("VirtualRadioOptions", "RadInfoFLASHportFLASHcode_A8132", ProductFamily.ASTRO25, "18.00.00")]
     public class FlashCodeStringConverter : AbstractBLValueConverter
     {
         /// <summary>

@@ -2,10 +2,11 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("IDDisplayTable", "DispMenuIDDisplayID_A8738", ProductFamily.APX3000)]
+    [BLValueConverter("IDDisplayTable", "DispMenuIDDisplayID_A8738", ProductFamily.ASTRO)]
 
     public class IDDisplayTableConverter : BLRefFieldConverter
     {

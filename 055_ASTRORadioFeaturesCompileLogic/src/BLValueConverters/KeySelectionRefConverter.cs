@@ -8,7 +8,7 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Utility;
 using ASTRO.RadioFeatures.Consts;
-using ProductFamily = Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 #endregion
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
@@ -25,14 +25,14 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     ///  "CnvSysSecurePatchKeySel_A40136",
     ///  "CnvSysSecurePrivateCallKeySel_A40137",
     /// </summary> 
-    [BLValueConverter(KeyMgmtRecordNames.ASTROConvPersonality, "CnvPerAGAGKeySel_A40159", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.ASTROConvPersonality, "CnvPerSignalingRevertTGKeySel_A40154", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecureDynTGKeySel_A40133", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecureFSKeySel_A40134", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecureInterConnectKeySel_A40135", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecurePatchKeySel_A40136", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecurePrivateCallKeySel_A40137", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter(KeyMgmtRecordNames.DataProfiles, "DataProfNLSKeySele_A36410", ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter(KeyMgmtRecordNames.ASTROConvPersonality, "CnvPerAGAGKeySel_A40159", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.ASTROConvPersonality, "CnvPerSignalingRevertTGKeySel_A40154", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecureDynTGKeySel_A40133", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecureFSKeySel_A40134", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecureInterConnectKeySel_A40135", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecurePatchKeySel_A40136", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.ConventionalSystem, "CnvSysSecurePrivateCallKeySel_A40137", ProductFamily.ASTRO)]
+    [BLValueConverter(KeyMgmtRecordNames.DataProfiles, "DataProfNLSKeySele_A36410", ProductFamily.ASTRO)]
     public class KeySelectionRefConverter : OneBaseRefFieldConverter
     {
         /// <summary>

@@ -2,11 +2,12 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using System;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("MissionCriticalGeofence", "McGeofenceLatitude_42894", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
-    [BLValueConverter("MissionCriticalGeofence", "McGeofenceLongitude_42893", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
+    [BLValueConverter("MissionCriticalGeofence", "McGeofenceLatitude_42894", ProductFamily.ASTRO25, "")]
+    [BLValueConverter("MissionCriticalGeofence", "McGeofenceLongitude_42893", ProductFamily.ASTRO25, "")]
     public class MCGLongitudeLatitudeConverter : AbstractBLValueConverter
     {
         public override void UnPack(IField dlField)

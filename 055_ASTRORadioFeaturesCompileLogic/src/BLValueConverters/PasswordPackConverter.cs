@@ -2,10 +2,11 @@ using ASTRO.Utility;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("RadioWide", "RadWideLabtoolRadioPassword_A8837", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
+    [BLValueConverter("RadioWide", "RadWideLabtoolRadioPassword_A8837", ProductFamily.ASTRO25, "")]
     public class PasswordPackConverter : AbstractBLValueConverter
     {
         /// <summary>

@@ -7,7 +7,7 @@ using BL.Compile.Interface.Converters;
 using BL.Core;
 using BL.Utility;
 using ASTRO.RadioFeatures.Consts;
-using ProductFamily = Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 #endregion
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
@@ -16,7 +16,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// On the model whose identifier is 13, this packs the record selected in the separate copy
     /// (the field with the same name plus "1") in place of this field's own selection.
     /// </summary>
-    [BLValueConverter("RadioProfiles", "RadProfLabtoolCustomAudioExtMicNoiseReductionProfileCompositeItemID_A22314", ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter("RadioProfiles", "RadProfLabtoolCustomAudioExtMicNoiseReductionProfileCompositeItemID_A22314", ProductFamily.ASTRO)]
     public class RadioProfileApx3000AndNoneApx3000ConverterOneBaseRefFieldConverter : OneBaseRefFieldConverter
     {
         public override void Pack(IField dlField)
@@ -44,20 +44,20 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// <summary>
     /// Notes that LV need to use "LIST" label to float.
     /// </summary>
-    [BLValueConverter("RadioProfiles", "NoiseReductionGroupSettingAccessory_42585", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicGeneralNoiseReductionLevelSelection_A22291, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfExternalMicWindNoiseReductionLevelSelection_A21511, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicOtherNoiseMode_A21551, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicWindNoiseReductionMode_A21550, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolExternalMicSourceMode_A21548, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicDirectivityMode_A21549, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfCustomSettingsAccessoryMicAutoMode_42674, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "GainSensitivityGroupSettingAccessory_42610", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "AudioEqualizationGroupSettingAccessory_42614", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AudioEqualizationGroupSettingAccessory_42605, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "GainSensitivityGroupSettingRadio_42608", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "AudioEqualizationGroupSettingRadio_42604", ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter("RadioProfiles", "NoiseReductionGroupSettingAccessory_42585", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicGeneralNoiseReductionLevelSelection_A22291, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfExternalMicWindNoiseReductionLevelSelection_A21511, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicOtherNoiseMode_A21551, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicWindNoiseReductionMode_A21550, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolExternalMicSourceMode_A21548, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicDirectivityMode_A21549, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfCustomSettingsAccessoryMicAutoMode_42674, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "GainSensitivityGroupSettingAccessory_42610", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "AudioEqualizationGroupSettingAccessory_42614", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AudioEqualizationGroupSettingAccessory_42605, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "GainSensitivityGroupSettingRadio_42608", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "AudioEqualizationGroupSettingRadio_42604", ProductFamily.ASTRO)]
     public class RadioProfileApx3000AndNoneApx3000ConverterCPListConverter : CPListConverter
     {
         // On the model whose identifier is 13, this takes the list value from the separate copy
@@ -104,16 +104,16 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// <summary>
     /// Notes that LV need to use "BOOL" label to float.
     /// </summary>
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsCustomExtMicNoiseReductionEnable_A22294, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicPassAlarmFilter_A42386, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogAGC2_A7439, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalAGC2_A7853, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetAGC2_A9098, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "RadioProfileAudioSettingsDigitalAnalogBalanceAccessory_42661", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogAGC1_A7440, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalAGC1_A7854, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetAGC1_A9099, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadioProfileAudioSettingsTxDigitalAnalogBalance_A37715, ProductFamily.MOTOTRBO2_5)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsCustomExtMicNoiseReductionEnable_A22294, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsExternalMicPassAlarmFilter_A42386, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogAGC2_A7439, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalAGC2_A7853, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetAGC2_A9098, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "RadioProfileAudioSettingsDigitalAnalogBalanceAccessory_42661", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogAGC1_A7440, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalAGC1_A7854, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetAGC1_A9099, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadioProfileAudioSettingsTxDigitalAnalogBalance_A37715, ProductFamily.ASTRO)]
     public class RadioProfileApx3000AndNoneApx3000ConverterCPBoolConverter : CPBoolConverter
     {
         /// <summary>
@@ -159,43 +159,43 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// <summary>
     /// Notes that LV need to use "INT" label to float.
     /// </summary>
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsBluetoothMicGainLevel_41989, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolAnalogBassControl_A19506, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogMidFrequencyBandRadio_42648, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogFixedGain1_A7442, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalFixedGain1_A7856, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigital_A7850, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolDigitalBassControl_A19507, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalMidFrequencyBandRadio_42653, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalFixedGain2_A7855, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolSecurenetBassControl_A19508, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetMidFrequencyBandRadio_42658, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetFixedGain1_A9100, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetFixedGain2_A9101, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsMaximumAlertToneVolume_A21368, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAlertTonesMinimumAlertToneVolume_A8521, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsMaximumAudioVolume_A19577, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAlertTonesMinimumAudioVolume_A8517, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "AGCGainControlOutputAccessory_42644", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "AGCGainControlTotalAccessory_42645", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalog_A7438, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenet_A9097, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogLowFrequencyBandAccessory_42647, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogMidFrequencyBandAccessory_42649, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogHighFrequencyBandAccessory_42650, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalLowFrequencyBandAccessory_42652, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalMidFrequencyBandAccessory_42654, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalHighFrequencyBandAccessory_42655, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetLowFrequencyBandAccessory_42657, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetMidFrequencyBandAccessory_42659, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetHighFrequencyBandAccessory_42660, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsOutput_A8679, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsTotal_A9394, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogFixedGain2_A7441, ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "LowFrequencyBandAccessory_42639", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "MidFrequencyBandAccessory_42641", ProductFamily.MOTOTRBO2_5)]
-    [BLValueConverter("RadioProfiles", "HighFrequencyBandAccessory_42643", ProductFamily.MOTOTRBO2_5)]
-    public class RadioProfileApx3000AndNoneApx3000ConverterCPIntegerConverter : CPIntegerConverter
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsBluetoothMicGainLevel_41989, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolAnalogBassControl_A19506, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogMidFrequencyBandRadio_42648, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogFixedGain1_A7442, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalFixedGain1_A7856, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigital_A7850, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolDigitalBassControl_A19507, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalMidFrequencyBandRadio_42653, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsDigitalFixedGain2_A7855, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfLabtoolSecurenetBassControl_A19508, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetMidFrequencyBandRadio_42658, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetFixedGain1_A9100, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenetFixedGain2_A9101, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsMaximumAlertToneVolume_A21368, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAlertTonesMinimumAlertToneVolume_A8521, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsMaximumAudioVolume_A19577, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAlertTonesMinimumAudioVolume_A8517, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "AGCGainControlOutputAccessory_42644", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "AGCGainControlTotalAccessory_42645", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalog_A7438, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsSecurenet_A9097, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogLowFrequencyBandAccessory_42647, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogMidFrequencyBandAccessory_42649, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.AnalogHighFrequencyBandAccessory_42650, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalLowFrequencyBandAccessory_42652, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalMidFrequencyBandAccessory_42654, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.DigitalHighFrequencyBandAccessory_42655, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetLowFrequencyBandAccessory_42657, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetMidFrequencyBandAccessory_42659, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.SecurenetHighFrequencyBandAccessory_42660, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsOutput_A8679, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsTotal_A9394, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", RadioProfileConstRecordNames.RadProfAudioSettingsAnalogFixedGain2_A7441, ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "LowFrequencyBandAccessory_42639", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "MidFrequencyBandAccessory_42641", ProductFamily.ASTRO)]
+    [BLValueConverter("RadioProfiles", "HighFrequencyBandAccessory_42643", ProductFamily.ASTRO)]
+    public class RadioProfileApx3000AndNoneApx3000ConverterCPIntegerConverter : CPNumericStepConverter
     {
         // This is the integer counterpart. On the model whose identifier is 13, the separate
         // copy's integer value is stored as is.

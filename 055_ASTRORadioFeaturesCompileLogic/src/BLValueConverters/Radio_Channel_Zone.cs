@@ -7,17 +7,18 @@ using BL.Compile.Interface.Converters;
 using BL.Constructor.Interface;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
     /// <summary>
     /// Radio -- Hot list item setting, Virtual_UclPhoneHotList_CallID_A00050 -> UclPhoneHotList_CallID_A00050
     /// </summary>
-    [BLValueConverter("PhoneHotItem", "Virtual_UclPhoneHotList_CallID_A00050", ProductFamily.Feature, "")]
-    [BLValueConverter("ASTRO25TrunkingHotItem", "Virtual_UclAstro25TrkHotList_CallID_a00038", ProductFamily.Feature, "")]
-    [BLValueConverter("ASTROConventionalHotItem", "Virtual_UclAstroCnvHotList_CallID_A00044", ProductFamily.Feature, "")]
-    [BLValueConverter("MDCConventionalHotItem", "Virtual_UclMDCCnvHotList_CallID_A00047", ProductFamily.Feature, "")]
-    [BLValueConverter("TypeIITrunkingHotItem", "Virtual_UclT2TrkHotList_CallID_A00041", ProductFamily.Feature, "")]
+    [BLValueConverter("PhoneHotItem", "Virtual_UclPhoneHotList_CallID_A00050", ProductFamily.ASTRO, "")]
+    [BLValueConverter("ASTRO25TrunkingHotItem", "Virtual_UclAstro25TrkHotList_CallID_a00038", ProductFamily.ASTRO, "")]
+    [BLValueConverter("ASTROConventionalHotItem", "Virtual_UclAstroCnvHotList_CallID_A00044", ProductFamily.ASTRO, "")]
+    [BLValueConverter("MDCConventionalHotItem", "Virtual_UclMDCCnvHotList_CallID_A00047", ProductFamily.ASTRO, "")]
+    [BLValueConverter("TypeIITrunkingHotItem", "Virtual_UclT2TrkHotList_CallID_A00041", ProductFamily.ASTRO, "")]
     public class Virtual_UclPhoneHotList_CallID_A00050_UnpackConverter : UnpackOnlyConverter
     {
         /// <summary>
@@ -52,7 +53,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         }
     }
 
-    [BLValueConverter("Radios", "RadWideUserInformationandPINPassword_41303",ProductFamily.Feature, "")]
+    [BLValueConverter("Radios", "RadWideUserInformationandPINPassword_41303",ProductFamily.ASTRO, "")]
     public class UserPinConverter : UnpackOnlyConverter
     {
         public override void UnPack(BL.Core.Interface.IField dlField)
@@ -114,26 +115,26 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     }
 
 
-    [BLValueConverter("Zones", "ZoneVoiceAnnouncementID_A21514", ProductFamily.Feature, "")]
-    [BLValueConverter("Channel", "ChannelAnnouncementID_A20175", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "ScanOnAnnouncementID_A22250", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "ScanOffAnnouncementID_A22252", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "MonitorOnAnnouncementID_A22254", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "MonitorOffAnnouncementID_A22256", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "DirectModeOnAnnouncementID_A22258", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "DirectModeOffAnnouncementID_A22121", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "TxInhibitOnAnnouncementID_A22260", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "TxInhibitOffAnnouncementID_A22262", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41497", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41499", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41500", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41501", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41502", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41503", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41504", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41505", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41506", ProductFamily.Feature, "")]
-    [BLValueConverter("VoiceAnnouncementWide", "WrongBatteryOnAnnouncementID_43251", ProductFamily.Feature, "")]
+    [BLValueConverter("Zones", "ZoneVoiceAnnouncementID_A21514", ProductFamily.ASTRO, "")]
+    [BLValueConverter("Channel", "ChannelAnnouncementID_A20175", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "ScanOnAnnouncementID_A22250", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "ScanOffAnnouncementID_A22252", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "MonitorOnAnnouncementID_A22254", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "MonitorOffAnnouncementID_A22256", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "DirectModeOnAnnouncementID_A22258", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "DirectModeOffAnnouncementID_A22121", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "TxInhibitOnAnnouncementID_A22260", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "TxInhibitOffAnnouncementID_A22262", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41497", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41499", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41500", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41501", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41502", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41503", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41504", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41505", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "RadErgoCfgVAWide_A41506", ProductFamily.ASTRO, "")]
+    [BLValueConverter("VoiceAnnouncementWide", "WrongBatteryOnAnnouncementID_43251", ProductFamily.ASTRO, "")]
     public class VoiceAnnouncementRecRefConverter : BLRefFieldConverter
     {
         /// <summary>

@@ -6,11 +6,12 @@ using BL.Core.Interface;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.Utility.RadioFeatures;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("VoiceCommandTTSDataList", "TTSVoiceAnnouncementData", ProductFamily.Feature, "")]
+    [BLValueConverter("VoiceCommandTTSDataList", "TTSVoiceAnnouncementData", ProductFamily.ASTRO, "")]
     public class TTSVoiceDataUnpackConverter : UnpackOnlyConverter
     {
         public TTSVoiceDataUnpackConverter()
@@ -35,7 +36,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// convert persist data to cp values
     /// this field just a place holder, used for fix the CPS and BL data structure
     /// </summary>
-    [BLValueConverter("TTSVAData", "TTSVoiceAnnouncementFile", ProductFamily.Feature, "")]
+    [BLValueConverter("TTSVAData", "TTSVoiceAnnouncementFile", ProductFamily.ASTRO, "")]
     public class TTSVoiceDataPackConverter : PackOnlyConverter
     {
         public override void Pack(IField dlField)
@@ -51,7 +52,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         }
     }
 
-    [BLValueConverter("VoiceCommandTTSDataList", "TTSVoiceAnnouncementHashcode", ProductFamily.Feature, "")]
+    [BLValueConverter("VoiceCommandTTSDataList", "TTSVoiceAnnouncementHashcode", ProductFamily.ASTRO, "")]
     public class TTSVoiceDataHashcodeConverter : AbstractBLValueConverter
     {
         // set false because we need read binary to cp, but in actual this value just a dummy data
@@ -88,7 +89,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         }
     }
 
-    [BLValueConverter("VoiceAnnouncementList", "VoiceFileDataInfo_A21213", ProductFamily.Feature, "")]
+    [BLValueConverter("VoiceAnnouncementList", "VoiceFileDataInfo_A21213", ProductFamily.ASTRO, "")]
     public class VoiceDataUnpackConverter : UnpackOnlyConverter
     {
         public VoiceDataUnpackConverter()
@@ -110,7 +111,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
     /// convert persist data to cp values
     /// this field just a place holder, used for fix the CPS and BL data structure
     /// </summary>
-    [BLValueConverter("VAData", "VoiceAnnouncementFile", ProductFamily.Feature, "")]
+    [BLValueConverter("VAData", "VoiceAnnouncementFile", ProductFamily.ASTRO, "")]
     public class VoiceDataPackConverter : PackOnlyConverter
     {
         public override void Pack(IField dlField)
@@ -123,7 +124,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         }
     }
 
-    [BLValueConverter("VoiceAnnouncementList", "VoiceAnnouncementHashcode", ProductFamily.Feature, "")]
+    [BLValueConverter("VoiceAnnouncementList", "VoiceAnnouncementHashcode", ProductFamily.ASTRO, "")]
     public class VoiceDataHashcodeConverter : AbstractBLValueConverter
     {
         // set false because we need read binary to cp, but in actual this value just a dummy data
@@ -158,7 +159,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         }
     }
 
-    [BLValueConverter("VoiceAnnouncementList", "VoiceAnnouncementEncodeType", ProductFamily.Feature, "")]
+    [BLValueConverter("VoiceAnnouncementList", "VoiceAnnouncementEncodeType", ProductFamily.ASTRO, "")]
     public class VoiceAnnouncementEncodeTypeConverter: AbstractBLValueConverter
     {
         public VoiceAnnouncementEncodeTypeConverter():base() {

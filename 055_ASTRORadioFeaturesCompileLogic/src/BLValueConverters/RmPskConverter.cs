@@ -2,11 +2,12 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using System.IO;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("DeviceMgmt", "DeviceMgmtSeamlessUpdateRmPsk", ProductFamily.ASTRO | ProductFamily.CSTAR, "")]
+    [BLValueConverter("DeviceMgmt", "DeviceMgmtSeamlessUpdateRmPsk", ProductFamily.ASTRO, "")]
     public class RmPskConverter : AbstractBLValueConverter
     {
         /// <summary>

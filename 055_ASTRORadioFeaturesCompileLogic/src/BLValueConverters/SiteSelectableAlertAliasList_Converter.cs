@@ -1,10 +1,11 @@
 using BL.Compile.Interface;
 using BL.Core.Interface;
 using BL.Compile.Interface.Converters;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("ASTRO25TrunkingSystem", "SiteSelectableAlertAliasList_A42100", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
+    [BLValueConverter("ASTRO25TrunkingSystem", "SiteSelectableAlertAliasList_A42100", ProductFamily.ASTRO25, "")]
     public class SiteSelectableAlertAliasList_Converter : BLRefFieldConverter
     {
 

@@ -4,11 +4,12 @@ using ASTRO.Utility;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("Radios", "RadWideUserInformationandPasswordsSoftIDUsername_A9169", Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, "")]
+    [BLValueConverter("Radios", "RadWideUserInformationandPasswordsSoftIDUsername_A9169", ProductFamily.ASTRO25, "")]
     public class UnpackNonListStringStripBlanksAndpackStringToMaxLength8AsChars : AbstractBLValueConverter
     {
         /// <summary>

@@ -3,13 +3,14 @@ using System.Globalization;
 using BL.Compile.Interface;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 using BL.Compile.Interface.Converters;
 using ASTRO.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("ConventionalFreqOptions", "CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029", ProductFamily.APX3000)]
+    [BLValueConverter("ConventionalFreqOptions", "CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029", ProductFamily.ASTRO)]
     public class UserSelectablePLConverter : CPListConverter
     {
         public UserSelectablePLConverter()

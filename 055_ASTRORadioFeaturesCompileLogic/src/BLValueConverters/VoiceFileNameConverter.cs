@@ -3,10 +3,11 @@ using BL.Compile.Interface.Converters;
 using System;
 using System.Diagnostics;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("VoiceAnnouncementList", "VoiceFileName_A21220", Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25_9600_MOTOTRBO, "")]
+    [BLValueConverter("VoiceAnnouncementList", "VoiceFileName_A21220", ProductFamily.ASTRO, "")]
     public class VoiceFileNameConverter : AbstractBLValueConverter
     {
         public VoiceFileNameConverter()

@@ -2,6 +2,7 @@ using BL.Compile.Interface;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.CompileLogic.Consts;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using System.Collections.Generic;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Classifier

@@ -4,6 +4,7 @@ using BL.Compile.Interface;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.CompileLogic.Consts;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Classifier
 {

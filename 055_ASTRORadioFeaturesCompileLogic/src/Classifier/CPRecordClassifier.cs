@@ -2,6 +2,7 @@ using System;
 using BL.Compile.Interface;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Classifier
 {

@@ -4,8 +4,9 @@ using BL.Compile.Interface;
 using BL.Core.Interface;
 using BL.Constructor.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
-using DependencyInjectionMainContainer;
+using BL.Constructor.Service;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.ModelTiering.Special;
 using ASK.Interface;
@@ -24,7 +25,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
          * B009: M-APX3000D, N-MTP3500, P-PMR46X, Q-PMR8000, R-APX3000DEX, S-PMR4050, T-PMR5050, Y-XTS5000EX, Z-XTS3000EX, U-XTL5000D, V-XTL2500D
          * B009: 1-APX6000D, 3-APX6000XE, 5-APX7000D, 6-APX7000XE
          */
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void IsAPX3000DINCPlusUsedInCpg(IBLDocument doc, IFixupService sender)
         {
             IRecSet radioInfo = doc.ConfigurationSet[0].GetRecSetOfTopLevel("VirtualRadioModel");
@@ -75,7 +76,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
          * The Check F002/F011 : A008: C-APX7000, E-XTS5000, F-XTL5000, <can't find>-MTP3550, 5-MTP3100, 6-XTS2500, A-XTS3000, B-PMR2000, C-XTL2500
          * Drop Rifle Radio Model check since we don't have Universal Profile for it. We're always branded in RM
          */
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_IsExtremeNoiseReductionUsedInCpg(IBLDocument doc, IFixupService sender)
         {
             IRecSet radioInfo = doc.ConfigurationSet[0].GetRecSetOfTopLevel("VirtualRadioModel");
@@ -91,7 +92,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
             IRecSet radioOptions = doc.ConfigurationSet[0].GetRecSetOfTopLevel("VirtualRadioOptions");
             IBoolField isXtremeNoiseReductionUsed = radioOptions[0].GetField("RadioInfoLabtoolExtremeNoiseReduction_A37723") as IBoolField;
 
-            bool isVoiceProcessingAccessoriesRadio = MainDependencyInjectionContainer.GetInstance<IMVOHandlerFactory>().GetMvoHanlder(PACType.CommonPAC).CheckModelNumberInModelGroup(ProductFamily.ASTROConventional, code, "ae_FREON_FOR_Code");
+            bool isVoiceProcessingAccessoriesRadio = MVOHandlerFactory.Instance(PACType.ASTRO).CheckModelNumberInModelGroup(ProductFamily.ASTRO, code, "ae_FREON_FOR_Code");
             // The option being enabled, or the model belonging to the named model group, exempts
             // the radio from the profile checks.
             if (isXtremeNoiseReductionUsed.Value || isVoiceProcessingAccessoriesRadio)
@@ -130,7 +131,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
         //Please keep tactical rekey and H04 in different line in feature list page. 
         //And when H04 is disabled, the flashcode shall also allow both "Tactical Rekey" per personality and H-04 enabled per personality. A new code file name is required. 
         //When H04 is enabled in either FM or DIP way, the "Tactical Rekey" per personality shall be hidden.
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_CnvTactRekey_Validator(IBLDocument doc, IFixupService sender)
         {
             string qa = "H04";
@@ -158,7 +159,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
         }
 
         //SOLNEREL TRX Tone Selection
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_SOLNEREL_Validator(IBLDocument doc, IFixupService sender)
         {
             IRecSet radioOptions = doc.ConfigurationSet[0].GetRecSetOfTopLevel("VirtualRadioOptions");
@@ -196,7 +197,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
         *GeoFencingMode" shall disable and reset to Manual. 
        *No interaction is required.
        * */
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "13.00.00", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "13.00.00", Priority.LOW)]
         public static void IsGeofenceActivationUsedInCpg(IBLDocument doc, IFixupService sender)
         {
             bool bret = false;
@@ -217,7 +218,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
             string flashCode = (radioOptions[0].GetField("RadInfoFLASHportFLASHcode_A8132") as IStrField).Value;
             // The table is built for ASTROConventional and initialised with the model number
             // before any lookup. It is disposed as soon as the lookup returns.
-            using (FlashcodeTable flashcodeTable = new FlashcodeTable(ProductFamily.ASTROConventional))
+            using (FlashcodeTable flashcodeTable = new FlashcodeTable(ProductFamily.ASTRO))
             {
                 flashcodeTable.InitTable(Code);
                 isSupported = flashcodeTable.IsOptionEnabledInFlashcode(qa, flashCode, ref bret);
@@ -264,7 +265,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
          *Else: 
          *No WARNING operation log shall be generated.
          * **/
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "12.00.00", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "12.00.00", Priority.LOW)]
         public static void IsEnVPNGatewayUsedInCpg(IBLDocument doc, IFixupService sender)
         {
             bool bret = false;
@@ -280,7 +281,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
             IRecSet radioOptions = doc.ConfigurationSet[0].GetRecSetOfTopLevel("VirtualRadioOptions");
             string flashCode = (radioOptions[0].GetField("RadInfoFLASHportFLASHcode_A8132") as IStrField).Value;
-            using (FlashcodeTable flashcodeTable = new FlashcodeTable(ProductFamily.ASTROConventional))
+            using (FlashcodeTable flashcodeTable = new FlashcodeTable(ProductFamily.ASTRO))
             {
                 flashcodeTable.InitTable(Code);
                 isSupported = flashcodeTable.IsOptionEnabledInFlashcode(qa, flashCode, ref bret);
@@ -313,7 +314,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
             }
         }
 
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_TypeIITrunking(IBLDocument doc, IFixupService sender)
         {
             IRecSet virtOpSet = doc.Root.GetRecSetOfTopLevel("VirtualRadioOptions");
@@ -351,7 +352,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
         //  QA01648: In Secure Wide define 'Allow use of SUID less than 64K' :
         //  if it is unchecked, an error shall be thrown if the 'SUID' of any trunking system is lower than 64K;
         //  if it is checked, no error shall be thrown.
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_CheckASKRuleWhenScheduleWriteJob(IBLDocument doc, IFixupService sender)
         {
             bool allowAskKeysDefaultSuids = (bool)(doc.RadioSet[0].GetField("RadWideGeneralASKRequired_A37152") as IBoolField).Value;
@@ -668,7 +669,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         }
 
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_ForTrunkingOperation(IBLDocument doc, IFixupService sender)
         {
             string qaCode = "QA02811";
@@ -697,7 +698,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
        * B037: F-IMPRES-Portable
        * */
 
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_EnhancementLevel(IBLDocument doc, IFixupService sender)
         {
             // bret is required by the lookup's signature. Its value is not read afterwards.
@@ -716,7 +717,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
             }
             IRecSet radioOptions = doc.ConfigurationSet[0].GetRecSetOfTopLevel("VirtualRadioOptions");
             string flashcode = (radioOptions[0].GetField("RadInfoFLASHportFLASHcode_A8132") as IStrField).Value;
-            using (FlashcodeTable flashcodeTable = new FlashcodeTable(ProductFamily.ASTROConventional))
+            using (FlashcodeTable flashcodeTable = new FlashcodeTable(ProductFamily.ASTRO))
             {
                 flashcodeTable.InitTable(code);
                 // The same bret is passed by ref to both lookups, so whatever the first lookup
@@ -799,7 +800,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
          * 
          * The packing logic will check this situation.
          * */
-        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTROTrunking, "", Priority.LOW)]
+        [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_CheckForceLoadSetOnlyHasOneReference(IBLDocument doc, IFixupService sender)
         {
             // Every key added here must also be in the errors dictionary below. Otherwise

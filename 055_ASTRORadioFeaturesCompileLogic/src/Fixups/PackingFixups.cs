@@ -9,12 +9,12 @@ using ASTRO.RadioFeatures.Consts;
 using RFCommon = ASTRO.RadioFeatures.Utility;
 using ASTRO.RadioFeatures.CompileLogic.Consts;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.RadioFeatures.Constraints.Utility;
 using DVRSCommon = ASTRO.ConfigurationEditor.SpecialOperations;
 using System.Linq;
 using Pritatro.CommonCPS.ResourceRepository;
 using ASTRO.RadioFeatures.Constraints;
-using BL.RFHooksInterfaces;
 using BL.Constructor.Interface;
 namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 {
@@ -23,7 +23,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
     {
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.DVRSWide)]
@@ -104,7 +104,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.MobileControl)]
@@ -149,7 +149,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTROTrunking,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.VoiceAnnouncementWide)]
@@ -407,7 +407,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
                         true,
-                        ProductFamily.ASTRO25Conv,
+                        ProductFamily.ASTRO,
                         "",
                         0)]
         [UpdatedTopSet(TopSetID.Zones)]
@@ -424,7 +424,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
             // On trunking, a missing VoiceAnnouncementWide record or an empty TTS list skips the
             // whole fixup, including the channel and talkgroup defaults.
-            if (zoneList.Document.ProductLine == ProductFamily.ASTROTrunking)
+            if (zoneList.Document.ProductLine == ProductFamily.ASTRO)
             {
                 IRecSet vaWideRecordSet = doc.Root.GetRecSetOfTopLevel(TopSetID.VoiceAnnouncementWide);
                 if (!vaWideRecordSet.Any())
@@ -441,7 +441,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
             foreach (IRecord zoneRecord in zoneList)
             {
                 // fix up for zone.zone_announcementID
-                if (zoneRecord.Document.ProductLine == ProductFamily.ASTROTrunking)
+                if (zoneRecord.Document.ProductLine == ProductFamily.ASTRO)
                 {
                     IRefField zoneAnnouncementRef = zoneRecord.GetField(ZoneTS1.ZoneVoiceAnnouncementID_A21514) as IRefField;
                     if (zoneAnnouncementRef.Value == ZoneVoiceAnnouncementID_A21514_Lov.ID_TTS.Key)
@@ -482,7 +482,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                                 talkgroup.Value = talkgroup.AllAvailableRecords[0].UUID;
                             }
                         }
-                        if (zoneRecord.Document.ProductLine == ProductFamily.ASTROTrunking)
+                        if (zoneRecord.Document.ProductLine == ProductFamily.ASTRO)
                         {
                             IRefField chanAnnouncementIDField = channelRecord.GetField(ZoneChannelConfigChannelsTS1.ChannelAnnouncementID_A20175) as IRefField;
                             if (chanAnnouncementIDField.Value == ChannelAnnouncementID_A20175_Lov.ID_TTS.Key)
@@ -502,7 +502,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
         }
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.ScanList)]
@@ -532,7 +532,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Unpack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.UnifiedCallList)]
@@ -581,7 +581,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "20.00.00",
             0)]
         [UpdatedTopSet(TopSetID.SecureKmfProfile)]
@@ -611,7 +611,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "20.00.00",
             0)]
         [UpdatedTopSet(TopSetID.SecureWide)]
@@ -639,7 +639,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.ASTRO25TrunkingSystem)]
@@ -669,7 +669,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
 
         [OperationLogic(OperationLogicType.Pack,
             true,
-            ProductFamily.ASTRO25Conv,
+            ProductFamily.ASTRO,
             "",
             0)]
         [UpdatedTopSet(TopSetID.ASTROConvPersonality)]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Core.Interface;
 using BL.Compile.Interface;
 using Pritatro.Common.CustomException;
@@ -10,13 +11,13 @@ using ASTRO.RadioFeatures.CompileLogic.Consts;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Locators
 {
-    [CPStructureResolver((ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+    [CPStructureResolver(ProductFamily.ASTRO)]
 
     public static class CPRecordResolverFromBLRecord
     {
         #region GLOBAL-RESOURCES
 
-        [CPStructureResolver("ASTRO25TrunkingSystem", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25TrunkingSystem", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_ASTRO25TrkSys(IRecord blRec, ICPDocument cpDoc)
         {
             // ASTRO 25 systems use the default offset, which is the start of the shared system
@@ -27,7 +28,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("CommonTypeIITrunkingSystem", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("CommonTypeIITrunkingSystem", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TypeIITrkSys(IRecord blRec, ICPDocument cpDoc)
         {
             // Type II trunking systems share the TRK_SYS_CDA array with the ASTRO 25 systems and
@@ -42,7 +43,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         #endregion
         #region TIER2-RESOURCES
 
-        [CPStructureResolver("ASTRO25FixedNetworkEquipment", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25FixedNetworkEquipment", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_ASTRO25FNE(IRecord blRec, ICPDocument cpDoc)
         {
             // ASTRO 25 systems occupy the start of the shared array, so their offset is always 0.
@@ -50,7 +51,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
                     0, "ASTRO25TrunkingSystem");
         }
 
-        [CPStructureResolver("CommonTypeIIFixedNetworkEquipment", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("CommonTypeIIFixedNetworkEquipment", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TypeIIFNE(IRecord blRec, ICPDocument cpDoc)
         {
             // The same offset as for Type II trunking systems, so that Type II equipment lines up
@@ -61,8 +62,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         }
 
 
-        [CPStructureResolver("ASTRO25TrunkingOneTouch", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("CommonTypeIITrunkingOneTouch", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25TrunkingOneTouch", ProductFamily.ASTRO)]
+        [CPStructureResolver("CommonTypeIITrunkingOneTouch", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkSys_OneTouch(IRecord blRec, ICPDocument cpDoc)
         {
             // The offset comes from the trunking system that owns the one-touch set, which is two
@@ -72,30 +73,30 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
                                 PolySetArray.TrunkingSystem));
         }
 
-        [CPStructureResolver("ASTRO25FNEControlChannel", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("CommonTypeIIFNEControlChannel", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25FNEControlChannel", ProductFamily.ASTRO)]
+        [CPStructureResolver("CommonTypeIIFNEControlChannel", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkSys_CC(IRecord blRec, ICPDocument cpDoc)
         {
             return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_TrkFNE_EmbeddedSet(blRec, cpDoc, 
                 new string[] { "TRK_SYS_CC_LIST" });
         }
 
-        [CPStructureResolver("ASTRO25FNEChannelID", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("CommonTypeIIFNEChannelID", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25FNEChannelID", ProductFamily.ASTRO)]
+        [CPStructureResolver("CommonTypeIIFNEChannelID", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkSys_ChannelID(IRecord blRec, ICPDocument cpDoc)
         {
             return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_TrkFNE_EmbeddedSet(blRec, cpDoc, 
                 new string[] { "TRK_SYS_APCO_CHAN_ID_LIST" });
         }
 
-        [CPStructureResolver("CommonTypeIIFNESiteAlias", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("CommonTypeIIFNESiteAlias", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TypeIITrkSys_SiteAlias(IRecord blRec, ICPDocument cpDoc)
         {
             return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_TrkFNE_EmbeddedSet(blRec, cpDoc,
                 new string[] { "TRK_SYS_SITE_ALS_LIST", "TRK_SYS_SITE_ALS_TXT_LIST" });
         }
 
-        [CPStructureResolver("ASTRO25FNESiteAlias", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25FNESiteAlias", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_ASTRO25TrkSys_SiteAlias(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -120,8 +121,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         }
 
 
-        [CPStructureResolver("ASTRO25FNEStatusAlias", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("CommonTypeIIFNEStatusAlias", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25FNEStatusAlias", ProductFamily.ASTRO)]
+        [CPStructureResolver("CommonTypeIIFNEStatusAlias", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkSys_StutasAlias(IRecord blRec, ICPDocument cpDoc)
         {
             string[] polyTAblenames = new string[] { "TRK_SYS_STS_ALS_LIST", "TRK_SYS_STS_ALS_TXT_LIST" };
@@ -146,8 +147,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("CommonTypeIIFNEMessageAlias", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("ASTRO25FNEMessageAlias", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("CommonTypeIIFNEMessageAlias", ProductFamily.ASTRO)]
+        [CPStructureResolver("ASTRO25FNEMessageAlias", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkSys_MessageAlias(IRecord blRec, ICPDocument cpDoc)
         {
             string[] polyTAblenames = new string[] { "TRK_SYS_MSG_ALS_LIST", "TRK_SYS_MSG_ALS_TXT_LIST" };
@@ -170,15 +171,15 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("CommonTypeIIFNEOBTChanAssign", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("ASTRO25FNEOBTChanAssign", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("CommonTypeIIFNEOBTChanAssign", ProductFamily.ASTRO)]
+        [CPStructureResolver("ASTRO25FNEOBTChanAssign", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkSys_OBTChannelAssign(IRecord blRec, ICPDocument cpDoc)
         {
             return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_TrkFNE_EmbeddedSet(blRec, cpDoc,
                 new string[] { "TRK_SYS_T2_OBT_CHAN_ASGN_LIST" });
         }
 
-        [CPStructureResolver("Channel", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("Channel", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_Channel(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -201,7 +202,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             try
             { 
                 const int codeplugSupportVersionChangeNumber = 20;
-                Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily productFamilyChangeNumber =Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.Dim;
+                ProductFamily productFamilyChangeNumber =ProductFamily.ASTRO;
 
                 // The second and third characters of CodeplugVersion are read as a two-digit
                 // number; a version like "R21.00" gives 21, which passes the threshold of 20. The
@@ -221,8 +222,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("ASTRO25FNETalkgroup", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("CommonTypeIIFNETalkgroup", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25FNETalkgroup", ProductFamily.ASTRO)]
+        [CPStructureResolver("CommonTypeIIFNETalkgroup", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkTalkgroup(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -250,8 +251,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("ASTRO25TrkPreferredSite", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("CommonTypeIITrkPreferredSite", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTRO25TrkPreferredSite", ProductFamily.ASTRO)]
+        [CPStructureResolver("CommonTypeIITrkPreferredSite", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_TrkPer_PrefSite(IRecord blRec, ICPDocument cpDoc)
         {
             return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_TrkPer_EmbeddedSet(blRec, cpDoc,
@@ -262,7 +263,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         #region TIER3-RESOURCES
 
         #region TIER3-TALKGROUP LIST
-        [CPStructureResolver("ASTROTalkgroupList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTROTalkgroupList", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_AstroTalkgroupList(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -288,7 +289,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             }
             return records;
         }
-        [CPStructureResolver("VoiceAnnouncementList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("VoiceAnnouncementList", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_VAList(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();           
@@ -299,11 +300,11 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
 
         #region TIER3-UCL LIST
 
-        [CPStructureResolver("ASTROConventionalIDList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("MDCConventionalIDList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("PhoneNumberList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("ASTRO25TrunkingIDList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
-        [CPStructureResolver("TypeIITrunkingIDList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ASTROConventionalIDList", ProductFamily.ASTRO)]
+        [CPStructureResolver("MDCConventionalIDList", ProductFamily.ASTRO)]
+        [CPStructureResolver("PhoneNumberList", ProductFamily.ASTRO)]
+        [CPStructureResolver("ASTRO25TrunkingIDList", ProductFamily.ASTRO)]
+        [CPStructureResolver("TypeIITrunkingIDList", ProductFamily.ASTRO)]
 
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_UCLIDList(IRecord blRec, ICPDocument cpDoc)
         {
@@ -343,7 +344,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("ContactRef", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("ContactRef", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_UCLContactRef(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -354,7 +355,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             return records;
         }
 
-        [CPStructureResolver("Contact", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800)]
+        [CPStructureResolver("Contact", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_UCLContact(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -379,7 +380,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         #endregion TIER3-UCL LIST        
 
         #region TIER3-Personnel Accountability
-        [CPStructureResolver("PersonnelAccountability", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800, "15.00.00")]
+        [CPStructureResolver("PersonnelAccountability", ProductFamily.ASTRO, "15.00.00")]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_PersonnelAccountability(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
@@ -396,7 +397,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
 
         #endregion TIER3-Personnel Accountability
         #region TIER3-ENHANCE DATA PORT
-        [CPStructureResolver("EnhancedDataPortList", (ProductFamily)Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO_900_1200_ASTRO800, "12.00.00")]
+        [CPStructureResolver("EnhancedDataPortList", ProductFamily.ASTRO, "12.00.00")]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_EnhancedDataPortList(IRecord blRec, ICPDocument cpDoc)
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();

@@ -3,12 +3,12 @@ using BL.Core.Interface;
 using BL.Compile.Interface;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using ASTRO.RadioFeatures.CompileLogic.Consts;
 using System.Linq;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Locators {
-    public delegate bool SetNameChecker(string name);     
-    [BLRecsetResolverAttribute(ProductFamily.RADIO_CPS, "")]
+    [BLRecsetResolverAttribute(ProductFamily.ASTRO, "")]
     public static class BLRecsetResolverFromCPListEntry
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolverAttribute(RecsetNames.TRK_PER_CMP_ALS_TXT_LST_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolverAttribute(RecsetNames.TRK_PER_CMP_ALS_TXT_LST_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecsetForCPListEntry_forTrkPerAlias(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             return FindMappedBLRecsetForCPListEntry_forAlias(cpLstEntry, blDoc, CPBlockNames.TRK_PER_CDA, 
@@ -28,7 +28,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
                                     (name == "CommonTypeIITrunkingPersonality")) );
         }
 
-        [BLRecsetResolverAttribute(RecsetNames.TRK_SYS_CMP_ALS_TXT_LST_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolverAttribute(RecsetNames.TRK_SYS_CMP_ALS_TXT_LST_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecsetForCPListEntry_forTrkSysAlias(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             return FindMappedBLRecsetForCPListEntry_forAlias(cpLstEntry, blDoc, CPBlockNames.TRK_SYS_CDA, 
@@ -79,7 +79,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolver(RecsetNames.TRK_SYS_SITE_ALS_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolver(RecsetNames.TRK_SYS_SITE_ALS_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forTrkFNEEmbeddedSet_SiteAlias(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             ICPRecord cpEmbeddedSetRec = cpLstEntry.Parent as ICPRecord;
@@ -134,7 +134,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolver(RecsetNames.TRK_PER_PREF_SITE_STS_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolver(RecsetNames.TRK_PER_PREF_SITE_STS_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forTrkPerEmbeddedSet_PrefSiteAlias(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             ICPRecord cpEmbeddedSetRec = cpLstEntry.Parent as ICPRecord;
@@ -184,8 +184,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolver(RecsetNames.TRK_PER_AG_TG_FS_LIST, ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolver(RecsetNames.TRK_PER_TG_ALS_TXT_LST_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolver(RecsetNames.TRK_PER_AG_TG_FS_LIST, ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolver(RecsetNames.TRK_PER_TG_ALS_TXT_LST_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forTrkPerEmbeddedSet_TG(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             ICPRecord cpEmbeddedSetRec = cpLstEntry.Parent as ICPRecord;
@@ -369,8 +369,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolver(RecsetNames.TRK_SYS_MSG_ALS_LIST, ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolver(RecsetNames.TRK_SYS_MSG_ALS_TXT_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolver(RecsetNames.TRK_SYS_MSG_ALS_LIST, ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolver(RecsetNames.TRK_SYS_MSG_ALS_TXT_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forTrkSysEmbeddedSet_MsgAlias(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             ICPRecord cpEmbeddedSetRec = cpLstEntry.Parent as ICPRecord;
@@ -425,7 +425,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolver(RecsetNames.TRK_SYS_T2_OBT_CHAN_ASGN_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolver(RecsetNames.TRK_SYS_T2_OBT_CHAN_ASGN_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forTrkSysEmbeddedSet_OBTCh(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             // Tries the CommonTypeII FNE container first and falls back to ASTRO25 only when that
@@ -448,7 +448,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolver(RecsetNames.TRK_SYS_APCO_CHAN_ID_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolver(RecsetNames.TRK_SYS_APCO_CHAN_ID_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forTrkSysEmbeddedSet_APCOChannelID(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             // Tries the ASTRO25 container first here, the reverse of the OBT lookup, and falls
@@ -472,8 +472,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="cpLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolverAttribute(RecsetNames.CNV_PER_CHAN_OPTN_LIST, ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute(RecsetNames.CNV_PER_CHAN_OPTN_ALS_TXT_LST_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolverAttribute(RecsetNames.CNV_PER_CHAN_OPTN_LIST, ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute(RecsetNames.CNV_PER_CHAN_OPTN_ALS_TXT_LST_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forCnvPerEmbeddedSet_Global(ICPListEntry cpLstEntry, IBLDocument blDoc)
         {
             ICPDocument cpDoc = cpLstEntry.Parent.Parent.Parent as ICPDocument;
@@ -531,9 +531,9 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
         /// <param name="channelLstEntry"></param>
         /// <param name="blDoc"></param>
         /// <returns></returns>
-        [BLRecsetResolverAttribute(RecsetNames.ZN_CHAN_PER_ASGN_LIST, ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute(RecsetNames.ZN_CHAN_PER_ASGN_FRONT_DISPLAY_TXT_LIST, ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute(RecsetNames.ZN_CHAN_PER_ASGN_TOP_DISPLAY_TXT_LIST, ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolverAttribute(RecsetNames.ZN_CHAN_PER_ASGN_LIST, ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute(RecsetNames.ZN_CHAN_PER_ASGN_FRONT_DISPLAY_TXT_LIST, ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute(RecsetNames.ZN_CHAN_PER_ASGN_TOP_DISPLAY_TXT_LIST, ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forZCA(ICPListEntry channelLstEntry, IBLDocument blDoc)
         {
             ICPRecord cpEmbeddedSetRec = channelLstEntry.Parent as ICPRecord;
@@ -580,7 +580,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
 
         #region UCL 
         
-        [BLRecsetResolverAttribute("UCL_CONTACT_MASTER_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolverAttribute("UCL_CONTACT_MASTER_LIST Layout", ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forUCLContactEntry(ICPListEntry contactEntry, IBLDocument blDoc)
         {
             ICPDocument cpDoc = contactEntry.Parent.Parent.Parent as ICPDocument;
@@ -599,16 +599,16 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
 
             return blDescriptors;
         }
-        [BLRecsetResolverAttribute("UCL_CONTACT_CNV_TRK_A25_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("UCL_CONTACT_CNV_ASTRO_ID_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("UCL_CONTACT_TRK_T2_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("UCL_CONTACT_CNV_MDC_ID_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("UCL_CONTACT_PHONE_NUM_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_CNV_TRK_A25_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_CNV_ASTRO_ID_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_TRK_T2_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_CNV_MDC_ID_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
-        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_PHONE_NUM_LIST Layout", ProductId = ProductFamily.RADIO_CPS)]
+        [BLRecsetResolverAttribute("UCL_CONTACT_CNV_TRK_A25_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("UCL_CONTACT_CNV_ASTRO_ID_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("UCL_CONTACT_TRK_T2_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("UCL_CONTACT_CNV_MDC_ID_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("UCL_CONTACT_PHONE_NUM_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_CNV_TRK_A25_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_CNV_ASTRO_ID_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_TRK_T2_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_CNV_MDC_ID_LIST Layout", ProductId = ProductFamily.ASTRO)]
+        [BLRecsetResolverAttribute("CPS_PART_UCL_CONTACT_PHONE_NUM_LIST Layout", ProductId = ProductFamily.ASTRO)]
         public static List<BLRecordDescriptor> FindMappedBLRecset_forUCLContactSignallingEntry(ICPListEntry signallingEntry, IBLDocument blDoc)
         {
             ICPDocument cpDoc = signallingEntry.Parent.Parent.Parent as ICPDocument;

@@ -1,8 +1,5 @@
 using BL.Compile.Interface;
 using BL.Core.Interface;
-using BL.RFHooksInterfaces;
-using BL.Utility.CoreHookInterfaces;
-using BL.Utility.XbdLibrary;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Locators
 {

@@ -6,6 +6,7 @@ using ASTRO.RadioFeatures.Utility;
 using BL.Compile.Interface;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.ResourceRepository;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
@@ -14,7 +15,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
     public class PortableControl
     {
         [UpdatedTopSetAttribute(PortableControlConstraints.TopSetName)]
-        [OperationLogic(OperationLogicType.UserInit, true, CommonDBProductFamily.MACK, Entity.NONE, OperationLogic.OPERATION_NULL)]
+        [OperationLogic(OperationLogicType.UserInit, true, ProductFamily.ASTRO, "", 0)]
         /// <summary>
         /// This routine initializes all the child set records.
         /// </summary>

@@ -3,6 +3,7 @@ using BL.Compile.Interface;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using BL.Core.Interface;
 using BL.Compile.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using RFResourceRepository;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking

@@ -2,20 +2,21 @@ using BL.Compile.Interface;
 using BL.Core.Interface;
 using BL.Core;
 using RFResourceRepository;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
 {
     [OperationLogicAttribute]
     public class Zones
     {
-        [OperationLogicAttribute(OperationLogicType.OperationOperationDone, true, (Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily)4161, "", 0)]
+        [OperationLogicAttribute(OperationLogicType.OperationOperationDone, true, (ProductFamily)4161, "", 0)]
         [UpdatedTopSet("Zones")]
         public static void ZoneInit(IBLDocument doc, IFixupService sender)
         {
 
         }
 
-        [OperationLogicAttribute(OperationLogicType.OperationOperationDone, true, (Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily)4161, "14.00.00", 0)]
+        [OperationLogicAttribute(OperationLogicType.OperationOperationDone, true, (ProductFamily)4161, "14.00.00", 0)]
         [UpdatedTopSet("Zones")]
         public static void ZoneInit_140000(IBLDocument doc, IFixupService sender)
         {
