@@ -31,9 +31,13 @@ namespace BL.Core.Interface
         virtualize,
         newProject,
         convProj,
+        Compile,
         EDIT = Edit,
         SandBox = Config,
         Configure = Config,
         Configuration = Config,
+        Normal = Config,
+        SYNC = Config,
+        TableSet = SetMode,
     }
 }

@@ -44,5 +44,7 @@ namespace BL.Core.Interface
         List<string> PossibleMVODefaultValueList { get; set; }
 
         bool ForceValueInRange { get; set; }
+    
+        void SetFieldInternalValue(object val);
     }
 }

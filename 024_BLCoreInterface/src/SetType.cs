@@ -38,6 +38,8 @@ namespace BL.Core.Interface
     GlobalSet,
     OtherSet,
     DOCU_EMBEDDED_SET,
+    TYPE_RS_SPANNED_LIST,
+    SpecialRecordSet,
     EmbeddedSet = EmbededSet,
     TOPLEVEL = TopLevel,
     table = TopLevel,
@@ -48,6 +50,8 @@ namespace BL.Core.Interface
     ConfigSet = TopLevel,
     Singleton = SINGLETON,
     TopBag = Internal,
-    MultiRecord = TopLevel
+    MultiRecord = TopLevel,
+    Top = TopLevel,
+    TOP_RECORD = TopLevel
     }
 }

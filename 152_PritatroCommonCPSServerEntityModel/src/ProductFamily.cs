@@ -82,6 +82,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         AMP = 1L << 35,
         APXT = 1L << 36,
         DENALI = 1L << 37,
-        Undefined = None
+        Undefined = None,
+        PLD = 1L << 58,
+        USTG2 = 1L << 59,
+        Max = 1L << 62
     }
 }
