@@ -81,11 +81,6 @@ namespace BL.Utility
                 return PACType.MSSA;
             }
 
-            if (productFamily == ProductFamily.ASTRO)
-            {
-                return PACType.ASTRO;
-            }
-
             // Reached for None and for combinations within the P25, LSR and MSSA group.
             throw new NotSupportedException();
         }
