@@ -9,6 +9,8 @@ namespace BL.Core.Interface
     /// </summary>
     public interface IRecSet : ISet, System.Collections.Generic.IEnumerable<IRecord>
     {
+        void Sort(IComparer<IRecord> comparer);
+
         IRecord this[int index] { get; }
         void DelRecords(int start, int num);
 

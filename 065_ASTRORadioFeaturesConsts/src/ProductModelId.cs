@@ -120,11 +120,17 @@ namespace ASTRO.RadioFeatures.Consts
         [Description("AMP6000")]
         AMP6000 = 0x22,
 
+        [Description("MTP8000Ex")]
+        MTP8000Ex = 0x23,
+
+        [Description("MIKEL_AND_MARGARET_LTL_PRO")]
+        MIKEL_AND_MARGARET_LTL_PRO = 0x24,
+
         /// <summary>
         /// Sits directly after the last real model; any new model must be inserted before it and
         /// this value moved up.
         /// </summary>
         [Description("Incorrect Model ID")]
-        IncorrectModelID = 0x23
+        IncorrectModelID = 0x25
     }
 }

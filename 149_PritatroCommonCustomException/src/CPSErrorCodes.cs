@@ -1155,6 +1155,14 @@ namespace Pritatro.Common.CustomException
         asdc600200302,
         asdc600200401,
         asdc600300108,
-        ExceptionOntParamSpellCheck
+        ExceptionOntParamSpellCheck,
+        ERR_QA01833_PC,
+        ERR_TYPE_II_TRUNKING,
+        ERR_ASK_RULE_VIOLATED,
+        ERR_NOT_MATCH_SELECT,
+        ERR_024_QA2811,
+        ERR_FORCELOADSET_0_OR_1_REFERENCE_ASTRO25FIXEDNETWORKEQUIPMENT,
+        ERR_FORCELOADSET_0_OR_1_REFERENCE_COMMONTYPEIITRUNKINGSYSTEM,
+        ERR_FORCELOADSET_0_OR_1_REFERENCE_CONTACT
     }
 }

@@ -190,6 +190,7 @@ namespace Pritatro.Common.CustomException
         TrkPer387_02_ShouldBeInASTRORange,
         ID_NOTSUPPORTED,
         ID_INVALIDFLASHCODE,
+        OperationNotSupportedInCodeplug,
         InvalidFlashCode = ID_INVALIDFLASHCODE,
         AppendDefaultRadioRecord2ConfigurationFailed,
         CI_Compile,

@@ -27,5 +27,72 @@ namespace ASTRO.RadioFeatures.Utility
                 return reader.ReadToEnd();
             }
         }
+
+        /// <summary>
+        /// A WiFi password (up to 64 characters) is kept as the 128 hex digits of its 64 bytes,
+        /// zero-filled, AES encrypted with the default key.
+        /// </summary>
+        public static string AESEncryptWithDefKey_ForWiFiPassword(string password)
+        {
+            return ToHex(Crypt(PadTo(Encoding.UTF8.GetBytes(password), 64), true));
+        }
+
+        public static string AESDecryptWithDefKey_ForWiFiPassword(string encrypted)
+        {
+            return Encoding.UTF8.GetString(Crypt(FromHex(encrypted), false)).TrimEnd('\0');
+        }
+
+        /// <summary>
+        /// A data modem password (up to 32 characters) is kept as 66 hex digits: its length, then
+        /// its 32 bytes, zero-filled, AES encrypted with the default key.
+        /// </summary>
+        public static string AESEncryptWithDefKey_ForDataModemPassword(string password)
+        {
+            byte[] plain = Encoding.UTF8.GetBytes(password);
+            return plain.Length.ToString("X2") + ToHex(Crypt(PadTo(plain, 32), true));
+        }
+
+        public static string AESDecryptWithDefKey_ForDataModemPassword(string encrypted)
+        {
+            int length = Convert.ToInt32(encrypted.Substring(0, 2), 16);
+            return Encoding.UTF8.GetString(Crypt(FromHex(encrypted.Substring(2)), false), 0, length);
+        }
+
+        private static byte[] PadTo(byte[] plain, int size)
+        {
+            byte[] padded = new byte[size];
+            Array.Copy(plain, padded, Math.Min(plain.Length, size));
+            return padded;
+        }
+
+        private static string ToHex(byte[] data)
+        {
+            return BitConverter.ToString(data).Replace("-", string.Empty);
+        }
+
+        private static byte[] FromHex(string hex)
+        {
+            byte[] data = new byte[hex.Length / 2];
+            for (int i = 0; i < data.Length; i++)
+            {
+                data[i] = Convert.ToByte(hex.Substring(2 * i, 2), 16);
+            }
+            return data;
+        }
+
+        /// <summary>
+        /// AES-256-CBC with the default key over whole blocks, without padding.
+        /// </summary>
+        private static byte[] Crypt(byte[] data, bool encrypt)
+        {
+            using (Aes aes = Aes.Create())
+            {
+                aes.Padding = PaddingMode.None;
+                using (ICryptoTransform transform = encrypt ? aes.CreateEncryptor(DefaultKey, DefaultIV) : aes.CreateDecryptor(DefaultKey, DefaultIV))
+                {
+                    return transform.TransformFinalBlock(data, 0, data.Length);
+                }
+            }
+        }
     }
 }

@@ -23,12 +23,12 @@ namespace ASTRO.RadioFeatures.Utility
             return (virtualRadioModelSet.GetField("RadioInfoGeneralIsFreon") as IBoolField).Value;
         }
 
-        public static bool IsMobile(IRecord virtualRadioModelSet)
+        public static bool IsMobile(this IRecord virtualRadioModelSet)
         {
             return (virtualRadioModelSet.GetField("RadInfoGeneralIsMobile") as IBoolField).Value;
         }
 
-        public static bool IsPortable(IRecord virtualRadioModelSet)
+        public static bool IsPortable(this IRecord virtualRadioModelSet)
         {
             return (virtualRadioModelSet.GetField("RadInfoGeneralIsPortable") as IBoolField).Value;
         }
@@ -41,7 +41,7 @@ namespace ASTRO.RadioFeatures.Utility
             return IsMobile(virtualRadioModelSet) && !IsPortable(virtualRadioModelSet);
         }
 
-        public static bool IsPortableOnly(IRecord virtualRadioModelSet)
+        public static bool IsPortableOnly(this IRecord virtualRadioModelSet)
         {
             return IsPortable(virtualRadioModelSet) && !IsMobile(virtualRadioModelSet);
         }
@@ -69,6 +69,24 @@ namespace ASTRO.RadioFeatures.Utility
             ProductModelId model = (ProductModelId)identifier.Value;
             var description = typeof(ProductModelId).GetField(model.ToString())?.GetCustomAttributes(typeof(DescriptionAttribute), false);
             return description != null && description.Length > 0 && (description[0] as DescriptionAttribute).Description == productModelId;
+        }
+
+        public static bool IsProductModelIdEqual(ProductModelId productModelId, IRecord virtualRadioModelSet)
+        {
+            return IsProductModelIdEqual(productModelId, (virtualRadioModelSet.GetField("RadInfoLabtoolProductModelIdentifier_A37178") as IIntegerField).Value);
+        }
+
+        public static bool IsProductModelIdEqual(ProductModelId productModelId, int productModelIdentifier)
+        {
+            return productModelIdentifier.ProductModelID() == productModelId;
+        }
+
+        /// <summary>
+        /// The product model of a product model identifier value.
+        /// </summary>
+        public static ProductModelId ProductModelID(this int productModelIdentifier)
+        {
+            return (ProductModelId)productModelIdentifier;
         }
 
         /// <summary>

@@ -49,5 +49,14 @@ namespace Pritatro.CommonCPS.ResourceRepository {
                 return ResourceManager.GetString("Astro_CPS_LP_NotFound", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The codeplug version does not support writing this data..
+        /// </summary>
+        public static string RMC_Write_Not_Supported_Codeplug_Version {
+            get {
+                return ResourceManager.GetString("RMC_Write_Not_Supported_Codeplug_Version", resourceCulture);
+            }
+        }
     }
 }

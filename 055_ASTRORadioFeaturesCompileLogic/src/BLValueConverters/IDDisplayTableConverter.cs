@@ -17,7 +17,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         public override void Pack(IField dlField)
         {
             var refField = ConvertTo<IStrField>(dlField);
-            var prefixIdTextSize = ((dlField as IFieldPath).GetRecSetOfTopLevel("Display")[0] as INodePath).GetField("PrefixIDTextSize_A22465") as IIntegerField;
+            var prefixIdTextSize = ((dlField as INodePath).GetRecSetOfTopLevel("Display")[0] as INodePath).GetField("PrefixIDTextSize_A22465") as IIntegerField;
             var IDDisplayName = refField.Value;
 
             if (refField.Value.Length < prefixIdTextSize.Value)

@@ -74,7 +74,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
             {
                 // In older codeplugs the accessory fields had no stored value of their own, so
                 // they are filled from the radio field they were split from.
-                List<string> accessoryFieldNames = RadioProfilesSet.GetSeparatedAccessoryFieldsName(null);
+                IList<string> accessoryFieldNames = RadioProfilesSet.GetSeparatedAccessoryFieldsName(null);
                 if (accessoryFieldNames.Contains(fieldName))
                 {
                     string radioFieldName = RadioProfilesSet.GetRadioFieldByAccessoryField(fieldName, null);

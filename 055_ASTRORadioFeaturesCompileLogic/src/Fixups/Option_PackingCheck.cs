@@ -371,7 +371,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                 // Intra-WACN roaming systems use the roaming key type. All other coverage types
                 // use the normal key type.
                 KeyType systemKeyType = (trunkingSysCoverageField.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key) ?
-                    KeyType.TYPE_ROAMING : KeyType.TYPE_NORMAL;
+                    KeyType.RoamingKey : KeyType.LocalKey;
                 int sysIdInCPS = (int)(fne.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField).Value;
                 int homeWacnId = (int)(fne.GetField("TrkSysGeneralHomeWACNID_A8205") as IIntegerField).Value;
                 // For roaming coverage, the home WACN ID stands in for the system ID given to the
@@ -400,7 +400,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                 bool allowLegacySysASK = (fne.GetField("FNE_AllowLegacySoftwareKey_RMOnlyField") as IBoolField).Value;
                 IListField trunkingSysCoverageField = fne.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
                 // don't have roaming key by far, so according to ICAD, CommonAIR does not support roaming key
-                KeyType systemKeyType = KeyType.TYPE_NORMAL;
+                KeyType systemKeyType = KeyType.LocalKey;
                 int sysIdInCPS = (int)(fne.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField).Value;
                 bool disableKeySecurityCheck = (bool)(commonTrunkingSys.GetField("TrkSysFeaturesRadioInhibit_A8833") as IBoolField).Value;
 

@@ -338,7 +338,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             // The record index is the Id of the item held by the contact's master record, not the
             // master record's own position. Each entry in the list is then addressed by the ID
             // record's RecNum.
-            int recIndex = (masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].BlockType.Items[masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].RecIndex] as ICPRecord).IshItem.Id;
+            int recIndex = (masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].BlockType[masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].RecIndex] as ICPRecord).IshItem.Id;
 
             records.Add(new CPRecordDescriptor { BlockType = uclIDListBlockType, RecIndex = recIndex, IsListEntry = true, EntryIndex = blRec.RecNum });
             return records;

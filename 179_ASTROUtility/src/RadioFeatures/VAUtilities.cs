@@ -37,5 +37,17 @@ namespace ASTRO.Utility.RadioFeatures
                 RMFile = new RMFile { Url = vaInfo.URL }
             };
         }
+
+        /// <summary>
+        /// The hash of voice announcement data that the loader checks: the CRC-32 of the bytes.
+        /// </summary>
+        public static uint CalculateHashcode(byte[] data, int offset, int count)
+        {
+            using (Crc32 crc = new Crc32())
+            {
+                byte[] hash = crc.ComputeHash(data, offset, count);
+                return (uint)(hash[0] << 24 | hash[1] << 16 | hash[2] << 8 | hash[3]);
+            }
+        }
     }
 }
