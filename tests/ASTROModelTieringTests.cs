@@ -15,12 +15,10 @@ namespace Tests
         private const string PortableModel = "H91TGD9PW6AN";
 
         // The ASTRO PAC's repository manager (Converged.Metadata, 047) loads the ASTRO plug-ins from
-        // bin/; those not built yet stand in empty.
+        // bin/; those not in the tree or not built yet (052) stand in empty.
         internal static void PlaceAstroHandlers()
         {
             BLRFHooksTests.PlaceTelteraHandlers();
-            BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.Constraints.dll", "namespace ASTRO.RadioFeatures.Constraints { }");
-            BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.CompileLogic.dll", "namespace ASTRO.RadioFeatures.CompileLogic { }");
             BLRFHooksTests.CompileIntoBin("Converged.CMDBLL.SpecialLogic.dll", "namespace Converged.CMDBLL.SpecialLogic { }");
             BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.DBUpgrade.dll", "namespace ASTRO.RadioFeatures.DBUpgrade { }");
         }

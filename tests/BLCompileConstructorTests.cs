@@ -268,7 +268,7 @@ namespace P25Lecacy.ModelTiering.Special
             var handler = MVOHandlerFactory.Instance(PACType.P25Lecacy);
 
             Assert.Equal(new[] { "1.0.0", "2.0.0" }, handler.GetSupportedVersions(ProductFamily.P25).Select(v => v.ToString()));
-            Assert.Equal(new[] { "P25 Portable" }, handler.GetProductIdentifierList(ProductFamily.P25, new BLVersion("R01.00.00"), RegionName.None));
+            Assert.Equal(new[] { "P25 Portable", "APX Portable" }, handler.GetProductIdentifierList(ProductFamily.P25, new BLVersion("R01.00.00"), RegionName.None));
             Assert.Equal(new[] { "M25K", "M25L" }, handler.GetModelNumberList(ProductFamily.P25, new BLVersion("R01.00.00"), "P25 Portable", RegionName.None));
             Assert.True(CompileServiceSingleton.Instance.IsSupportedCPVersion(ProductFamily.P25, "R02.00.00"));
             Assert.False(CompileServiceSingleton.Instance.IsSupportedCPVersion(ProductFamily.P25, "R03.00.00"));

@@ -36,11 +36,11 @@ namespace BL.Compile.Interface
         }
 
         /// <summary>
-        /// A CP record resolver of the block; ProductId names its family (every family when
-        /// omitted).
+        /// A resolver of the list entries of the block; ProductId names its family (every family
+        /// when omitted).
         /// </summary>
         public BLRecsetResolverAttribute(string blockName)
-            : this(blockName, true, ProductFamily.All, string.Empty)
+            : this(blockName, false, ProductFamily.All, string.Empty)
         {
         }
 

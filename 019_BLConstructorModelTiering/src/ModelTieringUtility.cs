@@ -128,7 +128,7 @@ namespace BL.Constructor.ModelTiering
         }
 
         /// <summary>
-        /// Matches the family name against RadioFamily.name and returns only the first match's
+        /// Matches the family against RadioFamily.name and returns only the first match's
         /// versions, or an empty list if none matches.
         /// </summary>
         public static List<SupportVersion> FindSupportedVerByProductFamily(SupportedVersions supprotedVersions, ProductFamily productFamily)
@@ -136,7 +136,10 @@ namespace BL.Constructor.ModelTiering
             List<SupportVersion> supportVersions = new List<SupportVersion>();
             foreach (RadioFamily rFamily in supprotedVersions.RadioFamily)
             {
-                if (rFamily.name == productFamily.ToString())
+                // A family has several names (ASTRO, ASTRO25), so the names are compared as the
+                // family they stand for.
+                ProductFamily family;
+                if (Enum.TryParse(rFamily.name, out family) && family == productFamily)
                 {
                     supportVersions.AddRange(rFamily.Version);
                     break;

@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using BL.Compile.Interface;
+using BL.Compile.Service;
+using BL.Core;
+using BL.Core.Interface;
+using BL.Core.Service;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+
+namespace Tests
+{
+    public class ASTROCompileLogicTests
+    {
+        private const string CPVersion = "R20.00.00";
+        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        // The converter that the compile runs for a field: BL.Compile.Service's callback factory
+        // for the ASTRO family, whose callback manager reflects over the compile-logic assembly
+        // that the ASTRO repository manager (Converged.Metadata) hands out.
+        private static IBLValueConverter Converter(string setName, string fieldName)
+        {
+            Assembly service = typeof(CompileServiceSingleton).Assembly;
+            Type singleton = service.GetType("BL.Compile.Service.Callback.CallbackFactorySingleton");
+            object factory = singleton.GetMethod("GetCallbackFacotry", Any).Invoke(singleton.GetProperty("Instance", Any).GetValue(null), new object[] { ProductFamily.ASTRO, CPVersion });
+            object converters = factory.GetType().GetMethod("GetConverterCallback", Any).Invoke(factory, null);
+            object id = Activator.CreateInstance(service.GetType("BL.Compile.Service.Callback.CallbackIdentifier"), true);
+            id.GetType().GetProperty("ProductFamily", Any).SetValue(id, ProductFamily.ASTRO);
+            id.GetType().GetProperty("CPVersion", Any).SetValue(id, CPVersion);
+            return (IBLValueConverter)converters.GetType().GetMethod("GetConverter", Any).Invoke(converters, new[] { setName, fieldName, id });
+        }
+
+        // One record of a set with the field, in an ASTRO document being edited.
+        private static IField Field(string setName, string fieldType, string fieldName)
+        {
+            ASTROModelTieringTests.PlaceAstroHandlers();
+            IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
+            IRecSet set = ElementFactorySingleton.Factory.CreateRecSet(setName, 0, 4);
+            doc.Root.AddChild(set);
+            IField field = ElementFactorySingleton.Factory.CreateField(fieldType, fieldName);
+            if (field is IStrField)
+            {
+                ((IStrField)field).MaxLength = 64;
+            }
+            if (field is IDecimalField)
+            {
+                ((IDecimalField)field).SetFieldRange(new[] { new[] { 0m, 1000m } }, 0.5m);
+            }
+            if (field is IIntegerField)
+            {
+                ((IIntegerField)field).SetFieldRange(new[] { new[] { 0, 10000 } }, 1);
+            }
+            set.AddChild(field);
+            IRecord record = ((IRecSetOperation)set).AppendRecordWiChildSet();
+            doc.IsCurConfiguationWiMVO = true;
+            DocumentFactorySingleTon.Factory.BeginEditDocument(doc);
+            return (IField)((INodeSet)record)[fieldName];
+        }
+
+        private static object PackThenUnpack(string setName, string fieldType, string fieldName, object value)
+        {
+            IField field = Field(setName, fieldType, fieldName);
+            IBLValueConverter converter = Converter(setName, fieldName);
+            field.SetFieldValue(value);
+            converter.Pack(field);
+            object cpValue = field.CPValue;
+            field.SetFieldValue(fieldType == "StringField" ? (object)string.Empty : Activator.CreateInstance(value.GetType()));
+            field.CPValue = cpValue;
+            converter.UnPack(field);
+            Assert.Equal(value, field.GetFieldValue());
+            return cpValue;
+        }
+
+        [Fact]
+        public void ConvertersOfEachKindPackAndUnpackTheirFields()
+        {
+            // Steps above an offset (37.5 ms slots of 7.5 ms) and units of a factor (25 ms).
+            Assert.Equal(1, PackThenUnpack("ASTRO25FixedNetworkEquipment", "DecimalField", "TrkSysASTRO25MaximumSlotSizems_A8478", 45m));
+            Assert.Equal(4, PackThenUnpack("Display", "IntegerField", "DispMenuGeneralFastScrollRatems_A8014", 100));
+            // An IPv4 address in the last four bytes of an IP field, a subnet in three.
+            byte[] address = (byte[])PackThenUnpack("DataProfiles", "StringField", "DataProfGeneralSubscriberIPAddress_A21157", "10.1.2.3");
+            Assert.Equal(new byte[] { 10, 1, 2, 3 }, address.Skip(12));
+            Assert.Equal(new byte[] { 10, 1, 2, 0 }, ((byte[])PackThenUnpack("DataWide", "StringField", "DataWideGeneralInternalRadioSubnet_A42073", "10.1.2")).Skip(12));
+            Assert.Equal("0123456789ABCDEF0123456789ABCDEF", PackThenUnpack("ExtendedFields", "StringField", "RadInfoLabtoolUUID_42562", "01234567-89AB-CDEF-0123-456789ABCDEF"));
+            // Dates as numbers, and the secret codeplug values as ciphers of their fixed lengths.
+            Assert.Equal(20240307140500L, PackThenUnpack("Radios", "StringField", "RadInfoLabtoolLastProgrammedDateDBValue_A8411", "2024-03-07 14:05:00"));
+            Assert.Equal(66, ((string)PackThenUnpack("DataWide", "StringField", "DataWideDataModemPassword_A42848", "modem-secret")).Length);
+            Assert.Equal(128, ((string)PackThenUnpack("ConfiguredNetworksList", "StringField", "DataWideWiFiNetworkEncryptedNetworkPassword_42517", "wifi-secret")).Length);
+            Assert.NotEqual("radio1", PackThenUnpack("RadioWide", "StringField", "RadWideLabtoolRadioPassword_A8837", "radio1"));
+        }
+    }
+}
