@@ -3,7 +3,7 @@ using BL.Compile.Interface.Parameters;
 using BL.Core.Interface;
 using BL.Operations.Interface;
 using BL.RadioDataHandler.Interface;
-using BL.RFHooksInterfaces;
+using BL.RFHooks;
 using BL.Utility;
 using CommonUtility;
 using Pritatro.Common.CommonLib;
@@ -30,7 +30,7 @@ using ASTRO.RadioFeatures.Consts;
 using ASTRO.Utility;
 using ASTRO.Utility.RadioFeatures;
 
-using ProductFamily = Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 
 namespace ASTRO.CMDBLL.SpecialLogic
 {
