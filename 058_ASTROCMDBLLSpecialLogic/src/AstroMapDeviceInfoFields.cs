@@ -1,4 +1,5 @@
 using System;
+using BL.Utility;
 using System.Collections.Generic;
 using Pritatro.Common.CommonLib;
 using Pritatro.Common.Communication.CommonUtil;
@@ -10,7 +11,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
     /// </summary>
     public interface IMapDeviceInfoFields
     {
-        Dictionary<string, object> MapFields(DataCvt dataCvt);
+        Dictionary<string, object> MapFields();
     }
 
     /// <summary>
@@ -50,7 +51,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             };
         }
 
-        public Dictionary<string, object> MapFields(DataCvt dataCvt)
+        public Dictionary<string, object> MapFields()
         {
             // Expects an AstroDeviceInfo.
             AstroDeviceInfo info = DeviceInfo as AstroDeviceInfo;
@@ -58,7 +59,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             // ESN bytes are turned into a hex string by dataCvt. Nautilus version is always
             // reported as N/A.
             return new Dictionary<string, object>{
-                {"RadInfoGeneralElectronicSerialNumber_A41744", dataCvt.ConvertByteArrayToHexString(info.ESN)},
+                {"RadInfoGeneralElectronicSerialNumber_A41744", DataCvt.ConvertByteArrayToHexString(info.ESN)},
                 {"RadInfoGeneralBootloaderVersion_A7567", info.BootloaderVersion},
                 {"RadInfoGeneralDSPVersion_A7892", info.DspVersion},
                 {"RadInfoGeneralNautilusVersion_A8564", NA},

@@ -42,7 +42,6 @@ namespace ASTRO.CMDBLL.SpecialLogic
         private BL.Operations.Interface.IMVOProvider _mvoProvider;
         private const string NA = "N/A";
         private const int RadioCentralProductLine = 4096;
-        private DataCvt _dataCvt;
 
         #region Constructor
 
@@ -52,7 +51,6 @@ namespace ASTRO.CMDBLL.SpecialLogic
             _compileIntegration = compileIntegration;
             _mvoProvider = mvoProvider;
             _astroContextForWriteTargetHelper = new ASTRO_ContextForWriteTargetHelper(compileIntegration, _mvoProvider, operations);
-            _dataCvt = new DataCvt();
         }
 
         #endregion Constructor
@@ -1163,7 +1161,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             GetVoiceAnnouncements(codeplug, doc, new Dictionary<string, ASTROVoiceAnnouncement>());
         }
 
-        public override void GetTTSVoiceAnnouncements(Codeplug codeplug, PbaObject pba, IBLDocument doc)
+        public void GetTTSVoiceAnnouncements(Codeplug codeplug, PbaObject pba, IBLDocument doc)
         {
             GetTTSVoiceAnnouncements(codeplug, doc, new Dictionary<string, ASTROTTSVoiceAnnouncement>());
         }
@@ -1213,12 +1211,12 @@ namespace ASTRO.CMDBLL.SpecialLogic
             }
         }
 
-        public override void GetCACertificates(Codeplug codeplug, PbaObject pba, IBLDocument doc)
+        public void GetCACertificates(Codeplug codeplug, PbaObject pba, IBLDocument doc)
         {
             GetCACertificates(codeplug, doc, new Dictionary<string, ASTROCACertificates>());
         }
 
-        public override void PopulateCACertificatesAfterRead(CruncherData cruncherData, PbaObject pba, IBLDocument doc)
+        public void PopulateCACertificatesAfterRead(CruncherData cruncherData, PbaObject pba, IBLDocument doc)
         {
             Dictionary<string, ASTROCACertificates> serverCAPackages = new Dictionary<string, ASTROCACertificates>();
             if (cruncherData.CACertificatePackages != null)
@@ -1768,7 +1766,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
 
             IMapDeviceInfoFields mapper = MapDeviceInfoFieldsFactory.Create(deviceInfo);
 
-            foreach (KeyValuePair<string, object> pairval in mapper.MapFields(this._dataCvt))
+            foreach (KeyValuePair<string, object> pairval in mapper.MapFields())
             {
                 var field = Algrecord.GetField(pairval.Key);
 
@@ -1803,7 +1801,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             string ESN_String = blField.StrValueCultureInsensitive;
             AstroDeviceInfo astroDeviceInfo = deviceInfo as AstroDeviceInfo;
             byte[] ESN_Bytes;
-            this._dataCvt.ConvertHexStringToByteArray(ESN_String, out ESN_Bytes);
+            DataCvt.ConvertHexStringToByteArray(ESN_String, out ESN_Bytes);
             // An empty ESN is stored as null rather than an empty array.
             astroDeviceInfo.ESN = ESN_Bytes.Count() == 0 ? null : ESN_Bytes;
         }
@@ -1915,7 +1913,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             }
         }
 
-        public override void UpdatePinPasswordBeforeUpgrade(IBLDocument doc)
+        public void UpdatePinPasswordBeforeUpgrade(IBLDocument doc)
         {
             IRecord radioNode = doc.Root.GetRadioIdentityModelOptionRecord("Radios");
             if (radioNode != null)
@@ -1953,7 +1951,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             }
         }
 
-        public override bool PinPasswordFlag(PbaObject currentPba)
+        public bool PinPasswordFlag(PbaObject currentPba)
         {
             // default radio not support pin password change
             bool changeFlag = false;
