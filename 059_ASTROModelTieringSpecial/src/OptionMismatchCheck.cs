@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using BL.Constructor.Interface;
 using BL.Constructor.ModelTiering;
 using BL.Core.Interface;
@@ -8,15 +9,18 @@ namespace ASTRO.ModelTiering.Special
 {
     /// <summary>
     /// The option checks of ASTRO radios. The radio feature sets that the checks compare carry no
-    /// options yet, so no record or radio reports a mismatch.
+    /// options yet, so no record needs an option and no radio reports a mismatch.
     /// </summary>
     public class OptionMismatchCheck : IOptionMismatch
     {
         #region IOptionMismatch Members
 
+        /// <summary>
+        /// Each record with the options it needs: none.
+        /// </summary>
         public Dictionary<IRecord, OptionsCollection> EvalutationMinimumOptionPerRecord(IList<IRecord> records)
         {
-            return new Dictionary<IRecord, OptionsCollection>();
+            return records.ToDictionary(record => record, record => new OptionsCollection());
         }
 
         /// <summary>

@@ -144,7 +144,7 @@ namespace ASTRO.ModelTiering.Special
             HashSet<string> options = new HashSet<string>();
             foreach (SupportVersion version in GetSupportedVersions(productFamily))
             {
-                options.UnionWith(ModelTieringEngineFactory.GetInstance(new BLVersion(version.value), FPSOptionsModel).GetAvailableOptionForSupportedVersion());
+                options.UnionWith(ModelTieringEngineFactory.GetInstance(new BLVersion(version.value), string.Empty).GetAvailableOptionForSupportedVersion());
             }
 
             return options;
