@@ -25,14 +25,25 @@ namespace Tests
 
         private static ASTROMVOEntry Entry(string flashcode, params string[] options)
         {
+            return VersionEntry("R01.00.00", flashcode, options);
+        }
+
+        private static ASTROMVOEntry VersionEntry(string version, string flashcode, params string[] options)
+        {
             return new ASTROMVOEntry
             {
                 Productfamily = ProductFamily.ASTRO,
                 ModelNumber = PortableModel,
-                Version = new BLVersion("R01.00.00"),
+                Version = new BLVersion(version),
                 FlashCode = flashcode,
                 Options = options.Select(tag => new HOption { OptionTag = tag }).ToList()
             };
+        }
+
+        private static IRecord VirtualOptions(ASTROMVOEntry mvo)
+        {
+            IBLDocument doc = BLLoaderFactory.Instance(PACType.ASTRO).GenerateDefaultConfiguration(ProductFamily.ASTRO, mvo, false);
+            return ((IRecSetInternal)((INodePath)((IRecSetInternal)doc.ConfigurationSet).DefRecord).GetRecSetByAbsOrRelPath("VirtualRadioOptions")).DefRecord;
         }
 
         [Fact]
@@ -43,8 +54,7 @@ namespace Tests
             // The constructor applies the MVO through ModelTieringUtility, which loads
             // ASTRO.ModelTiering.Special: the options' bits make the flashcode of the virtual
             // option record (OTAP byte 1 bit 3, ASK byte 5 bit 3, check digit 6).
-            IBLDocument doc = BLLoaderFactory.Instance(PACType.ASTRO).GenerateDefaultConfiguration(ProductFamily.ASTRO, Entry(null, "G996", "QA01648"), false);
-            IRecord options = ((IRecSetInternal)((INodePath)((IRecSetInternal)doc.ConfigurationSet).DefRecord).GetRecSetByAbsOrRelPath("VirtualRadioOptions")).DefRecord;
+            IRecord options = VirtualOptions(Entry(null, "G996", "QA01648"));
             string flashcode = ((IStrField)options.GetField("RadInfoFLASHportFLASHcode_A8132")).DefaultOriginal;
             Assert.Equal("800080-000000-6", flashcode);
             Assert.True(((BLField<bool>)options.GetField("RadInfoLabtoolG966OTAP_A22740")).DefaultOriginal);
@@ -57,6 +67,18 @@ namespace Tests
             // does not have (APX XE, byte 1 bit 2) does not validate.
             Assert.Throws<CommonException>(() => handler.ValidateModelNumberAndFlashcode(Entry("800080-000000-5")));
             Assert.False(handler.ValidateModelNumberAndFlashcode(Entry("C00080-000000-7")));
+        }
+
+        [Fact]
+        public void FlashcodeOfAVersionFrom18IsTheExpandedOne()
+        {
+            PlaceAstroHandlers();
+
+            // From 18.00.00 the flashcode has 24 bytes: the check digit follows the first two
+            // groups, and the last two groups are the new bytes.
+            string flashcode = ((IStrField)VirtualOptions(VersionEntry("R18.00.00", null, "G996")).GetField("RadInfoFLASHportFLASHcode_A8132")).DefaultOriginal;
+            Assert.Equal("800000-000000-3-000000-000000", flashcode);
+            Assert.True(MVOHandlerFactory.Instance(PACType.ASTRO).ValidateModelNumberAndFlashcode(VersionEntry("R18.00.00", flashcode)));
         }
     }
 }
