@@ -49,6 +49,7 @@ namespace BL.Core.Interface
     ConfigSet = TopLevel,
     Singleton = SINGLETON,
     TopBag = Internal,
+    MultiRecord = TopLevel,
     Top = TopLevel,
     TOP_RECORD = TopLevel,
     TopSet = TopLevel

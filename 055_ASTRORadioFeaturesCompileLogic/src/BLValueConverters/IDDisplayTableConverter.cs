@@ -2,10 +2,11 @@ using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
 {
-    [BLValueConverter("IDDisplayTable", "DispMenuIDDisplayID_A8738", ProductFamily.APX3000)]
+    [BLValueConverter("IDDisplayTable", "DispMenuIDDisplayID_A8738", ProductFamily.ASTRO)]
 
     public class IDDisplayTableConverter : BLRefFieldConverter
     {
@@ -16,7 +17,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         public override void Pack(IField dlField)
         {
             var refField = ConvertTo<IStrField>(dlField);
-            var prefixIdTextSize = ((dlField as IFieldPath).GetRecSetOfTopLevel("Display")[0] as INodePath).GetField("PrefixIDTextSize_A22465") as IIntegerField;
+            var prefixIdTextSize = ((dlField as INodePath).GetRecSetOfTopLevel("Display")[0] as INodePath).GetField("PrefixIDTextSize_A22465") as IIntegerField;
             var IDDisplayName = refField.Value;
 
             if (refField.Value.Length < prefixIdTextSize.Value)
