@@ -81,11 +81,6 @@ namespace BL.Utility
                 return PACType.MSSA;
             }
 
-            if (productFamily == ProductFamily.ASTRO)
-            {
-                return PACType.ASTRO;
-            }
-
             // The converged radio is served by the ASTRO PAC, the TELTERA devices by TELTERA.
             if (productFamily == ProductFamily.Converged)
             {
