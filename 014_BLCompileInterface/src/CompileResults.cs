@@ -44,6 +44,21 @@ namespace BL.Compile.Interface
         public KeyValuePair<Radio, Codeplug> EMRadioOnServer { get; set; }
 
         public bool IsUpgrade { get; set; }
+
+        /// <summary>
+        /// The PBA of the radio's last write; null when none is kept.
+        /// </summary>
+        public PbaObject lastPba { get; set; }
+
+        /// <summary>
+        /// The content of the voice announcement, text-to-speech and CA certificate packages the
+        /// document names, by package.
+        /// </summary>
+        public Dictionary<Package, byte[]> VAContent { get; set; }
+
+        public Dictionary<Package, byte[]> TtsVAContent { get; set; }
+
+        public Dictionary<Package, byte[]> CACertificateContent { get; set; }
     }
 
     public class ResultOfExportPBA

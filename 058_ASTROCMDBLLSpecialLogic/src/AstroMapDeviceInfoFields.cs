@@ -7,11 +7,14 @@ using Pritatro.Common.Communication.CommonUtil;
 namespace ASTRO.CMDBLL.SpecialLogic
 {
     /// <summary>
-    /// Only MapFields is exposed here. MapSpecialFields needs the concrete type.
+    /// The DeviceInfo record's fields (MapFields) and the radio's own fields (MapSpecialFields)
+    /// that a device info gives.
     /// </summary>
     public interface IMapDeviceInfoFields
     {
         Dictionary<string, object> MapFields();
+
+        Dictionary<string, string> MapSpecialFields();
     }
 
     /// <summary>

@@ -59,12 +59,12 @@ namespace ASTRO.CMDBLL.SpecialLogic
 			// The secure partition version is read straight from the first list entry with no null
 			// or count check. A record without this field fails here, before any feature check
 			// runs.
-			var fpsVersion = compileIntegration.ExtractFieldValueFromPBA(ProductFamily.XMLine, currentPBA, "RadInfoLabtoolSecurePartitionVersionNumber_A9076", null)[0].GetFieldValue<object>();
+			var fpsVersion = compileIntegration.ExtractFieldValueFromPBA(ProductFamily.ASTRO, currentPBA, "RadInfoLabtoolSecurePartitionVersionNumber_A9076", null)[0].GetFieldValue<object>();
             // This list holds the names of the capability fields the radio's firmware version
             // knows about. Each check below first asks whether its field is in the list. A name
             // not in the list means the firmware has no such capability, so no licence value is
             // read for it.
-            FPSFieldList = mvoProvider.GetFPSFieldsName(PACType.U2, null, new BLVersion(fpsVersion.ToString()));
+            FPSFieldList = mvoProvider.GetFPSFieldsName(PACType.ASTRO, null, new BLVersion(fpsVersion.ToString()));
         }
 
         /// <summary>
@@ -722,7 +722,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
         internal string GetFieldValueFromCurrentPBA(string fieldName)
         {
             string value = "false";
-            List<ICPFieldData> list = _compileIntegration.ExtractFieldValueFromPBA(ProductFamily.XMLine, _currentPba, fieldName, null);
+            List<ICPFieldData> list = _compileIntegration.ExtractFieldValueFromPBA(ProductFamily.ASTRO, _currentPba, fieldName, null);
             if ((list != null) && (list.Count > 0) && !list[0].IsNull)
             {
                 // ToString on a boxed bool gives "True" or "False", which bool.Parse accepts.

@@ -11,7 +11,6 @@ using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.RadioSyncAlgorithm;
-using Pritatro.CommonCPS.Common.CommonError;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -44,6 +43,14 @@ namespace ASTRO.CMDBLL.SpecialLogic
         private const int RadioCentralProductLine = 4096;
 
         #region Constructor
+
+        /// <summary>
+        /// The handler as RFHandlerFactory makes it: over the operations layer's instances.
+        /// </summary>
+        public SpecialLogicManager()
+            : this(BL.Operations.RadioData_Operations.SingleInstance, BL.Operations.CompileIntegration.SingleInstance, BL.Operations.MVOProvider.SingleInstance, BL.Operations.OperationFactory.Instance)
+        {
+        }
 
         public SpecialLogicManager(BL.Operations.Interface.IRadioData_Operations radioDataOperations, BL.Operations.Interface.ICompileIntegration compileIntegration, BL.Operations.Interface.IMVOProvider mvoProvider, BL.Operations.Interface.IOperations operations)
         {
@@ -134,7 +141,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             var radioRecord = (INodePath)doc.Root.GetRecSetOfTopLevel("Radios")[0];
 
             astroDeviceInfo.CodeplugVersion = doc.CodeplugVersion;
-            astroDeviceInfo.Family = Pritatro.Common.Communication.CommonUtil.ProductFamily.APXDataOnly;
+            astroDeviceInfo.Family = Pritatro.Common.Communication.CommonUtil.DeviceFamily.APXDataOnly;
             astroDeviceInfo.ModelNumber = ((virtualRadioModelRecord.GetField("RadInfoGeneralModelNumber_A8539")) as IStrField).Value;
             astroDeviceInfo.SerialNumber = ((radioRecord.GetField("RadInfoGeneralSerialNumber_A9122")) as IStrField).Value;
 
@@ -143,7 +150,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             astroDeviceInfo.ConnectionInfo.UniqueAddress = ((radioRecord.GetField("DataWideGeneralSubscriberIPAddress1_A9222")) as IStrField).Value;
 
             astroDeviceInfo.SoftwareVersion = ((radioRecord.GetField("RadInfoGeneralFirmwareVersion_A8124")) as IStrField).Value;
-            astroDeviceInfo.ESN = authAES.AESCryptography.CIPHER_DEF_KEY;
+            astroDeviceInfo.ESN = ASTRO.RadioFeatures.Utility.AESCryptoUtil.CIPHER_DEF_KEY;
 
             return astroDeviceInfo;
         }
@@ -1928,7 +1935,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
                     string decryptedV = string.Empty;
                     string v1 = string.Empty;
                     string v2 = string.Empty;
-                    decryptedV = authAES.AESCryptography.AESDecryptWithDefKey(radioValue);
+                    decryptedV = ASTRO.RadioFeatures.Utility.AESCryptoUtil.AESDecryptWithDefKey(radioValue);
 
                     // The decrypted PIN is split: the first 4 characters become the PIN and the
                     // rest become part 2. Example: "123456" gives "1234" and "56". The source

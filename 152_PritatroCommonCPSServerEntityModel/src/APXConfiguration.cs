@@ -7,7 +7,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public string OriginalModelNumber { get; set; }
 
-        public string OriginalFlashCode { get; set; }
+        public byte[] OriginalFlashCode { get; set; }
 
         /// <summary>
         /// The options the original model number and flash code give, as serialized XML.

@@ -9,5 +9,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// The record whose full-trunk (FNE) values were merged into this system.
         /// </summary>
         public string RefTrueRecordUUID_FNE { get; set; }
+
+        public string SystemName { get; set; }
+
+        public int? SystemId { get; set; }
+
+        public bool ShuffeledBandPlan { get; set; }
     }
 }

@@ -5,5 +5,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class LanguageSettingDesc
     {
+        /// <summary>
+        /// The language, as the radio's language field names it.
+        /// </summary>
+        public string LanguageID { get; set; }
     }
 }

@@ -44,6 +44,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class Package
     {
+        public Guid Uuid { get; set; } = Guid.NewGuid();
+
+        /// <summary>
+        /// The server's file of the package; null while it has none.
+        /// </summary>
+        public Guid? FileUuid { get; set; }
+
+        public DateTime CreatedDate { get; set; }
+
         public string PackageName { get; set; }
 
         public string PackageVersion { get; set; }

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
 
 namespace CommonUtility
 {
@@ -32,6 +35,25 @@ namespace CommonUtility
         public static bool IsSupportedTTSExtension(string fileName)
         {
             return HasExtension(fileName, ".tts");
+        }
+
+        /// <summary>
+        /// The choice of a list of values (a <c>&lt;Field&gt;_Lov</c> class, whose static fields
+        /// are the choices by name and codeplug value) that a codeplug value stands for; null when
+        /// no choice has that value.
+        /// </summary>
+        public static string LPValueConvertFromCPValue(Type lovType, string cpValue)
+        {
+            foreach (FieldInfo choice in lovType.GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                KeyValuePair<string, int?> pair = (KeyValuePair<string, int?>)choice.GetValue(null);
+                if (pair.Value.HasValue && pair.Value.Value.ToString(CultureInfo.InvariantCulture) == cpValue)
+                {
+                    return pair.Key;
+                }
+            }
+
+            return null;
         }
 
         private static bool HasExtension(string fileName, string extension)

@@ -16,9 +16,9 @@ namespace ASTRO.RadioFeatures.Utility
         /// <summary>
         /// The program's default cipher key.
         /// </summary>
-        public const string CIPHER_DEF_KEY = "ASTRO.RadioFeatures.Default.Key!";
+        public static readonly byte[] CIPHER_DEF_KEY = Encoding.ASCII.GetBytes("ASTRO.RadioFeatures.Default.Key!");
 
-        private static readonly byte[] DefaultKey = Encoding.ASCII.GetBytes(CIPHER_DEF_KEY);
+        private static readonly byte[] DefaultKey = CIPHER_DEF_KEY;
 
         private static readonly byte[] DefaultIV = Encoding.ASCII.GetBytes("ASTRO.Default.IV");
 

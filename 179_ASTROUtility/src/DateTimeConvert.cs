@@ -17,6 +17,11 @@ namespace ASTRO.Utility
             return long.Parse(DateTime.Parse(dateTime, CultureInfo.InvariantCulture).ToString(NumberFormat, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
         }
 
+        public static long Parse_DateTime2Long(DateTime dateTime)
+        {
+            return long.Parse(dateTime.ToString(NumberFormat, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+        }
+
         public static string longDateTime2String(long dateTime)
         {
             return DateTime.ParseExact(dateTime.ToString(CultureInfo.InvariantCulture), NumberFormat, CultureInfo.InvariantCulture).ToString(TextFormat, CultureInfo.InvariantCulture);

@@ -486,22 +486,7 @@ namespace SpecialFeatures.RadioLanguagePack
         /// <returns></returns>
         public static bool IsRadioUpgradeHostGreaterThan_7_12(string radioHostVer, string cvnHostVer)
         {
-            short hostVal = 0;
-            short cvnHostVal = 0;
-            // A parse failure leaves the value at 0, which counts as an older version. Only R, D
-            // and B prefixes are checked here; C is not.
-            short.TryParse(radioHostVer.Substring(1, 2), out hostVal);
-            short.TryParse(cvnHostVer.Substring(1, 2), out cvnHostVal);
-            // True only when both the radio's current version and the CVN version are at the newer
-            // level (R08+ or D/B 07+).
-            if ((radioHostVer.StartsWith("R") && hostVal >= 8) || ((radioHostVer.StartsWith("D") || radioHostVer.StartsWith("B")) && hostVal >= 7))
-            {
-                if ((cvnHostVer.StartsWith("R") && cvnHostVal >= 8) || ((cvnHostVer.StartsWith("D") || cvnHostVer.StartsWith("B")) && cvnHostVal >= 7))
-                {
-                    return true;
-                }
-            }
-            return false;
+            return ASTROLanguageUtility.Instance.IsRadioUpgradeHostGreaterThan_7_12(radioHostVer, cvnHostVer);
         }
         /// <summary>
         /// Version Judgment :

@@ -1,3 +1,4 @@
+using ASTRO.Utility.Flashport;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

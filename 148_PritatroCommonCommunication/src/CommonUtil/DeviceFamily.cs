@@ -10,6 +10,7 @@ namespace Pritatro.Common.Communication.CommonUtil
         ASTRO,
         APX,
         AAHX,
-        TELTERA
+        TELTERA,
+        APXDataOnly
     }
 }

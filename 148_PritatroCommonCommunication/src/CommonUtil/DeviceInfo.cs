@@ -1,8 +1,11 @@
+using System;
+
 namespace Pritatro.Common.Communication.CommonUtil
 {
     /// <summary>
     /// What a radio tells about itself beside its codeplug: its family and serial number.
     /// </summary>
+    [Serializable]
     public class DeviceInfo
     {
         public DeviceFamily Family { get; set; }
@@ -15,7 +18,7 @@ namespace Pritatro.Common.Communication.CommonUtil
 
         public string SoftwareVersion { get; set; }
 
-        public string ESN { get; set; }
+        public byte[] ESN { get; set; }
 
         public string IMEI { get; set; }
 
@@ -33,6 +36,7 @@ namespace Pritatro.Common.Communication.CommonUtil
     /// <summary>
     /// How a job reaches the radio: its unique address on the network.
     /// </summary>
+    [Serializable]
     public class ConnectionInfo
     {
         public string UniqueAddress { get; set; }

@@ -43,7 +43,14 @@ namespace Pritatro.Common.Communication.Pba
     {
         public enum UpdateFileType
         {
-            Firmware
+            Firmware,
+            BF_FILE,
+            PSDT,
+            DSP,
+            VERSION_RECORD,
+            MACE_FLASH,
+            OB2_FILE,
+            CON1_FILE
         }
 
         public RadioImage()

@@ -37,5 +37,21 @@ namespace Pritatro.Common.Communication.Pba
         /// True when the check passes for a codeplug that lacks the field.
         /// </summary>
         public bool BypassMissing { get; set; }
+
+        /// <summary>
+        /// Whether a job over a wired connection checks the field.
+        /// </summary>
+        public ValidateCode BypassValidateWiredJob { get; set; }
+
+        /// <summary>
+        /// The error a mismatch raises.
+        /// </summary>
+        public Pritatro.Common.CustomException.CommonErrorCode ErrorToThrow { get; set; }
+    }
+
+    public enum ValidateCode
+    {
+        Validate,
+        Bypass
     }
 }

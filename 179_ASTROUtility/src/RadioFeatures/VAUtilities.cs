@@ -39,6 +39,21 @@ namespace ASTRO.Utility.RadioFeatures
         }
 
         /// <summary>
+        /// The package of a voice announcement a radio holds: its data is put into a temporary
+        /// file, which the package names.
+        /// </summary>
+        public static ASTROVoiceAnnouncement CreateVAPackages(string name, byte[] data)
+        {
+            string filePath = FileIO.GerenateTemperaryFile(data);
+            return (ASTROVoiceAnnouncement)ConvertVA2Package(new VAInformation
+            {
+                VAName = name,
+                URL = filePath,
+                VAType = LPVAUtitity.IsMvaExtension(name) ? VAType.MVA : VAType.WAV
+            });
+        }
+
+        /// <summary>
         /// The hash of voice announcement data that the loader checks: the CRC-32 of the bytes.
         /// </summary>
         public static uint CalculateHashcode(byte[] data, int offset, int count)

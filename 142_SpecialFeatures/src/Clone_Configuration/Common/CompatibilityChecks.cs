@@ -76,9 +76,9 @@ namespace SpecialFeatures.Clone_Configuration.Common
             _srcData._data = new APXCodeplug();
             _srcData.modelNumber = srcData.ModelNumber;
 
-            _srcData.purchasedFlashcode = SpecialFeatures.Flashport.FlashRadio.FlashcodeFormatter.FormatFlashcodeString(
+            _srcData.purchasedFlashcode = ASTRO.Utility.Flashport.FlashcodeFormatter.FormatFlashcodeString(
                 srcData.AstroPurchasedFlashCode, srcData.AstroPurchasedFlashCode.Length);
-            _srcData.usedFlashcode = SpecialFeatures.Flashport.FlashRadio.FlashcodeFormatter.FormatFlashcodeString(
+            _srcData.usedFlashcode = ASTRO.Utility.Flashport.FlashcodeFormatter.FormatFlashcodeString(
                 srcData.AstroEnableFlashCode, srcData.AstroEnableFlashCode.Length);
 
 
@@ -102,7 +102,7 @@ namespace SpecialFeatures.Clone_Configuration.Common
             _targetData._data = targetData; 
             _targetData.modelNumber = targetModelNumber;
 
-            _targetData.purchasedFlashcode = SpecialFeatures.Flashport.FlashRadio.FlashcodeFormatter.FormatFlashcodeString(
+            _targetData.purchasedFlashcode = ASTRO.Utility.Flashport.FlashcodeFormatter.FormatFlashcodeString(
                 targetData.AstroPurchasedFlashCode, targetData.AstroPurchasedFlashCode.Length);
 
             _targetData.recSetCounts = AstroRecSetCounts.LoadRecSetItemsFromXml(targetData.RecSetCounts);

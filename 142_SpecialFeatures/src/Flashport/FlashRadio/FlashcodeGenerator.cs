@@ -1,3 +1,4 @@
+using ASTRO.Utility.Flashport;
 using System;
 
 namespace SpecialFeatures.Flashport.FlashRadio

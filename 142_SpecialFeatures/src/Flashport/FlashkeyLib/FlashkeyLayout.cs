@@ -231,7 +231,7 @@ namespace SpecialFeatures.Flashport.FlashkeyLib {
 							  // byte over 24 throws here.
 							  byte[] flashcode = new byte[24];
 							  fieldData.CopyTo(flashcode, 0);
-							  retVal = FlashRadio.FlashcodeFormatter.FormatFlashcodeString(flashcode, fieldLayout.Size);
+							  retVal = ASTRO.Utility.Flashport.FlashcodeFormatter.FormatFlashcodeString(flashcode, fieldLayout.Size);
 						 }
 						 else {
 							  throw new NotImplementedException();

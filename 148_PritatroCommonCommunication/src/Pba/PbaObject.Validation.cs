@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+namespace Pritatro.Common.Communication.Pba
+{
+    /// <summary>
+    /// What a write checks in the radio before it writes (fields of the codeplug in the radio, and
+    /// values of the radio), and the language pack it writes with the codeplug.
+    /// </summary>
+    public partial class PbaObject
+    {
+        public List<ValidationField> ValidationFields { get; set; } = new List<ValidationField>();
+
+        public List<ValidationInfo> ValidationInfos { get; set; } = new List<ValidationInfo>();
+
+        /// <summary>
+        /// Null when no language pack goes with the job.
+        /// </summary>
+        public LanguagePackData LanguagePackData { get; set; }
+    }
+
+    /// <summary>
+    /// The kinds of radio a language pack is built for: radios that take the XML packs, and the
+    /// MCC 7500 consoles, which take the ABC packs.
+    /// </summary>
+    public enum ModelType
+    {
+        XML,
+        ABC
+    }
+
+    /// <summary>
+    /// The language packs of a job.
+    /// </summary>
+    public class LanguagePackData
+    {
+        public LanguagePackData(ModelType modelType)
+        {
+            this.ModelType = modelType;
+        }
+
+        public ModelType ModelType { get; set; }
+
+        public List<LanguagePackBase> LanguagePacks { get; set; } = new List<LanguagePackBase>();
+    }
+
+    public class LanguagePackBase
+    {
+    }
+
+    /// <summary>
+    /// A language pack of an ASTRO radio: the file a write sends (the server's file ID), or the
+    /// file a read found in the radio.
+    /// </summary>
+    public class AstroFilePackInfo : LanguagePackBase
+    {
+        public string sourceFilePath { get; set; }
+
+        public string radioFilePath { get; set; }
+
+        /// <summary>
+        /// True when the pack goes with a firmware upgrade.
+        /// </summary>
+        public bool isFlashPortUpgradeLP { get; set; }
+    }
+}
