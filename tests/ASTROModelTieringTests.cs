@@ -19,7 +19,6 @@ namespace Tests
         internal static void PlaceAstroHandlers()
         {
             BLRFHooksTests.PlaceTelteraHandlers();
-            BLRFHooksTests.CompileIntoBin("Converged.CMDBLL.SpecialLogic.dll", "namespace Converged.CMDBLL.SpecialLogic { }");
             BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.DBUpgrade.dll", "namespace ASTRO.RadioFeatures.DBUpgrade { }");
         }
 

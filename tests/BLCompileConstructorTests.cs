@@ -159,7 +159,7 @@ namespace P25Lecacy.ModelTiering.Special
 
         internal static void PlaceP25Handlers()
         {
-            foreach (string empty in new[] { "ASTRO.RadioFeatures.Constraints", "Common.RadioFeatures.Constraints", "Converged.CMDBLL.SpecialLogic", "ASTRO.RadioFeatures.DBUpgrade" })
+            foreach (string empty in new[] { "ASTRO.RadioFeatures.Constraints", "Common.RadioFeatures.Constraints", "ASTRO.RadioFeatures.DBUpgrade" })
             {
                 CompileIntoBin(empty + ".dll", "namespace " + empty + " { }");
             }

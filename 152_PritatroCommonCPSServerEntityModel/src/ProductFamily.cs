@@ -31,6 +31,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Device_Notification = 1L << 9,
         MOTOTALK = 1L << 10,
         Phoenix = 1L << 11,
+        [DefinedPACType(PACType.ASTRO)]
         ASTRO = 1L << 12,
         Gp = 1L << 13,
         GSS = 1L << 14,
@@ -74,7 +75,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         VVS = 1L << 60,
         [DefinedPACType(PACType.TELTERA)]
         IDRADIO = 1L << 61,
+        [DefinedPACType(PACType.ASTRO)]
         ASTRO25 = ASTRO,
+        [DefinedPACType(PACType.ASTRO)]
         Astro25 = ASTRO25,
         ASTROMissionCritical = 1L << 47,
         PRITATRO_ENHANCED_P25 = 1L << 48,

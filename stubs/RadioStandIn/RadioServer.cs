@@ -78,6 +78,10 @@ namespace RadioStandIn
             {
                 // The listener was stopped.
             }
+            catch (InvalidOperationException)
+            {
+                // The listener was stopped before this thread began to accept (Mono).
+            }
         }
 
         private void Serve(TcpClient client)
