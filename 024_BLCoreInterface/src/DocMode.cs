@@ -29,6 +29,8 @@ namespace BL.Core.Interface
         VIEW,
         redefine,
         virtualize,
+        newProject,
+        convProj,
         Compile,
         EDIT = Edit,
         SandBox = Config,

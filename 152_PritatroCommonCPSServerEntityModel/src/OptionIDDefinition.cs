@@ -16,11 +16,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public OptionIDDefinition(string optionString, int optionInt)
         {
-            this.OptionString = optionString;
+            this.ResourceID = optionString;
             this.OptionInt = optionInt;
         }
 
-        public string OptionString { get; set; }
+        public string ResourceID { get; set; }
 
         public int OptionInt { get; set; }
     }

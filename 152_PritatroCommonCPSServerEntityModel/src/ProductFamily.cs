@@ -66,6 +66,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         SABER = 1L << 44,
         TRBO = 1L << 45,
         CMV = 1L << 46,
+        [DefinedPACType(PACType.ASTRO)]
+        Converged = 1L << 38,
+        [DefinedPACType(PACType.TELTERA)]
+        TELTERA = 1L << 39,
+        [DefinedPACType(PACType.TELTERA)]
+        VVS = 1L << 60,
+        [DefinedPACType(PACType.TELTERA)]
+        IDRADIO = 1L << 61,
         ASTRO25 = ASTRO,
         Astro25 = ASTRO25,
         ASTROMissionCritical = 1L << 47,
@@ -79,6 +87,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         T5 = 1L << 55,
         ASTRO25_PASSPORT = 1L << 56,
         APX_CP2K = 1L << 57,
+        AMP = 1L << 35,
+        APXT = 1L << 36,
+        DENALI = 1L << 37,
+        Undefined = None,
         PLD = 1L << 58,
         USTG2 = 1L << 59,
         Max = 1L << 62

@@ -9,6 +9,7 @@ namespace Pritatro.Common.Communication.CommonUtil
         P25,
         ASTRO,
         APX,
-        AAHX
+        AAHX,
+        TELTERA
     }
 }
