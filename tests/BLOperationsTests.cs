@@ -67,6 +67,11 @@ namespace ASTRO.RadioDataOperation
             return new Configuration { DBNode = operations.ExportDBNodeFromDocument(defaults), ProductFamily = ProductFamily.P25 };
         }
 
+        private static string ZoneName(DBUpdate update)
+        {
+            return ((Field)((Record)update.node.ChildNodesList.Single()).ChildNodesList.Single(n => n.Name == "ZoneName")).Value;
+        }
+
         private static IRecSet TopSet(IBLDocument doc, string name)
         {
             return doc.GetTopSetList().Single(set => set.Name == name);
@@ -94,8 +99,11 @@ namespace ASTRO.RadioDataOperation
             Assert.Equal(new[] { kept.UUID, added.UUID }, zones.Select(record => record.UUID));
             Assert.Equal("Harbour", ((IField)((INodeSet)added)["ZoneName"]).GetFieldValue());
             BLEditSaveDataArg save = operations.GetSaveDataFromDoc(PACType.P25Lecacy, doc);
-            Record savedKept = save.UpdatedRecords.Select(update => (Record)update.node.ChildNodesList.Single()).Single(record => record.UUID == kept.UUID);
-            Assert.Equal("North", ((Field)savedKept.ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
+            Dictionary<string, DBUpdate> updates = save.UpdatedRecords.ToDictionary(update => ((Record)update.node.ChildNodesList.Single()).UUID);
+            Assert.Equal(new[] { RecordModifier.MODIFIED_RECORD, RecordModifier.CREATED_RECORD, RecordModifier.DELETED_RECORD },
+                new[] { kept, added, deleted }.Select(record => updates[record.UUID].recordModifier).ToArray());
+            Assert.Equal("North", ZoneName(updates[kept.UUID]));
+            Assert.Equal("Harbour", ZoneName(updates[added.UUID]));
             Assert.Contains(kept.UUID, save.AllChangesImpactedTopSetUuids);
         }
 

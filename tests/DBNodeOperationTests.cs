@@ -28,16 +28,16 @@ namespace Tests
             Assert.Equal("North", ((Field)record.ChildNodesList.Single(n => n.Name == "ZoneName")).Value);
             Assert.Equal("1", ((Field)record.ChildNodesList.Single(n => n.Name == "Channels")).Value);
 
-            // The document's log names the changed record; the added and deleted records are
-            // put into it as the editor's record commands do.
+            // The document's log names the changed, the added and the deleted record.
             doc.BeginAction();
             ((IStrField)((INodeSet)changed)["ZoneName"]).Value = "Harbour";
             IRecord added = ((IRecSetOperation)zones).AppendRecordWiChildSet();
+            ((IRecSetOperation)zones).DelRecords(new List<string> { deleted.UUID });
             doc.EndAction();
             DocChangedLog log = doc.GetDocChangedLog();
             Assert.Same(changed, log.ValueChangeRecords.Single());
-            log.AddRecods.Add(added);
-            log.DelRecords.Add(deleted);
+            Assert.Same(added, log.AddRecods.Single());
+            Assert.Same(deleted, log.DelRecords.Single());
 
             Assert.Equal(new[] { changed.UUID, added.UUID, deleted.UUID }.OrderBy(u => u),
                 ChangeLogUtility.GetAllChangesImpactedTopUuids(log).OrderBy(u => u));

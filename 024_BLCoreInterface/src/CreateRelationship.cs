@@ -8,15 +8,12 @@ namespace BL.Core.Interface
     {
         Undefined,
         Default,
-        Create,
         Append,
         Edit,
         Select,
-        Retained,
         Inner,
         DefInner,
         INTERNAL,
-        LOCAL,
         Virtual,
         New,
         None,
@@ -25,5 +22,10 @@ namespace BL.Core.Interface
         DefCopyOnly,
         Definition,
         CheckExist,
+        // A record made while editing or unpacking is one the save creates; one the document was
+        // built with is its own (DefInner), retained unless deleted.
+        Create = INTERNAL,
+        LOCAL = DefInner,
+        Retained = DefInner,
     }
 }

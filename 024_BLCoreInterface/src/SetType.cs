@@ -21,7 +21,6 @@ namespace BL.Core.Interface
     TW_Embedded,
     ServiceElementPack,
     RefTable,
-    Varying,
     Detached,
     SingleSet,
     SingleRecord,
@@ -52,6 +51,7 @@ namespace BL.Core.Interface
     MultiRecord = TopLevel,
     Top = TopLevel,
     TOP_RECORD = TopLevel,
-    TopSet = TopLevel
+    TopSet = TopLevel,
+    Varying = TopLevel
     }
 }
