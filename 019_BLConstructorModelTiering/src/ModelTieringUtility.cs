@@ -136,7 +136,8 @@ namespace BL.Constructor.ModelTiering
             List<SupportVersion> supportVersions = new List<SupportVersion>();
             foreach (RadioFamily rFamily in supprotedVersions.RadioFamily)
             {
-                if (rFamily.name == productFamily.ToString())
+                // A family with several names (ASTRO, ASTRO25) is found under any of them.
+                if (Enum.IsDefined(typeof(ProductFamily), rFamily.name) && (ProductFamily)Enum.Parse(typeof(ProductFamily), rFamily.name) == productFamily)
                 {
                     supportVersions.AddRange(rFamily.Version);
                     break;

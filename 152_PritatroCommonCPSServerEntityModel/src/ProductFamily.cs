@@ -93,6 +93,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Undefined = None,
         PLD = 1L << 58,
         USTG2 = 1L << 59,
+        APX_new = 1L << 63,
         Max = 1L << 62
     }
 }

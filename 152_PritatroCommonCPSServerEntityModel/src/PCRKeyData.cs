@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The PCR keys of a configuration by kind: the privacy, RAS and symmetric keys its key
+    /// records name. The server fills their values (radio management), which are then written
+    /// back into the configuration.
+    /// </summary>
+    [Serializable]
+    public class PCRKeyData
+    {
+        public List<MatrixPrivacyKey> PrivacyKeys { get; set; } = new List<MatrixPrivacyKey>();
+
+        public List<MatrixRASKey> RASKeys { get; set; } = new List<MatrixRASKey>();
+
+        public List<MatrixSymmetricKey> SymmetricKeys { get; set; } = new List<MatrixSymmetricKey>();
+    }
+
+    /// <summary>
+    /// A key the server keeps for PCR radios, known to the user by its alias.
+    /// </summary>
+    [Serializable]
+    public class MatrixKey
+    {
+        public string Alias { get; set; }
+    }
+
+    /// <summary>
+    /// A privacy key: its key ID and its value, a number written in hexadecimal in a codeplug.
+    /// </summary>
+    [Serializable]
+    public class MatrixPrivacyKey : MatrixKey
+    {
+        public int Id { get; set; }
+
+        public long? Value { get; set; }
+    }
+
+    [Serializable]
+    public class MatrixSymmetricKey : MatrixKey
+    {
+        public int Id { get; set; }
+
+        public string Value { get; set; }
+    }
+
+    /// <summary>
+    /// A RAS key has no key ID: its alias names it.
+    /// </summary>
+    [Serializable]
+    public class MatrixRASKey : MatrixKey
+    {
+        public string Value { get; set; }
+    }
+}
