@@ -10,6 +10,7 @@ using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Xunit;
 using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 
@@ -29,40 +30,10 @@ namespace Tests
             };
         }
 
-        // The P25 family's radio-data handlers (ASTRO.RadioDataOperation, which Converged's radio
-        // data operation derives from) are not in the tree: where the assembly is missing from
-        // bin/, the test compiles a stand-in under its name whose sync map is empty, so no record
-        // of the P25 sets carries synced data.
-        private const string RadioDataOperationSource = @"
-using System;
-using System.Collections.Generic;
-using BL.Core.Interface;
-using BL.MapOfSyncProperties;
-using BL.RadioDataHandler.Interface;
-using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
-namespace ASTRO.RadioDataOperation
-{
-    public class SyncMapHandler : BaseSyncMapHandler { protected override PACType CurrentPAC { get { return PACType.P25Lecacy; } } }
-    public class CECreater : BaseCECreater { }
-    public class PACSpecialLogicHandler : BasePACSpecialLogic
-    {
-        public override void UpdateVersionAndTimingFieldsOfRadio_WhileNewDefault(IBLDocument doc) { throw new NotSupportedException(); }
-        public override Configuration EmptyEMConfiguration(ProductFamily productFamily) { throw new NotSupportedException(); }
-        public override KeyValuePair<Radio, Codeplug> EmptyEMRadio() { throw new NotSupportedException(); }
-        public override void SetCFSProperty(KeyValuePair<Radio, Codeplug> emRadio, OptionsCollection options) { throw new NotSupportedException(); }
-        public override MVOEntry RetrievePureMVOFromRadio(KeyValuePair<Radio, Codeplug> emRadio) { throw new NotSupportedException(); }
-        public override MVOEntry RetrievePureMVOForFlashport(KeyValuePair<Radio, Codeplug> emRadio, OptionsCollection options, string codeplugVersion) { throw new NotSupportedException(); }
-        public override MultipleFieldsXML GetPCIFields(KeyValuePair<Radio, Codeplug> emRadio) { throw new NotSupportedException(); }
-    }
-}";
-
         // A P25 configuration as the server keeps it: the default configuration's tree.
         internal static Configuration P25Configuration(IOperations operations)
         {
             BLCompileConstructorTests.PlaceP25Handlers();
-            BLCompileConstructorTests.CompileIntoBin("ASTRO.RadioDataOperation.dll", RadioDataOperationSource, "BL.RadioDataHandler.dll", "BL.RFHooks.dll",
-                "BL.Core.Interface.dll", "Pritatro.CommonCPS.Server.EntityModel.dll", "Pritatro.Common.Communication.dll");
             IBLDocument defaults = operations.CreateDefaultConfiguration(ProductFamily.P25, P25Mvo());
             return new Configuration { DBNode = operations.ExportDBNodeFromDocument(defaults), ProductFamily = ProductFamily.P25 };
         }
@@ -120,6 +91,32 @@ namespace ASTRO.RadioDataOperation
             MVOEntry fromImage = operations.GenerateMVOEntryFromPBA(pba, ProductFamily.P25, new DeviceInfo { Family = DeviceFamily.P25 });
             Assert.Equal("M25K", fromImage.ModelNumber);
             Assert.Equal(9, CompileIntegration.SingleInstance.ExtractFieldValueFromPBA(ProductFamily.P25, pba, "TxPower", null).Single().GetFieldValue<int>());
+        }
+
+        [Fact]
+        public void RadioBecomesADocumentAndGoesBackWithItsValues()
+        {
+            ASTROModelTieringTests.PlaceAstroHandlers();
+            // An ASTRO radio as the server keeps it: the codeplug holds its options (CFS) and its
+            // extended fields, the secure partition version among them.
+            OptionsCollection cfs = new OptionsCollection();
+            cfs.OptionsList.Add(new OptionDesItem { OptionTag = "QA01648", OptionID = new OptionIDDefinition("QA01648", -1), IsActive = true });
+            MultipleFieldsXML extended = new MultipleFieldsXML();
+            extended.NameAndValueList.Add(new NameAndValue("RadInfoLabtoolSecurePartitionVersionNumber_A9076", "R01.00.00"));
+            DenaliRadio radio = new DenaliRadio { ProductFamily = (long)ProductFamily.ASTRO, ModelNumber = "H91TGD9PW6AN", SerialNumber = "481CSN0001" };
+            DenaliCodeplug codeplug = new DenaliCodeplug { RadInfoLabtoolProductModelIdentifier_A37178 = 0x1D, CodeplugVersion = "R01.00.00", FirmwareVersion = "R02.10.00", CFS = cfs.SerializeToXML(), ExtendedFields = extended.SerializeToXML(true) };
+
+            IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(new KeyValuePair<Radio, Codeplug>(radio, codeplug), ProductFamily.ASTRO);
+            IField firmware = (IField)((INodeSet)doc.CurRadio)["RadioFirmwareVersion"];
+            Assert.Equal("481CSN0001", ((IField)((INodeSet)doc.CurRadio)["RadioSerialNumber"]).GetFieldValue());
+            Assert.Equal("R02.10.00", firmware.GetFieldValue());
+            Assert.True(OperationFactory.Instance.TrySetFieldValueByStringValue(firmware, "R02.20.00"));
+
+            KeyValuePair<Radio, Codeplug> back = RadioData_Operations.SingleInstance.BLDocumentToEMRadio(doc);
+            Assert.Equal(new[] { "481CSN0001", "H91TGD9PW6AN", "R02.20.00" }, new[] { back.Key.SerialNumber, back.Key.ModelNumber, back.Value.FirmwareVersion });
+            // The radio's option is a field of the document's virtual options, and goes back in
+            // the codeplug's extended fields.
+            Assert.Equal("True", MultipleFieldsXML.DeserializeFromXML(((APXCodeplug)back.Value).ExtendedFields).GetValue("RadInfoLabtoolQA01648ASKEnable_A37150"));
         }
 
         [Fact]
