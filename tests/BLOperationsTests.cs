@@ -93,30 +93,59 @@ namespace Tests
             Assert.Equal(9, CompileIntegration.SingleInstance.ExtractFieldValueFromPBA(ProductFamily.P25, pba, "TxPower", null).Single().GetFieldValue<int>());
         }
 
-        [Fact]
-        public void RadioBecomesADocumentAndGoesBackWithItsValues()
+        // An ASTRO radio as the server keeps it: the codeplug holds its options (CFS) and its
+        // extended fields, the secure partition version among them.
+        private static KeyValuePair<Radio, Codeplug> AstroRadio(string option)
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
-            // An ASTRO radio as the server keeps it: the codeplug holds its options (CFS) and its
-            // extended fields, the secure partition version among them.
             OptionsCollection cfs = new OptionsCollection();
-            cfs.OptionsList.Add(new OptionDesItem { OptionTag = "QA01648", OptionID = new OptionIDDefinition("QA01648", -1), IsActive = true });
+            cfs.OptionsList.Add(new OptionDesItem { OptionTag = option, OptionID = new OptionIDDefinition(option, -1), IsActive = true });
             MultipleFieldsXML extended = new MultipleFieldsXML();
             extended.NameAndValueList.Add(new NameAndValue("RadInfoLabtoolSecurePartitionVersionNumber_A9076", "R01.00.00"));
             DenaliRadio radio = new DenaliRadio { ProductFamily = (long)ProductFamily.ASTRO, ModelNumber = "H91TGD9PW6AN", SerialNumber = "481CSN0001" };
             DenaliCodeplug codeplug = new DenaliCodeplug { RadInfoLabtoolProductModelIdentifier_A37178 = 0x1D, CodeplugVersion = "R01.00.00", FirmwareVersion = "R02.10.00", CFS = cfs.SerializeToXML(), ExtendedFields = extended.SerializeToXML(true) };
+            return new KeyValuePair<Radio, Codeplug>(radio, codeplug);
+        }
 
-            IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(new KeyValuePair<Radio, Codeplug>(radio, codeplug), ProductFamily.ASTRO);
+        private static object VirtualOption(IBLDocument doc, string fieldName)
+        {
+            return doc.Root.GetRecSetOfTopLevel("VirtualRadioOptions")[0].GetField(fieldName).GetFieldValue();
+        }
+
+        [Fact]
+        public void RadioBecomesADocumentAndGoesBackWithItsValues()
+        {
+            ASTROModelTieringTests.PlaceAstroHandlers();
+
+            IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("QA01648"), ProductFamily.ASTRO);
             IField firmware = (IField)((INodeSet)doc.CurRadio)["RadioFirmwareVersion"];
             Assert.Equal("481CSN0001", ((IField)((INodeSet)doc.CurRadio)["RadioSerialNumber"]).GetFieldValue());
             Assert.Equal("R02.10.00", firmware.GetFieldValue());
+            // The radio's option is on in the document's virtual options.
+            Assert.Equal(true, VirtualOption(doc, "RadInfoLabtoolQA01648ASKEnable_A37150"));
             Assert.True(OperationFactory.Instance.TrySetFieldValueByStringValue(firmware, "R02.20.00"));
 
             KeyValuePair<Radio, Codeplug> back = RadioData_Operations.SingleInstance.BLDocumentToEMRadio(doc);
             Assert.Equal(new[] { "481CSN0001", "H91TGD9PW6AN", "R02.20.00" }, new[] { back.Key.SerialNumber, back.Key.ModelNumber, back.Value.FirmwareVersion });
-            // The radio's option is a field of the document's virtual options, and goes back in
-            // the codeplug's extended fields.
-            Assert.Equal("True", MultipleFieldsXML.DeserializeFromXML(((APXCodeplug)back.Value).ExtendedFields).GetValue("RadInfoLabtoolQA01648ASKEnable_A37150"));
+            Assert.Equal((long)ProductFamily.ASTRO, back.Key.ProductFamily);
+            Assert.Equal("R01.00.00", MultipleFieldsXML.DeserializeFromXML(((APXCodeplug)back.Value).ExtendedFields).GetValue("RadInfoLabtoolSecurePartitionVersionNumber_A9076"));
+        }
+
+        [Fact]
+        public void FlashportGivesTheRadioTheOptionsOfItsNewFlashCode()
+        {
+            ASTROModelTieringTests.PlaceAstroHandlers();
+            IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("G996"), ProductFamily.ASTRO);
+            Assert.Equal(false, VirtualOption(doc, "RadInfoLabtoolQA01648ASKEnable_A37150"));
+
+            // The special features from the main container, as the program takes them: the new
+            // flash code adds the ASK option (QA01648) to OTAP (G996).
+            IBLDocument flashed = ASTRO.SpecialFeatures.ASTROSpecialFeatures.Instance.Flashport(doc, "H91TGD9PW6AN", "800080-000000-6", "R01.00.00", null);
+
+            Assert.Equal("800080-000000-6", VirtualOption(flashed, "RadInfoFLASHportFLASHcode_A8132"));
+            Assert.Equal(true, VirtualOption(flashed, "RadInfoLabtoolQA01648ASKEnable_A37150"));
+            // The radio that goes back to the server counts the flash.
+            MultipleFieldsXML extended = MultipleFieldsXML.DeserializeFromXML(((APXCodeplug)RadioData_Operations.SingleInstance.BLDocumentToEMRadio(flashed).Value).ExtendedFields);
+            Assert.Equal("1", extended.GetValue("RadInfoFLASHportNumberofTimesFlashed_A8581"));
         }
 
         [Fact]

@@ -173,9 +173,10 @@ namespace ASTRO.ModelTiering.Special
         private List<Option> GetFPSTableOptions(MVOEntry mvoEntry)
         {
             HashSet<string> fpsOptions = new HashSet<string>(GetAvailableOptionForTest(FPSOptionsModel));
-            using (FlashcodeTable table = new FlashcodeTable(mvoEntry.Productfamily))
+            // The flashport asks with no entry: the options of no particular model.
+            using (FlashcodeTable table = new FlashcodeTable(mvoEntry == null ? ProductFamily.ASTRO : mvoEntry.Productfamily))
             {
-                table.InitTable(mvoEntry.ModelNumber);
+                table.InitTable(mvoEntry == null ? null : mvoEntry.ModelNumber);
                 return table.FLASHcode.Where(option => fpsOptions.Contains(option.Name)).ToList();
             }
         }

@@ -292,8 +292,9 @@ namespace BL.Operations.Utility
 
         public static Dictionary<string, string> GetOptionsFieldName(string modelNumber, string flashCode)
         {
-             // The ASTRO25 handler is always used, whatever the model number or flash code.
-             return MVOHandlerFactory.Instance(PACType.ASTRO25).GetOptionsFieldName(modelNumber, flashCode);
+             // The ASTRO handler is always used, whatever the model number or flash code (the
+             // ASTRO 25 family is the ASTRO PAC's).
+             return MVOHandlerFactory.Instance(PACType.ASTRO).GetOptionsFieldName(modelNumber, flashCode);
         }
 
 
