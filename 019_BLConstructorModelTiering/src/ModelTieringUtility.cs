@@ -128,7 +128,7 @@ namespace BL.Constructor.ModelTiering
         }
 
         /// <summary>
-        /// Matches the family name against RadioFamily.name and returns only the first match's
+        /// Matches the family against RadioFamily.name and returns only the first match's
         /// versions, or an empty list if none matches.
         /// </summary>
         public static List<SupportVersion> FindSupportedVerByProductFamily(SupportedVersions supprotedVersions, ProductFamily productFamily)
@@ -136,8 +136,10 @@ namespace BL.Constructor.ModelTiering
             List<SupportVersion> supportVersions = new List<SupportVersion>();
             foreach (RadioFamily rFamily in supprotedVersions.RadioFamily)
             {
-                // A family with several names (ASTRO, ASTRO25) is found under any of them.
-                if (Enum.IsDefined(typeof(ProductFamily), rFamily.name) && (ProductFamily)Enum.Parse(typeof(ProductFamily), rFamily.name) == productFamily)
+                // A family has several names (ASTRO, ASTRO25), so the names are compared as the
+                // family they stand for.
+                ProductFamily family;
+                if (Enum.TryParse(rFamily.name, out family) && family == productFamily)
                 {
                     supportVersions.AddRange(rFamily.Version);
                     break;
