@@ -4,7 +4,7 @@ namespace RFResourceRepository {
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class RFResources {
+    public partial class RFResources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

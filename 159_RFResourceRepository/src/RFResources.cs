@@ -4,7 +4,7 @@ namespace RFResourceRepository
     /// The English texts of the radio features that the compile fixups write into new records
     /// (alert, button and key names).
     /// </summary>
-    public static class RFResources
+    public partial class RFResources
     {
         public const string ID_Alert_0 = "Alert 0";
         public const string ID_Alert_1 = "Alert 1";

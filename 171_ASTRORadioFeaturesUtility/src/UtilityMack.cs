@@ -82,14 +82,6 @@ namespace ASTRO.RadioFeatures.Utility
         }
 
         /// <summary>
-        /// The product model of a product model identifier value.
-        /// </summary>
-        public static ProductModelId ProductModelID(this int productModelIdentifier)
-        {
-            return (ProductModelId)productModelIdentifier;
-        }
-
-        /// <summary>
         /// The product a radio's product model identifier names, as the names of
         /// <see cref="ProductModelId"/> give them ("APX7500" ...); an identifier the list does not
         /// hold names an incorrect model.
@@ -168,6 +160,18 @@ namespace ASTRO.RadioFeatures.Utility
             {
                 trunkingIndex.Value = conventionalIndex.Value;
             }
+        }
+    }
+
+    /// <summary>
+    /// The product model of a product model identifier value (UtilityMack.ProductModelID names its
+    /// product).
+    /// </summary>
+    public static class ProductModelIdExtension
+    {
+        public static ProductModelId ProductModelID(this int productModelIdentifier)
+        {
+            return (ProductModelId)productModelIdentifier;
         }
     }
 }
