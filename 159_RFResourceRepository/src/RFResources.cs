@@ -2,10 +2,11 @@ namespace RFResourceRepository
 {
     /// <summary>
     /// The English texts of the radio features that the compile fixups write into new records
-    /// (alert, button and key names).
+    /// (alert, button and key names) and that the rules report.
     /// </summary>
     public partial class RFResources
     {
+        public const string WhiteList_Already_Exists_MSG = "White list entry {1} has the same label, ID, version and hash as entry {0}.";
         public const string ID_Alert_0 = "Alert 0";
         public const string ID_Alert_1 = "Alert 1";
         public const string ID_Alert_2 = "Alert 2";

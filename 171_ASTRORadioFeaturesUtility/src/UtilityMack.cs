@@ -164,8 +164,8 @@ namespace ASTRO.RadioFeatures.Utility
     }
 
     /// <summary>
-    /// The product model of a product model identifier value (UtilityMack.ProductModelID names its
-    /// product).
+    /// The product model of a product model identifier value, as the compile logic reads it; the
+    /// product's name is <see cref="UtilityMack.ProductModelID(int)"/>.
     /// </summary>
     public static class ProductModelIdExtension
     {

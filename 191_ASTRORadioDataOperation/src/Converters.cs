@@ -4,18 +4,6 @@ namespace ASTRO.RadioDataOperation
     using BL.Core.Interface;
     using BL.RadioDataHandler;
     using BL.RadioDataHandler.Interface;
-    using Pritatro.CommonCPS.Server.EntityModel;
-
-    /// <summary>
-    /// Creates the converters the ASTRO sync map names, from this assembly's namespace.
-    /// </summary>
-    public class CECreater : BaseCECreater
-    {
-        public CECreater()
-        {
-            this.CurrentPAC = PACType.ASTRO;
-        }
-    }
 
     /// <summary>
     /// A radio or codeplug property held by one field, as the value of that field.
