@@ -21,7 +21,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         {
             using (StringReader reader = new StringReader(xml))
             {
-                return new XmlSerializer(typeof(OptionsCollection)).Deserialize(reader) as OptionsCollection;
+                return (OptionsCollection)new XmlSerializer(typeof(OptionsCollection)).Deserialize(reader);
             }
         }
 

@@ -4,7 +4,7 @@ namespace RFResourceRepository
     /// The English texts of the radio features that the compile fixups write into new records
     /// (alert, button and key names) and that the rules report.
     /// </summary>
-    public static class RFResources
+    public partial class RFResources
     {
         public const string WhiteList_Already_Exists_MSG = "White list entry {1} has the same label, ID, version and hash as entry {0}.";
         public const string ID_Alert_0 = "Alert 0";

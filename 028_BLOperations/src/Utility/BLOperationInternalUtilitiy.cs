@@ -292,8 +292,9 @@ namespace BL.Operations.Utility
 
         public static Dictionary<string, string> GetOptionsFieldName(string modelNumber, string flashCode)
         {
-             // The ASTRO25 handler is always used, whatever the model number or flash code.
-             return MVOHandlerFactory.Instance(PACType.ASTRO25).GetOptionsFieldName(modelNumber, flashCode);
+             // The ASTRO handler is always used, whatever the model number or flash code (the
+             // ASTRO 25 family is the ASTRO PAC's).
+             return MVOHandlerFactory.Instance(PACType.ASTRO).GetOptionsFieldName(modelNumber, flashCode);
         }
 
 
@@ -320,9 +321,9 @@ namespace BL.Operations.Utility
         public static List<HOption> GetAvailableFeatureList(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region, DeviceInfo devInfo)
         {
             PACType pacType = productFamily.Convert();
-            // This builds the same partial MVOEntry as GetAvailableOptions, and passes the device
-            // information on as well.
-            MVOEntry mvoEntry = new MVOEntry { Productfamily = productFamily, Version = version, ModelNumber = modelNumber, Region = region };
+            // This builds the same partial MVOEntry as GetAvailableOptions, with no option chosen
+            // yet, and passes the device information on as well.
+            MVOEntry mvoEntry = new MVOEntry { Productfamily = productFamily, Version = version, ModelNumber = modelNumber, Region = region, Options = new List<HOption>() };
 
             return MVOHandlerFactory.Instance(pacType).GetAvailableFeatureList(mvoEntry, devInfo);
         }
