@@ -43,11 +43,8 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
                 }
             }
 
-            using (Crc32 crc = new Crc32())
-            {
-                byte[] hash = crc.ComputeHash(Encoding.UTF8.GetBytes(data.ToString()));
-                HashCode = (uint)(hash[0] << 24 | hash[1] << 16 | hash[2] << 8 | hash[3]);
-            }
+            byte[] bytes = Encoding.UTF8.GetBytes(data.ToString());
+            HashCode = Crc32.CalculateHashCode(bytes, 0, bytes.Length);
         }
 
         /// <summary>

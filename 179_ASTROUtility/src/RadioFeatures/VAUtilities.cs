@@ -58,11 +58,7 @@ namespace ASTRO.Utility.RadioFeatures
         /// </summary>
         public static uint CalculateHashcode(byte[] data, int offset, int count)
         {
-            using (Crc32 crc = new Crc32())
-            {
-                byte[] hash = crc.ComputeHash(data, offset, count);
-                return (uint)(hash[0] << 24 | hash[1] << 16 | hash[2] << 8 | hash[3]);
-            }
+            return Crc32.CalculateHashCode(data, offset, count);
         }
     }
 }
