@@ -15,11 +15,10 @@ namespace Tests
         private const string PortableModel = "H91TGD9PW6AN";
 
         // The ASTRO PAC's repository manager (Converged.Metadata, 047) loads the ASTRO plug-ins from
-        // bin/; those not in the tree or not built yet (052) stand in empty.
+        // bin/, where FrontEnd.sln builds them.
         internal static void PlaceAstroHandlers()
         {
             BLRFHooksTests.PlaceTelteraHandlers();
-            BLRFHooksTests.CompileIntoBin("ASTRO.RadioFeatures.DBUpgrade.dll", "namespace ASTRO.RadioFeatures.DBUpgrade { }");
         }
 
         private static ASTROMVOEntry Entry(string flashcode, params string[] options)

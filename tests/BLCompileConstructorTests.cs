@@ -1,14 +1,10 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using BL.Compile.Core.Ish.Exceptions;
 using BL.Compile.Service;
 using BL.Constructor.Service;
 using BL.Core.Interface;
-using BL.RFHooks;
-using Microsoft.CSharp;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -17,51 +13,12 @@ using Xunit;
 namespace Tests
 {
     // The P25 family's metadata ships in Converged.Metadata (047) and Common.Metadata (041). The
-    // plug-ins the Converged repository and the model tiering load by file name (constraints,
-    // compile logic, CMD-BLL and DB-upgrade assemblies, the family's model-tiering assembly) are
-    // not built in the tree yet; where one is missing from bin/, the test compiles a stand-in
-    // under its name: the compile manager gives the family's codeplug facts (big endian, one
-    // Config partition, CRC checked), the model tiering hands the entry to the engine.
+    // plug-ins the Converged repository loads by file name are built into bin/ by FrontEnd.sln;
+    // the family's model-tiering assembly is not built in the tree: where it is missing from bin/,
+    // the test compiles a stand-in under its name, which hands the entry to the engine.
     [Collection("RF handlers")]
     public class BLCompileConstructorTests
     {
-        private const string CompileManagerSource = @"
-using System.Collections.Generic;
-using BL.Compile.Interface;
-using BL.Core.Interface;
-using BL.RFHooks;
-using Pritatro.Common.Communication.CommonUtil;
-using Pritatro.Common.Communication.Pba;
-using Pritatro.CommonCPS.Server.EntityModel;
-namespace ASTRO.RadioFeatures.CompileLogic
-{
-    public class TestCompileManager : CompileManager
-    {
-        private static readonly Dictionary<PartitionType, int> Partitions = new Dictionary<PartitionType, int> { { PartitionType.Config, 1 } };
-        protected override PACType pacType { get { return PACType.P25Lecacy; } }
-        public override bool IsBigEndian(ProductFamily productFamily) { return true; }
-        public override bool ChecksumValidation(ProductFamily productFamily) { return true; }
-        protected override Dictionary<PartitionType, int> GetPartitionMap(ProductFamily productFamily) { return Partitions; }
-        public override int GetPartitionValueByName(ProductFamily productFamily, string partName) { return Partitions[(PartitionType)System.Enum.Parse(typeof(PartitionType), partName)]; }
-        public override int GetPartitionNameByValue(ProductFamily productFamily, int partValue) { foreach (var p in Partitions) if (p.Value == partValue) return (int)p.Key; return -1; }
-        public override CPLayout_Standard GetCPLayoutStdByProductFamilty(ProductFamily productFamily) { return CPLayout_Standard.CPLStd_V2_LEGACY_ISH; }
-        public override string GetModelNumberFieldName(ProductFamily productFamily) { return ""ModelNumber""; }
-        public override MVOEntry BuildMVOEntryFromPBA(ProductFamily productFamily, PbaObject pba, ICallbackService service, DeviceInfo devInfo)
-        {
-            List<ICPFieldData> model = service.ExtractFieldValueFromPBA(productFamily, pba, GetModelNumberFieldName(productFamily), devInfo);
-            return new MVOEntry { Productfamily = productFamily, Version = new BLVersion(pba.CodeplugData.CPVersion), ModelNumber = model.Count > 0 ? model[0].GetFieldValue<string>() : null, Options = new List<HOption>() };
-        }
-        public override void ProcessAppLicense(ProductFamily productFamily, MVOEntry mvoEntry) { }
-        public override void PreUnpackFixupHandling(IBLDocument doc, ICallbackService service) { }
-        public override bool IsSupportedCPVersionForDecompile(ProductFamily productFamily, string CPVersion, ICallbackService service) { return service.IsSupportedCPVersion(productFamily, CPVersion); }
-        public override bool IsSupportedCPVersionForCompile(ProductFamily productFamily, string CPVersion, ICallbackService service) { return service.IsSupportedCPVersion(productFamily, CPVersion); }
-        public override bool IsSupportedLegacyCPVersionWoLayout(ProductFamily productFamily, string CPVersion, ICallbackService service) { return false; }
-        public override string FormatCPVersionStrInPBA(ProductFamily productFamily, string ver) { return ver; }
-        public override int GetDynamicSize(ProductFamily productFamily, string version, PbaObject pba) { return 0; }
-        public override string ConstNamespacePrefix { get { return ""ASTRO.RadioFeatures.Consts.""; } }
-    }
-}";
-
         private const string ModelTieringSource = @"
 using System.Collections.Generic;
 using System.Linq;
@@ -136,37 +93,10 @@ namespace P25Lecacy.ModelTiering.Special
     }
 }";
 
-        private static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
-
-        internal static void CompileIntoBin(string assemblyName, string source, params string[] references)
-        {
-            string path = Path.Combine(BinFolder, assemblyName);
-            if (File.Exists(path))
-            {
-                return;
-            }
-            CompilerParameters parameters = new CompilerParameters { OutputAssembly = path };
-            foreach (string reference in new[] { "System.dll", "System.Core.dll" }.Concat(references))
-            {
-                parameters.ReferencedAssemblies.Add(File.Exists(Path.Combine(BinFolder, reference)) ? Path.Combine(BinFolder, reference) : reference);
-            }
-            using (CSharpCodeProvider provider = new CSharpCodeProvider())
-            {
-                CompilerResults results = provider.CompileAssemblyFromSource(parameters, source);
-                Assert.False(results.Errors.HasErrors, string.Join(Environment.NewLine, results.Output.Cast<string>()));
-            }
-        }
-
         internal static void PlaceP25Handlers()
         {
-            foreach (string empty in new[] { "ASTRO.RadioFeatures.Constraints", "Common.RadioFeatures.Constraints", "ASTRO.RadioFeatures.DBUpgrade" })
-            {
-                CompileIntoBin(empty + ".dll", "namespace " + empty + " { }");
-            }
-            string[] references = { "BL.RFHooks.dll", "BL.Utility.dll", "BL.Core.Interface.dll", "Pritatro.CommonCPS.Server.EntityModel.dll", "BL.Compile.Interface.dll",
-                "Pritatro.Common.Communication.dll", "BL.Constructor.Interface.dll", "BL.Constructor.ModelTiering.dll", "Pritatro.Common.CustomException.dll" };
-            CompileIntoBin("ASTRO.RadioFeatures.CompileLogic.dll", CompileManagerSource, references);
-            CompileIntoBin("P25Lecacy.ModelTiering.Special.dll", ModelTieringSource, references);
+            BLRFHooksTests.CompileIntoBin("P25Lecacy.ModelTiering.Special.dll", ModelTieringSource,
+                "BL.Compile.Interface.dll", "Pritatro.Common.Communication.dll", "BL.Constructor.Interface.dll", "BL.Constructor.ModelTiering.dll");
         }
 
         private static MVOEntry Entry(params string[] options)

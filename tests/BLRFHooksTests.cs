@@ -26,7 +26,7 @@ namespace Tests
         // 120), which hands out the TELTERA constraint plug-in (124).
         internal static readonly string BinFolder = Path.GetDirectoryName(typeof(RFHandlerFactory).Assembly.Location);
 
-        internal static void CompileIntoBin(string assemblyName, string source)
+        internal static void CompileIntoBin(string assemblyName, string source, params string[] references)
         {
             string path = Path.Combine(BinFolder, assemblyName);
             if (File.Exists(path))
@@ -34,7 +34,7 @@ namespace Tests
                 return;
             }
             CompilerParameters parameters = new CompilerParameters { OutputAssembly = path };
-            foreach (string reference in new[] { "System.dll", "System.Core.dll", "BL.RFHooks.dll", "BL.Utility.dll", "BL.Core.Interface.dll", "Pritatro.Common.CustomException.dll", "System.Xml.dll", "BL.DBUpgrade.dll", "Pritatro.CommonCPS.Server.EntityModel.dll" })
+            foreach (string reference in new[] { "System.dll", "System.Core.dll", "BL.RFHooks.dll", "BL.Utility.dll", "BL.Core.Interface.dll", "Pritatro.Common.CustomException.dll", "System.Xml.dll", "BL.DBUpgrade.dll", "Pritatro.CommonCPS.Server.EntityModel.dll" }.Concat(references))
             {
                 parameters.ReferencedAssemblies.Add(File.Exists(Path.Combine(BinFolder, reference)) ? Path.Combine(BinFolder, reference) : reference);
             }
@@ -47,9 +47,8 @@ namespace Tests
 
         internal static void PlaceTelteraHandlers()
         {
-            // The common repository manager (041) hands out the common constraint plug-in (042);
-            // until 042 is built beside it, one without rules stands in.
-            CompileIntoBin("Common.RadioFeatures.Constraints.dll", "namespace Common.RadioFeatures.Constraints { }");
+            // The common repository manager (041) hands out the common constraint plug-in (042),
+            // which FrontEnd.sln builds into bin/: nothing is placed.
         }
 
         [Fact]
