@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using AcpCommonResources;
+using AcpFileHandlerLib;
 using PriteRel;
 using Xunit;
 
@@ -9,21 +10,26 @@ namespace Tests
 {
     public class AcpExceptionTests
     {
-        // The numbers come from this assembly's AcpExceptionNumbers.resx, the text from AcpResources.
+        // The number comes from the throwing assembly's AcpExceptionNumbers.resx (AcpFileHandlerLib's),
+        // the text from AcpResources.
         [Fact]
-        public void CreatedExceptionCarriesCodeNumberTextAndSurvivesSerialization()
+        public void FileThatIsNoAcpFileEndsInNumberedExceptionThatSurvivesSerialization()
         {
-            var inner = new InvalidOperationException("inner cause");
-            AcpException ex = AcpException.CreateNewException("Key_Not_Found", "key 7", AcpException.SeverityLevel.Warning, inner);
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "not a data file");
+            object data;
+            AcpFileHeader header;
+            AcpException ex = Assert.Throws<AcpException>(() => new AcpFileHandler().ReadFile(out data, out header, path, false));
+            File.Delete(path);
 
-            Assert.Equal(AcpResources.Key_Not_Found, ex.Message);
-            Assert.Same(inner, ex.InnerException);
+            Assert.Equal(AcpResources.Unknown_Error, ex.Message);
+            Assert.IsType<InvalidDataException>(ex.InnerException);
             string report = ex.ToString();
-            Assert.Contains("Error code: Key_Not_Found", report);
-            Assert.Contains("Error number: 4711", report);
-            Assert.Contains("Severity: Warning", report);
-            Assert.Contains("Error details: key 7", report);
-            Assert.Contains("---> System.InvalidOperationException: inner cause", report);
+            Assert.Contains("Error code: Unknown_Error", report);
+            Assert.Contains("Error number: 1", report);
+            Assert.Contains("Severity: Error", report);
+            Assert.Contains("Error details: " + path + ": No file signature.", report);
+            Assert.Contains("---> System.IO.InvalidDataException: No file signature.", report);
 
             var formatter = new BinaryFormatter();
             var stream = new MemoryStream();
@@ -31,10 +37,11 @@ namespace Tests
             stream.Position = 0;
             var copy = (AcpException)formatter.Deserialize(stream);
             Assert.Equal(ex.Message, copy.Message);
-            Assert.Contains("Error number: 4711", copy.ToString());
-            Assert.Contains("Severity: Warning", copy.ToString());
+            Assert.Contains("Error number: 1", copy.ToString());
+            Assert.Contains("Severity: Error", copy.ToString());
         }
 
+        // This assembly ships no AcpExceptionNumbers.resx.
         [Fact]
         public void CodeWithoutNumberGetsDefaultNumber()
         {
