@@ -56,7 +56,6 @@ namespace Tests
         [Fact]
         public void ReadFillsTheValidationFieldsAndTheCruncherColumns()
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
             CMDBLLLogicManager manager = RFHandlerFactory.Instance().GetCMDBLLLogicManager(PACType.ASTRO);
             Assert.IsType<Converged.CMDBLL.SpecialLogic.SpecialLogicManager>(manager);
             PbaObject pba = ReadImage();

@@ -34,7 +34,6 @@ namespace Tests
         // One record of a set with the field, in an ASTRO document being edited.
         private static IField Field(string setName, string fieldType, string fieldName)
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
             IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
             IRecSet set = ElementFactorySingleton.Factory.CreateRecSet(setName, 0, 4);

@@ -17,7 +17,6 @@ namespace Tests
         // managers are not built into bin/, the test compiles them there as BLRFHooksTests does.
         private static IBLDocument BeginAstroDocument(out AttachDepUtility attach)
         {
-            BLRFHooksTests.PlaceTelteraHandlers();
             BLCompileConstructorTests.PlaceP25Handlers();
             IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);

@@ -14,13 +14,6 @@ namespace Tests
     {
         private const string PortableModel = "H91TGD9PW6AN";
 
-        // The ASTRO PAC's repository manager (Converged.Metadata, 047) loads the ASTRO plug-ins from
-        // bin/, where FrontEnd.sln builds them.
-        internal static void PlaceAstroHandlers()
-        {
-            BLRFHooksTests.PlaceTelteraHandlers();
-        }
-
         private static ASTROMVOEntry Entry(string flashcode, params string[] options)
         {
             return VersionEntry("R01.00.00", flashcode, options);
@@ -47,7 +40,6 @@ namespace Tests
         [Fact]
         public void DefaultConfigurationGetsTheFlashcodeOfItsOptionsWhichTheModelTieringValidates()
         {
-            PlaceAstroHandlers();
 
             // The constructor applies the MVO through ModelTieringUtility, which loads
             // ASTRO.ModelTiering.Special: the options' bits make the flashcode of the virtual
@@ -70,7 +62,6 @@ namespace Tests
         [Fact]
         public void FlashcodeOfAVersionFrom18IsTheExpandedOne()
         {
-            PlaceAstroHandlers();
 
             // From 18.00.00 the flashcode has 24 bytes: the check digit follows the first two
             // groups, and the last two groups are the new bytes.

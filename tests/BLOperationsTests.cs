@@ -114,7 +114,6 @@ namespace Tests
         [Fact]
         public void RadioBecomesADocumentAndGoesBackWithItsValues()
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
 
             IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("QA01648"), ProductFamily.ASTRO);
             IField firmware = (IField)((INodeSet)doc.CurRadio)["RadioFirmwareVersion"];
@@ -133,7 +132,6 @@ namespace Tests
         [Fact]
         public void FlashportGivesTheRadioTheOptionsOfItsNewFlashCode()
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
             IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("G996"), ProductFamily.ASTRO);
             Assert.Equal(false, VirtualOption(doc, "RadInfoLabtoolQA01648ASKEnable_A37150"));
 

@@ -45,16 +45,9 @@ namespace Tests
             }
         }
 
-        internal static void PlaceTelteraHandlers()
-        {
-            // The common repository manager (041) hands out the common constraint plug-in (042),
-            // which FrontEnd.sln builds into bin/: nothing is placed.
-        }
-
         [Fact]
         public void FactoryHandsBackTheRepositoryManagerNamedForThePac()
         {
-            PlaceTelteraHandlers();
 
             RepositoryManager manager = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA);
 

@@ -17,7 +17,6 @@ namespace Tests
         [Fact]
         public void RepositoryManagersHandOutTheirPlugInsAndMetadata()
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
             RepositoryManager converged = RFHandlerFactory.Instance().GetRepositoryManager(PACType.ASTRO);
 
             Assert.Equal("Converged.Metadata.ConvergedRepositoryManager", converged.GetType().FullName);

@@ -48,7 +48,6 @@ namespace Test.RadioFeatures.DBUpgrade
 
         private static DBUpgrade UpgradeWithTestResolver()
         {
-            BLRFHooksTests.PlaceTelteraHandlers();
             BLRFHooksTests.CompileIntoBin("Test.RadioFeatures.DBUpgrade.dll", ResolverSource);
             List<Assembly> resolvers = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA).GetDBUpgradeResolverAssemlies();
             if (!resolvers.Any(assembly => assembly.GetName().Name == "Test.RadioFeatures.DBUpgrade"))

@@ -37,7 +37,6 @@ namespace Tests
         [Fact]
         public void SupportedVersionsModelNumbersAndOptionsComeFromTheFamilysModelTiering()
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
             IFeatureOperations features = RMCBLLFactory.Get_FeatureOperations_SingleInstance();
 
             BLVersion version = features.GetSupportedVersions(ProductFamily.ASTRO).Single();

@@ -28,7 +28,6 @@ namespace Tests
         // their choices from the TELTERA compile manager; the fields carry the TELTERA rules.
         internal static IBLDocument BuildConfiguration()
         {
-            BLRFHooksTests.PlaceTelteraHandlers();
             IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.TELTERA);
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
             AttachDepUtility attach = new AttachDepUtility(PACType.TELTERA);
@@ -106,7 +105,6 @@ namespace Tests
         [Fact]
         public void RepositoryManagerHandsOutThePlugInsAndMetadataOfTheFamily()
         {
-            BLRFHooksTests.PlaceTelteraHandlers();
             RepositoryManager manager = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA);
 
             Assert.Equal("TELTERA.RadioFeatures.Constraints", manager.GetConstraintAssemblies()[0].GetName().Name);
