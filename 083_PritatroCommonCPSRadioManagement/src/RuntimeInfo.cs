@@ -171,7 +171,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
 
         public static bool IsDASTRO()
         {
-            return VersionInfoHelper.IsDFlagExisted(CommonUtil.DFlagType.IsDASTRO);
+            return VersionInfoHelper.IsDFlagExisted(Common.Communication.CommonUtil.DFlagType.IsDASTRO);
         }
 
         public static ModeIdentifier ModeIdentifier { get; set; }

@@ -5,6 +5,7 @@ namespace Pritatro.Common.LogUtility
     /// </summary>
     public enum LoggingLevel
     {
-        ERROR
+        ERROR,
+        VERBOSE
     }
 }

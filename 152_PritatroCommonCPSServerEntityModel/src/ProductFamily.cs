@@ -97,6 +97,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         PLD = 1L << 58,
         USTG2 = 1L << 59,
         APX_new = 1L << 63,
-        Max = 1L << 62
+        Max = 1L << 62,
+        // The PMR line of the Radio Management client; no single bit is left, so it names two.
+        MOTOPMR = MOTOTALK | Portable
     }
 }

@@ -1,0 +1,25 @@
+using System;
+using Pritatro.Common.LogUtility;
+
+namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
+{
+    /// <summary>
+    /// Writes the client's messages and exceptions to its log file, and exceptions to the event
+    /// entries as well, at the level given.
+    /// </summary>
+    public static class Utility
+    {
+        private static readonly ILog Logger = LogManager.GetLogger(CommonBase.LoggerName.RMCLoggerName);
+
+        public static void LogInfoToFilenEvent(string message, LoggingLevel level)
+        {
+            Logger.Debug("{0} {1}", level, message);
+        }
+
+        public static void LogExpToFilenEvent(Exception exception, LoggingLevel level, string source = null)
+        {
+            Logger.Error(exception, source ?? exception.Message);
+            Logger.WriteEventEntry(exception, level);
+        }
+    }
+}

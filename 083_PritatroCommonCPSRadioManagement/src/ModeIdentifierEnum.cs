@@ -1,0 +1,30 @@
+namespace Pritatro.CommonCPS.RadioManagement.Global
+{
+    /// <summary>
+    /// The work mode the client runs in: the Radio Management modes (configuration or template)
+    /// and the program it is part of (the CPS or the stand-alone RM client).
+    /// </summary>
+    public enum ModeIdentifier
+    {
+        Configuration,
+        Template,
+        CPS,
+        RMC
+    }
+
+    /// <summary>
+    /// Why the last connection to the RM server failed.
+    /// </summary>
+    public enum ConnectionFailureReasonID
+    {
+        None
+    }
+
+    /// <summary>
+    /// How far the migration of a legacy database has come.
+    /// </summary>
+    public enum MigrationProgress
+    {
+        None
+    }
+}

@@ -1,0 +1,15 @@
+namespace Pritatro.CommonCPS.Server.CommonDBConstants
+{
+    /// <summary>
+    /// What a job does to a radio.
+    /// </summary>
+    public enum JobType
+    {
+        Read,
+        Write,
+        Switchover,
+        FactoryReset,
+        WriteAndNoSwitchover,
+        WriteAndSwitchover
+    }
+}
