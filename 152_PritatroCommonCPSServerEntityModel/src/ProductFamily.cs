@@ -98,7 +98,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         USTG2 = 1L << 59,
         APX_new = 1L << 63,
         Max = 1L << 62,
-        // The PMR line of the Radio Management client; no single bit is left, so it names two.
-        MOTOPMR = MOTOTALK | Portable
+        // The PMR line of the Radio Management client. No single bit is left: it takes the two
+        // top bits (Max, APX_new), which no family mass but All holds together.
+        MOTOPMR = Max | APX_new
     }
 }
