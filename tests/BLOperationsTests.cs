@@ -151,7 +151,7 @@ namespace Tests
         {
             Assert.IsType<ASTRO.Operations.PacSpecialLogic.PacSpecialLogicImp>(PacSpecialLogicFactory.GetPacSpecialLogic(PACType.ASTRO));
             // The registry names no PAC special logic for the P25 PAC.
-            Assert.Throws<KeyNotFoundException>(() => PacSpecialLogicFactory.GetPacSpecialLogic(PACType.P25Lecacy));
+            Assert.Null(PacSpecialLogicFactory.GetPacSpecialLogic(PACType.P25Lecacy));
         }
     
         [Fact]

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using BL.Operations.PacSpecialLogic.Interface;
 using BL.RFHooks;
 
@@ -16,7 +17,15 @@ namespace BL.Operations.PacSpecialLogic.Service
         {
             // The "as" cast yields null, not an exception, if the handler is not an
             // IPacSpecialLogic.
-            IPacSpecialLogic item = RFHandlerFactory.Instance().Get_PacSpecialLogic(CurrentPAC) as IPacSpecialLogic;
+            IPacSpecialLogic item = null;
+            try
+            {
+                item = RFHandlerFactory.Instance().Get_PacSpecialLogic(CurrentPAC) as IPacSpecialLogic;
+            }
+            catch (KeyNotFoundException)
+            {
+                // The registry has no handler for CurrentPAC.
+            }
             return item;
         }
     }
