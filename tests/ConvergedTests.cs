@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using ASK.Interface;
+using BL.Constructor.Attribute;
 using BL.RadioDataHandler.Factory;
 using BL.RadioDataOperation;
 using BL.RFHooks;
@@ -33,6 +35,17 @@ namespace Tests
             Assert.Equal("Common.RadioFeatures.Constraints", common.GetConstraintAssemblies()[0].GetName().Name);
             Assert.Empty(common.GetCMDBLLSpecialLogicAssemlies());
             Assert.Contains(common.RetrieveAttributeResPrefix() + "RadioWide.xml", common.GetManifest(MetaDataType.Attribute));
+        }
+
+        [Fact]
+        public void ASKFieldMapsOfBothRepositoriesProtectTheirFields()
+        {
+            ASTROModelTieringTests.PlaceAstroHandlers();
+            // DIMETRAPLUS reads the ASTRO25 maps: the common repository's, then the Converged one's.
+            ASTROASKProtectedFieldsAccessor accessor = ASTROASKProtectedFieldsAccessor.Instance(PACType.DIMETRAPLUS);
+            Assert.Equal(AccessElementIDType.RadioMemServiceInterfaceComponent, accessor.GetFieldMap("RadioWide", "TxPower").ID);
+            Assert.Equal(AccessElementIDType.Key_None, accessor.GetFieldMap("Zones", "ZoneNumber").ID);
+            Assert.Null(accessor.GetFieldMap("Zones", "ZoneName"));
         }
 
         [Fact]

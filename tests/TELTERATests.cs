@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using BL.Compile.Interface;
+using BL.Constructor.Interface;
+using BL.Constructor.Service;
 using BL.Core;
 using BL.Core.ConstraintsBuilder;
 using BL.Core.Interface;
@@ -127,6 +129,21 @@ namespace Tests
             CMDBLLLogicManager cmdManager = RFHandlerFactory.Instance().GetCMDBLLLogicManager(PACType.TELTERA);
             Assert.Equal("TELTERA.CMDBLL.SpecialLogic.SpecialLogicManager", cmdManager.GetType().FullName);
             Assert.False(cmdManager.RequirePackCodeplug(ProductFamily.TELTERA));
+        }
+
+        // The TELTERA model tiering (121), as the MVO handler loads it, answers from the TELTERA
+        // tiering data (120): the models of a product, the aliases a model meets, valid models.
+        [Fact]
+        public void ModelTieringAnswersFromTheTelteraTieringData()
+        {
+            BLRFHooksTests.PlaceTelteraHandlers();
+            IMVOHanlder handler = MVOHandlerFactory.Instance(PACType.TELTERA);
+
+            Assert.Equal(new[] { "HK2062A" }, handler.GetModelNumberList(ProductFamily.VVS, null, "Si500", RegionName.None));
+            Assert.True(handler.CheckModelNumberInModelGroup(ProductFamily.VVS, "HK2062A", "SI500"));
+            Assert.False(handler.CheckModelNumberInModelGroup(ProductFamily.VVS, "HK2063A", "SI500"));
+            Assert.True(handler.ValidateModelNumberAndFlashcode(new MVOEntry { Productfamily = ProductFamily.VVS, ModelNumber = "HK2062A" }));
+            Assert.False(handler.ValidateModelNumberAndFlashcode(new MVOEntry { Productfamily = ProductFamily.VVS, ModelNumber = "HK2063A" }));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using BL.Core.Interface;
 using BL.Constructor.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -124,7 +125,8 @@ namespace TELTERA.ModelTiering.Special
         }
 
         /// <summary>
-        /// TELTERA models have no PCI fields.
+        /// Each PCI field's bit rests on the host firmware and region criteria of ASTRO radios
+        /// (059, ValidatePciOptions); TELTERA sets no PCI bits.
         /// </summary>
         public List<KeyValuePair<string, bool>> GetPCIBitsToBeSet(string strHostVersion)
         {
@@ -133,7 +135,7 @@ namespace TELTERA.ModelTiering.Special
 
         public List<string> GetPCIFields()
         {
-            return new List<string>();
+            return mte.PCIFieldsAndUpdateCriteria.Keys.ToList();
         }
 
         public Dictionary<string, MTFData> GetMTFData(Dictionary<string, string> fieldsName)

@@ -50,19 +50,22 @@ namespace TELTERA.ModelTiering.Special
         }
 
         /// <summary>
-        /// TELTERA models have no feature options, so there is nothing to select, flash or
-        /// alias.
+        /// The options the tiering data gives the entry's model and options.
         /// </summary>
         public List<HOption> GetAvailableOptionForModel(MVOEntry mvoEntry)
         {
-            return new List<HOption>();
+            return GetEngine(mvoEntry).GetAvailableOptionForModel().Select(tag => new HOption { OptionTag = tag }).ToList();
         }
 
         public List<string> GetAvailableOptionForTest(string modelNumber)
         {
-            return new List<string>();
+            return GetEngine(modelNumber).GetAvailableOptionForModel();
         }
 
+        /// <summary>
+        /// TELTERA radios have no flashcode and no batch-programmable options (GetFPSOptions), so
+        /// no flashcode or FPS field enables an option.
+        /// </summary>
         public List<OptionDesc> GetHOptions(string modelNumber, string flashCode)
         {
             return new List<OptionDesc>();
@@ -80,12 +83,12 @@ namespace TELTERA.ModelTiering.Special
 
         public bool CheckModelNumberInAliasMap(ProductFamily productFamily, string modelNumber, string aliasName)
         {
-            return false;
+            return GetEngine(modelNumber).ModelTieringData.EvaluateOptions(aliasName);
         }
 
         public bool CheckAliasIsTure(MVOEntry mvo, string aliasName)
         {
-            return false;
+            return GetEngine(mvo).ModelTieringData.EvaluateOptions(aliasName);
         }
 
         /// <summary>
@@ -118,5 +121,25 @@ namespace TELTERA.ModelTiering.Special
         }
 
         #endregion
+
+        private static CModelTieringEngine GetEngine(string modelNumber)
+        {
+            return new CModelTieringEngine(PACType.TELTERA, true, new Dictionary<string, bool> { { modelNumber, true } }, string.Empty);
+        }
+
+        /// <summary>
+        /// The engine over the entry's model number and options, as 059's factory builds it; an
+        /// entry read from a document (GetMVOEntryFromBLDocument) has no option list.
+        /// </summary>
+        private static CModelTieringEngine GetEngine(MVOEntry mvo)
+        {
+            Dictionary<string, bool> options = new Dictionary<string, bool>();
+            foreach (HOption hOption in mvo.Options ?? new List<HOption>())
+            {
+                options[hOption.OptionTag.ToUpperInvariant()] = true;
+            }
+            options[mvo.ModelNumber] = true;
+            return new CModelTieringEngine(PACType.TELTERA, true, options, ModelTieringConsts.GetVersion(mvo));
+        }
     }
 }
