@@ -39,7 +39,6 @@ namespace Tests
         [Fact]
         public void ASKFieldMapsOfBothRepositoriesProtectTheirFields()
         {
-            ASTROModelTieringTests.PlaceAstroHandlers();
             // DIMETRAPLUS reads the ASTRO25 maps: the common repository's, then the Converged one's.
             ASTROASKProtectedFieldsAccessor accessor = ASTROASKProtectedFieldsAccessor.Instance(PACType.DIMETRAPLUS);
             Assert.Equal(AccessElementIDType.RadioMemServiceInterfaceComponent, accessor.GetFieldMap("RadioWide", "TxPower").ID);

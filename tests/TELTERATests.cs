@@ -134,7 +134,6 @@ namespace Tests
         [Fact]
         public void ModelTieringAnswersFromTheTelteraTieringData()
         {
-            BLRFHooksTests.PlaceTelteraHandlers();
             IMVOHanlder handler = MVOHandlerFactory.Instance(PACType.TELTERA);
 
             Assert.Equal(new[] { "HK2062A" }, handler.GetModelNumberList(ProductFamily.VVS, null, "Si500", RegionName.None));
