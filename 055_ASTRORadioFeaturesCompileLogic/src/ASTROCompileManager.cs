@@ -83,7 +83,7 @@ namespace ASTRO.RadioFeatures.CompileLogic
         }
 
         /// <summary>
-        /// The images carry no application licences.
+        /// ASTRO has no app licences to add: its options are its model's and its flashcode's.
         /// </summary>
         public override void ProcessAppLicense(ProductFamily productFamily, MVOEntry mvoEntry)
         {

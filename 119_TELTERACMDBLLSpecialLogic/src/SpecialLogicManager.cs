@@ -156,6 +156,7 @@ namespace TELTERA.CMDBLL.SpecialLogic
 
         public override void PCIValidate(IBLDocument workingDoc, PbaObject currentPBA)
         {
+            // Nothing to check: TELTERA has no PCI fields; its licences travel in the CFS.
         }
 
         public override void GetWelcomeBitmap(PbaObject pba, IBLDocument doc, ProductFamily productFamily)
