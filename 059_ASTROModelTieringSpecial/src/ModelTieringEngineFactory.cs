@@ -40,7 +40,7 @@ namespace ASTRO.ModelTiering.Special
                 }
             }
 
-            foreach (HOption hOption in mvo.Options)
+            foreach (HOption hOption in mvo.Options ?? new List<HOption>())
             {
                 // Tags from mvo.Options are upper-cased; a tag already present keeps its flashcode
                 // value.

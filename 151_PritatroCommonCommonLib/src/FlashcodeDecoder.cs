@@ -78,7 +78,7 @@ namespace Pritatro.Common.CommonLib
 
                 int summed = i % 2 == 0 ? value * 2 : value;
                 checksum += summed / 100 + (summed % 100) / 10 + summed % 10;
-                groups.Append(mapping.GetFlashcodeCharValue(flashcodeBytes[i]));
+                groups.Append(FlashcodeMapping.GetFlashcodeCharValue(flashcodeBytes[i]));
                 if ((i + 1) % 6 == 0)
                 {
                     groups.Append('-');

@@ -21,7 +21,7 @@ namespace Pritatro.Common.CommonLib
             return FlashcodeChars.IndexOf(flashcodeChar);
         }
 
-        public char GetFlashcodeCharValue(byte flashcodeByte)
+        public static char GetFlashcodeCharValue(byte flashcodeByte)
         {
             return FlashcodeChars[flashcodeByte];
         }

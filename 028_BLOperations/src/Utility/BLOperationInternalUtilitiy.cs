@@ -321,9 +321,9 @@ namespace BL.Operations.Utility
         public static List<HOption> GetAvailableFeatureList(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region, DeviceInfo devInfo)
         {
             PACType pacType = productFamily.Convert();
-            // This builds the same partial MVOEntry as GetAvailableOptions, with no option chosen
-            // yet, and passes the device information on as well.
-            MVOEntry mvoEntry = new MVOEntry { Productfamily = productFamily, Version = version, ModelNumber = modelNumber, Region = region, Options = new List<HOption>() };
+            // This builds the same partial MVOEntry as GetAvailableOptions, and passes the device
+            // information on as well.
+            MVOEntry mvoEntry = new MVOEntry { Productfamily = productFamily, Version = version, ModelNumber = modelNumber, Region = region };
 
             return MVOHandlerFactory.Instance(pacType).GetAvailableFeatureList(mvoEntry, devInfo);
         }

@@ -136,7 +136,7 @@ namespace ASTRO.Utility.Flashport
 
                     if (flashcodeByte < 64)
                     {
-                        encoded[nIndex++] = (byte)new FlashcodeMapping().GetFlashcodeCharValue(flashcodeByte);
+                        encoded[nIndex++] = (byte)FlashcodeMapping.GetFlashcodeCharValue(flashcodeByte);
                     }
                     else
                     {
