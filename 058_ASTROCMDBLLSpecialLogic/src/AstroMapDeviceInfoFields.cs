@@ -59,7 +59,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             // Expects an AstroDeviceInfo.
             AstroDeviceInfo info = DeviceInfo as AstroDeviceInfo;
 
-            // ESN bytes are turned into a hex string by dataCvt. Nautilus version is always
+            // ESN bytes are turned into a hex string by DataCvt. Nautilus version is always
             // reported as N/A.
             return new Dictionary<string, object>{
                 {"RadInfoGeneralElectronicSerialNumber_A41744", DataCvt.ConvertByteArrayToHexString(info.ESN)},
