@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
 namespace BL.Constructor.Interface
 {
     /// <summary>
@@ -5,5 +8,20 @@ namespace BL.Constructor.Interface
     /// </summary>
     public class OptionMismatchCheckArg
     {
+        public ProductFamily ProductFamily { get; set; }
+
+        public string ModelNumber { get; set; }
+
+        /// <summary>
+        /// The option IDs the configuration uses.
+        /// </summary>
+        public List<int> ConfigurationOptionList { get; set; }
+
+        /// <summary>
+        /// The options the radio has purchased (its CFS); null when none is known.
+        /// </summary>
+        public OptionsCollection RadioPurchaseOptionCollection { get; set; }
+
+        public string CodeplugVersion { get; set; }
     }
 }

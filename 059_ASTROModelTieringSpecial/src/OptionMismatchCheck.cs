@@ -2,25 +2,49 @@ using System.Collections.Generic;
 using System.Linq;
 using BL.Constructor.Interface;
 using BL.Constructor.ModelTiering;
+using BL.Constructor.ModelTiering.Engine;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.ModelTiering.Special
 {
     /// <summary>
-    /// The option checks of ASTRO radios. The radio feature sets that the checks compare carry no
-    /// options yet, so no record needs an option and no radio reports a mismatch.
+    /// The option checks of ASTRO radios: the options a record needs, the options a configuration
+    /// uses that a radio lacks, and those added to the radio's MVO.
     /// </summary>
     public class OptionMismatchCheck : IOptionMismatch
     {
         #region IOptionMismatch Members
 
         /// <summary>
-        /// Each record with the options it needs: none.
+        /// Each record with the options it needs: none while its place in its set is within the
+        /// set's DEFAULT maximum, else the first option whose maximum holds it.
         /// </summary>
         public Dictionary<IRecord, OptionsCollection> EvalutationMinimumOptionPerRecord(IList<IRecord> records)
         {
-            return records.ToDictionary(record => record, record => new OptionsCollection());
+            // The engine evaluates against this dictionary, so setting one option true asks the
+            // maximum that option gives.
+            Dictionary<string, bool> options = new Dictionary<string, bool>();
+            CModelTieringEngine mte = new CModelTieringEngine(PACType.ASTRO, true, options, string.Empty);
+            List<string> optionNames = mte.ModelTieringHOptions.HOptions.Select(option => option.name.ToUpperInvariant()).Distinct().ToList();
+            Dictionary<IRecord, OptionsCollection> result = new Dictionary<IRecord, OptionsCollection>();
+            foreach (IRecord record in records)
+            {
+                OptionsCollection needed = new OptionsCollection();
+                int count = record.RecSet.TakeWhile(item => item != record).Count() + 1;
+                if (mte.TieredRecordsets.Contains(record.RecSet.Name) && !HoldsRecords(mte, record.RecSet.Name, count))
+                {
+                    string optionName = optionNames.FirstOrDefault(name => WithOption(options, name, () => HoldsRecords(mte, record.RecSet.Name, count)));
+                    if (optionName != null)
+                    {
+                        needed.OptionsList.Add(new OptionDesItem(optionName, new ASTRO_OptionIDDefinition(optionName), ProductFamily.ASTRO) { Visible = true });
+                    }
+                }
+
+                result.Add(record, needed);
+            }
+
+            return result;
         }
 
         /// <summary>
@@ -31,9 +55,16 @@ namespace ASTRO.ModelTiering.Special
             return mismatchedOptionIds.ConvertAll(optionId => RFResourceRepository.RFResourceHelper.Instance().GetRFResourceValueByResourceID(optionId.ToString()));
         }
 
+        /// <summary>
+        /// The options the configuration uses that the radio has not purchased; a radio with no
+        /// option list has none.
+        /// </summary>
         public List<RadioFeatureSet> RadioOptionCheck(OptionMismatchCheckArg arg)
         {
-            return new List<RadioFeatureSet>();
+            List<int> purchased = arg.RadioPurchaseOptionCollection == null ? new List<int>()
+                : arg.RadioPurchaseOptionCollection.OptionsList.Where(option => option.IsActive && option.OptionID != null).Select(option => option.OptionID.OptionInt).ToList();
+            return arg.ConfigurationOptionList.Where(optionId => !purchased.Contains(optionId))
+                .Select(optionId => new RadioFeatureSet { OptionID = (ASTRO_OptionIDs)optionId }).ToList();
         }
 
         public OptionsCollection GetOptionsCollection(ProductFamily productFamily, string serializedOptions)
@@ -41,10 +72,45 @@ namespace ASTRO.ModelTiering.Special
             return OptionsCollection.DeserializeFromXML(serializedOptions);
         }
 
+        /// <summary>
+        /// Adds to the entry the model's options of the mismatched feature sets that it lacks, so
+        /// the configuration opens with the options it uses.
+        /// </summary>
         public void AddMismatchOptionsToMVOEntry(Configuration config, List<RadioFeatureSet> mismatchOptions, ProductFamily productFamily, MVOEntry mvoEntry_WiPCI)
         {
+            mvoEntry_WiPCI.Options = mvoEntry_WiPCI.Options ?? new List<HOption>();
+            using (FlashcodeTable table = new FlashcodeTable(productFamily))
+            {
+                table.InitTable(mvoEntry_WiPCI.ModelNumber);
+                foreach (Option option in table.FLASHcode.Where(option => mismatchOptions.Any(feature => feature.OptionID == option.OptionID)))
+                {
+                    if (!mvoEntry_WiPCI.Options.Any(hOption => hOption.OptionTag == option.Name))
+                    {
+                        mvoEntry_WiPCI.Options.Add(new HOption { OptionID = option.OptionID.ToString(), OptionTag = option.Name });
+                    }
+                }
+            }
         }
 
         #endregion
+
+        private static bool HoldsRecords(CModelTieringEngine mte, string recordsetName, int count)
+        {
+            mte.GetRecsetTieringData(recordsetName);
+            return mte.ModelTieringData.MaxRecords < 0 || mte.ModelTieringData.MaxRecords >= count;
+        }
+
+        private static bool WithOption(Dictionary<string, bool> options, string optionName, System.Func<bool> evaluate)
+        {
+            options[optionName] = true;
+            try
+            {
+                return evaluate();
+            }
+            finally
+            {
+                options[optionName] = false;
+            }
+        }
     }
 }

@@ -5,5 +5,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class RadioFeatureSet
     {
+        public ASTRO_OptionIDs OptionID { get; set; }
     }
 }
