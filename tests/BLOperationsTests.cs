@@ -5,6 +5,7 @@ using BL.Core.Interface;
 using BL.Operations;
 using BL.Operations.Interface;
 using BL.Operations.Interfaces;
+using BL.Operations.PacSpecialLogic.Interface;
 using BL.Operations.PacSpecialLogic.Service;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
@@ -149,7 +150,11 @@ namespace Tests
         [Fact]
         public void PacSpecialLogicIsTheHandlerRegisteredForThePac()
         {
-            Assert.IsType<ASTRO.Operations.PacSpecialLogic.PacSpecialLogicImp>(PacSpecialLogicFactory.GetPacSpecialLogic(PACType.ASTRO));
+            IPacSpecialLogic logic = PacSpecialLogicFactory.GetPacSpecialLogic(PACType.ASTRO);
+            Assert.IsType<ASTRO.Operations.PacSpecialLogic.PacSpecialLogicImp>(logic);
+            // A call list's call ID shows its call type's text, through the ASTRO resource manager.
+            Dictionary<string, string> fields = new Dictionary<string, string> { { "UclAstroCnv_IndividualID_A00024", "17" }, { "UclAstroCnv_ListinfoCallType_A00025", "ID_GROUP" } };
+            Assert.EndsWith("-17-Group", logic.GetVirtualPreloadField("ASTROConventionalIDList", "ID_CALLID", fields));
             // The registry names no PAC special logic for the P25 PAC.
             Assert.Null(PacSpecialLogicFactory.GetPacSpecialLogic(PACType.P25Lecacy));
         }

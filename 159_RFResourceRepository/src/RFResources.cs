@@ -41,6 +41,8 @@ namespace RFResourceRepository
         public const string Unlock_down = "Unlock Down";
         public const string Unlock_trunk = "Unlock Trunk";
         public const string ID_ALARM = "Alarm";
+        public const string ID_GROUP = "Group";
+        public const string ID_INDIVIDUAL = "Individual";
         public const string ID_UPARROW = "Up Arrow";
         public const string ID_DOWNARROW = "Down Arrow";
         public const string Secondary_Function = "Secondary Function";
