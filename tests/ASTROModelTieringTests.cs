@@ -40,7 +40,6 @@ namespace Tests
         [Fact]
         public void DefaultConfigurationGetsTheFlashcodeOfItsOptionsWhichTheModelTieringValidates()
         {
-
             // The constructor applies the MVO through ModelTieringUtility, which loads
             // ASTRO.ModelTiering.Special: the options' bits make the flashcode of the virtual
             // option record (OTAP byte 1 bit 3, ASK byte 5 bit 3, check digit 6).
@@ -62,7 +61,6 @@ namespace Tests
         [Fact]
         public void FlashcodeOfAVersionFrom18IsTheExpandedOne()
         {
-
             // From 18.00.00 the flashcode has 24 bytes: the check digit follows the first two
             // groups, and the last two groups are the new bytes.
             string flashcode = ((IStrField)VirtualOptions(VersionEntry("R18.00.00", null, "G996")).GetField("RadInfoFLASHportFLASHcode_A8132")).DefaultOriginal;

@@ -115,7 +115,6 @@ namespace Tests
         [Fact]
         public void RadioBecomesADocumentAndGoesBackWithItsValues()
         {
-
             IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("QA01648"), ProductFamily.ASTRO);
             IField firmware = (IField)((INodeSet)doc.CurRadio)["RadioFirmwareVersion"];
             Assert.Equal("481CSN0001", ((IField)((INodeSet)doc.CurRadio)["RadioSerialNumber"]).GetFieldValue());

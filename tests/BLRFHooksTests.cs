@@ -48,7 +48,6 @@ namespace Tests
         [Fact]
         public void FactoryHandsBackTheRepositoryManagerNamedForThePac()
         {
-
             RepositoryManager manager = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA);
 
             Assert.Equal("TELTERA.Metadata.TELTERARepositoryManager", manager.GetType().FullName);
