@@ -18,7 +18,8 @@ namespace ASTRO.ModelTiering.Special
 
         /// <summary>
         /// Each record with the options it needs: none while its place in its set is within the
-        /// set's DEFAULT maximum, else the first option whose maximum holds it.
+        /// set's DEFAULT maximum, else the first option whose maximum holds it. A deleted record,
+        /// which keeps its set but is no longer in it, needs none.
         /// </summary>
         public Dictionary<IRecord, OptionsCollection> EvalutationMinimumOptionPerRecord(IList<IRecord> records)
         {
@@ -32,12 +33,12 @@ namespace ASTRO.ModelTiering.Special
             {
                 OptionsCollection needed = new OptionsCollection();
                 int count = record.RecSet.TakeWhile(item => item != record).Count() + 1;
-                if (mte.TieredRecordsets.Contains(record.RecSet.Name) && !HoldsRecords(mte, record.RecSet.Name, count))
+                if (record.RecSet.Contains(record) && mte.TieredRecordsets.Contains(record.RecSet.Name) && !HoldsRecords(mte, record.RecSet.Name, count))
                 {
                     string optionName = optionNames.FirstOrDefault(name => WithOption(options, name, () => HoldsRecords(mte, record.RecSet.Name, count)));
                     if (optionName != null)
                     {
-                        needed.OptionsList.Add(new OptionDesItem(optionName, new ASTRO_OptionIDDefinition(optionName), ProductFamily.ASTRO) { Visible = true });
+                        needed.OptionsList.Add(new OptionDesItem(optionName, GetOptionID(optionName), ProductFamily.ASTRO) { Visible = true });
                     }
                 }
 
@@ -98,6 +99,20 @@ namespace ASTRO.ModelTiering.Special
         {
             mte.GetRecsetTieringData(recordsetName);
             return mte.ModelTieringData.MaxRecords < 0 || mte.ModelTieringData.MaxRecords >= count;
+        }
+
+        /// <summary>
+        /// The option's ID by its tag in the flashcode options of no particular model; a tag that
+        /// they lack has no ID.
+        /// </summary>
+        private static ASTRO_OptionIDDefinition GetOptionID(string optionName)
+        {
+            using (FlashcodeTable table = new FlashcodeTable(ProductFamily.ASTRO))
+            {
+                table.InitTable(null);
+                Option option = table.FLASHcode.GetOptionByName(optionName);
+                return new ASTRO_OptionIDDefinition(option == null ? optionName : option.OptionID.ToString());
+            }
         }
 
         private static bool WithOption(Dictionary<string, bool> options, string optionName, System.Func<bool> evaluate)
