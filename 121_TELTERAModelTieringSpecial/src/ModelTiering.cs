@@ -125,8 +125,8 @@ namespace TELTERA.ModelTiering.Special
         }
 
         /// <summary>
-        /// Each PCI field's bit rests on the host firmware and region criteria of ASTRO radios
-        /// (059, ValidatePciOptions); TELTERA sets no PCI bits.
+        /// TELTERA sets no PCI bits: its PCI data (ModelTiering.PCIFields.xml) lists no fields,
+        /// only the minimum host version, so there are no criteria to evaluate.
         /// </summary>
         public List<KeyValuePair<string, bool>> GetPCIBitsToBeSet(string strHostVersion)
         {
