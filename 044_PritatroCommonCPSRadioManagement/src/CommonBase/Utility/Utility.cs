@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
 {
     /// <summary>
     /// Writes the client's messages and exceptions to its log file, and exceptions to the event
-    /// entries as well, at the level given.
+    /// entries as well, at the level given (a VERBOSE message as debug).
     /// </summary>
     public static class Utility
     {
@@ -13,7 +13,14 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
 
         public static void LogInfoToFilenEvent(string message, LoggingLevel level)
         {
-            Logger.Debug("{0} {1}", level, message);
+            if (level == LoggingLevel.ERROR)
+            {
+                Logger.Error(message);
+            }
+            else
+            {
+                Logger.Debug(message);
+            }
         }
 
         public static void LogExpToFilenEvent(Exception exception, LoggingLevel level, string source = null)
