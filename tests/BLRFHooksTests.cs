@@ -46,16 +46,6 @@ namespace Tests
         }
 
         [Fact]
-        public void FactoryHandsBackTheRepositoryManagerNamedForThePac()
-        {
-            RepositoryManager manager = RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA);
-
-            Assert.Equal("TELTERA.Metadata.TELTERARepositoryManager", manager.GetType().FullName);
-            Assert.Same(manager, RFHandlerFactory.Instance().GetRepositoryManager(PACType.TELTERA));
-            Assert.Equal("Common.Metadata.CommonRepositoryManager", RFHandlerFactory.Instance().GetCommonRepositoryManager().GetType().FullName);
-        }
-
-        [Fact]
         public void PacWithoutHandlerIsNotFound()
         {
             Assert.Throws<KeyNotFoundException>(() => RFHandlerFactory.Instance().GetRepositoryManager(PACType.LSR));

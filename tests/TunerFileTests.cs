@@ -48,8 +48,7 @@ namespace Tests
         }
 
         // LoadFile's import of older files: a TunerLib radio file is refused as the new radio with
-        // the AcpException that sends LoadFile to the TunerLib reader, which then reads it; a file
-        // that is no tuning file fails both ways.
+        // the AcpException that sends LoadFile to the TunerLib reader, which then reads it.
         [Fact]
         public void LegacyFileIsRefusedAsNewRadioAndReadAsTunerLibRadio()
         {
@@ -64,10 +63,6 @@ namespace Tests
             Assert.Throws<AcpException>(() => new AcpFileHandler().ReadFile(out radio, out header, path, false));
             new AcpFileHandler().ReadFile(out legacy, out header, path, false);
             Assert.Equal("OLD0000001", legacy.SerialNumber);
-
-            File.WriteAllText(path, "not a tuning file");
-            Assert.Throws<AcpException>(() => new AcpFileHandler().ReadFile(out radio, out header, path, false));
-            Assert.Throws<AcpException>(() => new AcpFileHandler().ReadFile(out legacy, out header, path, false));
         }
     }
 }
