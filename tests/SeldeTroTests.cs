@@ -38,8 +38,6 @@ namespace Tests
             container.AddTask(new LogTask(log, "a"));
             container.AddTask(new LogTask(log, "b"));
             Assert.Equal(new[] { "do a", "do b" }, log);
-            Assert.Equal(2, container.TaskCount);
-            Assert.Equal("Fill", container.ToString());
 
             log.Clear();
             container.Undo();

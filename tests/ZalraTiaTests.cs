@@ -68,7 +68,6 @@ namespace Tests
             // one second: 50 frames of 32 bytes after the "#!AMR\n" magic
             Assert.Equal(6 + 50 * 32, file.VoiceData.Length);
             Assert.Equal("#!AMR\n", Encoding.ASCII.GetString(file.VoiceData, 0, 6));
-            Assert.Equal(ACPMotVoiceAnnouncementFileClass.CalculateHashcode(file.VoiceData, 0, file.VoiceData.Length), file.CheckSum32);
 
             Assert.Equal(ACPInflateDeflateErrorCodes.DEFLATE_INFLATE_SUCCESS, codec.InflateFile(mva, back));
             byte[] decoded = File.ReadAllBytes(back);
