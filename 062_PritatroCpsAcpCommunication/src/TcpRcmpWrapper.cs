@@ -8,7 +8,7 @@ namespace Pritatro.Cps.Acp.Communication
     /// Carries RCMP messages to a radio over TCP, for example the USB network link. Each message
     /// travels with a two-byte big-endian length in front; one reply answers each request.
     /// </summary>
-    public class TcpRcmpWrapper : IRcmpWrapper, IDisposable
+    public class TcpRcmpWrapper : IRcmpWrapper
     {
         private readonly TcpParam m_Param;
         private readonly object m_Lock = new object();
@@ -98,11 +98,6 @@ namespace Pritatro.Cps.Acp.Communication
 
             byte[] reply = SendAndReceiveMessage(message);
             rcmpMessage.DecodeReplyMessage(reply, 0, reply.Length);
-        }
-
-        public void Dispose()
-        {
-            ClosePort();
         }
 
         private byte[] ReadExactly(int count)

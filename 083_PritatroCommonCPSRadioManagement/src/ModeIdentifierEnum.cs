@@ -25,6 +25,5 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
     /// </summary>
     public enum MigrationProgress
     {
-        None
     }
 }

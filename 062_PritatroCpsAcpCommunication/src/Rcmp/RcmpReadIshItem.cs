@@ -9,15 +9,10 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
     {
         private const ushort Opcode = 0x0100;
         private byte m_LogicalPartition;
-        public byte LogicalPartition { get { return m_LogicalPartition; } }
         private ushort m_Type;
-        public ushort IshType { get { return m_Type; } }
         private ushort m_ID;
-        public ushort IshID { get { return m_ID; } }
         private ushort m_NumberOfBytes;
-        public ushort NumberOfBytes { get { return m_NumberOfBytes; } }
         private ushort m_Offset;
-        public ushort Offset { get { return m_Offset; } }
         private ushort m_ItemSize;
         public ushort ItemSize { get { return m_ItemSize; } }
         private byte[] m_Data;
