@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Pritatro.Common.Communication.CommonUtil;
-using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Operations.PacSpecialLogic.Interface
@@ -11,10 +9,6 @@ namespace BL.Operations.PacSpecialLogic.Interface
     /// </summary>
     public interface IPacSpecialLogic
     {
-        string Fill_CFSFeatureExchangeData(PbaObject TargetPba, ProductFamily productFamily, CruncherData _CruncherData, DeviceInfo devInfo);
-
-        void FixupCFSValidationFieldsWhenImport(PbaObject targetPba, ProductFamily productFamily, CruncherData cruncherData, DeviceInfo devInfo);
-
         string GetVirtualPreloadField(string setType, string fieldName, IDictionary<string, string> preparedFields);
 
         BLVersion GetVersionForQueryFPSFields(KeyValuePair<Radio, Codeplug> radioPair);
