@@ -17,17 +17,6 @@ namespace ASTRO.RadioDataOperation
     }
 
     /// <summary>
-    /// Several fields held by one property as the XML of their names and values.
-    /// </summary>
-    public class CE_MultiFields_ToXMLString : BL.RadioDataHandler.Interface.CE_MultiFields_ToXMLString
-    {
-        public CE_MultiFields_ToXMLString(ICE_Creater ce_Creater, MapOfSyncItem thisMapOfSyncItem)
-            : base(ce_Creater, thisMapOfSyncItem)
-        {
-        }
-    }
-
-    /// <summary>
     /// The radio's product family from its document's product line; a radio entity keeps the
     /// family as a long, which holds every family.
     /// </summary>
