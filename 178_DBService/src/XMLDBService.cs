@@ -36,15 +36,6 @@ namespace DB.Service
                 XMLDatabase db = this.Load();
                 DBNode result = new DBNode(setName) { Type = uiType };
                 result.ChildNodesList.AddRange(db.GetRecords(setName).Where(r => uuids == null || uuids.Contains(r.UUID)));
-                if (isRecursion)
-                {
-                    // Each reference field holds the record it names.
-                    foreach (DBRefField field in result.ChildNodesList.SelectMany(r => r.ChildNodesList).OfType<DBRefField>())
-                    {
-                        field.ChildNodesList = db.GetRecords(field.ReferSetName).Where(r => r.UUID == field.Value).Cast<DBNode>().ToList();
-                    }
-                }
-
                 return result;
             }
         }
