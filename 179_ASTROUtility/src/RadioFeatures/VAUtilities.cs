@@ -58,7 +58,7 @@ namespace ASTRO.Utility.RadioFeatures
         /// </summary>
         public static uint CalculateHashcode(byte[] data, int offset, int count)
         {
-            return Crc32.CalculateHashCode(data, offset, count);
+            return ZalraTia.ACPMotVoiceAnnouncementFileClass.CalculateHashcode(data, offset, count);
         }
     }
 }
