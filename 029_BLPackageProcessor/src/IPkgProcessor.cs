@@ -22,15 +22,9 @@ namespace BL.PackageProcessor
 
     public interface IVAPkgProcessor : IPkgProcessor
     {
-        VAInformation ParseVAFile(string filePath);
-
-        Package ConvertVA2Package(VAInformation vaInfo);
     }
 
     public interface ITTSPkgProcessor : IPkgProcessor
     {
-        TTSInformation ParseTTSFile(string filePath);
-
-        Package ConvertTTS2Package(TTSInformation ttsInfo);
     }
 }
