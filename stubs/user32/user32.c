@@ -1,11 +1,11 @@
 /*
- * Stand-in for the Windows user32.dll calls that QuareTix (008) makes: FindWindow, FindWindowEx
- * and FlashWindow. Mono has no user32; this one answers from the windows that really exist on the
+ * Stand-in for the Windows user32.dll calls that QuareTix (008) makes: FindWindow and
+ * FlashWindow. Mono has no user32; this one answers from the windows that really exist on the
  * X display named by $DISPLAY, so QuareTix's wait loops end when the export program's window has
- * closed. A window handle is the X window id; 0 is no window (and the root for FindWindowEx).
+ * closed. A window handle is the X window id; 0 is no window.
  * A title matches _NET_WM_NAME, else WM_NAME. The class "#32770", the Windows dialog class,
- * matches dialog windows: those transient for another window. Any other class is compared with
- * the class part of WM_CLASS. FlashWindow sets (bInvert) or clears the window's urgency hint,
+ * the only one QuareTix names, matches dialog windows: those transient for another window.
+ * FlashWindow sets (bInvert) or clears the window's urgency hint,
  * which is how a window asks for attention under X, and returns whether it was set before.
  * Built by build.sh into bin/libuser32.so; QuareTix.exe.config maps User32.dll to it for Mono.
  */
@@ -74,18 +74,12 @@ static int title_is(xcb_window_t w, const char *title)
 static int class_is(xcb_window_t w, const char *cls)
 {
     int length;
-    char *value;
-    if (strcmp(cls, "#32770") == 0) {
-        value = property(w, XCB_ATOM_WM_TRANSIENT_FOR, XCB_ATOM_WINDOW, &length);
-        int dialog = value != NULL && length >= 4 && *(uint32_t *)value != 0;
-        free(value);
-        return dialog;
-    }
-    /* WM_CLASS holds the instance name and the class name, each 0-terminated. */
-    value = property(w, XCB_ATOM_WM_CLASS, XCB_ATOM_STRING, &length);
-    int same = value != NULL && (int)strlen(value) + 1 < length && strcmp(value + strlen(value) + 1, cls) == 0;
+    if (strcmp(cls, "#32770") != 0)
+        return 0;
+    char *value = property(w, XCB_ATOM_WM_TRANSIENT_FOR, XCB_ATOM_WINDOW, &length);
+    int dialog = value != NULL && length >= 4 && *(uint32_t *)value != 0;
     free(value);
-    return same;
+    return dialog;
 }
 
 static int matches(xcb_window_t w, const char *cls, const char *title)
@@ -93,27 +87,22 @@ static int matches(xcb_window_t w, const char *cls, const char *title)
     return (title == NULL || title_is(w, title)) && (cls == NULL || class_is(w, cls));
 }
 
-/* The first window under parent, after the child `after`, that matches; with deep set, the
+/* The first window under parent that matches; with deep set, the
  * windows below the children are searched too (a reparenting window manager puts the program's
  * window one level down). */
-static xcb_window_t find(xcb_window_t parent, xcb_window_t after, const char *cls, const char *title, int deep)
+static xcb_window_t find(xcb_window_t parent, const char *cls, const char *title, int deep)
 {
     xcb_query_tree_reply_t *tree = xcb_query_tree_reply(conn, xcb_query_tree(conn, parent), NULL);
     xcb_window_t found = 0;
     if (tree == NULL)
         return 0;
     xcb_window_t *children = xcb_query_tree_children(tree);
-    int count = xcb_query_tree_children_length(tree), i = 0;
-    if (after != 0) {
-        while (i < count && children[i] != after)
-            i++;
-        i++;
-    }
-    for (; i < count && found == 0; i++) {
+    int count = xcb_query_tree_children_length(tree);
+    for (int i = 0; i < count && found == 0; i++) {
         if (matches(children[i], cls, title))
             found = children[i];
         else if (deep)
-            found = find(children[i], 0, cls, title, 0);
+            found = find(children[i], cls, title, 0);
     }
     free(tree);
     return found;
@@ -124,19 +113,9 @@ int32_t FindWindow(const char *lpClassName, const char *lpWindowName)
     xcb_window_t found = 0;
     pthread_mutex_lock(&lock);
     if (connect_display())
-        found = find(root, 0, lpClassName, lpWindowName, 1);
+        found = find(root, lpClassName, lpWindowName, 1);
     pthread_mutex_unlock(&lock);
     return (int32_t)found;
-}
-
-intptr_t FindWindowEx(intptr_t hwndParent, intptr_t hwndChildAfter, const char *lpszClass, const char *lpszWindow)
-{
-    xcb_window_t found = 0;
-    pthread_mutex_lock(&lock);
-    if (connect_display())
-        found = find(hwndParent != 0 ? (xcb_window_t)hwndParent : root, (xcb_window_t)hwndChildAfter, lpszClass, lpszWindow, 0);
-    pthread_mutex_unlock(&lock);
-    return (intptr_t)found;
 }
 
 int32_t FlashWindow(int32_t hwnd, int32_t bInvert)

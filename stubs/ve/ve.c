@@ -66,8 +66,6 @@ typedef struct {
     VE_OUTDEVINFO out;
 } instance;
 
-static VE_CBOUTNOTIFY lastCallback;
-
 typedef struct { int16_t *pcm; size_t count, capacity; uint32_t noise; } render;
 
 static void emit(render *r, double seconds, double f1, double f2, double pitch, double noise, double amplitude)
@@ -205,7 +203,6 @@ uint32_t ve_ttsSetOutDevice(VE_HANDLE hTtsInst, VE_OUTDEVINFO *pOutDevInfo)
     instance *inst = get_instance(hTtsInst);
     if (!inst || !pOutDevInfo) return VE_ERR_INVALID_HANDLE;
     inst->out = *pOutDevInfo;
-    lastCallback = pOutDevInfo->pfOutNotify;
     return 0;
 }
 
@@ -261,16 +258,6 @@ uint32_t ve_ttsUnInitialize(VE_HANDLE hTtsCl)
     if (hTtsCl.u32Check != HANDLE_CHECK || !hTtsCl.pHandleData) return VE_ERR_INVALID_HANDLE;
     free(hTtsCl.pHandleData);
     return 0;
-}
-
-void printDebug(void)
-{
-    fprintf(stderr, "ve stand-in: %d Hz 16-bit PCM, last output callback %p\n", ENGINE_RATE, (void *)lastCallback);
-}
-
-void *getCallbackPtr(void)
-{
-    return (void *)lastCallback;
 }
 
 void *spx_resamplerInit(uint32_t channels, uint32_t sampleIn, uint32_t sampleOut, int32_t quality, int32_t *err)
