@@ -1,13 +1,14 @@
 using System;
 using System.IO;
 using System.Text;
+using ZalraTia;
 
 namespace TTSBridge
 {
     /// <summary>
     /// Writes AMR as a voice-announcement (MVA) file: the 40-byte header, the AMR file ("#!AMR\n"
     /// and its frames) as voice data, and the data's CRC-32 after it, the layout that the
-    /// voice-announcement file class of ZalraTia reads.
+    /// voice-announcement file class of ZalraTia reads; its CRC-32 and compression codes are ZalraTia's.
     /// </summary>
     internal class MVAStreamWriter : AMRStreamWriter
     {
@@ -16,15 +17,9 @@ namespace TTSBridge
         private const int DATA_OFFSET = 40;
         private const int HEADER_VERSION = 1;
         /// <summary>
-        /// The AMR entry of the voice-announcement compression codes (0 is PCM).
-        /// </summary>
-        private const byte COMPRESSION_AMR = 1;
-        /// <summary>
         /// AMR mode 7, 12.2 kbit/s: the encoder's frames are 32 bytes each.
         /// </summary>
         private const int COMPRESSION_PARAM_MR122 = 7;
-
-        private static uint[] crc32Table = createCrc32Table();
 
         public MVAStreamWriter(string outputFile) : base(outputFile)
         {
@@ -49,7 +44,7 @@ namespace TTSBridge
                 byte[] data = new byte[dataLength];
                 mStream.Seek(DATA_OFFSET, SeekOrigin.Begin);
                 mStream.Read(data, 0, dataLength);
-                uint crc32 = calculateCrc32(data);
+                uint crc32 = ACPMotVoiceAnnouncementFileClass.CalculateHashcode(data, 0, dataLength);
 
                 BinaryWriter writer = new BinaryWriter(mStream, Encoding.ASCII);
                 writer.Write(crc32);
@@ -60,40 +55,12 @@ namespace TTSBridge
                 writer.Write(DATA_OFFSET);
                 writer.Write(dataLength);
                 writer.Write(HEADER_VERSION);
-                writer.Write(COMPRESSION_AMR);
+                writer.Write((byte)MotVoiceFileCompressionCode.AMR);
                 writer.Write(COMPRESSION_PARAM_MR122);
                 writer.Write(crc32);
                 writer.Flush();
             }
             base.finish();
-        }
-
-        /// <summary>
-        /// Standard CRC-32 (reflected polynomial 0xEDB88320, initial and final value 0xFFFFFFFF).
-        /// </summary>
-        private static uint calculateCrc32(byte[] data)
-        {
-            uint crc = 0xFFFFFFFF;
-            foreach (byte b in data)
-            {
-                crc = crc32Table[(crc ^ b) & 0xFF] ^ (crc >> 8);
-            }
-            return crc ^ 0xFFFFFFFF;
-        }
-
-        private static uint[] createCrc32Table()
-        {
-            uint[] table = new uint[256];
-            for (uint i = 0; i < 256; i++)
-            {
-                uint crc = i;
-                for (int j = 0; j < 8; j++)
-                {
-                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
-                }
-                table[i] = crc;
-            }
-            return table;
         }
     }
 }
