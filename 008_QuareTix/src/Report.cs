@@ -8,7 +8,6 @@ namespace QuareTix
     /// </summary>
     class Report
     {
-        public static ReportViewer reportViewer1 = null;
         ReportViewer reportViewer2 = null;
         public Report()
         {
