@@ -24,7 +24,6 @@ namespace AcpFileHandlerLib
         {
             header.FileVersion = AcpFileHeader.CurrentFileVersion;
             header.DataType = data.GetType().FullName;
-            header.CreationTime = DateTime.Now;
 
             MemoryStream headerBytes = new MemoryStream();
             Serialize(header, headerBytes);

@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.Serialization;
 
 namespace AcpFileHandlerLib
@@ -23,8 +22,5 @@ namespace AcpFileHandlerLib
         /// </summary>
         [DataMember]
         public string DataType { get; set; }
-
-        [DataMember]
-        public DateTime CreationTime { get; set; }
     }
 }
