@@ -26,8 +26,8 @@ namespace Microsoft.Reporting.WinForms
             Value = dataSourceValue;
         }
 
-        public string Name { get; set; }
+        public string Name { get; private set; }
 
-        public object Value { get; set; }
+        public object Value { get; private set; }
     }
 }
