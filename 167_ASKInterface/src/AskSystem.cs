@@ -39,8 +39,6 @@ namespace ASK.Interface
     /// </summary>
     public interface IAskSystem
     {
-        string Uuid { get; }
-
         string Name { get; }
 
         int SystemId { get; }
@@ -49,15 +47,7 @@ namespace ASK.Interface
 
         int IndividualId { get; }
 
-        AskSystemType SystemType { get; }
-
-        AskSystemSubType SystemSubType { get; }
-
         AskTrkSysCoverageType CoverageType { get; }
-
-        bool ShuffledBandPlanEnabled { get; }
-
-        bool IsRoaming { get; }
     }
 
     public class AskSystem : IAskSystem
@@ -65,19 +55,12 @@ namespace ASK.Interface
         public AskSystem(string uuid, string name, int systemId, int wacnId, int individualId, AskSystemType systemType,
             AskSystemSubType systemSubType, AskTrkSysCoverageType coverageType, bool shuffledBandPlanEnabled, bool isRoaming)
         {
-            this.Uuid = uuid;
             this.Name = name;
             this.SystemId = systemId;
             this.WacnId = wacnId;
             this.IndividualId = individualId;
-            this.SystemType = systemType;
-            this.SystemSubType = systemSubType;
             this.CoverageType = coverageType;
-            this.ShuffledBandPlanEnabled = shuffledBandPlanEnabled;
-            this.IsRoaming = isRoaming;
         }
-
-        public string Uuid { get; private set; }
 
         public string Name { get; private set; }
 
@@ -87,15 +70,7 @@ namespace ASK.Interface
 
         public int IndividualId { get; private set; }
 
-        public AskSystemType SystemType { get; private set; }
-
-        public AskSystemSubType SystemSubType { get; private set; }
-
         public AskTrkSysCoverageType CoverageType { get; private set; }
-
-        public bool ShuffledBandPlanEnabled { get; private set; }
-
-        public bool IsRoaming { get; private set; }
     }
 
     /// <summary>
@@ -103,15 +78,9 @@ namespace ASK.Interface
     /// </summary>
     public interface IRadioSecurityData
     {
-        ProtectionOption ProtectionOptn { get; set; }
-
         bool ASKRequired { get; set; }
 
-        int OwnerAdvancedKeyType { get; set; }
-
         int OwnerSystemID { get; set; }
-
-        int OwnerWACNID { get; set; }
 
         bool WriteProtected { get; set; }
 

@@ -15,11 +15,7 @@ namespace ASK.Interface
 
         int SystemID { get; }
 
-        string SystemIDHex { get; }
-
         KeyType Type { get; }
-
-        string UuId { get; }
 
         bool WriteProtectEnabled { get; }
     }

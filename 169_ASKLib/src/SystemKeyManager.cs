@@ -243,19 +243,9 @@ namespace ASKLib
                 get { return this.Permission.SystemID; }
             }
 
-            public string SystemIDHex
-            {
-                get { return this.SystemID.ToString("x", CultureInfo.InvariantCulture); }
-            }
-
             public KeyType Type
             {
                 get { return (KeyType)this.Permission.Type; }
-            }
-
-            public string UuId
-            {
-                get { return this.Permission.UuId.ToString(); }
             }
 
             public bool WriteProtectEnabled
