@@ -29,14 +29,6 @@ namespace BL.Compile.Interface
         Int32 IntValue { get; }
     }
 
-    public interface ICPIntField : ICPField
-    {
-    }
-
-    public interface ICPBoolField : ICPField
-    {
-    }
-
     public interface ICPStringField : ICPField
     {
         String Value { get; }

@@ -121,12 +121,12 @@ namespace BL.Compile.Definitions.CPElement
     }
 
     [Serializable]
-    public class CPIntField : CPField<Int64>, ICPIntField
+    public class CPIntField : CPField<Int64>
     {
     }
 
     [Serializable]
-    public class CPBoolField : CPField<Boolean>, ICPBoolField
+    public class CPBoolField : CPField<Boolean>
     {
     }
 }
