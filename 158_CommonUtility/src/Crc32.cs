@@ -18,18 +18,6 @@ namespace CommonUtility
             this.Initialize();
         }
 
-        /// <summary>
-        /// The CRC-32 of the bytes as a number.
-        /// </summary>
-        public static uint CalculateHashCode(byte[] data, int offset, int count)
-        {
-            using (Crc32 crc = new Crc32())
-            {
-                byte[] hash = crc.ComputeHash(data, offset, count);
-                return (uint)(hash[0] << 24 | hash[1] << 16 | hash[2] << 8 | hash[3]);
-            }
-        }
-
         public override void Initialize()
         {
             this.crc = uint.MaxValue;

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Text;
 using ASTRO.RadioFeatures.Consts;
 using BL.Core.Interface;
-using CommonUtility;
 
 namespace ASTRO.ConfigurationEditor.SpecialOperations
 {
@@ -44,7 +43,7 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
             }
 
             byte[] bytes = Encoding.UTF8.GetBytes(data.ToString());
-            HashCode = Crc32.CalculateHashCode(bytes, 0, bytes.Length);
+            HashCode = ZalraTia.ACPMotVoiceAnnouncementFileClass.CalculateHashcode(bytes, 0, bytes.Length);
         }
 
         /// <summary>
