@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using Pritatro.Cps.Acp.Communication;
 using RadioStandIn;
@@ -35,6 +37,11 @@ namespace Tests
             param.RadioIPAddress = radio.Address;
             param.RadioPortNumber = port;
             return param;
+        }
+
+        private static object ReadRadioStep(TuningManager tuner, string name, params object[] args)
+        {
+            return typeof(TuningManager).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tuner, args);
         }
 
         [Fact]
@@ -146,6 +153,31 @@ namespace Tests
             // Not moved, the value would go to the low band, which the radio refuses.
             TuningManager.IsPaBias1SoftpotValueMoved = false;
             Assert.False(tuner.ProgramAllSoftpots());
+            tuner.SeqMgr.ClosePort();
+        }
+
+        // The print's Tx power characterization table (WindowMain.ReadTxCharList) takes the K and
+        // M values of the type 7 softpot's frequencies from the radio's TxCharKValArray and
+        // TxCharMValArray, which the read fills.
+        [Fact]
+        public void ReadRadioKeepsTheKAndMValuesOfTheTxCharacterization()
+        {
+            TuningManager tuner = new TuningManager();
+            tuner.SeqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(radio.Port));
+            tuner.SeqMgr.OpenPort();
+            // ReadRadio's steps past its model check (ReadRadio itself shows WPF message boxes).
+            tuner.IsMackinawPortable = true;
+            Assert.True(tuner.EnterTestMode());
+            Assert.True((bool)ReadRadioStep(tuner, "ReadFreqISHItem"));
+            ReadRadioStep(tuner, "ExtractSoftpotArray", tuner.Radio);
+            ReadRadioStep(tuner, "LoadArraysToList");
+
+            Tuner2Lib.Softpot txChar = Assert.Single(tuner.Radio.MainList, softpot => softpot.SftPotType == 7);
+            long[] freqArray = new long[25];
+            txChar.GetFreqValues(ref freqArray);
+            Assert.Equal(new[] { true, true, true, false }, freqArray.Take(4).Select(freq => freq != 0));
+            Assert.Equal(new short[] { -849, -812, -790, 0 }, tuner.Radio.TxCharKValArray.Take(4));
+            Assert.Equal(new short[] { 5000, 4980, 4960, 0 }, tuner.Radio.TxCharMValArray.Take(4));
             tuner.SeqMgr.ClosePort();
         }
 

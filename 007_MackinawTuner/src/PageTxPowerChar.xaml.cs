@@ -303,6 +303,7 @@ namespace MackinawTuner
                 usMcp = (ushort)fMcp;
                 shMcp = (short)fMcp;
                 McpArray[i] = shMcp;
+                winMain.TunMgr.Radio.TxCharMValArray[i] = shMcp;
 
                 // The offset is the softpot value the line reaches at 0 dBm: X1 - dBm1 * Mcp /
                 // 100. Continuing the example, 1000 - 36.99 * 5000 / 100 = -849.5, which is stored
@@ -310,6 +311,7 @@ namespace MackinawTuner
                 fKcp = (double)MinValueX1 - temp1 * usMcp / 100;
                 shKcp = (short)fKcp;
                 KcpArray[i] = shKcp;
+                winMain.TunMgr.Radio.TxCharKValArray[i] = shKcp;
 
                 // Each row takes four bytes of TxCharSftptArray: the offset in bytes 0-1 and the
                 // slope in bytes 2-3. The constructor reads the values back from the same layout.

@@ -2162,6 +2162,11 @@ namespace MackinawTuner
 
         private void ReadTxCharList(ref long[] freqVal, ref string[] strKValues, ref string[] strMValues)
         {
+            for (int i = 0; i < strKValues.Length; i++)
+            {
+                strKValues[i] = TunMgr.Radio.TxCharKValArray[i].ToString();
+                strMValues[i] = TunMgr.Radio.TxCharMValArray[i].ToString();
+            }
         }
 
 // Event of Ctrl+o meet

@@ -1412,6 +1412,10 @@ namespace TunerLib {
                 SoftpotReadAll(7, 0, ref Radio.TxCharSftptArray, ref noOfSoftpotsRetrieved);
                 ConvertSptByteArrayToLongArray(ref Radio.TxChar2ByteSftPotArray, ref Radio.TxCharSftptArray, noOfSoftpotsRetrieved);
                 Radio.TxCharNo = noOfSoftpotsRetrieved / 2; //no-of-valid-softpots
+                for(int i = 0; i < Radio.TxCharNo / 2; i++) {
+                    Radio.TxCharKValArray[i] = (short)Radio.TxChar2ByteSftPotArray[2 * i];
+                    Radio.TxCharMValArray[i] = (short)Radio.TxChar2ByteSftPotArray[2 * i + 1];
+                }
                 SoftpotReadAll(17, 0, ref Radio.TxCharPtSftptArray, ref noOfSoftpotsRetrieved);
                 ConvertSptByteArrayToLongArray(ref Radio.TxCharPt2ByteSftPotArray, ref Radio.TxCharPtSftptArray, noOfSoftpotsRetrieved);
             }

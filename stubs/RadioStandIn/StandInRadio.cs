@@ -33,21 +33,23 @@ namespace RadioStandIn
         /// <summary>
         /// Tuning frequency table (ISH item partition 0x99, type 0x1772, id 0): 8 header bytes
         /// holding the entry count at byte 7, then per entry 4 feature flag bytes and a 4-byte
-        /// channel (5 Hz steps). Every channel carries Tx power, the first VHF one the reference
-        /// oscillator as well, the 7/800 MHz one PA bias 1.
+        /// channel (5 Hz steps). Every channel carries Tx power, the VHF ones the Tx power
+        /// characterization as well, the first VHF one the reference oscillator, the 7/800 MHz one
+        /// PA bias 1.
         /// </summary>
         private readonly byte[] frequencyTable =
         {
             0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x04,
-            0x01, 0x00, 0x00, 0x03, 0x01, 0x9F, 0x1D, 0x88,
-            0x01, 0x00, 0x00, 0x02, 0x01, 0xD6, 0xA8, 0x48,
-            0x01, 0x00, 0x00, 0x02, 0x02, 0x12, 0xED, 0xF8,
+            0x01, 0x00, 0x00, 0x43, 0x01, 0x9F, 0x1D, 0x88,
+            0x01, 0x00, 0x00, 0x42, 0x01, 0xD6, 0xA8, 0x48,
+            0x01, 0x00, 0x00, 0x42, 0x02, 0x12, 0xED, 0xF8,
             0x08, 0x00, 0x01, 0x02, 0x0A, 0x25, 0x15, 0x84,
         };
 
         /// <summary>
         /// Stored softpots (two bytes per channel) by type, Tx power by type and level. PA bias
-        /// has a low-band and a high-band value; this radio biases only its high band.
+        /// has a low-band and a high-band value; this radio biases only its high band. The Tx power
+        /// characterization has a signed offset K and slope M for each channel (K -849 is 64687).
         /// </summary>
         private readonly Dictionary<int, ushort[]> softpots = new Dictionary<int, ushort[]>
         {
@@ -56,6 +58,7 @@ namespace RadioStandIn
             { 0x0101, new ushort[] { 70, 72, 74, 76 } },
             { 0x0103, new ushort[] { 40, 42, 44, 46 } },
             { PaBias1Type, new ushort[] { 0, 60 } },
+            { 7, new ushort[] { 64687, 5000, 64724, 4980, 64746, 4960 } },
         };
 
         /// <summary>
@@ -65,7 +68,7 @@ namespace RadioStandIn
         private readonly Dictionary<byte, ushort[]> ranges = new Dictionary<byte, ushort[]>
         {
             { 0, new ushort[] { 0, 511 } }, { TxPowerType, new ushort[] { 0, 127 } },
-            { PaBias1Type, new ushort[] { 0, 0, 20, 90 } },
+            { PaBias1Type, new ushort[] { 0, 0, 20, 90 } }, { 7, new ushort[] { 0, 65535 } },
         };
 
         private bool testMode;
