@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
@@ -45,9 +47,13 @@ namespace Tests
             byte[] installer = Enumerable.Range(0, 150 * 1024).Select(i => (byte)(i * 7)).ToArray();
             File.WriteAllBytes(Path.Combine(packages, "ASTRO", "CPS", "CPSSetup.exe"), installer);
             int port = FreePort();
-            using (ServiceHost host = DiscoveryService.Host(packages, "localhost", port))
+            // It listens on the address of its settings only.
+            string address = ConfigurationManager.OpenExeConfiguration(typeof(DiscoveryService).Assembly.Location).AppSettings.Settings["Address"].Value;
+            using (ServiceHost host = DiscoveryService.Host(packages, address, port))
             {
-                IRMServiceManagement client = AutoUpdateHelper.GetChannel("{8442AEE9-C610-4FEB-8577-2977C98C6DE2}", "Windows", "localhost", port, "RMDiscoveryServer", "ASTRO", null, null, false);
+                IPEndPoint[] listeners = IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners();
+                Assert.Equal(new[] { new IPEndPoint(IPAddress.Parse(address), port) }, listeners.Where(listener => listener.Port == port));
+                IRMServiceManagement client = AutoUpdateHelper.GetChannel("{8442AEE9-C610-4FEB-8577-2977C98C6DE2}", "Windows", address, port, "RMDiscoveryServer", "ASTRO", null, null, false);
                 Reports reports = new Reports();
 
                 AutoUpgradeFile file = AutoUpdateHelper.GetFile("CPS", "ASTRO", client, new CancellationTokenSource(), reports);

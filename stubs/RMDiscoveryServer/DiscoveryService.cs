@@ -27,7 +27,7 @@ namespace RMDiscoveryServer
         public static ServiceHost Host(string packageFolder, string address, int port)
         {
             ServiceHost host = new ServiceHost(new DiscoveryService(packageFolder));
-            host.AddServiceEndpoint(typeof(IRMServiceManagement), new BasicHttpBinding { MaxReceivedMessageSize = 1 << 20 },
+            host.AddServiceEndpoint(typeof(IRMServiceManagement), new BasicHttpBinding { MaxReceivedMessageSize = 1 << 20, HostNameComparisonMode = HostNameComparisonMode.Exact },
                 new UriBuilder(Uri.UriSchemeHttp, address, port, "RMDiscoveryServer").Uri);
             host.Open();
             return host;
