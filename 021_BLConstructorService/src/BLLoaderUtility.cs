@@ -341,7 +341,7 @@ namespace BL.Constructor.Service
 
             // This is a bitmask test. When the set's product families share no bit with the
             // document's product line, the set is skipped.
-            if ((nodeToStart.ProductFamily & (int)doc.ProductLine) == 0)
+            if ((nodeToStart.ProductFamily & (long)doc.ProductLine) == 0)
             {
                 return;
             }

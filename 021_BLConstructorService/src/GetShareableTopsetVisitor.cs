@@ -30,7 +30,7 @@ namespace BL.Constructor.Service
 			// lookup.
 			DBNode cloneNode = StructureCache.GetSetsStructureWithoutChildNode(pacType).ContainsKey(node.Name) ? StructureCache.GetSetsStructureWithoutChildNode(pacType)[node.Name, pacType] : null;
             //Avoid to export unwanted sets for different PAC
-            if (cloneNode == null || (cloneNode.ProductFamily & (int)_productFamily) == 0)
+            if (cloneNode == null || (cloneNode.ProductFamily & (long)_productFamily) == 0)
             {
                 return null;
             }

@@ -68,7 +68,7 @@ namespace BL.Constructor.Service
                 DBNode definition = StructureCache.GetStructureWithChildNode(item, curPac);
                 // ProductFamily is a bit mask; a definition is skipped when it shares no bit with
                 // the document's product line.
-                if ((definition.ProductFamily & (int)doc.ProductLine) == 0)
+                if ((definition.ProductFamily & (long)doc.ProductLine) == 0)
                 {
                     continue;
                 }

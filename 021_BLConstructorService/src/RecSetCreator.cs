@@ -41,7 +41,7 @@ namespace BL.Constructor.Service
                  curSet.Document.DocMode == DocMode.SandBox &&
                  GetRecSetType(dbStruct.Name, dbStructWithoutChilds) != SetType.Reference &&
                  dbStructWithoutChilds.Name != "Configs" &&
-                (dbStructWithoutChilds.ProductFamily & (int)curSet.Document.ProductLine) == 0))
+                (dbStructWithoutChilds.ProductFamily & (long)curSet.Document.ProductLine) == 0))
             {
                 return null;
             }
@@ -103,7 +103,7 @@ namespace BL.Constructor.Service
             // kept, and are marked as tiered out.
             if (curSet.Document.DocMode == DocMode.SandBox &&
                  dbStructWithoutChilds.Name != "Configs" &&
-                (dbStructWithoutChilds.ProductFamily & (int)curSet.Document.ProductLine) == 0)
+                (dbStructWithoutChilds.ProductFamily & (long)curSet.Document.ProductLine) == 0)
             {
                 curRecSet.TieredOut = true;
             }

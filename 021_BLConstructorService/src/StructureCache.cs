@@ -219,7 +219,7 @@ namespace BL.Constructor.Service
                 DBNode node = RFHandlerFactory.Instance().GetCommonRepositoryManager().GetResourceData<DBNode>(fileName);
                 // Common sets whose product family bits do not overlap this PAC's families are
                 // skipped.
-                if ((node.ProductFamily & (int)pacType.GetProductFamiliesEnum()) == 0)
+                if ((node.ProductFamily & (long)pacType.GetProductFamiliesEnum()) == 0)
                 {
                     continue;
                 }

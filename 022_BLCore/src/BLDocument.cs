@@ -741,7 +741,7 @@ namespace BL.Core
         {
             TagCmdFlag(com);
             undoStack.Push(com);
-            Execute(com, true);
+            com.Execute(true);
             redoStack.Clear();
         }
 
@@ -800,9 +800,22 @@ namespace BL.Core
             cmd.OperationFlag = OperationFlag;
         }
 
+        /// <summary>
+        /// Undo and redo replay recorded commands: what the replay changes is not recorded again,
+        /// so the stacks hold the same commands before and after.
+        /// </summary>
         private void Execute(Command com, bool flag)
         {
-            com.Execute(flag);
+            bool recording = enableUndoRedo;
+            enableUndoRedo = false;
+            try
+            {
+                com.Execute(flag);
+            }
+            finally
+            {
+                enableUndoRedo = recording;
+            }
         }
         #endregion
 

@@ -84,7 +84,7 @@ namespace BL.DBNodeOperation
                 // Product family is set only for records whose set hangs directly under the root.
                 if (dlRecord.Parent.Parent.IsTheRootNode())
                 {
-                    recordNode.ProductFamily = (int)dlRecord.Document.ProductLine;
+                    recordNode.ProductFamily = (long)dlRecord.Document.ProductLine;
                 }
                 recordNode.ChildNodesList = new List<Pritatro.CommonCPS.Server.EntityModel.DBNode>();
                 recordNode.Index = dlRecord.RecNum;

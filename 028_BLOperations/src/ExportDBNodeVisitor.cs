@@ -55,7 +55,7 @@ namespace BL.Operations
             // Only records whose set sits directly under the document root get the product line.
             if (blRecord.Parent.Parent.IsTheRootNode())
             {
-                curRecord.ProductFamily = (int)blRecord.Document.ProductLine;
+                curRecord.ProductFamily = (long)blRecord.Document.ProductLine;
             }
 
             // The node name is the record number, which is what GetParentNode matches against the

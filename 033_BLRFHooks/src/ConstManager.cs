@@ -52,7 +52,7 @@ namespace BL.RFHooks
                 {
                     //handle custom attribute 
                     //1. OriginalReleaseVer
-                    if (fieldInfo.FieldType.GenericTypeArguments[1].FullName.Contains(typeof(T).Name))
+                    if (fieldInfo.FieldType.GenericTypeArguments.Length == 2 && fieldInfo.FieldType.GenericTypeArguments[1].FullName.Contains(typeof(T).Name))
                     {
                         ChoiceDesc rChoiceInfo = new ChoiceDesc();
                         rChoiceInfo.ValueChoiceInfo = new ValueChoiceInfo()

@@ -163,6 +163,11 @@ namespace BL.Utility
                 return ProductFamily.ASTRO;
             }
 
+            if (pacType == PACType.TELTERA)
+            {
+                return ProductFamily.TELTERA | ProductFamily.VVS | ProductFamily.IDRADIO;
+            }
+
             // A new PACType must be added here, or it throws.
             throw new NotSupportedException();
         }

@@ -1,5 +1,6 @@
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.MapOfSyncProperties;
+using BL.RadioDataHandler.Interface;
 using Pritatro.CommonCPS.Server.EntityModel.DefineAttributes;
 
 namespace TELTERA.RadioDataOperation
@@ -19,6 +20,18 @@ namespace TELTERA.RadioDataOperation
         {
             // Adds no rule; the common logic decides for every record set.
             return base.IfRecordModificationImpactWholeConfigurationSync(TopRecSetName, dataUsageEnum);
+        }
+    }
+
+    /// <summary>
+    /// Makes the converters and record handlers the TELTERA sync map names (none: the map is the
+    /// default one), from this assembly's TELTERA.RadioDataOperation namespace.
+    /// </summary>
+    public class CECreater : BaseCECreater
+    {
+        public CECreater()
+        {
+            this.CurrentPAC = PACType.TELTERA;
         }
     }
 }

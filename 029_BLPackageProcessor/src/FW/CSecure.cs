@@ -15,7 +15,11 @@ namespace BL.PackageProcessor.FW
             using (XmlReader reader = XmlReader.Create(new StringReader(text), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit }))
             {
                 reader.MoveToContent();
-                return reader.ReadOuterXml();
+                using (XmlReader element = reader.ReadSubtree())
+                {
+                    element.MoveToContent();
+                    return element.ReadOuterXml();
+                }
             }
         }
     }
