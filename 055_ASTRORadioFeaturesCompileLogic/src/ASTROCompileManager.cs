@@ -15,7 +15,7 @@ namespace ASTRO.RadioFeatures.CompileLogic
     /// </summary>
     public class ASTROCompileManager : CompileManager
     {
-        private const string ModelNumberField = "ModelNumber";
+        private const string ModelNumberField = "RadInfoGeneralModelNumber_A8539";
         private const string FlashcodeField = "RadInfoFLASHportFLASHcode_A8132";
 
         private static readonly Dictionary<PartitionType, int> Partitions = new Dictionary<PartitionType, int> { { PartitionType.Config, 1 } };

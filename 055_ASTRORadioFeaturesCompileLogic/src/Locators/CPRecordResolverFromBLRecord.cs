@@ -17,6 +17,26 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
     {
         #region GLOBAL-RESOURCES
 
+        /// <summary>
+        /// The radio-wide record fills the radio configuration record and the password record.
+        /// </summary>
+        [CPStructureResolver("RadioWide", ProductFamily.ASTRO)]
+        public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_RadioWide(IRecord blRec, ICPDocument cpDoc)
+        {
+            return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_PolySet(blRec, cpDoc, new string[] { "RAD_CFG_CDA", "READ_WRITE_PASSWORD_CDA" });
+        }
+
+        /// <summary>
+        /// The model and the flashcode of its options fill the radio application record, from which
+        /// the compile manager reads an image's model and flashcode.
+        /// </summary>
+        [CPStructureResolver("VirtualRadioModel", ProductFamily.ASTRO)]
+        [CPStructureResolver("VirtualRadioOptions", ProductFamily.ASTRO)]
+        public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_RadioInfo(IRecord blRec, ICPDocument cpDoc)
+        {
+            return CPRecordResolverUtility.FindMappedCPStructureForBLRecord_PolySet(blRec, cpDoc, new string[] { "RAD_APP_INFO_CDA" });
+        }
+
         [CPStructureResolver("ASTRO25TrunkingSystem", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_ASTRO25TrkSys(IRecord blRec, ICPDocument cpDoc)
         {

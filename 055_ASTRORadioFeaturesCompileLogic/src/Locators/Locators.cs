@@ -12,6 +12,16 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
     public static class BLRecsetResolverFromCPListEntry
     {
         /// <summary>
+        /// The radio application record fills no BL record: the model and flashcode it holds make
+        /// the image's MVO, which the unpack applies to the virtual model and option records.
+        /// </summary>
+        [BLRecsetResolver("RAD_APP_INFO_CDA", true, ProductFamily.ASTRO, "")]
+        public static List<BLRecordDescriptor> FindMappedBLRecsetForCPRecord_RadioInfo(ICPRecord cpRec, IBLDocument blDoc)
+        {
+            return new List<BLRecordDescriptor>();
+        }
+
+        /// <summary>
         /// this acts as an example for Pattern 0MP(CPS), SP(RPF). Usually all the Component Alias resolver should be like this, if we want to MapSequence(). 
         /// but before we can utilize this resolver, we have to add one delegate that help us to decide whether the RecSet meets requirement. For example,
         ///  ASTRO and OTS both have the same Alias RecSet, we need to src with a different name. So we have to check the RecSet's parent(personality or system)'s name
