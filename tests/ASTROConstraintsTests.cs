@@ -13,11 +13,9 @@ namespace Tests
     {
         // The ASTRO repository manager (Converged.Metadata, 047) hands out the ASTRO constraint
         // plug-in (010), the common one (Common.Metadata, 041) the common plug-in (042), and
-        // ConstraintMapManager builds the ASTRO constraint map from both. Where the repository
-        // managers are not built into bin/, the test compiles them there as BLRFHooksTests does.
+        // ConstraintMapManager builds the ASTRO constraint map from both.
         private static IBLDocument BeginAstroDocument(out AttachDepUtility attach)
         {
-            BLCompileConstructorTests.PlaceP25Handlers();
             IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
             attach = new AttachDepUtility(PACType.ASTRO);

@@ -20,28 +20,28 @@ namespace Tests
     [Collection("RF handlers")]
     public class BLOperationsTests
     {
-        internal static MVOEntry P25Mvo()
+        internal static MVOEntry TelteraMvo()
         {
-            return new MVOEntry
+            return new MVOEntry { Productfamily = ProductFamily.TELTERA, Version = new BLVersion("R01.00.00"), ModelNumber = "HK2062A", Options = new List<HOption>() };
+        }
+
+        // A configuration as the server keeps it: the default configuration's tree; a TELTERA
+        // one has a camera (Si500), a white list and a Wi-Fi list of two networks.
+        internal static Configuration StoredConfiguration(IOperations operations, MVOEntry mvo)
+        {
+            IBLDocument defaults = operations.CreateDefaultConfiguration(mvo.Productfamily, mvo);
+            if (mvo.Productfamily == ProductFamily.TELTERA)
             {
-                Productfamily = ProductFamily.P25,
-                Version = new BLVersion("R01.00.00"),
-                ModelNumber = "M25K",
-                Options = new List<HOption> { new HOption { OptionTag = "H01", OptionID = "H01" } }
-            };
+                operations.AddOneRecord(WifiNetworks(defaults));
+                operations.AddOneRecord(WifiNetworks(defaults));
+            }
+
+            return new Configuration { DBNode = operations.ExportDBNodeFromDocument(defaults), ProductFamily = mvo.Productfamily };
         }
 
-        // A P25 configuration as the server keeps it: the default configuration's tree.
-        internal static Configuration P25Configuration(IOperations operations)
+        internal static IRecSet WifiNetworks(IBLDocument doc)
         {
-            BLCompileConstructorTests.PlaceP25Handlers();
-            IBLDocument defaults = operations.CreateDefaultConfiguration(ProductFamily.P25, P25Mvo());
-            return new Configuration { DBNode = operations.ExportDBNodeFromDocument(defaults), ProductFamily = ProductFamily.P25 };
-        }
-
-        private static string ZoneName(DBUpdate update)
-        {
-            return ((Field)((Record)update.node.ChildNodesList.Single()).ChildNodesList.Single(n => n.Name == "ZoneName")).Value;
+            return (IRecSet)TopSet(doc, "WiFiList").First().GetChild("Wifi");
         }
 
         private static IRecSet TopSet(IBLDocument doc, string name)
@@ -49,49 +49,74 @@ namespace Tests
             return doc.GetTopSetList().Single(set => set.Name == name);
         }
 
-        [Fact]
-        public void OpenedConfigurationIsEditedAndGivesItsSaveData()
+        private static string SavedValue(DBUpdate update, string field)
+        {
+            return ((Field)((Record)update.node.ChildNodesList.Single()).ChildNodesList.Single(n => n.Name == field)).Value;
+        }
+
+        // The client's command handler runs each command in one action of the document.
+        private static void InAction(IBLDocument doc, Action command)
+        {
+            doc.BeginAction();
+            command();
+            doc.EndAction();
+        }
+
+        [Theory]
+        [InlineData(PACType.ASTRO)]
+        [InlineData(PACType.TELTERA)]
+        public void OpenedConfigurationIsEditedAndGivesItsSaveData(PACType pac)
         {
             IOperations operations = OperationFactory.Instance;
-            IBLDocument doc = operations.OpenConfiguration(P25Configuration(operations), P25Mvo());
-            IRecSet zones = TopSet(doc, "Zones");
-            IRecord kept = zones.First();
-            IRecord deleted = zones.Skip(1).First();
+            bool astro = pac == PACType.ASTRO;
+            MVOEntry mvo = astro ? BLCompileConstructorTests.AstroMvo() : TelteraMvo();
+            IBLDocument doc = operations.OpenConfiguration(StoredConfiguration(operations, mvo), mvo);
+            // A flag of the family's one-record set, and a list whose records have a name: the
+            // ASTRO zones, the networks of the TELTERA Wi-Fi list.
+            IRecord wide = TopSet(doc, astro ? "RadioWide" : "Si500").First();
+            IField flag = wide.GetField(astro ? "RadWideRadioKilled_A41559" : "PhotoCapture");
+            IRecSet records = astro ? TopSet(doc, "Zones") : WifiNetworks(doc);
+            string name = astro ? "ZnChanCfgZoneZoneName_A9724" : "TELTERAWiFiSSID";
+            IRecord kept = records.First();
+            IRecord deleted = records.Skip(1).First();
+            bool flagValue = !(bool)flag.GetFieldValue();
 
-            Assert.True(operations.CanAddOneRecord(zones));
-            IRecord added = operations.AddOneRecord(zones);
-            operations.BatchSetFieldsValueInOneOperation(doc, new List<KeyValuePair<IField, object>>
+            InAction(doc, () => operations.BatchSetFieldsValueInOneOperation(doc, new List<KeyValuePair<IField, object>>
             {
-                new KeyValuePair<IField, object>((IField)((INodeSet)added)["ZoneName"], "Harbour"),
-                new KeyValuePair<IField, object>((IField)((INodeSet)kept)["ZoneName"], "North"),
-            });
-            Assert.True(operations.CanDeleteRecords(zones, new List<string> { deleted.UUID }));
-            operations.DeleteRecords(zones, new List<string> { deleted.UUID });
+                new KeyValuePair<IField, object>(flag, flagValue),
+                new KeyValuePair<IField, object>(kept.GetField(name), "North"),
+            }));
+            IRecord added = null;
+            InAction(doc, () => added = operations.AddOneRecord(records));
+            Assert.True(operations.CanDeleteRecords(records, new List<string> { deleted.UUID }));
+            InAction(doc, () => operations.DeleteRecords(records, new List<string> { deleted.UUID }));
+            doc.Undo();
+            Assert.Equal(new[] { kept.UUID, deleted.UUID, added.UUID }, records.Select(record => record.UUID));
+            doc.Redo();
+            Assert.Equal(new[] { kept.UUID, added.UUID }, records.Select(record => record.UUID));
 
-            Assert.Equal(new[] { kept.UUID, added.UUID }, zones.Select(record => record.UUID));
-            Assert.Equal("Harbour", ((IField)((INodeSet)added)["ZoneName"]).GetFieldValue());
-            BLEditSaveDataArg save = operations.GetSaveDataFromDoc(PACType.P25Lecacy, doc);
+            BLEditSaveDataArg save = operations.GetSaveDataFromDoc(pac, doc);
             Dictionary<string, DBUpdate> updates = save.UpdatedRecords.ToDictionary(update => ((Record)update.node.ChildNodesList.Single()).UUID);
-            Assert.Equal(new[] { RecordModifier.MODIFIED_RECORD, RecordModifier.CREATED_RECORD, RecordModifier.DELETED_RECORD },
-                new[] { kept, added, deleted }.Select(record => updates[record.UUID].recordModifier).ToArray());
-            Assert.Equal("North", ZoneName(updates[kept.UUID]));
-            Assert.Equal("Harbour", ZoneName(updates[added.UUID]));
-            Assert.Contains(kept.UUID, save.AllChangesImpactedTopSetUuids);
+            IRecord[] changed = { wide, kept, added, deleted };
+            Assert.Equal(changed.Select(record => record.UUID).OrderBy(uuid => uuid), updates.Keys.OrderBy(uuid => uuid));
+            Assert.Equal(new[] { RecordModifier.MODIFIED_RECORD, RecordModifier.MODIFIED_RECORD, RecordModifier.CREATED_RECORD, RecordModifier.DELETED_RECORD },
+                changed.Select(record => updates[record.UUID].recordModifier).ToArray());
+            Assert.Equal(flagValue.ToString(), SavedValue(updates[wide.UUID], flag.Name));
+            Assert.Equal("North", SavedValue(updates[kept.UUID], name));
         }
 
         [Fact]
         public void ConfigurationCompilesThroughTheFacade()
         {
             IOperations operations = OperationFactory.Instance;
-            IBLDocument doc = operations.OpenConfiguration(P25Configuration(operations), P25Mvo());
-            IRecord radioWide = TopSet(doc, "RadioWide").First();
-            Assert.True(operations.TrySetFieldValueByStringValue((IField)((INodeSet)radioWide)["TxPower"], "9"));
+            IBLDocument doc = operations.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo());
+            Assert.True(operations.TrySetFieldValueByStringValue(TopSet(doc, "RadioWide").First().GetField("RadWideRadioKilled_A41559"), "True"));
 
             PbaObject pba = operations.Compile(doc);
 
-            MVOEntry fromImage = operations.GenerateMVOEntryFromPBA(pba, ProductFamily.P25, new DeviceInfo { Family = DeviceFamily.P25 });
-            Assert.Equal("M25K", fromImage.ModelNumber);
-            Assert.Equal(9, CompileIntegration.SingleInstance.ExtractFieldValueFromPBA(ProductFamily.P25, pba, "TxPower", null).Single().GetFieldValue<int>());
+            MVOEntry fromImage = operations.GenerateMVOEntryFromPBA(pba, ProductFamily.ASTRO, new DeviceInfo { Family = DeviceFamily.ASTRO });
+            Assert.Equal("H91TGD9PW6AN", fromImage.ModelNumber);
+            Assert.True(CompileIntegration.SingleInstance.ExtractFieldValueFromPBA(ProductFamily.ASTRO, pba, "RadWideRadioKilled_A41559", null).Single().GetFieldValue<bool>());
         }
 
         // An ASTRO radio as the server keeps it: the codeplug holds its options (CFS) and its

@@ -41,9 +41,9 @@ namespace Tests
         {
             // DIMETRAPLUS reads the ASTRO25 maps: the common repository's, then the Converged one's.
             ASTROASKProtectedFieldsAccessor accessor = ASTROASKProtectedFieldsAccessor.Instance(PACType.DIMETRAPLUS);
-            Assert.Equal(AccessElementIDType.RadioMemServiceInterfaceComponent, accessor.GetFieldMap("RadioWide", "TxPower").ID);
-            Assert.Equal(AccessElementIDType.Key_None, accessor.GetFieldMap("Zones", "ZoneNumber").ID);
-            Assert.Null(accessor.GetFieldMap("Zones", "ZoneName"));
+            Assert.Equal(AccessElementIDType.RadioMemServiceInterfaceComponent, accessor.GetFieldMap("RadioWide", "TrunkingRadioInhibited_A19483").ID);
+            Assert.Equal(AccessElementIDType.Key_None, accessor.GetFieldMap("Zones", "ZnChanCfgZoneZoneName_A9724").ID);
+            Assert.Null(accessor.GetFieldMap("RadioWide", "RadWideRadioKilled_A41559"));
         }
 
         [Fact]

@@ -48,6 +48,31 @@ namespace Tests
         }
 
         [Fact]
+        public void PCRFirmwareIsReadFromTheUpdateInformationBeforeItsImage()
+        {
+            byte[] info = Encoding.UTF8.GetBytes("<UPDATE_INFO><FIRMWARE VERSION=\"R02.05.01\" /></UPDATE_INFO>");
+            byte[] data = new byte[info.Length + 64];
+            Put(data, 0, info);
+            Put(data, info.Length, new byte[] { 0x00, 0x3C, 0xFF, 0x1F, 0x26 });
+            string path = Path.Combine(Path.GetTempPath(), "R02.05.01.lmx");
+            File.WriteAllBytes(path, data);
+            try
+            {
+                var firmware = (PCRFirmware)PackageProcessorFactory.Instance.GetPackageProcessor(PACType.PCR, PackageType.Firmware)
+                    .ParsePackageFile(new PackageFileInfo { pkgFile = new FileInfo(path) });
+
+                Assert.Equal("R02.05.01", firmware.PackageVersion);
+                Assert.Equal("R02.05.01", firmware.PackageName);
+                Assert.Equal(data.Length, firmware.Size);
+                Assert.Equal(path, firmware.RMFile.Url);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void APXFirmwareBundleIsReadAndABrokenChecksumRefused()
         {
             // A bundle file: magic number, target model at 24, suite version at 88, and the CRC-32

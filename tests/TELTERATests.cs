@@ -114,9 +114,10 @@ namespace Tests
             Assert.Equal(new[] { "TELTERA.CMDBLL.SpecialLogic" }, manager.GetCMDBLLSpecialLogicAssemlies().Select(a => a.GetName().Name));
             Assert.Equal("TELTERA.RadioFeatures.DBUpgrade", manager.GetDBUpgradeResolverAssemlies()[0].GetName().Name);
 
-            // Its metadata: the set structures, with each field's default.
-            Assert.Contains("TELTERA.Metadata.DBFile.Set.Si500.xml", manager.GetManifest(MetaDataType.SetDef));
-            DBNode si500 = manager.GetResourceData<DBNode>("TELTERA.Metadata.DBFile.Set.Si500.xml");
+            // Its set structures, with each field's default, are the common repository's.
+            RepositoryManager common = RFHandlerFactory.Instance().GetCommonRepositoryManager();
+            Assert.Contains("Common.Metadata.DBFile.Set.Si500.xml", common.GetManifest(MetaDataType.SetDef));
+            DBNode si500 = common.GetResourceData<DBNode>("Common.Metadata.DBFile.Set.Si500.xml");
             Assert.Equal("true", si500.ChildNodesList[0].ChildNodesList.OfType<Field>().Single(f => f.Name == "PhotoCapture").Value);
 
             // The handlers the factory makes of the plug-ins: the compile manager serves the TELTERA

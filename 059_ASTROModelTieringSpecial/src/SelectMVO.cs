@@ -56,7 +56,7 @@ namespace ASTRO.ModelTiering.Special
         /// </summary>
         public IList<string> GetModelNumberList(ProductFamily productFamily, BLVersion Version, string productIdentifier, RegionName region)
         {
-            return GetProducts()
+            return GetProducts(productFamily)
                 .Where(product => product.ProductIdentifierNames.Any(name => name.name == productIdentifier))
                 .SelectMany(product => product.Models)
                 .Where(model => IsInVersionRange(model, Version))
@@ -65,7 +65,7 @@ namespace ASTRO.ModelTiering.Special
 
         public IList<string> GetProductIdentifierList(ProductFamily productFamily, BLVersion version, RegionName region)
         {
-            return GetProducts()
+            return GetProducts(productFamily)
                 .Where(product => IsInVersionRange(product, version))
                 .SelectMany(product => product.ProductIdentifierNames)
                 .Select(name => name.name).ToList();
@@ -161,6 +161,16 @@ namespace ASTRO.ModelTiering.Special
         {
             return ModelTieringEngineFactory.GetInstance().ModelTieringHOptions.ProductIdentifiers
                 .Where(product => !product.ProductIdentifierNames.Any(name => name.name == "SupportedFPSOptions"));
+        }
+
+        /// <summary>
+        /// The products of the family: a product name's option is the condition, over the family
+        /// asked for, under which the name is listed; a name without one serves every family.
+        /// </summary>
+        private static IEnumerable<ProductIdentifier> GetProducts(ProductFamily productFamily)
+        {
+            CModelTieringEngine engine = new CModelTieringEngine(PACType.ASTRO, true, new Dictionary<string, bool> { { productFamily.ToString(), true } }, string.Empty);
+            return GetProducts().Where(product => product.ProductIdentifierNames.All(name => string.IsNullOrEmpty(name.option) || engine.ModelTieringData.EvaluateOptions(name.option)));
         }
 
         private static bool IsInVersionRange(BL.Constructor.ModelTiering.Engine.Version range, BLVersion version)
