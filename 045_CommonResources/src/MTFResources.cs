@@ -1448,5 +1448,59 @@ namespace CommonResources {
                 return ResourceManager.GetString("Wzbe4bmoma8uwcj2ylxoypszt4c42bln_Id", resourceCulture);
             }
         }
+
+        public static string DataButton230 {
+            get {
+                return ResourceManager.GetString("DataButton230", resourceCulture);
+            }
+        }
+
+        public static string PortableButton_ConventionalChannelSearchUp219 {
+            get {
+                return ResourceManager.GetString("PortableButton_ConventionalChannelSearchUp219", resourceCulture);
+            }
+        }
+
+        public static string PortableButton_EmergencyAlarm63 {
+            get {
+                return ResourceManager.GetString("PortableButton_EmergencyAlarm63", resourceCulture);
+            }
+        }
+
+        public static string PortableButton_ReceivedTone_230 {
+            get {
+                return ResourceManager.GetString("PortableButton_ReceivedTone_230", resourceCulture);
+            }
+        }
+
+        public static string PortableButton_TrunkingNotification101 {
+            get {
+                return ResourceManager.GetString("PortableButton_TrunkingNotification101", resourceCulture);
+            }
+        }
+
+        public static string S_24W_TxPowerLevel_23979 {
+            get {
+                return ResourceManager.GetString("S_24W_TxPowerLevel_23979", resourceCulture);
+            }
+        }
+
+        public static string S_35 {
+            get {
+                return ResourceManager.GetString("S_35", resourceCulture);
+            }
+        }
+
+        public static string S_38 {
+            get {
+                return ResourceManager.GetString("S_38", resourceCulture);
+            }
+        }
+
+        public static string S_NoOfExtendedFreqBandSupportedForTx_6 {
+            get {
+                return ResourceManager.GetString("S_NoOfExtendedFreqBandSupportedForTx_6", resourceCulture);
+            }
+        }
     }
 }

@@ -1,0 +1,1558 @@
+namespace CommonResources {
+    public partial class AcgResources {
+
+        public static string CONVENTIONAL_WIDE_RECORD_FEATURES {
+            get {
+                return ResourceManager.GetString("CONVENTIONAL_WIDE_RECORD_FEATURES", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALLOWPSUSECURE {
+            get {
+                return ResourceManager.GetString("ID_ALLOWPSUSECURE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALPHACPS {
+            get {
+                return ResourceManager.GetString("ID_ALPHACPS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALPHADEPOT {
+            get {
+                return ResourceManager.GetString("ID_ALPHADEPOT", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALPHAFACTORY {
+            get {
+                return ResourceManager.GetString("ID_ALPHAFACTORY", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALPHALABTOOL {
+            get {
+                return ResourceManager.GetString("ID_ALPHALABTOOL", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALTERNATECOMPARATORDTLSPORTNUMBER {
+            get {
+                return ResourceManager.GetString("ID_ALTERNATECOMPARATORDTLSPORTNUMBER", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALTERNATECOMPARATORHOSTNAME {
+            get {
+                return ResourceManager.GetString("ID_ALTERNATECOMPARATORHOSTNAME", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALTERNATINGDISPLAYTIMEMS {
+            get {
+                return ResourceManager.GetString("ID_ALTERNATINGDISPLAYTIMEMS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALWAYS {
+            get {
+                return ResourceManager.GetString("ID_ALWAYS", resourceCulture);
+            }
+        }
+        
+        public static string ID_AMBER {
+            get {
+                return ResourceManager.GetString("ID_AMBER", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANALOG {
+            get {
+                return ResourceManager.GetString("ID_ANALOG", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANALOGFLATAUDIO {
+            get {
+                return ResourceManager.GetString("ID_ANALOGFLATAUDIO", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANALOGLOWFREQUENCYBANDRADIO {
+            get {
+                return ResourceManager.GetString("ID_ANALOGLOWFREQUENCYBANDRADIO", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANALOGWIDEBANDDATA {
+            get {
+                return ResourceManager.GetString("ID_ANALOGWIDEBANDDATA", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANALOGWIDEBANDDATAPCI {
+            get {
+                return ResourceManager.GetString("ID_ANALOGWIDEBANDDATAPCI", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANNOUNCEMENTGROUP {
+            get {
+                return ResourceManager.GetString("ID_ANNOUNCEMENTGROUP", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANNOUNCEMENTGROUPAGKEYSELECT {
+            get {
+                return ResourceManager.GetString("ID_ANNOUNCEMENTGROUPAGKEYSELECT", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANNOUNCEMENTGROUPAGSECURECLEARSTRAPPING {
+            get {
+                return ResourceManager.GetString("ID_ANNOUNCEMENTGROUPAGSECURECLEARSTRAPPING", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANNOUNCEMENTGROUPAGSYSTEMID {
+            get {
+                return ResourceManager.GetString("ID_ANNOUNCEMENTGROUPAGSYSTEMID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANNOUNCEMENTGROUPAGTALKGROUPID {
+            get {
+                return ResourceManager.GetString("ID_ANNOUNCEMENTGROUPAGTALKGROUPID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANNOUNCEMENTGROUPAGWACNID {
+            get {
+                return ResourceManager.GetString("ID_ANNOUNCEMENTGROUPAGWACNID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANSWERONLY {
+            get {
+                return ResourceManager.GetString("ID_ANSWERONLY", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANYRFSS {
+            get {
+                return ResourceManager.GetString("ID_ANYRFSS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANYSITE {
+            get {
+                return ResourceManager.GetString("ID_ANYSITE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ANYSYSTEM {
+            get {
+                return ResourceManager.GetString("ID_ANYSYSTEM", resourceCulture);
+            }
+        }
+        
+        public static string ID_APCOAVALANCHETIMESEC {
+            get {
+                return ResourceManager.GetString("ID_APCOAVALANCHETIMESEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_APPLICATION_SESSION_LOCK {
+            get {
+                return ResourceManager.GetString("ID_APPLICATION_SESSION_LOCK", resourceCulture);
+            }
+        }
+        
+        public static string ID_APX7000 {
+            get {
+                return ResourceManager.GetString("ID_APX7000", resourceCulture);
+            }
+        }
+        
+        public static string ID_APXRADIO {
+            get {
+                return ResourceManager.GetString("ID_APXRADIO", resourceCulture);
+            }
+        }
+        
+        public static string ID_APXSINGLETONECAPABLE {
+            get {
+                return ResourceManager.GetString("ID_APXSINGLETONECAPABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ARABIC {
+            get {
+                return ResourceManager.GetString("ID_ARABIC", resourceCulture);
+            }
+        }
+        
+        public static string ID_ARCHIVEREADPASSWORDENABLE {
+            get {
+                return ResourceManager.GetString("ID_ARCHIVEREADPASSWORDENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ARPCACHEDEPTH {
+            get {
+                return ResourceManager.GetString("ID_ARPCACHEDEPTH", resourceCulture);
+            }
+        }
+        
+        public static string ID_ARPCACHETIMEHRS {
+            get {
+                return ResourceManager.GetString("ID_ARPCACHETIMEHRS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ARSARSMODE {
+            get {
+                return ResourceManager.GetString("ID_ARSARSMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ARSAUTOMATICREGISTRATIONSERVERADDRESS {
+            get {
+                return ResourceManager.GetString("ID_ARSAUTOMATICREGISTRATIONSERVERADDRESS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASKREQUIRED {
+            get {
+                return ResourceManager.GetString("ID_ASKREQUIRED", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRO {
+            get {
+                return ResourceManager.GetString("ID_ASTRO", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRO25 {
+            get {
+                return ResourceManager.GetString("ID_ASTRO25", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRO25CHANNELID {
+            get {
+                return ResourceManager.GetString("ID_ASTRO25CHANNELID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRO25DATAGROUPID {
+            get {
+                return ResourceManager.GetString("ID_ASTRO25DATAGROUPID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRO25PHONEOVERDIALTYPE {
+            get {
+                return ResourceManager.GetString("ID_ASTRO25PHONEOVERDIALTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROASTRORXUNMUTERULE {
+            get {
+                return ResourceManager.GetString("ID_ASTROASTRORXUNMUTERULE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROASTROSYSTEM {
+            get {
+                return ResourceManager.GetString("ID_ASTROASTROSYSTEM", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROCALL {
+            get {
+                return ResourceManager.GetString("ID_ASTROCALL", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROCALLHOTLIST {
+            get {
+                return ResourceManager.GetString("ID_ASTROCALLHOTLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRODATA {
+            get {
+                return ResourceManager.GetString("ID_ASTRODATA", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTRODIGITALMODULATORTYPE {
+            get {
+                return ResourceManager.GetString("ID_ASTRODIGITALMODULATORTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROGROUPID {
+            get {
+                return ResourceManager.GetString("ID_ASTROGROUPID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROGROUPIDLIST {
+            get {
+                return ResourceManager.GetString("ID_ASTROGROUPIDLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROLATEENTRYFASTUNMUTE {
+            get {
+                return ResourceManager.GetString("ID_ASTROLATEENTRYFASTUNMUTE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROMDC {
+            get {
+                return ResourceManager.GetString("ID_ASTROMDC", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROONLY {
+            get {
+                return ResourceManager.GetString("ID_ASTROONLY", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROOTAC {
+            get {
+                return ResourceManager.GetString("ID_ASTROOTAC", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROOTAR {
+            get {
+                return ResourceManager.GetString("ID_ASTROOTAR", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROOTARENABLE {
+            get {
+                return ResourceManager.GetString("ID_ASTROOTARENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROOTARINFORMATION {
+            get {
+                return ResourceManager.GetString("ID_ASTROOTARINFORMATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROOTARPROFILE {
+            get {
+                return ResourceManager.GetString("ID_ASTROOTARPROFILE", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROOTARPROFILEINDEX {
+            get {
+                return ResourceManager.GetString("ID_ASTROOTARPROFILEINDEX", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROTALKGROUP {
+            get {
+                return ResourceManager.GetString("ID_ASTROTALKGROUP", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROTALKGROUPID {
+            get {
+                return ResourceManager.GetString("ID_ASTROTALKGROUPID", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROTALKGROUPLASTUSERINDEX {
+            get {
+                return ResourceManager.GetString("ID_ASTROTALKGROUPLASTUSERINDEX", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROTALKGROUPLIST {
+            get {
+                return ResourceManager.GetString("ID_ASTROTALKGROUPLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROTALKGROUPLISTNAME {
+            get {
+                return ResourceManager.GetString("ID_ASTROTALKGROUPLISTNAME", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROTONESIGNALINGLIST {
+            get {
+                return ResourceManager.GetString("ID_ASTROTONESIGNALINGLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTROUNLIMITEDCALLING {
+            get {
+                return ResourceManager.GetString("ID_ASTROUNLIMITEDCALLING", resourceCulture);
+            }
+        }
+        
+        public static string ID_ASTS {
+            get {
+                return ResourceManager.GetString("ID_ASTS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ATAK {
+            get {
+                return ResourceManager.GetString("ID_ATAK", resourceCulture);
+            }
+        }
+        
+        public static string ID_ATAK_DATA {
+            get {
+                return ResourceManager.GetString("ID_ATAK_DATA", resourceCulture);
+            }
+        }
+        
+        public static string ID_ATAK_H {
+            get {
+                return ResourceManager.GetString("ID_ATAK_H", resourceCulture);
+            }
+        }
+        
+        public static string ID_ATG {
+            get {
+                return ResourceManager.GetString("ID_ATG", resourceCulture);
+            }
+        }
+        
+        public static string ID_ATTACHMENTRETRIES {
+            get {
+                return ResourceManager.GetString("ID_ATTACHMENTRETRIES", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIBLEEMERGENCYBEACONROUTING {
+            get {
+                return ResourceManager.GetString("ID_AUDIBLEEMERGENCYBEACONROUTING", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIBLEEMERGENCYBEACONSEC {
+            get {
+                return ResourceManager.GetString("ID_AUDIBLEEMERGENCYBEACONSEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOCONFIGURATIONLEVEL {
+            get {
+                return ResourceManager.GetString("ID_AUDIOCONFIGURATIONLEVEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOENHANCEMENT {
+            get {
+                return ResourceManager.GetString("ID_AUDIOENHANCEMENT", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOOPTIONS {
+            get {
+                return ResourceManager.GetString("ID_AUDIOOPTIONS", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOPLAYBACK {
+            get {
+                return ResourceManager.GetString("ID_AUDIOPLAYBACK", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOROUTING {
+            get {
+                return ResourceManager.GetString("ID_AUDIOROUTING", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGS {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGS", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSAGCGAINCONTROLOUTPUT {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSAGCGAINCONTROLOUTPUT", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSAGCGAINCONTROLTOTAL {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSAGCGAINCONTROLTOTAL", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSANALOGAGC {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSANALOGAGC", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSANALOGFIXEDGAIN {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSANALOGFIXEDGAIN", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSAUTOMODE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSAUTOMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSBACKGROUNDNOISEREDUCTIONLEVEL {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSBACKGROUNDNOISEREDUCTIONLEVEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSBACKGROUNDNOISEREDUCTIONMODE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSBACKGROUNDNOISEREDUCTIONMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSBLUETOOTHMICGAINLEVELDB {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSBLUETOOTHMICGAINLEVELDB", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSCUSTOMNOISEREDUCTION {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSCUSTOMNOISEREDUCTION", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIGITALAGC {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIGITALAGC", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIGITALANALOGBALANCE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIGITALANALOGBALANCE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIGITALFIXEDGAIN {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIGITALFIXEDGAIN", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIRECTIVITYMODE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSDIRECTIVITYMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSGROUPSETTING {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSGROUPSETTING", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSHIGHFREQUENCYBAND {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSHIGHFREQUENCYBAND", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSLOWFREQUENCYBAND {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSLOWFREQUENCYBAND", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSMIDFREQUENCYBAND {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSMIDFREQUENCYBAND", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSNOISEREDUCTIONPROFILESELECTION {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSNOISEREDUCTIONPROFILESELECTION", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSOVERLOADCOMP {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSOVERLOADCOMP", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSPASSALARMFILTER {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSPASSALARMFILTER", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSRECEIVEAGCENABLE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSRECEIVEAGCENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSRECEIVEAGCGAINCONTROLOUTPUT {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSRECEIVEAGCGAINCONTROLOUTPUT", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSRECEIVEAGCGGROUPSETTING {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSRECEIVEAGCGGROUPSETTING", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSSAMMODE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSSAMMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSSECURENETAGC {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSSECURENETAGC", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSSECURENETFIXEDGAIN {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSSECURENETFIXEDGAIN", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSSOURCEMODE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSSOURCEMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSWINDNOISEREDUCTIONLEVEL {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSWINDNOISEREDUCTIONLEVEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSMICROPHONETXSETTINGSWINDNOISEREDUCTIONMODE {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSMICROPHONETXSETTINGSWINDNOISEREDUCTIONMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSSPEAKERRXSETTINGRECEIVEAGCGAINCONTROLTOTAL {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSSPEAKERRXSETTINGRECEIVEAGCGAINCONTROLTOTAL", resourceCulture);
+            }
+        }
+        
+        public static string ID_AUDIOSETTINGSSPEAKERRXSETTINGSANALOGHIGHFREQUENCYBAND {
+            get {
+                return ResourceManager.GetString("ID_AUDIOSETTINGSSPEAKERRXSETTINGSANALOGHIGHFREQUENCYBAND", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTMODE {
+            get {
+                return ResourceManager.GetString("ID_DIRECTMODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTMODEBCOLIST {
+            get {
+                return ResourceManager.GetString("ID_DIRECTMODEBCOLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTNETWORKID {
+            get {
+                return ResourceManager.GetString("ID_DIRECTNETWORKID", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTPLCODE {
+            get {
+                return ResourceManager.GetString("ID_DIRECTPLCODE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTPLFREQ {
+            get {
+                return ResourceManager.GetString("ID_DIRECTPLFREQ", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTSQUELCHTYPE {
+            get {
+                return ResourceManager.GetString("ID_DIRECTSQUELCHTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTSTATUS {
+            get {
+                return ResourceManager.GetString("ID_DIRECTSTATUS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTSTATUSBCO {
+            get {
+                return ResourceManager.GetString("ID_DIRECTSTATUSBCO", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTSTATUSBCOKEY {
+            get {
+                return ResourceManager.GetString("ID_DIRECTSTATUSBCOKEY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTSTATUSBCOLIST {
+            get {
+                return ResourceManager.GetString("ID_DIRECTSTATUSBCOLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTTALKAROUND {
+            get {
+                return ResourceManager.GetString("ID_DIRECTTALKAROUND", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTTMSCONTENTDISPLAY {
+            get {
+                return ResourceManager.GetString("ID_DIRECTTMSCONTENTDISPLAY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTWAIL {
+            get {
+                return ResourceManager.GetString("ID_DIRECTWAIL", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTYELP {
+            get {
+                return ResourceManager.GetString("ID_DIRECTYELP", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLE {
+            get {
+                return ResourceManager.GetString("ID_DISABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLED {
+            get {
+                return ResourceManager.GetString("ID_DISABLED", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEDLONGTONE1 {
+            get {
+                return ResourceManager.GetString("ID_DISABLEDLONGTONE1", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEEMERGENCYCALLINDICATIONS {
+            get {
+                return ResourceManager.GetString("ID_DISABLEEMERGENCYCALLINDICATIONS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEENCRYPTION {
+            get {
+                return ResourceManager.GetString("ID_DISABLEENCRYPTION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEHARDKEYZEROIZE {
+            get {
+                return ResourceManager.GetString("ID_DISABLEHARDKEYZEROIZE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEHIGHPASSFILTER {
+            get {
+                return ResourceManager.GetString("ID_DISABLEHIGHPASSFILTER", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEIGNITIONAUTOPOWEROFFALERT {
+            get {
+                return ResourceManager.GetString("ID_DISABLEIGNITIONAUTOPOWEROFFALERT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEPLUGANDPLAY {
+            get {
+                return ResourceManager.GetString("ID_DISABLEPLUGANDPLAY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEVOLADJTONE {
+            get {
+                return ResourceManager.GetString("ID_DISABLEVOLADJTONE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEWINDNOISEREDUCTIONLEVELFORACCESSORIES {
+            get {
+                return ResourceManager.GetString("ID_DISABLEWINDNOISEREDUCTIONLEVELFORACCESSORIES", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLE_CLOUD_SERVICES {
+            get {
+                return ResourceManager.GetString("ID_DISABLE_CLOUD_SERVICES", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPATCH {
+            get {
+                return ResourceManager.GetString("ID_DISPATCH", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPATCHANDSCAN {
+            get {
+                return ResourceManager.GetString("ID_DISPATCHANDSCAN", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAY {
+            get {
+                return ResourceManager.GetString("ID_DISPLAY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYADVANCEDCHANNELCOLORBACKLIGHT {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYADVANCEDCHANNELCOLORBACKLIGHT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYCODEPLUGALIAS {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYCODEPLUGALIAS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYCONTRASTCONFIGURATION {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYCONTRASTCONFIGURATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYFORMAT {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYFORMAT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYLASTACKNOWLEDGEDUSERSTATUSORMESSAGE {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYLASTACKNOWLEDGEDUSERSTATUSORMESSAGE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYLIGHTTIMESEC {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYLIGHTTIMESEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYONLY {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYONLY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYONMODECHANGE {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYONMODECHANGE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYONPTT {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYONPTT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYONSECURESWITCHSELECT {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYONSECURESWITCHSELECT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYPEERLOCATION {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYPEERLOCATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYSTRONGESTVOTEDCHANNEL {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYSTRONGESTVOTEDCHANNEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYTYPE {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISTANCEUNIT {
+            get {
+                return ResourceManager.GetString("ID_DISTANCEUNIT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISTINGUISHEMERGENCYTYPE {
+            get {
+                return ResourceManager.GetString("ID_DISTINGUISHEMERGENCYTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DLRDIRECTLOCATIONREGISTRATION {
+            get {
+                return ResourceManager.GetString("ID_DLRDIRECTLOCATIONREGISTRATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DLRLOCATIONSERVERIPADDRESS {
+            get {
+                return ResourceManager.GetString("ID_DLRLOCATIONSERVERIPADDRESS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DOMESTIC {
+            get {
+                return ResourceManager.GetString("ID_DOMESTIC", resourceCulture);
+            }
+        }
+        
+        public static string ID_DOSRSS {
+            get {
+                return ResourceManager.GetString("ID_DOSRSS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DOWN {
+            get {
+                return ResourceManager.GetString("ID_DOWN", resourceCulture);
+            }
+        }
+        
+        public static string ID_DOWNARROW {
+            get {
+                return ResourceManager.GetString("ID_DOWNARROW", resourceCulture);
+            }
+        }
+        
+        public static string ID_DSPVERSION {
+            get {
+                return ResourceManager.GetString("ID_DSPVERSION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFCODES {
+            get {
+                return ResourceManager.GetString("ID_DTMFCODES", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFDIGITHANGTIMEMS {
+            get {
+                return ResourceManager.GetString("ID_DTMFDIGITHANGTIMEMS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFMICENABLE {
+            get {
+                return ResourceManager.GetString("ID_DTMFMICENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFPAUSETIMEMS {
+            get {
+                return ResourceManager.GetString("ID_DTMFPAUSETIMEMS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTIMING {
+            get {
+                return ResourceManager.GetString("ID_DTMFTIMING", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTIMINGSELECT {
+            get {
+                return ResourceManager.GetString("ID_DTMFTIMINGSELECT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE0 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE0", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE1 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE1", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE2 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE2", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE3 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE3", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE4 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE4", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE5 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE5", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE6 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE6", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE7 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE7", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE8 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE8", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONE9 {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONE9", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONEP {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONEP", resourceCulture);
+            }
+        }
+        
+        public static string ID_DTMFTONES {
+            get {
+                return ResourceManager.GetString("ID_DTMFTONES", resourceCulture);
+            }
+        }
+        
+        public static string ID_DUALRADIO {
+            get {
+                return ResourceManager.GetString("ID_DUALRADIO", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRS {
+            get {
+                return ResourceManager.GetString("ID_DVRS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSACTIVATION {
+            get {
+                return ResourceManager.GetString("ID_DVRSACTIVATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSACTIVATIONWAITTIMESEC {
+            get {
+                return ResourceManager.GetString("ID_DVRSACTIVATIONWAITTIMESEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSDISABLED {
+            get {
+                return ResourceManager.GetString("ID_DVRSDISABLED", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSFATALERROR {
+            get {
+                return ResourceManager.GetString("ID_DVRSFATALERROR", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSHARDWAREENABLE {
+            get {
+                return ResourceManager.GetString("ID_DVRSHARDWAREENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSLOCALONLYINDICATOR {
+            get {
+                return ResourceManager.GetString("ID_DVRSLOCALONLYINDICATOR", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSPROFILENAME {
+            get {
+                return ResourceManager.GetString("ID_DVRSPROFILENAME", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSPROFILES {
+            get {
+                return ResourceManager.GetString("ID_DVRSPROFILES", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSPROFILESELECTION {
+            get {
+                return ResourceManager.GetString("ID_DVRSPROFILESELECTION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSRANGEEXT {
+            get {
+                return ResourceManager.GetString("ID_DVRSRANGEEXT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSREMOTEACTIVATION {
+            get {
+                return ResourceManager.GetString("ID_DVRSREMOTEACTIVATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSSYNCFIELDSHASH {
+            get {
+                return ResourceManager.GetString("ID_DVRSSYNCFIELDSHASH", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSWIDE {
+            get {
+                return ResourceManager.GetString("ID_DVRSWIDE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DVRSYNCNACMATCHING {
+            get {
+                return ResourceManager.GetString("ID_DVRSYNCNACMATCHING", resourceCulture);
+            }
+        }
+        
+        public static string ID_DWFEXPANSIONDEGREE {
+            get {
+                return ResourceManager.GetString("ID_DWFEXPANSIONDEGREE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DWFMINGAIN {
+            get {
+                return ResourceManager.GetString("ID_DWFMINGAIN", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYID {
+            get {
+                return ResourceManager.GetString("ID_DYID", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYN {
+            get {
+                return ResourceManager.GetString("ID_DYN", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMIC {
+            get {
+                return ResourceManager.GetString("ID_DYNAMIC", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICICONS {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICICONS", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICID {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICID", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICIDENABLE {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICIDENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICPRIORITY {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICPRIORITY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICREGROUPINGAGKEYSELECT {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICREGROUPINGAGKEYSELECT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICREGROUPINGCHANNEL {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICREGROUPINGCHANNEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICREGROUPINGDYNAMICREGROUPINGENABLE {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICREGROUPINGDYNAMICREGROUPINGENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICREGROUPINGSECURECLEARSTRAPPING {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICREGROUPINGSECURECLEARSTRAPPING", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICREGROUPINGTALKGROUPKEYSELECT {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICREGROUPINGTALKGROUPKEYSELECT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICREGROUPINGZONE {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICREGROUPINGZONE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICTALKGROUPKEYSELECT {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICTALKGROUPKEYSELECT", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICZONECAPABLE {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICZONECAPABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICZONEENABLE {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICZONEENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNAMICZONESCANCAPABILITY {
+            get {
+                return ResourceManager.GetString("ID_DYNAMICZONESCANCAPABILITY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DYNP {
+            get {
+                return ResourceManager.GetString("ID_DYNP", resourceCulture);
+            }
+        }
+        
+        public static string ID_DZ {
+            get {
+                return ResourceManager.GetString("ID_DZ", resourceCulture);
+            }
+        }
+        
+        public static string ID_E5 {
+            get {
+                return ResourceManager.GetString("ID_E5", resourceCulture);
+            }
+        }
+        
+        public static string ID_EA {
+            get {
+                return ResourceManager.GetString("ID_EA", resourceCulture);
+            }
+        }
+        
+        public static string ID_EARLYWARNINGBATTERYTHRESHOLD {
+            get {
+                return ResourceManager.GetString("ID_EARLYWARNINGBATTERYTHRESHOLD", resourceCulture);
+            }
+        }
+        
+        public static string ID_EB {
+            get {
+                return ResourceManager.GetString("ID_EB", resourceCulture);
+            }
+        }
+        
+        public static string ID_ECHOMUTETIMEMS {
+            get {
+                return ResourceManager.GetString("ID_ECHOMUTETIMEMS", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCY {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCY", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYACKENABLE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYACKENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYACTIVATIONDISPLAYCONTROL {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYACTIVATIONDISPLAYCONTROL", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYALARMRETRYRATESEC {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYALARMRETRYRATESEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYALARMRX {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYALARMRX", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYALARMRXINDICATOR {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYALARMRXINDICATOR", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYALARMRXINDICATORTYPE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYALARMRXINDICATORTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYBLOCKEDINFAILSOFT {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYBLOCKEDINFAILSOFT", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYBLOCKEDINFAILSOFT_1 {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYBLOCKEDINFAILSOFT_1", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYCALLDEKEYSIDETONE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYCALLDEKEYSIDETONE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYCALLONLYWITHHOTMICCAPABLE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYCALLONLYWITHHOTMICCAPABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYCALLRECEIVE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYCALLRECEIVE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYCALLTERMINATION {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYCALLTERMINATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYCOMPATIBILITYOPTIONS {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYCOMPATIBILITYOPTIONS", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYEXITCONTROL {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYEXITCONTROL", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYEXITONCHANNELCHANGE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYEXITONCHANNELCHANGE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYFINDMERECEIVEENABLE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYFINDMERECEIVEENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYFINDMETRANSMITENABLE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYFINDMETRANSMITENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYFOOTSWITCH {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYFOOTSWITCH", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYHOTMICRESTART {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYHOTMICRESTART", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYOPERATION {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYOPERATION", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYPOWERUP {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYPOWERUP", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYPROFILENAME {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYPROFILENAME", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYPROFILESELECTION {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYPROFILESELECTION", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYPTTIDSIDETONE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYPTTIDSIDETONE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYRADIO {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYRADIO", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYREMOTEMONITOREMERREMOTEMONITORENABLE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYREMOTEMONITOREMERREMOTEMONITORENABLE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYREMOTEMONITORRXBASETIMESEC {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYREMOTEMONITORRXBASETIMESEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYREMOTEMONITORTXBASETIMESEC {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYREMOTEMONITORTXBASETIMESEC", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYREVERTREVERTCHANNEL {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYREVERTREVERTCHANNEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYREVERTREVERTTYPE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYREVERTREVERTTYPE", resourceCulture);
+            }
+        }
+        
+        public static string ID_EMERGENCYREVERTREVERTZONE {
+            get {
+                return ResourceManager.GetString("ID_EMERGENCYREVERTREVERTZONE", resourceCulture);
+            }
+        }
+        
+        public static string RADIOWIDE_RECORD_DIGITAL_AUDIO_OPTIONS {
+            get {
+                return ResourceManager.GetString("RADIOWIDE_RECORD_DIGITAL_AUDIO_OPTIONS", resourceCulture);
+            }
+        }
+        
+        public static string RADIOWIDE_RECORD_LABTOOL {
+            get {
+                return ResourceManager.GetString("RADIOWIDE_RECORD_LABTOOL", resourceCulture);
+            }
+        }
+        
+        public static string RADIOWIDE_RECORD_TPS {
+            get {
+                return ResourceManager.GetString("RADIOWIDE_RECORD_TPS", resourceCulture);
+            }
+        }
+        
+        public static string RADIOWIDE_RECORD_USER_INFORMATION {
+            get {
+                return ResourceManager.GetString("RADIOWIDE_RECORD_USER_INFORMATION", resourceCulture);
+            }
+        }
+    }
+}
