@@ -26,7 +26,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
     /// index tells whether the field applies. Two methods do not return a flag: they queue undoable
     /// edits on the given container task instead.
     /// </summary>
-    public static class ConventionalPersonalityConstraints
+    public static partial class ConventionalPersonalityConstraints
     {
         /// <summary>
         /// Returns false only when the Tx channel spacing is 12.5 kHz and the Tx frequency falls

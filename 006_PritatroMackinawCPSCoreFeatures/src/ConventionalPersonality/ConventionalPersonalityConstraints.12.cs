@@ -4,7 +4,7 @@ using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
-    public static class ConventionalPersonalityConstraints
+    public static partial class ConventionalPersonalityConstraints
     {
         /// <summary>
         /// Checks if Conventional Person is clonable

@@ -15,7 +15,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
     /// applies to the current settings, and some also refresh dependent references as a side
     /// effect.
     /// </summary>
-    public static class ConventionalPersonalityConstraints
+    public static partial class ConventionalPersonalityConstraints
     {
         /// <summary>
         /// Side effect first: any trunking personality whose revert channel points at a channel

@@ -1,6 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
-    public static class ConventionalPersonalityConstraints
+    public static partial class ConventionalPersonalityConstraints
     {
         public static bool ConOneTouchButtonFeatureIsEnabled(SeldeTro.IAcpFeatureSection self)
         {

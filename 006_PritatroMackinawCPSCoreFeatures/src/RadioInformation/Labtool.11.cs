@@ -13,7 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
     /// </summary>
         
     [System.Serializable()]
-    public class Labtool : Pritatro.MackinawCPS.AcpBusinessLayer.FeatureSection
+    public partial class Labtool : Pritatro.MackinawCPS.AcpBusinessLayer.FeatureSection
     {              
                         
         /// <summary>

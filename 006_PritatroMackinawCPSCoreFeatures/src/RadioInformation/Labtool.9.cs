@@ -18,49 +18,49 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// hidden flags and the diff flag. Keep that order and that set of members when adding a
         /// switch, so every switch offers the same surface.
         /// </summary>
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509Value { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Value; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Value = value; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509Value { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Value; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Value = value; } }
         /// <summary>
         /// Exposes the whole AcpField&lt;bool&gt;, so a caller can reach every flag and the value
         /// directly. The wrappers around it only pass state through; they add no checks of their
         /// own.
         /// </summary>
-        public AcpField<bool> RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509 { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509; } }
+        public AcpField<bool> RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509 { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509; } }
         /// <summary>
         /// The _UIValue property reads and writes the same Value as the plain Value property above
         /// it. Setting either one changes the other, so there is a single stored value per switch
         /// and no separate display copy to keep in step.
         /// </summary>
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_UIValue { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Value; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Value = value; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_UIValue { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Value; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Value = value; } }
         /// <summary>
         /// Applicable, Valid, Visible and Editable can all be set from outside. The wrappers never
         /// check them against each other, so setting Value while Editable is false still writes
         /// through.
         /// </summary>
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_Applicable { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Applicable; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Applicable = value; } }
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_Valid { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Valid; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Valid = value; } }
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_Visible { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Visible; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Visible = value; } }
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_Editable { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Editable; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.Editable = value; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_Applicable { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Applicable; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Applicable = value; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_Valid { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Valid; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Valid = value; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_Visible { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Visible; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Visible = value; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_Editable { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Editable; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.Editable = value; } }
         /// <summary>
         /// Read-only and internal. The label is the field's UIName and can't be changed through
         /// this section.
         /// </summary>
-        internal string RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_UILabel { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.UIName; } }
+        internal string RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_UILabel { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.UIName; } }
         /// <summary>
         /// HiddenStatic and HiddenDynamic are separate flags on the field, and this class doesn't
         /// combine them with Visible. A change to one of the three leaves the other two as they
         /// were.
         /// </summary>
-        internal bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_HiddenStatic { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.HiddenStatic; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.HiddenStatic = value; } }
+        internal bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_HiddenStatic { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.HiddenStatic; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.HiddenStatic = value; } }
         /// <summary>
         /// Internal like HiddenStatic, so only code in this assembly can flip the hidden state. The
         /// value, applicable, valid, visible and editable flags are public.
         /// </summary>
-        internal bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_HiddenDynamic { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.HiddenDynamic; } set { radInfoLabtoolG857FDNYEmRxTxToneSet_A41509.HiddenDynamic = value; } }
+        internal bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_HiddenDynamic { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.HiddenDynamic; } set { radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509.HiddenDynamic = value; } }
         /// <summary>
         /// Read-only. The diff flag comes straight from the field's _HasDiffs, and this class never
         /// sets it. Whatever compares against the other configuration owns that flag.
         /// </summary>
-        public bool RadInfoLabtoolG857FDNYEmRxTxToneSet_A41509_HasDiffs { get { return radInfoLabtoolG857FDNYEmRxTxToneSet_A41509._HasDiffs; } }
+        public bool RadInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509_HasDiffs { get { return radInfoLabtoolG857SOLNERELEmRxTxToneSet_A41509._HasDiffs; } }
 
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
     /// that reads this section has to allow for any of them being absent.
     /// </summary>
     [Serializable()]
-    public class AudioSettings : AcpBusinessLayer.FeatureSection
+    public partial class AudioSettings : AcpBusinessLayer.FeatureSection
     {
         /// <summary>
         /// Builds the fields this producer supports, then always sets the section's own name, id,

@@ -14,7 +14,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     /// and returns true when the value is valid or the field may be edited; each casts self to the
     /// section type it expects.
     /// </summary>
-    public static class RadioWideConstraints
+    public static partial class RadioWideConstraints
     {
         /// <summary>
         /// Accepts the Soft ID user name when its trailing whitespace-trimmed length is within the

@@ -42,7 +42,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     /// editability conditions over the given section; void methods with a ContainerTask queue field
     /// changes so they are applied together with the triggering edit.
     /// </summary>
-    public static class RadioWideConstraints
+    public static partial class RadioWideConstraints
     {
         /// <summary>
         /// The condition function for TxPowerLevelHighNewBand

@@ -7,7 +7,7 @@ using ACPModels;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
-    public static class RadioWideConstraints
+    public static partial class RadioWideConstraints
     {
         /// <summary>
         /// An index of 1 or 2 needs LTE or Wi-Fi hardware enabled in the data-wide feature, and any

@@ -9,7 +9,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     /// protocol, the failsoft type and the entity's own failsoft switches, then returns false if
     /// the receive frequency falls inside a 700M, 700M_1, 800M or 900M band split.
     /// </summary>
-    public static class TrunkingPersonalityConstraints
+    public static partial class TrunkingPersonalityConstraints
     {
         /// <summary>
         /// conTypeIITxFreqApplicability

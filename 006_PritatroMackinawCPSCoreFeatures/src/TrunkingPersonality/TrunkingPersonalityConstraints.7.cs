@@ -15,7 +15,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     /// their 100 Hz value, so every comparison multiplies by 5 first, and any value written back is
     /// divided by 5.
     /// </summary>
-    public static class TrunkingPersonalityConstraints
+    public static partial class TrunkingPersonalityConstraints
     {
         /// <summary>
         /// Decides whether the secondary failsoft Tx frequency applies. It needs a referenced

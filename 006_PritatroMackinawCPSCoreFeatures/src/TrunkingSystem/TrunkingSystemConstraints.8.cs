@@ -25,7 +25,7 @@ using Pritatro.MackinawCPS.DomainSpecific;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {
-    public static class TrunkingSystemConstraints
+    public static partial class TrunkingSystemConstraints
     {
         private const int RadioWideFeatureId = 2045;
         private const int DataProfilesFeatureId = 2054;
