@@ -4,7 +4,6 @@ using Pritatro.MackinawCPS.CoreFeatures;
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.ControlHead;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {

@@ -26,13 +26,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 
         #region Referenced Feature 'Action Consolidation'
 
-        public ActionConsolidation ActionConsolidationForRadErgoControlO9ACBCOListIndex_A36668
+        public ActionConsolidation.ActionConsolidation ActionConsolidationForRadErgoControlO9ACBCOListIndex_A36668
         {
             get
             {
                 // This yields null when the index field has no referenced node, or when that node
                 // is not an ActionConsolidation.
-                return radErgoControlO9ACBCOListIndex_A36668.ReferencedNode as ActionConsolidation;
+                return radErgoControlO9ACBCOListIndex_A36668.ReferencedNode as ActionConsolidation.ActionConsolidation;
             }
         }
 

@@ -7,7 +7,6 @@ using ConstraintHelper;
 using CommonResources;
 using Pritatro.MackinawCPS.ConstraintBridge;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
-using Pritatro.MackinawCPS.CoreFeatures.RadioWide.DualRadio;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide.LightbarPatterns;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using System;

@@ -2,7 +2,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
     using ConventionalSystem;
     using Interfaces;
-    using Labtool;
     using RadioWide;
     using RadioInformation;
     using RuleBasedFramework;

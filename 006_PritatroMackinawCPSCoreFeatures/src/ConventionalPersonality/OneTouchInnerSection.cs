@@ -632,22 +632,22 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         #endregion PublicMembers
 
 #region ReferenceProperties
-		public DisplayAndMenu RefDisplayAndMenu
+		public DisplayAndMenu.DisplayAndMenu RefDisplayAndMenu
 		{
 			get 
 			{
 				// This takes the first entry returned for feature id 2010. It throws if the list
 				// is empty, and it yields null if that entry is not a DisplayAndMenu.
-				return FeatureManager.GetFeature(2010)[0] as DisplayAndMenu;
+				return FeatureManager.GetFeature(2010)[0] as DisplayAndMenu.DisplayAndMenu;
 			}
 		}
-		public RadioErgonomicsWide RefRadioErgonomicsWide
+		public RadioErgonomicsWide.RadioErgonomicsWide RefRadioErgonomicsWide
 		{
 			get 
 			{
 				// This takes the first entry for feature id 2033, with the same empty-list and
 				// type rules as RefDisplayAndMenu.
-				return FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide;
+				return FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
 			}
 		}
 #endregion ReferenceProperties

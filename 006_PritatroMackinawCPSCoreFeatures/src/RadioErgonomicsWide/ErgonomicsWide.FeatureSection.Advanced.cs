@@ -7,7 +7,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 	using CommonResources;
 	using Pritatro.MackinawCPS.BusinessLayer;
 	
-	[Serializable]
 	public partial class Advanced : FeatureSection
 	{
        

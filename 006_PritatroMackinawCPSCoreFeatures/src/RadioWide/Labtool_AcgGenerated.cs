@@ -2,8 +2,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide {
     using System;
     using SeldeTro;
     using Common;
-    using Features;
-    using Features.Converters;
+    using global::Features;
+    using global::Features.Converters;
 
     // Use this class to define your field construction for this section.
     public partial class Labtool : AcpBusinessLayer.FeatureSection {

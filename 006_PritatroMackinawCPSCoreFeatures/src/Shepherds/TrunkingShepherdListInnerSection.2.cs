@@ -8,7 +8,7 @@ using AcpBusinessLayer;
 namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
 {
    [Serializable()]
-	public class TrunkingShepherdListInnerSection : FeatureSection
+	public partial class TrunkingShepherdListInnerSection : FeatureSection
 	{
 		private AcpSimpleRangeField radErgoCfgTrkBtnListID_A21166;
 
