@@ -1,0 +1,146 @@
+using System;
+using System.ComponentModel;
+using ASTRO.RadioFeatures.Consts;
+using ASTRO.ModelTiering.Special.Utility;
+
+namespace ConstraintHelper
+{
+    /// <summary>
+    /// Model checks of the open codeplug for the feature rules. The model tiering sets the model
+    /// through ReinitializeAndSetFlagsBasedOnModel, and the product model identifier through
+    /// ProductModelId, when a codeplug is created, opened or read.
+    /// </summary>
+    public static class UtilityMack
+    {
+        private static bool isPortable = false;
+        private static bool isMobile = false;
+        private static bool isFreon = false;
+        private static string productModelIdentifier = IncorrectModelId();
+
+        /// <summary>
+        /// Set while the codeplug was opened from Radio Management.
+        /// </summary>
+        public static bool bOpenFromRMC = false;
+
+        /// <summary>
+        /// Set while a configuration exchange file is edited.
+        /// </summary>
+        public static bool isInCxfEditingMode = false;
+
+        public static bool IsOpenFromRmcOrInCxfEditingMode
+        {
+            get { return bOpenFromRMC || isInCxfEditingMode; }
+        }
+
+        /// <summary>
+        /// The product name of the radio ("APX8500" ...). It is set with the product model
+        /// identifier's decimal value ("27"); an identifier the product list does not hold names
+        /// an incorrect model.
+        /// </summary>
+        public static string ProductModelId
+        {
+            get { return productModelIdentifier; }
+            set
+            {
+                int identifier;
+                if (int.TryParse(value, out identifier) && Enum.IsDefined(typeof(ASTRO.RadioFeatures.Consts.ProductModelId), identifier))
+                {
+                    productModelIdentifier = Description((ASTRO.RadioFeatures.Consts.ProductModelId)identifier);
+                }
+                else
+                {
+                    productModelIdentifier = IncorrectModelId();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Model type 0 is a portable and 1 a mobile. Both flags are cleared first, so an unknown
+        /// type leaves the radio neither portable nor mobile.
+        /// </summary>
+        public static void ReinitializeAndSetFlagsBasedOnModel(int nType, string modelNumber)
+        {
+            isMobile = false;
+            isPortable = false;
+            switch (nType)
+            {
+                case 0:
+                    isPortable = true;
+                    break;
+                case 1:
+                    isMobile = true;
+                    break;
+            }
+            isFreon = IsFreonCodeplug(modelNumber);
+        }
+
+        /// <summary>
+        /// True when the model tiering puts the model number in the Freon group.
+        /// </summary>
+        public static bool IsFreonCodeplug(string modelNumber)
+        {
+            return !string.IsNullOrEmpty(modelNumber) && Cache.IsFronModel(modelNumber);
+        }
+
+        public static bool IsFreonRadio
+        {
+            get { return isFreon; }
+        }
+
+        /// <summary>
+        /// The radio information bytes of a Freon model are laid out apart from the others.
+        /// </summary>
+        public static bool IsFreonCodeplugLayout
+        {
+            get { return isFreon; }
+        }
+
+        public static bool IsMobile()
+        {
+            return isMobile;
+        }
+
+        public static bool IsPortable()
+        {
+            return isPortable;
+        }
+
+        /// <summary>
+        /// A model that is both portable and mobile is neither mobile only nor portable only.
+        /// </summary>
+        public static bool IsMobileOnly()
+        {
+            return IsMobile() && !IsPortable();
+        }
+
+        public static bool IsPortableOnly()
+        {
+            return IsPortable() && !IsMobile();
+        }
+
+        /// <summary>
+        /// World-wide pro models are the portables of the APX 8000 world-wide line: the APX8000XE
+        /// and the APX8000HXE.
+        /// </summary>
+        public static bool IsWorldWidePro
+        {
+            get
+            {
+                return IsPortable()
+                    && (ProductModelId == ConstStringProductModel.APX8000XE
+                        || ProductModelId == Description(ASTRO.RadioFeatures.Consts.ProductModelId.APX8000HXE));
+            }
+        }
+
+        private static string IncorrectModelId()
+        {
+            return Description(ASTRO.RadioFeatures.Consts.ProductModelId.IncorrectModelID);
+        }
+
+        private static string Description(ASTRO.RadioFeatures.Consts.ProductModelId model)
+        {
+            var description = typeof(ASTRO.RadioFeatures.Consts.ProductModelId).GetField(model.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false);
+            return (description[0] as DescriptionAttribute).Description;
+        }
+    }
+}
