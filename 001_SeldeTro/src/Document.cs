@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace SeldeTro
 {
@@ -31,6 +32,93 @@ namespace SeldeTro
             IAcpRecordset recset;
             features.TryGetValue(featureId, out recset);
             return recset;
+        }
+
+        /// <summary>
+        /// The top recordsets in the order of their data transfer
+        /// </summary>
+        public IEnumerable<IAcpRecordset> Features
+        {
+            get { return features.Values.OrderBy(f => f.DataTransferOrder).ToList(); }
+        }
+
+        /// <summary>
+        /// All records are wired: their references, dependencies and constraints are set
+        /// </summary>
+        public bool Built { get; private set; }
+
+        /// <summary>
+        /// The document is open in the editor
+        /// </summary>
+        public bool IsOpen
+        {
+            get { return Built; }
+        }
+
+        /// <summary>
+        /// Creates the default records of every feature, then wires all records together
+        /// </summary>
+        public void Build()
+        {
+            foreach (IAcpRecordset recset in Features)
+            {
+                if (recset.Count == 0)
+                {
+                    recset.Initialize();
+                }
+            }
+            List<IAcpFeatureNode> nodes = new List<IAcpFeatureNode>();
+            foreach (IAcpRecordset recset in Features)
+            {
+                CollectNodes(recset, nodes);
+            }
+            Wire(nodes);
+            Built = true;
+        }
+
+        /// <summary>
+        /// Wires a record added to a built document, with the records embedded in it
+        /// </summary>
+        /// <param name="node">The new record</param>
+        public void Wire(IAcpFeatureNode node)
+        {
+            List<IAcpFeatureNode> nodes = new List<IAcpFeatureNode>();
+            CollectNode(node, nodes);
+            Wire(nodes);
+        }
+
+        /// <summary>
+        /// Sets the references of all records first, then their dependencies, then their
+        /// constraints, and evaluates the constraints once
+        /// </summary>
+        private static void Wire(List<IAcpFeatureNode> nodes)
+        {
+            nodes.ForEach(n => n.PopulateReferences());
+            nodes.ForEach(n => Sections(n).ForEach(s => s.SetupDependencies()));
+            nodes.ForEach(n => Sections(n).ForEach(s => s.SetConstraints()));
+            nodes.ForEach(n => n.CallConstraints());
+        }
+
+        private static List<IAcpFeatureSection> Sections(IAcpFeatureNode node)
+        {
+            return node.FeatureSectionsCollection.ToList();
+        }
+
+        private static void CollectNodes(IAcpRecordset recset, List<IAcpFeatureNode> nodes)
+        {
+            for (int i = 0; i < recset.Count; i++)
+            {
+                CollectNode(recset[i], nodes);
+            }
+        }
+
+        private static void CollectNode(IAcpFeatureNode node, List<IAcpFeatureNode> nodes)
+        {
+            nodes.Add(node);
+            foreach (IAcpRecordset embedded in node.EmbeddedRecordsets)
+            {
+                CollectNodes(embedded, nodes);
+            }
         }
     }
 }

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace SeldeTro
+{
+    /// <summary>
+    /// Hands out the features of the active document
+    /// </summary>
+    public static class FeatureManager
+    {
+        /// <summary>
+        /// The codeplug being edited
+        /// </summary>
+        public static Document ActiveDocument { get; set; }
+
+        /// <summary>
+        /// The active document is built
+        /// </summary>
+        public static bool IsInitialized
+        {
+            get { return ActiveDocument != null && ActiveDocument.Built; }
+        }
+
+        /// <summary>
+        /// The top recordsets of the active document
+        /// </summary>
+        public static IEnumerable<IAcpRecordset> Features
+        {
+            get { return ActiveDocument == null ? null : ActiveDocument.Features; }
+        }
+
+        /// <summary>
+        /// The recordset of a feature of the active document, or null
+        /// </summary>
+        /// <param name="featureId">Feature id</param>
+        public static IAcpRecordset GetFeature(int featureId)
+        {
+            return ActiveDocument == null ? null : ActiveDocument.GetFeature(featureId);
+        }
+
+        /// <summary>
+        /// Creates a new codeplug from the feature assemblies: one recordset of each feature
+        /// (the recordsets that have a feature id), with its default records, and makes it the
+        /// active document
+        /// </summary>
+        /// <param name="featureAssemblies">Assemblies holding the feature recordsets</param>
+        public static Document NewDocument(params Assembly[] featureAssemblies)
+        {
+            Document doc = new Document();
+            ActiveDocument = doc;
+            foreach (Type type in featureAssemblies.SelectMany(a => a.GetTypes()))
+            {
+                if (typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    IAcpRecordset recset = (IAcpRecordset)Activator.CreateInstance(type);
+                    if (recset.RecsetId != 0 && !recset.IsEmbeddedRecset)
+                    {
+                        doc.AddFeature(recset);
+                    }
+                }
+            }
+            doc.Build();
+            return doc;
+        }
+    }
+}

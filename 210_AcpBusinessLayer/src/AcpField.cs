@@ -1,0 +1,113 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using SeldeTro.UndoRedo;
+
+namespace AcpBusinessLayer
+{
+    /// <summary>
+    /// A field holding one value of type T, with its default
+    /// </summary>
+    /// <typeparam name="T">Type of the value</typeparam>
+    [Serializable]
+    public class AcpField<T> : AcpFieldBase
+    {
+        /// <summary>
+        /// Current value
+        /// </summary>
+        protected T value;
+
+        public AcpField(T value, FeatureSection parent, string name, string uiName)
+            : base(parent, name, uiName)
+        {
+            this.value = value;
+            DefaultValue = value;
+        }
+
+        public AcpField(T value, FeatureSection parent, string name, string uiName, string[] legacyTitles)
+            : this(value, parent, name, uiName)
+        {
+            LegacyTitles = legacyTitles;
+        }
+
+        public AcpField(FeatureSection parent, string name, string uiName)
+            : this(default(T), parent, name, uiName)
+        {
+        }
+
+        /// <summary>
+        /// Value given at construction, restored by ResetToDefault
+        /// </summary>
+        public T DefaultValue { get; set; }
+
+        /// <summary>
+        /// The value; setting it evaluates the fields that depend on it
+        /// </summary>
+        public virtual T Value
+        {
+            get { return value; }
+            set { SetValue(value, null); }
+        }
+
+        /// <summary>
+        /// Sets the value, running the dependents' value setters in the task when there is one
+        /// </summary>
+        internal virtual void SetValue(T newValue, ContainerTask task)
+        {
+            if (Equals(value, newValue))
+            {
+                return;
+            }
+            value = newValue;
+            OnValueChanged(task);
+        }
+
+        public override Type DataType
+        {
+            get { return typeof(T); }
+        }
+
+        public override object ObjectValue
+        {
+            get { return value; }
+            set { Value = ConvertFrom(value); }
+        }
+
+        internal override void SetObjectValue(object newValue, ContainerTask task)
+        {
+            SetValue(ConvertFrom(newValue), task);
+        }
+
+        /// <summary>
+        /// A value of another type (a string, another number type) as T
+        /// </summary>
+        protected static T ConvertFrom(object source)
+        {
+            if (source is T)
+            {
+                return (T)source;
+            }
+            if (source is string)
+            {
+                return (T)TypeDescriptor.GetConverter(typeof(T)).ConvertFromInvariantString((string)source);
+            }
+            return (T)Convert.ChangeType(source, typeof(T), CultureInfo.InvariantCulture);
+        }
+
+        public override string UIValue
+        {
+            get { return converter != null ? ConvertToUI(value) : Convert.ToString(value, CultureInfo.InvariantCulture); }
+            set { Value = ConvertFrom(converter != null ? ConvertFromUI(value) : value); }
+        }
+
+        public override void ResetToDefault()
+        {
+            Value = DefaultValue;
+        }
+
+        public override void ParseDefaultValueFrom(string text)
+        {
+            DefaultValue = ConvertFrom(text);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace AcpBusinessLayer
+{
+    /// <summary>
+    /// A field holding a file's data (a voice file, a bookmark)
+    /// </summary>
+    [Serializable]
+    public class AcpVoiceFileField : AcpField<AcpVoiceFileStruct>
+    {
+        public AcpVoiceFileField(FeatureSection parent, string name, string uiName)
+            : base(new AcpVoiceFileStruct(), parent, name, uiName)
+        {
+        }
+
+        public override string UIValue
+        {
+            get { return value == null ? string.Empty : value.ToString(); }
+            set { Value = AcpVoiceFileStruct.Parse(value); }
+        }
+    }
+}

@@ -1,0 +1,606 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
+using SeldeTro;
+using SeldeTro.UndoRedo;
+
+namespace AcpBusinessLayer
+{
+    /// <summary>
+    /// The records of a feature, between Min and Max of them; a generated subclass gives the
+    /// limits and creates its default record
+    /// </summary>
+    [Serializable]
+    public abstract class Recordset : IAcpRecordset, ISerializable
+    {
+        /// <summary>
+        /// Records in their order
+        /// </summary>
+        [NonSerialized]
+        private List<FeatureNode> records = new List<FeatureNode>();
+
+        /// <summary>
+        /// Reference fields that refer to records of this recordset
+        /// </summary>
+        [NonSerialized]
+        private List<AcpRecRefField> referencingFields = new List<AcpRecRefField>();
+
+        /// <summary>
+        /// Last node id given to a record
+        /// </summary>
+        private int lastNodeId;
+
+        /// <summary>
+        /// Document of a top recordset
+        /// </summary>
+        private Document containerDoc;
+
+        /// <summary>
+        /// Create an empty recordset
+        /// </summary>
+        /// <param name="name">Name of the recordset's feature</param>
+        protected Recordset(string name)
+        {
+            RecordsetName = name;
+        }
+
+        /// <summary>
+        /// Deserializing constructor: restores the recordset's name
+        /// </summary>
+        protected Recordset(SerializationInfo info, StreamingContext context)
+        {
+            RecordsetName = info.GetString("RecordsetName");
+        }
+
+        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            info.AddValue("RecordsetName", RecordsetName);
+        }
+
+        #region Identity and limits
+        /// <summary>
+        /// Feature id of the recordset
+        /// </summary>
+        public int Id { get; set; }
+
+        public int RecsetId
+        {
+            get { return Id; }
+        }
+
+        public string RecordsetName { get; private set; }
+
+        public bool SingleInstance { get; set; }
+
+        public string UIPagePath { get; set; }
+
+        public string UIName { get; set; }
+
+        public int DataTransferOrder { get; set; }
+
+        /// <summary>
+        /// Start of the keys given to new records (a number is added)
+        /// </summary>
+        public string KeySeed { get; set; }
+
+        public virtual int Min { get; set; }
+
+        public virtual int Max { get; set; }
+
+        /// <summary>
+        /// Number of records the whole codeplug may hold
+        /// </summary>
+        public virtual int MaxPool
+        {
+            get { return int.MaxValue; }
+        }
+
+        /// <summary>
+        /// Number of records of a new codeplug
+        /// </summary>
+        public virtual int DefaultRecordCount { get; set; }
+
+        public int CounterToMax
+        {
+            get { return Count >= Max ? -1 : Max - Count; }
+        }
+
+        public int GetCounterToMaxCopiesOf(int index)
+        {
+            return CounterToMax;
+        }
+
+        public int CounterToMin
+        {
+            get { return Count <= Min ? -1 : Count - Min; }
+        }
+
+        public bool CanBeEmpty
+        {
+            get { return Min == 0; }
+        }
+
+        public bool PositionBased
+        {
+            get { return false; }
+        }
+
+        /// <summary>
+        /// Section that holds an embedded recordset
+        /// </summary>
+        public IAcpFeatureSection ParentSection { get; set; }
+
+        public bool IsEmbeddedRecset
+        {
+            get { return ParentSection != null; }
+        }
+
+        /// <summary>
+        /// Document of the recordset; an embedded recordset is in its section's document
+        /// </summary>
+        public Document ContainerDoc
+        {
+            get
+            {
+                if (containerDoc == null && ParentSection != null && ParentSection.ParentRecset != null)
+                {
+                    return ParentSection.ParentRecset.ContainerDoc;
+                }
+                return containerDoc;
+            }
+            set { containerDoc = value; }
+        }
+
+        public string Path(string delimiter)
+        {
+            return ParentSection == null ? RecordsetName : ParentSection.Path(delimiter) + delimiter + RecordsetName;
+        }
+
+        public bool HideRecordsFromTree { get; set; }
+
+        public bool HiddenStatic { get; set; }
+
+        public bool PreDataTransferClearRecordset { get; set; }
+
+        public bool _IsEmpty { get; set; }
+
+        public bool CalculateHiddenStatic { get; set; }
+
+        public Permissions Permissions { get; set; }
+        #endregion
+
+        #region Records
+        /// <summary>
+        /// Creates a record with its default values
+        /// </summary>
+        public abstract FeatureNode CreateDefaultRecord();
+
+        /// <summary>
+        /// Called after a record was added
+        /// </summary>
+        protected virtual void OnFinishedAddRecord(IAcpFeatureNode record)
+        {
+        }
+
+        /// <summary>
+        /// Called after a record was removed
+        /// </summary>
+        protected virtual void OnFinishedRemoveRecord(IAcpFeatureNode record)
+        {
+        }
+
+        /// <summary>
+        /// Called after a record was moved before another
+        /// </summary>
+        protected virtual void OnFinishedMoveRecord(IAcpFeatureNode record, IAcpFeatureNode targetRecord)
+        {
+        }
+
+        /// <summary>
+        /// Node id for a new record
+        /// </summary>
+        internal int NextNodeId()
+        {
+            return ++lastNodeId;
+        }
+
+        /// <summary>
+        /// Key for a new record: the key seed and the first number no record has
+        /// </summary>
+        public virtual string GenerateKeyValue()
+        {
+            string seed = KeySeed ?? UIName ?? RecordsetName;
+            for (int i = 1; ; i++)
+            {
+                string key = seed + i;
+                if (!records.Any(r => r.ReferenceKey == key))
+                {
+                    return key;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The records in their order
+        /// </summary>
+        public IList<FeatureNode> Records
+        {
+            get { return records; }
+        }
+
+        /// <summary>
+        /// Reference fields that refer to records of this recordset
+        /// </summary>
+        internal IEnumerable<AcpRecRefField> ReferencingFields
+        {
+            get { return referencingFields; }
+        }
+
+        /// <summary>
+        /// Called when a reference field starts referring to this recordset
+        /// </summary>
+        internal void AddReferencingField(AcpRecRefField field)
+        {
+            if (!referencingFields.Contains(field))
+            {
+                referencingFields.Add(field);
+            }
+        }
+
+        public int Count
+        {
+            get { return records.Count; }
+        }
+
+        public IAcpFeatureNode this[int index]
+        {
+            get { return records[index]; }
+        }
+
+        public int IndexOf(IAcpFeatureNode record)
+        {
+            return records.IndexOf(record as FeatureNode);
+        }
+
+        public IAcpFeatureNode NodeFromId(int nodeId)
+        {
+            return records.FirstOrDefault(r => r.NodeId == nodeId);
+        }
+
+        public IAcpFeatureNode NodeFromKey(string key)
+        {
+            return records.FirstOrDefault(r => r.ReferenceKey == key);
+        }
+
+        /// <summary>
+        /// Creates the default records of a new codeplug
+        /// </summary>
+        public virtual void Initialize()
+        {
+            int count = Math.Max(Math.Max(DefaultRecordCount, Min), SingleInstance ? 1 : 0);
+            while (records.Count < count && records.Count < Max)
+            {
+                InsertRecord(CreateDefaultRecord(), records.Count);
+            }
+        }
+
+        /// <summary>
+        /// Puts a record at an index; once the document is built, the record is wired to the
+        /// others and the reference fields see it
+        /// </summary>
+        internal void InsertRecord(FeatureNode record, int index)
+        {
+            record.Parent = this;
+            record.Deleted = false;
+            records.Insert(index, record);
+            Document doc = ContainerDoc;
+            if (doc != null && doc.Built)
+            {
+                doc.Wire(record);
+            }
+            OnRecordsChanged();
+            OnFinishedAddRecord(record);
+        }
+
+        /// <summary>
+        /// Takes a record out
+        /// </summary>
+        internal void TakeOutRecord(FeatureNode record)
+        {
+            records.Remove(record);
+            record.Deleted = true;
+            record.DropReferences();
+            OnRecordsChanged();
+            OnFinishedRemoveRecord(record);
+        }
+
+        /// <summary>
+        /// The reference fields that refer to this recordset get the new list of records
+        /// </summary>
+        private void OnRecordsChanged()
+        {
+            foreach (AcpRecRefField field in referencingFields)
+            {
+                field.RefreshItems();
+                field.RepairRecRefs();
+                field.CallConstraints();
+            }
+        }
+
+        /// <summary>
+        /// Adds a record with default values, unless the recordset already has Max records
+        /// </summary>
+        /// <returns>The new record, or null when Max is reached</returns>
+        public IAcpFeatureNode AddDefaultRecord()
+        {
+            if (records.Count >= Max)
+            {
+                return null;
+            }
+            FeatureNode record = CreateDefaultRecord();
+            InsertRecord(record, records.Count);
+            return record;
+        }
+
+        public int AddMultipleDefaultRecords(int count)
+        {
+            int added = 0;
+            while (added < count && AddDefaultRecord() != null)
+            {
+                added++;
+            }
+            return added;
+        }
+
+        public bool AddMultipleCopiesOf(int count, int index)
+        {
+            if (records.Count + count > Max)
+            {
+                return false;
+            }
+            for (int i = 0; i < count; i++)
+            {
+                FeatureNode copy = CreateDefaultRecord();
+                CopyValues(records[index], copy);
+                InsertRecord(copy, records.Count);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Copies the field values of one record into another of the same feature
+        /// </summary>
+        private static void CopyValues(FeatureNode source, FeatureNode target)
+        {
+            foreach (IAcpFeatureSection section in source.FeatureSectionsCollection)
+            {
+                IAcpFeatureSection targetSection = target[section.FeatureSectionId];
+                foreach (AcpFieldBase field in section.FieldsCollection)
+                {
+                    AcpFieldBase targetField = targetSection[field.Name] as AcpFieldBase;
+                    if (targetField != null && !field.KeyNameField)
+                    {
+                        targetField.ObjectValue = field.ObjectValue;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Removes the record at an index, unless the recordset has only Min records
+        /// </summary>
+        public void RemoveRecordAt(int index)
+        {
+            if (records.Count > Min)
+            {
+                TakeOutRecord(records[index]);
+            }
+        }
+
+        public void MoveRecord(int oldIndex, int newIndex)
+        {
+            FeatureNode record = records[oldIndex];
+            records.RemoveAt(oldIndex);
+            records.Insert(newIndex, record);
+            OnRecordsChanged();
+            OnFinishedMoveRecord(record, newIndex + 1 < records.Count ? records[newIndex + 1] : null);
+        }
+
+        public void Clear()
+        {
+            foreach (FeatureNode record in records.ToList())
+            {
+                TakeOutRecord(record);
+            }
+        }
+
+        public void ClearRecordset(IAcpRecordset recset, ContainerTask task)
+        {
+            for (int i = recset.Count - 1; i >= 0; i--)
+            {
+                task.AddTask(new UndoRedo.DeleteRecordTask(recset, recset[i]));
+            }
+        }
+
+        public void CopyNodesFrom(IAcpRecordset source)
+        {
+            Clear();
+            for (int i = 0; i < source.Count; i++)
+            {
+                FeatureNode copy = CreateDefaultRecord();
+                CopyValues((FeatureNode)source[i], copy);
+                InsertRecord(copy, records.Count);
+            }
+        }
+
+        public bool HasEmbeddedRecset
+        {
+            get { return records.Any(r => r.EmbeddedRecordsets.Any()); }
+        }
+
+        public bool HasKeyField
+        {
+            get { return records.Count > 0 && records[0].FeatureSectionsCollection.Any(s => s.FieldsCollection.OfType<AcpKeyField>().Any()); }
+        }
+
+        public IEnumerable<IAcpField> Search(string token)
+        {
+            return records.SelectMany(r => r.Search(token)).ToList();
+        }
+
+        public IEnumerable<IAcpField> SearchAll(string token)
+        {
+            return records.SelectMany(r => r.SearchAll(token)).ToList();
+        }
+
+        /// <summary>
+        /// A field from its path below this recordset: record key, section name and field name
+        /// </summary>
+        public IAcpField FieldFromPath(string path, string delimiter)
+        {
+            string[] parts = path.Split(new[] { delimiter }, StringSplitOptions.None);
+            if (parts.Length < 3)
+            {
+                return null;
+            }
+            IAcpFeatureNode node = NodeFromKey(parts[0]);
+            IAcpFeatureSection section = node == null ? null : node.FeatureSectionsCollection.FirstOrDefault(s => s.FeatureSectionName == parts[1]);
+            return section == null ? null : section[parts[2]];
+        }
+
+        /// <summary>
+        /// A field from its path from the root: the recordset name first
+        /// </summary>
+        public IAcpField FieldFromFavoritePath(string path, string delimiter)
+        {
+            string prefix = RecordsetName + delimiter;
+            return path.StartsWith(prefix, StringComparison.Ordinal) ? FieldFromPath(path.Substring(prefix.Length), delimiter) : null;
+        }
+
+        public bool AddToXml(XmlNode node, XmlFileType fileType)
+        {
+            XmlDocument doc = node.OwnerDocument ?? (XmlDocument)node;
+            XmlElement recsetElement = doc.CreateElement("Recordset");
+            recsetElement.SetAttribute("Id", Id.ToString());
+            foreach (FeatureNode record in records)
+            {
+                XmlElement recordElement = doc.CreateElement("Record");
+                foreach (IAcpFeatureSection section in record.FeatureSectionsCollection)
+                {
+                    foreach (AcpFieldBase field in section.FieldsCollection)
+                    {
+                        XmlElement fieldElement = doc.CreateElement("Field");
+                        fieldElement.SetAttribute("Section", section.FeatureSectionId.ToString());
+                        fieldElement.SetAttribute("Name", field.Name);
+                        fieldElement.InnerText = Convert.ToString(field.ObjectValue, System.Globalization.CultureInfo.InvariantCulture);
+                        recordElement.AppendChild(fieldElement);
+                    }
+                }
+                recsetElement.AppendChild(recordElement);
+            }
+            node.AppendChild(recsetElement);
+            return true;
+        }
+
+        public bool ReadFromXml(XmlNode node, ContainerTask task, XmlFileType fileType, bool importCopyOperation,
+                                Dictionary<IAcpField, string> RecRefsToRepair, Dictionary<IAcpField, string> RecRefFieldsOfEmbedRecset)
+        {
+            XmlNodeList recordNodes = node.SelectNodes("Record");
+            if (recordNodes.Count > Max)
+            {
+                return false;
+            }
+            while (records.Count < recordNodes.Count)
+            {
+                task.AddTask(new UndoRedo.AddRecordTask(this));
+            }
+            for (int i = 0; i < recordNodes.Count; i++)
+            {
+                foreach (XmlElement fieldElement in recordNodes[i].SelectNodes("Field"))
+                {
+                    IAcpFeatureSection section = records[i][int.Parse(fieldElement.GetAttribute("Section"))];
+                    AcpFieldBase field = section == null ? null : section[fieldElement.GetAttribute("Name")] as AcpFieldBase;
+                    if (field is AcpRecRefField)
+                    {
+                        RecRefsToRepair[field] = fieldElement.InnerText;
+                    }
+                    else if (field != null)
+                    {
+                        task.AddTask(new UndoRedo.ModifyDataTask<object>(field, fieldElement.InnerText));
+                    }
+                }
+            }
+            return true;
+        }
+
+        public bool _HasDiffs
+        {
+            get { return records.Any(r => r._HasDiffs); }
+        }
+
+        public void ClearHasDiffs()
+        {
+            records.ForEach(r => r.ClearHasDiffs());
+        }
+
+        public bool HasVisibleObjects
+        {
+            get { return !HiddenStatic && records.Any(r => r.HasVisibleObjects); }
+        }
+        #endregion
+
+        #region Constraints
+        public void CalculateValidity()
+        {
+            records.ForEach(r => r.CalculateValidity());
+        }
+
+        public void CalculateApplicability()
+        {
+            records.ForEach(r => r.CalculateApplicability());
+        }
+
+        public void CalculateVisibility()
+        {
+            records.ForEach(r => r.CalculateVisibility());
+        }
+
+        public void CalculateEditability()
+        {
+            records.ForEach(r => r.CalculateEditability());
+        }
+
+        public void CallConstraints()
+        {
+            records.ForEach(r => r.CallConstraints());
+        }
+
+        public void RepairRecRefs()
+        {
+            records.ForEach(r => r.RepairRecRefs());
+        }
+
+        public void CalculateVisibility(bool allFields)
+        {
+            CalculateVisibility();
+        }
+
+        public void CalculateEditability(bool allFields)
+        {
+            CalculateEditability();
+        }
+
+        public void ResetToDefault()
+        {
+            records.ForEach(r => r.ResetToDefault());
+        }
+
+        public void Dispose()
+        {
+            records.ForEach(r => r.Dispose());
+        }
+        #endregion
+    }
+}
