@@ -302,80 +302,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable = value;
             }
         }
         internal string CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIName;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649)._HasDiffs;
             }
         }
         public int CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650Value
@@ -412,80 +412,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable = value;
             }
         }
         internal string CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIName;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650)._HasDiffs;
             }
         }
         public int CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749Value
@@ -522,80 +522,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable = value;
             }
         }
         internal string CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIName;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749)._HasDiffs;
             }
         }
         public int CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750Value
@@ -632,80 +632,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable = value;
             }
         }
         internal string CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIName;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750)._HasDiffs;
             }
         }
         public string CntrlHeadO3HHCHButtonKey_A22522Value
@@ -749,80 +749,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable = value;
             }
         }
         internal string CntrlHeadO3HHCHButtonKey_A22522_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).UIName;
             }
         }
         internal bool CntrlHeadO3HHCHButtonKey_A22522_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3HHCHButtonKey_A22522_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522)._HasDiffs;
             }
         }
         public string CntrlHeadO3HHCHButtonName_A22523Value
@@ -861,80 +861,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable = value;
             }
         }
         internal string CntrlHeadO3HHCHButtonName_A22523_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).UIName;
             }
         }
         internal bool CntrlHeadO3HHCHButtonName_A22523_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3HHCHButtonName_A22523_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523)._HasDiffs;
             }
         }
         /// <summary>
@@ -979,80 +979,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable = value;
             }
         }
         internal string RadErgCtrlHeadO3DataButtonShortKeyPressTime_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIName;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic = value;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime)._HasDiffs;
             }
         }
         /// <summary>
@@ -1092,80 +1092,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable = value;
             }
         }
         internal string RadErgCtrlHeadO3DataButtonLongKeyPressTime_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIName;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic = value;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime)._HasDiffs;
             }
         }
         #endregion

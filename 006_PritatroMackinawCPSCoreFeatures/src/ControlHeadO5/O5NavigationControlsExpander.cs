@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
@@ -7,8 +8,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
-	using Pritatro.MackinawCPS.Common;
+	using AcpBusinessLayer;
+	using Common;
 	using Pritatro.MackinawCPS.CommonResources;
 	
     /// <summary>
@@ -16,7 +17,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
     /// are the table entries.
     /// </summary>
     [Serializable]
-    public class O5NavigationControlsExpander : Pritatro.MackinawCPS.BusinessLayer.FeatureSection
+    public class O5NavigationControlsExpander : global::AcpBusinessLayer.FeatureSection
     {
         private Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5NavigationControlsTableInnerRecset innerRecset;
 		public O5NavigationControlsExpander(FeatureNode parent) : 

@@ -6,7 +6,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
+	using AcpBusinessLayer;
 	using Pritatro.MackinawCPS.Common;
 	using Pritatro.MackinawCPS.CommonResources;
 	
@@ -15,7 +15,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
     /// entry's fields.
     /// </summary>
     [Serializable]
-    public class O5NavigationControlsTableInner : Pritatro.MackinawCPS.BusinessLayer.FeatureNode
+    public class O5NavigationControlsTableInner : global::AcpBusinessLayer.FeatureNode
     {
 		public Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5NavigationControlsTableInnerSection O5NavigationControlsTableInnerSection
         {

@@ -6,7 +6,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
+	using AcpBusinessLayer;
 	using Pritatro.MackinawCPS.Common;
 	using Pritatro.MackinawCPS.CommonResources;
 	
@@ -14,7 +14,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
     /// Recordset of navigation-control entries, holding from 1 up to Max records.
     /// </summary>
     [Serializable]
-    public class O5NavigationControlsTableInnerRecset : Pritatro.MackinawCPS.BusinessLayer.Recordset
+    public class O5NavigationControlsTableInnerRecset : global::AcpBusinessLayer.Recordset
     {
 		/// <summary>
 		/// _MaxPool is int.MaxValue, 2147483647, so the pool limit never restricts in practice.

@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
@@ -7,25 +8,25 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
-	using Pritatro.MackinawCPS.Common;
+	using AcpBusinessLayer;
+	using Common;
 	using Pritatro.MackinawCPS.CommonResources;
 	using Pritatro.MackinawCPS.CommonResources.LOVs;
 	using Pritatro.MackinawCPS.BusinessLayer.ConstraintHelper;
 	using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 	
     [Serializable]
-    public class O5NavigationControlsTableInnerSection : Pritatro.MackinawCPS.BusinessLayer.FeatureSection
+    public class O5NavigationControlsTableInnerSection : global::AcpBusinessLayer.FeatureSection
     {
         /// <summary>
         /// Button name of the entry; read-only through its constraint, and a DataTransferOrder of
         /// -1 is used only for this field.
         /// </summary>
-        private Pritatro.MackinawCPS.BusinessLayer.AcpField<string> radErgoControlO5NaviControlName_A41378;
+        private global::AcpBusinessLayer.AcpField<string> radErgoControlO5NaviControlName_A41378;
         /// <summary>
         /// Feature chosen for the button, selected from a sparse list of values.
         /// </summary>
-        private Pritatro.MackinawCPS.BusinessLayer.AcpListField radErgoControlO5NaviControlFeature_A41379;
+        private global::AcpBusinessLayer.AcpListField radErgoControlO5NaviControlFeature_A41379;
         public O5NavigationControlsTableInnerSection(FeatureNode parent) : 
                 base(parent)
         {

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using AcpBusinessLayer.ErgoDM;
 using Pritatro.MackinawCPS.Common;
-using Common = Pritatro.MackinawCPS.Common;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.DSPEmergAlert;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHead;

@@ -10,9 +10,6 @@ using Pritatro.MackinawCPS.Common;
 using Pritatro.MackinawCPS.AcpUI;
 using Pritatro.MackinawCPS.AcpUITTS;
 
-using SeldeTro = Pritatro.MackinawCPS.SeldeTro;
-using AcpBusinessLayer = Pritatro.MackinawCPS.AcpBusinessLayer;
-using AcpSecurityLib = Pritatro.MackinawCPS.AcpSecurityLib;
 using CommonResources = Pritatro.MackinawCPS.CommonResources;
 
 using Pritatro.MackinawCPS.ControlHeadO9Constraints;

@@ -9,17 +9,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 {
 	/* class name declaration */
 	[Serializable]
-	public class BottomFunctionProgrammableButtonInnerSection : Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.FeatureSection
+	public class BottomFunctionProgrammableButtonInnerSection : global::AcpBusinessLayer.FeatureSection
 	{
 		/* private fields */
-		private Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpField<string> cHO9BottomFunctionButtonName_A36657;
-		private Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpListField cHO9BottomFunctionButtonBCO_A36660;
-		private Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpRecRefField cHO9BottomFunctionButtonIndex_A36665;
-		private Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpListField cHO9BottomFunctionButtonFeature_A36664;
+		private global::AcpBusinessLayer.AcpField<string> cHO9BottomFunctionButtonName_A36657;
+		private global::AcpBusinessLayer.AcpListField cHO9BottomFunctionButtonBCO_A36660;
+		private global::AcpBusinessLayer.AcpRecRefField cHO9BottomFunctionButtonIndex_A36665;
+		private global::AcpBusinessLayer.AcpListField cHO9BottomFunctionButtonFeature_A36664;
 
 		/* constructors */
 
-		public BottomFunctionProgrammableButtonInnerSection(Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.FeatureNode parent)
+		public BottomFunctionProgrammableButtonInnerSection(global::AcpBusinessLayer.FeatureNode parent)
 			: base(parent)
 		{
 			Init();
@@ -34,7 +34,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 		{
 			// Name is a string field with a length argument of 100; SetConstraints makes it always
 			// non-editable.
-			cHO9BottomFunctionButtonName_A36657 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpStringField(AcgResources.ID_P1, this, "CHO9BottomFunctionButtonName_A36657", AcgResources.ID_NAME, 100);
+			cHO9BottomFunctionButtonName_A36657 = new global::AcpBusinessLayer.AcpStringField(AcgResources.ID_P1, this, "CHO9BottomFunctionButtonName_A36657", AcgResources.ID_NAME, 100);
 			cHO9BottomFunctionButtonName_A36657.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 			// A DataTransferOrder of -1 is shared by Name and BCO, while Feature and Index take 15
 			// and 16, so Feature comes before Index in transfer.
@@ -42,7 +42,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 
 
 			// BCO is the only field with IgnoreOnCompare set, so comparisons skip it.
-			cHO9BottomFunctionButtonBCO_A36660 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpSparseLOVField((int)165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
+			cHO9BottomFunctionButtonBCO_A36660 = new global::AcpBusinessLayer.AcpSparseLOVField((int)165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
 			cHO9BottomFunctionButtonBCO_A36660.IgnoreOnCompare = true;
 			cHO9BottomFunctionButtonBCO_A36660.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.BModelOnly | SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 			cHO9BottomFunctionButtonBCO_A36660.DataTransferOrder = (int)-1;
@@ -50,14 +50,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 
 			// The Index holds a record reference; the lone list entry "unassigned" maps to value
 			// 0.
-			cHO9BottomFunctionButtonIndex_A36665 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpRecRefField(this, "CHO9BottomFunctionButtonIndex_A36665", AcgResources.ID_INDEX, new string[] { AcgResources.ID_UNASSIGNED }, new int[] { 0 }, true, false);
+			cHO9BottomFunctionButtonIndex_A36665 = new global::AcpBusinessLayer.AcpRecRefField(this, "CHO9BottomFunctionButtonIndex_A36665", AcgResources.ID_INDEX, new string[] { AcgResources.ID_UNASSIGNED }, new int[] { 0 }, true, false);
 			cHO9BottomFunctionButtonIndex_A36665.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 			cHO9BottomFunctionButtonIndex_A36665.DataTransferOrder = (int)16;
 			// Index is checked against the other records in the recordset; SetConstraints sets
 			// this flag again.
 			cHO9BottomFunctionButtonIndex_A36665.ValidateAcrossRecset = true;
 
-			cHO9BottomFunctionButtonFeature_A36664 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpSparseLOVField((int)38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
+			cHO9BottomFunctionButtonFeature_A36664 = new global::AcpBusinessLayer.AcpSparseLOVField((int)38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
 			cHO9BottomFunctionButtonFeature_A36664.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 			cHO9BottomFunctionButtonFeature_A36664.DataTransferOrder = (int)15;
 
@@ -79,27 +79,27 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 				// Each branch repeats the setup from Init() for one field, so a change to a
 				// field's settings has to be made in both places.
 				if (producerFields.Contains("CHO9BottomFunctionButtonName_A36657")) {
-					cHO9BottomFunctionButtonName_A36657 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpStringField(AcgResources.ID_P1, this, "CHO9BottomFunctionButtonName_A36657", AcgResources.ID_NAME, 100);
+					cHO9BottomFunctionButtonName_A36657 = new global::AcpBusinessLayer.AcpStringField(AcgResources.ID_P1, this, "CHO9BottomFunctionButtonName_A36657", AcgResources.ID_NAME, 100);
 					cHO9BottomFunctionButtonName_A36657.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 					cHO9BottomFunctionButtonName_A36657.DataTransferOrder = (int)-1;
 
 				}
 				if (producerFields.Contains("CHO9BottomFunctionButtonBCO_A36660")) {
-					cHO9BottomFunctionButtonBCO_A36660 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpSparseLOVField((int)165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
+					cHO9BottomFunctionButtonBCO_A36660 = new global::AcpBusinessLayer.AcpSparseLOVField((int)165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
 					cHO9BottomFunctionButtonBCO_A36660.IgnoreOnCompare = true;
 					cHO9BottomFunctionButtonBCO_A36660.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.BModelOnly | SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 					cHO9BottomFunctionButtonBCO_A36660.DataTransferOrder = (int)-1;
 
 				}
 				if (producerFields.Contains("CHO9BottomFunctionButtonIndex_A36665")) {
-					cHO9BottomFunctionButtonIndex_A36665 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpRecRefField(this, "CHO9BottomFunctionButtonIndex_A36665", AcgResources.ID_INDEX, new string[] { AcgResources.ID_UNASSIGNED }, new int[] { 0 }, true, false);
+					cHO9BottomFunctionButtonIndex_A36665 = new global::AcpBusinessLayer.AcpRecRefField(this, "CHO9BottomFunctionButtonIndex_A36665", AcgResources.ID_INDEX, new string[] { AcgResources.ID_UNASSIGNED }, new int[] { 0 }, true, false);
 					cHO9BottomFunctionButtonIndex_A36665.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 					cHO9BottomFunctionButtonIndex_A36665.DataTransferOrder = (int)16;
 
 					cHO9BottomFunctionButtonIndex_A36665.ValidateAcrossRecset = true;
 				}
 				if (producerFields.Contains("CHO9BottomFunctionButtonFeature_A36664")) {
-					cHO9BottomFunctionButtonFeature_A36664 = new Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpSparseLOVField((int)38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
+					cHO9BottomFunctionButtonFeature_A36664 = new global::AcpBusinessLayer.AcpSparseLOVField((int)38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
 					cHO9BottomFunctionButtonFeature_A36664.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
 					cHO9BottomFunctionButtonFeature_A36664.DataTransferOrder = (int)15;
 
@@ -130,7 +130,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			// feature 2045 record; if GetFeature returns null here, indexing it throws.
 			listOfReferences.Add((Recordset)GetFeature((int)2045)[0][(int)10604].EmbeddedRecset);
 			currentReferencesTables.Add(AcgResources.ID_RELAYPATTERN);
-			((Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpSparseLOVField)cHO9BottomFunctionButtonFeature_A36664).SetBuddyRecRefField(cHO9BottomFunctionButtonIndex_A36665, listOfReferences, currentReferencesTables);
+			((global::AcpBusinessLayer.AcpSparseLOVField)cHO9BottomFunctionButtonFeature_A36664).SetBuddyRecRefField(cHO9BottomFunctionButtonIndex_A36665, listOfReferences, currentReferencesTables);
 		}
 
 		public override void DropReferences()
@@ -199,7 +199,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			}
 		}
 
-		public Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpField<string> CHO9BottomFunctionButtonName_A36657
+		public global::AcpBusinessLayer.AcpField<string> CHO9BottomFunctionButtonName_A36657
 		{
 			get
 			{
@@ -322,7 +322,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			}
 		}
 
-		public Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpListField CHO9BottomFunctionButtonBCO_A36660
+		public global::AcpBusinessLayer.AcpListField CHO9BottomFunctionButtonBCO_A36660
 		{
 			get
 			{
@@ -430,7 +430,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			}
 		}
 
-		public Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpRecRefField CHO9BottomFunctionButtonIndex_A36665
+		public global::AcpBusinessLayer.AcpRecRefField CHO9BottomFunctionButtonIndex_A36665
 		{
 			get
 			{
@@ -537,7 +537,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			}
 		}
 
-		public Pritatro.MackinawCPS.CoreFeatures.AcpBusinessLayer.AcpListField CHO9BottomFunctionButtonFeature_A36664
+		public global::AcpBusinessLayer.AcpListField CHO9BottomFunctionButtonFeature_A36664
 		{
 			get
 			{

@@ -1,7 +1,7 @@
 using System;
 using Pritatro.MackinawCPS.AcpLowLevelFramework.Utilities;
 using Pritatro.MackinawCPS.AcpMenu.MenuData;
-using Pritatro.MackinawCPS.AcpBusinessLayer;
+using AcpBusinessLayer;
 using Pritatro.MackinawCPS.AcpConfigurationMetadataLibrary;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality

@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.AcpBusinessLayer.UndoRedo;
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.MackinawCPS.SeldeTro.UndoRedo;
+using AcpBusinessLayer;
+using AcpBusinessLayer.UndoRedo;
+using SeldeTro;
+using SeldeTro.UndoRedo;
 using Pritatro.MackinawCPS.CommonResources;
-using Pritatro.MackinawCPS.Common;
+using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {

@@ -2,7 +2,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
     using System;
     using System.Runtime.Serialization;
-    using Pritatro.MackinawCPS.BusinessLayer;
+    using AcpBusinessLayer;
     using Pritatro.MackinawCPS.CommonLib;
     using Pritatro.MackinawCPS.CommonResources;
     

@@ -1,11 +1,12 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
+    using SeldeTro;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using Pritatro.MackinawCPS.CoreFeatures.Common;
     using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
-    using Pritatro.MackinawCPS.BusinessLayer;
+    using AcpBusinessLayer;
     using Pritatro.MackinawCPS.CommonLib;
     using Pritatro.MackinawCPS.CoreFeatures.Constraints;
     using Pritatro.MackinawCPS.CoreFeatures.Conversions;
@@ -42,7 +43,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             // The sparse converter maps between the index list and the id list, so the stored
             // value is an id from that table rather than a position in the list.
-            this.dEKDirectModeBCO_A8534 = new Pritatro.MackinawCPS.BusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
+            this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
             // Excluded from comparison between configurations, like the other three fields, so
             // this section's differences do not come from these values.
             this.dEKDirectModeBCO_A8534.IgnoreOnCompare = true;
@@ -58,11 +59,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             this.dEKDirectModeZone_A8538.DataTransferOrder = -1;
             // The channel field is created as a plain record reference; it becomes a slave of the
             // zone field only in PopulateReferences.
-            this.dEKDirectModeChannel_A8535 = new Pritatro.MackinawCPS.BusinessLayer.AcpRecRefField(this, "DEKDirectModeChannel_A8535", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODECHANNEL, null, null, true, false);
+            this.dEKDirectModeChannel_A8535 = new global::AcpBusinessLayer.AcpRecRefField(this, "DEKDirectModeChannel_A8535", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODECHANNEL, null, null, true, false);
             this.dEKDirectModeChannel_A8535.IgnoreOnCompare = true;
             this.dEKDirectModeChannel_A8535.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
             this.dEKDirectModeChannel_A8535.DataTransferOrder = -1;
-            this.dEKDirectModeKey_A21200 = new Pritatro.MackinawCPS.BusinessLayer.AcpKeyField(this, "DEKDirectModeKey_A21200", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEKEY);
+            this.dEKDirectModeKey_A21200 = new global::AcpBusinessLayer.AcpKeyField(this, "DEKDirectModeKey_A21200", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEKEY);
             this.dEKDirectModeKey_A21200.IgnoreOnCompare = true;
             this.dEKDirectModeKey_A21200.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
             this.dEKDirectModeKey_A21200.DataTransferOrder = -1;
@@ -89,7 +90,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                 // made in both places or dropped fields will differ from new ones.
                 if (producerFields.Contains("DEKDirectModeBCO_A8534"))
                 {
-                    this.dEKDirectModeBCO_A8534 = new Pritatro.MackinawCPS.BusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
+                    this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
                     this.dEKDirectModeBCO_A8534.IgnoreOnCompare = true;
                     this.dEKDirectModeBCO_A8534.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeBCO_A8534.DataTransferOrder = -1;
@@ -103,14 +104,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                 }
                 if (producerFields.Contains("DEKDirectModeChannel_A8535"))
                 {
-                    this.dEKDirectModeChannel_A8535 = new Pritatro.MackinawCPS.BusinessLayer.AcpRecRefField(this, "DEKDirectModeChannel_A8535", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODECHANNEL, null, null, true, false);
+                    this.dEKDirectModeChannel_A8535 = new global::AcpBusinessLayer.AcpRecRefField(this, "DEKDirectModeChannel_A8535", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODECHANNEL, null, null, true, false);
                     this.dEKDirectModeChannel_A8535.IgnoreOnCompare = true;
                     this.dEKDirectModeChannel_A8535.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeChannel_A8535.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("DEKDirectModeKey_A21200"))
                 {
-                    this.dEKDirectModeKey_A21200 = new Pritatro.MackinawCPS.BusinessLayer.AcpKeyField(this, "DEKDirectModeKey_A21200", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEKEY);
+                    this.dEKDirectModeKey_A21200 = new global::AcpBusinessLayer.AcpKeyField(this, "DEKDirectModeKey_A21200", Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTMODEKEY);
                     this.dEKDirectModeKey_A21200.IgnoreOnCompare = true;
                     this.dEKDirectModeKey_A21200.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeKey_A21200.DataTransferOrder = -1;

@@ -1,10 +1,11 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
+    using SeldeTro;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using Pritatro.MackinawCPS.CoreFeatures.Common;
-    using Pritatro.MackinawCPS.BusinessLayer;
+    using AcpBusinessLayer;
     using Pritatro.MackinawCPS.CommonLib;
     using Pritatro.MackinawCPS.CoreFeatures.Constraints;
     using Pritatro.MackinawCPS.CoreFeatures.Conversions;

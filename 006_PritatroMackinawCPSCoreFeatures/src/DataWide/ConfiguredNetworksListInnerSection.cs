@@ -6,9 +6,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 	using System.Windows.Controls;
 	using System.Windows.Documents;
 	
-	using Pritatro.MackinawCPS.AcpBusinessLayer;
+	using AcpBusinessLayer;
 	using Pritatro.MackinawCPS.AcpBusinessLayer.BindingListHelpers;
-	using Pritatro.MackinawCPS.SeldeTro;
+	using SeldeTro;
 	using Pritatro.MackinawCPS.AcpMessageDispatcher;
 	using Pritatro.MackinawCPS.AcpMessageDispatcher.Diffing;
 	using Pritatro.MackinawCPS.AcpUILib;

@@ -263,7 +263,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataConfigDataWideMaxNumofNonTCPIPHCContexts_A36192Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataConfigDataWideMaxNumofNonTCPIPHCContexts_A36192Value
         {
             get
@@ -461,7 +461,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataCfgDataWideMaxSetupTimeAllowedforCCA_A36193Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataCfgDataWideMaxSetupTimeAllowedforCCA_A36193Value
         {
             get
@@ -658,7 +658,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataConfigDataWideMaxNumofTCPIPHCContexts_A36194Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataConfigDataWideMaxNumofTCPIPHCContexts_A36194Value
         {
             get
@@ -855,7 +855,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataCfgDataWideTimeSourceVar_A36196Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataCfgDataWideTimeSourceVar_A36196Value
         {
             get
@@ -1052,7 +1052,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataConfigDataWideMaxTimeBetweenFullHeaders_A36200Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataConfigDataWideMaxTimeBetweenFullHeaders_A36200Value
         {
             get
@@ -1249,7 +1249,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataConfigDataWideMaxNumOfCompreHeadersBetweenFullHeaders_A36205Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataConfigDataWideMaxNumOfCompreHeadersBetweenFullHeaders_A36205Value
         {
             get
@@ -1448,7 +1448,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// Access to field DataConfigDataWideMaxHeaderSizeAllowedForCompression_A36206Value in core.
         /// </summary>
         /// <seealso cref="CoreFeatures.RadioInformation.RadioInformation"/>
-        /// <seealso cref="SeldeTro.AcpFieldBase"/>
+        /// <seealso cref="AcpBusinessLayer.AcpFieldBase"/>
         public int DataConfigDataWideMaxHeaderSizeAllowedForCompression_A36206Value
         {
             get

@@ -118,7 +118,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
     }
 
     [Serializable]
-    public class DataWideRecset : Pritatro.MackinawCPS.AcpBusinessLayer.Recordset
+    public class DataWideRecset : global::AcpBusinessLayer.Recordset
     {
         #region Constructors
         public DataWideRecset()
@@ -139,7 +139,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         }
 		#endregion
 
-        public override Pritatro.MackinawCPS.AcpBusinessLayer.FeatureNode CreateDefaultRecord()
+        public override global::AcpBusinessLayer.FeatureNode CreateDefaultRecord()
         {
             return new Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide(this);
         }

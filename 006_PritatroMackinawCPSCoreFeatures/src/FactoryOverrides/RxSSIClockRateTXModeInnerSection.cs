@@ -1,10 +1,11 @@
+using SeldeTro;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.Misc;
-using Pritatro.MackinawCPS.BusinessLayer;
+using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CommonLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides

@@ -2,7 +2,7 @@ using System;
 using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.Misc;
-using Pritatro.MackinawCPS.BusinessLayer;
+using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CommonLib;
 using System.Runtime.Serialization;
 

@@ -21,11 +21,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
 
             // Status is switched to Planned only while the section is added, then restored; an
             // exception in AddFeatureSection leaves it as Planned.
-            Pritatro.MackinawCPS.Common.CodeplugStatus temp = Common.CodeplugStatusManager.Status;
-            Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status = Pritatro.MackinawCPS.Common.CodeplugStatus.Planned;
+            global::Common.CodeplugStatus temp = Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Planned;
 
 			this.AddFeatureSection(new General(this));
-			Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status = temp;
+			global::Common.CodeplugStatusManager.Status = temp;
 
 		}
         /// <summary>

@@ -1,9 +1,10 @@
+using SeldeTro;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Collections.Generic;
-using Pritatro.MackinawCPS.BusinessLayer;
+using AcpBusinessLayer;
 
 using Pritatro.MackinawCPS.SecurityLayer;
 using Pritatro.MackinawCPS.CommonLibraries;

@@ -1,7 +1,8 @@
+using SeldeTro;
 using Pritatro.MackinawCPS.CommonLib;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.CommonLib.UndoRedo;
-using Pritatro.MackinawCPS.BusinessLayer.UndoRedo;
+using AcpBusinessLayer;
+using SeldeTro.UndoRedo;
+using AcpBusinessLayer.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.Config_File_Configuration;
 using CommonResources;
 

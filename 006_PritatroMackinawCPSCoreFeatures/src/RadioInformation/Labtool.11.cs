@@ -13,7 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
     /// </summary>
         
     [System.Serializable()]
-    public class Labtool : Pritatro.MackinawCPS.AcpBusinessLayer.FeatureSection
+    public class Labtool : global::AcpBusinessLayer.FeatureSection
     {              
                         
         /// <summary>
@@ -21,16 +21,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// this single instance, so its Value, Applicable, Valid, Visible, Editable, hidden and
         /// changed states always agree with each other.
         /// </summary>
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolThirdPartyModemTethering_A43043;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSWAES_A43013;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolNightVisionGoggle_43542;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA07516MILELIOTrigger_43587;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSmartConnect_43719;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSmartConnectOverBroadband_43720;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA09028ViQi_VoiceControl;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolLTEHWEnablement_QA08887;                           
-        private Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolTacticalServicesHOption;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolThirdPartyModemTethering_A43043;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSWAES_A43013;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolNightVisionGoggle_43542;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA07516MILELIOTrigger_43587;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSmartConnect_43719;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSmartConnectOverBroadband_43720;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA09028ViQi_VoiceControl;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolLTEHWEnablement_QA08887;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolTacticalServicesHOption;                           
                                  
         #region Properties of RadInfoLabtoolThirdPartyModemTethering_A43043
                 
@@ -161,7 +161,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// Hands out the AcpField instance itself rather than a snapshot. Callers can change any of
         /// its states directly, without going through the wrappers in this region.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolSWAES_A43013
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolSWAES_A43013
         {
             get
             {
@@ -315,7 +315,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// Returns the live field object, so changes made through it are seen by every wrapper in
         /// this region.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolNightVisionGoggle_43542
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolNightVisionGoggle_43542
         {
             get
             {
@@ -460,7 +460,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// Exposes the field instance itself; edits to it bypass the wrappers below but still show
         /// in them.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolQA07516MILELIOTrigger_43587
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolQA07516MILELIOTrigger_43587
         {
             get
             {
@@ -601,7 +601,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// <summary>
         /// Returns the live field, not a copy.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695
         {
             get
             {
@@ -742,7 +742,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// <summary>
         /// Live field instance; state changed on it is seen by all wrappers in this region.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolSmartConnect_43719
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolSmartConnect_43719
         {
             get
             {
@@ -882,7 +882,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// <summary>
         /// Returns the field object itself, so callers share its state with this section.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolSmartConnectOverBroadband_43720
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolSmartConnectOverBroadband_43720
         {
             get
             {
@@ -1022,7 +1022,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// <summary>
         /// Live field instance, shared with every wrapper in this region.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolQA09028ViQi_VoiceControl
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolQA09028ViQi_VoiceControl
         {
             get
             {
@@ -1162,7 +1162,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// <summary>
         /// Returns the field object itself rather than a copy of its state.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolLTEHWEnablement_QA08887
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolLTEHWEnablement_QA08887
         {
             get
             {
@@ -1303,7 +1303,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// Returns the live field. In this section the switch has only this and its Value wrapper,
         /// so its other states are reached through the field itself.
         /// </summary>
-        [System.Diagnostics.DebuggerNonUserCode()]public Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolTacticalServicesHOption
+        [System.Diagnostics.DebuggerNonUserCode()]public global::AcpBusinessLayer.AcpField<Boolean> RadInfoLabtoolTacticalServicesHOption
         {
             get
             {

@@ -1,4 +1,4 @@
-using Pritatro.MackinawCPS.AcpBusiness;
+using AcpBusinessLayer;
 using Pritatro.MackinawCPS.FeatureExtensibilityInterfaces;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation

@@ -1,6 +1,6 @@
 using System.Xaml;
 using Pritatro.MackinawCPS.AcpUILib;
-using Pritatro.MackinawCPS.AcpBusinessLayer;
+using AcpBusinessLayer;
 using Pritatro.MackinawCPS.AcpSecurityLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.MackinawCPS.AcpBusinessLayer;
+using SeldeTro;
+using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {

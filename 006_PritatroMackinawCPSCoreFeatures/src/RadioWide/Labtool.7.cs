@@ -2,7 +2,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
     
     
-    public partial class Labtool : global::Pritatro.MackinawCPS.AcpBusinessLayer.FeatureSection
+    public partial class Labtool : global::AcpBusinessLayer.FeatureSection
     {
         /// <summary>
         /// The required firmware version is the only string setting in this section. The other
@@ -27,7 +27,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// changes and can change Value, Applicable, Valid, Visible and Editable without going
         /// through the wrappers below.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<string> RadioWideReqFWVersion_A42872
+        public global::AcpBusinessLayer.AcpField<string> RadioWideReqFWVersion_A42872
         {
             get
             {
@@ -177,7 +177,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// Same object that backs every RadWideLabtoolPAAlertCapability_A42944 wrapper in this
         /// class.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolPAAlertCapability_A42944
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolPAAlertCapability_A42944
         {
             get
             {
@@ -318,7 +318,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// The field object is shared by all RadWideLabtoolUserSelectablePLEnhancement_43031
         /// wrappers.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolUserSelectablePLEnhancement_43031
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolUserSelectablePLEnhancement_43031
         {
             get
             {
@@ -450,7 +450,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// <summary>
         /// Returns the shared field instance, not a snapshot.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolConsolidatedActionEnhancement_A43036
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolConsolidatedActionEnhancement_A43036
         {
             get
             {
@@ -582,7 +582,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// <summary>
         /// Shared field instance for every wrapper of this setting.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolLimitedISSIDVRSOperationCapable_43045
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolLimitedISSIDVRSOperationCapable_43045
         {
             get
             {
@@ -714,7 +714,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// <summary>
         /// Shared field instance for every wrapper of this setting.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolActiveMicForBTPTTCapable_43053
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolActiveMicForBTPTTCapable_43053
         {
             get
             {
@@ -846,7 +846,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// <summary>
         /// Shared field instance for every wrapper of this setting.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolAPXSingletoneCapable_43080
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolAPXSingletoneCapable_43080
         {
             get
             {
@@ -978,7 +978,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// <summary>
         /// Shared field instance for every wrapper of this setting.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolEnhancedARS_A43084
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolEnhancedARS_A43084
         {
             get
             {
@@ -1112,7 +1112,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// Shared field instance for every wrapper of this setting. Its other flags can still be
         /// reached through this object.
         /// </summary>
-        public global::Pritatro.MackinawCPS.AcpBusinessLayer.AcpField<bool> RadWideLabtoolEmergencyCallOnlywithHotMicCapable_A43162
+        public global::AcpBusinessLayer.AcpField<bool> RadWideLabtoolEmergencyCallOnlywithHotMicCapable_A43162
         {
             get
             {

@@ -24,8 +24,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             this.UIPagePath = @"AllFeatures;Component\Radio Wide\RadioWide.xaml";
 			// Status is switched to ReadInProgress while sections are built and restored
 			// afterwards; an exception here would leave it unrestored.
-			Pritatro.MackinawCPS.Common.CodeplugStatus savedStatus = Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status;
-			Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status = Pritatro.MackinawCPS.Common.CodeplugStatus.ReadInProgress;
+			global::Common.CodeplugStatus savedStatus = global::Common.CodeplugStatusManager.Status;
+			global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.ReadInProgress;
 			// Sections are added in this order; the accessors below find them by Id, not by
 			// position.
 			General general = new General(this);
@@ -78,7 +78,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 			MultiCodeplug multiCodeplug = new MultiCodeplug(this);
 			this.AddFeatureSection(multiCodeplug);
 			// Puts back whatever status was in effect before construction.
-			Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status = savedStatus;
+			global::Common.CodeplugStatusManager.Status = savedStatus;
         }
 
 		/// <summary>

@@ -1,10 +1,10 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 {
     using System;
-    using Pritatro.MackinawCPS.AcpBusinessLayer;
-    using Pritatro.MackinawCPS.AcpBusinessLayer.UndoRedo;
-    using Pritatro.MackinawCPS.SeldeTro;
-    using Pritatro.MackinawCPS.SeldeTro.UndoRedo;
+    using AcpBusinessLayer;
+    using AcpBusinessLayer.UndoRedo;
+    using SeldeTro;
+    using SeldeTro.UndoRedo;
     using Pritatro.MackinawCPS.CoreFeatures.Buttons;
     using Pritatro.MackinawCPS.CoreFeatures.EmergencyWide;
     using Pritatro.MackinawCPS.CoreFeatures.MenuItems;

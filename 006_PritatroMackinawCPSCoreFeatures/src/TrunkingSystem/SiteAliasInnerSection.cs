@@ -1,3 +1,5 @@
+using AcpBusinessLayer;
+using SeldeTro;
 using System;
 using System.Collections.Generic;
 using System.Linq;
