@@ -100,6 +100,11 @@ namespace AcpBusinessLayer
             set { Value = ConvertFrom(converter != null ? ConvertFromUI(value) : value); }
         }
 
+        public override object DefaultObjectValue
+        {
+            get { return DefaultValue; }
+        }
+
         public override void ResetToDefault()
         {
             Value = DefaultValue;

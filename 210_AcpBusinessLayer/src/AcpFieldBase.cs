@@ -317,6 +317,19 @@ namespace AcpBusinessLayer
             ResetToDefault();
         }
 
+        /// <summary>
+        /// Resets the value to its default through a task of the container
+        /// </summary>
+        public virtual void ResetToDefaultWithUndo(ContainerTask taskContainer)
+        {
+            taskContainer.AddTask(new ModifyDataTask<object>(this, DefaultObjectValue));
+        }
+
+        /// <summary>
+        /// The default value as an object
+        /// </summary>
+        public abstract object DefaultObjectValue { get; }
+
         public void ParseValueFrom(string value)
         {
             UIValue = value;

@@ -102,7 +102,7 @@ namespace AcpBusinessLayer
         /// </summary>
         public virtual int DefaultRecordCount { get; set; }
 
-        public int CounterToMax
+        public virtual int CounterToMax
         {
             get { return Count >= Max ? -1 : Max - Count; }
         }
@@ -182,12 +182,29 @@ namespace AcpBusinessLayer
         /// </summary>
         protected virtual void OnFinishedAddRecord(IAcpFeatureNode record)
         {
+            OnFinishedAddRecord();
+        }
+
+        /// <summary>
+        /// Called after a record was added, by OnFinishedAddRecord(record) unless it is overridden
+        /// </summary>
+        protected virtual void OnFinishedAddRecord()
+        {
         }
 
         /// <summary>
         /// Called after a record was removed
         /// </summary>
         protected virtual void OnFinishedRemoveRecord(IAcpFeatureNode record)
+        {
+            OnFinishedRemoveRecord();
+        }
+
+        /// <summary>
+        /// Called after a record was removed, by OnFinishedRemoveRecord(record) unless it is
+        /// overridden
+        /// </summary>
+        protected virtual void OnFinishedRemoveRecord()
         {
         }
 

@@ -25,9 +25,9 @@ namespace AcpConstraintLib
     }
 
     /// <summary>
-    /// The field (socket) and the state property the constraint computes
+    /// A field (socket) and the state property the constraint computes
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public sealed class ConPropertyAttribute : Attribute
     {
         public ConPropertyAttribute(string property)
@@ -50,5 +50,33 @@ namespace AcpConstraintLib
         }
 
         public string Reference { get; private set; }
+    }
+
+    /// <summary>
+    /// The list field whose entries the constraint decides, by index
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class ConIndexPropertyAttribute : Attribute
+    {
+        public ConIndexPropertyAttribute(string property)
+        {
+            Property = property;
+        }
+
+        public string Property { get; private set; }
+    }
+
+    /// <summary>
+    /// The configuration the constraint's rule belongs to
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class ConConfigurationAttribute : Attribute
+    {
+        public ConConfigurationAttribute(string configuration)
+        {
+            Configuration = configuration;
+        }
+
+        public string Configuration { get; private set; }
     }
 }

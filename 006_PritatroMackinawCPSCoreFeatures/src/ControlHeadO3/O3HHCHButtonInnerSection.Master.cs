@@ -22,18 +22,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
     public class O3HHCHButtonInnerSection : AcpBusinessLayer.FeatureSection
     {
         #region Field Declarations
-        private BusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649;
-        private BusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650;
-        private BusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749;
-        private BusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750;
-        private BusinessLayer.AcpKeyField cntrlHeadO3HHCHButtonKey_A22522;
-        private BusinessLayer.AcpField<string> cntrlHeadO3HHCHButtonName_A22523;
-        private BusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralShortKeyPressTime;
-        private BusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralLongKeyPressTime;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750;
+        private AcpBusinessLayer.AcpKeyField cntrlHeadO3HHCHButtonKey_A22522;
+        private AcpBusinessLayer.AcpField<string> cntrlHeadO3HHCHButtonName_A22523;
+        private AcpBusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralShortKeyPressTime;
+        private AcpBusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralLongKeyPressTime;
         #endregion
 
 
-        public O3HHCHButtonInnerSection(BusinessLayer.FeatureNode parent)
+        public O3HHCHButtonInnerSection(AcpBusinessLayer.FeatureNode parent)
             : base(parent)
         {
             Init();
@@ -52,7 +52,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             //----------------------------------------INIT FIELD BEGIN--------------------------------------------
 
-            cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
+            cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
                 this, "CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649", CommonResources.AcgResources.ID_CONVENTIONALBCO, LOVs.CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             // A DataTransferOrder of -1 is used for the button code, key, name and both press
@@ -60,33 +60,33 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DataTransferOrder = -1;
             // Unlike the button code field, the feature field takes an extra true argument. The
             // trunking feature field takes it as well.
-            cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
+            cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
                 this, "CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650", CommonResources.AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DataTransferOrder = 3;
-            cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
+            cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
                 this, "CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749", CommonResources.AcgResources.ID_TRUNKINGBCO, LOVs.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DataTransferOrder = -1;
-            cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
+            cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
                 this, "CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750", CommonResources.AcgResources.ID_TRUNKINGFEATURE, true, LOVs.CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DataTransferOrder = 5;
             // The key field is created with a length of 20, and the name field with a length of
             // 100.
-            cntrlHeadO3HHCHButtonKey_A22522 = new BusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
+            cntrlHeadO3HHCHButtonKey_A22522 = new AcpBusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
             cntrlHeadO3HHCHButtonKey_A22522.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3HHCHButtonKey_A22522.DataTransferOrder = -1;
             // The name defaults to the top right button resource, and SetConstraints makes it
             // never editable. It can still be set through code, via the Value and UIValue setters.
-            cntrlHeadO3HHCHButtonName_A22523 = new BusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON,
+            cntrlHeadO3HHCHButtonName_A22523 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON,
                 this, "CntrlHeadO3HHCHButtonName_A22523", CommonResources.AcgResources.ID_NAME, 100);
             cntrlHeadO3HHCHButtonName_A22523.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3HHCHButtonName_A22523.DataTransferOrder = -1;
             // The allowed range is 0 to 124. The value 255 lies outside that range, so as the
             // added custom value it cannot collide with a real time. The list shows it with the
             // radio-wide label instead of a number.
-            radErgCtrlHeadO3GeneralShortKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+            radErgCtrlHeadO3GeneralShortKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
                 this, "RadErgCtrlHeadO3GeneralShortKeyPressTime", CommonResources.AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
             radErgCtrlHeadO3GeneralShortKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralShortKeyPressTime.DataTransferOrder = -1;
@@ -99,7 +99,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             radErgCtrlHeadO3GeneralShortKeyPressTime.ValidateAcrossRecset = true;
             // The allowed range here is 0 to 25, narrower than the short press range. The number
             // 255 is used as the out-of-range custom value in the same way.
-            radErgCtrlHeadO3GeneralLongKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+            radErgCtrlHeadO3GeneralLongKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
                 this, "RadErgCtrlHeadO3GeneralLongKeyPressTime", CommonResources.AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
             radErgCtrlHeadO3GeneralLongKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralLongKeyPressTime.DataTransferOrder = -1;
@@ -128,41 +128,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 					// converter tables, the same DifferentiatedUserView and the same
 					// DataTransferOrder. If you change either copy, change the other so a dropped
 					// field behaves like a freshly created one.
-					cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
+					cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
 					this, "CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649", CommonResources.AcgResources.ID_CONVENTIONALBCO, LOVs.CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650"))
 				{
-					cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
+					cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
 					this, "CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650", CommonResources.AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DataTransferOrder = 3;
 				}
 				if (producerFields.Contains("CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749"))
 				{
-					cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
+					cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
 					this, "CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749", CommonResources.AcgResources.ID_TRUNKINGBCO, LOVs.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750"))
 				{
-					cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
+					cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
 					this, "CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750", CommonResources.AcgResources.ID_TRUNKINGFEATURE, true, LOVs.CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DataTransferOrder = 5;
 				}
 				if (producerFields.Contains("CntrlHeadO3HHCHButtonKey_A22522"))
 				{
-					cntrlHeadO3HHCHButtonKey_A22522 = new BusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
+					cntrlHeadO3HHCHButtonKey_A22522 = new AcpBusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
             cntrlHeadO3HHCHButtonKey_A22522.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3HHCHButtonKey_A22522.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("CntrlHeadO3HHCHButtonName_A22523"))
 				{
-					cntrlHeadO3HHCHButtonName_A22523 = new BusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON, this, "CntrlHeadO3HHCHButtonName_A22523", CommonResources.AcgResources.ID_NAME, 100);
+					cntrlHeadO3HHCHButtonName_A22523 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON, this, "CntrlHeadO3HHCHButtonName_A22523", CommonResources.AcgResources.ID_NAME, 100);
             cntrlHeadO3HHCHButtonName_A22523.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3HHCHButtonName_A22523.DataTransferOrder = -1;
 				}
@@ -171,7 +171,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 					// The range, the custom value 255 and cross-recordset validation must match
 					// Init(). Otherwise a field rebuilt on drop would accept different values from
 					// one created normally.
-					radErgCtrlHeadO3GeneralShortKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+					radErgCtrlHeadO3GeneralShortKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
 					this, "RadErgCtrlHeadO3GeneralShortKeyPressTime", CommonResources.AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
             radErgCtrlHeadO3GeneralShortKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralShortKeyPressTime.DataTransferOrder = -1;
@@ -181,7 +181,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 				}
 				if (producerFields.Contains("RadErgCtrlHeadO3GeneralLongKeyPressTime"))
 				{
-					radErgCtrlHeadO3GeneralLongKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+					radErgCtrlHeadO3GeneralLongKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
 					this, "RadErgCtrlHeadO3GeneralLongKeyPressTime", CommonResources.AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
             radErgCtrlHeadO3GeneralLongKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralLongKeyPressTime.DataTransferOrder = -1;
@@ -223,7 +223,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.IsIndexValid = ControlHeadO3Constraints.ConControlHeadFeaturesSelect;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.IsApplicable = ControlHeadO3Constraints.ConStandaloneRadioSystemEnableApp;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.IsIndexValid = ControlHeadO3Constraints.ConControlHeadFeaturesSelect;
-            cntrlHeadO3HHCHButtonName_A22523.IsEditable = BusinessLayer.AcpConstraints.AcpAlwaysNonEditable;
+            cntrlHeadO3HHCHButtonName_A22523.IsEditable = AcpBusinessLayer.AcpConstraints.AcpAlwaysNonEditable;
         }
 
         /// <summary>
@@ -268,11 +268,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value = value;
             }
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649
+        public AcpBusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649
         {
             get
             {
@@ -382,11 +382,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value = value;
             }
         }
         public string CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_UIValue
@@ -400,7 +400,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650
+        public AcpBusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650
         {
             get
             {
@@ -492,11 +492,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value = value;
             }
         }
         public string CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_UIValue
@@ -510,7 +510,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749
+        public AcpBusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749
         {
             get
             {
@@ -602,11 +602,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value = value;
             }
         }
         public string CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_UIValue
@@ -620,7 +620,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750
+        public AcpBusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750
         {
             get
             {
@@ -712,7 +712,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
+                return ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
             }
             // Values that are empty or contain only whitespace are ignored, and the key keeps its
             // previous value. The UIValue setter below writes without this check.
@@ -720,7 +720,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 if (!String.IsNullOrEmpty(value.Trim()))
                 {
-                    ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
+                    ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
                 }
             }
         }
@@ -728,16 +728,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
+                return ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
             }
             // Writes straight to the key value with no blank check, unlike
             // CntrlHeadO3HHCHButtonKey_A22522Value.
             set
             {
-                ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
+                ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
             }
         }
-        public BusinessLayer.AcpKeyField CntrlHeadO3HHCHButtonKey_A22522
+        public AcpBusinessLayer.AcpKeyField CntrlHeadO3HHCHButtonKey_A22522
         {
             get
             {
@@ -837,7 +837,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 cntrlHeadO3HHCHButtonName_A22523.Value = value;
             }
         }
-        public BusinessLayer.AcpField<string> CntrlHeadO3HHCHButtonName_A22523
+        public AcpBusinessLayer.AcpField<string> CntrlHeadO3HHCHButtonName_A22523
         {
             get
             {
@@ -945,11 +945,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value = value;
             }
         }
         public string RadErgCtrlHeadO3DataButtonShortKeyPressTime_UIValue
@@ -967,7 +967,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         /// Exposes the field object itself, so callers can change its range, custom values or
         /// constraints directly.
         /// </summary>
-        public BusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralShortKeyPressTime
+        public AcpBusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralShortKeyPressTime
         {
             get
             {
@@ -1062,11 +1062,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value = value;
             }
         }
         public string RadErgCtrlHeadO3DataButtonLongKeyPressTime_UIValue
@@ -1080,7 +1080,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIValue = value;
             }
         }
-        public BusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralLongKeyPressTime
+        public AcpBusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralLongKeyPressTime
         {
             get
             {

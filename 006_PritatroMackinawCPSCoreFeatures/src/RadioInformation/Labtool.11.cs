@@ -13,7 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
     /// </summary>
         
     [System.Serializable()]
-    public class Labtool : global::AcpBusinessLayer.FeatureSection
+    public partial class Labtool : global::AcpBusinessLayer.FeatureSection
     {              
                         
         /// <summary>
