@@ -3,7 +3,6 @@ using System.Linq;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
-using SeldeTro.ExpressionManager;
 using SeldeTro.UndoRedo;
 using AcpUILib.ContentControl;
 using CommonResources;
@@ -12,12 +11,7 @@ using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 using Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.RadioWide.Sections;
-using Pritatro.MackinawCPS.CoreFeatures.SystemConfiguration;
-using Pritatro.MackinawCPS.CoreFeatures.SystemConfiguration.Sections;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
-using ConfusabilityBridge.LocaleLib.LocaleDefinition;
-using ConfusabilityBridge.LocaleLib.Generated;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
 {

@@ -9,30 +9,8 @@ using SeldeTro;
 using AcpUILib;
 using CommonResources;
 
-using Pritatro.MackinawCPS.CoreFeatures.AnalogSignaling;
-using Pritatro.MackinawCPS.CoreFeatures.UserProList;
-using Pritatro.MackinawCPS.CoreFeatures.Periphery;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
-using Pritatro.MackinawCPS.CoreFeatures.Basic;
-using Pritatro.MackinawCPS.CoreFeatures.BSIconsEmbedded;
-using Pritatro.MackinawCPS.CoreFeatures.Conventional;
-using Pritatro.MackinawCPS.CoreFeatures.DataMessaging;
-using Pritatro.MackinawCPS.CoreFeatures.FeatureAccess;
-using Pritatro.MackinawCPS.CoreFeatures.Generic;
-using Pritatro.MackinawCPS.CoreFeatures.GPS;
-using Pritatro.MackinawCPS.CoreFeatures.HostSWDownload;
-using Pritatro.MackinawCPS.CoreFeatures.HotKeyDisplayTextTable;
-using Pritatro.MackinawCPS.CoreFeatures.NAIList;
-using Pritatro.MackinawCPS.CoreFeatures.Oriole;
-using Pritatro.MackinawCPS.CoreFeatures.PersonalityCrossProgramming;
-using Pritatro.MackinawCPS.CoreFeatures.RadioManagement;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.SignalingConfig;
-using Pritatro.MackinawCPS.CoreFeatures.SoftKeyConfig;
-using Pritatro.MackinawCPS.CoreFeatures.Trunking;
-using Pritatro.MackinawCPS.CoreFeatures.TrunkingICAssignment;
-using Pritatro.MackinawCPS.CoreFeatures.UserPreferences;
-using Pritatro.MackinawCPS.CoreFeatures.UserSoftware;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
 

@@ -12,7 +12,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 	using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;
 	using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 	using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
-	using Pritatro.MackinawCPS.CoreFeatures.AllFeatures.Constraints;
 	using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
 	using Pritatro.MackinawCPS.CoreFeatures.MenuItems;
 	using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
@@ -31,7 +30,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 	using AcpBusinessLayer;
 	using AcpBusinessLayer.UndoRedo;
 	using SeldeTro;
-	using SeldeTro.Controls;
 	using SeldeTro.UndoRedo;
 
 	public static class ButtonsConstraints

@@ -8,7 +8,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 	using System.Windows.Controls;
 	using System.Windows.Documents;
 
-	using Constants =  SeldeTro.CommonIDAndDefines.Constants;
 using SeldeTro;
 using AcpBusinessLayer;
 

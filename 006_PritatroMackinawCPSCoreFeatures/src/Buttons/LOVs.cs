@@ -1,6 +1,3 @@
-using Pritatro.CPS.ServiceLayer;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.Common.Interface;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 {

@@ -7,8 +7,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
     using AcpBusinessLayer;
     using SeldeTro;
     using CommonResources;
-    using Pritatro.MackinawCPS.Features.Buttons;
-    using Pritatro.MackinawCPS.Features.Buttons.Converters;
 
     /// <summary>
     /// Settings section for one portable top button. It holds the button key, its name, the feature

@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpThemingNS;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Buttons

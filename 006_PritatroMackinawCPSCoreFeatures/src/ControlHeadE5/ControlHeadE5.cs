@@ -28,22 +28,14 @@ using AcpUILib.AcgDataPresenter.Views;
 using AcpUILib.AcgDataPresenter.Converters;
 using AcpUILib.Export;
 using ZalraTia;
-using Fentevex.MLA.AcpAudit;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using Fentevex.IICMS.FeatureSpecific;
-using Pritatro.IiCMS.FeatureCommon;
-using Fentevex.FeatureSpecific.Cps.ControlHeadE5;
 using System.Runtime.Serialization;
-using Fentevex.FeatureSpecific.Cps.ConventionalBusiness;
-using Fentevex.FeatureSpecific.Cps.ErgoConfig.General;
-using Fentevex.FeatureSpecific.Cps.MapperBase;
 using System.Runtime.Serialization;
-using Fentevex.FeatureSpecific.Cps.MapperBase;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5

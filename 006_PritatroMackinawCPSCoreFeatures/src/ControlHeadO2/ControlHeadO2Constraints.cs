@@ -1,7 +1,6 @@
 using System;
 
 using AcpBusinessLayer;
-using AcpBusinessLayer.ReferenceControls;
 using AcpBusinessLayer.UndoRedo;
 
 using SeldeTro;

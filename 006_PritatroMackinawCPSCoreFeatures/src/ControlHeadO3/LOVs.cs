@@ -1,4 +1,3 @@
-using Pritatro.Common.BusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ConstraintHelper;
-using ConstraintHelper.Eval;
 using SeldeTro.UndoRedo;
 using SeldeTro;
 using SeldeTro.Security;
@@ -12,7 +11,6 @@ using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
-using Pritatro.MackinawCPS.CoreFeatures.ConsoleKeypad;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5

@@ -10,7 +10,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
 	using Common;
-	using Pritatro.MackinawCPS.CommonResources;
 	
     /// <summary>
     /// Section that owns the navigation-controls table: it holds one inner recordset whose records

@@ -7,8 +7,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Windows;
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CommonResources;
 	
     /// <summary>
     /// One table entry; each record wraps a single inner section, id 10736, that carries the

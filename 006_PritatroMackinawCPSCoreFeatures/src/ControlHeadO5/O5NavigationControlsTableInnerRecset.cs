@@ -7,8 +7,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Windows;
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CommonResources;
 	
     /// <summary>
     /// Recordset of navigation-control entries, holding from 1 up to Max records.

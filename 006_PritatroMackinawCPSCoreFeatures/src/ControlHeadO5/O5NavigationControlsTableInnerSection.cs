@@ -10,9 +10,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
 	using Common;
-	using Pritatro.MackinawCPS.CommonResources;
-	using Pritatro.MackinawCPS.CommonResources.LOVs;
-	using Pritatro.MackinawCPS.BusinessLayer.ConstraintHelper;
 	using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 	
     [Serializable]

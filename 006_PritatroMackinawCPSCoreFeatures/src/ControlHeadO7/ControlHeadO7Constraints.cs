@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AcpBusinessLayer;
-using AcpBusinessLayer.PropertySystem;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;

@@ -8,13 +8,9 @@ using System.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using AcpBusinessLayer;
 using SeldeTro;
-using AcpBusiness;
 using AcpSecurityLib;
-using AcpLicensing;
 using AcpUI;
-using AcpUIUtilities;
 using AcpUITTS;
-using AcpVersionMgmtLib;
 using CGO = CommonResources.AcgResources;
 using System.Windows.Automation.Peers;
 

@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using AcpBusinessLayer;
 using SeldeTro;
-using CPSGUIUtilities;
 using CGO = CommonResources.AcgResources;
 using SeldeTro.Constraints;
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7

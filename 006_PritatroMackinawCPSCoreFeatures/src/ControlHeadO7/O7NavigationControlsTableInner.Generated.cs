@@ -3,11 +3,7 @@ using System;
 using AcpBusinessLayer;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using AcpBusinessLayer.ErgoDM;
-using Pritatro.MackinawCPS.Common;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.DSPEmergAlert;
-using Pritatro.MackinawCPS.CoreFeatures.ControlHead;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5;
 

@@ -6,7 +6,6 @@ using System.Windows.Documents;
 using System.Runtime.Serialization;
 
 using AcpBusinessLayer;
-using AcpTTS;
 using SeldeTro;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Runtime.Serialization;
 
 using AcpBusinessLayer;
-using AcpTTS;
 using SeldeTro;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9

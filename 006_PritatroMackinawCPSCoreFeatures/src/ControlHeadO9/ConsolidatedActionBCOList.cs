@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Constraints;
 using SeldeTro;
 using AcpUILib;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;

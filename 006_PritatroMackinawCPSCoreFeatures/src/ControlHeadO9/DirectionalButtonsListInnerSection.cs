@@ -1,13 +1,8 @@
-using AcgConstraintCollection;
 using AcpBusinessLayer;
 using SeldeTro;
-using CommonFeatureConstraintsLib;
-using Constraint__Collections;
 using ConstraintHelper;
 using CommonResources;
-using Pritatro.MackinawCPS.ConstraintBridge;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
-using Pritatro.MackinawCPS.CoreFeatures.RadioWide.LightbarPatterns;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using SeldeTro;
 using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
-using Pritatro.MackinawCPS.CoreFeatures.GlobalRadioWide;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9

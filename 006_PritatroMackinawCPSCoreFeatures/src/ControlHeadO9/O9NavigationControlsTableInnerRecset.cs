@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
-using Pritatro.MackinawCPS.CoreFeatures.GlobalRadioWide;
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;

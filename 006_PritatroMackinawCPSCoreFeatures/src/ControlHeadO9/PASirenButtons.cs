@@ -3,14 +3,9 @@ using System;
 using System.Security.Permissions;
 using AcpBusinessLayer;
 using Pritatro.MackinawCPS;
-using Pritatro.MackinawCPS.CoreFeatures.CollectiveAttributes;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.RadioNarrow;
-using Pritatro.MackinawCPS.CoreFeatures.SystemShared;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
-using Pritatro.MackinawCPS.MackinawCusDataTypes;
 using Constraints = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Constraints;
-using Pritatro.MackinawCPS.MackinawDataTypes;
 using CommonResources;
 
 

@@ -6,14 +6,10 @@ using System.Collections.Generic;
 using System.Windows.Markup;
 using System.Runtime.CompilerServices;
 
-using Pritatro.MackinawCPS.Common;
 using Pritatro.MackinawCPS.AcpUI;
 using Pritatro.MackinawCPS.AcpUITTS;
 
-using CommonResources = Pritatro.MackinawCPS.CommonResources;
 
-using Pritatro.MackinawCPS.ControlHeadO9Constraints;
-using Pritatro.MackinawCPS.ControlHeadO9;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 {

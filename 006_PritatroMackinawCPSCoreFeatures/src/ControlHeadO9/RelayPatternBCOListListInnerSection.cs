@@ -5,7 +5,6 @@ using SeldeTro;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Pritatro.CommonLib.ExtensionMethods;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 {

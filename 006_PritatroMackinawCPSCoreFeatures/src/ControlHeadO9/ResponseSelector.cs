@@ -4,7 +4,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using System.Collections.Generic;
 using System.Windows;
-using Pritatro.CommonLib.ExtensionMethods;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 {

@@ -1,7 +1,6 @@
 using System;
 using AcpBusinessLayer;
 using CommonResources;
-using Pritatro.CommonLib.ExtensionMethods;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 {

@@ -7,7 +7,6 @@ using AcpBusinessLayer;
 using CommonResources;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
-using Pritatro.MackinawCPS.CoreFeatures.ConventionalButtonAssignment;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;

@@ -1,7 +1,5 @@
 using System;
 using SeldeTro;
-using SeldeTro.FunctionLib;
-using SeldeTro.ObjectSync;
 using System.Collections.Generic;
 using AcpBusinessLayer;
 

@@ -7,9 +7,7 @@ using System.Linq;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpSecurityLib;
-using AcpUtilities;
 using CommonResources;
-using Pritatro.MackinawCPS.Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles {
 	[Serializable()]

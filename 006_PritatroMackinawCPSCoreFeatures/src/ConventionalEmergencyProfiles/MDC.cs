@@ -7,7 +7,6 @@ using SeldeTro;
 
 using Features.Converters;
 
-using BaseConversion = Features.Converters.BaseConversion;
 using CommonResources;
 using AcpConstraints = Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles.ConventionalEmergencyProfilesConstraints;
 using LOVs = Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles.LOVs;

@@ -20,8 +20,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 
     using System;
     using System.Security;
-    using Pritatro.MackinawCPS.Common;
-    using Pritatro.MackinawCPS.CommonResources;
     using AcpBusinessLayer;
     using SeldeTro;
     using System.Runtime.Serialization;

@@ -1,6 +1,5 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 {
-    using Pritatro.MackinawCPS.CommonResources;
 
    
     /// <summary>

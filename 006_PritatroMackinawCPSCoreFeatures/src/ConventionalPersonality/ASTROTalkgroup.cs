@@ -7,12 +7,8 @@ using System.Windows;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.ErrorChk;
 using SeldeTro.Constraints;
-using SeldeTro.Display;
 using CommonResources;
-using Chameleon;
-using Pritatro.MackinawCPS.BusinessLayer.CpsCore;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 

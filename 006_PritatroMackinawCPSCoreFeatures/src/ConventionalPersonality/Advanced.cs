@@ -13,7 +13,6 @@ using SeldeTro;
 using CommonResources;
 using Common;
 using AcpSecurityLib;
-using CommonResources.LocalizationUtility;
 using System.Resources;
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {

@@ -1,15 +1,11 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
     using ConventionalSystem;
-    using Interfaces;
     using RadioWide;
     using RadioInformation;
-    using RuleBasedFramework;
 
     using AcpBusinessLayer;
     using SeldeTro;
-    using SeldeTro.Common;
-    using AcpLogging;
     using SecureKMFProfile;
     using DataProfiles;
     using DVRSWide;

@@ -2,19 +2,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
     using AcpBusinessLayer;
     using AcpBusinessLayer.UndoRedo;
-    using CoreFeatures.ASTROOTAP;
-    using CoreFeatures.ConfiguredSoftFeature;
     using CoreFeatures.ConventionalSystem;
     using CoreFeatures.DataProfiles;
     using CoreFeatures.PhoneWide;
-    using CoreFeatures.ProfileSelections;
     using CoreFeatures.RadioWide;
     using CoreFeatures.ScanList;
     using CoreFeatures.TrunkingPersonality;
-    using CoreFeatures.VocoderTypes;
-    using CoreFeatures.WaveConfiguration;
-    using CoreFeatures.WaveForms;
-    using CoreFeatures.WideDataConfiguration;
     using CoreFeatures.ZoneChannelAssignment;
     using SeldeTro;
     using SeldeTro.UndoRedo;

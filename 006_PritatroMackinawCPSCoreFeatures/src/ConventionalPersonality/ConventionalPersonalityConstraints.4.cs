@@ -1,11 +1,9 @@
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
-using Pritatro.MackinawCPS.CoreStatus;
 using System;
 using System.Collections.Generic;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
-using SeldeTro.Math;
 using SeldeTro.UndoRedo;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality

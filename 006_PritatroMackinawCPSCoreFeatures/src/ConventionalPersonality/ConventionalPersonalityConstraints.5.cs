@@ -3,7 +3,6 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
-using Pritatro.MackinawCPS.CoreFeatures.DynamicRegroup;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 

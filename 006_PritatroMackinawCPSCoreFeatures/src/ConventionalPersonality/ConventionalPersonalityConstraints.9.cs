@@ -1,5 +1,4 @@
 using AcpBusinessLayer;
-using AcpBusinessLayer.Properties;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
@@ -14,7 +13,6 @@ using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
 using System;
 using System.Linq;
-using Pritatro.MackinawCPS.CoreFeatures.P25SecureCommon;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {

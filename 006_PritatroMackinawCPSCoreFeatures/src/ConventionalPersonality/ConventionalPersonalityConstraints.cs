@@ -1,14 +1,10 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
-    using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.Constraints;
-    using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.Validations;
     using System.CodeDom.Compiler;
 
     using AcpBusinessLayer;
     using SeldeTro;
     using SeldeTro.Constraints;
-    using Pritatro.MackinawCPS.CoreFeatures.CommonResources.Validation;
-    using Pritatro.MackinawCPS.CoreFeatures.CommonResources.ValidationCheckings;
 	    /// <summary>
    /// Class ConventionalPersonalityConstraints.
    /// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
-using Pritatro.MackinawCPS.CoreFeatures.MenuConfigurationProfile;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using SeldeTro;
 using AcpBusinessLayer;

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Data;
-using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConstraintHelper;
 using CommonResources;
 using SeldeTro;
 using AcpBusinessLayer;

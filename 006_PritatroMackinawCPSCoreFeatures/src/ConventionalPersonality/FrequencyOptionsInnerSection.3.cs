@@ -1,7 +1,5 @@
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Xml;
-using EnumUtil = AcpBusinessLayer.EnumUtil;
 using AcpUILib;
 using AcpUILib.AcpFields;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;

@@ -1,15 +1,7 @@
 #pragma warning disable 1591
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
-    using Pritatro.MackinawCPS.AcpIds;
-    using Pritatro.MackinawCPS.CoreDataModel;
     using Pritatro.MackinawCPS;
-    using Pritatro.MackinawCPS.ArcAcpConverters.VCD;
-    using Pritatro.MackinawCPS.CoreDataModel.Fileformats;
-    using Pritatro.MackinawCPS.CoreConstants;
-    using Pritatro.MackinawCPS.AcpConstants;
-    using Pritatro.MackinawCPS.Common;
-    using Pritatro.MackinawCPS.AcpBackEnd.Consumers.Ar;
     using AcpBusinessLayer;
 
 

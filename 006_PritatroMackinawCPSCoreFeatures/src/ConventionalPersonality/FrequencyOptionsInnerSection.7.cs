@@ -1,8 +1,5 @@
 using System;
-using Pritatro.MackinawCPS.AcpLowLevelFramework.Utilities;
-using Pritatro.MackinawCPS.AcpMenu.MenuData;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.AcpConfigurationMetadataLibrary;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 
-using Pritatro.MackinawCPS.KeyConstraints;                    //Constraint Constants
 using CommonResources;
 
 using SeldeTro;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 
-using Pritatro.MackinawCPS.KeyConstraints;                    //Constraint Constants
 using CommonResources;
 
 using SeldeTro;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using CommonResources; 
 using AcpBusinessLayer;
-using AcpBusinessLayer.Definitions;
 using SeldeTro;
  
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality

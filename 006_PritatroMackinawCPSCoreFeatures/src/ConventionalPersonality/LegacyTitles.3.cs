@@ -1,8 +1,5 @@
 using CommonResources;
 using ConfusabilityBridge;
-using Pritatro.MackinawCPS.Entity;
-using Pritatro.MackinawCPS.Feature;
-using Pritatro.MackinawCPS.Utility;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {

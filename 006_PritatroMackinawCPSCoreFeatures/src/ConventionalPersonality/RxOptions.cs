@@ -7,12 +7,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 	using System.Windows.Controls;
 	using System.Windows.Documents;
 
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CoreServices.Dispatcher;
 
 	using AcpBusinessLayer;
 	using SeldeTro;
-	using AcpCommonUI;
 	using AcpSecurityLib;
 	using AcpUILib;
 	using CommonResources;

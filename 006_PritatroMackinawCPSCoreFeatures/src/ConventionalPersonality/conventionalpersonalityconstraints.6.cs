@@ -7,7 +7,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
     using AcpBusinessLayer;
 
     using SeldeTro;
-    using SeldeTro.Interfaces;
 
     using CoreFeatures.RadioInformation;
     using CoreFeatures.RadioWide;

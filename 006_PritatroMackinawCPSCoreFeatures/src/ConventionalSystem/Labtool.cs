@@ -5,7 +5,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures;
 using AcpUI;
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 using System.Windows;
 using CommonResources;
 using ZalraTia;

@@ -2,7 +2,6 @@ using System;
 using AcpBusinessLayer;
 using SeldeTro;
 using Common;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
 {

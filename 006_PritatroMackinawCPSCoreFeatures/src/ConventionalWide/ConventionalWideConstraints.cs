@@ -4,18 +4,10 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.CoreFeatures.ASTROOptionBoards;
-using Pritatro.MackinawCPS.CoreFeatures.ChannelCharacteristics;
-using Pritatro.MackinawCPS.CoreFeatures.CommonZone;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
-using Pritatro.MackinawCPS.CoreFeatures.DataUsage;
-using Pritatro.MackinawCPS.CoreFeatures.Debugging;
-using Pritatro.MackinawCPS.CoreFeatures.Scan;
-using Pritatro.MackinawCPS.CoreFeatures.Trunking;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
-using Pritatro.MackinawCPS.CoreFeatures.Channel;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide

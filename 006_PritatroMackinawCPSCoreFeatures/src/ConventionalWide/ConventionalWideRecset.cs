@@ -1,6 +1,5 @@
 using System;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide {
     /// <summary>

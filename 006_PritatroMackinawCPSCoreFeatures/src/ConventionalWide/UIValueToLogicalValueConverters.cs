@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Data;
 using System.Windows.Controls;
 
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
 {

@@ -1,7 +1,6 @@
 using System;
 using CommonResources;
 using System.Runtime.Serialization;
-using Pritatro.MackinawLibrary.FeatureMgr;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK

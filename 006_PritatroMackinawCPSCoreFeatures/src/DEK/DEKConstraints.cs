@@ -6,7 +6,6 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.CommonResources;
 using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK

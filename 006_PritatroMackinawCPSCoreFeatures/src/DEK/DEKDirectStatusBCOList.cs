@@ -3,8 +3,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
     using System;
     using System.Runtime.Serialization;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CommonLib;
-    using Pritatro.MackinawCPS.CommonResources;
     
     [Serializable()]
     public class DirectStatusBCOListInner : FeatureNode

@@ -4,12 +4,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using Pritatro.MackinawCPS.CoreFeatures.Common;
     using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CommonLib;
-    using Pritatro.MackinawCPS.CoreFeatures.Constraints;
-    using Pritatro.MackinawCPS.CoreFeatures.Conversions;
     
     /// <summary>
     /// Holds one direct-mode entry made of a list value, a zone reference, a channel reference and

@@ -4,11 +4,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using Pritatro.MackinawCPS.CoreFeatures.Common;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CommonLib;
-    using Pritatro.MackinawCPS.CoreFeatures.Constraints;
-    using Pritatro.MackinawCPS.CoreFeatures.Conversions;
     
     /// <summary>
     /// Section with Id 10219 that owns the embedded DirectStatusBCOListInnerRecset holding the

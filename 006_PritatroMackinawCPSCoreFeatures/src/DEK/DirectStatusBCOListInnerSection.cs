@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CommonResources;
 using System.Runtime.Serialization;
-using Pritatro.MackinawLibrary.FeatureMgr;
-using Pritatro.MackinawLibrary;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 using AcpBusinessLayer;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using CommonResources;
-using Pritatro.MackinawLibrary.FeatureMgr;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK

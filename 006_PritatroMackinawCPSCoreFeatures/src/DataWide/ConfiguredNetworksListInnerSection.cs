@@ -7,10 +7,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 	using System.Windows.Documents;
 	
 	using AcpBusinessLayer;
-	using Pritatro.MackinawCPS.AcpBusinessLayer.BindingListHelpers;
 	using SeldeTro;
-	using Pritatro.MackinawCPS.AcpMessageDispatcher;
-	using Pritatro.MackinawCPS.AcpMessageDispatcher.Diffing;
 	using Pritatro.MackinawCPS.AcpUILib;
 
     /// <summary>

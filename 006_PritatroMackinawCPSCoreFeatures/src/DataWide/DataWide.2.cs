@@ -7,10 +7,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
     using System.Runtime.Serialization;
     using SeldeTro;
     using SeldeTro.Security;
-    using AcpSecurityLib.StateMachine;
     using System.Security.Cryptography;
     using System.IO.Compression;
-    using Pritatro.MackinawCPS.CoreFeatures.SecurityWide;
     using CommonResources;
 
     /// <summary>

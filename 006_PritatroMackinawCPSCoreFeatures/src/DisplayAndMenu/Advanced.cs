@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Foundation;
-using Pritatro.ACP.CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.Commercial;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using CommonResources;
 

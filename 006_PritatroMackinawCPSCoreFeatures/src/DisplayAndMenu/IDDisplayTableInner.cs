@@ -3,10 +3,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 	using System;
 	using System.Runtime.Serialization;
 	using AcpBusinessLayer;
-	using AcpBusinessLayer.BusinessConfigLib;
 	using CommonResources;
 	using SeldeTro;
-	using Pritatro.MackinawCPS.DeviceWriter;
 
 
 	[Serializable()]

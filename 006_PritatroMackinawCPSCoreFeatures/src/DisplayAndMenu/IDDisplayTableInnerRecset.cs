@@ -3,11 +3,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 	using System;
 	using System.Runtime.Serialization;
 	using AcpBusinessLayer;
-	using AcpBusinessLayer.BusinessConfigLib;
 	using CommonResources;
 	using SeldeTro;
-	using ACG_DeviceWriter.HelperTypes;
-    using Pritatro.MackinawCPS.DeviceWriter;
 
 	[Serializable()]
 	public class IDDisplayTableInnerRecset : Recordset

@@ -6,9 +6,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 	using AcpBusinessLayer;
 	using CommonResources;
 	using SeldeTro;
-	using AcpBusinessLayer.BusinessConfigLib;
-	using AcpBusinessLayer.BusinessColl;
-	using AcpBusinessLayer.BusinessColl.DataConversionCollection;
     using System.Windows.Controls;
     using System.Linq;
     using AcpSecurityLib;

@@ -8,15 +8,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 	using SeldeTro;
 	using SeldeTro.Logging;
 	using AcpBusinessLayer;
-	using AcpBusinessLayer.DataProvider;
 	using SeldeTro.Exceptions;
-	using AcpCommunicationLib;
-	using AcpCommunicationLib.PluginInterfaces;
-	using AcpCommunicationLib.Messages;
 	using CommonResources;
-	using CpsCommunicationLib;
-	using CpsCommunicationLib.Messages;
-	using Pritatro.MackinawCPS.CoreFeatures.SampleAppWide;
 	
 	/// <summary>
 	/// ToneTrigger

@@ -1,16 +1,11 @@
-using AcpBusinessLayer.Plugin;
 using AcpBusinessLayer;
-using AcpCommunicationLib.Messages;
-using AcpCommunicationLib;
 using SeldeTro;
-using CpsCommunicationLib;
 using System;
 using AcpBusinessLayer.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3;
 using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.CoreFeatures.SampleAppWide;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
     /// <summary>

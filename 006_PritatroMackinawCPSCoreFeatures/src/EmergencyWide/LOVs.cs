@@ -4,11 +4,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
     using SeldeTro.Logging;
     using SeldeTro.Exceptions;
 	using AcpBusinessLayer;
-	using AcpBusinessLayer.DataProvider;
-	using AcpCommunicationLib;
-	using AcpCommunicationLib.PluginInterfaces;
 	using CommonResources;
-    using CpsCommunicationLib;
 
     /// <summary>
     /// Choice strings shown in the lists; the array index is the stored value, so order must match

@@ -4,16 +4,8 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using MCC.AIM.BusinessObjectModel;
-using MCC.AIM.Common;
-using Pritatro.MackinawCPS.AcpHelper;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using AcpCommonResources = Pritatro.MackinawCPS.CommonResources;
-using AcpHelper = Pritatro.MackinawCPS.AcpHelper;
-using AcpScanLib = MCC.AIM.Common;
-using InnerRecsets = Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides.InnerRecsets;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 {

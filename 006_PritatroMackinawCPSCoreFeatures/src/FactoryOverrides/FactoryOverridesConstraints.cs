@@ -6,7 +6,6 @@ using SeldeTro;
 using AcpUILib;
 
 using CommonResources;
-using UI;
 using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides

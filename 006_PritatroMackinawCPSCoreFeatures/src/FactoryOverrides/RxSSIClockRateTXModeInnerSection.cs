@@ -2,11 +2,8 @@ using SeldeTro;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.Misc;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CommonLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 {

@@ -1,9 +1,6 @@
 using System;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.Misc;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CommonLib;
 using System.Runtime.Serialization;
 
 

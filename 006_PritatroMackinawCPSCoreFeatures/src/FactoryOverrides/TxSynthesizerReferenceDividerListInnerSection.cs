@@ -12,13 +12,6 @@ using Infragistics.Windows.Editors;
 using AcpUI.Views.Controls;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.ChannelInformation;
-using Pritatro.MackinawCPS.CoreFeatures.ChannelGrouping.ChannelSets;
-using Pritatro.MackinawCPS.CoreFeatures.SoftwareMatrix;
-using Pritatro.MackinawCPS.CoreFeatures.UserInformation;
-using Pritatro.MackinawCPS.CoreFeatures.Options.Strapping;
-using Pritatro.MackinawCPS.CoreFeatures.System;
-using Pritatro.MackinawCPS.CoreFeatures.Options.RadioOptions;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 {

@@ -5,17 +5,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.Runtime.Serialization;
-    using Pritatro.CPS.Framework.AcpBusinessLayer;
     using Pritatro.MackinawCPS.CoreFeatures;
 
-    using Pritatro.MackinawCPS.CoreFeatures.BatteryProfiles;
-    using Pritatro.MackinawCPS.CoreFeatures.GeneralInfoSectionLibrary;
-    using Pritatro.MackinawCPS.CoreFeatures.SuggestedSetting;
-    using Pritatro.CPS.Framework.AcpBusinessLayer.DataTypes;
-    using Pritatro.CPS.Framework.Common;
 
-    using Pritatro.CPS.Framework.AcpBusinessLayer.Constraints;
-    using Pritatro.CPS.Framework.Common.ApplicabilityExpression;
     using CommonResources;
     using SeldeTro;
 

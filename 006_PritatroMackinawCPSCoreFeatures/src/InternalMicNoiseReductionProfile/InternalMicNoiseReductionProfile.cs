@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using DataModel;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;

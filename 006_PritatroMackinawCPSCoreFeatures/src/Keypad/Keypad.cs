@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
-using Pritatro.MackinawCPS.Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;

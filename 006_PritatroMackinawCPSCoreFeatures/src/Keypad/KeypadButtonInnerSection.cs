@@ -4,7 +4,6 @@ using SeldeTro;
 using AcpBusinessLayer;
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
-using AcgUtils=Pritatro.MackinawCPS.CoreFeatures.Utility.AcgUtilities;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 

@@ -1,4 +1,3 @@
-using Pritatro.MackinawCPS.Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;

@@ -3,7 +3,6 @@
 // 
 
 using System;
-using Pritatro.MackinawCPS.Common;
 using System.
             Collections.
             Generic;

@@ -6,43 +6,18 @@ using System.Windows.Documents;
 using System.Collections.Generic;
 using AcpBusinessLayer;
 
-using Pritatro.MackinawCPS.SecurityLayer;
-using Pritatro.MackinawCPS.CommonLibraries;
-using Pritatro.MackinawCPS.CoreSwFeatures;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
-using Pritatro.acp.libraries.seldetro;
-using Pritatro.acp.libraries.acpbusinesslayer;
 
 // EventRecord - promote
-using Pritatro.MackinawCPS.BusinessLayer.EventRecordManagement;
 
 // ConsolidatedDocument
-using Pritatro.MackinawCPS.FeatureDefinitions.ConsolidatedDocument;
-using Pritatro.MackinawCPS.FeatureActions;
 // ValueConstraint
-using Pritatro.MackinawCPS.FeatureDefinitions.ValueConstraint;
-using Pritatro.MackinawCPS.CommonLibraries.Radio;
 
 //SWDL
-using Pritatro.MackinawCPS.BusinessLayer.SWDL;
-using Pritatro.MackinawCPS.Core.SoftwareDownloadManagement.SoftwareDownloadLogic;
-using Pritatro.acp.libraries.seldetro.Constraint;
 
-using Pritatro.MackinawCPS.BusinessLayer.ProgrammingPorts;
 using Infragistics.Windows.DataPresenter;
 using System.Linq;
-using Pritatro.MackinawCPS.Core.CommonDialogs;
-using Mototrbo.Acp.App;
-using Pritatro.MackinawCPS.SharedGuiLib;
-using Pritatro.MackinawCPS.CommonResources;
-using Pritatro.MackinawCPS.VoiceProcessing;
-using Pritatro.MackinawCPS.BusinessLayer.Configuration;
-using Pritatro.MackinawCPS.BusinessLayer.AppInfoManagement;
-using Pritatro.MackinawCPS.BusinessLayer.FeatureManagement;
-using Pritatro.MackinawCPS.BusinessLayer.ThreadManagement;
-using Pritatro.MackinawCPS.SharedGuiLib.Message;
-using Pritatro.MackinawCPS.Libraries.AcgUtility;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories

@@ -1,9 +1,7 @@
 using SeldeTro;
-using Pritatro.MackinawCPS.CommonLib;
 using AcpBusinessLayer;
 using SeldeTro.UndoRedo;
 using AcpBusinessLayer.UndoRedo;
-using Pritatro.MackinawCPS.CoreFeatures.Config_File_Configuration;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration

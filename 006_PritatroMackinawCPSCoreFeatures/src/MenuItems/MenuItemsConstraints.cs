@@ -1,7 +1,6 @@
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;
-using Pritatro.MackinawCPS.ConfigurationManagement;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 

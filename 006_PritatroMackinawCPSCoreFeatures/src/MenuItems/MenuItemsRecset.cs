@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Pritatro.MackinawCPS.Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.Constraints;
-using AcpBusinessLayer.ControlPanel;
 using Common;
 using CommonResources;
 using System.Device.Location;

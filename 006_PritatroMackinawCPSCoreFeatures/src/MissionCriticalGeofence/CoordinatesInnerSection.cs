@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
-using AcpBusinessLayer.ControlPanel;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence

@@ -5,7 +5,6 @@ using System;
 using System.Runtime.Serialization;
 using Common;
 using System.Linq.Expressions;
-using AcpBusinessLayer.Utilities;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
 {

@@ -1,5 +1,4 @@
 using AcpBusinessLayer;
-using AcpBusinessLayer.Utilities;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;

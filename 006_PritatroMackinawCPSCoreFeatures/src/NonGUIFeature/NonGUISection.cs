@@ -6,9 +6,7 @@ using SeldeTro;
 using AcpBusinessLayer;
 using AcpUILib;
 using Common;
-using Common.Import;
 using AcgResources = CommonResources.AcgResources;
-using CommonCSVLib;
 using System.Runtime.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.NonGUIFeature

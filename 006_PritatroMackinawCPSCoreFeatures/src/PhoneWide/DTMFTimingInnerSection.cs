@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using AcgResources = CommonResources.AcgResources;
 using System.Windows.Controls;
-using StatusTracking;
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 using System.Windows;
 using System.Runtime.Serialization;
-using Ascom.BusinessLayer;
-using Ascom.BusinessLayer.Misc;
-using Ascom.BusinessLayer.Helpers;
-using Ascom.Applications.UI.Modules;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PhoneWide
 {

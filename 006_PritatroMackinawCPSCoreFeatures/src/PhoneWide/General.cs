@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.ClientIPSITerm;
-using Pritatro.MackinawCPS.CoreFeatures.IPSITerm;
-using Pritatro.MackinawCPS.CoreFeatures.RemoteLogging;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PhoneWide

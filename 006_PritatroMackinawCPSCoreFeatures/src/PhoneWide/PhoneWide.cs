@@ -1,16 +1,8 @@
 using System;
-using Ascom.Applications.UI.Modules;
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 using AcgResources = CommonResources.AcgResources;
 using System.Runtime.Serialization;
-using UiBlockTracking;
-using StatusTracking;
-using Ascom.BusinessLayer;
 using System.Windows.Controls;
-using Ascom.BusinessLayer.Helpers;
-using Ascom.BusinessLayer.Misc;
 using System.Windows;
-using Ascom.Applications.UI.Misc;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PhoneWide
 {

@@ -1,14 +1,8 @@
 using Microsoft.Win32;
 using System.Xml.Serialization;
 using Pritatro.Common;
-using Pritatro.Common.Channel;
-using Pritatro.Common.Radio;
-using Pritatro.MackinawCPS.BusinessLayerInterface;
 using System.Windows;
 using System.Security.Cryptography;
-using Pritatro.MackinawCPS.BusinessLayerInterface.BandObjects;
-using Pritatro.MackinawCPS.BusinessLayerInterface.WideP25.Families;
-using Pritatro.MackinawCPS.BusinessLayerInterface.Product.Family;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide

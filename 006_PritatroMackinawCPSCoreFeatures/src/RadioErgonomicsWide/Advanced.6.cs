@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Pritatro.MackinawCPS.CoreFeatures.Helper;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.CoreFeatures.TTS;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide

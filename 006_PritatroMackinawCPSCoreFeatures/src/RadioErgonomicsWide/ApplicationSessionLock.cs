@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using CommonResources;
 
-using Pritatro.MackinawCPS.UI.Controls;
-using Pritatro.MackinawCPS.UI.Windows;
-using Pritatro.MackinawCPS.UI.Behaviors;
-using Pritatro.MackinawCPS.UI.Architecture;
-using Pritatro.MackinawCPS.UI.Common;
 using System.Windows;
 
 using AcpBusinessLayer;

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Pritatro.MackinawCPS.UI.Controls;
-using Pritatro.MackinawCPS.UI.Windows;
-using Pritatro.MackinawCPS.UI.Behaviors;
-using Pritatro.MackinawCPS.UI.Architecture;
-using Pritatro.MackinawCPS.UI.Common;
 using System.Windows;
 
 using AcpBusinessLayer;

@@ -5,7 +5,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 	using AcpBusinessLayer;
 	using SeldeTro;
 	using CommonResources;
-	using Pritatro.MackinawCPS.BusinessLayer;
 	
 	public partial class Advanced : FeatureSection
 	{

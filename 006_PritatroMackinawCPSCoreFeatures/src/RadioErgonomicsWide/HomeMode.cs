@@ -4,7 +4,6 @@ using System.Linq;
 using CommonResources;
 using Features.Converters;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.Repository;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 {

@@ -7,8 +7,6 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpSecurityLib;
-using Features.Utils;
-using Features.Utils.MarqueeUtility;
 using CommonResources;
 using AcpUILib;
 #endregion

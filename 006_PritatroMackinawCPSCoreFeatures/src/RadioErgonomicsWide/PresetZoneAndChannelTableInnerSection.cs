@@ -12,8 +12,6 @@ using Features.Converters;
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpSecurityLib;
-using Features.Utils;
-using Features.Utils.MarqueeUtility;
 using CommonResources;
 using AcpUILib;
 

@@ -1,21 +1,13 @@
 using System;
 using System.Windows;
 
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.Common.Validation;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
-using Pritatro.MackinawCPS.CoreFeatures.ControlHead;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 using Pritatro.MackinawCPS.CoreFeatures.DEK;
-using Pritatro.MackinawCPS.CoreFeatures.Features;
-using Pritatro.MackinawCPS.CoreFeatures.General;
-using Pritatro.MackinawCPS.CoreFeatures.Mobile;
-using Pritatro.MackinawCPS.CoreFeatures.Portable;
-using Pritatro.MackinawCPS.CoreFeatures.PresetZoneAndChannels;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioVIPs;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
@@ -25,7 +17,6 @@ using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingWide;
 
 using AcpBusinessLayer;
-using AcpBusinessLayer.AcpConstraints;
 using AcpBusinessLayer.UndoRedo;
 
 using SeldeTro;

@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 
 using AcpBusinessLayer;
 using System.Runtime.Serialization.Formatters.Binary;
-using AcpBusinessLayer.RCSL;
-using SeldeTro.Compatibility;
-using AcpBusinessLayer.Exceptions;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 {

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using SeldeTro;
 using AcpBusinessLayer;
 using System.Runtime.Serialization;
-using Pritatro.MackinawCPS.FeatureDataDecoder;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation

@@ -5,7 +5,6 @@ using SeldeTro;
 using AcpBusinessLayer;
 using System.Runtime.Serialization;
 using System.Windows;
-using AcpBusinessLayer.Properties;
 #region Additional logic to call converters if applicable
 #endregion
 

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Effects;
-using Pritatro.MackinawCPS.FeatureDataDecoder;
 
 
 

@@ -8,15 +8,7 @@ using AcpUILib;
 using AcpSecurityLib;
 using System.Runtime.Serialization;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.CoreFeatures.SystemConfiguration;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.AnalogPreferredSystems;
-using Pritatro.MackinawCPS.CoreFeatures.IPSiteConnections;
-using Pritatro.MackinawCPS.CoreFeatures.AdvancedSystemSettings.GPS;
-using Pritatro.MackinawCPS.CoreFeatures.SystemConfiguration.SingleSiteSystem;
-using Pritatro.MackinawCPS.CoreFeatures.GeneralSettings.EmergencyOperation;
-using Pritatro.MackinawCPS.CoreFeatures.GeneralSettings.FrequencyBands;
-using Pritatro.MackinawCPS.CoreFeatures.AnalogSitesSettings;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

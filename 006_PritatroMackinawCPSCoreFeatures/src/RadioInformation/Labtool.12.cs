@@ -1,11 +1,7 @@
-using Pritatro.MackinawCPS.CoreFeatures.FMBaseFeatures;
 using AcpBusinessLayer;
-using AcpCollections;
 using SeldeTro;
 using CommonResources;
 using ConfusabilityBridge;
-using FmCommonCollections;
-using Device;
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {
     public partial class Labtool:FeatureSection

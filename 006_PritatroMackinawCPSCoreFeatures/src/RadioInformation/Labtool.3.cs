@@ -1,5 +1,4 @@
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.FeatureExtensibilityInterfaces;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

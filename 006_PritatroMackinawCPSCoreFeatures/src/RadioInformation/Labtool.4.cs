@@ -1,9 +1,6 @@
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Xsl;
-using Pritatro.Common.Utilities;
 using Pritatro.Common;
-using Pritatro.Common.Scripting;
-using Pritatro.Common.Cps;
 using Pritatro.Common.Communication;
 using SeldeTro;
 using AcpBusinessLayer;

@@ -1,8 +1,4 @@
-using Pritatro.MackinawCPS.Common.BusinessLayer;
-using Pritatro.Common.IO;
-using Pritatro.MackinawCPS.BusinessLayer;
 using Pritatro.Common;
-using Pritatro.MackinawCPS.Common.DataModel;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Pritatro.MackinawCPS.CoreFeatures.FMBaseFeatures;
 using AcpBusinessLayer;
-using AcpCollections;
 using SeldeTro;
 using CommonResources;
 using ConfusabilityBridge;
-using FmCommonCollections;
-using Device;
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {
     /// <summary>

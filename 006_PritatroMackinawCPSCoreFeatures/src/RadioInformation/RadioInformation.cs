@@ -6,7 +6,6 @@ using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using AcpUI;
 using AcpBusinessLayer;
-using Image = AcpBusinessLayer.Image;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation

@@ -1,8 +1,4 @@
-using W = Pritatro.MackinawCPS.CoreFeatures.Weatherband;
-using R = Pritatro.MackinawCPS.CoreFeatures.RssiMenu;
 using TSC = Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using TSGPN = Pritatro.MackinawCPS.CoreFeatures.TrunkingSystemGlobalPolicyNode;
-using AgrL3C = Pritatro.MackinawCPS.CoreFeatures.AuthenticationSettings;
 using TrnPerI = Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
 using System;
 using System.Windows;
@@ -10,12 +6,9 @@ using Microsoft.Win32;
 using System.Resources;
 
 using SeldeTro;
-using SeldeTro.ResultProvider;
 using SeldeTro.UndoRedo;
 using AcpBusinessLayer;
 using ConstraintHelper;
-using iRadioComms = SeldeTro.ResultProvider.iRadioComms;
-using eOperationStatusType = SeldeTro.eOperationStatusType;
 using Common;
 using CommonResources;
 

@@ -3,10 +3,8 @@ using SeldeTro;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Pritatro.Core.RecsetUtilities.RecordDefinition;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Pritatro.Core.Utilities.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

@@ -8,8 +8,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.AdvancedDataMsgSets;
-using Pritatro.MackinawCPS.CoreFeatures.AnnouncementGroupMap;
 using Infragistics.Windows.Editors;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation

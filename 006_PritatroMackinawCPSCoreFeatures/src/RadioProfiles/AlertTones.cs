@@ -4,12 +4,7 @@ using System.Collections.Generic;
 
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using SeldeTro;
-using ACPRBPProducerConsumer;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Observer;
-using CommonChannelUtilLib;
-using Pritatro.MackinawCPS.CoreFeatures.GeneralPhysMcpAcg;
-using ACPErrorHandling;
 using CommonResources;
 
 

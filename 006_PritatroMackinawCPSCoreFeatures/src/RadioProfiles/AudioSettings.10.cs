@@ -1,7 +1,6 @@
 using System.Xaml;
 using Pritatro.MackinawCPS.AcpUILib;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.AcpSecurityLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {

@@ -1,9 +1,6 @@
 using AcpBusinessLayer;
 using SeldeTro.Logging;
-using SeldeTro.Config;
 using AcpSecurityLib;
-using AcpBusinessLayer.RegExp;
-using AcpBusinessLayer.Validation;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles 
 {

@@ -3,10 +3,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.BusinessLayer;
-    using Pritatro.MackinawCPS.Common.AcpMLS;
-    using Pritatro.MackinawCPS.Common.AcpMLS.Enums;
-    using Pritatro.MackinawCPS.Common;
 
     public partial class AudioSettings : FeatureSection
     {

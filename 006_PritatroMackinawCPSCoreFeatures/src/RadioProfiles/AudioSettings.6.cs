@@ -6,7 +6,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
     using Pritatro.MackinawCPS;
 
     using AcpBusinessLayer;
-    using ClockworkTLVs;
 
     public partial class AudioSettings : FeatureSection
     {

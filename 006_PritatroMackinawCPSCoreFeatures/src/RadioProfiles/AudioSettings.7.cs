@@ -4,7 +4,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
   using System.Windows.Markup;
   using Common;
   using AcpBusinessLayer;
-  using AcpCommon;
   using System.Device.Location;
 
 

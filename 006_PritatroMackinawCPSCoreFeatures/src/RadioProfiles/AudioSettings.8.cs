@@ -1,11 +1,7 @@
 using System.Linq;
 using System.Security.Permissions;
 using Pritatro.MackinawCPS.CoreFeatures.RadioProfiles;
-using AcpSecGenAppAttributesPkg;
 
-using Constants = MackinawCPSViewServices.Constants;
-using Log = SeldeTro.Trace.Log;
-using Resources = SeldeTro.ResourceHelper.Resources;
 
 using AcpBusinessLayer;
 using SeldeTro;

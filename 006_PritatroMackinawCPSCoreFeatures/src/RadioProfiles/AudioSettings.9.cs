@@ -1,12 +1,7 @@
 using Pritatro.MackinawCPS.CoreFeatures.RadioProfiles;
 using System.Xml.Serialization;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.Common.TTS;
-using Pritatro.MackinawCPS.CPSCommon;
-using Pritatro.MackinawCPS.CPSCommon.ViewModel;
 using System.Windows.Controls;
 using AcpBusinessLayer;
-using SeldeTro.TTS;
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {
     public partial class AudioSettings : FeatureSection

@@ -5,25 +5,14 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Extensions;
-using AcpFeatureIDGenerator;
 
 #endregion
 
 
 #region using statements for references
 
-using AcpConstraintsEngine;
-using Pritatro.MackinawCPS.SharedResources;
-using AcpTransferActions;
-using AcpFeatureInit;
 using AcpUITTS;
 using CommonResources;
-using CommonResources.LogicalFields;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneSets;
-using Pritatro.MackinawCPS.CoreFeatures.ChannelLogicalConfig;
-using Pritatro.MackinawCPS.CoreFeatures.ProductSettings;
-using Pritatro.MackinawCPS.CoreFeatures.IDLETEST;
 using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
 using Pritatro.MackinawCPS.CoreFeatures.RadioProfiles;
 #endregion

@@ -19,15 +19,11 @@ using ZalraTia;
 using AcpUI.Localization;
 using CommonResources;
 
-using CDAUI;
-using HeadControlGraphic;
 
 using TTSBridge;
 using ConfusabilityBridge;
 using Common;
-using Common.UI;
 using Microsoft.Win32;
-using AcpCDAHLib;
 
 
 

@@ -3,7 +3,6 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {

@@ -1,6 +1,5 @@
 using System;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

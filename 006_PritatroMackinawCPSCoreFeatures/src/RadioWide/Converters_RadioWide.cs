@@ -3,11 +3,6 @@ using System.Windows.Data;
 using System.Globalization;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.ControlHead;
-using Pritatro.MackinawCPS.UIWide.Core;
-using Pritatro.MackinawCPS.UIWide.Core.Controls;
-using Pritatro.MackinawCPS.UIWide.Core.Controls.FrequencyCaptureComponent;
-using ACPTypes;
 using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide

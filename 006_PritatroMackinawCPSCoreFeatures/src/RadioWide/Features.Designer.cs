@@ -3,7 +3,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using Common;
-using Common.AcpDataMigration; 
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide

@@ -7,7 +7,6 @@ using Infragistics.Windows.DataPresenter;
 using CommonResources;
 using Common;
 using AcpSecurityLib;
-using ACPUI;
 
 
 

@@ -3,16 +3,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     using AcpBusinessLayer;
     using SeldeTro;
     using Common;
-    using Core.Ui.Controls;
     using Infragistics.Windows.DataPresenter;
-    using MotUtil;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Windows.Controls;
 	using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
 	using System.ComponentModel;
-	using Pritatro.MackinawCPS.CoreFeatures.RadioErgoConfig;
 
     /// <summary>
     /// One named relay pattern: a name key plus ten relay list fields. Each relay is validated

@@ -1,5 +1,4 @@
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

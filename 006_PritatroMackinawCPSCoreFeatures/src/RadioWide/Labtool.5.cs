@@ -5,11 +5,6 @@ using System;
 using Microsoft.Win32;
 
 
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.BusinessLayer.CommonHelpers;
-using Pritatro.MackinawCPS.BusinessLayer.Exceptions;
-using Pritatro.MackinawCPS.BusinessLayer.Configurator;
-using Pritatro.MackinawCPS.BusinessLayer.Genericizer;
 
 
 #endregion // Imports

@@ -1,7 +1,6 @@
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpSecurityLib;
-using SupportClasses = Pritatro.MackinawCPS.CoreFeatures.SupportClasses;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

@@ -1,15 +1,9 @@
 using System;
-using ACPLLog;
-using Common.XmlParser;
-using Common.DataTransferLib;
 using AcpBusinessLayer;
-using Common.CodeplugTransformation;
 using CommonResources;
 using SeldeTro;
-using Pritatro.MackinawCPS.Core.XmlUtilities;
 using Features.Converters;
 using System.Security.AccessControl;
-using Pritatro.MackinawCPS.Core.Constraint.OverrideConstraint;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

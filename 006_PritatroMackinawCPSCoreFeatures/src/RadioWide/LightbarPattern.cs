@@ -7,8 +7,6 @@ using System.Windows.Controls;
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpUILib;
-using RadioProgrammingTypesLib;
-using CommonLib;
 using AcpSecurityLib;
 using CommonResources;
 

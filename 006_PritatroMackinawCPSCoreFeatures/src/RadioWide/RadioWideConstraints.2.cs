@@ -1,12 +1,9 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
-    using Pritatro.MackinawCPS.CoreFeatures.LightBar.Gateway;
     using AcpBusinessLayer;
-    using AcpBusinessLayer.Confusability;
     using AcpBusinessLayer.UndoRedo;
     using SeldeTro;
     using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-    using Pritatro.MackinawCPS.ValidationsConstraints;
     using AppResources = CommonResources.AppResources;
     using SeldeTro.UndoRedo;
     using System;

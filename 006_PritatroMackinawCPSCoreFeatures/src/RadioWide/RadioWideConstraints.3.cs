@@ -6,7 +6,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     using SeldeTro.UndoRedo;
     using AcpSecurityLib;
     using CommonResources;
-    using Pritatro.CpsCommon;
     using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
     using System;
     /// <summary>

@@ -7,7 +7,6 @@ using Common;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.Utility;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

@@ -13,7 +13,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     using Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration;
     using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
     using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
-    using Pritatro.MackinawCPS.CoreSecureWideFeatures;
 
     /// <summary>
     /// Place all RadioWide feature constraints in here

@@ -3,7 +3,6 @@ using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using AcpBusinessLayer;
 using SeldeTro;
-using ACPModels;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

@@ -8,10 +8,7 @@ using AcpBusinessLayer;
 using ZalraTia;
 using SeldeTro;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.ElementModel;
-using Pritatro.MackinawCPS.CoreFeatures.ElementModel.Constraints;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MCA.AllFeatures.Constraints;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

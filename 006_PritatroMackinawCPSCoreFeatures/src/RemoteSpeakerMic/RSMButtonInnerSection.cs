@@ -11,9 +11,7 @@ using Pritatro.MackinawCPS.CoreFeatures.EmergencyWide;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using Constants = ConstraintHelper.Constants;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.Features.Converters;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 {

@@ -1,11 +1,4 @@
 using System.Xml.Serialization;
-using Pritatro.CommonResources;
-using Pritatro.MackinawCPS.Infrastructure;
-using Pritatro.MackinawCPS.Infrastructure.ValidationMessages;
-using Pritatro.MackinawCPS.Infrastructure.ValidationRules;
-using Pritatro.MackinawCPS.Infrastructure.Xml;
-using Pritatro.MackinawCPS.Infrastructure.Components;
-using Pritatro.MackinawCPS.Infrastructure.Extensions;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 {

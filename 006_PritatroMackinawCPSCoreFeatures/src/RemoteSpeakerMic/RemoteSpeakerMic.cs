@@ -1,8 +1,6 @@
 using System;
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.ResourceUtilities;
-using SeldeTro.UtilFunctions;
 using Common;
 using CommonResources;
 using System.Collections.Generic;

@@ -2,20 +2,11 @@ using SeldeTro;
 using System.Collections.Generic;
 using System.Linq;
 using AcpBusinessLayer.UndoRedo;
-using Pritatro.MackinawCPS.CommonLib;
-using Pritatro.MackinawCPS.CommonLib.Utility;
 using CommonResources;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.Core.DataClasses;
-using Pritatro.MackinawCPS.CommonLib.Csv;
-using Pritatro.MackinawCPS.CommonLib.Diagnostics;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.FeatureLib.UI;
 using System;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.Features.Converters;
-using MultilingualResources;
-using Pritatro.MackinawCPS.UI;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RepeaterIDList

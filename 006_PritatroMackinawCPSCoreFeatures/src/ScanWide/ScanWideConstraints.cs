@@ -1,20 +1,9 @@
-using Pritatro.Snap;
 
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.Queue;
-using Pritatro.MackinawCPS.CoreFeatures.CentralMICJobConfiguration;
-using Pritatro.MackinawCPS.CoreFeatures.ControlPointProduct;
 using Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList;
-using Pritatro.MackinawCPS.CoreFeatures.EthernetWide;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;
-using Pritatro.MackinawCPS.CoreFeatures.DiagnosticsRRM;
-using Pritatro.MackinawCPS.CoreFeatures.IPRManagement;
-using Pritatro.MackinawCPS.CoreFeatures.IPMsgTransmissionQ;
-using Pritatro.MackinawCPS.CoreFeatures.RadoWide;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
-using Pritatro.MackinawCPS.CoreFeatures.TIANRegistrationParameters;
-using Pritatro.MackinawCPS.CoreFeatures.NetworkServiceWide;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide

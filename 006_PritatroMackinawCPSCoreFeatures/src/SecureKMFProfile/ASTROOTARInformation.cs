@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using CommonResources;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.Features.Converters;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
-using AllFeatures;
 using Features.Converters;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile

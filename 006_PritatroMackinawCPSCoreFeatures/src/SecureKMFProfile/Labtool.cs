@@ -9,7 +9,6 @@ using SeldeTro;
 using AcpBusinessLayer;
 using SeldeTro.UndoRedo;
 using AcpUILib;
-using RSATool;
 using CommonResources;
 using TTSBridge;
 

@@ -9,7 +9,6 @@ using CommonResources;
 
 using AcpUILib;
 using TTSBridge;
-using RSATool;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 {

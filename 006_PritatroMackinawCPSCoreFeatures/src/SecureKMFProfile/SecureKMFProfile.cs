@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Pritatro.MackinawCPS.ACG;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using AcpBusinessLayer;
 

@@ -6,8 +6,6 @@ using System.Runtime.Serialization;
 
 using SeldeTro;
 using AcpBusinessLayer;
-using Pritatro.Snap;
-using AcpSecurityLib.svc;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;

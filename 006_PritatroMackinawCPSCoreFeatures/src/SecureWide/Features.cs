@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using AcpBusinessLayer;
 using SeldeTro;
-using AcpBusinessLayer.Validations;
-using AcpBusinessLayer.ConstraintSupport;
-using AcpBusinessLayer.ConstraintSupport.Callbacks;
-using AcpBusinessLayer.Listeners;
-using AcpBusinessLayer.DiffSupport;
 using System.Runtime.Serialization;
-using AcpBusinessLayer.DiffSupport.Packet;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide

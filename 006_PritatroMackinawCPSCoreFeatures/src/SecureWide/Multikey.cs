@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.AnalogFlashFormat;
 using CommonResources;
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
 {

@@ -6,7 +6,6 @@ using System.Windows;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.Nodes;
 using ConstraintHelper;
 using System.Runtime.Serialization;
 

@@ -4,9 +4,7 @@ using System.Security.Cryptography;
 using System.Windows;
 
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CoreFeatures.Nodes;
 using ConstraintHelper;
-using Pritatro.MackinawCPS.AllFeatures.Shepherds;
 using System.Runtime.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds

@@ -7,7 +7,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 
 using ConstraintHelper;
-using Pritatro.MackinawCPS.AllFeatures.Shepherds;
 using System.Runtime.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds

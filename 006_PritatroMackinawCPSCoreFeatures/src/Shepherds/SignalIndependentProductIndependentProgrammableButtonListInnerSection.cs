@@ -5,7 +5,6 @@ using Microsoft.Win32;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using AcpBusinessLayer.AcpLibrary;
 using ConstraintHelper;
 using CommonResources;
 

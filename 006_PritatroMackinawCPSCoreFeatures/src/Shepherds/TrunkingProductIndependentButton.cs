@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;
-using AcpMsgLog;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -4,7 +4,6 @@ using System.Linq;
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;
-using AcpMsgLog;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;

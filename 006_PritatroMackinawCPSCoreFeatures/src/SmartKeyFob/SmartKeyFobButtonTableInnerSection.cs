@@ -5,7 +5,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
     using System.Runtime.Serialization;
     using SeldeTro;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CoreFeatures.ConstraintHelper;
 
 	[Serializable]
 	public class SmartKeyFobButtonTableInnerSection : FeatureSection

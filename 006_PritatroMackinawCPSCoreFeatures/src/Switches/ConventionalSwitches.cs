@@ -11,22 +11,12 @@ using System.Windows.Controls;         // WPF commonly used controls (like DockP
 using System.Windows.Data;             // WPF data binding (like Binding, IValueConverter, etc)
 using System.Windows.Input;            // WPF controls and commands (like ApplicationCommands, KeyBinding, etc)
 using System.Windows.Media;            // WPF Brush (like Brushes, Color, etc)
-using Pritatro.MackinawCPS.ApplicationPFLib;
-using Pritatro.MackinawCPS.AppDataPFLib;
-using Pritatro.MackinawCPS.CommonPFLib;
-using Pritatro.MackinawCPS.CoreSettingsManagerPFLib;
-using Pritatro.MackinawCPS.CoreUIFrameworkPFLib.ViewManager;
-using Pritatro.MackinawCPS.RadioModelsManagerPFLib;
-using Pritatro.MackinawCPS.UiResources;
-using Pritatro.MackinawCPS.LOVs;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.MenuItems;
 using Pritatro.MackinawCPS.CoreFeatures.Switches;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CommonUIPFLib.Fields;
-using Pritatro.MackinawCPS.CommonUIPFLib.Components;
 using CommonResources;
 
 #endregion //Using Directives

@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using System.Runtime.Serialization;
 
 using AcpSecurityLib;
-using AcpResourceLib;
 using SeldeTro;
 using AcpUILib;
 using System.ComponentModel;
@@ -391,9 +390,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 {
-    using AcpDefLib;
    
-    using AcpLOVLib;
 
     
 

@@ -13,7 +13,6 @@ using System;
 namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 {
     using MenuItems = Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems;
-    using ControlHeadO7 = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7;
     using ControlHeadO2 = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ControlHeadO2;
 
     /// <summary>

@@ -24,7 +24,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     using AcpUILib.Security;
     using AcpUILib.View;
 
-    using AllFeatures;
 
     using CommonResources;
     

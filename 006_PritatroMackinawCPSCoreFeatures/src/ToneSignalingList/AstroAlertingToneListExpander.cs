@@ -5,11 +5,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using SeldeTro;
-using AcpUtils;
 using SeldeTro;
 // SC - INSERT ADDITIONAL REFERENCE USINGS BEGIN
 using ConstraintHelper;
-using Pritatro.MackinawCPS.CoreFeatures.LocalCommon;
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
 // SC - INSERT ADDITIONAL REFERENCE USINGS END
 using AcpBusinessLayer;

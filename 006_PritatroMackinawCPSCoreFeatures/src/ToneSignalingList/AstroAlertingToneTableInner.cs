@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Diagnostics;
 using SeldeTro;
-using AcpUtils;
 using AcpBusinessLayer;
 // SC - INSERT ADDITIONAL REFERENCE USINGS BEGIN
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Diagnostics;
 using SeldeTro;
-using AcpUtils;
-using AcpUIInterface;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList

@@ -1,11 +1,9 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
 {
-	using AcpCommonCommand;
 	using AcpBusinessLayer;
 	using SeldeTro;
 	using Common;
 	using CommonResources;
-	using Pritatro.MackinawCPS.CoreFeatures.EmergencyTone;
 	using System;
 	using System.Runtime.Serialization;
 

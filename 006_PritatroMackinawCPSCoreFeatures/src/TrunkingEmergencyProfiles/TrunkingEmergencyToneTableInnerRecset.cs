@@ -3,11 +3,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
     using AcpBusinessLayer;
     using SeldeTro;
     using Common;
-    using Pritatro.MackinawCPS.CoreFeatures.EmergencyTone;
-    using Pritatro.MackinawCPS.MackinawUIData;
-    using Pritatro.MackinawCPS.UICommandProducer;
-    using Pritatro.MackinawCPS.UILib;
-    using Pritatro.MackinawCPS.UIs;
     using System;
     using System.Runtime.Serialization;
 

@@ -6,12 +6,9 @@ using AcpBusinessLayer;
 using AcpSecurityLib;
 using CommonResources;
 using System.Collections.Generic;
-using AcgToDspBuildEngine;
-using AcgScanListBuildEngine;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows;
-using McasAsfWorkaround;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 {

@@ -5,7 +5,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.CoreFeatures.RadioInformation.FrequencyRangesInner;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;

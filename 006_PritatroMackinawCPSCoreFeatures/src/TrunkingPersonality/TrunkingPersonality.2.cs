@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.CommonResources;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality

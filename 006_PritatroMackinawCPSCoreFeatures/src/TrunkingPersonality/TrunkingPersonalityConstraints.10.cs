@@ -4,7 +4,6 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpUI.ScreenForm;
 using CommonResources;
-using Pritatro.Cps.Common;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;

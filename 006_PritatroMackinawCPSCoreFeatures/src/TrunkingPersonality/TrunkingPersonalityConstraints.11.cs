@@ -3,14 +3,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     using System;
     using AcpBusinessLayer;
     using SeldeTro;
-    using Pritatro.MackinawCPS.ControlMATHandler.Common;
     using Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles;
     using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
     using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
     using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
     using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
     using CommonResources;
-    using Pritatro.MackinawCPS.CoreFeatures.FeaturesAnalog;
     using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
     using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 

@@ -1,27 +1,14 @@
 using System;
 using System.Linq;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Accessors;
-using AcpBusinessLayer.CloneDelegates;
-using AcpBusinessLayer.Constraints;
-using AcpBusinessLayer.Serialization;
-using AcpBusinessLayer.ServiceAccess;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
-using SeldeTro.ApplicationLevel;
-using SeldeTro.Interface;
-using SeldeTro.Serialization;
 using SeldeTro.UndoRedo;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.StandardPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
-using Pritatro.MackinawCPS.CoreFeatures.RepeaterPersonality;
 using AcpUITTS;
-using SeldeTro.Common;
-using SeldeTro.Settings;
-using SeldeTro.Services;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 {

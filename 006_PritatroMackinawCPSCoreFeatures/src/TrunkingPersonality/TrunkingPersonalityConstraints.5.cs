@@ -4,16 +4,9 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpUILib;
 using CommonResources;
-using SeldeTro.Attributes;
 using AcpUILib.ViewModel;
-using Pritatro.MackinwawCPS_ACGModuleBridge;
-using AcpBusinessLayer.Select;
-using AcpUIResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
-using Pritatro.MackinawCPS.CoreFeatures.RadioWide.ComboboxRestrictions;
-using Pritatro.MackinawCPS.CoreFeatures.Platform.ComboboxRestrictions;
-using Pritatro.MackinawCPS.CoreFeatures.Platform;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
 
 

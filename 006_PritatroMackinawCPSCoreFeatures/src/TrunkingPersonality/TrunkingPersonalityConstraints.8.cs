@@ -1,14 +1,9 @@
 using System.Data.Common;
-using Pritatro.MackinawCPS.FeatureConstraints;
-using Pritatro.MackinawCPS.CoreFeatures.PersonalitySource;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using SeldeTro.ConstraintManager;
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using AcpBusinessLayer.Filter;
-using SeldeTro.Global;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 {

@@ -5,7 +5,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
     using Pritatro.MackinawCPS.CoreFeatures.ScanList;
     using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-    using Pritatro.MackinawCPS.UI;
 
     /// <summary>
     /// TrunkingPersonalityConstraints.cs

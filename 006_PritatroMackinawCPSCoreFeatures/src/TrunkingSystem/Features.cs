@@ -6,7 +6,6 @@ using Pritatro.MackinawCPS.CoreFeatures.EmergencyWide;
 using Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability;
 using Pritatro.MackinawCPS.CoreFeatures.PhoneWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.SBE;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 using System;

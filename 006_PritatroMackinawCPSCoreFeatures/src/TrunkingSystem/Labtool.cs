@@ -4,8 +4,6 @@ using System.Linq;
 using CommonResources;
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Rules;
-using AcpBusinessLayer.Utilities;
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {
 /// <summary>

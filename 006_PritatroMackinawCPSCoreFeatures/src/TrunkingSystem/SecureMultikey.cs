@@ -8,9 +8,6 @@ using CommonResources;
 
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
-using Pritatro.MackinawCPS.CoreFeatures.SecureLocationAlias;
-using Pritatro.MackinawCPS.CoreFeatures.SecureSMTStreamICW;
-using Pritatro.MackinawCPS.CoreFeatures.SecureSMTStreamOSW;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem

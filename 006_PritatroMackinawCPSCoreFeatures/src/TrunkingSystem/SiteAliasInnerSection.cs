@@ -4,10 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using Pritatro.Acp.DataClasses;
-using Pritatro.Acp.ClientCommon;
-using Pritatro.Acp.DataFeatures.Cps;
-using Pritatro.MackinawCPS.ADPCommon;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {

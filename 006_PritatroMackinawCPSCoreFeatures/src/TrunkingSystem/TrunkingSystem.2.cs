@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.Data;
-using SeldeTro.Validation.ParameterValidationFramework;
 using Common;
 using CommonResources;
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using SeldeTro;
 using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.CoreFeatures.GeneralSettings;
 using CommonResources;
 using System.Windows.Markup;
 using System.Windows;

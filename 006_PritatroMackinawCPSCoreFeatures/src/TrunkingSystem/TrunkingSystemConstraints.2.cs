@@ -1,11 +1,8 @@
 using System;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Interfaces;
 using SeldeTro;
 using SeldeTro.Constraints;
-using SeldeTro.Constraints.Exceptions;
 using CommonResources;
-using SeldeTro.Options;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.ScanList;

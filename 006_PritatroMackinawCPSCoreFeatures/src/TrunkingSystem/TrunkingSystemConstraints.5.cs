@@ -5,9 +5,7 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
-using Pritatro.MackinawCPS.Templates.FeatureTemplate;
 using AcpConstraintLib;
-using FunctionLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {

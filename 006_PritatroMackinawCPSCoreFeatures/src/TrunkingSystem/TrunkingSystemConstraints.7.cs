@@ -1,28 +1,13 @@
 using AcpBusinessLayer;
-using AcpBusinessLayer.ListOfValues;
 using SeldeTro;
 using AcpUI;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.ASTRO.AdaptiveAnalog;
-using Pritatro.MackinawCPS.CoreFeatures.ASTRO.DECT;
-using Pritatro.MackinawCPS.CoreFeatures.AudioParameters;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
-using Pritatro.MackinawCPS.CoreFeatures.Fields.Pritatro.MackinawCPS.CoreFeatures.Fields;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.Railfleet;
-using Pritatro.MackinawCPS.CoreFeatures.RegistrationDynamicRegroup;
-using Pritatro.MackinawCPS.CoreFeatures.RemoteDisable;
-using Pritatro.MackinawCPS.CoreFeatures.Site;
-using Pritatro.MackinawCPS.CoreFeatures.Talkgroups;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using Pritatro.MackinawCPS.CoreFeatures.UnifiedOptions;
-using Pritatro.MackinawCPS.CoreFeatures.UserMode;
-using Pritatro.MackinawCPS.CoreFeatures.Zone;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
-using Pritatro.MackinawCPS.CoreFeatures.ZoneSet;
-using UTILLIB;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {

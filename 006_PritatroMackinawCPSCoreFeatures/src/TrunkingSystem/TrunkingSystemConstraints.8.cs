@@ -1,27 +1,16 @@
 using System;
 using System.Windows;
 using AcpBusinessLayer;
-using AcpBusinessLayer.ApcoP25KeyManagement;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpUI.System.Reflection;
-using ZalraTia.Services.Activity;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.AnaService;
-using Pritatro.MackinawCPS.CoreFeatures.Crypto;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 using Pritatro.MackinawCPS.CoreFeatures.DVRSWide;
-using Pritatro.MackinawCPS.CoreFeatures.InhibitList;
-using Pritatro.MackinawCPS.CoreFeatures.IPNetworkingWide;
-using Pritatro.MackinawCPS.CoreFeatures.P25Trunking;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.ReferenceDatabase;
-using Pritatro.MackinawCPS.CoreFeatures.RepeaterInbuilt;
-using Pritatro.MackinawCPS.CoreFeatures.TalkpathResources;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
-using Pritatro.MackinawCPS.DomainSpecific;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {

@@ -3,23 +3,12 @@ using SeldeTro;
 using AcpSecurityLib;
 using AcpBusinessLayer;
 using AcpUI.Controls.RadioWide;
-using AcpBusinessLayer.Helpers;
 using AcpBusinessLayer.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
-using Pritatro.MackinawCPS.CoreFeatures.Features;
-using Pritatro.MackinawCPS.CoreFeatures.ICCECallManagement;
-using Pritatro.MackinawCPS.CoreFeatures.OtapRemoteMonitoringInformation;
-using Pritatro.MackinawCPS.CoreFeatures.OtapRemoteMonitoringParameters;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.CoreFeatures.Satellite;
-using Pritatro.MackinawCPS.CoreFeatures.SecureEncryptionKeyList;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
-using Pritatro.MackinawCPS.CoreFeatures.TextMsgWide;
-using Pritatro.MackinawCPS.CoreFeatures.Tti;
-using Pritatro.MackinawCPS.CoreFeatures.DMFunctionMappingProfiles;
-using Pritatro.MackinawCPS.CoreFeatures.ControlsListProfiles;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {

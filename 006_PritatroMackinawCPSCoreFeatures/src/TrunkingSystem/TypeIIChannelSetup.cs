@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.ConstraintHelper;
 using System.Collections.Generic;
 using CommonResources;
 

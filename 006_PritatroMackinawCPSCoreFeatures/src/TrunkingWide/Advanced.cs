@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.MackinawCPS.FeatureOperation.Common;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpSecurityLib;
-using Pritatro.MackinawCPS.FeatureOperation.Renderers;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 {

@@ -5,13 +5,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using ZalraTia;
-	using Pritatro.MackinawCPS.Common;
 	using CommonResources;
-	using Pritatro.MackinawCPS.CoreFeatures.Constraints;
-	using Pritatro.MackinawCPS.CoreFeatures.Dependency;
-	using Pritatro.MackinawCPS.IO;
 	using Pritatro.MackinawCPS.CoreFeatures;
-	using Pritatro.MackinawCPS.Serializers;
 	using SeldeTro;
 	using AcpBusinessLayer;
 

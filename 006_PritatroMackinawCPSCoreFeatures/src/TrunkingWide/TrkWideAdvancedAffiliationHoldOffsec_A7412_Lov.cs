@@ -1,7 +1,3 @@
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 {

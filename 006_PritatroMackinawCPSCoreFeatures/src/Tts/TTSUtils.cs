@@ -1,15 +1,7 @@
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.Tts;
 using ZalraTia;
-using Common.ElfMessages;
-using Pritatro.CommonResources.Resource;
-using Pritatro.Common.DataAccessLib;
-using Pritatro.Common.ErrorHandler;
-using Pritatro.Common.Util;
-using Pritatro.Elf.Core;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.NonGUITTSList;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.VirtualPartnerAlert
 {
-	using Pritatro.Core;
 	using AcpBusinessLayer;
 	using SeldeTro;
 	using System;

@@ -4,8 +4,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.ExtensionMethods;
 	using global::AcpBusinessLayer;
 	using global::SeldeTro;
 	using global::CommonResources;

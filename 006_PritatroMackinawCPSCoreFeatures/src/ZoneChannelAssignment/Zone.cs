@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using SeldeTro.Model;
 using AcpBusinessLayer;
 using System.Runtime.Serialization;
 using SeldeTro;

@@ -1,9 +1,5 @@
 using System;
 
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 {

@@ -1,5 +1,4 @@
 using ConfusabilityBridge;
-using Pritatro.MackinawCPS.CoreFeatures.ChannelAnnouncements;
 using System.Collections.Generic;
 using System.Linq;
 

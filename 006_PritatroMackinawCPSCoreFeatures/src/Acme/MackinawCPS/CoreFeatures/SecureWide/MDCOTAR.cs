@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Acme.MackinawCPS.CoreFeatures.Conventional;
-using Acme.MackinawCPS.CoreFeatures.ConventionalSystem;
 using AcpBusinessLayer;
 using SeldeTro;
-using Acme.MackinawCPS.CoreFeatures.SecureWide.ConstraintHelper;
 
 namespace Acme.MackinawCPS.CoreFeatures.SecureWide
 {
