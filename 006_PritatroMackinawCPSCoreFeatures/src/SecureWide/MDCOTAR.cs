@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using AcpBusinessLayer;
 using SeldeTro;
 
-namespace Acme.MackinawCPS.CoreFeatures.SecureWide
+namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
 {
     [Serializable]
     public class MDCOTAR: FeatureSection
