@@ -1,3 +1,4 @@
+using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 {

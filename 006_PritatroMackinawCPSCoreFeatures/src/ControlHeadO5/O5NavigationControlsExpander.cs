@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::CommonResources;
 	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;

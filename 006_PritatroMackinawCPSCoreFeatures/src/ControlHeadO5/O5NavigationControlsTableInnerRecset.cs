@@ -1,5 +1,7 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::Common;
+	using global::CommonResources;
 	using System;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;

@@ -1,5 +1,7 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::CommonResources;
+	using global::ConstraintHelper;
 	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;

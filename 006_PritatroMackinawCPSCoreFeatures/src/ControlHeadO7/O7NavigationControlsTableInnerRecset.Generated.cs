@@ -1,4 +1,5 @@
 #pragma warning disable 114
+using Common;
 using System;
 using AcpBusinessLayer;
 using System.Runtime.Serialization;

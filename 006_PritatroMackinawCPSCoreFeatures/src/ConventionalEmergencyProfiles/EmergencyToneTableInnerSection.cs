@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using Common;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;

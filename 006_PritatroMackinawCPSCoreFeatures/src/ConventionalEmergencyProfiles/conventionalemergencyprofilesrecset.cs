@@ -18,6 +18,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 
     #region Using Directives
 
+    using global::Common;
+    using global::CommonResources;
     using System;
     using System.Security;
     using AcpBusinessLayer;

@@ -1,3 +1,4 @@
+using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using System;
 using System.Collections.Generic;

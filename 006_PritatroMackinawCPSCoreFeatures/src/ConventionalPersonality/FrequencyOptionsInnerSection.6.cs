@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
+    using global::Common;
     using Pritatro.MackinawCPS;
     using AcpBusinessLayer;
 

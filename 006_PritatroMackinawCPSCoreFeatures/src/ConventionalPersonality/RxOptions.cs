@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
+	using global::Common;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;

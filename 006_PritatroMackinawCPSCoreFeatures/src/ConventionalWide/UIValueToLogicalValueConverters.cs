@@ -1,3 +1,4 @@
+using CommonResources;
 using System;
 using System.Windows;
 using System.Windows.Data;

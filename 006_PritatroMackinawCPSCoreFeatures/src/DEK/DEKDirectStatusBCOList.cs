@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
+    using global::CommonResources;
     using System;
     using System.Runtime.Serialization;
     using AcpBusinessLayer;

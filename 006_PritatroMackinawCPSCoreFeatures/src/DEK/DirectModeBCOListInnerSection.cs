@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
+    using global::Common;
     using SeldeTro;
     using System;
     using System.Collections.Generic;

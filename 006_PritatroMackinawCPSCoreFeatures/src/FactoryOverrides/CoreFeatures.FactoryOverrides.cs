@@ -1,3 +1,5 @@
+using AcpCommonResources = CommonResources;
+using CommonResources;
 using System;
 using System.Collections.Generic;
 using System.Linq;

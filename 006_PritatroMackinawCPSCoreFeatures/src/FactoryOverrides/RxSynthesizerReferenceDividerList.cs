@@ -1,3 +1,4 @@
+using CommonResources;
 using SeldeTro;
 using System;
 using Pritatro.MackinawCPS.CoreFeatures;

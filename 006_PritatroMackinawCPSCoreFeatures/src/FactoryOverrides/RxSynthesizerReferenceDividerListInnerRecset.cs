@@ -1,3 +1,4 @@
+using CommonResources;
 using System;
 using Pritatro.MackinawCPS.CoreFeatures;
 using AcpBusinessLayer;

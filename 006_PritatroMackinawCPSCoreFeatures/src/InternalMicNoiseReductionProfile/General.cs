@@ -1,6 +1,7 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
 {
     #region using
+    using global::AcpBusinessLayer;
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;

@@ -1,3 +1,4 @@
+using Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;

@@ -2,6 +2,7 @@
 // its length and Enum Id and corresponding string ids as strings.
 // 
 
+using Common;
 using System;
 using System.
             Collections.

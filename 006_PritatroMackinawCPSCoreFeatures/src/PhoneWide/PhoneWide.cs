@@ -1,3 +1,4 @@
+using Common;
 using System;
 using AcgResources = CommonResources.AcgResources;
 using System.Runtime.Serialization;

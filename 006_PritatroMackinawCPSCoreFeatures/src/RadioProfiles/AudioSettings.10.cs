@@ -1,3 +1,4 @@
+using AcpSecurityLib;
 using System.Xaml;
 using Pritatro.MackinawCPS.AcpUILib;
 using AcpBusinessLayer;

@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {
+    using global::Common;
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
     using AcpBusinessLayer;

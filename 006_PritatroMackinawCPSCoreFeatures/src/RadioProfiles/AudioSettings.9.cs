@@ -1,3 +1,4 @@
+using Common;
 using Pritatro.MackinawCPS.CoreFeatures.RadioProfiles;
 using System.Xml.Serialization;
 using System.Windows.Controls;

@@ -1,3 +1,4 @@
+using CommonResources;
 using System;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;

@@ -1,3 +1,4 @@
+using Common;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide

@@ -1,3 +1,4 @@
+using Features.Converters;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,3 +1,4 @@
+using ConstraintHelper;
 using System;
 using System.Collections.Generic;
 using AcpBusinessLayer;

@@ -1,3 +1,4 @@
+using CommonResources;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,3 +1,4 @@
+using CommonResources;
 using System.Xml.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob

@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
 {
+    using global::ConstraintHelper;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;

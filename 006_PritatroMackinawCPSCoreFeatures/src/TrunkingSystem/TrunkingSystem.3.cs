@@ -1,3 +1,7 @@
+using AcpBusinessLayer;
+using Common;
+using CommonResources;
+using SeldeTro;
 using System;
 
 

@@ -1,3 +1,4 @@
+using ConstraintHelper;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;

@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 {
+	using global::Common;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;

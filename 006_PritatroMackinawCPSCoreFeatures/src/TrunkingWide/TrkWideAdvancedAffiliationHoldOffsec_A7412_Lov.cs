@@ -1,3 +1,7 @@
+using AcpBusinessLayer;
+using Common;
+using CommonResources;
+using SeldeTro;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 {

@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 {
+	using global::Common;
 	using Pritatro.MackinawCPS.CoreFeatures;
 	using System;
 	using System.Collections.Generic;
