@@ -33,6 +33,52 @@ namespace ConstraintHelper
         }
 
         /// <summary>
+        /// A 16 bit reference that points at no record.
+        /// </summary>
+        public const int NONE_VALUE_16Bits = 0xFFFF;
+
+        /// <summary>
+        /// Id of the scan list section that holds the scan list's channels.
+        /// </summary>
+        public const int ScanListChannelIndex = 10132;
+
+        /// <summary>
+        /// Id of the ASTRO alerting tone list section of the tone signaling list.
+        /// </summary>
+        public const int AstroAlertingToneListExpanderIndex = 10787;
+
+        /// <summary>
+        /// Raised while a channel's talkgroup or a personality's system changes, so that the
+        /// scan list work that follows the change runs once.
+        /// </summary>
+        public static bool PropertyChanging { get; set; }
+
+        /// <summary>
+        /// Stored values of the conventional personality's lists, as the radio holds them.
+        /// </summary>
+        public static class CnvPersonality
+        {
+            public enum RxVoiceSignalType
+            {
+                NonASTRO = 0,
+                MixedMode = 1,
+                ASTRO = 2
+            }
+
+            public enum TxVoiceSignalType
+            {
+                NonASTRO = 0,
+                ASTRO = 1
+            }
+
+            public enum ConvChanTASquelchType
+            {
+                PL = 2,
+                DPL = 3
+            }
+        }
+
+        /// <summary>
         /// The product name of the radio ("APX8500" ...). It is set with the product model
         /// identifier's decimal value ("27"); an identifier the product list does not hold names
         /// an incorrect model.
