@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using ASTRO.RadioFeatures.Consts;
 using ASTRO.ModelTiering.Special.Utility;
+using RadioInformation = Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
 
 namespace ConstraintHelper
 {
@@ -176,6 +177,38 @@ namespace ConstraintHelper
                     && (ProductModelId == ConstStringProductModel.APX8000XE
                         || ProductModelId == Description(ASTRO.RadioFeatures.Consts.ProductModelId.APX8000HXE));
             }
+        }
+
+        /// <summary>
+        /// True when the radio has the VHF band: on a Freon radio its primary band flag, otherwise
+        /// the labtool band code 0x02 or 0x03 as primary band, or as secondary band with dual band
+        /// on.
+        /// </summary>
+        public static bool IsVHFSupported()
+        {
+            RadioInformation radioInformation = RadioInformationRecord();
+            if (IsFreonRadio)
+            {
+                return radioInformation.General.RadInfoGeneralPrimaryFrequencyBandVHF_A42545.Value;
+            }
+            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool labtool = radioInformation.Labtool;
+            return IsVHFBandCode(labtool.RadInfoLabtoolPrimaryBands_A23987.Value)
+                || (labtool.RadInfoLabtoolDualBandEnable_A23986.Value && IsVHFBandCode(labtool.RadInfoLabtoolSecondaryBands_A23988.Value));
+        }
+
+        public static bool Is7800MHzUsedinCodeplug()
+        {
+            return RadioInformationRecord().FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
+        }
+
+        private static bool IsVHFBandCode(int bandCode)
+        {
+            return bandCode == 0x02 || bandCode == 0x03;
+        }
+
+        private static RadioInformation RadioInformationRecord()
+        {
+            return SeldeTro.FeatureManager.GetFeature(2049)[0] as RadioInformation;
         }
 
         private static string IncorrectModelId()
