@@ -36,6 +36,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         private AcpField<int> radWideUserInformationandUserLoginUnitIDTextSize_41309;
         private AcpListField radWideUserInformationandCachedCredentialsUserLoginMode_41307;
         private AcpListField radWideUserInformationandPasswordsUserLoginAuthenticationType_A44926;
+        private AcpField<bool> radWideUserinfoPassRequiredForSiren_A36533;
+        private AcpField<bool> radWideConventionalDynamicIDWithPassword_A43705;
         #endregion
 
         public UserInformationAndPasswords(FeatureNode parent)
@@ -140,6 +142,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             "RadWideUserInformationandPasswordsRadioLockAttemptsAllowed_A3582",
             "RadWideUserInformationandPasswordsRadioLockForceChangePassword_A3583",
             "RadWideUserInformationandPasswordsUserLoginAuthenticationType_A44926",
+            "RadWideUserinfoPassRequiredForSiren_A36533",
+            "RadWideConventionalDynamicIDWithPassword_A43705",
             "RadWideUserInformationAndPasswordsTacticalInhibitEncodePassword_A34395",
             "RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453",
             "RadWideUserInformationandPasswordsSoftIDUsername_A9169",
@@ -195,6 +199,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     break;
                 case "RadWideUserInformationandPasswordsUserLoginAuthenticationType_A44926":
                     field = radWideUserInformationandPasswordsUserLoginAuthenticationType_A44926 = new AcpListField(RadWideUserInformationandPasswordsUserLoginAuthenticationType_A44926_Lov.UserIdPassword, this, name, AcgResources.ID_USERLOGINAUTHENTICATIONTYPE, new string[] { AcgResources.ID_USERIDPASSWORD, AcgResources.ID_DEVICECERTIFICATE });
+                    break;
+                case "RadWideUserinfoPassRequiredForSiren_A36533":
+                    field = radWideUserinfoPassRequiredForSiren_A36533 = new AcpField<bool>(false, this, name, AcgResources.ID_PASSWORDREQUIREDFORSIREN);
+                    break;
+                case "RadWideConventionalDynamicIDWithPassword_A43705":
+                    field = radWideConventionalDynamicIDWithPassword_A43705 = new AcpField<bool>(false, this, name, AcgResources.ID_CONVENTIONALDYNAMICIDWITHPASSWORD);
                     break;
                 case "RadWideUserInformationAndPasswordsTacticalInhibitEncodePassword_A34395":
                     field = radWideUserInformationAndPasswordsTacticalInhibitEncodePassword_A34395 = new AcpStringField(string.Empty, this, name, AcgResources.ID_TACTICALINHIBITENCODEPASSWORD, 10);
@@ -281,6 +291,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public AcpField<int> RadWideUserInformationandUserLoginUnitIDTextSize_41309 { get { return radWideUserInformationandUserLoginUnitIDTextSize_41309; } }
         public AcpListField RadWideUserInformationandCachedCredentialsUserLoginMode_41307 { get { return radWideUserInformationandCachedCredentialsUserLoginMode_41307; } }
         public AcpListField RadWideUserInformationandPasswordsUserLoginAuthenticationType_A44926 { get { return radWideUserInformationandPasswordsUserLoginAuthenticationType_A44926; } }
+        public AcpField<bool> RadWideUserinfoPassRequiredForSiren_A36533 { get { return radWideUserinfoPassRequiredForSiren_A36533; } }
+        public AcpField<bool> RadWideConventionalDynamicIDWithPassword_A43705 { get { return radWideConventionalDynamicIDWithPassword_A43705; } }
         #endregion
     }
 }
