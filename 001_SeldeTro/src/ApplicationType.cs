@@ -17,5 +17,13 @@ namespace SeldeTro
         /// Reprogramming station SW
         /// </summary>
         DEPOT,
+
+        // Names the features use beside the ones above
+        CUSTOM_PAK_TOOL,
+        Consoleo9,
+        O9,
+        Portable,
+        RadioRecord,
+        V5,
     }
 }

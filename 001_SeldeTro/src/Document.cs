@@ -43,6 +43,11 @@ namespace SeldeTro
         }
 
         /// <summary>
+        /// Which document this is: the active one, the default one or the compared one
+        /// </summary>
+        public DocumentType DocType { get; set; }
+
+        /// <summary>
         /// All records are wired: their references, dependencies and constraints are set
         /// </summary>
         public bool Built { get; private set; }

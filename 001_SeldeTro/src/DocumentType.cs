@@ -23,5 +23,13 @@ namespace SeldeTro
         /// Document Comparator
         /// </summary>
         Comparator,
+
+        // Names the features use beside the ones above
+        ComparatorDocument,
+        ContainerType,
+        EXPANDED_AREA_NETWORK_MASTER,
+        Label,
+        Template,
+        X2500v1_0,
     }
 }

@@ -11,7 +11,7 @@ namespace SeldeTro
     /// <summary>
     /// IAcpRecordSet - this interface defines a recset object 
     /// </summary>
-    public interface IAcpRecordset : IAcpConstraints, IAcpCommon, IDisposable
+    public interface IAcpRecordset : IAcpConstraints, IAcpCommon, IDisposable, System.Collections.IEnumerable
     {
         /// <summary>
         /// Initialize all tank table defaults at initial launch (When stars == 0)

@@ -24,6 +24,14 @@ namespace SeldeTro
 		/// This violation is informational by nature, it should be reminded but does not block save and save as
 		/// </summary>
 		Info = 0x02,
-	}
 
+        // Names the features use beside the ones above
+        ERROR = Error,
+        INFO = Info,
+        Information = Info,
+        MBMError = Error,
+        StatusMsgInfo = Info,
+        e_INFO = Info,
+        e_WARNING = Warning,
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Data;
 
 namespace AcpBusinessLayer
@@ -9,7 +10,7 @@ namespace AcpBusinessLayer
     /// text (255 = Radio Wide, 0 = Disabled …), and may show its value through a converter
     /// </summary>
     [Serializable]
-    public class AcpCustomRangeField : AcpSimpleRangeField
+    public class AcpCustomRangeField : AcpRangeField<int, string>
     {
         /// <summary>
         /// Custom values and their texts
@@ -17,29 +18,29 @@ namespace AcpBusinessLayer
         private readonly Dictionary<int, string> customValues = new Dictionary<int, string>();
 
         public AcpCustomRangeField(int value, FeatureSection parent, string name, string uiName)
-            : base(value, parent, name, uiName)
+            : base(value, parent, name, uiName, int.MinValue, int.MaxValue, null, null, 0, 1)
         {
         }
 
         public AcpCustomRangeField(int value, FeatureSection parent, string name, string uiName, string uiInfValue)
-            : base(value, parent, name, uiName, uiInfValue)
+            : base(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, null, 0, 1)
         {
         }
 
         public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName)
-            : base(value, parent, name, uiName)
+            : base(value, parent, name, uiName, int.MinValue, int.MaxValue, null, null, 0, 1)
         {
             this.converter = converter;
         }
 
         public AcpCustomRangeField(IValueConverter converter, FeatureSection parent, string name, string uiName, string uiInfValue)
-            : base(0, parent, name, uiName, uiInfValue)
+            : base(0, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, null, 0, 1)
         {
             this.converter = converter;
         }
 
         public AcpCustomRangeField(int value, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue)
-            : base(value, parent, name, uiName, uiInfValue, uiNAValue)
+            : base(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, uiNAValue, 0, 1)
         {
         }
 
@@ -49,7 +50,7 @@ namespace AcpBusinessLayer
         }
 
         public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue)
-            : base(value, parent, name, uiName, uiInfValue, uiNAValue)
+            : base(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, uiNAValue, 0, 1)
         {
             this.converter = converter;
         }
@@ -83,12 +84,32 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// The general constructor of the range fields
+        /// </summary>
+        protected AcpCustomRangeField(int value, FeatureSection parent, string name, string uiName, int min, int max, string uiInfValue, string uiNAValue, int hexOffset, int stepSize)
+            : base(value, parent, name, uiName, min, max, uiInfValue, uiNAValue, hexOffset, stepSize)
+        {
+        }
+
+        /// <summary>
         /// Adds a value taken beside the range, shown as the given text
         /// </summary>
         public void AddCustomValue(int customValue, string text)
         {
             customValues[customValue] = text;
             CalculateValidity();
+        }
+
+        /// <summary>
+        /// Moves a custom text to another value: the value that had the text loses it
+        /// </summary>
+        public void ReplaceCustomValue(int customValue, string text)
+        {
+            foreach (int old in customValues.Where(c => c.Value == text).Select(c => c.Key).ToList())
+            {
+                customValues.Remove(old);
+            }
+            AddCustomValue(customValue, text);
         }
 
         /// <summary>

@@ -17,22 +17,30 @@ namespace AcpBusinessLayer
         /// </summary>
         protected T value;
 
-        public AcpField(T value, FeatureSection parent, string name, string uiName)
-            : base(parent, name, uiName)
+        public AcpField(T defaultValue, FeatureSection parent, string elementName, string uiName)
+            : base(parent, elementName, uiName)
         {
-            this.value = value;
-            DefaultValue = value;
+            value = defaultValue;
+            DefaultValue = defaultValue;
         }
 
-        public AcpField(T value, FeatureSection parent, string name, string uiName, string[] legacyTitles)
-            : this(value, parent, name, uiName)
+        public AcpField(T defaultValue, FeatureSection parent, string elementName, string uiName, string[] legacyTitles)
+            : this(defaultValue, parent, elementName, uiName)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpField(FeatureSection parent, string name, string uiName)
-            : this(default(T), parent, name, uiName)
+        public AcpField(FeatureSection parent, string elementName, string uiName)
+            : this(default(T), parent, elementName, uiName)
         {
+        }
+
+        /// <summary>
+        /// A field read as its value
+        /// </summary>
+        public static implicit operator T(AcpField<T> field)
+        {
+            return field.Value;
         }
 
         /// <summary>
@@ -50,9 +58,17 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Sets the value
+        /// </summary>
+        public void SetValue(T newValue)
+        {
+            Value = newValue;
+        }
+
+        /// <summary>
         /// Sets the value, running the dependents' value setters in the task when there is one
         /// </summary>
-        internal virtual void SetValue(T newValue, ContainerTask task)
+        public virtual void SetValue(T newValue, ContainerTask task)
         {
             if (Equals(value, newValue))
             {
@@ -60,6 +76,14 @@ namespace AcpBusinessLayer
             }
             value = newValue;
             OnValueChanged(task);
+        }
+
+        /// <summary>
+        /// A task that sets the value
+        /// </summary>
+        public UndoableTask GetModifyDataTask(T newValue)
+        {
+            return new UndoRedo.ModifyDataTask<T>(this, newValue);
         }
 
         public override Type DataType

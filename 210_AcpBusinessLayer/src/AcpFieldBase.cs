@@ -62,10 +62,16 @@ namespace AcpBusinessLayer
         /// </summary>
         public string[] LegacyTitles { get; set; }
 
+        /// <summary>
+        /// Caption with the section's, unless one is set
+        /// </summary>
         public string NewUiExpanderAndName
         {
-            get { return Parent == null ? UIName : Parent.UIName + " - " + UIName; }
+            get { return newUiExpanderAndName ?? (Parent == null ? UIName : Parent.UIName + " - " + UIName); }
+            set { newUiExpanderAndName = value; }
         }
+
+        private string newUiExpanderAndName;
 
         public string NewUIName
         {
@@ -214,6 +220,29 @@ namespace AcpBusinessLayer
             CalculateEditability();
         }
 
+        /// <summary>
+        /// Checks the value against the same field of the other records of the recordset
+        /// (ValidateAcrossRecset), then the field's own validity
+        /// </summary>
+        public void CalculateValidityAcrossRecset()
+        {
+            CalculateValidity();
+            Recordset recset = parentSection == null ? null : parentSection.ParentRecset as Recordset;
+            if (!ValidateAcrossRecset || recset == null || !Valid)
+            {
+                return;
+            }
+            foreach (FeatureNode node in recset)
+            {
+                IAcpFeatureSection section = node == parentSection.Parent ? null : node[parentSection.Id];
+                AcpFieldBase other = section == null ? null : section[Name] as AcpFieldBase;
+                if (other != null && Equals(other.ObjectValue, ObjectValue))
+                {
+                    Valid = false;
+                }
+            }
+        }
+
         public void CallConstraints()
         {
             CalculateApplicability();
@@ -234,6 +263,10 @@ namespace AcpBusinessLayer
         protected void OnValueChanged(ContainerTask task)
         {
             _HasDiffs = true;
+            if (parentSection != null)
+            {
+                parentSection.OnFieldValueChanged(this);
+            }
             CalculateValidity();
             if (notifying || ConstraintManager.Suspended)
             {
@@ -265,11 +298,16 @@ namespace AcpBusinessLayer
         protected object converter;
 
         /// <summary>
+        /// Parameter handed to the converter
+        /// </summary>
+        public object ConverterParameterObject { get; set; }
+
+        /// <summary>
         /// The stored value as shown, through the converter
         /// </summary>
         protected string ConvertToUI(object stored)
         {
-            return System.Convert.ToString(((System.Windows.Data.IValueConverter)converter).Convert(stored, typeof(string), null, null), System.Globalization.CultureInfo.InvariantCulture);
+            return System.Convert.ToString(((System.Windows.Data.IValueConverter)converter).Convert(stored, typeof(string), ConverterParameterObject, null), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -277,7 +315,7 @@ namespace AcpBusinessLayer
         /// </summary>
         protected object ConvertFromUI(string shown)
         {
-            return ((System.Windows.Data.IValueConverter)converter).ConvertBack(shown, DataType, null, null);
+            return ((System.Windows.Data.IValueConverter)converter).ConvertBack(shown, DataType, ConverterParameterObject, null);
         }
 
         /// <summary>

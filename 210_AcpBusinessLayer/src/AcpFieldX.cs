@@ -9,6 +9,22 @@ namespace AcpBusinessLayer
     [Serializable]
     public class AcpFieldX<T, U> : AcpField<T>
     {
+        /// <summary>
+        /// Deserializing constructor of subclasses
+        /// </summary>
+        protected AcpFieldX()
+            : base(default(T), null, null, null)
+        {
+        }
+
+        /// <summary>
+        /// A field without converter, for the list and range fields
+        /// </summary>
+        protected AcpFieldX(T value, FeatureSection parent, string name, string uiName)
+            : base(value, parent, name, uiName)
+        {
+        }
+
         public AcpFieldX(T value, IValueConverter converter, FeatureSection parent, string name, string uiName)
             : base(value, parent, name, uiName)
         {
@@ -21,13 +37,27 @@ namespace AcpBusinessLayer
             LegacyTitles = legacyTitles;
         }
 
+        public AcpFieldX(IValueConverter converter, FeatureSection parent, string name, string uiName)
+            : this(default(T), converter, parent, name, uiName)
+        {
+        }
+
+        /// <summary>
+        /// Converter between the stored value and the one shown
+        /// </summary>
+        public IValueConverter Converter
+        {
+            get { return (IValueConverter)converter; }
+            set { converter = value; }
+        }
+
         /// <summary>
         /// The value as the user sees it
         /// </summary>
         public U UIConvertedValue
         {
-            get { return (U)((IValueConverter)converter).Convert(value, typeof(U), null, null); }
-            set { Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), null, null); }
+            get { return (U)Converter.Convert(value, typeof(U), ConverterParameterObject, null); }
+            set { Value = (T)Converter.ConvertBack(value, typeof(T), ConverterParameterObject, null); }
         }
     }
 }

@@ -24,7 +24,7 @@ namespace AcpBusinessLayer
             KeyNameField = true;
             if (parent != null && parent.ParentRecset is Recordset)
             {
-                value = ((Recordset)parent.ParentRecset).GenerateKeyValue();
+                value = ((Recordset)parent.ParentRecset).GenerateKeyValue((FeatureNode)parent.Parent);
                 DefaultValue = value;
             }
         }

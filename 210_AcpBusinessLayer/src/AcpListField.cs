@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using SeldeTro;
 
 namespace AcpBusinessLayer
@@ -8,34 +9,45 @@ namespace AcpBusinessLayer
     /// A field whose value is chosen from a list of values; the value is the index of the choice
     /// </summary>
     [Serializable]
-    public class AcpListField : AcpField<int>, IAcpListField
+    public class AcpListField : AcpFieldX<int, string>, IAcpListField
     {
         /// <summary>
-        /// Texts of the choices
+        /// The choices
         /// </summary>
-        protected List<string> items;
+        protected List<ListItem> items = new List<ListItem>();
 
-        public AcpListField(int value, FeatureSection parent, string name, string uiName, string[] items)
-            : base(value, parent, name, uiName)
+        public AcpListField(int defaultValue, FeatureSection parent, string elementName, string uiName, string[] items)
+            : base(defaultValue, parent, elementName, uiName)
         {
-            this.items = items == null ? new List<string>() : new List<string>(items);
+            AddItems(items);
         }
 
-        public AcpListField(int value, FeatureSection parent, string name, string uiName, string[] items, string[] legacyTitles)
-            : this(value, parent, name, uiName, items)
+        public AcpListField(int defaultValue, FeatureSection parent, string elementName, string uiName, string[] items, string[] legacyTitles)
+            : this(defaultValue, parent, elementName, uiName, items)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpListField(FeatureSection parent, string name, string uiName, string[] items)
-            : this(0, parent, name, uiName, items)
+        public AcpListField(FeatureSection parent, string elementName, string uiName, string[] items)
+            : this(0, parent, elementName, uiName, items)
         {
         }
 
         /// <summary>
-        /// Texts of the choices
+        /// Adds choices with these texts
         /// </summary>
-        public List<string> Items
+        protected void AddItems(IEnumerable<string> names)
+        {
+            if (names != null)
+            {
+                items.AddRange(names.Select(n => new ListItem(this, n)));
+            }
+        }
+
+        /// <summary>
+        /// The choices
+        /// </summary>
+        public List<ListItem> Items
         {
             get { return items; }
         }
@@ -45,13 +57,23 @@ namespace AcpBusinessLayer
         /// </summary>
         public ListItemStateConstraint IsIndexValid { get; set; }
 
+        /// <summary>
+        /// The list the choices of this one are taken from (a selected list and its available list)
+        /// </summary>
+        public AcpListField BuddyList { get; set; }
+
+        /// <summary>
+        /// Undo puts back the value, not the selection of the list shown
+        /// </summary>
+        public bool UndoIgnoresSelection { get; set; }
+
         public bool SerializeItems
         {
             get { return false; }
         }
 
         /// <summary>
-        /// Position in Items of the current value
+        /// Position in Items of a stored value
         /// </summary>
         protected virtual int ItemIndex(int stored)
         {
@@ -67,41 +89,54 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
-        /// The value is valid when it names a choice that the index constraint accepts
+        /// The value stored for the choice at a position of Items
+        /// </summary>
+        public int ValueAt(int index)
+        {
+            return StoredValue(index);
+        }
+
+        /// <summary>
+        /// Each choice is valid when the index constraint accepts it; the value is valid when it
+        /// names a valid choice
         /// </summary>
         public override void CalculateValidity()
         {
             base.CalculateValidity();
+            if (IsIndexValid != null)
+            {
+                for (int i = 0; i < items.Count; i++)
+                {
+                    items[i].ItemValidity = IsIndexValid(parentSection, StoredValue(i));
+                }
+            }
             int index = ItemIndex(value);
-            if (index < 0 || index >= items.Count || (IsIndexValid != null && !IsIndexValid(parentSection, value)))
+            if (index < 0 || index >= items.Count || !items[index].ItemValidity)
             {
                 Valid = false;
             }
         }
+
+        /// <summary>
+        /// Text shown when the value names no choice
+        /// </summary>
+        public string InvalidText { get; set; }
 
         public override string UIValue
         {
             get
             {
                 int index = ItemIndex(value);
-                return index >= 0 && index < items.Count ? items[index] : string.Empty;
+                return index >= 0 && index < items.Count ? items[index].ItemName : InvalidText;
             }
             set
             {
-                int index = items.IndexOf(value);
+                int index = items.FindIndex(i => i.ItemName == value);
                 if (index >= 0)
                 {
                     Value = StoredValue(index);
                 }
             }
-        }
-
-        /// <summary>
-        /// The value stored for the choice at a position of Items
-        /// </summary>
-        public int ValueAt(int index)
-        {
-            return StoredValue(index);
         }
 
         public string BuildReportString()

@@ -1,37 +1,148 @@
 using System;
+using System.Globalization;
 using System.Windows.Data;
+using SeldeTro;
 
 namespace AcpBusinessLayer
 {
     /// <summary>
-    /// A range field whose stored value of type T is shown as a value of type U through a
-    /// converter (hundredths of a dB, coordinates, power levels …)
+    /// A number field between Min and Max, moved in steps of StepSize. Its stored value of type T
+    /// may be shown as a value of type U through a converter; Min may be shown as a text
+    /// (Disabled, Immediate …), and the value may be shown in hex
     /// </summary>
     [Serializable]
-    public class AcpRangeField<T, U> : AcpSimpleRangeField
+    public class AcpRangeField<T, U> : AcpFieldX<T, U>, IAcpRangeField
     {
-        public AcpRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName)
+        /// <summary>
+        /// A range field without converter
+        /// </summary>
+        protected AcpRangeField(T value, FeatureSection parent, string name, string uiName, int min, int max, string uiInfValue, string uiNAValue, int hexOffset, int stepSize)
             : base(value, parent, name, uiName)
+        {
+            Min = min;
+            Max = max;
+            UIInfValue = uiInfValue;
+            UINAValue = uiNAValue;
+            HexOffset = hexOffset;
+            StepSize = stepSize;
+        }
+
+        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName)
+            : this(value, parent, name, uiName, int.MinValue, int.MaxValue, null, null, 0, 1)
         {
             this.converter = converter;
         }
 
-        public AcpRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
+        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
             : this(value, converter, parent, name, uiName)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize)
-            : base(value, parent, name, uiName, min, max, null, null, 0, stepSize)
+        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize)
+            : this(value, parent, name, uiName, min, max, null, null, 0, stepSize)
         {
             this.converter = converter;
         }
 
-        public AcpRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string[] legacyTitles)
+        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string[] legacyTitles)
             : this(value, converter, parent, name, uiName, min, max, stepSize)
         {
             LegacyTitles = legacyTitles;
+        }
+
+        public int Min { get; set; }
+
+        public int Max { get; set; }
+
+        public int StepSize { get; set; }
+
+        /// <summary>
+        /// Text shown for Min instead of the number, or null
+        /// </summary>
+        public string UIInfValue { get; set; }
+
+        /// <summary>
+        /// Text shown while the field is not applicable, or null
+        /// </summary>
+        public string UINAValue { get; set; }
+
+        /// <summary>
+        /// Added to the value when it is shown in hex
+        /// </summary>
+        public int HexOffset { get; set; }
+
+        public bool ShowHexValue { get; set; }
+
+        public bool ShowLeadingZeros { get; set; }
+
+        /// <summary>
+        /// The value as a number
+        /// </summary>
+        protected long Number
+        {
+            get { return Convert.ToInt64(value, CultureInfo.InvariantCulture); }
+        }
+
+        /// <summary>
+        /// A value is valid between Min and Max, on a step from Min
+        /// </summary>
+        public override void CalculateValidity()
+        {
+            base.CalculateValidity();
+            if (Number < Min || Number > Max || (StepSize > 1 && (Number - Min) % StepSize != 0))
+            {
+                Valid = false;
+            }
+        }
+
+        public override string UIValue
+        {
+            get
+            {
+                if (!Applicable && UINAValue != null)
+                {
+                    return UINAValue;
+                }
+                if (Number == Min && UIInfValue != null)
+                {
+                    return UIInfValue;
+                }
+                return ShowHexValue ? HexUIValue : base.UIValue;
+            }
+            set
+            {
+                if (UIInfValue != null && value == UIInfValue)
+                {
+                    Value = ConvertFrom(Min);
+                }
+                else
+                {
+                    base.UIValue = value;
+                }
+            }
+        }
+
+        public string HexUIValue
+        {
+            get { return (Number + HexOffset).ToString(ShowLeadingZeros ? "X8" : "X"); }
+            set { Value = ConvertFrom(long.Parse(value, NumberStyles.HexNumber) - HexOffset); }
+        }
+
+        public void StepUp()
+        {
+            if (Number + StepSize <= Max)
+            {
+                Value = ConvertFrom(Number + StepSize);
+            }
+        }
+
+        public void StepDown()
+        {
+            if (Number - StepSize >= Min)
+            {
+                Value = ConvertFrom(Number - StepSize);
+            }
         }
     }
 }

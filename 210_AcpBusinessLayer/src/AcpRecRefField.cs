@@ -5,8 +5,9 @@ using SeldeTro;
 namespace AcpBusinessLayer
 {
     /// <summary>
-    /// A field that refers to a record of another recordset. Its value is the referenced
-    /// record's node id, or one of the extra values (0 = None …) listed before the records
+    /// A field that refers to a record of another recordset. Its value is one of the extra values
+    /// (0 = None, 65535 …) or the position of the referenced record, counted from 1 when the
+    /// extra value 0 takes the first place (OneBased)
     /// </summary>
     [Serializable]
     public class AcpRecRefField : AcpListField
@@ -22,9 +23,9 @@ namespace AcpBusinessLayer
         private readonly List<string> extraItems = new List<string>();
 
         /// <summary>
-        /// Recordset whose records are referenced
+        /// Fields whose recordset is the one embedded in the referenced record, by section id
         /// </summary>
-        private IAcpRecordset recset;
+        private readonly List<KeyValuePair<AcpRecRefField, int>> slaves = new List<KeyValuePair<AcpRecRefField, int>>();
 
         public AcpRecRefField(FeatureSection parent, string name, string uiName)
             : this(parent, name, uiName, null, null)
@@ -41,7 +42,7 @@ namespace AcpBusinessLayer
                 value = extraValues[0];
                 DefaultValue = value;
             }
-            items.AddRange(this.extraItems);
+            AddItems(this.extraItems);
         }
 
         public AcpRecRefField(FeatureSection parent, string name, string uiName, string[] extraItems, int[] extraValues, bool evaluateRecRefs)
@@ -63,50 +64,94 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Recordset whose records the field refers to
+        /// </summary>
+        public Recordset RefRecset { get; private set; }
+
+        /// <summary>
+        /// The records are counted from 1, the extra value 0 coming first
+        /// </summary>
+        public bool OneBased
+        {
+            get { return extraValues.Contains(0); }
+        }
+
+        /// <summary>
         /// Sets the recordset whose records the field refers to
         /// </summary>
         public void SetRecset(IAcpRecordset referenced)
         {
-            recset = referenced;
-            Recordset owner = referenced as Recordset;
-            if (owner != null)
+            RefRecset = referenced as Recordset;
+            if (RefRecset != null)
             {
-                owner.AddReferencingField(this);
+                RefRecset.AddReferencingField(this);
             }
-            RefreshItems();
+            RefreshRecRefItems();
+            SetSlaveRecsets();
         }
 
         /// <summary>
-        /// Recordset whose records the field refers to
+        /// The other field refers to the records of the recordset embedded in section sectionId
+        /// of the record this field refers to (a channel of the chosen zone)
         /// </summary>
-        public IAcpRecordset ReferencedRecset
+        public void AddSlaveField(AcpRecRefField slave, int sectionId)
         {
-            get { return recset; }
+            slaves.Add(new KeyValuePair<AcpRecRefField, int>(slave, sectionId));
+            SetSlaveRecsets();
+        }
+
+        private void SetSlaveRecsets()
+        {
+            foreach (KeyValuePair<AcpRecRefField, int> slave in slaves)
+            {
+                IAcpFeatureNode node = ReferencedNode;
+                IAcpFeatureSection section = node == null ? null : node[slave.Value];
+                slave.Key.SetRecset(section == null ? null : section.EmbeddedRecset);
+            }
+        }
+
+        public override void SetValue(int newValue, SeldeTro.UndoRedo.ContainerTask task)
+        {
+            base.SetValue(newValue, task);
+            SetSlaveRecsets();
         }
 
         /// <summary>
-        /// Rebuilds the choices: the extra texts, then the names of the records
+        /// Rebuilds the choices: the extra texts, then the keys of the records
         /// </summary>
-        public void RefreshItems()
+        public void RefreshRecRefItems()
         {
             items.Clear();
-            items.AddRange(extraItems);
-            if (recset != null)
+            AddItems(extraItems);
+            if (RefRecset != null)
             {
-                for (int i = 0; i < recset.Count; i++)
+                for (int i = 0; i < RefRecset.Count; i++)
                 {
-                    items.Add(recset[i].ReferenceKey);
+                    items.Add(new ListItem(this, RefRecset[i].ReferenceKey));
                 }
             }
         }
 
         /// <summary>
+        /// Position of the referenced record in its recordset, or -1 for an extra value
+        /// </summary>
+        public int ReferencedIndex
+        {
+            get { return extraValues.Contains(value) ? -1 : value - (OneBased ? 1 : 0); }
+            set { Value = value + (OneBased ? 1 : 0); }
+        }
+
+        /// <summary>
         /// The record referred to, or null for an extra value
         /// </summary>
-        public IAcpFeatureNode ReferencedNode
+        public FeatureNode ReferencedNode
         {
-            get { return recset == null || extraValues.Contains(value) ? null : recset.NodeFromId(value); }
-            set { Value = value == null ? (extraValues.Count > 0 ? extraValues[0] : 0) : value.NodeId; }
+            get
+            {
+                int index = ReferencedIndex;
+                return RefRecset == null || index < 0 || index >= RefRecset.Count ? null : RefRecset.Records[index];
+            }
+            set { ReferencedIndex = value == null ? -1 : RefRecset.IndexOf(value); }
         }
 
         protected override int ItemIndex(int stored)
@@ -116,18 +161,44 @@ namespace AcpBusinessLayer
             {
                 return extra;
             }
-            IAcpFeatureNode node = recset == null ? null : recset.NodeFromId(stored);
-            return node == null ? -1 : extraItems.Count + recset.IndexOf(node);
+            int index = stored - (OneBased ? 1 : 0);
+            return RefRecset == null || index < 0 || index >= RefRecset.Count ? -1 : extraItems.Count + index;
         }
 
         protected override int StoredValue(int index)
         {
-            return index < extraItems.Count ? extraValues[index] : recset[index - extraItems.Count].NodeId;
+            return index < extraItems.Count ? extraValues[index] : index - extraItems.Count + (OneBased ? 1 : 0);
         }
 
+        /// <summary>
+        /// Keeps referring to the same record when records of the recordset are added, removed
+        /// or moved; a reference to a removed record falls back to the default
+        /// </summary>
+        /// <param name="newIndexOf">New position of a record from its old one, -1 when removed</param>
+        internal void FollowRecords(Func<int, int> newIndexOf)
+        {
+            int index = ReferencedIndex;
+            if (index < 0)
+            {
+                return;
+            }
+            int newIndex = newIndexOf(index);
+            if (newIndex < 0)
+            {
+                ResetToDefault();
+            }
+            else if (newIndex != index)
+            {
+                ReferencedIndex = newIndex;
+            }
+        }
+
+        /// <summary>
+        /// A reference to a record that is gone falls back to the default
+        /// </summary>
         public override void RepairRecRefs()
         {
-            if (!extraValues.Contains(value) && recset != null && recset.NodeFromId(value) == null)
+            if (!extraValues.Contains(value) && RefRecset != null && ReferencedNode == null)
             {
                 ResetToDefault();
             }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Data;
+using SeldeTro.UndoRedo;
 
 namespace AcpBusinessLayer
 {
@@ -10,20 +12,33 @@ namespace AcpBusinessLayer
     [Serializable]
     public class AcpSparseLOVField : AcpListField
     {
-        public AcpSparseLOVField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] items)
-            : base(value, parent, name, uiName, items)
+        /// <summary>
+        /// Reference field whose recordset follows this field's choice
+        /// </summary>
+        private AcpRecRefField buddy;
+        private List<Recordset> buddyRecsets;
+        private List<string> buddyRowNames;
+
+        public AcpSparseLOVField(int defaultValue, IValueConverter converter, FeatureSection parent, string elementName, string uiName, string[] idLovStrs)
+            : base(defaultValue, parent, elementName, uiName, idLovStrs)
         {
             this.converter = converter;
         }
 
-        public AcpSparseLOVField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] items, string[] legacyTitles)
-            : this(value, converter, parent, name, uiName, items)
+        public AcpSparseLOVField(int defaultValue, IValueConverter converter, FeatureSection parent, string elementName, string uiName, string[] items, string[] legacyTitles)
+            : this(defaultValue, converter, parent, elementName, uiName, items)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpSparseLOVField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, bool evaluateRecRefs, string[] items)
-            : this(value, converter, parent, name, uiName, items)
+        public AcpSparseLOVField(int defaultValue, IValueConverter converter, FeatureSection parent, string elementName, string uiName, bool evaluateRecRefs, string[] items)
+            : this(defaultValue, converter, parent, elementName, uiName, items)
+        {
+            EvaluateRecRefs = evaluateRecRefs;
+        }
+
+        public AcpSparseLOVField(IValueConverter converter, FeatureSection parent, string elementName, string uiName, string[] items, bool evaluateRecRefs)
+            : this(0, converter, parent, elementName, uiName, items)
         {
             EvaluateRecRefs = evaluateRecRefs;
         }
@@ -32,7 +47,8 @@ namespace AcpBusinessLayer
         {
             try
             {
-                return items.IndexOf(ConvertToUI(stored));
+                string text = ConvertToUI(stored);
+                return items.FindIndex(i => i.ItemName == text);
             }
             catch (ArgumentException)
             {
@@ -42,7 +58,37 @@ namespace AcpBusinessLayer
 
         protected override int StoredValue(int index)
         {
-            return (int)ConvertFromUI(items[index]);
+            return (int)ConvertFromUI(items[index].ItemName);
+        }
+
+        /// <summary>
+        /// The reference field refers to the recordset named by this field's choice: the choice
+        /// shown as rowNames[i] points it at recsets[i]
+        /// </summary>
+        public void SetBuddyRecRefField(AcpRecRefField buddyField, List<Recordset> recsets, List<string> rowNames)
+        {
+            buddy = buddyField;
+            buddyRecsets = recsets;
+            buddyRowNames = rowNames;
+            SetBuddyRecset();
+        }
+
+        private void SetBuddyRecset()
+        {
+            int row = buddyRowNames.IndexOf(UIValue);
+            if (row >= 0)
+            {
+                buddy.SetRecset(buddyRecsets[row]);
+            }
+        }
+
+        public override void SetValue(int newValue, ContainerTask task)
+        {
+            base.SetValue(newValue, task);
+            if (buddy != null)
+            {
+                SetBuddyRecset();
+            }
         }
     }
 }

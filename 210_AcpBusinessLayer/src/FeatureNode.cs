@@ -64,16 +64,17 @@ namespace AcpBusinessLayer
         {
             get
             {
-                foreach (IAcpFeatureSection section in sections)
-                {
-                    AcpKeyField key = section.FieldsCollection.OfType<AcpKeyField>().FirstOrDefault();
-                    if (key != null)
-                    {
-                        return key.Value;
-                    }
-                }
-                return TreeNodeLabel ?? UIName;
+                AcpKeyField key = KeyField;
+                return key != null ? key.Value : TreeNodeLabel ?? UIName;
             }
+        }
+
+        /// <summary>
+        /// The record's key field, or null when it has none
+        /// </summary>
+        public AcpKeyField KeyField
+        {
+            get { return sections.SelectMany(s => s.FieldsCollection).OfType<AcpKeyField>().FirstOrDefault(); }
         }
 
         public string Path(string delimiter)
@@ -82,6 +83,22 @@ namespace AcpBusinessLayer
         }
 
         public Permissions Permissions { get; set; }
+
+        /// <summary>
+        /// Index of the record in its recordset
+        /// </summary>
+        public int Position
+        {
+            get { return Parent == null ? -1 : Parent.IndexOf(this); }
+        }
+
+        /// <summary>
+        /// The fields of all sections
+        /// </summary>
+        public IEnumerable<IAcpField> AllFields
+        {
+            get { return sections.SelectMany(s => s.FieldsCollection).ToList(); }
+        }
 
         public bool Deleted { get; internal set; }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using SeldeTro;
@@ -11,7 +12,7 @@ namespace AcpBusinessLayer
     /// and wire them in PopulateReferences, SetupDependencies and SetConstraints
     /// </summary>
     [Serializable]
-    public class FeatureSection : IAcpFeatureSection, ISerializable
+    public class FeatureSection : IAcpFeatureSection, ISerializable, INotifyPropertyChanged
     {
         /// <summary>
         /// Fields in the order they were built
@@ -64,6 +65,26 @@ namespace AcpBusinessLayer
             }
             fields.RemoveAll(f => f.Name == field.Name);
             fields.Add(field);
+        }
+
+        /// <summary>
+        /// Raised with "&lt;field name&gt;Value" and "&lt;field name&gt;_UIValue", the names of the
+        /// section's properties, when a field's value changes
+        /// </summary>
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Called by a field of the section when its value changed
+        /// </summary>
+        internal void OnFieldValueChanged(AcpFieldBase field)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, new PropertyChangedEventArgs(field.Name + "Value"));
+                handler(this, new PropertyChangedEventArgs(field.Name + "_UIValue"));
+            }
         }
 
         #region Identity
@@ -149,6 +170,15 @@ namespace AcpBusinessLayer
         public IEnumerable<IAcpField> FieldsCollectionByOrder
         {
             get { return fields.OrderBy(f => f.DataTransferOrder).Cast<IAcpField>(); }
+        }
+
+        /// <summary>
+        /// Whether a fill up or fill down may write the field: an editable field that is not the
+        /// record's key
+        /// </summary>
+        public virtual bool CanFill(IAcpField field)
+        {
+            return field.Editable && !field.KeyNameField;
         }
 
         /// <summary>

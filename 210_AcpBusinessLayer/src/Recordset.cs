@@ -13,7 +13,7 @@ namespace AcpBusinessLayer
     /// limits and creates its default record
     /// </summary>
     [Serializable]
-    public abstract class Recordset : IAcpRecordset, ISerializable
+    public abstract class Recordset : IAcpRecordset, ISerializable, IEnumerable<FeatureNode>
     {
         /// <summary>
         /// Records in their order
@@ -44,6 +44,32 @@ namespace AcpBusinessLayer
         protected Recordset(string name)
         {
             RecordsetName = name;
+        }
+
+        /// <summary>
+        /// Create an empty recordset of records kept out of the tree
+        /// </summary>
+        /// <param name="name">Name of the recordset's feature</param>
+        /// <param name="hideRecordsFromTree">Its records are not shown in the tree</param>
+        /// <param name="hiddenStatic">The recordset is never shown</param>
+        /// <param name="calculateHiddenStatic">It counts when hidden recordsets are worked out</param>
+        protected Recordset(string name, bool hideRecordsFromTree, bool hiddenStatic, bool calculateHiddenStatic)
+            : this(name)
+        {
+            HideRecordsFromTree = hideRecordsFromTree;
+            HiddenStatic = hiddenStatic;
+            CalculateHiddenStatic = calculateHiddenStatic;
+        }
+
+        /// <summary>
+        /// Create an empty recordset of records kept out of the tree, with the start of their keys
+        /// </summary>
+        protected Recordset(string name, bool hideRecordsFromTree, bool hiddenStatic, string keySeed)
+            : this(name)
+        {
+            HideRecordsFromTree = hideRecordsFromTree;
+            HiddenStatic = hiddenStatic;
+            KeySeed = keySeed;
         }
 
         /// <summary>
@@ -88,6 +114,32 @@ namespace AcpBusinessLayer
         public virtual int Min { get; set; }
 
         public virtual int Max { get; set; }
+
+        /// <summary>
+        /// Sets the largest number of records
+        /// </summary>
+        public void SetMax(int max)
+        {
+            Max = max;
+        }
+
+        /// <summary>
+        /// A record with the default values, that is in no recordset: the pattern of new records
+        /// </summary>
+        public FeatureNode TemplateNode
+        {
+            get
+            {
+                if (templateNode == null)
+                {
+                    templateNode = CreateDefaultRecord();
+                }
+                return templateNode;
+            }
+        }
+
+        [NonSerialized]
+        private FeatureNode templateNode;
 
         /// <summary>
         /// Number of records the whole codeplug may hold
@@ -213,6 +265,15 @@ namespace AcpBusinessLayer
         /// </summary>
         protected virtual void OnFinishedMoveRecord(IAcpFeatureNode record, IAcpFeatureNode targetRecord)
         {
+            OnFinishedMoveRecord();
+        }
+
+        /// <summary>
+        /// Called after a record was moved, by OnFinishedMoveRecord(record, targetRecord) unless it
+        /// is overridden
+        /// </summary>
+        protected virtual void OnFinishedMoveRecord()
+        {
         }
 
         /// <summary>
@@ -226,7 +287,8 @@ namespace AcpBusinessLayer
         /// <summary>
         /// Key for a new record: the key seed and the first number no record has
         /// </summary>
-        public virtual string GenerateKeyValue()
+        /// <param name="node">The new record</param>
+        public virtual string GenerateKeyValue(FeatureNode node)
         {
             string seed = KeySeed ?? UIName ?? RecordsetName;
             for (int i = 1; ; i++)
@@ -264,6 +326,16 @@ namespace AcpBusinessLayer
             {
                 referencingFields.Add(field);
             }
+        }
+
+        public IEnumerator<FeatureNode> GetEnumerator()
+        {
+            return records.GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return records.GetEnumerator();
         }
 
         public int Count
@@ -311,6 +383,7 @@ namespace AcpBusinessLayer
         {
             record.Parent = this;
             record.Deleted = false;
+            FollowRecords(i => i >= index ? i + 1 : i);
             records.Insert(index, record);
             Document doc = ContainerDoc;
             if (doc != null && doc.Built)
@@ -326,6 +399,8 @@ namespace AcpBusinessLayer
         /// </summary>
         internal void TakeOutRecord(FeatureNode record)
         {
+            int index = records.IndexOf(record);
+            FollowRecords(i => i == index ? -1 : (i > index ? i - 1 : i));
             records.Remove(record);
             record.Deleted = true;
             record.DropReferences();
@@ -334,14 +409,24 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// The reference fields that refer to this recordset keep referring to the same records
+        /// </summary>
+        private void FollowRecords(Func<int, int> newIndexOf)
+        {
+            foreach (AcpRecRefField field in referencingFields.Where(f => f.RefRecset == this).ToList())
+            {
+                field.FollowRecords(newIndexOf);
+            }
+        }
+
+        /// <summary>
         /// The reference fields that refer to this recordset get the new list of records
         /// </summary>
         private void OnRecordsChanged()
         {
-            foreach (AcpRecRefField field in referencingFields)
+            foreach (AcpRecRefField field in referencingFields.Where(f => f.RefRecset == this).ToList())
             {
-                field.RefreshItems();
-                field.RepairRecRefs();
+                field.RefreshRecRefItems();
                 field.CallConstraints();
             }
         }
@@ -419,10 +504,19 @@ namespace AcpBusinessLayer
         public void MoveRecord(int oldIndex, int newIndex)
         {
             FeatureNode record = records[oldIndex];
+            FollowRecords(i => i == oldIndex ? newIndex : (i > oldIndex && i <= newIndex ? i - 1 : (i < oldIndex && i >= newIndex ? i + 1 : i)));
             records.RemoveAt(oldIndex);
             records.Insert(newIndex, record);
             OnRecordsChanged();
             OnFinishedMoveRecord(record, newIndex + 1 < records.Count ? records[newIndex + 1] : null);
+        }
+
+        /// <summary>
+        /// Moves a record through a task of the container, so that it is undone with it
+        /// </summary>
+        public void MoveRecord(int oldIndex, int newIndex, ContainerTask task)
+        {
+            task.AddTask(new UndoRedo.MoveRecordTask(this, oldIndex, newIndex));
         }
 
         public void Clear()

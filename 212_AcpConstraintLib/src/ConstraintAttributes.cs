@@ -41,7 +41,7 @@ namespace AcpConstraintLib
     /// <summary>
     /// The rule file section the constraint comes from
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public sealed class ConXmlReferenceAttribute : Attribute
     {
         public ConXmlReferenceAttribute(string reference)

@@ -22,6 +22,14 @@ namespace SeldeTro.UndoRedo
         }
 
         /// <summary>
+        /// The tasks held, in the order they were done
+        /// </summary>
+        public List<UndoableTask> Tasks
+        {
+            get { return tasks; }
+        }
+
+        /// <summary>
         /// Number of tasks held
         /// </summary>
         public int TaskCount

@@ -17,7 +17,7 @@ namespace AcpBusinessLayer.UndoRedo
         /// </summary>
         private static int ValueOf(AcpRecRefField field, string uiValue)
         {
-            int index = field.Items.IndexOf(uiValue);
+            int index = field.Items.FindIndex(i => i.ItemName == uiValue);
             return index < 0 ? field.Value : field.ValueAt(index);
         }
     }
