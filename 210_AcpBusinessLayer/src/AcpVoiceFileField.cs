@@ -13,6 +13,15 @@ namespace AcpBusinessLayer
         {
         }
 
+        /// <summary>
+        /// The file's bytes
+        /// </summary>
+        public System.IO.MemoryStream VoiceData
+        {
+            get { return value == null ? null : value.voiceData; }
+            set { Value = new AcpVoiceFileStruct { voiceData = value }; }
+        }
+
         public override string UIValue
         {
             get { return value == null ? string.Empty : value.ToString(); }

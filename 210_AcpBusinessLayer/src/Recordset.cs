@@ -343,7 +343,12 @@ namespace AcpBusinessLayer
             get { return records.Count; }
         }
 
-        public IAcpFeatureNode this[int index]
+        public FeatureNode this[int index]
+        {
+            get { return records[index]; }
+        }
+
+        IAcpFeatureNode IAcpRecordset.this[int index]
         {
             get { return records[index]; }
         }

@@ -339,7 +339,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // edited once per call and later rows are left as they are.
             if (o2DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o2DataButtonInnerRecset)
+                foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnConventionalButtonDatatButtonFeature_A22610).Value)
                     {
@@ -351,7 +351,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (kmDataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in kmDataButtonInnerRecset)
+                foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603).Value)
                     {
@@ -363,7 +363,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o3DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o3DataButtonInnerRecset)
+                foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595).Value)
                     {
@@ -375,7 +375,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o7DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o7DataButtonInnerRecset)
+                foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonCnvFeature_A41299).Value)
                     {
@@ -387,7 +387,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o9DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o9DataButtonInnerRecset)
+                foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonCnvFeature_A36528).Value)
                     {
@@ -422,7 +422,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // table, with the same rule of one row per table.
             if (o2DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o2DataButtonInnerRecset)
+                foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnTrunkingButtonDatatButtonFeature_A22608).Value)
                     {
@@ -434,7 +434,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (kmDataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in kmDataButtonInnerRecset)
+                foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605).Value)
                     {
@@ -446,7 +446,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o3DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o3DataButtonInnerRecset)
+                foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597).Value)
                     {
@@ -458,7 +458,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o7DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o7DataButtonInnerRecset)
+                foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonTrkFeature_A41297).Value)
                     {
@@ -470,7 +470,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o9DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o9DataButtonInnerRecset)
+                foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
                     if (convFeatureValue != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonTrkFeature_A36526).Value)
                     {
@@ -578,7 +578,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // Only the first row of each table that differs from trkfeat is changed.
             if (o2DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o2DataButtonInnerRecset)
+                foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnTrunkingButtonDatatButtonFeature_A22608).Value)
                     {
@@ -590,7 +590,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (kmDataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in kmDataButtonInnerRecset)
+                foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605).Value)
                     {
@@ -602,7 +602,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o3DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o3DataButtonInnerRecset)
+                foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597).Value)
                     {
@@ -614,7 +614,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o7DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o7DataButtonInnerRecset)
+                foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonTrkFeature_A41297).Value)
                     {
@@ -626,7 +626,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o9DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o9DataButtonInnerRecset)
+                foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonTrkFeature_A36526).Value)
                     {
@@ -656,7 +656,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o2DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o2DataButtonInnerRecset)
+                foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnConventionalButtonDatatButtonFeature_A22610).Value)
                     {
@@ -668,7 +668,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (kmDataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in kmDataButtonInnerRecset)
+                foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603).Value)
                     {
@@ -680,7 +680,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o3DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o3DataButtonInnerRecset)
+                foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595).Value)
                     {
@@ -692,7 +692,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o7DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o7DataButtonInnerRecset)
+                foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonCnvFeature_A41299).Value)
                     {
@@ -704,7 +704,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             if (o9DataButtonInnerRecset != null)
             {
-                foreach (AcpFeatureNode node in o9DataButtonInnerRecset)
+                foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
                     if (trkfeat != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonCnvFeature_A36528).Value)
                     {
@@ -867,7 +867,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (KMMultiDataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in KMMultiDataButtonInnerRecset)
+                foreach (FeatureNode node in KMMultiDataButtonInnerRecset)
                 {
                     // Value is compared, but UIValue is written, because the record reference task
                     // takes the displayed form of the reference.
@@ -898,7 +898,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 // The flag is reset for each table, so a change in an earlier table does not stop
                 // this one.
                 isModified = false;
-                foreach (AcpFeatureNode node in o3DataButtonInnerRecset)
+                foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
                     if (recRefField.Value != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419).Value)
                     {
@@ -922,7 +922,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (o7DataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in o7DataButtonInnerRecset)
+                foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
                     if (recRefField.Value != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417).Value)
                     {
@@ -946,7 +946,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (o9DataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in o9DataButtonInnerRecset)
+                foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
                     if (recRefField.Value != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414).Value)
                     {
@@ -1075,7 +1075,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (KMMultiDataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in KMMultiDataButtonInnerRecset)
+                foreach (FeatureNode node in KMMultiDataButtonInnerRecset)
                 {
                     if (recRefField.Value !=
                         ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423).Value)
@@ -1100,7 +1100,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (o3DataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in o3DataButtonInnerRecset)
+                foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
                     if (recRefField.Value != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419).Value)
                     {
@@ -1124,7 +1124,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (o7DataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in o7DataButtonInnerRecset)
+                foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
                     if (recRefField.Value != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417).Value)
                     {
@@ -1148,7 +1148,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             if (o9DataButtonInnerRecset != null)
             {
                 isModified = false;
-                foreach (AcpFeatureNode node in o9DataButtonInnerRecset)
+                foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
                     if (recRefField.Value != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414).Value)
                     {
@@ -1215,7 +1215,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
             // Only the record at position index-1 is tested. If no record sits at that position,
             // the result stays true.
-            foreach (AcpFeatureNode node in actionConsolidationRecset)
+            foreach (FeatureNode node in actionConsolidationRecset)
             {
                 if (index - 1 == ((node.Parent) as Recordset).IndexOf(node))
                 {

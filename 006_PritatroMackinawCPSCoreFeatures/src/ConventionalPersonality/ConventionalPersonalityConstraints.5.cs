@@ -299,7 +299,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                                         // This cast yields null if the embedded recordset is some
                                         // other type, and the foreach that follows would then
                                         // throw.
-                                        AcpRecordset chnlAssgnLstRecSet = znChnlAssgn
+                                        Recordset chnlAssgnLstRecSet = znChnlAssgn
                                         [10114].EmbeddedRecset
                                         as ChannelAssignmentListInnerRecset;
                                         foreach (ZoneChannelAssignment.ChannelAssignmentListInner chnlAssgn in chnlAssgnLstRecSet)

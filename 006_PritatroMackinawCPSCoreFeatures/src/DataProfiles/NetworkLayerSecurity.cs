@@ -235,8 +235,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         /// </summary>
         public override void PopulateReferences()
         {
-            ((AcpField<int>)dataProfVPNKeySelection_42280).SetRecset(GetFeature(2021)[0][10040].EmbeddedRecset);
-            ((AcpField<int>)dataProfNLSKMFProfSele_A36419).SetRecset(GetFeature(2055));
+            dataProfVPNKeySelection_42280.SetRecset(GetFeature(2021)[0][10040].EmbeddedRecset);
+            dataProfNLSKMFProfSele_A36419.SetRecset(GetFeature(2055));
             IAcpRecordset secureHardwareEncryptionKeyListInnserRecordSet = GetFeature(2021)[0][10040].EmbeddedRecset;
             // The key-selection field draws its choices from the secure-wide key list unless a
             // key-management profile is chosen that uses an independent key list; in that case the
@@ -257,7 +257,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                     }
                 }
             } 
-            ((AcpField<int>)dataProfNLSKeySele_A36410).SetRecset(secureHardwareEncryptionKeyListInnserRecordSet);
+            dataProfNLSKeySele_A36410.SetRecset(secureHardwareEncryptionKeyListInnserRecordSet);
         }
         /// <summary>
         /// Nothing to release, because the recordsets bound in PopulateReferences are not held by

@@ -45,16 +45,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             // The rotary control, portable buttons, smart key fob table and remote speaker mic
             // buttons are all read from record 0 of their features. Each feature must exist with
             // at least one record, or the indexing throws before any rule is checked.
-            IAcpFeature RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
             // Stays 0 unless record 0 of the rotary control table is found, so a missing rotary
@@ -413,13 +413,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition2 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
             AcpField<bool> NfpaFeature = AnalogueGroupFeature.RefRadioWide.Features.RadWideFeaturesNFPACompliant;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -709,16 +709,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField Position2 = AnalogueGroupFeature.SwitchConventionalSwitchesPosition2_A7735;
             AcpListField Position4 = AnalogueGroupFeature.SwitchConventionalSwitchesPosition4_A21530;
             AcpListField Position5 = AnalogueGroupFeature.SwitchConventionalSwitchesPosition5_A21531;
-            IAcpFeature RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
             int rotarySelected = 0;
@@ -1029,13 +1029,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
             AcpListField trunkPosition5 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1320,13 +1320,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
             AcpListField trunkPosition5 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
             
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1604,13 +1604,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition4_A21534;
 
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1835,13 +1835,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition3 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition3_A9468;
             AcpListField trunkPosition5 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
             
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2058,13 +2058,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition4_A21534;
             AcpListField trunkPosition5 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2278,13 +2278,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpField<bool> NfpaFeature = AnalogueGroupFeature.RefRadioWide.Features.RadWideFeaturesNFPACompliant;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2515,13 +2515,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpField<bool> NfpaFeature = AnalogueGroupFeature.RefRadioWide.Features.RadWideFeaturesNFPACompliant;
 
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpFeature remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpFeature SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2784,15 +2784,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpField<bool> mobSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
             AcpField<bool> apxSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolChannelSelectorOnSwitch_A19551;
 
-            IAcpFeature RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
             //conventional switches
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             int rotarySelected = 0;
@@ -2941,15 +2941,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpField<bool> mobSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
             AcpField<bool> apxSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolChannelSelectorOnSwitch_A19551;
 
-            IAcpFeature RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
             //conventional switches
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             int rotarySelected = 0;
@@ -3061,7 +3061,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             ConventionalSwitches AnalogueGroupFeature = self as ConventionalSwitches;
 
             //conventional switches
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3088,7 +3088,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             ConventionalSwitches AnalogueGroupFeature = self as ConventionalSwitches;
 
             //conventional switches
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3114,7 +3114,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             ConventionalSwitches AnalogueGroupFeature = self as ConventionalSwitches;
 
             //conventional switches
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3140,7 +3140,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             #endregion Local Variables
@@ -3167,7 +3167,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3193,7 +3193,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             #endregion Local Variables
@@ -3220,7 +3220,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3246,7 +3246,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3274,7 +3274,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             Switches section = (self.ParentRecset.ParentSection.Parent as Switches);
             AcpListField slot3Position1 = ConvSwitch.SwitchConventionalSwitchTablePosition1Feature_A19655;
 
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot3CwfeatureNode = slot3Position1.Parent.Parent;
@@ -3327,7 +3327,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpListField slot3Position2 = ConvSwitch.SwitchConventionalSwitchTablePosition2Feature_A19656;
 
-            IAcpFeature Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot3CwfeatureNode = slot3Position2.Parent.Parent;
@@ -3395,7 +3395,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpListField slot5Position1 = trkSwitch.SwitchTrunkingSwitchTablePosition1Feature_A21004;
 
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot5TwfeatureNode = slot5Position1.Parent.Parent;
@@ -3441,7 +3441,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpListField slot5Postition2 = trkSwitch.SwitchTrunkingSwitchTablePosition2Feature_A21005;
 
-            IAcpFeature Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot5TwfeatureNode = slot5Postition2.Parent.Parent;
@@ -3510,7 +3510,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpField<bool> mobSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
             AcpField<bool> apxSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolChannelSelectorOnSwitch_A19551;
 
-            IAcpFeature RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
             int rotarySelected = 0;
@@ -3634,7 +3634,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         internal static bool conSetEditabilityCnvTogglePosA(IAcpFeatureSection self)
         {
             #region Local Variables
-            IAcpFeature PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
             #endregion Local Variables
 
