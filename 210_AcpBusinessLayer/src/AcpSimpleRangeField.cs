@@ -33,6 +33,11 @@ namespace AcpBusinessLayer
         {
         }
 
+        public AcpSimpleRangeField(int value, FeatureSection parent, string name, string uiName, int min, int max, string uiInfValue, string uiNAValue)
+            : this(value, parent, name, uiName, min, max, uiInfValue, uiNAValue, 0, 1)
+        {
+        }
+
         public AcpSimpleRangeField(int value, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue, int hexOffset, int stepSize)
             : this(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, uiNAValue, hexOffset, stepSize)
         {

@@ -135,6 +135,11 @@ namespace AcpBusinessLayer
             get { return sections.FirstOrDefault(s => s.FeatureSectionId == id); }
         }
 
+        public IAcpFeatureSection this[uint id]
+        {
+            get { return this[(int)id]; }
+        }
+
         public IEnumerable<IAcpFeatureSection> FeatureSectionsCollection
         {
             get { return sections; }

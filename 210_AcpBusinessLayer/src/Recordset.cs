@@ -47,6 +47,17 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Create an empty recordset with the start of its records' keys
+        /// </summary>
+        /// <param name="name">Name of the recordset's feature</param>
+        /// <param name="keySeed">Start of the keys of new records</param>
+        protected Recordset(string name, string keySeed)
+            : this(name)
+        {
+            KeySeed = keySeed;
+        }
+
+        /// <summary>
         /// Create an empty recordset of records kept out of the tree
         /// </summary>
         /// <param name="name">Name of the recordset's feature</param>

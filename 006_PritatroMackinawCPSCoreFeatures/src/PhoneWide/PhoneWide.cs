@@ -1,3 +1,4 @@
+using Common;
 using System;
 using Ascom.Applications.UI.Modules;
 using Pritatro.MackinawCPS.CoreFeatures.Common;

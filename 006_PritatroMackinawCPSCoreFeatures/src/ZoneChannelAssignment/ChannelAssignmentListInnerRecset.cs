@@ -1,3 +1,4 @@
+using SeldeTro.UndoRedo;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
