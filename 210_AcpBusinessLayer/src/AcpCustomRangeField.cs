@@ -27,13 +27,13 @@ namespace AcpBusinessLayer
         {
         }
 
-        public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName)
+        public AcpCustomRangeField(int value, object converter, FeatureSection parent, string name, string uiName)
             : base(value, parent, name, uiName, int.MinValue, int.MaxValue, null, null, 0, 1)
         {
             this.converter = converter;
         }
 
-        public AcpCustomRangeField(IValueConverter converter, FeatureSection parent, string name, string uiName, string uiInfValue)
+        public AcpCustomRangeField(object converter, FeatureSection parent, string name, string uiName, string uiInfValue)
             : base(0, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, null, 0, 1)
         {
             this.converter = converter;
@@ -49,7 +49,7 @@ namespace AcpBusinessLayer
         {
         }
 
-        public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue)
+        public AcpCustomRangeField(int value, object converter, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue)
             : base(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, uiNAValue, 0, 1)
         {
             this.converter = converter;
@@ -60,13 +60,13 @@ namespace AcpBusinessLayer
         {
         }
 
-        public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, int stepSize, string uiNAValue, string uiInfValue)
+        public AcpCustomRangeField(int value, object converter, FeatureSection parent, string name, string uiName, int stepSize, string uiNAValue, string uiInfValue)
             : base(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, uiNAValue, 0, stepSize)
         {
             this.converter = converter;
         }
 
-        public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize)
+        public AcpCustomRangeField(int value, object converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize)
             : base(value, parent, name, uiName, min, max, null, null, 0, stepSize)
         {
             this.converter = converter;
@@ -77,7 +77,7 @@ namespace AcpBusinessLayer
         {
         }
 
-        public AcpCustomRangeField(int value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string uiInfValue, string uiNAValue)
+        public AcpCustomRangeField(int value, object converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string uiInfValue, string uiNAValue)
             : base(value, parent, name, uiName, min, max, uiInfValue, uiNAValue, 0, stepSize)
         {
             this.converter = converter;
@@ -89,6 +89,15 @@ namespace AcpBusinessLayer
         protected AcpCustomRangeField(int value, FeatureSection parent, string name, string uiName, int min, int max, string uiInfValue, string uiNAValue, int hexOffset, int stepSize)
             : base(value, parent, name, uiName, min, max, uiInfValue, uiNAValue, hexOffset, stepSize)
         {
+        }
+
+        /// <summary>
+        /// Converter between the stored value and the one shown
+        /// </summary>
+        public IValueConverter Converter
+        {
+            get { return (IValueConverter)converter; }
+            set { converter = value; }
         }
 
         /// <summary>

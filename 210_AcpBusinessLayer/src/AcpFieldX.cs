@@ -25,30 +25,21 @@ namespace AcpBusinessLayer
         {
         }
 
-        public AcpFieldX(T value, IValueConverter converter, FeatureSection parent, string name, string uiName)
+        public AcpFieldX(T value, object converter, FeatureSection parent, string name, string uiName)
             : base(value, parent, name, uiName)
         {
             this.converter = converter;
         }
 
-        public AcpFieldX(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
+        public AcpFieldX(T value, object converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
             : this(value, converter, parent, name, uiName)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpFieldX(IValueConverter converter, FeatureSection parent, string name, string uiName)
+        public AcpFieldX(object converter, FeatureSection parent, string name, string uiName)
             : this(default(T), converter, parent, name, uiName)
         {
-        }
-
-        /// <summary>
-        /// Converter between the stored value and the one shown
-        /// </summary>
-        public IValueConverter Converter
-        {
-            get { return (IValueConverter)converter; }
-            set { converter = value; }
         }
 
         /// <summary>
@@ -56,8 +47,8 @@ namespace AcpBusinessLayer
         /// </summary>
         public U UIConvertedValue
         {
-            get { return (U)Converter.Convert(value, typeof(U), ConverterParameterObject, null); }
-            set { Value = (T)Converter.ConvertBack(value, typeof(T), ConverterParameterObject, null); }
+            get { return (U)((IValueConverter)converter).Convert(value, typeof(U), ConverterParameterObject, null); }
+            set { Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), ConverterParameterObject, null); }
         }
     }
 }

@@ -27,25 +27,25 @@ namespace AcpBusinessLayer
             StepSize = stepSize;
         }
 
-        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName)
+        public AcpRangeField(T value, object converter, FeatureSection parent, string name, string uiName)
             : this(value, parent, name, uiName, int.MinValue, int.MaxValue, null, null, 0, 1)
         {
             this.converter = converter;
         }
 
-        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
+        public AcpRangeField(T value, object converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
             : this(value, converter, parent, name, uiName)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize)
+        public AcpRangeField(T value, object converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize)
             : this(value, parent, name, uiName, min, max, null, null, 0, stepSize)
         {
             this.converter = converter;
         }
 
-        public AcpRangeField(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string[] legacyTitles)
+        public AcpRangeField(T value, object converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string[] legacyTitles)
             : this(value, converter, parent, name, uiName, min, max, stepSize)
         {
             LegacyTitles = legacyTitles;

@@ -19,25 +19,25 @@ namespace AcpBusinessLayer
         private List<Recordset> buddyRecsets;
         private List<string> buddyRowNames;
 
-        public AcpSparseLOVField(int defaultValue, IValueConverter converter, FeatureSection parent, string elementName, string uiName, string[] idLovStrs)
+        public AcpSparseLOVField(int defaultValue, object converter, FeatureSection parent, string elementName, string uiName, string[] idLovStrs)
             : base(defaultValue, parent, elementName, uiName, idLovStrs)
         {
             this.converter = converter;
         }
 
-        public AcpSparseLOVField(int defaultValue, IValueConverter converter, FeatureSection parent, string elementName, string uiName, string[] items, string[] legacyTitles)
+        public AcpSparseLOVField(int defaultValue, object converter, FeatureSection parent, string elementName, string uiName, string[] items, string[] legacyTitles)
             : this(defaultValue, converter, parent, elementName, uiName, items)
         {
             LegacyTitles = legacyTitles;
         }
 
-        public AcpSparseLOVField(int defaultValue, IValueConverter converter, FeatureSection parent, string elementName, string uiName, bool evaluateRecRefs, string[] items)
+        public AcpSparseLOVField(int defaultValue, object converter, FeatureSection parent, string elementName, string uiName, bool evaluateRecRefs, string[] items)
             : this(defaultValue, converter, parent, elementName, uiName, items)
         {
             EvaluateRecRefs = evaluateRecRefs;
         }
 
-        public AcpSparseLOVField(IValueConverter converter, FeatureSection parent, string elementName, string uiName, string[] items, bool evaluateRecRefs)
+        public AcpSparseLOVField(object converter, FeatureSection parent, string elementName, string uiName, string[] items, bool evaluateRecRefs)
             : this(0, converter, parent, elementName, uiName, items)
         {
             EvaluateRecRefs = evaluateRecRefs;
