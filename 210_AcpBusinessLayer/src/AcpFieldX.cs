@@ -9,16 +9,37 @@ namespace AcpBusinessLayer
     [Serializable]
     public class AcpFieldX<T, U> : AcpField<T>
     {
-        public AcpFieldX(T value, IValueConverter converter, FeatureSection parent, string name, string uiName)
+        /// <summary>
+        /// Deserializing constructor of subclasses
+        /// </summary>
+        protected AcpFieldX()
+            : base(default(T), null, null, null)
+        {
+        }
+
+        /// <summary>
+        /// A field without converter, for the list and range fields
+        /// </summary>
+        protected AcpFieldX(T value, FeatureSection parent, string name, string uiName)
+            : base(value, parent, name, uiName)
+        {
+        }
+
+        public AcpFieldX(T value, object converter, FeatureSection parent, string name, string uiName)
             : base(value, parent, name, uiName)
         {
             this.converter = converter;
         }
 
-        public AcpFieldX(T value, IValueConverter converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
+        public AcpFieldX(T value, object converter, FeatureSection parent, string name, string uiName, string[] legacyTitles)
             : this(value, converter, parent, name, uiName)
         {
             LegacyTitles = legacyTitles;
+        }
+
+        public AcpFieldX(object converter, FeatureSection parent, string name, string uiName)
+            : this(default(T), converter, parent, name, uiName)
+        {
         }
 
         /// <summary>
@@ -26,8 +47,8 @@ namespace AcpBusinessLayer
         /// </summary>
         public U UIConvertedValue
         {
-            get { return (U)((IValueConverter)converter).Convert(value, typeof(U), null, null); }
-            set { Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), null, null); }
+            get { return (U)((IValueConverter)converter).Convert(value, typeof(U), ConverterParameterObject, null); }
+            set { Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), ConverterParameterObject, null); }
         }
     }
 }

@@ -1,10 +1,16 @@
 using AcpBusinessLayer;
 using SeldeTro;
+using AcpUI;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using Pritatro.Core.RecsetUtilities.RecordDefinition;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using Pritatro.Core.Utilities.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {
