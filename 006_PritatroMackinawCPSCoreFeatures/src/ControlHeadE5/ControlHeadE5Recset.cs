@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
         {
             if (info == null)
             {
-                throw new ArgumentNullException(Pritatro.MackinawCPS.CommonResources.AcgResources.ID_INFO);
+                throw new ArgumentNullException(CommonResources.AcgResources.ID_INFO);
             }
 
             // per-recordset initializations here
@@ -56,7 +56,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             this.Id = 4236;
             this.SingleInstance = true;
             this.UIPagePath = @"AllFeatures;Component\Radio Ergonomics Configuration\Controls\Control Head - E5\ControlHeadE5.xaml";
-            this.UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_CONTROLHEADE5;
+            this.UIName = CommonResources.AcgResources.ID_CONTROLHEADE5;
             this.DataTransferOrder = 150;
         }
     }

@@ -19,7 +19,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             : base(parent)
         {
             this.FeatureName = "Bottom Function Programmable Button";
-            this.UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_BOTTOMFUNCTIONPROGRAMMABLEBUTTON;
+            this.UIName = CommonResources.AcgResources.ID_BOTTOMFUNCTIONPROGRAMMABLEBUTTON;
             E5BottomFunctionButtonInnerSection _E5BottomFunctionButtonInnerSection = new E5BottomFunctionButtonInnerSection(this);
             this.AddFeatureSection(_E5BottomFunctionButtonInnerSection);
         }

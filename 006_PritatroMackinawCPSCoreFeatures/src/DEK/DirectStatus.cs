@@ -37,7 +37,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             this.FeatureSectionName = "Direct Status";
             this.Id = 10219;
-            this.UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTSTATUS;
+            this.UIName = CommonResources.AcgResources.ID_DIRECTSTATUS;
             // Transfer order 5 for the section; the embedded recordset uses its own order of 14.
             this.DataTransferOrder = 5;
         }
@@ -49,7 +49,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             this.FeatureSectionName = "Direct Status";
             this.Id = 10219;
-            this.UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTSTATUS;
+            this.UIName = CommonResources.AcgResources.ID_DIRECTSTATUS;
             this.DataTransferOrder = 5;
         }
         

@@ -35,7 +35,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 		{
 			FeatureSectionName = "Tx Power Levels (New Band Plan)";
 			Id = 10761;
-			UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_TXPOWERLEVELSNEWBANDPLAN;
+			UIName = CommonResources.AcgResources.ID_TXPOWERLEVELSNEWBANDPLAN;
 			DataTransferOrder = 19;
 		}
 
@@ -46,7 +46,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 		{
 			FeatureSectionName = "Tx Power Levels (New Band Plan)";
 			Id = 10761;
-			UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_TXPOWERLEVELSNEWBANDPLAN;
+			UIName = CommonResources.AcgResources.ID_TXPOWERLEVELSNEWBANDPLAN;
 			DataTransferOrder = 19;
 		}
 
