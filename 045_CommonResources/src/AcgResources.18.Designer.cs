@@ -679,9 +679,33 @@ namespace CommonResources {
             }
         }
         
+        public static string ID_DIRECTMODEBCO {
+            get {
+                return ResourceManager.GetString("ID_DIRECTMODEBCO", resourceCulture);
+            }
+        }
+        
         public static string ID_DIRECTMODEBCOLIST {
             get {
                 return ResourceManager.GetString("ID_DIRECTMODEBCOLIST", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTMODECHANNEL {
+            get {
+                return ResourceManager.GetString("ID_DIRECTMODECHANNEL", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTMODEKEY {
+            get {
+                return ResourceManager.GetString("ID_DIRECTMODEKEY", resourceCulture);
+            }
+        }
+        
+        public static string ID_DIRECTMODEZONE {
+            get {
+                return ResourceManager.GetString("ID_DIRECTMODEZONE", resourceCulture);
             }
         }
         
@@ -1321,6 +1345,12 @@ namespace CommonResources {
             }
         }
         
+        public static string ID_EAP {
+            get {
+                return ResourceManager.GetString("ID_EAP", resourceCulture);
+            }
+        }
+        
         public static string ID_EARLYWARNINGBATTERYTHRESHOLD {
             get {
                 return ResourceManager.GetString("ID_EARLYWARNINGBATTERYTHRESHOLD", resourceCulture);
@@ -1528,6 +1558,12 @@ namespace CommonResources {
         public static string ID_EMERGENCYREVERTREVERTZONE {
             get {
                 return ResourceManager.GetString("ID_EMERGENCYREVERTREVERTZONE", resourceCulture);
+            }
+        }
+        
+        public static string ID_MSI_APPROVED_MODEM {
+            get {
+                return ResourceManager.GetString("ID_MSI_APPROVED_MODEM", resourceCulture);
             }
         }
         
