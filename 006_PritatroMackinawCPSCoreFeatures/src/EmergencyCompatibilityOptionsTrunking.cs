@@ -235,11 +235,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures
 			this.FeatureName = "Trunking Emergency Profiles";
 			this.UIName = CommonResources.AcgResources.ID_TRUNKINGEMERGENCYPROFILES;
 			this.UIPagePath = "AllFeatures;Component\\Emergency Configuration\\Trunking Emergency Profiles\\TrunkingEmergencyProfiles.xaml";
-			Common.CodeplugStatus reference = Common.CodeplugStatusManager.Status;
+			global::Common.CodeplugStatus reference = global::Common.CodeplugStatusManager.Status;
 			// The global status is switched to UnInitializedSections while the sections are built
 			// and restored to the saved value afterwards, so section construction runs under that
 			// status without leaving it changed for the caller.
-			Common.CodeplugStatusManager.Status = Common.CodeplugStatus.UnInitializedSections;
+			global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.UnInitializedSections;
 			// Sections are added before any accessor below can index them; each accessor looks its
 			// section up by the Id that section sets in its own Init, so the numbers here must
 			// match those Ids.
@@ -247,7 +247,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures
 			AddFeatureSection(new TrunkingEmergencyToneList( this ));
 			AddFeatureSection(new EmergencyCompatibilityOptionsTrunking( this ));
 			AddFeatureSection(new Labtool( this ));
-			Common.CodeplugStatusManager.Status = reference;
+			global::Common.CodeplugStatusManager.Status = reference;
 		}
 		protected TrunkingEmergencyProfiles(SerializationInfo info, StreamingContext context) : base(info, context)
 		{

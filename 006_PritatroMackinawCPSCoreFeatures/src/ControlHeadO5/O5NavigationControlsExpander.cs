@@ -10,7 +10,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Windows;
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
-	using Common;
+	using global::Common;
 	
     /// <summary>
     /// Section that owns the navigation-controls table: it holds one inner recordset whose records

@@ -11,7 +11,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Windows;
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
-	using Common;
+	using global::Common;
 	using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 	
     [Serializable]

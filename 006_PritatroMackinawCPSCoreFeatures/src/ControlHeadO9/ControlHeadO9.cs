@@ -12,11 +12,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
             this.FeatureName = "Control Head - O9";
             this.UIName = CommonResources.AcgResources.ID_CONTROLHEADO9;
             this.UIPagePath = "AllFeatures;Component\\Radio Ergonomics Configuration\\Controls\\Control Head - O9\\ControlHeadO9.xaml";
-            Common.CodeplugStatus _status = Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus _status = global::Common.CodeplugStatusManager.Status;
             // The status is switched so the sections added below are created under
             // AddUnSubscribedRecords, then restored; an exception before the restore would leave
             // the global status switched.
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.AddUnSubscribedRecords;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.AddUnSubscribedRecords;
             this.AddFeatureSection(new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.General(this));
             this.AddFeatureSection(new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Data(this));
             this.AddFeatureSection(new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButton(this));
@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
             this.AddFeatureSection(new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.Labtool(this));
             // Restores whatever status was active before construction, so nesting inside another
             // status change keeps the caller's value.
-            Common.CodeplugStatusManager.Status = _status;
+            global::Common.CodeplugStatusManager.Status = _status;
         }
         /// <summary>
         /// Deserialization path: only names and page path are reset here, no sections are added.

@@ -19,8 +19,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 
             // Save the current codeplug status so it can be restored once the sections are built;
             // sections are created while the status reads CreateNew.
-            Common.CodeplugStatus oldstatus = Common.CodeplugStatusManager.Status;
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.CreateNew;
+            global::Common.CodeplugStatus oldstatus = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.CreateNew;
 
             AddFeatureSection(new General(this));
             AddFeatureSection(new MDC(this));
@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 
             // Put back the saved status so later code sees the mode that was active before
             // construction.
-            Common.CodeplugStatusManager.Status = oldstatus;
+            global::Common.CodeplugStatusManager.Status = oldstatus;
         }
 
         /// <summary>

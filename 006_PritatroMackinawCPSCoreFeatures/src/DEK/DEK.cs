@@ -27,14 +27,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             // The codeplug status is cleared while the default sections are added, so their
             // creation is not seen as an edit, and then restored. An exception in a section
             // constructor would leave it as None.
-            Common.CodeplugStatus cpStat = Common.CodeplugStatusManager.Status;
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.None;
+            global::Common.CodeplugStatus cpStat = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.None;
             this.AddFeatureSection(new General(this));
             this.AddFeatureSection(new DEKVIP(this));
             this.AddFeatureSection(new DirectMessage(this));
             this.AddFeatureSection(new DirectMode(this));
             this.AddFeatureSection(new DirectStatus(this));
-            Common.CodeplugStatusManager.Status = cpStat;
+            global::Common.CodeplugStatusManager.Status = cpStat;
         }
 		protected DEK(SerializationInfo info, StreamingContext context) : base(info, context)
 		{

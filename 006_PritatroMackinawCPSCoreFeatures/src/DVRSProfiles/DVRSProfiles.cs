@@ -6,7 +6,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSProfiles
     using AcpBusinessLayer;
     using CommonResources;
     using SeldeTro;
-	using Common;
+	using global::Common;
 	using System.Windows;
 	using AcpUILib;
 

@@ -28,13 +28,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
 			UIPagePath = "AllFeatures;Component\\DVRS Configuration\\DVRS Wide\\DVRSWide.xaml";
 			// Saves the current status so it can be restored after the section is built as part of
 			// creation.
-			var isCreated = Common.CodeplugStatusManager.Status;
-            Common.CodeplugStatusManager.Status = CodeplugStatus.DuringCreate;
+			var isCreated = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = CodeplugStatus.DuringCreate;
             // Adding FeatureSection General to the Feature.
             this.AddFeatureSection(new General(this));
             // Not in a finally block, so an exception in General leaves the status at
             // DuringCreate.
-            Common.CodeplugStatusManager.Status = isCreated;
+            global::Common.CodeplugStatusManager.Status = isCreated;
         }
 
         /// <summary>

@@ -106,10 +106,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.GlobalNoiseReductionList
             UIPagePath = "AllFeatures;Component\\Radio Ergonomics Configuration\\Noise Reduction Configuration\\Global Noise Reduction List\\GlobalNoiseReductionList.xaml";
             // The status is switched to Editing only while the section is added and then put back
             // to what it was.
-            Common.CodeplugStatus oldValue = Common.CodeplugStatusManager.Status;
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.Editing;
+            global::Common.CodeplugStatus oldValue = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Editing;
             AddFeatureSection(new General(this));
-            Common.CodeplugStatusManager.Status = oldValue;
+            global::Common.CodeplugStatusManager.Status = oldValue;
         }
 
         protected GlobalNoiseReductionList(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)

@@ -25,11 +25,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
             // FeatureSections
             
             // Set the loading state while the sections are added
-            Common.CodeplugStatus orgStatus = Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus orgStatus = global::Common.CodeplugStatusManager.Status;
             // Status is forced to Loading while sections are added and restored to the saved value
             // afterwards, so this construction is reported as loading rather than as an edit. An
             // exception here would leave it at Loading.
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.Loading;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Loading;
 
             // Section ids must match the indexer keys used by the properties below: General 10231,
             // Data 10228, navigation expander 10753.
@@ -39,7 +39,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
             
 
             // restore the loading state
-            Common.CodeplugStatusManager.Status = orgStatus;
+            global::Common.CodeplugStatusManager.Status = orgStatus;
         }
         #region SERIALIZATION
         /// <summary>

@@ -21,8 +21,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
             // The status is switched to Importing while the sections are built and then put back,
             // so any status-dependent handling during section creation sees an import rather than
             // an edit.
-            var prevState = Common.CodeplugStatusManager.Status;
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.Importing;
+            var prevState = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Importing;
 
 
             // Sections are indexed by their Id (10194, 10192, 10195); the typed properties below
@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
             this.AddFeatureSection(new General(this));
             this.AddFeatureSection(new MPLList(this));
             this.AddFeatureSection(new Labtool(this));
-            Common.CodeplugStatusManager.Status = prevState;
+            global::Common.CodeplugStatusManager.Status = prevState;
 
 
         }

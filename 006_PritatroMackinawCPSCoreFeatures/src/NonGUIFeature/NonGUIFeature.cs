@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.NonGUIFeature
             //not all of the reference IDs are created until all of the features in the codeplug are
             //loaded even in case of drag & drop.  So we end up having wrong reference ID that gets
             //propageted when loaded data is dropped into a codeplug on which it is loaded.
-            Common.CodeplugStatus codeplugStatus = CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus codeplugStatus = CodeplugStatusManager.Status;
             // The saved status is put back on the next line, so callers see the status unchanged
             // once construction ends.
             CodeplugStatusManager.Status = CodeplugStatus.None;

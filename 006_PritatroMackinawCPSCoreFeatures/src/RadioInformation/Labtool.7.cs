@@ -1,6 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {
-    using Common;
+    using global::Common;
     using AcpBusinessLayer;
 
     public partial class Labtool : FeatureSection

@@ -29,12 +29,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 			this.UIPagePath = "AllFeatures;Component\\Radio Information\\RadioInformation.xaml";
 			// Status is forced to InUse while the sections are created and then restored. An
 			// exception in a section constructor would skip the restore.
-			Common.CodeplugStatus codeplugStatus = Common.CodeplugStatusManager.Status;
-			Common.CodeplugStatusManager.Status = Common.CodeplugStatus.InUse;
+			global::Common.CodeplugStatus codeplugStatus = global::Common.CodeplugStatusManager.Status;
+			global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.InUse;
 							// Sections are added in this order. Each typed accessor below finds
 							// its section by Id, not by position.
 							base.AddFeatureSection(new General(this));						base.AddFeatureSection(new Tracking(this));						base.AddFeatureSection(new FLASHport(this));						base.AddFeatureSection(new AdvancedSystemKeyInfo(this));						base.AddFeatureSection(new DepotKeyInfo(this));						base.AddFeatureSection(new FrequencyRanges(this));						base.AddFeatureSection(new OptionExpansionBoard(this));						base.AddFeatureSection(new Labtool(this));
-			Common.CodeplugStatusManager.Status = codeplugStatus;
+			global::Common.CodeplugStatusManager.Status = codeplugStatus;
 		}
 
 		protected RadioInformation(SerializationInfo info, StreamingContext context)

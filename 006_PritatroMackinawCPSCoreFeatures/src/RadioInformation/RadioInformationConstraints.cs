@@ -59,10 +59,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
                 return;
             // Only Type II trunking systems re-check their frequency band; the loop assumes this
             // recordset is never null, unlike the later ones.
-            IAcpRecordset rsTrunkingSys = FeatureManager.GetFeature((int)Common.eFeatureList.TrunkingSystem);
+            IAcpRecordset rsTrunkingSys = FeatureManager.GetFeature((int)global::Common.eFeatureList.TrunkingSystem);
             for (int i = 0; i < rsTrunkingSys.Count; i++)
             {
-                TSC.General outerSection = rsTrunkingSys[i][(int)Common.eChildFeatureSection.TrunkingSystemGeneral] as TSC.General;
+                TSC.General outerSection = rsTrunkingSys[i][(int)global::Common.eChildFeatureSection.TrunkingSystemGeneral] as TSC.General;
                 // Sections that are missing or of another system type are left with their current
                 // validity.
                 if (outerSection != null && outerSection.TrkSysGeneralSystemType_A9252.Value == (int)RadioInformationConstants.eTrkSysTypes.TYPE_2)
@@ -71,11 +71,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
                 }
             }
 
-            IAcpRecordset rsTrunkingPersonalities = FeatureManager.GetFeature((int)Common.eFeatureList.TrunkingPersonality);
+            IAcpRecordset rsTrunkingPersonalities = FeatureManager.GetFeature((int)global::Common.eFeatureList.TrunkingPersonality);
             // A null personality recordset is treated as empty.
             for (int i = 0; rsTrunkingPersonalities != null && i < rsTrunkingPersonalities.Count; i++)
             {
-                TrnPerI.AnnouncementGroup outerSection = rsTrunkingPersonalities[i][(int)Common.eChildFeatureSection.TrunkingPersonalityAnnouncementGroup] as TrnPerI.AnnouncementGroup;
+                TrnPerI.AnnouncementGroup outerSection = rsTrunkingPersonalities[i][(int)global::Common.eChildFeatureSection.TrunkingPersonalityAnnouncementGroup] as TrnPerI.AnnouncementGroup;
                 // Failsoft frequencies are re-checked only when announcement group failsoft is on,
                 // and secondary ones only when secondary failsoft is also on.
                 if (outerSection != null && outerSection.TrkPerAnnouncementGroupAnnouncementGroupFailsoft_A8597.Value)
@@ -91,7 +91,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
                 
                 // Unlike the announcement group section, this cast result is used without a null
                 // check, so every personality must carry a General section.
-                TrnPerI.General GeneraOuterSection = rsTrunkingPersonalities[i][(int)Common.eChildFeatureSection.TrunkingPersonalityGeneral] as TrnPerI.General;
+                TrnPerI.General GeneraOuterSection = rsTrunkingPersonalities[i][(int)global::Common.eChildFeatureSection.TrunkingPersonalityGeneral] as TrnPerI.General;
                 int TrkPerGeneralFailSoftType = GeneraOuterSection.TrkPerGeneralFailsoftType_A8599.Value;
                 // The failsoft type decides which frequencies are refreshed; DISABLED and any
                 // value not listed refresh nothing.
@@ -115,10 +115,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
                     case (int)RadioInformationConstants.eTrnPerFailsoftType.TALKGROUP:
                         // In talkgroup failsoft mode each talkgroup's own failsoft frequencies are
                         // checked instead of the personality-wide ones.
-                        IAcpRecordset TrkPerTalkgroup = rsTrunkingPersonalities[i][(int)Common.eChildFeatureSection.TrunkingPersonalityTalkgroup].EmbeddedRecset;
+                        IAcpRecordset TrkPerTalkgroup = rsTrunkingPersonalities[i][(int)global::Common.eChildFeatureSection.TrunkingPersonalityTalkgroup].EmbeddedRecset;
                         for (int j = 0; TrkPerTalkgroup != null && j < TrkPerTalkgroup.Count; j++)
                         {
-                            TrnPerI.TalkgroupInnerSection outerSection1 = TrkPerTalkgroup[j][(int)Common.eChildFeatureSection.TrunkingPersonalityTalkgroupInnerSection] as TrnPerI.TalkgroupInnerSection;
+                            TrnPerI.TalkgroupInnerSection outerSection1 = TrkPerTalkgroup[j][(int)global::Common.eChildFeatureSection.TrunkingPersonalityTalkgroupInnerSection] as TrnPerI.TalkgroupInnerSection;
                             if (outerSection1 != null && outerSection1.TrkPerTalkgroupTalkgroupFailsoft_A8005.Value)
                             {
                                 outerSection1.TrkPerTalkgroupFailsoftRxFrequencyMHz_A8001.CalculateValidity();
@@ -140,35 +140,35 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             }
             // Every site's power, range, position, bandwidth, gain and radiated power sections are
             // refreshed, applicability first and then validity.
-            IAcpRecordset rsSiteConventional = FeatureManager.GetFeature((int)Common.eFeatureList.SiteConventional);
+            IAcpRecordset rsSiteConventional = FeatureManager.GetFeature((int)global::Common.eFeatureList.SiteConventional);
             for (int i = 0; rsSiteConventional != null && i < rsSiteConventional.Count; i++)
             {
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalPowerSettingsforTransmitter].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalPowerSettingsforTransmitter].CalculateValidity();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalRange].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalRange].CalculateValidity();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalPowerAdjust].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalPowerAdjust].CalculateValidity();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalLatitude].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalLatitude].CalculateValidity();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalBandwidthAdjust].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalBandwidthAdjust].CalculateValidity();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalNotowerGainValues].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalNotowerGainValues].CalculateValidity();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalRFRadiatedPowerW].CalculateApplicability();
-                rsSiteConventional[i][(int)Common.eChildFeatureSection.SiteConventionalRFRadiatedPowerW].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalPowerSettingsforTransmitter].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalPowerSettingsforTransmitter].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalRange].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalRange].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalPowerAdjust].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalPowerAdjust].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalLatitude].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalLatitude].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalBandwidthAdjust].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalBandwidthAdjust].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalNotowerGainValues].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalNotowerGainValues].CalculateValidity();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalRFRadiatedPowerW].CalculateApplicability();
+                rsSiteConventional[i][(int)global::Common.eChildFeatureSection.SiteConventionalRFRadiatedPowerW].CalculateValidity();
 
             }
-            IAcpRecordset rsConventionalPersonality = FeatureManager.GetFeature((int)Common.eFeatureList.ConventionalPersonality);
+            IAcpRecordset rsConventionalPersonality = FeatureManager.GetFeature((int)global::Common.eFeatureList.ConventionalPersonality);
             for (int i = 0; rsConventionalPersonality != null && i < rsConventionalPersonality.Count; i++)
             {
                 // The feature is fetched again here rather than reused from
                 // rsConventionalPersonality; the variable name is reused but it holds conventional
                 // frequency options.
-                IAcpRecordset TrkPerTalkgroup = FeatureManager.GetFeature((int)Common.eFeatureList.ConventionalPersonality)[i][(int)Common.eChildFeatureSection.ConventionalPersonalityFrequencyOptions].EmbeddedRecset;
+                IAcpRecordset TrkPerTalkgroup = FeatureManager.GetFeature((int)global::Common.eFeatureList.ConventionalPersonality)[i][(int)global::Common.eChildFeatureSection.ConventionalPersonalityFrequencyOptions].EmbeddedRecset;
                 for (int j = 0; TrkPerTalkgroup != null && j < TrkPerTalkgroup.Count; j++)
                 {
-                    ConventionalPersonality.FrequencyOptionsInnerSection outerSection1 = TrkPerTalkgroup[j][(int)Common.eChildFeatureSection.ConventionalPersonalityFrequencyOptionsInnerSection] as ConventionalPersonality.FrequencyOptionsInnerSection;
+                    ConventionalPersonality.FrequencyOptionsInnerSection outerSection1 = TrkPerTalkgroup[j][(int)global::Common.eChildFeatureSection.ConventionalPersonalityFrequencyOptionsInnerSection] as ConventionalPersonality.FrequencyOptionsInnerSection;
                     // Rx frequency has only its validity recalculated, while TA and Tx frequency
                     // also get applicability first.
                     outerSection1.CnvPerConventionalChannelOptionsRxFrequency_A8911.CalculateValidity();

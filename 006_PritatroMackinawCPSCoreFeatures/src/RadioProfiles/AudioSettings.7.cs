@@ -2,7 +2,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {
   using System.Windows;
   using System.Windows.Markup;
-  using Common;
+  using global::Common;
   using AcpBusinessLayer;
   using System.Device.Location;
 

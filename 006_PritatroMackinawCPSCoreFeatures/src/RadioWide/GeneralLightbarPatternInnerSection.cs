@@ -2,7 +2,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
     using AcpBusinessLayer;
     using SeldeTro;
-    using Common;
+    using global::Common;
     using Infragistics.Windows.DataPresenter;
     using System;
     using System.Collections.Generic;

@@ -1,7 +1,7 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide {
     using System;
     using SeldeTro;
-    using Common;
+    using global::Common;
     using global::Features;
     using global::Features.Converters;
 

@@ -12,7 +12,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
   using AcpUILib;
   using AcpBusinessLayer;
   using AcpUITTS;
-  using Common;
+  using global::Common;
   using CommonResources;
   using System.Security.Cryptography;
   using System.Linq;

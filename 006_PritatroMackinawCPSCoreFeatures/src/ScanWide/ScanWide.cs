@@ -30,8 +30,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             // Section creation runs with the codeplug status forced to Normal, and the caller's
             // status is put back afterwards, so building the four sections does not change the
             // status the caller sees.
-            Common.CodeplugStatus previousStatus = Common.CodeplugStatusManager.Status;
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.Normal;
+            global::Common.CodeplugStatus previousStatus = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Normal;
 
             this.AddFeatureSection(new General(this));
             this.AddFeatureSection(new Conventional(this));
@@ -39,7 +39,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             this.AddFeatureSection(new Labtool(this));
             // If any section constructor throws, this line is skipped and the status stays Normal,
             // because there is no try/finally around the section creation.
-            Common.CodeplugStatusManager.Status = previousStatus;
+            global::Common.CodeplugStatusManager.Status = previousStatus;
         }
         #endregion
 

@@ -69,11 +69,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 			FeatureName = "ASTRO OTAR Profile";
             UIName = CommonResources.AcgResources.ID_ASTROOTARPROFILE;
 			UIPagePath = "AllFeatures;Component\\Secure Configuration\\Secure KMF Profile\\SecureKMFProfile.xaml";
-            Common.CodeplugStatus lastStatus = Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus lastStatus = global::Common.CodeplugStatusManager.Status;
             // The status is set to building while the sections are added, then put back to
             // whatever it was before, so a nested build leaves the outer status unchanged. If a
             // section constructor throws, the status is not restored.
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.e_Building;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.e_Building;
             // Sections are added in this order; the section getters below look them up by number,
             // so each number must match what its section registers.
             AddFeatureSection(new General(this));			
@@ -82,7 +82,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 			AddFeatureSection(new SecureHardwareEncryptionKeyReferencesList(this));			
 			AddFeatureSection(new SecureHardwareEncryptionIndependentKeyList(this));
             AddFeatureSection(new Labtool(this));
-            Common.CodeplugStatusManager.Status = lastStatus;
+            global::Common.CodeplugStatusManager.Status = lastStatus;
         }
 
         /// <summary>

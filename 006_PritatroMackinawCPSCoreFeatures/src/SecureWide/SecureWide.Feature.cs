@@ -20,11 +20,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             FeatureName = "Secure Wide";
             UIName = AcgResources.ID_SECUREWIDE;
             UIPagePath = @"AllFeatures;Component\Secure Configuration\Secure Wide\SecureWide.xaml";
-            Common.CodeplugStatus tempStatus = Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus tempStatus = global::Common.CodeplugStatusManager.Status;
             // Loading status is set while the sections are built and the saved status is put back
             // afterward, so the section constructors run in the loading state. If a section
             // constructor throws, the status stays loading because nothing restores it.
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.loading;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.loading;
             // The order of these calls must match the ItemType indices used by the section getters
             // below. Reordering them makes each getter cast the wrong section.
             AddFeatureSection(new General(this));
@@ -34,7 +34,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             AddFeatureSection(new Multikey(this));
             AddFeatureSection(new EncryptionKeyList(this));
             AddFeatureSection(new Labtool(this));
-            Common.CodeplugStatusManager.Status = tempStatus;
+            global::Common.CodeplugStatusManager.Status = tempStatus;
         }
 
         /// <summary>

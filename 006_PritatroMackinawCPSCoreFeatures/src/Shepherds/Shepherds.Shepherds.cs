@@ -19,10 +19,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
             UIPagePath = @"AllFeatures;Component\Radio Ergonomics Configuration\Shepherds\Shepherds.xaml";
 
             // Create the sections associated with Shepherds
-            Common.CodeplugStatus originalCodeplugStatus = Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus originalCodeplugStatus = global::Common.CodeplugStatusManager.Status;
             // Sections are created while the status is temporarily set to ProducerAdd. The
             // previous status is put back once all seven sections have been added.
-            Common.CodeplugStatusManager.Status = Common.CodeplugStatus.ProducerAdd;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.ProducerAdd;
             AddFeatureSection(new ConventionalProductIndependentButton(this));
             AddFeatureSection(new TrunkingProductIndependentButton(this));
             AddFeatureSection(new GlobalShepherd(this));
@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
             AddFeatureSection(new TrunkingShepherd(this));
             AddFeatureSection(new SignalIndependentProductIndependentNonProgrammableButton(this));
             AddFeatureSection(new SignalIndependentProductIndependentProgrammableButton(this));
-            Common.CodeplugStatusManager.Status = originalCodeplugStatus;
+            global::Common.CodeplugStatusManager.Status = originalCodeplugStatus;
         }
         
         /// <summary>

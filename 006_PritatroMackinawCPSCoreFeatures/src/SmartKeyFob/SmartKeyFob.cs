@@ -32,7 +32,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
             // creating it is not tracked as a diff. The saved value is put back afterwards. If
             // AddFeatureSection throws, the status stays Unprogrammed, because no try/finally
             // protects it.
-            Common.CodeplugStatusManager.Status = CodeplugStatus.Unprogrammed;
+            global::Common.CodeplugStatusManager.Status = CodeplugStatus.Unprogrammed;
 
             // Add all feature sections
             this.AddFeatureSection(new General(this));

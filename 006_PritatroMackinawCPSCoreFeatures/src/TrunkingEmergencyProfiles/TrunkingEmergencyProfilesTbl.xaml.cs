@@ -1,6 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
 {
-    using Common;
+    using global::Common;
     using Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles;
     using System;
     using System.Windows.Data;

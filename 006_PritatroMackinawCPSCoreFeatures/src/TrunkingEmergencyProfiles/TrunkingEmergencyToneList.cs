@@ -2,7 +2,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
 {
 	using AcpBusinessLayer;
 	using SeldeTro;
-	using Common;
+	using global::Common;
 	using CommonResources;
 	using System;
 	using System.Collections.Generic;

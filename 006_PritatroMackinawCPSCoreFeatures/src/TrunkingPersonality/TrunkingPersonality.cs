@@ -8,7 +8,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
     using AcpBusinessLayer;
     using SeldeTro;
-    using Common;
+    using global::Common;
     using CommonResources;
     
     [Serializable()]

@@ -2,7 +2,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 {
     using AcpBusinessLayer;
     using SeldeTro;
-    using Common;
+    using global::Common;
     using CommonResources;
     using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
     using System;
