@@ -30,6 +30,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide {
         private AcpBusinessLayer.AcpSimpleRangeField radErgoWideAdvancedPowerOffKeypressDuration_42489;
         private AcpBusinessLayer.AcpListField radErgoWideAdvancedActiveMicForRSMPTT_43050;
         private AcpBusinessLayer.AcpListField radErgoWideAdvancedActiveMicForIndirectPTT_44816;
+        private AcpBusinessLayer.AcpListField radErgoWideAdvancedActiveMicForRSMViQi;
+        private AcpBusinessLayer.AcpListField radErgoWideAdvancedActiveMicForRadioViQi;
+        private AcpBusinessLayer.AcpField<bool> radErgoWideAdvancedPowerUpInHazardZoneMode;
+        private AcpBusinessLayer.AcpField<bool> radErgoWideAdvancedTouchScreenLockEnable;
+        private AcpBusinessLayer.AcpListField radErgoWideAdvancedVoiceAmplifierSpeaker;
         #endregion
     }
 }

@@ -21,16 +21,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// this single instance, so its Value, Applicable, Valid, Visible, Editable, hidden and
         /// changed states always agree with each other.
         /// </summary>
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolThirdPartyModemTethering_A43043;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSWAES_A43013;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolNightVisionGoggle_43542;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA07516MILELIOTrigger_43587;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSmartConnect_43719;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolSmartConnectOverBroadband_43720;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolQA09028ViQi_VoiceControl;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolLTEHWEnablement_QA08887;                           
-        private global::AcpBusinessLayer.AcpField<Boolean> _RadInfoLabtoolTacticalServicesHOption;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolThirdPartyModemTethering_A43043;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolSWAES_A43013;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolNightVisionGoggle_43542;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolQA07516MILELIOTrigger_43587;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolSmartConnect_43719;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolSmartConnectOverBroadband_43720;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolQA09028ViQi_VoiceControl;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolLTEHWEnablement_QA08887;                           
+        private global::AcpBusinessLayer.AcpField<Boolean> radInfoLabtoolTacticalServicesHOption;                           
                                  
         #region Properties of RadInfoLabtoolThirdPartyModemTethering_A43043
                 
@@ -43,12 +43,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043.Valid;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043.Valid;
             }
             set
             {
                 // Passes the flag straight to the field; no checks are made in this section.
-                this._RadInfoLabtoolThirdPartyModemTethering_A43043.Valid = value;
+                this.radInfoLabtoolThirdPartyModemTethering_A43043.Valid = value;
             }
         }
                
@@ -59,11 +59,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043.Visible;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043.Visible;
             }
             set
             {
-                this._RadInfoLabtoolThirdPartyModemTethering_A43043.Visible = value;
+                this.radInfoLabtoolThirdPartyModemTethering_A43043.Visible = value;
             }
         }
                
@@ -74,11 +74,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043.Editable;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043.Editable;
             }
             set
             {
-                this._RadInfoLabtoolThirdPartyModemTethering_A43043.Editable = value;
+                this.radInfoLabtoolThirdPartyModemTethering_A43043.Editable = value;
             }
         }
         
@@ -89,7 +89,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043.UIName;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043.UIName;
             }
         }
                 
@@ -101,11 +101,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043.HiddenStatic;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolThirdPartyModemTethering_A43043.HiddenStatic = value;
+                this.radInfoLabtoolThirdPartyModemTethering_A43043.HiddenStatic = value;
             }
         }
                 
@@ -117,11 +117,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043.HiddenDynamic;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolThirdPartyModemTethering_A43043.HiddenDynamic = value;
+                this.radInfoLabtoolThirdPartyModemTethering_A43043.HiddenDynamic = value;
             }
         }       
        
@@ -134,7 +134,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             {
                 // Read-only here, because the changed state belongs to the field; it is read from
                 // its _HasDiffs member.
-                return this._RadInfoLabtoolThirdPartyModemTethering_A43043._HasDiffs;
+                return this.radInfoLabtoolThirdPartyModemTethering_A43043._HasDiffs;
             }
         }
                             
@@ -149,11 +149,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.Value;
+                return this.radInfoLabtoolSWAES_A43013.Value;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.Value = value;
+                this.radInfoLabtoolSWAES_A43013.Value = value;
             }
         }
         
@@ -165,7 +165,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolSWAES_A43013;
+                return radInfoLabtoolSWAES_A43013;
             }
           }
         
@@ -178,11 +178,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.Value;
+                return this.radInfoLabtoolSWAES_A43013.Value;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.Value = value;
+                this.radInfoLabtoolSWAES_A43013.Value = value;
             }
         }
         
@@ -194,11 +194,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.Applicable;
+                return this.radInfoLabtoolSWAES_A43013.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.Applicable = value;
+                this.radInfoLabtoolSWAES_A43013.Applicable = value;
             }
         }
                 
@@ -209,11 +209,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.Valid;
+                return this.radInfoLabtoolSWAES_A43013.Valid;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.Valid = value;
+                this.radInfoLabtoolSWAES_A43013.Valid = value;
             }
         }
                
@@ -221,11 +221,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.Visible;
+                return this.radInfoLabtoolSWAES_A43013.Visible;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.Visible = value;
+                this.radInfoLabtoolSWAES_A43013.Visible = value;
             }
         }
                
@@ -233,11 +233,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.Editable;
+                return this.radInfoLabtoolSWAES_A43013.Editable;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.Editable = value;
+                this.radInfoLabtoolSWAES_A43013.Editable = value;
             }
         }
         
@@ -248,7 +248,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.UIName;
+                return this.radInfoLabtoolSWAES_A43013.UIName;
             }
         }
                 
@@ -259,11 +259,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.HiddenStatic;
+                return this.radInfoLabtoolSWAES_A43013.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.HiddenStatic = value;
+                this.radInfoLabtoolSWAES_A43013.HiddenStatic = value;
             }
         }
                 
@@ -274,11 +274,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSWAES_A43013.HiddenDynamic;
+                return this.radInfoLabtoolSWAES_A43013.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolSWAES_A43013.HiddenDynamic = value;
+                this.radInfoLabtoolSWAES_A43013.HiddenDynamic = value;
             }
         }       
        
@@ -288,7 +288,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             {
                 // Reads the field's _HasDiffs member. This section offers no setter, so the
                 // changed state can only move through the field itself.
-                return this._RadInfoLabtoolSWAES_A43013._HasDiffs;
+                return this.radInfoLabtoolSWAES_A43013._HasDiffs;
             }
         }
                             
@@ -303,11 +303,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.Value;
+                return this.radInfoLabtoolNightVisionGoggle_43542.Value;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.Value = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.Value = value;
             }
         }
         
@@ -319,7 +319,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolNightVisionGoggle_43542;
+                return radInfoLabtoolNightVisionGoggle_43542;
             }
           }
         
@@ -331,11 +331,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.Value;
+                return this.radInfoLabtoolNightVisionGoggle_43542.Value;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.Value = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.Value = value;
             }
         }
         
@@ -346,11 +346,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.Applicable;
+                return this.radInfoLabtoolNightVisionGoggle_43542.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.Applicable = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.Applicable = value;
             }
         }
                 
@@ -358,11 +358,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.Valid;
+                return this.radInfoLabtoolNightVisionGoggle_43542.Valid;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.Valid = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.Valid = value;
             }
         }
                
@@ -370,11 +370,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.Visible;
+                return this.radInfoLabtoolNightVisionGoggle_43542.Visible;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.Visible = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.Visible = value;
             }
         }
                
@@ -382,11 +382,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.Editable;
+                return this.radInfoLabtoolNightVisionGoggle_43542.Editable;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.Editable = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.Editable = value;
             }
         }
         
@@ -394,7 +394,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.UIName;
+                return this.radInfoLabtoolNightVisionGoggle_43542.UIName;
             }
         }
                 
@@ -405,11 +405,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.HiddenStatic;
+                return this.radInfoLabtoolNightVisionGoggle_43542.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.HiddenStatic = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.HiddenStatic = value;
             }
         }
                 
@@ -420,11 +420,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolNightVisionGoggle_43542.HiddenDynamic;
+                return this.radInfoLabtoolNightVisionGoggle_43542.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolNightVisionGoggle_43542.HiddenDynamic = value;
+                this.radInfoLabtoolNightVisionGoggle_43542.HiddenDynamic = value;
             }
         }       
        
@@ -433,7 +433,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Changed state read from _HasDiffs; there is no setter in this section.
-                return this._RadInfoLabtoolNightVisionGoggle_43542._HasDiffs;
+                return this.radInfoLabtoolNightVisionGoggle_43542._HasDiffs;
             }
         }
                             
@@ -448,11 +448,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Value;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.Value;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Value = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.Value = value;
             }
         }
         
@@ -464,7 +464,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolQA07516MILELIOTrigger_43587;
+                return radInfoLabtoolQA07516MILELIOTrigger_43587;
             }
           }
         
@@ -476,11 +476,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Value;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.Value;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Value = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.Value = value;
             }
         }
         
@@ -488,11 +488,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Applicable;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Applicable = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.Applicable = value;
             }
         }
                 
@@ -500,11 +500,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Valid;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.Valid;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Valid = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.Valid = value;
             }
         }
                
@@ -512,11 +512,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Visible;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.Visible;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Visible = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.Visible = value;
             }
         }
                
@@ -524,11 +524,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Editable;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.Editable;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.Editable = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.Editable = value;
             }
         }
         
@@ -536,7 +536,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.UIName;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.UIName;
             }
         }
                 
@@ -547,11 +547,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.HiddenStatic;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.HiddenStatic = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.HiddenStatic = value;
             }
         }
                 
@@ -562,11 +562,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587.HiddenDynamic;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolQA07516MILELIOTrigger_43587.HiddenDynamic = value;
+                this.radInfoLabtoolQA07516MILELIOTrigger_43587.HiddenDynamic = value;
             }
         }       
        
@@ -575,7 +575,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Read-only changed state taken from the field.
-                return this._RadInfoLabtoolQA07516MILELIOTrigger_43587._HasDiffs;
+                return this.radInfoLabtoolQA07516MILELIOTrigger_43587._HasDiffs;
             }
         }
                             
@@ -590,11 +590,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value = value;
             }
         }
         
@@ -605,7 +605,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;
+                return radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;
             }
           }
         
@@ -617,11 +617,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Value = value;
             }
         }
         
@@ -629,11 +629,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Applicable;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Applicable = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Applicable = value;
             }
         }
                 
@@ -641,11 +641,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Valid;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Valid;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Valid = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Valid = value;
             }
         }
                
@@ -653,11 +653,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Visible;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Visible;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Visible = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Visible = value;
             }
         }
                
@@ -665,11 +665,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Editable;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Editable;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Editable = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.Editable = value;
             }
         }
         
@@ -677,7 +677,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.UIName;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.UIName;
             }
         }
                 
@@ -688,11 +688,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenStatic;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenStatic = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenStatic = value;
             }
         }
                 
@@ -703,11 +703,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenDynamic;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenDynamic = value;
+                this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695.HiddenDynamic = value;
             }
         }       
        
@@ -716,7 +716,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Changed state read from _HasDiffs; no setter.
-                return this._RadInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695._HasDiffs;
+                return this.radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695._HasDiffs;
             }
         }
                             
@@ -731,11 +731,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.Value;
+                return this.radInfoLabtoolSmartConnect_43719.Value;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.Value = value;
+                this.radInfoLabtoolSmartConnect_43719.Value = value;
             }
         }
         
@@ -746,7 +746,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolSmartConnect_43719;
+                return radInfoLabtoolSmartConnect_43719;
             }
           }
         
@@ -757,11 +757,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.Value;
+                return this.radInfoLabtoolSmartConnect_43719.Value;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.Value = value;
+                this.radInfoLabtoolSmartConnect_43719.Value = value;
             }
         }
         
@@ -769,11 +769,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.Applicable;
+                return this.radInfoLabtoolSmartConnect_43719.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.Applicable = value;
+                this.radInfoLabtoolSmartConnect_43719.Applicable = value;
             }
         }
                 
@@ -781,11 +781,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.Valid;
+                return this.radInfoLabtoolSmartConnect_43719.Valid;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.Valid = value;
+                this.radInfoLabtoolSmartConnect_43719.Valid = value;
             }
         }
                
@@ -793,11 +793,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.Visible;
+                return this.radInfoLabtoolSmartConnect_43719.Visible;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.Visible = value;
+                this.radInfoLabtoolSmartConnect_43719.Visible = value;
             }
         }
                
@@ -805,11 +805,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.Editable;
+                return this.radInfoLabtoolSmartConnect_43719.Editable;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.Editable = value;
+                this.radInfoLabtoolSmartConnect_43719.Editable = value;
             }
         }
         
@@ -817,7 +817,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.UIName;
+                return this.radInfoLabtoolSmartConnect_43719.UIName;
             }
         }
                 
@@ -828,11 +828,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.HiddenStatic;
+                return this.radInfoLabtoolSmartConnect_43719.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.HiddenStatic = value;
+                this.radInfoLabtoolSmartConnect_43719.HiddenStatic = value;
             }
         }
                 
@@ -843,11 +843,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnect_43719.HiddenDynamic;
+                return this.radInfoLabtoolSmartConnect_43719.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnect_43719.HiddenDynamic = value;
+                this.radInfoLabtoolSmartConnect_43719.HiddenDynamic = value;
             }
         }       
        
@@ -856,7 +856,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Read-only changed state from the field.
-                return this._RadInfoLabtoolSmartConnect_43719._HasDiffs;
+                return this.radInfoLabtoolSmartConnect_43719._HasDiffs;
             }
         }
                             
@@ -871,11 +871,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.Value;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.Value;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.Value = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.Value = value;
             }
         }
         
@@ -886,7 +886,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolSmartConnectOverBroadband_43720;
+                return radInfoLabtoolSmartConnectOverBroadband_43720;
             }
           }
         
@@ -897,11 +897,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.Value;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.Value;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.Value = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.Value = value;
             }
         }
         
@@ -909,11 +909,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.Applicable;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.Applicable = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.Applicable = value;
             }
         }
                 
@@ -921,11 +921,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.Valid;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.Valid;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.Valid = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.Valid = value;
             }
         }
                
@@ -933,11 +933,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.Visible;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.Visible;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.Visible = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.Visible = value;
             }
         }
                
@@ -945,11 +945,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.Editable;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.Editable;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.Editable = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.Editable = value;
             }
         }
         
@@ -957,7 +957,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.UIName;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.UIName;
             }
         }
                 
@@ -968,11 +968,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.HiddenStatic;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.HiddenStatic = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.HiddenStatic = value;
             }
         }
                 
@@ -983,11 +983,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720.HiddenDynamic;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolSmartConnectOverBroadband_43720.HiddenDynamic = value;
+                this.radInfoLabtoolSmartConnectOverBroadband_43720.HiddenDynamic = value;
             }
         }       
        
@@ -996,7 +996,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Changed state read from _HasDiffs; no setter.
-                return this._RadInfoLabtoolSmartConnectOverBroadband_43720._HasDiffs;
+                return this.radInfoLabtoolSmartConnectOverBroadband_43720._HasDiffs;
             }
         }
                             
@@ -1011,11 +1011,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.Value;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.Value;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.Value = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.Value = value;
             }
         }
         
@@ -1026,7 +1026,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolQA09028ViQi_VoiceControl;
+                return radInfoLabtoolQA09028ViQi_VoiceControl;
             }
           }
         
@@ -1037,11 +1037,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.Value;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.Value;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.Value = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.Value = value;
             }
         }
         
@@ -1049,11 +1049,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.Applicable;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.Applicable = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.Applicable = value;
             }
         }
                 
@@ -1061,11 +1061,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.Valid;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.Valid;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.Valid = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.Valid = value;
             }
         }
                
@@ -1073,11 +1073,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.Visible;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.Visible;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.Visible = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.Visible = value;
             }
         }
                
@@ -1085,11 +1085,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.Editable;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.Editable;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.Editable = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.Editable = value;
             }
         }
         
@@ -1097,7 +1097,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.UIName;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.UIName;
             }
         }
                 
@@ -1108,11 +1108,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.HiddenStatic;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.HiddenStatic = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.HiddenStatic = value;
             }
         }
                 
@@ -1123,11 +1123,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl.HiddenDynamic;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolQA09028ViQi_VoiceControl.HiddenDynamic = value;
+                this.radInfoLabtoolQA09028ViQi_VoiceControl.HiddenDynamic = value;
             }
         }       
        
@@ -1136,7 +1136,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Read-only changed state from the field.
-                return this._RadInfoLabtoolQA09028ViQi_VoiceControl._HasDiffs;
+                return this.radInfoLabtoolQA09028ViQi_VoiceControl._HasDiffs;
             }
         }
                             
@@ -1151,11 +1151,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.Value;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.Value;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.Value = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.Value = value;
             }
         }
         
@@ -1166,7 +1166,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolLTEHWEnablement_QA08887;
+                return radInfoLabtoolLTEHWEnablement_QA08887;
             }
           }
         
@@ -1177,11 +1177,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.Value;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.Value;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.Value = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.Value = value;
             }
         }
         
@@ -1189,11 +1189,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.Applicable;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.Applicable;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.Applicable = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.Applicable = value;
             }
         }
                 
@@ -1201,11 +1201,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.Valid;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.Valid;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.Valid = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.Valid = value;
             }
         }
                
@@ -1213,11 +1213,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.Visible;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.Visible;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.Visible = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.Visible = value;
             }
         }
                
@@ -1225,11 +1225,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.Editable;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.Editable;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.Editable = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.Editable = value;
             }
         }
         
@@ -1237,7 +1237,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.UIName;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.UIName;
             }
         }
                 
@@ -1248,11 +1248,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.HiddenStatic;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.HiddenStatic;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.HiddenStatic = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.HiddenStatic = value;
             }
         }
                 
@@ -1263,11 +1263,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887.HiddenDynamic;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887.HiddenDynamic;
             }
             set
             {
-                this._RadInfoLabtoolLTEHWEnablement_QA08887.HiddenDynamic = value;
+                this.radInfoLabtoolLTEHWEnablement_QA08887.HiddenDynamic = value;
             }
         }       
        
@@ -1276,7 +1276,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             get
             {
                 // Changed state read from _HasDiffs; no setter.
-                return this._RadInfoLabtoolLTEHWEnablement_QA08887._HasDiffs;
+                return this.radInfoLabtoolLTEHWEnablement_QA08887._HasDiffs;
             }
         }
                             
@@ -1291,11 +1291,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return this._RadInfoLabtoolTacticalServicesHOption.Value;
+                return this.radInfoLabtoolTacticalServicesHOption.Value;
             }
             set
             {
-                this._RadInfoLabtoolTacticalServicesHOption.Value = value;
+                this.radInfoLabtoolTacticalServicesHOption.Value = value;
             }
         }
         
@@ -1307,7 +1307,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         {
             get
             {
-                return _RadInfoLabtoolTacticalServicesHOption;
+                return radInfoLabtoolTacticalServicesHOption;
             }
           }
                                                               

@@ -82,13 +82,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation {
         private AcpBusinessLayer.AcpField<bool> radInfoLabtoolGroupServices_42787;
         private AcpBusinessLayer.AcpField<bool> radInfoLabtoolMotoVMLDataModemTethering_A42852;
         private AcpBusinessLayer.AcpField<bool> radInfoLabtoolMissionCriticalGeofencing_A43013;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolThirdPartyModemTethering_A43043;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolSWAES_A43013;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolNightVisionGoggle_43542;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA07516MILELIOTrigger_43587;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA07680AAGA01620AAMultiSystemOTARHOption_43695;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolSmartConnect_43719;
-        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolSmartConnectOverBroadband_43720;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolAstroAlertingOperHOption;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolAtakHOption_HA00680;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolMultiCodeplug;
+        private AcpBusinessLayer.AcpField<string> radInfoLabtoolPID;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA08676_AdaptiveSpeakerVolume;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA08715VoiceControlBasic;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA09776WebBrowserEnablement;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA09802CloudServicesDisablement;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtoolQA10089IntelligentNoiseReduction;
+        private AcpBusinessLayer.AcpField<bool> radInfoLabtool_HA00677_DVRS_PSU_CONVENTIONAL_SCAN_ENABLED;
         #endregion
     }
 }

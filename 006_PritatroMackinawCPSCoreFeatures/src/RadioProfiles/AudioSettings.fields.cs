@@ -66,6 +66,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles {
         private AcpBusinessLayer.AcpField<bool> radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174;
         private AcpBusinessLayer.AcpField<bool> receiveAGCEnableInternal_42743;
         private AcpBusinessLayer.AcpField<bool> receiveAGCEnableAccessory_42744;
+        private AcpBusinessLayer.AcpListField noiseReductionGroupSettingIntelligentAccessory;
+        private AcpBusinessLayer.AcpField<bool> radProfAudioSettingsFeedbackSupression;
+        private AcpBusinessLayer.AcpListField radProfAudioSettingsIntelligentExternalMicGeneralNoiseReductionLevelSelection;
+        private AcpBusinessLayer.AcpField<bool> radProfAudioSettingsIntelligentExternalMicPassAlarmFilter;
+        private AcpBusinessLayer.AcpSimpleRangeField radProfAudioSettingsRSMVoiceAmpVolume;
+        private AcpBusinessLayer.AcpListField radProfIntelligentExternalMicWindNoiseReductionLevelSelection;
         #endregion
     }
 }

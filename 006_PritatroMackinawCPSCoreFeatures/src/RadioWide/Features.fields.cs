@@ -34,6 +34,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide {
         private AcpBusinessLayer.AcpField<string> radWideFeaturesRadioInhibitDisplayTextLine2_44916;
         private AcpBusinessLayer.AcpField<bool> radWideFeaturesEnableInvalidSIMNotification_A44945;
         private AcpBusinessLayer.AcpField<bool> radWideFeatureDynamicIcons_A42963;
+        private AcpBusinessLayer.AcpSimpleRangeField radCfgVirtualPartnerInactivityTime;
+        private AcpBusinessLayer.AcpListField radCfgVirtualPartnerMode;
+        private AcpBusinessLayer.AcpField<bool> radWideCustomLogoEnabled;
+        private AcpBusinessLayer.AcpField<bool> radWideFeatureAnalogWidebandData;
+        private AcpBusinessLayer.AcpField<bool> radWideFeaturesChannelFallbackEnable;
+        private AcpBusinessLayer.AcpField<bool> radWideFeaturesCloudServicesDisabled;
+        private AcpBusinessLayer.AcpField<bool> radWideFeaturesNFPACompliant;
+        private AcpBusinessLayer.AcpSimpleRangeField radWideFeaturesPowerManagementStandbyTime;
+        private AcpBusinessLayer.AcpListField radWideFeaturesSmartMessagingSmartMessageMode;
+        private AcpBusinessLayer.AcpListField radWideFeaturesVirtualPartnerAudioPriority;
+        private AcpBusinessLayer.AcpListField radWideFeaturesVoiceControlPriority;
         #endregion
     }
 }

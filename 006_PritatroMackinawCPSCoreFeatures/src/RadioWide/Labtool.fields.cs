@@ -69,6 +69,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide {
         private AcpBusinessLayer.AcpField<bool> radWideRadioKilled_A41559;
         private AcpBusinessLayer.AcpStringField radWideLabtoolEncryptedPINPassword_A41702;
         private AcpBusinessLayer.AcpStringField radioWideReqFWVersion_A42872;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtool4PowerLevelCapablePCIBit;
+        private AcpBusinessLayer.AcpStringField radWideLabtoolCertMgmtRalroMexPKIHostname;
+        private AcpBusinessLayer.AcpSimpleRangeField radWideLabtoolCertMgmtRalroMexPKIPort;
+        private AcpBusinessLayer.AcpStringField radWideLabtoolDeviceMgmtEnterpriseWifiCodeplugId;
+        private AcpBusinessLayer.AcpStringField radWideLabtoolDeviceMgmtSeamlessUpdateGatewayHostname;
+        private AcpBusinessLayer.AcpStringField radWideLabtoolDeviceMgmtSeamlessUpdateRmPsk;
+        private AcpBusinessLayer.AcpSimpleRangeField radWideLabtoolDeviceMgmtSeamlessUpdateRmPskId;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolDincValuePreservationPCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolExpandedVATTSFileCapablePCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolMaceAdpKeyLoadingCapablePCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolMalaysianLocationDisplayFormatPCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolOverwriteDINCValues;
+        private AcpBusinessLayer.AcpStringField radWideLabtoolRCLastJobSetUUID;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolSeamlessUpdateOutOfBoxExperience;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolSilentEmergencyCapablePCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolSilentEmergencyPerProfilePCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolSmartMessaging2PCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolSupportO3ControlHeadPCIBit;
+        private AcpBusinessLayer.AcpField<bool> radWideLabtoolWirelessMicWithFallBackToWiredRSMPCIBit;
+        private AcpBusinessLayer.AcpField<bool> radwideLabtoolADPGatingPCIBit;
         #endregion
     }
 }
