@@ -1,6 +1,4 @@
-using Pritatro.CPS.ServiceLayer;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.Common.Interface;
+using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 {

@@ -22,18 +22,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
     public class O3HHCHButtonInnerSection : AcpBusinessLayer.FeatureSection
     {
         #region Field Declarations
-        private BusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649;
-        private BusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650;
-        private BusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749;
-        private BusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750;
-        private BusinessLayer.AcpKeyField cntrlHeadO3HHCHButtonKey_A22522;
-        private BusinessLayer.AcpField<string> cntrlHeadO3HHCHButtonName_A22523;
-        private BusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralShortKeyPressTime;
-        private BusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralLongKeyPressTime;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749;
+        private AcpBusinessLayer.AcpListField cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750;
+        private AcpBusinessLayer.AcpKeyField cntrlHeadO3HHCHButtonKey_A22522;
+        private AcpBusinessLayer.AcpField<string> cntrlHeadO3HHCHButtonName_A22523;
+        private AcpBusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralShortKeyPressTime;
+        private AcpBusinessLayer.AcpCustomRangeField radErgCtrlHeadO3GeneralLongKeyPressTime;
         #endregion
 
 
-        public O3HHCHButtonInnerSection(BusinessLayer.FeatureNode parent)
+        public O3HHCHButtonInnerSection(AcpBusinessLayer.FeatureNode parent)
             : base(parent)
         {
             Init();
@@ -52,7 +52,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             //----------------------------------------INIT FIELD BEGIN--------------------------------------------
 
-            cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
+            cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
                 this, "CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649", CommonResources.AcgResources.ID_CONVENTIONALBCO, LOVs.CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             // A DataTransferOrder of -1 is used for the button code, key, name and both press
@@ -60,33 +60,33 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DataTransferOrder = -1;
             // Unlike the button code field, the feature field takes an extra true argument. The
             // trunking feature field takes it as well.
-            cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
+            cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
                 this, "CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650", CommonResources.AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DataTransferOrder = 3;
-            cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
+            cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
                 this, "CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749", CommonResources.AcgResources.ID_TRUNKINGBCO, LOVs.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DataTransferOrder = -1;
-            cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
+            cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
                 this, "CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750", CommonResources.AcgResources.ID_TRUNKINGFEATURE, true, LOVs.CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DataTransferOrder = 5;
             // The key field is created with a length of 20, and the name field with a length of
             // 100.
-            cntrlHeadO3HHCHButtonKey_A22522 = new BusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
+            cntrlHeadO3HHCHButtonKey_A22522 = new AcpBusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
             cntrlHeadO3HHCHButtonKey_A22522.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3HHCHButtonKey_A22522.DataTransferOrder = -1;
             // The name defaults to the top right button resource, and SetConstraints makes it
             // never editable. It can still be set through code, via the Value and UIValue setters.
-            cntrlHeadO3HHCHButtonName_A22523 = new BusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON,
+            cntrlHeadO3HHCHButtonName_A22523 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON,
                 this, "CntrlHeadO3HHCHButtonName_A22523", CommonResources.AcgResources.ID_NAME, 100);
             cntrlHeadO3HHCHButtonName_A22523.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3HHCHButtonName_A22523.DataTransferOrder = -1;
             // The allowed range is 0 to 124. The value 255 lies outside that range, so as the
             // added custom value it cannot collide with a real time. The list shows it with the
             // radio-wide label instead of a number.
-            radErgCtrlHeadO3GeneralShortKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+            radErgCtrlHeadO3GeneralShortKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
                 this, "RadErgCtrlHeadO3GeneralShortKeyPressTime", CommonResources.AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
             radErgCtrlHeadO3GeneralShortKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralShortKeyPressTime.DataTransferOrder = -1;
@@ -99,7 +99,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             radErgCtrlHeadO3GeneralShortKeyPressTime.ValidateAcrossRecset = true;
             // The allowed range here is 0 to 25, narrower than the short press range. The number
             // 255 is used as the out-of-range custom value in the same way.
-            radErgCtrlHeadO3GeneralLongKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+            radErgCtrlHeadO3GeneralLongKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
                 this, "RadErgCtrlHeadO3GeneralLongKeyPressTime", CommonResources.AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
             radErgCtrlHeadO3GeneralLongKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralLongKeyPressTime.DataTransferOrder = -1;
@@ -128,41 +128,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 					// converter tables, the same DifferentiatedUserView and the same
 					// DataTransferOrder. If you change either copy, change the other so a dropped
 					// field behaves like a freshly created one.
-					cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
+					cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs),
 					this, "CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649", CommonResources.AcgResources.ID_CONVENTIONALBCO, LOVs.CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650"))
 				{
-					cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
+					cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs, LOVs.idCntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs),
 					this, "CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650", CommonResources.AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650LovStrs);
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.DataTransferOrder = 3;
 				}
 				if (producerFields.Contains("CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749"))
 				{
-					cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new BusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
+					cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749 = new AcpBusinessLayer.AcpSparseLOVField(153, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs),
 					this, "CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749", CommonResources.AcgResources.ID_TRUNKINGBCO, LOVs.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750"))
 				{
-					cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new BusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
+					cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750 = new AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs, LOVs.idCntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs),
 					this, "CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750", CommonResources.AcgResources.ID_TRUNKINGFEATURE, true, LOVs.CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750LovStrs);
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.DataTransferOrder = 5;
 				}
 				if (producerFields.Contains("CntrlHeadO3HHCHButtonKey_A22522"))
 				{
-					cntrlHeadO3HHCHButtonKey_A22522 = new BusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
+					cntrlHeadO3HHCHButtonKey_A22522 = new AcpBusinessLayer.AcpKeyField(this, "CntrlHeadO3HHCHButtonKey_A22522", CommonResources.AcgResources.ID_KEY, 20);
             cntrlHeadO3HHCHButtonKey_A22522.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             cntrlHeadO3HHCHButtonKey_A22522.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("CntrlHeadO3HHCHButtonName_A22523"))
 				{
-					cntrlHeadO3HHCHButtonName_A22523 = new BusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON, this, "CntrlHeadO3HHCHButtonName_A22523", CommonResources.AcgResources.ID_NAME, 100);
+					cntrlHeadO3HHCHButtonName_A22523 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_TOPRIGHTBUTTON, this, "CntrlHeadO3HHCHButtonName_A22523", CommonResources.AcgResources.ID_NAME, 100);
             cntrlHeadO3HHCHButtonName_A22523.DifferentiatedUserView = DifferentiatedUserViewType.Default;
             cntrlHeadO3HHCHButtonName_A22523.DataTransferOrder = -1;
 				}
@@ -171,7 +171,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 					// The range, the custom value 255 and cross-recordset validation must match
 					// Init(). Otherwise a field rebuilt on drop would accept different values from
 					// one created normally.
-					radErgCtrlHeadO3GeneralShortKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+					radErgCtrlHeadO3GeneralShortKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
 					this, "RadErgCtrlHeadO3GeneralShortKeyPressTime", CommonResources.AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
             radErgCtrlHeadO3GeneralShortKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralShortKeyPressTime.DataTransferOrder = -1;
@@ -181,7 +181,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 				}
 				if (producerFields.Contains("RadErgCtrlHeadO3GeneralLongKeyPressTime"))
 				{
-					radErgCtrlHeadO3GeneralLongKeyPressTime = new BusinessLayer.AcpSimpleRangeField(255,
+					radErgCtrlHeadO3GeneralLongKeyPressTime = new AcpBusinessLayer.AcpSimpleRangeField(255,
 					this, "RadErgCtrlHeadO3GeneralLongKeyPressTime", CommonResources.AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
             radErgCtrlHeadO3GeneralLongKeyPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Auto;
             radErgCtrlHeadO3GeneralLongKeyPressTime.DataTransferOrder = -1;
@@ -223,7 +223,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.IsIndexValid = ControlHeadO3Constraints.ConControlHeadFeaturesSelect;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.IsApplicable = ControlHeadO3Constraints.ConStandaloneRadioSystemEnableApp;
             cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.IsIndexValid = ControlHeadO3Constraints.ConControlHeadFeaturesSelect;
-            cntrlHeadO3HHCHButtonName_A22523.IsEditable = BusinessLayer.AcpConstraints.AcpAlwaysNonEditable;
+            cntrlHeadO3HHCHButtonName_A22523.IsEditable = AcpBusinessLayer.AcpConstraints.AcpAlwaysNonEditable;
         }
 
         /// <summary>
@@ -268,11 +268,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value = value;
             }
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649
+        public AcpBusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649
         {
             get
             {
@@ -302,91 +302,91 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable = value;
             }
         }
         internal string CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIName;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649)._HasDiffs;
             }
         }
         public int CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650Value
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value = value;
             }
         }
         public string CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_UIValue
@@ -400,7 +400,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650
+        public AcpBusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650
         {
             get
             {
@@ -412,91 +412,91 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable = value;
             }
         }
         internal string CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIName;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650)._HasDiffs;
             }
         }
         public int CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749Value
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value = value;
             }
         }
         public string CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_UIValue
@@ -510,7 +510,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749
+        public AcpBusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749
         {
             get
             {
@@ -522,91 +522,91 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable = value;
             }
         }
         internal string CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIName;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749)._HasDiffs;
             }
         }
         public int CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750Value
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value = value;
             }
         }
         public string CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_UIValue
@@ -620,7 +620,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIValue = value;
             }
         }
-        public BusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750
+        public AcpBusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750
         {
             get
             {
@@ -632,87 +632,87 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable = value;
             }
         }
         internal string CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIName;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750)._HasDiffs;
             }
         }
         public string CntrlHeadO3HHCHButtonKey_A22522Value
         {
             get
             {
-                return ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
+                return ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
             }
             // Values that are empty or contain only whitespace are ignored, and the key keeps its
             // previous value. The UIValue setter below writes without this check.
@@ -720,7 +720,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 if (!String.IsNullOrEmpty(value.Trim()))
                 {
-                    ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
+                    ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
                 }
             }
         }
@@ -728,16 +728,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
+                return ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
             }
             // Writes straight to the key value with no blank check, unlike
             // CntrlHeadO3HHCHButtonKey_A22522Value.
             set
             {
-                ((BusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
+                ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
             }
         }
-        public BusinessLayer.AcpKeyField CntrlHeadO3HHCHButtonKey_A22522
+        public AcpBusinessLayer.AcpKeyField CntrlHeadO3HHCHButtonKey_A22522
         {
             get
             {
@@ -749,80 +749,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable = value;
             }
         }
         internal string CntrlHeadO3HHCHButtonKey_A22522_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).UIName;
             }
         }
         internal bool CntrlHeadO3HHCHButtonKey_A22522_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3HHCHButtonKey_A22522_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522)._HasDiffs;
             }
         }
         public string CntrlHeadO3HHCHButtonName_A22523Value
@@ -837,7 +837,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 cntrlHeadO3HHCHButtonName_A22523.Value = value;
             }
         }
-        public BusinessLayer.AcpField<string> CntrlHeadO3HHCHButtonName_A22523
+        public AcpBusinessLayer.AcpField<string> CntrlHeadO3HHCHButtonName_A22523
         {
             get
             {
@@ -861,80 +861,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable = value;
             }
         }
         internal string CntrlHeadO3HHCHButtonName_A22523_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).UIName;
             }
         }
         internal bool CntrlHeadO3HHCHButtonName_A22523_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3HHCHButtonName_A22523_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523)._HasDiffs;
             }
         }
         /// <summary>
@@ -945,11 +945,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value = value;
             }
         }
         public string RadErgCtrlHeadO3DataButtonShortKeyPressTime_UIValue
@@ -967,7 +967,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         /// Exposes the field object itself, so callers can change its range, custom values or
         /// constraints directly.
         /// </summary>
-        public BusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralShortKeyPressTime
+        public AcpBusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralShortKeyPressTime
         {
             get
             {
@@ -979,80 +979,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable = value;
             }
         }
         internal string RadErgCtrlHeadO3DataButtonShortKeyPressTime_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIName;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic = value;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime)._HasDiffs;
             }
         }
         /// <summary>
@@ -1062,11 +1062,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value;
+                return ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value;
             }
             set
             {
-                ((BusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value = value;
+                ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value = value;
             }
         }
         public string RadErgCtrlHeadO3DataButtonLongKeyPressTime_UIValue
@@ -1080,7 +1080,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 ((BusinessLayer.AcpFieldX<int, string>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIValue = value;
             }
         }
-        public BusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralLongKeyPressTime
+        public AcpBusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralLongKeyPressTime
         {
             get
             {
@@ -1092,80 +1092,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Valid
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Visible
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Editable
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable = value;
             }
         }
         internal string RadErgCtrlHeadO3DataButtonLongKeyPressTime_UILabel
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIName;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIName;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HiddenStatic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic = value;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HiddenDynamic
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic;
             }
             set
             {
-                ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic = value;
+                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HasDiffs
         {
             get
             {
-                return ((BusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime)._HasDiffs;
+                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime)._HasDiffs;
             }
         }
         #endregion

@@ -1,5 +1,7 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::CommonResources;
+	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
@@ -7,16 +9,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CommonResources;
+	using AcpBusinessLayer;
+	using global::Common;
 	
     /// <summary>
     /// Section that owns the navigation-controls table: it holds one inner recordset whose records
     /// are the table entries.
     /// </summary>
     [Serializable]
-    public class O5NavigationControlsExpander : Pritatro.MackinawCPS.BusinessLayer.FeatureSection
+    public class O5NavigationControlsExpander : global::AcpBusinessLayer.FeatureSection
     {
         private Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5NavigationControlsTableInnerRecset innerRecset;
 		public O5NavigationControlsExpander(FeatureNode parent) : 

@@ -1,21 +1,21 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::Common;
+	using global::CommonResources;
 	using System;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CommonResources;
+	using AcpBusinessLayer;
 	
     /// <summary>
     /// One table entry; each record wraps a single inner section, id 10736, that carries the
     /// entry's fields.
     /// </summary>
     [Serializable]
-    public class O5NavigationControlsTableInner : Pritatro.MackinawCPS.BusinessLayer.FeatureNode
+    public class O5NavigationControlsTableInner : global::AcpBusinessLayer.FeatureNode
     {
 		public Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5NavigationControlsTableInnerSection O5NavigationControlsTableInnerSection
         {

@@ -1,20 +1,20 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::Common;
+	using global::CommonResources;
 	using System;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Formatters.Binary;
 	using System.Windows;
 	using System.Security.Permissions;
-	using Pritatro.MackinawCPS.BusinessLayer;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CommonResources;
+	using AcpBusinessLayer;
 	
     /// <summary>
     /// Recordset of navigation-control entries, holding from 1 up to Max records.
     /// </summary>
     [Serializable]
-    public class O5NavigationControlsTableInnerRecset : Pritatro.MackinawCPS.BusinessLayer.Recordset
+    public class O5NavigationControlsTableInnerRecset : global::AcpBusinessLayer.Recordset
     {
 		/// <summary>
 		/// _MaxPool is int.MaxValue, 2147483647, so the pool limit never restricts in practice.

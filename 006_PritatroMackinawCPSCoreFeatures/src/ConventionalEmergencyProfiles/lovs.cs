@@ -1,6 +1,6 @@
+using CommonResources;
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 {
-    using Pritatro.MackinawCPS.CommonResources;
 
    
     /// <summary>

@@ -1,9 +1,9 @@
+using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Data;
-using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConstraintHelper;
 using CommonResources;
 using SeldeTro;
 using AcpBusinessLayer;

@@ -1,8 +1,5 @@
 using System;
-using Pritatro.MackinawCPS.AcpLowLevelFramework.Utilities;
-using Pritatro.MackinawCPS.AcpMenu.MenuData;
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.AcpConfigurationMetadataLibrary;
+using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {

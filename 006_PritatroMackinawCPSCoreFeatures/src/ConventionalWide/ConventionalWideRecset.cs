@@ -1,6 +1,6 @@
+using CommonResources;
 using System;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide {
     /// <summary>

@@ -6,11 +6,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 	using System.Windows.Controls;
 	using System.Windows.Documents;
 	
-	using Pritatro.MackinawCPS.AcpBusinessLayer;
-	using Pritatro.MackinawCPS.AcpBusinessLayer.BindingListHelpers;
-	using Pritatro.MackinawCPS.SeldeTro;
-	using Pritatro.MackinawCPS.AcpMessageDispatcher;
-	using Pritatro.MackinawCPS.AcpMessageDispatcher.Diffing;
+	using AcpBusinessLayer;
+	using SeldeTro;
 	using Pritatro.MackinawCPS.AcpUILib;
 
     /// <summary>

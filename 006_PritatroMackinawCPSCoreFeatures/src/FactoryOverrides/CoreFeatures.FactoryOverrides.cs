@@ -1,21 +1,13 @@
+using AcpCommonResources = CommonResources;
+using CommonResources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using MCC.AIM.BusinessObjectModel;
-using MCC.AIM.Common;
-using Pritatro.MackinawCPS.AcpHelper;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.CommonResources;
+using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using AcpBusinessLayer = Pritatro.MackinawCPS.BusinessLayer;
-using SeldeTro = Pritatro.MackinawCPS.CommonDefines;
-using AcpCommonResources = Pritatro.MackinawCPS.CommonResources;
-using AcpHelper = Pritatro.MackinawCPS.AcpHelper;
-using AcpScanLib = MCC.AIM.Common;
-using InnerRecsets = Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides.InnerRecsets;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 {

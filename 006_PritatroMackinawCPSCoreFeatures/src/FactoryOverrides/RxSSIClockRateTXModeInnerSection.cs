@@ -1,11 +1,10 @@
+using CommonResources;
+using SeldeTro;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.Misc;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.CommonLib;
+using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 {

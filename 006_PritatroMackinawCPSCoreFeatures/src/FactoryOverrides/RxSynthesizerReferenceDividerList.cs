@@ -1,9 +1,8 @@
+using CommonResources;
+using SeldeTro;
 using System;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.Misc;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.CommonLib;
+using AcpBusinessLayer;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,9 +1,7 @@
+using CommonResources;
 using System;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.Misc;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.CommonLib;
+using AcpBusinessLayer;
 using System.Runtime.Serialization;
 
 

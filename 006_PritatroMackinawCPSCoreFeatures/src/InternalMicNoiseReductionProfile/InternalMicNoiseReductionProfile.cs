@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using DataModel;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
@@ -21,11 +20,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
 
             // Status is switched to Planned only while the section is added, then restored; an
             // exception in AddFeatureSection leaves it as Planned.
-            Pritatro.MackinawCPS.Common.CodeplugStatus temp = Common.CodeplugStatusManager.Status;
-            Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status = Pritatro.MackinawCPS.Common.CodeplugStatus.Planned;
+            global::Common.CodeplugStatus temp = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Planned;
 
 			this.AddFeatureSection(new General(this));
-			Pritatro.MackinawCPS.Common.CodeplugStatusManager.Status = temp;
+			global::Common.CodeplugStatusManager.Status = temp;
 
 		}
         /// <summary>

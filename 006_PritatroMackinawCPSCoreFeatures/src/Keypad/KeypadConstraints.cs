@@ -1,4 +1,4 @@
-using Pritatro.MackinawCPS.Common;
+using Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;

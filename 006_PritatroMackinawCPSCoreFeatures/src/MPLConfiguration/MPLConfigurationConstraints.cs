@@ -1,8 +1,7 @@
-using Pritatro.MackinawCPS.CommonLib;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.CommonLib.UndoRedo;
-using Pritatro.MackinawCPS.BusinessLayer.UndoRedo;
-using Pritatro.MackinawCPS.CoreFeatures.Config_File_Configuration;
+using SeldeTro;
+using AcpBusinessLayer;
+using SeldeTro.UndoRedo;
+using AcpBusinessLayer.UndoRedo;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration

@@ -5,9 +5,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 	using AcpBusinessLayer;
 	using SeldeTro;
 	using CommonResources;
-	using Pritatro.MackinawCPS.BusinessLayer;
 	
-	[Serializable]
 	public partial class Advanced : FeatureSection
 	{
        

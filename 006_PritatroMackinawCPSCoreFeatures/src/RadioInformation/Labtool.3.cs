@@ -1,5 +1,4 @@
-using Pritatro.MackinawCPS.AcpBusiness;
-using Pritatro.MackinawCPS.FeatureExtensibilityInterfaces;
+using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

@@ -1,7 +1,7 @@
+using AcpSecurityLib;
 using System.Xaml;
 using Pritatro.MackinawCPS.AcpUILib;
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.AcpSecurityLib;
+using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {

@@ -1,5 +1,5 @@
+using Common;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {

@@ -1,9 +1,9 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide {
     using System;
     using SeldeTro;
-    using Common;
-    using Features;
-    using Features.Converters;
+    using global::Common;
+    using global::Features;
+    using global::Features.Converters;
 
     // Use this class to define your field construction for this section.
     public partial class Labtool : AcpBusinessLayer.FeatureSection {

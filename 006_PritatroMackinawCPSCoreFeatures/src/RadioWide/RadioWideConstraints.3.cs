@@ -6,7 +6,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     using SeldeTro.UndoRedo;
     using AcpSecurityLib;
     using CommonResources;
-    using Pritatro.CpsCommon;
     using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
     using System;
     /// <summary>
@@ -14,7 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     /// and returns true when the value is valid or the field may be edited; each casts self to the
     /// section type it expects.
     /// </summary>
-    public static class RadioWideConstraints
+    public static partial class RadioWideConstraints
     {
         /// <summary>
         /// Accepts the Soft ID user name when its trailing whitespace-trimmed length is within the

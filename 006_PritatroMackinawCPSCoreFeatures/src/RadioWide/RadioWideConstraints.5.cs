@@ -4,34 +4,7 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpUI;
 using Microsoft.Win32;
-using Pritatro.MackinawCPS.CommonModule;
-using Pritatro.MackinawCPS.CoreFeatures.AssignUserProfileKey;
-using Pritatro.MackinawCPS.CoreFeatures.AuxiliaryConnector;
-using Pritatro.MackinawCPS.CoreFeatures.ButtonPressActionConfig;
-using Pritatro.MackinawCPS.CoreFeatures.ChannelFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.CommonObjects;
-using Pritatro.MackinawCPS.CoreFeatures.ControlHead;
-using Pritatro.MackinawCPS.CoreFeatures.DualMode;
-using Pritatro.MackinawCPS.CoreFeatures.ExtendedChannel;
-using Pritatro.MackinawCPS.CoreFeatures.FlashManager;
-using Pritatro.MackinawCPS.CoreFeatures.HaltMode;
-using Pritatro.MackinawCPS.CoreFeatures.InitialPowerUp;
-using Pritatro.MackinawCPS.CoreFeatures.MessageConfig;
-using Pritatro.MackinawCPS.CoreFeatures.PreferredSystemConfig;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioMessageModuleHeader;
-using Pritatro.MackinawCPS.CoreFeatures.RadioWide.SDSMessageConfig;
-using Pritatro.MackinawCPS.CoreFeatures.RadWideRSSI;
-using Pritatro.MackinawCPS.CoreFeatures.RadWideVoiceList;
-using Pritatro.MackinawCPS.CoreFeatures.RadWideYES;
-using Pritatro.MackinawCPS.CoreFeatures.RegistrationServices;
-using Pritatro.MackinawCPS.CoreFeatures.SIPConfig;
-using Pritatro.MackinawCPS.CoreFeatures.SoundsGeneratorAudio;
-using Pritatro.MackinawCPS.CoreFeatures.SystemInfo;
-using Pritatro.MackinawCPS.CoreFeatures.TextMessageConfig;
-using Pritatro.MackinawCPS.CoreFeatures.TransmitInterrupt;
-using Pritatro.MackinawCPS.CoreFeatures.UIDProtect;
-using Pritatro.MackinawCPS.CPS.Constraints;
 using System;
 using System.Windows.Controls;
 
@@ -42,7 +15,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     /// editability conditions over the given section; void methods with a ContainerTask queue field
     /// changes so they are applied together with the triggering edit.
     /// </summary>
-    public static class RadioWideConstraints
+    public static partial class RadioWideConstraints
     {
         /// <summary>
         /// The condition function for TxPowerLevelHighNewBand

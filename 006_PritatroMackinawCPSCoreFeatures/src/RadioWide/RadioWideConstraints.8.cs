@@ -3,11 +3,10 @@ using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using AcpBusinessLayer;
 using SeldeTro;
-using ACPModels;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
-    public static class RadioWideConstraints
+    public static partial class RadioWideConstraints
     {
         /// <summary>
         /// An index of 1 or 2 needs LTE or Wi-Fi hardware enabled in the data-wide feature, and any

@@ -1,20 +1,13 @@
+using Features.Converters;
+using SeldeTro;
 using System.Collections.Generic;
 using System.Linq;
-using Pritatro.MackinawCPS.BusinessLayer.UndoRedo;
-using Pritatro.MackinawCPS.CommonLib;
-using Pritatro.MackinawCPS.CommonLib.Utility;
+using AcpBusinessLayer.UndoRedo;
 using CommonResources;
-using Pritatro.MackinawCPS.BusinessLayer;
-using Pritatro.MackinawCPS.Core.DataClasses;
-using Pritatro.MackinawCPS.CommonLib.Csv;
-using Pritatro.MackinawCPS.CommonLib.Diagnostics;
-using Pritatro.MackinawCPS.CommonLib.UndoRedo;
-using Pritatro.MackinawCPS.FeatureLib.UI;
+using AcpBusinessLayer;
+using SeldeTro.UndoRedo;
 using System;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.Features.Converters;
-using MultilingualResources;
-using Pritatro.MackinawCPS.UI;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RepeaterIDList

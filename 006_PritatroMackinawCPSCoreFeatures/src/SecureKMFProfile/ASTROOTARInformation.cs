@@ -1,10 +1,10 @@
+using Features.Converters;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using CommonResources;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.Features.Converters;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
