@@ -1,5 +1,6 @@
 using System;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.Server.RMServerContract
 {

@@ -1,0 +1,296 @@
+// Stand-in for the Radio Management server (a server that commands radios, which can't be had
+// here): its session service. It signs users in by the name and password each message carries,
+// keeps in memory the groups, radios and jobs that clients add, answers counts and pages from
+// them, and tells the sessions that asked for events of each change. It sends no job to a radio.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data.Linq;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
+using Pritatro.CommonCPS.Server.RMServerContract;
+using Pritatro.CommonCPS.ServerCallbackContract;
+using Pritatro.Security.SamlTokenComponent;
+
+namespace RMServer
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    public class RMServerService : IRMServer
+    {
+        private readonly object syncRoot = new object();
+        private readonly string version;
+        private readonly IDictionary<string, string> users;
+        private readonly string hostID = Guid.NewGuid().ToString("N").ToUpperInvariant();
+        private readonly Dictionary<string, IServerCallback> listeners = new Dictionary<string, IServerCallback>();
+        private readonly List<Group> groups = new List<Group>();
+        private readonly List<RadioSummary> radios = new List<RadioSummary>();
+        private readonly List<ReadWriteJob> jobs = new List<ReadWriteJob>();
+
+        public RMServerService(string version, IDictionary<string, string> users)
+        {
+            this.version = version;
+            this.users = users;
+        }
+
+        /// <summary>
+        /// Hosts the service at net.tcp://address:port/RMServer; the caller closes the host.
+        /// </summary>
+        public static ServiceHost Host(RMServerService service, string address, int port)
+        {
+            ServiceHost host = new ServiceHost(service);
+            host.AddServiceEndpoint(typeof(IRMServer), SamlTokenHelper.CreateBinding(), SamlTokenHelper.CreateAddress(address, port, "RMServer"));
+            host.Description.Behaviors.Add(new FaultReplyBehavior());
+            host.Open();
+            return host;
+        }
+
+        /// <summary>
+        /// The user that the message names, if its password is the user's; else the call fails.
+        /// </summary>
+        private void SignIn()
+        {
+            string userName, password, expected;
+            SamlTokenHelper.ReadCredentials(OperationContext.Current.IncomingMessageHeaders, out userName, out password);
+            if (!this.users.TryGetValue(userName, out expected) || expected != password)
+            {
+                throw Fault(CommonErrorCode.AuthenticationFailed, "Wrong user name or password.");
+            }
+        }
+
+        private static FaultException<CommonExceptionData> Fault(CommonErrorCode code, string message)
+        {
+            return new FaultException<CommonExceptionData>(new CommonExceptionData { ErrorCode = code, Message = message }, message);
+        }
+
+        /// <summary>
+        /// Tells every session that asked for events of a change; a session that can't be reached
+        /// is dropped.
+        /// </summary>
+        private void Raise(string entityType, ChangeAction action, params Guid[] uuids)
+        {
+            ClientEventInfo e = new ClientEventInfo { EntityType = entityType, ChangeAction = action, EntityUuids = uuids.ToList() };
+            KeyValuePair<string, IServerCallback>[] targets;
+            lock (this.syncRoot)
+            {
+                targets = this.listeners.ToArray();
+            }
+            foreach (var target in targets)
+            {
+                try
+                {
+                    target.Value.OnServerEvent(e);
+                }
+                catch (Exception)
+                {
+                    lock (this.syncRoot)
+                    {
+                        this.listeners.Remove(target.Key);
+                    }
+                }
+            }
+        }
+
+        public ServerInfo OpenSession(string clientId, RMCInfo clientInfo, bool receiveEvents)
+        {
+            this.SignIn();
+            if (receiveEvents)
+            {
+                lock (this.syncRoot)
+                {
+                    this.listeners[OperationContext.Current.SessionId] = OperationContext.Current.GetCallbackChannel<IServerCallback>();
+                }
+            }
+            return new ServerInfo
+            {
+                ServerName = Environment.MachineName,
+                ServerVersion = new ServerVersion { RMVersion = this.version },
+                DBUpgradeVersionInfo = new DBUpgradeVersionInfo()
+            };
+        }
+
+        public void CloseSession()
+        {
+            lock (this.syncRoot)
+            {
+                this.listeners.Remove(OperationContext.Current.SessionId);
+            }
+        }
+
+        public string GenerateHostID()
+        {
+            this.SignIn();
+            return this.hostID;
+        }
+
+        public Group AddGroup(Guid? parentGroupUuid)
+        {
+            this.SignIn();
+            Group group;
+            lock (this.syncRoot)
+            {
+                if (parentGroupUuid.HasValue && !this.groups.Any(g => g.Uuid == parentGroupUuid.Value))
+                {
+                    throw Fault(CommonErrorCode.ExchangeData_Failure, "No such parent group.");
+                }
+                group = new Group { Uuid = Guid.NewGuid(), ParentGroupUuid = parentGroupUuid, Name = "Group " + (this.groups.Count + 1) };
+                this.groups.Add(group);
+            }
+            this.Raise(typeof(Group).Name, ChangeAction.Insert, group.Uuid);
+            return group;
+        }
+
+        public IList<Group> ListGroups()
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.groups.ToList();
+            }
+        }
+
+        public RadioSummary AddRadio(Radio newRadio)
+        {
+            this.SignIn();
+            RadioSummary summary = new RadioSummary
+            {
+                Uuid = Guid.NewGuid(),
+                SerialNumber = newRadio.SerialNumber,
+                ModelNumber = newRadio.ModelNumber,
+                ProductFamily = newRadio.ProductFamily
+            };
+            lock (this.syncRoot)
+            {
+                if (this.radios.Any(r => string.Equals(r.SerialNumber, newRadio.SerialNumber, StringComparison.OrdinalIgnoreCase)))
+                {
+                    throw Fault(CommonErrorCode.ExchangeData_Failure, "A radio with serial number " + newRadio.SerialNumber + " is already kept.");
+                }
+                this.radios.Add(summary);
+            }
+            this.Raise(typeof(RadioSummary).Name, ChangeAction.Insert, summary.Uuid);
+            return summary;
+        }
+
+        /// <summary>
+        /// The radios of a group (of its sub-groups too when asked), all radios when none is given.
+        /// </summary>
+        private IEnumerable<RadioSummary> RadiosOf(Guid? groupUuid, bool includeSubGroups)
+        {
+            if (!groupUuid.HasValue)
+            {
+                return this.radios;
+            }
+            HashSet<Guid?> groupIds = new HashSet<Guid?> { groupUuid };
+            for (int count = 0; includeSubGroups && count != groupIds.Count;)
+            {
+                count = groupIds.Count;
+                groupIds.UnionWith(this.groups.Where(g => groupIds.Contains(g.ParentGroupUuid)).Select(g => (Guid?)g.Uuid));
+            }
+            return this.radios.Where(r => groupIds.Contains(r.GroupUuid));
+        }
+
+        public int GetRadioCount(Guid? groupUuid, WorkMode workMode, bool includeSubGroups)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.RadiosOf(groupUuid, includeSubGroups).Count();
+            }
+        }
+
+        public byte[] ListRadioSummary(int startIndex, int length, Guid? groupId, WorkMode workMode, bool includeSubGroups)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return ConfigurationDataModelUtils.SerializeAndZip(this.RadiosOf(groupId, includeSubGroups).Skip(startIndex).Take(length).ToList());
+            }
+        }
+
+        public byte[] ListRadioSummaryByIds(List<Guid> radioSummaryIds)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return ConfigurationDataModelUtils.SerializeAndZip(this.radios.Where(r => radioSummaryIds.Contains(r.Uuid)).ToList());
+            }
+        }
+
+        public ReadWriteJob AddReadWriteJob(Guid batchJobContainerUuid, Guid? readWriteJobContainerUuid, JobRequest jr, ValidateEntitySet validSet)
+        {
+            this.SignIn();
+            ReadWriteJob job = new ReadWriteJob
+            {
+                Uuid = Guid.NewGuid(),
+                BatchJobContainerUuid = batchJobContainerUuid,
+                ReadWriteJobContainerUuid = readWriteJobContainerUuid,
+                RadioUuid = jr.RadioUuid,
+                JobType = jr.JobType,
+                JobStatus = JobStatus.Scheduled
+            };
+            lock (this.syncRoot)
+            {
+                if (!this.radios.Any(r => r.Uuid == jr.RadioUuid))
+                {
+                    throw Fault(CommonErrorCode.ExchangeData_Failure, "No such radio.");
+                }
+                this.jobs.Add(job);
+            }
+            this.Raise(typeof(ReadWriteJob).Name, ChangeAction.Insert, job.Uuid);
+            return job;
+        }
+
+        public int GetJobCount(Guid jbcUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.jobs.Count(j => j.BatchJobContainerUuid == jbcUuid);
+            }
+        }
+
+        /// <summary>
+        /// Sends a fault as the reply of the call that failed (with the reply's action). Mono's
+        /// duplex client takes a fault under any other action for a callback and fails on it.
+        /// </summary>
+        private class FaultReplyBehavior : IServiceBehavior, IErrorHandler
+        {
+            public bool HandleError(Exception error)
+            {
+                return true;
+            }
+
+            public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+            {
+                FaultException faultException = error as FaultException ?? Fault(CommonErrorCode.ExchangeData_Failure, error.Message);
+                MessageHeaders request = OperationContext.Current.IncomingMessageHeaders;
+                fault = Message.CreateMessage(version, faultException.CreateMessageFault(), request.Action + "Response");
+                fault.Headers.RelatesTo = request.MessageId;
+            }
+
+            public void ApplyDispatchBehavior(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
+            {
+                foreach (ChannelDispatcher dispatcher in serviceHostBase.ChannelDispatchers)
+                {
+                    dispatcher.ErrorHandlers.Add(this);
+                }
+            }
+
+            public void AddBindingParameters(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase,
+                Collection<ServiceEndpoint> endpoints, BindingParameterCollection bindingParameters)
+            {
+            }
+
+            public void Validate(ServiceDescription serviceDescription, ServiceHostBase serviceHostBase)
+            {
+            }
+        }
+    }
+}
