@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security;
+using System.ServiceModel;
+using System.Threading;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
+using Pritatro.CommonCPS.Server.RMServerContract;
+using Pritatro.CommonCPS.Server.ServiceModel.CallBack;
+using Pritatro.CommonCPS.ServerCallbackContract;
+using Pritatro.Security.SamlTokenComponent;
+using RMServer;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The client's link to the Radio Management server: SamlTokenHelper's duplex channel to the
+    /// server stand-in, started in-process on this machine.
+    /// </summary>
+    public class RadioManagementServerLinkTests : IDisposable
+    {
+        private readonly int port;
+        private readonly ServiceHost host;
+
+        public RadioManagementServerLinkTests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            this.port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            this.host = RMServerService.Host(new RMServerService("R02.01.00", new Dictionary<string, string> { { "admin", "secret" } }), "127.0.0.1", this.port);
+        }
+
+        public void Dispose()
+        {
+            this.host.Abort();
+        }
+
+        private class Callback : IServerCallback
+        {
+            public readonly List<ClientEventInfo> Events = new List<ClientEventInfo>();
+            public readonly ManualResetEventSlim Arrived = new ManualResetEventSlim();
+
+            public void OnServerEvent(ClientEventInfo e)
+            {
+                lock (this.Events)
+                {
+                    this.Events.Add(e);
+                }
+                this.Arrived.Set();
+            }
+
+            public void OnRMServerEvent(ServerEventInfo e)
+            {
+            }
+        }
+
+        private IRMServer Channel(Callback callback, string password)
+        {
+            SecureString secure = new SecureString();
+            foreach (char c in password)
+            {
+                secure.AppendChar(c);
+            }
+            return SamlTokenHelper.CreateClientChannelEx<IRMServer>("{00000000-0000-0000-0000-000000000000}", "UserName", new InstanceContext(callback),
+                "127.0.0.1", this.port, "RMServer", "ASTRO", "admin", secure, false).CreateChannel();
+        }
+
+        [Fact]
+        public void SessionAddsRadiosPagesThemHearsTheirEventsAndSchedulesAReadJob()
+        {
+            Callback callback = new Callback();
+            IRMServer server = this.Channel(callback, "secret");
+            RMCInfo client = new RMCInfo { ClientType = ClientType.PritatroRadioMgrCps, ClientId = "client", WorkMode = WorkMode.PROGRAMMING, Pac = PacIdentifier.PAC };
+
+            Assert.Equal("R02.01.00", server.OpenSession(client.ClientId, client, true).ServerVersion.RMVersion);
+
+            RadioSummary first = server.AddRadio(new Radio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
+            server.AddRadio(new Radio { SerialNumber = "SN-2", ModelNumber = "H98UCF9PW6AN" });
+            Assert.Throws<FaultException<CommonExceptionData>>(() => server.AddRadio(new Radio { SerialNumber = "sn-1" }));
+
+            Assert.Equal(2, server.GetRadioCount(null, WorkMode.PROGRAMMING, true));
+            List<RadioSummary> page = ConfigurationDataModelUtils.DeserializeAndUnzip<List<RadioSummary>>(server.ListRadioSummary(1, 10, null, WorkMode.PROGRAMMING, false));
+            Assert.Equal("SN-2", Assert.Single(page).SerialNumber);
+
+            for (int i = 0; i < 50 && callback.Events.Count < 2; i++)
+            {
+                callback.Arrived.Wait(100);
+            }
+            lock (callback.Events)
+            {
+                Assert.Equal(2, callback.Events.Count);
+                Assert.Equal(ChangeAction.Insert, callback.Events[0].ChangeAction);
+                Assert.Equal(first.Uuid, Assert.Single(callback.Events[0].EntityUuids));
+            }
+
+            Guid container = Guid.NewGuid();
+            ReadWriteJob job = server.AddReadWriteJob(container, null, new JobRequest { RadioUuid = first.Uuid, JobType = JobType.Read }, new ValidateEntitySet());
+            Assert.Equal(JobStatus.Scheduled, job.JobStatus);
+            Assert.Equal(1, server.GetJobCount(container));
+            Assert.Throws<FaultException<CommonExceptionData>>(() => server.AddReadWriteJob(container, null, new JobRequest { RadioUuid = Guid.NewGuid() }, null));
+            server.CloseSession();
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefusedAtOpenSession()
+        {
+            IRMServer server = this.Channel(new Callback(), "guess");
+            var refused = Assert.Throws<FaultException<CommonExceptionData>>(() => server.OpenSession("client", new RMCInfo(), true));
+            Assert.Equal(CommonErrorCode.AuthenticationFailed, refused.Detail.ErrorCode);
+        }
+    }
+}
