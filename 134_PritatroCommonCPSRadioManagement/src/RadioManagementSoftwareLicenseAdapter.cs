@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
    /// Wraps the licensing calls. Every failure leaves as a CommonException, and underlying
    /// exceptions become the generic call-failure code.
    /// </summary>
-   public class RadioManagementSoftwareLicenseAdapter : IRadioManagementSoftwareLicenseAdapter {
+   public partial class RadioManagementSoftwareLicenseAdapter : IRadioManagementSoftwareLicenseAdapter {
       public RadioManagementSoftwareLicenseAdapter() {}
 
       /// <summary>
@@ -69,10 +69,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
             // activation id only need to count 1
             var activationInformationList =
                new List<SendDeviceRequest.ActivationInformation>(licenses.Count);
-            var activationInformation = new SendDeviceRequest.ActivationInformation {Count = 1};
             foreach (RadioSoftwareLicense license in licenses) {
                var aLicense = license as RadioSoftwareLicense;
-               activationInformation.ID = aLicense.AID;
+               var activationInformation = new SendDeviceRequest.ActivationInformation {Count = 1, ID = aLicense.AID};
                activationInformationList.Add(activationInformation);
             }
 
@@ -136,8 +135,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
       }
 
       /// <summary>
-      /// Only the activation id from the entitlement item is copied onto the license. Recovered
-      /// licenses leave AID unset.
+      /// The entitlement item's licence comes from the factory of its flash-code style, with its
+      /// activation id. Recovered licenses leave AID unset.
       /// </summary>
       private RadioEntitledLicense
       Convert(EntitlementResponseItem item, string eid) {
@@ -146,18 +145,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
          license.EID = eid;
          license.TotalLicenseCount = item.totalCount;
          license.AvailableLicenseCount = item.availableCount;
-	      license.License = CreateRadioSoftwareLicense(item.productName,
-	                                                   item.modelNumber,
-	                                                   item.currentFlashCode,
-	                                                   item.newFlashCode);
-	      license.License.AID = item.activationId;
+	      license.License = RadioSoftwareLicenseFactoryMethod.CreateFactory(item.currentFlashCode).CreateRadioSoftwareLicense(item);
 
 	      return license;
       }
 
       /// <summary>
-      /// A non-empty model number selects an Astro license keyed by model and flash codes, and the
-      /// feature name is ignored. Otherwise a Pcr license keyed by name is returned, and the flash
+      /// A non-empty model number selects a flash-code license keyed by model and flash codes, and
+      /// the feature name is ignored. Otherwise a name-style license is returned, and the flash
       /// codes are ignored.
       /// </summary>
       private RadioSoftwareLicense
@@ -166,11 +161,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
          // check whether it is a PCR layered product
          if (!string.IsNullOrEmpty(modelNumber)) {
             var license =
-               new AstroRadioSoftwareLicense {ModelNumber = modelNumber, SourceFlashCode = currentFlashCode, TargetFlashCode = newFlashCode};
+               new FlashcodeRadioSoftwareLicense {ModelNumber = modelNumber, SourceFlashCode = currentFlashCode, TargetFlashCode = newFlashCode};
             return license;
          }
          // must be PCR standalone product
-         var pcrLicense = new PcrRadioSoftwareLicense {Name = featureName};
+         var pcrLicense = new NameStyleRadioSoftwareLicense {Name = featureName};
          return pcrLicense;
       }
    }

@@ -10,9 +10,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
          get { return _aid; }
          set { _aid = value; }
       }
+
+      /// <summary>
+      /// Whether the licence server's response confirms this licence by its activation ID.
+      /// </summary>
+      public virtual bool CanValidateResponseByAID { get { return false; } }
    }
 
-   public class AstroRadioSoftwareLicense : RadioSoftwareLicense {
+   public class FlashcodeRadioSoftwareLicense : RadioSoftwareLicense {
       private string _modelNumber;
       public string ModelNumber {
          get { return _modelNumber; }
@@ -36,7 +41,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
       /// also compare equal, since string.Compare puts null before every string.
       /// </summary>
       public override bool IsSameLicense(RadioSoftwareLicense license) {
-         var aLicense = license as AstroRadioSoftwareLicense;
+         var aLicense = license as FlashcodeRadioSoftwareLicense;
          // Null also lands here and gives false.
          if (aLicense == null) {// try to compare two object of different types
             return false;
