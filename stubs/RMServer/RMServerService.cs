@@ -23,7 +23,7 @@ using Pritatro.Security.SamlTokenComponent;
 namespace RMServer
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class RMServerService : IRMServer
+    public partial class RMServerService : IRMServer
     {
         private readonly object syncRoot = new object();
         private readonly string version;

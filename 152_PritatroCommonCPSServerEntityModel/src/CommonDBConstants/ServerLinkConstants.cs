@@ -68,4 +68,15 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Standard,
         Strong
     }
+
+    /// <summary>
+    /// How full the server's database is, from normal to full (no more data taken).
+    /// </summary>
+    public enum DatabaseSpaceLevel
+    {
+        NORMAL,
+        WARNING,
+        CRITICAL,
+        FORBID
+    }
 }

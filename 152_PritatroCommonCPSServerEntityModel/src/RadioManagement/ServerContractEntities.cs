@@ -1,0 +1,445 @@
+using System;
+
+// The payloads of the Radio Management server's contract (IRMServer) that nothing in the tree
+// defines. They grow by the members their callers read as those callers come into the build.
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    [Serializable]
+    public class APXDataProfileSummary
+    {
+    }
+
+    [Serializable]
+    public class APXRadioSystemSummary
+    {
+    }
+
+    [Serializable]
+    public class APXSystemInfoSummary
+    {
+    }
+
+    [Serializable]
+    public class APXSystemRadioInfoSummary
+    {
+    }
+
+    [Serializable]
+    public class ASTROPackage
+    {
+    }
+
+    [Serializable]
+    public class BatchOperationJob
+    {
+    }
+
+    [Serializable]
+    public class BatchOperationJobContainer
+    {
+    }
+
+    [Serializable]
+    public class ClearDataProgressReport
+    {
+    }
+
+    [Serializable]
+    public class ConfigurationViewSummary
+    {
+    }
+
+    [Serializable]
+    public class ConvertRadioFromCModeToTModeResult
+    {
+    }
+
+    [Serializable]
+    public class ConvertTRadioInfo
+    {
+    }
+
+    [Serializable]
+    public class DataProfileInfo
+    {
+    }
+
+    [Serializable]
+    public class DatabaseSizeSummary
+    {
+    }
+
+    [Serializable]
+    public class EntitySummary
+    {
+    }
+
+    [Serializable]
+    public class FeatureRequestObject
+    {
+    }
+
+    [Serializable]
+    public class FeatureResponseObject
+    {
+    }
+
+    [Serializable]
+    public class FilterParameter_OfListCompatibleConfiguration
+    {
+    }
+
+    [Serializable]
+    public class IPProgramSystem
+    {
+    }
+
+    [Serializable]
+    public class ImportRadioFromCSVRequest
+    {
+    }
+
+    [Serializable]
+    public class Job
+    {
+    }
+
+    [Serializable]
+    public class JobContainerSummary
+    {
+    }
+
+    [Serializable]
+    public class JobStatistic
+    {
+    }
+
+    [Serializable]
+    public class JobSummaryViewEntity
+    {
+    }
+
+    [Serializable]
+    public class LanguageDetailInfo
+    {
+    }
+
+    [Serializable]
+    public class MigrationEstimatedData
+    {
+    }
+
+    [Serializable]
+    public class MigrationInfo
+    {
+    }
+
+    [Serializable]
+    public class MigrationTemplateInfo
+    {
+    }
+
+    [Serializable]
+    public class OrderByOption
+    {
+    }
+
+    [Serializable]
+    public class PackageSummary
+    {
+    }
+
+    [Serializable]
+    public class PasswordInfo
+    {
+    }
+
+    [Serializable]
+    public class ProfileRadioInfoSummary
+    {
+    }
+
+    [Serializable]
+    public class QueryGroup
+    {
+    }
+
+    [Serializable]
+    public class QuerySummary
+    {
+    }
+
+    [Serializable]
+    public class RadioConvertionResult
+    {
+    }
+
+    [Serializable]
+    public class RadioFeatureFilter
+    {
+    }
+
+    [Serializable]
+    public class RadioFeatureRequest
+    {
+    }
+
+    [Serializable]
+    public class RadioFeatureSummary
+    {
+    }
+
+    [Serializable]
+    public class RadioInfoForApplyConfiguration
+    {
+    }
+
+    [Serializable]
+    public class SaveAsArgs
+    {
+    }
+
+    [Serializable]
+    public class SaveAsResult
+    {
+    }
+
+    [Serializable]
+    public class SaveConfirmResult
+    {
+    }
+
+    [Serializable]
+    public class SaveDataForPerConfiguration
+    {
+    }
+
+    [Serializable]
+    public class SaveHomeSetConfirmResult
+    {
+    }
+
+    [Serializable]
+    public class SaveResultForPerConfiguration
+    {
+    }
+
+    [Serializable]
+    public class TemplateSummary
+    {
+    }
+
+    [Serializable]
+    public class VADetailInfo
+    {
+    }
+
+    public enum ConfigurationFieldType
+    {
+    }
+
+    public enum DatamingQuerySummaryFieldType
+    {
+    }
+
+    public enum DeviceFieldType
+    {
+    }
+
+    public enum MigrationStatus
+    {
+    }
+
+    public enum OtarFieldType
+    {
+    }
+
+    public enum PackageColumns
+    {
+    }
+
+    public enum ProfileFieldType
+    {
+    }
+
+    public enum RadioSystemFieldType
+    {
+    }
+
+    public enum RelationType
+    {
+    }
+
+    public enum TemplateFieldType
+    {
+    }
+
+    public enum FileType
+    {
+        File
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
+{
+    /// <summary>
+    /// What a change of a radio's licensed features (CFS) left on the server.
+    /// </summary>
+    [Serializable]
+    public class CFSUpdateResult
+    {
+        public RadioSummary RadioSummary { get; set; }
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
+{
+    /// <summary>
+    /// The arguments of a server job of a batch operation, in its job container.
+    /// </summary>
+    [Serializable]
+    public abstract class BatchJobParameter
+    {
+        public Guid BatchJobContainerUuid { get; set; }
+
+        public string JobDescription { get; set; }
+    }
+
+    [Serializable]
+    public class ApplyMVOBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ApplyTemplateBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CancelJobBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CfsUpgradeRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CompleteJobBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ConvertRadioFromCModeToTModeOpJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CopyConfigurationBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteConfigurationBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteJobContainerBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteQueryBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteRecordBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DiscardCPChangesBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DiscardCPRFChangesBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportCFGFromTemplateOpJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportConfigurationBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportPackageBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MigrateTemplateDataToRadioParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MigrateTemplateParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MoveQuerysBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class RadioConversionRelationshipParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class RadioConvertionOpJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class UpgradeRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects
+{
+    [Serializable]
+    public class APXOtarProfileDTO
+    {
+    }
+
+    [Serializable]
+    public class APXOtarProfileInfoDTO
+    {
+    }
+
+    [Serializable]
+    public class APXOtarProfileRadioInfoDTO
+    {
+    }
+}
