@@ -1,0 +1,10 @@
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+    /// <summary>
+    /// Subscribers show the dialog that selects the sets to take TGSA records from.
+    /// </summary>
+    public class ShowSelectSetsForTGSAFromDialogRequestEvent : CompositePresentationEvent<SelectSetsFromConfigurationContext> { }
+}
