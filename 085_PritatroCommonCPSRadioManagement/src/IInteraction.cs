@@ -166,6 +166,18 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         bool ShowTemplateRadioConversionConfirmationDialog();
 
+        bool ShowDeleteConfigConfirmationDialog(int itemsToDelete);
+
+        bool ShowDeleteTelePortSetsConfirmationDialog(int itemsToDelete);
+
+        bool ShowRemoveShareableSetConfirmationDialog();
+
+        bool ShowReplaceSetWhenAddConfirmationDialog();
+
+        bool ShowReplaceSetWhenAssignConfirmationDialog();
+
+        bool ShowReplaceSetWhenCopySetFromConfirmationDialog();
+
         void ShowTestDlg(TestDlgContext testDlgContext);
 
         /// <summary>
@@ -190,8 +202,6 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         void ShowProgressWindow(DockPanelNames dockPanelNames);
 
         void ShowNewAstroRadioDialog(ASTRORadio astroRadio);
-
-        void ShowCompatibleTemplates(SelectTemplateContext compatibleTemplate);
 
         void ShowRegisterApplicationLicenseDialog(RegisterApplicationLicenseContext registerApplicationLicenseContext);
 

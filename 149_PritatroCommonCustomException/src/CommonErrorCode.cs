@@ -361,6 +361,9 @@ namespace Pritatro.Common.CustomException
         WiFiNotSupportedByHardwareError,
         WriteLabtoolRadioPasswordMismatch,
         ZoneCloneCapabilityError,
+        DBServerResourceLow,
+        DBServerWriteTransactionLogFailed,
+        DBServerPendingOperations,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -11,6 +11,16 @@ namespace CommonUtility
     /// </summary>
     public static class LPVAUtitity
     {
+        /// <summary>
+        /// The file picker filter for the voice announcement files this class accepts.
+        /// </summary>
+        public const string VAFilesFilter = "Voice Announcement Files (*.mva;*.wav)|*.mva;*.wav";
+
+        /// <summary>
+        /// The file picker filter for the text-to-speech files this class accepts.
+        /// </summary>
+        public const string TTSFilesFilter = "Text-to-Speech Files (*.tts)|*.tts";
+
         public static bool IsMvaExtension(string fileName)
         {
             return HasExtension(fileName, ".mva");

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using Pritatro.Common.LogUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
@@ -27,6 +29,18 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         {
             Logger.Error(exception, source ?? exception.Message);
             Logger.WriteEventEntry(exception, level);
+        }
+
+        /// <summary>
+        /// Adds the paths of the firmware packages (*.zip) in the folder and its subfolders to
+        /// <paramref name="fileNames"/>.
+        /// </summary>
+        public static void SearchFolderForFWFiles(DirectoryInfo folder, List<string> fileNames)
+        {
+            foreach (FileInfo file in folder.GetFiles("*.zip", SearchOption.AllDirectories))
+            {
+                fileNames.Add(file.FullName);
+            }
         }
     }
 }
