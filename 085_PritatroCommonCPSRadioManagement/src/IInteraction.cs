@@ -267,5 +267,98 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         /// </summary>
         void DatabaseSpaceWarning(DatabaseSpaceLevel databaseSpaceWarning);
         void ShowUpdateLogSettingRequestedEvent(LogSetting logSetting);
+
+        // The dialogs and confirmations of the configuration editor, the query editor, the PCR
+        // system and key views and the TELTERA home sets.
+
+        void ShowAddConfigurationDialog(AddConfigurationContext addConfigurationContext);
+
+        void ShowAddOneSetCopiesDialog(AddSetCopiesContext addSetCopiesContext);
+
+        void ShowAddSetsDialog(AddSetsContext addSetsContext);
+
+        void ShowAddTELTERAPasswordDialog(AddTELTERAPasswordContext addTELTERAPasswordContext);
+
+        void ShowChangeTELTERAPasswordIDDialog(AddTELTERAPasswordContext addTELTERAPasswordContext);
+
+        void ShowChangeTELTERAPasswordValueDialog(AddTELTERAPasswordContext addTELTERAPasswordContext);
+
+        void ShowChooseMethodDialog(UploadSystemKeyMethodContext uploadSystemKeyMethodContext);
+
+        void ShowChooseQueryTypeDialog(QueryEditorContext queryEditorContext);
+
+        void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext);
+
+        void ShowCopyAndAssignSetDialog(CopyAndAssignSetContext copyAndAssignSetContext);
+
+        void ShowCopyConfigurationDialog(CopyConfigurationContext copyConfigurationContext);
+
+        void ShowCopySetFromConfigDialog(CopySetsFromConfigurationContext copySetsFromConfigurationContext);
+
+        void ShowNewTELTERAHomeSetDialog(NewTELTERAHomeSetContext newTELTERAHomeSetContext);
+
+        void ShowRegistCapacityMaxLicenseDialog(RegisterCapacityMaxLicenseContext registerCapacityMaxLicenseContext);
+
+        void ShowRelatedConfigurationsDialog(ShowRelatedConfigurationsContext showRelatedConfigurationsContext);
+
+        void ShowRelatedRadiosDialog(ShowRelatedRadiosContext showRelatedRadiosContext);
+
+        void ShowRelatedSetsDialog(ShowRelatedSetsContext showRelatedSetsContext);
+
+        void ShowSaveAsConfigurationDialog(SaveAsConfigurationContext saveAsConfigurationContext);
+
+        void ShowConfigurationSaveAsSetDialog(SaveAsSetContext saveAsSetContext);
+
+        void ShowTelePortSaveAsSetDialog(SaveAsSetContext saveAsSetContext);
+
+        void ShowSelectSetDialog(SelectSetContext selectSetContext);
+
+        void ShowSelectSetsDialog(AssignSetsContext assignSetsContext);
+
+        void ShowSelectSetFromConfigDialog(SelectSetsFromConfigurationContext selectSetsFromConfigurationContext);
+
+        void ShowSetQueryNameDialog(QueryEditorContext queryEditorContext);
+
+        void ShowSetQueryNameForSaveAsDialog(QueryEditorContext queryEditorContext);
+
+        void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext);
+
+        void ShowSettingsDialogForImportFromConsole(SettingsForImportFromConsoleContext settingsForImportFromConsoleContext);
+
+        /// <summary>
+        /// The item is the configuration to edit, or the radio whose configuration is edited.
+        /// </summary>
+        void ShowConfigurationEditor(object item);
+
+        void ShowSetView();
+
+        void TELTERAHomeSetPreview(object homeSet);
+
+        /// <summary>
+        /// Returns true only when the user confirms saving the set.
+        /// </summary>
+        bool ShowSaveSetConfirmationDialog(SaveSetConfirmationContext saveSetConfirmationContext);
+
+        string ShowSaveFileDialogForExportToMNISXML(string fileName);
+
+        bool ShowDeleteIPProgramSystemsConfirmationDialog();
+
+        bool ShowDeleteQueryConfirmationDialog();
+
+        bool ShowDeleteSACRecordsConfirmationDialog();
+
+        bool ShowDeleteTGSARecordsConfirmationDialog();
+
+        bool ShowDeleteTELTERAApplicationWidget();
+
+        bool ShowDeleteTELTERAHomeSetDialog();
+
+        bool ShowDeleteTELTERAPasswordConfirmationDialog();
+
+        bool ShowDeleteTELTERAShortcut();
+
+        bool ShowCloneSACRecordsConfirmationDialog(string deviceID);
+
+        bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID);
     }
 }

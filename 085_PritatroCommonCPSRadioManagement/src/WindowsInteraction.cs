@@ -1419,6 +1419,231 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowUpdateLogSettingRequestedEvent>().Publish(logSetting);
         }
 
+        public void ShowAddConfigurationDialog(AddConfigurationContext addConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowAddConfigurationDialogRequestedEvent>().Publish(addConfigurationContext);
+        }
+
+        public void ShowAddOneSetCopiesDialog(AddSetCopiesContext addSetCopiesContext)
+        {
+            this.eventAggregator.GetEvent<ShowAddOneSetCopiesDialogRequestedEvent>().Publish(addSetCopiesContext);
+        }
+
+        public void ShowAddSetsDialog(AddSetsContext addSetsContext)
+        {
+            this.eventAggregator.GetEvent<ShowAddSetsDialogRequestedEvent>().Publish(addSetsContext);
+        }
+
+        public void ShowAddTELTERAPasswordDialog(AddTELTERAPasswordContext addTELTERAPasswordContext)
+        {
+            this.eventAggregator.GetEvent<ShowAddTELTERAPasswordDialogRequestedEvent>().Publish(addTELTERAPasswordContext);
+        }
+
+        public void ShowChangeTELTERAPasswordIDDialog(AddTELTERAPasswordContext addTELTERAPasswordContext)
+        {
+            this.eventAggregator.GetEvent<ShowChangeTELTERAPasswordIDDialogRequestedEvent>().Publish(addTELTERAPasswordContext);
+        }
+
+        public void ShowChangeTELTERAPasswordValueDialog(AddTELTERAPasswordContext addTELTERAPasswordContext)
+        {
+            this.eventAggregator.GetEvent<ShowChangeTELTERAPasswordValueDialogRequestedEvent>().Publish(addTELTERAPasswordContext);
+        }
+
+        public void ShowChooseMethodDialog(UploadSystemKeyMethodContext uploadSystemKeyMethodContext)
+        {
+            this.eventAggregator.GetEvent<ShowChooseMethodRequestEvent>().Publish(uploadSystemKeyMethodContext);
+        }
+
+        public void ShowChooseQueryTypeDialog(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Publish(queryEditorContext);
+        }
+
+        public void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext)
+        {
+            this.eventAggregator.GetEvent<ShowChooseSetTypeDialogRequestedEvent>().Publish(addSetWithWeakTypeContext);
+        }
+
+        public void ShowCopyAndAssignSetDialog(CopyAndAssignSetContext copyAndAssignSetContext)
+        {
+            this.eventAggregator.GetEvent<ShowCopyAndAssignSetDialogRequestedEvent>().Publish(copyAndAssignSetContext);
+        }
+
+        public void ShowCopyConfigurationDialog(CopyConfigurationContext copyConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowCopyConfigurationDialogRequestedEvent>().Publish(copyConfigurationContext);
+        }
+
+        public void ShowCopySetFromConfigDialog(CopySetsFromConfigurationContext copySetsFromConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectConfigurationForCopySetsFromDialogRequestEvent>().Publish(copySetsFromConfigurationContext);
+        }
+
+        public void ShowNewTELTERAHomeSetDialog(NewTELTERAHomeSetContext newTELTERAHomeSetContext)
+        {
+            this.eventAggregator.GetEvent<ShowNewTELTERAHomeSetDialogRequestedEvent>().Publish(newTELTERAHomeSetContext);
+        }
+
+        public void ShowRegistCapacityMaxLicenseDialog(RegisterCapacityMaxLicenseContext registerCapacityMaxLicenseContext)
+        {
+            this.eventAggregator.GetEvent<ShowRegistRCMLicenseDialogRequestedEvent>().Publish(registerCapacityMaxLicenseContext);
+        }
+
+        public void ShowRelatedConfigurationsDialog(ShowRelatedConfigurationsContext showRelatedConfigurationsContext)
+        {
+            this.eventAggregator.GetEvent<ShowRelatedConfigurationsDialogRequestedEvent>().Publish(showRelatedConfigurationsContext);
+        }
+
+        public void ShowRelatedRadiosDialog(ShowRelatedRadiosContext showRelatedRadiosContext)
+        {
+            this.eventAggregator.GetEvent<ShowRelatedRadiosDialogRequstedEvent>().Publish(showRelatedRadiosContext);
+        }
+
+        public void ShowRelatedSetsDialog(ShowRelatedSetsContext showRelatedSetsContext)
+        {
+            this.eventAggregator.GetEvent<ShowRelatedSetsDialogRequestedEvent>().Publish(showRelatedSetsContext);
+        }
+
+        public void ShowSaveAsConfigurationDialog(SaveAsConfigurationContext saveAsConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSaveAsConfigurationDialogRequestedEvent>().Publish(saveAsConfigurationContext);
+        }
+
+        public void ShowConfigurationSaveAsSetDialog(SaveAsSetContext saveAsSetContext)
+        {
+            this.eventAggregator.GetEvent<ShowSaveAsSetDialogRequestedEvent>().Publish(saveAsSetContext);
+        }
+
+        public void ShowTelePortSaveAsSetDialog(SaveAsSetContext saveAsSetContext)
+        {
+            this.eventAggregator.GetEvent<ShowSaveAsSetDialogRequestedEvent>().Publish(saveAsSetContext);
+        }
+
+        public void ShowSelectSetDialog(SelectSetContext selectSetContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectSetDialogRequestedEvent>().Publish(selectSetContext);
+        }
+
+        public void ShowSelectSetsDialog(AssignSetsContext assignSetsContext)
+        {
+            this.eventAggregator.GetEvent<ShowAssignSetsDialogRequestedEvent>().Publish(assignSetsContext);
+        }
+
+        public void ShowSelectSetFromConfigDialog(SelectSetsFromConfigurationContext selectSetsFromConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectConfigurationForTGSAFromDialogRequestEvent>().Publish(selectSetsFromConfigurationContext);
+        }
+
+        public void ShowSetQueryNameDialog(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowSetQueryNameDialogRequestedEvent>().Publish(queryEditorContext);
+        }
+
+        public void ShowSetQueryNameForSaveAsDialog(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowSetQueryNameForSaveAsDialogRequestedEvent>().Publish(queryEditorContext);
+        }
+
+        public void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectSetDialogForDataMiningRequestedEvent>().Publish(selectSetForDataMiningContext);
+        }
+
+        public void ShowSettingsDialogForImportFromConsole(SettingsForImportFromConsoleContext settingsForImportFromConsoleContext)
+        {
+            this.eventAggregator.GetEvent<ShowSettingsDialogForImportFromConsoleRequestedEvent>().Publish(settingsForImportFromConsoleContext);
+        }
+
+        public void ShowConfigurationEditor(object item)
+        {
+            this.eventAggregator.GetEvent<ShowConfigurationEditorRequestedEvent>().Publish(item);
+        }
+
+        public void ShowSetView()
+        {
+            this.eventAggregator.GetEvent<GoToSetViewRequestedEvent>().Publish(null);
+        }
+
+        public void TELTERAHomeSetPreview(object homeSet)
+        {
+            this.eventAggregator.GetEvent<TELTERAHomeSetPreviewRequestedEvent>().Publish(homeSet);
+        }
+
+        /// <summary>
+        /// The subscriber records the answer in IsConfirmed, which stays false when nobody answers.
+        /// </summary>
+        public bool ShowSaveSetConfirmationDialog(SaveSetConfirmationContext saveSetConfirmationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSaveSetConfirmationDialogRequestedEvent>().Publish(saveSetConfirmationContext);
+            return saveSetConfirmationContext.IsConfirmed;
+        }
+
+        /// <summary>
+        /// As the white list export: the chosen path, or null when the subscriber reports no success.
+        /// </summary>
+        public string ShowSaveFileDialogForExportToMNISXML(string fileName)
+        {
+            ShowRMSaveFileDialogEventParam eventParameter = new ShowRMSaveFileDialogEventParam();
+            eventParameter.Filter = Resources.RMC_Filter_XML;
+            eventParameter.FilterIndex = 1;
+            eventParameter.Title = Resources.RMC_Title_ExportToMNISXML;
+            eventParameter.FileName = fileName;
+            this.eventAggregator.GetEvent<ShowRMSaveFileDialogRequestedEvent>().Publish(eventParameter);
+            return eventParameter.IsSuccess ? eventParameter.FileName : null;
+        }
+
+        public bool ShowDeleteIPProgramSystemsConfirmationDialog()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteIPProgramSystems, Resources.RMC_Title_DeleteIPProgramSystems);
+        }
+
+        public bool ShowDeleteQueryConfirmationDialog()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteQuery, Resources.RMC_Title_DeleteQuery);
+        }
+
+        public bool ShowDeleteSACRecordsConfirmationDialog()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteSACRecords, Resources.RMC_Title_DeleteSACRecords);
+        }
+
+        public bool ShowDeleteTGSARecordsConfirmationDialog()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteTGSARecords, Resources.RMC_Title_DeleteTGSARecords);
+        }
+
+        public bool ShowDeleteTELTERAApplicationWidget()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteApplicationWidget, Resources.RMC_Title_DeleteApplicationWidget);
+        }
+
+        public bool ShowDeleteTELTERAHomeSetDialog()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteHomeSet, Resources.RMC_Title_DeleteHomeSet);
+        }
+
+        public bool ShowDeleteTELTERAPasswordConfirmationDialog()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeletePassword, Resources.RMC_Title_DeletePassword);
+        }
+
+        public bool ShowDeleteTELTERAShortcut()
+        {
+            return this.ShowConfirmationDialog(Resources.RMC_Confirmation_DeleteShortcut, Resources.RMC_Title_DeleteShortcut);
+        }
+
+        public bool ShowCloneSACRecordsConfirmationDialog(string deviceID)
+        {
+            string content = String.Format(CultureInfo.InvariantCulture, Resources.RMC_Confirmation_CloneSACRecords, deviceID);
+            return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneSACRecords);
+        }
+
+        public bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID)
+        {
+            string content = String.Format(CultureInfo.InvariantCulture, Resources.RMC_Confirmation_CloneTGSARecords, talkGroupID);
+            return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneTGSARecords);
+        }
+
         #endregion
     }
 }

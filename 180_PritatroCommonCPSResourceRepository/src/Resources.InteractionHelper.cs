@@ -10,16 +10,25 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string Confirm_DeleteJob_With_Amount = "Do you want to delete the {0} selected job(s)?";
         public const string DeleteJob = "Delete Job";
         public const string Left_Square_Brackets = "[";
-        public const string Right_Square_Brackets = "]";
         public const string RMC_CA_Certificates = "CA Certificates";
         public const string RMC_Confirmation = "Confirmation";
+        public const string RMC_Confirmation_CloneSACRecords = "Do you want to clone the SAC record of device {0}?";
+        public const string RMC_Confirmation_CloneTGSARecords = "Do you want to clone the TGSA record of talkgroup {0}?";
         public const string RMC_Confirmation_CompleteJob_1 = "The selected job will be marked as completed.";
         public const string RMC_Confirmation_CompleteJob_2 = "Do you want to continue?";
+        public const string RMC_Confirmation_DeleteApplicationWidget = "Do you want to delete the selected application widget(s)?";
         public const string RMC_Confirmation_DeleteConfigurations_With_Amount = "Do you want to delete the {0} selected configuration(s)?";
+        public const string RMC_Confirmation_DeleteHomeSet = "Do you want to delete the selected home set(s)?";
+        public const string RMC_Confirmation_DeleteIPProgramSystems = "Do you want to delete the selected IP program system(s)?";
         public const string RMC_Confirmation_DeleteKeys_With_Amount = "Do you want to delete the {0} selected key(s)?";
         public const string RMC_Confirmation_DeletePackages_With_Amount = "Do you want to delete the {0} selected package(s)?";
+        public const string RMC_Confirmation_DeletePassword = "Do you want to delete the selected password(s)?";
+        public const string RMC_Confirmation_DeleteQuery = "Do you want to delete the selected query?";
         public const string RMC_Confirmation_DeleteRadios_With_Amount = "Do you want to delete the {0} selected radio(s)?";
+        public const string RMC_Confirmation_DeleteSACRecords = "Do you want to delete the selected SAC record(s)?";
         public const string RMC_Confirmation_DeleteSets_With_Amount = "Do you want to delete the {0} selected set(s)?";
+        public const string RMC_Confirmation_DeleteShortcut = "Do you want to delete the selected shortcut(s)?";
+        public const string RMC_Confirmation_DeleteTGSARecords = "Do you want to delete the selected TGSA record(s)?";
         public const string RMC_Confirmation_DeleteTemplates_With_Amount = "Do you want to delete the {0} selected template(s)?";
         public const string RMC_Confirmation_ReplaceSet = "A set with this name already exists. Do you want to replace it?";
         public const string RMC_Confirmation_TemplateRadioConversion = "The radios will be converted with the template. Do you want to continue?";
@@ -41,13 +50,23 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_Remove_NonShareableSetConfirmation = "The set is not shareable and will be removed. Do you want to continue?";
         public const string RMC_Title_AddSets = "Add Sets";
         public const string RMC_Title_AssignSets = "Assign Sets";
+        public const string RMC_Title_CloneSACRecords = "Clone SAC Records";
+        public const string RMC_Title_CloneTGSARecords = "Clone TGSA Records";
         public const string RMC_Title_CompleteJob = "Complete Job";
         public const string RMC_Title_CopySetFromConfig = "Copy Sets From Configuration";
+        public const string RMC_Title_DeleteApplicationWidget = "Delete Application Widget";
         public const string RMC_Title_DeleteConfigurations = "Delete Configurations";
+        public const string RMC_Title_DeleteHomeSet = "Delete Home Set";
+        public const string RMC_Title_DeleteIPProgramSystems = "Delete IP Program Systems";
         public const string RMC_Title_DeleteKeys = "Delete Keys";
         public const string RMC_Title_DeletePackages = "Delete Packages";
+        public const string RMC_Title_DeletePassword = "Delete Password";
+        public const string RMC_Title_DeleteQuery = "Delete Query";
         public const string RMC_Title_DeleteRadios = "Delete Radios";
+        public const string RMC_Title_DeleteSACRecords = "Delete SAC Records";
         public const string RMC_Title_DeleteSets = "Delete Sets";
+        public const string RMC_Title_DeleteShortcut = "Delete Shortcut";
+        public const string RMC_Title_DeleteTGSARecords = "Delete TGSA Records";
         public const string RMC_Title_DeleteTemplates = "Delete Templates";
         public const string RMC_Title_Error = "Error";
         public const string RMC_Title_ExportConfiguration = "Export Configuration";
@@ -56,6 +75,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_Title_ExportRadio = "Export Radio";
         public const string RMC_Title_ExportSiSeries = "Export Si Series";
         public const string RMC_Title_ExportSimpleTouch = "Export Simple Touch";
+        public const string RMC_Title_ExportToMNISXML = "Export To MNIS XML";
         public const string RMC_Title_ExportWhiteList = "Export White List";
         public const string RMC_Title_ImportConfiguration = "Import Configuration";
         public const string RMC_Title_ImportFileToGrid = "Import File To Grid";
@@ -64,5 +84,6 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_Title_SaveAsConfiguration = "Save Configuration As";
         public const string RMC_Title_TemplateRadioConversionConfirmation = "Template Radio Conversion";
         public const string RMC_Voice_Announcements = "Voice Announcements";
+        public const string Right_Square_Brackets = "]";
     }
 }
