@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.LogLib;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
