@@ -1,7 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Constants;
-using Pritatro.CommonCPS.Server.Interface.DataStruc;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Enum;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Windows.Media.Imaging;

@@ -3,10 +3,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
-using Pritatro.CommonCPS.RadioManagement.HardwareProvisioning.Templates.APX;
-using Pritatro.CommonCPS.RadioManagement.HardwareProvisioning.Templates.ASTRO25;
-using Pritatro.CommonCPS.RadioManagement.HardwareProvisioning.Templates.MOTOTRBO;
-using Pritatro.CommonCPS.RadioManagement.UIModels.APX;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {

@@ -6,21 +6,13 @@ using System.Linq;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.Server.CommonReflection;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.Interface.DataStruc;
-using Pritatro.CommonCPS.Server.Util;
 using static Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Constants.GlobalConstants;
-using Pritatro.CommonCPS.Common.LogUtility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using System.Linq.Expressions;
 using Microsoft.Practices.Prism;
-using Pritatro.CommonCPS.Server.EntityModel.EntityExtensions;
 using System.ComponentModel;
-using Pritatro.CommonCPS.Common.Error;
 using System.Windows;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ASKInterface;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Constants;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels

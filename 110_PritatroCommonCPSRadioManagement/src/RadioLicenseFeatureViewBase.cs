@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Validation;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
-using Pritatro.CommonCPS.RadioManagement.UIModels.ConfigurationEditor.Bundle.ViewProcessor;
 using Microsoft.Practices.Prism.Commands;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.Globalization;
-using Pritatro.CommonCPS.RadioManagement.ManagementCore.Jobs.DataDefinition;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {

@@ -1,5 +1,4 @@
 using System.Globalization;
-using Pritatro.CommonCPS.RadioManagement.ManagementCore.Jobs.DataDefinition;
 using System.Collections.ObjectModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels

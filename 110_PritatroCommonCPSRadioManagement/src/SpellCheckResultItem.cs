@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using Pritatro.CommonCPS.Server.ExceptionHandling;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 

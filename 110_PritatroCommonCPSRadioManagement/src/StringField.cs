@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels.ConfigurationEditor.CopyPaste;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.UIModels.DchExport;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
