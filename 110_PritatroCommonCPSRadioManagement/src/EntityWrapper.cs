@@ -225,7 +225,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             EventInfo eventInfo = type.GetEvent("PropertyChanged");
             // Depends on NotificationObject keeping its handlers in a private instance field named
             // PropertyChanged. If that field is not found, GetValue throws.
-            FieldInfo fieldInfo = type.GetField("PropertyChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+            System.Reflection.FieldInfo fieldInfo = type.GetField("PropertyChanged", BindingFlags.NonPublic | BindingFlags.Instance);
             Delegate eventDel = fieldInfo.GetValue(this) as Delegate;
 
             if (eventDel != null)

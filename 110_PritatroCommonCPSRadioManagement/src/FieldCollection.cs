@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
+using System.Linq;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
@@ -57,6 +58,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Add field to fieldcollection
         /// </summary>
         /// <param name="fieldBase"></param>
+        /// <summary>
+        /// The fields in the order they were added; the first is a set's key field.
+        /// </summary>
+        public FieldBase this[int index]
+        {
+            get { return dic.Values.ElementAt(index); }
+        }
+
         public void Add(FieldBase fieldBase)
         {
             // Null fields, NullField instances and unnamed fields are skipped without error.

@@ -7,7 +7,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using static Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Constants.GlobalConstants;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using System.Linq.Expressions;
 using Microsoft.Practices.Prism;

@@ -3,6 +3,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     using System;
     using Pritatro.CommonCPS.RadioManagement.Global;
     using Pritatro.CommonCPS.Server.CommonDBConstants;
+    using Pritatro.CommonCPS.Server.EntityModel;
 
     public class ModifyCodeplugPasswordContext : ContextBase
     {

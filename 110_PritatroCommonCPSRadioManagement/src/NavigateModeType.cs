@@ -24,5 +24,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// not support config navigation
         /// </summary>
         NotSupport,
+
+        /// <summary>
+        /// in none of the editor's modes
+        /// </summary>
+        General,
     }
 }

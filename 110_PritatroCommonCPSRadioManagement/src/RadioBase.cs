@@ -116,9 +116,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
             set
             {
-                if (value != RadioSummaryEntity.ProductFamily)
+                if (value != (ProductFamily?)RadioSummaryEntity.ProductFamily)
                 {
-                    RadioSummaryEntity.ProductFamily = (int?)value;
+                    RadioSummaryEntity.ProductFamily = (long?)value;
                     RaisePropertyChanged(() => ProductFamily);
                 }
             }
@@ -646,7 +646,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 {
                     int uiChangeIndicator = RadioSummaryEntity.ChangeIndicator.Value;
                     if (RadioSummaryEntity.IsHasPba == true
-                        || (ProductFamily != null && ProductFamily.Value == Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.XPR6550e))
+                        || (ProductFamily != null && ProductFamily.Value == Pritatro.CommonCPS.Server.EntityModel.ProductFamily.XPR6550e))
                     {
                         //Binary Flag Change Indicator
                         if (RadioSummaryEntity.OriginalConfigurationVersionStamp != RadioSummaryEntity.CurrentConfigurationVersionStamp)

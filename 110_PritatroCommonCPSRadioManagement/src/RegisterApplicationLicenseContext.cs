@@ -4,7 +4,6 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     using System.Collections.ObjectModel;
     using System.Collections.Specialized;
     using Pritatro.CommonCPS.Server.CommonDBConstants;
-    using CommonBase.ComponentModel;
 
     /// <summary>
     /// Holds the state of the license registration dialog. Property setters stay silent while

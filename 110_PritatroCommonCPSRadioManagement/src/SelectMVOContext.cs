@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {

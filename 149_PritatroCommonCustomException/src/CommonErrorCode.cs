@@ -361,6 +361,7 @@ namespace Pritatro.Common.CustomException
         WiFiNotSupportedByHardwareError,
         WriteLabtoolRadioPasswordMismatch,
         ZoneCloneCapabilityError,
+        UnsupportedOperationError,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

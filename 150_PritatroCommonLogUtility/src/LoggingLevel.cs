@@ -6,6 +6,7 @@ namespace Pritatro.Common.LogUtility
     public enum LoggingLevel
     {
         ERROR,
-        VERBOSE
+        VERBOSE,
+        Warn
     }
 }

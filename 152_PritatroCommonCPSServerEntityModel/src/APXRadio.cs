@@ -71,13 +71,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public ASTROPasswordPolicy PasswordPolicy { get; set; }
 
-        public DateTime? LastProgrammedDate { get; set; }
-
         /// <summary>
         /// The template the codeplug was made from; null for none.
         /// </summary>
-        public Template Template { get; set; }
-
         // The columns of the codeplug that a read or write fills from its configuration.
         public byte[] PSK { get; set; }
 
@@ -101,8 +97,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int BluetoothDunPeerIpAssignmentType { get; set; }
 
         public string UserName { get; set; }
-
-        public string RadioAlias { get; set; }
 
         public int HomeSystemId { get; set; }
 
@@ -150,11 +144,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A codeplug template of the Radio Management server.
     /// </summary>
-    public class Template : IEntity
+    public partial class Template : IEntity
     {
     }
 
-    public class APXTemplate : Template
+    public partial class APXTemplate : Template
     {
         public byte[] AstroPurchasedFlashCode { get; set; }
     }

@@ -18,7 +18,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A CA certificate file of an ASTRO radio.
     /// </summary>
     [Serializable]
-    public class ASTROCACertificates : Package
+    public class ASTROCACertificates : ASTROPackage
     {
     }
 

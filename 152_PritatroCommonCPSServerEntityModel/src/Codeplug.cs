@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A codeplug kept on the Radio Management server.
     /// </summary>
-    public class Codeplug : IEntity
+    public partial class Codeplug : IEntity
     {
         /// <summary>
         /// The radio the codeplug was read from or is written to.

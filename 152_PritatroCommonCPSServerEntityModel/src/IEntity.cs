@@ -4,7 +4,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// An entity of the Radio Management server (a radio, a codeplug ...), whose properties sync
     /// maps name.
     /// </summary>
-    public interface IEntity
+    public partial interface IEntity
     {
     }
 }

@@ -33,7 +33,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// Where a package's file is kept.
     /// </summary>
     [Serializable]
-    public class RMFile
+    public partial class RMFile
     {
         public string Url { get; set; }
     }
@@ -42,7 +42,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A radio software package kept on the Radio Management server.
     /// </summary>
     [Serializable]
-    public class Package
+    public partial class Package
     {
         public Guid Uuid { get; set; } = Guid.NewGuid();
 
@@ -51,7 +51,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// </summary>
         public Guid? FileUuid { get; set; }
 
-        public DateTime CreatedDate { get; set; }
+        public DateTime? CreatedDate { get; set; }
 
         public string PackageName { get; set; }
 
@@ -59,14 +59,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public RMFile RMFile { get; set; }
 
-        public DateTime ModifiedDate { get; set; }
+        public DateTime? ModifiedDate { get; set; }
     }
 
     /// <summary>
     /// An ASTRO firmware upgrade file: the versions of its components and the models it is for.
     /// </summary>
     [Serializable]
-    public class ASTROFirmware : Package
+    public class ASTROFirmware : ASTROPackage
     {
         public string SoftwareVersion { get; set; }
 
@@ -105,7 +105,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ASTROLanguagePack : Package
+    public class ASTROLanguagePack : ASTROPackage
     {
         public string LpID { get; set; }
 
@@ -193,7 +193,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     [System.Serializable]
-    public class ASTROVoiceAnnouncement : Package
+    public class ASTROVoiceAnnouncement : ASTROPackage
     {
         public VAType VAType { get; set; }
     }

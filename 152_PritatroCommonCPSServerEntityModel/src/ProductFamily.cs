@@ -100,6 +100,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Max = 1L << 62,
         // The PMR line of the Radio Management client. No single bit is left: it takes the two
         // top bits (Max, APX_new), which no family mass but All holds together.
-        MOTOPMR = Max | APX_new
+        MOTOPMR = Max | APX_new,
+        // The MOTOTRBO portable whose change indicator the client reads as binary flags; no bit is
+        // left, so it takes the two that no other family holds together.
+        XPR6550e = MOTOTRBO | Portable
     }
 }

@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A radio kept on the Radio Management server.
     /// </summary>
-    public class Radio : IEntity
+    public partial class Radio : IEntity
     {
         /// <summary>
         /// The radio's <see cref="EntityModel.ProductFamily"/> flags; null while not known.

@@ -71,7 +71,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// Names a stored record: its set (record type), UUID, timestamp and common properties.
     /// </summary>
     [Serializable]
-    public class RecordSummary : IRecordSummary
+    public partial class RecordSummary : IRecordSummary
     {
         public string RecordType { get; set; }
 

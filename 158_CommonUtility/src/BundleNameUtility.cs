@@ -43,6 +43,32 @@ namespace CommonUtility
             return (IsOMAPBundle(model) || IsFreonBundle(model)) && !IsMegaBundle(model);
         }
 
+        /// <summary>
+        /// A bundle of mega bundles, for every platform and radio kind.
+        /// </summary>
+        public static bool IsGigaBundle(string model)
+        {
+            return Names(model, "giga");
+        }
+
+        public static bool IsNextBundle(string model)
+        {
+            return Names(model, "next") && !Names(model, "refresh");
+        }
+
+        public static bool IsNextRefreshBundle(string model)
+        {
+            return Names(model, "next") && Names(model, "refresh");
+        }
+
+        /// <summary>
+        /// A bundle built for one customer's radios.
+        /// </summary>
+        public static bool IsAlohaBundle(string model)
+        {
+            return Names(model, "aloha");
+        }
+
         public static bool IsPortableBBF(string model)
         {
             return Names(model, "portable");

@@ -10,7 +10,11 @@ namespace ASK.Interface
         RoamingKey = 2,
         WACN = 3,
         Advanced = 4,
-        AnyKey = 0xFF
+        AnyKey = 0xFF,
+        // The keys of other radio systems, which ASTRO keys never are.
+        LTR = 0x100,
+        MotoTrbo = 0x101,
+        AllKey = 0x102
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
     /// <summary>
     /// The user's settings of the client, kept in the user's user.config.
     /// </summary>
-    public sealed class Settings : ApplicationSettingsBase
+    public sealed partial class Settings : ApplicationSettingsBase
     {
         private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());
 

@@ -10,6 +10,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Switchover,
         FactoryReset,
         WriteAndNoSwitchover,
-        WriteAndSwitchover
+        WriteAndSwitchover,
+        Import,
+        Export,
+        ProgramDevice,
+        ReadDevice,
+        ReadWriteDevice
     }
 }

@@ -7,7 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
     /// Writes the client's messages and exceptions to its log file, and exceptions to the event
     /// entries as well, at the level given (a VERBOSE message as debug).
     /// </summary>
-    public static class Utility
+    public static partial class Utility
     {
         private static readonly ILog Logger = LogManager.GetLogger(CommonBase.LoggerName.RMCLoggerName);
 

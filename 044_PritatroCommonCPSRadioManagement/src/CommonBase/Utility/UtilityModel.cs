@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
+{
+    /// <summary>
+    /// Helpers of the client's UI models: server times shown in local time, text the server
+    /// refuses, and the public properties that a model copies from another.
+    /// </summary>
+    public static partial class Utility
+    {
+        /// <summary>
+        /// The server keeps its times in UTC; the client shows them in local time.
+        /// </summary>
+        public static DateTime? ServerDateTimeToUI(DateTime? serverTime)
+        {
+            if (!serverTime.HasValue)
+            {
+                return null;
+            }
+            return DateTime.SpecifyKind(serverTime.Value, DateTimeKind.Utc).ToLocalTime();
+        }
+
+        /// <summary>
+        /// Drops the control characters, which the server's XML columns cannot hold.
+        /// </summary>
+        public static string FilterInvalidChar(string text)
+        {
+            if (text == null)
+            {
+                return null;
+            }
+            return new string(text.Where(c => !char.IsControl(c)).ToArray());
+        }
+
+        /// <summary>
+        /// The names of the public instance properties of the object that can be read and written,
+        /// less the excluded ones.
+        /// </summary>
+        public static IList<string> GetObjectPublicProperties(object source, params string[] excluded)
+        {
+            return CopyableProperties(source.GetType(), excluded).Select(p => p.Name).ToList();
+        }
+
+        /// <summary>
+        /// Sets each public property of the target that the source has too, less the excluded ones,
+        /// to the source's value.
+        /// </summary>
+        public static void CopyObjectPublicProperties(this object source, object target, params string[] excluded)
+        {
+            foreach (PropertyInfo property in CopyableProperties(source.GetType(), excluded))
+            {
+                PropertyInfo targetProperty = target.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (targetProperty != null && targetProperty.CanWrite && targetProperty.PropertyType.IsAssignableFrom(property.PropertyType))
+                {
+                    targetProperty.SetValue(target, property.GetValue(source, null), null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The names of the public properties, less the excluded ones, whose values differ between
+        /// the source and the target.
+        /// </summary>
+        public static IList<string> CheckObjectPublicPropertiesDifferent(this object source, object target, params string[] excluded)
+        {
+            List<string> different = new List<string>();
+            foreach (PropertyInfo property in CopyableProperties(source.GetType(), excluded))
+            {
+                PropertyInfo targetProperty = target.GetType().GetProperty(property.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (targetProperty == null || !Equals(property.GetValue(source, null), targetProperty.GetValue(target, null)))
+                {
+                    different.Add(property.Name);
+                }
+            }
+            return different;
+        }
+
+        private static IEnumerable<PropertyInfo> CopyableProperties(Type type, string[] excluded)
+        {
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && !excluded.Contains(p.Name));
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Configuration;
+
+namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
+{
+    // The user's choices of the client's screens.
+    public sealed partial class Settings
+    {
+        /// <summary>
+        /// The navigation button bar's mode, by its name; empty until the user picks one.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string ButtonMode
+        {
+            get { return (string)this["ButtonMode"]; }
+            set { this["ButtonMode"] = value; }
+        }
+
+        /// <summary>
+        /// Which confirmation dialogs the user asked not to see again.
+        /// </summary>
+        [UserScopedSetting]
+        public SerializableDialogVisibilities DialogVisibilities
+        {
+            get { return (SerializableDialogVisibilities)this["DialogVisibilities"] ?? new SerializableDialogVisibilities(); }
+            set { this["DialogVisibilities"] = value; }
+        }
+
+        /// <summary>
+        /// The region chosen for the last radio added, by its name.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string LastRegionForNewRadio
+        {
+            get { return (string)this["LastRegionForNewRadio"]; }
+            set { this["LastRegionForNewRadio"] = value; }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace Pritatro.CommonCPS.Server.CommonDBConstants
+{
+    public enum RadioStatus
+    {
+        StaticCodeplug
+    }
+
+    public enum TransportPreference
+    {
+    }
+
+    public enum JobStatus
+    {
+    }
+
+    public enum LinkType
+    {
+    }
+
+    public enum OverwriteOption
+    {
+    }
+
+    public enum CruncherStatus
+    {
+    }
+
+    public enum ClearDataStatus
+    {
+        notStarted,
+        clearingDB,
+        clearingFile,
+        finished
+    }
+
+    public enum ClearDataType
+    {
+    }
+
+    public enum AstroSystemSubType
+    {
+    }
+
+    public enum AppLicenseType
+    {
+        None,
+        Software
+    }
+
+    public enum WorkMode
+    {
+        CP_WORK_MODE_UPGRADE
+    }
+
+    public enum TargetReleaseType
+    {
+        AB,
+        E
+    }
+
+    /// <summary>
+    /// What changed on a radio since its last write, one bit each.
+    /// </summary>
+    [System.Flags]
+    public enum ChangeIndicator
+    {
+        None = 0,
+        ConfigurationChanged = 0x1,
+        FirmwareUpdated = 0x2,
+        LanguagePackUpdated = 0x4,
+        FirmwareChanged = FirmwareUpdated
+    }
+
+    public enum ValidateFieldType
+    {
+        groupName
+    }
+
+    public enum JobContainerStatus
+    {
+        Complete,
+        Error
+    }
+}
