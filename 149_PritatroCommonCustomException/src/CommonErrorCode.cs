@@ -364,6 +364,7 @@ namespace Pritatro.Common.CustomException
         DBServerResourceLow,
         DBServerWriteTransactionLogFailed,
         DBServerPendingOperations,
+        UnsupportedOperationError,
         None = NoError,
         Success = NoError,
         NOERROR = NoError
