@@ -1012,7 +1012,7 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         public void ShowSpellCheckDockPanel()
         {
-            this.eventAggregator.GetEvent<ActivateDockedPaneRequestedEvent>().Publish(DockPanelNames.SpellCheck);
+            this.eventAggregator.GetEvent<ActivateDockedPaneRequestedEvent>().Publish(DockPanelNames.SpellCheckView);
             return;
         }
 

@@ -462,6 +462,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class APXRadioSummary : RadioSummary
     {
+        public string PeerIP { get; set; }
+
+        public string SubscriberIP { get; set; }
+
+        public string BluetoothDUNPeerIP { get; set; }
+
+        public string BluetoothDUNSubscriberIP { get; set; }
     }
 
     [Serializable]

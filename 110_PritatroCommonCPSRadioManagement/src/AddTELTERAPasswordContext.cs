@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The context of the dialogs that add a password or change its ID or value.
+    /// </summary>
+    public class AddTELTERAPasswordContext : ContextBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The context of the Move Query dialog.
+    /// </summary>
+    public class MoveQueryContext : ContextBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// A TGSA record of a PCR system.
+    /// </summary>
+    public class PCRManageSystemTGSAInfo : UIModelBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The context of the Save Set As dialog.
+    /// </summary>
+    public class SaveAsSetContext : ContextBase
+    {
+    }
+}

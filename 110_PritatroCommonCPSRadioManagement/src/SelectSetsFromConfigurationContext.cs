@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The context of the dialogs that take TGSA records from the sets of a configuration.
+    /// </summary>
+    public class SelectSetsFromConfigurationContext : ContextBase
+    {
+    }
+}

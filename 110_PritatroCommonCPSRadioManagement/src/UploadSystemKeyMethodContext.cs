@@ -1,0 +1,9 @@
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The context of the dialog that chooses how system keys are uploaded.
+    /// </summary>
+    public class UploadSystemKeyMethodContext : ContextBase
+    {
+    }
+}
