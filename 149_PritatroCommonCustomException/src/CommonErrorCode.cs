@@ -369,6 +369,10 @@ namespace Pritatro.Common.CustomException
         MST_Error_UnderlyingCommonLicensingHasCallFailure,
         MST_Error_UnderlyingCommonLicensingHasMethodCallFailure,
         MST_Error_UnderlyingCommonLicensingHasMethodCallLocked,
+        DBServerResourceLow,
+        DBServerWriteTransactionLogFailed,
+        DBServerPendingOperations,
+        UnsupportedOperationError,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -223,27 +223,34 @@ namespace RMServer
             }
         }
 
+        /// <summary>
+        /// Schedules a job of a radio in a job container; the radio's summary shows the job.
+        /// </summary>
         public ReadWriteJob AddReadWriteJob(Guid batchJobContainerUuid, Guid? readWriteJobContainerUuid, JobRequest jr, ValidateEntitySet validSet)
         {
             this.SignIn();
-            ReadWriteJob job = new ReadWriteJob
-            {
-                Uuid = Guid.NewGuid(),
-                BatchJobContainerUuid = batchJobContainerUuid,
-                ReadWriteJobContainerUuid = readWriteJobContainerUuid,
-                RadioUuid = jr.RadioUuid,
-                JobType = jr.JobType,
-                JobStatus = JobStatus.Scheduled
-            };
+            ReadWriteJob job;
             lock (this.syncRoot)
             {
-                if (!this.radios.Any(r => r.Uuid == jr.RadioUuid))
+                RadioSummary radio = this.radios.FirstOrDefault(r => r.Uuid == jr.RadioUuid);
+                if (radio == null)
                 {
                     throw Fault(CommonErrorCode.ExchangeData_Failure, "No such radio.");
                 }
+                radio.JobType = jr.JobType;
+                radio.JobStatus = JobStatus.Scheduled;
+                job = new ReadWriteJob
+                {
+                    Uuid = Guid.NewGuid(),
+                    Radio = new Radio { Uuid = radio.Uuid, SerialNumber = radio.SerialNumber, ModelNumber = radio.ModelNumber },
+                    JobContainer = new JobContainerSummary { Uuid = batchJobContainerUuid },
+                    CreatedDate = DateTime.Now,
+                    JobStatus = JobStatus.Scheduled
+                };
                 this.jobs.Add(job);
             }
             this.Raise(typeof(ReadWriteJob).Name, ChangeAction.Insert, job.Uuid);
+            this.Raise(typeof(RadioSummary).Name, ChangeAction.Update, jr.RadioUuid);
             return job;
         }
 
@@ -252,7 +259,7 @@ namespace RMServer
             this.SignIn();
             lock (this.syncRoot)
             {
-                return this.jobs.Count(j => j.BatchJobContainerUuid == jbcUuid);
+                return this.jobs.Count(j => j.JobContainer.Uuid == jbcUuid);
             }
         }
 

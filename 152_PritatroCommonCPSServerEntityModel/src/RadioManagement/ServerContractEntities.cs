@@ -5,47 +5,7 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     [Serializable]
-    public class APXDataProfileSummary
-    {
-    }
-
-    [Serializable]
-    public class APXRadioSystemSummary
-    {
-    }
-
-    [Serializable]
-    public class APXSystemInfoSummary
-    {
-    }
-
-    [Serializable]
-    public class APXSystemRadioInfoSummary
-    {
-    }
-
-    [Serializable]
-    public class ASTROPackage
-    {
-    }
-
-    [Serializable]
     public class BatchOperationJob
-    {
-    }
-
-    [Serializable]
-    public class BatchOperationJobContainer
-    {
-    }
-
-    [Serializable]
-    public class ClearDataProgressReport
-    {
-    }
-
-    [Serializable]
-    public class ConfigurationViewSummary
     {
     }
 
@@ -56,11 +16,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     [Serializable]
     public class ConvertTRadioInfo
-    {
-    }
-
-    [Serializable]
-    public class DataProfileInfo
     {
     }
 
@@ -90,11 +45,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class IPProgramSystem
-    {
-    }
-
-    [Serializable]
     public class ImportRadioFromCSVRequest
     {
     }
@@ -105,17 +55,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class JobContainerSummary
-    {
-    }
-
-    [Serializable]
     public class JobStatistic
-    {
-    }
-
-    [Serializable]
-    public class JobSummaryViewEntity
     {
     }
 
@@ -145,17 +85,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class PackageSummary
-    {
-    }
-
-    [Serializable]
     public class PasswordInfo
-    {
-    }
-
-    [Serializable]
-    public class ProfileRadioInfoSummary
     {
     }
 
@@ -181,11 +111,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     [Serializable]
     public class RadioFeatureRequest
-    {
-    }
-
-    [Serializable]
-    public class RadioFeatureSummary
     {
     }
 
@@ -221,11 +146,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     [Serializable]
     public class SaveResultForPerConfiguration
-    {
-    }
-
-    [Serializable]
-    public class TemplateSummary
     {
     }
 
@@ -427,19 +347,4 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
 }
 
 namespace Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects
-{
-    [Serializable]
-    public class APXOtarProfileDTO
-    {
-    }
-
-    [Serializable]
-    public class APXOtarProfileInfoDTO
-    {
-    }
-
-    [Serializable]
-    public class APXOtarProfileRadioInfoDTO
-    {
-    }
-}
+{}

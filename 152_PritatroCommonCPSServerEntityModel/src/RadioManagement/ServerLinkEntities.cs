@@ -7,23 +7,6 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// A radio as the server lists it in the client's pages.
-    /// </summary>
-    [Serializable]
-    public class RadioSummary
-    {
-        public Guid Uuid { get; set; }
-
-        public string SerialNumber { get; set; }
-
-        public string ModelNumber { get; set; }
-
-        public long? ProductFamily { get; set; }
-
-        public Guid? GroupUuid { get; set; }
-    }
-
-    /// <summary>
     /// A group of radios; groups nest under a parent group.
     /// </summary>
     [Serializable]
@@ -45,33 +28,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid RadioUuid { get; set; }
 
         public JobType JobType { get; set; }
-    }
-
-    /// <summary>
-    /// A read or write job of a radio, inside a job container.
-    /// </summary>
-    [Serializable]
-    public class ReadWriteJob
-    {
-        public Guid Uuid { get; set; }
-
-        public Guid BatchJobContainerUuid { get; set; }
-
-        public Guid? ReadWriteJobContainerUuid { get; set; }
-
-        public Guid RadioUuid { get; set; }
-
-        public JobType JobType { get; set; }
-
-        public JobStatus JobStatus { get; set; }
-    }
-
-    /// <summary>
-    /// The entities a change was validated against.
-    /// </summary>
-    [Serializable]
-    public class ValidateEntitySet
-    {
     }
 
     public enum LinkType
