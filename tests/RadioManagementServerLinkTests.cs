@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Security;
@@ -11,6 +12,7 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
 using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
+using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
 using Pritatro.CommonCPS.Server.RMServerContract;
 using Pritatro.CommonCPS.Server.ServiceModel.CallBack;
 using Pritatro.CommonCPS.ServerCallbackContract;
@@ -35,7 +37,7 @@ namespace Tests
             probe.Start();
             this.port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            this.host = RMServerService.Host(new RMServerService("R02.01.00", new Dictionary<string, string> { { "admin", "secret" } }), "127.0.0.1", this.port);
+            this.host = RMServerService.Host(new RMServerService("R02.01.00", Path.GetTempPath(), new Dictionary<string, string> { { "admin", "secret" } }), "127.0.0.1", this.port);
         }
 
         public void Dispose()
@@ -62,15 +64,20 @@ namespace Tests
             }
         }
 
-        private IRMServer Channel(Callback callback, string password)
+        private static SecureString Secure(string password)
         {
             SecureString secure = new SecureString();
             foreach (char c in password)
             {
                 secure.AppendChar(c);
             }
+            return secure;
+        }
+
+        private IRMServer Channel(Callback callback, string password)
+        {
             return SamlTokenHelper.CreateClientChannelEx<IRMServer>("{00000000-0000-0000-0000-000000000000}", "UserName", new InstanceContext(callback),
-                "127.0.0.1", this.port, "RMServer", "ASTRO", "admin", secure, false).CreateChannel();
+                "127.0.0.1", this.port, "RMServer", "ASTRO", "admin", Secure(password), false).CreateChannel();
         }
 
         [Fact]
@@ -115,6 +122,20 @@ namespace Tests
             IRMServer server = this.Channel(new Callback(), "guess");
             var refused = Assert.Throws<FaultException<CommonExceptionData>>(() => server.OpenSession("client", new RMCInfo(), true));
             Assert.Equal(CommonErrorCode.AuthenticationFailed, refused.Detail.ErrorCode);
+        }
+
+        // The password is changed through the service-management channel as the user signed in
+        // with the old one; sessions then take the new password only.
+        [Fact]
+        public void ChangedPasswordOpensTheNextSession()
+        {
+            IRMServiceManagement management = SamlTokenHelper.CreateClientChannelEx2<IRMServiceManagement>("TOKEN_ISSUER_CLIENT_TYPE_ID", "UserName",
+                "127.0.0.1", this.port, "RMDiscoveryServer", "ASTRO", "admin", Secure("secret")).CreateChannel();
+            Assert.NotEqual(0, management.ChangePassword("wrong", "renewed"));
+            Assert.Equal(0, management.ChangePassword("secret", "renewed"));
+
+            Assert.Throws<FaultException<CommonExceptionData>>(() => this.Channel(new Callback(), "secret").OpenSession("client", new RMCInfo(), false));
+            Assert.Equal("R02.01.00", this.Channel(new Callback(), "renewed").OpenSession("client", new RMCInfo(), false).ServerVersion.RMVersion);
         }
     }
 }

@@ -1,12 +1,14 @@
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using ASK.Interface;
 
 namespace Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface
 {
     /// <summary>
     /// The Radio Management discovery server's service, as the clients reach it through the
     /// "RMDiscoveryServer" endpoint: it hands out the installers that update a client to the
-    /// server's version.
+    /// server's version; it also keeps the users' passwords and the system keys.
     /// </summary>
     [ServiceContract]
     public interface IRMServiceManagement
@@ -22,6 +24,27 @@ namespace Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface
         /// </summary>
         [OperationContract]
         byte[] DownloadAutoUpgradePackage(string componentName, string productLine, long offset, int count);
+
+        /// <summary>
+        /// Changes the password of the user the channel signs in as: 0 when changed, else the old
+        /// password was not the user's.
+        /// </summary>
+        [OperationContract]
+        int ChangePassword(string oldPassword, string newPassword);
+
+        /// <summary>
+        /// Keeps the system keys (a key of the same id replaces the kept one), one result a key.
+        /// </summary>
+        [OperationContract]
+        List<SystemKeyOperationResult> UpLoadSystemKeys(List<SystemKeyPermissionData> syskeyPermissions);
+    }
+
+    /// <summary>
+    /// What became of one uploaded system key.
+    /// </summary>
+    [DataContract]
+    public class SystemKeyOperationResult
+    {
     }
 
     /// <summary>

@@ -1,13 +1,17 @@
-// Stand-in for the Radio Management discovery server (a server that can't be had here): the
-// auto-upgrade part of its service. The installer package of a component for a product line is
-// the one file in PackageFolder/<product line>/<component>/: an installer (.exe) run as it is, or
-// a zip whose first .exe is the installer.
+// Stand-in for the Radio Management discovery server (a server that can't be had here): its
+// service. The installer package of a component for a product line is the one file in
+// PackageFolder/<product line>/<component>/: an installer (.exe) run as it is, or a zip whose first
+// .exe is the installer. It keeps the users' passwords (a user is told by the name and password
+// its messages carry) and, in memory, the system keys they upload.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.ServiceModel;
+using ASK.Interface;
 using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
+using Pritatro.Security.SamlTokenComponent;
 
 namespace RMDiscoveryServer
 {
@@ -15,10 +19,32 @@ namespace RMDiscoveryServer
     public class DiscoveryService : IRMServiceManagement
     {
         private readonly string packageFolder;
+        protected readonly object syncRoot = new object();
+        protected readonly IDictionary<string, string> users;
+        private readonly List<SystemKeyPermissionData> systemKeys = new List<SystemKeyPermissionData>();
 
         public DiscoveryService(string packageFolder)
+            : this(packageFolder, new Dictionary<string, string>())
+        {
+        }
+
+        public DiscoveryService(string packageFolder, IDictionary<string, string> users)
         {
             this.packageFolder = packageFolder;
+            this.users = users;
+        }
+
+        /// <summary>
+        /// Whether the message's user name and password are a user's, and which user.
+        /// </summary>
+        protected bool IsUser(out string userName)
+        {
+            string password, expected;
+            SamlTokenHelper.ReadCredentials(OperationContext.Current.IncomingMessageHeaders, out userName, out password);
+            lock (this.syncRoot)
+            {
+                return this.users.TryGetValue(userName, out expected) && expected == password;
+            }
         }
 
         /// <summary>
@@ -67,6 +93,35 @@ namespace RMDiscoveryServer
                 int read = file.Read(buffer, 0, buffer.Length);
                 return buffer.Take(read).ToArray();
             }
+        }
+
+        public int ChangePassword(string oldPassword, string newPassword)
+        {
+            string userName;
+            lock (this.syncRoot)
+            {
+                if (!this.IsUser(out userName) || this.users[userName] != oldPassword)
+                {
+                    return 1;
+                }
+                this.users[userName] = newPassword;
+                return 0;
+            }
+        }
+
+        public List<SystemKeyOperationResult> UpLoadSystemKeys(List<SystemKeyPermissionData> syskeyPermissions)
+        {
+            string userName;
+            if (!this.IsUser(out userName))
+            {
+                throw new FaultException("Wrong user name or password.");
+            }
+            lock (this.syncRoot)
+            {
+                this.systemKeys.RemoveAll(key => syskeyPermissions.Any(uploaded => uploaded.UuId == key.UuId));
+                this.systemKeys.AddRange(syskeyPermissions);
+            }
+            return syskeyPermissions.Select(key => new SystemKeyOperationResult()).ToList();
         }
     }
 }

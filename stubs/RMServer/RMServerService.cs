@@ -1,7 +1,9 @@
 // Stand-in for the Radio Management server (a server that commands radios, which can't be had
-// here): its session service. It signs users in by the name and password each message carries,
-// keeps in memory the groups, radios and jobs that clients add, answers counts and pages from
-// them, and tells the sessions that asked for events of each change. It sends no job to a radio.
+// here): its session service, beside the service-management service of the discovery server
+// stand-in on the same port, with the same users. It signs users in by the name and password each
+// message carries, keeps in memory the groups, radios and jobs that clients add, answers counts and
+// pages from them, and tells the sessions that asked for events of each change. It sends no job to
+// a radio.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,50 +18,53 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
 using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
+using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
 using Pritatro.CommonCPS.Server.RMServerContract;
 using Pritatro.CommonCPS.ServerCallbackContract;
 using Pritatro.Security.SamlTokenComponent;
+using RMDiscoveryServer;
 
 namespace RMServer
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public partial class RMServerService : IRMServer
+    public partial class RMServerService : DiscoveryService, IRMServer
     {
-        private readonly object syncRoot = new object();
         private readonly string version;
-        private readonly IDictionary<string, string> users;
         private readonly string hostID = Guid.NewGuid().ToString("N").ToUpperInvariant();
         private readonly Dictionary<string, IServerCallback> listeners = new Dictionary<string, IServerCallback>();
         private readonly List<Group> groups = new List<Group>();
         private readonly List<RadioSummary> radios = new List<RadioSummary>();
         private readonly List<ReadWriteJob> jobs = new List<ReadWriteJob>();
 
-        public RMServerService(string version, IDictionary<string, string> users)
+        public RMServerService(string version, string packageFolder, IDictionary<string, string> users)
+            : base(packageFolder, users)
         {
             this.version = version;
-            this.users = users;
         }
 
         /// <summary>
-        /// Hosts the service at net.tcp://address:port/RMServer; the caller closes the host.
+        /// Hosts the service at net.tcp://address:port/RMServer and the service management at
+        /// net.tcp://address:port/RMDiscoveryServer; the caller closes the host.
         /// </summary>
         public static ServiceHost Host(RMServerService service, string address, int port)
         {
             ServiceHost host = new ServiceHost(service);
-            host.AddServiceEndpoint(typeof(IRMServer), SamlTokenHelper.CreateBinding(), SamlTokenHelper.CreateAddress(address, port, "RMServer"));
+            // One binding for both, so that they share the port's listener.
+            Binding binding = SamlTokenHelper.CreateBinding();
+            host.AddServiceEndpoint(typeof(IRMServer), binding, SamlTokenHelper.CreateAddress(address, port, "RMServer"));
+            host.AddServiceEndpoint(typeof(IRMServiceManagement), binding, SamlTokenHelper.CreateAddress(address, port, "RMDiscoveryServer"));
             host.Description.Behaviors.Add(new FaultReplyBehavior());
             host.Open();
             return host;
         }
 
         /// <summary>
-        /// The user that the message names, if its password is the user's; else the call fails.
+        /// Fails the call unless the message's user name and password are a user's.
         /// </summary>
         private void SignIn()
         {
-            string userName, password, expected;
-            SamlTokenHelper.ReadCredentials(OperationContext.Current.IncomingMessageHeaders, out userName, out password);
-            if (!this.users.TryGetValue(userName, out expected) || expected != password)
+            string userName;
+            if (!this.IsUser(out userName))
             {
                 throw Fault(CommonErrorCode.AuthenticationFailed, "Wrong user name or password.");
             }
