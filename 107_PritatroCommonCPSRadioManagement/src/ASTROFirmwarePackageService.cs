@@ -6,7 +6,6 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using CommonUtility;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.CommonLib;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 

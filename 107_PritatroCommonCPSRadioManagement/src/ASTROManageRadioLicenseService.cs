@@ -1,11 +1,8 @@
 using ASK.Interface;
-using CommonError;
-using CommonLib;
 using Pritatro.Common.CommonLib;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.Operation.Service.RadioNext;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.SharedServices.RadioNext;
@@ -210,7 +207,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <param name="JobContainerGuid">job container id</param>
         /// <param name="SelectedSystemID">selected system key data</param>
         /// <returns>CFSUpdateResult</returns>
-        public override EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(List<EIDDetail> EIDDetailList, RadioBase device, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID)
+        public override Server.EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(List<EIDDetail> EIDDetailList, RadioBase device, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID)
         {
             var radio = this.CheckRadio(device.ID.Value, device);
 
@@ -384,7 +381,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <param name="JobContainerGuid">job container id</param>
         /// <param name="SelectedSystemID">selected system key data</param>
         /// <returns>whether restore succeeded</returns>
-        public override EntityModel.GenericModel.CFSUpdateResult RestoreDevice(List<RadioLicenseBase> selectedList, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null)
+        public override Server.EntityModel.GenericModel.CFSUpdateResult RestoreDevice(List<RadioLicenseBase> selectedList, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null)
         {
             // An empty selection returns null without touching the server.
             if (selectedList.Count == 0)
@@ -537,7 +534,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <param name="radioSoftwareLicense">software license</param>
         /// <param name="capacityResponse">capacity response</param>
         /// <returns>CFSUpdateResult</returns>
-        public override EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse)
+        public override Server.EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse)
         {
             EntityModel.GenericModel.CFSUpdateResult serverResult = null;
             byte[] flashcode = null;

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-using Itm.CommonCps.RadioManagement.Global;
 
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.Common.LogUtility.PerformanceMeasurement;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.ServerAccessor;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices

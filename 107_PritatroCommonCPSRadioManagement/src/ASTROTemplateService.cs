@@ -1,11 +1,8 @@
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Enums;
-using Pritatro.CommonCPS.RadioManagement.SharedService.ValidationService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.LogUtility;
 using SharedUtility;
 using System;
 using System.Collections.Generic;

@@ -6,8 +6,6 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.Server.CommonDBConstants;
     using Pritatro.CommonCPS.Server.EntityModel;
-    using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface.Data;
-    using Global.Assets;
     using Pritatro.Common.CustomException;
     using Pritatro.Common.LogUtility;
     using SharedUtility.Arguments;

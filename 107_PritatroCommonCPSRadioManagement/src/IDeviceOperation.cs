@@ -1,4 +1,3 @@
-using CommonError.CommonExceptions;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services.RMCExportToCPS;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.Server.CommonDBConstants.Security;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services.RMCExportToCPS;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

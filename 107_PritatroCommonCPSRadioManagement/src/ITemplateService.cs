@@ -4,7 +4,6 @@ using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Enums;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {

@@ -9,8 +9,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Common = Pritatro.CommonCPS.RadioManagement.Common;
-using Activation = Pritatro.CommonCPS.RadioManagement.Activation;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {

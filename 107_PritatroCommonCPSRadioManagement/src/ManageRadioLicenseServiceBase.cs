@@ -77,7 +77,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return null;
         }
 
-        public virtual EntityModel.GenericModel.CFSUpdateResult RecoverRadioLicense(string radioSerialNumber, out string warning)
+        public virtual Server.EntityModel.GenericModel.CFSUpdateResult RecoverRadioLicense(string radioSerialNumber, out string warning)
         {
              // CheckRadio throws if the radio is missing, marked for deletion or has an active
              // job, so the licensing server is only asked after the radio passes these checks.
@@ -322,15 +322,15 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         public abstract List<EIDDetail> ConstructEIDDetailList(List<RadioEntitledLicense> EIDList);
 
-        public abstract EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(
+        public abstract Server.EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(
             List<EIDDetail> EIDDetailList, RadioBase device, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID);
 
-        public abstract EntityModel.GenericModel.CFSUpdateResult RestoreDevice(
+        public abstract Server.EntityModel.GenericModel.CFSUpdateResult RestoreDevice(
             List<RadioLicenseBase> selectedList, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid,ISystemKeyData SelectedSystemID = null);
 
         public abstract bool ConstructSoftwareLicense(EIDDetail theEIDDetail, IList<RadioSoftwareLicense> licenseList, out RadioSoftwareLicense license);
 
-        public abstract EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse);
+        public abstract Server.EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse);
 
         public abstract bool CheckFeatureCompatibilityForRecover(Radio radio, List<RadioSoftwareLicense> softwareLicenseList, out string warning);
 

@@ -4,8 +4,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.ComponentModel.Composition;
 using ASK.Interface;
-using ExceptionService;
-using EntityModel.GenericModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
@@ -599,7 +597,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// Sends the radio's feature list together with the target flash code and the capacity
         /// response bytes. The server's update result is returned to the caller.
         /// </summary>
-        public EntityModel.GenericModel.CFSUpdateResult RecoverRadioFeatures(Guid radioId, List<RadioFeatureRequest> features, byte[] targetFlashCode, byte[] capacityResponse)
+        public Server.EntityModel.GenericModel.CFSUpdateResult RecoverRadioFeatures(Guid radioId, List<RadioFeatureRequest> features, byte[] targetFlashCode, byte[] capacityResponse)
         {
             try
             {

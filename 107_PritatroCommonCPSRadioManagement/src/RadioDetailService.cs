@@ -3,20 +3,12 @@ using System.Collections.Generic;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.Dumper;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Resources;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.ServerAccessor;
-using Pritatro.CommonCPS.Server.Validation;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Base;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.AMPService;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.Features;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Features;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {

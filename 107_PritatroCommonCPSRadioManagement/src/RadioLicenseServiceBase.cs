@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.Common.LogUtility.PerformanceMeasurement;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {

@@ -9,10 +9,8 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityModel.DataQueryObjects;
 using Pritatro.CommonCPS.Server.RMServerContract;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.PerformanceLogger;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.Common.CustomException;
 using ResourceRepository = Pritatro.CommonCPS.ResourceRepository.Resources;
@@ -25,7 +23,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         #region Methods
 
         #region License related
-        public EntityModel.GenericModel.CFSUpdateResult RestoreCMSCFeatures(Guid radioUuid, List<Pritatro.CommonCPS.Server.EntityModel.RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid)
+        public Server.EntityModel.GenericModel.CFSUpdateResult RestoreCMSCFeatures(Guid radioUuid, List<Pritatro.CommonCPS.Server.EntityModel.RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid)
         {
             try
             {
@@ -547,7 +545,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         #endregion
 
         #region License related
-        public EntityModel.GenericModel.CFSUpdateResult RegisterLicenseToRadio(Guid radioUuid, List<Pritatro.CommonCPS.Server.EntityModel.RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid)
+        public Server.EntityModel.GenericModel.CFSUpdateResult RegisterLicenseToRadio(Guid radioUuid, List<Pritatro.CommonCPS.Server.EntityModel.RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid)
         {
             try
             {
@@ -561,7 +559,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
-        public EntityModel.GenericModel.CFSUpdateResult RegisterLicenseToCMSC(Guid radioUuid, List<Pritatro.CommonCPS.Server.EntityModel.RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid)
+        public Server.EntityModel.GenericModel.CFSUpdateResult RegisterLicenseToCMSC(Guid radioUuid, List<Pritatro.CommonCPS.Server.EntityModel.RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid)
         {
             try
             {
@@ -576,7 +574,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
 
-        public EntityModel.GenericModel.CFSUpdateResult RecoverCMSCFeatures(Guid radioId, List<RadioFeatureRequest> features, string hostID, byte[] targetFlashCode, byte[] capacityResponse)
+        public Server.EntityModel.GenericModel.CFSUpdateResult RecoverCMSCFeatures(Guid radioId, List<RadioFeatureRequest> features, string hostID, byte[] targetFlashCode, byte[] capacityResponse)
         {
             try
             {

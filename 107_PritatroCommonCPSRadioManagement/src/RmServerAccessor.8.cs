@@ -4,17 +4,12 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.RadioManagement.Utility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.HomeSetArgs;
-using Pritatro.CommonCPS.Server.EntityModel.WcfServiceArgs;
 using Pritatro.CommonCPS.Server.RMServerContract;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
-using Pritatro.CommonCPS.Server.CommonDBConstants.ReferenceTemplate;
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ImportCSVArgs.RefIdStrategyBase;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.Controller;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.ApplicationLicense;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.DataProvider;
 using Pritatro.CommonCPS.RadioManagement.Services.Package;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;

@@ -7,7 +7,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.GenericModel;
-using RMLSA;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

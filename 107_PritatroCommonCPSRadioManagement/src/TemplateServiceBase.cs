@@ -4,17 +4,12 @@ using System.Linq;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Enums;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Radio;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Operation;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Field;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using System.Collections;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Permission;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {

@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
 using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParameter;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses;
 using Pritatro.CommonCPS.Server.RMServerContract;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;

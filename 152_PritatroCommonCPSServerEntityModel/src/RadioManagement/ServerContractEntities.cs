@@ -212,7 +212,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
     }
 }
 
-namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
+namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
     /// The arguments of a server job of a batch operation, in its job container.
@@ -261,17 +261,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
     }
 
     [Serializable]
-    public class DeleteConfigurationBatchJobParameter : BatchJobParameter
-    {
-    }
-
-    [Serializable]
     public class DeleteJobContainerBatchJobParameter : BatchJobParameter
-    {
-    }
-
-    [Serializable]
-    public class DeleteQueryBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -326,11 +316,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
     }
 
     [Serializable]
-    public class MoveQuerysBatchJobParameter : BatchJobParameter
-    {
-    }
-
-    [Serializable]
     public class RadioConversionRelationshipParameter : BatchJobParameter
     {
     }
@@ -342,6 +327,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
 
     [Serializable]
     public class UpgradeRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParameter
+{
+    [Serializable]
+    public class DeleteQueryBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MoveQuerysBatchJobParameter : BatchJobParameter
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
+{
+    [Serializable]
+    public class DeleteConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 }

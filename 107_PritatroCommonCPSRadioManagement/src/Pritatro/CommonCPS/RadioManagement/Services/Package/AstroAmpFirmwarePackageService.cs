@@ -16,7 +16,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Services.Package
         }
 
         //UnusedParameter: includeEqualPackageVersion, Not implemented in AMP
-        public ObservableCollection<EntityModel.Package> LoadAvailablePackages(string firmwareVersion, string targetModel, string bpSoftwareVersion, bool multipleFirmwareVersionsSelected, string maxSupportedCodeplugVersion, bool includeEqualPackageVersion)
+        public ObservableCollection<Server.EntityModel.Package> LoadAvailablePackages(string firmwareVersion, string targetModel, string bpSoftwareVersion, bool multipleFirmwareVersionsSelected, string maxSupportedCodeplugVersion, bool includeEqualPackageVersion)
         {
             AstroAmpFirmwareQuery queryObject = new AstroAmpFirmwareQuery
             {
