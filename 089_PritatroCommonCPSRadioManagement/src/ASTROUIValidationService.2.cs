@@ -10,10 +10,8 @@ using Utility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
-    public class ASTROUIValidationService : ValidationUIServiceBase, IASTROUIValidationService
+    public partial class ASTROUIValidationService : ValidationUIServiceBase, IASTROUIValidationService
     {
-        private object syncRoot = new object();
-
         #region ValidateDataProfileDUNPeerIP
 
         public bool ValidatePeerIPAndRelatedIPsWhenEdit(AstroDataProfile astroDataProfile,

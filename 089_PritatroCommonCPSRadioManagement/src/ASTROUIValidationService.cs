@@ -19,7 +19,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     /// Validation for ASTRO radio fields. Each method returns true or false and gives a readable
     /// message through its out parameter, with an empty string on success.
     /// </summary>
-    public class ASTROUIValidationService : ValidationUIServiceBase, IASTROUIValidationService
+    public partial class ASTROUIValidationService : ValidationUIServiceBase, IASTROUIValidationService
     {
         #region Properties
         private static ASTROUIValidationService _instance;
