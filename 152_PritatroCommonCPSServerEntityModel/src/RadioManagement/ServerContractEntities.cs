@@ -153,51 +153,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class VADetailInfo
     {
     }
-
-    public enum ConfigurationFieldType
-    {
-    }
-
-    public enum DatamingQuerySummaryFieldType
-    {
-    }
-
-    public enum DeviceFieldType
-    {
-    }
-
-    public enum MigrationStatus
-    {
-    }
-
-    public enum OtarFieldType
-    {
-    }
-
-    public enum PackageColumns
-    {
-    }
-
-    public enum ProfileFieldType
-    {
-    }
-
-    public enum RadioSystemFieldType
-    {
-    }
-
-    public enum RelationType
-    {
-    }
-
-    public enum TemplateFieldType
-    {
-    }
-
-    public enum FileType
-    {
-        File
-    }
 }
 
 namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
@@ -352,5 +307,111 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
     }
 }
 
-namespace Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects
-{}
+namespace Pritatro.CommonCPS.Server.CommonDBConstants
+{
+    public enum ConfigurationFieldType
+    {
+    }
+
+    public enum DatamingQuerySummaryFieldType
+    {
+    }
+
+    public enum DeviceFieldType
+    {
+        SerialNumber,
+        RadioId,
+        RadioAlias,
+        Comments,
+        CAI,
+        PassWord,
+        SubscriberIP,
+        SubscriberPort,
+        SelfIP,
+        ForeignIP,
+        AccessoryIP,
+        BT_Name,
+        BT_DUNPeerIP,
+        BT_DUNSubscriberIP,
+        OTARID,
+        Voice_VRID,
+        FiveToneId,
+        UserName,
+        UserLoginUnitID,
+        AskRequired,
+        DeviceDataASTROPower,
+        DeviceDataASTROTxTimeout
+    }
+
+    public enum OtarFieldType
+    {
+        OtarName
+    }
+
+    public enum ProfileFieldType
+    {
+        SubscriberIP,
+        PeerIP,
+        AirInterfaceIP,
+        AirInterfaceIPRoamList,
+        BluetoothDUNPeerIP,
+        BluetoothDUNPeerIPRoamList,
+        BluetoothDUNSubscriberIP,
+        BluetoothDUNSubscriberIPRoamList
+    }
+
+    public enum RadioSystemFieldType
+    {
+        RadioId,
+        Comments
+    }
+
+    public enum TemplateFieldType
+    {
+        Name,
+        Comments,
+        DVRSHash
+    }
+
+    public enum PackageColumns
+    {
+        None,
+        Name,
+        FileUuid,
+        Files_ID
+    }
+
+    public enum RelationType
+    {
+        Child
+    }
+
+    public enum MigrationStatus
+    {
+        MigrationStart,
+        TemplateMigrationStarted,
+        TemplateMigrationComplete,
+        RadioAndCommonResourceMigrationComplete,
+        RadioMigrationSkip,
+        AllMigrationComplete,
+        WaitingForConfirm,
+        Resume
+    }
+
+    public enum FileType
+    {
+        File,
+        Archive,
+        ArchiveFile,
+        PBA,
+        PBAFile,
+        Icon,
+        HomeSet,
+        Package,
+        SoftwarePackage,
+        Template,
+        DeviceCodeplug,
+        RadioFile,
+        QDM
+    }
+}
