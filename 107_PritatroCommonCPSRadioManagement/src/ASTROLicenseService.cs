@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices

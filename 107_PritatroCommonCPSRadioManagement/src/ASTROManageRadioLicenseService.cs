@@ -319,7 +319,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     if(template is APXTemplate)
                     {
                         bool isFreon = (ServiceContainer.Instance.RadioService as IASTRORadioService).
-                            IsFreon(Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, template.ModelNumber);
+                            IsFreon(Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25, template.ModelNumber);
                         // The template must have at least one summary firmware package for its
                         // model and the firmware version set by SetFirmwareVersion. Otherwise
                         // nothing is saved.
@@ -446,7 +446,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     if (template is APXTemplate)
                     {
                         bool isFreon = (ServiceContainer.Instance.RadioService as IASTRORadioService).
-                            IsFreon(Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, template.ModelNumber);
+                            IsFreon(Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25, template.ModelNumber);
                         if (this.ServerAccessor.GetASTROPackagesByTargetModelVersion(PackageType.SummaryFirmware, template.ModelNumber,
                             template.FirmwareVersion, isFreon, true).Count == 0)
                         {
@@ -738,7 +738,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             ASTROFirmware summaryFw = null;
             bool isFreon = (ServiceContainer.Instance.RadioService as IASTRORadioService).
-                            IsFreon(Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, radio.ModelNumber);
+                            IsFreon(Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25, radio.ModelNumber);
             var fwList = this.ServerAccessor.GetASTROPackagesByTargetModelVersion(
                PackageType.SummaryFirmware, radio.ModelNumber, apxCp.FirmwareVersion, isFreon, true);
             // The loop stops at the first package whose SoftwareVersion equals the codeplug

@@ -373,7 +373,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
-        public RadioSummary MoveDeviceToGroup(Radio radio, Group targetGp)
+        public RadioSummary MoveDeviceToGroup(Radio radio, UIModels.Group targetGp)
         {
             // The radio is reloaded only to confirm it still exists. The validation timestamps
             // come from the passed radio, so a stale radio fails on the server.
@@ -402,7 +402,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
-        public RadioSummary MoveDeviceToGroupBatch(Guid batchJobContainerUuid, Radio radio, Group targetGp)
+        public RadioSummary MoveDeviceToGroupBatch(Guid batchJobContainerUuid, Radio radio, UIModels.Group targetGp)
         {
             Radio newRadio = this.ServerAccessor.GetRadioByDeviceUuid(radio.Uuid, true);
             if (newRadio == null)

@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <summary>
         /// Move the device from one group to another group
         /// </summary>
-        RadioSummary MoveDeviceToGroup(Radio radio, Group targetGp);
+        RadioSummary MoveDeviceToGroup(Radio radio, UIModels.Group targetGp);
 
         /// <summary>
         /// Update radio codeplug password.
@@ -57,7 +57,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// This is the batch form of MoveDeviceToGroup. It is grouped under batchJobContainerUuid
         /// so it can be tracked with the rest of that batch.
         /// </summary>
-        RadioSummary MoveDeviceToGroupBatch(Guid batchJobContainerUuid, Radio radio, Group targetGp);
+        RadioSummary MoveDeviceToGroupBatch(Guid batchJobContainerUuid, Radio radio, UIModels.Group targetGp);
 
         /// <summary>
         /// Delete a device from a group

@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// The parameter type is fully qualified here instead of being brought in by a using
         /// directive.
         /// </summary>
-        String ParseFeatureStatus(Pritatro.CommonCPS.Server.CommonDBConstants.FeatureStatus featureStatus);
+        String ParseFeatureStatus(Pritatro.CommonCPS.Server.EntityModel.FeatureStatus featureStatus);
 
         /// <summary>
         /// Get features id from server

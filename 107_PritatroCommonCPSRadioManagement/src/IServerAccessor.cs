@@ -54,7 +54,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         IList<TemplateSummary> ListTemplateSummaries(int startIndex, int pageSize);
 
-        List<LanguageDetailInfo> GetTemplateLPDetailInfo(Guid TemplateUuid);
+        List<Server.EntityModel.LanguageDetailInfo> GetTemplateLPDetailInfo(Guid TemplateUuid);
 
         List<VADetailInfo > GetTemplateVADetailInfo(Guid TemplateUuid);
 
@@ -140,13 +140,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         bool IsFirmwareVersionModified(List<string> radioSerialNumbers);
 
-        IList<Group> GetGroups();
+        IList<Server.EntityModel.Group> GetGroups();
 
-        Group AddGroup(Guid? parentGroupUuid = null);
+        Server.EntityModel.Group AddGroup(Guid? parentGroupUuid = null);
 
         void DeleteGroup(Guid groupUuid);
 
-        byte[] UpdateGroup(Group group);
+        byte[] UpdateGroup(Server.EntityModel.Group group);
 
         RadioSummary MoveDeviceFromGroup(Guid? groupUuidTo, Guid deviceUuid, ValidateEntitySet entitySet);
 
@@ -174,15 +174,15 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         List<Guid> QueryConfigurations(QuerySummary query, QueryNode node);
 
-        IList<QueryGroup> GetQueryGroups();
+        IList<Server.EntityModel.QueryGroup> GetQueryGroups();
 
-        QueryGroup AddQueryGroup();
+        Server.EntityModel.QueryGroup AddQueryGroup();
 
-        QueryGroup GetQueryGroup(Guid queryGroupUuid);
+        Server.EntityModel.QueryGroup GetQueryGroup(Guid queryGroupUuid);
 
-        void DeleteQueryGroup(QueryGroup queryGroup);
+        void DeleteQueryGroup(Server.EntityModel.QueryGroup queryGroup);
 
-        QueryGroup UpdateQueryGroup(QueryGroup queryGroup);
+        Server.EntityModel.QueryGroup UpdateQueryGroup(Server.EntityModel.QueryGroup queryGroup);
 
         int GetAllDataProfilesCount(Guid? groupUuid);
 

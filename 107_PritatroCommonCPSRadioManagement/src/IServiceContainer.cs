@@ -1,4 +1,5 @@
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     /// <summary>

@@ -59,6 +59,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Unknown = None,
         Invalid = None,
         Default = All,
+        // No filter by family: every family passes.
+        Ignore = All,
         NON_CHIP_PRODUCT_FAMILY = All,
         CM3 = 1L << 40,
         CMUHF = 1L << 41,
