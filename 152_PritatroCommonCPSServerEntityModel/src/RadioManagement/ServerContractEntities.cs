@@ -5,6 +5,51 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     [Serializable]
+    public class APXOtarProfile
+    {
+    }
+
+    [Serializable]
+    public class ASTROSyncData
+    {
+    }
+
+    [Serializable]
+    public class CpsFeatureItem
+    {
+    }
+
+    [Serializable]
+    public class MatrixRadioFeatureFilter
+    {
+    }
+
+    [Serializable]
+    public class PackingParameter_CheckRadioOrJobStatus
+    {
+    }
+
+    [Serializable]
+    public class QueryNode
+    {
+    }
+
+    [Serializable]
+    public class RadioUpgradeRequest
+    {
+    }
+
+    [Serializable]
+    public class SecurityFieldRequest
+    {
+    }
+
+    [Serializable]
+    public class SyncDataForASTROUpgradeForTemplateMode
+    {
+    }
+
+    [Serializable]
     public class BatchOperationJob
     {
     }
@@ -413,5 +458,32 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         DeviceCodeplug,
         RadioFile,
         QDM
+    }
+
+    public enum CommandType
+    {
+        CPS,
+        Save,
+        Select,
+        TemplateApply,
+        AssignTemplate
+    }
+
+    public enum ImportOption
+    {
+        None,
+        ImportCodeplugOnly,
+        C_GenerateTemplateApplyToRadio,
+        PORT_SETTINGS_TABLE_NAME
+    }
+
+    public enum CopySetOptions
+    {
+        HeadOnly,
+        HeadAndBody,
+        TopOnly,
+        InPlaceEdit,
+        LocalEdit,
+        ServerEdit
     }
 }
