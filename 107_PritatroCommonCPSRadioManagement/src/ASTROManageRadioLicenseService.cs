@@ -1,11 +1,8 @@
 using ASK.Interface;
-using CommonError;
-using CommonLib;
 using Pritatro.Common.CommonLib;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.Operation.Service.RadioNext;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.SharedServices.RadioNext;
@@ -210,7 +207,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <param name="JobContainerGuid">job container id</param>
         /// <param name="SelectedSystemID">selected system key data</param>
         /// <returns>CFSUpdateResult</returns>
-        public override EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(List<EIDDetail> EIDDetailList, RadioBase device, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID)
+        public override Server.EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(List<EIDDetail> EIDDetailList, RadioBase device, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID)
         {
             var radio = this.CheckRadio(device.ID.Value, device);
 
@@ -322,7 +319,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     if(template is APXTemplate)
                     {
                         bool isFreon = (ServiceContainer.Instance.RadioService as IASTRORadioService).
-                            IsFreon(Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, template.ModelNumber);
+                            IsFreon(Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25, template.ModelNumber);
                         // The template must have at least one summary firmware package for its
                         // model and the firmware version set by SetFirmwareVersion. Otherwise
                         // nothing is saved.
@@ -384,7 +381,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <param name="JobContainerGuid">job container id</param>
         /// <param name="SelectedSystemID">selected system key data</param>
         /// <returns>whether restore succeeded</returns>
-        public override EntityModel.GenericModel.CFSUpdateResult RestoreDevice(List<RadioLicenseBase> selectedList, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null)
+        public override Server.EntityModel.GenericModel.CFSUpdateResult RestoreDevice(List<RadioLicenseBase> selectedList, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null)
         {
             // An empty selection returns null without touching the server.
             if (selectedList.Count == 0)
@@ -449,7 +446,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     if (template is APXTemplate)
                     {
                         bool isFreon = (ServiceContainer.Instance.RadioService as IASTRORadioService).
-                            IsFreon(Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, template.ModelNumber);
+                            IsFreon(Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25, template.ModelNumber);
                         if (this.ServerAccessor.GetASTROPackagesByTargetModelVersion(PackageType.SummaryFirmware, template.ModelNumber,
                             template.FirmwareVersion, isFreon, true).Count == 0)
                         {
@@ -537,7 +534,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <param name="radioSoftwareLicense">software license</param>
         /// <param name="capacityResponse">capacity response</param>
         /// <returns>CFSUpdateResult</returns>
-        public override EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse)
+        public override Server.EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse)
         {
             EntityModel.GenericModel.CFSUpdateResult serverResult = null;
             byte[] flashcode = null;
@@ -741,7 +738,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             ASTROFirmware summaryFw = null;
             bool isFreon = (ServiceContainer.Instance.RadioService as IASTRORadioService).
-                            IsFreon(Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.ASTRO25, radio.ModelNumber);
+                            IsFreon(Pritatro.CommonCPS.Server.EntityModel.ProductFamily.ASTRO25, radio.ModelNumber);
             var fwList = this.ServerAccessor.GetASTROPackagesByTargetModelVersion(
                PackageType.SummaryFirmware, radio.ModelNumber, apxCp.FirmwareVersion, isFreon, true);
             // The loop stops at the first package whose SoftwareVersion equals the codeplug

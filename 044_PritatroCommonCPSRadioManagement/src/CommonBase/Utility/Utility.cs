@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using Pritatro.Common.LogUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
@@ -7,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
     /// Writes the client's messages and exceptions to its log file, and exceptions to the event
     /// entries as well, at the level given (a VERBOSE message as debug).
     /// </summary>
-    public static class Utility
+    public static partial class Utility
     {
         private static readonly ILog Logger = LogManager.GetLogger(CommonBase.LoggerName.RMCLoggerName);
 
@@ -27,6 +29,18 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         {
             Logger.Error(exception, source ?? exception.Message);
             Logger.WriteEventEntry(exception, level);
+        }
+
+        /// <summary>
+        /// Adds the paths of the firmware packages (*.zip) in the folder and its subfolders to
+        /// <paramref name="fileNames"/>.
+        /// </summary>
+        public static void SearchFolderForFWFiles(DirectoryInfo folder, List<string> fileNames)
+        {
+            foreach (FileInfo file in folder.GetFiles("*.zip", SearchOption.AllDirectories))
+            {
+                fileNames.Add(file.FullName);
+            }
         }
     }
 }

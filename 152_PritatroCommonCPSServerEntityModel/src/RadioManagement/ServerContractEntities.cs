@@ -1,0 +1,489 @@
+using System;
+
+// The payloads of the Radio Management server's contract (IRMServer) that nothing in the tree
+// defines. They grow by the members their callers read as those callers come into the build.
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    [Serializable]
+    public class APXOtarProfile
+    {
+    }
+
+    [Serializable]
+    public class ASTROSyncData
+    {
+    }
+
+    [Serializable]
+    public class CpsFeatureItem
+    {
+    }
+
+    [Serializable]
+    public class MatrixRadioFeatureFilter
+    {
+    }
+
+    [Serializable]
+    public class PackingParameter_CheckRadioOrJobStatus
+    {
+    }
+
+    [Serializable]
+    public class QueryNode
+    {
+    }
+
+    [Serializable]
+    public class RadioUpgradeRequest
+    {
+    }
+
+    [Serializable]
+    public class SecurityFieldRequest
+    {
+    }
+
+    [Serializable]
+    public class SyncDataForASTROUpgradeForTemplateMode
+    {
+    }
+
+    [Serializable]
+    public class BatchOperationJob
+    {
+    }
+
+    [Serializable]
+    public class ConvertRadioFromCModeToTModeResult
+    {
+    }
+
+    [Serializable]
+    public class ConvertTRadioInfo
+    {
+    }
+
+    [Serializable]
+    public class DatabaseSizeSummary
+    {
+    }
+
+    [Serializable]
+    public class EntitySummary
+    {
+    }
+
+    [Serializable]
+    public class FeatureRequestObject
+    {
+    }
+
+    [Serializable]
+    public class FeatureResponseObject
+    {
+    }
+
+    [Serializable]
+    public class FilterParameter_OfListCompatibleConfiguration
+    {
+    }
+
+    [Serializable]
+    public class ImportRadioFromCSVRequest
+    {
+    }
+
+    [Serializable]
+    public class Job
+    {
+    }
+
+    [Serializable]
+    public class JobStatistic
+    {
+    }
+
+    [Serializable]
+    public class LanguageDetailInfo
+    {
+    }
+
+    [Serializable]
+    public class MigrationEstimatedData
+    {
+    }
+
+    [Serializable]
+    public class MigrationInfo
+    {
+    }
+
+    [Serializable]
+    public class MigrationTemplateInfo
+    {
+    }
+
+    [Serializable]
+    public class OrderByOption
+    {
+    }
+
+    [Serializable]
+    public class PasswordInfo
+    {
+    }
+
+    [Serializable]
+    public class QueryGroup
+    {
+    }
+
+    [Serializable]
+    public class QuerySummary
+    {
+    }
+
+    [Serializable]
+    public class RadioConvertionResult
+    {
+    }
+
+    [Serializable]
+    public class RadioFeatureFilter
+    {
+    }
+
+    [Serializable]
+    public class RadioFeatureRequest
+    {
+    }
+
+    [Serializable]
+    public class RadioInfoForApplyConfiguration
+    {
+    }
+
+    [Serializable]
+    public class SaveAsArgs
+    {
+    }
+
+    [Serializable]
+    public class SaveAsResult
+    {
+    }
+
+    [Serializable]
+    public class SaveConfirmResult
+    {
+    }
+
+    [Serializable]
+    public class SaveDataForPerConfiguration
+    {
+    }
+
+    [Serializable]
+    public class SaveHomeSetConfirmResult
+    {
+    }
+
+    [Serializable]
+    public class SaveResultForPerConfiguration
+    {
+    }
+
+    [Serializable]
+    public class VADetailInfo
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
+{
+    /// <summary>
+    /// What a change of a radio's licensed features (CFS) left on the server.
+    /// </summary>
+    [Serializable]
+    public class CFSUpdateResult
+    {
+        public RadioSummary RadioSummary { get; set; }
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The arguments of a server job of a batch operation, in its job container.
+    /// </summary>
+    [Serializable]
+    public abstract class BatchJobParameter
+    {
+        public Guid BatchJobContainerUuid { get; set; }
+
+        public string JobDescription { get; set; }
+    }
+
+    [Serializable]
+    public class ApplyMVOBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ApplyTemplateBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CancelJobBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CfsUpgradeRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CompleteJobBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ConvertRadioFromCModeToTModeOpJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class CopyConfigurationBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteJobContainerBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DeleteRecordBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DiscardCPChangesBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class DiscardCPRFChangesBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportCFGFromTemplateOpJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportConfigurationBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportPackageBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class ImportRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MigrateTemplateDataToRadioParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MigrateTemplateParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class RadioConversionRelationshipParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class RadioConvertionOpJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class UpgradeRadioBatchJobParameter : BatchJobParameter
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParameter
+{
+    [Serializable]
+    public class DeleteQueryBatchJobParameter : BatchJobParameter
+    {
+    }
+
+    [Serializable]
+    public class MoveQuerysBatchJobParameter : BatchJobParameter
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
+{
+    [Serializable]
+    public class DeleteConfigurationBatchJobParameter : BatchJobParameter
+    {
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.CommonDBConstants
+{
+    public enum ConfigurationFieldType
+    {
+    }
+
+    public enum DatamingQuerySummaryFieldType
+    {
+    }
+
+    public enum DeviceFieldType
+    {
+        SerialNumber,
+        RadioId,
+        RadioAlias,
+        Comments,
+        CAI,
+        PassWord,
+        SubscriberIP,
+        SubscriberPort,
+        SelfIP,
+        ForeignIP,
+        AccessoryIP,
+        BT_Name,
+        BT_DUNPeerIP,
+        BT_DUNSubscriberIP,
+        OTARID,
+        Voice_VRID,
+        FiveToneId,
+        UserName,
+        UserLoginUnitID,
+        AskRequired,
+        DeviceDataASTROPower,
+        DeviceDataASTROTxTimeout
+    }
+
+    public enum OtarFieldType
+    {
+        OtarName
+    }
+
+    public enum ProfileFieldType
+    {
+        SubscriberIP,
+        PeerIP,
+        AirInterfaceIP,
+        AirInterfaceIPRoamList,
+        BluetoothDUNPeerIP,
+        BluetoothDUNPeerIPRoamList,
+        BluetoothDUNSubscriberIP,
+        BluetoothDUNSubscriberIPRoamList
+    }
+
+    public enum RadioSystemFieldType
+    {
+        RadioId,
+        Comments
+    }
+
+    public enum TemplateFieldType
+    {
+        Name,
+        Comments,
+        DVRSHash
+    }
+
+    public enum PackageColumns
+    {
+        None,
+        Name,
+        FileUuid,
+        Files_ID
+    }
+
+    public enum RelationType
+    {
+        Child
+    }
+
+    public enum MigrationStatus
+    {
+        MigrationStart,
+        TemplateMigrationStarted,
+        TemplateMigrationComplete,
+        RadioAndCommonResourceMigrationComplete,
+        RadioMigrationSkip,
+        AllMigrationComplete,
+        WaitingForConfirm,
+        Resume
+    }
+
+    public enum FileType
+    {
+        File,
+        Archive,
+        ArchiveFile,
+        PBA,
+        PBAFile,
+        Icon,
+        HomeSet,
+        Package,
+        SoftwarePackage,
+        Template,
+        DeviceCodeplug,
+        RadioFile,
+        QDM
+    }
+
+    public enum CommandType
+    {
+        CPS,
+        Save,
+        Select,
+        TemplateApply,
+        AssignTemplate
+    }
+
+    public enum ImportOption
+    {
+        None,
+        ImportCodeplugOnly,
+        C_GenerateTemplateApplyToRadio,
+        PORT_SETTINGS_TABLE_NAME
+    }
+
+    public enum CopySetOptions
+    {
+        HeadOnly,
+        HeadAndBody,
+        TopOnly,
+        InPlaceEdit,
+        LocalEdit,
+        ServerEdit
+    }
+}

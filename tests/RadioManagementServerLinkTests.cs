@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security;
+using System.ServiceModel;
+using System.Threading;
+using commonLicensing;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
+using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
+using Pritatro.CommonCPS.Server.RMServerContract;
+using Pritatro.CommonCPS.Server.ServiceModel.CallBack;
+using Pritatro.CommonCPS.ServerCallbackContract;
+using Pritatro.Security.SamlTokenComponent;
+using RMServer;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The client's link to the Radio Management server: SamlTokenHelper's duplex channel to the
+    /// server stand-in, started in-process on this machine.
+    /// </summary>
+    public class RadioManagementServerLinkTests : IDisposable
+    {
+        private readonly int port;
+        private readonly ServiceHost host;
+
+        public RadioManagementServerLinkTests()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            this.port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            this.host = RMServerService.Host(new RMServerService("R02.01.00", Path.GetTempPath(), new Dictionary<string, string> { { "admin", "secret" } }), "127.0.0.1", this.port);
+        }
+
+        public void Dispose()
+        {
+            this.host.Abort();
+        }
+
+        private class Callback : IServerCallback
+        {
+            public readonly List<ClientEventInfo> Events = new List<ClientEventInfo>();
+            public readonly ManualResetEventSlim Arrived = new ManualResetEventSlim();
+
+            public void OnServerEvent(ClientEventInfo e)
+            {
+                lock (this.Events)
+                {
+                    this.Events.Add(e);
+                }
+                this.Arrived.Set();
+            }
+
+            public void OnRMServerEvent(ServerEventInfo e)
+            {
+            }
+        }
+
+        private static SecureString Secure(string password)
+        {
+            SecureString secure = new SecureString();
+            foreach (char c in password)
+            {
+                secure.AppendChar(c);
+            }
+            return secure;
+        }
+
+        private IRMServer Channel(Callback callback, string password)
+        {
+            return SamlTokenHelper.CreateClientChannelEx<IRMServer>("{00000000-0000-0000-0000-000000000000}", "UserName", new InstanceContext(callback),
+                "127.0.0.1", this.port, "RMServer", "ASTRO", "admin", Secure(password), false).CreateChannel();
+        }
+
+        [Fact]
+        public void SessionAddsRadiosPagesThemHearsTheirEventsAndSchedulesAReadJob()
+        {
+            Callback callback = new Callback();
+            IRMServer server = this.Channel(callback, "secret");
+            RMCInfo client = new RMCInfo { ClientType = ClientType.PritatroRadioMgrCps, ClientId = "client", WorkMode = WorkMode.PROGRAMMING, Pac = PacIdentifier.PAC };
+
+            Assert.Equal("R02.01.00", server.OpenSession(client.ClientId, client, true).ServerVersion.RMVersion);
+
+            RadioSummary first = server.AddRadio(new Radio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
+            server.AddRadio(new Radio { SerialNumber = "SN-2", ModelNumber = "H98UCF9PW6AN" });
+            Assert.Throws<FaultException<CommonExceptionData>>(() => server.AddRadio(new Radio { SerialNumber = "sn-1" }));
+
+            Assert.Equal(2, server.GetRadioCount(null, WorkMode.PROGRAMMING, true));
+            List<RadioSummary> page = ConfigurationDataModelUtils.DeserializeAndUnzip<List<RadioSummary>>(server.ListRadioSummary(1, 10, null, WorkMode.PROGRAMMING, false));
+            Assert.Equal("SN-2", Assert.Single(page).SerialNumber);
+
+            for (int i = 0; i < 50 && callback.Events.Count < 2; i++)
+            {
+                callback.Arrived.Wait(100);
+            }
+            lock (callback.Events)
+            {
+                Assert.Equal(2, callback.Events.Count);
+                Assert.Equal(ChangeAction.Insert, callback.Events[0].ChangeAction);
+                Assert.Equal(first.Uuid, Assert.Single(callback.Events[0].EntityUuids));
+            }
+
+            Guid container = Guid.NewGuid();
+            ReadWriteJob job = server.AddReadWriteJob(container, null, new JobRequest { RadioUuid = first.Uuid, JobType = JobType.Read }, new ValidateEntitySet());
+            Assert.Equal(JobStatus.Scheduled, job.JobStatus);
+            Assert.Equal(1, server.GetJobCount(container));
+            Assert.Throws<FaultException<CommonExceptionData>>(() => server.AddReadWriteJob(container, null, new JobRequest { RadioUuid = Guid.NewGuid() }, null));
+            server.CloseSession();
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefusedAtOpenSession()
+        {
+            IRMServer server = this.Channel(new Callback(), "guess");
+            var refused = Assert.Throws<FaultException<CommonExceptionData>>(() => server.OpenSession("client", new RMCInfo(), true));
+            Assert.Equal(CommonErrorCode.AuthenticationFailed, refused.Detail.ErrorCode);
+        }
+
+        // The password is changed through the service-management channel as the user signed in
+        // with the old one; sessions then take the new password only.
+        [Fact]
+        public void ChangedPasswordOpensTheNextSession()
+        {
+            IRMServiceManagement management = SamlTokenHelper.CreateClientChannelEx2<IRMServiceManagement>("TOKEN_ISSUER_CLIENT_TYPE_ID", "UserName",
+                "127.0.0.1", this.port, "RMDiscoveryServer", "ASTRO", "admin", Secure("secret")).CreateChannel();
+            Assert.NotEqual(0, management.ChangePassword("wrong", "renewed"));
+            Assert.Equal(0, management.ChangePassword("secret", "renewed"));
+
+            Assert.Throws<FaultException<CommonExceptionData>>(() => this.Channel(new Callback(), "secret").OpenSession("client", new RMCInfo(), false));
+            Assert.Equal("R02.01.00", this.Channel(new Callback(), "renewed").OpenSession("client", new RMCInfo(), false).ServerVersion.RMVersion);
+        }
+
+        // An application licence of the server's host goes through the licence adapter to the
+        // licence server, which refuses it.
+        [Fact]
+        public void ApplicationLicenceSubmitIsRefusedByTheLicenceServer()
+        {
+            string address = Environment.GetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS");
+            Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", "https://localhost/");
+            try
+            {
+                CommonLicenseInterface.InitializeLicensing("HOSTID1", ApplicationType.RMC, Path.GetTempPath());
+                RadioManagementSoftwareLicenseAdapter adapter = RadioManagementSoftwareLicenseAdapter.Instance;
+                SendDeviceRequest request = adapter.CreateActivationRequest("HOSTID1", "AID1", 2);
+
+                string requestKeys;
+                CommonException refused = Assert.Throws<CommonException>(() => adapter.SubmitAppLicense(request, "HOSTID1", "AID1", out requestKeys));
+                Assert.Equal(CommonErrorCode.CclEntRequestFailed, refused.ErrorCode);
+            }
+            finally
+            {
+                CommonLicenseInterface.CleanupLicensing();
+                Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", address);
+            }
+        }
+    }
+}
