@@ -127,10 +127,11 @@ namespace Microsoft.Practices.Prism.Commands
     }
 
     /// <summary>
-    /// Ties a command to an element: the element is enabled while the command can execute, and
-    /// the subclass calls ExecuteCommand when its event happens.
+    /// Ties a command to an element (a UIElement): the element is enabled while the command can
+    /// execute, and the subclass calls ExecuteCommand when its event happens. T is constrained to a
+    /// class only, so this assembly's types load where WPF is absent (the tests under Mono).
     /// </summary>
-    public class CommandBehaviorBase<T> where T : UIElement
+    public class CommandBehaviorBase<T> where T : class
     {
         private readonly WeakReference targetObject;
         private ICommand command;
@@ -173,7 +174,7 @@ namespace Microsoft.Practices.Prism.Commands
             }
             else if (this.Command != null)
             {
-                this.TargetObject.IsEnabled = this.Command.CanExecute(this.CommandParameter);
+                ((UIElement)(object)this.TargetObject).IsEnabled = this.Command.CanExecute(this.CommandParameter);
             }
         }
 

@@ -1,9 +1,9 @@
 // Stand-in for the interaction requests of the composite application library, version 4
-// (assembly Microsoft.Practices.Prism here; not served): a view model raises a request with a
-// notification or confirmation, the view's InteractionRequestTrigger runs its actions (a popup,
-// say) with it, and the callback runs when the interaction is over.
+// (assembly Microsoft.Practices.Prism, not served): a view model raises a request with a
+// notification or confirmation, the view's InteractionRequestTrigger (assembly
+// Microsoft.Practices.Prism.Interactivity) runs its actions (a popup, say) with it, and the
+// callback runs when the interaction is over.
 using System;
-using Microsoft.Xaml.Behaviors;
 
 namespace Microsoft.Practices.Prism.Interactivity.InteractionRequest
 {
@@ -66,17 +66,6 @@ namespace Microsoft.Practices.Prism.Interactivity.InteractionRequest
             {
                 handler(this, new InteractionRequestedEventArgs(context, () => callback(context)));
             }
-        }
-    }
-
-    /// <summary>
-    /// Fires its actions when the request it is bound to (SourceObject) is raised.
-    /// </summary>
-    public class InteractionRequestTrigger : EventTrigger
-    {
-        protected override string GetEventName()
-        {
-            return "Raised";
         }
     }
 }

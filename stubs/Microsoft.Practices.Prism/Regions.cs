@@ -17,7 +17,6 @@ using Microsoft.Practices.ServiceLocation;
 
 [assembly: XmlnsDefinition("http://www.codeplex.com/prism", "Microsoft.Practices.Prism.Regions")]
 [assembly: XmlnsDefinition("http://www.codeplex.com/prism", "Microsoft.Practices.Prism.Commands")]
-[assembly: XmlnsDefinition("http://www.codeplex.com/prism", "Microsoft.Practices.Prism.Interactivity.InteractionRequest")]
 
 namespace Microsoft.Practices.Prism.Regions
 {
@@ -495,15 +494,16 @@ namespace Microsoft.Practices.Prism.Regions
             }
             if (!TryCreateRegion(host))
             {
-                RoutedEventHandler onLoaded = null;
-                onLoaded = (sender, args) =>
-                {
-                    if (TryCreateRegion(host))
-                    {
-                        host.Loaded -= onLoaded;
-                    }
-                };
-                host.Loaded += onLoaded;
+                host.Loaded += OnHostLoaded;
+            }
+        }
+
+        private static void OnHostLoaded(object sender, RoutedEventArgs e)
+        {
+            var host = (ContentControl)sender;
+            if (TryCreateRegion(host))
+            {
+                host.Loaded -= OnHostLoaded;
             }
         }
 
@@ -531,7 +531,7 @@ namespace Microsoft.Practices.Prism.Regions
             var region = new Region(GetRegionName(host));
             host.SetValue(HostedRegionProperty, region);
             ((System.Collections.Specialized.INotifyCollectionChanged)region.ActiveViews).CollectionChanged +=
-                (sender, args) => host.Content = region.ActiveViews.FirstOrDefault();
+                (sender, args) => host.Content = ((IEnumerable<object>)sender).FirstOrDefault();
             manager.Regions.Add(region);
             var factory = ServiceLocator.Current.GetInstance<IRegionBehaviorFactory>();
             foreach (string key in factory)
