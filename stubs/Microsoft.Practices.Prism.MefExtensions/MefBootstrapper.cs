@@ -119,10 +119,5 @@ namespace Microsoft.Practices.Prism.MefExtensions
         {
             return (TService)this.GetInstance(typeof(TService), null);
         }
-
-        public TService GetInstance<TService>(string key)
-        {
-            return (TService)this.GetInstance(typeof(TService), key);
-        }
     }
 }

@@ -35,8 +35,6 @@ namespace Microsoft.Practices.Prism.Regions
         IRegion this[string regionName] { get; }
 
         void Add(IRegion region);
-
-        bool ContainsRegionWithName(string regionName);
     }
 
     public interface IRegion
@@ -50,8 +48,6 @@ namespace Microsoft.Practices.Prism.Regions
         IRegionManager RegionManager { get; set; }
 
         void Add(object view);
-
-        void Remove(object view);
 
         void Activate(object view);
 
@@ -156,13 +152,9 @@ namespace Microsoft.Practices.Prism.Regions
     /// <summary>
     /// The query part of a navigation URI, e.g. GroupID=5 in "RadioMainView?GroupID=5".
     /// </summary>
-    public class UriQuery : IEnumerable<KeyValuePair<string, string>>
+    public class UriQuery
     {
         private readonly List<KeyValuePair<string, string>> entries = new List<KeyValuePair<string, string>>();
-
-        public UriQuery()
-        {
-        }
 
         public UriQuery(string query)
         {
@@ -186,16 +178,6 @@ namespace Microsoft.Practices.Prism.Regions
         public void Add(string key, string value)
         {
             this.entries.Add(new KeyValuePair<string, string>(key, value));
-        }
-
-        public IEnumerator<KeyValuePair<string, string>> GetEnumerator()
-        {
-            return this.entries.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 
@@ -281,12 +263,6 @@ namespace Microsoft.Practices.Prism.Regions
                 index++;
             }
             this.views.Insert(index, view);
-        }
-
-        public void Remove(object view)
-        {
-            this.activeViews.Remove(view);
-            this.views.Remove(view);
         }
 
         /// <summary>
@@ -419,11 +395,6 @@ namespace Microsoft.Practices.Prism.Regions
             }
             this.regions.Add(region.Name, region);
             region.RegionManager = this.regionManager;
-        }
-
-        public bool ContainsRegionWithName(string regionName)
-        {
-            return this.regions.ContainsKey(regionName);
         }
 
         public IEnumerator<IRegion> GetEnumerator()

@@ -17,8 +17,6 @@ namespace Microsoft.Practices.ServiceLocation
         object GetInstance(Type serviceType, string key);
 
         TService GetInstance<TService>();
-
-        TService GetInstance<TService>(string key);
     }
 
     /// <summary>
