@@ -17,7 +17,6 @@ using Microsoft.Practices.ServiceLocation;
 
 [assembly: XmlnsDefinition("http://www.codeplex.com/prism", "Microsoft.Practices.Prism.Regions")]
 [assembly: XmlnsDefinition("http://www.codeplex.com/prism", "Microsoft.Practices.Prism.Commands")]
-[assembly: XmlnsDefinition("http://www.codeplex.com/prism", "Microsoft.Practices.Prism.Interactivity.InteractionRequest")]
 
 namespace Microsoft.Practices.Prism.Regions
 {
@@ -36,8 +35,6 @@ namespace Microsoft.Practices.Prism.Regions
         IRegion this[string regionName] { get; }
 
         void Add(IRegion region);
-
-        bool ContainsRegionWithName(string regionName);
     }
 
     public interface IRegion
@@ -51,8 +48,6 @@ namespace Microsoft.Practices.Prism.Regions
         IRegionManager RegionManager { get; set; }
 
         void Add(object view);
-
-        void Remove(object view);
 
         void Activate(object view);
 
@@ -157,13 +152,9 @@ namespace Microsoft.Practices.Prism.Regions
     /// <summary>
     /// The query part of a navigation URI, e.g. GroupID=5 in "RadioMainView?GroupID=5".
     /// </summary>
-    public class UriQuery : IEnumerable<KeyValuePair<string, string>>
+    public class UriQuery
     {
         private readonly List<KeyValuePair<string, string>> entries = new List<KeyValuePair<string, string>>();
-
-        public UriQuery()
-        {
-        }
 
         public UriQuery(string query)
         {
@@ -187,16 +178,6 @@ namespace Microsoft.Practices.Prism.Regions
         public void Add(string key, string value)
         {
             this.entries.Add(new KeyValuePair<string, string>(key, value));
-        }
-
-        public IEnumerator<KeyValuePair<string, string>> GetEnumerator()
-        {
-            return this.entries.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
     }
 
@@ -282,12 +263,6 @@ namespace Microsoft.Practices.Prism.Regions
                 index++;
             }
             this.views.Insert(index, view);
-        }
-
-        public void Remove(object view)
-        {
-            this.activeViews.Remove(view);
-            this.views.Remove(view);
         }
 
         /// <summary>
@@ -422,11 +397,6 @@ namespace Microsoft.Practices.Prism.Regions
             region.RegionManager = this.regionManager;
         }
 
-        public bool ContainsRegionWithName(string regionName)
-        {
-            return this.regions.ContainsKey(regionName);
-        }
-
         public IEnumerator<IRegion> GetEnumerator()
         {
             return this.regions.Values.GetEnumerator();
@@ -495,15 +465,16 @@ namespace Microsoft.Practices.Prism.Regions
             }
             if (!TryCreateRegion(host))
             {
-                RoutedEventHandler onLoaded = null;
-                onLoaded = (sender, args) =>
-                {
-                    if (TryCreateRegion(host))
-                    {
-                        host.Loaded -= onLoaded;
-                    }
-                };
-                host.Loaded += onLoaded;
+                host.Loaded += OnHostLoaded;
+            }
+        }
+
+        private static void OnHostLoaded(object sender, RoutedEventArgs e)
+        {
+            var host = (ContentControl)sender;
+            if (TryCreateRegion(host))
+            {
+                host.Loaded -= OnHostLoaded;
             }
         }
 
@@ -531,7 +502,7 @@ namespace Microsoft.Practices.Prism.Regions
             var region = new Region(GetRegionName(host));
             host.SetValue(HostedRegionProperty, region);
             ((System.Collections.Specialized.INotifyCollectionChanged)region.ActiveViews).CollectionChanged +=
-                (sender, args) => host.Content = region.ActiveViews.FirstOrDefault();
+                (sender, args) => host.Content = ((IEnumerable<object>)sender).FirstOrDefault();
             manager.Regions.Add(region);
             var factory = ServiceLocator.Current.GetInstance<IRegionBehaviorFactory>();
             foreach (string key in factory)
