@@ -28,10 +28,9 @@ namespace Tests
     /// The client's link to the Radio Management server: SamlTokenHelper's duplex channel to the
     /// server stand-in, started in-process on this machine.
     /// </summary>
-    public class RadioManagementServerLinkTests : IDisposable
+    public class RadioManagementServerLinkTests
     {
         private readonly int port;
-        private readonly ServiceHost host;
 
         public RadioManagementServerLinkTests()
         {
@@ -39,12 +38,9 @@ namespace Tests
             probe.Start();
             this.port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            this.host = RMServerService.Host(new RMServerService("R02.01.00", Path.GetTempPath(), new Dictionary<string, string> { { "admin", "secret" } }), "127.0.0.1", this.port);
-        }
-
-        public void Dispose()
-        {
-            this.host.Abort();
+            // The host stays open until the run ends: Mono's TCP channel listener, closed or aborted
+            // while it accepts, raises on a pool thread and ends the whole run.
+            RMServerService.Host(new RMServerService("R02.01.00", Path.GetTempPath(), new Dictionary<string, string> { { "admin", "secret" } }), "127.0.0.1", this.port);
         }
 
         private class Callback : IServerCallback
