@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// An ASTRO data profile of a configuration.
     /// </summary>
-    public class APXDataProfile
+    public partial class APXDataProfile
     {
     }
 }

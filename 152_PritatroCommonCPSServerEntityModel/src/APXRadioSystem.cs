@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// An ASTRO trunking system of a configuration.
     /// </summary>
-    public class APXRadioSystem
+    public partial class APXRadioSystem
     {
         /// <summary>
         /// The record whose full-trunk (FNE) values were merged into this system.

@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A configuration kept on the Radio Management server.
     /// </summary>
-    public class Configuration
+    public partial class Configuration
     {
         public string Name { get; set; }
 

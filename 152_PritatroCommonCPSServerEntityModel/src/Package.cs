@@ -66,7 +66,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// An ASTRO firmware upgrade file: the versions of its components and the models it is for.
     /// </summary>
     [Serializable]
-    public class ASTROFirmware : ASTROPackage
+    public partial class ASTROFirmware : ASTROPackage
     {
         public string SoftwareVersion { get; set; }
 

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.Server.CommonDBConstants.Utilities;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.Server.CommonDBConstants.Utilities;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Linq;
@@ -85,7 +84,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
             {
                 return (package as ASTRODVRSFiles).ToSummary();
             }
-            if (typeof(PackageSummary) == package.GetType())
+            if (typeof(Package) == package.GetType())
             {
                 var DTO = new PackageSummary();
                 ConvertPackageToSummary(package, DTO);
@@ -254,7 +253,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
                     Original_FirmwareVersion = item.Original_FirmwareVersion,
                     OriginalFlashCode = (item as APXConfiguration).OriginalFlashCode,
                     OriginalModelNumber = (item as APXConfiguration).OriginalModelNumber,
-                    Original_CFS = (item as APXConfiguration).OriginalModelNumber,
+                    Original_CFS = (item as APXConfiguration).Original_CFS,
                 };
             }
             else

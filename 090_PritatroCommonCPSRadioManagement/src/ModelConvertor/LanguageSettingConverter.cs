@@ -26,7 +26,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ModelConvertor
 
             // The stored value is a JSON list of language entries, and only the language IDs are
             // read from it here.
-            List<LanguageSettingDesc> languages = ObjectSerializeUtility.JsonToObject<List<LanguageSettingDesc>>(radioSummaryLanguageSetting);
+            List<LanguageSettingDesc> languages = ObjectSeralizeUtility.JsonToObject<List<LanguageSettingDesc>>(radioSummaryLanguageSetting);
             // An empty or unparsable list also gives empty text rather than an empty separator
             // string.
             if(languages == null || languages.Count==0)

@@ -11,6 +11,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum JobStatus
     {
+        Queued,
+        Scheduled,
+        Processing,
+        Completed,
+        Failed
     }
 
     public enum LinkType
@@ -69,6 +74,41 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         FirmwareUpdated = 0x2,
         LanguagePackUpdated = 0x4,
         FirmwareChanged = FirmwareUpdated
+    }
+
+    /// <summary>
+    /// The preference order of a choice, first to fourth.
+    /// </summary>
+    public enum PreferLevel
+    {
+        First,
+        Second,
+        Third,
+        Fourth
+    }
+
+    /// <summary>
+    /// What a data mining query searches.
+    /// </summary>
+    public enum DataMiningQueryType
+    {
+        MDCRD,
+        CONFIGURATION
+    }
+
+    /// <summary>
+    /// The comparison of a data mining query condition.
+    /// </summary>
+    public enum Operator
+    {
+        EQ,
+        NOT,
+        GT,
+        GE,
+        LT,
+        BE,
+        IS,
+        NOTLE
     }
 
     public enum ValidateFieldType

@@ -6,7 +6,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
     /// <summary>
     /// What a configuration carries beside its document: the synced data of its records.
     /// </summary>
-    public class ConfigurationExtention
+    public partial class ConfigurationExtention
     {
         public Dictionary<Guid, SyncDataSourceOfRecord> SyncRecords { get; set; }
 
