@@ -567,7 +567,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
                 }
                 catch (Exception ex)
                 {
-                    LogManager.GetLogger(LoggerName.RMCLoggerName).WriteEventEntry(ex, LoggingLevel.Warning);
+                    LogManager.GetLogger(LoggerName.RMCLoggerName).WriteEventEntry(ex, LoggingLevel.Warn);
                 }
             }
         }

@@ -362,6 +362,8 @@ namespace Pritatro.Common.CustomException
         WriteLabtoolRadioPasswordMismatch,
         ZoneCloneCapabilityError,
         UnsupportedOperationError,
+        InformationOutOfMemoryException,
+        UnknownException,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

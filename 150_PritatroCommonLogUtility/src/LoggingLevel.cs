@@ -7,6 +7,8 @@ namespace Pritatro.Common.LogUtility
     {
         ERROR,
         VERBOSE,
-        Warn
+        Warn,
+        Info,
+        Error = ERROR
     }
 }
