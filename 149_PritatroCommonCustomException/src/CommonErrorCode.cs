@@ -367,6 +367,7 @@ namespace Pritatro.Common.CustomException
         UnsupportedOperationError,
         InformationOutOfMemoryException,
         UnknownException,
+        AUTO_UPGRADE_MODULE_INVALID_FILE_FORMAT,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

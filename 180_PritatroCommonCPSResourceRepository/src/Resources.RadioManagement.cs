@@ -23,6 +23,14 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string MegaBbfBundleName = "Mega Bundle";
         public const string Mobile = "Mobile";
         public const string NA = "N/A";
+        public const string AutoupdateDownloadProgressDesc = "{0:F1}MB/{1:F1}MB ({4:F1}MB/s) {2}min {3}sec remaining";
+        public const string Client_Server_Not_Compatible_But_Server_NotSupport_Autoupdate = "The client and server versions are not compatible, and the server does not offer an automatic update. Install the client version of the server.";
+        public const string Downloading_Title = "Downloading";
+        public const string MessageBox_Title_Confirm = "Confirm";
+        public const string OtherInstallersAreRunning = "Another installation is in progress. Retry when it has finished.";
+        public const string OtherInstancesAreRunning = "Other instances of the client are running. Close them, then retry.";
+        public const string SERVER_CLIENT_VERSION_INCOMPATIBLE = "The client version is not compatible with the server. Do you want to download and install the server's version now?";
+        public const string Validator_MessageBox_Caption = "Radio Management";
         public const string Portable = "Portable";
         public const string RMC_Cannot_paste_field_not_found = "Cannot paste: the field {0} was not found.";
         public const string RMC_Cannot_paste_invlid_value = "Cannot paste: {0} is not a valid value.";

@@ -1,0 +1,34 @@
+using System;
+using Pritatro.Common.CustomException;
+using Pritatro.Common.LogUtility;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
+using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
+using Pritatro.CommonCPS.ResourceRepository;
+
+namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
+{
+    /// <summary>
+    /// Where the client's screens hand the errors they catch: the error is logged and its message
+    /// (a CommonException's by its error code) returned for the screen to show, or shown at once
+    /// in a notification.
+    /// </summary>
+    public static class ExceptionHandler
+    {
+        public static string Receive(Exception exception, bool showMessage = false, bool writeLog = true)
+        {
+            CommonException commonException = exception as CommonException;
+            string message = commonException != null
+                ? ResourceHelper.GetCommonErrorMessageByID(commonException.ErrorCode.ToString())
+                : exception.Message;
+            if (writeLog)
+            {
+                Utility.LogExpToFilenEvent(exception, LoggingLevel.ERROR, "ExceptionHandler");
+            }
+            if (showMessage)
+            {
+                InteractionFactory.GetInstance().ShowNotificationDialog(message, Resources.Validator_MessageBox_Caption);
+            }
+            return message;
+        }
+    }
+}
