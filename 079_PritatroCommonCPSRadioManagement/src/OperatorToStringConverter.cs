@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Data;
-using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions.Enum2ResourceString;
+using static Pritatro.CommonCPS.RadioManagement.ConvertorExtensions.Enum2ResourceString;
 using Server = Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Converters {

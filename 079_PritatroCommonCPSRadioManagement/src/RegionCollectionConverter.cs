@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Windows.Data;
-using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions.Enum2ResourceString;
+using static Pritatro.CommonCPS.RadioManagement.ConvertorExtensions.Enum2ResourceString;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Converters
