@@ -66,10 +66,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class TELTERACodeplug : Codeplug, IPBBCodeplug
     {
-        public Guid? ConfigurationUuid { get; set; }
-
-        public Configuration Configuration { get; set; }
-
         /// <summary>
         /// The home set is written even when it is the radio's current one.
         /// </summary>
