@@ -595,6 +595,22 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ManifestVersion { get; set; }
     }
 
+    /// <summary>
+    /// A package of TELTERA devices: an application (with its label and version code), a home set
+    /// (with its activity set and home layout) or another device package.
+    /// </summary>
+    [Serializable]
+    public class TELTERAPackageSummary : PackageSummary
+    {
+        public string PackageLabel { get; set; }
+
+        public int? PackageVersionCode { get; set; }
+
+        public string ActivitySetName { get; set; }
+
+        public string HomeLayoutDescription { get; set; }
+    }
+
     [Serializable]
     public class RadioFeatureSummary : SummaryBase
     {

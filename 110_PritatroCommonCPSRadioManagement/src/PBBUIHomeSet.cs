@@ -1,0 +1,51 @@
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// A home set of TELTERA devices: the activity set it holds, its home layout and, once the
+    /// editor has read or built it, the home set file.
+    /// </summary>
+    public class PBBUIHomeSet : PBBUIPackage
+    {
+        public PBBUIHomeSet()
+        {
+        }
+
+        public PBBUIHomeSet(TELTERAPackageSummary summary)
+            : base(summary)
+        {
+        }
+
+        public string ActivitySetName
+        {
+            get { return this.TELTERASummary.ActivitySetName; }
+            set
+            {
+                if (value != this.TELTERASummary.ActivitySetName)
+                {
+                    this.TELTERASummary.ActivitySetName = value;
+                    this.RaisePropertyChanged(() => this.ActivitySetName);
+                }
+            }
+        }
+
+        public string HomeLayoutDescription
+        {
+            get { return this.TELTERASummary.HomeLayoutDescription; }
+            set
+            {
+                if (value != this.TELTERASummary.HomeLayoutDescription)
+                {
+                    this.TELTERASummary.HomeLayoutDescription = value;
+                    this.RaisePropertyChanged(() => this.HomeLayoutDescription);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The home set file's content; null until it has been downloaded or built.
+        /// </summary>
+        public byte[] FileData { get; set; }
+    }
+}
