@@ -690,3 +690,19 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string DVRType { get; set; }
     }
 }
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// A password of TELTERA devices, kept on the server under its ID and alias.
+    /// </summary>
+    [Serializable]
+    public class TELTERAPassword : SummaryBase
+    {
+        public string PasswordID { get; set; }
+
+        public string PasswordAlias { get; set; }
+
+        public string PasswordValue { get; set; }
+    }
+}
