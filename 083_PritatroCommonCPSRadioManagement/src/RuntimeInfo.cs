@@ -21,7 +21,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         /// </summary>
         private static bool isConnected;
         public delegate void ConnectionChangeEventHandler(ConnectionChangeEvent e);
-        private static BitmapFrame _applicationIcon = null;
+        // Held as object: a static field of a WPF type would keep the session state from loading
+        // where WPF is absent (the services and tests under Mono).
+        private static object _applicationIcon = null;
 
         public class ConnectionChangeEvent : EventArgs
         {
@@ -225,7 +227,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
                                                          "Pritatro.CommonCPS.RadioManagement.Icons" + ";component/" + "RMC/" + iconName, UriKind.RelativeOrAbsolute));
 
                 }
-                return _applicationIcon;
+                return (BitmapFrame)_applicationIcon;
             }
         }
 
