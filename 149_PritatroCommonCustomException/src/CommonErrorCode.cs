@@ -373,6 +373,9 @@ namespace Pritatro.Common.CustomException
         DBServerWriteTransactionLogFailed,
         DBServerPendingOperations,
         UnsupportedOperationError,
+        InformationOutOfMemoryException,
+        UnknownException,
+        AUTO_UPGRADE_MODULE_INVALID_FILE_FORMAT,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -595,6 +595,22 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ManifestVersion { get; set; }
     }
 
+    /// <summary>
+    /// A package of TELTERA devices: an application (with its label and version code), a home set
+    /// (with its activity set and home layout) or another device package.
+    /// </summary>
+    [Serializable]
+    public class TELTERAPackageSummary : PackageSummary
+    {
+        public string PackageLabel { get; set; }
+
+        public int? PackageVersionCode { get; set; }
+
+        public string ActivitySetName { get; set; }
+
+        public string HomeLayoutDescription { get; set; }
+    }
+
     [Serializable]
     public class RadioFeatureSummary : SummaryBase
     {
@@ -672,5 +688,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ConfigDataName { get; set; }
 
         public string DVRType { get; set; }
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// A password of TELTERA devices, kept on the server under its ID and alias.
+    /// </summary>
+    [Serializable]
+    public class TELTERAPassword : SummaryBase
+    {
+        public string PasswordID { get; set; }
+
+        public string PasswordAlias { get; set; }
+
+        public string PasswordValue { get; set; }
     }
 }
