@@ -11,6 +11,12 @@ namespace SeldeTro
     public static class FeatureManager
     {
         /// <summary>
+        /// Ids from here up are section ids: a recordset with such an id is a table embedded in a
+        /// section, not a feature
+        /// </summary>
+        private const int FirstSectionId = 10000;
+
+        /// <summary>
         /// The codeplug being edited
         /// </summary>
         public static Document ActiveDocument { get; set; }
@@ -42,8 +48,8 @@ namespace SeldeTro
 
         /// <summary>
         /// Creates a new codeplug from the feature assemblies: one recordset of each feature
-        /// (the recordsets that have a feature id), with its default records, and makes it the
-        /// active document
+        /// (the recordsets that have a feature id, below the section ids), with its default
+        /// records, and makes it the active document
         /// </summary>
         /// <param name="featureAssemblies">Assemblies holding the feature recordsets</param>
         public static Document NewDocument(params Assembly[] featureAssemblies)
@@ -55,7 +61,7 @@ namespace SeldeTro
                 if (typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
                 {
                     IAcpRecordset recset = (IAcpRecordset)Activator.CreateInstance(type);
-                    if (recset.RecsetId != 0 && !recset.IsEmbeddedRecset)
+                    if (recset.RecsetId > 0 && recset.RecsetId < FirstSectionId)
                     {
                         doc.AddFeature(recset);
                     }
