@@ -7,6 +7,10 @@ namespace SeldeTro
     {
         public const int DisplayAndMenu = 2010;
         public const int RadioErgonomicsWide = 2033;
+        public const int RadErgoWide = RadioErgonomicsWide;
+        public const int RADIOPROPERTIES = 2049;
+        public const int ZoneChannelAssignment = 2051;
+        public const int SCANLIST = 2057;
     }
 
     /// <summary>
