@@ -17,6 +17,16 @@ namespace SeldeTro
         private const int FirstSectionId = 10000;
 
         /// <summary>
+        /// Feature ids of the features read through these names
+        /// </summary>
+        public static class Ids
+        {
+            public const int ZoneChannelAssignment = 2051;
+            public const int VoiceAnnouncementList = 2300;
+            public const int SiteSelectableAlertList = 4145;
+        }
+
+        /// <summary>
         /// The codeplug being edited
         /// </summary>
         public static Document ActiveDocument { get; set; }
