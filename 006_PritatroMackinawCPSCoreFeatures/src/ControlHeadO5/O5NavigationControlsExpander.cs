@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::CommonResources;
 	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;
@@ -9,8 +10,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Windows;
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
-	using Common;
-	using Pritatro.MackinawCPS.CommonResources;
+	using global::Common;
 	
     /// <summary>
     /// Section that owns the navigation-controls table: it holds one inner recordset whose records

@@ -1,5 +1,7 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 {
+	using global::CommonResources;
+	using global::ConstraintHelper;
 	using SeldeTro;
 	using System;
 	using System.Xml.Serialization;
@@ -9,10 +11,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 	using System.Windows;
 	using System.Security.Permissions;
 	using AcpBusinessLayer;
-	using Common;
-	using Pritatro.MackinawCPS.CommonResources;
-	using Pritatro.MackinawCPS.CommonResources.LOVs;
-	using Pritatro.MackinawCPS.BusinessLayer.ConstraintHelper;
+	using global::Common;
 	using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 	
     [Serializable]

@@ -18,10 +18,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 
     #region Using Directives
 
+    using global::Common;
+    using global::CommonResources;
     using System;
     using System.Security;
-    using Pritatro.MackinawCPS.Common;
-    using Pritatro.MackinawCPS.CommonResources;
     using AcpBusinessLayer;
     using SeldeTro;
     using System.Runtime.Serialization;

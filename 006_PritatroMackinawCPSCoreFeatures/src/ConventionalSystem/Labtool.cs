@@ -1,3 +1,4 @@
+using Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +6,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures;
 using AcpUI;
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 using System.Windows;
 using CommonResources;
 using ZalraTia;

@@ -1,14 +1,11 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
+    using global::Common;
     using SeldeTro;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using Pritatro.MackinawCPS.CoreFeatures.Common;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CommonLib;
-    using Pritatro.MackinawCPS.CoreFeatures.Constraints;
-    using Pritatro.MackinawCPS.CoreFeatures.Conversions;
     
     /// <summary>
     /// Section with Id 10219 that owns the embedded DirectStatusBCOListInnerRecset holding the
@@ -40,7 +37,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             this.FeatureSectionName = "Direct Status";
             this.Id = 10219;
-            this.UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTSTATUS;
+            this.UIName = CommonResources.AcgResources.ID_DIRECTSTATUS;
             // Transfer order 5 for the section; the embedded recordset uses its own order of 14.
             this.DataTransferOrder = 5;
         }
@@ -52,7 +49,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             this.FeatureSectionName = "Direct Status";
             this.Id = 10219;
-            this.UIName = Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DIRECTSTATUS;
+            this.UIName = CommonResources.AcgResources.ID_DIRECTSTATUS;
             this.DataTransferOrder = 5;
         }
         

@@ -2,8 +2,8 @@
 // its length and Enum Id and corresponding string ids as strings.
 // 
 
+using Common;
 using System;
-using Pritatro.MackinawCPS.Common;
 using System.
             Collections.
             Generic;

@@ -1,6 +1,6 @@
+using Common;
 using System;
 using System.Runtime.Serialization;
-using Pritatro.MackinawCPS.Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;

@@ -1,7 +1,7 @@
+using AcpSecurityLib;
 using System.Xaml;
 using Pritatro.MackinawCPS.AcpUILib;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.AcpSecurityLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {

@@ -1,11 +1,10 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 {
+	using global::Common;
 	using Pritatro.MackinawCPS.CoreFeatures;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.ExtensionMethods;
 	using global::AcpBusinessLayer;
 	using global::SeldeTro;
 	using global::CommonResources;

@@ -1,12 +1,10 @@
+using ConstraintHelper;
 using System;
 using System.Collections.Generic;
-using Acme.MackinawCPS.CoreFeatures.Conventional;
-using Acme.MackinawCPS.CoreFeatures.ConventionalSystem;
 using AcpBusinessLayer;
 using SeldeTro;
-using Acme.MackinawCPS.CoreFeatures.SecureWide.ConstraintHelper;
 
-namespace Acme.MackinawCPS.CoreFeatures.SecureWide
+namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
 {
     [Serializable]
     public class MDCOTAR: FeatureSection
