@@ -3,7 +3,6 @@ using System.Linq;
 using ConstraintHelper;
 using SeldeTro.UndoRedo;
 using SeldeTro;
-using SeldeTro.Security;
 using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5;
 using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;

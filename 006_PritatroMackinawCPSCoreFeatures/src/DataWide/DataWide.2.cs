@@ -6,7 +6,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
     using AcpBusinessLayer;
     using System.Runtime.Serialization;
     using SeldeTro;
-    using SeldeTro.Security;
     using System.Security.Cryptography;
     using System.IO.Compression;
     using CommonResources;

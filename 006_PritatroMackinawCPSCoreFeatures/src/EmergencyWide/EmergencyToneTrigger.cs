@@ -6,7 +6,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using SeldeTro;
-	using SeldeTro.Logging;
 	using AcpBusinessLayer;
 	using SeldeTro.Exceptions;
 	using CommonResources;

@@ -1,7 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 {
 	using SeldeTro;
-    using SeldeTro.Logging;
     using SeldeTro.Exceptions;
 	using AcpBusinessLayer;
 	using CommonResources;

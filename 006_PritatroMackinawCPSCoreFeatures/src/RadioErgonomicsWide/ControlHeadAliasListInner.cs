@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using SeldeTro;
-using SeldeTro.Converter;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide

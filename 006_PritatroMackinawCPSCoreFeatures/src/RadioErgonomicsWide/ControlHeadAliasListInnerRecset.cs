@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Windows;
 using SeldeTro;
 using AcpBusinessLayer;
-using SeldeTro.Converter;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 {

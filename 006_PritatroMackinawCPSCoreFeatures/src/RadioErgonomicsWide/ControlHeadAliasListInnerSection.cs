@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using SeldeTro;
 using AcpBusinessLayer;
-using SeldeTro.Converter;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using SeldeTro;
-using SeldeTro.Converter;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using SeldeTro;
-using SeldeTro.Converter;
 using AcpBusinessLayer;
 using Common;
 

@@ -1,5 +1,4 @@
 using AcpBusinessLayer;
-using SeldeTro.Logging;
 using AcpSecurityLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles 

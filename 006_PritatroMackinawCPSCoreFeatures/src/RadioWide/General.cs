@@ -3,7 +3,6 @@ using SeldeTro;
 using AcpBusinessLayer;
 using AcpUI.Views;
 using System.Runtime.Serialization;
-using SeldeTro.Logging;
 using System.Windows;
 using System.Security.Cryptography;
 using System.Linq;

@@ -11,8 +11,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     using AcpBusinessLayer;
 
     using SeldeTro;
-    using SeldeTro.Logging;
-    using SeldeTro.Security;
 
     using AcpUI;
     using AcpUI.StyleEditor;
