@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Constraint;
 using AcpSecurityLib;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability;
