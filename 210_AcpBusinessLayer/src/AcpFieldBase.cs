@@ -256,6 +256,30 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Time the UI waits after the last change before it shows the field again
+        /// </summary>
+        private const int UITimerDelayMs = 500;
+
+        /// <summary>
+        /// Restarted by SetUITimer; when it fires the section tells the UI that the field changed
+        /// </summary>
+        [NonSerialized]
+        private System.Threading.Timer uiTimer;
+
+        /// <summary>
+        /// (Re)starts the UI timer: once no change came for a while, the section raises the
+        /// field's change notice, so that the view shows the value that was stored last
+        /// </summary>
+        public void SetUITimer()
+        {
+            if (uiTimer == null)
+            {
+                uiTimer = new System.Threading.Timer(state => parentSection.OnFieldValueChanged(this));
+            }
+            uiTimer.Change(UITimerDelayMs, System.Threading.Timeout.Infinite);
+        }
+
+        /// <summary>
         /// Called by the value setters once the value has changed: marks the difference and
         /// evaluates the dependent fields, running their value setters in the given task
         /// </summary>
@@ -384,6 +408,10 @@ namespace AcpBusinessLayer
         public void Dispose()
         {
             dependents.Clear();
+            if (uiTimer != null)
+            {
+                uiTimer.Dispose();
+            }
         }
 
         public override string ToString()
