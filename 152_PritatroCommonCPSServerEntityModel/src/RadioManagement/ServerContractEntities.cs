@@ -5,11 +5,6 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     [Serializable]
-    public class APXOtarProfile
-    {
-    }
-
-    [Serializable]
     public class ASTROSyncData
     {
     }
