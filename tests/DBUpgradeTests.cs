@@ -6,6 +6,7 @@ using BL.DBUpgrade;
 using BL.RFHooks;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
+using RMCBLL;
 using Xunit;
 using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 
@@ -57,6 +58,8 @@ namespace Test.RadioFeatures.DBUpgrade
             return DBUpgradeFactory.Instance(PACType.TELTERA);
         }
 
+        private const string W1 = "0b7e2f4c-1d3a-4c59-9e61-2a8f5b7c9d01", N1 = "0b7e2f4c-1d3a-4c59-9e61-2a8f5b7c9d02", L1 = "0b7e2f4c-1d3a-4c59-9e61-2a8f5b7c9d03";
+
         [Fact]
         public void ConfigurationOfAnOlderDataModelIsUpgraded()
         {
@@ -68,14 +71,14 @@ namespace Test.RadioFeatures.DBUpgrade
 
             // A stored Wi-Fi list of data model 1.0: one network without comments, and a record of
             // a set that 2.0 no longer has.
-            var network = new Record { UUID = "n1" };
+            var network = new Record { UUID = N1 };
             network.AddChild(new DBField { Name = "TELTERAWiFiSSID", Value = "station7" });
             var networks = new RefSet { Name = "Wifi" };
             networks.AddChild(network);
-            var list = new Record { UUID = "w1" };
+            var list = new Record { UUID = W1 };
             list.AddChild(networks);
             var legacy = new RefSet { Name = "Legacy" };
-            legacy.AddChild(new Record { UUID = "l1" });
+            legacy.AddChild(new Record { UUID = L1 });
             list.AddChild(legacy);
             var wifiLists = new DBNode("WiFiList");
             wifiLists.AddChild(list);
@@ -105,14 +108,27 @@ namespace Test.RadioFeatures.DBUpgrade
             string guestUuid = ((Record)created.node.ChildNodesList[0]).UUID;
             RelationshipMap link = saveData.RelationshipChanges.Single();
             Assert.Equal(RelationshipModifier.ADDED_RELATIONSHIP, link.RelationshipChange);
-            Assert.Equal("w1", link.Parent.UUID);
+            Assert.Equal(W1, link.Parent.UUID);
             Assert.Equal(guestUuid, link.Child.UUID);
 
             // Step 3: the top sets are saved again; the record of the dropped set is deleted.
             Assert.Equal(new[] { "WiFiList" }, upgrade.GetDBUpgradeFinalizeInfo(new BLVersion("1.0")).TopSets);
             DBUpgradePreFinalizeData preData = upgrade.GetDBUpgradeFinalizeChangeData(wifiLists);
-            Assert.Equal("l1", ((Record)preData.RemovedRecords.Single().node.ChildNodesList[0]).UUID);
-            Assert.Equal("w1", preData.RemovedRelationships.Single().Parent.UUID);
+            Assert.Equal(L1, ((Record)preData.RemovedRecords.Single().node.ChildNodesList[0]).UUID);
+            Assert.Equal(W1, preData.RemovedRelationships.Single().Parent.UUID);
+
+            // Step 4: the Radio Management client finalizes each stored set (073's upgrade command,
+            // through RMCBLL's DB-upgrade operations): the set, opened on its own, gives its records
+            // in the latest structure, and the dropped set's record and link are deleted.
+            BLEditSaveDataArg save = RMCBLLFactory.Get_DBUpgradeOperations_SingleInstance().FinalizeDBUpgrade(PACType.TELTERA, wifiLists);
+            Dictionary<string, DBUpdate> updates = save.UpdatedRecords.ToDictionary(u => ((Record)u.node.ChildNodesList[0]).UUID);
+            Assert.Equal(new[] { W1, N1, guestUuid, L1 }.OrderBy(uuid => uuid), updates.Keys.OrderBy(uuid => uuid));
+            Assert.Equal(new[] { RecordModifier.MODIFIED_RECORD, RecordModifier.MODIFIED_RECORD, RecordModifier.MODIFIED_RECORD, RecordModifier.DELETED_RECORD },
+                new[] { W1, N1, guestUuid, L1 }.Select(uuid => updates[uuid].recordModifier).ToArray());
+            List<DBNode> fields = ((Record)updates[N1].node.ChildNodesList[0]).ChildNodesList;
+            Assert.Equal("STATION7", ((Field)fields.Single(n => n.Name == "TELTERAWiFiSSID")).Value);
+            Assert.Equal(string.Empty, ((Field)fields.Single(n => n.Name == "TELTERAWiFiComments")).Value);
+            Assert.Equal(L1, save.RelationshipChanges.Single(r => r.RelationshipChange == RelationshipModifier.REMOVED_RELATIONSHIP).Child.UUID);
         }
     }
 }

@@ -83,9 +83,9 @@ namespace BL.Constructor.Service
 
             curRecSet.IsShareableSet = dbStructWithoutChilds.Shareable;
             curRecSet.IgnoreMinNumValidation = IsNeed2IgnoreMinNumValidationInEditMode(dbStruct.Name);
-            // A reference set inside a weak-type pool is flagged as embedded. The parent is cast
-            // to IRecSet, so the parent must be a record set here.
-            if (curRecSet.RecSetType == SetType.Reference)
+            // A reference set inside a weak-type pool is flagged as embedded. A top set opened on
+            // its own (set mode) sits under the root, which is no record set and no pool.
+            if (curRecSet.RecSetType == SetType.Reference && !curSet.IsTheRootNode())
             {
                 if ((curSet as IRecSet).IsWeakTypePool)
                 {

@@ -43,7 +43,11 @@ namespace BL.Core.Interface
         [EnumMember]
         Spelling = 4,
 
+        /// <summary>
+        /// The plain edit entry's actions: none that needs an MVO, so a document without one
+        /// (a set opened on its own, a structure) enters edit mode too.
+        /// </summary>
         [EnumMember]
-        RemoveWeakFieldGroup = 8
+        RemoveWeakFieldGroup = None
     }
 }

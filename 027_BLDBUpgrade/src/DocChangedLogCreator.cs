@@ -6,7 +6,8 @@ namespace BL.DBUpgrade
 {
     /// <summary>
     /// The change log of a document opened from an upgraded set: every stored record (not virtual,
-    /// not radio-specific) is saved again with all its fields, in the latest structure.
+    /// not radio-specific) is saved again with all its fields, in the latest structure. The set
+    /// name, comments and last-modified date are the record's own, not fields of the structure.
     /// </summary>
     internal class DocChangedLogCreator
     {
@@ -26,7 +27,7 @@ namespace BL.DBUpgrade
                 foreach (IRecord record in visitor.Records)
                 {
                     log.ValueChangeRecords.Add(record);
-                    log.ValueChangedChilds[record] = ((INodeSet)record).Children.Where(x => x is IField).ToList();
+                    log.ValueChangedChilds[record] = ((INodeSet)record).Children.Where(x => x is IField && x.Name != "SetName" && x.Name != "Comments" && x.Name != "LastModifiedDate").ToList();
                 }
             }
 

@@ -23,8 +23,9 @@ namespace TELTERA.ModelTiering.Special
 
             this.actionType = action;
 
-            // A null entry yields an empty model number, which still becomes a dictionary key.
-            m_strModelNumber = mvo == null ? string.Empty : mvo.ModelNumber;
+            // A null entry, or one naming only the family, yields an empty model number, which
+            // still becomes a dictionary key.
+            m_strModelNumber = mvo == null ? string.Empty : mvo.ModelNumber ?? string.Empty;
             m_strVersion = (mvo == null ? string.Empty : ModelTieringConsts.GetVersion(mvo));
 
             this.isNoMVO = ModelTieringConsts.IsNoMVO(mvo);
