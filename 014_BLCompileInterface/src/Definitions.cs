@@ -16,6 +16,11 @@ namespace BL.Compile.Interface
         Semantic,
         Restriction,
         pt_UI,
+        // The editor's partitions: the customer configurable blocks stay in the radio
+        // (persistent); the UCL backup holds the contact lists the editor saves beside them.
+        Customer_Configurable_Blocks,
+        Persistent = Customer_Configurable_Blocks,
+        CPS_UCL_Backup,
     }
 
     public enum AccessRights
@@ -24,6 +29,7 @@ namespace BL.Compile.Interface
         ro = Read_Only,
         Read_Write = 1,
         rw = Read_Write,
+        ReadWrite = Read_Write,
     }
 
     /// <summary>

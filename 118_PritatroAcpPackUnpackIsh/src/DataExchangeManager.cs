@@ -5,10 +5,10 @@ using System.IO;
 using System.Reflection;
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.Acp.PackUnpack.Ish.Collections;
+
 using Pritatro.Acp.PackUnpack.Ish.DataExchange;
 using Pritatro.Acp.PackUnpack.Ish.Exceptions;
-using Pritatro.Acp.PackUnpack.Ish.Fields;
+
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
 
 namespace Pritatro.Acp.PackUnpack.Ish
@@ -43,11 +43,11 @@ namespace Pritatro.Acp.PackUnpack.Ish
         struct UnsolvedIndexReference
         {
             IshItem                                                 ishItem;
-            Pritatro.Acp.PackUnpack.Ish.Fields.IndexReferenceField indexRefField;
+            IndexReferenceField indexRefField;
             AcpRecRefField                                          recrefField;
 
             public UnsolvedIndexReference(IshItem ishItem, 
-                                     Pritatro.Acp.PackUnpack.Ish.Fields.IndexReferenceField indexRefField, 
+                                     IndexReferenceField indexRefField, 
                                      AcpRecRefField recrefField)
             {
                 this.ishItem = ishItem;
@@ -60,7 +60,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 get { return ishItem; }
             }
 
-            public Pritatro.Acp.PackUnpack.Ish.Fields.IndexReferenceField IndexRefField
+            public IndexReferenceField IndexRefField
             {
                 get { return indexRefField; }
             }
@@ -508,7 +508,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
         private bool IsReferencedType(ListItemCollection list)
         {
-            return IsReferencedType(((IshItem)list[0]).Type);
+            return IsReferencedType(((IshItem)list[0]).IshType);
         }
 
         private bool IsReferencedType(IList<ListItemCollection> lists)
@@ -876,7 +876,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
         private void ProcessReferenceFieldLayoutRelationship(ItemReferenceFieldLayout referenceFieldLayout, IshType parentIshType)
         {
             // only nested items allowed...
-            if (referenceFieldLayout.Relationship != ItemRelationship.Nested)
+            if (referenceFieldLayout.Relationship != ReferenceRelationship.Embed)
             {
                 return;
             }
@@ -1530,7 +1530,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
 			for (int i = 0; i < list.Count; i++)
 			{
-				count += list[i].Count;
+				count += ((IListNode)list[i]).Count;
 			}
 
 			return count;
@@ -1662,7 +1662,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
             for (int i = 0; i < list.Count; i++)
             {
-                item = list[i];
+                item = (IListNode)list[i];
 
                 if ((item.Entries.UnpackedData.Count / item.Count) > listLayout.ListEntryLayout.FieldLayouts.Count)
                 {
@@ -1863,7 +1863,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
             for (int i = 0; i < list.Count; i++)
             {
-                item = list[i];
+                item = (IListNode)list[i];
 
                 if (item.Entries == null)
                 {
@@ -1916,7 +1916,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
 			for (int i = 0; i < list.Count; i++)
 			{
-				item = list[i];
+				item = (IListNode)list[i];
 
 				// A node with no entries is allowed only when the layout permits empty lists. It
 				// then adds no records and does not advance accumCount.
@@ -1993,10 +1993,10 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
 		private IshType GetIshType(ListItemCollection collection)
         {
-            IEnumerator<IListNode> enumerator = collection.GetEnumerator();
+            IEnumerator<IshItem> enumerator = collection.GetEnumerator();
             enumerator.MoveNext();
 
-            return ((ListHeaderItem)enumerator.Current).Type;
+            return ((ListHeaderItem)enumerator.Current).IshType;
         }
 
         /// <summary>

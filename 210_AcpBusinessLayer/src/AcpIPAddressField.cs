@@ -25,6 +25,7 @@ namespace AcpBusinessLayer
         public byte[] AddressBytes
         {
             get { return BitConverter.GetBytes((uint)value); }
+            set { Value = BitConverter.ToUInt32(value, 0); }
         }
 
         /// <summary>

@@ -142,6 +142,12 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Position of the record that holds the referenced list, for a reference into an entry of
+        /// that record's list (ReferencedIndex is then the entry)
+        /// </summary>
+        public int ReferencedName { get; set; }
+
+        /// <summary>
         /// The record referred to, or null for an extra value
         /// </summary>
         public FeatureNode ReferencedNode

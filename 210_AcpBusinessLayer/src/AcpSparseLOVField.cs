@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Data;
 using SeldeTro.UndoRedo;
 
@@ -59,6 +60,30 @@ namespace AcpBusinessLayer
         protected override int StoredValue(int index)
         {
             return (int)ConvertFromUI(items[index].ItemName);
+        }
+
+        /// <summary>
+        /// The stored values of the choices, in list order
+        /// </summary>
+        public IEnumerable<int> Values
+        {
+            get { return items.Select((item, index) => StoredValue(index)); }
+        }
+
+        /// <summary>
+        /// Adds a choice shown as text
+        /// </summary>
+        public void AddItem(string text)
+        {
+            items.Add(new ListItem(this, text));
+        }
+
+        /// <summary>
+        /// Adds the choice that stands for a stored value
+        /// </summary>
+        public void AddValue(int value)
+        {
+            AddItem(ConvertToUI(value));
         }
 
         /// <summary>

@@ -462,6 +462,22 @@ namespace AcpBusinessLayer
             return record;
         }
 
+        /// <summary>
+        /// A record with default values that is not yet in the recordset
+        /// </summary>
+        public FeatureNode CreateDefaultRecordHelper()
+        {
+            return CreateDefaultRecord();
+        }
+
+        /// <summary>
+        /// Appends a record
+        /// </summary>
+        public void AddRecord(FeatureNode record)
+        {
+            InsertRecord(record, records.Count);
+        }
+
         public int AddMultipleDefaultRecords(int count)
         {
             int added = 0;

@@ -137,6 +137,14 @@ namespace Pritatro.Acp.PackUnpack.Ish.DataExchange
             throw new NotImplementedException();
         }
 
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            for (int index = 0; index < list.Items.Count; index++)
+            {
+                yield return ((IAcpRecordset)this)[index];
+            }
+        }
+
         IAcpFeatureNode IAcpRecordset.this[int index]
         {
             get 

@@ -160,6 +160,14 @@ namespace Pritatro.Acp.PackUnpack.Ish.DataExchange
         /// index and returns the adapter itself. Two records fetched one after the other are the
         /// same instance, so fetching the second moves the first to the same byte.
         /// </summary>
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            for (int index = 0; index < ((IAcpRecordset)this).Count; index++)
+            {
+                yield return ((IAcpRecordset)this)[index];
+            }
+        }
+
         IAcpFeatureNode IAcpRecordset.this[int index]
         {
             get

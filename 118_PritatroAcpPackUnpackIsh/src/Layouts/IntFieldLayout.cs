@@ -1,6 +1,5 @@
 using System;
 #if ACP_PROJECT
-using Pritatro.Acp.PackUnpack.Ish.Interface;
 #endif
 
 namespace Pritatro.Acp.PackUnpack.Ish.Layouts

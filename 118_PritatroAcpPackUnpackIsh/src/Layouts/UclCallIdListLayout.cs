@@ -1,5 +1,4 @@
 using System;
-using Pritatro.Acp.PackUnpack.Ish.Interface;
 
 namespace Pritatro.Acp.PackUnpack.Ish.Layouts
 {

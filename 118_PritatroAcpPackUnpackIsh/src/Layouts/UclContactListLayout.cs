@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.Acp.PackUnpack.Ish.Interface;
 
 namespace Pritatro.Acp.PackUnpack.Ish.Layouts
 {

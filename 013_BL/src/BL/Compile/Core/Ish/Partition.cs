@@ -49,6 +49,11 @@ namespace BL.Compile.Core.Ish
         /// <summary>
         /// The supplied stream is used as given, not copied, and its position is not reset here.
         /// </summary>
+        public Partition(PartitionType partitionType, AccessRights accessRights, ByteBufferStream image)
+            : this(partitionType, accessRights, image, false)
+        {
+        }
+
         public Partition(PartitionType partitionType, AccessRights accessRights, ByteBufferStream image, bool containIshIndicator)
         {
             this.containIshIndicator = containIshIndicator;

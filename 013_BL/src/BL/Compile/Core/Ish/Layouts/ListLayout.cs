@@ -31,6 +31,16 @@ namespace BL.Compile.Core.Ish.Layouts
         /// <param name="listEntrySize">list entry size</param>
         /// <param name="allowEmptyList">flag to allow an empty list</param>
         /// <param name="allowBlockNotExist">flat to allow a list block not to exist</param>
+        public ListLayout(string name, ListHeaderType headerType, ListListletType listletType, int listCapacity, int headerCapacity, int listletCapacity, int headerDataAreaSize, int listEntrySize)
+            : this(name, headerType, listletType, listCapacity, headerCapacity, listletCapacity, headerDataAreaSize, listEntrySize, false)
+        {
+        }
+
+        public ListLayout(string name, ListHeaderType headerType, ListListletType listletType, int listCapacity, int headerCapacity, int listletCapacity, int headerDataAreaSize, int listEntrySize, bool allowEmptyList)
+            : this(name, headerType, listletType, listCapacity, headerCapacity, listletCapacity, headerDataAreaSize, listEntrySize, allowEmptyList, false)
+        {
+        }
+
         public ListLayout(string name, ListHeaderType headerType, ListListletType listletType, int listCapacity, int headerCapacity, int listletCapacity, int headerDataAreaSize, int listEntrySize, bool allowEmptyList, bool allowBlockNotExist)
             : base(name, StructureLayoutType.List, allowBlockNotExist, headerType, listletType)
         {
