@@ -1,14 +1,11 @@
 #pragma warning disable 114
+using Common;
 using System;
 using AcpBusinessLayer;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using AcpBusinessLayer.ErgoDM;
-using Pritatro.MackinawCPS.Common;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.DSPEmergAlert;
-using Pritatro.MackinawCPS.CoreFeatures.ControlHead;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using Common;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
@@ -7,9 +8,7 @@ using System.Linq;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpSecurityLib;
-using AcpUtilities;
 using CommonResources;
-using Pritatro.MackinawCPS.Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles {
 	[Serializable()]

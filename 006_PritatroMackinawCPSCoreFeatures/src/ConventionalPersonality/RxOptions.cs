@@ -1,5 +1,6 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {
+	using global::Common;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
@@ -7,12 +8,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 	using System.Windows.Controls;
 	using System.Windows.Documents;
 
-	using Pritatro.MackinawCPS.Common;
-	using Pritatro.MackinawCPS.CoreServices.Dispatcher;
 
 	using AcpBusinessLayer;
 	using SeldeTro;
-	using AcpCommonUI;
 	using AcpSecurityLib;
 	using AcpUILib;
 	using CommonResources;

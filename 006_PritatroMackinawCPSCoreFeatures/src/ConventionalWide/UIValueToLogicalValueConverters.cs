@@ -1,9 +1,9 @@
+using CommonResources;
 using System;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Controls;
 
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
 {

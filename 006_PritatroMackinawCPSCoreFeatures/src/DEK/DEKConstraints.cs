@@ -1,3 +1,4 @@
+using CommonResources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +7,6 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.CommonResources;
 using Common;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK

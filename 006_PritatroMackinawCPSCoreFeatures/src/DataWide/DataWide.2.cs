@@ -6,11 +6,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
     using AcpBusinessLayer;
     using System.Runtime.Serialization;
     using SeldeTro;
-    using SeldeTro.Security;
-    using AcpSecurityLib.StateMachine;
     using System.Security.Cryptography;
     using System.IO.Compression;
-    using Pritatro.MackinawCPS.CoreFeatures.SecurityWide;
     using CommonResources;
 
     /// <summary>

@@ -1,10 +1,8 @@
+using CommonResources;
 using SeldeTro;
 using System;
-using Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
-using Pritatro.MackinawCPS.CoreFeatures.Misc;
 using AcpBusinessLayer;
-using Pritatro.MackinawCPS.CommonLib;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

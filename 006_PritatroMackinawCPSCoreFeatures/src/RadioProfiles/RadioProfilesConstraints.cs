@@ -1,9 +1,9 @@
+using CommonResources;
 using System;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {

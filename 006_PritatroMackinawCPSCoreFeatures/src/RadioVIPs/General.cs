@@ -1,6 +1,6 @@
+using Common;
 using System;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,3 +1,4 @@
+using Features.Converters;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,9 +12,7 @@ using Pritatro.MackinawCPS.CoreFeatures.EmergencyWide;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using Constants = ConstraintHelper.Constants;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.Features.Converters;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 {

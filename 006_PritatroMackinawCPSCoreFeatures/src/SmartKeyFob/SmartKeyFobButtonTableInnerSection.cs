@@ -1,11 +1,11 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
 {
+    using global::ConstraintHelper;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using SeldeTro;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CoreFeatures.ConstraintHelper;
 
 	[Serializable]
 	public class SmartKeyFobButtonTableInnerSection : FeatureSection

@@ -2,13 +2,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
 {
     using AcpBusinessLayer;
     using SeldeTro;
-    using Common;
+    using global::Common;
     using Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles;
-    using Pritatro.MackinawCPS.CoreFeatures.EmergencyTone;
-    using Pritatro.MackinawCPS.MackinawUIData;
-    using Pritatro.MackinawCPS.UICommandProducer;
-    using Pritatro.MackinawCPS.UILib;
-    using Pritatro.MackinawCPS.UIs;
     using System;
     using System.Runtime.Serialization;
 

@@ -1,17 +1,13 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 {
+	using global::Common;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using ZalraTia;
-	using Pritatro.MackinawCPS.Common;
 	using CommonResources;
-	using Pritatro.MackinawCPS.CoreFeatures.Constraints;
-	using Pritatro.MackinawCPS.CoreFeatures.Dependency;
-	using Pritatro.MackinawCPS.IO;
 	using Pritatro.MackinawCPS.CoreFeatures;
-	using Pritatro.MackinawCPS.Serializers;
 	using SeldeTro;
 	using AcpBusinessLayer;
 
