@@ -4,9 +4,6 @@ using Pritatro.Acp.PackUnpack.Ish;
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
 using System.Security.Cryptography;
 using CommonResources;
-using Pritatro.Acp.Bl.ACG;
-using Pritatro.Acp.Bl;
-using Pritatro.MackinawCPS.BusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
 {

@@ -1,11 +1,10 @@
-using Pritatro.Acp.Infrastructure.Common;
 using Pritatro.Acp.PackUnpack.Ish;
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
 using System.Text;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
 {
-    public class PackUnpackExecutor
+    public partial class PackUnpackExecutor
     {
         /// <summary>
         /// Builds the composite layout for the event announcement texts and registers each text

@@ -5,7 +5,7 @@ using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
 {
-    public class PackUnpackExecutor
+    public partial class PackUnpackExecutor
     {
         /// <summary>
         /// Builds the CNV_SYS_CDA layout, maps each field to its data-exchange item, and adds the

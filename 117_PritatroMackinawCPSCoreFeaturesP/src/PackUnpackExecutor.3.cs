@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
-using Pritatro.Acp.Backup;
-using Pritatro.Acp.Ccs;
-using Pritatro.Acp.PackUnpackLib;
 using Pritatro.Acp.PackUnpack.Ish;
-using Pritatro.Acp.PackUnpack.Ish.Callbacks;
 using Pritatro.Acp.PackUnpack.Ish.Exceptions;
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
-using Pritatro.Acp.PackUnpack.Ish.Types;
-using Pritatro.Common.Compression;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
 {

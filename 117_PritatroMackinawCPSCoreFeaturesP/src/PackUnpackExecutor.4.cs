@@ -5,22 +5,14 @@ using System.Net.Sockets;
 
 using Microsoft.Win32;
  
-using Pritatro.Acp.PackUnpack.ClPckLib.Pkt;
-using Pritatro.Acp.PackUnpack.ClPckLib.PktIndication;
 using Pritatro.Acp.PackUnpack.Ish;
-using Pritatro.Acp.PackUnpack.Ish.Formatters.InformationTable;
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
-using Pritatro.Acp.PackUnpack.Ish.TypeConversion;
-using Pritatro.Acp.PackUnpack.PackUnpackLib;
 
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.Mackinaw.CommonResources;
  
-using Pritatro.Mackinaw.PackUnpackLib;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec{
-	public class PackUnpackExecutor{
-		internal void CreateDATA_CFG_CDACompositeLayout(Pritatro.Acp.PackUnpack.Ish.Partition partition, Pritatro.Acp.PackUnpack.Ish.DataExchangeManager dataExchangeManager)
+	public partial class PackUnpackExecutor{
+		internal void CreateDATA_CFG_CDACompositeLayout(Partition partition, Pritatro.Acp.PackUnpack.Ish.DataExchangeManager dataExchangeManager)
 		{
 		    // Builds the layout of the DATA_CFG_CDA block and registers it with the partition.
 		    // Every field is placed by an explicit byte offset into the block, so adding, moving
@@ -44,10 +36,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec{
 		    // Each IP address field here is placed 16 bytes after the previous one (3, 0x13; later
 		    // 0x5a, 0x6a, 0x7a, 0x8a, then 0x9a). The next field must not start within those 16
 		    // bytes.
-		    FieldLayout layout440 = new IPAddressFieldLayout("RANGE_DYN_BLK_PATH_DCE_IP_ADDR_BYTE1", 3, Pritatro.Acp.PackUnpack.Ish.Layouts.IPAddressType.DottedDecimal);
+		    FieldLayout layout440 = new IPAddressFieldLayout("RANGE_DYN_BLK_PATH_DCE_IP_ADDR_BYTE1", 3, IPAddressType.DottedDecimal);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout440);
 		    dataExchangeManager.AddExchange(0x7EC, 10066, CommonResources.AcgResources.ID_SERIALLINK1ADDRESSESSUBSCRIBERIPADDRESS, layout440);
-		    FieldLayout layout441 = new IPAddressFieldLayout("RANGE_DYN_BLK_PATH_DTE_IP_ADDR_BYTE1", 0x13, Pritatro.Acp.PackUnpack.Ish.Layouts.IPAddressType.DottedDecimal);
+		    FieldLayout layout441 = new IPAddressFieldLayout("RANGE_DYN_BLK_PATH_DTE_IP_ADDR_BYTE1", 0x13, IPAddressType.DottedDecimal);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout441);
 		    dataExchangeManager.AddExchange(0x7EC, 10066, CommonResources.AcgResources.ID_SERIALLINK1ADDRESSESPEERIPADDRESS, layout441);
 		    // Byte 0x43 is shared by several bit fields. Here the last two arguments are the bit
@@ -144,16 +136,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec{
 		    FieldLayout layout467 = new IntFieldLayout("MACK_NEW_RANGE_DATA_WIDE_DVRS_ACT_WAIT_TIME", System.TypeCode.UInt16, 0x58);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout467);
 		    dataExchangeManager.AddExchange(0x7EC, 10073, CommonResources.AcgResources.ID_DVRSACTIVATIONWAITTIMESEC, layout467);
-		    FieldLayout layout468 = new IPAddressFieldLayout("MACK_NEW_RANGE_DATA_WIDE_BT_DUN_SU_IP_ADD", 0x5a, Pritatro.Acp.PackUnpack.Ish.Layouts.IPAddressType.DottedDecimal);
+		    FieldLayout layout468 = new IPAddressFieldLayout("MACK_NEW_RANGE_DATA_WIDE_BT_DUN_SU_IP_ADD", 0x5a, IPAddressType.DottedDecimal);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout468);
 		    dataExchangeManager.AddExchange(0x7EC, 10066, CommonResources.AcgResources.ID_BLUETOOTHDIALUPNETWORKINGADDRESSESSUBSCRIBERIPADDRESS, layout468);
-		    FieldLayout layout469 = new IPAddressFieldLayout("MACK_NEW_RANGE_DATA_WIDE_BT_DUN_PEER_IP_ADD", 0x6a, Pritatro.Acp.PackUnpack.Ish.Layouts.IPAddressType.DottedDecimal);
+		    FieldLayout layout469 = new IPAddressFieldLayout("MACK_NEW_RANGE_DATA_WIDE_BT_DUN_PEER_IP_ADD", 0x6a, IPAddressType.DottedDecimal);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout469);
 		    dataExchangeManager.AddExchange(0x7EC, 10066, CommonResources.AcgResources.ID_BLUETOOTHDIALUPNETWORKINGADDRESSESPEERIPADDRESS, layout469);
-		    FieldLayout layout470 = new IPAddressFieldLayout("RANGE_DATA_WIDE_PATH_DVRS_IP_ADDR", 0x7a, Pritatro.Acp.PackUnpack.Ish.Layouts.IPAddressType.DottedDecimal);
+		    FieldLayout layout470 = new IPAddressFieldLayout("RANGE_DATA_WIDE_PATH_DVRS_IP_ADDR", 0x7a, IPAddressType.DottedDecimal);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout470);
 		    dataExchangeManager.AddExchange(0x7EC, 10066, CommonResources.AcgResources.ID_SERIALLINK2ADDRESSESPEERIPADDRESS, layout470);
-		    FieldLayout layout471 = new IPAddressFieldLayout("RANGE_DATA_WIDE_PATH_MOB_SUB_IP_ADDR", 0x8a, Pritatro.Acp.PackUnpack.Ish.Layouts.IPAddressType.DottedDecimal);
+		    FieldLayout layout471 = new IPAddressFieldLayout("RANGE_DATA_WIDE_PATH_MOB_SUB_IP_ADDR", 0x8a, IPAddressType.DottedDecimal);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout471);
 		    dataExchangeManager.AddExchange(0x7EC, 10066, CommonResources.AcgResources.ID_SERIALLINK2ADDRESSESSUBSCRIBERIPADDRESS, layout471);
 		    // This UInt16 at 0x9a is followed by a UInt64 at 0xa4, so bytes 0x9c to 0xa3 belong to

@@ -1,17 +1,12 @@
-using Pritatro.Acp.Mackinaw.SystemConfig.Enums;
 using Pritatro.Acp.PackUnpack;
-using Pritatro.Acp.PackUnpack.AutoGenCodeplug;
-using Pritatro.Acp.PackUnpack.BitLogic;
-using Pritatro.Acp.PackUnpack.Entities;
 using Pritatro.Acp.PackUnpack.Ish;
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
 using System;
-using Pritatro.MackinawCPS.PackUnpackLib.DataClasses;
 using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
 {
-    public class PackUnpackExecutor
+    public partial class PackUnpackExecutor
     {
         /// <summary>
         /// Builds the feature-descriptor composite layout and registers every field's exchange in
@@ -21,7 +16,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// each branch, so they must hold steady for the whole call or the byte 3 and byte 4 fields
         /// can end up from both variants at once.
         /// </summary>
-        internal void CreateFEAT_DESCR_CDACompositeLayout(Acp.PackUnpack.Ish.Partition partition, Acp.PackUnpack.Ish.DataExchangeManager dataExchangeManager)
+        internal void CreateFEAT_DESCR_CDACompositeLayout(Partition partition, Acp.PackUnpack.Ish.DataExchangeManager dataExchangeManager)
         {
             CompositeType value = new CompositeType("FEAT_DESCR_CDA", 901, true);
             // The 25 here sizes the composite. The highest byte index mapped below is 16, so it

@@ -1,20 +1,7 @@
-using Pritatro.MackinawCPS.CoreFeatures.DataExecutionCoreModule;
 using Pritatro.Acp.PackUnpack.Ish;
 using Pritatro.Acp.PackUnpack.Ish.Exceptions;
-using Pritatro.Acp.PackUnpack.Ish.ParameterConversion;
-using Pritatro.Acp.PackUnpack.Ish.ReferenceConversion;
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
-using Pritatro.Acp.PackUnpack.Ish.Quantizers;
-using Pritatro.Acp.PackUnpack.Ish.Verification;
-using Pritatro.MackinawCPS.CoreFeatures.Resources;
-using Pritatro.MackinawCPS.CoreFeatures.States;
-using Pritatro.Acp.PackUnpack.Ish.CustomChecksumCalculator;
-using Pritatro.MackinawCPS.CC_RF_RF.Common.Resources;
-using Pritatro.MackinawCPS.CommonGroup.DataObject;
 using CommonResources;
-using ACP_SECURITY_WRAPPER = Pritatro.Acp.Security.Encryption.Wrapper;
-using ACP_UDS_AFSECURITY_WRAPPER = Pritatro.Acp.Security.Encryption.Wrapper.AF;
-using ACP_UDS_BLESECURITY_WRAPPER = Pritatro.Acp.Security.Encryption.Wrapper.BLE;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
 {

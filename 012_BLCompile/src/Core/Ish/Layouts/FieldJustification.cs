@@ -8,5 +8,9 @@ namespace BL.Compile.Core.Ish.Layouts
         Left = 0,
         Right = 1,
         None = Left,
+        LeftJustified = Left,
+        JustifyLeft = Left,
+        LeftTruncateFill = Left,
+        PadLeftNull = Right,
     }
 }

@@ -7,5 +7,7 @@ namespace BL.Compile.Core.Ish.Layouts
     {
         IPv4 = 0,
         IPv6 = 1,
+        Network = IPv4,
+        DottedDecimal = IPv4,
     }
 }

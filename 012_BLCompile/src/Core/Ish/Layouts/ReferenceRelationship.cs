@@ -13,6 +13,19 @@ namespace BL.Compile.Core.Ish.Layouts
         Sync = Synchronization,
         Embed = Synchronization,
         Down = Synchronization,
-        Hyperlink = Selection
+        Hyperlink = Selection,
+        // The editor's layouts (117): an item owned by the referring one, or one chosen from
+        // items that stand on their own.
+        Instance = Synchronization,
+        Child = Synchronization,
+        Strong = Synchronization,
+        StaticManual = Selection,
+        StaticNone = Selection,
+        Required = Selection,
+        Allow = Selection,
+        External = Selection,
+        Internal = Selection,
+        One = Selection,
+        OneOrMore = Selection
     }
 }

@@ -20,6 +20,8 @@ namespace BL.Compile.Core.Ish.Layouts
         BC_FILL = Bch,
         UnicodeLittleEndian = LittenEndianUnicode,
         UNICODE_LE = LittenEndianUnicode,
-        Utf8 = UTF8
+        Utf8 = UTF8,
+        UInt8 = Ascii,
+        Raw = Ascii
     }
 }

@@ -13,6 +13,13 @@ namespace BL.Compile.Core.Ish.Layouts {
 	public class ByteArrayFieldLayout : FieldLayout {
 		private int size;
 
+		/// <summary>
+		/// A dynamic field: it holds the rest of the item's data.
+		/// </summary>
+		public ByteArrayFieldLayout(String name, int byteOffset)
+			: this(name, byteOffset, 0) {
+		}
+
 		public ByteArrayFieldLayout(String name, int byteOffset, int size)
 			: base(name, TypeCode.Object, byteOffset,
 			FieldJustification.Right) {
