@@ -1,5 +1,6 @@
 // Stand-in for the radio (a device that can't be had here): a small in-memory dual-band portable
-// radio (VHF and 7/800 MHz) that answers the RCMP requests of the tuner. A request is a two-byte opcode and its fields; the reply
+// radio (VHF and 7/800 MHz) that answers the RCMP requests of the tuner, and keeps the ISH items of
+// its codeplug partitions that the editor reads and writes. A request is a two-byte opcode and its fields; the reply
 // is the opcode with bit 0x8000 set, a result byte and the reply fields. Numbers are big-endian.
 using System;
 using System.Collections.Generic;
@@ -36,7 +37,7 @@ namespace RadioStandIn
         /// channel (5 Hz steps). Every channel carries Tx power, the first VHF one the reference
         /// oscillator as well, the 7/800 MHz one PA bias 1.
         /// </summary>
-        private readonly byte[] frequencyTable =
+        private static readonly byte[] frequencyTable =
         {
             0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x04,
             0x01, 0x00, 0x00, 0x03, 0x01, 0x9F, 0x1D, 0x88,
@@ -66,6 +67,15 @@ namespace RadioStandIn
         {
             { 0, new ushort[] { 0, 511 } }, { TxPowerType, new ushort[] { 0, 127 } },
             { PaBias1Type, new ushort[] { 0, 0, 20, 90 } },
+        };
+
+        /// <summary>
+        /// The ISH items by partition, type and id (a key of partition &lt;&lt; 32 | type &lt;&lt; 16 | id);
+        /// the tuning frequency table is one of them.
+        /// </summary>
+        private readonly SortedDictionary<long, byte[]> items = new SortedDictionary<long, byte[]>
+        {
+            { Key(0x99, 0x1772, 0), frequencyTable },
         };
 
         private bool testMode;
@@ -147,6 +157,14 @@ namespace RadioStandIn
                     return Softpot(request, reply);
                 case 0x0100:
                     return ReadIshItem(request, reply);
+                case 0x0101:
+                    return WriteIshItem(request, reply);
+                case 0x0102:
+                    return DeleteIshIDs(request, reply);
+                case 0x0104:
+                    return ReadIshIDSet(request, reply);
+                case 0x0105:
+                    return ReadIshTypeSet(request, reply);
                 default:
                     return OpcodeNotSupported;
             }
@@ -221,15 +239,113 @@ namespace RadioStandIn
             ushort id = (ushort)(request[5] << 8 | request[6]);
             ushort count = (ushort)(request[7] << 8 | request[8]);
             ushort offset = (ushort)(request[9] << 8 | request[10]);
-            if (partition != 0x99 || type != 0x1772 || id != 0 || offset > frequencyTable.Length)
+            byte[] item;
+            if (!items.TryGetValue(Key(partition, type, id), out item) || offset > item.Length)
             {
                 return IshItemNotFound;
             }
-            count = (ushort)Math.Min(count, frequencyTable.Length - offset);
+            count = (ushort)Math.Min(count, item.Length - offset);
             reply.Add(partition);
-            AddValues(reply, new[] { type, id, count, offset, (ushort)frequencyTable.Length });
-            reply.AddRange(Slice(frequencyTable, offset, count));
+            AddValues(reply, new[] { type, id, count, offset, (ushort)item.Length });
+            reply.AddRange(Slice(item, offset, count));
             return Ok;
+        }
+
+        /// <summary>
+        /// Writes a part of an item (count bytes at offset of an item of itemSize bytes); the item
+        /// is made, or sized anew, by its first part.
+        /// </summary>
+        private byte WriteIshItem(byte[] request, List<byte> reply)
+        {
+            byte partition = request[2];
+            ushort type = (ushort)(request[3] << 8 | request[4]);
+            ushort id = (ushort)(request[5] << 8 | request[6]);
+            ushort count = (ushort)(request[7] << 8 | request[8]);
+            ushort offset = (ushort)(request[9] << 8 | request[10]);
+            ushort itemSize = (ushort)(request[11] << 8 | request[12]);
+            if (offset + count > itemSize || request.Length < 13 + count)
+            {
+                return InvalidParameter;
+            }
+            byte[] item;
+            if (!items.TryGetValue(Key(partition, type, id), out item) || offset == 0 && item.Length != itemSize)
+            {
+                item = new byte[itemSize];
+                items[Key(partition, type, id)] = item;
+            }
+            Buffer.BlockCopy(request, 13, item, offset, count);
+            reply.Add(partition);
+            AddValues(reply, new[] { type, id, count, offset, itemSize });
+            return Ok;
+        }
+
+        /// <summary>Deletes the items of a type whose ids lie from start to end.</summary>
+        private byte DeleteIshIDs(byte[] request, List<byte> reply)
+        {
+            byte partition = request[2];
+            ushort type = (ushort)(request[3] << 8 | request[4]);
+            ushort start = (ushort)(request[5] << 8 | request[6]);
+            ushort end = (ushort)(request[7] << 8 | request[8]);
+            List<long> keys = new List<long>();
+            foreach (long key in items.Keys)
+            {
+                if (key >> 16 == Key(partition, type, 0) >> 16 && (ushort)key >= start && (ushort)key <= end)
+                {
+                    keys.Add(key);
+                }
+            }
+            keys.ForEach(key => items.Remove(key));
+            reply.Add(partition);
+            AddValues(reply, new[] { type, start, end });
+            return Ok;
+        }
+
+        /// <summary>The ids of a type in a partition: count of them from offset, and the total.</summary>
+        private byte ReadIshIDSet(byte[] request, List<byte> reply)
+        {
+            byte partition = request[2];
+            ushort type = (ushort)(request[3] << 8 | request[4]);
+            ushort count = (ushort)(request[5] << 8 | request[6]);
+            ushort offset = (ushort)(request[7] << 8 | request[8]);
+            List<ushort> ids = new List<ushort>();
+            foreach (long key in items.Keys)
+            {
+                if (key >> 16 == Key(partition, type, 0) >> 16)
+                {
+                    ids.Add((ushort)key);
+                }
+            }
+            ushort[] part = ids.GetRange(Math.Min(offset, ids.Count), Math.Min(count, Math.Max(ids.Count - offset, 0))).ToArray();
+            reply.Add(partition);
+            AddValues(reply, new[] { type, (ushort)part.Length, offset, (ushort)ids.Count });
+            AddValues(reply, part);
+            return Ok;
+        }
+
+        /// <summary>The types in a partition: count of them from offset, and the total.</summary>
+        private byte ReadIshTypeSet(byte[] request, List<byte> reply)
+        {
+            byte partition = request[2];
+            ushort count = (ushort)(request[3] << 8 | request[4]);
+            ushort offset = (ushort)(request[5] << 8 | request[6]);
+            List<ushort> types = new List<ushort>();
+            foreach (long key in items.Keys)
+            {
+                if (key >> 32 == partition && !types.Contains((ushort)(key >> 16)))
+                {
+                    types.Add((ushort)(key >> 16));
+                }
+            }
+            ushort[] part = types.GetRange(Math.Min(offset, types.Count), Math.Min(count, Math.Max(types.Count - offset, 0))).ToArray();
+            reply.Add(partition);
+            AddValues(reply, new[] { (ushort)part.Length, offset, (ushort)types.Count });
+            AddValues(reply, part);
+            return Ok;
+        }
+
+        private static long Key(byte partition, ushort type, ushort id)
+        {
+            return (long)partition << 32 | (long)type << 16 | id;
         }
 
         /// <summary>Whether the value at the index lies in its range.</summary>
