@@ -3,31 +3,40 @@ using System.Collections.Generic;
 using System.Linq;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
-using Pritatro.Cps.Acp.Communication;
 using RadioStandIn;
+using SpecialFeatures.Comms;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// The codeplug written to the radio (its stand-in, on the address of its settings) through
-    /// the device proxy, and read back.
+    /// The codeplug written through the device proxies that the editor opens, and read back: to
+    /// the radio (its stand-in, on the address of its settings) and to the file of an offline
+    /// session.
     /// </summary>
     public class SpecialFeaturesCommsTests : IDisposable
     {
         private readonly RadioServer radio = RadioServer.FromSettings(0);
+        private readonly string deviceFile = System.IO.Path.GetTempFileName();
+
+        public SpecialFeaturesCommsTests()
+        {
+            DeviceManagerSingleTon.Instance.DeviceFile = null;
+            DeviceManagerSingleTon.Instance.RadioAddress = radio.Address;
+            DeviceManagerSingleTon.Instance.RadioPort = radio.Port;
+            System.IO.File.Delete(deviceFile);
+        }
 
         public void Dispose()
         {
             radio.Dispose();
+            DeviceManagerSingleTon.Instance.DeviceFile = null;
+            System.IO.File.Delete(deviceFile);
         }
 
-        private IDeviceProxy Connect()
+        private static IDeviceProxy Connect()
         {
-            TcpParam param = new TcpParam();
-            param.RadioIPAddress = radio.Address;
-            param.RadioPortNumber = radio.Port;
-            return new RcmpDeviceProxy(new TcpRcmpWrapper(param));
+            return DeviceManagerSingleTon.Instance.CreateDeviceProxy(new RadioParams(), RadioOperation.UsbCpsReadAndWrite);
         }
 
         private static PbaObject Codeplug(params Tuple<byte, ushort, ushort, byte[]>[] blocks)
@@ -54,6 +63,21 @@ namespace Tests
 
         [Fact]
         public void WrittenCodeplugIsReadBack()
+        {
+            WriteAndReadBack();
+        }
+
+        [Fact]
+        public void WrittenCodeplugIsReadBackFromTheFileOfAnOfflineSession()
+        {
+            DeviceManagerSingleTon.Instance.DeviceFile = deviceFile;
+
+            WriteAndReadBack();
+
+            Assert.True(System.IO.File.Exists(deviceFile));
+        }
+
+        private static void WriteAndReadBack()
         {
             // A block longer than one message travels in parts.
             PbaObject codeplug = Codeplug(

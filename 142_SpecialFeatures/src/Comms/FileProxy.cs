@@ -5,10 +5,6 @@ using System.Diagnostics;
 using Pritatro.Common.Communication;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
-using Pritatro.Common.Communication.SIDPService;
-using Pritatro.Common.Communication.ProgrammingComponents;
-using Pritatro.Common.Communication.ProgrammingManager;
-using Pritatro.Common.Communication.ProtocolChecker;
 
 namespace SpecialFeatures.Comms
 {

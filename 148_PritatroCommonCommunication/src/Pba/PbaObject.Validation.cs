@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace Pritatro.Common.Communication.Pba
 {
@@ -8,13 +9,17 @@ namespace Pritatro.Common.Communication.Pba
     /// </summary>
     public partial class PbaObject
     {
+        // What a write checks belongs to the write, not to the saved codeplug.
+        [XmlIgnore]
         public List<ValidationField> ValidationFields { get; set; } = new List<ValidationField>();
 
+        [XmlIgnore]
         public List<ValidationInfo> ValidationInfos { get; set; } = new List<ValidationInfo>();
 
         /// <summary>
         /// Null when no language pack goes with the job.
         /// </summary>
+        [XmlIgnore]
         public LanguagePackData LanguagePackData { get; set; }
     }
 

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Xml.Serialization;
 using Pritatro.Common.Communication.CommonUtil;
 
 namespace Pritatro.Common.Communication.Pba
@@ -11,6 +13,24 @@ namespace Pritatro.Common.Communication.Pba
         public PbaObject()
         {
             this.CodeplugData = new CodeplugData();
+        }
+
+        /// <summary>Reads a codeplug archive saved by <see cref="Serialize"/>.</summary>
+        public static PbaObject DeserializeFrom(string fileName)
+        {
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                return (PbaObject)new XmlSerializer(typeof(PbaObject)).Deserialize(stream);
+            }
+        }
+
+        /// <summary>Saves the codeplug archive as XML.</summary>
+        public void Serialize(string fileName)
+        {
+            using (FileStream stream = File.Create(fileName))
+            {
+                new XmlSerializer(typeof(PbaObject)).Serialize(stream, this);
+            }
         }
 
         public CodeplugData CodeplugData { get; set; }
@@ -91,9 +111,16 @@ namespace Pritatro.Common.Communication.Pba
 
         public byte[] PacketValue { get; set; }
 
+        private int? lengthInBits;
+
+        /// <summary>The block's length in bits: the length of its bytes unless set.</summary>
         public int LegthInBits
         {
-            get { return this.PacketValue == null ? 0 : this.PacketValue.Length * 8; }
+            get { return this.lengthInBits ?? (this.PacketValue == null ? 0 : this.PacketValue.Length * 8); }
+            set { this.lengthInBits = value; }
         }
+
+        /// <summary>Where the block starts in its partition.</summary>
+        public int Offset { get; set; }
     }
 }
