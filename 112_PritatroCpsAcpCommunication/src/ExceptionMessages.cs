@@ -8,7 +8,6 @@ namespace Pritatro.Cps.Acp.Communication
         public const string OpenPortFailed = "Unable to open the connection to the radio.";
         public const string PortNotOpen = "The connection to the radio is not open.";
         public const string SendReceiveFailed = "The radio did not answer the request.";
-        public const string RequestRefused = "The radio refused the request.";
         public const string UnsupportedCommParam = "No radio transport exists for this connection parameter.";
     }
 }

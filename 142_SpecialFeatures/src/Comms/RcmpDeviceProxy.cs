@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
+using Pritatro.Cps.Acp.Communication;
 using Pritatro.Cps.Acp.Communication.Rcmp;
 
-namespace Pritatro.Cps.Acp.Communication
+namespace SpecialFeatures.Comms
 {
     /// <summary>
     /// A radio reached by RCMP: its codeplug is read and written as the ISH items of its codeplug
@@ -20,6 +21,8 @@ namespace Pritatro.Cps.Acp.Communication
         private const ushort PartSize = 1024;
 
         private const ushort AllIDs = 65535;
+
+        private const string RequestRefused = "The radio refused the request.";
 
         private IRcmpWrapper m_Wrapper;
 
@@ -163,6 +166,12 @@ namespace Pritatro.Cps.Acp.Communication
             throw new NotSupportedException();
         }
 
+        /// <summary>The radio holds one codeplug.</summary>
+        public CommonUtility.MultiCodeplugInfo ReadCodeplugList()
+        {
+            return null;
+        }
+
         /// <summary>The radio holds one codeplug: there is none to switch to.</summary>
         public bool? SwitchCodeplug(int codeplugIndex)
         {
@@ -236,7 +245,7 @@ namespace Pritatro.Cps.Acp.Communication
             m_Wrapper.SendRequest(message);
             if (message.ReplyResult != RcmpReplyResult.Ok)
             {
-                throw new CommOperationException(ExceptionMessages.RequestRefused, message.GetType().Name + " " + message.ReplyResult);
+                throw new CommOperationException(RequestRefused, message.GetType().Name + " " + message.ReplyResult);
             }
         }
     }

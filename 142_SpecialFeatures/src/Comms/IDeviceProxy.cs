@@ -1,9 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 
-namespace Pritatro.Common.Communication.CommonUtil
+namespace SpecialFeatures.Comms
 {
     /// <summary>
     /// A connection to a radio, or to a saved codeplug standing in for one: reads and writes its
@@ -36,6 +37,9 @@ namespace Pritatro.Common.Communication.CommonUtil
         bool LoadTxmCertificate(RadioParams radioParam, string path);
 
         string QueryTxmCertificate(RadioParams radioParam, string path);
+
+        /// <summary>The codeplugs of a multi-codeplug radio; null for a radio of one codeplug.</summary>
+        CommonUtility.MultiCodeplugInfo ReadCodeplugList();
 
         bool? SwitchCodeplug(int codeplugIndex);
 
