@@ -1,6 +1,7 @@
 using CommonResources;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.Communication.CommonUtil;
+using Pritatro.CommonCPS.Server.EntityModel;
 using SpecialFeatures.Comms;
 using System;
 using System.Threading;

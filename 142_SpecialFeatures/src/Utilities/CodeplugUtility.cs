@@ -1,4 +1,4 @@
-using Pritatro.Acp.PackUnpack.Ish.Collections;
+using BL.Compile.Core.Ish.Collections;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -40,5 +40,22 @@ namespace Pritatro.Common.Communication.CommonUtil
     public class ConnectionInfo
     {
         public string UniqueAddress { get; set; }
+
+        public ConnectionType ConnectionType { get; set; }
+
+        /// <summary>Seconds without traffic after which the radio ends the session.</summary>
+        public int InactivityTimeout { get; set; }
+    }
+
+    /// <summary>
+    /// The link a job reaches the radio over.
+    /// </summary>
+    public enum ConnectionType
+    {
+        USB,
+        Usb = USB,
+        USB_KLV,
+        OTAP,
+        BluetoothPAN,
     }
 }

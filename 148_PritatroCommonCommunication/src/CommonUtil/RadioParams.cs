@@ -52,5 +52,13 @@ namespace Pritatro.Common.Communication.CommonUtil
         /// <summary>Flash code of the codeplug, Base64.</summary>
         [DataMember]
         public string FlashCode { get; set; }
+
+        /// <summary>The radio family a job expects.</summary>
+        [DataMember]
+        public Pritatro.CommonCPS.Server.EntityModel.ProductFamily Family { get; set; }
+
+        /// <summary>How the job reaches the radio.</summary>
+        [DataMember]
+        public ConnectionInfo ConnectionInfo { get; set; }
     }
 }
