@@ -7,6 +7,7 @@ using Pritatro.Common;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
+using Pritatro.Acp.Codeplug;
 using Pritatro.MackinawCPS.CoreFeatures.ADS.ACE3600;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
