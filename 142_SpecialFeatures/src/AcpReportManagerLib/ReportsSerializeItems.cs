@@ -42,7 +42,7 @@ namespace SpecialFeatures.AcpReportManagerLib
             }
             catch (Exception exc)
             {                               
-                MessageBox.Show(AcpStringExtensions.AcpStringFormat("{0} - {1}", AppResources.Feature_Name_Error, exc));
+                ShowError(exc);
             }
         }
 
@@ -96,8 +96,16 @@ namespace SpecialFeatures.AcpReportManagerLib
             }
             catch (Exception exc)
             {                
-                MessageBox.Show(AcpStringExtensions.AcpStringFormat("{0} - {1}", AppResources.Feature_Name_Error, exc));
+                ShowError(exc);
             }
+        }
+
+        /// <summary>
+        /// Shows a read or write failure; kept apart so that the members above run where WPF is missing
+        /// </summary>
+        private static void ShowError(Exception exc)
+        {
+            MessageBox.Show(AcpStringExtensions.AcpStringFormat("{0} - {1}", AppResources.Feature_Name_Error, exc));
         }
     }
 }
