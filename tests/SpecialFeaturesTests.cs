@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.IO;
 using System.Threading;
+using CommonResources;
 using Newtonsoft.Json.Linq;
+using SeldeTro;
 using SpecialFeatures.AcpReportManagerLib;
+using SpecialFeatures.UCL.CallListUpdate;
 using Xunit;
 
 namespace Tests
@@ -20,6 +25,29 @@ namespace Tests
         public void Dispose()
         {
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void CallListImportedFromCsvKeepsTheContactsAndReportsAFileWithoutItsColumns()
+        {
+            // The column names come from the ConsoleAliasesListSettings section of App.config.
+            string aliases = Path.Combine(dir, "aliases.csv");
+            File.WriteAllText(aliases, "Unit ID,Alias\n1002,\"Car, 7\"\n1001,Dispatch\n1003\n");
+            CSVProvider provider = CSVProvider.GetProvider(aliases);
+
+            Assert.True(provider.isCsvValid());
+            IDictionary<string, string> contacts = provider.getUnitIdAndSortedAliasDict();
+            Assert.Equal(new[] { "1001", "1002" }, contacts.Keys.ToArray());
+            Assert.Equal("Car, 7", contacts["1002"]);
+
+            string malformed = Path.Combine(dir, "malformed.csv");
+            File.WriteAllText(malformed, "Name;Number\nDispatch;1001\n");
+            AppInfoManager.StatusMsgReport.Clear();
+            provider = CSVProvider.GetProvider(malformed);
+
+            Assert.False(provider.isCsvValid());
+            Assert.Empty(provider.getUnitIdAndAliasDict());
+            Assert.Contains(new KeyValuePair<StatusMsgType, string>(StatusMsgType.Error, AppResources.Invalid_CSV_File), AppInfoManager.StatusMsgReport.Messages);
         }
 
         [Fact]

@@ -8,7 +8,6 @@ using System.IO;
 using System.Data;
 using Pritatro.Common.CustomException;
 using CommonResources;
-using SeldeTro.AppInterfaces;
 
 namespace SpecialFeatures.UCL.CallListUpdate
 {

@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.Configuration;
 using Pritatro.Common.CustomException;
 using CommonResources;
-using SeldeTro.AppInterfaces;
 
 namespace SpecialFeatures.UCL.CallListUpdate
 {
