@@ -59,7 +59,7 @@ namespace ZalraTia
             }
         }
         #endregion
-        internal int VoiceDurationMS
+        public int VoiceDurationMS
         {
             get { return voiceDurationMS; }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using ZalraTia;
 
 namespace AcpBusinessLayer
 {
@@ -14,16 +15,53 @@ namespace AcpBusinessLayer
         /// </summary>
         public MemoryStream voiceData = new MemoryStream();
 
+        /// <summary>
+        /// How the voice data is compressed, with its parameter
+        /// </summary>
+        public MotVoiceFileCompressionCode compressionType;
+        public int compressionParam;
+
+        /// <summary>
+        /// The hash of the voice data
+        /// </summary>
+        public uint hashcode;
+
+        private int voiceFileDurationMS;
+
         public AcpVoiceFileStruct()
         {
         }
 
         /// <summary>
-        /// Reads the file at a path
+        /// Reads the voice data of the voice-announcement file at a path; a file of another kind
+        /// gives no voice data
         /// </summary>
         public AcpVoiceFileStruct(string path)
         {
-            voiceData = new MemoryStream(File.ReadAllBytes(path), 0, (int)new FileInfo(path).Length, true, true);
+            ACPMotVoiceAnnouncementFileClass voiceFile = null;
+            try
+            {
+                voiceFile = ACPMotVoiceAnnouncementFileClass.LoadFromFile(path);
+            }
+            catch (MotVoiceFileException)
+            {
+            }
+            if (voiceFile != null)
+            {
+                voiceData = new MemoryStream(voiceFile.VoiceData, 0, voiceFile.VoiceData.Length, true, true);
+                compressionType = voiceFile.CompressionType;
+                compressionParam = voiceFile.CompressionParam;
+                hashcode = ACPMotVoiceAnnouncementFileClass.CalculateHashcode(voiceFile.VoiceData, 0, voiceFile.VoiceData.Length);
+                voiceFileDurationMS = voiceFile.VoiceDurationMS;
+            }
+        }
+
+        /// <summary>
+        /// The playing time of the voice data, in milliseconds
+        /// </summary>
+        public int getVoiceFileDuration()
+        {
+            return voiceFileDurationMS;
         }
 
         /// <summary>
