@@ -5,9 +5,11 @@ using System.Linq;
 using System.IO;
 using System.Threading;
 using CommonResources;
+using ASTRO.Utility.Flashport;
 using Newtonsoft.Json.Linq;
 using SeldeTro;
 using SpecialFeatures.AcpReportManagerLib;
+using SpecialFeatures.Flashport.FlashRadio;
 using SpecialFeatures.UCL.CallListUpdate;
 using Xunit;
 
@@ -48,6 +50,26 @@ namespace Tests
             Assert.False(provider.isCsvValid());
             Assert.Empty(provider.getUnitIdAndAliasDict());
             Assert.Contains(new KeyValuePair<StatusMsgType, string>(StatusMsgType.Error, AppResources.Invalid_CSV_File), AppInfoManager.StatusMsgReport.Messages);
+        }
+
+        [Fact]
+        public void FlashcodeIsDecodedAndValidatedThroughFlashport()
+        {
+            byte[] options = new byte[24];
+            options[0] = 4;
+            options[7] = 63;
+            options[12] = 17;
+            options[23] = 1;
+            string flashcode = FlashcodeFormatter.FormatFlashcodeString(options, options.Length);
+
+            Assert.True(FlashcodeValidator.Validate(flashcode));
+            byte[] decoded = new byte[24];
+            FlashcodeDecoder.Decode(flashcode, ref decoded);
+            Assert.Equal(options, decoded);
+
+            // A changed option character no longer matches the check digit at position 14.
+            Assert.False(FlashcodeValidator.Validate("1" + flashcode.Substring(1)));
+            Assert.False(FlashcodeValidator.Validate(flashcode.Replace('-', '+')));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using Pritatro.Common.CommonLib;
 
 namespace SpecialFeatures.Flashport.FlashRadio
 {
@@ -7,6 +8,11 @@ namespace SpecialFeatures.Flashport.FlashRadio
     /// </summary>
     public static class FlashcodeValidator
     {
+        /// <summary>
+        /// The flashcode characters
+        /// </summary>
+        private static readonly FlashcodeMapping FlashcodeMapping = new FlashcodeMapping();
+
         #region Methods
 
         /// <summary>
