@@ -15,7 +15,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
   /// Marked serializable, so each field declared here is included when the section is serialized.
   /// </summary>
   [Serializable]
-  public sealed class General : FeatureSection
+  public sealed partial class General : FeatureSection
   {
     AcpRecRefField scanOnAnnouncementID_A22250;
     AcpRecRefField scanOffAnnouncementID_A22252;

@@ -7,7 +7,6 @@ using AcpBusinessLayer;
 namespace SpecialFeatures.VoiceAnnouncements.Wide
 {
   [DebuggerCommonDisplayAttribute]
-  [Serializable]
   public sealed partial class General
     : FeatureSection
   {
