@@ -103,6 +103,11 @@ namespace AcpBusinessLayer
         public bool Deleted { get; internal set; }
 
         /// <summary>
+        /// The record as a whole is valid; its recordset sets it (SetRecordValidity)
+        /// </summary>
+        public bool Valid { get; internal set; } = true;
+
+        /// <summary>
         /// Records whose reference fields point at this one
         /// </summary>
         public IEnumerable<FeatureNode> ReferencingNodes

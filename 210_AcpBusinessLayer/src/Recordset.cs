@@ -216,7 +216,10 @@ namespace AcpBusinessLayer
             set { containerDoc = value; }
         }
 
-        public string Path(string delimiter)
+        /// <summary>
+        /// Stated for the interface only, so that Path in a recordset's own code names System.IO.Path
+        /// </summary>
+        string IAcpRecordset.Path(string delimiter)
         {
             return ParentSection == null ? RecordsetName : ParentSection.Path(delimiter) + delimiter + RecordsetName;
         }
@@ -269,6 +272,40 @@ namespace AcpBusinessLayer
         /// </summary>
         protected virtual void OnFinishedRemoveRecord()
         {
+        }
+
+        /// <summary>
+        /// The running total the records add up to: one per record, unless a recordset counts
+        /// something else (IncrementCumulativeMax, DecrementCumulativeMax)
+        /// </summary>
+        public int CumulativeMax { get; set; }
+
+        /// <summary>
+        /// Counts an added record into CumulativeMax
+        /// </summary>
+        public virtual void IncrementCumulativeMax(IAcpFeatureNode record)
+        {
+            CumulativeMax++;
+        }
+
+        /// <summary>
+        /// Takes a removed record out of CumulativeMax
+        /// </summary>
+        public virtual void DecrementCumulativeMax(IAcpFeatureNode record)
+        {
+            CumulativeMax--;
+        }
+
+        /// <summary>
+        /// Marks a record of this recordset valid or not valid as a whole
+        /// </summary>
+        public void SetRecordValidity(IAcpFeatureNode record, bool valid)
+        {
+            FeatureNode node = record as FeatureNode;
+            if (node != null && records.Contains(node))
+            {
+                node.Valid = valid;
+            }
         }
 
         /// <summary>
@@ -408,6 +445,7 @@ namespace AcpBusinessLayer
             }
             OnRecordsChanged();
             OnFinishedAddRecord(record);
+            IncrementCumulativeMax(record);
         }
 
         /// <summary>
@@ -421,6 +459,7 @@ namespace AcpBusinessLayer
             record.Deleted = true;
             record.DropReferences();
             OnRecordsChanged();
+            DecrementCumulativeMax(record);
             OnFinishedRemoveRecord(record);
         }
 

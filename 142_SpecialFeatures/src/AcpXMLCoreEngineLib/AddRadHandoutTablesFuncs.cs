@@ -10,7 +10,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
     /// Builds report tables for the radio handout; each Add method appends one table to the report
     /// data.
     /// </summary>
-    public class AddRadHandoutTablesFuncs : IAddRadHandouttables
+    public partial class AddRadHandoutTablesFuncs : IAddRadHandouttables
     {
 
         public void AddGeneral(ref _XMLData RptXMLData)
