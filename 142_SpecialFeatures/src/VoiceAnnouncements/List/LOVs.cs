@@ -1,6 +1,5 @@
 using SeldeTro;
 using AcpUI;
-using CommonDBConstants;
 
 namespace SpecialFeatures.VoiceAnnouncements.List
 {

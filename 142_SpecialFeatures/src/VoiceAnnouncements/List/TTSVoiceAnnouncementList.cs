@@ -1,9 +1,7 @@
 using AcpBusinessLayer;
 using AcpUI;
 using AcpUILib;
-using AcpWpfEditors;
 using Common;
-using Common.Communication;
 using System;
 using System.Runtime.Serialization;
 using SeldeTro;

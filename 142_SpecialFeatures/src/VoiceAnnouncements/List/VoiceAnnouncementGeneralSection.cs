@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.Crypto;
 using AcpCryptoLib;
 using AcpFileHandlerLib;
 using CommonResources;
-using SeldeTro.VAFile;
-using Autofac;
 
 namespace SpecialFeatures.VoiceAnnouncements.List
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using SeldeTro;
 using SeldeTro.UndoRedo;
+using UndoRedo = AcpBusinessLayer.UndoRedo;
 using AlteNex;
 using System.IO;
 
