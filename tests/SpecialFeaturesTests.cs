@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using System.Threading;
 using CommonResources;
@@ -96,6 +97,22 @@ namespace Tests
             {
                 Thread.CurrentThread.CurrentCulture = culture;
             }
+        }
+
+        [Fact]
+        public void ReportTemplateOfTheOlderBinaryFormatIsReadBack()
+        {
+            string older = Path.Combine(dir, "older.tpl");
+            string saved = Path.Combine(dir, "saved.json");
+            File.WriteAllText(saved, "{ \"PrintTemplateVersion\": 1, \"ReportFeature\": { \"Scan_List\": 3 } }");
+            using (FileStream stream = File.Create(older))
+            {
+                new BinaryFormatter().Serialize(stream, TemplateFileSerializer.ReadAndDeserializeTemplate(saved));
+            }
+
+            TemplateFileSerializer.SerializeAndWriteTemplate(TemplateFileSerializer.ReadAndDeserializeTemplate(older), saved);
+
+            Assert.Equal(3, (int)JObject.Parse(File.ReadAllText(saved))["ReportFeature"]["Scan_List"]);
         }
     }
 }
