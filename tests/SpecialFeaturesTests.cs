@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.IO;
+using System.Threading;
+using CommonResources;
+using ASTRO.Utility.Flashport;
+using Newtonsoft.Json.Linq;
+using SeldeTro;
+using SpecialFeatures.AcpReportManagerLib;
+using SpecialFeatures.Flashport.FlashRadio;
+using SpecialFeatures.UCL.CallListUpdate;
+using Xunit;
+
+namespace Tests
+{
+    public class SpecialFeaturesTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "specialfeatures-" + Guid.NewGuid().ToString("N"));
+
+        public SpecialFeaturesTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void CallListImportedFromCsvKeepsTheContactsAndReportsAFileWithoutItsColumns()
+        {
+            // The column names come from the ConsoleAliasesListSettings section of App.config.
+            string aliases = Path.Combine(dir, "aliases.csv");
+            File.WriteAllText(aliases, "Unit ID,Alias\n1002,\"Car, 7\"\n1001,Dispatch\n1003\n");
+            CSVProvider provider = CSVProvider.GetProvider(aliases);
+
+            Assert.True(provider.isCsvValid());
+            IDictionary<string, string> contacts = provider.getUnitIdAndSortedAliasDict();
+            Assert.Equal(new[] { "1001", "1002" }, contacts.Keys.ToArray());
+            Assert.Equal("Car, 7", contacts["1002"]);
+
+            string malformed = Path.Combine(dir, "malformed.csv");
+            File.WriteAllText(malformed, "Name;Number\nDispatch;1001\n");
+            AppInfoManager.StatusMsgReport.Clear();
+            provider = CSVProvider.GetProvider(malformed);
+
+            Assert.False(provider.isCsvValid());
+            Assert.Empty(provider.getUnitIdAndAliasDict());
+            Assert.Contains(new KeyValuePair<StatusMsgType, string>(StatusMsgType.Error, AppResources.Invalid_CSV_File), AppInfoManager.StatusMsgReport.Messages);
+        }
+
+        [Fact]
+        public void FlashcodeIsDecodedAndValidatedThroughFlashport()
+        {
+            byte[] options = new byte[24];
+            options[0] = 4;
+            options[7] = 63;
+            options[12] = 17;
+            options[23] = 1;
+            string flashcode = FlashcodeFormatter.FormatFlashcodeString(options, options.Length);
+
+            Assert.True(FlashcodeValidator.Validate(flashcode));
+            byte[] decoded = new byte[24];
+            FlashcodeDecoder.Decode(flashcode, ref decoded);
+            Assert.Equal(options, decoded);
+
+            // A changed option character no longer matches the check digit at position 14.
+            Assert.False(FlashcodeValidator.Validate("1" + flashcode.Substring(1)));
+            Assert.False(FlashcodeValidator.Validate(flashcode.Replace('-', '+')));
+        }
+
+        [Fact]
+        public void ReportTemplateIsSavedAsJsonAndReadBackWithItsOlderKeysRenamed()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                string older = Path.Combine(dir, "older.json");
+                File.WriteAllText(older, "{ \"PrintTemplateVersion\": 1, \"ReportFeature\": { \"Zone_Channel_Assignment\": 1, \"Master_Keys\": 0 } }");
+                string saved = Path.Combine(dir, "saved.json");
+
+                TemplateFileSerializer.SerializeAndWriteTemplate(TemplateFileSerializer.ReadAndDeserializeTemplate(older), saved);
+                ReportsSerializeItems readBack = TemplateFileSerializer.ReadAndDeserializeTemplate(saved);
+                TemplateFileSerializer.SerializeAndWriteTemplate(readBack, saved);
+
+                JObject fields = (JObject)JObject.Parse(File.ReadAllText(saved))["ReportFeature"];
+                Assert.Equal(1, (int)fields["Zone_Channel_Assignment"]);
+                Assert.Equal(0, (int)fields["Primary_Keys"]);
+                Assert.Null(fields["Master_Keys"]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void ReportTemplateOfTheOlderBinaryFormatIsReadBack()
+        {
+            string older = Path.Combine(dir, "older.tpl");
+            string saved = Path.Combine(dir, "saved.json");
+            File.WriteAllText(saved, "{ \"PrintTemplateVersion\": 1, \"ReportFeature\": { \"Scan_List\": 3 } }");
+            using (FileStream stream = File.Create(older))
+            {
+                new BinaryFormatter().Serialize(stream, TemplateFileSerializer.ReadAndDeserializeTemplate(saved));
+            }
+
+            TemplateFileSerializer.SerializeAndWriteTemplate(TemplateFileSerializer.ReadAndDeserializeTemplate(older), saved);
+
+            Assert.Equal(3, (int)JObject.Parse(File.ReadAllText(saved))["ReportFeature"]["Scan_List"]);
+        }
+    }
+}
