@@ -1,0 +1,103 @@
+namespace AcpUI
+{
+    using System.Collections.Generic;
+    using System.Windows;
+    using System.Windows.Controls;
+    using AcpBusinessLayer;
+    using AcpUI.Common;
+    using AcpUILib;
+    using SeldeTro;
+
+    /// <summary>
+    /// The base of the feature pages. When the page is loaded it takes its feature as data context
+    /// (SetDataContext) and gives each of its expanders the feature section it shows, so the
+    /// controls inside bind to the section's fields by their names.
+    /// </summary>
+    public class AcpPageFeature : Page, IAcpPageFeature
+    {
+        private readonly List<AcpExpander> expanders = new List<AcpExpander>();
+
+        public AcpPageFeature()
+        {
+            HelpId = -1;
+        }
+
+        /// <summary>
+        /// The expanders whose sections the page binds on load.
+        /// </summary>
+        public List<AcpExpander> Expanders
+        {
+            get { return expanders; }
+        }
+
+        /// <summary>
+        /// The help topic of the picked field or section; negative when none applies.
+        /// </summary>
+        public int HelpId { get; set; }
+
+        /// <summary>
+        /// The toolbar of the page's own recordset.
+        /// </summary>
+        public IAcpRecNavToolbar MyBaseRecNavToolbar { get; set; }
+
+        /// <summary>
+        /// Sets the page's feature as its data context.
+        /// </summary>
+        public virtual void SetDataContext()
+        {
+        }
+
+        public virtual void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            SetDataContext();
+            UpdateDisplayNames();
+        }
+
+        public virtual void OnUnloaded(object sender, RoutedEventArgs e)
+        {
+            foreach (AcpExpander expander in expanders)
+            {
+                expander.DataContext = null;
+            }
+            DataContext = null;
+        }
+
+        /// <summary>
+        /// Names the picked field to the Field Info pane.
+        /// </summary>
+        public virtual void OnFieldNameDoubleClick(object sender, RoutedEventArgs e)
+        {
+            Utility.GetFieldHelpText(sender);
+        }
+
+        /// <summary>
+        /// Gives each expander the section of the page's record (the feature, or the current record
+        /// of its recordset) whose name its own ends with ("Expander" + feature + section).
+        /// </summary>
+        protected virtual void UpdateDisplayNames()
+        {
+            FeatureNode record = DataContext as FeatureNode;
+            if (record == null && DataContext is IAcpRecordset)
+            {
+                record = System.Windows.Data.CollectionViewSource.GetDefaultView(DataContext).CurrentItem as FeatureNode;
+            }
+            foreach (AcpExpander expander in expanders)
+            {
+                expander.DataContext = null;
+                if (record == null)
+                {
+                    continue;
+                }
+                foreach (IAcpFeatureSection section in record.FeatureSectionsCollection)
+                {
+                    string name = section.FeatureSectionName.Replace(" ", "");
+                    if (expander.Name.EndsWith(name))
+                    {
+                        expander.DataContext = section;
+                        break;
+                    }
+                }
+            }
+        }
+    }
+}
