@@ -1,7 +1,5 @@
-using ControlHeadGraphicView.Core;
 using System.Windows;
 using System.Windows.Controls;
-using ControlHeadGraphicView.ViewModel;
 
 
 namespace ControlHeadGraphicView

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using SeldeTro;
 
 namespace AcpBusinessLayer
@@ -33,11 +34,24 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
-        /// Texts of the choices
+        /// The choices, one per text; a choice keeps its visibility while its text stays
         /// </summary>
-        public List<string> Items
+        private List<AcpListItem> listItems = new List<AcpListItem>();
+
+        /// <summary>
+        /// The choices
+        /// </summary>
+        public List<AcpListItem> Items
         {
-            get { return items; }
+            get
+            {
+                if (listItems.Count != items.Count || listItems.Where((item, i) => item.ItemName != items[i]).Any())
+                {
+                    List<AcpListItem> old = listItems;
+                    listItems = items.Select(text => old.FirstOrDefault(item => item.ItemName == text) ?? new AcpListItem(text)).ToList();
+                }
+                return listItems;
+            }
         }
 
         /// <summary>

@@ -72,16 +72,21 @@ namespace AcpUI.Common
 
         /// <summary>
         /// Binds the control to the field it shows whenever its data context changes: the value
-        /// property to the field's member given, the enabled state to the field's Editable.
+        /// property to the field's member given, the enabled state to the field's Editable. A
+        /// control that shows no field keeps the bindings its page gave it.
         /// </summary>
         public static void BindToField(FrameworkElement control, DependencyProperty valueProperty, string fieldMember)
         {
             control.DataContextChanged += (sender, e) =>
             {
-                BindingOperations.ClearBinding(control, valueProperty);
-                BindingOperations.ClearBinding(control, UIElement.IsEnabledProperty);
                 IAcpField field = FieldOf(control);
-                if (field != null)
+                Binding own = BindingOperations.GetBinding(control, valueProperty);
+                if (field == null && own != null && own.Source is IAcpField)
+                {
+                    BindingOperations.ClearBinding(control, valueProperty);
+                    BindingOperations.ClearBinding(control, UIElement.IsEnabledProperty);
+                }
+                else if (field != null)
                 {
                     BindingMode mode = valueProperty == ItemsControl.ItemsSourceProperty ? BindingMode.OneWay : BindingMode.TwoWay;
                     control.SetBinding(valueProperty, new Binding(fieldMember) { Source = field, Mode = mode });
