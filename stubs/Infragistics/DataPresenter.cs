@@ -141,12 +141,17 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// A column bound to the record's property of its name.
     /// </summary>
-    public class Field : FrameworkContentElement
+    public class Field : DependencyObject
     {
         public Field()
         {
             Width = double.NaN;
         }
+
+        /// <summary>
+        /// The record's property that the cells show (when no BindingPath is given).
+        /// </summary>
+        public string Name { get; set; }
 
         public string Label { get; set; }
 
@@ -206,6 +211,10 @@ namespace Infragistics.Windows.DataPresenter
         public bool? AllowFieldMoving { get; set; }
 
         public bool? AutoGenerateFields { get; set; }
+
+        public bool? AllowRecordFiltering { get; set; }
+
+        public XmlLanguage Language { get; set; }
 
         public FieldSortDescriptionCollection SortedFields
         {

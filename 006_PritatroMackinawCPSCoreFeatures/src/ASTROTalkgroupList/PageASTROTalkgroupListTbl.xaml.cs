@@ -11,7 +11,6 @@ using AcpBusinessLayer;
 using AcpUI;
 using Common;
 using CommonResources;
-using AcpUI.TextToSpeech;
 using AcpUI.Common;
 
 

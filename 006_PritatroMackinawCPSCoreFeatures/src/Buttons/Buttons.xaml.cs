@@ -7,7 +7,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using AcpUI;
 using AcpUI.Common;
-using AcpUISecurityMap;
 using Infragistics.Windows.DataPresenter;
 using AcpUILib;
 

@@ -7,13 +7,9 @@ using Infragistics.Windows.DataPresenter;
 
 using SeldeTro;
 using AcpBusinessLayer;
-using SeldeTro.BusinessLayer;
-using SeldeTro.ExceptionManagement;
-using SeldeTro.ConstantsAndTypes;
 using AcpUI;
 using AcpUI.Common;
 using AcpUILib;
-using AcpThemeHead;
 using ControlHeadGraphicView;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5

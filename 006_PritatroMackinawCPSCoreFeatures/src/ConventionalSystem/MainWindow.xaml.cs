@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Data;
 using System.Windows;
-using Infragistics.Windows.Controls;
 using SeldeTro;
 using AcpUI;
 using AcpBusinessLayer;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using AcpUI;
 using SeldeTro;
-using AcpUI.Multiselect;
 using System.Windows.Controls.Primitives;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide

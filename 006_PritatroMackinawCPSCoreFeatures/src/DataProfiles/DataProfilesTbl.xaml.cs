@@ -10,8 +10,6 @@ using AcpUI;
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpUILib;
-using AcpUILib.Tms;
-using AcpUILib.Security;
 using AcpUITTS;
 using CommonResources;
 

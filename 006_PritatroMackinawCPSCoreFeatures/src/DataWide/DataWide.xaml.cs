@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 
-using Pritatro.MackinawCPS.CoreFeatures.Common;
 
 using AcpBusinessLayer;
 using SeldeTro;

@@ -3,15 +3,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using Pritatro.MackinawCPS.COM;
-using Pritatro.MackinawCPS.DataLayer;
 using Infragistics.Windows.DataPresenter;
 using AcpBusinessLayer;
 using AcpUI;
 using Common;
-using AcpUI.Sharing;
-using Pritatro.MackinawCPS.AcpLib;
-using Infragistics.Windows.Controls;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 {

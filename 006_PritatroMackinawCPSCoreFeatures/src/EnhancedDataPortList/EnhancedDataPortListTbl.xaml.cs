@@ -1,7 +1,5 @@
 using System.Windows;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Controls;
-using Infragistics.Windows.DataPresenter.Events;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpUI;

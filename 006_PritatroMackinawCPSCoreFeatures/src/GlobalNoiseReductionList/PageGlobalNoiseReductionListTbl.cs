@@ -14,10 +14,7 @@ using SeldeTro;
 using AcpUI;
 using AcpUILib;
 using AcpUI.Common;
-using AcpUI.Dashboard;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
-using Infragistics.Windows.Editors.Events;
 using InfDP = Infragistics.Windows.DataPresenter;
 
 

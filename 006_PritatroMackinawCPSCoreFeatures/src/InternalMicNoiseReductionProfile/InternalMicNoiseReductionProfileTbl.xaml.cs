@@ -7,7 +7,6 @@ using System.Windows.Navigation;
 using AcpUI;
 using SeldeTro;
 using CommonResources;
-using Infragistics.Windows.DataPresenter.Events;
 using AcpUITTS;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpUILib;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Pritatro.MackinawCPS.Common;
 using SeldeTro;
 using AcpUI;
 using AcpUI.Common;

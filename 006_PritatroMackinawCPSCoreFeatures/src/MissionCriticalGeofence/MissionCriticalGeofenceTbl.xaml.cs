@@ -3,12 +3,10 @@ using System.Collections;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using Pritatro.MackinawCPS.AcpUIHelper;
 using System.Collections.Generic;
 using AcpUI;
 using AcpUILib;
 using SeldeTro;
-using Template;
 using Infragistics.Windows.DataPresenter;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence

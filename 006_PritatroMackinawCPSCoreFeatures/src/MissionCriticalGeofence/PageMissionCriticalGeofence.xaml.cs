@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Navigation;
 
-using Infragistics.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 
 using AcpUI;

@@ -1,15 +1,8 @@
 using AcpBusinessLayer;
-using AcpBusinessLayer.Common.DataBLModel.GroupModel.Configurations.TemplateDataBase;
 using SeldeTro;
 using AcpUI.Common;
-using AcpUI.Common.AppManagers;
-using AcpUI.WindowManagement.AlphaNumeric.ViewModel;
 using AcpUILib;
-using AcpUILib.Tables;
-using AcpUILib.ViewAdapters;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
-using Infragistics.Windows.Editors.Events;
 using System;
 using System.Linq;
 using System.Windows;

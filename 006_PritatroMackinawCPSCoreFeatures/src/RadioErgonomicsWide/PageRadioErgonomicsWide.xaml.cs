@@ -10,7 +10,6 @@ using Common;
 
 using CommonResources;
 
-using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.Resources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 {

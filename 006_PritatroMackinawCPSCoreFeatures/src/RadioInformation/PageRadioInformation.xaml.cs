@@ -7,10 +7,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using Pritatro.Core.RecsetUtilities.RecordDefinition;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Pritatro.Core.Utilities.Serialization;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

@@ -11,8 +11,6 @@ using AcpSecurityLib;
 using AcpUI;
 using AcpUI.Common;
 using AcpUILib;
-using Pritatro.MackinawCPS.Common.Presentation.Validation;
-using Pritatro.MackinawCPS.RadioWide;
 
 using Control = System.Windows.Controls.Control;
 using PasswordBox = System.Windows.Controls.PasswordBox;

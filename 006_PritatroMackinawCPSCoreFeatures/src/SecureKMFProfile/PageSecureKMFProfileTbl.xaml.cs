@@ -13,11 +13,7 @@ using AcpBusinessLayer;
 using AcpUILib;
 using AcpUI;
 using AcpUI.Common;
-using Pritatro.Snap;
 using CommonResources;
-using AcpSecurityLib.svc;
-using AcpSecurityLib.Helpers;
-using AllFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile

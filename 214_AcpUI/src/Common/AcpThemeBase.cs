@@ -3,9 +3,9 @@ namespace AcpUI.Common
     using System.Windows.Controls;
 
     /// <summary>
-    /// The frame around a page's content that carries the editor's theme.
+    /// The panel that lays out a page's content (docked like a DockPanel) under the editor's theme.
     /// </summary>
-    public class AcpThemeBase : ContentControl
+    public class AcpThemeBase : DockPanel
     {
     }
 }
