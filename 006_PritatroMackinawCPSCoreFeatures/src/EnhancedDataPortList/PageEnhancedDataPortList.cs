@@ -4,9 +4,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using Pritatro.MackinawCPS.CorePlugins.Acg.Screens;
 using SeldeTro;
-using AcpVersioningRules;
 using CommonResources;
 using AcpBusinessLayer;
 using AcpSecurityLib;

@@ -4,7 +4,6 @@ using System.Windows;
 using AcpUILib;
 using AcpUI;
 using SeldeTro;
-using DocumentManager = AcpBusinessLayer.AcgCPDocumentManager;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.GlobalNoiseReductionList

@@ -5,7 +5,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using AcpSecurityLib;
 using AcpUI;
-using Enum = SeldeTro.Enum;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
