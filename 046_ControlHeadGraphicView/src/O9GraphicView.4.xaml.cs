@@ -1,11 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using ACP_Model;
-using ACP_Model.DataOperations;
-using ACP_Model.DataOperations.O9;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Common;
 using AcpUILib;
 using Action = System.Action;
 using SeldeTro;

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using AcpBusinessLayer;
 using AcpUI;
-using Utility;
 
 namespace ControlHeadGraphicView
 {

@@ -105,6 +105,13 @@ namespace AcpUI
     }
 
     /// <summary>
+    /// The number box of a control-head picture's callout.
+    /// </summary>
+    public class AcpTextBoxSpinner_G : AcpTextBoxSpinner
+    {
+    }
+
+    /// <summary>
     /// A ranged number field shown in decimal or hexadecimal.
     /// </summary>
     public class AcpTextBoxSpinnerDecHex : AcpTextBoxSpinner
