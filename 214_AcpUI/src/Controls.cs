@@ -17,6 +17,19 @@ namespace AcpUI
         public string FieldName { get; set; }
 
         public string FibelveVexs { get; set; }
+
+        /// <summary>
+        /// The field the label names: the one of the control it is for (LabelFor, else its own
+        /// name without "Lbl").
+        /// </summary>
+        public AcpBusinessLayer.AcpFieldBase MyBLObject
+        {
+            get
+            {
+                FrameworkElement target = FindName(LabelFor ?? Name.Replace("Lbl", "")) as FrameworkElement;
+                return (target == null ? null : Utility.FieldOf(target)) as AcpBusinessLayer.AcpFieldBase;
+            }
+        }
     }
 
     /// <summary>
