@@ -191,7 +191,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                     break;
                 }
                 // A single cloning-enabled zone is enough, so the loop exits at the first match.
-                if ((znchnarecset[i] as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value == true)
+                if ((znchnarecset[i] as ZoneChannelAssignment.ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value == true)
                 {
                     znChnAssignZNCloneEnable = true;
                     break;
@@ -205,7 +205,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 ASTROTalkgroupListRecset as_recset = FeatureManager.GetFeature((uint)AllFeaturesEnum.ASTROTalkgroupList) as ASTROTalkgroupListRecset;
                 if (as_recset != null && as_recset.Count > 0)
                 {
-                    ASTROTalkgroupList tmpAstroTalkgrplist = as_recset[0] as ASTROTalkgroupList;
+                    ASTROTalkgroupList.ASTROTalkgroupList tmpAstroTalkgrplist = as_recset[0] as ASTROTalkgroupList.ASTROTalkgroupList;
                     TalkgroupTableInnerRecset tt_recset = tmpAstroTalkgrplist.TalkgroupList.EmbeddedRecset as TalkgroupTableInnerRecset;
 
                     // Once cloning is on anywhere, the embedded talkgroup table may only be

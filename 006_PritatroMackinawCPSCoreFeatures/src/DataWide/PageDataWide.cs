@@ -128,7 +128,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             : base(info, context)
         {
             if (info == null)
-                throw new ArgumentNullException(Pritatro.MackinawCPS.CommonResources.AcgResources.ID_INFO);
+                throw new ArgumentNullException(CommonResources.AcgResources.ID_INFO);
 
             this.SetValues();
 
@@ -152,24 +152,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 
     public static class LegacyTitles
     {
-        public static string[] DataWideGeneralBroadbandCheckbackTime_A42862LegacyTitles = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_LTECHECKBACKTIMESEC };
-        public static string[] DataWideLTELTECheckbackTime_A42205LegacyTitles = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_LTECHECKBACKTIMESEC };
+        public static string[] DataWideGeneralBroadbandCheckbackTime_A42862LegacyTitles = { CommonResources.AcgResources.ID_LTECHECKBACKTIMESEC };
+        public static string[] DataWideLTELTECheckbackTime_A42205LegacyTitles = { CommonResources.AcgResources.ID_LTECHECKBACKTIMESEC };
     }
     public static class LOVs
     {
-        public static string[] DataWideGeneralPeerIPAddressAssignmentType1_A22376LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DYNAMIC, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_STATIC };
-        public static string[] DataWideGeneralPeerIPAddressAssignmentType2_A22377LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DYNAMIC, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_STATIC };
-        public static string[] DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DYNAMIC, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_STATIC };
-        public static string[] DataWidePOP25OTAPIndications_A8670LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_ALERTONLY, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_ALERTDISPLAY };
+        public static string[] DataWideGeneralPeerIPAddressAssignmentType1_A22376LovStrs = { CommonResources.AcgResources.ID_DYNAMIC, CommonResources.AcgResources.ID_STATIC };
+        public static string[] DataWideGeneralPeerIPAddressAssignmentType2_A22377LovStrs = { CommonResources.AcgResources.ID_DYNAMIC, CommonResources.AcgResources.ID_STATIC };
+        public static string[] DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124LovStrs = { CommonResources.AcgResources.ID_DYNAMIC, CommonResources.AcgResources.ID_STATIC };
+        public static string[] DataWidePOP25OTAPIndications_A8670LovStrs = { CommonResources.AcgResources.ID_ALERTONLY, CommonResources.AcgResources.ID_ALERTDISPLAY };
         public static int[] indexDataWidePOP25OTAPIndications_A8670LovStrs = { 1,3 };
         public static string[] idDataWidePOP25OTAPIndications_A8670LovStrs = { "ID_ALERTONLY", "ID_ALERTDISPLAY" };
-        public static string[] DataWideWiFiNetworkSecurityType_42516LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_NONE, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WEP, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WPAWPA2, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_EAP, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WPA3 };
+        public static string[] DataWideWiFiNetworkSecurityType_42516LovStrs = { CommonResources.AcgResources.ID_NONE, CommonResources.AcgResources.ID_WEP, CommonResources.AcgResources.ID_WPAWPA2, CommonResources.AcgResources.ID_EAP, CommonResources.AcgResources.ID_WPA3 };
         public static int[] indexDataWideWiFiNetworkSecurityType_42516LovStrs = { 0, 1, 2, 3, 4 };
         public static string[] idDataWideWiFiNetworkSecurityType_42516LovStrs = { "ID_NONE", "ID_WEP", "ID_WPAWPA2", "ID_EAP", "ID_WPA3" };
-        public static string[] DataWideExternalDataModemType_42843LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_PRITATROVML, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSAIRLINK, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSMG90, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_CRADLEPOINT,Pritatro.MackinawCPS.CommonResources.AcgResources.ID_MSI_APPROVED_MODEM };
-        public static string[] ModemConnectionType_43350LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WIRED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WIRELESS, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLE };
-        public static string[] DataWideExternalDataModemSecurityType_43360LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_NONE, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WEP, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_WPAWPA2 };
-        public static string[] DataWideExternalDataModemType_43362LovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_PRITATROVML, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSAIRLINK, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_SIERRAWIRELESSMG90, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_CRADLEPOINT, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_MSI_APPROVED_MODEM };
-        public static string[] DataWideWebBrowserEnableFldLovStrs = { Pritatro.MackinawCPS.CommonResources.AcgResources.ID_DISABLED, Pritatro.MackinawCPS.CommonResources.AcgResources.ID_LISTONLY };
+        public static string[] DataWideExternalDataModemType_42843LovStrs = { CommonResources.AcgResources.ID_DISABLED, CommonResources.AcgResources.ID_PRITATROVML, CommonResources.AcgResources.ID_SIERRAWIRELESSAIRLINK, CommonResources.AcgResources.ID_SIERRAWIRELESSMG90, CommonResources.AcgResources.ID_CRADLEPOINT,CommonResources.AcgResources.ID_MSI_APPROVED_MODEM };
+        public static string[] ModemConnectionType_43350LovStrs = { CommonResources.AcgResources.ID_WIRED, CommonResources.AcgResources.ID_WIRELESS, CommonResources.AcgResources.ID_DISABLE };
+        public static string[] DataWideExternalDataModemSecurityType_43360LovStrs = { CommonResources.AcgResources.ID_NONE, CommonResources.AcgResources.ID_WEP, CommonResources.AcgResources.ID_WPAWPA2 };
+        public static string[] DataWideExternalDataModemType_43362LovStrs = { CommonResources.AcgResources.ID_DISABLED, CommonResources.AcgResources.ID_PRITATROVML, CommonResources.AcgResources.ID_SIERRAWIRELESSAIRLINK, CommonResources.AcgResources.ID_SIERRAWIRELESSMG90, CommonResources.AcgResources.ID_CRADLEPOINT, CommonResources.AcgResources.ID_MSI_APPROVED_MODEM };
+        public static string[] DataWideWebBrowserEnableFldLovStrs = { CommonResources.AcgResources.ID_DISABLED, CommonResources.AcgResources.ID_LISTONLY };
     }
 }

@@ -38,8 +38,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             {
                 // These become child toolbars of the page toolbar, so the page-level navigation
                 // reaches both tables.
-                base.RecNavToolbarPageTrunkingPersonality.ChildToolbars.Add(this.RecNavToolbarExpanderTrunkingPersonalityTalkgroupTable);
-                base.RecNavToolbarPageTrunkingPersonality.ChildToolbars.Add(this.RecNavToolbarExpanderTrunkingPersonalityPreferredSitesTable);
+                this.RecNavToolbarPageTrunkingPersonality.ChildToolbars.Add(this.RecNavToolbarExpanderTrunkingPersonalityTalkgroupTable);
+                this.RecNavToolbarPageTrunkingPersonality.ChildToolbars.Add(this.RecNavToolbarExpanderTrunkingPersonalityPreferredSitesTable);
 
                 CollectionView collectionView;
 
