@@ -205,7 +205,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 ASTROTalkgroupListRecset as_recset = FeatureManager.GetFeature((uint)AllFeaturesEnum.ASTROTalkgroupList) as ASTROTalkgroupListRecset;
                 if (as_recset != null && as_recset.Count > 0)
                 {
-                    ASTROTalkgroupList.ASTROTalkgroupList tmpAstroTalkgrplist = as_recset[0] as ASTROTalkgroupList.ASTROTalkgroupList;
+                    ASTROTalkgroupList tmpAstroTalkgrplist = as_recset[0] as ASTROTalkgroupList;
                     TalkgroupTableInnerRecset tt_recset = tmpAstroTalkgrplist.TalkgroupList.EmbeddedRecset as TalkgroupTableInnerRecset;
 
                     // Once cloning is on anywhere, the embedded talkgroup table may only be

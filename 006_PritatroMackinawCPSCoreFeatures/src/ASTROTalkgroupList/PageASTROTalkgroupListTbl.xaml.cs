@@ -135,7 +135,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             SwitchToFormView(record);
         }
 
-        private void SwitchToFormView(ASTROTalkgroupList.ASTROTalkgroupList record)
+        private void SwitchToFormView(ASTROTalkgroupList record)
         {
             // Syncs the shared collection view so the form page shows the same record as the grid.
             this.currentCollection.MoveCurrentTo(record);

@@ -144,7 +144,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
                 SwitchToFormView(currentRecord);
             }
 
-            void SwitchToFormView(ConventionalEmergencyProfiles.ConventionalEmergencyProfiles record)
+            void SwitchToFormView(ConventionalEmergencyProfiles record)
             {
                 // The collection is positioned on the record before navigating, so the form view
                 // opens on that same record.

@@ -98,7 +98,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             SwitchToFormView(record);
         }
 
-        private void SwitchToFormView(ConventionalPersonality.ConventionalPersonality record)
+        private void SwitchToFormView(ConventionalPersonality record)
         {
             // Setting the current item before navigating leaves the shared view positioned on this
             // record for the page that follows.

@@ -112,7 +112,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             rec = currentCollection.CurrentItem as ConventionalSystem;
             SwitchToFormView(rec);
         }
-        private void SwitchToFormView(ConventionalSystem.ConventionalSystem record)
+        private void SwitchToFormView(ConventionalSystem record)
         {
             // Makes the record current in the shared view so the form page opens on the same
             // record.

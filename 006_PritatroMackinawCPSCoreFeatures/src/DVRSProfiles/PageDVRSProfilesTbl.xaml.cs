@@ -110,7 +110,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSProfiles
             SwitchToFormView(record);
         }
 
-        private void SwitchToFormView(DVRSProfiles.DVRSProfiles record)
+        private void SwitchToFormView(DVRSProfiles record)
         {
             // The current item is set before navigating, so the form page opens on this record.
             currentCollection.MoveCurrentTo(record);

@@ -133,7 +133,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
         #endregion
 
-        private void SwitchToFormView(DataProfiles.DataProfiles record)
+        private void SwitchToFormView(DataProfiles record)
         {
             // The view's current item is moved to the record before navigating, so the form page
             // opens on that same profile.

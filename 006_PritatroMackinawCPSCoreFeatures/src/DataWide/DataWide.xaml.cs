@@ -578,7 +578,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             // Indexing [0] throws if GetFeature returns null or an empty recordset; only the steps
             // after the "as" cast are null-safe.
-            DataWide.DataWide dataWideFeature = FeatureManager.GetFeature(2028)[0] as DataWide.DataWide;
+            DataWide dataWideFeature = FeatureManager.GetFeature(2028)[0] as DataWide;
             ObservableCollection<ListItem> listItemCollection = dataWideFeature?.ExternalDataModem?.ModemConnectionType_43350?.Items;
             // If there is no external modem data or no connection-type items, the toolbar's
             // visibility is left unchanged.

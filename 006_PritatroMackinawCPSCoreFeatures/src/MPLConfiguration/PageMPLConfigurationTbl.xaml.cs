@@ -107,7 +107,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
             SwitchToFormView(rec);
         }
 
-        private void SwitchToFormView(MPLConfiguration.MPLConfiguration record)
+        private void SwitchToFormView(MPLConfiguration record)
         {
             // The default view is shared, so making the record current here lets the form page
             // open on the same record.

@@ -114,7 +114,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
         /// This method navigates the user to the Form view of the selected/highlighted record/channel.
         /// </summary>
         /// <param name="record">selected record.</param>
-        private void SwitchToFormView(MissionCriticalGeofence.MissionCriticalGeofence record)
+        private void SwitchToFormView(MissionCriticalGeofence record)
         {
             // The record is made current first, so the form page opens on the same entry.
             currentCollection.MoveCurrentTo(record);

@@ -123,7 +123,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
         /// <summary>
         /// Switches the current datacontex of the corresponding page
         /// </summary>
-        private void SwitchToFormView(PersonnelAccountability.PersonnelAccountability record)
+        private void SwitchToFormView(PersonnelAccountability record)
         {
             // Sets the record as current in the shared default view, so the form page opens on the
             // same record.

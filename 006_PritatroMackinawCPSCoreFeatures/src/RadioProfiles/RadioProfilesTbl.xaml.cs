@@ -129,7 +129,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             
         }
 
-        private void SwitchToFormView(RadioProfiles.RadioProfiles record)
+        private void SwitchToFormView(RadioProfiles record)
         {
             // Makes the chosen record current before navigating, so the form view opens on that
             // profile.

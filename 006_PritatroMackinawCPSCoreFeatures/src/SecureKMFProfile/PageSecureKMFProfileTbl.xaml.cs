@@ -178,7 +178,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
         /// <summary>
         /// Switching the page view from configuration form.
         /// </summary>
-        void SwitchToFormView(SecureKMFProfile.SecureKMFProfile record)
+        void SwitchToFormView(SecureKMFProfile record)
         {
             // The collection's current item is set before navigating, so the form page opens on
             // the same record.

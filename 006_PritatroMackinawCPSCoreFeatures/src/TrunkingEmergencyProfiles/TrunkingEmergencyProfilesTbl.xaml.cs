@@ -112,7 +112,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
             SwitchToFormView(selectedRecord);
         }
 
-		private void SwitchToFormView(TrunkingEmergencyProfiles.TrunkingEmergencyProfiles record)
+		private void SwitchToFormView(TrunkingEmergencyProfiles record)
         {
             // The record is made current before navigating so the form page opens on it.
             currentCollection.MoveCurrentTo(record);

@@ -103,7 +103,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			SwitchToFormView(record);
 		}
 
-		private void SwitchToFormView(TrunkingPersonality.TrunkingPersonality record)
+		private void SwitchToFormView(TrunkingPersonality record)
 		{
 			// Selecting the record in the shared default view lets the form page show the same
 			// record.

@@ -155,7 +155,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// based on the navigation choice
         /// </summary>
         /// <param name="record">record</param>
-        private void SwitchToFormView(TrunkingSystem.TrunkingSystem record)
+        private void SwitchToFormView(TrunkingSystem record)
         {
             // make current content sync with default document
             this.currentCollection.MoveCurrentTo(record);

@@ -101,7 +101,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 			this.SwitchToFormView(currZoneChannel);
 		}
 	
-		private void SwitchToFormView(ZoneChannelAssignment.ZoneChannelAssignment record)
+		private void SwitchToFormView(ZoneChannelAssignment record)
 		{
 			// The view's current item is set before navigating so the form page opens on the same
 			// record.
