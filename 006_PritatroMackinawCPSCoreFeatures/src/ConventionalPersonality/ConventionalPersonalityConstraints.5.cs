@@ -3,7 +3,6 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
-using Pritatro.MackinawCPS.CoreFeatures.DynamicRegroup;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
@@ -299,7 +298,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                                         // This cast yields null if the embedded recordset is some
                                         // other type, and the foreach that follows would then
                                         // throw.
-                                        AcpRecordset chnlAssgnLstRecSet = znChnlAssgn
+                                        Recordset chnlAssgnLstRecSet = znChnlAssgn
                                         [10114].EmbeddedRecset
                                         as ChannelAssignmentListInnerRecset;
                                         foreach (ZoneChannelAssignment.ChannelAssignmentListInner chnlAssgn in chnlAssgnLstRecSet)

@@ -1,8 +1,8 @@
+using CommonResources;
 using System;
 using AcpBusinessLayer;
 using SeldeTro;
 using Common;
-using Pritatro.MackinawCPS.CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
 {

@@ -1,4 +1,4 @@
-using Pritatro.MackinawCPS.CommonResources;
+using CommonResources;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
 {

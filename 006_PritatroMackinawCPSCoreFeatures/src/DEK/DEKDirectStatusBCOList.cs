@@ -1,10 +1,9 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
+    using global::CommonResources;
     using System;
     using System.Runtime.Serialization;
     using AcpBusinessLayer;
-    using Pritatro.MackinawCPS.CommonLib;
-    using Pritatro.MackinawCPS.CommonResources;
     
     [Serializable()]
     public class DirectStatusBCOListInner : FeatureNode

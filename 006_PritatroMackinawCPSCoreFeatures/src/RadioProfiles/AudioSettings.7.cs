@@ -2,9 +2,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 {
   using System.Windows;
   using System.Windows.Markup;
-  using Common;
+  using global::Common;
   using AcpBusinessLayer;
-  using AcpCommon;
   using System.Device.Location;
 
 

@@ -1,10 +1,10 @@
+using ConstraintHelper;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.ConstraintHelper;
 using System.Collections.Generic;
 using CommonResources;
 

@@ -1,7 +1,7 @@
-using Pritatro.MackinawCPS.AcpBusinessLayer;
-using Pritatro.MackinawCPS.SeldeTro;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.CommonResources;
+using AcpBusinessLayer;
+using Common;
+using CommonResources;
+using SeldeTro;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
 {
