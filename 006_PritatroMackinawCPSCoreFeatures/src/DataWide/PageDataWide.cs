@@ -5,11 +5,7 @@ using System.Windows;
 using System.Diagnostics;
 using System.Windows.Controls;
 using Microsoft.Win32;
-using Pritatro.MackinawCPS.Common;
-using Pritatro.MackinawCPS.AcpUI;
 using Pritatro.MackinawCPS.CoreFeatures;
-using CustomizationToolApplication;
-using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.DataPresenter;
 using CommonResources;
 
