@@ -66,7 +66,7 @@ namespace SeldeTro
         {
             Document doc = new Document();
             ActiveDocument = doc;
-            foreach (Type type in featureAssemblies.SelectMany(a => a.GetTypes()))
+            foreach (Type type in featureAssemblies.SelectMany(LoadableTypes))
             {
                 if (typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
                 {
@@ -79,6 +79,22 @@ namespace SeldeTro
             }
             doc.Build();
             return doc;
+        }
+
+        /// <summary>
+        /// The types of a feature assembly that load: where the editor pages' user interface
+        /// library is missing (Mono has no WPF), the pages do not, and the features still do
+        /// </summary>
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
         }
     }
 }
