@@ -165,14 +165,22 @@ namespace AcpUI
     }
 
     /// <summary>
-    /// The drop-down of a list field: its items, and its UIValue as the selection.
+    /// The drop-down of a list field: its choices, and its UIValue as the name of the chosen one.
     /// </summary>
     public class AcpComboBox : ComboBox
     {
         public AcpComboBox()
         {
             Utility.BindToField(this, ItemsSourceProperty, "Items");
-            Utility.BindToField(this, SelectedItemProperty, "UIValue");
+            Utility.BindToField(this, SelectedValueProperty, "UIValue");
+            DataContextChanged += (s, e) =>
+            {
+                if (Utility.FieldOf(this) is SeldeTro.IAcpListField)
+                {
+                    DisplayMemberPath = "ItemName";
+                    SelectedValuePath = "ItemName";
+                }
+            };
         }
 
         public string KeyedInInfo { get; set; }
