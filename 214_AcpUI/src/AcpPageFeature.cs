@@ -72,7 +72,8 @@ namespace AcpUI
 
         /// <summary>
         /// Gives each expander the section of the page's record (the feature, or the current record
-        /// of its recordset) whose name its own ends with ("Expander" + feature + section).
+        /// of its recordset) whose name its own ends with ("Expander" + feature + section), and each
+        /// table toolbar the recordset embedded in its section.
         /// </summary>
         protected virtual void UpdateDisplayNames()
         {
@@ -83,19 +84,53 @@ namespace AcpUI
             }
             foreach (AcpExpander expander in expanders)
             {
-                expander.DataContext = null;
-                if (record == null)
+                expander.DataContext = record == null ? null : SectionNamedBy(record, expander.Name);
+            }
+            // A table toolbar of an expander ("RecNavToolbarExpander" + feature + section) walks
+            // the recordset embedded in that section.
+            foreach (AcpRecNavToolbar toolbar in Descendants<AcpRecNavToolbar>(this))
+            {
+                IAcpFeatureSection section = record == null || !toolbar.Name.StartsWith("RecNavToolbarExpander")
+                    ? null
+                    : SectionNamedBy(record, toolbar.Name);
+                if (section != null && section.EmbeddedRecset != null)
+                {
+                    toolbar.MyRecordsetDataSource = section.EmbeddedRecset;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The section of the record whose name (without spaces) the element's name ends with.
+        /// </summary>
+        private static IAcpFeatureSection SectionNamedBy(FeatureNode record, string elementName)
+        {
+            foreach (IAcpFeatureSection section in record.FeatureSectionsCollection)
+            {
+                if (elementName.EndsWith(section.FeatureSectionName.Replace(" ", "")))
+                {
+                    return section;
+                }
+            }
+            return null;
+        }
+
+        private static IEnumerable<T> Descendants<T>(DependencyObject element) where T : DependencyObject
+        {
+            foreach (object child in LogicalTreeHelper.GetChildren(element))
+            {
+                DependencyObject node = child as DependencyObject;
+                if (node == null)
                 {
                     continue;
                 }
-                foreach (IAcpFeatureSection section in record.FeatureSectionsCollection)
+                if (node is T)
                 {
-                    string name = section.FeatureSectionName.Replace(" ", "");
-                    if (expander.Name.EndsWith(name))
-                    {
-                        expander.DataContext = section;
-                        break;
-                    }
+                    yield return (T)node;
+                }
+                foreach (T descendant in Descendants<T>(node))
+                {
+                    yield return descendant;
                 }
             }
         }

@@ -124,11 +124,16 @@ namespace AcpUI
         }
 
         /// <summary>
-        /// Shows the recordset in the grid and hands the current record's embedded recordsets to
-        /// the child toolbars.
+        /// Shows the recordset in the grid (the one given, else the one named like the toolbar) and
+        /// hands the current record's embedded recordsets to the child toolbars.
         /// </summary>
         public void SyncDataSources()
         {
+            if (myDataPresenter == null && Name.StartsWith("RecNavToolbar"))
+            {
+                // The grid of a table toolbar carries the toolbar's name without its prefix.
+                myDataPresenter = FindName(Name.Substring("RecNavToolbar".Length)) as DataPresenterBase;
+            }
             if (myDataPresenter != null)
             {
                 myDataPresenter.DataSource = (IEnumerable)MyRecordsetDataSource;
