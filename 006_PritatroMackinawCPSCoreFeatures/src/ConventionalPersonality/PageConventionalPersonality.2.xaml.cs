@@ -9,11 +9,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
     using CommonResources;
     using CoreFeatures.RadioWide;
     using CoreFeatures.ZoneChannelAssignment;
-    using CoreFeatures.ConventionalChannelSelectionList;
-    using CoreFeatures.ConventionalChannelFunctionSelect;
-    using CoreFeatures.ConventionalChannelFunctionDigital;
-    using CoreFeatures.ConventionalChannelFunctionAnalog;
-    using CoreFeatures.ConventionalChannelSystem;
     
     // Class PageConventionalPersonality
     public partial class PageConventionalPersonality : AcpPageFeature
