@@ -4,7 +4,6 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using AcpUILib.ContentControl;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;

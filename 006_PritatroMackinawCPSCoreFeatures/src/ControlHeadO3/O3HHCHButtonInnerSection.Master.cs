@@ -9,7 +9,6 @@ using System.Windows.Controls.Ribbon;
 using System.Xml.Serialization;
 using SeldeTro;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
 using BusinessLayer = AcpBusinessLayer;
 using FeatureName = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3;
 using CommonResources = CommonResources;

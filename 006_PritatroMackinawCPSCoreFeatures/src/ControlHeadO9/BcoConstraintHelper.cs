@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
-using AcpUI.UITask;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 {

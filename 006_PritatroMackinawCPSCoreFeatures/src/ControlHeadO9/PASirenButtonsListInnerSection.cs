@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Windows.Markup;
 using System.Runtime.CompilerServices;
 
-using Pritatro.MackinawCPS.AcpUI;
-using Pritatro.MackinawCPS.AcpUITTS;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using AcpUI.ItemEditor;
 using System.Windows.Controls;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;

@@ -1,7 +1,6 @@
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpUILib;
-using AcpUILib.AcpFields;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality

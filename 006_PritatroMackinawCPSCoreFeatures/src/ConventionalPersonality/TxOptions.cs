@@ -9,7 +9,6 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using ConstraintHelper;
 using AcpUILib;
 using AcpUI;
-using AcpUILib.Controls;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 {

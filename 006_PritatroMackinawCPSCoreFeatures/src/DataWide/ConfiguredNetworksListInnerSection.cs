@@ -8,7 +8,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 	
 	using AcpBusinessLayer;
 	using SeldeTro;
-	using Pritatro.MackinawCPS.AcpUILib;
 
     /// <summary>
     /// Serializable so that the deep cloning constructor below can rebuild an entry. That

@@ -2,7 +2,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpUI;
-using AcpUI.Controls;
 using CommonResources;
 using Features.Zone_Channel_Assignment;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;

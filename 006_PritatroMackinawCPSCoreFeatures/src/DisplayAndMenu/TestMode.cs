@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpUI;
-using AcpUI.Controls;
-using AcpUI.Constraints;
 
 using System.Linq;
 

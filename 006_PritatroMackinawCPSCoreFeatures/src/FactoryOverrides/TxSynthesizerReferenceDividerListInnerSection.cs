@@ -6,10 +6,7 @@ using AcpBusinessLayer;
 using SeldeTro;
 using AcpUI;
 using Infragistics;
-using Infragistics.Controls;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Editors;
-using AcpUI.Views.Controls;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using CommonResources;
 

@@ -4,7 +4,6 @@ using AcpBusinessLayer;
 using AcpUI;
 using CommonResources;
 using SeldeTro;
-using Infragistics.Windows.DataPresenter.Events;
 using AcpUILib;
 using AcpUITTS;
 

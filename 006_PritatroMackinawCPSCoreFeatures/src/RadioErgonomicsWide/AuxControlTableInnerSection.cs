@@ -4,7 +4,6 @@ using System.Linq;
 
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpUILib.BuildUpgrade;
 using Common;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;

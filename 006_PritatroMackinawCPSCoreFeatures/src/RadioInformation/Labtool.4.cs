@@ -5,12 +5,9 @@ using Pritatro.Common.Communication;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpSecurityLib;
-using AcpUI.AcpField;
 using System.Windows;
 using System.Windows.Controls;
 using System.Resources;
-using AcpUILib.Common;
-using AcpUILib.View;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
 using SeldeTro;
-using Infragistics.Windows.Editors;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 {

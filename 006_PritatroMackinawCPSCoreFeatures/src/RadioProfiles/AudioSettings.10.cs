@@ -1,6 +1,5 @@
 using AcpSecurityLib;
 using System.Xaml;
-using Pritatro.MackinawCPS.AcpUILib;
 using AcpBusinessLayer;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles

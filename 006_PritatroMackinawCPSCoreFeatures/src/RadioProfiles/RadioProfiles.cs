@@ -16,7 +16,6 @@ using AcpUI;
 using AcpSecurityLib;
 using AcpUITTS;
 using ZalraTia;
-using AcpUI.Localization;
 using CommonResources;
 
 

@@ -1,7 +1,6 @@
 using System;
 using SeldeTro;
 using AcpBusinessLayer;
-using AcpUI.Views;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Security.Cryptography;

@@ -7,7 +7,6 @@ using CommonResources;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using AcpUIElement;
 
 
 namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds

@@ -13,14 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     using SeldeTro;
 
     using AcpUI;
-    using AcpUI.StyleEditor;
 
-    using AcpUILib.Controls;
-    using AcpUILib.Localization;
-    using AcpUILib.Logging;
-    using AcpUILib.Presenters;
-    using AcpUILib.Security;
-    using AcpUILib.View;
 
 
     using CommonResources;

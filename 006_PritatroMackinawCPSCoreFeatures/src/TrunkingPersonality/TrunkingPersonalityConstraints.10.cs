@@ -2,7 +2,6 @@ using System;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using AcpUI.ScreenForm;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 

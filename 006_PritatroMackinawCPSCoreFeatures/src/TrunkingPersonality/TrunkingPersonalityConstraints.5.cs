@@ -4,7 +4,6 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpUILib;
 using CommonResources;
-using AcpUILib.ViewModel;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;

@@ -4,7 +4,6 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
-using AcpUI.System.Reflection;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;

@@ -2,7 +2,6 @@ using System;
 using SeldeTro;
 using AcpSecurityLib;
 using AcpBusinessLayer;
-using AcpUI.Controls.RadioWide;
 using AcpBusinessLayer.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
