@@ -71,6 +71,25 @@ namespace AcpUI
         }
 
         /// <summary>
+        /// Opens the expander that a page-header link names ("HLink" + section) and scrolls it into
+        /// view.
+        /// </summary>
+        protected void HLinkClick(object sender, RoutedEventArgs e)
+        {
+            FrameworkContentElement link = sender as FrameworkContentElement;
+            string section = link == null ? string.Empty : link.Name.Replace("HLink", "");
+            foreach (AcpExpander expander in expanders)
+            {
+                if (section.Length > 0 && expander.Name.EndsWith(section))
+                {
+                    expander.IsExpanded = true;
+                    expander.BringIntoView();
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
         /// Gives each expander the section of the page's record (the feature, or the current record
         /// of its recordset) whose name its own ends with ("Expander" + feature + section), and each
         /// table toolbar the recordset embedded in its section.

@@ -99,6 +99,14 @@ namespace AcpUI
         public FocusNavigationDirection FocusNavigationDirection { get; set; }
 
         public string ClipboardCopyMode { get; set; }
+
+        /// <summary>
+        /// The text the box shows.
+        /// </summary>
+        public string Value
+        {
+            get { return Text; }
+        }
     }
 
     /// <summary>
@@ -316,6 +324,17 @@ namespace AcpUI
     }
 
     public class AcpTableTextBoxCustomDecHex : AcpTextBoxCustomDecHex
+    {
+    }
+
+    /// <summary>
+    /// The edit box of a password field.
+    /// </summary>
+    public class AcpPasswordEyeBox : AcpTextBox
+    {
+    }
+
+    public class AcpTablePasswordEyeBox : AcpPasswordEyeBox
     {
     }
 
