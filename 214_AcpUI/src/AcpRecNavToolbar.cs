@@ -31,6 +31,11 @@ namespace AcpUI
 
         private DataPresenterBase myDataPresenter;
 
+        /// <summary>
+        /// How many records the add-multiple button adds.
+        /// </summary>
+        private readonly TextBox addMultipleCount = new TextBox { Text = "1", MinWidth = 30 };
+
         public AcpRecNavToolbar()
         {
             AddButton("|<", (s, e) => View.MoveCurrentToFirst());
@@ -38,6 +43,12 @@ namespace AcpUI
             AddButton(">", (s, e) => { if (!View.MoveCurrentToNext()) View.MoveCurrentToLast(); });
             AddButton(">|", (s, e) => View.MoveCurrentToLast());
             AddButton("+", (s, e) => AddRecord());
+            Items.Add(addMultipleCount);
+            AcpButton addMultiple = new AcpButton { Content = "+n" };
+            addMultiple.Click += (s, e) => AddMultipleRecords();
+            Items.Add(addMultiple);
+            NameScope.SetNameScope(this, new NameScope());
+            RegisterName("RecNavAddMultiple", addMultiple);
             AddButton("-", (s, e) => DeleteRecord());
             AddButton("Table/Form", (s, e) => RaiseEvent(new RoutedEventArgs(ModeClickEvent, this)));
             DataContextChanged += (s, e) => MyRecordsetDataSource = e.NewValue as IAcpRecordset;
@@ -82,6 +93,16 @@ namespace AcpUI
         /// The page shows the recordset as a table (else as the form of its current record).
         /// </summary>
         public bool TableMode { get; set; }
+
+        /// <summary>
+        /// The records the last click of the add-multiple button ("RecNavAddMultiple") added.
+        /// </summary>
+        public int AddMultQty { get; private set; }
+
+        /// <summary>
+        /// The kind of record the last add made: 0 none, 1 the recordset's default record.
+        /// </summary>
+        public int RecordTypeToAdd { get; private set; }
 
         public string FeatureName { get; set; }
 
@@ -132,7 +153,8 @@ namespace AcpUI
             if (myDataPresenter == null && Name.StartsWith("RecNavToolbar"))
             {
                 // The grid of a table toolbar carries the toolbar's name without its prefix.
-                myDataPresenter = FindName(Name.Substring("RecNavToolbar".Length)) as DataPresenterBase;
+                FrameworkElement parent = Parent as FrameworkElement;
+                myDataPresenter = parent == null ? null : parent.FindName(Name.Substring("RecNavToolbar".Length)) as DataPresenterBase;
             }
             if (myDataPresenter != null)
             {
@@ -183,6 +205,35 @@ namespace AcpUI
                 View.Refresh();
                 View.MoveCurrentToLast();
             }
+        }
+
+        /// <summary>
+        /// Adds the number of default records the count box gives, each through its undo task;
+        /// the code's own limit (Max) stops it.
+        /// </summary>
+        private void AddMultipleRecords()
+        {
+            Recordset recset = MyRecordsetDataSource as Recordset;
+            int count;
+            AddMultQty = 0;
+            RecordTypeToAdd = 0;
+            if (recset == null || !int.TryParse(addMultipleCount.Text, out count))
+            {
+                return;
+            }
+            for (int i = 0; i < count; i++)
+            {
+                AddRecordTask task = new AddRecordTask(recset.CreateDefaultRecord());
+                task.Do();
+                if (!task.Added)
+                {
+                    break;
+                }
+                AddMultQty++;
+            }
+            RecordTypeToAdd = AddMultQty > 0 ? 1 : 0;
+            View.Refresh();
+            View.MoveCurrentToLast();
         }
 
         private void DeleteRecord()

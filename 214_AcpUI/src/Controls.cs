@@ -66,6 +66,10 @@ namespace AcpUI
         public bool SuperheadPage { get; set; }
     }
 
+    public class AcpButton : Button
+    {
+    }
+
     public class AcpScrollViewer : ScrollViewer
     {
     }

@@ -191,7 +191,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                     break;
                 }
                 // A single cloning-enabled zone is enough, so the loop exits at the first match.
-                if ((znchnarecset[i] as ZoneChannelAssignment.ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value == true)
+                if ((znchnarecset[i] as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value == true)
                 {
                     znChnAssignZNCloneEnable = true;
                     break;
