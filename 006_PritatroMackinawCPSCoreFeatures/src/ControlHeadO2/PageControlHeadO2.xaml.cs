@@ -160,6 +160,16 @@ RecNavToolbarExpanderControlHeadO2O2NavigationControlsTable.SyncDataSources();
 RecNavToolbarExpanderControlHeadO2O2MFKAssignmentControl.MySecondaryRecordsetDataSource = null;
 RecNavToolbarExpanderControlHeadO2O2NavigationControlsTable.MySecondaryRecordsetDataSource = null;
             }
+            // The picture shows the radio's menu items: it gets the selected menu item lists of
+            // the Menu Items feature.
+            SeldeTro.IAcpRecordset menus = SeldeTro.FeatureManager.GetFeature(2088);
+            MenuItems.MenuItems menuItems = menus == null ? null : menus[0] as MenuItems.MenuItems;
+            if (menuItems != null)
+            {
+                myO2GraphicView.MenuItemsConventionalSelectedList = menuItems.General.DispMenuConventionalSelectedMenuItems_A21736;
+                myO2GraphicView.MenuItemsTrunkingSelectedList = menuItems.General.DispMenuTrunkingSelectedMenuItems_A21735;
+                myO2GraphicView.SetMenuItems();
+            }
         }
 
         private void OnModeClick(object sender, System.Windows.RoutedEventArgs e)

@@ -151,6 +151,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
                 ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5).MySecondaryRecordsetDataSource = null;
                 ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5NavigationControlsTable).MySecondaryRecordsetDataSource = null;
             }
+            // The picture shows the radio's menu items: it gets the selected menu item lists of
+            // the Menu Items feature.
+            IAcpRecordset menus = FeatureManager.GetFeature(2088);
+            MenuItems.MenuItems menuItems = menus == null ? null : menus[0] as MenuItems.MenuItems;
+            if (menuItems != null)
+            {
+                this.myO5GraphicView.MenuItemsConventionalSelectedList = menuItems.General.DispMenuConventionalSelectedMenuItems_A21736;
+                this.myO5GraphicView.MenuItemsTrunkingSelectedList = menuItems.General.DispMenuTrunkingSelectedMenuItems_A21735;
+                this.myO5GraphicView.SetMenuItems();
+            }
         }
 
         private void OnModeClick(object sender, RoutedEventArgs e)
