@@ -3,6 +3,7 @@ using Pritatro.Common.Communication.Pba;
 using BL.Core.Interface;
 using Pritatro.Common.Communication.CommonUtil;
 using ASTRO.RadioFeatures.Utility;
+using Pritatro.CommonCPS.Common.CommonUtility;
 using TELTERA.Utility;
 using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 

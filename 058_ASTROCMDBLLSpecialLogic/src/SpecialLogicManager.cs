@@ -150,7 +150,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             astroDeviceInfo.ConnectionInfo.UniqueAddress = ((radioRecord.GetField("DataWideGeneralSubscriberIPAddress1_A9222")) as IStrField).Value;
 
             astroDeviceInfo.SoftwareVersion = ((radioRecord.GetField("RadInfoGeneralFirmwareVersion_A8124")) as IStrField).Value;
-            astroDeviceInfo.ESN = ASTRO.RadioFeatures.Utility.AESCryptoUtil.CIPHER_DEF_KEY;
+            astroDeviceInfo.ESN = AESCryptoUtil.CIPHER_DEF_KEY;
 
             return astroDeviceInfo;
         }
@@ -1935,7 +1935,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
                     string decryptedV = string.Empty;
                     string v1 = string.Empty;
                     string v2 = string.Empty;
-                    decryptedV = ASTRO.RadioFeatures.Utility.AESCryptoUtil.AESDecryptWithDefKey(radioValue);
+                    decryptedV = AESCryptoUtil.AESDecryptWithDefKey(radioValue);
 
                     // The decrypted PIN is split: the first 4 characters become the PIN and the
                     // rest become part 2. Example: "123456" gives "1234" and "56". The source

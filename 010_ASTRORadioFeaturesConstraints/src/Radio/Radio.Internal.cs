@@ -12,6 +12,7 @@ using Pritatro.Common.CustomException;
 using ASTRO.RadioFeatures.Consts;
 
 using ASTRO.RadioFeatures.Utility;
+using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace ASTRO.RadioFeatures.Constraints.Radio
 {

@@ -1,4 +1,5 @@
 using ASTRO.RadioFeatures.Utility;
+using Pritatro.CommonCPS.Common.CommonUtility;
 using BL.Compile.Interface;
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;

@@ -1,6 +1,7 @@
 using BL.Compile.Interface.Converters;
 using BL.Core.Interface;
 using ASTRO.RadioFeatures.Utility;
+using Pritatro.CommonCPS.Common.CommonUtility;
 using BL.Compile.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 

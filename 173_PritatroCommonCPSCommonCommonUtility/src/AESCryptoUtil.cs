@@ -3,7 +3,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 
-namespace ASTRO.RadioFeatures.Utility
+namespace Pritatro.CommonCPS.Common.CommonUtility
 {
     /// <summary>
     /// Secret codeplug values (the user PIN password ...) are kept AES encrypted with a default
@@ -21,6 +21,16 @@ namespace ASTRO.RadioFeatures.Utility
         private static readonly byte[] DefaultKey = CIPHER_DEF_KEY;
 
         private static readonly byte[] DefaultIV = Encoding.ASCII.GetBytes("ASTRO.Default.IV");
+
+        public static string AESEncryptWithDefKey(string plain)
+        {
+            using (Aes aes = Aes.Create())
+            using (ICryptoTransform encryptor = aes.CreateEncryptor(DefaultKey, DefaultIV))
+            {
+                byte[] data = Encoding.UTF8.GetBytes(plain);
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
+            }
+        }
 
         public static string AESDecryptWithDefKey(string encrypted)
         {
