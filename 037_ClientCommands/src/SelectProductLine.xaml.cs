@@ -35,42 +35,19 @@ namespace Client.Commands
         /// </summary>
         public ProductFamily CurProductFamily
         {
-            // The display name "ASTRO" maps to the Professional family. Any name not listed here
-            // gives Undefined.
+            // The display name "ASTRO" maps to the ASTRO family. Any name not listed here gives
+            // Undefined: the Matrix, Paradise, repeater, controller and MNIS lines are not in this
+            // suite.
             get
             {
                 ProductFamily ret = ProductFamily.Undefined;
                 if (_viewModel.SelectedProductLine == "ASTRO")
                 {
-                    ret = ProductFamily.Professional;
-                }
-                else if (_viewModel.SelectedProductLine == "Matrix")
-                {
-                    ret = ProductFamily.Matrix;
-                }
-                else if (_viewModel.SelectedProductLine == "Paradise")
-                {
-                    ret = ProductFamily.Paradise;
-                }
-                else if (_viewModel.SelectedProductLine == "ParadiseLight")
-                {
-                    ret = ProductFamily.ParadiseLight;
+                    ret = ProductFamily.ASTRO;
                 }
                 else if (_viewModel.SelectedProductLine == "Phoenix")
                 {
                     ret = ProductFamily.Phoenix;
-                }
-                else if (_viewModel.SelectedProductLine == "MatrixRepeater")
-                {
-                    ret = ProductFamily.MatrixRepeater;
-                }
-                else if (_viewModel.SelectedProductLine == "ParadiseRepeater")
-                {
-                    ret = ProductFamily.ParadiseRepeater;
-                }
-                else if (_viewModel.SelectedProductLine == "DMR3Controller")
-                {
-                    ret = ProductFamily.DMR3Controller;
                 }
                 else if (_viewModel.SelectedProductLine == "TELTERA")
                 {
@@ -79,10 +56,6 @@ namespace Client.Commands
                 else if (_viewModel.SelectedProductLine == "Converged")
                 {
                     ret = ProductFamily.Converged;
-                }
-                else if (_viewModel.SelectedProductLine == "MNIS")
-                {
-                    ret = ProductFamily.MNIS;
                 }
                 return ret;
             }
@@ -123,20 +96,9 @@ namespace Client.Commands
             get 
             {
                 productLineChoices.Clear();
-                if (PureUIControllerSingleTon.Instance.CurPACType == PACType.General)
+                if (PureUIControllerSingleTon.Instance.CurPACType == PACType.ASTRO)
                 {
                     productLineChoices.Add("ASTRO");
-                }
-                else if (PureUIControllerSingleTon.Instance.CurPACType == PACType.Radio)
-                {
-                    productLineChoices.Add("Matrix");
-                    productLineChoices.Add("Paradise");
-                    productLineChoices.Add("ParadiseLight");
-                    productLineChoices.Add("Phoenix");
-                    productLineChoices.Add("MatrixRepeater");
-                    productLineChoices.Add("ParadiseRepeater");
-                    productLineChoices.Add("DMR3Controller");
-                    productLineChoices.Add("MNIS");
                 }
                 else if (PureUIControllerSingleTon.Instance.CurPACType == PACType.TELTERA)
                 {
@@ -162,7 +124,7 @@ namespace Client.Commands
         {
             get
             {
-                // With no selection this returns "ASTRO", so CurProductFamily gives Professional
+                // With no selection this returns "ASTRO", so CurProductFamily gives ASTRO
                 // even when that name is not among the current choices.
                 if (string.IsNullOrEmpty(selectedProductLine))
                 {

@@ -28,5 +28,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ForceLoadTop,
         Global,
         TYPE_FORCELOADED_SET,
+        FIXED,
     }
 }

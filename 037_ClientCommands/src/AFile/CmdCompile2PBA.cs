@@ -8,7 +8,6 @@ using BL.OperationsForTest;
 using BL.Operations.Interfaces;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;
-using BL.Compile.Interface.IO;
 
 namespace Client.Commands.AFile
 {

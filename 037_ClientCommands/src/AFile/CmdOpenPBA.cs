@@ -197,13 +197,13 @@ namespace Client.Commands.AFile
         }
 
         /// <summary>
-        /// Builds device info for a plain .pba: CBT gets AstroDeviceInfo, every other family gets
+        /// Builds device info for a plain .pba: ASTRO gets AstroDeviceInfo, every other family gets
         /// PCRDeviceInfo with Is32MPlatform set.
         /// </summary>
         private static DeviceInfo CreateTestDeviceInfo(ProductFamily productFamily)
         {
             DeviceInfo info = null;
-            if (productFamily == ProductFamily.CBT)
+            if (productFamily == ProductFamily.ASTRO)
                 info = new AstroDeviceInfo();
             else
                 info = new PCRDeviceInfo { Is32MPlatform = true };

@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Xml.Serialization;
 using Pritatro.Common.Communication.CommonUtil;
 
 namespace Pritatro.Common.Communication.Pba
@@ -14,6 +17,46 @@ namespace Pritatro.Common.Communication.Pba
         }
 
         public CodeplugData CodeplugData { get; set; }
+
+        /// <summary>
+        /// A .pba file holds the codeplug: its version and partitions, as XML.
+        /// </summary>
+        public void Serialize(string fileName)
+        {
+            using (FileStream stream = File.Create(fileName))
+            {
+                new XmlSerializer(typeof(CodeplugData)).Serialize(stream, this.CodeplugData);
+            }
+        }
+
+        public static PbaObject DeserializeFrom(string fileName)
+        {
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                return Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// The bytes of a .pba file; compressed ones (as the server keeps them) are GZip'ed.
+        /// </summary>
+        public static PbaObject DeserializeFromBytes(byte[] data, bool compressed = true)
+        {
+            Stream stream = new MemoryStream(data);
+            if (compressed)
+            {
+                stream = new GZipStream(stream, CompressionMode.Decompress);
+            }
+            using (stream)
+            {
+                return Deserialize(stream);
+            }
+        }
+
+        private static PbaObject Deserialize(Stream stream)
+        {
+            return new PbaObject { CodeplugData = (CodeplugData)new XmlSerializer(typeof(CodeplugData)).Deserialize(stream) };
+        }
 
         /// <summary>
         /// The blocks of every partition as ISH items, keyed by partition, block type and block ID.

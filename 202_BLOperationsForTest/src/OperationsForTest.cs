@@ -1,0 +1,127 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using BL.Constructor.Interface;
+using BL.Constructor.Service;
+using BL.Core.Interface;
+using BL.Core.Service;
+using BL.Operations;
+using BL.Operations.Utility;
+using BL.OperationsForTest.Interfaces;
+using BL.RadioDataHandler.Interface.DataContract;
+using BL.Utility;
+using Pritatro.Common.Communication.CommonUtil;
+using Pritatro.Common.Communication.Pba;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace BL.OperationsForTest
+{
+    /// <summary>
+    /// The operations the test client's commands call: those of BL.Operations, and documents built,
+    /// filled, compiled and reopened for tests.
+    /// </summary>
+    public class OperationsForTest : Operations.Operations, ICompileForTest, IConstructorTest
+    {
+        /// <summary>
+        /// The default configuration with a default radio record, the MVO applied with the given
+        /// action, in construct mode.
+        /// </summary>
+        public IBLDocument CreateDefaultFullDocument(ProductFamily productFamily, MVOEntry mvo, ActionTypes actionType)
+        {
+            IBLDocument doc = BLOperationInternalUtilitiy.CreateDefaultConfiguration(productFamily, mvo);
+            BLOperationInternalUtilitiy.AppendDefaultRadioRecord2Configuration(doc, mvo);
+            doc = MVOHandlerFactory.Instance(productFamily.Convert()).ApplyMVO(doc, mvo, actionType);
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
+            return doc;
+        }
+
+        public void AppendDefaultRadioRecord2Configuration(IBLDocument doc, MVOArgs mvoArgs)
+        {
+            RadioData_Operations.SingleInstance.AppendDefaultRadioRecord2Configuration(doc, mvoArgs);
+        }
+
+        public IBLDocument ApplyMVO2Configuration(IBLDocument doc, MVOEntry mvo)
+        {
+            return BLOperationInternalUtilitiy.ApplyMVO(doc, mvo);
+        }
+
+        public IBLDocument CloneDocument(IBLDocument doc)
+        {
+            return DocumentFactorySingleTon.Factory.CloneDocument(doc);
+        }
+
+        /// <summary>
+        /// Decompiles the PBA into the configuration structure of the MVO that the PBA holds.
+        /// </summary>
+        public IBLDocument OpenPBA(PbaObject pba, ProductFamily productFamily)
+        {
+            DeviceInfo devInfo = new DeviceInfo { Family = CommonUtility.ProductFamilyConverter.ToFENSALIXProduectFamily(productFamily) };
+            MVOEntry mvo = GenerateMVOEntryFromPBA(pba, productFamily, devInfo);
+            IBLDocument doc = BLOperationInternalUtilitiy.CreateDefaultConfigurationStructure(productFamily, mvo, true);
+            return Decompile_Internal(doc, pba, devInfo);
+        }
+
+        public string ConvertPBA2XML(PbaObject pba, ProductFamily productFamily)
+        {
+            DeviceInfo devInfo = new DeviceInfo { Family = CommonUtility.ProductFamilyConverter.ToFENSALIXProduectFamily(productFamily) };
+            return BLOperationInternalUtilitiy.ConvertPBA2XML(pba, productFamily, devInfo);
+        }
+
+        /// <summary>
+        /// Adds records to the set, each with its embedded sets, until it holds totalNum or can
+        /// take no more.
+        /// </summary>
+        public void DeepAddMulRecords(IRecSet recSet, int totalNum)
+        {
+            while (recSet.TotalNum < totalNum && CanAddOneRecord(recSet))
+            {
+                AddOneRecord(recSet);
+            }
+        }
+
+        /// <summary>
+        /// Fills every top-level set of the document up to num records.
+        /// </summary>
+        public void DeepAddEachTopSet(IBLDocument doc, int num)
+        {
+            foreach (IRecSet recSet in doc.GetTopSetList())
+            {
+                DeepAddMulRecords(recSet, num);
+            }
+        }
+
+        /// <summary>
+        /// Counts the document's record sets, records and fields; the detail has a line per set.
+        /// </summary>
+        public void GetSummaryDataOfDocument(IBLDocument doc, out int recSetSum, out int recNumSum, out int fieldSum, out string recSetDetail)
+        {
+            recSetSum = 0;
+            recNumSum = 0;
+            fieldSum = 0;
+            var detail = new StringBuilder();
+            var sets = new Stack<IRecSet>(doc.GetTopSetList().Reverse());
+            while (sets.Count > 0)
+            {
+                IRecSet recSet = sets.Pop();
+                recSetSum++;
+                recNumSum += recSet.TotalNum;
+                detail.AppendLine().AppendFormat("{0}: {1}", recSet.Name, recSet.TotalNum);
+                foreach (IRecord record in recSet)
+                {
+                    foreach (INode child in record.Children)
+                    {
+                        if (child is IField)
+                        {
+                            fieldSum++;
+                        }
+                        else if (child is IRecSet)
+                        {
+                            sets.Push((IRecSet)child);
+                        }
+                    }
+                }
+            }
+            recSetDetail = detail.ToString();
+        }
+    }
+}
