@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+using BL.Core.Interface;
+using BL.Operations;
+using BL.Operations.Interface;
+using BL.OperationsForTest;
+using Client;
+using Client.Commands.AFile;
+using Client.Commands.CExport;
+using CMNTestManager;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+
+namespace Tests
+{
+    // The BL test client: its shell (201) with the menu of Client.Commands (037), and the CMNT test
+    // agent (039).
+    [Collection("RF handlers")]
+    public class ClientCommandsTests
+    {
+        private static ShellForm StartShell()
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            return new ShellForm();
+        }
+
+        private static ToolStripItem MenuItem(ShellForm shell, string group, string label)
+        {
+            var groupItem = (ToolStripMenuItem)shell.Menu.Items.Cast<ToolStripItem>().Single(item => item.Text == group);
+            return groupItem.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == label);
+        }
+
+        // A P25 configuration whose TxPower is 9.
+        private static IBLDocument P25Document()
+        {
+            IOperations operations = BLOperationsForTest_Factory.SingleInstance;
+            IBLDocument doc = operations.OpenConfiguration(BLOperationsTests.P25Configuration(operations), BLOperationsTests.P25Mvo());
+            IRecord radioWide = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
+            Assert.True(operations.TrySetFieldValueByStringValue((IField)((INodeSet)radioWide)["TxPower"], "9"));
+            return doc;
+        }
+
+        [Fact]
+        public void ShellMenuListsTheCommandsByGroup()
+        {
+            using (ShellForm shell = StartShell())
+            {
+                shell.Show();
+                Assert.Same(shell, Client.Controller.PureUIControllerSingleTon.Instance);
+                Assert.Equal(new[] { "AFile", "BEdit", "CExport", "DocTest" }, shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
+                var file = (ToolStripMenuItem)shell.Menu.Items[0];
+                Assert.Equal(new[] { "AddTo10Records", "AddTo2Records", "Compile2PBA", "Compile2XML", "OpenPBA" },
+                    file.DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
+                Assert.Equal("Ready", shell.StatusText);
+            }
+        }
+
+        [Fact]
+        public void CommandRunWithNoDocumentIsReported()
+        {
+            using (ShellForm shell = StartShell())
+            {
+                MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
+                Assert.Equal("AddMore10Records: no document is open", shell.StatusText);
+            }
+        }
+
+        [Fact]
+        public void PbaWrittenByTheCompileOpensAsADocument()
+        {
+            string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
+            try
+            {
+                new CmdCompile2PBA().Compile(P25Document(), pbaFile);
+
+                IBLDocument opened = CmdOpenPBA.OpenPBA(pbaFile, ProductFamily.P25);
+
+                Assert.Equal(ProductFamily.P25, opened.ProductLine);
+                Assert.Equal(9, opened.Root.GetRecSetOfTopLevel("RadioWide")[0]["TxPower"].GetFieldValue());
+                Assert.Equal(2, opened.Root.GetRecSetOfTopLevel("Zones").TotalNum);
+            }
+            finally
+            {
+                File.Delete(pbaFile);
+            }
+        }
+
+        [Fact]
+        public void DocumentDataExportsToXml()
+        {
+            // CmdExportXmlData shows this visitor's result in its (WPF) result window.
+            var visitor = (Visitor)Activator.CreateInstance(typeof(CmdExportXmlData).Assembly.GetType("Client.Commands.CExport.ExportDatab2XmlVisitor"));
+            P25Document().Root.Accept(visitor);
+
+            XElement root = XElement.Parse((string)visitor.GetType().GetProperty("Result").GetValue(visitor));
+            XElement txPower = root.Descendants("Field").Single(field => (string)field.Attribute("name") == "TxPower");
+            Assert.Equal("9", (string)txPower.Attribute("Value"));
+            Assert.Equal("Numeric", (string)txPower.Attribute("Type"));
+            Assert.Equal(2, root.Descendants("Field").Count(field => (string)field.Attribute("name") == "ZoneName"));
+        }
+
+        [Fact]
+        public void BatchAddFillsTheSelectedSetUpToItsMaximum()
+        {
+            IBLDocument doc = P25Document();
+            IRecSet zones = doc.Root.GetRecSetOfTopLevel("Zones");
+            using (ShellForm shell = StartShell())
+            {
+                shell.ReloadUIPerInputDoc(doc);
+                shell.JumpToSelectedField((IField)zones[0]["ZoneName"]);
+                Assert.Same(zones, shell.CurSelectedRecSet);
+
+                MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
+
+                Assert.Equal("AddMore10Records: done", shell.StatusText);
+                // Ten more were asked for; the P25 model tiering allows four zones.
+                Assert.Equal(4, zones.TotalNum);
+            }
+        }
+
+        public class CmntCases
+        {
+            public bool Passes() { return true; }
+
+            public bool Fails() { return false; }
+
+            public void Hangs() { Thread.Sleep(3000); }
+        }
+
+        [Fact]
+        public void AgentRunsANewJobAndWritesItsResult()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            string jobFile = Path.Combine(folder, "4711-a" + TestAgent.JobFileExt);
+            string resultFile = Path.Combine(folder, "4711" + TestAgent.ResultExt);
+            string summaryFile = Path.Combine(folder, "4711-a" + TestAgent.SummaryExt);
+            string caseOf = @"<TestCase ID=""{0}"" Name=""{1}"" Owner=""qa"" Assembly=""Tests.dll"" Class=""Tests.ClientCommandsTests+CmntCases"" Method=""{1}"" Timeout=""300"" />";
+            File.WriteAllText(jobFile, "<Job Name=\"Nightly\">" + string.Format(caseOf, 1, "Passes") + string.Format(caseOf, 2, "Fails") + string.Format(caseOf, 3, "Hangs") + "</Job>");
+            try
+            {
+                var agent = new TestAgent();
+                Assert.True(agent.ShallRunTestCase());
+
+                agent.Run();
+
+                XElement result = XElement.Load(resultFile);
+                Assert.Equal(new[] { "Passed", "Failed", "Failed" }, result.Elements("TestCase").Select(tc => (string)tc.Attribute("State")));
+                Assert.Contains("Timeout", result.Elements("TestCase").Last().Value);
+                XElement summary = XElement.Load(summaryFile);
+                Assert.Equal("1", (string)summary.Attribute("Passed"));
+                Assert.Equal(new[] { "Fails", "Hangs" }, summary.Element("FailedCases").Elements("Case").Select(c => (string)c.Attribute("Name")));
+                // The job has its result now, so the agent waits for the next one.
+                Assert.False(agent.ShallRunTestCase());
+            }
+            finally
+            {
+                File.Delete(jobFile);
+                File.Delete(resultFile);
+                File.Delete(summaryFile);
+            }
+        }
+    }
+}
