@@ -1,6 +1,5 @@
 using System;
 using BL.Core.Interface;
-using UI.Lib;
 
 namespace Client.Commands.BEdit
 {

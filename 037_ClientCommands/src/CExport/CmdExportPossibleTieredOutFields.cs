@@ -5,9 +5,6 @@ using System.Text;
 
 using BL.Core.Interface; 
 using BL.Operations;
-using BL.DataHandlerFactory;
-using CommonLib;
-using CommonLib.Data;
 using Client.Controller;
 using Pritatro.CommonCPS.Server.EntityModel; 
 namespace Client.Commands.CExport

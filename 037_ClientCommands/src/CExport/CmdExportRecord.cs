@@ -3,7 +3,6 @@ using System.Text;
 using BL.Core.Interface;
 using Client.Controller;
 using Pritatro.CommonCPS.Server.EntityModel;
-using UI.Lib;
 
 namespace Client.Commands.CExport {
     public class CmdExportRecord : IMenuCommand {

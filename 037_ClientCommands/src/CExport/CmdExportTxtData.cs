@@ -1,6 +1,5 @@
 using Client.Controller;
 using BL.Core.Interface;
-using UI.Lib;
 
 namespace Client.Commands.CExport
 {

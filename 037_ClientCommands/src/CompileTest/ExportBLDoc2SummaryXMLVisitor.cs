@@ -10,7 +10,6 @@ using BL.Operations;
 using Client.Controller;
 using BL.OperationsForTest;
 using BL.Operations.Interfaces;
-using BL.Compile.Interface.IO;
 using System.Xml.XPath;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;

@@ -6,7 +6,6 @@ using Client.Controller;
 
 using Pritatro.Common.CustomException;
 
-using RadioFeatures.TestTool;
 using System;
 using System.Globalization;
 using System.Text;
