@@ -12,6 +12,7 @@ using BL.OperationsForTest;
 using Client;
 using Client.Commands.AFile;
 using Client.Commands.CExport;
+using Client.Commands.CompileTest;
 using CMNTestManager;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
@@ -52,10 +53,12 @@ namespace Tests
             {
                 shell.Show();
                 Assert.Same(shell, Client.Controller.PureUIControllerSingleTon.Instance);
-                Assert.Equal(new[] { "AFile", "BEdit", "CExport", "DocTest" }, shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
-                var file = (ToolStripMenuItem)shell.Menu.Items[0];
-                Assert.Equal(new[] { "AddTo10Records", "AddTo2Records", "Compile2PBA", "Compile2XML", "OpenPBA" },
-                    file.DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
+                Assert.Equal(new[] { "AFile", "BEdit", "CExport", "CompileTest", "ConstraintTest", "ConstructTest", "DocTest" },
+                    shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
+                // CmdCompileCompareTestOnPBA derives from CmdCompileDefaultCompareTest; both are
+                // commands of their group, sorted by label.
+                Assert.Equal(new[] { "CompileCompareTestOnPBA", "CompileDefaultCompareTest" },
+                    ((ToolStripMenuItem)shell.Menu.Items[3]).DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
                 Assert.Equal("Ready", shell.StatusText);
             }
         }
@@ -83,6 +86,27 @@ namespace Tests
                 Assert.Equal(ProductFamily.P25, opened.ProductLine);
                 Assert.Equal(9, opened.Root.GetRecSetOfTopLevel("RadioWide")[0]["TxPower"].GetFieldValue());
                 Assert.Equal(2, opened.Root.GetRecSetOfTopLevel("Zones").TotalNum);
+            }
+            finally
+            {
+                File.Delete(pbaFile);
+            }
+        }
+
+        [Fact]
+        public void CompileOfAReferencePbaComparesEqual()
+        {
+            string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
+            try
+            {
+                new CmdCompile2PBA().Compile(P25Document(), pbaFile);
+                var test = new CmdCompileCompareTestOnPBA(pbaFile, true, ProductFamily.P25, false);
+
+                test.DoAction(false);
+
+                Assert.Contains("The number of different  is 0", test.strResult);
+                Assert.Empty(test.CompareDecryptResultList);
+                Assert.Empty(test.CompileCompareResult);
             }
             finally
             {

@@ -51,13 +51,14 @@ namespace BL.OperationsForTest
         }
 
         /// <summary>
-        /// Decompiles the PBA into the configuration structure of the MVO that the PBA holds.
+        /// Decompiles the PBA into the radio and configuration structure of the MVO that the PBA
+        /// holds.
         /// </summary>
         public IBLDocument OpenPBA(PbaObject pba, ProductFamily productFamily)
         {
             DeviceInfo devInfo = new DeviceInfo { Family = CommonUtility.ProductFamilyConverter.ToFENSALIXProduectFamily(productFamily) };
             MVOEntry mvo = GenerateMVOEntryFromPBA(pba, productFamily, devInfo);
-            IBLDocument doc = BLOperationInternalUtilitiy.CreateDefaultConfigurationStructure(productFamily, mvo, true);
+            IBLDocument doc = BLOperationInternalUtilitiy.CreateStructureOfRadioAndConfiguration(productFamily, mvo, true);
             return Decompile_Internal(doc, pba, devInfo);
         }
 
@@ -65,6 +66,16 @@ namespace BL.OperationsForTest
         {
             DeviceInfo devInfo = new DeviceInfo { Family = CommonUtility.ProductFamilyConverter.ToFENSALIXProduectFamily(productFamily) };
             return BLOperationInternalUtilitiy.ConvertPBA2XML(pba, productFamily, devInfo);
+        }
+
+        public List<string> GetSynchronizationBlockList(ProductFamily productFamily, PbaObject pba, string blockName)
+        {
+            return BLOperationInternalUtilitiy.GetSynchronizationBlockList(productFamily, pba, blockName);
+        }
+
+        public string GetBlockNameByType(ProductFamily productFamily, PbaObject pba, int blockType)
+        {
+            return BLOperationInternalUtilitiy.GetBlockNameByType(productFamily, pba, blockType);
         }
 
         /// <summary>

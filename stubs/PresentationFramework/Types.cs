@@ -1,13 +1,19 @@
 // Stand-in for WPF's PresentationFramework, which Mono does not have. WPF does not run there; but
 // the BL test client (201), a Windows Forms program, implements IPureUIController, whose main
 // window is a WPF Window, and loads the command types of Client.Commands (037), whose dialogs are
-// WPF windows with named controls. Mono resolves those types when it loads the classes, so this
-// assembly names them, with no members: nothing calls them under Mono. On Windows the framework's
-// own assembly (strong-named, from the GAC) is loaded instead.
+// WPF windows with named controls. Mono resolves those types when it loads the classes, and the
+// members a method names when it compiles the method, even on a branch that opens no window (a
+// command's batch run), so this assembly names them. Nothing shows a window under Mono: a member
+// that is called throws. On Windows the framework's own assembly (strong-named, from the GAC) is
+// loaded instead.
 namespace System.Windows
 {
     public class Window
     {
+        public bool? ShowDialog()
+        {
+            throw new NotSupportedException("WPF does not run under Mono");
+        }
     }
 }
 

@@ -3,6 +3,7 @@ using System.Xml.Linq;
 using System.Xml.XPath;
 using Client.Controller;
 using BL.Compile.Interface;
+using BL.Compile.Metadata;
 using BL.Core.Interface;
 using BL.Operation.Test.IgnoreList;
 using IshIgnore = BL.Operation.Test.IgnoreList;
@@ -29,14 +30,11 @@ using BL.Core.Service;
 using System.CodeDom;
 using Pritatro.Common.RadioSyncAlgorithm;
 using RMCBLL;
-using CommonError;
-using ResourceRepository;
 using BL.Operations.Utility;
 using BL.Operations.Interfaces;
 using System.Xml.Serialization;
 using Client.Commands.AFile;
 using Client.Controller.Utility;
-using UI.Lib;
 using ASTRO.RadioFeatures.Consts;
 #endregion
 

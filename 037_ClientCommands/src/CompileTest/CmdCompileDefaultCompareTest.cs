@@ -4,7 +4,6 @@ using BL.Operations;
 using BL.Operations.Interfaces;
 using BL.RadioDataHandler.Interface.DataContract;
 using Client.Commands.AFile;
-using Client.Commands.Common;
 using Microsoft.Win32;
 using Pritatro.Common.CommonLib;
 using Pritatro.Common.Communication.CommonUtil;
@@ -75,7 +74,7 @@ namespace Client.Commands.CompileTest
         /// <summary>
         /// Product family.
         /// </summary>
-        protected ProductFamily productFamily = ProductFamily.NotSet;
+        protected ProductFamily productFamily = ProductFamily.NotSpecified;
 
         /// <summary>
         /// hack way to control the default readonly SoftwareContent. indeed it happens in the compile time.
@@ -193,7 +192,7 @@ namespace Client.Commands.CompileTest
                 showResultInUI = (Boolean)arg;
             else
             {
-                if (productFamily == ProductFamily.NotSet)
+                if (productFamily == ProductFamily.NotSpecified)
                 {
                     SelectProductLine selectProductLine = new SelectProductLine();
                     selectProductLine.ShowDialog();
@@ -227,19 +226,6 @@ namespace Client.Commands.CompileTest
                 doc1 = this.PrepareCompareSource();
                 if (doc1 != null)
                 {
-                    // These families also store the application version in the RI_APPVERS field of
-                    // the first GeneralSettings child. It is set before the backup so that the
-                    // compiled result is compared against the same value.
-                    if (productFamily == ProductFamily.CBT_NXTPLUS || productFamily == ProductFamily.CM10 || productFamily == ProductFamily.CBT_EX || productFamily == ProductFamily.RDX || productFamily == ProductFamily.TETRA)
-                    {
-                        INode generalSettingNode = doc1.ConfigurationSet[0].GetChild(@"GeneralSettings");
-                        if (generalSettingNode != null)
-                        {
-                            IField appVersionField = generalSettingNode.Children[0].GetField(@"RI_APPVERS");
-                            if (appVersionField != null)
-                                ((IStrField)appVersionField).Value = CPVersion;
-                        }
-                    }
                     doc1.CodeplugVersion = CPVersion;
                     // The backup must be taken after the version edits above, or the compare
                     // reports them as differences.
@@ -321,7 +307,7 @@ namespace Client.Commands.CompileTest
             {
                 // Runs in every case, including success, so a reused instance prompts again or
                 // needs fresh values before the next run.
-                productFamily = ProductFamily.NotSet;
+                productFamily = ProductFamily.NotSpecified;
                 CPVersion = String.Empty;
             }
         }

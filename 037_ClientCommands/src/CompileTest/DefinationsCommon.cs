@@ -3,12 +3,6 @@ using BL.Utility;
 
 namespace Client.Commands.CompileTest
 {
-    public enum AliasMapRelationship
-    {
-        HeadeAndEntryrMap,
-        EntryMap,
-    }
-
     /// <summary>
     /// filterList defaults to null and isPureDefaultCodeplug to false, so callers may pass only the
     /// two PBA objects and the family.

@@ -1,7 +1,6 @@
 using System;
 using Client.Controller;
 using ASTRO.RadioFeatures.TestCaseHelper;
-using UI.Lib;
 using BL.OperationsForTest;
 
 namespace Client.Commands.ConstraintTest

@@ -1,7 +1,6 @@
 using Client.Controller;
 using ASTRO.RadioFeatures.TestCaseHelper;
 using BL.OperationsForTest;
-using RadioFeatures.TestTool.UIControls;
 
 namespace Client.Commands.ConstraintTest
 {

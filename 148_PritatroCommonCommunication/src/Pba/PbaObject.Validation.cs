@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace Pritatro.Common.Communication.Pba
 {
@@ -33,6 +34,10 @@ namespace Pritatro.Common.Communication.Pba
     /// </summary>
     public class LanguagePackData
     {
+        private LanguagePackData()
+        {
+        }
+
         public LanguagePackData(ModelType modelType)
         {
             this.ModelType = modelType;
@@ -43,6 +48,7 @@ namespace Pritatro.Common.Communication.Pba
         public List<LanguagePackBase> LanguagePacks { get; set; } = new List<LanguagePackBase>();
     }
 
+    [XmlInclude(typeof(AstroFilePackInfo))]
     public class LanguagePackBase
     {
     }

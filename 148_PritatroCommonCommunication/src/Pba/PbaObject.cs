@@ -16,16 +16,18 @@ namespace Pritatro.Common.Communication.Pba
             this.CodeplugData = new CodeplugData();
         }
 
+        [XmlElement("Codeplug")]
         public CodeplugData CodeplugData { get; set; }
 
         /// <summary>
-        /// A .pba file holds the codeplug: its version and partitions, as XML.
+        /// A .pba file holds the archive as XML: the codeplug (Codeplug/Partition/Block) with the
+        /// job's file sets and validation data.
         /// </summary>
         public void Serialize(string fileName)
         {
             using (FileStream stream = File.Create(fileName))
             {
-                new XmlSerializer(typeof(CodeplugData)).Serialize(stream, this.CodeplugData);
+                new XmlSerializer(typeof(PbaObject)).Serialize(stream, this);
             }
         }
 
@@ -55,7 +57,7 @@ namespace Pritatro.Common.Communication.Pba
 
         private static PbaObject Deserialize(Stream stream)
         {
-            return new PbaObject { CodeplugData = (CodeplugData)new XmlSerializer(typeof(CodeplugData)).Deserialize(stream) };
+            return (PbaObject)new XmlSerializer(typeof(PbaObject)).Deserialize(stream);
         }
 
         /// <summary>
@@ -108,6 +110,7 @@ namespace Pritatro.Common.Communication.Pba
 
         public string CPVersion { get; set; }
 
+        [XmlElement("Partition")]
         public List<DataPartition> DataPartitions { get; set; }
     }
 
@@ -120,6 +123,7 @@ namespace Pritatro.Common.Communication.Pba
 
         public byte PartitionID { get; set; }
 
+        [XmlElement("Block")]
         public List<DataBlock> DataBlocks { get; set; }
     }
 

@@ -7,6 +7,10 @@ namespace Pritatro.Common.Communication.Pba
     /// </summary>
     public class ValidationInfo
     {
+        private ValidationInfo()
+        {
+        }
+
         /// <summary>
         /// A value of the radio (by its device information name, "SoftwareVersion" ...) that the
         /// job compares with the one the codeplug needs.

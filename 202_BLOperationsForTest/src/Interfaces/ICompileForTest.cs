@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using BL.Core.Interface;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -12,5 +13,9 @@ namespace BL.OperationsForTest.Interfaces
         IBLDocument OpenPBA(PbaObject pba, ProductFamily productFamily);
 
         string ConvertPBA2XML(PbaObject pba, ProductFamily productFamily);
+
+        List<string> GetSynchronizationBlockList(ProductFamily productFamily, PbaObject pba, string blockName);
+
+        string GetBlockNameByType(ProductFamily productFamily, PbaObject pba, int blockType);
     }
 }
