@@ -53,11 +53,11 @@ namespace Tests
             {
                 shell.Show();
                 Assert.Same(shell, Client.Controller.PureUIControllerSingleTon.Instance);
-                Assert.Equal(new[] { "AFile", "BEdit", "CExport", "CompileTest", "ConstraintTest", "ConstructTest", "DocTest" },
+                Assert.Equal(new[] { "AFile", "BEdit", "CExport", "CompileTest", "ConstraintTest", "ConstructTest", "DocTest", "SystemKeyTest" },
                     shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
                 // CmdCompileCompareTestOnPBA derives from CmdCompileDefaultCompareTest; both are
                 // commands of their group, sorted by label.
-                Assert.Equal(new[] { "CompileCompareTestOnPBA", "CompileDefaultCompareTest" },
+                Assert.Equal(new[] { "CompileCompareTestOnPBA", "CompileDefaultCompareTest", "CompileDefaultMVOCompareTest", "ExportPBA" },
                     ((ToolStripMenuItem)shell.Menu.Items[3]).DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
                 Assert.Equal("Ready", shell.StatusText);
             }

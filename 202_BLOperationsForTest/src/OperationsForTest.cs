@@ -20,7 +20,7 @@ namespace BL.OperationsForTest
     /// The operations the test client's commands call: those of BL.Operations, and documents built,
     /// filled, compiled and reopened for tests.
     /// </summary>
-    public class OperationsForTest : Operations.Operations, ICompileForTest, IConstructorTest
+    public class OperationsForTest : Operations.Operations, ICompileForTest, IConstructorTest, IEditForTest
     {
         /// <summary>
         /// The default configuration with a default radio record, the MVO applied with the given
@@ -87,6 +87,18 @@ namespace BL.OperationsForTest
             while (recSet.TotalNum < totalNum && CanAddOneRecord(recSet))
             {
                 AddOneRecord(recSet);
+            }
+        }
+
+        /// <summary>
+        /// Adds one record to the set and fills each of its embedded sets up to num records.
+        /// </summary>
+        public void DeepAddRecordWithMultiEmbededSet(IRecSet recSet, int num)
+        {
+            IRecord record = AddOneRecord(recSet);
+            foreach (IRecSet embedded in record.Children.OfType<IRecSet>())
+            {
+                DeepAddMulRecords(embedded, num);
             }
         }
 

@@ -3,7 +3,6 @@ using BL.Core.Service;
 using BL.OperationsForTest;
 using Client.Controller;
 using Pritatro.CommonCPS.Server.EntityModel;
-using UI.Lib;
 
 namespace Client.Commands.BEdit
 {
@@ -26,7 +25,7 @@ namespace Client.Commands.BEdit
             IRecSet set = ss as IRecSet;
 
             // Embedded sets are rejected. Only a top-level record set gets the bulk add.
-            if (set.RecSetNatureType == NatureType.EmbededSet) {
+            if (set.RecSetNatureType == NatureType.Embedded) {
                 return;
             }
 

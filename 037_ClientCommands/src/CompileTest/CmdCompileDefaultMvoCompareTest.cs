@@ -9,6 +9,7 @@ using System.Xml;
 using System.Xml.Schema;
 
 using BL.Core.Interface;
+using BL.Compile.Metadata;
 using BL.Operations.Interfaces;
 using BL.OperationsForTest.Interfaces;
 using BL.Operations;
@@ -246,7 +247,7 @@ namespace Client.Commands.CompileTest
 
                     if (strLevelType.Equals("FIELD"))
                     {
-                        if (mvoEntry.Productfamily == ProductFamily.ASTRO_Family)
+                        if (mvoEntry.Productfamily == ProductFamily.ASTRO)
                         {
                             // This takes the text between the first '[' and ']'. For example,
                             // "/FIELD[CP_USELD]" gives "CP_USELD".
@@ -291,7 +292,7 @@ namespace Client.Commands.CompileTest
                     }
                     else
                     {
-                        if (mvoEntry.Productfamily == ProductFamily.ASTRO_Family)
+                        if (mvoEntry.Productfamily == ProductFamily.ASTRO)
                         {
                             commonNodeName = strNodeName;
                         }
@@ -389,7 +390,7 @@ namespace Client.Commands.CompileTest
         {
             // Only the ASTRO family has an alias map. For other families the map stays empty, and
             // both alias revisions are skipped.
-            if (productFamily == ProductFamily.ASTRO_Family)
+            if (productFamily == ProductFamily.ASTRO)
             {
                 AliasItemMaplist = File.ReadAllText(CurrentFolder + "/XMLCompare/ASTRO/AliasItemMap.xml");
             }

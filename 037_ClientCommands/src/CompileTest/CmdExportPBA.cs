@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using BL.DataHandlerFactory;
 using BL.Compile.Metadata;
 using BL.Operations;
 
-using CommonLib;
-using CommonLib.Data;
 
 using Pritatro.CommonCPS.Server.EntityModel;  
 
@@ -16,7 +13,6 @@ using Microsoft.Win32;
 using RadioFeatures.TestTool;
 using BL.Core.Interface;
 using Client.Controller;
-using Client.Commands.UINotifier;
 using RMCBLL;
 using Pritatro.Common.Communication.CommonUtil;
 
@@ -29,7 +25,7 @@ namespace Client.Commands.CompileTest
 	public class CmdExportPBA:IMenuCommand
 	{
         private KeyValuePair<Pritatro.CommonCPS.Server.EntityModel.Radio, Pritatro.CommonCPS.Server.EntityModel.Codeplug> EMRadioOnServer;
-		protected ProductFamily productFamily = ProductFamily.ALL;
+		protected ProductFamily productFamily = ProductFamily.All;
 	    protected string CPVersion = String.Empty;
         private bool export2File = true;
         private DBNode input = null;
@@ -87,7 +83,7 @@ namespace Client.Commands.CompileTest
 				// Inputs are reset after every run, so a second DoAction on the same instance
 				// throws unless input is set again.
 				input = null ;
-				 productFamily = ProductFamily.ALL;
+				 productFamily = ProductFamily.All;
 	             CPVersion = String.Empty;
 
                 export2File = true;
