@@ -107,6 +107,11 @@ namespace BL.Core.Interface
         ValueRange = CrossSet,
         Zone = CrossSet,
         aar = CrossSet,
-        cons_level_3 = CrossSet
+        cons_level_3 = CrossSet,
+        // The levels under the names the BL test client's constraint analysis uses.
+        IntraSet = Set,
+        InterTopSet = CrossSet,
+        InterTopSetMVO = CrossMVOSet,
+        FullConstraint = AllLevels
     }
 }

@@ -52,6 +52,8 @@ namespace BL.Core.Interface
     Top = TopLevel,
     TOP_RECORD = TopLevel,
     TopSet = TopLevel,
-    Varying = TopLevel
+    Varying = TopLevel,
+    TOP_LEVEL_LIST = TopLevel,
+    ContainerSet = Contain
     }
 }

@@ -639,7 +639,7 @@ namespace BL.Operations
         }
 
         public IBLDocument CreateDefaultConfigurationStructure(ProductFamily productFamily,
-            MVOEntry mvoEntry)
+            MVOEntry mvoEntry = null)
         {
             IBLDocument result = null;
             try

@@ -5,10 +5,8 @@ using BL.Core.Service;
 using Client.Commands.AFile;
 using Client.Commands.ConstraintTest;
 using Client.Lib;
-using UI.Lib;
 using Client.Controller;
 using BL.RadioDataHandler.Factory;
-using CommonLib;
 
 namespace Client.Commands
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Xml.Serialization;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
@@ -22,6 +23,25 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public DBNode(string name) : this()
         {
             this.Name = name;
+        }
+
+        /// <summary>
+        /// A node file: the node and its children as XML, in the form of the set structure files.
+        /// </summary>
+        public void Serialize(string fileName)
+        {
+            using (FileStream stream = File.Create(fileName))
+            {
+                new XmlSerializer(typeof(DBNode)).Serialize(stream, this);
+            }
+        }
+
+        public static DBNode DeserializeFrom(string fileName)
+        {
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                return (DBNode)new XmlSerializer(typeof(DBNode)).Deserialize(stream);
+            }
         }
 
         /// <summary>

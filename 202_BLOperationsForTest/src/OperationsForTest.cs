@@ -45,6 +45,19 @@ namespace BL.OperationsForTest
             return BLOperationInternalUtilitiy.ApplyMVO(doc, mvo);
         }
 
+        /// <summary>
+        /// The structure of one set of the PAC, as a document.
+        /// </summary>
+        public IBLDocument GetBusinessModelOfConfigurationSet(PACType pacType, string setName)
+        {
+            return BLOperationInternalUtilitiy.CreateDefStructureOfSet(setName, pacType);
+        }
+
+        public List<HOption> GetAvailableOptions(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region)
+        {
+            return BLOperationInternalUtilitiy.GetAvailableOptions(productFamily, version, modelNumber, region);
+        }
+
         public IBLDocument CloneDocument(IBLDocument doc)
         {
             return DocumentFactorySingleTon.Factory.CloneDocument(doc);

@@ -14,7 +14,7 @@ namespace Client.Commands.BEdit {
     public class ConstraintsDataASTRO : IMenuCommand {
         public void DoAction(object arg) {
 
-            IBLDocument doc = BL.OperationsForTest.BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfigurationStructure(ProductFamily.ASTROSubscriber);
+            IBLDocument doc = BL.OperationsForTest.BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfigurationStructure(ProductFamily.ASTRO);
             using (ConsDataVisitor vistor = new ConsDataVisitor())
             {
                 doc.Root.AcceptStructureOnly(vistor);

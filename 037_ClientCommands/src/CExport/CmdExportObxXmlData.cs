@@ -5,8 +5,6 @@ using System.Text;
 using System.Xml.Serialization;
 using BL.Core.Interface;
 
-using CommonLib;
-using CommonLib.Data;
 using BL.Operations;
 using Client.Controller;
 

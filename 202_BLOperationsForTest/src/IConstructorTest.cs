@@ -1,7 +1,8 @@
+using System.Collections.Generic;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 
-namespace BL.OperationsForTest.Interfaces
+namespace BL.OperationsForTest
 {
     /// <summary>
     /// Constructor operations of the test client.
@@ -9,5 +10,7 @@ namespace BL.OperationsForTest.Interfaces
     public interface IConstructorTest
     {
         IBLDocument ApplyMVO2Configuration(IBLDocument doc, MVOEntry mvo);
+
+        List<HOption> GetAvailableOptions(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region);
     }
 }
