@@ -49,6 +49,8 @@ namespace BL.Core.Interface
 
         void SetDocumentClean();
 
+        void SetModifyFlag();
+
         void ValidateAllNodes();
     }
 }

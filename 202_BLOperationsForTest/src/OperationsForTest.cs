@@ -10,6 +10,7 @@ using BL.Operations.Utility;
 using BL.OperationsForTest.Interfaces;
 using BL.RadioDataHandler.Interface.DataContract;
 using BL.Utility;
+using DB.DataAdapter;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -56,6 +57,17 @@ namespace BL.OperationsForTest
         public List<HOption> GetAvailableOptions(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region)
         {
             return BLOperationInternalUtilitiy.GetAvailableOptions(productFamily, version, modelNumber, region);
+        }
+
+        /// <summary>
+        /// Saves the document's changes to the PAC's local XML DB (DB.DataAdapter) and marks it
+        /// clean.
+        /// </summary>
+        public void SaveDocToLocalXmlFile(PACType pacType, IBLDocument doc)
+        {
+            BLEditSaveDataArg saveData = GetSaveDataFromDoc(pacType, doc);
+            DataAccessService.Instance(pacType).ModifyRecords(saveData.UpdatedRecords, saveData.RelationshipChanges);
+            doc.SetDocumentClean();
         }
 
         public IBLDocument CloneDocument(IBLDocument doc)
