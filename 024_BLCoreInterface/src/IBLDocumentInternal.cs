@@ -17,6 +17,10 @@ namespace BL.Core.Interface
         bool IsCurConfiguationWiMVO { get; set; }
         bool IsEmSetUnderMasterSet(string masterSet, string emSet);
         bool IsSetInDocument(string setTypeName);
+        string GetSetPathForTest(string setTypeName);
+        bool IfSetIsEmbeddedSet(string setTypeName);
+        IDictionary<INode, List<INode>> GetDependencyRelationship(bool latternOnly);
+        IList<IRefField> GetUnloadedRecordsByReferField();
 
         void BeginRestrictEdit(INode node);
 

@@ -11,6 +11,8 @@ namespace BL.Core.Interface
     {
         decimal Value { get; set; }
         decimal Step { get; set; }
+        decimal Min { get; }
+        decimal Max { get; }
         decimal Default { get; set; }
         bool IsCustomRange { get; set; }
         void SetFieldRange(decimal[][] rangeSections, decimal step);

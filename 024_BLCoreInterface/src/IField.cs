@@ -14,6 +14,7 @@ namespace BL.Core.Interface
         ConsMethodInfo ConValueMask { get; }
         object GetFieldValue();
         bool IsForceMVODynamic { get; set; }
+        bool IsPotentialMVOConsInapplicable { get; }
         bool IsKeyField { get; set; }
         bool IsLimitedKeyField { get; set; }
         bool IsMVODynamic { get; set; }

@@ -16,6 +16,7 @@ namespace BL.Core.Interface
         int Value { get; set; }
 
         IList<KeyValuePair<int, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
+        int Min { get; }
         int Max { get; }
     
         bool TryParseStringValueToValue(string strValue, out int tValue);

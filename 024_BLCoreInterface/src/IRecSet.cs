@@ -70,5 +70,9 @@ namespace BL.Core.Interface
         KeyValuePair<String, IList<string>> GetAvailableWeakTypes(bool bNeedPrecheck);
 
         int GetNewNumThres();
+
+        int MinNumOriginal { get; }
+
+        IList<string> GetConstAvaiRefSetTypeLstOfRefField(string fieldName);
     }
 }

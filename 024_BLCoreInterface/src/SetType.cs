@@ -54,6 +54,7 @@ namespace BL.Core.Interface
     TopSet = TopLevel,
     Varying = TopLevel,
     TOP_LEVEL_LIST = TopLevel,
-    ContainerSet = Contain
+    ContainerSet = Contain,
+    RecordSet = TopLevel
     }
 }

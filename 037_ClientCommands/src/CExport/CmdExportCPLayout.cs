@@ -4,7 +4,6 @@ using BL.Operations;
 using Client.Controller;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.WPF.UI.CommonWindows;
 using System;
 using System.Windows;
 using BL.Compile.Data;

@@ -3,7 +3,6 @@ using BL.Operations;
 using Client.Controller;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Text;
-using UI.Lib;
 using BL.OperationsForTest;
 using BL.RadioDataHandler.Factory;
 using System.Windows.Forms;
