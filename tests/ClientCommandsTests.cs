@@ -57,7 +57,7 @@ namespace Tests
                     shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
                 // CmdCompileCompareTestOnPBA derives from CmdCompileDefaultCompareTest; both are
                 // commands of their group, sorted by label.
-                Assert.Equal(new[] { "CompileCompareTestOnPBA", "CompileDefaultCompareTest", "CompileDefaultMVOCompareTest", "ExportPBA" },
+                Assert.Equal(new[] { "CompileAutoTest", "CompileCompareTestOnPBA", "CompileDefaultCompareTest", "CompileDefaultMVOCompareTest", "ExportPBA" },
                     ((ToolStripMenuItem)shell.Menu.Items[3]).DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
                 Assert.Equal("Ready", shell.StatusText);
             }

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows;
 using BL.Utility;
 using BL.Core.Interface;
-using BL.OperationsForTest.Common;
 using System.Collections.Generic;
 using Pritatro.Common.CommonLib;
 using Pritatro.Common.Communication.CommonUtil;
@@ -13,7 +12,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using Pritatro.CommonCPS.Server.EntityModel;
 using CommonUtility;
-using BL.Operations.Common;
 using Client.Controller;
 
 namespace Client.Commands.CompileTest
