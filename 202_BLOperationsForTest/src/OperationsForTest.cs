@@ -70,6 +70,11 @@ namespace BL.OperationsForTest
             doc.SetDocumentClean();
         }
 
+        public void LoadRadioIntoDocument(IBLDocument doc, KeyValuePair<Radio, Codeplug> radio)
+        {
+            RadioData_Operations.SingleInstance.LoadRadioIntoDocument(doc, radio, null);
+        }
+
         public IBLDocument CloneDocument(IBLDocument doc)
         {
             return DocumentFactorySingleTon.Factory.CloneDocument(doc);
