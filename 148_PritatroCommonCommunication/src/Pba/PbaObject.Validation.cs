@@ -38,6 +38,10 @@ namespace Pritatro.Common.Communication.Pba
     /// </summary>
     public class LanguagePackData
     {
+        private LanguagePackData()
+        {
+        }
+
         public LanguagePackData(ModelType modelType)
         {
             this.ModelType = modelType;
@@ -48,6 +52,7 @@ namespace Pritatro.Common.Communication.Pba
         public List<LanguagePackBase> LanguagePacks { get; set; } = new List<LanguagePackBase>();
     }
 
+    [XmlInclude(typeof(AstroFilePackInfo))]
     public class LanguagePackBase
     {
     }

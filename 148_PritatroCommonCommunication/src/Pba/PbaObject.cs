@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Xml.Serialization;
 using Pritatro.Common.Communication.CommonUtil;
 
@@ -15,16 +16,13 @@ namespace Pritatro.Common.Communication.Pba
             this.CodeplugData = new CodeplugData();
         }
 
-        /// <summary>Reads a codeplug archive saved by <see cref="Serialize"/>.</summary>
-        public static PbaObject DeserializeFrom(string fileName)
-        {
-            using (FileStream stream = File.OpenRead(fileName))
-            {
-                return (PbaObject)new XmlSerializer(typeof(PbaObject)).Deserialize(stream);
-            }
-        }
+        [XmlElement("Codeplug")]
+        public CodeplugData CodeplugData { get; set; }
 
-        /// <summary>Saves the codeplug archive as XML.</summary>
+        /// <summary>
+        /// A .pba file holds the archive as XML: the codeplug (Codeplug/Partition/Block) with the
+        /// job's file sets and validation data.
+        /// </summary>
         public void Serialize(string fileName)
         {
             using (FileStream stream = File.Create(fileName))
@@ -33,7 +31,34 @@ namespace Pritatro.Common.Communication.Pba
             }
         }
 
-        public CodeplugData CodeplugData { get; set; }
+        public static PbaObject DeserializeFrom(string fileName)
+        {
+            using (FileStream stream = File.OpenRead(fileName))
+            {
+                return Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// The bytes of a .pba file; compressed ones (as the server keeps them) are GZip'ed.
+        /// </summary>
+        public static PbaObject DeserializeFromBytes(byte[] data, bool compressed = true)
+        {
+            Stream stream = new MemoryStream(data);
+            if (compressed)
+            {
+                stream = new GZipStream(stream, CompressionMode.Decompress);
+            }
+            using (stream)
+            {
+                return Deserialize(stream);
+            }
+        }
+
+        private static PbaObject Deserialize(Stream stream)
+        {
+            return (PbaObject)new XmlSerializer(typeof(PbaObject)).Deserialize(stream);
+        }
 
         /// <summary>
         /// The blocks of every partition as ISH items, keyed by partition, block type and block ID.
@@ -85,6 +110,7 @@ namespace Pritatro.Common.Communication.Pba
 
         public string CPVersion { get; set; }
 
+        [XmlElement("Partition")]
         public List<DataPartition> DataPartitions { get; set; }
     }
 
@@ -97,6 +123,7 @@ namespace Pritatro.Common.Communication.Pba
 
         public byte PartitionID { get; set; }
 
+        [XmlElement("Block")]
         public List<DataBlock> DataBlocks { get; set; }
     }
 
