@@ -6,6 +6,12 @@ namespace Pritatro.CommonCPS.ResourceRepository
     /// </summary>
     public partial class Resources
     {
+        public const string RMC_FillOperation_Aborted = "The fill operation was aborted.";
+        public const string RMC_FillOperation_CommitChanges = "Do you want to keep the changes?";
+        public const string RMC_FillOperation_CopyCells = "Copy Cells";
+        public const string RMC_FillOperation_FillSeries = "Fill Series";
+        public const string RMC_FillOperation_Successful = "The fill operation has completed.";
+        public const string RMC_FillOperation_Tooltip = "Drag the handle to fill the cells.";
         public const string AlohaCustomerName = "Aloha";
         public const string ApxNext = "APX NEXT";
         public const string DB_MIGRATION_CLEARING = "Clearing the old data...";

@@ -13,6 +13,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Markup;
+using Infragistics.Windows.Controls;
 
 [assembly: XmlnsDefinition("http://infragistics.com/DataPresenter", "Infragistics.Windows.DataPresenter")]
 
@@ -22,7 +23,7 @@ namespace Infragistics.Windows.DataPresenter
     /// Base of the data presenters: shows the records of <see cref="DataSource"/> in the columns of
     /// the first field layout.
     /// </summary>
-    public class DataPresenterBase : DataGrid
+    public partial class DataPresenterBase : DataGrid
     {
         public static readonly DependencyProperty DataSourceProperty = DependencyProperty.Register(
             "DataSource", typeof(IEnumerable), typeof(DataPresenterBase),
@@ -127,6 +128,12 @@ namespace Infragistics.Windows.DataPresenter
     public class FieldLayout : FrameworkContentElement
     {
         private readonly FieldCollection fields = new FieldCollection();
+        private readonly FieldLayoutSettings settings = new FieldLayoutSettings();
+
+        public FieldLayoutSettings Settings
+        {
+            get { return settings; }
+        }
 
         public FieldCollection Fields
         {
@@ -136,12 +143,60 @@ namespace Infragistics.Windows.DataPresenter
 
     public class FieldCollection : ObservableCollection<Field>
     {
+        /// <summary>
+        /// The field of that name; null when none has it.
+        /// </summary>
+        public Field this[string name]
+        {
+            get
+            {
+                foreach (Field field in this)
+                {
+                    if (field.Name == name)
+                    {
+                        return field;
+                    }
+                }
+                return null;
+            }
+        }
+
+        protected override void InsertItem(int index, Field item)
+        {
+            base.InsertItem(index, item);
+            Reindex();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Reindex();
+        }
+
+        private void Reindex()
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                this[i].Index = i;
+            }
+        }
+    }
+
+    /// <summary>
+    /// What fields and other items of a layout share: the name.
+    /// </summary>
+    public class FieldItem : DependencyObject
+    {
+        /// <summary>
+        /// The record's property that the cells show (when no BindingPath is given).
+        /// </summary>
+        public string Name { get; set; }
     }
 
     /// <summary>
     /// A column bound to the record's property of its name.
     /// </summary>
-    public class Field : DependencyObject
+    public class Field : FieldItem
     {
         public Field()
         {
@@ -149,9 +204,9 @@ namespace Infragistics.Windows.DataPresenter
         }
 
         /// <summary>
-        /// The record's property that the cells show (when no BindingPath is given).
+        /// The field's place in its layout.
         /// </summary>
-        public string Name { get; set; }
+        public int Index { get; internal set; }
 
         public string Label { get; set; }
 
@@ -195,6 +250,8 @@ namespace Infragistics.Windows.DataPresenter
         public Type EditorType { get; set; }
 
         public bool? AllowEdit { get; set; }
+
+        public CellClickAction CellClickAction { get; set; }
     }
 
     /// <summary>
@@ -215,6 +272,10 @@ namespace Infragistics.Windows.DataPresenter
         public bool? AllowRecordFiltering { get; set; }
 
         public XmlLanguage Language { get; set; }
+
+        public SelectionType SelectionTypeCell { get; set; }
+
+        public SelectionType SelectionTypeRecord { get; set; }
 
         public FieldSortDescriptionCollection SortedFields
         {
@@ -260,10 +321,42 @@ namespace Infragistics.Windows.DataPresenter
             set { SetValue(ValueProperty, value); }
         }
 
-        public object Record
+        /// <summary>
+        /// The record of the data item that <see cref="RecordProperty"/> holds.
+        /// </summary>
+        public DataRecord Record
         {
-            get { return GetValue(RecordProperty); }
-            set { SetValue(RecordProperty, value); }
+            get
+            {
+                DataPresenterBase presenter = DataPresenter;
+                return presenter == null ? null : presenter.Records.FromDataItem(GetValue(RecordProperty));
+            }
+        }
+
+        /// <summary>
+        /// The presenter whose cell this is.
+        /// </summary>
+        public DataPresenterBase DataPresenter
+        {
+            get
+            {
+                DependencyObject parent = this;
+                while (parent != null && !(parent is DataPresenterBase))
+                {
+                    parent = System.Windows.Media.VisualTreeHelper.GetParent(parent);
+                }
+                return (DataPresenterBase)parent;
+            }
+        }
+
+        /// <summary>
+        /// The element that draws the cell; null when it is not drawn.
+        /// </summary>
+        public static CellValuePresenter FromCell(Cell cell)
+        {
+            DataPresenterBase presenter = cell.DataPresenter;
+            return presenter == null ? null : Utilities.GetDescendantFromType<CellValuePresenter>(presenter, false,
+                p => p.Field == cell.Field && Equals(p.GetValue(RecordProperty), cell.Record.DataItem));
         }
     }
 
@@ -281,16 +374,48 @@ namespace Infragistics.Windows.DataPresenter
     }
 
     /// <summary>
-    /// A row that shows one item of the data source.
+    /// A row that shows one item of the data source, with a cell per field.
     /// </summary>
     public class DataRecord : Record
     {
+        private readonly DataRecordCollection owner;
+        private readonly CellCollection cells;
+
         public DataRecord(object dataItem, int index)
+            : this(null, dataItem, index, new Field[0])
+        {
+        }
+
+        internal DataRecord(DataRecordCollection owner, object dataItem, int index, System.Collections.Generic.IList<Field> fields)
             : base(index)
         {
+            this.owner = owner;
             DataItem = dataItem;
+            cells = new CellCollection(this, fields);
         }
 
         public object DataItem { get; private set; }
+
+        public CellCollection Cells
+        {
+            get { return cells; }
+        }
+
+        internal DataRecordCollection Owner
+        {
+            get { return owner; }
+        }
+
+        /// <summary>
+        /// Shows the field's value again after the data item changed under it.
+        /// </summary>
+        public void RefreshCellValue(Field field)
+        {
+            DataPresenterBase presenter = owner == null ? null : owner.DataPresenter;
+            if (presenter != null)
+            {
+                presenter.Items.Refresh();
+            }
+        }
     }
 }
