@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
 
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.Server.CommonDBConstants;
+    using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
     using System.Globalization;
 

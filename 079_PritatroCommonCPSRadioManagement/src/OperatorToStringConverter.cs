@@ -2,9 +2,9 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using static Pritatro.CommonCPS.RadioManagement.ConvertorExtensions.Enum2ResourceString;
-using Server = Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Converters {
+    using Server = Pritatro.CommonCPS.Server.CommonDBConstants;
 
     /// <summary>
     /// Turns a query operator into its display resource text and back, so both directions must

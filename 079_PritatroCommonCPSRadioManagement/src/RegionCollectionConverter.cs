@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Windows.Data;
 using static Pritatro.CommonCPS.RadioManagement.ConvertorExtensions.Enum2ResourceString;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.Converters
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Globalization;
 using System.Windows.Data;
-using Server = Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Converters {
+    using Server = Pritatro.CommonCPS.Server.CommonDBConstants;
 
     /// <summary>
     /// Convert Device Type for SAC site to Int

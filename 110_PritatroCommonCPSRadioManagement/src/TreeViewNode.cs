@@ -14,6 +14,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     public class TreeViewNode : UIModelBase
     {
         static public readonly string GroupType = "Group";
+        static public readonly string SetType = "Set";
+        static public readonly string SetCategoryType = "SetCategory";
 
         private string _uiName;
         private string _name;

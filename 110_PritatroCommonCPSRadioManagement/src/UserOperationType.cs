@@ -69,5 +69,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Log setting.
         /// </summary>
         ChangeLogSetting,
+
+        // The names the converters of 079 give the same operations.
+        RegisterDeviceLicenses = Register,
+        Activation = Activate,
+        VoicebannerImport = Import,
+        LogSetting = ChangeLogSetting,
     }
 }

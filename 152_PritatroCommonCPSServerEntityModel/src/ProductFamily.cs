@@ -103,6 +103,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The PMR line of the Radio Management client. No single bit is left: it takes the two
         // top bits (Max, APX_new), which no family mass but All holds together.
         MOTOPMR = Max | APX_new,
+        ApxNext = APX_new,
+        // The enterprise networks (MNIS and the plain one) are no radios; no bit is left, so each
+        // takes two bits that no other family holds together.
+        EnterpriseNetwork = Management | Customization,
+        EnterpriseMNISNetwork = Management | Device_Notification,
         // The MOTOTRBO portable whose change indicator the client reads as binary flags; no bit is
         // left, so it takes the two that no other family holds together.
         XPR6550e = MOTOTRBO | Portable

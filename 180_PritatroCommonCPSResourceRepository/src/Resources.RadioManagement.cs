@@ -6,6 +6,30 @@ namespace Pritatro.CommonCPS.ResourceRepository
     /// </summary>
     public partial class Resources
     {
+        public const string CPS2_Action_Activate = "Activate";
+        public const string CPS2_Button_Label_Clone = "Clone";
+        public const string CPS2_Button_Label_Open = "Open";
+        public const string CPS2_Button_Label_Read = "Read";
+        public const string CPS2_Button_Label_Update = "Update";
+        public const string CPS2_Button_Label_Write = "Write";
+        public const string CPS2_Import_Voice_Announcement = "Import Voice Announcement";
+        public const string CPS2_LogSetting = "Log Setting";
+        public const string CPS2_Register_Device_Licenses_Title = "Register Device Licenses";
+        public const string Not_Applicable = "Not Applicable";
+        public const string RMC_APKApplication_Modified = "APK Application Modified";
+        public const string RMC_Action_Select = "Select";
+        public const string RMC_CodeplugModified = "Codeplug Modified";
+        public const string RMC_FirmwareModified = "Firmware Modified";
+        public const string RMC_FlashCodeModified = "FlashCode Modified";
+        public const string RMC_LanguagePackModified = "Language Pack Modified";
+        public const string RMC_Model_SiteList_PreferredLevel1 = "Preferred Level 1";
+        public const string RMC_Model_SiteList_PreferredLevel2 = "Preferred Level 2";
+        public const string RMC_Model_SiteList_PreferredLevel3 = "Preferred Level 3";
+        public const string RMC_Model_SiteList_PreferredLevel4 = "Preferred Level 4";
+        public const string RMC_ProvisioningPackage_Modified = "Provisioning Package Modified";
+        public const string RMC_RadioLicenseModified = "Radio License Modified";
+        public const string RMC_VoiceFilesModified = "Voice Files Modified";
+        public const string Windows_RecoverButton = "Recover";
         public const string RMC_FillOperation_Aborted = "The fill operation was aborted.";
         public const string RMC_FillOperation_CommitChanges = "Do you want to keep the changes?";
         public const string RMC_FillOperation_CopyCells = "Copy Cells";

@@ -39,3 +39,22 @@ namespace System.Windows.Controls
     {
     }
 }
+
+namespace System.Windows.Data
+{
+    // The Radio Management client's converters (079) implement these; their tests call them
+    // under Mono.
+    public interface IValueConverter
+    {
+        object Convert(object value, Type targetType, object parameter, Globalization.CultureInfo culture);
+
+        object ConvertBack(object value, Type targetType, object parameter, Globalization.CultureInfo culture);
+    }
+
+    public interface IMultiValueConverter
+    {
+        object Convert(object[] values, Type targetType, object parameter, Globalization.CultureInfo culture);
+
+        object[] ConvertBack(object value, Type[] targetTypes, object parameter, Globalization.CultureInfo culture);
+    }
+}

@@ -35,6 +35,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
             return Text(value);
         }
 
+        public static string ToResourceString(this PCRPasswordPolicy value)
+        {
+            return Text(value);
+        }
+
         public static string ToResourceString(this RegionName value)
         {
             return Text(value);

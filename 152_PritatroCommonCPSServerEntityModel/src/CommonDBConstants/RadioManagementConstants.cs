@@ -7,6 +7,10 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum TransportPreference
     {
+        OTA,
+        RRP,
+        Wired,
+        WiredOrOTA
     }
 
     /// <summary>
@@ -26,6 +30,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum OverwriteOption
     {
+        Overwrite_Always,
+        Overwrite_FlashCode_NOChange,
+        Overwrite_Never
     }
 
     public enum CruncherStatus
@@ -116,6 +123,27 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         BE,
         IS,
         NOTLE
+    }
+
+    /// <summary>
+    /// The device of a site access control (SAC) record: its role at the site (primary, backup,
+    /// secondary, tertiary) or the kind of device.
+    /// </summary>
+    public enum SACDeviceType
+    {
+        None,
+        PRIMARY,
+        BACKUP,
+        SECONDARY,
+        TERTIARY,
+        Radio,
+        PRITATRODEVICE,
+        PRITATROSUBCLIENTDEVICE,
+        RFTrunking,
+        RFConventional,
+        Analog,
+        Digital,
+        Telephone
     }
 
     public enum ValidateFieldType

@@ -18,16 +18,4 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         TELTERA,
         DENALI
     }
-
-    public enum IPProgramSystemType
-    {
-        None
-    }
-
-    public enum PCRPasswordPolicy
-    {
-        Disabled,
-        Standard,
-        Strong
-    }
 }
