@@ -215,21 +215,21 @@ namespace Infragistics.Windows.DataPresenter
         }
     }
 
-    /// <summary>
-    /// What is selected in a presenter.
-    /// </summary>
-    public class SelectedItemHolder
-    {
-        private readonly SelectedCellCollection cells = new SelectedCellCollection();
-
-        public SelectedCellCollection Cells
-        {
-            get { return cells; }
-        }
-    }
-
     public partial class DataPresenterBase
     {
+        /// <summary>
+        /// What is selected in a presenter.
+        /// </summary>
+        public class SelectedItemHolder
+        {
+            private readonly SelectedCellCollection cells = new SelectedCellCollection();
+
+            public SelectedCellCollection Cells
+            {
+                get { return cells; }
+            }
+        }
+
         private readonly SelectedItemHolder selectedItems = new SelectedItemHolder();
         private DataRecordCollection records;
         private Cell activeCell;
@@ -353,7 +353,7 @@ namespace Infragistics.Windows.DataPresenter.Events
     /// </summary>
     public class SelectedItemsChangingEventArgs : Infragistics.Windows.Controls.Events.CancelableRoutedEventArgs
     {
-        public SelectedItemsChangingEventArgs(Type type, SelectedItemHolder newSelection)
+        public SelectedItemsChangingEventArgs(Type type, DataPresenterBase.SelectedItemHolder newSelection)
         {
             Type = type;
             NewSelection = newSelection;
@@ -361,7 +361,7 @@ namespace Infragistics.Windows.DataPresenter.Events
 
         public Type Type { get; private set; }
 
-        public SelectedItemHolder NewSelection { get; private set; }
+        public DataPresenterBase.SelectedItemHolder NewSelection { get; private set; }
     }
 
     public class SelectedItemsChangedEventArgs : EventArgs
