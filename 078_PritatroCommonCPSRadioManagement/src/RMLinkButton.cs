@@ -1,0 +1,24 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+
+namespace Pritatro.CommonCPS.RadioManagement.Controls
+{
+    /// <summary>
+    /// A button drawn as a link: its content alone, without the button's frame, under the hand
+    /// cursor.
+    /// </summary>
+    public class RMLinkButton : Button
+    {
+        public RMLinkButton()
+        {
+            Cursor = Cursors.Hand;
+            Foreground = Brushes.Blue;
+            FrameworkElementFactory border = new FrameworkElementFactory(typeof(Border));
+            border.SetValue(Border.BackgroundProperty, Brushes.Transparent);
+            border.AppendChild(new FrameworkElementFactory(typeof(ContentPresenter)));
+            Template = new ControlTemplate(typeof(RMLinkButton)) { VisualTree = border };
+        }
+    }
+}
