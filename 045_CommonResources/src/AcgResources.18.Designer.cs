@@ -1590,5 +1590,34 @@ namespace CommonResources {
                 return ResourceManager.GetString("RADIOWIDE_RECORD_USER_INFORMATION", resourceCulture);
             }
         }
+            public static string ID_7800 {
+            get {
+                return ResourceManager.GetString("ID_7800", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALLBANDS {
+            get {
+                return ResourceManager.GetString("ID_ALLBANDS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALLTONES {
+            get {
+                return ResourceManager.GetString("ID_ALLTONES", resourceCulture);
+            }
+        }
+        
+        public static string ID_DPL {
+            get {
+                return ResourceManager.GetString("ID_DPL", resourceCulture);
+            }
+        }
+        
+        public static string ID_EARLYWARNING {
+            get {
+                return ResourceManager.GetString("ID_EARLYWARNING", resourceCulture);
+            }
+        }
     }
 }
