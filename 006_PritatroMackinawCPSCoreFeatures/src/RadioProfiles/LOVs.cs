@@ -29,5 +29,37 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         public static string[] idRadProfAudioSettingsInternalMicSourceMode_A22193LovStrs = new string[] { "ID_PROXIMITYMIC1", "ID_PROXIMITYMIC2" };
         public static string[] RadProfAudioSettingsInternalMicWindNoiseReductionLevelSelection_A22194LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_NORMAL, AcgResources.ID_AGGRESSIVE };
         public static string[] RadProfExternalMicWindNoiseReductionLevelSelection_A21511LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_NORMAL, AcgResources.ID_AGGRESSIVE };
+        // NoiseReductionGroupSettingIntelligentAccessory: the entries and values of NoiseReductionGroupSettingIntelligentAccessory_Lov (NoiseReductionGroupSettingIntelligentAccessory_Lov.cs).
+        public static string[] NoiseReductionGroupSettingIntelligentAccessoryLovStrs = new string[] { AcgResources.ID_DEFAULT, AcgResources.ID_OFF, AcgResources.ID_NORMAL, AcgResources.ID_AGGRESSIVE, AcgResources.ID_AUTO, AcgResources.ID_EXTREME, AcgResources.ID_CUSTOM, AcgResources.ID_INTELLIGENTNRLEVEL1, AcgResources.ID_INTELLIGENTNRLEVEL2, AcgResources.ID_INTELLIGENTNRLEVEL3 };
+        public static int[] indexNoiseReductionGroupSettingIntelligentAccessoryLovStrs = new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 };
+        public static string[] idNoiseReductionGroupSettingIntelligentAccessoryLovStrs = new string[] { "ID_DEFAULT", "ID_OFF", "ID_NORMAL", "ID_AGGRESSIVE", "ID_AUTO", "ID_EXTREME", "ID_CUSTOM", "ID_INTELLIGENTNRLEVEL1", "ID_INTELLIGENTNRLEVEL2", "ID_INTELLIGENTNRLEVEL3" };
+        // RadProfAudioSettingsExternalMicDirectivityMode_A21549: the entries and values of RadProfAudioSettingsExternalMicDirectivityMode_A21549_Lov (RadProfAudioSettingsExternalMicDirectivityMode_A21549_Lov.cs).
+        public static string[] RadProfAudioSettingsExternalMicDirectivityMode_A21549LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ONADAPTING, AcgResources.ID_ONFROZEN };
+        // RadProfAudioSettingsExternalMicOtherNoiseMode_A21551: the entries and values of RadProfAudioSettingsExternalMicOtherNoiseMode_A21551_Lov (RadProfAudioSettingsExternalMicOtherNoiseMode_A21551_Lov.cs).
+        public static string[] RadProfAudioSettingsExternalMicOtherNoiseMode_A21551LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ONAPPLIED, AcgResources.ID_ONNOTAPPLIED };
+        // RadProfAudioSettingsExternalMicWindNoiseReductionMode_A21550: the entries and values of RadProfAudioSettingsExternalMicWindNoiseReductionMode_A21550_Lov (RadProfAudioSettingsExternalMicWindNoiseReductionMode_A21550_Lov.cs).
+        public static string[] RadProfAudioSettingsExternalMicWindNoiseReductionMode_A21550LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ONACTIVE, AcgResources.ID_ONINACTIVE };
+        // RadProfAudioSettingsInternalMicDirectivityMode_A22195: the entries and values of RadProfAudioSettingsInternalMicDirectivityMode_A22195_Lov (RadProfAudioSettingsInternalMicDirectivityMode_A22195_Lov.cs).
+        public static string[] RadProfAudioSettingsInternalMicDirectivityMode_A22195LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ONADAPTING, AcgResources.ID_ONFROZEN };
+        // RadProfAudioSettingsInternalMicOtherNoiseMode_A22196: the entries and values of RadProfAudioSettingsInternalMicOtherNoiseMode_A22196_Lov (RadProfAudioSettingsInternalMicOtherNoiseMode_A22196_Lov.cs).
+        public static string[] RadProfAudioSettingsInternalMicOtherNoiseMode_A22196LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ONAPPLIED, AcgResources.ID_ONNOTAPPLIED };
+        // RadProfAudioSettingsInternalMicWindNoiseReductionMode_A22197: the entries and values of RadProfAudioSettingsInternalMicWindNoiseReductionMode_A22197_Lov (RadProfAudioSettingsInternalMicWindNoiseReductionMode_A22197_Lov.cs).
+        public static string[] RadProfAudioSettingsInternalMicWindNoiseReductionMode_A22197LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ONACTIVE, AcgResources.ID_ONINACTIVE };
+        // RadProfCustomSettingsAccessoryMicAutoMode_42674: the entries and values of RadProfCustomSettingsAccessoryMicAutoMode_42674_Lov (RadProfCustomSettingsAccessoryMicAutoMode_42674_Lov.cs).
+        public static string[] RadProfCustomSettingsAccessoryMicAutoMode_42674LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ON };
+        // RadProfCustomSettingsRadioMicAutoMode_42673: the entries and values of RadProfCustomSettingsRadioMicAutoMode_42673_Lov (RadProfCustomSettingsRadioMicAutoMode_42673_Lov.cs).
+        public static string[] RadProfCustomSettingsRadioMicAutoMode_42673LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ON };
+        // RadProfCustomSettingsRadioMicOverloadComp_42675: the entries and values of RadProfCustomSettingsRadioMicOverloadComp_42675_Lov (RadProfCustomSettingsRadioMicOverloadComp_42675_Lov.cs).
+        public static string[] RadProfCustomSettingsRadioMicOverloadComp_42675LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ON };
+        // RadProfCustomSettingsRadioSAMMode_42672: the entries and values of RadProfCustomSettingsRadioSAMMode_42672_Lov (RadProfCustomSettingsRadioSAMMode_42672_Lov.cs).
+        public static string[] RadProfCustomSettingsRadioSAMMode_42672LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_ON, AcgResources.ID_WIND_ON };
+        // RadProfIntelligentExternalMicWindNoiseReductionLevelSelection: the entries and values of RadProfIntelligentExternalMicWindNoiseReductionLevelSelection_Lov (RadProfIntelligentExternalMicWindNoiseReductionLevelSelection_Lov.cs).
+        public static string[] RadProfIntelligentExternalMicWindNoiseReductionLevelSelectionLovStrs = new string[] { AcgResources.ID_OFF };
+        // RadProfLabtoolExternalMicSourceMode_A21548: the entries and values of RadProfLabtoolExternalMicSourceMode_A21548_Lov (RadProfLabtoolExternalMicSourceMode_A21548_Lov.cs).
+        public static string[] RadProfLabtoolExternalMicSourceMode_A21548LovStrs = new string[] { AcgResources.ID_OFF, AcgResources.ID_FULLAUTOMATIC, AcgResources.ID_BEAM1, AcgResources.ID_BEAM2, AcgResources.ID_MIC1, AcgResources.ID_MIC2, AcgResources.ID_MIC1ANDMIC2 };
+        // ReceiveAGCGroupSettingAccessory_42616: the entries and values of ReceiveAGCGroupSettingAccessory_42616_Lov (ReceiveAGCGroupSettingAccessory_42616_Lov.cs).
+        public static string[] ReceiveAGCGroupSettingAccessory_42616LovStrs = new string[] { AcgResources.ID_NORMAL, AcgResources.ID_EXTENDED, AcgResources.ID_OFF, AcgResources.ID_CUSTOM };
+        // ReceiveAGCGroupSettingInternal_42615: the entries and values of ReceiveAGCGroupSettingInternal_42615_Lov (ReceiveAGCGroupSettingInternal_42615_Lov.cs).
+        public static string[] ReceiveAGCGroupSettingInternal_42615LovStrs = new string[] { AcgResources.ID_NORMAL, AcgResources.ID_EXTENDED, AcgResources.ID_OFF, AcgResources.ID_CUSTOM };
     }
 }

@@ -53,5 +53,65 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public static string[] SwitchConventionalSwitchesPosition1_A12643LovStrs = new string[] { AcgResources.ID_TXINHIBIT, AcgResources.ID_BLANK, AcgResources.ID_SOFTPOWEROFF, AcgResources.ID_PTTTXINHIBIT, AcgResources.ID_REQUIRED, AcgResources.ID_IGNITIONONLYPOWERUP };
         public static int[] indexSwitchConventionalSwitchesPosition1_A12643LovStrs = new int[] { 27, 38, 45, 71, 104, 129 };
         public static string[] idSwitchConventionalSwitchesPosition1_A12643LovStrs = new string[] { "ID_TXINHIBIT", "ID_BLANK", "ID_SOFTPOWEROFF", "ID_PTTTXINHIBIT", "ID_REQUIRED", "ID_IGNITIONONLYPOWERUP" };
+        // RadCfgVirtualPartnerMode: the entries and values of RadCfgVirtualPartnerMode_Lov (RadCfgVirtualPartnerMode_Lov.cs).
+        public static string[] RadCfgVirtualPartnerModeLovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_LMR, AcgResources.ID_BROADBAND };
+        // RadErgoWideAdvancedModeSelTxName: the entries and values of RadErgoWideAdvancedModeSelTxName_Lov (RadErgoWideAdvancedModeSelTxName_Lov.cs).
+        public static string[] RadErgoWideAdvancedModeSelTxNameLovStrs = new string[] { AcgResources.ID_PRESET, AcgResources.ID_HOTKEY, AcgResources.ID_SHORTCUT, AcgResources.ID_FAVORITE };
+        // RadWideAdvancedMaximumTxDeviation_A8480: the entries and values of RadWideAdvancedMaximumTxDeviation_A8480_Lov (RadWideAdvancedMaximumTxDeviation_A8480_Lov.cs).
+        public static string[] RadWideAdvancedMaximumTxDeviation_A8480LovStrs = new string[] { AcgResources.ID_DEFAULT, AcgResources.ID_P_44KHZ, AcgResources.ID_P_45KHZ, AcgResources.ID_P_46KHZ, AcgResources.ID_P_47KHZ, AcgResources.ID_P_48KHZ, AcgResources.ID_P_49KHZ, AcgResources.ID_P_50KHZ, AcgResources.ID_P_51KHZ, AcgResources.ID_P_52KHZ };
+        public static int[] indexRadWideAdvancedMaximumTxDeviation_A8480LovStrs = new int[] { 0, 44, 45, 46, 47, 48, 49, 50, 51, 52 };
+        public static string[] idRadWideAdvancedMaximumTxDeviation_A8480LovStrs = new string[] { "ID_DEFAULT", "ID_P_44KHZ", "ID_P_45KHZ", "ID_P_46KHZ", "ID_P_47KHZ", "ID_P_48KHZ", "ID_P_49KHZ", "ID_P_50KHZ", "ID_P_51KHZ", "ID_P_52KHZ" };
+        // RadWideAdvancedRecordAudio_A8922: the entries and values of RadWideAdvancedRecordAudio_A8922_Lov (RadWideAdvancedRecordAudio_A8922_Lov.cs).
+        public static string[] RadWideAdvancedRecordAudio_A8922LovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_RXAUDIO, AcgResources.ID_TXRXAUDIO };
+        // RadWideAdvancedUltraNarrowIntermediateFreqFilter_A9592: the entries and values of RadWideAdvancedUltraNarrowIntermediateFreqFilter_A9592_Lov (RadWideAdvancedUltraNarrowIntermediateFreqFilter_A9592_Lov.cs).
+        public static string[] RadWideAdvancedUltraNarrowIntermediateFreqFilter_A9592LovStrs = new string[] { AcgResources.ID_P_78KHZ, AcgResources.ID_P_576KHZ };
+        // RadWideFeaturesAccessoryCableConfiguration_41997: the entries and values of RadWideFeaturesAccessoryCableConfiguration_41997_Lov (RadWideFeaturesAccessoryCableConfiguration_41997_Lov.cs).
+        public static string[] RadWideFeaturesAccessoryCableConfiguration_41997LovStrs = new string[] { AcgResources.ID_P_4WIRERS232, AcgResources.ID_P_2WIRERS232WITHPTTANDHUB };
+        // RadWideFeaturesRadioCertificationType_43064: the entries and values of RadWideFeaturesRadioCertificationType_43064_Lov (RadWideFeaturesRadioCertificationType_43064_Lov.cs).
+        public static string[] RadWideFeaturesRadioCertificationType_43064LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_FM, AcgResources.ID_ULDIV1, AcgResources.ID_ULDIV2 };
+        // RadWideFeaturesRotarySwitchScanPrgm_A8986: the entries and values of RadWideFeaturesRotarySwitchScanPrgm_A8986_Lov (RadWideFeaturesRotarySwitchScanPrgm_A8986_Lov.cs).
+        public static string[] RadWideFeaturesRotarySwitchScanPrgm_A8986LovStrs = new string[] { AcgResources.ID_CHANNEL, AcgResources.ID_ZONE };
+        // RadWideFeaturesVLIFPLOSSFIELD_A9596: the entries and values of RadWideFeaturesVLIFPLOSSFIELD_A9596_Lov (RadWideFeaturesVLIFPLOSSFIELD_A9596_Lov.cs).
+        public static string[] RadWideFeaturesVLIFPLOSSFIELD_A9596LovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_IMMEDIATESWITCHING, AcgResources.ID_NATURALSWITCHING, AcgResources.ID_FIXEDHIGHINJECTION, AcgResources.ID_FIXEDLOWINJECTION };
+        // RadWideFiregroundPTTTransmission_A33515: the entries and values of RadWideFiregroundPTTTransmission_A33515_Lov (RadWideFiregroundPTTTransmission_A33515_Lov.cs).
+        public static string[] RadWideFiregroundPTTTransmission_A33515LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
+        public static int[] indexRadWideFiregroundPTTTransmission_A33515LovStrs = new int[] { 0, 2, 1, 3 };
+        public static string[] idRadWideFiregroundPTTTransmission_A33515LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
+        // RadWideGeneralDateFormat_A7802: the entries and values of RadWideGeneralDateFormat_A7802_Lov (RadWideGeneralDateFormat_A7802_Lov.cs).
+        public static string[] RadWideGeneralDateFormat_A7802LovStrs = new string[] { AcgResources.ID_MMDDYYDOMESTIC, AcgResources.ID_YYMMDDINTERNATIONAL, AcgResources.ID_DDMMYYLATINAMERICAN };
+        public static int[] indexRadWideGeneralDateFormat_A7802LovStrs = new int[] { 1, 2, 3 };
+        public static string[] idRadWideGeneralDateFormat_A7802LovStrs = new string[] { "ID_MMDDYYDOMESTIC", "ID_YYMMDDINTERNATIONAL", "ID_DDMMYYLATINAMERICAN" };
+        // RadWideGeneralTimeFormat_A9377: the entries and values of RadWideGeneralTimeFormat_A9377_Lov (RadWideGeneralTimeFormat_A9377_Lov.cs).
+        public static string[] RadWideGeneralTimeFormat_A9377LovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_P_12HR, AcgResources.ID_P_24HR };
+        // RadWideLabtoolControlHeadSelection_A7723: the entries and values of RadWideLabtoolControlHeadSelection_A7723_Lov (RadWideLabtoolControlHeadSelection_A7723_Lov.cs).
+        public static string[] RadWideLabtoolControlHeadSelection_A7723LovStrs = new string[] { AcgResources.ID_W3, AcgResources.ID_W4, AcgResources.ID_W5, AcgResources.ID_W7, AcgResources.ID_W9, AcgResources.ID_O5, AcgResources.ID_O3, AcgResources.ID_O9, AcgResources.ID_MX, AcgResources.ID_M5, AcgResources.ID_O2, AcgResources.ID_O7, AcgResources.ID_E5 };
+        // RadWideLabtoolDisplayType_A7887: the entries and values of RadWideLabtoolDisplayType_A7887_Lov (RadioWide.2.cs).
+        public static string[] RadWideLabtoolDisplayType_A7887LovStrs = new string[] { AcgResources.ID_NODISPLAY, AcgResources.ID_P_5LINES14CHARS, AcgResources.ID_P_1LINE8CHARS, AcgResources.ID_P_3LINES14CHARS, AcgResources.ID_P_4LINES14CHARS, AcgResources.ID_P_2LINES8CHARS, AcgResources.ID_P_7LINES14CHARS, AcgResources.ID_P_8LINES14CHARS };
+        public static int[] indexRadWideLabtoolDisplayType_A7887LovStrs = new int[] { 0, 1, 3, 8, 9, 10, 14, 15 };
+        public static string[] idRadWideLabtoolDisplayType_A7887LovStrs = new string[] { "ID_NODISPLAY", "ID_P_5LINES14CHARS", "ID_P_1LINE8CHARS", "ID_P_3LINES14CHARS", "ID_P_4LINES14CHARS", "ID_P_2LINES8CHARS", "ID_P_7LINES14CHARS", "ID_P_8LINES14CHARS" };
+        // RadWideLocationDistanceUnit_A13080: the entries and values of RadWideLocationDistanceUnit_A13080_Lov (RadioWide.2.cs).
+        public static string[] RadWideLocationDistanceUnit_A13080LovStrs = new string[] { AcgResources.ID_KILOMETERS, AcgResources.ID_MILES };
+        // RadWideLocationGpsMode_A22627: the entries and values of RadWideLocationGpsMode_A22627_Lov (RadioWide.2.cs).
+        public static string[] RadWideLocationGpsMode_A22627LovStrs = new string[] { AcgResources.ID_POWERSAVE, AcgResources.ID_CONTINUOUS };
+        // RadWideOutOfRangeToneSelection_A42450: the entries and values of RadWideOutOfRangeToneSelection_A42450_Lov (RadioWide.2.cs).
+        public static string[] RadWideOutOfRangeToneSelection_A42450LovStrs = new string[] { AcgResources.ID_OORTONE1, AcgResources.ID_OORTONE2 };
+        // RadWideTPSEmergencyPTTTransmission_A41544: the entries and values of RadWideTPSEmergencyPTTTransmission_A41544_Lov (RadioWide.2.cs).
+        public static string[] RadWideTPSEmergencyPTTTransmission_A41544LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
+        public static int[] indexRadWideTPSEmergencyPTTTransmission_A41544LovStrs = new int[] { 0, 2, 1, 3 };
+        public static string[] idRadWideTPSEmergencyPTTTransmission_A41544LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
+        // RadWideTPSFiregroundEmergencyPTTTransmission_A33203: the entries and values of RadWideTPSFiregroundEmergencyPTTTransmission_A33203_Lov (RadioWide.2.cs).
+        public static string[] RadWideTPSFiregroundEmergencyPTTTransmission_A33203LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
+        public static int[] indexRadWideTPSFiregroundEmergencyPTTTransmission_A33203LovStrs = new int[] { 0, 2, 1, 3 };
+        public static string[] idRadWideTPSFiregroundEmergencyPTTTransmission_A33203LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
+        // RadWideTPSFiregroundEvacuationAcknowledgement_A33216: the entries and values of RadWideTPSFiregroundEvacuationAcknowledgement_A33216_Lov (RadioWide.2.cs).
+        public static string[] RadWideTPSFiregroundEvacuationAcknowledgement_A33216LovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_MANUAL };
+        // RadWideTPSPTTTransmission_A41545: the entries and values of RadWideTPSPTTTransmission_A41545_Lov (RadioWide.2.cs).
+        public static string[] RadWideTPSPTTTransmission_A41545LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
+        public static int[] indexRadWideTPSPTTTransmission_A41545LovStrs = new int[] { 0, 2, 1, 3 };
+        public static string[] idRadWideTPSPTTTransmission_A41545LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
+        // RadWideTalkProhibitToneSelection_A42416: the entries and values of RadWideTalkProhibitToneSelection_A42416_Lov (RadioWide.2.cs).
+        public static string[] RadWideTalkProhibitToneSelection_A42416LovStrs = new string[] { AcgResources.ID_TPTONE1, AcgResources.ID_TPTONE2 };
+        // RadioErgoConfigACMissionCriticalGeofenceMode_42918: the entries and values of RadioErgoConfigACMissionCriticalGeofenceMode_42918_Lov (RadioWide.2.cs).
+        public static string[] RadioErgoConfigACMissionCriticalGeofenceMode_42918LovStrs = new string[] { AcgResources.ID_AUTOMATIC, AcgResources.ID_MANUAL, AcgResources.ID_USERDEFINED };
     }
 }
