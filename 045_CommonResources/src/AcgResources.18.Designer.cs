@@ -1619,5 +1619,1169 @@ namespace CommonResources {
                 return ResourceManager.GetString("ID_EARLYWARNING", resourceCulture);
             }
         }
+        
+        public static string ID_P_670 {
+            get {
+                return ResourceManager.GetString("ID_P_670", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_693 {
+            get {
+                return ResourceManager.GetString("ID_P_693", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_719 {
+            get {
+                return ResourceManager.GetString("ID_P_719", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_744 {
+            get {
+                return ResourceManager.GetString("ID_P_744", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_770 {
+            get {
+                return ResourceManager.GetString("ID_P_770", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_797 {
+            get {
+                return ResourceManager.GetString("ID_P_797", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_825 {
+            get {
+                return ResourceManager.GetString("ID_P_825", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_854 {
+            get {
+                return ResourceManager.GetString("ID_P_854", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_885 {
+            get {
+                return ResourceManager.GetString("ID_P_885", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_915 {
+            get {
+                return ResourceManager.GetString("ID_P_915", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_948 {
+            get {
+                return ResourceManager.GetString("ID_P_948", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_974 {
+            get {
+                return ResourceManager.GetString("ID_P_974", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1000 {
+            get {
+                return ResourceManager.GetString("ID_P_1000", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1035 {
+            get {
+                return ResourceManager.GetString("ID_P_1035", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1072 {
+            get {
+                return ResourceManager.GetString("ID_P_1072", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1109 {
+            get {
+                return ResourceManager.GetString("ID_P_1109", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1148 {
+            get {
+                return ResourceManager.GetString("ID_P_1148", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1188 {
+            get {
+                return ResourceManager.GetString("ID_P_1188", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1230 {
+            get {
+                return ResourceManager.GetString("ID_P_1230", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1273 {
+            get {
+                return ResourceManager.GetString("ID_P_1273", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1318 {
+            get {
+                return ResourceManager.GetString("ID_P_1318", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1365 {
+            get {
+                return ResourceManager.GetString("ID_P_1365", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1413 {
+            get {
+                return ResourceManager.GetString("ID_P_1413", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1462 {
+            get {
+                return ResourceManager.GetString("ID_P_1462", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1514 {
+            get {
+                return ResourceManager.GetString("ID_P_1514", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1567 {
+            get {
+                return ResourceManager.GetString("ID_P_1567", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1622 {
+            get {
+                return ResourceManager.GetString("ID_P_1622", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1679 {
+            get {
+                return ResourceManager.GetString("ID_P_1679", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1738 {
+            get {
+                return ResourceManager.GetString("ID_P_1738", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1799 {
+            get {
+                return ResourceManager.GetString("ID_P_1799", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1862 {
+            get {
+                return ResourceManager.GetString("ID_P_1862", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1928 {
+            get {
+                return ResourceManager.GetString("ID_P_1928", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2035 {
+            get {
+                return ResourceManager.GetString("ID_P_2035", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2065 {
+            get {
+                return ResourceManager.GetString("ID_P_2065", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2107 {
+            get {
+                return ResourceManager.GetString("ID_P_2107", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2181 {
+            get {
+                return ResourceManager.GetString("ID_P_2181", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2257 {
+            get {
+                return ResourceManager.GetString("ID_P_2257", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2291 {
+            get {
+                return ResourceManager.GetString("ID_P_2291", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2336 {
+            get {
+                return ResourceManager.GetString("ID_P_2336", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2418 {
+            get {
+                return ResourceManager.GetString("ID_P_2418", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2503 {
+            get {
+                return ResourceManager.GetString("ID_P_2503", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2541 {
+            get {
+                return ResourceManager.GetString("ID_P_2541", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_023 {
+            get {
+                return ResourceManager.GetString("ID_P_023", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_025 {
+            get {
+                return ResourceManager.GetString("ID_P_025", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_026 {
+            get {
+                return ResourceManager.GetString("ID_P_026", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_031 {
+            get {
+                return ResourceManager.GetString("ID_P_031", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_032 {
+            get {
+                return ResourceManager.GetString("ID_P_032", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_043 {
+            get {
+                return ResourceManager.GetString("ID_P_043", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_047 {
+            get {
+                return ResourceManager.GetString("ID_P_047", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_051 {
+            get {
+                return ResourceManager.GetString("ID_P_051", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_054 {
+            get {
+                return ResourceManager.GetString("ID_P_054", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_065 {
+            get {
+                return ResourceManager.GetString("ID_P_065", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_071 {
+            get {
+                return ResourceManager.GetString("ID_P_071", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_072 {
+            get {
+                return ResourceManager.GetString("ID_P_072", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_073 {
+            get {
+                return ResourceManager.GetString("ID_P_073", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_074 {
+            get {
+                return ResourceManager.GetString("ID_P_074", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_114 {
+            get {
+                return ResourceManager.GetString("ID_P_114", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_115 {
+            get {
+                return ResourceManager.GetString("ID_P_115", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_116 {
+            get {
+                return ResourceManager.GetString("ID_P_116", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_125 {
+            get {
+                return ResourceManager.GetString("ID_P_125", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_131 {
+            get {
+                return ResourceManager.GetString("ID_P_131", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_132 {
+            get {
+                return ResourceManager.GetString("ID_P_132", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_134 {
+            get {
+                return ResourceManager.GetString("ID_P_134", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_143 {
+            get {
+                return ResourceManager.GetString("ID_P_143", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_152 {
+            get {
+                return ResourceManager.GetString("ID_P_152", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_155 {
+            get {
+                return ResourceManager.GetString("ID_P_155", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_156 {
+            get {
+                return ResourceManager.GetString("ID_P_156", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_162 {
+            get {
+                return ResourceManager.GetString("ID_P_162", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_165 {
+            get {
+                return ResourceManager.GetString("ID_P_165", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_172 {
+            get {
+                return ResourceManager.GetString("ID_P_172", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_174 {
+            get {
+                return ResourceManager.GetString("ID_P_174", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_205 {
+            get {
+                return ResourceManager.GetString("ID_P_205", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_223 {
+            get {
+                return ResourceManager.GetString("ID_P_223", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_226 {
+            get {
+                return ResourceManager.GetString("ID_P_226", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_243 {
+            get {
+                return ResourceManager.GetString("ID_P_243", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_244 {
+            get {
+                return ResourceManager.GetString("ID_P_244", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_245 {
+            get {
+                return ResourceManager.GetString("ID_P_245", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_251 {
+            get {
+                return ResourceManager.GetString("ID_P_251", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_261 {
+            get {
+                return ResourceManager.GetString("ID_P_261", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_263 {
+            get {
+                return ResourceManager.GetString("ID_P_263", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_265 {
+            get {
+                return ResourceManager.GetString("ID_P_265", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_271 {
+            get {
+                return ResourceManager.GetString("ID_P_271", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_306 {
+            get {
+                return ResourceManager.GetString("ID_P_306", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_311 {
+            get {
+                return ResourceManager.GetString("ID_P_311", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_315 {
+            get {
+                return ResourceManager.GetString("ID_P_315", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_331 {
+            get {
+                return ResourceManager.GetString("ID_P_331", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_343 {
+            get {
+                return ResourceManager.GetString("ID_P_343", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_346 {
+            get {
+                return ResourceManager.GetString("ID_P_346", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_351 {
+            get {
+                return ResourceManager.GetString("ID_P_351", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_364 {
+            get {
+                return ResourceManager.GetString("ID_P_364", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_365 {
+            get {
+                return ResourceManager.GetString("ID_P_365", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_371 {
+            get {
+                return ResourceManager.GetString("ID_P_371", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_411 {
+            get {
+                return ResourceManager.GetString("ID_P_411", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_412 {
+            get {
+                return ResourceManager.GetString("ID_P_412", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_413 {
+            get {
+                return ResourceManager.GetString("ID_P_413", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_423 {
+            get {
+                return ResourceManager.GetString("ID_P_423", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_431 {
+            get {
+                return ResourceManager.GetString("ID_P_431", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_432 {
+            get {
+                return ResourceManager.GetString("ID_P_432", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_445 {
+            get {
+                return ResourceManager.GetString("ID_P_445", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_464 {
+            get {
+                return ResourceManager.GetString("ID_P_464", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_465 {
+            get {
+                return ResourceManager.GetString("ID_P_465", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_466 {
+            get {
+                return ResourceManager.GetString("ID_P_466", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_503 {
+            get {
+                return ResourceManager.GetString("ID_P_503", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_506 {
+            get {
+                return ResourceManager.GetString("ID_P_506", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_516 {
+            get {
+                return ResourceManager.GetString("ID_P_516", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_532 {
+            get {
+                return ResourceManager.GetString("ID_P_532", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_546 {
+            get {
+                return ResourceManager.GetString("ID_P_546", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_565 {
+            get {
+                return ResourceManager.GetString("ID_P_565", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_606 {
+            get {
+                return ResourceManager.GetString("ID_P_606", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_612 {
+            get {
+                return ResourceManager.GetString("ID_P_612", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_624 {
+            get {
+                return ResourceManager.GetString("ID_P_624", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_627 {
+            get {
+                return ResourceManager.GetString("ID_P_627", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_631 {
+            get {
+                return ResourceManager.GetString("ID_P_631", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_632 {
+            get {
+                return ResourceManager.GetString("ID_P_632", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_654 {
+            get {
+                return ResourceManager.GetString("ID_P_654", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_662 {
+            get {
+                return ResourceManager.GetString("ID_P_662", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_664 {
+            get {
+                return ResourceManager.GetString("ID_P_664", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_703 {
+            get {
+                return ResourceManager.GetString("ID_P_703", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_712 {
+            get {
+                return ResourceManager.GetString("ID_P_712", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_723 {
+            get {
+                return ResourceManager.GetString("ID_P_723", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_731 {
+            get {
+                return ResourceManager.GetString("ID_P_731", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_732 {
+            get {
+                return ResourceManager.GetString("ID_P_732", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_734 {
+            get {
+                return ResourceManager.GetString("ID_P_734", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_743 {
+            get {
+                return ResourceManager.GetString("ID_P_743", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_754 {
+            get {
+                return ResourceManager.GetString("ID_P_754", resourceCulture);
+            }
+        }
+        
+        public static string ID_AND {
+            get {
+                return ResourceManager.GetString("ID_AND", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_0 {
+            get {
+                return ResourceManager.GetString("ID_P_0", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_100 {
+            get {
+                return ResourceManager.GetString("ID_P_100", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_200 {
+            get {
+                return ResourceManager.GetString("ID_P_200", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_300 {
+            get {
+                return ResourceManager.GetString("ID_P_300", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_400 {
+            get {
+                return ResourceManager.GetString("ID_P_400", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_500 {
+            get {
+                return ResourceManager.GetString("ID_P_500", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2150 {
+            get {
+                return ResourceManager.GetString("ID_P_2150", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1 {
+            get {
+                return ResourceManager.GetString("ID_P_1", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2 {
+            get {
+                return ResourceManager.GetString("ID_P_2", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_3 {
+            get {
+                return ResourceManager.GetString("ID_P_3", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_4 {
+            get {
+                return ResourceManager.GetString("ID_P_4", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_5 {
+            get {
+                return ResourceManager.GetString("ID_P_5", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_6 {
+            get {
+                return ResourceManager.GetString("ID_P_6", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_7 {
+            get {
+                return ResourceManager.GetString("ID_P_7", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_8 {
+            get {
+                return ResourceManager.GetString("ID_P_8", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_9 {
+            get {
+                return ResourceManager.GetString("ID_P_9", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_10 {
+            get {
+                return ResourceManager.GetString("ID_P_10", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_11 {
+            get {
+                return ResourceManager.GetString("ID_P_11", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_12 {
+            get {
+                return ResourceManager.GetString("ID_P_12", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_13 {
+            get {
+                return ResourceManager.GetString("ID_P_13", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_14 {
+            get {
+                return ResourceManager.GetString("ID_P_14", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_15 {
+            get {
+                return ResourceManager.GetString("ID_P_15", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_26 {
+            get {
+                return ResourceManager.GetString("ID_P_26", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_25 {
+            get {
+                return ResourceManager.GetString("ID_P_25", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_24 {
+            get {
+                return ResourceManager.GetString("ID_P_24", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_23 {
+            get {
+                return ResourceManager.GetString("ID_P_23", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_22 {
+            get {
+                return ResourceManager.GetString("ID_P_22", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_21 {
+            get {
+                return ResourceManager.GetString("ID_P_21", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_20 {
+            get {
+                return ResourceManager.GetString("ID_P_20", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_19 {
+            get {
+                return ResourceManager.GetString("ID_P_19", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_18 {
+            get {
+                return ResourceManager.GetString("ID_P_18", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_17 {
+            get {
+                return ResourceManager.GetString("ID_P_17", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_16 {
+            get {
+                return ResourceManager.GetString("ID_P_16", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_1_ {
+            get {
+                return ResourceManager.GetString("ID_P_1_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2_ {
+            get {
+                return ResourceManager.GetString("ID_P_2_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_3_ {
+            get {
+                return ResourceManager.GetString("ID_P_3_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_4_ {
+            get {
+                return ResourceManager.GetString("ID_P_4_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_5_ {
+            get {
+                return ResourceManager.GetString("ID_P_5_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_6_ {
+            get {
+                return ResourceManager.GetString("ID_P_6_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_7_ {
+            get {
+                return ResourceManager.GetString("ID_P_7_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_8_ {
+            get {
+                return ResourceManager.GetString("ID_P_8_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_9_ {
+            get {
+                return ResourceManager.GetString("ID_P_9_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_10_ {
+            get {
+                return ResourceManager.GetString("ID_P_10_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_11_ {
+            get {
+                return ResourceManager.GetString("ID_P_11_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_12_ {
+            get {
+                return ResourceManager.GetString("ID_P_12_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_13_ {
+            get {
+                return ResourceManager.GetString("ID_P_13_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_14_ {
+            get {
+                return ResourceManager.GetString("ID_P_14_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_15_ {
+            get {
+                return ResourceManager.GetString("ID_P_15_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_16_ {
+            get {
+                return ResourceManager.GetString("ID_P_16_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_17_ {
+            get {
+                return ResourceManager.GetString("ID_P_17_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_18_ {
+            get {
+                return ResourceManager.GetString("ID_P_18_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_19_ {
+            get {
+                return ResourceManager.GetString("ID_P_19_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_20_ {
+            get {
+                return ResourceManager.GetString("ID_P_20_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_21_ {
+            get {
+                return ResourceManager.GetString("ID_P_21_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_22_ {
+            get {
+                return ResourceManager.GetString("ID_P_22_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_23_ {
+            get {
+                return ResourceManager.GetString("ID_P_23_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_24_ {
+            get {
+                return ResourceManager.GetString("ID_P_24_", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_25_ {
+            get {
+                return ResourceManager.GetString("ID_P_25_", resourceCulture);
+            }
+        }
+        
+        public static string ID_EXTREME1SIDED {
+            get {
+                return ResourceManager.GetString("ID_EXTREME1SIDED", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISABLEINTERNALSPEAKERAUDIO {
+            get {
+                return ResourceManager.GetString("ID_DISABLEINTERNALSPEAKERAUDIO", resourceCulture);
+            }
+        }
+        
+        public static string ID_DISPLAYSIDESPEAKERONLY {
+            get {
+                return ResourceManager.GetString("ID_DISPLAYSIDESPEAKERONLY", resourceCulture);
+            }
+        }
+        
+        public static string ID_BROADBANDPREFERRED {
+            get {
+                return ResourceManager.GetString("ID_BROADBANDPREFERRED", resourceCulture);
+            }
+        }
+        
+        public static string ID_ELECSTOP {
+            get {
+                return ResourceManager.GetString("ID_ELECSTOP", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALWAYSMUTE {
+            get {
+                return ResourceManager.GetString("ID_ALWAYSMUTE", resourceCulture);
+            }
+        }
+        
+        public static string ID_DMS {
+            get {
+                return ResourceManager.GetString("ID_DMS", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_2POWERLEVELS {
+            get {
+                return ResourceManager.GetString("ID_P_2POWERLEVELS", resourceCulture);
+            }
+        }
+        
+        public static string ID_P_4POWERLEVELS {
+            get {
+                return ResourceManager.GetString("ID_P_4POWERLEVELS", resourceCulture);
+            }
+        }
+        
+        public static string ID_ALLSPEAKERS {
+            get {
+                return ResourceManager.GetString("ID_ALLSPEAKERS", resourceCulture);
+            }
+        }
     }
 }

@@ -113,5 +113,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public static string[] RadWideTalkProhibitToneSelection_A42416LovStrs = new string[] { AcgResources.ID_TPTONE1, AcgResources.ID_TPTONE2 };
         // RadioErgoConfigACMissionCriticalGeofenceMode_42918: the entries and values of RadioErgoConfigACMissionCriticalGeofenceMode_42918_Lov (RadioWide.2.cs).
         public static string[] RadioErgoConfigACMissionCriticalGeofenceMode_42918LovStrs = new string[] { AcgResources.ID_AUTOMATIC, AcgResources.ID_MANUAL, AcgResources.ID_USERDEFINED };
+        // RadCfgLocationReporting: the entries and values of RadCfgLocationReporting_Lov (RadCfgLocationReporting_Lov.cs).
+        public static string[] RadCfgLocationReportingLovStrs = new string[] { AcgResources.ID_LMRONLY, AcgResources.ID_BROADBANDONLY, AcgResources.ID_BROADBANDPREFERRED };
+        // RadProfAlertTonesRotaryAlert_A8983: the entries and values of RadProfAlertTonesRotaryAlert_A8983_Lov (RadProfAlertTonesRotaryAlert_A8983_Lov.cs).
+        public static string[] RadProfAlertTonesRotaryAlert_A8983LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_ELECSTOP, AcgResources.ID_ROLLOVERALERT };
+        // RadWideDualRadioTalkgroupMuteOption_A42290: the entries and values of RadWideDualRadioTalkgroupMuteOption_A42290_Lov (RadWideDualRadioTalkgroupMuteOption_A42290_Lov.cs).
+        public static string[] RadWideDualRadioTalkgroupMuteOption_A42290LovStrs = new string[] { AcgResources.ID_NEVERMUTE, AcgResources.ID_ALWAYSMUTE, AcgResources.ID_UPONPRIMARYRADIOUNMUTING };
+        // RadWideLocationDisplayFormat_A41561: the entries and values of RadWideLocationDisplayFormat_A41561_Lov (RadioWide.2.cs).
+        public static string[] RadWideLocationDisplayFormat_A41561LovStrs = new string[] { AcgResources.ID_DDM, AcgResources.ID_MGRS, AcgResources.ID_DD, AcgResources.ID_DMS, AcgResources.ID_UTM, AcgResources.ID_MRSO_Kertau, AcgResources.ID_MRSO_GDM2000, AcgResources.ID_BRSO_Timbalai_Sabah, AcgResources.ID_BRSO_Timbalai_Sarawak, AcgResources.ID_BRSO_GDM2000 };
+        public static int[] indexRadWideLocationDisplayFormat_A41561LovStrs = new int[] { 0, 1, 2, 3, 4, 6, 7, 8, 9, 10 };
+        public static string[] idRadWideLocationDisplayFormat_A41561LovStrs = new string[] { "ID_DDM", "ID_MGRS", "ID_DD", "ID_DMS", "ID_UTM", "ID_MRSO_Kertau", "ID_MRSO_GDM2000", "ID_BRSO_Timbalai_Sabah", "ID_BRSO_Timbalai_Sarawak", "ID_BRSO_GDM2000" };
+        // RadWideNumberOfTxPowerLevels: the entries and values of RadWideNumberOfTxPowerLevels_Lov (RadioWide.2.cs).
+        public static string[] RadWideNumberOfTxPowerLevelsLovStrs = new string[] { AcgResources.ID_P_2POWERLEVELS, AcgResources.ID_P_4POWERLEVELS };
+        // RadWideTPSAudibleEmergencyBeaconRouting_A41972: the entries and values of RadWideTPSAudibleEmergencyBeaconRouting_A41972_Lov (RadioWide.2.cs).
+        public static string[] RadWideTPSAudibleEmergencyBeaconRouting_A41972LovStrs = new string[] { AcgResources.ID_EXTERNALSPEAKER, AcgResources.ID_INTERNALSPEAKERONLY, AcgResources.ID_ALLSPEAKERS };
     }
 }
