@@ -107,5 +107,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public static string[] CnvPerRxOptionsSquelchFineTune_A9176LovStrs = new string[] { AcgResources.ID_P_0, AcgResources.ID_P_1, AcgResources.ID_P_2, AcgResources.ID_P_3, AcgResources.ID_P_4, AcgResources.ID_P_5, AcgResources.ID_P_6, AcgResources.ID_P_7, AcgResources.ID_P_8, AcgResources.ID_P_9, AcgResources.ID_P_10, AcgResources.ID_P_11, AcgResources.ID_P_12, AcgResources.ID_P_13, AcgResources.ID_P_14, AcgResources.ID_P_15 };
         public static int[] indexCnvPerRxOptionsSquelchFineTune_A9176LovStrs = new int[] { 23, 22, 21, 20, 19, 18, 17, 0, 1, 2, 3, 4, 5, 6, 7, 8 };
         public static string[] idCnvPerRxOptionsSquelchFineTune_A9176LovStrs = new string[] { "ID_P_0", "ID_P_1", "ID_P_2", "ID_P_3", "ID_P_4", "ID_P_5", "ID_P_6", "ID_P_7", "ID_P_8", "ID_P_9", "ID_P_10", "ID_P_11", "ID_P_12", "ID_P_13", "ID_P_14", "ID_P_15" };
+        // The receive and direct PL and DPL lists are the transmit ones: the tree gives one list
+        // per table (the *_Lov classes of A9418, A9419 and A9409, with the TA frequency list of
+        // A9264 the same as A9419), and 142's PCIGatings checks receive, direct and transmit codes
+        // against one set of entries.
+        public static string[] CnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs = CnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs;
+        public static int[] indexCnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs = indexCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs;
+        public static string[] idCnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs = idCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs;
+        public static string[] CnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs = CnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs;
+        public static int[] indexCnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs = indexCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs;
+        public static string[] idCnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs = idCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs;
+        public static string[] CnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs = CnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs;
+        public static int[] indexCnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs = indexCnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs;
+        public static string[] idCnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs = idCnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs;
+        public static string[] CnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs = CnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs;
+        public static int[] indexCnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs = indexCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs;
+        public static string[] idCnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs = idCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs;
+        public static string[] CnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs = CnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs;
+        public static int[] indexCnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs = indexCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs;
+        public static string[] idCnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs = idCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs;
     }
 }
