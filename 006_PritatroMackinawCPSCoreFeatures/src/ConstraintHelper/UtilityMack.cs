@@ -77,6 +77,71 @@ namespace ConstraintHelper
                 PL = 2,
                 DPL = 3
             }
+
+            /// <summary>
+            /// The signaling types the rules test, by their values in CnvPerSignalingSignalingType_A9129_Lov.
+            /// </summary>
+            public enum SignalingType
+            {
+                MDC = 4
+            }
+
+            /// <summary>
+            /// The user selectable PL/MPL enhancement's off value, as
+            /// CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov gives it.
+            /// </summary>
+            public enum UsrSelablePLMPLEhance
+            {
+                Disable = 0
+            }
+        }
+
+        /// <summary>
+        /// False when the channel receives and transmits on the same frequency with matching
+        /// signalling: for a non-ASTRO transmit voice, the same squelch type and then carrier
+        /// squelch, the same PL frequency or the same DPL code and invert; for an ASTRO transmit
+        /// voice, the same network id. True in every other case, any frequency difference
+        /// included. The BL model's ConstraintUtility (010) makes the same check.
+        /// </summary>
+        public static bool CheckForTalkAroundStrapped(Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonality cnvPer,
+            Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.FrequencyOptionsInnerSection freqOptions)
+        {
+            if (freqOptions.CnvPerConventionalChannelOptionsRxFrequency_A8911.Value != freqOptions.CnvPerConventionalChannelOptionsTxFrequency_A9414.Value)
+            {
+                return true;
+            }
+            int txVoiceSignalType = cnvPer.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574.Value;
+            if (txVoiceSignalType == (int)CnvPersonality.TxVoiceSignalType.NonASTRO)
+            {
+                int rxSquelch = freqOptions.CnvPerConventionalChannelOptionsRxSquelchType_A8919.Value;
+                int txSquelch = freqOptions.CnvPerConventionalChannelOptionsTxSquelchType_A9426.Value;
+                if (rxSquelch == txSquelch)
+                {
+                    // Carrier squelch stores 0, PL 2 and DPL 3.
+                    if (rxSquelch == 0)
+                    {
+                        return false;
+                    }
+                    if (txSquelch == (int)CnvPersonality.ConvChanTASquelchType.PL
+                        && freqOptions.CnvPerConventionalChannelOptionsTxPLFreq_A9419.Value == freqOptions.CnvPerConventionalChannelOptionsRxPLFreq_A8918.Value)
+                    {
+                        return false;
+                    }
+                    if (txSquelch == (int)CnvPersonality.ConvChanTASquelchType.DPL
+                        && freqOptions.CnvPerConventionalChannelOptionsTxDPLCode_A9409.Value == freqOptions.CnvPerConventionalChannelOptionsRxDPLCode_A8908.Value
+                        && freqOptions.CnvPerConventionalChannelOptionsTxDPLInvert_A9410.Value == freqOptions.CnvPerConventionalChannelOptionsRxDPLInvert_A8909.Value)
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+            if (txVoiceSignalType == (int)CnvPersonality.TxVoiceSignalType.ASTRO
+                && freqOptions.CnvPerConventionalChannelOptionsRxNetworkID_A9023.Value == freqOptions.CnvPerConventionalChannelOptionsTxNetworkID_A9550.Value)
+            {
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
