@@ -138,6 +138,32 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             DataTransferOrder = 1001;
         }
 
+        /// <summary>
+        /// Hands the handler the property changes of every record's section, as the records stand
+        /// now.
+        /// </summary>
+        public void SubscribeToPropertyChangedEvent(System.ComponentModel.PropertyChangedEventHandler handler)
+        {
+            foreach (URLTableInner urlInner in this)
+            {
+                if (urlInner?.URLTableInnerSection != null)
+                {
+                    urlInner.URLTableInnerSection.PropertyChanged += handler;
+                }
+            }
+        }
+
+        public void UnSubscribeFromPropertyChangedEvent(System.ComponentModel.PropertyChangedEventHandler handler)
+        {
+            foreach (URLTableInner urlInner in this)
+            {
+                if (urlInner?.URLTableInnerSection != null)
+                {
+                    urlInner.URLTableInnerSection.PropertyChanged -= handler;
+                }
+            }
+        }
+
         public void Refresh()
         {
            foreach(URLTableInner urlInner in this)
