@@ -148,5 +148,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
         /// </summary>
         public static int[] indexBtnSideUpDownArrowButtonMFBBCO_A41633LovStrs = { 99,100 };
         public static string[] idBtnSideUpDownArrowButtonMFBBCO_A41633LovStrs = {"ID_PORTABLESIDEUPARROWBUTTON","ID_PORTABLESIDEDOWNARROWBUTTON"};
+        /// <summary>
+        /// The radio-wide virtual partner mode list, which the button rules read by the mode's
+        /// stored value.
+        /// </summary>
+        public static string[] RadCfgVirtualPartnerModeLovStrs = RadioWide.LOVs.RadCfgVirtualPartnerModeLovStrs;
 }
 }
