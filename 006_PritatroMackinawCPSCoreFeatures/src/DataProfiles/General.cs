@@ -21,6 +21,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         private AcpIPAddressField dataProfGeneralMobileComputerIPAddress_A8523;
         private AcpListField dataProfGeneralPacketDataMode_A8689;
         private AcpField<bool> dataProfGeneralLimitedBroadcast_A8431;
+        private AcpField<bool> dataConfigDataProfIPHeaderCompressionEnable_A36190;
         private AcpField<bool> dataProfGeneralAutoGenerateIPAddress_A19320;
         private AcpListField dataWideGeneralPeerIPAddressAssignmentType_A22263;
         private AcpField<bool> dataWideGeneralNATEnable_A38866;
@@ -57,6 +58,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             this.dataProfilesGeneralBTDUNPeerIPAddress_A41127 = new AcpIPAddressField(0, this, "DataProfilesGeneralBTDUNPeerIPAddress_A41127", AcgResources.ID_BLUETOOTHDIALUPNETWORKINGADDRESSESPEERIPADDRESS);
             this.dataProfGeneralAutoGenerateTargetIPAddress_A41697 = new AcpField<bool>(false, this, "DataProfGeneralAutoGenerateTargetIPAddress_A41697", AcgResources.ID_AUTOGENERATETARGETIPADDRESS);
             this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128 = new AcpListField(0, this, "DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128", AcgResources.ID_BLUETOOTHDIALUPNETWORKINGADDRESSESPEERIPADDRESSASSIGNMENTTYPE, LOVs.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128LovStrs);
+            this.dataConfigDataProfIPHeaderCompressionEnable_A36190 = new AcpField<bool>(false, this, "DataConfigDataProfIPHeaderCompressionEnable_A36190", AcgResources.ID_IPHEADERCOMPRESSIONENABLE);
             InitSection();
         }
 
@@ -123,6 +125,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 if (producerFields.Contains("DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128"))
                 {
                     this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128 = new AcpListField(0, this, "DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128", AcgResources.ID_BLUETOOTHDIALUPNETWORKINGADDRESSESPEERIPADDRESSASSIGNMENTTYPE, LOVs.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128LovStrs);
+                }
+                if (producerFields.Contains("DataConfigDataProfIPHeaderCompressionEnable_A36190"))
+                {
+                    this.dataConfigDataProfIPHeaderCompressionEnable_A36190 = new AcpField<bool>(false, this, "DataConfigDataProfIPHeaderCompressionEnable_A36190", AcgResources.ID_IPHEADERCOMPRESSIONENABLE);
                 }
             }
             InitSection();
@@ -348,6 +354,27 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get { return this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128.Value; }
             set { this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128.Value = value; }
+        }
+
+        public AcpField<bool> DataConfigDataProfIPHeaderCompressionEnable_A36190
+        {
+            get { return this.dataConfigDataProfIPHeaderCompressionEnable_A36190; }
+        }
+
+        public bool DataConfigDataProfIPHeaderCompressionEnable_A36190Value
+        {
+            get { return this.dataConfigDataProfIPHeaderCompressionEnable_A36190.Value; }
+            set { this.dataConfigDataProfIPHeaderCompressionEnable_A36190.Value = value; }
+        }
+
+        public Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation RefRadioInformation
+        {
+            get { return SeldeTro.FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation; }
+        }
+
+        public Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide RefDataWide
+        {
+            get { return SeldeTro.FeatureManager.GetFeature(2028)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide; }
         }
     }
 }

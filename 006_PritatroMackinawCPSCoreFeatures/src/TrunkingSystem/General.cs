@@ -389,6 +389,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         }
 
         /// <summary>
+        /// The first record of feature 2049 (Radio Information).
+        /// </summary>
+        public Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation RefRadioInformation
+        {
+            get { return SeldeTro.FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation; }
+        }
+
+        /// <summary>
         /// Returns null when there is no parent recordset or it has no container document.
         /// </summary>
         private IAcpRecordset GetFeature(int id)

@@ -126,6 +126,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 		/// comes from the global feature manager. Both take the first match for feature 2064, so an
 		/// empty result throws instead of returning null.
 		/// </summary>
+		// The stored values of the General section's list entries the constraints name, as its
+		// lists in LOVs give them (system type ASTRO 25 3; data profile None 0; Type II band
+		// 700/800 MHz 3 and 900 MHz 4).
+		public static class TrkSysGeneralSystemTypeAstro25 { public enum Enum { ASTRO25 = 3 } }
+		public static class TrkSysGeneralDataProfileSelectionNone { public enum Enum { None = 0 } }
+		public static class TrkSysGeneralTypeIIFrequencyBand700_800MHz { public enum Enum { _700_800_MHz = 3 } }
+		public static class TrkSysGeneralTypeIIFrequencyBand900MHz { public enum Enum { _900_MHz = 4 } }
+
 		public static IAcpFeatureNode GetTrunkingSystem()
         {
             IAcpFeatureNode tsNode = null;
