@@ -261,6 +261,24 @@ namespace ConstraintHelper
                 || (labtool.RadInfoLabtoolDualBandEnable_A23986.Value && IsVHFBandCode(labtool.RadInfoLabtoolSecondaryBands_A23988.Value));
         }
 
+        /// <summary>
+        /// True when the frequency is one of the FCC exception points or lies in an exception
+        /// range; the BL model's ConstraintUtility (010) holds the exception lists.
+        /// </summary>
+        public static bool FreqValueIsFCCExceptionPoints(int inputFrequency)
+        {
+            return ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FreqValueIsFCCExceptionPoints(inputFrequency);
+        }
+
+        /// <summary>
+        /// True when the range lies within one of the trunking FCC exception ranges of the BL
+        /// model's ConstraintUtility (010).
+        /// </summary>
+        public static bool FreqRanageIsWithInFCCExceptionRangeList(int freqStart, int freqEnd)
+        {
+            return ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FreqRanageIsWithInFCCExceptionRangeList(freqStart, freqEnd);
+        }
+
         public static bool Is7800MHzUsedinCodeplug()
         {
             return RadioInformationRecord().FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
