@@ -76,17 +76,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var switchTrunkingSwitchesPosition4 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
 			var switchTrunkingSwitchesPosition5 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SmartKeyFob.SectionID.SmartKeyFobButtons].EmbeddedRecset;
-			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)RadioInformation.SectionID.RadioInformationLabtool] as Labtool;
+			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
+			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Labtool;
 			bool isBluetooth = (labtool != null) && (bool)labtool.RadInfoLabtoolBluetooth_A37042.Value;
 			bool isValid = true;
 
 			var radioErgWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
 			var trunkingEmergencyProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
-			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)RemoteSpeakerMic.SectionID.RSMButtons].EmbeddedRecset;
+			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
 			var switchesSection = FeatureManager.GetFeature((int)FeatureIDs.Switches)[0] as Switches;
 			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Features;
-			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)EmergencyWide.SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
+			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
 
 			switch (index)
 			{
@@ -451,8 +451,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 					}
 					break;
 			}
-			((IAcpConstraints)FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)RemoteSpeakerMic.SectionID.RSMButtons].EmbeddedRecset).CalculateValidity();
-			((IAcpConstraints)FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SmartKeyFob.SectionID.SmartKeyFobButtons].EmbeddedRecset).CalculateValidity();
+			((IAcpConstraints)FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset).CalculateValidity();
+			((IAcpConstraints)FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset).CalculateValidity();
 			return isValid;
 		}
 
@@ -465,10 +465,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			int buttonIndex = (portableButtonInnerNode.Parent as Recordset).IndexOf(portableButtonInnerNode);
 
 			var switchesRecset = FeatureManager.GetFeature((int)FeatureIDs.Switches) as SwitchesRecset;
-			var rotaryControlRecset = switchesRecset[0][(int)Switches.SectionID.RotaryControl].EmbeddedRecset as RotaryControlInnerRecset;
-			var conventionalSwitchTableRecset = switchesRecset[0][(int)Switches.SectionID.ConventionalSwitchTable].EmbeddedRecset as ConventionalSwitchTableInnerRecset;
-			var trunkingSwitchTableRecset = switchesRecset[0][(int)Switches.SectionID.TrunkingSwitchTable].EmbeddedRecset as TrunkingSwitchTableInnerRecset;
-			var zoneSelectorOnSwitch = (switchesRecset[0][(int)Switches.SectionID.ConventionalSwitches] as ConventionalSwitches).RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
+			var rotaryControlRecset = switchesRecset[0][(int)SectionID.RotaryControl].EmbeddedRecset as RotaryControlInnerRecset;
+			var conventionalSwitchTableRecset = switchesRecset[0][(int)SectionID.ConventionalSwitchTable].EmbeddedRecset as ConventionalSwitchTableInnerRecset;
+			var trunkingSwitchTableRecset = switchesRecset[0][(int)SectionID.TrunkingSwitchTable].EmbeddedRecset as TrunkingSwitchTableInnerRecset;
+			var zoneSelectorOnSwitch = (switchesRecset[0][(int)SectionID.ConventionalSwitches] as ConventionalSwitches).RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
 
 			var switchConventionalSwitchesPosition3 = radioSection.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
 			var switchConventionalSwitchesPosition4 = radioSection.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
@@ -586,11 +586,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			IAcpFeatureNode portableButtonInnerNode = radioSection.BtnGeneralConventionalFeature_A19544.Parent.Parent;
 			var radioMenu = FeatureManager.GetFeature((int)FeatureIDs.MenuItems);
 			int buttonIndex = (portableButtonInnerNode.Parent as Recordset).IndexOf(portableButtonInnerNode);
-			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)EmergencyWide.SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
+			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
 			var radioErgWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
-			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)RemoteSpeakerMic.SectionID.RSMButtons].EmbeddedRecset;
-			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SmartKeyFob.SectionID.SmartKeyFobButtons].EmbeddedRecset;
-			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)RadioInformation.SectionID.RadioInformationLabtool] as Labtool;
+			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
+			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
+			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Labtool;
 			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Features;
 			bool isBluetooth = (labtool != null) && (bool)labtool.RadInfoLabtoolBluetooth_A37042.Value;
 			var switchesSection = FeatureManager.GetFeature((int)FeatureIDs.Switches)[0] as Switches;
@@ -840,7 +840,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				// entry has one returns true. A missing recordset returns false.
 				foreach (IAcpFeatureNode entry in conPer)
 				{
-					var aSTROCall = entry[(int)ConventionalPersonality.ASTRO.SectionID.CallSetup] as ASTROCall;
+					var aSTROCall = entry[(int)SectionID.CallSetup] as ASTROCall;
 					if (aSTROCall != null)
 					{
 						var val = aSTROCall.CnvPerASTROCallTacticalServicesOperation.Value;
@@ -934,7 +934,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var keypadMicAndAccessories = FeatureManager.GetFeature((int)FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
 			if (keypadMicAndAccessories != null)
 			{
-				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)RadioErgo.KeypadMicAndAccessories.SectionID.DataButtons].EmbeddedRecset as KeypadMicAndAccessories.DataButtonInnerRecset;
+				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as KeypadMicAndAccessories.DataButtonInnerRecset;
 			}
 
 			var features = FeatureManager.GetFeature((int)FeatureIDs.Buttons) as ButtonsRecset;
@@ -946,19 +946,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var ch03Button = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO3) as O3.ControlHeadO3Recset;
 			if (ch03Button != null)
 			{
-				ch03Buttons = ch03Button[0][(int)RadioErgonomicsWide.SectionID.CntrlHeadO3DataButton].EmbeddedRecset as O3.DataButtonInnerRecset;
+				ch03Buttons = ch03Button[0][(int)SectionID.CntrlHeadO3DataButton].EmbeddedRecset as O3.DataButtonInnerRecset;
 			}
 
 			var ch07Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO7) as O7.ControlHeadO7Recset;
 			if (ch07Buts != null)
 			{
-				ch07Buttons = ch07Buts[0][(int)RadioErgonomicsWide.SectionID.RadErgCtrlHeadO7DataButton].EmbeddedRecset as O7.O7DataButtonInnerRecset;
+				ch07Buttons = ch07Buts[0][(int)SectionID.RadErgCtrlHeadO7DataButton].EmbeddedRecset as O7.O7DataButtonInnerRecset;
 			}
 
 			var ch09Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO9) as O9.ControlHeadO9Recset;
 			if (ch09Buts != null)
 			{
-				ch09Buttons = ch09Buts[0][(int)ControlHeadO9.ControlHeadO9Buttons.SectionID.RadErgCtrlHeadO9Button].EmbeddedRecset as O9.O9DataButtonInnerRecset;
+				ch09Buttons = ch09Buts[0][(int)SectionID.RadErgCtrlHeadO9Button].EmbeddedRecset as O9.O9DataButtonInnerRecset;
 			}
 
 			if (rsmSwitches != null)
@@ -1169,7 +1169,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var keypadMicAndAccessories = FeatureManager.GetFeature((int)FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
 			if (keypadMicAndAccessories != null)
 			{
-				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)RadioErgo.KeypadMicAndAccessories.SectionID.DataButtons].EmbeddedRecset as KeypadMicAndAccessories.DataButtonInnerRecset;
+				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as KeypadMicAndAccessories.DataButtonInnerRecset;
 			}
 
 			var features = FeatureManager.GetFeature((int)FeatureIDs.Buttons) as ButtonsRecset;
@@ -1181,19 +1181,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var ch03Button = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO3) as O3.ControlHeadO3Recset;
 			if (ch03Button != null)
 			{
-				ch03Buttons = ch03Button[0][(int)RadioErgonomicsWide.SectionID.CntrlHeadO3DataButton].EmbeddedRecset as O3.DataButtonInnerRecset;
+				ch03Buttons = ch03Button[0][(int)SectionID.CntrlHeadO3DataButton].EmbeddedRecset as O3.DataButtonInnerRecset;
 			}
 
 			var ch07Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO7) as O7.ControlHeadO7Recset;
 			if (ch07Buts != null)
 			{
-				ch07Buttons = ch07Buts[0][(int)RadioErgonomicsWide.SectionID.RadErgCtrlHeadO7DataButton].EmbeddedRecset as O7.O7DataButtonInnerRecset;
+				ch07Buttons = ch07Buts[0][(int)SectionID.RadErgCtrlHeadO7DataButton].EmbeddedRecset as O7.O7DataButtonInnerRecset;
 			}
 
 			var ch09Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO9) as O9.ControlHeadO9Recset;
 			if (ch09Buts != null)
 			{
-				ch09Buttons = ch09Buts[0][(int)ControlHeadO9.ControlHeadO9Buttons.SectionID.RadErgCtrlHeadO9Button].EmbeddedRecset as O9.O9DataButtonInnerRecset;
+				ch09Buttons = ch09Buts[0][(int)SectionID.RadErgCtrlHeadO9Button].EmbeddedRecset as O9.O9DataButtonInnerRecset;
 			}
 
 			if (rsmSwitches != null)
