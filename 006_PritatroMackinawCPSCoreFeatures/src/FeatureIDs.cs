@@ -43,6 +43,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int EnhancedDataPortList = 4148;
 
         // Sections
+        public const int SecureWideFeatures = 10046;
+        public const int RadioErgonomicsWideAdvanced = 10075;
+        public const int ConventionalSwitches = 10087;
+        public const int TrunkingSwitches = 10088;
+        public const int RadioWideFeatures = 10105;
         public const int CONVENTIONAL_SYS_GEN = 10118;
         public const int CON_SYS_FEATS_SECTION = 10119;
         public const int NON_PICK_SCAN_LIST_A = 10131;

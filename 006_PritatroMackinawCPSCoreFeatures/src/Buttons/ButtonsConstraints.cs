@@ -77,7 +77,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var switchTrunkingSwitchesPosition5 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
 			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
-			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Labtool;
+			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
 			bool isBluetooth = (labtool != null) && (bool)labtool.RadInfoLabtoolBluetooth_A37042.Value;
 			bool isValid = true;
 
@@ -85,7 +85,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var trunkingEmergencyProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
 			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
 			var switchesSection = FeatureManager.GetFeature((int)FeatureIDs.Switches)[0] as Switches;
-			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Features;
+			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
 			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
 
 			switch (index)
@@ -388,7 +388,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 						// Check the Emergency Settings FR is compatible for Tactical Emergency Exit
 						foreach (FeatureNode item in trunkingEmergencyProfilesRecset)
 						{
-							if (((TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)item).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341.Value == 3)//Tactical Emergency is Exit method condition
+							if (((Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)item).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341.Value == 3)//Tactical Emergency is Exit method condition
 							{
 								isValid = true;
 							}
@@ -417,7 +417,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 						var voiceControlValue = radioSection.RefRadioWide.Features.RadWideFeaturesVoiceControlPriorityValue;
 						var IsVoiceControlNotDisabled = LOVs.RadWideFeaturesVoiceControlPriorityLovStrs[voiceControlValue] != CommonResources.AcgResources.ID_DISABLED;
 						bool IsPointerNeeded = radioSection.BtnTrunkingPortableTrunkingBCO_A19545.Value != 96;
-						var radioInformation = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as RadioInformation.RadioInformation;
+						var radioInformation = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
 						// With the basic voice control labtool flag set, the BCO 96 limit is
 						// lifted and only the priority setting matters.
 						if ((bool)radioInformation.Labtool.RadInfoLabtoolQA08715VoiceControlBasic)
@@ -590,8 +590,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var radioErgWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
 			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
 			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
-			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Labtool;
-			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Features;
+			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
+			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
 			bool isBluetooth = (labtool != null) && (bool)labtool.RadInfoLabtoolBluetooth_A37042.Value;
 			var switchesSection = FeatureManager.GetFeature((int)FeatureIDs.Switches)[0] as Switches;
 			bool isValid = true;
@@ -755,7 +755,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 						var voiceControlValue = radioSection.RefRadioWide.Features.RadWideFeaturesVoiceControlPriorityValue;
 						var IsVoiceControlNotDisabled = LOVs.RadWideFeaturesVoiceControlPriorityLovStrs[voiceControlValue] != CommonResources.AcgResources.ID_DISABLED;
 						bool IsPointerNeeded = radioSection.BtnGeneralConventionalBCO_A19543.Value != 96;
-						var radioInformation = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as RadioInformation.RadioInformation;
+						var radioInformation = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
 						if ((bool)radioInformation.Labtool.RadInfoLabtoolQA08715VoiceControlBasic)
 						{
 							isValid = IsVoiceControlNotDisabled;
@@ -871,7 +871,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			AcpRecRefField recRef = null;
 			AcpListField switchFeature = null;
 			DataButtonInnerRecset rsmSwitches = null;
-			KeypadMicAndAccessories.DataButtonInnerRecset kmMicAndAccessoriesRecset = null;
+			Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset kmMicAndAccessoriesRecset = null;
 			O3.DataButtonInnerRecset ch03Buttons = null;
 			O7.O7DataButtonInnerRecset ch07Buttons = null;
 			O9.O9DataButtonInnerRecset ch09Buttons = null;
@@ -908,7 +908,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 					break;
 				case SectionID.KeypadMicAndAccessories_DataButton:
 					{
-						var kMDataButtonInnerSection = self as KeypadMicAndAccessories.DataButtonInnerSection;
+						var kMDataButtonInnerSection = self as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection;
 						index = kMDataButtonInnerSection.RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value;
 						recRef = kMDataButtonInnerSection.RadErgoCfgKMConventionalKMDatatButtonIndex_A41423;
 						switchFeature = kMDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605;
@@ -934,7 +934,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var keypadMicAndAccessories = FeatureManager.GetFeature((int)FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
 			if (keypadMicAndAccessories != null)
 			{
-				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as KeypadMicAndAccessories.DataButtonInnerRecset;
+				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
 			}
 
 			var features = FeatureManager.GetFeature((int)FeatureIDs.Buttons) as ButtonsRecset;
@@ -980,9 +980,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			{
 				foreach (IAcpFeatureNode entry in kmMicAndAccessoriesRecset)
 				{
-					if (index != ((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value)
+					if (index != ((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value)
 					{
-						task.AddTask(new ModifyDataTask<int>(((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603, index));
+						task.AddTask(new ModifyDataTask<int>(((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603, index));
 						break;
 					}
 				}
@@ -1059,9 +1059,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			{
 				foreach (IAcpFeatureNode entry in kmMicAndAccessoriesRecset)
 				{
-					if (index != ((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value)
+					if (index != ((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value)
 					{
-						task.AddTask(new ModifyDataTask<int>(((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605, index));
+						task.AddTask(new ModifyDataTask<int>(((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605, index));
 						break;
 					}
 				}
@@ -1113,7 +1113,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 
 			AcpRecRefField recRef = null;
 			DataButtonInnerRecset rsmSwitches = null;
-			KeypadMicAndAccessories.DataButtonInnerRecset kmMicAndAccessoriesRecset = null;
+			Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset kmMicAndAccessoriesRecset = null;
 			O3.DataButtonInnerRecset ch03Buttons = null;
 			O7.O7DataButtonInnerRecset ch07Buttons = null;
 			O9.O9DataButtonInnerRecset ch09Buttons = null;
@@ -1145,7 +1145,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 					break;
 				case SectionID.KeypadMicAndAccessories_DataButton:
 					{
-						var kMDataButtonInnerSection = self as KeypadMicAndAccessories.DataButtonInnerSection;
+						var kMDataButtonInnerSection = self as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection;
 						index = kMDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value;
 						recRef = kMDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424;
 					}
@@ -1169,7 +1169,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var keypadMicAndAccessories = FeatureManager.GetFeature((int)FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
 			if (keypadMicAndAccessories != null)
 			{
-				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as KeypadMicAndAccessories.DataButtonInnerRecset;
+				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
 			}
 
 			var features = FeatureManager.GetFeature((int)FeatureIDs.Buttons) as ButtonsRecset;
@@ -1212,9 +1212,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			{
 				foreach (IAcpFeatureNode entry in kmMicAndAccessoriesRecset)
 				{
-					if (index != ((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value)
+					if (index != ((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value)
 					{
-						task.AddTask(new ModifyDataTask<int>(((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605, index));
+						task.AddTask(new ModifyDataTask<int>(((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605, index));
 						break;
 					}
 				}
@@ -1286,9 +1286,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			{
 				foreach (IAcpFeatureNode entry in kmMicAndAccessoriesRecset)
 				{
-					if (index != ((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value)
+					if (index != ((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value)
 					{
-						task.AddTask(new ModifyDataTask<int>(((KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603, index));
+						task.AddTask(new ModifyDataTask<int>(((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection)entry[(int)SectionID.KeypadMicAndAccessories_DataButton]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603, index));
 						break;
 					}
 				}
@@ -1346,7 +1346,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				case (int)SectionID.ControlHeadO9_O9DataButton:
 					switchFeature = (self as O9.O9DataButtonInnerSection).RadErgCtrlHeadO9DataButtonCnvFeature_A36528; break;
 				case (int)SectionID.KeypadMicAndAccessories_DataButton:
-					switchFeature = (self as KeypadMicAndAccessories.DataButtonInnerSection).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603; break;
+					switchFeature = (self as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerSection).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603; break;
 				default: break;
 			}
 

@@ -55,7 +55,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             
             // The sparse converter maps between list indexes and stored ids using the two LOV
             // tables, so stored values need not be contiguous. Default index is 0.
-            this.cnvPerSignalingDigitalModulatorType_A7857 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingDigitalModulatorType_A7857LovStrs, LOVs.idCnvPerSignalingDigitalModulatorType_A7857LovStrs), this, @"CnvPerSignalingDigitalModulatorType_A7857", AcgResources.ID_ASTRODIGITALMODULATORTYPE, LOVs.CnvPerSignalingDigitalModulatorType_A7857LovStrs)
+            this.cnvPerSignalingDigitalModulatorType_A7857 = new AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingDigitalModulatorType_A7857LovStrs, LOVs.idCnvPerSignalingDigitalModulatorType_A7857LovStrs), this, @"CnvPerSignalingDigitalModulatorType_A7857", AcgResources.ID_ASTRODIGITALMODULATORTYPE, LOVs.CnvPerSignalingDigitalModulatorType_A7857LovStrs)
           {
               // Order of Programming(CDRD_2_29_1)
               DifferentiatedUserView = DifferentiatedUserViewType.BankSelect,
@@ -107,7 +107,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             
             // Revert type drives the applicability of the revert zone, channel, strapping and key
             // fields through the dependencies in SetupDependencies.
-            this.cnvPerSignalingRevertType_A8953 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingRevertType_A8953LovStrs, LOVs.idCnvPerSignalingRevertType_A8953LovStrs), this, @"CnvPerSignalingRevertType_A8953", AcgResources.ID_EMERGENCYREVERTREVERTTYPE, LOVs.CnvPerSignalingRevertType_A8953LovStrs)
+            this.cnvPerSignalingRevertType_A8953 = new AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingRevertType_A8953LovStrs, LOVs.idCnvPerSignalingRevertType_A8953LovStrs), this, @"CnvPerSignalingRevertType_A8953", AcgResources.ID_EMERGENCYREVERTREVERTTYPE, LOVs.CnvPerSignalingRevertType_A8953LovStrs)
           {
               // Order of Programming(CDRD_2_29_1)
               DifferentiatedUserView = DifferentiatedUserViewType.Basic,
@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             
             
             
-            this.cnvPerSignalingSignalingType_A9129 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingSignalingType_A9129LovStrs, LOVs.idCnvPerSignalingSignalingType_A9129LovStrs), this, @"CnvPerSignalingSignalingType_A9129", AcgResources.ID_NONASTROSIGNALINGTYPE, LOVs.CnvPerSignalingSignalingType_A9129LovStrs)
+            this.cnvPerSignalingSignalingType_A9129 = new AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingSignalingType_A9129LovStrs, LOVs.idCnvPerSignalingSignalingType_A9129LovStrs), this, @"CnvPerSignalingSignalingType_A9129", AcgResources.ID_NONASTROSIGNALINGTYPE, LOVs.CnvPerSignalingSignalingType_A9129LovStrs)
           {
               // Order of Programming(CDRD_2_29_1)
               DifferentiatedUserView = DifferentiatedUserViewType.None,
@@ -329,7 +329,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     //check for currentField 'CnvPerSignalingDigitalModulatorType_A7857'
                     if (producerFields.Contains(@"CnvPerSignalingDigitalModulatorType_A7857"))
                     {
-                        this.cnvPerSignalingDigitalModulatorType_A7857 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingDigitalModulatorType_A7857LovStrs, LOVs.idCnvPerSignalingDigitalModulatorType_A7857LovStrs), this, @"CnvPerSignalingDigitalModulatorType_A7857", AcgResources.ID_ASTRODIGITALMODULATORTYPE, LOVs.CnvPerSignalingDigitalModulatorType_A7857LovStrs)
+                        this.cnvPerSignalingDigitalModulatorType_A7857 = new AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingDigitalModulatorType_A7857LovStrs, LOVs.idCnvPerSignalingDigitalModulatorType_A7857LovStrs), this, @"CnvPerSignalingDigitalModulatorType_A7857", AcgResources.ID_ASTRODIGITALMODULATORTYPE, LOVs.CnvPerSignalingDigitalModulatorType_A7857LovStrs)
           {
               // Order of Programming(CDRD_2_29_1)
               DifferentiatedUserView = DifferentiatedUserViewType.BankSelect,
@@ -401,7 +401,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     //check for currentField 'CnvPerSignalingRevertType_A8953'
                     if (producerFields.Contains(@"CnvPerSignalingRevertType_A8953"))
                     {
-                        this.cnvPerSignalingRevertType_A8953 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingRevertType_A8953LovStrs, LOVs.idCnvPerSignalingRevertType_A8953LovStrs), this, @"CnvPerSignalingRevertType_A8953", AcgResources.ID_EMERGENCYREVERTREVERTTYPE, LOVs.CnvPerSignalingRevertType_A8953LovStrs)
+                        this.cnvPerSignalingRevertType_A8953 = new AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingRevertType_A8953LovStrs, LOVs.idCnvPerSignalingRevertType_A8953LovStrs), this, @"CnvPerSignalingRevertType_A8953", AcgResources.ID_EMERGENCYREVERTREVERTTYPE, LOVs.CnvPerSignalingRevertType_A8953LovStrs)
           {
               // Order of Programming(CDRD_2_29_1)
               DifferentiatedUserView = DifferentiatedUserViewType.Basic,
@@ -436,7 +436,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     //check for currentField 'CnvPerSignalingSignalingType_A9129'
                     if (producerFields.Contains(@"CnvPerSignalingSignalingType_A9129"))
                     {
-                        this.cnvPerSignalingSignalingType_A9129 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingSignalingType_A9129LovStrs, LOVs.idCnvPerSignalingSignalingType_A9129LovStrs), this, @"CnvPerSignalingSignalingType_A9129", AcgResources.ID_NONASTROSIGNALINGTYPE, LOVs.CnvPerSignalingSignalingType_A9129LovStrs)
+                        this.cnvPerSignalingSignalingType_A9129 = new AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexCnvPerSignalingSignalingType_A9129LovStrs, LOVs.idCnvPerSignalingSignalingType_A9129LovStrs), this, @"CnvPerSignalingSignalingType_A9129", AcgResources.ID_NONASTROSIGNALINGTYPE, LOVs.CnvPerSignalingSignalingType_A9129LovStrs)
           {
               // Order of Programming(CDRD_2_29_1)
               DifferentiatedUserView = DifferentiatedUserViewType.None,
@@ -788,115 +788,115 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // PopulateReferences has already run. They are re-evaluated when any source registered
             // in SetupDependencies changes.
             this.cnvPerSignalingASTROSystem_A7498.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
+                ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
             this.cnvPerSignalingASTROSystem_A7498.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConAstroSystemRecrefIsValid;
+                ConventionalPersonalityConstraints.ConAstroSystemRecrefIsValid;
             this.cnvPerSignalingASTROSystem_A7498.IsEditable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvPerFieldsEditabilityByZoneClone;
+                ConventionalPersonalityConstraints.ConCnvPerFieldsEditabilityByZoneClone;
             // A ValueSetter runs side effects on other fields when this value changes, beyond
             // validating this field.
             this.cnvPerSignalingASTROSystem_A7498.ValueSetter =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConDirTlkgrdFalseOnRSISys;
+                ConventionalPersonalityConstraints.ConDirTlkgrdFalseOnRSISys;
 
             this.cnvPerSignalingDigitalModulatorType_A7857.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
+                ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
             this.cnvPerSignalingDigitalModulatorType_A7857.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvRxSigIsNotNon900Mhz;
+                ConventionalPersonalityConstraints.ConCnvRxSigIsNotNon900Mhz;
 
             this.cnvPerSignalingEmergencyPTTID_A7944.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvPerTypeIsMDCAndRxSigTypeIsNotAstroAndCnvRxOnlyDisableAndMdcSysEmerIsAlarmCall;
+                ConventionalPersonalityConstraints.ConCnvPerTypeIsMDCAndRxSigTypeIsNotAstroAndCnvRxOnlyDisableAndMdcSysEmerIsAlarmCall;
 
             this.cnvPerSignalingLateEntryFastUnmute_A8423.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
+                ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
 
             this.cnvPerSignalingPTTID_A8770.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConSigTypeIsMdcOrDtmfAndCnvPerNotRxOnlyAndCnvSigTypeIsNotAstro;
+                ConventionalPersonalityConstraints.ConSigTypeIsMdcOrDtmfAndCnvPerNotRxOnlyAndCnvSigTypeIsNotAstro;
 
             this.cnvPerSignalingRevertType_A8953.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConVoiceTxModIsAstroAndRxSigEnableOrSigTypeIsMDCAndRxVoiceSigTypeIsNotAstro;
+                ConventionalPersonalityConstraints.ConVoiceTxModIsAstroAndRxSigEnableOrSigTypeIsMDCAndRxVoiceSigTypeIsNotAstro;
             this.cnvPerSignalingRevertType_A8953.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.conRevertTypeNotSelectedChanOrSelectedChanNotRxOnly;
+                ConventionalPersonalityConstraints.conRevertTypeNotSelectedChanOrSelectedChanNotRxOnly;
            
             this.cnvPerSignalingASTRORxUnmuteRule_A9042.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
+                ConventionalPersonalityConstraints.ConCnvRxSigIsNotNonAstro;
             this.cnvPerSignalingASTRORxUnmuteRule_A9042.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConIsAstroRxUnmuteRuleValid;
+                ConventionalPersonalityConstraints.ConIsAstroRxUnmuteRuleValid;
 
             this.cnvPerSignalingSignalingType_A9129.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConRxSignalingTypeIsNotAstro;
+                ConventionalPersonalityConstraints.ConRxSignalingTypeIsNotAstro;
             this.cnvPerSignalingSignalingType_A9129.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConSignalingIsNoneOrAnalogFlatAudioDisabled;
+                ConventionalPersonalityConstraints.ConSignalingIsNoneOrAnalogFlatAudioDisabled;
             this.cnvPerSignalingSignalingType_A9129.IsEditable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvPerFieldsEditabilityByZoneClone;
+                ConventionalPersonalityConstraints.ConCnvPerFieldsEditabilityByZoneClone;
             // Changing the signaling type can, through this setter, adjust the MDC demodulator
             // setting. The demodulator is also a dependency source of this field, so the two
             // affect each other.
             this.cnvPerSignalingSignalingType_A9129.ValueSetter =
-                ConstraintHelper.ConventionalPersonalityConstraints.conMdcRunMdcDemodulatorIsEnabled;
+                ConventionalPersonalityConstraints.conMdcRunMdcDemodulatorIsEnabled;
 
             this.cnvPerSignalingSystemNumber_A9243.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCnvSigIsNotNoneAndRxSigTypeIsNotAstro;
+                ConventionalPersonalityConstraints.ConCnvSigIsNotNoneAndRxSigTypeIsNotAstro;
             this.cnvPerSignalingSystemNumber_A9243.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConSysNumRecrefIsValid;
+                ConventionalPersonalityConstraints.ConSysNumRecrefIsValid;
             // Changing the system number updates a call value held on the conventional system side
             // through this setter.
             this.cnvPerSignalingSystemNumber_A9243.ValueSetter =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConUpdateCnvSysSelectCallInCallValue;
+                ConventionalPersonalityConstraints.ConUpdateCnvSysSelectCallInCallValue;
 
             // Zone and channel are only applicable when the revert type selects a revert channel,
             // and they share one editability rule.
             this.cnvPerSignalingRevertZone_A13269.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannel;
+                ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannel;
             this.cnvPerSignalingRevertZone_A13269.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConZoneReferencedIsNormalOrDynamicOneBased;
+                ConventionalPersonalityConstraints.ConZoneReferencedIsNormalOrDynamicOneBased;
             this.cnvPerSignalingRevertZone_A13269.IsEditable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannelEditabilty;
+                ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannelEditabilty;
 
             // The channel additionally requires a zone that is not dynamic. For a dynamic zone
             // only the zone itself applies.
             this.cnvPerSignalingRevertChannel_A13267.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannelAndNonDynamicZone;
+                ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannelAndNonDynamicZone;
             this.cnvPerSignalingRevertChannel_A13267.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConCheckForCorrectPersonalityTypeChanVal;
+                ConventionalPersonalityConstraints.ConCheckForCorrectPersonalityTypeChanVal;
             this.cnvPerSignalingRevertChannel_A13267.IsEditable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannelEditabilty;
+                ConventionalPersonalityConstraints.ConRevertTypeIsRevertChannelEditabilty;
 
             // The talkgroup, WACN and System ID fields are applicable only for the DVRS
             // system-type condition, and visible only when the referenced ASTRO system is DVRS.
             // Visibility and applicability are separate checks.
             this.cnvPerSignalingRevertTGWACNID_A40150.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndProfTalkgrpEn;
+                ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndProfTalkgrpEn;
             this.cnvPerSignalingRevertTGWACNID_A40150.IsVisible =
-                ConstraintHelper.ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
+                ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
             
             this.cnvPerSignalingRevertTGSYSID_A40151.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndProfTalkgrpEn;
+                ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndProfTalkgrpEn;
             this.cnvPerSignalingRevertTGSYSID_A40151.IsVisible =
-                ConstraintHelper.ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
+                ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
             
             this.cnvPerSignalingRevertTG_A40152.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndProfTalkgrpEn;
+                ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndProfTalkgrpEn;
             this.cnvPerSignalingRevertTG_A40152.IsVisible =
-                ConstraintHelper.ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
+                ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
             
             this.cnvPerSignalingRevertTGSecClearStrap_A40153.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndSecOpt;
+                ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndSecOpt;
             this.cnvPerSignalingRevertTGSecClearStrap_A40153.IsVisible =
-                ConstraintHelper.ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
+                ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
             
             // Key select requires the strapping condition on top of DVRS and emergency, matching
             // the strapping-to-key-select dependency.
             this.cnvPerSignalingRevertTGKeySel_A40154.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndSecStrap;
+                ConventionalPersonalityConstraints.conCnvPerSysTypeIsDVRSWithEmerAndSecStrap;
             this.cnvPerSignalingRevertTGKeySel_A40154.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConRevertTgKeySelValid;
+                ConventionalPersonalityConstraints.ConRevertTgKeySelValid;
             this.cnvPerSignalingRevertTGKeySel_A40154.IsVisible =
-                ConstraintHelper.ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
+                ConventionalPersonalityConstraints.conRefAstroSysIsDVRS;
             
             this.cnvPerFeaturesAstroAlertingToneTable.IsApplicable =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConToneSignalingApp;
+                ConventionalPersonalityConstraints.ConToneSignalingApp;
             this.cnvPerFeaturesAstroAlertingToneTable.IsIndexValid =
-                ConstraintHelper.ConventionalPersonalityConstraints.ConToneSignalingValid;
+                ConventionalPersonalityConstraints.ConToneSignalingValid;
         }
         #endregion SetConstraints
 

@@ -55,43 +55,43 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         {
             // fields
             cnvSysLabtoolAckPreambles_A7392 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolAckPreambles_A7392", CommonResources.AcgResources.ID_ACKPREAMBLES, 0, 255, null, null, 0, 1);
-            cnvSysLabtoolAckPreambles_A7392.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            cnvSysLabtoolAckPreambles_A7392.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             // Every field uses a transfer order of -1, while the section itself uses 1 below.
             cnvSysLabtoolAckPreambles_A7392.DataTransferOrder = -1;
             cnvSysLabtoolAckPreambles_A7392.ShowHexValue = false;
             // Default 15 with a packing object between stored and shown values, limited to 0..255
             // with step 1.
             cnvSysLabtoolCPTotalPretimeMDC_A7789 = new AcpRangeField<int, int>(15, new UnpackFactorAndpackFactorCPTotalPretimeWith25(), this, "CnvSysLabtoolCPTotalPretimeMDC_A7789", CommonResources.AcgResources.ID_CPTOTALPRETIMEMDC, 0, 255, 1);
-            cnvSysLabtoolCPTotalPretimeMDC_A7789.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            cnvSysLabtoolCPTotalPretimeMDC_A7789.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             cnvSysLabtoolCPTotalPretimeMDC_A7789.DataTransferOrder = -1;
             cnvSysLabtoolCPTotalPretimeMDC_A7789.ShowHexValue = false;
             cnvSysLabtoolInterPacketPreambles_A8311 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolInterPacketPreambles_A8311", CommonResources.AcgResources.ID_INTERPACKETPREAMBLES, 0, 255, null, null, 0, 1);
-            cnvSysLabtoolInterPacketPreambles_A8311.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            cnvSysLabtoolInterPacketPreambles_A8311.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             cnvSysLabtoolInterPacketPreambles_A8311.DataTransferOrder = -1;
             cnvSysLabtoolInterPacketPreambles_A8311.ShowHexValue = false;
             cnvSysLabtoolPreambles_A8730 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolPreambles_A8730", CommonResources.AcgResources.ID_PREAMBLES, 0, 255, null, null, 0, 1);
-            cnvSysLabtoolPreambles_A8730.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            cnvSysLabtoolPreambles_A8730.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             cnvSysLabtoolPreambles_A8730.DataTransferOrder = -1;
             cnvSysLabtoolPreambles_A8730.ShowHexValue = false;
             // A plain boolean with a default of true and no range or hex setting.
             cnvSysLabtoolRACSidetone_A8820 = new AcpField<bool>(true, this, "CnvSysLabtoolRACSidetone_A8820", CommonResources.AcgResources.ID_RACSIDETONE);
-            cnvSysLabtoolRACSidetone_A8820.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            cnvSysLabtoolRACSidetone_A8820.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             cnvSysLabtoolRACSidetone_A8820.DataTransferOrder = -1;
             // Unlike the other counts, the retry value is limited to 0..7.
             cnvSysLabtoolRetryConstrant_A8950 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolRetryConstrant_A8950", CommonResources.AcgResources.ID_RETRYCONSTRANT, 0, 7, null, null, 0, 1);
-            cnvSysLabtoolRetryConstrant_A8950.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            cnvSysLabtoolRetryConstrant_A8950.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             cnvSysLabtoolRetryConstrant_A8950.DataTransferOrder = -1;
             cnvSysLabtoolRetryConstrant_A8950.ShowHexValue = false;
             // Default 29; this is the only field here shown in hex, which is why it alone has a
             // HexUIValue property.
             conSysCPTotalPretime_A20162 = new AcpSimpleRangeField(29, this, "ConSysCPTotalPretime_A20162", CommonResources.AcgResources.ID_CPTOTALPRETIMEASTRO, 0, 255, null, null, 0, 1);
-            conSysCPTotalPretime_A20162.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            conSysCPTotalPretime_A20162.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             conSysCPTotalPretime_A20162.DataTransferOrder = -1;
             conSysCPTotalPretime_A20162.ShowHexValue = true;
             // A reference to a record rather than a number; the two nulls and the true, false
             // flags are passed as they stand.
             conventionalSystemQuikCallIIToneListItemID_A42258 = new AcpRecRefField(this, "ConventionalSystemQuikCallIIToneListItemID_A42258", CommonResources.AcgResources.ID_CONSYSQCIITONELISTNAMEID, null, null, true, false);
-            conventionalSystemQuikCallIIToneListItemID_A42258.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+            conventionalSystemQuikCallIIToneListItemID_A42258.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
             conventionalSystemQuikCallIIToneListItemID_A42258.DataTransferOrder = -1;
         
             this.FeatureSectionName = "Labtool";
@@ -118,7 +118,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     cnvSysLabtoolAckPreambles_A7392 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolAckPreambles_A7392", CommonResources.AcgResources.ID_ACKPREAMBLES,   null ,null, 0, 1);
                     // A rebuilt field gets the same view type, transfer order and hex setting as
                     // in Init(), so only value limits differ between the two paths.
-                    cnvSysLabtoolAckPreambles_A7392.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    cnvSysLabtoolAckPreambles_A7392.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     cnvSysLabtoolAckPreambles_A7392.DataTransferOrder = -1;
                     cnvSysLabtoolAckPreambles_A7392.ShowHexValue = false;
                 }
@@ -128,7 +128,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     // pretime field does not carry the range and step used at first construction.
                     // The same conversion object type is reused, so packing stays the same.
                     cnvSysLabtoolCPTotalPretimeMDC_A7789 = new AcpRangeField<int, int>(15, new UnpackFactorAndpackFactorCPTotalPretimeWith25(), this, "CnvSysLabtoolCPTotalPretimeMDC_A7789", CommonResources.AcgResources.ID_CPTOTALPRETIMEMDC);
-                    cnvSysLabtoolCPTotalPretimeMDC_A7789.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    cnvSysLabtoolCPTotalPretimeMDC_A7789.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     cnvSysLabtoolCPTotalPretimeMDC_A7789.DataTransferOrder = -1;
                     cnvSysLabtoolCPTotalPretimeMDC_A7789.ShowHexValue = false;
                 }
@@ -137,7 +137,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     // Like the other dropped range fields, this one loses the 0..255 limits given
                     // in Init().
                     cnvSysLabtoolInterPacketPreambles_A8311 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolInterPacketPreambles_A8311", CommonResources.AcgResources.ID_INTERPACKETPREAMBLES,   null ,null, 0, 1);
-                    cnvSysLabtoolInterPacketPreambles_A8311.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    cnvSysLabtoolInterPacketPreambles_A8311.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     cnvSysLabtoolInterPacketPreambles_A8311.DataTransferOrder = -1;
                     cnvSysLabtoolInterPacketPreambles_A8311.ShowHexValue = false;
                 }
@@ -146,14 +146,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     // Like the other dropped range fields, this one loses the 0..255 limits given
                     // in Init().
                     cnvSysLabtoolPreambles_A8730 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolPreambles_A8730", CommonResources.AcgResources.ID_PREAMBLES,   null ,null, 0, 1);
-                    cnvSysLabtoolPreambles_A8730.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    cnvSysLabtoolPreambles_A8730.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     cnvSysLabtoolPreambles_A8730.DataTransferOrder = -1;
                     cnvSysLabtoolPreambles_A8730.ShowHexValue = false;
                 }
                 if (producerFields.Contains("CnvSysLabtoolRACSidetone_A8820") == true)
                 {
                     cnvSysLabtoolRACSidetone_A8820 = new AcpField<bool>(true, this, "CnvSysLabtoolRACSidetone_A8820", CommonResources.AcgResources.ID_RACSIDETONE);
-                    cnvSysLabtoolRACSidetone_A8820.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    cnvSysLabtoolRACSidetone_A8820.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     cnvSysLabtoolRACSidetone_A8820.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("CnvSysLabtoolRetryConstrant_A8950") == true)
@@ -161,7 +161,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     // Init() limits the retry value to 0..7; this rebuilt field is built without
                     // those limits, so the narrower range does not follow a drop.
                     cnvSysLabtoolRetryConstrant_A8950 = new AcpSimpleRangeField(1, this, "CnvSysLabtoolRetryConstrant_A8950", CommonResources.AcgResources.ID_RETRYCONSTRANT,   null ,null, 0, 1);
-                    cnvSysLabtoolRetryConstrant_A8950.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    cnvSysLabtoolRetryConstrant_A8950.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     cnvSysLabtoolRetryConstrant_A8950.DataTransferOrder = -1;
                     cnvSysLabtoolRetryConstrant_A8950.ShowHexValue = false;
                 }
@@ -170,7 +170,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     // Keeps the default of 29 and hex display from Init(), but not the 0..255
                     // limits.
                     conSysCPTotalPretime_A20162 = new AcpSimpleRangeField(29, this, "ConSysCPTotalPretime_A20162", CommonResources.AcgResources.ID_CPTOTALPRETIMEASTRO,   null ,null, 0, 1);
-                    conSysCPTotalPretime_A20162.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    conSysCPTotalPretime_A20162.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     conSysCPTotalPretime_A20162.DataTransferOrder = -1;
                     conSysCPTotalPretime_A20162.ShowHexValue = true;
                 }
@@ -179,7 +179,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                     // Matches the construction in Init(); the same two null arguments and flags
                     // are passed.
                     conventionalSystemQuikCallIIToneListItemID_A42258 = new AcpRecRefField(this, "ConventionalSystemQuikCallIIToneListItemID_A42258", CommonResources.AcgResources.ID_CONSYSQCIITONELISTNAMEID,   null ,null, true, false);
-                    conventionalSystemQuikCallIIToneListItemID_A42258.DifferentiatedUserView = Pritatro.MackinawCPS.CoreFeatures.Common.EnumRepository.DifferentiatedUserViewType.Common;
+                    conventionalSystemQuikCallIIToneListItemID_A42258.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Common;
                     conventionalSystemQuikCallIIToneListItemID_A42258.DataTransferOrder = -1;
                 }
             }

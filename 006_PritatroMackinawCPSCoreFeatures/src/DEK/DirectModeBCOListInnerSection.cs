@@ -44,7 +44,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             // Excluded from comparison between configurations, like the other three fields, so
             // this section's differences do not come from these values.
             this.dEKDirectModeBCO_A8534.IgnoreOnCompare = true;
-            this.dEKDirectModeBCO_A8534.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+            this.dEKDirectModeBCO_A8534.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
             // A field transfer order of -1 is set on every field here, while the section itself
             // takes order 1.
             this.dEKDirectModeBCO_A8534.DataTransferOrder = -1;
@@ -52,17 +52,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             // points at nothing until then.
             this.dEKDirectModeZone_A8538 = new AcpRecRefField(this, "DEKDirectModeZone_A8538", CommonResources.AcgResources.ID_DIRECTMODEZONE, null, null, true, false);
             this.dEKDirectModeZone_A8538.IgnoreOnCompare = true;
-            this.dEKDirectModeZone_A8538.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+            this.dEKDirectModeZone_A8538.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
             this.dEKDirectModeZone_A8538.DataTransferOrder = -1;
             // The channel field is created as a plain record reference; it becomes a slave of the
             // zone field only in PopulateReferences.
             this.dEKDirectModeChannel_A8535 = new global::AcpBusinessLayer.AcpRecRefField(this, "DEKDirectModeChannel_A8535", CommonResources.AcgResources.ID_DIRECTMODECHANNEL, null, null, true, false);
             this.dEKDirectModeChannel_A8535.IgnoreOnCompare = true;
-            this.dEKDirectModeChannel_A8535.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+            this.dEKDirectModeChannel_A8535.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
             this.dEKDirectModeChannel_A8535.DataTransferOrder = -1;
             this.dEKDirectModeKey_A21200 = new global::AcpBusinessLayer.AcpKeyField(this, "DEKDirectModeKey_A21200", CommonResources.AcgResources.ID_DIRECTMODEKEY);
             this.dEKDirectModeKey_A21200.IgnoreOnCompare = true;
-            this.dEKDirectModeKey_A21200.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+            this.dEKDirectModeKey_A21200.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
             this.dEKDirectModeKey_A21200.DataTransferOrder = -1;
             // The name, Id 10238, label and order 1 identify this section;
             // DirectStatusBCOListInner finds its own section by Id 10237, so these numbers must
@@ -89,28 +89,28 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                 {
                     this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
                     this.dEKDirectModeBCO_A8534.IgnoreOnCompare = true;
-                    this.dEKDirectModeBCO_A8534.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+                    this.dEKDirectModeBCO_A8534.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeBCO_A8534.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("DEKDirectModeZone_A8538"))
                 {
                     this.dEKDirectModeZone_A8538 = new AcpRecRefField(this, "DEKDirectModeZone_A8538", CommonResources.AcgResources.ID_DIRECTMODEZONE, null, null, true, false);
                     this.dEKDirectModeZone_A8538.IgnoreOnCompare = true;
-                    this.dEKDirectModeZone_A8538.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+                    this.dEKDirectModeZone_A8538.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeZone_A8538.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("DEKDirectModeChannel_A8535"))
                 {
                     this.dEKDirectModeChannel_A8535 = new global::AcpBusinessLayer.AcpRecRefField(this, "DEKDirectModeChannel_A8535", CommonResources.AcgResources.ID_DIRECTMODECHANNEL, null, null, true, false);
                     this.dEKDirectModeChannel_A8535.IgnoreOnCompare = true;
-                    this.dEKDirectModeChannel_A8535.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+                    this.dEKDirectModeChannel_A8535.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeChannel_A8535.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("DEKDirectModeKey_A21200"))
                 {
                     this.dEKDirectModeKey_A21200 = new global::AcpBusinessLayer.AcpKeyField(this, "DEKDirectModeKey_A21200", CommonResources.AcgResources.ID_DIRECTMODEKEY);
                     this.dEKDirectModeKey_A21200.IgnoreOnCompare = true;
-                    this.dEKDirectModeKey_A21200.DifferentiatedUserView = Pritatro.MackinawCPS.CommonLib.DifferentiatedUserViewType.PortableAndLapTop;
+                    this.dEKDirectModeKey_A21200.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeKey_A21200.DataTransferOrder = -1;
                 }
             }

@@ -98,7 +98,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
            // The converter inverts the boolean between the stored form and the UI form, so Value
            // and UIValue of this field are opposites. It is the only boolean field here with a
            // converter.
-           radErgoWidePASirenHiLoAirhornTones_A8200 = new AcpFieldX<bool, bool>(true, new Features.Converters.UnpackAndPackAndInvertBooleanField(), this, "RadErgoWidePASirenHiLoAirhornTones_A8200",AcgResources.ID_SIRENHILOAIRHORNTONES);
+           radErgoWidePASirenHiLoAirhornTones_A8200 = new AcpFieldX<bool, bool>(true, new global::Features.Converters.UnpackAndPackAndInvertBooleanField(), this, "RadErgoWidePASirenHiLoAirhornTones_A8200",AcgResources.ID_SIRENHILOAIRHORNTONES);
            radErgoWidePASirenHiLoAirhornTones_A8200.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PROGRAMMINGVIEW;
            radErgoWidePASirenHiLoAirhornTones_A8200.DataTransferOrder = 7;
            // Sparse list like siren operation, but its default is position 2, not 0.
@@ -174,7 +174,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
                }
                if (producerFields.Contains("RadErgoWidePASirenHiLoAirhornTones_A8200"))
                {
-                  radErgoWidePASirenHiLoAirhornTones_A8200 = new AcpFieldX<bool, bool>(true, new Features.Converters.UnpackAndPackAndInvertBooleanField(), this, "RadErgoWidePASirenHiLoAirhornTones_A8200",AcgResources.ID_SIRENHILOAIRHORNTONES);
+                  radErgoWidePASirenHiLoAirhornTones_A8200 = new AcpFieldX<bool, bool>(true, new global::Features.Converters.UnpackAndPackAndInvertBooleanField(), this, "RadErgoWidePASirenHiLoAirhornTones_A8200",AcgResources.ID_SIRENHILOAIRHORNTONES);
                   radErgoWidePASirenHiLoAirhornTones_A8200.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PROGRAMMINGVIEW;
                   radErgoWidePASirenHiLoAirhornTones_A8200.DataTransferOrder = 7;
                }

@@ -83,13 +83,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
             var trunkingFeatureAssignmentIndex = ((Recordset)featureNode.Parent).IndexOf(featureNode);
             bool returnValue = true;
-            RadioErgonomicsWide.RadioErgonomicsWide radioErgonomicsWide = FeatureManager.GetFeature(FeatureID.RADIO_ERGONOMICS)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
+            Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide radioErgonomicsWide = FeatureManager.GetFeature(FeatureID.RADIO_ERGONOMICS)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide;
             var _portableButtonInnerRecset = FeatureManager.GetFeature(FeatureID.PORTABLE_BUTTONS)[0][FeatureID.PORTABLE_BUTTON].EmbeddedRecset;
-            Switches.Switches switches = FeatureManager.GetFeature(FeatureID.ACCESSORY_SWITCHES)[0] as Switches.Switches;
+            Pritatro.MackinawCPS.CoreFeatures.Switches.Switches switches = FeatureManager.GetFeature(FeatureID.ACCESSORY_SWITCHES)[0] as Pritatro.MackinawCPS.CoreFeatures.Switches.Switches;
             TrunkingEmergencyProfilesRecset trunkingEmergencyProfilesRecset = FeatureManager.GetFeature(FeatureID.TRUNKING_EMERGENCY_PROFILES) as TrunkingEmergencyProfilesRecset;
             AcpListField emerWideManDownTrigger = (((FeatureManager.GetFeature(FeatureID.EMERGENCYWIDE) as EmergencyWideRecset)[0][FeatureID.MAN_DOWN_FEATURE]) as ManDown).EmerWideManDownTrigger_A40001;
             var _smartKeyFobButtonTableInner = FeatureManager.GetFeature(FeatureID.SMARTKEYFOB_BUTTON_CFGTABLE)[0][10747].EmbeddedRecset;
-            var _radInfoLabtool = (FeatureManager.GetFeature(FeatureID.RADIO_INFORMATION)[0][FeatureID.RADINFO_DISPOSABLE_FEATURE]) as Labtool;
+            var _radInfoLabtool = (FeatureManager.GetFeature(FeatureID.RADIO_INFORMATION)[0][FeatureID.RADINFO_DISPOSABLE_FEATURE]) as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
             var _radFeature = (FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0][FeatureID.RADIOWIDE_DISPOSABLE_FEATURE]) as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
 
             // Bluetooth counts as supported only when the lab tool record exists and its flag is
@@ -132,7 +132,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                             // this check.
                             if (returnValue && menuItemsRecSet != null && menuItemsRecSet.Count != 0)
                             {
-                                MenuItems.MenuItems menuItems = menuItemsRecSet[0] as MenuItems.MenuItems;
+                                Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems menuItems = menuItemsRecSet[0] as Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems;
                                 for (int i = 0; i < menuItems.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
                                 {
                                     if (menuItems.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
@@ -377,7 +377,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         returnValue = false;
                         foreach (FeatureNode item in trunkingEmergencyProfilesRecset)
                         {
-                            if (((AcpField<int>)((TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)item).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341).Value == 3)
+                            if (((AcpField<int>)((Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)item).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341).Value == 3)
                             {
                                 returnValue = true;
                             }
@@ -394,7 +394,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 269:
                     {
-                        RadioWide.RadioWide radioWide = FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0] as RadioWide.RadioWide;
+                        Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWide = FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
                         // Refused only when voice control priority is 0; if the radio-wide record
                         // is missing, the choice stays allowed.
                         if (radioWide != null && ((AcpField<int>)radioWide.Features.RadWideFeaturesVoiceControlPriority).Value == 0)
@@ -462,12 +462,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
             var _featureAssignmentIndex = ((Recordset)featureNode.Parent).IndexOf(featureNode);
             bool returnValue = true;
-            RadioErgonomicsWide.RadioErgonomicsWide radioErgonomicsWide = FeatureManager.GetFeature(FeatureID.RADIO_ERGONOMICS)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
+            Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide radioErgonomicsWide = FeatureManager.GetFeature(FeatureID.RADIO_ERGONOMICS)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide;
             var _portableButtonInnerRecset1 = FeatureManager.GetFeature(FeatureID.PORTABLE_BUTTONS)[0][FeatureID.PORTABLE_BUTTON].EmbeddedRecset;
-            Switches.Switches switches = FeatureManager.GetFeature(FeatureID.ACCESSORY_SWITCHES)[0] as Switches.Switches;
+            Pritatro.MackinawCPS.CoreFeatures.Switches.Switches switches = FeatureManager.GetFeature(FeatureID.ACCESSORY_SWITCHES)[0] as Pritatro.MackinawCPS.CoreFeatures.Switches.Switches;
             AcpListField emerWideManDownTrigger = (((FeatureManager.GetFeature(FeatureID.EMERGENCYWIDE) as EmergencyWideRecset)[0][FeatureID.MAN_DOWN_FEATURE]) as ManDown).EmerWideManDownTrigger_A40001;
             var _smartKeyFobButtonTableInner = FeatureManager.GetFeature(FeatureID.SMARTKEYFOB_BUTTON_CFGTABLE)[0][10747].EmbeddedRecset;
-            var _radInfoLabtool = (FeatureManager.GetFeature(FeatureID.RADIO_INFORMATION)[0][FeatureID.RADINFO_DISPOSABLE_FEATURE]) as Labtool;
+            var _radInfoLabtool = (FeatureManager.GetFeature(FeatureID.RADIO_INFORMATION)[0][FeatureID.RADINFO_DISPOSABLE_FEATURE]) as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
             var _radFeature = (FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0][FeatureID.RADIOWIDE_DISPOSABLE_FEATURE]) as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
 
             bool isBluetoothSupported = false;
@@ -512,7 +512,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                             // the switch positions can block 26.
                             if (returnValue && _menuItemsRecSet != null && _menuItemsRecSet.Count != 0 && !ConstraintHelper.UtilityMack.IsMobile())
                             {
-                                MenuItems.MenuItems menuItems = _menuItemsRecSet[0] as MenuItems.MenuItems;
+                                Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems menuItems = _menuItemsRecSet[0] as Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems;
                                 for (int i = 0; i < menuItems.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
                                 {
                                     if (menuItems.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_DIR)
@@ -540,7 +540,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                             // skipped on mobile radios.
                             if (returnValue && _menuItemsRecSet != null && _menuItemsRecSet.Count != 0 && !ConstraintHelper.UtilityMack.IsMobile())
                             {
-                                MenuItems.MenuItems menuItems = _menuItemsRecSet[0] as MenuItems.MenuItems;
+                                Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems menuItems = _menuItemsRecSet[0] as Pritatro.MackinawCPS.CoreFeatures.MenuItems.MenuItems;
                                 for (int i = 0; i < menuItems.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
                                 {
                                     if (menuItems.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
@@ -698,7 +698,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 269:
                     {
-                        RadioWide.RadioWide radioWide = FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0] as RadioWide.RadioWide;
+                        Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWide = FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
                         if (radioWide != null && ((AcpField<int>)radioWide.Features.RadWideFeaturesVoiceControlPriority).Value == 0)
                         {
                             returnValue = false;

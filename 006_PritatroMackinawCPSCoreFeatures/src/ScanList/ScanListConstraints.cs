@@ -739,13 +739,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                                     var channelFrequencyOptions = channel0.ChannelAssignmentListInnerSection.ZnChanCfgChannelsConventionalChannelReference_A20560.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.FrequencyOptionsInner;
                                     if (channelFrequencyOptions != null)
                                     {
-                                        refRxBand = ConstraintHelper.UtilityMack.GetRxBand(channelFrequencyOptions.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsRxFrequency_A8911.Value);
+                                        refRxBand = global::ConstraintHelper.UtilityMack.GetRxBand(channelFrequencyOptions.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsRxFrequency_A8911.Value);
 
                                         var cnvPerRef = channelFrequencyOptions.Parent.ParentSection.Parent as Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonality;
 
                                         if (cnvPerRef != null && !cnvPerRef.RxOptions.CnvPerRxOptionsReceiveOnlyPersonality_A8916.Value)
                                         {
-                                            refTxBand = ConstraintHelper.UtilityMack.GetTxBand(channelFrequencyOptions.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsTxFrequency_A9414.Value);
+                                            refTxBand = global::ConstraintHelper.UtilityMack.GetTxBand(channelFrequencyOptions.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsTxFrequency_A9414.Value);
 
                                             if (refRxBand != refTxBand)
                                             {
@@ -773,12 +773,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                             var channelFrequencyOptionsSketch = channelCur.ChannelAssignmentListInnerSection.ZnChanCfgChannelsConventionalChannelReference_A20560.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.FrequencyOptionsInner;
                             if (channelFrequencyOptionsSketch != null)
                             {
-                                curRxBand = ConstraintHelper.UtilityMack.GetRxBand(channelFrequencyOptionsSketch.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsRxFrequency_A8911.Value);
+                                curRxBand = global::ConstraintHelper.UtilityMack.GetRxBand(channelFrequencyOptionsSketch.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsRxFrequency_A8911.Value);
                                 var cnvPerRef = channelFrequencyOptionsSketch.Parent.ParentSection.Parent as Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonality;
 
                                 if (cnvPerRef != null && !cnvPerRef.RxOptions.CnvPerRxOptionsReceiveOnlyPersonality_A8916.Value)
                                 {
-                                    curTxBand = ConstraintHelper.UtilityMack.GetTxBand(channelFrequencyOptionsSketch.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsTxFrequency_A9414.Value);
+                                    curTxBand = global::ConstraintHelper.UtilityMack.GetTxBand(channelFrequencyOptionsSketch.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsTxFrequency_A9414.Value);
 
                                     if (curRxBand != curTxBand)
                                     {

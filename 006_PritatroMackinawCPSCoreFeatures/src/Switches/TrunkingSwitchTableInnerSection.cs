@@ -229,31 +229,31 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             // conventional switch positions 1 and 3, logical switch 2 in ergonomics, the secure
             // clear-switch strap setting, and the trunking and radio-wide positions above.
             // Together with the first block, this makes the links two-way.
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.ConventionalSwitch] as ConventionalSwitches).SwitchConventionalSwitchesPosition1_A7734);
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.ConventionalSwitch] as ConventionalSwitches).SwitchConventionalSwitchesPosition3_A7737);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.ConventionalSwitches] as ConventionalSwitches).SwitchConventionalSwitchesPosition1_A7734);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.ConventionalSwitches] as ConventionalSwitches).SwitchConventionalSwitchesPosition3_A7737);
             // Uses the first instance of the ergonomics feature only. Index 0 must exist, or the
             // lookup fails.
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((FeatureManager.GetFeature((int)Features.RADIO_ERGONOMICS_WIDE_IS)[0][(int)Features.RadioErgonomicsWideAdvanced] as Advanced).RadErgoWideAdvancedLogicalSwitch2_A7756);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0][FeatureIDs.RadioErgonomicsWideAdvanced] as Advanced).RadErgoWideAdvancedLogicalSwitch2_A7756);
             // Only position one is linked to the secure-wide setting. Positions two and three are
             // not.
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((FeatureManager.GetFeature((int)Features.SECURE_WIDE_IS)[0][(int)Features.SecureWideFeature] as Pritatro.MackinawCPS.CoreFeatures.SecureWide.Features).SecWideFeaturesIgnoreSecureClearSwitchWhenStrapped_A8238);
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.TRUNKED_SWITCH] as TrunkingSwitches).SwitchTrunkingSwitchesPosition1_A9466);
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.TRUNKED_SWITCH] as TrunkingSwitches).SwitchTrunkingSwitchesPosition3_A9468);
-            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((FeatureManager.GetFeature((int)Features.RADIO_WIDE_IS)[0][(int)Features.RadioWide] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features).SwitchConventionalSwitchesPosition1_A12643);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((FeatureManager.GetFeature(FeatureIDs.SecureWide)[0][FeatureIDs.SecureWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.SecureWide.Features).SecWideFeaturesIgnoreSecureClearSwitchWhenStrapped_A8238);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.TrunkingSwitches] as TrunkingSwitches).SwitchTrunkingSwitchesPosition1_A9466);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.TrunkingSwitches] as TrunkingSwitches).SwitchTrunkingSwitchesPosition3_A9468);
+            switchTrunkingSwitchTablePosition1Feature_A21004.AddDependentObject((FeatureManager.GetFeature(FeatureIDs.RadioWide)[0][FeatureIDs.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features).SwitchConventionalSwitchesPosition1_A12643);
 
             // Position two reaches the same conventional and ergonomics fields as position one,
             // but not the secure or radio-wide fields.
-            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.ConventionalSwitch] as ConventionalSwitches).SwitchConventionalSwitchesPosition1_A7734);
-            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.ConventionalSwitch] as ConventionalSwitches).SwitchConventionalSwitchesPosition3_A7737);
-            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((FeatureManager.GetFeature((int)Features.RADIO_ERGONOMICS_WIDE_IS)[0][(int)Features.RadioErgonomicsWideAdvanced] as Advanced).RadErgoWideAdvancedLogicalSwitch2_A7756);
-            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.TRUNKED_SWITCH] as TrunkingSwitches).SwitchTrunkingSwitchesPosition2_A9467);
-            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.TRUNKED_SWITCH] as TrunkingSwitches).SwitchTrunkingSwitchesPosition4_A21534);
+            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.ConventionalSwitches] as ConventionalSwitches).SwitchConventionalSwitchesPosition1_A7734);
+            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.ConventionalSwitches] as ConventionalSwitches).SwitchConventionalSwitchesPosition3_A7737);
+            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0][FeatureIDs.RadioErgonomicsWideAdvanced] as Advanced).RadErgoWideAdvancedLogicalSwitch2_A7756);
+            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.TrunkingSwitches] as TrunkingSwitches).SwitchTrunkingSwitchesPosition2_A9467);
+            switchTrunkingSwitchTablePosition2Feature_A21005.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.TrunkingSwitches] as TrunkingSwitches).SwitchTrunkingSwitchesPosition4_A21534);
 
             // Position three reaches only conventional position 3, logical switch 2 and trunking
             // position 5. Positions four and five take part in no dependency.
-            switchTrunkingSwitchTablePosition3Feature_A21006.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.ConventionalSwitch] as ConventionalSwitches).SwitchConventionalSwitchesPosition3_A7737);
-            switchTrunkingSwitchTablePosition3Feature_A21006.AddDependentObject((FeatureManager.GetFeature((int)Features.RADIO_ERGONOMICS_WIDE_IS)[0][(int)Features.RadioErgonomicsWideAdvanced] as Advanced).RadErgoWideAdvancedLogicalSwitch2_A7756);
-            switchTrunkingSwitchTablePosition3Feature_A21006.AddDependentObject((ParentRecset.ParentSection.Parent[(int)Features.TRUNKED_SWITCH] as TrunkingSwitches).SwitchTrunkingSwitchesPosition5_A21535);
+            switchTrunkingSwitchTablePosition3Feature_A21006.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.ConventionalSwitches] as ConventionalSwitches).SwitchConventionalSwitchesPosition3_A7737);
+            switchTrunkingSwitchTablePosition3Feature_A21006.AddDependentObject((FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0][FeatureIDs.RadioErgonomicsWideAdvanced] as Advanced).RadErgoWideAdvancedLogicalSwitch2_A7756);
+            switchTrunkingSwitchTablePosition3Feature_A21006.AddDependentObject((ParentRecset.ParentSection.Parent[FeatureIDs.TrunkingSwitches] as TrunkingSwitches).SwitchTrunkingSwitchesPosition5_A21535);
         }
 
         #endregion Methods
@@ -934,7 +934,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         {
             get
             {
-                return (FeatureManager.GetFeature((int)Features.RADIO_WIDE_IS)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide);
+                return (FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide);
             }
         }
 

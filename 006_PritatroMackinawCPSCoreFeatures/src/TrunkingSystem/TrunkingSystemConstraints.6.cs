@@ -187,7 +187,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             TrunkingSystem TrkSysfeature = self.Parent as TrunkingSystem;
             AcpField<bool> ASTRO2550CapabilityObj = TrkSysfeature.SecureMultikey.TrkSysSecureMultikeyASTROOTAR_A7494;
             AcpRecRefField MultikeyProfileRef = TrkSysfeature.SecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382;
-            Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide secFeature = SeldeTro.FeatureManager.GetFeature((int)Features.SECURE_WIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide;
+            Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide secFeature = SeldeTro.FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide;
             AcpListField secOperation = secFeature.General.SecWideGeneralSecureOperation_A9067;
             AcpField<bool> OTAREnableObj = secFeature.General.SecWideGeneralOTAREnable_A7966;
             AcpField<bool> OTAROOTASObj = secFeature.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496;
@@ -264,7 +264,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             AcpListField systemType = trkSys.General.TrkSysGeneralSystemType_A9252;
             AcpListField systemFrequency = trkSys.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
             AcpFrequencyField txFrequency = inner.TrkSysControlChannelsTxFrequencyMHz_A9535;
-            RxFrequencySplitFPPInnerRecset rxFreqInnerRecset = (FeatureManager.GetFeature((int)Features.RADIO_WIDE) as RadioWideRecset)[0][(int)RadioWide.RadioWideRecset.RecordSetNameCodes.General_RxFrequencySplitFPPTable].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
+            RxFrequencySplitFPPInnerRecset rxFreqInnerRecset = (FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][(int)RadioWide.RadioWideRecset.RecordSetNameCodes.General_RxFrequencySplitFPPTable].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
             // The receive value is multiplied by 5 so it can be compared in the same units as the
             // split bounds, which are also scaled by 5; the transmit result is divided by 5 again
             // before it is stored. For example, a stored value of 154000000 gives 770000000, and
@@ -483,14 +483,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             {
                 TrkPerRecset.CalculateValidity();
             }
-            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation RadioInfoFeature = FeatureManager.GetFeature((int)Features.RADIOINFORMATION)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation RadioInfoFeature = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
             AcpField<bool> labtoolEnableTrruigger = RadioInfoFeature.Labtool.RadInfoLabtoolQA02811TrkSingleSysTrigger_A41198;
-            IAcpRecordset TruckPerRecset = FeatureManager.GetFeature((int)Features.TRUNKINGPERSONALITY);
+            IAcpRecordset TruckPerRecset = FeatureManager.GetFeature(FeatureIDs.TrunkingPersonality);
             AcpField<bool> p25Value = RadioInfoFeature.Labtool.RadInfoLabtoolP25CommonAirInterface_A42122;
             bool isTriggerValid = false;
             if (labtoolEnableTrruigger.Value)
             {
-                TrunkingSystem TrunkSysFeature = FeatureManager.GetFeature((int)Features.TRUNKING_SYSTEM)[0] as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem;
+                TrunkingSystem TrunkSysFeature = FeatureManager.GetFeature(FeatureIDs.TrunkingSystem)[0] as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem;
                 AcpSparseLOVField trunkBasicSys = TrunkSysFeature.General.TrkSysGeneralSystemType_A9252 as AcpSparseLOVField ;
                 // When the trigger is on, the system feature itself is always valid; any other
                 // caller's index must match the configured system type.
