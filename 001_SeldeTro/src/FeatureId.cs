@@ -50,4 +50,60 @@ namespace SeldeTro
         public const int RADINFO_DISPOSABLE_FEATURE = 10107;
         public const int MAN_DOWN_FEATURE = 10639;
     }
+
+    /// <summary>
+    /// Feature ids, and the ids of the sections read through these names
+    /// </summary>
+    public static class FeatureIds
+    {
+        public const int DATAWIDE = 2028;
+        public const int RADIOWIDE = 2045;
+        public const int ALL_RADIOWIDE = RADIOWIDE;
+        public const int CONVENTIONALSYSTEM = 2053;
+        public const int ConventionalSystemRecset = CONVENTIONALSYSTEM;
+        public const int DATAPROFILES = 2054;
+        public const int TRUNKINGSYSTEM = 2064;
+        public const int ALL_RADIOPROFILES = 2077;
+
+        // Sections
+        public const int RADWIDEFEAT_ADV_FEATURES = 10105;
+    }
+
+    /// <summary>
+    /// Feature ids, and the ids of the sections read through these names
+    /// </summary>
+    public static class FeatureEnum
+    {
+        public const int SHEPHERDS = 2013;
+        public const int SecureWideReferenceRecset = 2021;
+        public const int RADIO_ERGONOMICS_WIDE = 2033;
+        public const int SWITCHES = 2038;
+        public const int RADIO_WIDE = 2045;
+        public const int RadioInformation = 2049;
+        public const int CnvPerConventionalChannelRecset = 2059;
+        public const int ASTROTalkgroupListRecset = 2062;
+        public const int TONE_SIGNALING_LIST = 4156;
+
+        // Sections
+        public const int MULTI_FUNCTION_KNOB = 10637;
+    }
+
+    /// <summary>
+    /// Feature ids read through these names
+    /// </summary>
+    public static class AcgFeatureID
+    {
+        public const int SecureWide = 2021;
+        public const int DataWide = 2028;
+        public const int SecureKMFProfile = 2055;
+        public const int EnhancedDataPortList = 4148;
+    }
+
+    /// <summary>
+    /// Ids of the sections of a feature's only record read through these names
+    /// </summary>
+    public static class AcgMultiInstanceFeatureSectionID
+    {
+        public const int PortConfiguration = 10632;
+    }
 }
