@@ -38,7 +38,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 			cHO2EmergencyButtonName_A41270.DataTransferOrder = -1;
 			// The display code uses a sparse list of 148 entries, and the converter maps between
 			// list index and stored id.
-			cHO2EmergencyButtonBCO_A41271 = new AcpSparseLOVField(148, new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonBCO_A41271LovStrs, LOVs.idCHO2EmergencyButtonBCO_A41271LovStrs), this, "CHO2EmergencyButtonBCO_A41271", AcgResources.ID_BCO, LOVs.CHO2EmergencyButtonBCO_A41271LovStrs);
+			cHO2EmergencyButtonBCO_A41271 = new AcpSparseLOVField(148, new global::ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonBCO_A41271LovStrs, LOVs.idCHO2EmergencyButtonBCO_A41271LovStrs), this, "CHO2EmergencyButtonBCO_A41271", AcgResources.ID_BCO, LOVs.CHO2EmergencyButtonBCO_A41271LovStrs);
 			// The display code is left out of comparisons, so a change to it alone does not show
 			// up as a difference.
 			cHO2EmergencyButtonBCO_A41271.IgnoreOnCompare = true;
@@ -46,7 +46,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 			cHO2EmergencyButtonBCO_A41271.DataTransferOrder = -1;
 			// The feature field has 31 sparse entries and passes an extra true flag that the
 			// display code field does not.
-			cHO2EmergencyButtonFeature_A41272 = new AcpSparseLOVField(31, new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonFeature_A41272LovStrs, LOVs.idCHO2EmergencyButtonFeature_A41272LovStrs), this, "CHO2EmergencyButtonFeature_A41272", AcgResources.ID_FEATURE, true,
+			cHO2EmergencyButtonFeature_A41272 = new AcpSparseLOVField(31, new global::ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonFeature_A41272LovStrs, LOVs.idCHO2EmergencyButtonFeature_A41272LovStrs), this, "CHO2EmergencyButtonFeature_A41272", AcgResources.ID_FEATURE, true,
 				LOVs.CHO2EmergencyButtonFeature_A41272LovStrs);
 			cHO2EmergencyButtonFeature_A41272.DifferentiatedUserView = DifferentiatedUserViewType.Salesman;
 			cHO2EmergencyButtonFeature_A41272.DataTransferOrder = 17;
@@ -79,14 +79,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 				}
 				if( producerFields.Contains("CHO2EmergencyButtonBCO_A41271") )
 				{
-					cHO2EmergencyButtonBCO_A41271 = new AcpSparseLOVField(148, new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonBCO_A41271LovStrs, LOVs.idCHO2EmergencyButtonBCO_A41271LovStrs), this, "CHO2EmergencyButtonBCO_A41271", AcgResources.ID_BCO, LOVs.CHO2EmergencyButtonBCO_A41271LovStrs);
+					cHO2EmergencyButtonBCO_A41271 = new AcpSparseLOVField(148, new global::ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonBCO_A41271LovStrs, LOVs.idCHO2EmergencyButtonBCO_A41271LovStrs), this, "CHO2EmergencyButtonBCO_A41271", AcgResources.ID_BCO, LOVs.CHO2EmergencyButtonBCO_A41271LovStrs);
 					cHO2EmergencyButtonBCO_A41271.IgnoreOnCompare = true;
 					cHO2EmergencyButtonBCO_A41271.DifferentiatedUserView = DifferentiatedUserViewType.SecondarySupportOnly;
 					cHO2EmergencyButtonBCO_A41271.DataTransferOrder = -1;
 				}
 				if( producerFields.Contains("CHO2EmergencyButtonFeature_A41272") )
 				{
-					cHO2EmergencyButtonFeature_A41272 = new AcpSparseLOVField(31, new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonFeature_A41272LovStrs, LOVs.idCHO2EmergencyButtonFeature_A41272LovStrs), this, "CHO2EmergencyButtonFeature_A41272", AcgResources.ID_FEATURE, true,
+					cHO2EmergencyButtonFeature_A41272 = new AcpSparseLOVField(31, new global::ConstraintHelper.SparseConverter(LOVs.indexCHO2EmergencyButtonFeature_A41272LovStrs, LOVs.idCHO2EmergencyButtonFeature_A41272LovStrs), this, "CHO2EmergencyButtonFeature_A41272", AcgResources.ID_FEATURE, true,
 						LOVs.CHO2EmergencyButtonFeature_A41272LovStrs);
 					cHO2EmergencyButtonFeature_A41272.DifferentiatedUserView = DifferentiatedUserViewType.Salesman;
 					cHO2EmergencyButtonFeature_A41272.DataTransferOrder = 17;

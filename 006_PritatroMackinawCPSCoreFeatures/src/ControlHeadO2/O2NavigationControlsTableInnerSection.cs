@@ -57,7 +57,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
       o2UpDownButtonName_A41277.DataTransferOrder = -1;
       // The sparse converter maps between the index table and the id table of the list values, so
       // the stored value and the list position can differ.
-      radErgoControlO2UpDownButton_A41278 = new AcpSparseLOVField(143, new Pritatro.MackinawCPS.CoreFeatures.ConstraintHelper.SparseConverter(LOVs.indexRadErgoControlO2UpDownButton_A41278LovStrs, LOVs.idRadErgoControlO2UpDownButton_A41278LovStrs), this, "RadErgoControlO2UpDownButton_A41278", AcgResources.ID_FEATURE, LOVs.RadErgoControlO2UpDownButton_A41278LovStrs);
+      radErgoControlO2UpDownButton_A41278 = new AcpSparseLOVField(143, new global::ConstraintHelper.SparseConverter(LOVs.indexRadErgoControlO2UpDownButton_A41278LovStrs, LOVs.idRadErgoControlO2UpDownButton_A41278LovStrs), this, "RadErgoControlO2UpDownButton_A41278", AcgResources.ID_FEATURE, LOVs.RadErgoControlO2UpDownButton_A41278LovStrs);
       radErgoControlO2UpDownButton_A41278.DifferentiatedUserView = DifferentiatedUserViewType.None;
       radErgoControlO2UpDownButton_A41278.DataTransferOrder = 18;
 
@@ -87,7 +87,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
         }
         if (producerFields.Contains("RadErgoControlO2UpDownButton_A41278"))
         {
-          radErgoControlO2UpDownButton_A41278 = new AcpSparseLOVField(143, new Pritatro.MackinawCPS.CoreFeatures.ConstraintHelper.SparseConverter(LOVs.indexRadErgoControlO2UpDownButton_A41278LovStrs, LOVs.idRadErgoControlO2UpDownButton_A41278LovStrs), this, "RadErgoControlO2UpDownButton_A41278", AcgResources.ID_FEATURE, LOVs.RadErgoControlO2UpDownButton_A41278LovStrs);
+          radErgoControlO2UpDownButton_A41278 = new AcpSparseLOVField(143, new global::ConstraintHelper.SparseConverter(LOVs.indexRadErgoControlO2UpDownButton_A41278LovStrs, LOVs.idRadErgoControlO2UpDownButton_A41278LovStrs), this, "RadErgoControlO2UpDownButton_A41278", AcgResources.ID_FEATURE, LOVs.RadErgoControlO2UpDownButton_A41278LovStrs);
           radErgoControlO2UpDownButton_A41278.DifferentiatedUserView = DifferentiatedUserViewType.None;
           radErgoControlO2UpDownButton_A41278.DataTransferOrder = 18;
         }

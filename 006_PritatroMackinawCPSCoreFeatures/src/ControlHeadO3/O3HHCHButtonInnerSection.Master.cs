@@ -11,7 +11,6 @@ using SeldeTro;
 using Infragistics.Windows.DataPresenter;
 using BusinessLayer = AcpBusinessLayer;
 using FeatureName = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3;
-using CommonResources = CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 

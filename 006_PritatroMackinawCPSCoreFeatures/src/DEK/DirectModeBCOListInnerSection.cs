@@ -40,7 +40,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             // The sparse converter maps between the index list and the id list, so the stored
             // value is an id from that table rather than a position in the list.
-            this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
+            this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
             // Excluded from comparison between configurations, like the other three fields, so
             // this section's differences do not come from these values.
             this.dEKDirectModeBCO_A8534.IgnoreOnCompare = true;
@@ -87,7 +87,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                 // made in both places or dropped fields will differ from new ones.
                 if (producerFields.Contains("DEKDirectModeBCO_A8534"))
                 {
-                    this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.Constraints.ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
+                    this.dEKDirectModeBCO_A8534 = new global::AcpBusinessLayer.AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexDEKDirectModeBCO_A8534LovStrs, LOVs.idDEKDirectModeBCO_A8534LovStrs), this, "DEKDirectModeBCO_A8534", CommonResources.AcgResources.ID_DIRECTMODEBCO, true, LOVs.DEKDirectModeBCO_A8534LovStrs);
                     this.dEKDirectModeBCO_A8534.IgnoreOnCompare = true;
                     this.dEKDirectModeBCO_A8534.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PortableAndLapTop;
                     this.dEKDirectModeBCO_A8534.DataTransferOrder = -1;

@@ -2049,7 +2049,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             bool radwideLTEUsed = false;
             RadioInformation.RadioInformation tmpRadioInformation = (RadioInformation.RadioInformation)FeatureManager.GetFeature(FeatureIdConstants.RADIO_INFORMATION)[0];
             LTE tmpLTE = (LTE)self;
-            IGenericRecordset tmpDataProfileRecords = (DataProfilesRecset)FeatureManager.GetFeature(FeatureIdConstants.DATA_PROFILES_RECSET);
+            Recordset tmpDataProfileRecords = (DataProfilesRecset)FeatureManager.GetFeature(FeatureIdConstants.DATA_PROFILES_RECSET);
             RadioWide.RadioWide radioWidde = FeatureManager.GetFeature(FeatureIdConstants.RADIO_WIDE)[0] as RadioWide.RadioWide;
 
             foreach (DataProfiles dataProfile in tmpDataProfileRecords)
@@ -2263,7 +2263,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 //Bug Fixed for 382139
                 foreach (TrunkingGroupIDListInner obj in tmpTrunkingGroupIDList)
                 {
-                    AcpBandField tmpCallGroupIDField = (AcpBandField) (obj.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204);
+                    AcpSimpleRangeField tmpCallGroupIDField = (AcpSimpleRangeField) (obj.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204);
 
                     // Only applicability is recalculated, for every row. Validity is left to the
                     // field's own constraint.
@@ -2361,7 +2361,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                     task.AddTask(new ModifyDataTask<bool>(tmpLTE.DataProfLTEEnabled_A42075, true));
                 }
                 RadioWide.RadioWide radioWidde = FeatureManager.GetFeature(FeatureIdConstants.RADIO_WIDE)[0] as RadioWide.RadioWide;
-                IGenericRecordset tmpDataProfileRecords = (DataProfilesRecset)FeatureManager.GetFeature(FeatureIdConstants.DATA_PROFILES_RECSET);
+                Recordset tmpDataProfileRecords = (DataProfilesRecset)FeatureManager.GetFeature(FeatureIdConstants.DATA_PROFILES_RECSET);
 
                 // The radio-wide flag is recomputed from the stored values. LTE Enabled changes
                 // queued above are not applied yet, so this profile counts with its old value.

@@ -1115,7 +1115,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 			// The radio-wide section is looked up by feature id 2045, and the first record is
 			// used. That section must already be built when this runs, because the next lines read
 			// its Features and Location children with no null check.
-			RadioWide radioWide = FeatureManager.GetFeature(2045)[0] as RadioWide;
+			RadioWide.RadioWide radioWide = FeatureManager.GetFeature(2045)[0] as RadioWide.RadioWide;
 			// These five radio-wide settings are registered as dependents of the LTE
 			// hardware-enable switch: partner mode, smart message mode, reverse geocoded display
 			// format, mapping and location reporting. When an LTE setting needs to drive another

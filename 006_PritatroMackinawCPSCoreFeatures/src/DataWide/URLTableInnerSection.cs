@@ -449,7 +449,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             if (AppInfoManager.AppMode == ApplicationMode.Compare)
             {
                 string oldvalueinfieldReport = String.Empty;
-                foreach (FieldsReport.FieldsReportInfo info in AppInfoManager.ComparatorFieldsReport.Fields)
+                foreach (SeldeTro.FieldsReport.FieldsReportInfo info in AppInfoManager.ComparatorFieldsReport.Fields)
                 {
                     if (info.Name == AcgResources.ID_BOOKMARK_URL)
                     {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Data;
 using Common;
 using CommonResources;
+using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 {

@@ -600,7 +600,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
             // The default of 0 goes through this mapping.
             this.dispMenuIDDisplayPTTIDDisplay_A8221 = new AcpSparseLOVField(
                 defaultValue: 0,
-                converter: new Pritatro.MackinawCPS.ConstraintHelper.SparseConverter(LOVs.indexDispMenuIDDisplayPTTIDDisplay_A8221LovStrs, LOVs.idDispMenuIDDisplayPTTIDDisplay_A8221LovStrs),
+                converter: new global::ConstraintHelper.SparseConverter(LOVs.indexDispMenuIDDisplayPTTIDDisplay_A8221LovStrs, LOVs.idDispMenuIDDisplayPTTIDDisplay_A8221LovStrs),
                 parent: this,
                 elementName: "DispMenuIDDisplayPTTIDDisplay_A8221",
                 uiName: AcgResources.ID_PTTIDDISPLAY,
@@ -704,7 +704,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
                     {
                         this.dispMenuIDDisplayPTTIDDisplay_A8221 = new AcpSparseLOVField(
                             defaultValue: 0,
-                            converter: new Pritatro.MackinawCPS.ConstraintHelper.SparseConverter(LOVs.indexDispMenuIDDisplayPTTIDDisplay_A8221LovStrs, LOVs.idDispMenuIDDisplayPTTIDDisplay_A8221LovStrs),
+                            converter: new global::ConstraintHelper.SparseConverter(LOVs.indexDispMenuIDDisplayPTTIDDisplay_A8221LovStrs, LOVs.idDispMenuIDDisplayPTTIDDisplay_A8221LovStrs),
                             parent: this,
                             elementName: "DispMenuIDDisplayPTTIDDisplay_A8221",
                             uiName: AcgResources.ID_PTTIDDISPLAY,

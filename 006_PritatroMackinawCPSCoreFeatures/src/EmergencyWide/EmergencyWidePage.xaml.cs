@@ -61,16 +61,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
             // FeatureManager.
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.CPS2)
             {
-                DataContext = SeldeTro.AppInfoManager.DefaultDocument.GetFeature((int)AcpBusinessLayer.Enum.Feature.FeatureID.EmergencyWide);
+                DataContext = SeldeTro.AppInfoManager.DefaultDocument.GetFeature(FeatureIDs.EmergencyWide);
             }
             else
             {
-                DataContext = SeldeTro.FeatureManager.GetFeature((int)AcpBusinessLayer.Enum.Feature.FeatureID.EmergencyWide);
+                DataContext = SeldeTro.FeatureManager.GetFeature(FeatureIDs.EmergencyWide);
             }
 
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.Comparator)
             {
-                SeldeTro.AppInfoManager.ComparatorDocument.GetFeature((int)AcpBusinessLayer.Enum.Feature.FeatureID.EmergencyWide);
+                SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.EmergencyWide);
             }
         }
         #endregion

@@ -37,7 +37,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
             {
                 for (int i = 0; i < secureKMF.Count; i++)
                 {
-                    SecureKMFProfile curKMF = secureKMF[i] as SecureKMFProfile;
+                    SecureKMFProfile.SecureKMFProfile curKMF = secureKMF[i] as SecureKMFProfile.SecureKMFProfile;
                     if (((AcpField<int>)curKMF.DataTransport.SecKmfProfDataTransportSubscriberOTARPort_A9226).Value == (int)(AcpField<int>)userDef ||
                         ((AcpField<int>)curKMF.DataTransport.SecKmfProfDataTransportKMFUDPPort_A8384).Value == (int)(AcpField<int>)userDef)
                     {
@@ -51,7 +51,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
             DataProfilesRecset profileRecSet = FeatureManager.GetFeature(2054) as DataProfilesRecset;
             if (profileRecSet != null)
             {
-                foreach (DataProfiles rec in profileRecSet)
+                foreach (DataProfiles.DataProfiles rec in profileRecSet)
                 {
                     if (((AcpField<int>)rec.LTE.DataProfLTEBackupPTTGatewayPort_A43618).Value == (int)(AcpField<int>)userDef)
                     {

@@ -536,7 +536,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
                 // Takes the first registered radio information feature; indexing [0] requires at
                 // least one to be registered, and the result is null if that entry is not a
                 // RadioInformation.
-                return SeldeTro.FeatureManager.GetFeature((int)AcpCommonResources.Features.RadioInformationSWCommon)[0] as RadioInformation.RadioInformation;
+                return SeldeTro.FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation.RadioInformation;
             }
         }
 

@@ -4,6 +4,7 @@ using System.Globalization;
 using AcpBusinessLayer;
 using SeldeTro;
 using Common;
+using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
@@ -73,7 +74,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 string valueToTrim = (string)value;
                 if (valueToTrim.Length > valueToTrim.TrimEnd(new char[] {}).Length && records != null && records.Count >= 1)
                 {
-                    RadioWide radioWide = records[0];
+                    RadioWide radioWide = (RadioWide)records[0];
                     UserInformationAndPasswords usrinfopasswords = radioWide[10102] as UserInformationAndPasswords;
                     usrinfopasswords.RadWideUserInformationandPasswordsSoftIDUsername_A9169.SetValue(valueToTrim.TrimEnd(new char[]{}));
                 }

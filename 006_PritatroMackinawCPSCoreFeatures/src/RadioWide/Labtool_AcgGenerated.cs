@@ -158,7 +158,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide {
                         // plus the display strings. The three LOV arrays for this field have to
                         // stay aligned entry for entry. The default of 0 goes through the
                         // SparseConverter built from them.
-                        radWideLabtoolDisplayType_A7887 = new AcpBusinessLayer.AcpSparseLOVField(0, new Pritatro.MackinawCPS.CoreFeatures.RadioWide.ConstraintHelper.SparseConverter(LOVs.indexRadWideLabtoolDisplayType_A7887LovStrs, LOVs.idRadWideLabtoolDisplayType_A7887LovStrs), this, "RadWideLabtoolDisplayType_A7887", CommonResources.AcgResources.ID_DISPLAYTYPE, LOVs.RadWideLabtoolDisplayType_A7887LovStrs);
+                        radWideLabtoolDisplayType_A7887 = new AcpBusinessLayer.AcpSparseLOVField(0, new global::ConstraintHelper.SparseConverter(LOVs.indexRadWideLabtoolDisplayType_A7887LovStrs, LOVs.idRadWideLabtoolDisplayType_A7887LovStrs), this, "RadWideLabtoolDisplayType_A7887", CommonResources.AcgResources.ID_DISPLAYTYPE, LOVs.RadWideLabtoolDisplayType_A7887LovStrs);
                         radWideLabtoolDisplayType_A7887.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Creator;
                         radWideLabtoolDisplayType_A7887.DataTransferOrder = -1 ;
                     }

@@ -189,7 +189,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 // An empty stored value is replaced by the field default before decrypting. The
                 // decrypt result is used without a null check.
-                string str2 = Common.AESCryptoUtil.AESDecryptWithDefKey(string.IsNullOrEmpty(passwords.RadWideUserInformationandPINPassword_41303.Value) ? passwords.RadWideUserInformationandPINPassword_41303.DefaultValue : passwords.RadWideUserInformationandPINPassword_41303.Value);
+                string str2 = Pritatro.CommonCPS.Common.CommonUtility.AESCryptoUtil.AESDecryptWithDefKey(string.IsNullOrEmpty(passwords.RadWideUserInformationandPINPassword_41303.Value) ? passwords.RadWideUserInformationandPINPassword_41303.DefaultValue : passwords.RadWideUserInformationandPINPassword_41303.Value);
                 if (str2.Length > 20)
                 {
                     return false;

@@ -3749,7 +3749,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             int featureValue = mfkSwitchSection.RadErgoControlSwitchsMFKFeatureAssignment_A38514.Value;
             
             //CO7
-            ControlHeadO7 o7Feature = (FeatureManager.GetFeature((int)FeatureID.CONTROLHEADO7) as ControlHeadO7Recset)[0] as ControlHeadO7;
+            ControlHeadO7.ControlHeadO7 o7Feature = (FeatureManager.GetFeature((int)FeatureID.CONTROLHEADO7) as ControlHeadO7.ControlHeadO7Recset)[0] as ControlHeadO7.ControlHeadO7;
             // Record 0 of the O7 feature must exist. The loop stops at the first knob whose name
             // matches.
             foreach (O7MFKAssignmentControlInner item in o7Feature.O7MultiFunctionKnob.EmbeddedRecset as O7MFKAssignmentControlInnerRecset)

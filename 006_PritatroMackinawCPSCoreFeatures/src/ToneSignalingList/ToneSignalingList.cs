@@ -58,7 +58,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                 // Freon radios show the Decode section for positions up to 100 and other radios
                 // only up to 10. Both limits are inclusive, so a Freon radio at position 100 shows
                 // it and one at 101 does not.
-                if (ControlHeadGraphicView.ConstraintHelper.UtilityMack.IsFreonRadio)
+                if (global::ConstraintHelper.UtilityMack.IsFreonRadio)
                 {
                     return source.Position <= 100;
                 }

@@ -26,7 +26,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             // Applicability is recalculated before any early return, so every call refreshes it,
             // even when no system is referenced.
             currentAnnouncementGroup.TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903.CalculateApplicability();
-            TrunkingSystem trunkingSystem = trkSystem.ReferencedNode as TrunkingSystem;
+            TrunkingSystem.TrunkingSystem trunkingSystem = trkSystem.ReferencedNode as TrunkingSystem.TrunkingSystem;
             if (trunkingSystem == null)
             {
                 // With no trunking system to compare against there is no channel plan, so the

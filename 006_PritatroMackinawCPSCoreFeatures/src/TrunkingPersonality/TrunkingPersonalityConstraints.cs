@@ -263,7 +263,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             // this constraint changes the node's state even when it returns false.
             if (null != keyselect && null != keyselect.ReferencedNode)
             {
-                SecureKMFProfile SecureKMFProfileNode = keyselect.ReferencedNode as SecureKMFProfile;
+                SecureKMFProfile.SecureKMFProfile SecureKMFProfileNode = keyselect.ReferencedNode as SecureKMFProfile.SecureKMFProfile;
                 // returnValue is still its starting true value here, not the result computed
                 // below.
                 UpdateAGKeySelectReferencesForKmfProfile(announcementGroupNode, SecureKMFProfileNode, returnValue);

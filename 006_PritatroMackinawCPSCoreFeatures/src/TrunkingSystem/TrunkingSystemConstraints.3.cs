@@ -390,7 +390,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             ASTRO25ChannelIDInnerSection channelIdENode = (self as ASTRO25ChannelIDInnerSection);
             TrunkingSystem trkSys = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
-            AcpBoolField chIDEnableField = channelIdENode.TrkSysASTRO25ChannelIDIdentifierEnable_A8222;
+            AcpFieldX<bool, bool> chIDEnableField = channelIdENode.TrkSysASTRO25ChannelIDIdentifierEnable_A8222;
             // This is true only for ASTRO 25 systems whose channel identifier is not enabled.
             return (chIDEnableField.Value == false && (trkSys.General.TrkSysGeneralSystemType_A9252.Value == (int)TrunkingSystemType.ASTRO25));
         }

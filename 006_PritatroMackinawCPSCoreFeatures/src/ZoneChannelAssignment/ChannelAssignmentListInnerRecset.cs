@@ -188,7 +188,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             {
                 foreach (FeatureNode features in scanListRecordset)
                 {
-                    foreach (ScanListInner innerFeatures in (features as ScanList)[10132].EmbeddedRecset as ScanListInnerRecset)
+                    foreach (ScanListInner innerFeatures in (features as ScanList.ScanList)[10132].EmbeddedRecset as ScanListInnerRecset)
                     {
                         ((innerFeatures as ScanListInner)[10133] as ScanListInnerSection).ScanLstScanListChannel_A7620.CalculateValidity();
                     }
@@ -204,7 +204,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 
                 // Without a RadioErgonomicsWide record or a preset table, the OTAC check below is
                 // skipped too because of this return.
-                if (!(rewRecordset[0] is RadioErgonomicsWide rew) ||
+                if (!(rewRecordset[0] is RadioErgonomicsWide.RadioErgonomicsWide rew) ||
                     !(rew.PresetZoneAndChannel.EmbeddedRecset is PresetZoneAndChannelTableInnerRecset tableInnerRecset))
                     return;
 

@@ -277,10 +277,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
              RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.AddDependentObject(znChanCfgZoneZoneCloningEnable_43119);
              // Registers the radio-wide home mode zone field as dependent on dynamic zone enable,
              // so that field re-evaluates when dynamic zone changes.
-             znChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject((((AcpFeature)FeatureManager.GetFeature(2033))[0][10076] as RadioErgonomicsWide.HomeMode).RadErgoWideHomeModeZone_A9691);
-             znChanCfgZoneZoneCloningEnable_43119.AddDependentObject((((AcpFeature)FeatureManager.GetFeature(2045))[0][10105] as RadioWide.Features).RadWideFeaturesZoneCloneEnable_43130);
+             znChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject((((Recordset)FeatureManager.GetFeature(2033))[0][10076] as RadioErgonomicsWide.HomeMode).RadErgoWideHomeModeZone_A9691);
+             znChanCfgZoneZoneCloningEnable_43119.AddDependentObject((((Recordset)FeatureManager.GetFeature(2045))[0][10105] as RadioWide.Features).RadWideFeaturesZoneCloneEnable_43130);
 
-			(((AcpFeature)FeatureManager.GetFeature(2045))?[0]?[10105] as RadioWide.Features)?.RadWideFeaturesVoiceControlPriority?.AddDependentObject(VCZoneAnnouncement_A21515);
+			(((Recordset)FeatureManager.GetFeature(2045))?[0]?[10105] as RadioWide.Features)?.RadWideFeaturesVoiceControlPriority?.AddDependentObject(VCZoneAnnouncement_A21515);
         }
 
         //Properties
@@ -810,13 +810,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         /// Each access looks up the feature again and takes its first record, so callers always get
         /// the current instance rather than a stored copy.
         /// </summary>
-        public DisplayAndMenu.DisplayAndMenu RefDisplayAndMenu { get { return ((AcpFeature)FeatureManager.GetFeature(2010))[0] as DisplayAndMenu.DisplayAndMenu; } }
-        public DVRSWide.DVRSWide RefDVRSWide { get { return ((AcpFeature)FeatureManager.GetFeature(4142))[0] as DVRSWide.DVRSWide; } }
+        public DisplayAndMenu.DisplayAndMenu RefDisplayAndMenu { get { return ((Recordset)FeatureManager.GetFeature(2010))[0] as DisplayAndMenu.DisplayAndMenu; } }
+        public DVRSWide.DVRSWide RefDVRSWide { get { return ((Recordset)FeatureManager.GetFeature(4142))[0] as DVRSWide.DVRSWide; } }
         /// <summary>
         /// This is feature 2045, record 0, the same feature that SetupDependencies reads directly
         /// for the cloning and voice control links.
         /// </summary>
-        public RadioWide.RadioWide RefRadioWide { get { return ((AcpFeature)FeatureManager.GetFeature(2045))[0] as RadioWide.RadioWide; } }
+        public RadioWide.RadioWide RefRadioWide { get { return ((Recordset)FeatureManager.GetFeature(2045))[0] as RadioWide.RadioWide; } }
 
         ///<summary>
         ///Gets the TTS target speaker this application will use.
