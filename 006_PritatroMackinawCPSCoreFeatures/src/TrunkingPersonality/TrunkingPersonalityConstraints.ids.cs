@@ -26,5 +26,47 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             public const int ChannelRangesMHz = 10167;
             public const int ChannelRangesMHzInnerSection = 10168;
         }
+
+        private static class FeatureKeys
+        {
+            public const int SecureWide = 2021;
+            public const int RadioWide = 2045;
+        }
+
+        private static class RadioWideSections
+        {
+            public const int TX_FREQ_SPLIT = 10094;
+            public const int RX_FREQ_SPLIT = 10096;
+        }
+
+        private static class RadioWideInnerSections
+        {
+            public const int TX_FREQ_SPLIT = 10095;
+            public const int RX_FREQ_SPLIT = 10097;
+        }
+
+        private static class RadioWideFPPIndex
+        {
+            public const int TX_Frequency_Split_FPP_inner = 10095;
+            public const int RX_Frequency_Split_FPP = 10096;
+            public const int RX_Frequency_Split_FPP_inner = 10097;
+        }
+
+        private static class SecureWideSections
+        {
+            public const int ENCRYPTION_KEY_LIST = 10040;
+        }
+
+        private static class TrunkingSystemSections
+        {
+            public const int TRK_SYS_ASTRO25_CH_INFO_RX = 10160;
+            public const int TRK_SYS_OBT_CH_ASGN = 10167;
+        }
+
+        private static class TrunkingSystemInnerSections
+        {
+            public const int TRK_SYS_ASTRO25_CH_INFO_RX = 10161;
+            public const int TRK_SYS_OBT_CH_ASGN = 10168;
+        }
     }
 }
