@@ -35,6 +35,15 @@ namespace SeldeTro
         }
 
         /// <summary>
+        /// The recordset of a feature given by an unsigned id, or null
+        /// </summary>
+        /// <param name="featureId">Feature id</param>
+        public IAcpRecordset GetFeature(uint featureId)
+        {
+            return GetFeature((int)featureId);
+        }
+
+        /// <summary>
         /// The top recordsets in the order of their data transfer
         /// </summary>
         public IEnumerable<IAcpRecordset> Features

@@ -57,6 +57,15 @@ namespace SeldeTro
         }
 
         /// <summary>
+        /// The recordset of a feature of the active document given by an unsigned id, or null
+        /// </summary>
+        /// <param name="featureId">Feature id</param>
+        public static IAcpRecordset GetFeature(uint featureId)
+        {
+            return GetFeature((int)featureId);
+        }
+
+        /// <summary>
         /// Creates a new codeplug from the feature assemblies: one recordset of each feature
         /// (the recordsets that have a feature id, below the section ids), with its default
         /// records, and makes it the active document

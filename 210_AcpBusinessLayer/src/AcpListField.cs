@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using SeldeTro;
 
@@ -14,7 +15,7 @@ namespace AcpBusinessLayer
         /// <summary>
         /// The choices
         /// </summary>
-        protected List<ListItem> items = new List<ListItem>();
+        protected ObservableCollection<ListItem> items = new ObservableCollection<ListItem>();
 
         public AcpListField(int defaultValue, FeatureSection parent, string elementName, string uiName, string[] items)
             : base(defaultValue, parent, elementName, uiName)
@@ -40,14 +41,17 @@ namespace AcpBusinessLayer
         {
             if (names != null)
             {
-                items.AddRange(names.Select(n => new ListItem(this, n)));
+                foreach (string name in names)
+                {
+                    items.Add(new ListItem(this, name));
+                }
             }
         }
 
         /// <summary>
         /// The choices
         /// </summary>
-        public List<ListItem> Items
+        public ObservableCollection<ListItem> Items
         {
             get { return items; }
         }
@@ -131,7 +135,7 @@ namespace AcpBusinessLayer
             }
             set
             {
-                int index = items.FindIndex(i => i.ItemName == value);
+                int index = items.IndexOf(items.FirstOrDefault(i => i.ItemName == value));
                 if (index >= 0)
                 {
                     Value = StoredValue(index);

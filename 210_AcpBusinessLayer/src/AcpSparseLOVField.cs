@@ -49,7 +49,7 @@ namespace AcpBusinessLayer
             try
             {
                 string text = ConvertToUI(stored);
-                return items.FindIndex(i => i.ItemName == text);
+                return items.IndexOf(items.FirstOrDefault(i => i.ItemName == text));
             }
             catch (ArgumentException)
             {

@@ -1,3 +1,4 @@
+using System.Linq;
 using SeldeTro;
 
 namespace AcpBusinessLayer.UndoRedo
@@ -17,7 +18,7 @@ namespace AcpBusinessLayer.UndoRedo
         /// </summary>
         private static int ValueOf(AcpRecRefField field, string uiValue)
         {
-            int index = field.Items.FindIndex(i => i.ItemName == uiValue);
+            int index = field.Items.IndexOf(field.Items.FirstOrDefault(i => i.ItemName == uiValue));
             return index < 0 ? field.Value : field.ValueAt(index);
         }
     }
