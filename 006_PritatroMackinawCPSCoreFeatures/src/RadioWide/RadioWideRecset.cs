@@ -7,6 +7,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 	[Serializable]
 	public class RadioWideRecset : Recordset
 	{
+	    /// <summary>
+	    /// Ids of the sections of a record that hold a table
+	    /// </summary>
+	    public enum RecordSetNameCodes
+	    {
+	        General_RxFrequencySplitFPPTable = 10096,
+	    }
+
 		public RadioWideRecset()
 			: base("Radio Wide")
 		{

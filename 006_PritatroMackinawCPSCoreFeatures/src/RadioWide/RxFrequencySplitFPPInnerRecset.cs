@@ -7,6 +7,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 	[Serializable]
 	public class RxFrequencySplitFPPInnerRecset : Recordset
 	{
+	    /// <summary>
+	    /// Ids of the sections of a record
+	    /// </summary>
+	    public enum SectionNameCodes
+	    {
+	        RxFrequencySplitFPP = 10097,
+	    }
+
 		#region Constructors
 		public RxFrequencySplitFPPInnerRecset()
             : base(CommonResources.AcgResources.ID_RXFREQUENCYSPLITFPP)

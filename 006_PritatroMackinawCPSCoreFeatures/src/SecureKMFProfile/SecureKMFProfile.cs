@@ -62,6 +62,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 	[Serializable]
 	public class SecureKMFProfile : AcpBusinessLayer.FeatureNode
 	{
+	    /// <summary>
+	    /// Ids of the sections of a hardware key reference record
+	    /// </summary>
+	    public enum SectionNameCodes
+	    {
+	        HardwareKeyList = 10127,
+	    }
+
 	
         public SecureKMFProfile(Recordset parent)
             : base(parent)

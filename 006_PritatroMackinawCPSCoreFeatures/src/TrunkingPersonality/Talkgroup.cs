@@ -11,6 +11,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     [Serializable]
     public class Talkgroup : FeatureSection
     {
+        /// <summary>
+        /// Ids of the sections of a talkgroup record
+        /// </summary>
+        public enum SectionNameCodes
+        {
+            TalkGroup = 10180,
+        }
+
         private TalkgroupInnerRecset innerRecset;
         #region Constructors
         public Talkgroup(FeatureNode parent)

@@ -14,6 +14,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     [Serializable()]
     public class TrunkingPersonality : FeatureNode
     {
+        /// <summary>
+        /// Ids of the sections of a personality
+        /// </summary>
+        public enum RecordSetNameCodes
+        {
+            AnnouncementGroup = 10176,
+            General = 10178,
+            Talkgroup = 10179,
+        }
+
         public TrunkingPersonality(Recordset parent) : base(parent)
         {
             this.FeatureName = "Trunking Personality";

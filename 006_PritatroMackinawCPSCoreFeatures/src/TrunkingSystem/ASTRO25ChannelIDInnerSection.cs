@@ -16,6 +16,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
     [Serializable]
     public class ASTRO25ChannelIDInnerSection : FeatureSection
     {
+        /// <summary>
+        /// Id of this section in its record
+        /// </summary>
+        public enum TrunkingSystemType3ChannelIDFPPInnerSectionIndex
+        {
+            ASTRO25Identifier = 10161,
+        }
+
         #region FieldMembers
         /// <summary>
         /// Field objects are created in Init(). The deserialization constructor does not call

@@ -9,6 +9,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem {
 
     [Serializable]
     public class ChannelRangesMHzInnerSection : FeatureSection {
+        /// <summary>
+        /// Id of this section in its record
+        /// </summary>
+        public enum TrunkingSystemType2ChannelListFPPInnerSectionIndex
+        {
+            OBTChannelAssignmentListTxEnable = 10168,
+        }
+
 
         private AcpField<bool> trkSysOBTChannelAssignmentListRxEnable_A9001;
         private AcpListField trkSysOBTChannelAssignmentListRxSpacingKHz_A9004;

@@ -21,6 +21,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
     [Serializable]
     public class SecureMultikey : FeatureSection
     {
+        /// <summary>
+        /// Ids of the sections of the referenced KMF profile
+        /// </summary>
+        public enum SectionNameCodes
+        {
+            HardwareKeyRefList = 10126,
+        }
+
         // Data transfer order must also be managed manually
         private AcpField<Boolean> trkSysSecureMultikeyASTROOTAR_A7494;
         private AcpField<Boolean> trkSysSecureMultikeyDESXLTxRxDefault_A7833;
