@@ -71,7 +71,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 			dEKVIPInputBCO_A21337.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
 			// NotUsed leaves this field out of the ordered data transfer. Only the input and
 			// output feature fields take part in it.
-			dEKVIPInputBCO_A21337.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+			dEKVIPInputBCO_A21337.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
 
 			/// id:21338 Option:Enable Name:Input GP½ Feature 
 			dEKVIPInputFeature_A21338 = new AcpSparseLOVField(38,
@@ -91,17 +91,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 			            new ConstraintHelper.SparseConverter(LOVs.indexDEKVIPOutputBCO_A21347LovStrs, LOVs.idDEKVIPOutputBCO_A21347LovStrs),
 			             this, "DEKVIPOutputBCO_A21347", CommonResources.AcgResources.ID_OUTPUTBCO, LOVs.DEKVIPOutputBCO_A21347LovStrs);
 			dEKVIPOutputBCO_A21347.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-			dEKVIPOutputBCO_A21347.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+			dEKVIPOutputBCO_A21347.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
 
 			/// id:22573 Option:Enable Name:Key 
 			dEKVIPKey_A22573 = new AcpKeyField(this, "DEKVIPKey_A22573", CommonResources.AcgResources.ID_KEY, 14);
 			dEKVIPKey_A22573.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-			dEKVIPKey_A22573.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+			dEKVIPKey_A22573.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
 
 			/// id:22574 Option:Enable Name:DEK A-VIP 1 
 			dEKVIPName_A22574 = new AcpStringField(CommonResources.AcgResources.ID_DEKAVIP1, this, "DEKVIPName_A22574", CommonResources.AcgResources.ID_NAME, 100);
 			dEKVIPName_A22574.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewFull;
-			dEKVIPName_A22574.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+			dEKVIPName_A22574.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
 
 			/// id:21346 Option:Enable Name:Output Feature 
 			dEKVIPOutputFeature_A21346 = new AcpSparseLOVField(0,
@@ -120,7 +120,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 			dEKVIPButtonShortPressTime = new AcpSimpleRangeField(255,
 			             this, "DEKVIPButtonShortPressTime", CommonResources.AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
 			dEKVIPButtonShortPressTime.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-			dEKVIPButtonShortPressTime.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+			dEKVIPButtonShortPressTime.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
 			// 0xff is 255, the same value as the first constructor argument. It is listed as a
 			// custom entry labelled radio-wide, outside the 0 to 124 numeric range. Picking it
 			// shows the radio-wide label instead of a number.
@@ -134,7 +134,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 			dEKVIPButtonLongPressTime = new AcpSimpleRangeField(255,
 			             this, "DEKVIPButtonLongPressTime", CommonResources.AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
 			dEKVIPButtonLongPressTime.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-			dEKVIPButtonLongPressTime.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+			dEKVIPButtonLongPressTime.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
 			// Same radio-wide entry for the long press time. 255 sits outside its 0 to 25 numeric
 			// range, so it can only come from this custom value.
 			dEKVIPButtonLongPressTime.AddCustomValue(0xff, CommonResources.AcgResources.ID_RADIOWIDE);
@@ -175,7 +175,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                                 new ConstraintHelper.SparseConverter(LOVs.indexDEKVIPInputBCO_A21337LovStrs, LOVs.idDEKVIPInputBCO_A21337LovStrs),
                                  this, "DEKVIPInputBCO_A21337", CommonResources.AcgResources.ID_INPUTBCO, LOVs.DEKVIPInputBCO_A21337LovStrs);
                     dEKVIPInputBCO_A21337.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-                    dEKVIPInputBCO_A21337.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+                    dEKVIPInputBCO_A21337.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
                 }
                 // The input feature keeps its transfer slot and cross-recordset validation when
                 // rebuilt, as in Init.
@@ -197,21 +197,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                                 new ConstraintHelper.SparseConverter(LOVs.indexDEKVIPOutputBCO_A21347LovStrs, LOVs.idDEKVIPOutputBCO_A21347LovStrs),
                                  this, "DEKVIPOutputBCO_A21347", CommonResources.AcgResources.ID_OUTPUTBCO, LOVs.DEKVIPOutputBCO_A21347LovStrs);
                     dEKVIPOutputBCO_A21347.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-                    dEKVIPOutputBCO_A21347.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+                    dEKVIPOutputBCO_A21347.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
                 }
                 if (producerFields.Contains("DEKVIPKey_A22573"))
                 {
                     /// id:22573 Option:Enable Name:Key 
                     dEKVIPKey_A22573 = new AcpKeyField(this, "DEKVIPKey_A22573", CommonResources.AcgResources.ID_KEY, 14);
                     dEKVIPKey_A22573.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-                    dEKVIPKey_A22573.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+                    dEKVIPKey_A22573.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
                 }
                 if (producerFields.Contains("DEKVIPName_A22574"))
                 {
                     /// id:22574 Option:Enable Name:DEK A-VIP 1 
                     dEKVIPName_A22574 = new AcpStringField(CommonResources.AcgResources.ID_DEKAVIP1, this, "DEKVIPName_A22574", CommonResources.AcgResources.ID_NAME, 100);
                     dEKVIPName_A22574.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewFull;
-                    dEKVIPName_A22574.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+                    dEKVIPName_A22574.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
                 }
                 if (producerFields.Contains("DEKVIPOutputFeature_A21346"))
                 {
@@ -233,7 +233,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                     dEKVIPButtonShortPressTime = new AcpSimpleRangeField(255,
                                  this, "DEKVIPButtonShortPressTime", CommonResources.AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
                     dEKVIPButtonShortPressTime.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-                    dEKVIPButtonShortPressTime.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+                    dEKVIPButtonShortPressTime.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
                     dEKVIPButtonShortPressTime.AddCustomValue(0xff, CommonResources.AcgResources.ID_RADIOWIDE);
                     dEKVIPButtonShortPressTime.ShowHexValue = false;
                     dEKVIPButtonShortPressTime.ValidateAcrossRecset = true;
@@ -244,7 +244,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                     dEKVIPButtonLongPressTime = new AcpSimpleRangeField(255,
                                  this, "DEKVIPButtonLongPressTime", CommonResources.AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
                     dEKVIPButtonLongPressTime.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewRestricted;
-                    dEKVIPButtonLongPressTime.DataTransferOrder = (int)DataTransferOrder.NotUsed;
+                    dEKVIPButtonLongPressTime.DataTransferOrder = (int)SeldeTro.DataTransferOrder.NotUsed;
                     dEKVIPButtonLongPressTime.AddCustomValue(0xff, CommonResources.AcgResources.ID_RADIOWIDE);
                     dEKVIPButtonLongPressTime.ShowHexValue = false;
                     dEKVIPButtonLongPressTime.ValidateAcrossRecset = true;

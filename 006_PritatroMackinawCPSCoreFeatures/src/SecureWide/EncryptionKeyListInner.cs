@@ -41,6 +41,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
     public class EncryptionKeyListInnerRecset: Recordset
     {
         /// <summary>
+        /// Id of the section holding this table
+        /// </summary>
+        public enum FeatureNodeConstants
+        {
+            SecWideMultikeyListInnerRecset = 10040,
+        }
+
+        /// <summary>
         /// These limits are static and shared by every instance. _DynMax is per instance.
         /// </summary>
         public static int _MaxPool = int.MaxValue;

@@ -16,6 +16,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
      [Serializable]
     public class EncryptionKeyListInnerSection : FeatureSection
     {
+        /// <summary>
+        /// Id of this section in its record
+        /// </summary>
+        public enum FeatureNodeConstants
+        {
+            SecWideMultikeyListInnerSection = 10041,
+        }
+
         // The members of the class
        
         #region Members

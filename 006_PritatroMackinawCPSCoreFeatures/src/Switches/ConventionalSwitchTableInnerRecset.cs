@@ -10,6 +10,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     [Serializable()]
     public class ConventionalSwitchTableInnerRecset : Recordset
     {
+        /// <summary>
+        /// Id of the section holding this table
+        /// </summary>
+        public enum FeatureNodeConstants
+        {
+            SwitchConventionalSwitchTableInnerRecset = 10085,
+        }
+
         #region Data Members
         /// <summary>
         /// A value of -1 means no dynamic limit is set; Max then falls back to the static _Max.

@@ -15,6 +15,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     [Serializable]
     public class ConventionalSwitchTableInnerSection : FeatureSection
     {
+        /// <summary>
+        /// Id of this section in its record
+        /// </summary>
+        public enum FeatureNodeConstants
+        {
+            SwitchConventionalSwitchTableInnerSection = 10086,
+        }
+
         #region Public members
 
         #region Fields

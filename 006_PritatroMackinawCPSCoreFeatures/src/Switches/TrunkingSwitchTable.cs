@@ -95,6 +95,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     [Serializable()]
     public class TrunkingSwitchTableInnerRecset : Recordset
     {
+        /// <summary>
+        /// Id of the section holding this table
+        /// </summary>
+        public enum FeatureNodeConstants
+        {
+            SwitchTrunkingSwitchTableInnerRecset = 10083,
+        }
+
 
         #region Construction
 

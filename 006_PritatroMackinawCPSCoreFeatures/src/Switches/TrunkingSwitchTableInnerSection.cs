@@ -18,6 +18,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
     [Serializable]
     public class TrunkingSwitchTableInnerSection : FeatureSection
     {
+        /// <summary>
+        /// Id of this section in its record
+        /// </summary>
+        public enum FeatureNodeConstants
+        {
+            SwitchTrunkingSwitchTableInnerSection = 10084,
+        }
+
         AcpListField switchTrunkingSwitchTablePositionsQuantity_A21003;
         AcpListField switchTrunkingSwitchTablePosition1Feature_A21004;
         AcpListField switchTrunkingSwitchTablePosition2Feature_A21005;
