@@ -15,6 +15,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             public const int ChannelRangesMHzInner = 10168;
         }
 
+        private static class FeatureConstants
+        {
+            public const int RadioWideId = 2045;
+        }
+
         private static class UISectionID
         {
             public const int ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP = 10096;

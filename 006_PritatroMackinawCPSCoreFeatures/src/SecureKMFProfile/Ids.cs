@@ -1,0 +1,11 @@
+namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
+{
+    /// <summary>
+    /// Ids of the hardware key reference list section and of its inner section
+    /// </summary>
+    internal enum Ids
+    {
+        _SecKMFProfSecureHardwareEncryptionKeyReferencesList = 10126,
+        _SecureHardwareEncryptionKeyReferencesListInnerSection = 10127,
+    }
+}
