@@ -55,6 +55,12 @@ namespace ConstraintHelper
         public static bool PropertyChanging { get; set; }
 
         /// <summary>
+        /// The DVRS hardware enable of the open codeplug, kept here by the DVRS rules and fixups
+        /// for the rules that read it.
+        /// </summary>
+        public static bool IsDVRSHwEnabled { get; set; }
+
+        /// <summary>
         /// Stored values of the conventional personality's lists, as the radio holds them.
         /// </summary>
         public static class CnvPersonality
