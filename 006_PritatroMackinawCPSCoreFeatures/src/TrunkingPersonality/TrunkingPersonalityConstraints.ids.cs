@@ -27,6 +27,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             public const int ChannelRangesMHzInnerSection = 10168;
         }
 
+        private static class FeatureIndex
+        {
+            public const int FeatRadioWide = 2045;
+            public const int FeatScanList = 2057;
+        }
+
+        /// <summary>
+        /// Numbers the frequency rules compare with, named by their values
+        /// </summary>
+        private static class MathConstants
+        {
+            public const int _4095 = 4095;
+            public const int _30000000 = 30000000;
+            public const int _39000000 = 39000000;
+            public const int _45000000 = 45000000;
+        }
+
         private static class FeatureKeys
         {
             public const int SecureWide = 2021;

@@ -15,6 +15,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             public const int ChannelRangesMHzInner = 10168;
         }
 
+        /// <summary>
+        /// Stored values of the trunking system type
+        /// </summary>
+        private enum TrkSysGeneralSystemTypeEnum
+        {
+            TYPEII = TrunkingSystemType.Type2,
+            ASTRO25 = TrunkingSystemType.ASTRO25,
+            ASTRO_25 = ASTRO25,
+        }
+
         private static class FeatureConstants
         {
             public const int RadioWideId = 2045;
