@@ -96,10 +96,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         {
             public const int DataButtonInner = 10209;
             public const int KMButtonTable = 10228;
-            // The keypad mic's navigation table and its inner section: the ids left between
-            // ControlHeadO7's (10727, 10728) and ControlHeadO9's (10731) navigation tables
-            public const int KMANavigationControlsTable = 10729;
-            public const int KMANavigationControlsTableInner = 10730;
+            public const int KMANavigationControlsTable = 10753;
+            public const int KMANavigationControlsTableInner = 10754;
         }
 
         public static class ControlHeadO3
