@@ -30,6 +30,34 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
         }
         #endregion
+
+        /// <summary>
+        /// Checks the addresses of every data profile of the radio's working codeplug; each field
+        /// in error is named in errorList with its message.
+        /// </summary>
+        public bool ValidateAllRadioFields(Radio RadioFromServer, Dictionary<string, string> errorList)
+        {
+            APXRadio radio = RadioFromServer as APXRadio;
+            APXCodeplug cp = radio?.WorkingCodeplug as APXCodeplug;
+            if (cp != null && cp.APXDataProfiles != null)
+            {
+                string error;
+                foreach (APXDataProfile profile in cp.APXDataProfiles)
+                {
+                    if (!ValidatePeerIP(profile, radio, out error))
+                        errorList["PeerIP"] = error;
+                    if (!ValidateSubscriberIP(profile, radio, out error))
+                        errorList["SubscriberIP"] = error;
+                    if (!ValidateBluetoothDUNPeerIP(profile, radio, out error))
+                        errorList["BluetoothDUNPeerIP"] = error;
+                    if (!ValidateBluetoothDUNSubscriberIP(profile, radio, out error))
+                        errorList["BluetoothDUNSubscriberIP"] = error;
+                    if (!ValidateAirInterfaceIP(profile, radio, out error))
+                        errorList["AirInterfaceIP"] = error;
+                }
+            }
+            return errorList.Count == 0;
+        }
         /// <summary>
         /// Checks whether the password is valid.
         /// </summary>

@@ -1,3 +1,4 @@
+using Pritatro.Common.LogUtility.PerformanceMeasurement;
 using System;
 using System.Collections.Generic;
 

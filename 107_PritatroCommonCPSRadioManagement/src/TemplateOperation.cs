@@ -499,6 +499,47 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return true;
         }
 
+        /// <summary>
+        /// Freon models are the CPS's to name; ASTRO's operation asks it.
+        /// </summary>
+        public virtual bool IsFreon(ProductFamily productFamily, string modelNumber)
+        {
+            return RMCExportInterface.GetInstance().IsFreon(modelNumber);
+        }
+
+        /// <summary>
+        /// The CPS packs the archive into a PBA, which its handler leaves in PBAObject.
+        /// </summary>
+        public byte[] ConvertArchiveToXpbaByteArray(string filePath)
+        {
+            OpenFileEventArgs args = new OpenFileEventArgs(filePath, true, string.Empty);
+            RMCExportInterface.GetInstance().ParseArchiveToPBA(args);
+            return args.PBAObject as byte[];
+        }
+
+        public Radio GetRadioFromPBA(byte[] pbaData)
+        {
+            Dictionary<int, int> optionCount;
+            string archiveFilePath;
+            bool canBePack;
+            return ParsePBA(pbaData, out optionCount, out archiveFilePath, out canBePack, true, string.Empty);
+        }
+
+        /// <summary>
+        /// The options of the radio's configuration, read from a document of its radio node.
+        /// </summary>
+        public List<HOption> GetRadioOptionWithPCI(KeyValuePair<Radio, Codeplug> EMRadio)
+        {
+            var featureOperations = RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance();
+            var doc = featureOperations.GetDocumentForOnlyRadioNode(EMRadio, (ProductFamily)(EMRadio.Key.ProductFamily ?? 0), null);
+            return featureOperations.GetConfigurationOptions(doc).Select(option => new HOption { OptionID = option.ToString() }).ToList();
+        }
+
+        public ResultOfUpgradeCPVersion UpgradeCPVersion(InputOfUpgradeCPVersion _InputOfUpgradeCPVersion)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().UpgradeCPVersion(_InputOfUpgradeCPVersion);
+        }
+
         public Radio ParsePBA(byte[] pbaData, out Dictionary<int, int> optionCount,out string ArchiveFilePath,out bool restoreJob_PbaCanNotBeDirectlyModified, bool IgnorePassword, string password)
         {
             // Set before any work, so a caller sees true even if a later step throws before the
