@@ -20,6 +20,6 @@ namespace Pritatro.Common.LogUtility
         void Performance(string stampName, string format, params object[] message);
         void PerformanceEx(string logFileSuffix, string stampName, string format, params object[] message);
 
-        void WriteEventEntry(Exception e, LoggingLevel level);
+        void WriteEventEntry(Exception e, LoggingLevel level = LoggingLevel.ERROR);
     }
 }
