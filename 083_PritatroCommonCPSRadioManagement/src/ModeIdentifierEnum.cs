@@ -9,7 +9,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         Configuration,
         Template,
         CPS,
-        RMC
+        RMC,
+        OnlineMode,
+        RAS,
+        StandAloneMode
     }
 
     /// <summary>
@@ -17,7 +20,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
     /// </summary>
     public enum ConnectionFailureReasonID
     {
-        None
+        None,
+        CertificateAlreadyExistsWithDifferentID,
+        CertificateAlreadyExistsWithTheSameID,
+        CertificateAlreadyExistsWithTheSameIDButNotTrusted,
+        CertificateFileNotValid,
+        ClientIncompatible,
+        ExchangeDataFailure,
+        ServerClientVersionIncompatible,
+        ServerDoesNotTrustCertificate,
+        ServerIncompatible,
+        SignatureValidationFailed,
+        WrongUserNameOrPassword
     }
 
     /// <summary>

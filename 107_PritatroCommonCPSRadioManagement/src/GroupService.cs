@@ -122,7 +122,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // A name clashes only with a different group under the same parent. The match ignores
             // case and width, and it queries the server rather than the cache.
             if (ServerAccessor.GetGroups().Any(g =>
-                                    ((g.Uuid != group.ID) && (g.ParentUuid == group.Parent.ID) && (CompareGroupName(newName.Trim(), g.Name)))))
+                                    ((g.Uuid != group.ID) && (g.ParentGroupUuid == group.Parent.ID) && (CompareGroupName(newName.Trim(), g.Name)))))
             {
                 err = Resources.RMC_GroupExist_Error;
                 return false;
@@ -471,7 +471,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             {
                 Name = group.Name,
                 Timestamp = group.Timestamp,
-                ParentUuid = group.Parent.ID,
+                ParentGroupUuid = group.Parent.ID,
             };
             if (group.ID.HasValue)
             {
@@ -493,7 +493,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     Timestamp = group.Timestamp,
                     Parent =
                     {
-                        ID = group.ParentUuid
+                        ID = group.ParentGroupUuid
                     }
                 };
             }

@@ -35,6 +35,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         Transferred_90,
         Transferred_99,
         RunningCodeplugDownloaded,
-        PackageDownloaded
+        PackageDownloaded,
+        JOB_STATUS_NONE,
+        NEW_SW_PACKAGE,
+        NONE,
+        READ_ONLY,
+        RUN_ON_LIB
     }
 }

@@ -6,7 +6,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A radio of the APX family, with the password its codeplug is read with.
     /// </summary>
-    public class APXRadio : Radio
+    public partial class APXRadio : Radio
     {
         public string ReadPassword { get; set; }
 
@@ -26,7 +26,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// fields (a MultipleFieldsXML document), its options (the CFS, an
     /// <see cref="OptionsCollection"/> as XML) and the product model identifier the radio reports.
     /// </summary>
-    public class APXCodeplug : Codeplug
+    public partial class APXCodeplug : Codeplug
     {
         /// <summary>
         /// The flash code bought for the radio, as its bytes (the decoded flash code).

@@ -9,6 +9,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         CONVENTIONALBROADBAND,
         BROADBANDONLY,
         TRUNKING,
-        TRUNKINGBROADBAND
+        TRUNKINGBROADBAND,
+        ASTRO,
+        ASTRO25,
+        Astro,
+        Trunk
     }
 }

@@ -18,7 +18,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Available,
         Unlockable,
         Unavailable,
-        Unlocked
+        Unlocked,
+        ASTROActive,
+        PendingActive,
+        Registered,
+        ScheduledActivation
     }
 }
 

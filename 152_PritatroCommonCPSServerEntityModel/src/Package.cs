@@ -26,7 +26,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// <summary>
         /// A text-to-speech pack.
         /// </summary>
-        TTS
+        TTS,
+        ASTRO,
+        ASTROVA,
+        SummaryFirmware
     }
 
     /// <summary>

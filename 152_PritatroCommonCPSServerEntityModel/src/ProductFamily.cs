@@ -105,6 +105,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         MOTOPMR = Max | APX_new,
         // The MOTOTRBO portable whose change indicator the client reads as binary flags; no bit is
         // left, so it takes the two that no other family holds together.
-        XPR6550e = MOTOTRBO | Portable
+        XPR6550e = MOTOTRBO | Portable,
+        AstroXTL2500
     }
 }

@@ -4,7 +4,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A licensed feature of a radio: which feature it is (FeatureName, the feature code), how it
     /// is licensed and its states (2: not activated, 8: activated).
     /// </summary>
-    public class RadioFeature
+    public partial class RadioFeature
     {
         public int FeatureName { get; set; }
 
@@ -32,7 +32,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public enum LicenseFrom
     {
-        ByCFS
+        ByCFS,
+        FromRadioOrWeb
     }
 
     /// <summary>

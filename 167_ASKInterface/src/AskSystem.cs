@@ -31,7 +31,11 @@ namespace ASK.Interface
     {
         Standard,
         PrivacyPlus,
-        AES
+        AES,
+        ASK,
+        ASKAdvanced,
+        ASKRequired_cp_flash,
+        NotSupport
     }
 
     /// <summary>

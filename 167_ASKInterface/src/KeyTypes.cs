@@ -14,7 +14,9 @@ namespace ASK.Interface
         // The keys of other radio systems, which ASTRO keys never are.
         LTR = 0x100,
         MotoTrbo = 0x101,
-        AllKey = 0x102
+        AllKey = 0x102,
+        DMR,
+        Type0
     }
 
     /// <summary>
@@ -23,7 +25,9 @@ namespace ASK.Interface
     public enum KeyAccessLevelType
     {
         Limit,
-        Unlimit
+        Unlimit,
+        ForeverWriteAccess,
+        TimedWriteAccess
     }
 
     /// <summary>

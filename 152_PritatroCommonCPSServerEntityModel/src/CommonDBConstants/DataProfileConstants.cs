@@ -8,7 +8,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         DYNAMIC,
         PREDETERMINED,
         Dynamic = DYNAMIC,
-        Static = PREDETERMINED
+        Static = PREDETERMINED,
+        IP_Address_Specified
     }
 
     /// <summary>
@@ -18,7 +19,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         FNE,
         Repeated,
-        Direct
+        Direct,
+        Peer_to_Peer
     }
 
     /// <summary>

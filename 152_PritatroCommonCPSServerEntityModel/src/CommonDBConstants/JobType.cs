@@ -15,6 +15,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Export,
         ProgramDevice,
         ReadDevice,
-        ReadWriteDevice
+        ReadWriteDevice,
+        A_Write,
+        B_Update
     }
 }

@@ -2,11 +2,19 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 {
     public enum RadioStatus
     {
-        StaticCodeplug
+        StaticCodeplug,
+        ASTRO2_APX,
+        InitialCloned,
+        Marked_For_Deletion,
+        None,
+        NotAuthorized,
+        Unknown
     }
 
     public enum TransportPreference
     {
+        IPDirect,
+        IPIndirect
     }
 
     /// <summary>
@@ -21,15 +29,30 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Processing,
         Completed,
         Failed,
-        Cancelled
+        Cancelled,
+        AbortedAllFailed,
+        AbortedAllSuccess,
+        JobFailed,
+        None,
+        PreparingPackageToTag,
+        QueueInServer,
+        Scheduling,
+        SchedulingCompleted,
+        Success,
+        TaggingRadio,
+        WaitForConfirmation,
+        WaitToDownload
     }
 
     public enum OverwriteOption
     {
+        NeverOverwrite,
+        OverwriteCodeplug
     }
 
     public enum CruncherStatus
     {
+        CruncherReprogramOEM
     }
 
     public enum ClearDataStatus
@@ -46,6 +69,13 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum AstroSystemSubType
     {
+        ASTRO25_Type2,
+        Conventional,
+        ConventionalOperation,
+        DVRS,
+        Dispatch_Console,
+        PCII,
+        Subscriber
     }
 
     public enum AppLicenseType
@@ -61,7 +91,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         PROGRAMMING,
         RAS,
-        CP_WORK_MODE_UPGRADE
+        CP_WORK_MODE_UPGRADE,
+        ONLINE,
+        STANDALONE
     }
 
     public enum TargetReleaseType
@@ -80,7 +112,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         ConfigurationChanged = 0x1,
         FirmwareUpdated = 0x2,
         LanguagePackUpdated = 0x4,
-        FirmwareChanged = FirmwareUpdated
+        FirmwareChanged = FirmwareUpdated,
+        TemplateCloneableCheckEnable
     }
 
     /// <summary>
@@ -120,7 +153,23 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum ValidateFieldType
     {
-        groupName
+        groupName,
+        All,
+        AppFeatureSummary,
+        AstroTelePortSet,
+        Codeplug,
+        Configuration,
+        Device,
+        IPProgramSystem,
+        Job,
+        LastJobFields,
+        NoValidate,
+        None,
+        Pseudo,
+        Real,
+        Template,
+        ValidateAllFields,
+        WorkingCodeplugFields
     }
 
     public enum JobContainerStatus

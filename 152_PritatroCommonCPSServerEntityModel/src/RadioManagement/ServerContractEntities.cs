@@ -5,7 +5,7 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     [Serializable]
-    public class ASTROSyncData
+    public partial class ASTROSyncData
     {
     }
 
@@ -20,12 +20,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class PackingParameter_CheckRadioOrJobStatus
+    public partial class PackingParameter_CheckRadioOrJobStatus
     {
     }
 
     [Serializable]
-    public class QueryNode
+    public partial class QueryNode
     {
     }
 
@@ -40,12 +40,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class SyncDataForASTROUpgradeForTemplateMode
+    public partial class SyncDataForASTROUpgradeForTemplateMode
     {
     }
 
     [Serializable]
-    public class BatchOperationJob
+    public partial class BatchOperationJob
     {
     }
 
@@ -65,7 +65,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class EntitySummary
+    public partial class EntitySummary
     {
     }
 
@@ -85,7 +85,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ImportRadioFromCSVRequest
+    public partial class ImportRadioFromCSVRequest
     {
     }
 
@@ -135,7 +135,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class QuerySummary
+    public partial class QuerySummary
     {
     }
 
@@ -150,7 +150,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class RadioFeatureRequest
+    public partial class RadioFeatureRequest
     {
     }
 
@@ -160,7 +160,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class SaveAsArgs
+    public partial class SaveAsArgs
     {
     }
 
@@ -201,7 +201,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
     /// What a change of a radio's licensed features (CFS) left on the server.
     /// </summary>
     [Serializable]
-    public class CFSUpdateResult
+    public partial class CFSUpdateResult
     {
         public RadioSummary RadioSummary { get; set; }
     }
@@ -251,7 +251,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class CopyConfigurationBatchJobParameter : BatchJobParameter
+    public partial class CopyConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -296,7 +296,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ImportRadioBatchJobParameter : BatchJobParameter
+    public partial class ImportRadioBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -329,12 +329,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParameter
 {
     [Serializable]
-    public class DeleteQueryBatchJobParameter : BatchJobParameter
+    public partial class DeleteQueryBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class MoveQuerysBatchJobParameter : BatchJobParameter
+    public partial class MoveQuerysBatchJobParameter : BatchJobParameter
     {
     }
 }
@@ -342,7 +342,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobPa
 namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
 {
     [Serializable]
-    public class DeleteConfigurationBatchJobParameter : BatchJobParameter
+    public partial class DeleteConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 }

@@ -10,7 +10,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A group of radios; groups nest under a parent group.
     /// </summary>
     [Serializable]
-    public class Group
+    public partial class Group
     {
         public Guid Uuid { get; set; }
 

@@ -612,7 +612,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class RadioFeatureSummary : SummaryBase
+    public partial class RadioFeatureSummary : SummaryBase
     {
     }
 
@@ -624,7 +624,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string Comments { get; set; }
     }
 
-    public class IPProgramSystem
+    public partial class IPProgramSystem
     {
     }
 
@@ -663,18 +663,28 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             this.Timestamp = timestamp;
         }
 
-        public Guid Uuid { get; private set; }
+        public ValidatedField()
+        {
+        }
 
-        public ValidateFieldType FieldType { get; private set; }
+        public Guid Uuid { get; set; }
 
-        public byte[] Timestamp { get; private set; }
+        public ValidateFieldType FieldType { get; set; }
+
+        public ValidateFieldType Type
+        {
+            get { return FieldType; }
+            set { FieldType = value; }
+        }
+
+        public byte[] Timestamp { get; set; }
     }
 
-    public class ValidateEntitySet
+    public partial class ValidateEntitySet
     {
     }
 
-    public class RadioInfoForApplyTemplate
+    public partial class RadioInfoForApplyTemplate
     {
     }
 

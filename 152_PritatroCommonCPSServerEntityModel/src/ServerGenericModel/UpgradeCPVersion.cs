@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.Server.GenericModel
     /// <summary>
     /// The codeplug version a radio is upgraded to.
     /// </summary>
-    public class InputOfUpgradeCPVersion
+    public partial class InputOfUpgradeCPVersion
     {
         public string NewCPVersion { get; set; }
     }
