@@ -50,22 +50,22 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             validateEntitySet.ValidateEntityList = new List<EntityModelInterface.ValidatedField>();
             if (radio != null)
             {
-                Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio);
                 // add the radio-related entities used in validation.
                 if (radio.LastJobUuid != null)
                 {
                     // Add LastJob
-                    Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.LastJob);
+                    CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.LastJob);
                 }
                 if (radio.WorkingCodeplugUuid != null)
                 {
                     // Add WorkingCodeplug
-                    Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.WorkingCodeplug);
+                    CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.WorkingCodeplug);
                 }
             }
             // The edited profile is added last, after the radio, its last job and its working
             // codeplug.
-            Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, editedDataProfile);
+            CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, editedDataProfile);
 
             //Edit the entity.
             if (fieldValues != null)

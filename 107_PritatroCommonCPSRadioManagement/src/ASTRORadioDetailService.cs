@@ -44,7 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 HistoricalJob historicalJob = selectedItems[0];
                 byte[] currentRadioFlashCode = radioDetail.RadioFlashCode;
 
-                if (!Utility.Utility.IsEquals(historicalJob.JobFlashCode, currentRadioFlashCode))
+                if (!CommonBase.Utility.Utility.IsEquals(historicalJob.JobFlashCode, currentRadioFlashCode))
                 {
                     error = Resources.Astro_Restore_FlashCode_invalid;
                     return false;
@@ -61,7 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             var deserializeObject = ObjectSerializeUtility.JsonToObject<List<LanguageSettingDesc>>((codeplug as APXCodeplug).LanguageSetting);
             var lpPackage = ServerAccessor.GetLatestASTROLPPackagesByFirmwareVersion(codeplug.FirmwareVersion, deserializeObject[0].LanguageID);
             (codeplug as APXCodeplug).ASTROLanguagePack = lpPackage;
-            Utility.Utility.AppendValidatedField(validateEntityList, lpPackage);
+            CommonBase.Utility.Utility.AppendValidatedField(validateEntityList, lpPackage);
         }
         #endregion Overrided Method
 

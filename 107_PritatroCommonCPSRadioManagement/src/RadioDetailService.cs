@@ -60,13 +60,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
          }
          // The codeplug held by the restore job must carry the same timestamp as the server copy.
          // A mismatch throws rather than restoring over data changed since the job was read.
-         if (!Utility.Utility.CompareTimeStamp(restoreJob_Codeplug.Timestamp, Historical_Codeplug.Timestamp))
+         if (!CommonBase.Utility.Utility.CompareTimeStamp(restoreJob_Codeplug.Timestamp, Historical_Codeplug.Timestamp))
          {
             throw new CommonException((CommonErrorCode)CommonErrorCode.CODEPLUG_TIMESTAMP_INCONSISTENT);
          }
          // The server codeplug is recorded for validation before Template and Configuration are
          // cleared. They are then rebuilt from the archived package below.
-         Utility.Utility.AppendValidatedField(validateEntitySet, Historical_Codeplug);
+         CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet, Historical_Codeplug);
          Historical_Codeplug.Template = null;
          Historical_Codeplug.Configuration = null;
 
