@@ -484,3 +484,14 @@ namespace Pritatro.Common.CustomException
         NOERROR = NoError
     }
 }
+
+namespace Pritatro.Common.CustomException
+{
+    /// <summary>
+    /// The errors shared by the client's parts, as values of <see cref="CommonErrorCode"/>.
+    /// </summary>
+    public enum SharedCommonErrorCode
+    {
+        GeneralException = CommonErrorCode.GenericError
+    }
+}

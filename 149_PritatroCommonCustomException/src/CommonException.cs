@@ -40,6 +40,14 @@ namespace Pritatro.Common.CustomException
             this.ErrorCode = errorCode;
         }
 
+        public CommonException(CommonExceptionData commonExceptionData)
+            : this(commonExceptionData.ErrorCode, commonExceptionData.Message)
+        {
+            this.CommonExceptionData = commonExceptionData;
+        }
+
         public CommonErrorCode ErrorCode { get; private set; }
+
+        public CommonExceptionData CommonExceptionData { get; private set; }
     }
 }

@@ -8,7 +8,23 @@ namespace Pritatro.Common.CustomException
     [Serializable]
     public class CommonExceptionData
     {
+        public CommonExceptionData()
+        {
+        }
+
+        /// <summary>
+        /// The error and the values that its message is filled with.
+        /// </summary>
+        public CommonExceptionData(CommonErrorCode errorCode, string[] paramters)
+        {
+            ErrorCode = errorCode;
+            Paramters = paramters;
+            Message = errorCode.ToString();
+        }
+
         public CommonErrorCode ErrorCode { get; set; }
+
+        public string[] Paramters { get; set; }
 
         public string Message { get; set; }
     }

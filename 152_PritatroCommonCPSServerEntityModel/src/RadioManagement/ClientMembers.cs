@@ -235,7 +235,31 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class RadioFeatureRequest
     {
-        public string FeatureName { get; set; }
+        public RadioFeatureRequest()
+        {
+        }
+
+        /// <summary>
+        /// A request for the feature in the given status; its activation and entitlement IDs and
+        /// licence name when it comes from a licence.
+        /// </summary>
+        public RadioFeatureRequest(int featureName, FeatureStatus status, string activationID = null, string entitlementID = null, string licenseName = null, bool isLicensed = false)
+        {
+            FeatureName = featureName;
+            Status = status;
+            ActivationID = activationID;
+            EntitlementID = entitlementID;
+            LicenseName = licenseName;
+            IsLicensed = isLicensed;
+        }
+
+        public int FeatureName { get; set; }
+
+        public string ActivationID { get; set; }
+
+        public string EntitlementID { get; set; }
+
+        public bool IsLicensed { get; set; }
 
         public string LicenseName { get; set; }
 
@@ -285,6 +309,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class ImportRadioBatchJobParameter
     {
+        public ImportRadioBatchJobParameter(Guid batchJobContainerUuid, Radio radio, ImportOption option, ValidateEntitySet entitySet, bool isOverwritten)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Radio = radio;
+            Option = option;
+            EntitySet = entitySet;
+            IsOverwritten = isOverwritten;
+        }
+
+        public ImportOption Option { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+
+        public bool IsOverwritten { get; set; }
+
         public Radio Radio { get; set; }
 
         public string WarningMessage { get; set; }
@@ -294,11 +333,34 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class CopyConfigurationBatchJobParameter
     {
+        public CopyConfigurationBatchJobParameter(Guid batchJobContainerUuid, string proposedConfigName)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            JobDescription = proposedConfigName;
+        }
+
         public SaveAsArgs Arg { get; set; }
     }
 
+    /// <summary>
+    /// A radio's serial number and the state of its last job.
+    /// </summary>
     public partial class PackingParameter_CheckRadioOrJobStatus
     {
+        public PackingParameter_CheckRadioOrJobStatus(RadioSummary radio)
+        {
+            SerialNumber = radio.SerialNumber;
+            jobStatus = radio.JobStatus;
+            cruncherStatus = radio.CruncherStatus;
+        }
+
+        public PackingParameter_CheckRadioOrJobStatus(Radio radio)
+        {
+            SerialNumber = radio.SerialNumber;
+            jobStatus = radio.LastJob?.JobStatus;
+            cruncherStatus = radio.LastJob?.CruncherStatus;
+        }
+
         public string SerialNumber { get; set; }
 
         public JobStatus? jobStatus { get; set; }
@@ -345,6 +407,232 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid CurrentConfigGuid { get; set; }
 
         public RecordSummary CurrentConfigurationSummary { get; set; }
+    }
+
+    public partial class ApplyMVOBatchJobParameter
+    {
+        public ApplyMVOBatchJobParameter(Guid batchJobContainerUuid, Guid radioUuid, KeyValuePair<Radio, Codeplug> defaultValues, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            RadioUuid = radioUuid;
+            DefaultValues = defaultValues;
+            EntitySet = entitySet;
+        }
+
+        public Guid RadioUuid { get; set; }
+
+        public KeyValuePair<Radio, Codeplug> DefaultValues { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class ApplyTemplateBatchJobParameter
+    {
+        public ApplyTemplateBatchJobParameter(Guid batchJobContainerUuid, Guid templateUuid, RadioInfoForApplyTemplate radioInfo, string jobDescription, ValidateEntitySet entitySet, bool returnTemplate, bool returnRadioBase)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            TemplateUuid = templateUuid;
+            RadioInfo = radioInfo;
+            JobDescription = jobDescription;
+            EntitySet = entitySet;
+            ReturnTemplate = returnTemplate;
+            ReturnRadioBase = returnRadioBase;
+        }
+
+        public Guid TemplateUuid { get; set; }
+
+        public RadioInfoForApplyTemplate RadioInfo { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+
+        public bool ReturnTemplate { get; set; }
+
+        public bool ReturnRadioBase { get; set; }
+    }
+
+    /// <summary>
+    /// A job of the batch on one entity (a job, a job container, a radio or a record), checked
+    /// against the timestamps of its set.
+    /// </summary>
+    public partial class CancelJobBatchJobParameter
+    {
+        public CancelJobBatchJobParameter(Guid batchJobContainerUuid, EntitySummary job, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Job = job;
+            EntitySet = entitySet;
+        }
+
+        public EntitySummary Job { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class CompleteJobBatchJobParameter
+    {
+        public CompleteJobBatchJobParameter(Guid batchJobContainerUuid, EntitySummary job, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Job = job;
+            EntitySet = entitySet;
+        }
+
+        public EntitySummary Job { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class DeleteJobContainerBatchJobParameter
+    {
+        public DeleteJobContainerBatchJobParameter(Guid batchJobContainerUuid, Guid deletingJobContainerUuid, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            DeletingJobContainerUuid = deletingJobContainerUuid;
+            EntitySet = entitySet;
+        }
+
+        public Guid DeletingJobContainerUuid { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class DeleteRadioBatchJobParameter
+    {
+        public DeleteRadioBatchJobParameter(Guid batchJobContainerUuid, Guid radioUuid, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            RadioUuid = radioUuid;
+            EntitySet = entitySet;
+        }
+
+        public Guid RadioUuid { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class DeleteRecordBatchJobParameter
+    {
+        public DeleteRecordBatchJobParameter(Guid batchJobContainerUuid, Guid setUuid, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            SetUuid = setUuid;
+            EntitySet = entitySet;
+        }
+
+        public Guid SetUuid { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class DiscardCPChangesBatchJobParameter
+    {
+        public DiscardCPChangesBatchJobParameter(Guid batchJobContainerUuid, Guid radioUuid, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            RadioUuid = radioUuid;
+            EntitySet = entitySet;
+        }
+
+        public Guid RadioUuid { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+    }
+
+    public partial class DiscardCPRFChangesBatchJobParameter
+    {
+        public DiscardCPRFChangesBatchJobParameter(Guid batchJobContainerUuid, Guid radioUuid, ValidateEntitySet entitySet, List<RadioFeature> originalRadioFeatures)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            RadioUuid = radioUuid;
+            EntitySet = entitySet;
+            OriginalRadioFeatures = originalRadioFeatures;
+        }
+
+        public Guid RadioUuid { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+
+        public List<RadioFeature> OriginalRadioFeatures { get; set; }
+    }
+
+    public partial class ImportConfigurationBatchJobParameter
+    {
+        public ImportConfigurationBatchJobParameter(Guid batchJobContainerUuid, Configuration configuration, SyncData syncData, string setSuffix)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Configuration = configuration;
+            SyncData = syncData;
+            SetSuffix = setSuffix;
+        }
+
+        public Configuration Configuration { get; set; }
+
+        public SyncData SyncData { get; set; }
+
+        public string SetSuffix { get; set; }
+    }
+
+    public partial class ImportPackageBatchJobParameter
+    {
+        public ImportPackageBatchJobParameter(Guid batchJobContainerUuid, Package package)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Packages = new List<Package> { package };
+        }
+
+        public ImportPackageBatchJobParameter(Guid batchJobContainerUuid, IList<ASTROFirmware> packages)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Packages = new List<Package>(packages);
+        }
+
+        public List<Package> Packages { get; set; }
+    }
+
+    public partial class MigrateTemplateDataToRadioParameter
+    {
+        public MigrateTemplateDataToRadioParameter(Guid batchJobContainerUuid, Guid radioUuid, Guid templateUuid, string jobDescription, bool applyToCurrentCodeplug)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            RadioUuid = radioUuid;
+            TemplateUuid = templateUuid;
+            JobDescription = jobDescription;
+            ApplyToCurrentCodeplug = applyToCurrentCodeplug;
+        }
+
+        public Guid RadioUuid { get; set; }
+
+        public Guid TemplateUuid { get; set; }
+
+        public bool ApplyToCurrentCodeplug { get; set; }
+    }
+
+    public partial class UpgradeRadioBatchJobParameter
+    {
+        public UpgradeRadioBatchJobParameter(Guid batchJobContainerUuid, RadioUpgradeRequest request)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Request = request;
+        }
+
+        public RadioUpgradeRequest Request { get; set; }
+    }
+
+    /// <summary>
+    /// The security fields of the codeplug that a check before writing changed.
+    /// </summary>
+    public partial class SecurityFieldRequest
+    {
+        public SecurityFieldRequest()
+        {
+        }
+
+        public SecurityFieldRequest(Codeplug codeplug)
+        {
+            Codeplug = codeplug;
+        }
+
+        public Codeplug Codeplug { get; set; }
     }
 
     public partial class ASTROSyncData
@@ -427,6 +715,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobPa
 {
     public partial class DeleteQueryBatchJobParameter
     {
+        public DeleteQueryBatchJobParameter(Guid batchJobContainerUuid)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+        }
+
         public Guid queryId { get; set; }
 
         public ValidateEntitySet EntitySet { get; set; }
@@ -434,6 +727,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobPa
 
     public partial class MoveQuerysBatchJobParameter
     {
+        public MoveQuerysBatchJobParameter(Guid batchJobContainerUuid)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+        }
+
         public Guid QueryUuid { get; set; }
 
         public Guid? QueryGroupUuidTo { get; set; }
@@ -446,6 +744,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
 {
     public partial class DeleteConfigurationBatchJobParameter
     {
+        public DeleteConfigurationBatchJobParameter(Guid batchJobContainerUuid, Guid configurationUuid, ValidateEntitySet entitySet)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            ConfigurationUuid = configurationUuid;
+            EntitySet = entitySet;
+        }
+
+        public Guid ConfigurationUuid { get; set; }
+
+        public ValidateEntitySet EntitySet { get; set; }
+
         public List<string> SharedSets { get; set; }
     }
 }

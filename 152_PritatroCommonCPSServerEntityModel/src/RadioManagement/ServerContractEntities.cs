@@ -35,7 +35,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class SecurityFieldRequest
+    public partial class SecurityFieldRequest
     {
     }
 
@@ -221,17 +221,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ApplyMVOBatchJobParameter : BatchJobParameter
+    public partial class ApplyMVOBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class ApplyTemplateBatchJobParameter : BatchJobParameter
+    public partial class ApplyTemplateBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class CancelJobBatchJobParameter : BatchJobParameter
+    public partial class CancelJobBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -241,7 +241,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class CompleteJobBatchJobParameter : BatchJobParameter
+    public partial class CompleteJobBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -256,27 +256,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class DeleteJobContainerBatchJobParameter : BatchJobParameter
+    public partial class DeleteJobContainerBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DeleteRadioBatchJobParameter : BatchJobParameter
+    public partial class DeleteRadioBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DeleteRecordBatchJobParameter : BatchJobParameter
+    public partial class DeleteRecordBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DiscardCPChangesBatchJobParameter : BatchJobParameter
+    public partial class DiscardCPChangesBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DiscardCPRFChangesBatchJobParameter : BatchJobParameter
+    public partial class DiscardCPRFChangesBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -286,12 +286,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ImportConfigurationBatchJobParameter : BatchJobParameter
+    public partial class ImportConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class ImportPackageBatchJobParameter : BatchJobParameter
+    public partial class ImportPackageBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -301,7 +301,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class MigrateTemplateDataToRadioParameter : BatchJobParameter
+    public partial class MigrateTemplateDataToRadioParameter : BatchJobParameter
     {
     }
 
@@ -321,7 +321,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class UpgradeRadioBatchJobParameter : BatchJobParameter
+    public partial class UpgradeRadioBatchJobParameter : BatchJobParameter
     {
     }
 }
