@@ -653,5 +653,17 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         Server.EntityModel.RadioSummary GetRadioSummary(Guid radioId);
 
         Radio GetRadioByDeviceUuid(Guid radioID, bool deepLoad = true);
+
+        RadioSummary QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet);
+
+        RadioSummary UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet);
+
+        IList<RadioManagementLicenseInfo> GetRadioManagementFeature();
+
+        List<ApplicationFeatureSummary> ListApplicationFeatureSummaries();
+
+        void EnableFeature_Radio(string radioID, byte[] capabilityResponse);
+
+        ApplicationFeatureSummary UpdateApplicationFeatureComments(string featureName, string comment, ValidateEntitySet entitySet);
     }
 }

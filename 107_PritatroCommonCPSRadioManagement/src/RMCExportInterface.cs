@@ -1,3 +1,4 @@
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

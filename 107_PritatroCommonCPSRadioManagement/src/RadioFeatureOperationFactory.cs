@@ -4,8 +4,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     public static class RadioFeatureOperationFactory
     {
-        private static IRadioFeatureOperation opInstance = null;
-        public static IRadioFeatureOperation GetInstance()
+        private static ITemplateOperation opInstance = null;
+        public static ITemplateOperation GetInstance()
         {
             if (opInstance == null)
                 opInstance = new ASTROTemplateOperation();

@@ -1,3 +1,5 @@
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -82,6 +84,90 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
             File.WriteAllBytes(path, content);
             return path;
+        }
+
+        public RadioSummary QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet)
+        {
+            try
+            {
+                return RMServer.QueryAndUpdateRadio(batchJobContainerUuid, radioUuid, keyType, systemOwnerKeyId, writeProtected, askRequired, entitySet);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("Method:QueryAndUpdateRadio", ex);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new CommonException((CommonErrorCode)SharedCommonErrorCode.GeneralException, genericErrorMessage);
+            }
+        }
+
+        public RadioSummary UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet)
+        {
+            try
+            {
+                return RMServer.UpgradeRadioCodeplugVersion(batchJobContainerUuid, radioUuid, upgradeResult, serialNumber, entitySet);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("Method:UpgradeRadioCodeplugVersion", ex);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new CommonException((CommonErrorCode)SharedCommonErrorCode.GeneralException, genericErrorMessage);
+            }
+        }
+
+        public IList<RadioManagementLicenseInfo> GetRadioManagementFeature()
+        {
+            try
+            {
+                return RMServer.GetRadioManagementFeature();
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("Method:GetRadioManagementFeature", ex);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new CommonException((CommonErrorCode)SharedCommonErrorCode.GeneralException, genericErrorMessage);
+            }
+        }
+
+        public List<ApplicationFeatureSummary> ListApplicationFeatureSummaries()
+        {
+            try
+            {
+                return RMServer.ListApplicationFeatureSummaries();
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("Method:ListApplicationFeatureSummaries", ex);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new CommonException((CommonErrorCode)SharedCommonErrorCode.GeneralException, genericErrorMessage);
+            }
+        }
+
+        public void EnableFeature_Radio(string radioID, byte[] capabilityResponse)
+        {
+            try
+            {
+                RMServer.EnableFeature_Radio(radioID, capabilityResponse);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("Method:EnableFeature_Radio", ex);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new CommonException((CommonErrorCode)SharedCommonErrorCode.GeneralException, genericErrorMessage);
+            }
+        }
+
+        public ApplicationFeatureSummary UpdateApplicationFeatureComments(string featureName, string comment, ValidateEntitySet entitySet)
+        {
+            try
+            {
+                return RMServer.UpdateApplicationFeatureComments(featureName, comment, entitySet);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("Method:UpdateApplicationFeatureComments", ex);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new CommonException((CommonErrorCode)SharedCommonErrorCode.GeneralException, genericErrorMessage);
+            }
         }
     }
 }

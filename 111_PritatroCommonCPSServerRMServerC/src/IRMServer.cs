@@ -1085,5 +1085,29 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
         RadioSummary UpgradeRadio(UpgradeRadioBatchJobParameter parameter);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        RadioSummary QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        RadioSummary UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<RadioManagementLicenseInfo> GetRadioManagementFeature();
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<ApplicationFeatureSummary> ListApplicationFeatureSummaries();
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        void EnableFeature_Radio(string radioID, byte[] capabilityResponse);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        ApplicationFeatureSummary UpdateApplicationFeatureComments(string featureName, string comment, ValidateEntitySet entitySet);
     }
 }

@@ -31,7 +31,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// <summary>
         /// Whether the radio can be upgraded.
         /// </summary>
-        public bool UpgradeAbility { get; set; }
+        public bool? UpgradeAbility { get; set; }
 
         /// <summary>
         /// The firmware bundle (BBF) version the radio runs.

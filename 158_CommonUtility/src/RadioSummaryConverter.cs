@@ -29,7 +29,7 @@ namespace CommonUtility
             summary.ModelNumber = radio.ModelNumber;
             summary.ProductFamily = radio.ProductFamily;
             summary.Comments = radio.Comments;
-            summary.RadioStatus = radio.RadioStatus;
+            summary.RadioStatus = (int?)radio.RadioStatus;
 
             Codeplug codeplug = radio.WorkingCodeplug;
             if (codeplug != null)

@@ -97,13 +97,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public byte[] AstroEnableFlashCode { get; set; }
 
-        public bool? AstroOtarEnable { get; set; }
+        public bool AstroOtarEnable { get; set; }
 
         public string BBFBundleVersion { get; set; }
 
-        public int? BluetoothDunPeerIpAssignmentType { get; set; }
+        public int BluetoothDunPeerIpAssignmentType { get; set; }
 
-        public bool? BluetoothEnable { get; set; }
+        public bool BluetoothEnable { get; set; }
 
         public string BluetoothPANNetworkBaseAddress { get; set; }
 
@@ -126,7 +126,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public bool? MSOtarEnable { get; set; }
 
-        public bool? OtarEnable { get; set; }
+        public bool OtarEnable { get; set; }
 
         public int? OwnerAdvKeyType { get; set; }
 
@@ -134,7 +134,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public bool? P25LocationReporting { get; set; }
 
-        public bool? RadioAliasEnable { get; set; }
+        public bool RadioAliasEnable { get; set; }
 
         /// <summary>
         /// The template's radio systems as XML.
@@ -165,7 +165,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class APXRadioSystem
     {
-        public bool? ExpandedMDCIDRange { get; set; }
+        public bool ExpandedMDCIDRange { get; set; }
 
         public int? OrderId { get; set; }
 
@@ -286,7 +286,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string Comments { get; set; }
 
-        public int? ReferenceCount { get; set; }
+        public int ReferenceCount { get; set; }
     }
 
     public partial class RadioInfoForApplyTemplate
@@ -633,6 +633,19 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         }
 
         public Codeplug Codeplug { get; set; }
+    }
+
+    /// <summary>
+    /// The server's Radio Management licence of a region: how many radios it allows and uses.
+    /// </summary>
+    [Serializable]
+    public class RadioManagementLicenseInfo
+    {
+        public RegionName? Region { get; set; }
+
+        public int RadioCapacity { get; set; }
+
+        public int UsedRadioCount { get; set; }
     }
 
     public partial class ASTROSyncData

@@ -19,10 +19,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string Comments { get; set; }
 
-        /// <summary>
-        /// The <see cref="CommonDBConstants.RadioStatus"/> as its number.
-        /// </summary>
-        public int? RadioStatus { get; set; }
+        public CommonDBConstants.RadioStatus? RadioStatus { get; set; }
 
         public WorkMode WorkMode { get; set; }
 
