@@ -58,7 +58,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             base.FixIncorrectData_LPPackage(codeplug, configuration, ref validateEntityList);
             // Uses the first language setting only, so the list must be non-empty. The latest
             // language pack for the firmware is then attached and recorded as a validated field.
-            var deserializeObject = ObjectSerializeUtility.JsonToObject<List<LanguageSettingDesc>>((codeplug as APXCodeplug).LanguageSetting);
+            var deserializeObject = ObjectSeralizeUtility.JsonToObject<List<LanguageSettingDesc>>((codeplug as APXCodeplug).LanguageSetting);
             var lpPackage = ServerAccessor.GetLatestASTROLPPackagesByFirmwareVersion(codeplug.FirmwareVersion, deserializeObject[0].LanguageID);
             (codeplug as APXCodeplug).ASTROLanguagePack = lpPackage;
             CommonBase.Utility.Utility.AppendValidatedField(validateEntityList, lpPackage);

@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             validateSet.RelatedObject = package.Uuid;
             validateSet.Type = ValidateFieldType.Real;
             validateSet.ValidateEntityList = new List<ValidatedField>();
-            Utility.AppendValidatedField(validateSet.ValidateEntityList, package);
+            CommonBase.Utility.Utility.AppendValidatedField(validateSet.ValidateEntityList, package);
             EntitySummary summary = new EntitySummary { Uuid = package.Uuid, Name = packageName };
             return ServerAccessor.DeletePackage(jobContainerGuid ?? Guid.Empty, summary, validateSet);
         }

@@ -605,7 +605,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             // A firmware string in the wrong format is rejected before the handler is asked, and
             // the message shows the rejected version.
-            if (!Pritatro.CommonCPS.Common.CommonUtility.Utility.IsFirmwareFormatMatch(fwVersion))
+            if (!CommonBase.Utility.Utility.IsFirmwareFormatMatch(fwVersion))
                 throw CommonExceptionHelper.CreateDirectMessageCommonException(string.Format((IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_DeviceHasIncorrectFWVersion, new object[1]
                 {
           (object) fwVersion

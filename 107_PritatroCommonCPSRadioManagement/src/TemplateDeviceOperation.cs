@@ -71,7 +71,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public override void BuildValidateSetForASTROScheduleJob(Radio radio, Codeplug currentCodeplug, Codeplug workingCodeplug, ref ValidateEntitySet set)
         {
             if (workingCodeplug?.Template != null) {
-                Common.Utility.Utility.AppendValidatedField(set.ValidateEntityList, workingCodeplug.Template);
+                CommonBase.Utility.Utility.AppendValidatedField(set.ValidateEntityList, workingCodeplug.Template);
             }
         }
 
@@ -207,32 +207,32 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public override ValidateEntitySet BuildValidateEntitySetForASTRORadioUpgrade(APXRadio updatedRadio, ASTROSyncData syncRadioForUpgrade)
         {
             ValidateEntitySet validateEntitySet = new ValidateEntitySet();
-            Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio);
+            CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio);
             SyncDataForASTROUpgradeForTemplateMode dataMode = syncRadioForUpgrade as SyncDataForASTROUpgradeForTemplateMode;
             if (updatedRadio.LastJob != null)
             {
-                Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.LastJob);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.LastJob);
             }
             if (updatedRadio.CurrentCodeplugUuid.HasValue)
             {
-                Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.CurrentCodeplug);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.CurrentCodeplug);
             }
             if (updatedRadio.WorkingCodeplugUuid.HasValue)
             {
-                Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.WorkingCodeplug);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.WorkingCodeplug);
             }
             // WorkingCodeplug is dereferenced even when WorkingCodeplugUuid has no value.
             if (updatedRadio.WorkingCodeplug.Template != null)
             {
-                Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.WorkingCodeplug.Template);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, updatedRadio.WorkingCodeplug.Template);
             }
             if (dataMode.SourceTemplate != null)
             {
-                Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, dataMode.SourceTemplate);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, dataMode.SourceTemplate);
             }
             if (dataMode.Firmware != null)
             {
-                Common.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, dataMode.Firmware);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, dataMode.Firmware);
             }
             return validateEntitySet;
         }

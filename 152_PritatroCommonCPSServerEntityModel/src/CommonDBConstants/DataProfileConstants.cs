@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         PREDETERMINED,
         Dynamic = DYNAMIC,
         Static = PREDETERMINED,
-        IP_Address_Specified
+        IP_Address_Specified = PREDETERMINED
     }
 
     /// <summary>

@@ -113,7 +113,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         FirmwareUpdated = 0x2,
         LanguagePackUpdated = 0x4,
         FirmwareChanged = FirmwareUpdated,
-        TemplateCloneableCheckEnable
+        TemplateCloneableCheckEnable = 0x8
     }
 
     /// <summary>

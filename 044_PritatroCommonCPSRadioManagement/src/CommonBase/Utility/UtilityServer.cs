@@ -17,6 +17,16 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
     {
         private const string RadioManagementLicensePrefix = "ASTROCPS_RMSERVER_RM";
 
+        private static readonly System.Text.RegularExpressions.Regex FirmwareFormat = new System.Text.RegularExpressions.Regex(@"^R\d{2}\.\d{2}\.\d{2,3}$");
+
+        /// <summary>
+        /// A firmware version is written "R" and three dot-separated numbers, as "R08.00.00".
+        /// </summary>
+        public static bool IsFirmwareFormatMatch(string firmwareVersion)
+        {
+            return firmwareVersion != null && FirmwareFormat.IsMatch(firmwareVersion);
+        }
+
         /// <summary>
         /// The entity's uuid and timestamp, under the field type of its kind.
         /// </summary>
