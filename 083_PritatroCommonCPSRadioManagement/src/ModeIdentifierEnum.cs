@@ -39,5 +39,26 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
     /// </summary>
     public enum MigrationProgress
     {
+        MigrationStart,
+        TemplateMigrationStarted,
+        TemplateMigrationComplete,
+        RadioAndCommonResourceMigrationComplete,
+        RadioMigrationSkip,
+        AllMigrationComplete,
+        WaitingForConfirm,
+        Resume
+    }
+
+    /// <summary>
+    /// How the client signs in to the server.
+    /// </summary>
+    public enum AuthMethod
+    {
+        AnyMode,
+        Saml,
+        ServerCredential,
+        Manual,
+        CertificateAuthentication,
+        UserName
     }
 }

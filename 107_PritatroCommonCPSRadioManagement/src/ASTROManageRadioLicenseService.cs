@@ -536,7 +536,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// <returns>CFSUpdateResult</returns>
         public override Server.EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse)
         {
-            EntityModel.GenericModel.CFSUpdateResult serverResult = null;
+            Server.EntityModel.GenericModel.CFSUpdateResult serverResult = null;
             byte[] flashcode = null;
             // As in the compatibility check, only the last license is used. If it is not a
             // FlashcodeRadioSoftwareLicense, the next line fails.

@@ -499,7 +499,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // The compatibility check runs only when the existing radio is past the Discovered
             // state and both radios have APX codeplugs. Both devices are cast to APXRadio, so a
             // non-APX radio here throws NullReferenceException.
-            if ((curDevice.RadioStatus != RadioStatusValue.Discovered)
+            if ((curDevice.RadioStatus != RadioStatus.Discovered)
                 && (curDevice as APXRadio).WorkingCodeplug as APXCodeplug != null
                 && (newDevice as APXRadio).WorkingCodeplug as APXCodeplug != null)
             {

@@ -88,5 +88,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         [DataMember]
         public String FirmwareVersion { get; private set; }
+
+        /// <summary>
+        /// The fields of the radio found in error, which the export reports.
+        /// </summary>
+        public string FieldError { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
     {
         NeverOverride,
         Override,
-        NeverOverrideAndCreateConfig
+        NeverOverrideAndCreateConfig,
+        NotSupport
     }
 }

@@ -184,12 +184,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public void SendExportDeviceFromTemplateEvent(
           byte[] templateFileContent,
           string filePathName,
-          Radio radio)
+          Radio radio,
+          string fieldError = null)
         {
             if (this.ExportDeviceEvtHandler == null)
                 return;
             // Template exports carry no firmware version.
-            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(templateFileContent, FileType.Template, filePathName, radio));
+            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(templateFileContent, FileType.Template, filePathName, radio) { FieldError = fieldError });
         }
 
         public void SendExportDeviceForRestoreEvent(byte[] codeplugFileContent, string filePathName)

@@ -204,7 +204,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
             catch (UnauthorizedAccessException ex)
             {
-                throw new CommonException(string.Format(CultureInfo.CurrentCulture, ResourceRepository.RMC_PM_CannotAccessTheFile0, filePath), ex);
+                throw new CommonException(string.Format(CultureInfo.CurrentCulture, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_PM_CannotAccessTheFile0, filePath), ex);
             }
             catch (CommonException)
             {
@@ -214,7 +214,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             {
                 throw new CommonException(
                     Pritatro.Common.CustomException.CommonErrorCode.RmcPmAddFileToServerError,
-                    ResourceRepository.RMC_PM_AddFileToServer_Error, ex);
+                    Pritatro.CommonCPS.ResourceRepository.Resources.RMC_PM_AddFileToServer_Error, ex);
             }
         }
 
@@ -255,7 +255,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             {
                 throw new CommonException(
                     Pritatro.Common.CustomException.CommonErrorCode.RmcPmAddFileToServerError,
-                    ResourceRepository.RMC_PM_AddFileToServer_Error, ex);
+                    Pritatro.CommonCPS.ResourceRepository.Resources.RMC_PM_AddFileToServer_Error, ex);
             }
         }
 

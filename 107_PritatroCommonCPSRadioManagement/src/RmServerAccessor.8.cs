@@ -233,8 +233,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             {
                 // Compressed "Cmp" server operations take and return byte arrays instead of typed
                 // arguments.
-                byte[] bytes = DBNodeDataModels.ConfigurationDataModelUtils.SerializeAndZip(saveData);
-                return DBNodeDataModels.ConfigurationDataModelUtils.DeserializeAndUnzip<List<RecordSummary>>(RMServer.ModifyDBRecordsCmp(bytes));
+                byte[] bytes = Server.EntityModel.DBNodeDataModels.ConfigurationDataModelUtils.SerializeAndZip(saveData);
+                return Server.EntityModel.DBNodeDataModels.ConfigurationDataModelUtils.DeserializeAndUnzip<List<RecordSummary>>(RMServer.ModifyDBRecordsCmp(bytes));
             }
             catch (Exception ex)
             {
@@ -561,7 +561,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             try
             {
-                byte[] bytes = DBNodeDataModels.ConfigurationDataModelUtils.SerializeAndZip(saveData);
+                byte[] bytes = Server.EntityModel.DBNodeDataModels.ConfigurationDataModelUtils.SerializeAndZip(saveData);
                 return RMServer.GetSaveConfirmResultCmp(bytes);
             }
             catch (Exception ex)

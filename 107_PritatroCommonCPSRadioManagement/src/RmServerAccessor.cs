@@ -353,7 +353,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     {
                         RuntimeInfo.DBMigrationInfo = new DBMigrationInfo();
                         RuntimeInfo.DBMigrationInfo.LegacyDBVersion = serverInfo.MigrationRecord.Version;
-                        RuntimeInfo.DBMigrationInfo.CurrentProgress = serverInfo.MigrationRecord.MigrationStatus;
+                        RuntimeInfo.DBMigrationInfo.CurrentProgress = (MigrationProgress)serverInfo.MigrationRecord.MigrationStatus;
                     }
                     else
                     {
@@ -632,7 +632,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             {
                 // This builds a local ClientInfo but never sends it, so the method makes no server
                 // call.
-                ClientInfo clientInfo = new ClientInfo();
+                RMCInfo clientInfo = new RMCInfo();
                 clientInfo.ClientType = Server.CommonDBConstants.ClientType.PritatroRadioMgrCps;
                 clientInfo.ClientVersion = CommonBase.Global.RMClientVersion;
                 clientInfo.ClientId = Environment.MachineName;

@@ -259,17 +259,17 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
             public IASTRODataProfileService AstroDataProfileService
             {
-                get { return _astroDataProfileService ?? (_astroDataProfileService = new Services.ASTRODataProfileService(serverAccessor, GetValidationService() as IASTROValidationService)); }
+                get { return _astroDataProfileService ?? (_astroDataProfileService = new ASTRODataProfileService(serverAccessor, GetValidationService() as IASTROValidationService)); }
             }
 
             public IASTROSystemService AstroSystemService
             {
-                get { return _astroSystemService ?? (_astroSystemService = new Services.ASTROSystemService(serverAccessor, GetValidationService() as IASTROValidationService)); }
+                get { return _astroSystemService ?? (_astroSystemService = new ASTROSystemService(serverAccessor, GetValidationService() as IASTROValidationService)); }
             }
 
             public IASTROOTARProfileService AstroOTARProfileService
             {
-                get { return _astroOTARProfileService ?? (_astroOTARProfileService = new Services.ASTROOTARProfileService(serverAccessor, GetValidationService() as IASTROValidationService)); }
+                get { return _astroOTARProfileService ?? (_astroOTARProfileService = new ASTROOTARProfileService(serverAccessor, GetValidationService() as IASTROValidationService)); }
             }
 
             /// <summary>

@@ -252,11 +252,11 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
 
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
-        Dictionary<string, string> GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes);
+        IList<KeyValuePair<string, IList<string>>> GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes);
 
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
-        IList<KeyValuePair<string, IList<string>>> GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys);
+        IList<KeyValuePair<string, IList<string>>> GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys = false);
 
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]

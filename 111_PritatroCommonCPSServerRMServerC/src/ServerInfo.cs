@@ -43,5 +43,21 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         public ServerVersion ServerVersion { get; set; }
 
         public DBUpgradeVersionInfo DBUpgradeVersionInfo { get; set; }
+
+        /// <summary>
+        /// The migration of a legacy database under way; null when there is none.
+        /// </summary>
+        public MigrationRecord MigrationRecord { get; set; }
+    }
+
+    /// <summary>
+    /// The legacy database's version and how far its migration has come.
+    /// </summary>
+    [Serializable]
+    public class MigrationRecord
+    {
+        public string Version { get; set; }
+
+        public MigrationStatus MigrationStatus { get; set; }
     }
 }

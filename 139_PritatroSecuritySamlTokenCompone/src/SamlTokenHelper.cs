@@ -14,7 +14,7 @@ namespace Pritatro.Security.SamlTokenComponent
     /// which signs a user in, is not in the tree: a channel carries the user name and password in
     /// the headers of its messages, and the server checks them.
     /// </summary>
-    public static class SamlTokenHelper
+    public static partial class SamlTokenHelper
     {
         public const string HeaderNamespace = "urn:Pritatro.Security.SamlTokenComponent";
         public const string UserNameHeader = "UserName";

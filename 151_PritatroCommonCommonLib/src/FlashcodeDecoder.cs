@@ -59,6 +59,22 @@ namespace Pritatro.Common.CommonLib
         }
 
         /// <summary>
+        /// Whether the flashcode (of flashcodeLength characters: 15 for 12 bytes, 29 for 24) has
+        /// the feature's bit set; each byte holds six features, the first in its lowest bit.
+        /// </summary>
+        public bool IsFeatureEnabled(string flashcode, int flashcodeLength, int feature)
+        {
+            if (flashcode == null)
+            {
+                return false;
+            }
+            byte[] decoded = null;
+            DecodeBytes(flashcode, flashcodeLength > 15 ? 24 : 12, ref decoded);
+            int index = feature / 6;
+            return decoded != null && index < decoded.Length && (decoded[index] & (1 << (feature % 6))) != 0;
+        }
+
+        /// <summary>
         /// Codes 12 bytes into a 15-character flashcode, 24 into a 29-character one. The check
         /// digit makes the digit sum of the bytes (the even-indexed ones doubled) a multiple of
         /// ten. flashcode is null when a byte does not fit in a character.

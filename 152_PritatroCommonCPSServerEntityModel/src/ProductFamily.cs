@@ -106,6 +106,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The MOTOTRBO portable whose change indicator the client reads as binary flags; no bit is
         // left, so it takes the two that no other family holds together.
         XPR6550e = MOTOTRBO | Portable,
-        AstroXTL2500
+        // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
+        AstroXTL2500 = ASTRO | Mobile
     }
 }

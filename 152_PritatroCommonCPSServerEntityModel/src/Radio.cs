@@ -19,6 +19,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// <summary>
         /// The licensed features of the radio, as the server keeps them.
         /// </summary>
-        public ICollection<RadioFeature> RadioFeatures { get; set; } = new List<RadioFeature>();
+        public List<RadioFeature> RadioFeatures { get; set; } = new List<RadioFeature>();
     }
 }

@@ -143,6 +143,8 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string ButtonBarModeEnum_IconMode = "Icons";
         public const string ButtonBarModeEnum_TextMode = "Text";
         // SharedServices (107)
+        public const string RMC_PM_CannotAccessTheFile0 = "Cannot access the file {0}.";
+        public const string RMC_PM_AddFileToServer_Error = "The file could not be added to the server.";
         public const string ASTRO_RMC_Flashport_HasRegisteredCFS = "ASTRO RMC flashport has registered CFS";
         public const string A_Job_Must_Selected_Perform_Restore = "A job must selected perform restore.";
         public const string ApplyMVO = "Apply MVO";

@@ -77,7 +77,7 @@ namespace RMServer
         void IRMServer.EnableFeature_CLL(FeatureResponseObject referenceReq, string hostID, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableJobStatistic() => throw NotKept();
         void IRMServer.ForceToSyncRadioData(Guid RadioUuid) => throw NotKept();
-        Dictionary<string, string> IRMServer.GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes) => throw NotKept();
+        IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes) => throw NotKept();
         IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateFeatureRequest(string AID, int count) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateRecoverRequest() => throw NotKept();

@@ -40,5 +40,27 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
             get { return (int)this["OffsetHoursToDelete"]; }
             set { this["OffsetHoursToDelete"] = value; }
         }
+
+        /// <summary>
+        /// Whether the settings of an earlier version have been carried over.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool SettingUpgraded
+        {
+            get { return (bool)this["SettingUpgraded"]; }
+            set { this["SettingUpgraded"] = value; }
+        }
+
+        /// <summary>
+        /// How MDC IDs are entered: "D" decimal, "H" hexadecimal.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("D")]
+        public string ASTROMDCEntryFormat
+        {
+            get { return (string)this["ASTROMDCEntryFormat"]; }
+            set { this["ASTROMDCEntryFormat"] = value; }
+        }
     }
 }

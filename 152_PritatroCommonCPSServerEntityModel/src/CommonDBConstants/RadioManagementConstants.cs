@@ -8,7 +8,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Marked_For_Deletion,
         None,
         NotAuthorized,
-        Unknown
+        Unknown,
+        Discovered
     }
 
     public enum TransportPreference
@@ -176,5 +177,32 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         Complete,
         Error
+    }
+
+    /// <summary>
+    /// The bits of a codeplug's change indicator that say which parameters a read found changed.
+    /// </summary>
+    [System.Flags]
+    public enum CodeplugChangeIndication
+    {
+        SuperParamChanged = 0x10,
+        SpecialParamChanged = 0x20
+    }
+
+    /// <summary>
+    /// Product families as the radio's product family number holds them; Radius radios are of the
+    /// non-P25 line.
+    /// </summary>
+    public enum EProductFamily
+    {
+        Radius = (int)EntityModel.ProductFamily.NonP25
+    }
+
+    /// <summary>
+    /// The ASTRO option (feature) codes, whose names are their text's resource IDs; a code without
+    /// a name is looked up by its number.
+    /// </summary>
+    public enum ASTRO_OptionIDs
+    {
     }
 }

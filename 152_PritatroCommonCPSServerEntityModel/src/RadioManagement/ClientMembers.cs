@@ -87,13 +87,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public bool? AESEnable { get; set; }
 
-        public List<ASTROCACertificates> ASTROCACertificates { get; set; } = new List<ASTROCACertificates>();
+        public List<Package> ASTROCACertificates { get; set; } = new List<Package>();
 
-        public List<ASTRODVRSFiles> ASTRODVRSFiles { get; set; } = new List<ASTRODVRSFiles>();
+        public List<Package> ASTRODVRSFiles { get; set; } = new List<Package>();
 
         public ASTROLanguagePack ASTROLanguagePack { get; set; }
 
-        public List<ASTROVoiceAnnouncement> ASTROVoiceAnnouncements { get; set; } = new List<ASTROVoiceAnnouncement>();
+        public List<Package> ASTROVoiceAnnouncements { get; set; } = new List<Package>();
 
         public byte[] AstroEnableFlashCode { get; set; }
 
@@ -293,7 +293,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public Guid RadioUuid { get; set; }
 
-        public List<RadioFeatureRequest> FeaturesList { get; set; }
+        public IList<RadioFeatureRequest> FeaturesList { get; set; }
 
         public int CfsModelType { get; set; }
     }
@@ -339,7 +339,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             JobDescription = proposedConfigName;
         }
 
-        public SaveAsArgs Arg { get; set; }
+        public GenericModel.ConfigurationArgs.CopyConfigurationArg Arg { get; set; }
     }
 
     /// <summary>
@@ -379,6 +379,24 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             {
                 new BinaryFormatter().Serialize(stream, this);
                 return stream.ToArray();
+            }
+        }
+    }
+
+    public static class QueryNodeSerialization
+    {
+        /// <summary>
+        /// The query conditions that <see cref="QueryNode.Serialize"/> stored.
+        /// </summary>
+        public static QueryNode Deserialize(this byte[] data)
+        {
+            if (data == null)
+            {
+                return null;
+            }
+            using (MemoryStream stream = new MemoryStream(data))
+            {
+                return (QueryNode)new BinaryFormatter().Deserialize(stream);
             }
         }
     }
@@ -648,6 +666,74 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int UsedRadioCount { get; set; }
     }
 
+    public partial class Job
+    {
+        public WorkMode WorkMode { get; set; }
+    }
+
+    /// <summary>
+    /// The licences of an ASTRO model going from one flash code to another.
+    /// </summary>
+    [Serializable]
+    public class APXRadioFeatureFilter : RadioFeatureFilter
+    {
+        public string ModelNumber { get; set; }
+
+        public byte[] SourceFlashCode { get; set; }
+
+        public byte[] TargetFlashCode { get; set; }
+    }
+
+    /// <summary>
+    /// An ASTRO radio's upgrade to a firmware and template, with the features it gets.
+    /// </summary>
+    [Serializable]
+    public class APXRadioUpgradeRequest : RadioUpgradeRequest
+    {
+        public List<RadioFeatureRequest> Features { get; set; }
+
+        public Guid FWUuid { get; set; }
+
+        public LicenseFrom LicenseFrom { get; set; }
+
+        public bool IsFlashUpgrade { get; set; }
+
+        public Guid RadioUuid { get; set; }
+
+        public byte[] Flashcode { get; set; }
+
+        public string FirmwareVersion { get; set; }
+
+        public string DeviceInfoFields { get; set; }
+
+        public string BBFBundleVersion { get; set; }
+
+        public Guid TemplateUuid { get; set; }
+
+        public ASKRelatedFields ASKRelatedFields { get; set; }
+
+        public string IButtonSerialNumber { get; set; }
+
+        public ValidateEntitySet ValidateSet { get; set; }
+    }
+
+    /// <summary>
+    /// The owner's system key settings that an upgrade writes into the radio.
+    /// </summary>
+    [Serializable]
+    public class ASKRelatedFields
+    {
+        public int? OwnerAdvancedKeyType { get; set; }
+
+        public int? OwnerSystemID { get; set; }
+
+        public int? OwnerWACNID { get; set; }
+
+        public bool WriteProtect { get; set; }
+
+        public bool ASKRequired { get; set; }
+    }
+
     public partial class ASTROSyncData
     {
         public string DeviceInfoFields { get; set; }
@@ -700,8 +786,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public byte[] CpFileContent { get; set; }
 
         public List<RadioFeatureRequest> RadioFeaturesRequest { get; set; }
-
-        public string DeviceInfoFields { get; set; }
     }
 }
 
@@ -779,5 +863,66 @@ namespace Pritatro.CommonCPS.Server.GenericModel
         public KeyValuePair<Pritatro.CommonCPS.Server.EntityModel.Radio, Pritatro.CommonCPS.Server.EntityModel.Codeplug> EMRadio { get; set; }
 
         public Pritatro.CommonCPS.Server.EntityModel.Configuration EMConfiguration { get; set; }
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs
+{
+    /// <summary>
+    /// A configuration's copy: its name, the suffix of its copied sets, and whether the sets are
+    /// copied too (all but the sharable ones).
+    /// </summary>
+    [Serializable]
+    public class CopyConfigurationArg
+    {
+        public Guid ConfigurationUuid { get; set; }
+
+        public string ProposedConfigName { get; set; }
+
+        public string ProposedSetSuffix { get; set; }
+
+        public bool IsDeep { get; set; }
+
+        public HashSet<string> SharableSetTypes { get; set; }
+    }
+}
+
+namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels
+{
+    /// <summary>
+    /// A set type and the alias it is shown under.
+    /// </summary>
+    public class SetInfo
+    {
+        public string SetType { get; set; }
+
+        public string SetAlias { get; set; }
+    }
+
+    /// <summary>
+    /// The aliases of set types, as the loaded metadata registers them.
+    /// </summary>
+    public class NameMappingManager
+    {
+        private readonly Dictionary<string, SetInfo> sets = new Dictionary<string, SetInfo>();
+
+        public static NameMappingManager Instance { get; } = new NameMappingManager();
+
+        public void Register(SetInfo setInfo)
+        {
+            lock (sets)
+            {
+                sets[setInfo.SetType] = setInfo;
+            }
+        }
+
+        public SetInfo GetSetInfo(string setType)
+        {
+            lock (sets)
+            {
+                SetInfo setInfo;
+                return setType != null && sets.TryGetValue(setType, out setInfo) ? setInfo : null;
+            }
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class MatrixRadioFeatureFilter
+    public class MatrixRadioFeatureFilter : RadioFeatureFilter
     {
     }
 
@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class RadioUpgradeRequest
+    public partial class RadioUpgradeRequest
     {
     }
 
@@ -40,7 +40,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public partial class SyncDataForASTROUpgradeForTemplateMode
+    public partial class SyncDataForASTROUpgradeForTemplateMode : ASTROSyncData
     {
     }
 
@@ -90,7 +90,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class Job
+    public partial class Job : SummaryBase
     {
     }
 
@@ -145,7 +145,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class RadioFeatureFilter
+    public partial class RadioFeatureFilter
     {
     }
 

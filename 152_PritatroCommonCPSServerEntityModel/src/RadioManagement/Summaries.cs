@@ -558,7 +558,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A read or write job of one radio, with the radio, codeplug and job container it ran for.
     /// </summary>
     [Serializable]
-    public class ReadWriteJob : SummaryBase
+    public class ReadWriteJob : Job
     {
         public Radio Radio { get; set; }
 

@@ -26,7 +26,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Services.Package
                 BPSoftwareVersion = bpSoftwareVersion
             };
             return
-                new ObservableCollection<EntityModel.Package>(
+                new ObservableCollection<Server.EntityModel.Package>(
                     ServerAccessor.GetAstroAmpFirmwares(queryObject).Where(
                         x => _radioFeatureOperation.CheckAstroUpgradeFWIsSupported(x.MaxCodeplugVersion ?? "R00.00.000", maxSupportedCodeplugVersion)).ToList());
         }
