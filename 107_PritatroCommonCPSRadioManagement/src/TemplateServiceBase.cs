@@ -350,7 +350,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     crntFirmwareVer = rawRadio.CurrentCodeplug.FirmwareVersion;
 
                     //validate operation [SW_Upgrade]
-                    bool islpSupperted = AutomaticUpgradeLPUtility.ValidateLanguagePackForApplyTemplateToRadio(apxRawTemplate, crntFirmwareVer);
+                    bool islpSupperted = SharedUtility.AutomaticUpgradeLPUtility.ValidateLanguagePackForApplyTemplateToRadio(apxRawTemplate, crntFirmwareVer);
 
                     //validate operation [CPS_Flash_Upgrade]
                     if ((rawRadio.WorkingCodeplug.ChangeIndicator & 2) != 0)

@@ -23,6 +23,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
+        /// The flash code the radio was bought with.
+        /// </summary>
+        public string AstroPurchasedFlashCode
+        {
+            get { return this.Summary.AstroPurchasedFlashCode; }
+        }
+
+        /// <summary>
         /// The radio's IP address on the peer (console) side of its data link.
         /// </summary>
         public string PeerIP

@@ -5,5 +5,18 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class ErrorMessageContext : ContextBase
     {
+        public ErrorMessageContext()
+        {
+        }
+
+        public ErrorMessageContext(string content)
+        {
+            Content = content;
+        }
+
+        /// <summary>
+        /// The message shown.
+        /// </summary>
+        public string Content { get; set; }
     }
 }

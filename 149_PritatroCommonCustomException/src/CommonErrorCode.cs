@@ -377,6 +377,11 @@ namespace Pritatro.Common.CustomException
         UnknownException,
         AUTO_UPGRADE_MODULE_INVALID_FILE_FORMAT,
         // The Radio Management client's errors (107 SharedServices).
+        FAIL,
+        FAIL_RM,
+        FAIL_CPS,
+        FAIL_CM,
+        FAIL_REMOTEDEVICE,
         ALLRIGHTS_DEVICE_EXISTS_IN_OTHER_GROUP,
         APICharacterizationErrorRegistered,
         ASTRO_SchemaUpdateRequired,

@@ -24,5 +24,14 @@ namespace RFResourceRepository
             }
             return RFHandlerFactory.Instance().GetResourceManager(PACType.ASTRO).GetStrByResID(resourceID);
         }
+
+        /// <summary>
+        /// The text of the resource, filled with the parameters when there are any.
+        /// </summary>
+        public string GetRFResourceValueByResourceID(string resourceID, string[] parameters)
+        {
+            string text = GetRFResourceValueByResourceID(resourceID);
+            return parameters == null || text == null ? text : string.Format(System.Globalization.CultureInfo.CurrentCulture, text, parameters);
+        }
     }
 }

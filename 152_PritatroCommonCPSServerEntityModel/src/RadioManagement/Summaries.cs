@@ -469,6 +469,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string BluetoothDUNPeerIP { get; set; }
 
         public string BluetoothDUNSubscriberIP { get; set; }
+
+        /// <summary>
+        /// The flash code the radio was bought with, as its text.
+        /// </summary>
+        public string AstroPurchasedFlashCode { get; set; }
     }
 
     [Serializable]
