@@ -349,7 +349,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
 
                 // The radio status is copied only when a working codeplug exists, even when that
                 // codeplug is not an APX one.
-                DTO.RadioStatus = radio.RadioStatus;
+                DTO.RadioStatus = (int?)radio.RadioStatus;
             }
 
             return DTO;
