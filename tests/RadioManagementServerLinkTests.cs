@@ -9,6 +9,8 @@ using System.ServiceModel;
 using System.Threading;
 using commonLicensing;
 using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -158,6 +160,67 @@ namespace Tests
                 CommonLicenseInterface.CleanupLicensing();
                 Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", address);
             }
+        }
+
+        // The client joins the server as it starts: the accessor connects to the server named by
+        // the user settings, with the working user's name and password.
+        private IServerAccessor ConnectedAccessor()
+        {
+            UserConfig.Settings.ServerAddress = "127.0.0.1";
+            UserConfig.Settings.ServerPort = this.port;
+            UserConfig.Settings.Save();
+            RuntimeInfo.WorkingUserName = "admin";
+            RuntimeInfo.WorkingSecurePassword = Secure("secret");
+            IServerAccessor accessor = ServerAccessor.GetInstance();
+            Assert.True(accessor.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            return accessor;
+        }
+
+        [Fact]
+        public void ClientConnectsAddsRadiosPagesThemHearsTheirEventsAndSchedulesAReadJob()
+        {
+            IServerAccessor accessor = this.ConnectedAccessor();
+            Assert.True(accessor.IsConnected);
+            Assert.True(RuntimeInfo.IsCurrentSessionConnected);
+            Assert.Equal("2.1.0", accessor.GetServerVersion().ToString());
+
+            List<ClientEventInfo> events = new List<ClientEventInfo>();
+            ManualResetEventSlim arrived = new ManualResetEventSlim();
+            accessor.ServerEventArrived = e => { lock (events) { events.Add(e); } arrived.Set(); };
+
+            RadioSummary first = accessor.AddRadio(new Radio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
+            accessor.AddRadio(new Radio { SerialNumber = "SN-2", ModelNumber = "H98UCF9PW6AN" });
+            Assert.Equal(CommonErrorCode.ExchangeData_Failure, Assert.Throws<CommonException>(() => accessor.AddRadio(new Radio { SerialNumber = "SN-2" })).ErrorCode);
+
+            Assert.Equal(2, accessor.GetRadioCount(null, WorkMode.PROGRAMMING, true));
+            Assert.Equal("SN-2", Assert.Single(accessor.GetRadioSummaries(1, 10, null, WorkMode.PROGRAMMING)).SerialNumber);
+
+            for (int i = 0; i < 50 && events.Count < 2; i++)
+            {
+                arrived.Wait(100);
+            }
+            lock (events)
+            {
+                Assert.Equal(2, events.Count);
+                Assert.Equal(ChangeAction.Insert, events[0].ChangeAction);
+                Assert.Contains(first.Uuid, events[0].EntityUuids);
+            }
+
+            IDeviceService radioService = ServiceContainer.Instance.RadioService;
+            Radio radio = new Radio { Uuid = first.Uuid, SerialNumber = first.SerialNumber };
+            Guid container = Guid.NewGuid();
+            ReadWriteJob job = (ReadWriteJob)radioService.ScheduleJob(container, null, new JobRequest { RadioUuid = radio.Uuid, JobType = JobType.Read },
+                radioService.BuildValidateSetForScheduleJob(radio, null, null));
+            Assert.Equal(JobStatus.Scheduled, job.JobStatus);
+            Assert.Equal(1, accessor.GetJobCount(container));
+        }
+
+        [Fact]
+        public void ClientConnectWithAWrongPasswordIsRefused()
+        {
+            IServerAccessor accessor = this.ConnectedAccessor();
+            Assert.False(accessor.Connect("127.0.0.1", this.port, "127.0.0.1", "UserName", null, "admin", Secure("guess")));
+            Assert.NotEqual(ConnectionFailureReasonID.None, RuntimeInfo.ConnectionFailureReason);
         }
     }
 }
