@@ -1,3 +1,4 @@
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -183,12 +184,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public void SendExportDeviceFromTemplateEvent(
           byte[] templateFileContent,
           string filePathName,
-          Radio radio)
+          Radio radio,
+          string fieldError = null)
         {
             if (this.ExportDeviceEvtHandler == null)
                 return;
             // Template exports carry no firmware version.
-            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(templateFileContent, FileType.Template, filePathName, radio));
+            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(templateFileContent, FileType.Template, filePathName, radio) { FieldError = fieldError });
         }
 
         public void SendExportDeviceForRestoreEvent(byte[] codeplugFileContent, string filePathName)
@@ -604,7 +606,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             // A firmware string in the wrong format is rejected before the handler is asked, and
             // the message shows the rejected version.
-            if (!Pritatro.CommonCPS.Common.CommonUtility.Utility.IsFirmwareFormatMatch(fwVersion))
+            if (!CommonBase.Utility.Utility.IsFirmwareFormatMatch(fwVersion))
                 throw CommonExceptionHelper.CreateDirectMessageCommonException(string.Format((IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_DeviceHasIncorrectFWVersion, new object[1]
                 {
           (object) fwVersion

@@ -110,6 +110,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         EnterpriseMNISNetwork = Management | Device_Notification,
         // The MOTOTRBO portable whose change indicator the client reads as binary flags; no bit is
         // left, so it takes the two that no other family holds together.
-        XPR6550e = MOTOTRBO | Portable
+        XPR6550e = MOTOTRBO | Portable,
+        // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
+        AstroXTL2500 = ASTRO | Mobile
     }
 }

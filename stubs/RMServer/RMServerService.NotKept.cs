@@ -77,7 +77,7 @@ namespace RMServer
         void IRMServer.EnableFeature_CLL(FeatureResponseObject referenceReq, string hostID, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableJobStatistic() => throw NotKept();
         void IRMServer.ForceToSyncRadioData(Guid RadioUuid) => throw NotKept();
-        Dictionary<string, string> IRMServer.GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes) => throw NotKept();
+        IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes) => throw NotKept();
         IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateFeatureRequest(string AID, int count) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateRecoverRequest() => throw NotKept();
@@ -280,5 +280,11 @@ namespace RMServer
         void IRMServer.UpdateRadioFeatureComments(Guid radioFeatureUuid, string comments) => throw NotKept();
         TemplateSummary IRMServer.UpgradeAPXTemplateLanguagePack(Guid batchJobContainerUuid, EntitySummary templateInfo, Guid LPGuid, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList) => throw NotKept();
         RadioSummary IRMServer.UpgradeRadio(UpgradeRadioBatchJobParameter parameter) => throw NotKept();
+        RadioSummary IRMServer.QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet) => throw NotKept();
+        RadioSummary IRMServer.UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet) => throw NotKept();
+        IList<RadioManagementLicenseInfo> IRMServer.GetRadioManagementFeature() => throw NotKept();
+        List<ApplicationFeatureSummary> IRMServer.ListApplicationFeatureSummaries() => throw NotKept();
+        void IRMServer.EnableFeature_Radio(string radioID, byte[] capabilityResponse) => throw NotKept();
+        ApplicationFeatureSummary IRMServer.UpdateApplicationFeatureComments(string featureName, string comment, ValidateEntitySet entitySet) => throw NotKept();
     }
 }

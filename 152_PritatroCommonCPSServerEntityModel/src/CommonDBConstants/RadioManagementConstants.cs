@@ -2,7 +2,14 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 {
     public enum RadioStatus
     {
-        StaticCodeplug
+        StaticCodeplug,
+        ASTRO2_APX,
+        InitialCloned,
+        Marked_For_Deletion,
+        None,
+        NotAuthorized,
+        Unknown,
+        Discovered
     }
 
     public enum TransportPreference
@@ -10,7 +17,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OTA,
         RRP,
         Wired,
-        WiredOrOTA
+        WiredOrOTA,
+        IPDirect,
+        IPIndirect
     }
 
     /// <summary>
@@ -25,18 +34,33 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Processing,
         Completed,
         Failed,
-        Cancelled
+        Cancelled,
+        AbortedAllFailed,
+        AbortedAllSuccess,
+        JobFailed,
+        None,
+        PreparingPackageToTag,
+        QueueInServer,
+        Scheduling,
+        SchedulingCompleted,
+        Success,
+        TaggingRadio,
+        WaitForConfirmation,
+        WaitToDownload
     }
 
     public enum OverwriteOption
     {
         Overwrite_Always,
         Overwrite_FlashCode_NOChange,
-        Overwrite_Never
+        Overwrite_Never,
+        NeverOverwrite,
+        OverwriteCodeplug
     }
 
     public enum CruncherStatus
     {
+        CruncherReprogramOEM
     }
 
     public enum ClearDataStatus
@@ -53,6 +77,13 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum AstroSystemSubType
     {
+        ASTRO25_Type2,
+        Conventional,
+        ConventionalOperation,
+        DVRS,
+        Dispatch_Console,
+        PCII,
+        Subscriber
     }
 
     public enum AppLicenseType
@@ -68,7 +99,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         PROGRAMMING,
         RAS,
-        CP_WORK_MODE_UPGRADE
+        CP_WORK_MODE_UPGRADE,
+        ONLINE,
+        STANDALONE
     }
 
     public enum TargetReleaseType
@@ -87,7 +120,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         ConfigurationChanged = 0x1,
         FirmwareUpdated = 0x2,
         LanguagePackUpdated = 0x4,
-        FirmwareChanged = FirmwareUpdated
+        FirmwareChanged = FirmwareUpdated,
+        TemplateCloneableCheckEnable = 0x8
     }
 
     /// <summary>
@@ -148,12 +182,55 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum ValidateFieldType
     {
-        groupName
+        groupName,
+        All,
+        AppFeatureSummary,
+        AstroTelePortSet,
+        Codeplug,
+        Configuration,
+        Device,
+        IPProgramSystem,
+        Job,
+        LastJobFields,
+        NoValidate,
+        None,
+        Pseudo,
+        Real,
+        Template,
+        ValidateAllFields,
+        WorkingCodeplugFields
     }
 
     public enum JobContainerStatus
     {
         Complete,
         Error
+    }
+
+    /// <summary>
+    /// The bits of a codeplug's change indicator that say which parameters a read found changed.
+    /// </summary>
+    [System.Flags]
+    public enum CodeplugChangeIndication
+    {
+        SuperParamChanged = 0x10,
+        SpecialParamChanged = 0x20
+    }
+
+    /// <summary>
+    /// Product families as the radio's product family number holds them; Radius radios are of the
+    /// non-P25 line.
+    /// </summary>
+    public enum EProductFamily
+    {
+        Radius = (int)EntityModel.ProductFamily.NonP25
+    }
+
+    /// <summary>
+    /// The ASTRO option (feature) codes, whose names are their text's resource IDs; a code without
+    /// a name is looked up by its number.
+    /// </summary>
+    public enum ASTRO_OptionIDs
+    {
     }
 }

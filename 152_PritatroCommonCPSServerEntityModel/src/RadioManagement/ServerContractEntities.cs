@@ -5,7 +5,7 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     [Serializable]
-    public class ASTROSyncData
+    public partial class ASTROSyncData
     {
     }
 
@@ -15,37 +15,37 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class MatrixRadioFeatureFilter
+    public class MatrixRadioFeatureFilter : RadioFeatureFilter
     {
     }
 
     [Serializable]
-    public class PackingParameter_CheckRadioOrJobStatus
+    public partial class PackingParameter_CheckRadioOrJobStatus
     {
     }
 
     [Serializable]
-    public class QueryNode
+    public partial class QueryNode
     {
     }
 
     [Serializable]
-    public class RadioUpgradeRequest
+    public partial class RadioUpgradeRequest
     {
     }
 
     [Serializable]
-    public class SecurityFieldRequest
+    public partial class SecurityFieldRequest
     {
     }
 
     [Serializable]
-    public class SyncDataForASTROUpgradeForTemplateMode
+    public partial class SyncDataForASTROUpgradeForTemplateMode : ASTROSyncData
     {
     }
 
     [Serializable]
-    public class BatchOperationJob
+    public partial class BatchOperationJob
     {
     }
 
@@ -65,7 +65,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class EntitySummary
+    public partial class EntitySummary
     {
     }
 
@@ -85,12 +85,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ImportRadioFromCSVRequest
+    public partial class ImportRadioFromCSVRequest
     {
     }
 
     [Serializable]
-    public class Job
+    public partial class Job : SummaryBase
     {
     }
 
@@ -135,7 +135,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class QuerySummary
+    public partial class QuerySummary
     {
     }
 
@@ -145,12 +145,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class RadioFeatureFilter
+    public partial class RadioFeatureFilter
     {
     }
 
     [Serializable]
-    public class RadioFeatureRequest
+    public partial class RadioFeatureRequest
     {
     }
 
@@ -160,7 +160,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class SaveAsArgs
+    public partial class SaveAsArgs
     {
     }
 
@@ -201,7 +201,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
     /// What a change of a radio's licensed features (CFS) left on the server.
     /// </summary>
     [Serializable]
-    public class CFSUpdateResult
+    public partial class CFSUpdateResult
     {
         public RadioSummary RadioSummary { get; set; }
     }
@@ -221,17 +221,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ApplyMVOBatchJobParameter : BatchJobParameter
+    public partial class ApplyMVOBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class ApplyTemplateBatchJobParameter : BatchJobParameter
+    public partial class ApplyTemplateBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class CancelJobBatchJobParameter : BatchJobParameter
+    public partial class CancelJobBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -241,7 +241,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class CompleteJobBatchJobParameter : BatchJobParameter
+    public partial class CompleteJobBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -251,32 +251,32 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class CopyConfigurationBatchJobParameter : BatchJobParameter
+    public partial class CopyConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DeleteJobContainerBatchJobParameter : BatchJobParameter
+    public partial class DeleteJobContainerBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DeleteRadioBatchJobParameter : BatchJobParameter
+    public partial class DeleteRadioBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DeleteRecordBatchJobParameter : BatchJobParameter
+    public partial class DeleteRecordBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DiscardCPChangesBatchJobParameter : BatchJobParameter
+    public partial class DiscardCPChangesBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class DiscardCPRFChangesBatchJobParameter : BatchJobParameter
+    public partial class DiscardCPRFChangesBatchJobParameter : BatchJobParameter
     {
     }
 
@@ -286,22 +286,22 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class ImportConfigurationBatchJobParameter : BatchJobParameter
+    public partial class ImportConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class ImportPackageBatchJobParameter : BatchJobParameter
+    public partial class ImportPackageBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class ImportRadioBatchJobParameter : BatchJobParameter
+    public partial class ImportRadioBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class MigrateTemplateDataToRadioParameter : BatchJobParameter
+    public partial class MigrateTemplateDataToRadioParameter : BatchJobParameter
     {
     }
 
@@ -321,7 +321,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class UpgradeRadioBatchJobParameter : BatchJobParameter
+    public partial class UpgradeRadioBatchJobParameter : BatchJobParameter
     {
     }
 }
@@ -329,12 +329,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParameter
 {
     [Serializable]
-    public class DeleteQueryBatchJobParameter : BatchJobParameter
+    public partial class DeleteQueryBatchJobParameter : BatchJobParameter
     {
     }
 
     [Serializable]
-    public class MoveQuerysBatchJobParameter : BatchJobParameter
+    public partial class MoveQuerysBatchJobParameter : BatchJobParameter
     {
     }
 }
@@ -342,7 +342,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobPa
 namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses
 {
     [Serializable]
-    public class DeleteConfigurationBatchJobParameter : BatchJobParameter
+    public partial class DeleteConfigurationBatchJobParameter : BatchJobParameter
     {
     }
 }

@@ -469,6 +469,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string BluetoothDUNPeerIP { get; set; }
 
         public string BluetoothDUNSubscriberIP { get; set; }
+
+        /// <summary>
+        /// The flash code the radio was bought with, as its text.
+        /// </summary>
+        public string AstroPurchasedFlashCode { get; set; }
     }
 
     [Serializable]
@@ -558,7 +563,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A read or write job of one radio, with the radio, codeplug and job container it ran for.
     /// </summary>
     [Serializable]
-    public class ReadWriteJob : SummaryBase
+    public class ReadWriteJob : Job
     {
         public Radio Radio { get; set; }
 
@@ -612,7 +617,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
-    public class RadioFeatureSummary : SummaryBase
+    public partial class RadioFeatureSummary : SummaryBase
     {
     }
 
@@ -624,7 +629,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string Comments { get; set; }
     }
 
-    public class IPProgramSystem
+    public partial class IPProgramSystem
     {
     }
 
@@ -663,18 +668,28 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             this.Timestamp = timestamp;
         }
 
-        public Guid Uuid { get; private set; }
+        public ValidatedField()
+        {
+        }
 
-        public ValidateFieldType FieldType { get; private set; }
+        public Guid Uuid { get; set; }
 
-        public byte[] Timestamp { get; private set; }
+        public ValidateFieldType FieldType { get; set; }
+
+        public ValidateFieldType Type
+        {
+            get { return FieldType; }
+            set { FieldType = value; }
+        }
+
+        public byte[] Timestamp { get; set; }
     }
 
-    public class ValidateEntitySet
+    public partial class ValidateEntitySet
     {
     }
 
-    public class RadioInfoForApplyTemplate
+    public partial class RadioInfoForApplyTemplate
     {
     }
 
