@@ -36,13 +36,14 @@ namespace Tests
             return groupItem.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == label);
         }
 
-        // A P25 configuration whose TxPower is 9.
-        private static IBLDocument P25Document()
+        // An ASTRO configuration of the model's MVO (which its image carries) whose radio is
+        // killed.
+        private static IBLDocument AstroDocument()
         {
             IOperations operations = BLOperationsForTest_Factory.SingleInstance;
-            IBLDocument doc = operations.OpenConfiguration(BLOperationsTests.P25Configuration(operations), BLOperationsTests.P25Mvo());
+            IBLDocument doc = operations.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo());
             IRecord radioWide = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
-            Assert.True(operations.TrySetFieldValueByStringValue((IField)((INodeSet)radioWide)["TxPower"], "9"));
+            Assert.True(operations.TrySetFieldValueByStringValue((IField)((INodeSet)radioWide)["RadWideRadioKilled_A41559"], "True"));
             return doc;
         }
 
@@ -79,13 +80,13 @@ namespace Tests
             string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
             try
             {
-                new CmdCompile2PBA().Compile(P25Document(), pbaFile);
+                new CmdCompile2PBA().Compile(AstroDocument(), pbaFile);
 
-                IBLDocument opened = CmdOpenPBA.OpenPBA(pbaFile, ProductFamily.P25);
+                IBLDocument opened = CmdOpenPBA.OpenPBA(pbaFile, ProductFamily.ASTRO);
 
-                Assert.Equal(ProductFamily.P25, opened.ProductLine);
-                Assert.Equal(9, opened.Root.GetRecSetOfTopLevel("RadioWide")[0]["TxPower"].GetFieldValue());
-                Assert.Equal(2, opened.Root.GetRecSetOfTopLevel("Zones").TotalNum);
+                Assert.Equal(ProductFamily.ASTRO, opened.ProductLine);
+                Assert.Equal(true, opened.Root.GetRecSetOfTopLevel("RadioWide")[0]["RadWideRadioKilled_A41559"].GetFieldValue());
+                Assert.Equal("H91TGD9PW6AN", opened.Root.GetRecSetOfTopLevel("VirtualRadioModel")[0]["RadInfoGeneralModelNumber_A8539"].GetFieldValue());
             }
             finally
             {
@@ -99,8 +100,8 @@ namespace Tests
             string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
             try
             {
-                new CmdCompile2PBA().Compile(P25Document(), pbaFile);
-                var test = new CmdCompileCompareTestOnPBA(pbaFile, true, ProductFamily.P25, false);
+                new CmdCompile2PBA().Compile(AstroDocument(), pbaFile);
+                var test = new CmdCompileCompareTestOnPBA(pbaFile, true, ProductFamily.ASTRO, false);
 
                 test.DoAction(false);
 
@@ -119,30 +120,30 @@ namespace Tests
         {
             // CmdExportXmlData shows this visitor's result in its (WPF) result window.
             var visitor = (Visitor)Activator.CreateInstance(typeof(CmdExportXmlData).Assembly.GetType("Client.Commands.CExport.ExportDatab2XmlVisitor"));
-            P25Document().Root.Accept(visitor);
+            AstroDocument().Root.Accept(visitor);
 
             XElement root = XElement.Parse((string)visitor.GetType().GetProperty("Result").GetValue(visitor));
-            XElement txPower = root.Descendants("Field").Single(field => (string)field.Attribute("name") == "TxPower");
-            Assert.Equal("9", (string)txPower.Attribute("Value"));
-            Assert.Equal("Numeric", (string)txPower.Attribute("Type"));
-            Assert.Equal(2, root.Descendants("Field").Count(field => (string)field.Attribute("name") == "ZoneName"));
+            XElement killed = root.Descendants("Field").Single(field => (string)field.Attribute("name") == "RadWideRadioKilled_A41559");
+            Assert.Equal("True", (string)killed.Attribute("Value"));
+            Assert.Equal("Bool", (string)killed.Attribute("Type"));
+            Assert.Equal(2, root.Descendants("Field").Count(field => (string)field.Attribute("name") == "ZnChanCfgZoneZoneName_A9724"));
         }
 
         [Fact]
         public void BatchAddFillsTheSelectedSetUpToItsMaximum()
         {
-            IBLDocument doc = P25Document();
+            IBLDocument doc = AstroDocument();
             IRecSet zones = doc.Root.GetRecSetOfTopLevel("Zones");
             using (ShellForm shell = StartShell())
             {
                 shell.ReloadUIPerInputDoc(doc);
-                shell.JumpToSelectedField((IField)zones[0]["ZoneName"]);
+                shell.JumpToSelectedField((IField)zones[0]["ZnChanCfgZoneZoneName_A9724"]);
                 Assert.Same(zones, shell.CurSelectedRecSet);
 
                 MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
 
                 Assert.Equal("AddMore10Records: done", shell.StatusText);
-                // Ten more were asked for; the P25 model tiering allows four zones.
+                // Ten more were asked for; the ASTRO model tiering allows four zones.
                 Assert.Equal(4, zones.TotalNum);
             }
         }
