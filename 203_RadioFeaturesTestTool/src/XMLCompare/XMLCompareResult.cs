@@ -11,7 +11,7 @@ namespace RadioFeatures.TestTool.XMLCompare
 
     /// <summary>
     /// One difference under an element: the child it concerns, relative to the element
-    /// ("/FIELD[TxPower]"), and its attributes on each side ("Value = 9"); the side that lacks the
+    /// ("/FIELD[RadWideRadioKilled_A41559]"), and its attributes on each side ("Value = True"); the side that lacks the
     /// child has an empty text.
     /// </summary>
     public class DifferentDetail

@@ -115,7 +115,7 @@ namespace RadioFeatures.TestTool.XMLCompare
         }
 
         /// <summary>
-        /// The element's tag and key: FIELD[TxPower], BLOCK_RECORD[0].
+        /// The element's tag and key: FIELD[RadWideRadioKilled_A41559], BLOCK_RECORD[0].
         /// </summary>
         private static string Step(XmlElement element)
         {
