@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -24,6 +25,21 @@ namespace Tests
     [Collection("RF handlers")]
     public class ClientCommandsTests
     {
+        // The shell's tests run on the one thread of the tests' windows (QuareTixTests).
+        private static void OnUiThread(Action test)
+        {
+            Exception error = null;
+            QuareTixTests.QuareTixWindow.ui.Invoke((MethodInvoker)delegate
+            {
+                try { test(); }
+                catch (Exception e) { error = e; }
+            });
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
         private static ShellForm StartShell()
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
@@ -50,28 +66,34 @@ namespace Tests
         [Fact]
         public void ShellMenuListsTheCommandsByGroup()
         {
-            using (ShellForm shell = StartShell())
+            OnUiThread(() =>
             {
-                shell.Show();
-                Assert.Same(shell, Client.Controller.PureUIControllerSingleTon.Instance);
-                Assert.Equal(new[] { "AFile", "BEdit", "CExport", "CompileTest", "ConstraintTest", "ConstructTest", "DocTest", "SystemKeyTest" },
-                    shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
-                // CmdCompileCompareTestOnPBA derives from CmdCompileDefaultCompareTest; both are
-                // commands of their group, sorted by label.
-                Assert.Equal(new[] { "CompileAutoTest", "CompileCompareTestOnPBA", "CompileDefaultCompareTest", "CompileDefaultMVOCompareTest", "ExportPBA" },
-                    ((ToolStripMenuItem)shell.Menu.Items[3]).DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
-                Assert.Equal("Ready", shell.StatusText);
-            }
+                using (ShellForm shell = StartShell())
+                {
+                    shell.Show();
+                    Assert.Same(shell, Client.Controller.PureUIControllerSingleTon.Instance);
+                    Assert.Equal(new[] { "AFile", "BEdit", "CExport", "CompileTest", "ConstraintTest", "ConstructTest", "DocTest", "SystemKeyTest" },
+                        shell.Menu.Items.Cast<ToolStripItem>().Select(item => item.Text));
+                    // CmdCompileCompareTestOnPBA derives from CmdCompileDefaultCompareTest; both are
+                    // commands of their group, sorted by label.
+                    Assert.Equal(new[] { "CompileAutoTest", "CompileCompareTestOnPBA", "CompileDefaultCompareTest", "CompileDefaultMVOCompareTest", "ExportPBA" },
+                        ((ToolStripMenuItem)shell.Menu.Items[3]).DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
+                    Assert.Equal("Ready", shell.StatusText);
+                }
+            });
         }
 
         [Fact]
         public void CommandRunWithNoDocumentIsReported()
         {
-            using (ShellForm shell = StartShell())
+            OnUiThread(() =>
             {
-                MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
-                Assert.Equal("AddMore10Records: no document is open", shell.StatusText);
-            }
+                using (ShellForm shell = StartShell())
+                {
+                    MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
+                    Assert.Equal("AddMore10Records: no document is open", shell.StatusText);
+                }
+            });
         }
 
         [Fact]
@@ -134,18 +156,21 @@ namespace Tests
         {
             IBLDocument doc = AstroDocument();
             IRecSet zones = doc.Root.GetRecSetOfTopLevel("Zones");
-            using (ShellForm shell = StartShell())
+            OnUiThread(() =>
             {
-                shell.ReloadUIPerInputDoc(doc);
-                shell.JumpToSelectedField((IField)zones[0]["ZnChanCfgZoneZoneName_A9724"]);
-                Assert.Same(zones, shell.CurSelectedRecSet);
+                using (ShellForm shell = StartShell())
+                {
+                    shell.ReloadUIPerInputDoc(doc);
+                    shell.JumpToSelectedField((IField)zones[0]["ZnChanCfgZoneZoneName_A9724"]);
+                    Assert.Same(zones, shell.CurSelectedRecSet);
 
-                MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
+                    MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
 
-                Assert.Equal("AddMore10Records: done", shell.StatusText);
-                // Ten more were asked for; the ASTRO model tiering allows four zones.
-                Assert.Equal(4, zones.TotalNum);
-            }
+                    Assert.Equal("AddMore10Records: done", shell.StatusText);
+                    // Ten more were asked for; the ASTRO model tiering allows four zones.
+                    Assert.Equal(4, zones.TotalNum);
+                }
+            });
         }
 
         public class CmntCases

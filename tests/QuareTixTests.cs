@@ -156,9 +156,9 @@ Member ID=2001
         /// in Messages; its file and folder dialogs are not opened: Convert gives the form what
         /// they would have chosen.
         /// </summary>
-        sealed class QuareTixWindow : IDisposable
+        internal sealed class QuareTixWindow : IDisposable
         {
-            static readonly Control ui = StartUiThread();
+            internal static readonly Control ui = StartUiThread();
             static readonly List<string> messages = new List<string>();
             static readonly List<Exception> errors = new List<Exception>();
             readonly ManualResetEvent converted = new ManualResetEvent(false);
