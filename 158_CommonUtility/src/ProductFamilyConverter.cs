@@ -27,8 +27,17 @@ namespace CommonUtility
 
         public static Pritatro.Common.Communication.CommonUtil.DeviceFamily ToFENSALIXProduectFamily(ProductFamily productFamily)
         {
+            // A family value has several names (ASTRO25 is ASTRO) and ToString gives any one of
+            // them, so each of its names is tried.
             Pritatro.Common.Communication.CommonUtil.DeviceFamily family;
-            return System.Enum.TryParse(productFamily.ToString(), out family) ? family : Pritatro.Common.Communication.CommonUtil.DeviceFamily.Unknown;
+            foreach (string name in System.Enum.GetNames(typeof(ProductFamily)))
+            {
+                if ((ProductFamily)System.Enum.Parse(typeof(ProductFamily), name) == productFamily && System.Enum.TryParse(name, out family))
+                {
+                    return family;
+                }
+            }
+            return Pritatro.Common.Communication.CommonUtil.DeviceFamily.Unknown;
         }
 
         public PACType ToPacType(ProductFamily productFamily)
