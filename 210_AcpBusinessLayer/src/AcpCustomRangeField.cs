@@ -138,7 +138,7 @@ namespace AcpBusinessLayer
             }
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get
             {
@@ -147,7 +147,7 @@ namespace AcpBusinessLayer
                 {
                     return text;
                 }
-                return base.UIValue;
+                return base.UIText;
             }
             set
             {
@@ -159,7 +159,7 @@ namespace AcpBusinessLayer
                         return;
                     }
                 }
-                base.UIValue = value;
+                base.UIText = value;
             }
         }
     }

@@ -118,7 +118,7 @@ namespace AcpBusinessLayer
             return (T)Convert.ChangeType(source, typeof(T), CultureInfo.InvariantCulture);
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get { return converter != null ? ConvertToUI(value) : Convert.ToString(value, CultureInfo.InvariantCulture); }
             set { Value = ConvertFrom(converter != null ? ConvertFromUI(value) : value); }

@@ -348,9 +348,18 @@ namespace AcpBusinessLayer
         public abstract object ObjectValue { get; set; }
 
         /// <summary>
-        /// The value shown to the user
+        /// The value shown to the user, as text
         /// </summary>
-        public abstract string UIValue { get; set; }
+        public string UIValue
+        {
+            get { return UIText; }
+            set { UIText = value; }
+        }
+
+        /// <summary>
+        /// The text of the value, as each kind of field shows it
+        /// </summary>
+        protected internal abstract string UIText { get; set; }
 
         /// <summary>
         /// Sets the value inside an undoable task, running the dependents' value setters in it

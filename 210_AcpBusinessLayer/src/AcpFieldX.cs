@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Data;
 
 namespace AcpBusinessLayer
@@ -43,12 +44,38 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
-        /// The value as the user sees it
+        /// The value as the user sees it: its text where U is string, else the converter's value or
+        /// the value itself as U
         /// </summary>
-        public U UIConvertedValue
+        public new U UIValue
         {
-            get { return (U)((IValueConverter)converter).Convert(value, typeof(U), ConverterParameterObject, null); }
-            set { Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), ConverterParameterObject, null); }
+            get
+            {
+                if (typeof(U) == typeof(string))
+                {
+                    return (U)(object)UIText;
+                }
+                if (converter != null)
+                {
+                    return (U)((IValueConverter)converter).Convert(value, typeof(U), ConverterParameterObject, null);
+                }
+                return (U)Convert.ChangeType(value, typeof(U), CultureInfo.InvariantCulture);
+            }
+            set
+            {
+                if (typeof(U) == typeof(string))
+                {
+                    UIText = (string)(object)value;
+                }
+                else if (converter != null)
+                {
+                    Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), ConverterParameterObject, null);
+                }
+                else
+                {
+                    Value = ConvertFrom(value);
+                }
+            }
         }
     }
 }

@@ -40,7 +40,7 @@ namespace AcpBusinessLayer
             }
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get { return new IPAddress(AddressBytes).ToString(); }
             set { Value = BitConverter.ToUInt32(IPAddress.Parse(value).GetAddressBytes(), 0); }

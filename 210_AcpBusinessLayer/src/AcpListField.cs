@@ -126,7 +126,7 @@ namespace AcpBusinessLayer
         /// </summary>
         public string InvalidText { get; set; }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get
             {

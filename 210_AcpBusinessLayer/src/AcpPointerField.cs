@@ -35,14 +35,14 @@ namespace AcpBusinessLayer
             set { base.Value = value; }
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get
             {
                 AcpFieldBase pointed = PointedField as AcpFieldBase;
                 return pointed == null ? UnpointedUIValue : pointed.UIValue;
             }
-            set { base.UIValue = value; }
+            set { base.UIText = value; }
         }
 
         public string HexUIValue

@@ -96,7 +96,7 @@ namespace AcpBusinessLayer
             }
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get
             {
@@ -108,7 +108,7 @@ namespace AcpBusinessLayer
                 {
                     return UIInfValue;
                 }
-                return ShowHexValue ? HexUIValue : base.UIValue;
+                return ShowHexValue ? HexUIValue : base.UIText;
             }
             set
             {
@@ -118,7 +118,7 @@ namespace AcpBusinessLayer
                 }
                 else
                 {
-                    base.UIValue = value;
+                    base.UIText = value;
                 }
             }
         }

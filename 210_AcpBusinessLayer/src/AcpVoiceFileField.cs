@@ -22,7 +22,7 @@ namespace AcpBusinessLayer
             set { Value = new AcpVoiceFileStruct { voiceData = value }; }
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get { return value == null ? string.Empty : value.ToString(); }
             set { Value = AcpVoiceFileStruct.Parse(value); }
