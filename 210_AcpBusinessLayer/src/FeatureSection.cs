@@ -79,11 +79,20 @@ namespace AcpBusinessLayer
         /// </summary>
         internal void OnFieldValueChanged(AcpFieldBase field)
         {
+            FirePropertyChanged(field.Name + "Value");
+            FirePropertyChanged(field.Name + "_UIValue");
+        }
+
+        /// <summary>
+        /// Raises PropertyChanged for a property of the section; an empty name tells the views that
+        /// all of them changed
+        /// </summary>
+        public void FirePropertyChanged(string propertyName)
+        {
             PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
             {
-                handler(this, new PropertyChangedEventArgs(field.Name + "Value"));
-                handler(this, new PropertyChangedEventArgs(field.Name + "_UIValue"));
+                handler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
 

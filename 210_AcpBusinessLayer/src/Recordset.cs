@@ -350,6 +350,29 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Renumbers the keys that still have the generated form (the key seed and a number) after
+        /// the records' order, so that the n-th record is the seed and n; keys the user named stay
+        /// </summary>
+        protected void ResetNamingScheme()
+        {
+            string seed = KeySeed ?? UIName ?? RecordsetName;
+            List<AcpKeyField> keys = records.Select(r => r.KeyField).ToList();
+            for (int i = 0; i < keys.Count; i++)
+            {
+                int number;
+                if (keys[i] != null && keys[i].Value != null && keys[i].Value.StartsWith(seed, StringComparison.Ordinal)
+                    && int.TryParse(keys[i].Value.Substring(seed.Length), out number) && number != i + 1)
+                {
+                    keys[i].Value = seed + (i + 1);
+                }
+            }
+            foreach (AcpKeyField key in keys.Where(k => k != null))
+            {
+                key.CalculateValidity();
+            }
+        }
+
+        /// <summary>
         /// The records in their order
         /// </summary>
         public IList<FeatureNode> Records

@@ -213,6 +213,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
 	[Serializable]
 	public class ControlHeadE5 : FeatureNode
 	{
+        /// <summary>
+        /// The section that holds the bottom function button input table
+        /// </summary>
+        public E5BottomFunctionButtonExpander E5CHBottomFunctionButtonInput_A41762
+        {
+            get { return E5BottomFunctionButtonExpander; }
+        }
+
 		#region Constructor (public)
 		
 		/// <summary>

@@ -15,6 +15,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
     [Serializable]
     public class ControlHeadE5Recset : Recordset
     {
+        /// <summary>
+        /// The record at an index, as its feature
+        /// </summary>
+        public new Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5 this[int index]
+        {
+            get { return (Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5)base[index]; }
+        }
+
         #region Constructors
 
         public ControlHeadE5Recset()

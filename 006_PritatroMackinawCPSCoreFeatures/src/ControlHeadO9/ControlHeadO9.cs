@@ -7,6 +7,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
     [System.Serializable]
     public class ControlHeadO9 : AcpBusinessLayer.FeatureNode
     {
+        /// <summary>
+        /// The section that holds the top function programmable button table
+        /// </summary>
+        public TopFunctionProgrammableButton TMTTopFunctionProgBtn_A34828
+        {
+            get { return TopFunctionProgrammableButton; }
+        }
+        /// <summary>
+        /// The section that holds the bottom function button input table
+        /// </summary>
+        public BottomFunctionProgrammableButton CHButtonInput_A36666
+        {
+            get { return BottomFunctionProgrammableButton; }
+        }
+
         public ControlHeadO9(AcpBusinessLayer.Recordset parent) : base(parent)
         {
             this.FeatureName = "Control Head - O9";

@@ -11,6 +11,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
     public class ControlHeadO9Recset : Recordset
     {
         /// <summary>
+        /// The record at an index, as its feature
+        /// </summary>
+        public new Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9 this[int index]
+        {
+            get { return (Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9)base[index]; }
+        }
+
+        /// <summary>
         /// Initializes a new instance of the ControlHeadO9Recset class.
         /// This constructor already has all the default information set.
         /// Before the feature is complete, some specific values need to be set.

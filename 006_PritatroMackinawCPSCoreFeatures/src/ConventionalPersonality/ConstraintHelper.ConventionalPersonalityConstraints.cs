@@ -134,9 +134,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         internal static bool ConAnalogWidebandDataIsEnable(IAcpFeatureSection self)
         {
             Advanced advanced = self as Advanced;
-            IAcpFeatureSection fs = FeatureManager.GetFeature(2021)[0];
+            IAcpFeatureNode fs = FeatureManager.GetFeature(2021)[0];
             SecureWide.SecureWide sw = fs as SecureWide.SecureWide;
-            IAcpFeatureSection fsRW = FeatureManager.GetFeature(2045)[0];
+            IAcpFeatureNode fsRW = FeatureManager.GetFeature(2045)[0];
             RadioWide.RadioWide rw = fsRW as RadioWide.RadioWide;
             ConventionalPersonality cp = self.Parent as ConventionalPersonality;
 

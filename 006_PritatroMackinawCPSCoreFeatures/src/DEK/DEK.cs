@@ -13,6 +13,42 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
     public class DEK : FeatureNode
     {
         /// <summary>
+        /// The section that holds the DEK button table
+        /// </summary>
+        public General DEKButton_A20603
+        {
+            get { return General; }
+        }
+        /// <summary>
+        /// The section that holds the DEK VIP table
+        /// </summary>
+        public DEKVIP DekVIPList_A31557
+        {
+            get { return DEKVIP; }
+        }
+        /// <summary>
+        /// The section that holds the direct message table
+        /// </summary>
+        public DirectMessage DirectMessageList_A20440
+        {
+            get { return DirectMessage; }
+        }
+        /// <summary>
+        /// The section that holds the direct mode BCO table
+        /// </summary>
+        public DirectMode DirectModeBCOList_A20604
+        {
+            get { return DirectMode; }
+        }
+        /// <summary>
+        /// The section that holds the direct status BCO table
+        /// </summary>
+        public DirectStatus DirectSTSBCOList_A20602
+        {
+            get { return DirectStatus; }
+        }
+
+        /// <summary>
         /// Ctor
         /// </summary>
         public DEK(Recordset parent)

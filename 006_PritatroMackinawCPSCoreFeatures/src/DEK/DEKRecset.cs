@@ -9,6 +9,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
     [Serializable]
     public class DEKRecset : Recordset
     {
+        /// <summary>
+        /// The record at an index, as its feature
+        /// </summary>
+        public new DEK this[int index]
+        {
+            get { return (DEK)base[index]; }
+        }
+
         // Class constructor.
         public DEKRecset()
           : base("DEK")

@@ -526,7 +526,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                IAcpRecordset AcpRecordset = SeldeTro.FeatureManager.GetFeature(2028)[0];
+                IAcpFeatureNode AcpRecordset = SeldeTro.FeatureManager.GetFeature(2028)[0];
                 if (AcpRecordset is DataWide) return (AcpRecordset as DataWide);
                 else return null;
             }

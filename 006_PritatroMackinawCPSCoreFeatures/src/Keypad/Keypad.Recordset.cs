@@ -14,6 +14,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
 	[Serializable]
 	public class KeypadRecset : Recordset
 	{
+        /// <summary>
+        /// The record at an index, as its feature
+        /// </summary>
+        public new Pritatro.MackinawCPS.CoreFeatures.Keypad.Keypad this[int index]
+        {
+            get { return (Pritatro.MackinawCPS.CoreFeatures.Keypad.Keypad)base[index]; }
+        }
+
 		/// The Constructor
 		public KeypadRecset()
             : base("Keypad")

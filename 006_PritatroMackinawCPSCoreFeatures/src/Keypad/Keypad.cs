@@ -22,6 +22,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
     [Serializable()]
 	public class Keypad : FeatureNode
 	{
+        /// <summary>
+        /// The section that holds the programmable button table
+        /// </summary>
+        public General ProgrammableButtonList_A41111
+        {
+            get { return General; }
+        }
+
 		#region  Constructor
 
         /// <summary>

@@ -2009,7 +2009,7 @@ radProfGeneralRadioProfileName_A19564.Value = trimmedValue;
                 // This takes the first recordset returned for feature 2010. If the returned
                 // collection is empty, the index throws. If that element is not a DisplayAndMenu,
                 // the property returns null rather than throwing.
-                IAcpRecordset refFeat = FeatureManager.GetFeature(2010)[0];
+                IAcpFeatureNode refFeat = FeatureManager.GetFeature(2010)[0];
                 return refFeat as Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu.DisplayAndMenu;
                 #endregion
             }

@@ -11,6 +11,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
 	[Serializable]
 	public class RadioVIPs:AcpBusinessLayer.FeatureNode
 	{
+        /// <summary>
+        /// The section that holds the radio VIP input table
+        /// </summary>
+        public General RadioVIPInput_A20808
+        {
+            get { return General; }
+        }
+        /// <summary>
+        /// The section that holds the IP VIP based GCAI VIP input table
+        /// </summary>
+        public GCAI IPVIPBasedGCAIVIPInput_A10796
+        {
+            get { return GCAI; }
+        }
+
 		public General General
 		{
 		    get

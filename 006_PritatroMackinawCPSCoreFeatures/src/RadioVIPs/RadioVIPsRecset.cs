@@ -17,6 +17,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
     public class RadioVIPsRecset : Recordset
     {
         /// <summary>
+        /// The record at an index, as its feature
+        /// </summary>
+        public new Pritatro.MackinawCPS.CoreFeatures.RadioVIPs.RadioVIPs this[int index]
+        {
+            get { return (Pritatro.MackinawCPS.CoreFeatures.RadioVIPs.RadioVIPs)base[index]; }
+        }
+
+        /// <summary>
         /// Creates a Radio VIPs recordset instance.
         /// </summary>
         public RadioVIPsRecset() : base("Radio VIPs")

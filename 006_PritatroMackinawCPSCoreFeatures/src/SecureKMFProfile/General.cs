@@ -844,7 +844,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
             // then fail when it dereferences the result.
             get
             {
-                FeatureSection lsec = FeatureManager.GetFeature(2021)[0];
+                IAcpFeatureNode lsec = FeatureManager.GetFeature(2021)[0];
                 return lsec as Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide;
             }
         }
