@@ -1,0 +1,328 @@
+using AcpBusinessLayer;
+using AcpBusinessLayer.UndoRedo;
+using SeldeTro;
+using SeldeTro.UndoRedo;
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
+{
+    /// <summary>
+    /// The rules of the zones and their channels, after the same rules over the BL model (the
+    /// Zones and Channel constraint classes of the constraints assembly)
+    /// </summary>
+    public static class ZoneChannelAssignmentConstraints
+    {
+        /// <summary>
+        /// RSI modes of a zone
+        /// </summary>
+        private const int RsiModeDisabled = 0;
+        private const int RsiModeIP = 2;
+
+        /// <summary>
+        /// Channels of a dynamic zone
+        /// </summary>
+        private const int DynamicZoneChannels = 16;
+
+        #region Helpers
+        /// <summary>
+        /// The zone of a section, also of a channel's section
+        /// </summary>
+        private static ZoneChannelAssignment ZoneOf(IAcpFeatureSection self)
+        {
+            IAcpFeatureNode node = self.Parent;
+            while (node != null && !(node is ZoneChannelAssignment))
+            {
+                IAcpFeatureSection holder = node.Parent == null ? null : node.Parent.ParentSection;
+                node = holder == null ? null : holder.Parent;
+            }
+            return node as ZoneChannelAssignment;
+        }
+
+        private static ChannelAssignmentListInnerSection ChannelOf(IAcpFeatureSection self)
+        {
+            return self as ChannelAssignmentListInnerSection;
+        }
+
+        private static bool IsDynamic(IAcpFeatureSection self)
+        {
+            return ZoneOf(self).Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value;
+        }
+
+        private static bool IsFpp(IAcpFeatureSection self)
+        {
+            return ZoneOf(self).FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.Value;
+        }
+
+        private static int RsiMode(IAcpFeatureSection self)
+        {
+            return ZoneOf(self).RSI.ZoneChannelAssignmentRSIMode_A41831.Value;
+        }
+
+        private static DisplayAndMenu.General Display(IAcpFeatureSection self)
+        {
+            return ZoneOf(self).Zone.RefDisplayAndMenu.General;
+        }
+
+        private static bool HasTrunkingChannel(ZoneChannelAssignment zone)
+        {
+            IAcpRecordset channels = zone.Channels.EmbeddedRecset;
+            for (int i = 0; channels != null && i < channels.Count; i++)
+            {
+                ChannelAssignmentListInner channel = channels[i] as ChannelAssignmentListInner;
+                if (channel != null && channel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == ZnChanCfgChannelsChannelType_A22241_Lov.Trk)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private static int Length(string text)
+        {
+            return text == null ? 0 : text.Length;
+        }
+        #endregion
+
+        #region Zone
+        internal static bool ConIsDynamicZoneEnableUnChecked(IAcpFeatureSection self)
+        {
+            return !IsDynamic(self);
+        }
+
+        /// <summary>
+        /// A protected zone holds conventional channels only
+        /// </summary>
+        internal static bool conChannelTypeIsCnvORProtectedZoneIsDisabled(IAcpFeatureSection self)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            return !zone.FPPProtection.ZnChanCfgFPPProtectionProtectedZone_A8765.Value || !HasTrunkingChannel(zone);
+        }
+
+        /// <summary>
+        /// A zone in FPP holds conventional channels only
+        /// </summary>
+        internal static bool ConChannelTypeIsTrkAndFppEnabled(IAcpFeatureSection self)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            return !zone.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.Value || !HasTrunkingChannel(zone);
+        }
+
+        /// <summary>
+        /// FPP of a zone applies while the radio has FPP enabled
+        /// </summary>
+        internal static bool ConRadWideFPPIsEnabled(IAcpFeatureSection self)
+        {
+            return ZoneOf(self).FPPProtection.RefRadioWide.Features.ZnChanCfgFPPProtectionFPPEnable_A8142.Value;
+        }
+
+        /// <summary>
+        /// An RSI mode other than disabled needs a zone that is neither dynamic nor in FPP
+        /// </summary>
+        internal static bool ConRSIModeIsValid(IAcpFeatureSection self, int index)
+        {
+            return index == RsiModeDisabled || !(IsDynamic(self) || IsFpp(self));
+        }
+
+        internal static bool ConIsNotDZPAndFPPAndIRSI(IAcpFeatureSection self)
+        {
+            return !((IsDynamic(self) || IsFpp(self)) && RsiMode(self) == RsiModeDisabled);
+        }
+
+        internal static bool ConIsNotDZPAndFPPEnabled(IAcpFeatureSection self)
+        {
+            return !(IsDynamic(self) || IsFpp(self));
+        }
+
+        internal static bool ConRemoteSiteInterfaceModeIsNotDisabled(IAcpFeatureSection self)
+        {
+            return RsiMode(self) != RsiModeDisabled;
+        }
+
+        internal static bool ConRemoteSiteInterfaceModeIsNotDisabledAndNotIPMode(IAcpFeatureSection self)
+        {
+            return RsiMode(self) != RsiModeDisabled && RsiMode(self) != RsiModeIP;
+        }
+
+        internal static bool ConRemoteSiteInterfaceModeIsIPMode(IAcpFeatureSection self)
+        {
+            return RsiMode(self) == RsiModeIP;
+        }
+
+        internal static bool ConRSIModeIsNotDisabledOrIPAndAutoDialIsEn(IAcpFeatureSection self)
+        {
+            return ConRemoteSiteInterfaceModeIsNotDisabledAndNotIPMode(self) && ZoneOf(self).RSI.ZoneChannelAssignmentRSIAutoDial_A41832.Value;
+        }
+
+        /// <summary>
+        /// In IP mode the zone names its main comparator
+        /// </summary>
+        internal static bool ConIsMainComparatorHostnameValid(IAcpFeatureSection self)
+        {
+            return RsiMode(self) != RsiModeIP || !string.IsNullOrEmpty(ZoneOf(self).RSI.MainComparatorHostname_43796.Value);
+        }
+
+        internal static bool ConZoneCheckRSIModeIsDisabled(IAcpFeatureSection self)
+        {
+            return RsiMode(self) == RsiModeDisabled;
+        }
+
+        internal static bool ConRSIModeIsDisabled(IAcpFeatureSection self)
+        {
+            return RsiMode(self) == RsiModeDisabled;
+        }
+
+        internal static bool ConZnTextSizeNotNone(IAcpFeatureSection self)
+        {
+            return Display(self).DispMenuGeneralZoneTextSize_A8167.Value != 0;
+        }
+
+        /// <summary>
+        /// The zone name fits the zone text size (its maximum while the size is none)
+        /// </summary>
+        internal static bool ConZoneTextSizeLimited(IAcpFeatureSection self)
+        {
+            AcpSimpleRangeField size = Display(self).DispMenuGeneralZoneTextSize_A8167;
+            return Length(ZoneOf(self).Zone.ZnChanCfgZoneZoneName_A9724.Value) <= (size.Value > 0 ? size.Value : size.Max);
+        }
+
+        internal static bool ConTopDisplayZoneTextSize(IAcpFeatureSection self)
+        {
+            return Length(ZoneOf(self).Zone.ZnChanCfgZoneTopDisplayZone_A19772.Value) <= Display(self).DispMenuGeneralTopZoneTextSize_A19769.Value;
+        }
+
+        /// <summary>
+        /// A zone can become dynamic unless the DVRS hardware is on or the zone is in FPP or
+        /// protected; a dynamic zone can always be turned back
+        /// </summary>
+        internal static bool ConDynamicZoneEnableApplicable(IAcpFeatureSection self)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            if (zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value)
+            {
+                return true;
+            }
+            if (zone.Zone.RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value)
+            {
+                return false;
+            }
+            return !(zone.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.Value || zone.FPPProtection.ZnChanCfgFPPProtectionProtectedZone_A8765.Value);
+        }
+
+        /// <summary>
+        /// A dynamic zone has 16 channels, is neither in FPP nor protected, goes without the DVRS
+        /// hardware, and leaves at least one zone that is not dynamic
+        /// </summary>
+        internal static bool ConNonDynamicZoneExistFPPDisableProtectedZoneDisable(IAcpFeatureSection self)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            if (!zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value)
+            {
+                return true;
+            }
+            IAcpRecordset channels = zone.Channels.EmbeddedRecset;
+            if (channels != null && channels.Count != DynamicZoneChannels)
+            {
+                return false;
+            }
+            if (zone.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.Value || zone.FPPProtection.ZnChanCfgFPPProtectionProtectedZone_A8765.Value)
+            {
+                return false;
+            }
+            if (zone.Zone.RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value)
+            {
+                return false;
+            }
+            IAcpRecordset zones = zone.Parent;
+            for (int i = 0; zones != null && i < zones.Count; i++)
+            {
+                ZoneChannelAssignment other = zones[i] as ZoneChannelAssignment;
+                if (other != null && !other.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Zone cloning applies while the radio has zone clone enabled
+        /// </summary>
+        internal static bool ConZoneChannAssignCloneEnableApplicable(IAcpFeatureSection self)
+        {
+            return ZoneOf(self).Zone.RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.Value;
+        }
+        #endregion
+
+        #region Channel
+        internal static bool ConIsZnChanAssignChanPersTypeTrk(IAcpFeatureSection self)
+        {
+            return ChannelOf(self).ZnChanCfgChannelsChannelType_A22241.Value == ZnChanCfgChannelsChannelType_A22241_Lov.Trk;
+        }
+
+        internal static bool ConIsZnChanAssignChTypeCnv(IAcpFeatureSection self)
+        {
+            return ChannelOf(self).ZnChanCfgChannelsChannelType_A22241.Value == ZnChanCfgChannelsChannelType_A22241_Lov.Cnv;
+        }
+
+        /// <summary>
+        /// A trunking channel does not go in a zone that is in FPP or protected
+        /// </summary>
+        internal static bool conCnvTypeIsValid(IAcpFeatureSection self, int index)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            return index == ZnChanCfgChannelsChannelType_A22241_Lov.Cnv
+                || !(zone.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.Value || zone.FPPProtection.ZnChanCfgFPPProtectionProtectedZone_A8765.Value);
+        }
+
+        internal static bool conValidateChanTextLength(IAcpFeatureSection self)
+        {
+            return Length(ChannelOf(self).ZnChanCfgChannelsChannelName_A7659.Value) <= Display(self).DispMenuGeneralChannelTextSize_A7663.Value;
+        }
+
+        internal static bool ConTopChannelTextSize(IAcpFeatureSection self)
+        {
+            return Length(ChannelOf(self).ZnChanCfgChannelsTopDisplayChannel_A19774.Value) <= Display(self).DispMenuTopChannelTextSize_A19504.Value;
+        }
+
+        /// <summary>
+        /// A fireground sector ID other than 0 is used by one channel of all zones only
+        /// </summary>
+        internal static bool ConFiregroundSectorIDIsValid(IAcpFeatureSection self)
+        {
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            int sectorId = channel.ZnChanCfgChannelsFiregroundSectorID_A33630.Value;
+            if (sectorId == 0)
+            {
+                return true;
+            }
+            IAcpRecordset zones = FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS);
+            for (int z = 0; zones != null && z < zones.Count; z++)
+            {
+                ZoneChannelAssignment zone = zones[z] as ZoneChannelAssignment;
+                IAcpRecordset channels = zone == null ? null : zone.Channels.EmbeddedRecset;
+                for (int i = 0; channels != null && i < channels.Count; i++)
+                {
+                    ChannelAssignmentListInner other = channels[i] as ChannelAssignmentListInner;
+                    if (other != null && other.ChannelAssignmentListInnerSection != channel
+                        && other.ChannelAssignmentListInnerSection.ZnChanCfgChannelsFiregroundSectorID_A33630.Value == sectorId)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Only a conventional channel keeps a fireground sector ID
+        /// </summary>
+        internal static void ConFiregroundSectorIDValue(IAcpFeatureSection self, ContainerTask task)
+        {
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            if (channel.ZnChanCfgChannelsChannelType_A22241.Value != ZnChanCfgChannelsChannelType_A22241_Lov.Cnv)
+            {
+                task.AddTask(new ModifyDataTask<int>(channel.ZnChanCfgChannelsFiregroundSectorID_A33630, 0));
+            }
+        }
+        #endregion
+    }
+}
