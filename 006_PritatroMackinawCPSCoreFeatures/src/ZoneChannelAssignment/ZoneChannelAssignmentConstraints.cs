@@ -89,6 +89,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
+        /// The active channel flag shows in the labtool view, outside dynamic zones
+        /// </summary>
+        internal static bool ConIsDynamicZoneEnableUnCheckedANDInLabtoolView(IAcpFeatureSection self)
+        {
+            return !IsDynamic(self) && AppInfoManager.AppView == DifferentiatedUserViewType.Labtool;
+        }
+
+        /// <summary>
         /// A protected zone holds conventional channels only
         /// </summary>
         internal static bool conChannelTypeIsCnvORProtectedZoneIsDisabled(IAcpFeatureSection self)
