@@ -51,7 +51,7 @@ namespace AcpBusinessLayer
             {
                 return;
             }
-            foreach (FeatureNode node in recset.Records)
+            foreach (FeatureNode node in recset.Items)
             {
                 if (node != parentSection.Parent && node.ReferenceKey == value)
                 {

@@ -155,7 +155,7 @@ namespace AcpBusinessLayer
             get
             {
                 int index = ReferencedIndex;
-                return RefRecset == null || index < 0 || index >= RefRecset.Count ? null : RefRecset.Records[index];
+                return RefRecset == null || index < 0 || index >= RefRecset.Count ? null : RefRecset.Items[index];
             }
             set { ReferencedIndex = value == null ? -1 : RefRecset.IndexOf(value); }
         }

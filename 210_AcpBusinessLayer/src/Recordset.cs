@@ -375,7 +375,7 @@ namespace AcpBusinessLayer
         /// <summary>
         /// The records in their order
         /// </summary>
-        public IList<FeatureNode> Records
+        public IList<FeatureNode> Items
         {
             get { return records; }
         }
