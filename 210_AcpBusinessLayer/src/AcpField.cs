@@ -74,6 +74,10 @@ namespace AcpBusinessLayer
             {
                 return;
             }
+            if (parentSection != null)
+            {
+                parentSection.OnFieldValueChanging(this);
+            }
             value = newValue;
             OnValueChanged(task);
         }

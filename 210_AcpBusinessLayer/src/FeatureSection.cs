@@ -75,6 +75,25 @@ namespace AcpBusinessLayer
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
+        /// Raised with the same names as PropertyChanged, before a field's value changes
+        /// </summary>
+        [field: NonSerialized]
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        /// <summary>
+        /// Called by a field of the section before its value changes
+        /// </summary>
+        internal void OnFieldValueChanging(AcpFieldBase field)
+        {
+            PropertyChangingEventHandler handler = PropertyChanging;
+            if (handler != null)
+            {
+                handler(this, new PropertyChangingEventArgs(field.Name + "Value"));
+                handler(this, new PropertyChangingEventArgs(field.Name + "_UIValue"));
+            }
+        }
+
+        /// <summary>
         /// Called by a field of the section when its value changed
         /// </summary>
         internal void OnFieldValueChanged(AcpFieldBase field)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -13,7 +14,7 @@ namespace AcpBusinessLayer
     /// limits and creates its default record
     /// </summary>
     [Serializable]
-    public abstract class Recordset : IAcpRecordset, ISerializable, IEnumerable<FeatureNode>
+    public abstract class Recordset : IAcpRecordset, ISerializable, IEnumerable<FeatureNode>, INotifyPropertyChanged
     {
         /// <summary>
         /// Records in their order
@@ -369,6 +370,21 @@ namespace AcpBusinessLayer
             foreach (AcpKeyField key in keys.Where(k => k != null))
             {
                 key.CalculateValidity();
+            }
+        }
+
+        /// <summary>
+        /// Raised for the recordset's own properties, such as whether a record can be added
+        /// </summary>
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(PropertyChangedEventArgs e)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, e);
             }
         }
 
