@@ -74,6 +74,10 @@ namespace AcpBusinessLayer
             {
                 return;
             }
+            if (parentSection != null)
+            {
+                parentSection.OnFieldValueChanging(this);
+            }
             value = newValue;
             OnValueChanged(task);
         }
@@ -118,7 +122,7 @@ namespace AcpBusinessLayer
             return (T)Convert.ChangeType(source, typeof(T), CultureInfo.InvariantCulture);
         }
 
-        public override string UIValue
+        protected internal override string UIText
         {
             get { return converter != null ? ConvertToUI(value) : Convert.ToString(value, CultureInfo.InvariantCulture); }
             set { Value = ConvertFrom(converter != null ? ConvertFromUI(value) : value); }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -13,7 +14,7 @@ namespace AcpBusinessLayer
     /// limits and creates its default record
     /// </summary>
     [Serializable]
-    public abstract class Recordset : IAcpRecordset, ISerializable, IEnumerable<FeatureNode>
+    public abstract class Recordset : IAcpRecordset, ISerializable, IEnumerable<FeatureNode>, INotifyPropertyChanged
     {
         /// <summary>
         /// Records in their order
@@ -350,9 +351,47 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// Renumbers the keys that still have the generated form (the key seed and a number) after
+        /// the records' order, so that the n-th record is the seed and n; keys the user named stay
+        /// </summary>
+        protected void ResetNamingScheme()
+        {
+            string seed = KeySeed ?? UIName ?? RecordsetName;
+            List<AcpKeyField> keys = records.Select(r => r.KeyField).ToList();
+            for (int i = 0; i < keys.Count; i++)
+            {
+                int number;
+                if (keys[i] != null && keys[i].Value != null && keys[i].Value.StartsWith(seed, StringComparison.Ordinal)
+                    && int.TryParse(keys[i].Value.Substring(seed.Length), out number) && number != i + 1)
+                {
+                    keys[i].Value = seed + (i + 1);
+                }
+            }
+            foreach (AcpKeyField key in keys.Where(k => k != null))
+            {
+                key.CalculateValidity();
+            }
+        }
+
+        /// <summary>
+        /// Raised for the recordset's own properties, such as whether a record can be added
+        /// </summary>
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(PropertyChangedEventArgs e)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, e);
+            }
+        }
+
+        /// <summary>
         /// The records in their order
         /// </summary>
-        public IList<FeatureNode> Records
+        public IList<FeatureNode> Items
         {
             get { return records; }
         }
