@@ -11,7 +11,7 @@ namespace ConstraintHelper
     /// through ReinitializeAndSetFlagsBasedOnModel, and the product model identifier through
     /// ProductModelId, when a codeplug is created, opened or read.
     /// </summary>
-    public static class UtilityMack
+    public static partial class UtilityMack
     {
         private static bool isPortable = false;
         private static bool isMobile = false;
