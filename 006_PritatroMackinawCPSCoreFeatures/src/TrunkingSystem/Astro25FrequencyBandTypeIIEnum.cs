@@ -14,3 +14,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         P_900M = 4,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
+{
+    /// <summary>
+    /// The same list's stored values (TrkSysGeneralTypeIIFrequencyBand_A12491), under the names
+    /// of the band split rules
+    /// </summary>
+    public enum FrequencyBandTypeE
+    {
+        VHF = 0,
+        UHF1 = 1,
+        UHF2 = 2,
+        Band700_800 = 3,
+        Band900 = 4,
+    }
+}
