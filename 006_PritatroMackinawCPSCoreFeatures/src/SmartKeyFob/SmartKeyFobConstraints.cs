@@ -49,11 +49,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // already holds it. On a portable, as decided by IsMobile being false, it must
                 // also be absent from the conventional display menu.
                 case 26:
-                    flag = (position1Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
-                                && (position2Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
-                                && (position3Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
-                                && (position4Conventional.Value != (int)CommonResources.AcgResources.ID_DIR)
-                                && (position5Conventional.Value != (int)CommonResources.AcgResources.ID_DIR);
+                    flag = (position1Conventional.Value != (int)Switches.DropDownItem.Dir)
+                                && (position2Conventional.Value != (int)Switches.DropDownItem.Dir)
+                                && (position3Conventional.Value != (int)Switches.DropDownItem.Dir)
+                                && (position4Conventional.Value != (int)Switches.DropDownItem.Dir)
+                                && (position5Conventional.Value != (int)Switches.DropDownItem.Dir);
                     // The menu check runs only while flag is still true and the menu recordset has
                     // at least one record. With no menu record, only the switch positions decide
                     // the result.
@@ -64,7 +64,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                             MenuItems.MenuItems menuItemInstance = menuItemsRecset[0] as MenuItems.MenuItems;
                             for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
                             {
-                                if ((int)menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == (int)CommonResources.AcgResources.ID_DIR)
+                                if (menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_DIR)
                                 {
                                     flag = false;
                                 }
@@ -76,16 +76,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // and menus, because one placement serves both channel types. Each loop condition
                 // stops scanning once a match has cleared flag.
                 case 33:
-                    flag = (position1Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position2Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position3Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position4Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position5Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position1Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position2Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position3Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position4Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position5Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN);
+                    flag = (position1Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position2Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position3Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position4Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position5Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position1Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position2Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position3Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position4Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position5Trunking.Value != (int)Switches.DropDownItem.Scan);
                     if (flag && menuItemsRecset != null && menuItemsRecset.Count > 0)
                     {
                         if (ConstraintHelper.UtilityMack.IsMobile() == false)
@@ -93,14 +93,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                             MenuItems.MenuItems menuItemInstance = menuItemsRecset[0] as MenuItems.MenuItems;
                             for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count && flag == true; i++)
                             {
-                                if ((int)menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                                if (menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                                 {
                                     flag = false;
                                 }
                             }
                             for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count && flag; i++)
                             {
-                                if ((int)menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                                if (menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                                 {
                                     flag = false;
                                 }
@@ -382,16 +382,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // menu lists are checked without the portable-only condition, and both loops
                 // always run to the end.
                 case 33:
-                    flag = (position1Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position2Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position3Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position4Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position5Conventional.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position1Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position2Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position3Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position4Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN)
-                                && (position5Trunking.Value != (int)CommonResources.AcgResources.ID_SCAN);
+                    flag = (position1Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position2Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position3Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position4Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position5Conventional.Value != (int)Switches.DropDownItem.Scan)
+                                && (position1Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position2Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position3Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position4Trunking.Value != (int)Switches.DropDownItem.Scan)
+                                && (position5Trunking.Value != (int)Switches.DropDownItem.Scan);
 
                     // The menu recordset is fetched only for this case, so a missing menu feature
                     // affects only the scan rule.
@@ -401,14 +401,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                         MenuItems.MenuItems menuItemInstance = tempMenuItemsRecset[0] as MenuItems.MenuItems;
                         for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
                         {
-                            if ((int)menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                            if (menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                             {
                                 flag = false;
                             }
                         }
                         for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count; i++)
                         {
-                            if ((int)menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == (int)CommonResources.AcgResources.ID_SCAN)
+                            if (menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                             {
                                 flag = false;
                             }
