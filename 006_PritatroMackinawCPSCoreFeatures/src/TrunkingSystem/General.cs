@@ -420,5 +420,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         public static class TrkSysGeneralCoverageTypeSmartZone { public enum Enum { SmartZone = 3 } }
         public static class TrkSysGeneralCoverageTypeSmartZoneOmniLink { public enum Enum { SmartZoneOmnilink = 7 } }
         public static class TrkSysGeneralDataProfileSelectionNone { public enum Enum { None = 0 } }
+        // SmartZone Omnilink under its short name; APCO is ASTRO 25 (the APCO 25 system); the
+        // coverage list holds no IVDE entry, so its value lies outside the list.
+        public static class TrkSysGeneralCoverageTypeOmniLink { public enum Enum { Omnilink = 7 } }
+        public static class TrkSysGeneralSystemTypeAPCO { public enum Enum { APCO = 3 } }
+        public static class TrkSysGeneralCoverageTypeIVDE { public enum Enum { IVDE = -1 } }
     }
 }

@@ -8,7 +8,7 @@ using CommonResources;
 namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 {
 	[Serializable()]
-	public class TrunkingSystem : AcpBusinessLayer.FeatureNode
+	public partial class TrunkingSystem : AcpBusinessLayer.FeatureNode
 	{
 		public TrunkingSystem(Recordset parent) : base(parent)
 		{
