@@ -30,3 +30,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public const int DVRSPROF_DVRSREMOTEACTIVATION_ENABLED = 1;
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
+{
+    /// <summary>
+    /// Values the personality's narrowband and talkgroup rules compare with
+    /// </summary>
+    public static class Constants
+    {
+        /// <summary>470 MHz in Hz, the UHF range 2 edge that the narrowband rule exempts (as 010's rule does)</summary>
+        public const int Frequency470MHz = 470000000;
+
+        /// <summary>No talkgroup (a reference value of zero)</summary>
+        public const int TalkGroupValueZero = 0;
+    }
+}
