@@ -49,3 +49,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         FM = -2,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
+{
+    /// <summary>
+    /// CnvPerSignalingSignalingType_A9129 (sparse, as 065 gives it: None 0, MDC 4, QuikCall II
+    /// 10) under the names of the alert tone rules; the list holds no alert tone entry.
+    /// </summary>
+    public enum CnvPerSignalingSignaling
+    {
+        QC_II = 10,
+        ALERTTONE = -1,
+    }
+}

@@ -202,7 +202,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             ConventionalPersonality parentPer = self.Parent as ConventionalPersonality;
             AcpListField secOper = cSelf.RefSecureWide.General.SecWideGeneralSecureOperation_A9067;
             AcpListField voiceSigType = parentPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044;
-            AcpRecRefField astroOtar = cSelf.CnvPerSecureASTROOTAR_A7493;
+            AcpField<bool> astroOtar = cSelf.CnvPerSecureASTROOTAR_A7493;
             AcpRecRefField cnvPerKmfProfIdx = cSelf.CnvPerSecureKMFProfileIndex_A8381;
             // Secure operation 1 always qualifies; operation 3 qualifies only with AES enabled.
             // Then OTAR must be enabled both in the secure-wide ASTRO OTAR setting and in its
