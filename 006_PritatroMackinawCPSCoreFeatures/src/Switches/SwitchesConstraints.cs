@@ -633,9 +633,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                     break;
                 #endregion cSwitchConnventionalScnPosition6
                 #region cCoreConvMackScnLck
-                // No braces around this case, so menuRecordset is scoped to the whole switch
-                // block. Another case that declares the same name would not compile.
                 case (int)DropDownItem.ScnLck:
+                {
                     SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
@@ -652,6 +651,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                         }
                     }
                     break;
+                }
                 #endregion cCoreConvMackScnLck
                 #region cRadErgoWideAdvancedSideButtonsLockEnable
                 case (int)DropDownItem.ConSideButtonsLockEnable:
@@ -941,6 +941,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #endregion cSwitchConnventionalScnPosition6
                 #region cCoreConvErgoScnLck
                 case (int)DropDownItem.ScnLck:
+                {
                     SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
@@ -958,6 +959,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                         }
                     }
                     break;
+                }
                 #endregion cCoreConvErgoScnLck
                 #region cRadErgoWideAdvancedSideButtonsLockEnable
                 case (int)DropDownItem.ConSideButtonsLockEnable:
@@ -1238,6 +1240,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #endregion cSwitchConnventionalScnPosition6
                 #region cCoreConvApxScnLck
                 case (int)DropDownItem.ScnLck:
+                {
                     SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
@@ -1255,6 +1258,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                         }
                     }
                     break;
+                }
                 #endregion cCoreConvApxScnLck
                 #region cRadErgoWideAdvancedSideButtonsLockEnable
                 case (int)DropDownItem.ConSideButtonsLockEnable:
@@ -1525,6 +1529,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #endregion cSwitchConnventionalScnPosition6
                 #region cCoreConvMobScnLck
                 case (int)DropDownItem.ScnLck:
+                {
                     SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
@@ -1542,6 +1547,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                         }
                     }
                     break;
+                }
                 #endregion cCoreConvMobScnLck
                 #region cRadErgoWideAdvancedSideButtonsLockEnable
                 case (int)DropDownItem.ConSideButtonsLockEnable:
