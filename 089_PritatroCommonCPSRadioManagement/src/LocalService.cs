@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data.Linq;
+using System.Linq;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+
+namespace Pritatro.CommonCPS.RadioManagement.LocalService
+{
+    /// <summary>
+    /// The members of ILocalService that every product shares: the session with the server, the
+    /// views over its radios, jobs and packages, kept current by the server's events.
+    /// </summary>
+    public class LocalService : GeneralPackageLoaclService, ILocalService
+    {
+        public delegate void DBMigrationEventDelegate(object progress);
+
+        #region Common member functions
+        public bool IsConnected
+        {
+            get { return ServerAccessor.GetInstance().IsConnected; }
+        }
+
+        public bool IsServerEventLocal { get; set; }
+
+        public bool Connect(bool backgroundconnection = false)
+        {
+            IServerAccessor accessor = ServerAccessor.GetInstance();
+            if (!accessor.Connect(backgroundconnection))
+            {
+                return false;
+            }
+            accessor.ServerEventArrived = this.OnServerEvent;
+            return true;
+        }
+
+        public void Disconnect()
+        {
+            ServerAccessor.GetInstance().Disconnect();
+        }
+
+        /// <summary>
+        /// Hands a change the server reports on to the open views, as the entities' UI models.
+        /// </summary>
+        protected virtual void OnServerEvent(ClientEventInfo e)
+        {
+            if (e == null || e.EntityUuids == null || e.EntityUuids.Count == 0)
+            {
+                return;
+            }
+            if (e.EntityType == typeof(RadioSummary).Name)
+            {
+                if (e.ChangeAction == ChangeAction.Delete)
+                {
+                    ViewCacheNotifier.Instance.NotifyViewCacheDeleteItems<RadioBase>(e.EntityUuids);
+                    return;
+                }
+                IServerAccessor accessor = ServerAccessor.GetInstance();
+                List<RadioBase> radios = e.EntityUuids.Select(id => accessor.GetRadioSummary(id)).Where(r => r != null).Select(r => r.ToUiModel()).ToList();
+                if (e.ChangeAction == ChangeAction.Insert)
+                {
+                    ViewCacheNotifier.Instance.NotifyViewCacheAddItems(radios);
+                }
+                else
+                {
+                    ViewCacheNotifier.Instance.NotifyViewCacheUpdateItems(radios);
+                }
+            }
+        }
+        #endregion
+
+        #region radio mangement
+        public virtual ObservableCollection<AstroSystem> GetASTROSystems(string groupID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<AstroSystem> GetASTROSystemsDuplicateRadios(string groupID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<ASTROSystemInfo> GetASTROSystemInfos(string groupID) { return new ObservableCollection<ASTROSystemInfo>(); }
+        public virtual ObservableCollection<AstroSystem> GetRadioInfosBySystem(string groupID, string customId) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<ASTROSystemRadioInfo> GetSystemRadioInfos(string groupID) { return new ObservableCollection<ASTROSystemRadioInfo>(); }
+        public virtual ObservableCollection<AstroSystem> GetSystemInfosbyRadio(string radioID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<AstroDataProfile> GetASTRODataProfiles(string groupID) { return new ObservableCollection<AstroDataProfile>(); }
+        public virtual ObservableCollection<AstroDataProfile> GetRadiosByProfile(string groupID, string customId, string profileName) { return new ObservableCollection<AstroDataProfile>(); }
+        public virtual ObservableCollection<AstroDataProfile> GetProfileInfosbyRadio(string radioID) { return new ObservableCollection<AstroDataProfile>(); }
+        public virtual ObservableCollection<ASTROProfileInfo> GetASTROProfileInfos(string groupID) { return new ObservableCollection<ASTROProfileInfo>(); }
+        public virtual ObservableCollection<ASTROProfileRadioInfo> GetProfileRadioInfos(string groupID) { return new ObservableCollection<ASTROProfileRadioInfo>(); }
+        public virtual ObservableCollection<ASTROOtarProfile> GetASTROOtarProfiles(string groupID) { return new ObservableCollection<ASTROOtarProfile>(); }
+        public virtual ObservableCollection<ASTROOtarProfile> GetASTRORadiosByOtarProfile(string groupID, ASTROOtarProfileInfo otarProfileInfo) { return new ObservableCollection<ASTROOtarProfile>(); }
+        public virtual ObservableCollection<ASTROOtarProfile> GetASTROOtarProfileInfosbyRadio(string radioID) { return new ObservableCollection<ASTROOtarProfile>(); }
+        public virtual ObservableCollection<ASTROOtarProfileInfo> GetASTROOtarProfileInfos(string groupID) { return new ObservableCollection<ASTROOtarProfileInfo>(); }
+        public virtual ObservableCollection<ASTROOtarProfileRadioInfo> GetASTROOtarProfileRadioInfos(string groupID) { return new ObservableCollection<ASTROOtarProfileRadioInfo>(); }
+        public virtual void RefreshASTROOtarProfilesForFillUpDown(ObservableCollection<ASTROOtarProfile> selectedItems) { }
+        #endregion
+
+        #region device option
+        public ObservableCollection<JobContainer> GetJobContainers()
+        {
+            return new JobContainerViewCache();
+        }
+
+        public ObservableCollection<JobContainer> GetJobContainers(bool isRwJbc)
+        {
+            return new JobContainerViewCache(isRwJbc);
+        }
+
+        public JobContainerSummary GetJobContainerSummary(Guid guid)
+        {
+            return ServerAccessor.GetInstance().GetJbcSummary(guid);
+        }
+
+        public JobContainer GetJobContainers(Guid guid)
+        {
+            JobContainerSummary summary = this.GetJobContainerSummary(guid);
+            return summary == null ? null : summary.ToUiModel();
+        }
+
+        public KeyValuePair<JobContainer, ObservableCollection<JobBase>> GetJobs(Guid jbcUuid)
+        {
+            JobContainerSummary summary = this.GetJobContainerSummary(jbcUuid);
+            return new KeyValuePair<JobContainer, ObservableCollection<JobBase>>(summary.ToUiModel(), new JobViewCache(summary));
+        }
+
+        public Job GetJob(Guid guid)
+        {
+            return ServerAccessor.GetInstance().GetJob(guid);
+        }
+        #endregion
+
+        #region Get Radio Using Configuration
+        public ObservableCollection<RadioBase> GetRadiosUsingConfiguration(Guid configurationUuid)
+        {
+            return new RadiosUsingConfigViewCache(configurationUuid);
+        }
+
+        public ObservableCollection<RadioBase> GetRadiosUsingConfigurationWithWorkingCodeplug(Guid configurationUuid, Guid excludedRadioUuid)
+        {
+            return new RadiosUsingConfigWithWorkingCodeplugViewCache(configurationUuid, excludedRadioUuid);
+        }
+
+        public int GetRadiosCountUsingConfig(Guid configurationUuid)
+        {
+            return ServerAccessor.GetInstance().GetRadiosCountUsingConfig(configurationUuid);
+        }
+        #endregion
+
+        #region package
+        public ObservableCollection<LanguagePack> GetLanguagePackages() { return new LanguagePackViewCache(); }
+        public ObservableCollection<VoiceAnnouncement> GetVoiceAnnouncementPackages() { return new VoiceAnnouncementViewCache(); }
+        public ObservableCollection<CACertificates> GetCACertificatesPackages() { return new CACertificatesViewCache(); }
+        public ObservableCollection<TextToSpeech> GetTextToSpeechPackages() { return new TextToSpeechViewCache(); }
+        public virtual ObservableCollection<Firmware> GetFirmwarePackages() { return new FirmwareViewCache(); }
+        public ObservableCollection<DVRSFiles> GetDVRSFilesPackages() { return new DVRSFilesViewCache(); }
+        #endregion
+
+        #region Device detail
+        public List<HistoricalJob> GetRadioHistoricalJobs(Guid deviceID, int startIndex, int count)
+        {
+            return ServerAccessor.GetInstance().ListJobsByDeviceUuid(deviceID, startIndex, count).Select(j => j.ToUiModel()).ToList();
+        }
+
+        public int GetDeviceRWJobsCount(Guid deviceID)
+        {
+            return ServerAccessor.GetInstance().GetDeviceRWJobsCount(deviceID);
+        }
+
+        public ObservableCollection<RadioBase> GetRadios(Group group, WorkMode workMode)
+        {
+            return new RadioViewCache(group, workMode);
+        }
+
+        public ObservableCollection<RadioBase> GetRadiosForConversion(Group group)
+        {
+            return new RadioConversionViewCache(group, WorkMode.PROGRAMMING);
+        }
+        #endregion
+
+        #region template
+        public ObservableCollection<TemplateBase> GetTemplate()
+        {
+            return new TemplateViewCache();
+        }
+
+        public ObservableCollection<TemplateBase> GetCompatibleTemplateSummaryList(List<Guid> radioUUIDList)
+        {
+            return new CompatibleTemplatesViewCache(radioUUIDList);
+        }
+        #endregion
+
+        #region Radio Features
+        public ObservableCollection<RadioLicenseBase> GetRadioFeatures(string groupID, int featureType = 0)
+        {
+            return new RadioLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByFeature(string groupID, int featureID, int featureType = 0)
+        {
+            return new RadioLicenseFeatureSubViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureID, featureType);
+        }
+
+        public ObservableCollection<RadioLicenseFeatureViewBase> ListRadioFeatureSummaryByFeature(string groupID, int featureType = 0)
+        {
+            return new RadioLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType = 0)
+        {
+            return new RadioLicenseRadioSubViewCache(radioUuid, featureType);
+        }
+
+        public ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByRadio(string groupID, int featureType = 0)
+        {
+            return new RadioLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+        #endregion
+
+        #region Application License
+        public ObservableCollection<FeatureInfo> ListAppFeatures()
+        {
+            return new AppLicenseViewCache();
+        }
+
+        public virtual List<FeatureInfo> ListAppLicenses()
+        {
+            return this.ListAppFeatures().ToList();
+        }
+
+        public virtual int GetAppLicenseCount()
+        {
+            return this.ListAppLicenses().Count;
+        }
+        #endregion
+    }
+}
