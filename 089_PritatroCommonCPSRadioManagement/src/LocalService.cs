@@ -4,8 +4,10 @@ using System.Collections.ObjectModel;
 using System.Data.Linq;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
@@ -231,5 +233,102 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return this.ListAppLicenses().Count;
         }
         #endregion
+            #region Resource
+        public virtual ObservableCollection<RMResource> LoadRMResources()
+        {
+            return new ObservableCollection<RMResource>() { new RMResource() { Name = Resources.General_Firmware } };
+        }
+        #endregion
+
+        #region Backup/Recover Radio
+        /// <summary>
+        /// The shared codeplug holds no user-typed text; each product trims its own codeplug's.
+        /// </summary>
+        public virtual void TrimCodeplug(Codeplug cp)
+        {
+        }
+        #endregion
+
+        #region Help
+        protected string GetCurrentCulture()
+        {
+            return System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
+        }
+
+        public virtual string GetHelpFilePathForTemplate()
+        {
+            return this.GetHelpFilePath();
+        }
+
+        public string GetHelpFilePath(string fieldPath = null)
+        {
+            string helpFile = AppDomain.CurrentDomain.BaseDirectory + "Help\\" + GetCurrentCulture() + "\\index.html";
+            return string.IsNullOrEmpty(fieldPath) ? helpFile : helpFile + "#" + fieldPath;
+        }
+
+        public string ParseFieldPath(string[] pathArray)
+        {
+            return pathArray == null ? null : string.Join("/", pathArray.Where(p => !string.IsNullOrEmpty(p)));
+        }
+        #endregion
+
+        #region Background operations
+        private event DBMigrationEventDelegate migrationProgress;
+
+        public void RegisterMigrationProgressEvent(DBMigrationEventDelegate method)
+        {
+            this.migrationProgress += method;
+        }
+
+        public void UnRegisterMigrationProgressEvent(DBMigrationEventDelegate method)
+        {
+            this.migrationProgress -= method;
+        }
+
+        public List<MigrationTemplateInfo> ListMigrationTemplateList()
+        {
+            return ServiceContainer.Instance.DbMigrationService.ListMigrationTemplateList();
+        }
+
+        public int ScheduleMigrationJob()
+        {
+            return ServiceContainer.Instance.DbMigrationService.ScheduleMigrationJob();
+        }
+
+        public void TurnOffMigration(string rmVersion)
+        {
+            ServerAccessor.GetInstance().TurnOffMigration(rmVersion);
+        }
+
+        public ClearDataProgressReport GetClearDataProgressReport()
+        {
+            return ServerAccessor.GetInstance().GetClearDataProgressReport();
+        }
+
+        public void ClearLegacyData()
+        {
+            ServerAccessor.GetInstance().ClearLegacyData();
+        }
+
+        public MigrationEstimatedData CalculateMigrationTimeAndSize()
+        {
+            return ServerAccessor.GetInstance().CalculateMigrationTimeAndSize();
+        }
+
+        public MigrationStatus AbortMigration()
+        {
+            return ServerAccessor.GetInstance().AbortMigration();
+        }
+        #endregion
+
+        public void SwapRadioWorkingCodeplug(string serialNumber)
+        {
+            ServerAccessor.GetInstance().SwapRadioWorkingCodeplug(serialNumber);
+        }
+
+        public void CheckDatabaseSpaceStatus()
+        {
+            InteractionFactory.GetInstance().DatabaseSpaceWarning(ServerAccessor.GetInstance().GetDatabaseSpaceStatus());
+        }
     }
 }
