@@ -5,6 +5,8 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+using LanguageDetailInfo = Pritatro.CommonCPS.RadioManagement.UIModels.LanguageDetailInfo;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {

@@ -11,6 +11,8 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+using LanguageDetailInfo = Pritatro.CommonCPS.RadioManagement.UIModels.LanguageDetailInfo;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
@@ -233,7 +235,50 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return this.ListAppLicenses().Count;
         }
         #endregion
-            #region Resource
+            #region PCR radio management
+        public virtual ObservableCollection<PCRSystem> GetPCRSystems(string groupID) { return new ObservableCollection<PCRSystem>(); }
+        public virtual ObservableCollection<PCRSystemInfo> GetPCRSystemInfos(string groupID) { return new ObservableCollection<PCRSystemInfo>(); }
+        public virtual ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType) { return new ObservableCollection<PCRSystem>(); }
+        public virtual ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID) { return new ObservableCollection<PCRSystemRadioInfo>(); }
+        public virtual ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID) { return new ObservableCollection<PCRSystem>(); }
+        #endregion
+
+        #region Device detail (by id)
+        public RadioDetails GetRadioDetails(Guid id, bool loadJobsSynchronously = true)
+        {
+            Radio radio = ServerAccessor.GetInstance().GetRadio(id, true);
+            return radio == null ? null : new RadioDetails(radio);
+        }
+
+        public RadioDetails GetRadioDetailsBySerialNumber(string serialNumber)
+        {
+            Radio radio = ServiceContainer.Instance.RadioService.GetRadioBySerialNumber(serialNumber, true);
+            return radio == null ? null : new RadioDetails(radio);
+        }
+        #endregion
+
+        #region EID
+        /// <summary>
+        /// Fills the given list with the group's radios that can take the selected entitlements.
+        /// </summary>
+        public void GetAvailableDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
+            List<EIDDetail> selectedEIDDetails, int featureType = 0)
+        {
+            IManageRadioLicenseService service = ServiceContainer.Instance.ManageRadioLicenseService;
+            int count = service.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, null, featureType);
+            foreach (RadioSummary summary in service.GetAvailableDevices(groupUUID, selectedEIDDetails, 0, count, featureType))
+            {
+                availableDevices.Add(summary.ToUiModel());
+            }
+        }
+
+        public bool IsRadioSupportSelectedEID(string serialNumber, Guid? groupUUID, List<EIDDetail> selectedEIDDetails, int featureType = 0)
+        {
+            return ServiceContainer.Instance.ManageRadioLicenseService.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, new List<string> { serialNumber }, featureType) > 0;
+        }
+        #endregion
+
+        #region Resource
         public virtual ObservableCollection<RMResource> LoadRMResources()
         {
             return new ObservableCollection<RMResource>() { new RMResource() { Name = Resources.General_Firmware } };

@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;   
 using Pritatro.CommonCPS.Server.EntityModel;
+using QueryGroup = Pritatro.CommonCPS.RadioManagement.UIModels.QueryGroup;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
