@@ -25,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// <summary>
         /// Pages license data grouped by feature for the given group and feature type.
         /// </summary>
-        public IList<RadioLicenseFeatureViewBase> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<RadioLicenseFeatureViewBase> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -49,7 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return dataList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // Uses the same group and feature type as FetchRange so count and pages stay
             // consistent.

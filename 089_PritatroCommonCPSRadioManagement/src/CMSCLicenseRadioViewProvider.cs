@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<RadioLicenseRadioViewBase> 成员
 
-        public IList<RadioLicenseRadioViewBase> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<RadioLicenseRadioViewBase> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -60,7 +60,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return dataList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance().GetRadioFeatureSummaryByCMSCCount(this.groupID, featureType);
         }

@@ -29,7 +29,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// Summaries the license service cannot convert are dropped, so a page may hold fewer items
         /// than length.
         /// </summary>
-        public IList<RadioLicenseBase> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<RadioLicenseBase> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -52,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return dataList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // The count passes 0 rather than featureType, so with a nonzero feature type the total
             // may differ from what FetchRange returns.

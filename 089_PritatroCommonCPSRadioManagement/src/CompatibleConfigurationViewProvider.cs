@@ -31,7 +31,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// query.
         /// </summary>
         public IList<Configuration> FetchRange(int startIndex, int length,
-            Dictionary<string, string[]> queryConditions, out int milliseconds)
+            out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -51,7 +51,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// Uses the same family and filter as FetchRange so the total matches the paged results.
         /// Items dropped later by the cache filter are still counted.
         /// </summary>
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance(true).GetMatchedConfigurationCount(productFamily, filterParameter);
         }

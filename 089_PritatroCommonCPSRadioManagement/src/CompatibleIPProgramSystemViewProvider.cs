@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<IPProgramSystem> Members
 
-        public IList<IPProgramSystem> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<IPProgramSystem> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -45,7 +45,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return dataList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // Counts with the same radio list as FetchRange so the total agrees with the pages
             // fetched.

@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         
         #region IItemsProvider<IPProgramSystem> Members
 
-        public IList<IPProgramSystem> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<IPProgramSystem> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -50,7 +50,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return dataList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // Total is unfiltered, matching the unfiltered pages from FetchRange.
             return ServerAccessor.GetInstance().GetIPProgramSystemsCount();

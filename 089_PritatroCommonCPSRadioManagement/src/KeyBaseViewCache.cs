@@ -32,7 +32,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<T> Members
 
-        public IList<T> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<T> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -55,7 +55,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return result;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance(true).GetMatrixKeysCount(KeyType);
 

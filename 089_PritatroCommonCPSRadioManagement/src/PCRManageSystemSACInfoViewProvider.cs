@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// The query conditions are not used; paging is by start index and length only. The elapsed
         /// time is reported in whole milliseconds.
         /// </summary>
-        public IList<PCRManageSystemSACInfo> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<PCRManageSystemSACInfo> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -40,7 +40,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return newList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // The count ignores the query conditions, the same as FetchRange, so the total matches
             // the pages.

@@ -25,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// The query conditions are ignored; the server is asked for length records starting at
         /// startIndex.
         /// </summary>
-        public IList<PCRManageSystemTGSAInfo> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<PCRManageSystemTGSAInfo> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch watch = new Stopwatch();
             watch.Start();
@@ -41,7 +41,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return newList;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
            // The count uses the same system filter as FetchRange, so paging stays consistent.
            return ServerAccessor.GetInstance(true).GetALLTGSARecordsCount(systemUuid);

@@ -34,7 +34,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<PCRSystem> Members
 
-        public IList<PCRSystem> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<PCRSystem> FetchRange(int startIndex, int length, out int milliseconds)
         {
             milliseconds = 0;
             // Only for single call
@@ -65,7 +65,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // The count comes from a separate server call, so it can differ from the number of
             // rows FetchRange actually returns.

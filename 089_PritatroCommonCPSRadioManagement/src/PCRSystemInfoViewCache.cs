@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
        #region IItemsProvider<PCRSystemInfo> Members
 
-       public IList<PCRSystemInfo> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+       public IList<PCRSystemInfo> FetchRange(int startIndex, int length, out int milliseconds)
        {
            Stopwatch sw = new Stopwatch();
            sw.Start();
@@ -48,7 +48,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
            return result;
        }
 
-       public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+       public int GetTotalCount()
        {
            return ServerAccessor.GetInstance(true).GetPCRRadioSystemsCount(groupId);
        }

@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<PCRSystemRadioInfo> Members
 
-        public IList<PCRSystemRadioInfo> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<PCRSystemRadioInfo> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -47,7 +47,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return result;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance(true).GetPCRSystemRadioInfosCount(groupId);
         }

@@ -33,7 +33,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<PCRSystem> Members
 
-        public IList<PCRSystem> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<PCRSystem> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -57,7 +57,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
 
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // This count has to use the same groupId and system as FetchRange, or the virtualized
             // list size will not match the rows it receives.

@@ -25,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<PCRSystem> Members
 
-        public IList<PCRSystem> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<PCRSystem> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -44,7 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return result;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance(true).GetPCRRadioSystemSummariesCount(groupId);
         }

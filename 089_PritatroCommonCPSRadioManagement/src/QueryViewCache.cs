@@ -122,7 +122,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<Query> Members
 
-        public IList<Query> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<Query> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -141,7 +141,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return result;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance(true).GetQueryCount(this.groupId); 
         }

@@ -33,7 +33,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         #region IItemsProvider<PBBUIPassword> Members
 
         public IList<PBBUIPassword> FetchRange(int startIndex, int length, 
-            Dictionary<string, string[]> queryConditions, out int milliseconds)
+            out int milliseconds)
         {
             
             milliseconds = 0;
@@ -69,7 +69,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             // This fetches the whole list again just to count it, so every count costs a full
             // password read. The count includes null entries that FetchRange drops.

@@ -42,7 +42,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// <summary>
         /// Query conditions are ignored; the page is chosen only by start index and length.
         /// </summary>
-        public IList<TemplateRadioPair> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<TemplateRadioPair> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch stopwatch = new Stopwatch();
             stopwatch.Start();
@@ -88,7 +88,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// Counts with the same templates, firmware and downgrade flag as the page fetch so paging
         /// totals agree; query conditions are ignored.
         /// </summary>
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServiceContainer.Instance.DataProviderService.GetUpgradeMatchedMatrixRadiosCount(templateList.Select(p => p.TemplateID).ToList(), firmwareID, isAllowDowngrade);
         }
