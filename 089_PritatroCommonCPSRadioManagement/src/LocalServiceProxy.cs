@@ -1,4 +1,4 @@
-using Pritatro.CommonCPS.RadioManagement.SharedService;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
