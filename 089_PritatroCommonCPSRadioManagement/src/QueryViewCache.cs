@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;   
 using Pritatro.CommonCPS.Server.EntityModel;
+using QueryGroup = Pritatro.CommonCPS.RadioManagement.UIModels.QueryGroup;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
@@ -121,7 +122,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region IItemsProvider<Query> Members
 
-        public IList<Query> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+        public IList<Query> FetchRange(int startIndex, int length, out int milliseconds)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -140,7 +141,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return result;
         }
 
-        public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+        public int GetTotalCount()
         {
             return ServerAccessor.GetInstance(true).GetQueryCount(this.groupId); 
         }

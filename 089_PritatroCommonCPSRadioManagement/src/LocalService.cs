@@ -1,0 +1,379 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data.Linq;
+using System.Linq;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+using LanguageDetailInfo = Pritatro.CommonCPS.RadioManagement.UIModels.LanguageDetailInfo;
+
+namespace Pritatro.CommonCPS.RadioManagement.LocalService
+{
+    /// <summary>
+    /// The members of ILocalService that every product shares: the session with the server, the
+    /// views over its radios, jobs and packages, kept current by the server's events.
+    /// </summary>
+    public class LocalService : GeneralPackageLoaclService, ILocalService
+    {
+        public delegate void DBMigrationEventDelegate(object progress);
+
+        #region Common member functions
+        public bool IsConnected
+        {
+            get { return ServerAccessor.GetInstance().IsConnected; }
+        }
+
+        public bool IsServerEventLocal { get; set; }
+
+        public bool Connect(bool backgroundconnection = false)
+        {
+            IServerAccessor accessor = ServerAccessor.GetInstance();
+            if (!accessor.Connect(backgroundconnection))
+            {
+                return false;
+            }
+            accessor.ServerEventArrived = this.OnServerEvent;
+            return true;
+        }
+
+        public void Disconnect()
+        {
+            ServerAccessor.GetInstance().Disconnect();
+        }
+
+        /// <summary>
+        /// Hands a change the server reports on to the open views, as the entities' UI models.
+        /// </summary>
+        protected virtual void OnServerEvent(ClientEventInfo e)
+        {
+            if (e == null || e.EntityUuids == null || e.EntityUuids.Count == 0)
+            {
+                return;
+            }
+            if (e.EntityType == typeof(RadioSummary).Name)
+            {
+                if (e.ChangeAction == ChangeAction.Delete)
+                {
+                    ViewCacheNotifier.Instance.NotifyViewCacheDeleteItems<RadioBase>(e.EntityUuids);
+                    return;
+                }
+                IServerAccessor accessor = ServerAccessor.GetInstance();
+                List<RadioBase> radios = e.EntityUuids.Select(id => accessor.GetRadioSummary(id)).Where(r => r != null).Select(r => r.ToUiModel()).ToList();
+                if (e.ChangeAction == ChangeAction.Insert)
+                {
+                    ViewCacheNotifier.Instance.NotifyViewCacheAddItems(radios);
+                }
+                else
+                {
+                    ViewCacheNotifier.Instance.NotifyViewCacheUpdateItems(radios);
+                }
+            }
+        }
+        #endregion
+
+        #region radio mangement
+        public virtual ObservableCollection<AstroSystem> GetASTROSystems(string groupID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<AstroSystem> GetASTROSystemsDuplicateRadios(string groupID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<ASTROSystemInfo> GetASTROSystemInfos(string groupID) { return new ObservableCollection<ASTROSystemInfo>(); }
+        public virtual ObservableCollection<AstroSystem> GetRadioInfosBySystem(string groupID, string customId) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<ASTROSystemRadioInfo> GetSystemRadioInfos(string groupID) { return new ObservableCollection<ASTROSystemRadioInfo>(); }
+        public virtual ObservableCollection<AstroSystem> GetSystemInfosbyRadio(string radioID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<AstroDataProfile> GetASTRODataProfiles(string groupID) { return new ObservableCollection<AstroDataProfile>(); }
+        public virtual ObservableCollection<AstroDataProfile> GetRadiosByProfile(string groupID, string customId, string profileName) { return new ObservableCollection<AstroDataProfile>(); }
+        public virtual ObservableCollection<AstroDataProfile> GetProfileInfosbyRadio(string radioID) { return new ObservableCollection<AstroDataProfile>(); }
+        public virtual ObservableCollection<ASTROProfileInfo> GetASTROProfileInfos(string groupID) { return new ObservableCollection<ASTROProfileInfo>(); }
+        public virtual ObservableCollection<ASTROProfileRadioInfo> GetProfileRadioInfos(string groupID) { return new ObservableCollection<ASTROProfileRadioInfo>(); }
+        public virtual ObservableCollection<ASTROOtarProfile> GetASTROOtarProfiles(string groupID) { return new ObservableCollection<ASTROOtarProfile>(); }
+        public virtual ObservableCollection<ASTROOtarProfile> GetASTRORadiosByOtarProfile(string groupID, ASTROOtarProfileInfo otarProfileInfo) { return new ObservableCollection<ASTROOtarProfile>(); }
+        public virtual ObservableCollection<ASTROOtarProfile> GetASTROOtarProfileInfosbyRadio(string radioID) { return new ObservableCollection<ASTROOtarProfile>(); }
+        public virtual ObservableCollection<ASTROOtarProfileInfo> GetASTROOtarProfileInfos(string groupID) { return new ObservableCollection<ASTROOtarProfileInfo>(); }
+        public virtual ObservableCollection<ASTROOtarProfileRadioInfo> GetASTROOtarProfileRadioInfos(string groupID) { return new ObservableCollection<ASTROOtarProfileRadioInfo>(); }
+        public virtual void RefreshASTROOtarProfilesForFillUpDown(ObservableCollection<ASTROOtarProfile> selectedItems) { }
+        #endregion
+
+        #region device option
+        public ObservableCollection<JobContainer> GetJobContainers()
+        {
+            return new JobContainerViewCache();
+        }
+
+        public ObservableCollection<JobContainer> GetJobContainers(bool isRwJbc)
+        {
+            return new JobContainerViewCache(isRwJbc);
+        }
+
+        public JobContainerSummary GetJobContainerSummary(Guid guid)
+        {
+            return ServerAccessor.GetInstance().GetJbcSummary(guid);
+        }
+
+        public JobContainer GetJobContainers(Guid guid)
+        {
+            JobContainerSummary summary = this.GetJobContainerSummary(guid);
+            return summary == null ? null : summary.ToUiModel();
+        }
+
+        public KeyValuePair<JobContainer, ObservableCollection<JobBase>> GetJobs(Guid jbcUuid)
+        {
+            JobContainerSummary summary = this.GetJobContainerSummary(jbcUuid);
+            return new KeyValuePair<JobContainer, ObservableCollection<JobBase>>(summary.ToUiModel(), new JobViewCache(summary));
+        }
+
+        public Job GetJob(Guid guid)
+        {
+            return ServerAccessor.GetInstance().GetJob(guid);
+        }
+        #endregion
+
+        #region Get Radio Using Configuration
+        public ObservableCollection<RadioBase> GetRadiosUsingConfiguration(Guid configurationUuid)
+        {
+            return new RadiosUsingConfigViewCache(configurationUuid);
+        }
+
+        public ObservableCollection<RadioBase> GetRadiosUsingConfigurationWithWorkingCodeplug(Guid configurationUuid, Guid excludedRadioUuid)
+        {
+            return new RadiosUsingConfigWithWorkingCodeplugViewCache(configurationUuid, excludedRadioUuid);
+        }
+
+        public int GetRadiosCountUsingConfig(Guid configurationUuid)
+        {
+            return ServerAccessor.GetInstance().GetRadiosCountUsingConfig(configurationUuid);
+        }
+        #endregion
+
+        #region package
+        public ObservableCollection<LanguagePack> GetLanguagePackages() { return new LanguagePackViewCache(); }
+        public ObservableCollection<VoiceAnnouncement> GetVoiceAnnouncementPackages() { return new VoiceAnnouncementViewCache(); }
+        public ObservableCollection<CACertificates> GetCACertificatesPackages() { return new CACertificatesViewCache(); }
+        public ObservableCollection<TextToSpeech> GetTextToSpeechPackages() { return new TextToSpeechViewCache(); }
+        public virtual ObservableCollection<Firmware> GetFirmwarePackages() { return new FirmwareViewCache(); }
+        public ObservableCollection<DVRSFiles> GetDVRSFilesPackages() { return new DVRSFilesViewCache(); }
+        #endregion
+
+        #region Device detail
+        public List<HistoricalJob> GetRadioHistoricalJobs(Guid deviceID, int startIndex, int count)
+        {
+            return ServerAccessor.GetInstance().ListJobsByDeviceUuid(deviceID, startIndex, count).Select(j => j.ToUiModel()).ToList();
+        }
+
+        public int GetDeviceRWJobsCount(Guid deviceID)
+        {
+            return ServerAccessor.GetInstance().GetDeviceRWJobsCount(deviceID);
+        }
+
+        public ObservableCollection<RadioBase> GetRadios(Group group, WorkMode workMode)
+        {
+            return new RadioViewCache(group, workMode);
+        }
+
+        public ObservableCollection<RadioBase> GetRadiosForConversion(Group group)
+        {
+            return new RadioConversionViewCache(group, WorkMode.PROGRAMMING);
+        }
+        #endregion
+
+        #region template
+        public ObservableCollection<TemplateBase> GetTemplate()
+        {
+            return new TemplateViewCache();
+        }
+
+        public ObservableCollection<TemplateBase> GetCompatibleTemplateSummaryList(List<Guid> radioUUIDList)
+        {
+            return new CompatibleTemplatesViewCache(radioUUIDList);
+        }
+        #endregion
+
+        #region Radio Features
+        public ObservableCollection<RadioLicenseBase> GetRadioFeatures(string groupID, int featureType = 0)
+        {
+            return new RadioLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByFeature(string groupID, int featureID, int featureType = 0)
+        {
+            return new RadioLicenseFeatureSubViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureID, featureType);
+        }
+
+        public ObservableCollection<RadioLicenseFeatureViewBase> ListRadioFeatureSummaryByFeature(string groupID, int featureType = 0)
+        {
+            return new RadioLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType = 0)
+        {
+            return new RadioLicenseRadioSubViewCache(radioUuid, featureType);
+        }
+
+        public ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByRadio(string groupID, int featureType = 0)
+        {
+            return new RadioLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+        #endregion
+
+        #region Application License
+        public ObservableCollection<FeatureInfo> ListAppFeatures()
+        {
+            return new AppLicenseViewCache();
+        }
+
+        public virtual List<FeatureInfo> ListAppLicenses()
+        {
+            return this.ListAppFeatures().ToList();
+        }
+
+        public virtual int GetAppLicenseCount()
+        {
+            return this.ListAppLicenses().Count;
+        }
+        #endregion
+            #region PCR radio management
+        public virtual ObservableCollection<PCRSystem> GetPCRSystems(string groupID) { return new ObservableCollection<PCRSystem>(); }
+        public virtual ObservableCollection<PCRSystemInfo> GetPCRSystemInfos(string groupID) { return new ObservableCollection<PCRSystemInfo>(); }
+        public virtual ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType) { return new ObservableCollection<PCRSystem>(); }
+        public virtual ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID) { return new ObservableCollection<PCRSystemRadioInfo>(); }
+        public virtual ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID) { return new ObservableCollection<PCRSystem>(); }
+        #endregion
+
+        #region Device detail (by id)
+        public RadioDetails GetRadioDetails(Guid id, bool loadJobsSynchronously = true)
+        {
+            Radio radio = ServerAccessor.GetInstance().GetRadio(id, true);
+            return radio == null ? null : new RadioDetails(radio);
+        }
+
+        public RadioDetails GetRadioDetailsBySerialNumber(string serialNumber)
+        {
+            Radio radio = ServiceContainer.Instance.RadioService.GetRadioBySerialNumber(serialNumber, true);
+            return radio == null ? null : new RadioDetails(radio);
+        }
+        #endregion
+
+        #region EID
+        /// <summary>
+        /// Fills the given list with the group's radios that can take the selected entitlements.
+        /// </summary>
+        public void GetAvailableDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
+            List<EIDDetail> selectedEIDDetails, int featureType = 0)
+        {
+            IManageRadioLicenseService service = ServiceContainer.Instance.ManageRadioLicenseService;
+            int count = service.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, null, featureType);
+            foreach (RadioSummary summary in service.GetAvailableDevices(groupUUID, selectedEIDDetails, 0, count, featureType))
+            {
+                availableDevices.Add(summary.ToUiModel());
+            }
+        }
+
+        public bool IsRadioSupportSelectedEID(string serialNumber, Guid? groupUUID, List<EIDDetail> selectedEIDDetails, int featureType = 0)
+        {
+            return ServiceContainer.Instance.ManageRadioLicenseService.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, new List<string> { serialNumber }, featureType) > 0;
+        }
+        #endregion
+
+        #region Resource
+        public virtual ObservableCollection<RMResource> LoadRMResources()
+        {
+            return new ObservableCollection<RMResource>() { new RMResource() { Name = Resources.General_Firmware } };
+        }
+        #endregion
+
+        #region Backup/Recover Radio
+        /// <summary>
+        /// The shared codeplug holds no user-typed text; each product trims its own codeplug's.
+        /// </summary>
+        public virtual void TrimCodeplug(Codeplug cp)
+        {
+        }
+        #endregion
+
+        #region Help
+        protected string GetCurrentCulture()
+        {
+            return System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
+        }
+
+        public virtual string GetHelpFilePathForTemplate()
+        {
+            return this.GetHelpFilePath();
+        }
+
+        public string GetHelpFilePath(string fieldPath = null)
+        {
+            string helpFile = AppDomain.CurrentDomain.BaseDirectory + "Help\\" + GetCurrentCulture() + "\\index.html";
+            return string.IsNullOrEmpty(fieldPath) ? helpFile : helpFile + "#" + fieldPath;
+        }
+
+        public string ParseFieldPath(string[] pathArray)
+        {
+            return pathArray == null ? null : string.Join("/", pathArray.Where(p => !string.IsNullOrEmpty(p)));
+        }
+        #endregion
+
+        #region Background operations
+        private event DBMigrationEventDelegate migrationProgress;
+
+        public void RegisterMigrationProgressEvent(DBMigrationEventDelegate method)
+        {
+            this.migrationProgress += method;
+        }
+
+        public void UnRegisterMigrationProgressEvent(DBMigrationEventDelegate method)
+        {
+            this.migrationProgress -= method;
+        }
+
+        public List<MigrationTemplateInfo> ListMigrationTemplateList()
+        {
+            return ServiceContainer.Instance.DbMigrationService.ListMigrationTemplateList();
+        }
+
+        public int ScheduleMigrationJob()
+        {
+            return ServiceContainer.Instance.DbMigrationService.ScheduleMigrationJob();
+        }
+
+        public void TurnOffMigration(string rmVersion)
+        {
+            ServerAccessor.GetInstance().TurnOffMigration(rmVersion);
+        }
+
+        public ClearDataProgressReport GetClearDataProgressReport()
+        {
+            return ServerAccessor.GetInstance().GetClearDataProgressReport();
+        }
+
+        public void ClearLegacyData()
+        {
+            ServerAccessor.GetInstance().ClearLegacyData();
+        }
+
+        public MigrationEstimatedData CalculateMigrationTimeAndSize()
+        {
+            return ServerAccessor.GetInstance().CalculateMigrationTimeAndSize();
+        }
+
+        public MigrationStatus AbortMigration()
+        {
+            return ServerAccessor.GetInstance().AbortMigration();
+        }
+        #endregion
+
+        public void SwapRadioWorkingCodeplug(string serialNumber)
+        {
+            ServerAccessor.GetInstance().SwapRadioWorkingCodeplug(serialNumber);
+        }
+
+        public void CheckDatabaseSpaceStatus()
+        {
+            InteractionFactory.GetInstance().DatabaseSpaceWarning(ServerAccessor.GetInstance().GetDatabaseSpaceStatus());
+        }
+    }
+}
