@@ -19,6 +19,7 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using UtilityLocal = Pritatro.CommonCPS.RadioManagement.Controls.Utility;
 using Pritatro.CommonCPS.RadioManagement.Controls.GlobalResource;
+using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
 
 #region suppress over-strict CA warnings
 
