@@ -346,6 +346,36 @@ namespace Infragistics.Windows.DataPresenter
     }
 }
 
+namespace Infragistics.Windows.DataPresenter
+{
+    /// <summary>
+    /// The element that draws a record: the grid's row of a data item.
+    /// </summary>
+    public class DataRecordPresenter : System.Windows.Controls.DataGridRow
+    {
+        public DataPresenterBase DataPresenter
+        {
+            get { return System.Windows.Controls.ItemsControl.ItemsControlFromItemContainer(this) as DataPresenterBase; }
+        }
+
+        /// <summary>
+        /// The record of the row's item, or null while the row shows none.
+        /// </summary>
+        public Record Record
+        {
+            get { return DataPresenter == null ? null : DataPresenter.Records.FromDataItem(Item); }
+        }
+    }
+
+    public partial class DataPresenterBase
+    {
+        protected override System.Windows.DependencyObject GetContainerForItemOverride()
+        {
+            return new DataRecordPresenter();
+        }
+    }
+}
+
 namespace Infragistics.Windows.DataPresenter.Events
 {
     /// <summary>
