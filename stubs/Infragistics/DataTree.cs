@@ -17,6 +17,8 @@ using System.Windows.Markup;
 using System.Windows.Media;
 using Infragistics.Controls.Menus;
 
+[assembly: XmlnsDefinition("http://schemas.infragistics.com/xaml", "Infragistics.Controls.Grids")]
+
 [assembly: XmlnsDefinition("http://schemas.infragistics.com/xaml", "Infragistics.Controls.Menus")]
 
 namespace Infragistics.Controls.Menus
