@@ -2,11 +2,9 @@ using System;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.Common.Communication.Template;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.Common.Communication.CommonUtil;
 
-using RadioManagementLib = Pritatro.CommonCPS.RadioManagement.Interaction.DBOperationHelper;
 using CommonUtility;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;

@@ -5,9 +5,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     using System.Globalization;
     using System.Linq;
     using Pritatro.Common.CustomException;
-    using Pritatro.CommonCPS.RadioManagement.CommonBase.Caches;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-    using Pritatro.CommonCPS.RadioManagement.LocalServices.Validator;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
     using Pritatro.CommonCPS.ResourceRepository;

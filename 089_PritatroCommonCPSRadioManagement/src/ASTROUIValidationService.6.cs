@@ -1,5 +1,4 @@
 using ASK.Interface;
-using Pritatro.CommonCPS.RadioManagement.Global.Utilities;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;

@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.Common.CustomException;
 using SharedUtility.Arguments;
 using SharedUtility;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.Utility;
 using ASTRORadio = Pritatro.CommonCPS.RadioManagement.UIModels.ASTRORadio;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService

@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     public class CACertificatesViewCache : PackageViewCache<CACertificates>
     {
         public CACertificatesViewCache( IFilter<CACertificates> filter = null)
-            : base(Server.CommonDBConstants.PackageType.CA_CERTIFICATES, filter)
+            : base(Server.EntityModel.PackageType.CA_CERTIFICATES, filter)
         {
 
         }

@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     class DVRSFilesViewCache : PackageViewCache<DVRSFiles>
     {
         public DVRSFilesViewCache(IFilter<DVRSFiles> filter = null)
-            : base(Server.CommonDBConstants.PackageType.DVRS_FILES, filter)
+            : base(Server.EntityModel.PackageType.DVRS_FILES, filter)
         {
         }
     }

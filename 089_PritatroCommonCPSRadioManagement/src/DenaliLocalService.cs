@@ -4,12 +4,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 
-using BusAUser = Pritatro.CommonCPS.Server.EntityModel.AUser;
 using BusCodeplug = Pritatro.CommonCPS.Server.EntityModel.Codeplug;
-using BusRcdDevice = Pritatro.CommonCPS.Server.EntityModel.RCDDevice;
-using BusRadioModel = Pritatro.CommonCPS.Server.EntityModel.RadioModel;
 using Pritatro.CommonCPS.ResourceRepository;
-using TELTERAConverter = Pritatro.CommonCPS.RadioManagement.Converters.TELTERAConverter;
 using Pritatro.CommonCPS.Server.EntityModel;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
 

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.LocalService.Service;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService

@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Server.CommonBase;
-using Pritatro.CommonCPS.Server.CommonUtility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.Global.GPM;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Server.ASK.Utility;
-using Pritatro.CommonCPS.Resources;
 using Pritatro.CommonCPS.ResourceRepository;
 using CommonDBConstants = Pritatro.CommonCPS.Server.CommonDBConstants;
 
@@ -65,21 +60,21 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         void InitialQueryUpdateRadio(UpdateRadioContext context);
 
-		List<string> GetSupportedCodelugVersion(CommonDBConstants.ProductFamily productFamily, string maxCodeplugVersionOfRadio);
+		List<string> GetSupportedCodelugVersion(ProductFamily productFamily, string maxCodeplugVersionOfRadio);
 		/// <summary>
 		/// A separate method for codeplug upgrades, so the list offered there can differ from the
 		/// normal supported list.
 		/// </summary>
-		List<string> GetSupportedCodelugVersion_forUpgradeCPVersion(CommonDBConstants.ProductFamily productFamily, string maxCodeplugVersionOfRadio);
+		List<string> GetSupportedCodelugVersion_forUpgradeCPVersion(ProductFamily productFamily, string maxCodeplugVersionOfRadio);
 		void SetCodeplugVersions(SelectFirmwareContext context, List<string> availableCodeplugVersions);
 
 		/// <summary>
 		/// Expected sequence: get available firmwares, filter the upgradable ones, then put the
 		/// result into the context with SetFirmwareContext.
 		/// </summary>
-		IEnumerable<Firmware> GetAvailableFirmwares(CommonDBConstants.ProductFamily productFamily, IList<RadioBase> radios, string maxSupportedCodeplugVersion, bool isRefresh);
+		IEnumerable<Firmware> GetAvailableFirmwares(ProductFamily productFamily, IList<RadioBase> radios, string maxSupportedCodeplugVersion, bool isRefresh);
 
-		List<string> GetAvailableCodeplugVersions(CommonDBConstants.ProductFamily productFamily, IList<RadioBase> radios);
+		List<string> GetAvailableCodeplugVersions(ProductFamily productFamily, IList<RadioBase> radios);
 
 		/// <summary>
 		/// isFlashPort changes which firmwares count as upgradable for the selected radios.

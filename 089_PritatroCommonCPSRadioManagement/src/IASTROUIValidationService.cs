@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Server.CommonBase;
-using Pritatro.CommonCPS.Server.CommonUtility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.Global.GPM;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.ServiceRepository.Local.ASTROLocal;
-using Pritatro.CommonCPS.Resources.Utils;
 using CommonDBConstants = Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService

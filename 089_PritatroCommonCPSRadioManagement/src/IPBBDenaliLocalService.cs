@@ -8,7 +8,6 @@ using PBBUIShortcut = Pritatro.CommonCPS.RadioManagement.UIModels.PBBUIShortcut;
 using PBBUIWidget = Pritatro.CommonCPS.RadioManagement.UIModels.PBBUIWidget;
 using PBBUIHomeSet = Pritatro.CommonCPS.RadioManagement.UIModels.PBBUIHomeSet;
 using PBBUIApplication = Pritatro.CommonCPS.RadioManagement.UIModels.PBBUIApplication;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Config;
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.RemoteService.Validators;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 using BL.Core.Interface;

@@ -27,7 +27,6 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 using Pritatro.CommonCPS.RadioManagement;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
 using Pritatro.Common.LogUtility;
 using System.Linq.Expressions;
 

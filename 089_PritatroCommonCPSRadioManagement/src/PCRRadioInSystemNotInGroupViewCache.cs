@@ -7,7 +7,6 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Data.Linq;
-using Pritatro.Common.CommonError;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService

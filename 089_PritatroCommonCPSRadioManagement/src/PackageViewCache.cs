@@ -12,7 +12,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// <summary>
         /// The filter is passed to the base cache; no region is given, so Region stays null.
         /// </summary>
-        public PackageViewCache(Server.CommonDBConstants.PackageType type, IFilter<T> filter = null)
+        public PackageViewCache(Server.EntityModel.PackageType type, IFilter<T> filter = null)
             : base(new PackageViewProvider<T>(type), filter)
         {
         }
@@ -21,7 +21,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// Region-scoped variant with no filter; a null region gives the same query as the
         /// type-only constructor.
         /// </summary>
-        public PackageViewCache(Server.CommonDBConstants.PackageType type, int? region)
+        public PackageViewCache(Server.EntityModel.PackageType type, int? region)
             : base(new PackageViewProvider<T>(type, region), null)
         {
 
@@ -33,15 +33,15 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     /// </summary>
     public class PackageViewProvider<T> : IItemsProvider<T> where T : PackageBase
     {
-        private readonly Server.CommonDBConstants.PackageType PackageType;
+        private readonly Server.EntityModel.PackageType PackageType;
         private int? Region;
 
-        public PackageViewProvider(Server.CommonDBConstants.PackageType type)
+        public PackageViewProvider(Server.EntityModel.PackageType type)
         {
             PackageType = type;
         }
 
-        public PackageViewProvider(Server.CommonDBConstants.PackageType type, int? region)
+        public PackageViewProvider(Server.EntityModel.PackageType type, int? region)
         {
             PackageType = type;
             Region = region;

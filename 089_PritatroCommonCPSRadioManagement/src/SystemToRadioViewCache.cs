@@ -7,7 +7,6 @@ using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Pritatro.CommonCPS.RadioManagement.SharedUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {

@@ -1,6 +1,5 @@
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.LocalService.Interface;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService

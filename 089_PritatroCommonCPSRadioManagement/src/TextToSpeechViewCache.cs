@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     public class TextToSpeechViewCache : PackageViewCache<TextToSpeech>
     {
         public TextToSpeechViewCache(IFilter<TextToSpeech> filter = null)
-            : base(Server.CommonDBConstants.PackageType.TTS, filter)
+            : base(Server.EntityModel.PackageType.TTS, filter)
         {
         }
 

@@ -4,19 +4,13 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.LocalService.Arguments;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.Server.CommonBase;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Server.UtilityServiceInterfaceProvider;
-using Pritatro.CommonCPS.Common.CommonConstants;
-using Pritatro.CommonCPS.RadioManagement.SharedUtility.Arguments;
-using Pritatro.CommonCPS.RadioManagement.SharedUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {

@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     public class VoiceAnnouncementViewCache : PackageViewCache<VoiceAnnouncement>
     {
         public VoiceAnnouncementViewCache(IFilter<VoiceAnnouncement> filter = null)
-            : base(Server.CommonDBConstants.PackageType.VOICE_ANNOUNCEMENT, filter)
+            : base(Server.EntityModel.PackageType.VOICE_ANNOUNCEMENT, filter)
         {
         }
     }
