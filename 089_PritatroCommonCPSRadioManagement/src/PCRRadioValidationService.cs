@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     using Pritatro.Common.CustomException;
     using ASTRO.ConfigurationEditor.SpecialOperations;
     using Pritatro.CommonCPS.Server.EntityModel;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
     using Pritatro.CommonCPS.CommonContract;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;
     using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
