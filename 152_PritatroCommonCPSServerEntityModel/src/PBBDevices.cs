@@ -188,4 +188,20 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public int? RebootCount { get; set; }
     }
+
+    /// <summary>
+    /// An application shortcut package for the home screens of TELTERA radios.
+    /// </summary>
+    [Serializable]
+    public class TELTERAApplicationShortcut : TELTERAPackage
+    {
+    }
+
+    /// <summary>
+    /// An application widget package for the home screens of TELTERA radios.
+    /// </summary>
+    [Serializable]
+    public class TELTERAApplicationWidget : TELTERAPackage
+    {
+    }
 }
