@@ -371,6 +371,58 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             ServerAccessor.GetInstance().SwapRadioWorkingCodeplug(serialNumber);
         }
 
+        #region Persisting Last User Selection
+        /// <summary>
+        /// The IDs last saved for items of the given item's kind; empty when none were saved.
+        /// </summary>
+        public List<Guid> GetLastSelected(object item)
+        {
+            string prefix = item.GetType().FullName + ":";
+            string entry = UserConfig.Settings.LastSelectedItems?.Cast<string>().FirstOrDefault(s => s.StartsWith(prefix, StringComparison.Ordinal));
+            return entry == null ? new List<Guid>()
+                : entry.Substring(prefix.Length).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(Guid.Parse).ToList();
+        }
+
+        public void SaveLastSelectedItemSetting<T>(T selectedGroup) where T : UIModelBase
+        {
+            UserConfig.Settings.LastGroup = selectedGroup?.ID?.ToString() ?? string.Empty;
+            UserConfig.Settings.Save();
+        }
+
+        public void SaveLastSelectedItemSetting<T>(IEnumerable<T> selectedItems) where T : UIModelBase
+        {
+            List<T> items = selectedItems.ToList();
+            string prefix = (items.Count > 0 ? items[0].GetType() : typeof(T)).FullName + ":";
+            lock (UserConfig.Settings)
+            {
+                var entries = UserConfig.Settings.LastSelectedItems ?? new System.Collections.Specialized.StringCollection();
+                foreach (string old in entries.Cast<string>().Where(s => s.StartsWith(prefix, StringComparison.Ordinal)).ToList())
+                {
+                    entries.Remove(old);
+                }
+                entries.Add(prefix + string.Join(",", items.Where(i => i.ID.HasValue).Select(i => i.ID.Value)));
+                UserConfig.Settings.LastSelectedItems = entries;
+                UserConfig.Settings.Save();
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Every radio that references the template, each marked as selected; with
+        /// returnWorkingRadiosOnly, the radios whose working codeplug references it.
+        /// </summary>
+        public ObservableCollection<RadioOption> GetReferencedRadioList(Guid templateUuid, bool returnWorkingRadiosOnly = false)
+        {
+            IServerAccessor accessor = ServerAccessor.GetInstance(true);
+            int count = accessor.GetReferencedRadiosCount(new List<Guid> { templateUuid }, returnWorkingRadiosOnly);
+            var result = new ObservableCollection<RadioOption>();
+            foreach (Radio radio in accessor.GetReferencedRadioList(templateUuid, 0, count, returnWorkingRadiosOnly))
+            {
+                result.Add(new RadioOption { SerialNumber = radio.SerialNumber, Option = true, InnerRadio = ModelConverter.ToUiModel(radio, true) });
+            }
+            return result;
+        }
+
         public void CheckDatabaseSpaceStatus()
         {
             InteractionFactory.GetInstance().DatabaseSpaceWarning(ServerAccessor.GetInstance().GetDatabaseSpaceStatus());

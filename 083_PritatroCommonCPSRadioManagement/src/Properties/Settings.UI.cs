@@ -36,5 +36,28 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
             get { return (string)this["LastRegionForNewRadio"]; }
             set { this["LastRegionForNewRadio"] = value; }
         }
+
+
+        /// <summary>
+        /// The group last selected in the navigation tree, by its ID; empty until one is chosen.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string LastGroup
+        {
+            get { return (string)this["LastGroup"]; }
+            set { this["LastGroup"] = value; }
+        }
+
+        /// <summary>
+        /// The items last selected in each list, one entry per kind of item:
+        /// "&lt;type name&gt;:&lt;ID&gt;,&lt;ID&gt;...".
+        /// </summary>
+        [UserScopedSetting]
+        public System.Collections.Specialized.StringCollection LastSelectedItems
+        {
+            get { return (System.Collections.Specialized.StringCollection)this["LastSelectedItems"]; }
+            set { this["LastSelectedItems"] = value; }
+        }
     }
 }
