@@ -371,6 +371,47 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             ServerAccessor.GetInstance().SwapRadioWorkingCodeplug(serialNumber);
         }
 
+        #region Paste column values from Commit Events
+        /// <summary>
+        /// Checks the edited column through the product's UI validation service; with commit, the
+        /// checked values go to the server and the radio comes back as the server saved it.
+        /// </summary>
+        public RadioBase EditRadioColumn(RadioBase oldDevice, object newValue, string editedFieldName, bool commit, out string error)
+        {
+            IList<KeyValuePair<DeviceFieldType, object>> fieldValues;
+            Radio validateRadio;
+            if (!ValidationServiceFactory.Instance.UIValidateService.ValidateWhenEditRadioColumn(oldDevice, newValue, editedFieldName, out fieldValues, out validateRadio, out error) || !commit)
+            {
+                return null;
+            }
+            return ServiceContainer.Instance.RadioService.EditRadioFields(validateRadio, fieldValues).ToUiModel();
+        }
+
+        public TemplateBase EditTemplateColumn(TemplateBase oldTemplate, object newValue, string editedFieldName, out string error)
+        {
+            IList<KeyValuePair<TemplateFieldType, object>> fieldValues;
+            if (!ValidationServiceFactory.Instance.UIValidateService.ValidateWhenEditTemplateColumn(oldTemplate, newValue, editedFieldName, out fieldValues, out error))
+            {
+                return null;
+            }
+            return ServiceContainer.Instance.TemplateService.EditTemplateFields(oldTemplate.ID.Value, oldTemplate.TimeStamp, fieldValues).ToUiModel();
+        }
+        #endregion
+
+        /// <summary>
+        /// The radio as the server holds it, and its own record with the timestamp the paste is
+        /// checked against; no records when the server no longer has the radio.
+        /// </summary>
+        public virtual void CopyRadioIdentity(RadioBase radioToCopy, out List<KeyValuePair<Guid, byte[]>> copyRadioIdentityInfo, out Radio validateRadio)
+        {
+            copyRadioIdentityInfo = new List<KeyValuePair<Guid, byte[]>>();
+            validateRadio = ServiceContainer.Instance.RadioService.GetRadio(radioToCopy.ID.Value, true);
+            if (validateRadio != null)
+            {
+                copyRadioIdentityInfo.Add(new KeyValuePair<Guid, byte[]>(validateRadio.Uuid, validateRadio.Timestamp));
+            }
+        }
+
         #region Persisting Last User Selection
         /// <summary>
         /// The IDs last saved for items of the given item's kind; empty when none were saved.
