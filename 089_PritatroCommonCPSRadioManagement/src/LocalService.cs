@@ -412,6 +412,48 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
         }
 
+        #region Firmware
+        /// <summary>
+        /// The firmware packages the server keeps, offered for the radios; the first is selected.
+        /// </summary>
+        public virtual SelectFirmwareContext GenerateSelectFirmwareContext(IList<RadioBase> radios)
+        {
+            return BuildSelectFirmwareContext(radios, GetFirmwarePackages());
+        }
+
+        /// <summary>
+        /// For recovering radios: the firmware packages of the versions the radios run.
+        /// </summary>
+        public SelectFirmwareContext GenerateSelectRecoverFirmwareContext(IList<RadioBase> radioList)
+        {
+            var versions = radioList.Select(r => r.FirmwareVersion).ToList();
+            return BuildSelectFirmwareContext(radioList, GetFirmwarePackages().Where(f => versions.Contains(f.Version)));
+        }
+
+        /// <summary>
+        /// After the radio is read again: false when it already runs the selected firmware.
+        /// </summary>
+        public virtual bool CheckFirmwareAfterReadRadio(SelectFirmwareContext selectFirmwareContext)
+        {
+            RadioBase radio = ServiceContainer.Instance.RadioService.GetRadioByDeviceID(selectFirmwareContext.Radios[0].SerialNumber).ToUiModel();
+            selectFirmwareContext.Radios = new ObservableCollection<RadioBase> { radio };
+            return !string.Equals(radio.FirmwareVersion, selectFirmwareContext.SelectedFirmware.Version);
+        }
+
+        private static SelectFirmwareContext BuildSelectFirmwareContext(IList<RadioBase> radios, IEnumerable<Firmware> firmwares)
+        {
+            var firmwareList = new ObservableCollection<Firmware>(firmwares);
+            return new SelectFirmwareContext
+            {
+                IsRefresh = true,
+                Radios = new ObservableCollection<RadioBase>(radios),
+                Firmwares = firmwareList,
+                SelectedFirmware = firmwareList.FirstOrDefault(),
+                Validator = new SelectFirmwareContextValidator()
+            };
+        }
+        #endregion
+
         #region Persisting Last User Selection
         /// <summary>
         /// The IDs last saved for items of the given item's kind; empty when none were saved.
