@@ -51,4 +51,35 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             NON_PICK_SCAN = -2,
         }
     }
+
+    /// <summary>
+    /// CnvPerTxOptionsTimeOutTimersec_A9378, a range of 0…31 steps of 15 seconds where 0 is
+    /// Infinite: off is 0, 30 s step 2, 120 s step 8; 10 s is no step of it.
+    /// </summary>
+    public enum CnvPerTxOptionsTxOptionsTimeOutTimer
+    {
+        TIMEROFF = 0,
+        SEC30 = 2,
+        SEC120 = 8,
+        SEC10 = -1,
+    }
+
+    /// <summary>CnvPerRACCodeType1_A7680 / CnvPerRACCodeType2_A8817: None 0, MDC 1, Single Tone 2</summary>
+    public enum CnvPerRACCode
+    {
+        SINGLETONE = 2,
+    }
+
+    /// <summary>ConPerFeatureIncidentSignalingType_A41507: Disabled, Tactical Public Safety, Personnel Accountability</summary>
+    public enum ConPerFeatureIncidentSignalingTypeList
+    {
+        ConPerFeatureIncidentSignalingType_UHF2 = -1,
+        ConPerFeatureIncidentSignalingType_VHF = -2,
+    }
+
+    /// <summary>CnvPerPhonePhoneOperation_A8703: None, List Only, Unlimited, Answer Only</summary>
+    public enum CnvPerPhonePhoneOperationValues
+    {
+        CnvPerPhonePhoneOperation_No = 0,
+    }
 }
