@@ -83,3 +83,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         CnvPerPhonePhoneOperation_No = 0,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
+{
+    /// <summary>RadErgoAstroAlertingToneListType_A43068: Single Tone, QCII</summary>
+    public enum RadErgoAstroAlertingToneListType
+    {
+        MANUALDTMF = -1,
+        NOTFORUSERDECODE = -2,
+    }
+
+    /// <summary>CnvPerSignalingSignalingType_A9129 (sparse): None 0, MDC 4, QCII 10</summary>
+    public enum SignalingType
+    {
+        SignalingType_EmergencyAlarms = -1,
+        SignalingType_SyncedDataCall = -2,
+    }
+}

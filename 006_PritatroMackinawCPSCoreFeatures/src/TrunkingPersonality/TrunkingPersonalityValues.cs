@@ -30,3 +30,34 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         COVERAGE_MULTIZONE = -4,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
+{
+    /// <summary>
+    /// The system's TrkSysGeneralTypeIIFrequencyBand_A12491: VHF 0, UHF 1 1, UHF 2 2, 700/800 MHz
+    /// 3, 900 MHz 4 (UHF, beside UHF1, is the second UHF entry)
+    /// </summary>
+    public enum TrkSysGeneralTypeIIFrequencyBandValue
+    {
+        VHF = 0,
+        UHF1 = 1,
+        UHF = 2,
+        ValueTypeIIVHFUHFExtendedTxSplit = -1,
+        ValueTypeIIVHFUHFWithNegativeOffset = -2,
+    }
+
+    /// <summary>TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660, a frequency field of 500…25500; no spacing is outside it</summary>
+    public enum AstroChannelSpacingValues
+    {
+        NO_CHANNEL_SPACING = -1,
+    }
+}
+
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
+{
+    /// <summary>TrkPerGeneralAdvancedRFAGC_A7409: Disabled, Standard, Enhanced, Smart</summary>
+    public enum TrkPerGeneralAdvancedRFAGC
+    {
+        Smart = 3,
+    }
+}
