@@ -47,3 +47,32 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         SelectNextZoneAlphabetically = -8,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
+{
+    /// <summary>
+    /// The hand-held head's featureless data control on the O3 button feature lists: Radio Swap
+    /// (140), as CHO3Features' own
+    /// </summary>
+    public enum LGHFeatures
+    {
+        FeaturelessDataConventionalControl_A5234 = 140,
+    }
+
+    /// <summary>The O2 data button feature that makes a button an action consolidation one: Action Consolidation (227)</summary>
+    public enum ControlHead2Features
+    {
+        Features_CntrlHeadO2ConventionalDataButtonFeature = 227,
+    }
+
+    /// <summary>
+    /// The O9 action consolidation BCO (RadErgoControlO9ACBCOListBco_A36666: the programmable
+    /// buttons, the lights, the orange button, the response selector, unassigned and data button
+    /// 1) of the O3 remote control; the list holds no such entry, so it is given a value outside
+    /// it (negative) and no BCO record equals it.
+    /// </summary>
+    public enum ConfigAllianceHh2O2Features
+    {
+        RemoteControlO9Bitmap = -1,
+    }
+}
