@@ -41,3 +41,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         T11_MONITORING_OR_MUTING = -2,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
+{
+    /// <summary>RadWideDualRadioSelection_A42236: Standalone Radio, Primary Radio, Secondary Radio</summary>
+    public enum enumRadWideDualRadioSelection
+    {
+        T2_SECONDARY_APPLICATION = 2,
+    }
+
+    /// <summary>RadErgoWideAdvancedLongKeypressDurationforEmergencyms_A8451: 0, as the T0 name gives (the tree holds no constructor of the field)</summary>
+    public enum enumRadErgoWideAdvancedLongKeypressDurationforEmergencyms
+    {
+        T0_Disabled = 0,
+    }
+
+    /// <summary>RadWideTPSAudibleEmergencyBeaconsec_A7502, a range of 0…255 whose 0 shows Disabled</summary>
+    public enum enumRadWideTPSAudibleEmergencyBeaconsec
+    {
+        T0_Disable = 0,
+    }
+}

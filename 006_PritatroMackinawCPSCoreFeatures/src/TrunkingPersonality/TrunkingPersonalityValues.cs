@@ -61,3 +61,29 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         Smart = 3,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
+{
+    // Stored values of the list fields the rules compare with, from the fields' lists (LOVs). A
+    // name the field's list does not hold (or a field the tree gives no list for) is given a value
+    // outside the list (negative), so that the field never equals it.
+
+    /// <summary>The system's TrkSysGeneralSystemType_A9252 (sparse): II 2, ASTRO 25 3</summary>
+    public static class SystemProtocol
+    {
+        public const int SmartZone = 2;
+        public const int ASTRO___25 = 3;
+    }
+
+    /// <summary>TrkPerGeneralFailsoftType_A8599: Disabled, Personality, Talkgroup</summary>
+    public static class FailsoftType { public const int StandardFleet = -1; }
+
+    /// <summary>TrkPerGeneralFailsoftType_A8599: Disabled, Personality, Talkgroup</summary>
+    public static class NFailsoftType { public const int TYPE2 = -1; }
+
+    /// <summary>TrkPerPreferredSitesSiteListType_A43581: Preferred, Allowed, Blocked</summary>
+    public static class TrsPrefSiteListType { public const int TRUNKING_SITELIST_BLOCKED = 2; }
+
+    /// <summary>The system's TrkSysASTRO25ChannelIDTransmitOffsetSign_A9417 (sparse): + 1, - 0</summary>
+    public static class SignType { public const int POSITIVE = 1; }
+}
