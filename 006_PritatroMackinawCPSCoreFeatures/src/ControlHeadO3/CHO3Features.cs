@@ -76,3 +76,28 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         RemoteControlO9Bitmap = -1,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
+{
+    // Values the O3 light and navigation rules compare with, from the fields' lists; a name the
+    // list does not hold is given a value outside it (negative), so that the field never equals it.
+
+    /// <summary>RadioErgoConfigACActionType_A42871: Control, General, Exit Geofence, Personnel Accountability, Virtual Partner, Invalid SIM</summary>
+    public enum ActionConsolidationType
+    {
+        ActionConsolidation = -1,
+    }
+
+    /// <summary>RadioErgoConfigACSirenType_A36584: No Change 0, Siren Off 1, Wail 2, Siren 3, Yelp 4, Hi-Lo 5, Manual 6, All Off 7</summary>
+    public enum ActionConsolidationSirenType
+    {
+        DualTone = -1,
+        DualCombinedHowl = -2,
+    }
+
+    /// <summary>RadErgoControlO3NaviControlFeature_A41375: Blank, the up and down entries</summary>
+    public enum RectoggleValues
+    {
+        NotPresent = -1,
+    }
+}
