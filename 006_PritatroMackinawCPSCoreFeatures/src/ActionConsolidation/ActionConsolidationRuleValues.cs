@@ -26,4 +26,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
 
     /// <summary>RadWideDualRadioSelection_A42236: Standalone Radio 0, Primary Radio 1, Secondary Radio 2</summary>
     public static class RadWideDualRadioSelection { public const int Front_Display_2 = 2; }
+
+    /// <summary>ZoneChannelAssignmentRSIMode_A41831</summary>
+    public static class ZoneChannelAssignmentRSIMode { public const int Current_0 = 0; }
 }

@@ -100,4 +100,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
     {
         NotPresent = -1,
     }
+
+    /// <summary>EmergencyExitControl_43341: the tree gives no list for this field</summary>
+    public enum StatesConfiguration
+    {
+        EmergencyExitLatch = -1,
+    }
 }

@@ -194,3 +194,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
     /// <summary>CnvPerASTROCallRadioUninhibitDecodeAction_A9045: the tree gives no list for this field</summary>
     public static class CnvPerASTROCallRadioUninhibitDecodeOption { public const int CnvPerASTROCallRadioUninhibitDecodeOption_RadioUninhibit = -1; }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
+{
+    /// <summary>ZoneChannelAssignmentRSIMode_A41831: Disabled, V.24, IP (no RSI entry)</summary>
+    public static class ZoneChannelAssignmentRSIModes { public const int ZoneChannelAssignmentRSIMode_RSI = -1; }
+
+    /// <summary>CnvSysGeneralEmergencyProfileSelection_A19421: the tree gives no list for this field</summary>
+    public static class EmergencyProfileSelection { public const int EmergencyProfileSelection_None = -1; }
+}

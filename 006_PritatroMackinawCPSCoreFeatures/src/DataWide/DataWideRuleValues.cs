@@ -22,4 +22,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         Disabled = -1,
         Enabled = -2,
     }
+
+    /// <summary>SecureWideKeyloadingSource_43204: Encryption Key List, KVL</summary>
+    public enum KeyloadingSource
+    {
+        KVL = 1,
+    }
 }

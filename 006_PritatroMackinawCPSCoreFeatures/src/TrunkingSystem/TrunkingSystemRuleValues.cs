@@ -93,3 +93,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
     /// <summary>RadCfgLocationReporting: the tree gives no list for this field</summary>
     public static class RadCfgLocationReportingEnum { public const int ISSI_BROADCAST = -1; }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
+{
+    public static class RadioFeatureEnums
+    {
+        /// <summary>SecWideGeneralSecureOperation_A9067 (sparse): Disabled 0, Hardware 1, Software 3; neither name is an entry</summary>
+        public static class Operation
+        {
+            public const int Key = -1;
+            public const int AES = -2;
+        }
+    }
+
+    /// <summary>SecKmfProfDataTransportOTARTransport: the tree gives no list for this field</summary>
+    public static class SecKmfProfDataTransportOTARTransportEnums { public const int OTARO_OTA_Radio_No_Support = -1; }
+}
