@@ -172,6 +172,79 @@ namespace ConstraintHelper
             return false;
         }
 
+        /// <summary>
+        /// The bands GetRxBand and GetTxBand name, as the BL model's ConstraintUtility (010) numbers
+        /// them.
+        /// </summary>
+        public enum FrequencyBand : int
+        {
+            Unknown = 0,
+            VHF = 1,
+            UHF1 = 2,
+            UHF2 = 3,
+            P700 = 4,
+            P800 = 5,
+            P900 = 6,
+        }
+
+        /// <summary>
+        /// The band of a band the radio has whose receive split holds the frequency: 700, 800,
+        /// VHF, then UHF (where the UHF1 and UHF2 splits overlap, the radio wide band split
+        /// override chooses), then 900 MHz.
+        /// </summary>
+        public static FrequencyBand GetRxBand(int frequency)
+        {
+            return GetBand(frequency, true);
+        }
+
+        /// <summary>
+        /// The band of a band the radio has whose transmit split holds the frequency, in
+        /// GetRxBand's order.
+        /// </summary>
+        public static FrequencyBand GetTxBand(int frequency)
+        {
+            return GetBand(frequency, false);
+        }
+
+        private static FrequencyBand GetBand(int frequency, bool receive)
+        {
+            RadioInformation info = RadioInformationRecord();
+            List<BandSplit> splits = FrequencySplits(receive);
+            bool isFreon = IsFreonRadio;
+            bool in700 = receive
+                ? InSplit(splits, frequency, false, false, AcgResources.ID_P_700M, AcgResources.ID_P_700M_1) || InSplit(splits, frequency, true, false, AcgResources.ID_P_700M_2)
+                : InSplit(splits, frequency, false, false, AcgResources.ID_P_700M_1, AcgResources.ID_P_700M_2);
+            if (in700 && (isFreon ? Is700MHzBandForFreon(info) : Is7800MHzBandForNonFreon(info)))
+                return FrequencyBand.P700;
+            bool in800 = receive
+                ? InSplit(splits, frequency, true, false, AcgResources.ID_P_800M)
+                : InSplit(splits, frequency, true, false, AcgResources.ID_P_800M_1, AcgResources.ID_P_800M_2);
+            if (in800 && (isFreon ? Is800MHzBandForFreon(info) : Is7800MHzBandForNonFreon(info)))
+                return FrequencyBand.P800;
+            if (InSplit(splits, frequency, true, true, AcgResources.ID_VHF) && (isFreon ? IsVHFBandForFreon(info) : IsVHFBandForNonFreon(info)))
+                return FrequencyBand.VHF;
+            bool inUHF1 = InSplit(splits, frequency, true, true, AcgResources.ID_UHF1);
+            bool inUHF2 = InSplit(splits, frequency, true, true, AcgResources.ID_UHF2);
+            bool hasUHF1 = isFreon ? IsUHF1BandForFreon(info) : IsUHF1BandForNonFreon(info);
+            bool hasUHF2 = isFreon ? IsUHF2BandForFreon(info) : IsUHF2BandForNonFreon(info);
+            var radioWide = SeldeTro.FeatureManager.GetFeature(RadioWideFeatureId)[0] as RadioWide;
+            int uhfOverride = radioWide.Features.RadWideTransmitPowerLevelsBandSplitOverride_A41064.Value;
+            if (uhfOverride == RadWideTransmitPowerLevelsBandSplitOverride_A41064_Lov.UHFR1 && inUHF1 && inUHF2 && hasUHF1)
+                return FrequencyBand.UHF1;
+            if (uhfOverride == RadWideTransmitPowerLevelsBandSplitOverride_A41064_Lov.UHFR2 && inUHF1 && inUHF2 && hasUHF2)
+                return FrequencyBand.UHF2;
+            if (inUHF1 && hasUHF1)
+                return FrequencyBand.UHF1;
+            if (inUHF2 && hasUHF2)
+                return FrequencyBand.UHF2;
+            bool in900 = receive
+                ? InSplit(splits, frequency, false, false, AcgResources.ID_P_900M)
+                : InSplit(splits, frequency, false, false, AcgResources.ID_P_900M_1, AcgResources.ID_P_900M_2);
+            if (in900 && (isFreon ? Is900MHzBandForFreon(info) : Is900MHzBandForNonFreon(info)))
+                return FrequencyBand.P900;
+            return FrequencyBand.Unknown;
+        }
+
         private static bool HasHalfStepDeviation(SeldeTro.IAcpFeatureSection self)
         {
             var freqOptions = self as Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.FrequencyOptionsInnerSection;

@@ -190,6 +190,7 @@ namespace ConstraintHelper
                     break;
             }
             isFreon = IsFreonCodeplug(modelNumber);
+            UtilityMack.modelNumber = modelNumber;
         }
 
         /// <summary>
