@@ -77,6 +77,14 @@ namespace AcpBusinessLayer
             get { return sections.SelectMany(s => s.FieldsCollection).OfType<AcpKeyField>().FirstOrDefault(); }
         }
 
+        /// <summary>
+        /// The record's reference fields
+        /// </summary>
+        public IEnumerable<AcpRecRefField> RecRefFields
+        {
+            get { return AllFields.OfType<AcpRecRefField>(); }
+        }
+
         public string Path(string delimiter)
         {
             return Parent == null ? FeatureName : Parent.Path(delimiter) + delimiter + ReferenceKey;

@@ -166,7 +166,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 // here.
                 if (dataWideRecordset.Count > 0)
                 {
-                    ((dataWideRecordset[0][(int)DataWideEntity.GENERAL] as Pritatro.MackinawCPS.CoreFeatures.DataWide.General).DataWideGeneralSubscriberIPAddress1_A9222 as AcpField<string>).CalculateValidity();                                                        
+                    ((dataWideRecordset[0][(int)DataWideEntity.GENERAL] as Pritatro.MackinawCPS.CoreFeatures.DataWide.General).DataWideGeneralSubscriberIPAddress1_A9222).CalculateValidity();                                                        
                 }                
             }          
         }
