@@ -18,6 +18,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
     [Serializable]
     public class FrequencyOptions : FeatureSection
     {
+        /// <summary>
+        /// The ids of the sections the rules reach
+        /// </summary>
+        public static class FeatureCode
+        {
+            public static readonly FeatureClassCode C10149_FrequencyOptionsInner = new FeatureClassCode(10149);
+        }
+
         private AcpField<bool> cnvPerConventionalChannelOptionsInterferenceFreqAllowed_A42257;
         private  FrequencyOptionsInnerRecset innerRecset;
 

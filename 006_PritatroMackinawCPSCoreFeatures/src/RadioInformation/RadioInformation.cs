@@ -20,6 +20,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 	[Serializable]
 	public class RadioInformation: FeatureNode
 	{
+        /// <summary>
+        /// The ids of the sections the rules reach
+        /// </summary>
+        public static class FeatureCode
+        {
+            public static readonly FeatureClassCode C10107_Labtool = new FeatureClassCode(10107);
+            public static readonly FeatureClassCode C10108_General = new FeatureClassCode(10108);
+            public static readonly FeatureClassCode C10110_FrequencyRanges = new FeatureClassCode(10110);
+        }
+
 
 		public RadioInformation(Recordset parent)
 			: base(parent)

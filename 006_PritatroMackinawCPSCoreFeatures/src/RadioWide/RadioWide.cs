@@ -13,7 +13,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 	/// </summary>
 	[Serializable]
     public class RadioWide : FeatureNode
-    {		
+    {
+        /// <summary>
+        /// The ids of the sections the rules reach
+        /// </summary>
+        public static class FeatureCode
+        {
+            public static readonly FeatureClassCode C10094_TxFrequencySplitFPP = new FeatureClassCode(10094);
+            public static readonly FeatureClassCode C10095_TxFrequencySplitFPPInner = new FeatureClassCode(10095);
+        }
+		
 		#region Constructors
 
         public RadioWide(Recordset parent)

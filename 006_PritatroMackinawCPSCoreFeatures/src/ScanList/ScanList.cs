@@ -44,6 +44,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
     public class ScanList : FeatureNode
     {
         /// <summary>
+        /// The ids of the sections the rules reach
+        /// </summary>
+        public static class FeatureCode
+        {
+            public static readonly FeatureClassCode C10116_ScanListMembers = new FeatureClassCode(10132);
+        }
+
+        /// <summary>
         /// constructor
         /// </summary>
         /// <param name="parent">recordset</param>
