@@ -18,6 +18,31 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
     public class ConventionalPersonality : FeatureNode
     {
         /// <summary>
+        /// The user views of the secure section's fields: the tree gives none of their own, so
+        /// they take the trunking system's secure multikey fields' view, ProductType.
+        /// </summary>
+        public const SeldeTro.DifferentiatedUserViewType Secure_A7493_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A7831_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A7919_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8361_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8368_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8369_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8370_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8381_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8675_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A8762_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9050_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9056_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9086_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9090_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9091_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9680_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A9683_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A19310_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A22018_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+        public const SeldeTro.DifferentiatedUserViewType Secure_A41617_DefaultDUV = SeldeTro.DifferentiatedUserViewType.ProductType;
+
+        /// <summary>
         /// Define all the sections about this feature here.
         /// </summary>
         public ConventionalPersonality(Recordset parent)
