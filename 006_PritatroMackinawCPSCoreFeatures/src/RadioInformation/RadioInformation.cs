@@ -21,6 +21,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 	public class RadioInformation: FeatureNode
 	{
         /// <summary>
+        /// Values of the labtool primary and secondary band lists the rules compare with: VHF is
+        /// ID_QA00570VHF (2). The lists hold no UHF 100M or 500M entry (their UHF entries are
+        /// range 1 and range 2), so those get negative values and never match.
+        /// </summary>
+        public enum markValue
+        {
+            VHF = 2,
+            UHF100M = -1,
+            UHF500M = -2,
+        }
+
+        /// <summary>
         /// The ids of the sections the rules reach
         /// </summary>
         public static class FeatureCode
