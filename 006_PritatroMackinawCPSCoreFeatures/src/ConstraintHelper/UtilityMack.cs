@@ -61,6 +61,24 @@ namespace ConstraintHelper
         public static bool IsDVRSHwEnabled { get; set; }
 
         /// <summary>
+        /// The set value of an 8-bit list flag: the trunking personality's disable transmit mode
+        /// stores TG/AG Disabled as 1.
+        /// </summary>
+        public const int TRUE_VALUE_8Bits = 1;
+
+        /// <summary>
+        /// Stored values of the conventional system's type list (ASTRO, MDC, DVRS, Quik-Call II).
+        /// It holds no TDMA digital entry, so that value is negative and never matches.
+        /// </summary>
+        public static class ConvSystem
+        {
+            public enum SystemType
+            {
+                TDMADigital = -1
+            }
+        }
+
+        /// <summary>
         /// Stored values of the conventional personality's lists, as the radio holds them.
         /// </summary>
         public static class CnvPersonality
