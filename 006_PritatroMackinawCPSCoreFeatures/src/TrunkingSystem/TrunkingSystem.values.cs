@@ -13,6 +13,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         public static class TrkSysOneTouchFeatureRadioDisable { public enum Enum { RadioDisable = -2 } }
         public static class TrkSysOneTouchFeatureTextMessage { public enum Enum { TextMessage = -3 } }
 
+        // The OBT channel ranges by their position in the channel ranges recordset.
+        public enum TrkSysOBTChannelAssignmentListRxIndex
+        {
+            Range1 = 0,
+            Range2 = 1,
+            Range3 = 2,
+        }
+
         public enum SystemTypeType
         {
             TYPE_II = 2,
