@@ -44,6 +44,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
     public class ScanList : FeatureNode
     {
         /// <summary>
+        /// The scan type list (Conventional, Priority Monitor, Multi-System Talkgroup, Voting,
+        /// Intelligent Priority) holds no intra-channel scan, so the value is negative and never
+        /// matches.
+        /// </summary>
+        public enum ScanLstGeneralScanType_A9058_EnumType
+        {
+            ScanList_IntraChannel = -1,
+        }
+
+        /// <summary>
         /// The ids of the sections the rules reach
         /// </summary>
         public static class FeatureCode

@@ -12,6 +12,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
     [Serializable]
     public class SecureWide : FeatureNode
     {
+        /// <summary>
+        /// The secure operation list (Disabled, Hardware, Software) holds no Quantar or ASTRO 25
+        /// entry, so these values are negative and never match.
+        /// </summary>
+        public enum SecureOperationEnum
+        {
+            SecureOperationQuantar = -1,
+            SecureOperationASTRO25 = -2,
+        }
+
         #region
 
         public SecureWide(Recordset parent)

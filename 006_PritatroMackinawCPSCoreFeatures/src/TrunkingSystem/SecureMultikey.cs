@@ -22,6 +22,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
     public class SecureMultikey : FeatureSection
     {
         /// <summary>
+        /// The KMF profile index with no profile: the reference's Disabled entry, 0.
+        /// </summary>
+        public static class TrkSysSecureMultikeyKMFProfileIndexUndefined { public enum Enum { Undefined = 0 } }
+
+        /// <summary>
+        /// The dynamic secure/clear strapping list (Clear, Secure, Select) holds no Disabled
+        /// entry, so the value is negative and never matches.
+        /// </summary>
+        public static class TrkSysSecureMultikeyDynamicSecureClearStrappingDisabled { public enum Enum { Disabled = -1 } }
+
+        /// <summary>
         /// Ids of the sections of the referenced KMF profile
         /// </summary>
         public enum SectionNameCodes
