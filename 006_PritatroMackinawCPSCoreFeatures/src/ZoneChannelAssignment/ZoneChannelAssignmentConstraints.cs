@@ -332,5 +332,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             }
         }
         #endregion
+
+        /// <summary>
+        /// A channel's top light color applies while display and menu sets the top light color
+        /// per channel.
+        /// </summary>
+        internal static bool ConTopLightColorApplicable(IAcpFeatureSection self)
+        {
+            return (self as ChannelAssignmentListInnerSection).RefDisplayAndMenu.Advanced.DisplMenuAdvancedTopLightColorPerChannel_A43171.Value;
+        }
+
+        /// <summary>
+        /// A channel's color backlight selection applies while display and menu's channel color
+        /// backlight is not Disabled (0).
+        /// </summary>
+        internal static bool ConChannelColorBacklightSelectionApplicable(IAcpFeatureSection self)
+        {
+            return (self as ChannelAssignmentListInnerSection).RefDisplayAndMenu.Advanced.RadioErgDispAdvanceChannelColorBacklight_43747.Value != 0;
+        }
     }
 }
