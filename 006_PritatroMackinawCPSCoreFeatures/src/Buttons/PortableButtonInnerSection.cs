@@ -1279,14 +1279,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
             // The two feature fields use ZoneBankSparseConverter instead of the plain sparse
             // converter used for the busy-channel lists. ValidateAcrossRecset is also set in
             // SetConstraints.
-            btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, (IValueConverter)new ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
+            btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
             btnGeneralConventionalFeature_A19544.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
             btnGeneralConventionalFeature_A19544.DataTransferOrder = 2;
             // The feature choice is checked against the other button records in the recordset, not
             // only within this record.
             btnGeneralConventionalFeature_A19544.ValidateAcrossRecset=true;
 
-            btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, (IValueConverter)new ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
+            btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
             btnTrunkingPortableButtonFeature_A19546.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
             btnTrunkingPortableButtonFeature_A19546.DataTransferOrder = 3;
             btnTrunkingPortableButtonFeature_A19546.ValidateAcrossRecset = true;
@@ -1366,7 +1366,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 
                 if (producerFields.Contains("BtnGeneralConventionalFeature_A19544"))
                 {
-                    btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, (IValueConverter)new ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
+                    btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
                     btnGeneralConventionalFeature_A19544.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
                     btnGeneralConventionalFeature_A19544.DataTransferOrder = 2;
                     btnGeneralConventionalFeature_A19544.ValidateAcrossRecset=true;
@@ -1375,7 +1375,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 
                 if (producerFields.Contains("BtnTrunkingPortableButtonFeature_A19546"))
                 {
-                    btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, (IValueConverter)new ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
+                    btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
                     btnTrunkingPortableButtonFeature_A19546.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
                     btnTrunkingPortableButtonFeature_A19546.DataTransferOrder = 3;
                     btnTrunkingPortableButtonFeature_A19546.ValidateAcrossRecset = true;

@@ -96,6 +96,38 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
     }
 
     [Serializable]
+    public class ControlHeadO3Recset : Recordset
+    {
+        public ControlHeadO3Recset() : base("Control Head - O3")
+        {
+            SetValues();
+        }
+
+        public ControlHeadO3Recset(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+            if (info == null)
+            {
+                throw new ArgumentNullException(AcgResources.ID_INFO);
+            }
+            SetValues();
+        }
+
+        public override FeatureNode CreateDefaultRecord()
+        {
+            return new ControlHeadO3(this);
+        }
+
+        internal void SetValues()
+        {
+            this.Id = 2127;
+            this.SingleInstance = true;
+            this.UIPagePath = "AllFeatures;Component\\Radio Ergonomics Configuration\\Controls\\Control Head - O3\\ControlHeadO3.xaml";
+            this.UIName = AcgResources.ID_CONTROLHEADO3;
+        }
+    }
+
+    [Serializable]
     public class General : FeatureSection
     {
         O3HHCHButtonInnerRecset innerRecset = null;

@@ -14,6 +14,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
     {
         #region Variables
 
+        /// <summary>The Id of this section, under which a navigation control record holds it</summary>
+        public const int DEC_RadErgoControlO3NaviControlFeature = 10733;
+
         AcpField<string> radErgoControlO3NaviControlName_A41374;
         AcpListField radErgoControlO3NaviControlFeature_A41375;
 

@@ -1339,7 +1339,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7
                 return false;
             }
             //Feature Index
-            foreach (ActionConsolidationInner item in actionConsolidation)
+            foreach (Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.ActionConsolidation item in actionConsolidation)
             {
                 if ((index - 1) == (item.Parent as Recordset).IndexOf(item))
                 {

@@ -363,7 +363,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             // Here the direction is reversed: the siren setting in the ergonomics PA/Siren section
             // depends on this section's input feature. Index [0] assumes the ergonomics feature
             // has at least one recordset.
-            var siren = (SeldeTro.FeatureManager.GetFeature((int)CAPS.FeatureList.RADIO_ERGONOMICS_WIDE)[0][(int)CPS.RadErgoWideSections.PA_SIREN] as RadioErgonomicsWide.PASiren);
+            var siren = (SeldeTro.FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide.RadioErgonomicsWide).PASiren;
             // Registering the input feature as a source means a change of input feature
             // re-evaluates the siren/PA-after-reset setting.
             dEKVIPInputFeature_A21338.AddDependentObject(siren.RadErgoWidePASirenSirenPAAfterReset_A9140);
@@ -1166,14 +1166,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 		{
 			// Each reference property looks up the feature on every call and takes the first
 			// recordset. The as-cast yields null if that recordset is of another type.
-			get{ return FeatureManager.GetFeature((int)CAPS.FeatureList.RADIO_WIDE)[0] as CoreFeatures.RadioWide.RadioWide; }
+			get{ return FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as CoreFeatures.RadioWide.RadioWide; }
 		}
 		/// <summary>
 		/// DEK A-VIP RadioErgonomics feature under radio_ergonomics merged CPS
 		/// </summary>
 		public CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide RefRadioErgonomicsWide
 		{
-			get{ return FeatureManager.GetFeature((int)CAPS.FeatureList.RADIO_ERGONOMICS_WIDE)[0] as CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide; }
+			get{ return FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0] as CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide; }
 		}
 
 		/// <summary>
@@ -1183,7 +1183,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 		{
 			// Used only in SetupDependencies, for the DVRS hardware enable setting that feeds both
 			// feature fields.
-			get{ return FeatureManager.GetFeature((int)CAPS.FeatureList.DVRS_WIDE)[0] as CoreFeatures.DVRSWide.DVRSWide; }
+			get{ return FeatureManager.GetFeature(FeatureIDs.DVRSWIDE)[0] as CoreFeatures.DVRSWide.DVRSWide; }
 		}
 
 		/// <summary>
@@ -1193,7 +1193,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 		{
 			// Used in SetupDependencies to reach the emergency alarm indicator type that governs
 			// output feature validity.
-			get { return FeatureManager.GetFeature((int)CAPS.FeatureList.EMERGENCY_WIDE)[0] as CoreFeatures.EmergencyWide.EmergencyWide; }
+			get { return FeatureManager.GetFeature(FeatureIDs.EmergencyWide)[0] as CoreFeatures.EmergencyWide.EmergencyWide; }
 		}
 
 		/// <summary>

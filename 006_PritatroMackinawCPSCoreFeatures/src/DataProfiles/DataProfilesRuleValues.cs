@@ -23,4 +23,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
     {
         LTE = -1,
     }
+
+    /// <summary>TrkSysGeneralSystemType_A9252 (sparse): Type II 2, ASTRO 25 3</summary>
+    public enum TrkSysGeneralSystemType_A9252
+    {
+        TBTLTE = -1,
+    }
 }

@@ -11,7 +11,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
     public enum EnumStringDataProfilesDataProfilesGeneralPacketDataMode { FNE = 0, Router = -1, Transparent = -2 }
 
     /// <summary>DataProfFeaturesARSMode_A7465 (sparse): Disabled 0, Server 1, Non Server 3, Enhanced Server 5</summary>
-    public enum EnumStringDataProfilesDataProfilesFeaturesARSMode { AutomaticRegServer = 1, NonServerErrReport = 3 }
+    public enum EnumStringDataProfilesDataProfilesFeaturesARSMode { AutomaticRegServer = 1, NonServerErrReport = 3, LocatorandMAP = -1 }
 
     /// <summary>DatProFeaturesPADMode_A20536: Disabled, Continuous, Sentence, Immediate</summary>
     public enum EnumStringDataProfilesDataProfilesFeaturesPADMode { Sentence = 2, RadioManager = -1, Raw = -2 }

@@ -22,6 +22,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         private AcpListField dataProfGeneralPacketDataMode_A8689;
         private AcpField<bool> dataProfGeneralLimitedBroadcast_A8431;
         private AcpField<bool> dataConfigDataProfIPHeaderCompressionEnable_A36190;
+        private AcpField<bool> trkSysLabtoolRxVoiceInterruptsData_A9043;
         private AcpField<bool> dataProfGeneralAutoGenerateIPAddress_A19320;
         private AcpListField dataWideGeneralPeerIPAddressAssignmentType_A22263;
         private AcpField<bool> dataWideGeneralNATEnable_A38866;
@@ -59,6 +60,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             this.dataProfGeneralAutoGenerateTargetIPAddress_A41697 = new AcpField<bool>(false, this, "DataProfGeneralAutoGenerateTargetIPAddress_A41697", AcgResources.ID_AUTOGENERATETARGETIPADDRESS);
             this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128 = new AcpListField(0, this, "DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128", AcgResources.ID_BLUETOOTHDIALUPNETWORKINGADDRESSESPEERIPADDRESSASSIGNMENTTYPE, LOVs.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128LovStrs);
             this.dataConfigDataProfIPHeaderCompressionEnable_A36190 = new AcpField<bool>(false, this, "DataConfigDataProfIPHeaderCompressionEnable_A36190", AcgResources.ID_IPHEADERCOMPRESSIONENABLE);
+            this.trkSysLabtoolRxVoiceInterruptsData_A9043 = new AcpField<bool>(false, this, "TrkSysLabtoolRxVoiceInterruptsData_A9043", AcgResources.ID_RXVOICEINTERRUPTSDATA);
             InitSection();
         }
 
@@ -129,6 +131,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 if (producerFields.Contains("DataConfigDataProfIPHeaderCompressionEnable_A36190"))
                 {
                     this.dataConfigDataProfIPHeaderCompressionEnable_A36190 = new AcpField<bool>(false, this, "DataConfigDataProfIPHeaderCompressionEnable_A36190", AcgResources.ID_IPHEADERCOMPRESSIONENABLE);
+                }
+                if (producerFields.Contains("TrkSysLabtoolRxVoiceInterruptsData_A9043"))
+                {
+                    this.trkSysLabtoolRxVoiceInterruptsData_A9043 = new AcpField<bool>(false, this, "TrkSysLabtoolRxVoiceInterruptsData_A9043", AcgResources.ID_RXVOICEINTERRUPTSDATA);
                 }
             }
             InitSection();
@@ -354,6 +360,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get { return this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128.Value; }
             set { this.dataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128.Value = value; }
+        }
+
+        public AcpField<bool> TrkSysLabtoolRxVoiceInterruptsData_A9043
+        {
+            get { return this.trkSysLabtoolRxVoiceInterruptsData_A9043; }
         }
 
         public AcpField<bool> DataConfigDataProfIPHeaderCompressionEnable_A36190

@@ -59,8 +59,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
             labtoolPresetZone_A41079.DifferentiatedUserView = DifferentiatedUserViewType.Off;
             labtoolPresetZone_A41079.DataTransferOrder = 1;
             // Channel range is 0 to 625 in steps of 1, with a default of 0.
-            // UnpackAndPackPresetChannelFields converts between the stored form and the UI form.
-            labtoolPresetChannel_A41080 = new AcpRangeField<Int32, String>(0, new UnpackAndPackPresetChannelFields(), this, "LabtoolPresetChannel_A41080", AcgResources.ID_PRESETCHANNEL, 0, 625, 1);
+            // The range spinner converter shows the stored channel as its number.
+            labtoolPresetChannel_A41080 = new AcpRangeField<Int32, String>(0, new global::Features.Converters.UnpackAndPackRangeTextBoxSpinnerFields(), this, "LabtoolPresetChannel_A41080", AcgResources.ID_PRESETCHANNEL, 0, 625, 1);
             labtoolPresetChannel_A41080.DifferentiatedUserView = DifferentiatedUserViewType.Off;
             labtoolPresetChannel_A41080.DataTransferOrder = 2;
             labtoolPresetChannel_A41080.ShowHexValue = false;
@@ -94,7 +94,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
                 }
                 if (producerFields.Contains("LabtoolPresetChannel_A41080"))
                 {
-                    labtoolPresetChannel_A41080 = new AcpRangeField<Int32, String>(0, new UnpackAndPackPresetChannelFields(), this, "LabtoolPresetChannel_A41080", AcgResources.ID_PRESETCHANNEL, 0, 625, 1);
+                    labtoolPresetChannel_A41080 = new AcpRangeField<Int32, String>(0, new global::Features.Converters.UnpackAndPackRangeTextBoxSpinnerFields(), this, "LabtoolPresetChannel_A41080", AcgResources.ID_PRESETCHANNEL, 0, 625, 1);
                     labtoolPresetChannel_A41080.DifferentiatedUserView = DifferentiatedUserViewType.Off;
                     labtoolPresetChannel_A41080.DataTransferOrder = 2;
                     labtoolPresetChannel_A41080.ShowHexValue = false;

@@ -207,7 +207,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             // The serial number is trimmed first, so leading or trailing spaces never make it fail
             // validation.
             string serialNumber = (self as General).RadInfoGeneralSerialNumber_A9122Value.Trim();
-            return SerialNumberValidator.ValidateSerialNumber(serialNumber);
+            return Pritatro.Common.Communication.CommonUtil.SerialNumberValidator.ValidateSerialNumber(serialNumber);
         }
         /// <summary>
         /// Constraint to check  if  700 MHZ is selected in codeplug also if 800 is not selected

@@ -241,12 +241,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // Labtool reads the feature from AppInfoManager.DefaultDocument, so the result
                 // reflects the document currently open.
-                radioProfilesNode = (AppInfoManager.DefaultDocument.GetFeature((uint)(FeaturesId.Radio_Profiles))[0]);
+                radioProfilesNode = (AppInfoManager.DefaultDocument.GetFeature((uint)(FeatureIds.ALL_RADIOPROFILES))[0]);
             }
             else
             {
                 // Outside Labtool the feature comes from FeatureManager and not from any document.
-                radioProfilesNode = (FeatureManager.GetFeature((uint)(FeaturesId.Radio_Profiles))[0]);
+                radioProfilesNode = (FeatureManager.GetFeature((uint)(FeatureIds.ALL_RADIOPROFILES))[0]);
             }
             return radioProfilesNode;
         }

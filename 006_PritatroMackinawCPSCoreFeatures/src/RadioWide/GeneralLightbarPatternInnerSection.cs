@@ -1668,7 +1668,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                             {
                                 foreach (FeatureNode instFNode in acRecset)
                                 {
-                                    General acInst = instFNode[10615] as General;
+                                    global::Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.General acInst = instFNode[10615] as global::Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.General;
                                     // Action entries are linked to a pattern only by text: the
                                     // entry's relay pattern UIValue must equal this section's name
                                     // exactly, with the same case and spaces. An entry whose

@@ -28,8 +28,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 (self as TxPowerLevelsByFrequencyRangeNewBandPlanInnerSection);
 
             AcpRangeField<int, string> txPowerLevelHigh = section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A41854;
-            RadioWide radioWide = FeatureManager.GetFeature((int)AcpEnumFeature.RadWideFEATURE)[0] as RadioWide;
-            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation radioInformation = FeatureManager.GetFeature((int)AcpEnumFeature.ABRadio_InformationFEATURE)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+            RadioWide radioWide = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide;
+            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation radioInformation = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
             AcpListField radWideTransmitPowerLevelsTxPowerLevelConfigType_A41179 = radioWide.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
             AcpField<bool> radInfoLabtoolH37G50Smartnet_A8184 = radioInformation.Labtool.RadInfoLabtoolH37G50Smartnet_A8184;
             AcpField<bool> radInfoLabtoolH38G51Smartzone_A8185 = radioInformation.Labtool.RadInfoLabtoolH38G51Smartzone_A8185;

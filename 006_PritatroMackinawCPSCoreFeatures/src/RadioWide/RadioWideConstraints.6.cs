@@ -392,21 +392,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             
             if (radioWideRecPart1 != null)
             {
-                // A set flag maps to ExternalMicIfNoBT and a cleared flag maps to
-                // InternalMicIfNoBT. A task is queued only when the current mic choice differs, so
+                // A set flag maps to the RSM mic and a cleared flag maps to the radio
+                // mic. A task is queued only when the current mic choice differs, so
                 // repeated calls add no changes.
                 if (radioWideRecPart1.Bluetooth.RadWideBluetoothActiveRSMInternalMicIfNotBtMic_A41576.Value)
                 {
-                    if (erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051.Value != (int)RadioErgonomicsWide.MicType.ExternalMicIfNoBT)
+                    if (erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051.Value != CoreFeatures.RadioErgonomicsWide.RadErgoWideAdvancedActiveMicForBTPTT_43051_Lov.RSMMic)
                     {
-                        task.AddTask(new ModifyDataTask<int>(erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051, (int)RadioErgonomicsWide.MicType.ExternalMicIfNoBT));
+                        task.AddTask(new ModifyDataTask<int>(erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051, CoreFeatures.RadioErgonomicsWide.RadErgoWideAdvancedActiveMicForBTPTT_43051_Lov.RSMMic));
                     }
                 }
                 else
                 {
-                    if (erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051.Value != (int)RadioErgonomicsWide.MicType.InternalMicIfNoBT)
+                    if (erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051.Value != CoreFeatures.RadioErgonomicsWide.RadErgoWideAdvancedActiveMicForBTPTT_43051_Lov.RadioMic)
                     {
-                        task.AddTask(new ModifyDataTask<int>(erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051, (int)RadioErgonomicsWide.MicType.InternalMicIfNoBT));
+                        task.AddTask(new ModifyDataTask<int>(erogoWideRec.Advanced.RadErgoWideAdvancedActiveMicForBTPTT_43051, CoreFeatures.RadioErgonomicsWide.RadErgoWideAdvancedActiveMicForBTPTT_43051_Lov.RadioMic));
                     }
                 }
             }
@@ -445,7 +445,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             foreach (FeatureNode node in dataProfileRecSet)
             {
                 Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles data_Profiles = node as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
-                if (data_Profiles != null && data_Profiles.Features.DataProfFeaturesARSMode_A7465.Value == (int)DataProfiles.DataProfFeaturesARSMode.LocatorandMAP)
+                if (data_Profiles != null && data_Profiles.Features.DataProfFeaturesARSMode_A7465.Value == (int)CoreFeatures.DataProfiles.EnumStringDataProfilesDataProfilesFeaturesARSMode.LocatorandMAP)
                     return true;
             }
             return false;
@@ -467,7 +467,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 foreach (FeatureNode node in dataProfileRecSet)
                 {
                     Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles data_Profiles = node as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
-                    if (data_Profiles != null && data_Profiles.Features.DataProfFeaturesARSMode_A7465.Value == (int)DataProfiles.DataProfFeaturesARSMode.LocatorandMAP)
+                    if (data_Profiles != null && data_Profiles.Features.DataProfFeaturesARSMode_A7465.Value == (int)CoreFeatures.DataProfiles.EnumStringDataProfilesDataProfilesFeaturesARSMode.LocatorandMAP)
                         return true;
                 }
             }

@@ -98,7 +98,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 			
 			// The GUID starts with a freshly generated value and packs and unpacks through a
 			// big-endian UUID layout. It is the only field here with a write-operation user view.
-			_fvSeckmfprofilesecprofileguid43662 = new SecureProfileGUIDField<string>(CodeplugGuid.NewGuid(), new PackUnpackBigEndianUUID(), this, "SecKmfProfileSecureProfileGUID_43662", AcgResources.ID_SECUREPROFILEGUID);
+			_fvSeckmfprofilesecprofileguid43662 = new SecureProfileGUIDField<string>(CodeplugGuid.NewGuid(), new global::Features.Converters.PackUnpackBigEndianUUID(), this, "SecKmfProfileSecureProfileGUID_43662", AcgResources.ID_SECUREPROFILEGUID);
             
 			_fvSeckmfprofilesecprofileguid43662.DifferentiatedUserView = DifferentiatedUserViewType.WriteOperation;
 			_fvSeckmfprofilesecprofileguid43662.DataTransferOrder = 89;
@@ -196,7 +196,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
     			{
     			// Unlike Init(), this constructor gets no initial GUID value. Because PostInit
     			// does not run on this path, the GUID stays empty until it is set elsewhere.
-    			_fvSeckmfprofilesecprofileguid43662 = new SecureProfileGUIDField<string>(new PackUnpackBigEndianUUID(), this, "SecKmfProfileSecureProfileGUID_43662", AcgResources.ID_SECUREPROFILEGUID);
+    			_fvSeckmfprofilesecprofileguid43662 = new SecureProfileGUIDField<string>(new global::Features.Converters.PackUnpackBigEndianUUID(), this, "SecKmfProfileSecureProfileGUID_43662", AcgResources.ID_SECUREPROFILEGUID);
                 
     			_fvSeckmfprofilesecprofileguid43662.DifferentiatedUserView = DifferentiatedUserViewType.WriteOperation;
     			_fvSeckmfprofilesecprofileguid43662.DataTransferOrder = 89;}

@@ -222,7 +222,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
                 // used.
                 ASTROOTAR self = (((FeatureManager.GetFeature(AcgFeatureID.SecureWide)[0]) as SecureWide.SecureWide).ASTROOTAR);
                 SecureKMFProfile profiles = record as SecureKMFProfile;
-                ASTROOTARInformation profilesec = (record as IAcpFeatureNode)[AcgFieldID.SecKmfProfileASTROOTARInformation] as ASTROOTARInformation;
+                ASTROOTARInformation profilesec = profiles.ASTROOTARInformation;
                 // The radio ID is copied only when the profile does not use an independent key
                 // list and the SecureWide radio ID field is visible.
                 if (profiles.General.SecKmfProfGenIndependentKeyList_43597.Value == false && self.SecWideASTROOTARIndividualASTROOTARRadioID_A8284.Visible == true)

@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		{
 			// The default is regenerated before the base reset so the reset applies the new
 			// identifier, not the one from the previous reset.
-			DefaultValue = AllFeatures.CodeplugGuid.NewGuid();
+			DefaultValue = SeldeTro.CodeplugGuid.NewGuid();
 			base.ResetToDefault();
 		}
 
@@ -41,13 +41,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		{
 			// Same ordering as the plain reset: a new default must exist before the undoable reset
 			// records and applies it.
-			DefaultValue = AllFeatures.CodeplugGuid.NewGuid();
+			DefaultValue = SeldeTro.CodeplugGuid.NewGuid();
 			base.ResetToDefaultWithUndo();
 		}
 
 		public override void ResetToDefaultWithUndo(ContainerTask taskContainer)
 		{
-			DefaultValue = AllFeatures.CodeplugGuid.NewGuid();
+			DefaultValue = SeldeTro.CodeplugGuid.NewGuid();
 			base.ResetToDefaultWithUndo(taskContainer);
 		}
 	}

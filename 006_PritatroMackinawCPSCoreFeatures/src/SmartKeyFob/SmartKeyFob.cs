@@ -76,11 +76,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
             // is returned, indexing with [0] throws.
             if (AppInfoManager.AppMode == ApplicationMode.AfaOmnilink)
             {
-                display = AppInfoManager.DefaultDocument.GetFeature((int)ManagedCpsFeatureEnum.SmartKeyFob)[0];
+                display = AppInfoManager.DefaultDocument.GetFeature(FeatureIDs.SmartKeyFob)[0];
             }
             else
             {
-                display = FeatureManager.GetFeature((int)ManagedCpsFeatureEnum.SmartKeyFob)[0];
+                display = FeatureManager.GetFeature(FeatureIDs.SmartKeyFob)[0];
             }
 
             return display;

@@ -876,7 +876,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             // This takes the first entry returned for the feature id. It throws if the manager
             // returns an empty list. If the entry is of another type, the cast gives null, and the
             // dependency setup then throws when it uses it.
-            get { return FeatureManager.GetFeature(EnumFeatureId.FEATURE_MENUITEMS)[ 0 ] as MenuItems.MenuItems; }
+            get { return FeatureManager.GetFeature(FeatureIDs.MenuItems)[ 0 ] as MenuItems.MenuItems; }
         }
         /// <summary>
         /// Gets the feature of type RadioErgonomicsWide.RadioErgonomicsWide from the FeatureManager
@@ -886,7 +886,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         {
             // This uses the same first-entry lookup as RefMenuItems, with the same requirement
             // that the feature is present.
-            get { return FeatureManager.GetFeature(EnumFeatureId.FEATURE_RADIOERGONOMICS)[ 0 ] as RadioErgonomicsWide.RadioErgonomicsWide; }
+            get { return FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[ 0 ] as RadioErgonomicsWide.RadioErgonomicsWide; }
         }
         /// <summary>
         /// Gets the feature of type RadioWide.RadioWide from the FeatureManager
@@ -895,7 +895,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         public RadioWide.RadioWide RefRadioWide
         {
             // This uses the same first-entry lookup, and here it is for the radio-wide feature.
-            get { return FeatureManager.GetFeature(EnumFeatureId.FEATURE_RADIOWIDE)[ 0 ] as RadioWide.RadioWide; }
+            get { return FeatureManager.GetFeature(FeatureIDs.RadioWide)[ 0 ] as RadioWide.RadioWide; }
         }
         #endregion // Access to Referenced Features
 

@@ -36,7 +36,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Tts
             // duration check.
             int duration = (ConstraintHelper.UtilityMack.IsAPXNextOrAloha || ConstraintHelper.UtilityMack.IsMahaloRadio) ? 8188 : 4095;
 
-            string speaker = Pritatro.MackinawCPS.CoreFeatures.Ergo.Features.Radio_Ergonomics_Configuration.Display_and_Menu.TtsSpeaker.TargetSpeaker;
+            string speaker = global::Features.Radio_Ergonomics_Configuration.Display_and_Menu.TtsSpeaker.TargetSpeaker;
 
             // Fetching the repository with the speaker clears cached audio when the speaker
             // differs from the one last used, so a hit below always belongs to this voice.
