@@ -41,9 +41,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 
         private void InitFields(Func<string, bool> wanted)
             {
-                // Both conditions must hold before any field is built. With the privileged mode
-                // off, or with a null list, no field is created, but the section name, id, UI name
-                // and transfer order below are still set. An empty list creates no fields either.
+                // On a drop both the drop operation and a field list must be given before any field
+                // is built. With the drop off, or with a null list, no field is created, but the
+                // section name, id, UI name and transfer order below are still set. An empty list
+                // creates no fields either. A new codeplug's Init() builds every field.
                 if (wanted != null)
                 {
                     // Each lookup is List<string>.Contains, an ordinal, case-sensitive linear
