@@ -1,14 +1,15 @@
 namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 {
     /// <summary>
-    /// The external RF routing choices (RadWideFeaturesExtRFRoute_A43020) by their place in its
-    /// list of values (7800, UHF, VHF, All Bands), as the APX7000 and APX8000 band rules read them.
+    /// The external RF routing choices (RadWideFeaturesExtRFRoute_A43020) by their stored values
+    /// (7800 1, UHF 2, VHF 4, All Bands 255), which the field hands its choice rule, as the
+    /// APX7000 and APX8000 band rules read them.
     /// </summary>
     public static class APX7000
     {
         public static class RC
         {
-            public enum DDMSIopts { B700800 = 0, UHFmr800 = 1, VHF = 2, All = 3 }
+            public enum DDMSIopts { B700800 = 1, UHFmr800 = 2, VHF = 4, All = 255 }
         }
     }
 
@@ -17,7 +18,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     {
         public static class RC
         {
-            public enum DDMSIopts { B700800 = 0, UHF = 1, VHF = 2, All = 3 }
+            public enum DDMSIopts { B700800 = 1, UHF = 2, VHF = 4, All = 255 }
         }
     }
 }
