@@ -4,6 +4,9 @@ using ASTRO.RadioFeatures.Consts;
 using ASTRO.ModelTiering.Special.Utility;
 using RadioInformation = Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
 
+// Where a rule names a list entry that the radio's list lacks (ConvSystem.SystemType.TDMADigital,
+// CnvPersonality.SignalingType.DTMF, UsrSelablePLMPLEhance.Enable and DPL), the value is negative,
+// so the rule's branch never holds.
 namespace ConstraintHelper
 {
     /// <summary>
@@ -107,16 +110,22 @@ namespace ConstraintHelper
             /// </summary>
             public enum SignalingType
             {
-                MDC = 4
+                MDC = 4,
+                // The list holds no DTMF entry: negative, never matches.
+                DTMF = -1
             }
 
             /// <summary>
             /// The user selectable PL/MPL enhancement's off value, as
-            /// CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov gives it.
+            /// CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov gives it. That
+            /// list (Disabled, Rx, Tx, All) holds no Enable or DPL entry: those are negative and
+            /// never match.
             /// </summary>
             public enum UsrSelablePLMPLEhance
             {
-                Disable = 0
+                Disable = 0,
+                Enable = -1,
+                DPL = -2
             }
         }
 
