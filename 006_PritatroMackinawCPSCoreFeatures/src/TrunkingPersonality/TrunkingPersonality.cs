@@ -12,7 +12,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
     using CommonResources;
     
     [Serializable()]
-    public class TrunkingPersonality : FeatureNode
+    public partial class TrunkingPersonality : FeatureNode
     {
         /// <summary>
         /// Ids of the sections of a personality

@@ -192,7 +192,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             var Parent = self.Parent as TrunkingPersonality;
             AcpFrequencyField txfreq = section.TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582;
             AcpRecRefField systemrecpointermainfe = Parent.General.TrkPerGeneralSystem_A9237;
-            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxFrequencySplitFPPInnerRecset recset = (FeatureManager.GetFeature(2045) as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWideRecset)[0][Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWideFPPIndex.TX_Frequency_Split_FPP].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxFrequencySplitFPPInnerRecset;
+            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxFrequencySplitFPPInnerRecset recset = (FeatureManager.GetFeature(2045) as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWideRecset)[0][RadioWideFPPIndex.TX_Frequency_Split_FPP].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxFrequencySplitFPPInnerRecset;
             // Applicability is recalculated before any early return, so it is refreshed even when
             // validation is skipped.
             section.TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583.CalculateApplicability();
@@ -269,7 +269,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                         return true;
                     }
 
-                    Recordset channelranges = systemrecpointermainfe.ReferencedNode[(int)TrunkingSystemFPPIndex.TypeII_channelList_FPP].EmbeddedRecset as Recordset;
+                    Recordset channelranges = systemrecpointermainfe.ReferencedNode[TrunkingSystemSections.TRK_SYS_OBT_CH_ASGN].EmbeddedRecset as Recordset;
                     foreach (IAcpFeatureNode ChannelId in channelranges)
                     {
                         // Only channel ranges with Tx enabled are considered. Disabled ranges
@@ -318,7 +318,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                             }
 
 
-                            Recordset channelranges = systemrecpointermainfe.ReferencedNode[(int)TrunkingSystemFPPIndex.Astro_25_channelList_FPP].EmbeddedRecset as Recordset;
+                            Recordset channelranges = systemrecpointermainfe.ReferencedNode[TrunkingSystemSections.TRK_SYS_ASTRO25_CH_INFO_RX].EmbeddedRecset as Recordset;
                             foreach (IAcpFeatureNode ChannelId in channelranges)
                             {
                                 // Only identifiers whose enable flag is false are checked.

@@ -64,6 +64,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
         private static class RadioWideFPPIndex
         {
+            public const int TX_Frequency_Split_FPP = 10094;
             public const int TX_Frequency_Split_FPP_inner = 10095;
             public const int RX_Frequency_Split_FPP = 10096;
             public const int RX_Frequency_Split_FPP_inner = 10097;

@@ -12,7 +12,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 	/// the alias entries.
 	/// </summary>
 	[Serializable]
-	public class StatusAlias : FeatureSection
+	public partial class StatusAlias : FeatureSection
 	{
 		private StatusAliasInnerRecset innerRecset;
 		private AcpField<bool> trkSysStatusAliasStatusAliasEnable_A9195;

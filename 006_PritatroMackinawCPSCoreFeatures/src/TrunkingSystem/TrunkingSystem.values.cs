@@ -26,5 +26,35 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             TYPE_II = 2,
             ASTRO_25_PHASE_1_OR_2 = 3,
         }
+
+        // Type II frequency band (VHF 0, UHF1 1, UHF2 2, 700/800 MHz 3, 900 MHz 4), by the band
+        // each rule checks: the -45 MHz 800 MHz and 700M_2 offsets are the 700/800 MHz entry, the
+        // -39 MHz offset the 900 MHz entry, and the three that read the channel list the VHF and
+        // UHF entries whose tx splits they test.
+        public enum TypeIIFrequencyBandType
+        {
+            FREQUENCY_VHF_760_762M = 0,
+            FREQUENCY_UHF1_806_824M = 1,
+            FREQUENCY_UHF2_862_869M = 2,
+            FREQUENCY_840_930M = 3,
+            FREQUENCY_851_941M = 4,
+        }
+
+        // Coverage type (Disabled 0, SmartZone 3, Intra-WACN 5, Inter-WACN 6, OmniLink 7): the
+        // list holds none of these.
+        public enum CoverageTypeType
+        {
+            IFTN_MODE = -1,
+            COMP_MIX = -2,
+            CO_EX = -3,
+            OPT_COVERAGE = -4,
+        }
+
+        // ASTRO 25 channel id transmit offset sign: - 0, + 1.
+        public enum TrkSysASTRO25ChannelIDTransmitOffsetSignType
+        {
+            MINUS = 0,
+            PLUS = 1,
+        }
     }
 }
