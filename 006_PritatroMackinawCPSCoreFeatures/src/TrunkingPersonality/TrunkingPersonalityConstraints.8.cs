@@ -22,7 +22,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             CoreFeatures.TrunkingPersonality.TrunkingPersonality trunkPers = self.Parent as CoreFeatures.TrunkingPersonality.TrunkingPersonality;
             AcpFrequencyField conventionalAGDefaultRxFreqFS = currentAnnouncementGroup.TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895;
             AcpRecRefField trkSystem = trunkPers.General.TrkPerGeneralSystem_A9237;
-            TxFrequencySplitFPPInnerRecset alltxBandData = (((RadioWideRecset)FeatureManager.GetFeature((int)UIPluginViewID.PVID_RADIOWIDE))[0][10094].EmbeddedRecset) as TxFrequencySplitFPPInnerRecset;
+            TxFrequencySplitFPPInnerRecset alltxBandData = (((RadioWideRecset)FeatureManager.GetFeature(FeatureIndex.FeatRadioWide))[0][10094].EmbeddedRecset) as TxFrequencySplitFPPInnerRecset;
             // Applicability is recalculated before any early return, so every call refreshes it,
             // even when no system is referenced.
             currentAnnouncementGroup.TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903.CalculateApplicability();
@@ -87,7 +87,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                     }
                     // For VHF and UHF bands, the transmit frequency must fall on a channel of an
                     // enabled entry in the outbound channel assignment list.
-                    var obt = trkSystem.ReferencedNode[(int)RsrcIDType2.IDS_K_PS_TRK_SYS_OBT_CHANNEL_ASSIGNMENT_LIST].EmbeddedRecset as Recordset;
+                    var obt = trkSystem.ReferencedNode[TrunkingSystemIDs.ChannelRangesMHz].EmbeddedRecset as Recordset;
                     foreach (var item in obt)
                     {
                         // The range is inclusive at both ends, and the transmit frequency must be
@@ -122,7 +122,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                             {
                                 return true;
                             }
-                            var obt = trkSystem.ReferencedNode[(int)RsrcIDType2.IDS_K_PS_TRK_SYS_ASTRO25_CHANNEL_LIST].EmbeddedRecset as Recordset;
+                            var obt = trkSystem.ReferencedNode[TrunkingSystemSections.TRK_SYS_ASTRO25_CH_INFO_RX].EmbeddedRecset as Recordset;
                             foreach (var item2 in obt)
                             {
                                 // Only channel identifiers whose identifier-enable flag is false
@@ -214,7 +214,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             CoreFeatures.TrunkingPersonality.TrunkingPersonality trunk = self.Parent as CoreFeatures.TrunkingPersonality.TrunkingPersonality;
             AcpCustomRangeField agField = currentAG.TrkPerAnnouncementGroupAnnouncementGroup_A7444;
             AcpListField pollingProtocolType = trunk.General.TrkPerGeneralProtocolType_A8767;
-            RxFrequencySplitFPPInnerRecset allRxValues = (((RadioWideRecset)FeatureManager.GetFeature((int)UIPluginViewID.PVID_RADIOWIDE))[0][10096].EmbeddedRecset) as RxFrequencySplitFPPInnerRecset;
+            RxFrequencySplitFPPInnerRecset allRxValues = (((RadioWideRecset)FeatureManager.GetFeature(FeatureIndex.FeatRadioWide))[0][10096].EmbeddedRecset) as RxFrequencySplitFPPInnerRecset;
             // The receive frequency is scaled by 5 so it can be compared with the split bounds,
             // which are scaled the same way.
             int rxFreq = currentAG.TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.Value * 5;
@@ -300,7 +300,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             CoreFeatures.TrunkingPersonality.TrunkingPersonality trunk = self.Parent as CoreFeatures.TrunkingPersonality.TrunkingPersonality;
             AcpCustomRangeField agField = currentAG.TrkPerAnnouncementGroupAnnouncementGroup_A7444;
             AcpListField pollingProtocolType = trunk.General.TrkPerGeneralProtocolType_A8767;
-            RxFrequencySplitFPPInnerRecset allRxValues = (((RadioWideRecset)FeatureManager.GetFeature((int)UIPluginViewID.PVID_RADIOWIDE))[0][10096].EmbeddedRecset) as RxFrequencySplitFPPInnerRecset;
+            RxFrequencySplitFPPInnerRecset allRxValues = (((RadioWideRecset)FeatureManager.GetFeature(FeatureIndex.FeatRadioWide))[0][10096].EmbeddedRecset) as RxFrequencySplitFPPInnerRecset;
             int rxFreq = currentAG.TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582.Value * 5;
             // Announcement group failsoft and standard-fleet failsoft are required, and the group
             // must not be 4095 under normal polling or 0 under ultra-fast polling.
