@@ -28,6 +28,65 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// this talkgroup row. The method assumes that parent is a TrunkingPersonality; a
 			// different parent would throw here.
 			var sysrefField = (self.ParentRecset.ParentSection.Parent as Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonality).General.TrkPerGeneralSystem_A9237;
+			// Revx 419657
+			tgInnerSection.TrkPerTalkgroupFailsoftRxFrequencyMHz_A8001.CalculateApplicability();
+			return FailsoftRxFrequencyIsValid(sysrefField, tgInnerSection.RefRadioInformation, tgInnerSection.TrkPerTalkgroupFailsoftRxFrequencyMHz_A8001.Value);
+		}
+
+		/// <summary>
+		/// The talkgroup's secondary failsoft receive frequency follows its failsoft receive rule.
+		/// </summary>
+		internal static bool conTGFailsoftSecRxFreqIsValid(IAcpFeatureSection self)
+		{
+			var tgInnerSection = self as TalkgroupInnerSection;
+			var sysrefField = (self.ParentRecset.ParentSection.Parent as Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonality).General.TrkPerGeneralSystem_A9237;
+			return FailsoftRxFrequencyIsValid(sysrefField, tgInnerSection.RefRadioInformation, tgInnerSection.TrkPerTalkgroupSecondaryFailsoftRxFrequencyMHz_A8900.Value);
+		}
+
+		/// <summary>
+		/// The announcement group's failsoft receive frequency follows the talkgroup's rule.
+		/// </summary>
+		internal static bool conAGFailsoftRxFreqIsValid(IAcpFeatureSection self)
+		{
+			var agSection = self as AnnouncementGroup;
+			var sysrefField = (self.Parent as Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonality).General.TrkPerGeneralSystem_A9237;
+			return FailsoftRxFrequencyIsValid(sysrefField, agSection.RefRadioInformation, agSection.TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582.Value);
+		}
+
+		/// <summary>
+		/// The announcement group's secondary failsoft receive frequency follows the talkgroup's rule.
+		/// </summary>
+		internal static bool conAGFailsoftSecRxFreqIsValid(IAcpFeatureSection self)
+		{
+			var agSection = self as AnnouncementGroup;
+			var sysrefField = (self.Parent as Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonality).General.TrkPerGeneralSystem_A9237;
+			return FailsoftRxFrequencyIsValid(sysrefField, agSection.RefRadioInformation, agSection.TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.Value);
+		}
+
+		/// <summary>
+		/// The personality's Type II failsoft receive frequency follows the talkgroup's rule.
+		/// </summary>
+		internal static bool conTypeIIFailsoftRxFreqIsValid(IAcpFeatureSection self)
+		{
+			var general = self as General;
+			return FailsoftRxFrequencyIsValid(general.TrkPerGeneralSystem_A9237, general.RefRadioInformation, general.TrkPerGeneralRxFrequencyMHz_A8910.Value);
+		}
+
+		/// <summary>
+		/// The personality's Type II secondary failsoft receive frequency follows the talkgroup's rule.
+		/// </summary>
+		internal static bool conTypeIIFailsoftSecRxFreqIsValid(IAcpFeatureSection self)
+		{
+			var general = self as General;
+			return FailsoftRxFrequencyIsValid(general.TrkPerGeneralSystem_A9237, general.RefRadioInformation, general.TrkPerGeneralSecondaryRxFrequencyMHz_A8904.Value);
+		}
+
+		/// <summary>
+		/// A failsoft receive frequency (field value) of a personality on the referenced system:
+		/// valid in a receive band split or channel range of the system's band plan.
+		/// </summary>
+		private static bool FailsoftRxFrequencyIsValid(AcpRecRefField sysrefField, Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation radioInformation, int frequencyValue)
+		{
 			// The receive band splits come from the first RadioWide record. They are read before
 			// the system check, so a missing RadioWide feature fails even when the result would be
 			// "not applicable".
@@ -35,8 +94,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				((FeatureManager.GetFeature(FeatureKeys.RadioWide) as RadioWideRecset)[0][RadioWideSections.RX_FREQ_SPLIT].EmbeddedRecset as
 				RxFrequencySplitFPPInnerRecset);
 
-			// Revx 419657
-			tgInnerSection.TrkPerTalkgroupFailsoftRxFrequencyMHz_A8001.CalculateApplicability();
 			// An empty or unresolved system reference leaves no channel plan to check against, so
 			// the field is accepted.
 			var system = sysrefField.ReferencedNode as TrunkingSystem.TrunkingSystem;
@@ -47,7 +104,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 			// The open frequency flag on the referenced radio information bypasses every band,
 			// split and channel-plan check.
-			if (tgInnerSection.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.Value)
+			if (radioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.Value)
 			{
 				return true; //Valid as open frequency flag is enabled.
 			}
@@ -56,7 +113,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// are scaled the same way, so every comparison and remainder uses one unit. For
 			// example, a 6250 step in that unit means 851.00625 MHz passes the 700 rule only if
 			// the scaled value divides by 6250 exactly.
-			var frequecy = tgInnerSection.TrkPerTalkgroupFailsoftRxFrequencyMHz_A8001.Value * FrequencyConstants.ConvertHzToCp;
+			var frequecy = frequencyValue * FrequencyConstants.ConvertHzToCp;
 
 			// A frequency outside every enabled receive band is rejected before any
 			// protocol-specific rule can accept it.
