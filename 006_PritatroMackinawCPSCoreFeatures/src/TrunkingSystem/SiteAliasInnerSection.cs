@@ -10,6 +10,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
     [Serializable()]
     public class SiteAliasInnerSection : FeatureSection
     {
+        // The site alias type list's Site Alias entry (0).
+        public static class TrkSysSiteAliasSiteAliasTypeSiteNameAlias { public enum Enum { SiteNameAlias = 0 } }
+
         #region Fields
 
         private AcpSimpleRangeField trkSysSiteAliasSiteAliasNumber_A9145; // Site ID

@@ -133,6 +133,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 		public static class TrkSysGeneralDataProfileSelectionNone { public enum Enum { None = 0 } }
 		public static class TrkSysGeneralTypeIIFrequencyBand700_800MHz { public enum Enum { _700_800_MHz = 3 } }
 		public static class TrkSysGeneralTypeIIFrequencyBand900MHz { public enum Enum { _900_MHz = 4 } }
+		// Coverage type Disabled 0, ICUA reset Manual 0, Tx power level High 0 and the emergency
+		// wide alarm rx indicator's No Indication 0. The Type II band list holds no separate 700,
+		// 800 or 800 MHz splinter entry: those are negative, so the field never equals them.
+		public static class TrkSysGeneralCoverageTypeCoverageDisabled { public enum Enum { CoverageDisabled = 0 } }
+		public static class TrkSysFeaturesICUAResetManual { public enum Enum { Manual = 0 } }
+		public static class TrkSysFeaturesTxPowerLevelHigh { public enum Enum { High = 0 } }
+		public static class EmerWideEmerAlarmRxIndicatorNoIndication { public enum Enum { Normal = 0 } }
+		public static class TrkSysGeneralTypeIIFrequencyBand700MHz { public enum Enum { _700_MHz = -1 } }
+		public static class TrkSysGeneralTypeIIFrequencyBand800MHz { public enum Enum { _800_MHz = -2 } }
+		public static class TrkSysGeneralTypeIIFrequencyBand800MHzSplinter { public enum Enum { _800_MHz_Splinter = -3 } }
 
 		public static IAcpFeatureNode GetTrunkingSystem()
         {
