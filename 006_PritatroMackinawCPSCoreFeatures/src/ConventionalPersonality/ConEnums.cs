@@ -62,3 +62,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         ALERTTONE = -1,
     }
 }
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
+{
+    /// <summary>
+    /// CnvPerSignalingSignalingType_A9129 (None 0, MDC 4, QuikCall II 10) holds no Star digital
+    /// entry: its value lies outside the list.
+    /// </summary>
+    public enum CnvPerSignalingSignalingType
+    {
+        StarDigital = -1,
+    }
+
+    /// <summary>
+    /// The position a record reference gives for a selection that is no record of its list, as
+    /// AcpRecRefField reports it.
+    /// </summary>
+    public enum SEARCHHIT
+    {
+        INVALID = -1,
+    }
+}

@@ -28,6 +28,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
         // DVRSProfGeneralDVRSRemoteActivation_A41800: Disabled, Via Call Alert
         public const int DVRSPROF_DVRSREMOTEACTIVATION_ENABLED = 1;
+
+        // CnvPerASTROCallCallAlertRxTx_A7586 (Decode, Decode/Encode, Disabled, Encode) holds no
+        // DVRS profile selection entry
+        public const int DVRSSELECTION_PROFILE = -1;
     }
 }
 

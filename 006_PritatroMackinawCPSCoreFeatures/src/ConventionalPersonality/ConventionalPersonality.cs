@@ -267,7 +267,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 // In Edit mode the feature comes from the open document, and in any other mode
                 // from the device data through FeatureManager. Only the first match is used, so at
                 // least one instance must exist or the indexing throws.
-                Feature = AppInfoManager.DefaultDocument.GetFeature(FeatureTypes.ConventionalPersonality)[0];
+                Feature = AppInfoManager.DefaultDocument.GetFeature(FeatureIDs.ConventionalPersonality)[0];
             }
             // otherwise if application mode is AppInfo.Read of AppInfo.ReadWrite then
             // Get the Feature using FeatureManager
@@ -275,7 +275,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             {
                 // The FeatureManager lookup also needs at least one conventional personality
                 // instance, or the [0] index throws.
-                Feature = FeatureManager.GetFeature(FeatureTypes.ConventionalPersonality)[0];
+                Feature = FeatureManager.GetFeature(FeatureIDs.ConventionalPersonality)[0];
             } return Feature;
         }
 

@@ -147,7 +147,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         /// </summary>
         public static bool conCnvAstroDVRSActViaCallAlertValid(IAcpFeatureSection self, int index)
         {
-            DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value).First());
+            DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value)[0]);
             ConventionalPersonality conventionalPersonality = (ConventionalPersonality)self.Parent;
             bool isValid = true;
             if (conventionalPersonality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value !=
@@ -188,7 +188,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             if (conventionalPersonality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value !=
                        ConstantDefinitions.CONPER_RXVOICESIGNALTYPE_NONE)
             {
-                DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value).First());
+                DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value)[0]);
                 if (theDVRSWide.General.
                     RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value)
                 {
@@ -224,7 +224,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             bool isValid = true;
             if (targetSystem != null)
             {
-                DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value).First());
+                DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value)[0]);
                 // Signaling type 4 is accepted when the system has no additional MDC PID, or when
                 // the DVRS profile entry is the one chosen.
                 bool nonast = (signalingType.Value ==
@@ -654,11 +654,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         {
             General theGeneral = (General)self;
             ConventionalPersonality conventionalPersonality = (ConventionalPersonality)theGeneral.Parent;
-            RadioWide theRadioWide = FeatureManager.GetFeature(FeatureClassCode.F2045_RadioWide.Value).First() as RadioWide;
+            RadioWide theRadioWide = FeatureManager.GetFeature(FeatureClassCode.F2045_RadioWide.Value)[0] as RadioWide;
 
             FeatureManager.GetFeature(FeatureClassCode.F2053_DVRSProfiles.Value);
 
-            DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value).First());
+            DVRSWide theDVRSWide = (DVRSWide)(FeatureManager.GetFeature(FeatureClassCode.F4142_DVRSWide.Value)[0]);
 
             // Index 0 is always valid. Higher indexes are refused on an analog or digital ASTRO
             // channel when location is enabled and the system sends location to peers.
