@@ -258,6 +258,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         {
             return ZoneOf(self).Zone.RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.Value;
         }
+
+        /// <summary>
+        /// With zone clone enabled on the radio, at least one zone must have cloning enabled: the
+        /// radio wide zone clone rule seen from the zones.
+        /// </summary>
+        internal static bool ConCloneEnableValid(IAcpFeatureSection self)
+        {
+            if (!ZoneOf(self).Zone.RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.Value)
+            {
+                return true;
+            }
+            foreach (FeatureNode zoneFeature in FeatureManager.GetFeature(2051) as ZoneChannelAssignmentRecset)
+            {
+                if (((ZoneChannelAssignment)zoneFeature).Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
         #endregion
 
         #region Channel
