@@ -260,6 +260,58 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
+        /// A zone's or channel's voice control announcement applies on a radio with the voice
+        /// control option (ViQi) in its labtool, the option the voice control fixups test.
+        /// </summary>
+        internal static bool ConIsVoiceAnnouncementVoiceControlApplicable(IAcpFeatureSection self)
+        {
+            var radioInformation = FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+            return radioInformation != null && radioInformation.Labtool.RadInfoLabtoolQA09028ViQi_VoiceControl.Value;
+        }
+
+        /// <summary>
+        /// A zone's voice control announcement must not sound like another zone's, and a channel's
+        /// not like another channel's of its zone, as the confusability check judges them in the
+        /// display language. An empty announcement is valid.
+        /// </summary>
+        internal static bool ConIsVoiceAnnouncementVoiceControlNotConfusable(IAcpFeatureSection self)
+        {
+            string value;
+            var others = new System.Collections.Generic.List<string>();
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            if (channel != null)
+            {
+                value = channel.VCChannelAnnouncement_A20176.Value;
+                foreach (FeatureNode node in ZoneOf(self).Channels.EmbeddedRecset)
+                {
+                    var other = (node as ChannelAssignmentListInner)?.ChannelAssignmentListInnerSection;
+                    if (other != null && other != channel)
+                    {
+                        others.Add(other.VCChannelAnnouncement_A20176.Value);
+                    }
+                }
+            }
+            else
+            {
+                ZoneChannelAssignment zone = ZoneOf(self);
+                value = zone.Zone.VCZoneAnnouncement_A21515.Value;
+                foreach (FeatureNode zoneFeature in FeatureManager.GetFeature(2051) as ZoneChannelAssignmentRecset)
+                {
+                    if (zoneFeature != zone)
+                    {
+                        others.Add(((ZoneChannelAssignment)zoneFeature).Zone.VCZoneAnnouncement_A21515.Value);
+                    }
+                }
+            }
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return true;
+            }
+            return Features.Zone_Channel_Assignment.VoiceAnnouncementCollisionChecker.CalculateConfusability(value, others,
+                Features.Zone_Channel_Assignment.VoiceAnnouncementCollisionChecker.GetLanguageCode()).Count == 0;
+        }
+
+        /// <summary>
         /// With zone clone enabled on the radio, at least one zone must have cloning enabled: the
         /// radio wide zone clone rule seen from the zones.
         /// </summary>
