@@ -393,6 +393,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
+        /// A fireground sector id applies to a conventional channel only; ConFiregroundSectorIDValue
+        /// clears it on any other channel type.
+        /// </summary>
+        internal static bool ConFiregroundSectorIDApplicable(IAcpFeatureSection self)
+        {
+            return ConIsZnChanAssignChTypeCnv(self);
+        }
+
+        /// <summary>
         /// Only a conventional channel keeps a fireground sector ID
         /// </summary>
         internal static void ConFiregroundSectorIDValue(IAcpFeatureSection self, ContainerTask task)
