@@ -23,6 +23,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             TYPEII = TrunkingSystemType.Type2,
             ASTRO25 = TrunkingSystemType.ASTRO25,
             ASTRO_25 = ASTRO25,
+            // The system type list (Type II 2, ASTRO 25 3) holds no standard ACP entry.
+            STD_ACP = -1,
+        }
+
+        /// <summary>
+        /// Product model identifiers the rules name; the product list (065) holds no MTP6650s, so
+        /// its value lies outside it.
+        /// </summary>
+        private enum ProductModerIdentifierEnum
+        {
+            MTP6650s = -1,
         }
 
         private static class FeatureConstants
