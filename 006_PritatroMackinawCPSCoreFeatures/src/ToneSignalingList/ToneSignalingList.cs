@@ -203,7 +203,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
         {
             // The cast requires the section stored under this ID to be an
             // AstroAlertingToneListExpander, which the main constructor adds.
-            get { return (AstroAlertingToneListExpander)this[(uint)ToneSignalingListID.FLD_ASTROALERTINGTONELIST_EXPANDER]; } 
+            get { return (AstroAlertingToneListExpander)this[(uint)ConstraintHelper.UtilityMack.AstroAlertingToneListExpanderIndex]; } 
         }
 	}
 }
