@@ -3,6 +3,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
     [System.Serializable()]
     public class General : AcpBusinessLayer.FeatureSection
     {
+        /// <summary>
+        /// The section's id, as Init sets it
+        /// </summary>
+        public const int NODE_ID = 10758;
+
         private AcpBusinessLayer.AcpField<bool> radWideLabtoolDVRSFatalError_A7910;
         
         private AcpBusinessLayer.AcpField<bool> radErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911;
