@@ -59,4 +59,25 @@ public sealed class UnpackDecToHexPackHexToDecStr4: IValueConverter
         }
 }
 
+
+    /// <summary>
+    /// Shows a stored value in 25 unit factors (a stored 4 shows as 100); a shown value is stored
+    /// only on a step of 100, that is a stored step of 4 as the field's range gives it.
+    /// </summary>
+    public sealed class UnpackFactorAndpackStep100FactorWith25 : IValueConverter
+    {
+        public Object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return System.Convert.ToInt32(value) * 25;
+        }
+
+        public Object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            if (System.Convert.ToInt32(value) % 100 != 0)
+            {
+                throw new ArgumentException(AcgResources.ID_UIVALUEOUTSTEPSIZE);
+            }
+            return System.Convert.ToInt32(value) / 25;
+        }
+    }
 }
