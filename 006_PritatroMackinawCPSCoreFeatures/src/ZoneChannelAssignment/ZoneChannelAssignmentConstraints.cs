@@ -258,6 +258,78 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         {
             return ZoneOf(self).Zone.RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.Value;
         }
+
+        /// <summary>
+        /// A zone's or channel's voice control announcement applies on a radio with the voice
+        /// control option (ViQi) in its labtool, the option the voice control fixups test.
+        /// </summary>
+        internal static bool ConIsVoiceAnnouncementVoiceControlApplicable(IAcpFeatureSection self)
+        {
+            var radioInformation = FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+            return radioInformation != null && radioInformation.Labtool.RadInfoLabtoolQA09028ViQi_VoiceControl.Value;
+        }
+
+        /// <summary>
+        /// A zone's voice control announcement must not sound like another zone's, and a channel's
+        /// not like another channel's of its zone, as the confusability check judges them in the
+        /// display language. An empty announcement is valid.
+        /// </summary>
+        internal static bool ConIsVoiceAnnouncementVoiceControlNotConfusable(IAcpFeatureSection self)
+        {
+            string value;
+            var others = new System.Collections.Generic.List<string>();
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            if (channel != null)
+            {
+                value = channel.VCChannelAnnouncement_A20176.Value;
+                foreach (FeatureNode node in ZoneOf(self).Channels.EmbeddedRecset)
+                {
+                    var other = (node as ChannelAssignmentListInner)?.ChannelAssignmentListInnerSection;
+                    if (other != null && other != channel)
+                    {
+                        others.Add(other.VCChannelAnnouncement_A20176.Value);
+                    }
+                }
+            }
+            else
+            {
+                ZoneChannelAssignment zone = ZoneOf(self);
+                value = zone.Zone.VCZoneAnnouncement_A21515.Value;
+                foreach (FeatureNode zoneFeature in FeatureManager.GetFeature(2051) as ZoneChannelAssignmentRecset)
+                {
+                    if (zoneFeature != zone)
+                    {
+                        others.Add(((ZoneChannelAssignment)zoneFeature).Zone.VCZoneAnnouncement_A21515.Value);
+                    }
+                }
+            }
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return true;
+            }
+            return Features.Zone_Channel_Assignment.VoiceAnnouncementCollisionChecker.CalculateConfusability(value, others,
+                Features.Zone_Channel_Assignment.VoiceAnnouncementCollisionChecker.GetLanguageCode()).Count == 0;
+        }
+
+        /// <summary>
+        /// With zone clone enabled on the radio, at least one zone must have cloning enabled: the
+        /// radio wide zone clone rule seen from the zones.
+        /// </summary>
+        internal static bool ConCloneEnableValid(IAcpFeatureSection self)
+        {
+            if (!ZoneOf(self).Zone.RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.Value)
+            {
+                return true;
+            }
+            foreach (FeatureNode zoneFeature in FeatureManager.GetFeature(2051) as ZoneChannelAssignmentRecset)
+            {
+                if (((ZoneChannelAssignment)zoneFeature).Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
         #endregion
 
         #region Channel
@@ -318,6 +390,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// A fireground sector id applies to a conventional channel only; ConFiregroundSectorIDValue
+        /// clears it on any other channel type.
+        /// </summary>
+        internal static bool ConFiregroundSectorIDApplicable(IAcpFeatureSection self)
+        {
+            return ConIsZnChanAssignChTypeCnv(self);
         }
 
         /// <summary>
