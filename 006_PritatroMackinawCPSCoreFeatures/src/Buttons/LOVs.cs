@@ -11,6 +11,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
     /// </summary>
     public static class LOVs
     {
+        // The RadioWide list of the same field, which the button rules read.
+        public static string[] RadWideFeaturesVoiceControlPriorityLovStrs = RadioWide.LOVs.RadWideFeaturesVoiceControlPriorityLovStrs;
         /// <summary>
         /// Button locations for conventional mode. The texts are read from
         /// CommonResources.AcgResources when this class is first initialized, so they reflect the
