@@ -486,7 +486,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             }
             else if (kmfpro != null && kmfpro.Value < 1)
             {
-                SecureKMFProfile.SecureKMFProfile secureKmfFeature = FeatureManager.GetFeature((int)AcpFeatureMap.SecureKMFProfile)[0] as SecureKMFProfile.SecureKMFProfile;
+                SecureKMFProfile.SecureKMFProfile secureKmfFeature = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile)[0] as SecureKMFProfile.SecureKMFProfile;
                 kmfpro.UIValue = secureKmfFeature.ReferenceKey;
             }
         }
@@ -691,7 +691,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             AcpRecRefField interconnectKeySelect = secureMultikey.TrkSysSecureMultikeyInterconnectKeySelect_A8298;
             AcpRecRefField vpnkeyselect = secureMultikey.TrkSysSecureMultikeyVirtualPartnerKeySelect_A43669;
 
-            IAcpRecordset recset = FeatureManager.GetFeature((int)AcpFeatureMap.SecureWide)[0][(int)AcpFieldMap.SecureWideMap.EncryptionKeyList].EmbeddedRecset;
+            IAcpRecordset recset = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0][(int)AcpFieldMap.SecureWideMap.EncryptionKeyList].EmbeddedRecset;
 
             if (kmfProfile != null)
             {
