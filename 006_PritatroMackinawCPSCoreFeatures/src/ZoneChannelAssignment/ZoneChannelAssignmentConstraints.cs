@@ -260,6 +260,34 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
+        /// A zone's cloning can be changed while the radio has zone clone enabled
+        /// </summary>
+        internal static bool ConZoneChannAssignCloneEnableEditable(IAcpFeatureSection self)
+        {
+            return ConZoneChannAssignCloneEnableApplicable(self);
+        }
+
+        /// <summary>
+        /// Without zone clone on the radio, a zone's cloning goes off
+        /// </summary>
+        internal static void ConZoneChannelAssignmentCloningEnableValueSetter(IAcpFeatureSection self, ContainerTask task)
+        {
+            Zone zone = ZoneOf(self).Zone;
+            if (!ConZoneChannAssignCloneEnableApplicable(self) && zone.ZnChanCfgZoneZoneCloningEnable_43119.Value)
+            {
+                task.AddTask(new ModifyDataTask<bool>(zone.ZnChanCfgZoneZoneCloningEnable_43119, false));
+            }
+        }
+
+        /// <summary>
+        /// Dynamic zone can be changed while it applies: a dynamic zone can always be turned back
+        /// </summary>
+        internal static bool ConDynamicZoneEnableEditability(IAcpFeatureSection self)
+        {
+            return ConDynamicZoneEnableApplicable(self);
+        }
+
+        /// <summary>
         /// A zone's or channel's voice control announcement applies on a radio with the voice
         /// control option (ViQi) in its labtool, the option the voice control fixups test.
         /// </summary>
@@ -397,6 +425,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         /// clears it on any other channel type.
         /// </summary>
         internal static bool ConFiregroundSectorIDApplicable(IAcpFeatureSection self)
+        {
+            return ConIsZnChanAssignChTypeCnv(self);
+        }
+
+        /// <summary>
+        /// A fireground sector ID can be changed on a conventional channel only; on any other the
+        /// value setter holds it at 0
+        /// </summary>
+        internal static bool ConFiregroundSectorIDIsEditability(IAcpFeatureSection self)
         {
             return ConIsZnChanAssignChTypeCnv(self);
         }
