@@ -288,6 +288,37 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
+        /// Turning dynamic zone on or off rebuilds the zone's channels: 16 fresh inactive channels
+        /// named " " in a dynamic zone, one fresh channel otherwise. The first channel is kept
+        /// until the new ones are in, so the list is never empty.
+        /// </summary>
+        internal static void ConDynamicZoneEnableValue(IAcpFeatureSection self, ContainerTask task)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            Recordset channels = zone.Channels.EmbeddedRecset as Recordset;
+            bool dynamic = zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value;
+            while (channels.Count > 1)
+            {
+                task.AddTask(new DeleteRecordTask(channels[channels.Count - 1] as FeatureNode));
+            }
+            bool hadFirst = channels.Count == 1;
+            for (int i = 0; i < (dynamic ? DynamicZoneChannels : 1); i++)
+            {
+                ChannelAssignmentListInner channel = channels.CreateDefaultRecord() as ChannelAssignmentListInner;
+                if (dynamic)
+                {
+                    channel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelName_A7659.Value = " ";
+                    channel.ChannelAssignmentListInnerSection.ChannelsActiveChannel.Value = false;
+                }
+                task.AddTask(new AddRecordTask(channel));
+            }
+            if (hadFirst)
+            {
+                task.AddTask(new DeleteRecordTask(channels[0] as FeatureNode));
+            }
+        }
+
+        /// <summary>
         /// A zone's or channel's voice control announcement applies on a radio with the voice
         /// control option (ViQi) in its labtool, the option the voice control fixups test.
         /// </summary>
