@@ -461,12 +461,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
-        /// A fireground sector ID can be changed on a conventional channel only; on any other the
-        /// value setter holds it at 0
+        /// A fireground sector ID can be changed on a conventional channel, and anywhere while it
+        /// is not 0, so that it can be cleared
         /// </summary>
         internal static bool ConFiregroundSectorIDIsEditability(IAcpFeatureSection self)
         {
-            return ConIsZnChanAssignChTypeCnv(self);
+            return ConIsZnChanAssignChTypeCnv(self) || ChannelOf(self).ZnChanCfgChannelsFiregroundSectorID_A33630.Value != 0;
+        }
+
+        /// <summary>
+        /// A fallback channel is chosen within the fallback zone, so it applies once a fallback
+        /// zone is chosen (0 is Disabled)
+        /// </summary>
+        internal static bool ConFallbackChannelApplicable(IAcpFeatureSection self)
+        {
+            return ChannelOf(self).ZnChanCfgChannelsFallbackZone.Value != 0;
         }
 
         /// <summary>
