@@ -139,7 +139,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 (cnvRecset[i][(int)ConventionalChannelEmbeddedRecsetEnum.Signaling] as ConventionalPersonality.Signaling).CnvPerSignalingASTRORxUnmuteRule_A9042.CalculateValidity();
 
                 //Clearing Rows Validity
-                IAcpRecordset freqOptionsRecset = cnvRecset[i][(int)ConventionalChannelEmbeddedRecsetEnum.FrequencyOptions + 1].EmbeddedRecset;
+                IAcpRecordset freqOptionsRecset = cnvRecset[i][(int)ConventionalChannelEmbeddedRecsetEnum.FrequencyOptions].EmbeddedRecset;
                 for (int k = 0; k < freqOptionsRecset.Count; k++)
                 {
                     (freqOptionsRecset[k][(int)FrequencyOptionsInnerEnum.ASTROTalkgroup] as ConventionalPersonality.FrequencyOptionsInnerSection).CnvPerConventionalChannelOptionsASTROTalkgroupID_A9281.CalculateValidity();

@@ -24,4 +24,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
     {
         SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194 = 10127,
     }
+
+    /// <summary>
+    /// Ids of the conventional personality's sections that the talkgroup list rules read
+    /// </summary>
+    internal enum ConventionalChannelEmbeddedRecsetEnum
+    {
+        Signaling = 10144,
+        FrequencyOptions = 10148,
+    }
+
+    /// <summary>
+    /// The inner section of a frequency option, which holds its ASTRO talkgroup
+    /// </summary>
+    internal enum FrequencyOptionsInnerEnum
+    {
+        ASTROTalkgroup = 10149,
+    }
 }

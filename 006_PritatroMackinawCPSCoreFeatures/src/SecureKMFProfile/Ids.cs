@@ -8,4 +8,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
         _SecKMFProfSecureHardwareEncryptionKeyReferencesList = 10126,
         _SecureHardwareEncryptionKeyReferencesListInnerSection = 10127,
     }
+
+    /// <summary>
+    /// Ids of the KMF profile's sections that other features' rules read
+    /// </summary>
+    internal enum SecKmfProfileFieldEnum
+    {
+        SecureHardwareEncryptionKeyReferencesList = 10126,
+    }
 }
