@@ -295,7 +295,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 
 			IAcpRecordset radioSystemFeatures = FeatureManager.GetFeature(2045); // Subscriber Features Section
 			Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide RadioWideSection = radioSystemFeatures[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
-			RadioWideDualRadio RadioWideDualRadioInner = RadioWideSection.DualRadio;
+			Pritatro.MackinawCPS.CoreFeatures.RadioWide.DualRadio RadioWideDualRadioInner = RadioWideSection.DualRadio;
 
 			if(RadioWideDualRadioInner.RadWideDualRadioSelection_A42236.Value == 0)
             {

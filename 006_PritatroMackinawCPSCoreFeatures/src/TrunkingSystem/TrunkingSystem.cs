@@ -21,6 +21,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
    
     public class ControlChannelsInnerSection:FeatureSection
     {
+        /// <summary>
+        /// The section's id, which Init sets
+        /// </summary>
+        public const int FEATURE_SECTIONID = 10170;
+
         #region Private Members
 
         private AcpFrequencyField trkSysControlChannelsRxFrequencyMHz_A9018;

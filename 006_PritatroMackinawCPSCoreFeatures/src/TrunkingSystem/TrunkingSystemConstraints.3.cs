@@ -15,7 +15,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             TrunkingSystem trkSys = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
             AcpListField FrequencyBand = trkSys.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
-            RxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature((int)Subscriber.Constants.Features.RadioWide) as RadioWideRecset)[0][(ushort)FID.RxFrequencySplitFPP].EmbeddedRecset as RxFrequencySplitFPPInnerRecset);
+            RxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][(ushort)FID.RxFrequencySplitFPP].EmbeddedRecset as RxFrequencySplitFPPInnerRecset);
 
             // The control channels and every referencing trunking personality are recalculated
             // before any early return. Their frequency checks depend on this system's OBT ranges,
@@ -166,7 +166,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             TrunkingSystem trkSys = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
             AcpListField FrequencyBand = trkSys.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
-            TxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature((int)Subscriber.Constants.Features.RadioWide) as RadioWideRecset)[0][(ushort)FID.TxFrequencySplitFPP].EmbeddedRecset as TxFrequencySplitFPPInnerRecset);
+            TxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][(ushort)FID.TxFrequencySplitFPP].EmbeddedRecset as TxFrequencySplitFPPInnerRecset);
             FeatureNode trkSysNode = self.Parent.Parent.ParentSection.Parent as FeatureNode;
             TrunkingSystem ts = trkSysNode as TrunkingSystem;
             // The dependent fields are refreshed first, for the same reason as in the RX check.
