@@ -199,6 +199,18 @@ namespace AcpBusinessLayer
             Valid = IsValid == null || IsValid(parentSection);
         }
 
+        /// <summary>
+        /// Checks the field's validity, then that of the fields that depend on it
+        /// </summary>
+        public void CalculateValidityWithDep()
+        {
+            CalculateValidity();
+            foreach (AcpFieldBase dependent in dependents.ToArray())
+            {
+                dependent.CalculateValidity();
+            }
+        }
+
         public virtual void CalculateVisibility()
         {
             HiddenDynamic = IsVisible != null && !IsVisible(parentSection);

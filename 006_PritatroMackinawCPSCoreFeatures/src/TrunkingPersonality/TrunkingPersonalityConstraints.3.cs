@@ -494,7 +494,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         internal static bool conTgKeyApplicable(IAcpFeatureSection self)
         {
             General general= self as General;
-            SecureWidePersonality.General secWideGeneral= general.RefSecureWide.General;
+            Pritatro.MackinawCPS.CoreFeatures.SecureWide.General secWideGeneral= general.RefSecureWide.General;
             AcpListField secWideOpType= secWideGeneral.SecWideGeneralSecureOperation_A9067;
 
             // This runs as a side effect on every evaluation of this constraint, before the result
