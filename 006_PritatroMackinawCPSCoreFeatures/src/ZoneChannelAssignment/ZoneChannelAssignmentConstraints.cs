@@ -260,6 +260,65 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
+        /// A zone's cloning can be changed while the radio has zone clone enabled
+        /// </summary>
+        internal static bool ConZoneChannAssignCloneEnableEditable(IAcpFeatureSection self)
+        {
+            return ConZoneChannAssignCloneEnableApplicable(self);
+        }
+
+        /// <summary>
+        /// Without zone clone on the radio, a zone's cloning goes off
+        /// </summary>
+        internal static void ConZoneChannelAssignmentCloningEnableValueSetter(IAcpFeatureSection self, ContainerTask task)
+        {
+            Zone zone = ZoneOf(self).Zone;
+            if (!ConZoneChannAssignCloneEnableApplicable(self) && zone.ZnChanCfgZoneZoneCloningEnable_43119.Value)
+            {
+                task.AddTask(new ModifyDataTask<bool>(zone.ZnChanCfgZoneZoneCloningEnable_43119, false));
+            }
+        }
+
+        /// <summary>
+        /// Dynamic zone can be changed while it applies: a dynamic zone can always be turned back
+        /// </summary>
+        internal static bool ConDynamicZoneEnableEditability(IAcpFeatureSection self)
+        {
+            return ConDynamicZoneEnableApplicable(self);
+        }
+
+        /// <summary>
+        /// Turning dynamic zone on or off rebuilds the zone's channels: 16 fresh inactive channels
+        /// named " " in a dynamic zone, one fresh channel otherwise. The first channel is kept
+        /// until the new ones are in, so the list is never empty.
+        /// </summary>
+        internal static void ConDynamicZoneEnableValue(IAcpFeatureSection self, ContainerTask task)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            Recordset channels = zone.Channels.EmbeddedRecset as Recordset;
+            bool dynamic = zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value;
+            while (channels.Count > 1)
+            {
+                task.AddTask(new DeleteRecordTask(channels[channels.Count - 1] as FeatureNode));
+            }
+            bool hadFirst = channels.Count == 1;
+            for (int i = 0; i < (dynamic ? DynamicZoneChannels : 1); i++)
+            {
+                ChannelAssignmentListInner channel = channels.CreateDefaultRecord() as ChannelAssignmentListInner;
+                if (dynamic)
+                {
+                    channel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelName_A7659.Value = " ";
+                    channel.ChannelAssignmentListInnerSection.ChannelsActiveChannel.Value = false;
+                }
+                task.AddTask(new AddRecordTask(channel));
+            }
+            if (hadFirst)
+            {
+                task.AddTask(new DeleteRecordTask(channels[0] as FeatureNode));
+            }
+        }
+
+        /// <summary>
         /// A zone's or channel's voice control announcement applies on a radio with the voice
         /// control option (ViQi) in its labtool, the option the voice control fixups test.
         /// </summary>
@@ -399,6 +458,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         internal static bool ConFiregroundSectorIDApplicable(IAcpFeatureSection self)
         {
             return ConIsZnChanAssignChTypeCnv(self);
+        }
+
+        /// <summary>
+        /// A fireground sector ID can be changed on a conventional channel, and anywhere while it
+        /// is not 0, so that it can be cleared
+        /// </summary>
+        internal static bool ConFiregroundSectorIDIsEditability(IAcpFeatureSection self)
+        {
+            return ConIsZnChanAssignChTypeCnv(self) || ChannelOf(self).ZnChanCfgChannelsFiregroundSectorID_A33630.Value != 0;
+        }
+
+        /// <summary>
+        /// A fallback channel is chosen within the fallback zone, so it applies once a fallback
+        /// zone is chosen (0 is Disabled)
+        /// </summary>
+        internal static bool ConFallbackChannelApplicable(IAcpFeatureSection self)
+        {
+            return ChannelOf(self).ZnChanCfgChannelsFallbackZone.Value != 0;
         }
 
         /// <summary>
