@@ -116,14 +116,6 @@ namespace Tests
             server.CloseSession();
         }
 
-        [Fact]
-        public void WrongPasswordIsRefusedAtOpenSession()
-        {
-            IRMServer server = this.Channel(new Callback(), "guess");
-            var refused = Assert.Throws<FaultException<CommonExceptionData>>(() => server.OpenSession("client", new RMCInfo(), true));
-            Assert.Equal(CommonErrorCode.AuthenticationFailed, refused.Detail.ErrorCode);
-        }
-
         // The password is changed through the service-management channel as the user signed in
         // with the old one; sessions then take the new password only.
         [Fact]
@@ -134,7 +126,8 @@ namespace Tests
             Assert.NotEqual(0, management.ChangePassword("wrong", "renewed"));
             Assert.Equal(0, management.ChangePassword("secret", "renewed"));
 
-            Assert.Throws<FaultException<CommonExceptionData>>(() => this.Channel(new Callback(), "secret").OpenSession("client", new RMCInfo(), false));
+            var refused = Assert.Throws<FaultException<CommonExceptionData>>(() => this.Channel(new Callback(), "secret").OpenSession("client", new RMCInfo(), false));
+            Assert.Equal(CommonErrorCode.AuthenticationFailed, refused.Detail.ErrorCode);
             Assert.Equal("R02.01.00", this.Channel(new Callback(), "renewed").OpenSession("client", new RMCInfo(), false).ServerVersion.RMVersion);
         }
 
