@@ -158,24 +158,14 @@ namespace Infragistics.Controls.Menus
         }
     }
 
-    public enum TreeSelectionType
-    {
-        None,
-        Single,
-        Multiple,
-    }
-
     public class TreeSelectionSettings : DependencyObject
     {
         public TreeSelectionSettings()
         {
             this.SelectedNodes = new SelectedNodesCollection();
-            this.NodeSelection = TreeSelectionType.Single;
         }
 
         public SelectedNodesCollection SelectedNodes { get; private set; }
-
-        public TreeSelectionType NodeSelection { get; set; }
     }
 
     public class InitializeNodeEventArgs : EventArgs
@@ -186,15 +176,11 @@ namespace Infragistics.Controls.Menus
     public class ActiveNodeChangingEventArgs : CancelEventArgs
     {
         public XamDataTreeNode NewActiveTreeNode { get; internal set; }
-
-        public XamDataTreeNode OriginalActiveTreeNode { get; internal set; }
     }
 
     public class ActiveNodeChangedEventArgs : EventArgs
     {
         public XamDataTreeNode NewActiveTreeNode { get; internal set; }
-
-        public XamDataTreeNode OriginalActiveTreeNode { get; internal set; }
     }
 
     public class NodeExpansionChangedEventArgs : EventArgs
@@ -273,21 +259,20 @@ namespace Infragistics.Controls.Menus
                     return;
                 }
 
-                ActiveNodeChangingEventArgs changing = new ActiveNodeChangingEventArgs { NewActiveTreeNode = value, OriginalActiveTreeNode = this.activeNode };
+                ActiveNodeChangingEventArgs changing = new ActiveNodeChangingEventArgs { NewActiveTreeNode = value };
                 this.ActiveNodeChanging?.Invoke(this, changing);
                 if (changing.Cancel)
                 {
                     return;
                 }
 
-                XamDataTreeNode original = this.activeNode;
                 this.activeNode = value;
                 if (value != null && value.Control != null)
                 {
                     value.Control.IsSelected = true;
                 }
 
-                this.ActiveNodeChanged?.Invoke(this, new ActiveNodeChangedEventArgs { NewActiveTreeNode = value, OriginalActiveTreeNode = original });
+                this.ActiveNodeChanged?.Invoke(this, new ActiveNodeChangedEventArgs { NewActiveTreeNode = value });
             }
         }
 
