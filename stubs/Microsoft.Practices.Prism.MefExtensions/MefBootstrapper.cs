@@ -42,7 +42,6 @@ namespace Microsoft.Practices.Prism.MefExtensions
             if (this.Shell != null)
             {
                 RegionManager.SetRegionManager(this.Shell, this.Container.GetExportedValue<IRegionManager>());
-                this.InitializeShell();
             }
 
             this.Logger.Log("Initializing the modules.", Category.Debug, Priority.Low);

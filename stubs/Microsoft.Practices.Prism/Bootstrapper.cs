@@ -39,10 +39,6 @@ namespace Microsoft.Practices.Prism
 
         protected abstract DependencyObject CreateShell();
 
-        protected virtual void InitializeShell()
-        {
-        }
-
         protected abstract void InitializeModules();
     }
 }

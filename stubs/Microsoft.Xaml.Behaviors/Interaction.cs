@@ -230,19 +230,15 @@ namespace Microsoft.Xaml.Behaviors
     }
 
     /// <summary>
-    /// Fires when the named event of its source object is raised; the source is the element it is
-    /// attached to unless SourceObject is set.
+    /// Fires when the event that a subclass names is raised on its source object; the source is the
+    /// element it is attached to unless SourceObject is set.
     /// </summary>
     [ContentProperty("Actions")]
-    public class EventTrigger : TriggerBase
+    public abstract class EventTrigger : TriggerBase
     {
         public static readonly DependencyProperty SourceObjectProperty =
             DependencyProperty.Register("SourceObject", typeof(object), typeof(EventTrigger),
                 new PropertyMetadata((d, e) => ((EventTrigger)d).HookSource()));
-
-        public static readonly DependencyProperty EventNameProperty =
-            DependencyProperty.Register("EventName", typeof(string), typeof(EventTrigger),
-                new PropertyMetadata("Loaded", (d, e) => ((EventTrigger)d).HookSource()));
 
         private object hookedSource;
         private EventInfo hookedEvent;
@@ -254,16 +250,7 @@ namespace Microsoft.Xaml.Behaviors
             set { this.SetValue(SourceObjectProperty, value); }
         }
 
-        public string EventName
-        {
-            get { return (string)this.GetValue(EventNameProperty); }
-            set { this.SetValue(EventNameProperty, value); }
-        }
-
-        protected virtual string GetEventName()
-        {
-            return this.EventName;
-        }
+        protected abstract string GetEventName();
 
         protected override void OnAttached()
         {
