@@ -10,4 +10,38 @@ namespace AcpBusinessLayer
     {
         public const int USER_PCONLY = (int)DifferentiatedUserViewType.CPSOnly;
     }
+
+    /// <summary>
+    /// Positions with a meaning of their own in a record reference's list: First, the extra
+    /// choice (None) that comes before the records
+    /// </summary>
+    public sealed class AcpIndex
+    {
+        public static readonly AcpIndex First = new AcpIndex(0);
+
+        private AcpIndex(int value)
+        {
+            Value = value;
+        }
+
+        public int Value { get; private set; }
+    }
+
+    /// <summary>
+    /// The entries a list field starts on: Searchable, the first entry of the MPL select mode
+    /// </summary>
+    public static class AcpFieldStatus
+    {
+        public const int Searchable = 0;
+    }
+
+    /// <summary>
+    /// The editor's codeplug document. PageOnLoading is set while a feature page loads and binds
+    /// its fields, so that rules skip the refreshes of other features that the load would repeat
+    /// for every field.
+    /// </summary>
+    public class AcpDocument : Document
+    {
+        public static bool PageOnLoading { get; set; }
+    }
 }

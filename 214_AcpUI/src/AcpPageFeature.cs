@@ -49,8 +49,16 @@ namespace AcpUI
 
         public virtual void OnLoaded(object sender, RoutedEventArgs e)
         {
-            SetDataContext();
-            UpdateDisplayNames();
+            AcpDocument.PageOnLoading = true;
+            try
+            {
+                SetDataContext();
+                UpdateDisplayNames();
+            }
+            finally
+            {
+                AcpDocument.PageOnLoading = false;
+            }
         }
 
         public virtual void OnUnloaded(object sender, RoutedEventArgs e)

@@ -54,7 +54,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
         internal static bool ConCnvPerRFModemApp(IAcpFeatureSection self) {
             Features cnvPerFeaturesSec = self as Features;
             ConventionalPersonality parentObj = self.Parent as ConventionalPersonality;
-            (SeldeTro.FeatureManager.GetFeature(FeatureId.RadErgoWide)[0][10075] as Advanced).RadErgoWideMOSCADDataEnable_A8545.CalculateValidity();
+            (SeldeTro.FeatureManager.GetFeature(FeatureId.RadErgoWide)[0][10075] as CoreFeatures.RadioErgonomicsWide.Advanced).RadErgoWideMOSCADDataEnable_A8545.CalculateValidity();
             // The personality's ASTRO system reference can be empty. In that case csSystem is null
             // and the RSI flag stays false.
             ConventionalSystem.ConventionalSystem csSystem = parentObj.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;

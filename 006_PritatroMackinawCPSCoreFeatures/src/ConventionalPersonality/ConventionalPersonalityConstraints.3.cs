@@ -273,10 +273,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // conventional system is assumed to carry a DVRS section.
             foreach (ConventionalSystem conSys in conSysRecSet)
             {
-                if ((conSys[10643] as DVRS).CnvSysFeatureDynRegroupEn_A40146.Value)
+                if ((conSys[10643] as CoreFeatures.ConventionalSystem.DVRS).CnvSysFeatureDynRegroupEn_A40146.Value)
                 {
-                    (conSys[10643] as DVRS).CnvSysFeatureDynRegroupChannel_A40144.CalculateApplicability();
-                    (conSys[10643] as DVRS).CnvSysFeatureDynRegroupChannel_A40144.CalculateValidity();
+                    (conSys[10643] as CoreFeatures.ConventionalSystem.DVRS).CnvSysFeatureDynRegroupChannel_A40144.CalculateApplicability();
+                    (conSys[10643] as CoreFeatures.ConventionalSystem.DVRS).CnvSysFeatureDynRegroupChannel_A40144.CalculateValidity();
                 }
             }
 

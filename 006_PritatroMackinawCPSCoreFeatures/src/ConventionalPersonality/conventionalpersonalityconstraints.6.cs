@@ -284,7 +284,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                         {
                             if (cnvSystemRow.General.CnvSysGeneralSystemType_A13262.Value == ConventionalSystemType.Voting)
                             {
-                                ConventionalSystemSectionDynamicRegroup dynamicRegroupSystemRow = cnvSystemRow.DVRS;
+                                CoreFeatures.ConventionalSystem.DVRS dynamicRegroupSystemRow = cnvSystemRow.DVRS;
                                 if (dynamicRegroupSystemRow.CnvSysFeatureDynRegroupEn_A40146.Value &&
                                      dynamicRegroupSystemRow.CnvSysFeatureDynRegroupChannel_A40144.Value > 0 &&
                                      dynamicRegroupSystemRow.CnvSysFeatureDynRegroupChannel_A40144.ReferencedNode == chanAssignmentListInnerRow)

@@ -749,6 +749,69 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             }
             return true;
         }
+
+        /// <summary>
+        /// The tone frequency (in tenths of Hz) of each Quik Call II code that the tree gives: the
+        /// codes and frequencies a new system's tones start with (ConventionalSystemRecset and the
+        /// frequency field's default). A code the table does not hold has no known frequency.
+        /// </summary>
+        private static readonly System.Collections.Generic.Dictionary<int, int> Qc2CodeFrequency = new System.Collections.Generic.Dictionary<int, int>
+        {
+            { CnvSysGeneralQc2Code_A42234_Lov.P_138, 2885 },
+            { CnvSysGeneralQc2Code_A42234_Lov.P_142, 3586 },
+            { CnvSysGeneralQc2Code_A42234_Lov.P_159, 9032 },
+        };
+
+        /// <summary>
+        /// The code whose tone is the frequency, or None
+        /// </summary>
+        private static int Qc2CodeOf(int frequency)
+        {
+            foreach (System.Collections.Generic.KeyValuePair<int, int> pair in Qc2CodeFrequency)
+            {
+                if (pair.Value == frequency)
+                {
+                    return pair.Key;
+                }
+            }
+            return CnvSysGeneralQc2Code_A42234_Lov.None;
+        }
+
+        /// <summary>
+        /// The frequency follows the code: a code with a known tone sets the frequency to it
+        /// </summary>
+        internal static void conSyncFreqtoCode(IAcpFeatureSection self, ContainerTask task)
+        {
+            IndividualIDTonesInnerSection tone = self as IndividualIDTonesInnerSection;
+            int frequency;
+            if (Qc2CodeFrequency.TryGetValue(tone.CnvSysGeneralQc2Code_A42234.Value, out frequency) && tone.CnvSysGeneralQc2Freq_A42232.Value != frequency)
+            {
+                task.AddTask(new ModifyDataTask<int>(tone.CnvSysGeneralQc2Freq_A42232, frequency));
+            }
+        }
+
+        /// <summary>
+        /// The code follows the frequency: the code of that tone, or None for a frequency that is
+        /// no code's tone
+        /// </summary>
+        internal static void conSyncCodetoFreq(IAcpFeatureSection self, ContainerTask task)
+        {
+            IndividualIDTonesInnerSection tone = self as IndividualIDTonesInnerSection;
+            int code = Qc2CodeOf(tone.CnvSysGeneralQc2Freq_A42232.Value);
+            if (tone.CnvSysGeneralQc2Code_A42234.Value != code && (code != CnvSysGeneralQc2Code_A42234_Lov.None || Qc2CodeFrequency.ContainsKey(tone.CnvSysGeneralQc2Code_A42234.Value)))
+            {
+                task.AddTask(new ModifyDataTask<int>(tone.CnvSysGeneralQc2Code_A42234, code));
+            }
+        }
+
+        /// <summary>
+        /// Code None is a choice only for a frequency that is no code's tone
+        /// </summary>
+        internal static bool conCodeIsNotNoneFreqPair(IAcpFeatureSection self, int index)
+        {
+            IndividualIDTonesInnerSection tone = self as IndividualIDTonesInnerSection;
+            return index != CnvSysGeneralQc2Code_A42234_Lov.None || Qc2CodeOf(tone.CnvSysGeneralQc2Freq_A42232.Value) == CnvSysGeneralQc2Code_A42234_Lov.None;
+        }
         #endregion
     }
 }

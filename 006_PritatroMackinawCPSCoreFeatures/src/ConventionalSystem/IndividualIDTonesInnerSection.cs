@@ -138,6 +138,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             conventionalSystem.QuikCallII.CnvSysGeneralQc2CallFormat_A42230.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Freq_A42232);
             conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Code_A42234);
             conventionalSystem.QuikCallII.CnvSysGeneralQc2CallFormat_A42230.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Code_A42234);
+            this.cnvSysGeneralQc2Code_A42234.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Freq_A42232);
+            this.cnvSysGeneralQc2Freq_A42232.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Code_A42234);
         }
         public bool HasDiffs
         {

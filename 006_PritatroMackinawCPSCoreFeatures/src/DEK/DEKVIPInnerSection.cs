@@ -81,7 +81,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 			dEKVIPInputFeature_A21338.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewFull;
 			// The input feature takes part in data transfer in its own slot,
 			// DEK_VIP1C_Input_Feature. Changing the enum member moves where it is written.
-			dEKVIPInputFeature_A21338.DataTransferOrder = (int)DataTransferOrder.DEK_VIP1C_Input_Feature;
+			dEKVIPInputFeature_A21338.DataTransferOrder = (int)SeldeTro.DataTransferOrder.DEK_VIP1C_Input_Feature;
 			// The input feature is validated across all recordsets, so a conflicting choice in
 			// another recordset can mark it invalid. SetConstraints sets this again.
 			dEKVIPInputFeature_A21338.ValidateAcrossRecset = true;
@@ -111,7 +111,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 			dEKVIPOutputFeature_A21346.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewFull;
 			// The output feature transfers in slot DEK_VIP1Out_Feature, separately from the input
 			// feature.
-			dEKVIPOutputFeature_A21346.DataTransferOrder = (int)DataTransferOrder.DEK_VIP1Out_Feature;
+			dEKVIPOutputFeature_A21346.DataTransferOrder = (int)SeldeTro.DataTransferOrder.DEK_VIP1Out_Feature;
 			// The output feature is also checked across recordsets. SetConstraints repeats this
 			// flag.
 			dEKVIPOutputFeature_A21346.ValidateAcrossRecset = true;
@@ -187,7 +187,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                                  this, "DEKVIPInputFeature_A21338", CommonResources.AcgResources.ID_INPUTFEATURE,
                                  true, LOVs.DEKVIPInputFeature_A21338LovStrs);
                     dEKVIPInputFeature_A21338.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewFull;
-                    dEKVIPInputFeature_A21338.DataTransferOrder = (int)DataTransferOrder.DEK_VIP1C_Input_Feature;
+                    dEKVIPInputFeature_A21338.DataTransferOrder = (int)SeldeTro.DataTransferOrder.DEK_VIP1C_Input_Feature;
                     dEKVIPInputFeature_A21338.ValidateAcrossRecset = true;
                 }
                 if (producerFields.Contains("DEKVIPOutputBCO_A21347"))
@@ -221,7 +221,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                                  this, "DEKVIPOutputFeature_A21346", CommonResources.AcgResources.ID_OUTPUTFEATURE,
                                  true, LOVs.DEKVIPOutputFeature_A21346LovStrs);
                     dEKVIPOutputFeature_A21346.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedUserViewFull;
-                    dEKVIPOutputFeature_A21346.DataTransferOrder = (int)DataTransferOrder.DEK_VIP1Out_Feature;
+                    dEKVIPOutputFeature_A21346.DataTransferOrder = (int)SeldeTro.DataTransferOrder.DEK_VIP1Out_Feature;
                     dEKVIPOutputFeature_A21346.ValidateAcrossRecset = true;
                 }
                 // The short press time keeps its radio-wide 255 entry when rebuilt. Leaving out

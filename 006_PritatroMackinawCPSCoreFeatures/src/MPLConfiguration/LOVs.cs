@@ -7,7 +7,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
     /// the stored value of each entry and idX its resource key, in the same order. The squelch
     /// types store 2 for PL and 3 for DPL, the values MPLConfigurationConstraints test.
     /// </summary>
-    public static class LOVs
+    public static partial class LOVs
     {
         public static string[] MplCfgMPLListRxSquelchType_A9028LovStrs = new string[] { AcgResources.ID_PL, AcgResources.ID_DPL };
         public static int[] indexMplCfgMPLListRxSquelchType_A9028LovStrs = new int[] { 2, 3 };

@@ -384,5 +384,51 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             // system types other than Type II and ASTRO 25.
             return false;
         }
+
+        /// <summary>
+        /// The personality's Type II failsoft transmit frequency pairs with its failsoft receive
+        /// frequency as the announcement group's does (conAGFailsoftTxFreqIsValid): in an enabled
+        /// transmit band, at the band's offset (851-941 MHz: -39 MHz; 840-930 MHz: -45 MHz, or
+        /// +30 MHz with 700 MHz in the codeplug), or else on a transmit channel range of the
+        /// system. Any value holds without a system or with open frequencies.
+        /// </summary>
+        internal static bool conTypeIIFailsoftTxFreqIsValid(IAcpFeatureSection self)
+        {
+            General general = self as General;
+            Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem refSystem = general.TrkPerGeneralSystem_A9237.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem;
+            if (refSystem == null || general.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.Value)
+            {
+                return true;
+            }
+            int rxFreq = general.TrkPerGeneralRxFrequencyMHz_A8910.Value * 5;
+            int txFreq = general.TrkPerGeneralTxFrequencyMHz_A9413.Value * 5;
+            if (!ConstraintHelper.UtilityMack.IsTxFrequencyBandEnabled(txFreq))
+            {
+                return false;
+            }
+            int band = refSystem.General.TrkSysGeneralTypeIIFrequencyBand_A12491.Value;
+            if (band == (int)TrunkingSystem.TrunkingSystem.TypeIIFrequencyBandType.FREQUENCY_851_941M)
+            {
+                return txFreq == rxFreq - 39000000;
+            }
+            if (band == (int)TrunkingSystem.TrunkingSystem.TypeIIFrequencyBandType.FREQUENCY_840_930M)
+            {
+                return txFreq == rxFreq - 45000000 || (ConstraintHelper.UtilityMack.Is7800MHzUsedinCodeplug() && txFreq == rxFreq + 30000000);
+            }
+            Recordset channelranges = refSystem[TrunkingSystemSections.TRK_SYS_OBT_CH_ASGN].EmbeddedRecset as Recordset;
+            foreach (IAcpFeatureNode channelId in channelranges)
+            {
+                ChannelRangesMHzInnerSection range = channelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection;
+                int start = range.TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5;
+                int spacing = range.TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value * 5;
+                if (range.TrkSysOBTChannelAssignmentListTxEnable_A9517.Value && txFreq >= start
+                    && txFreq <= range.TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value * 5
+                    && (spacing == 0 || (txFreq - start) % spacing == 0))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
     }
 }

@@ -34,6 +34,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         private AcpField<bool> trkSysGeneralAskRequired_A44909;
         private AcpField<bool> trkSysGeneralSystemKeyPresent_A9241;
         private AcpKeyField trkSysGeneralKeyofTrunkingSystem_A12658;
+        private AcpSimpleRangeField trkSysLabtoolNetworkID_A8565;
 
         public General(FeatureNode parent) : base(parent)
         {
@@ -65,6 +66,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             this.trkSysGeneralAskRequired_A44909 = new AcpField<bool>(false, this, "TrkSysGeneralAskRequired_A44909", AcgResources.ID_ASKREQUIRED);
             this.trkSysGeneralSystemKeyPresent_A9241 = new AcpField<bool>(false, this, "TrkSysGeneralSystemKeyPresent_A9241", AcgResources.ID_SYSTEMKEYPRESENT);
             this.trkSysGeneralKeyofTrunkingSystem_A12658 = new AcpKeyField(this, "TrkSysGeneralKeyofTrunkingSystem_A12658", AcgResources.ID_TRUNKINGSYSTEMNAME);
+            // The labtool network ID: the low byte of the system ID shifted four bits, plus the
+            // connect tone (conSetNetworkIDSiteIDTxFrequencyBasedOnSystemType), so 12 bits.
+            this.trkSysLabtoolNetworkID_A8565 = new AcpSimpleRangeField(0, this, "TrkSysLabtoolNetworkID_A8565", AcgResources.ID_NETWORKID, 0, 4095);
+            this.trkSysLabtoolNetworkID_A8565.ShowHexValue = true;
             InitSection();
         }
 
@@ -141,6 +146,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 if (producerFields.Contains("TrkSysGeneralKeyofTrunkingSystem_A12658"))
                 {
                     this.trkSysGeneralKeyofTrunkingSystem_A12658 = new AcpKeyField(this, "TrkSysGeneralKeyofTrunkingSystem_A12658", AcgResources.ID_TRUNKINGSYSTEMNAME);
+                }
+                if (producerFields.Contains("TrkSysLabtoolNetworkID_A8565"))
+                {
+                    this.trkSysLabtoolNetworkID_A8565 = new AcpSimpleRangeField(0, this, "TrkSysLabtoolNetworkID_A8565", AcgResources.ID_NETWORKID, 0, 4095);
+                    this.trkSysLabtoolNetworkID_A8565.ShowHexValue = true;
                 }
             }
             InitSection();
@@ -306,6 +316,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         public AcpSimpleRangeField TrkSysGeneralSiteID_A9150
         {
             get { return this.trkSysGeneralSiteID_A9150; }
+        }
+
+        public AcpSimpleRangeField TrkSysLabtoolNetworkID_A8565
+        {
+            get { return this.trkSysLabtoolNetworkID_A8565; }
         }
 
         public int TrkSysGeneralSiteID_A9150Value

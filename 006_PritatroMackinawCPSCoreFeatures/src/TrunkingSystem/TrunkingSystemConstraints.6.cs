@@ -366,7 +366,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                         {
                             // Only channels with No_Talkgroup are refreshed, since those are the
                             // ones whose talkgroup validity can change with this setting.
-                            if ((trunkingZone as Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner).ChannelAssignmentListInnerSection.ZnChanCfgChannelsTalkgroup_A9276.Value == (int)Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner.ChannelAssignmentListInnerSection.LOV_ZnChanCfgChannelsTalkgroup_A9276.No_Talkgroup)
+                            if ((trunkingZone as Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner).ChannelAssignmentListInnerSection.ZnChanCfgChannelsTalkgroup_A9276.Value == (int)Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInnerSection.LOV_ZnChanCfgChannelsTalkgroup_A9276.No_Talkgroup)
                             {
                                 (trunkingZone as Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner).ChannelAssignmentListInnerSection.ZnChanCfgChannelsTalkgroup_A9276.CalculateApplicability();
                                 (trunkingZone as Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner).ChannelAssignmentListInnerSection.ZnChanCfgChannelsTalkgroup_A9276.CalculateValidity();

@@ -393,7 +393,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 // must be disabled, or the lab tool must report limited ISSI DVRS operation.
                 // Unlike above, this path reads the radio-wide record without a null check.
                 bool isLimitedISSIDVRSOperationCapable = false;
-                var labtool = radioFeature[0][RadioWideLabtoolGroupId] as Labtool;
+                var labtool = radioFeature[0][RadioWideLabtoolGroupId] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Labtool;
                  if (labtool != null)
                 {
                     isLimitedISSIDVRSOperationCapable = labtool.RadWideLabtoolLimitedISSIDVRSOperationCapable_43045.Value;

@@ -12,6 +12,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
     [Serializable]
     public class ChannelAssignmentListInnerSection : FeatureSection
     {
+        /// <summary>
+        /// Stored values of the talkgroup's fixed choices: No_Talkgroup is the dynamic regroup
+        /// choice (ID_DYN), where the channel names no talkgroup of its own
+        /// </summary>
+        public enum LOV_ZnChanCfgChannelsTalkgroup_A9276
+        {
+            No_Talkgroup = 65535,
+        }
+
         #region Members
 
             private AcpFieldX<bool, bool> channelsActiveChannel;

@@ -22,6 +22,27 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         /// </summary>
         private const int DynamicZoneChannels = 16;
 
+        /// <summary>
+        /// Stored values of the fixed choices: text to speech of the announcements, the dynamic
+        /// regroup talkgroup (DYN) and the announcement group talkgroup (ATG) of a channel and of a
+        /// frequency option
+        /// </summary>
+        private const int TtsVoiceAnnouncement = 65535;
+        private const int TalkgroupDynamic = 65535;
+        private const int TalkgroupAnnouncementGroup = 0;
+
+        /// <summary>
+        /// Trunking personality values: the transmit mode that disables talkgroup and announcement
+        /// group calls, and the announcement group none
+        /// </summary>
+        private const int TransmitModeTgAgDisabled = 1;
+        private const int AnnouncementGroupNone = 0;
+
+        /// <summary>
+        /// Display and menu's channel color backlight: expanded color options
+        /// </summary>
+        private const int ExpandedColorOptions = 2;
+
         #region Helpers
         /// <summary>
         /// The zone of a section, also of a channel's section
@@ -79,6 +100,34 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         private static int Length(string text)
         {
             return text == null ? 0 : text.Length;
+        }
+
+        /// <summary>
+        /// The record a stored value of a record reference names, or null for an extra value
+        /// </summary>
+        private static FeatureNode RecordOf(AcpRecRefField field, int stored)
+        {
+            int index = stored - (field.OneBased ? 1 : 0);
+            return field.RefRecset == null || index < 0 || index >= field.RefRecset.Count ? null : field.RefRecset[index];
+        }
+
+        /// <summary>
+        /// A voice announcement choice: None (0) always; text to speech (65535) on a radio with
+        /// voice control; a recorded announcement while its own key is valid
+        /// </summary>
+        private static bool IsVoiceAnnouncementValid(AcpRecRefField field, int index)
+        {
+            if (index == 0)
+            {
+                return true;
+            }
+            if (index == TtsVoiceAnnouncement)
+            {
+                var labtool = (FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation).Labtool;
+                return labtool.RadInfoLabtoolQA09028ViQi_VoiceControlValue || labtool.radInfoLabtoolQA08715VoiceControlBasicValue;
+            }
+            FeatureNode announcement = RecordOf(field, index);
+            return announcement == null || announcement.KeyField == null || announcement.KeyField.Valid;
         }
         #endregion
 
@@ -176,6 +225,54 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         internal static bool ConRSIModeIsDisabled(IAcpFeatureSection self)
         {
             return RsiMode(self) == RsiModeDisabled;
+        }
+
+        /// <summary>
+        /// The RSI mode applies to a zone that is neither dynamic nor in FPP. A scan list may not
+        /// take a zone with RSI, so the scan lists' zone members that name this zone are judged
+        /// again.
+        /// </summary>
+        internal static bool ConTriggerScanListZoneValidity(IAcpFeatureSection self)
+        {
+            ZoneChannelAssignment zone = ZoneOf(self);
+            IAcpRecordset scanLists = FeatureManager.GetFeature(2057);
+            for (int i = 0; scanLists != null && i < scanLists.Count; i++)
+            {
+                IAcpRecordset members = scanLists[i][10132] == null ? null : scanLists[i][10132].EmbeddedRecset;
+                for (int m = 0; members != null && m < members.Count; m++)
+                {
+                    ScanList.ScanListInnerSection member = members[m][10133] as ScanList.ScanListInnerSection;
+                    if (member != null && member.ScanLstScanListZone_A9718.ReferencedNode == zone)
+                    {
+                        member.ScanLstScanListZone_A9718.CalculateValidity();
+                    }
+                }
+            }
+            return ConIsNotDZPAndFPPEnabled(self);
+        }
+
+        /// <summary>
+        /// A dynamic zone or a zone in FPP has no RSI
+        /// </summary>
+        internal static void RSIModeValueSetter(IAcpFeatureSection self, ContainerTask task)
+        {
+            RSI rsi = ZoneOf(self).RSI;
+            if (!ConIsNotDZPAndFPPEnabled(self) && rsi.ZoneChannelAssignmentRSIMode_A41831.Value != RsiModeDisabled)
+            {
+                task.AddTask(new ModifyDataTask<int>(rsi.ZoneChannelAssignmentRSIMode_A41831, RsiModeDisabled));
+            }
+        }
+
+        /// <summary>
+        /// Without RSI the site number goes back to its default
+        /// </summary>
+        internal static void RSISiteNumberValueSetter(IAcpFeatureSection self, ContainerTask task)
+        {
+            RSI rsi = ZoneOf(self).RSI;
+            if (RsiMode(self) == RsiModeDisabled && rsi.ZoneChannelAssignmentRSISiteNumber_A41833.Value != (int)rsi.ZoneChannelAssignmentRSISiteNumber_A41833.DefaultValue)
+            {
+                task.AddTask(new ModifyDataTask<int>(rsi.ZoneChannelAssignmentRSISiteNumber_A41833, (int)rsi.ZoneChannelAssignmentRSISiteNumber_A41833.DefaultValue));
+            }
         }
 
         internal static bool ConZnTextSizeNotNone(IAcpFeatureSection self)
@@ -476,6 +573,156 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         internal static bool ConFallbackChannelApplicable(IAcpFeatureSection self)
         {
             return ChannelOf(self).ZnChanCfgChannelsFallbackZone.Value != 0;
+        }
+
+        /// <summary>
+        /// A channel's personality and type can be changed while it holds no personnel
+        /// accountability sector ID, which only a conventional channel keeps (the sector ID is
+        /// cleared first)
+        /// </summary>
+        internal static bool ConZoneChannelsPersonalityEditable(IAcpFeatureSection self)
+        {
+            return ChannelOf(self).ZnChanCfgChannelsFiregroundSectorID_A33630.Value == 0;
+        }
+
+        /// <summary>
+        /// RSI and non-RSI channels do not mix: in a zone with RSI, a channel is conventional and
+        /// its personality receives ASTRO voice over an RSI system; without RSI, a personality on
+        /// an RSI system needs a dynamic zone
+        /// </summary>
+        internal static bool ConRSIAndNonRSIMutual(IAcpFeatureSection self, int index)
+        {
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            bool rsi = RsiMode(self) != RsiModeDisabled;
+            if (channel.ZnChanCfgChannelsChannelType_A22241.Value == ZnChanCfgChannelsChannelType_A22241_Lov.Trk)
+            {
+                return !rsi;
+            }
+            ConventionalPersonality.ConventionalPersonality personality = RecordOf(channel.ZnChanCfgChannelsPersonality_A8698, index) as ConventionalPersonality.ConventionalPersonality;
+            if (personality == null)
+            {
+                return true;
+            }
+            ConventionalSystem.ConventionalSystem system = personality.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;
+            if (!rsi)
+            {
+                return system == null || !system.General.ConvConfigConvSystemFeatRSISys_A41838.Value || IsDynamic(self);
+            }
+            return system != null && system.General.ConvConfigConvSystemFeatRSISys_A41838.Value
+                && personality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)ConventionalPersonality.CnvPerRxOptionsRxVoiceSignMode.ASTRO;
+        }
+
+        /// <summary>
+        /// On a trunking personality, the announcement group talkgroup needs an announcement group
+        /// and the dynamic regroup talkgroup a transmit mode that does not disable talkgroup calls
+        /// </summary>
+        internal static bool ConTalkgroupSelectionIsValid(IAcpFeatureSection self, int index)
+        {
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            if (channel.ZnChanCfgChannelsChannelType_A22241.Value == ZnChanCfgChannelsChannelType_A22241_Lov.Cnv)
+            {
+                return true;
+            }
+            TrunkingPersonality.TrunkingPersonality personality = channel.ZnChanCfgChannelsPersonality_A8698.ReferencedNode as TrunkingPersonality.TrunkingPersonality;
+            if (personality == null)
+            {
+                return true;
+            }
+            if (index == TalkgroupAnnouncementGroup)
+            {
+                return personality.AnnouncementGroup.TrkPerAnnouncementGroupAnnouncementGroup_A7444.Value != AnnouncementGroupNone;
+            }
+            if (index == TalkgroupDynamic)
+            {
+                return personality.General.TrkPerGeneralDisableTransmitMode_A41742.Value != TransmitModeTgAgDisabled;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// An active conventional channel whose ASTRO personality takes the talkgroup of the
+        /// frequency option dynamically (DYN) is the dynamic regroup channel of the personality's
+        /// DVRS system, when that system regroups
+        /// </summary>
+        internal static bool ConIsCnvFreqOptValid(IAcpFeatureSection self, int index)
+        {
+            ChannelAssignmentListInnerSection channel = ChannelOf(self);
+            if (!channel.ChannelsActiveChannel.Value || channel.ZnChanCfgChannelsChannelType_A22241.Value != ZnChanCfgChannelsChannelType_A22241_Lov.Cnv)
+            {
+                return true;
+            }
+            ConventionalPersonality.ConventionalPersonality personality = channel.ZnChanCfgChannelsPersonality_A8698.ReferencedNode as ConventionalPersonality.ConventionalPersonality;
+            ConventionalPersonality.FrequencyOptionsInner option = RecordOf(channel.ZnChanCfgChannelsConventionalChannelReference_A20560, index) as ConventionalPersonality.FrequencyOptionsInner;
+            if (personality == null || option == null
+                || personality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)ConventionalPersonality.CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL
+                || !personality.ASTROTalkgroup.CnvPerASTROTalkgroupOptionsTalkGroupEnable_A9272.Value
+                || option.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsASTROTalkgroupID_A9281.Value != TalkgroupDynamic)
+            {
+                return true;
+            }
+            ConventionalSystem.ConventionalSystem system = personality.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;
+            return system == null
+                || system.General.CnvSysGeneralSystemType_A13262.Value != ConventionalSystem.CnvSysGeneralSystemType_A13262_Lov.DVRS
+                || !system.DVRS.CnvSysFeatureDynRegroupEn_A40146.Value
+                || system.DVRS.CnvSysFeatureDynRegroupChannel_A40144.ReferencedNode == channel.Parent;
+        }
+
+        /// <summary>
+        /// A zone's and a channel's voice announcement choices
+        /// </summary>
+        internal static bool ConIsZnChanVARecRefSelectionValid(IAcpFeatureSection self, int index)
+        {
+            return IsVoiceAnnouncementValid(ZoneOf(self).Zone.ZoneVoiceAnnouncementID_A21514, index);
+        }
+
+        internal static bool ConIsZnChanChannelVARecRefSelectionValid(IAcpFeatureSection self, int index)
+        {
+            return IsVoiceAnnouncementValid(ChannelOf(self).ChannelAnnouncementID_A20175, index);
+        }
+
+        /// <summary>
+        /// A channel falls back to another zone once it has a personality
+        /// </summary>
+        internal static bool ConFallbackZoneApplicable(IAcpFeatureSection self)
+        {
+            return ChannelOf(self).ZnChanCfgChannelsPersonality_A8698.ReferencedNode != null;
+        }
+
+        /// <summary>
+        /// The fallback zone is another zone, and not a dynamic one (Disabled, 0, always)
+        /// </summary>
+        internal static bool ConFallbackZoneSelectionValid(IAcpFeatureSection self, int index)
+        {
+            ZoneChannelAssignment zone = RecordOf(ChannelOf(self).ZnChanCfgChannelsFallbackZone, index) as ZoneChannelAssignment;
+            return index == 0 || (zone != null && zone != ZoneOf(self) && !zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value);
+        }
+
+        /// <summary>
+        /// The fallback channel is an active channel of the fallback zone (Disabled, 0, always)
+        /// </summary>
+        internal static bool ConIsFallbackChannelSelectionValid(IAcpFeatureSection self, int index)
+        {
+            ChannelAssignmentListInner channel = RecordOf(ChannelOf(self).ZnChanCfgChannelsFallbackChannel, index) as ChannelAssignmentListInner;
+            return index == 0 || (channel != null && channel.ChannelAssignmentListInnerSection.ChannelsActiveChannel.Value);
+        }
+
+        /// <summary>
+        /// A channel's Wi-Fi indication applies on a radio with Wi-Fi enabled in data wide
+        /// </summary>
+        internal static bool ConZoneChannelsWiFiApplicable(IAcpFeatureSection self)
+        {
+            DataWide.DataWide dataWide = FeatureManager.GetFeature(2028)[0] as DataWide.DataWide;
+            return dataWide != null && dataWide.WIFI.DataWideWIFIEnable_42506Value;
+        }
+
+        /// <summary>
+        /// The extended colors (dark blue, blue, violet) need the expanded color options of
+        /// display and menu's channel color backlight (2); the basic colors go with any
+        /// </summary>
+        internal static bool ConChannelColorBacklightSelectionHasExtendedColorOptions(IAcpFeatureSection self, int index)
+        {
+            return index < ZnChanCfgChannelColorBacklightSelection_43749_Lov.DarkBlue
+                || (self as ChannelAssignmentListInnerSection).RefDisplayAndMenu.Advanced.RadioErgDispAdvanceChannelColorBacklight_43747.Value == ExpandedColorOptions;
         }
 
         /// <summary>
