@@ -77,7 +77,7 @@ namespace SeldeTro
             ActiveDocument = doc;
             foreach (Type type in featureAssemblies.SelectMany(LoadableTypes))
             {
-                if (typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
+                if (IsRecordset(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
                 {
                     IAcpRecordset recset = (IAcpRecordset)Activator.CreateInstance(type);
                     if (recset.RecsetId > 0 && recset.RecsetId < FirstSectionId)
@@ -103,6 +103,21 @@ namespace SeldeTro
             catch (ReflectionTypeLoadException e)
             {
                 return e.Types.Where(t => t != null);
+            }
+        }
+
+        /// <summary>
+        /// A type whose base does not load (a page, where Mono has no WPF) is no feature
+        /// </summary>
+        private static bool IsRecordset(Type type)
+        {
+            try
+            {
+                return typeof(IAcpRecordset).IsAssignableFrom(type);
+            }
+            catch (TypeLoadException)
+            {
+                return false;
             }
         }
     }

@@ -125,7 +125,17 @@ namespace AcpBusinessLayer
 
         public virtual int Min { get; set; }
 
-        public virtual int Max { get; set; }
+        /// <summary>
+        /// The largest number of records: a feature that states none has no limit, a single
+        /// instance feature one record
+        /// </summary>
+        public virtual int Max
+        {
+            get { return SingleInstance ? Math.Min(max, 1) : max; }
+            set { max = value; }
+        }
+
+        private int max = int.MaxValue;
 
         /// <summary>
         /// Sets the largest number of records
@@ -469,7 +479,8 @@ namespace AcpBusinessLayer
 
         /// <summary>
         /// Puts a record at an index; once the document is built, the record is wired to the
-        /// others and the reference fields see it
+        /// others, the reference fields see it and the recordset's add actions run (the default
+        /// records of a codeplug or record being built have no others to act on yet)
         /// </summary>
         internal void InsertRecord(FeatureNode record, int index)
         {
@@ -478,12 +489,16 @@ namespace AcpBusinessLayer
             FollowRecords(i => i >= index ? i + 1 : i);
             records.Insert(index, record);
             Document doc = ContainerDoc;
-            if (doc != null && doc.Built)
+            bool built = doc != null && doc.Built;
+            if (built)
             {
                 doc.Wire(record);
             }
             OnRecordsChanged();
-            OnFinishedAddRecord(record);
+            if (built)
+            {
+                OnFinishedAddRecord(record);
+            }
             IncrementCumulativeMax(record);
         }
 

@@ -56,6 +56,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
 		private void SetOtarOperation()
 		{
 		  // Single-instance recordset: the derived mode is read from and written to record 0 only.
+		  // A new recordset has no record yet: its record starts with the default mode.
+		  if (Count == 0)
+		  {
+		    return;
+		  }
 		  SecureWide secureWide=this[0] as SecureWide;		  
 		  
 		  bool astroKVEIsSet = secureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value;

@@ -466,8 +466,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             this.RefDisplayAndMenu.Advanced.RadioErgDispAdvanceChannelColorBacklight_43747.AddDependentObject(this.znChanCfgChannelsChannelColorBacklightSelection_43749);
 
             // FPP protection and RSI
-            this.znChanCfgChannelsChannelType_A22241.AddDependentObject((this.ParentRecset.ParentSection.Parent[10117] as FPPProtection).ZnChanCfgFPPProtectionProtectedZone_A8765);
-            this.znChanCfgChannelsChannelType_A22241.AddDependentObject((this.ParentRecset.ParentSection.Parent[10117] as FPPProtection).ZnChanCfgFPPProtectionFPPEnable_A19562);
+            this.znChanCfgChannelsChannelType_A22241.AddDependentObject((this.ParentRecset.ParentSection.Parent[0x27c5] as FPPProtection).ZnChanCfgFPPProtectionProtectedZone_A8765);
+            this.znChanCfgChannelsChannelType_A22241.AddDependentObject((this.ParentRecset.ParentSection.Parent[0x27c5] as FPPProtection).ZnChanCfgFPPProtectionFPPEnable_A19562);
             this.znChanCfgChannelsChannelType_A22241.AddDependentObject((this.ParentRecset.ParentSection.Parent[10760] as RSI).ZoneChannelAssignmentRSIMode_A41831);
 
             // Home mode

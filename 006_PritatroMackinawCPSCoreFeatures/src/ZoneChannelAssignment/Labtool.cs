@@ -60,12 +60,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         }
 
         /// <summary>
-        /// Binds the reference to the embedded recordset of the sibling Channels section, 0x27c2.
+        /// Binds the reference to the embedded recordset of the sibling Channels section, 10114.
         /// This needs that section to exist on the parent.
         /// </summary>
         public override void PopulateReferences()
         {
-            this.znChanCfgLabtoolLastSelectedChnl_A41075.SetRecset(base.Parent[0x27c2].EmbeddedRecset);
+            this.znChanCfgLabtoolLastSelectedChnl_A41075.SetRecset(base.Parent[10114].EmbeddedRecset);
         }
 
         public override void DropReferences()

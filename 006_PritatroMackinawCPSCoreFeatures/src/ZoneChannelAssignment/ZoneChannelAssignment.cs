@@ -64,7 +64,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         {
             get
             {
-                return (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.Channels) base[0x27c2];
+                return (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.Channels) base[10114];
             }
         }
 
@@ -112,7 +112,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         {
             get
             {
-                return (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.Zone) base[0x27c4];
+                return (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.Zone) base[10116];
             }
         }
     }
