@@ -103,14 +103,16 @@ namespace SeldeTro
 
         /// <summary>
         /// Sets the references of all records first, then their dependencies, then their
-        /// constraints, and evaluates the constraints once
+        /// constraints. The constraints are evaluated as the fields they read change (their
+        /// dependents), not all at once: several rules read records that a codeplug made from
+        /// the features' defaults alone does not hold yet (the second knob row, the button pairs,
+        /// which the codeplug creation's fixups add)
         /// </summary>
         private static void Wire(List<IAcpFeatureNode> nodes)
         {
             nodes.ForEach(n => n.PopulateReferences());
             nodes.ForEach(n => Sections(n).ForEach(s => s.SetupDependencies()));
             nodes.ForEach(n => Sections(n).ForEach(s => s.SetConstraints()));
-            nodes.ForEach(n => n.CallConstraints());
         }
 
         private static List<IAcpFeatureSection> Sections(IAcpFeatureNode node)

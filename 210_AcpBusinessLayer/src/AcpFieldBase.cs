@@ -191,11 +191,13 @@ namespace AcpBusinessLayer
 
         public virtual void CalculateApplicability()
         {
+            SetCurrentField();
             Applicable = IsApplicable == null || IsApplicable(parentSection);
         }
 
         public virtual void CalculateValidity()
         {
+            SetCurrentField();
             Valid = IsValid == null || IsValid(parentSection);
         }
 
@@ -211,8 +213,21 @@ namespace AcpBusinessLayer
             }
         }
 
+        /// <summary>
+        /// The section names the field whose rules run (its CurrentField), for the rules that
+        /// serve several fields
+        /// </summary>
+        protected void SetCurrentField()
+        {
+            if (parentSection != null)
+            {
+                parentSection.CurrentField = this;
+            }
+        }
+
         public virtual void CalculateVisibility()
         {
+            SetCurrentField();
             HiddenDynamic = IsVisible != null && !IsVisible(parentSection);
             Visible = !HiddenStatic && !HiddenDynamic && !TieredOut;
         }
@@ -224,6 +239,7 @@ namespace AcpBusinessLayer
 
         public virtual void CalculateEditability()
         {
+            SetCurrentField();
             Editable = IsEditable == null || IsEditable(parentSection);
         }
 

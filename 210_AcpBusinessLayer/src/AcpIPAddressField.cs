@@ -20,12 +20,14 @@ namespace AcpBusinessLayer
         public bool SkipValidation { get; set; }
 
         /// <summary>
-        /// The four bytes of the address, first byte first
+        /// The address as the bytes of an IPv6 address that maps it (its four bytes, first byte
+        /// first, at 12 to 15, where the rules read them); set from those or from the four bytes
+        /// alone
         /// </summary>
         public byte[] AddressBytes
         {
-            get { return BitConverter.GetBytes((uint)value); }
-            set { Value = BitConverter.ToUInt32(value, 0); }
+            get { return new IPAddress(BitConverter.GetBytes((uint)value)).MapToIPv6().GetAddressBytes(); }
+            set { Value = BitConverter.ToUInt32(value, value.Length - 4); }
         }
 
         /// <summary>
@@ -42,7 +44,7 @@ namespace AcpBusinessLayer
 
         protected internal override string UIText
         {
-            get { return new IPAddress(AddressBytes).ToString(); }
+            get { return new IPAddress(BitConverter.GetBytes((uint)value)).ToString(); }
             set { Value = BitConverter.ToUInt32(IPAddress.Parse(value).GetAddressBytes(), 0); }
         }
     }

@@ -109,6 +109,7 @@ namespace AcpBusinessLayer
             base.CalculateValidity();
             if (IsIndexValid != null)
             {
+                SetCurrentField();
                 for (int i = 0; i < items.Count; i++)
                 {
                     items[i].ItemValidity = IsIndexValid(parentSection, StoredValue(i));

@@ -61,7 +61,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
             this.FeatureSectionName = "MFK Rotary Control";
             // The Id is the key used to find this section inside its node; it must stay unique
             // among sibling sections and match any lookup by number elsewhere.
-            this.Id = 0x28e6;
+            this.Id = 0x29e6;
             this.UIName = CommonResources.AcgResources.ID_MFKROTARYCONTROL;
             this.DataTransferOrder = 1;
         }
@@ -94,7 +94,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
             // Section identity is set on every path, including when no field was rebuilt, so the
             // section always carries the same Id, name and transfer order as after Init().
             this.FeatureSectionName = "MFK Rotary Control";
-            this.Id = 0x28e6;
+            this.Id = 0x29e6;
             this.UIName = CommonResources.AcgResources.ID_MFKROTARYCONTROL;
             this.DataTransferOrder = 1;
         }
@@ -321,7 +321,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
             this.radErgoControlO2MFKButtonPress_A42217.DataTransferOrder = 0x12;
             
             this.FeatureSectionName = "Multi-Function Knob";
-            this.Id = 0x28e1;
+            this.Id = 0x29e1;
             this.UIName = CommonResources.AcgResources.ID_MULTIFUNCTIONKNOB;
             this.DataTransferOrder = 5;
         }
@@ -339,7 +339,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
             }
             
             this.FeatureSectionName = "Multi-Function Knob";
-            this.Id = 0x28e1;
+            this.Id = 0x29e1;
             this.UIName = CommonResources.AcgResources.ID_MULTIFUNCTIONKNOB;
             this.DataTransferOrder = 5;
         }
@@ -490,7 +490,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
         public override void Init()
         {
             this.FeatureSectionName = "Navigation Controls";
-            this.Id = 0x28e2;
+            this.Id = 0x29e2;
             this.UIName = CommonResources.AcgResources.ID_NAVIGATIONCONTROLS;
             this.DataTransferOrder = 10;
         }
@@ -502,7 +502,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
         public override void Init(List<string> producerFields)
         {
             this.FeatureSectionName = "Navigation Controls";
-            this.Id = 0x28e2;
+            this.Id = 0x29e2;
             this.UIName = CommonResources.AcgResources.ID_NAVIGATIONCONTROLS;
             this.DataTransferOrder = 10;
         }
@@ -547,9 +547,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
     {
       get
       {
-        // The cast depends on the section added in the constructor being stored under key 0x28e5.
+        // The cast depends on the section added in the constructor being stored under key 0x29e5.
         // If no section has that key, this returns null or fails, depending on the base indexer.
-        return (O2NavigationControlsTableInnerSection) base[0x28e5];
+        return (O2NavigationControlsTableInnerSection) base[0x29e5];
       }
     }
 
