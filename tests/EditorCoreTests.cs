@@ -1,27 +1,191 @@
 using System.Linq;
+using System.Reflection;
 using AcpBusinessLayer;
+using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
+using SeldeTro.UndoRedo;
 using Xunit;
+using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
+using RadioWide = Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
 namespace Tests
 {
+    /// <summary>
+    /// The codeplug editor's business objects, through a new codeplug of AllFeatures' features as
+    /// the editor's start (219) makes it: FeatureManager.NewDocument, the default document, the
+    /// features' own rules, undo tasks and string tables.
+    /// </summary>
     public class EditorCoreTests
     {
         private static Document NewCodeplug()
         {
-            Document doc = FeatureManager.NewDocument(typeof(Zones.ZoneChannelAssignment).Assembly);
+            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"));
             AppInfoManager.DefaultDocument = doc;
             return doc;
         }
 
+        private static Zones.ZoneChannelAssignment FirstZone()
+        {
+            return (Zones.ZoneChannelAssignment)FeatureManager.GetFeature(2051)[0];
+        }
+
+        private static Zones.ChannelAssignmentListInnerSection FirstChannel()
+        {
+            return ((Zones.ChannelAssignmentListInner)FirstZone().Channels.EmbeddedRecset[0]).ChannelAssignmentListInnerSection;
+        }
+
+        private static Cnv.IndividualIDTonesInnerSection FirstTone()
+        {
+            return ((Cnv.IndividualIDTonesInner)((Cnv.ConventionalSystem)FeatureManager.GetFeature(2053)[0]).QuikCallII.EmbeddedRecset[0]).IndividualIDTonesInnerSection;
+        }
+
+        private static RadioWide.Features RadioWideFeatures()
+        {
+            return ((RadioWide.RadioWide)FeatureManager.GetFeature(2045)[0]).Features;
+        }
+
+        private static ContainerTask Change<T>(IAcpField field, T value)
+        {
+            ContainerTask change = new ContainerTask("change");
+            change.AddTask(new ModifyDataTask<T>(field, value));
+            return change;
+        }
+
         [Fact]
-        public void Probe()
+        public void NewCodeplugHoldsEachFeatureWithItsDefaultRecordsAndValues()
         {
             Document doc = NewCodeplug();
-            Assert.True(doc.Features.Count() > 10);
-            var zones = FeatureManager.GetFeature(2051);
+
+            Assert.True(doc.Built);
+            Assert.Same(doc, FeatureManager.ActiveDocument);
+            Assert.True(doc.Features.Count() > 50);
+            IAcpRecordset zones = FeatureManager.GetFeature(2051);
             Assert.Equal(1, zones.Count);
+            Assert.Equal(1, FirstZone().Channels.EmbeddedRecset.Count);
+            Assert.Equal(1, FeatureManager.GetFeature(2045).Count);
+
+            AcpListField channelType = FirstChannel().ZnChanCfgChannelsChannelType_A22241;
+            Assert.Equal(Zones.ZnChanCfgChannelsChannelType_A22241_Lov.Cnv, channelType.Value);
+            Assert.Equal(new[] { "Cnv", "Trk" }, channelType.Items.Select(i => i.ToString()));
+        }
+
+        [Fact]
+        public void ChangeUndoesAndRedoesWithTheValueItsSetterMadeInTheSameTask()
+        {
+            NewCodeplug();
+            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
+            int code = tone.CnvSysGeneralQc2Code_A42234.Value;
+            int frequency = tone.CnvSysGeneralQc2Freq_A42232.Value;
+
+            ContainerTask change = Change(tone.CnvSysGeneralQc2Code_A42234, Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159);
+            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
+
+            change.Undo();
+            Assert.Equal(code, tone.CnvSysGeneralQc2Code_A42234.Value);
+            Assert.Equal(frequency, tone.CnvSysGeneralQc2Freq_A42232.Value);
+
+            change.Do();
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159, tone.CnvSysGeneralQc2Code_A42234.Value);
+            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
+        }
+
+        [Fact]
+        public void RulesOfTwoFeaturesLockAndInvalidateDependentFieldsExactlyWhileTheirConditionHolds()
+        {
+            NewCodeplug();
+            AcpField<bool> zoneCloning = FirstZone().Zone.ZnChanCfgZoneZoneCloningEnable_43119;
+            AcpField<bool> radioClone = RadioWideFeatures().RadWideFeaturesZoneCloneEnable_43130;
+            Change(radioClone, true);
+            Assert.True(zoneCloning.Editable);
+            Change(radioClone, false);
+            Assert.False(zoneCloning.Editable);
+
+            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
+            Change(tone.CnvSysGeneralQc2Freq_A42232, 3000);
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.None, tone.CnvSysGeneralQc2Code_A42234.Value);
+            Assert.True(tone.CnvSysGeneralQc2Code_A42234.Valid);
+
+            tone.CnvSysGeneralQc2Freq_A42232.Value = 2885;
+            tone.CnvSysGeneralQc2Code_A42234.CalculateValidity();
+            Assert.False(tone.CnvSysGeneralQc2Code_A42234.Valid);
+        }
+
+        [Fact]
+        public void RecordsAreAddedAndDeletedAndNoneBeyondTheRecordsetsMax()
+        {
+            NewCodeplug();
+            Zones.ZoneChannelAssignmentRecset zones = (Zones.ZoneChannelAssignmentRecset)FeatureManager.GetFeature(2051);
+
+            AddRecordTask add = new AddRecordTask(zones.CreateDefaultRecord());
+            add.Do();
+            Assert.True(add.Added);
+            Assert.Equal(2, zones.Count);
+            Zones.ZoneChannelAssignment added = (Zones.ZoneChannelAssignment)zones[1];
+            Assert.Equal(1, added.Channels.EmbeddedRecset.Count);
+
+            new DeleteRecordTask(added).Do();
+            Assert.Equal(1, zones.Count);
+
+            zones.Max = 1;
+            AddRecordTask refused = new AddRecordTask(zones.CreateDefaultRecord());
+            refused.Do();
+            Assert.False(refused.Added);
+            Assert.Equal(1, zones.Count);
+            zones.Max = -1;
+        }
+
+        [Fact]
+        public void SectionCaptionIsItsStringTableText()
+        {
+            NewCodeplug();
+            Assert.Equal("Channelassignmentlist", FirstChannel().UIName);
+            Assert.Equal("Zonechannelassignment", FeatureManager.GetFeature(2051).UIName);
+        }
+
+        [Fact]
+        public void QuikCallCodeFollowsTheFrequencyAndIsNoneForAToneOfNoCode()
+        {
+            NewCodeplug();
+            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
+
+            Change(tone.CnvSysGeneralQc2Freq_A42232, 2885);
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_138, tone.CnvSysGeneralQc2Code_A42234.Value);
+            Change(tone.CnvSysGeneralQc2Freq_A42232, 3000);
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.None, tone.CnvSysGeneralQc2Code_A42234.Value);
+            Assert.Equal(3000, tone.CnvSysGeneralQc2Freq_A42232.Value);
+        }
+
+        [Fact]
+        public void ExtendedChannelColorsNeedTheDisplaysExpandedColorOptions()
+        {
+            NewCodeplug();
+            Zones.ChannelAssignmentListInnerSection channel = FirstChannel();
+            AcpListField color = channel.ZnChanCfgChannelsChannelColorBacklightSelection_43749;
+            AcpListField backlight = channel.RefDisplayAndMenu.Advanced.RadioErgDispAdvanceChannelColorBacklight_43747;
+
+            color.Value = Zones.ZnChanCfgChannelColorBacklightSelection_43749_Lov.Violet;
+            Change(backlight, 1);
+            Assert.False(color.Valid);
+            Change(backlight, 2);
+            Assert.True(color.Valid);
+            color.Value = Zones.ZnChanCfgChannelColorBacklightSelection_43749_Lov.Orange;
+            Change(backlight, 1);
+            Assert.True(color.Valid);
+        }
+
+        [Fact]
+        public void PersonalityAndTypeAreLockedWhileTheChannelHoldsASectorId()
+        {
+            NewCodeplug();
+            Zones.ChannelAssignmentListInnerSection channel = FirstChannel();
+
+            Change(channel.ZnChanCfgChannelsFiregroundSectorID_A33630, 5);
+            Assert.False(channel.ZnChanCfgChannelsPersonality_A8698.Editable);
+            Assert.False(channel.ZnChanCfgChannelsChannelType_A22241.Editable);
+
+            Change(channel.ZnChanCfgChannelsFiregroundSectorID_A33630, 0);
+            Assert.True(channel.ZnChanCfgChannelsPersonality_A8698.Editable);
         }
     }
 }

@@ -38,6 +38,20 @@ namespace System.Windows.Controls
     public class TextBox
     {
     }
+
+    // The editor's feature pages (006, on AcpUI's page base) are loaded with AllFeatures, whose
+    // features the editor's tests use under Mono.
+    public class Page
+    {
+    }
+}
+
+namespace System.Windows.Markup
+{
+    public interface IStyleConnector
+    {
+        void Connect(int connectionId, object target);
+    }
 }
 
 namespace System.Windows.Data
