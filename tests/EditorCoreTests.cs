@@ -6,6 +6,7 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using Xunit;
 using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
+using Ergonomics = Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using RadioWide = Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
@@ -186,6 +187,26 @@ namespace Tests
 
             Change(channel.ZnChanCfgChannelsFiregroundSectorID_A33630, 0);
             Assert.True(channel.ZnChanCfgChannelsPersonality_A8698.Editable);
+        }
+
+        [Fact]
+        public void DurationsCountStepsAndTheLongKeypressOutlastsTheShortOneInMilliseconds()
+        {
+            NewCodeplug();
+            Ergonomics.Advanced advanced = ((Ergonomics.RadioErgonomicsWide)FeatureManager.GetFeature(2033)[0]).Advanced;
+            AcpSimpleRangeField longPress = advanced.RadErgoWideAdvancedLongKeypressDurationms_A8450;
+            AcpSimpleRangeField shortPress = advanced.RadErgoWideAdvancedShortKeypressDurationms_A9125;
+
+            longPress.CalculateValidity();
+            Assert.True(longPress.Valid);
+            Assert.Equal("1000", longPress.UIValue);
+
+            Change(longPress, 1);
+            Change(shortPress, 3);
+            Assert.Equal("150", shortPress.UIValue);
+            Assert.True(longPress.Valid);
+            Change(shortPress, 5);
+            Assert.False(longPress.Valid);
         }
     }
 }

@@ -6,9 +6,11 @@ using SeldeTro;
 namespace AcpBusinessLayer
 {
     /// <summary>
-    /// A number field between Min and Max, moved in steps of StepSize. Its stored value of type T
-    /// may be shown as a value of type U through a converter; Min may be shown as a text
-    /// (Disabled, Immediate …), and the value may be shown in hex
+    /// A number field between Min and Max. A field without a converter of its own stores a count
+    /// of steps: it shows the count times StepSize, plus HexOffset (a duration of 0 to 25 steps of
+    /// 250 ms, a pause of 0 to 7 steps of 500 ms from 500 ms). Its stored value of type T may be
+    /// shown as a value of type U through a converter; Min may be shown as a text (Disabled,
+    /// Immediate …), and the value may be shown in hex
     /// </summary>
     [Serializable]
     public class AcpRangeField<T, U> : AcpFieldX<T, U>, IAcpRangeField
@@ -25,6 +27,37 @@ namespace AcpBusinessLayer
             UINAValue = uiNAValue;
             HexOffset = hexOffset;
             StepSize = stepSize;
+            if (stepSize > 1)
+            {
+                converter = new StepConverter(stepSize, hexOffset);
+            }
+        }
+
+        /// <summary>
+        /// Shows a count of steps as the steps' size times the count, plus the offset
+        /// </summary>
+        [Serializable]
+        private class StepConverter : IValueConverter
+        {
+            private readonly int stepSize;
+            private readonly int offset;
+
+            public StepConverter(int stepSize, int offset)
+            {
+                this.stepSize = stepSize;
+                this.offset = offset;
+            }
+
+            public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+            {
+                return System.Convert.ToInt64(value, CultureInfo.InvariantCulture) * stepSize + offset;
+            }
+
+            public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+            {
+                long steps = (System.Convert.ToInt64(value, CultureInfo.InvariantCulture) - offset) / stepSize;
+                return System.Convert.ChangeType(steps, targetType ?? typeof(int), CultureInfo.InvariantCulture);
+            }
         }
 
         public AcpRangeField(T value, object converter, FeatureSection parent, string name, string uiName)
@@ -85,12 +118,12 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
-        /// A value is valid between Min and Max, on a step from Min
+        /// A value is valid between Min and Max
         /// </summary>
         public override void CalculateValidity()
         {
             base.CalculateValidity();
-            if (Number < Min || Number > Max || (StepSize > 1 && (Number - Min) % StepSize != 0))
+            if (Number < Min || Number > Max)
             {
                 Valid = false;
             }
@@ -131,17 +164,17 @@ namespace AcpBusinessLayer
 
         public void StepUp()
         {
-            if (Number + StepSize <= Max)
+            if (Number + 1 <= Max)
             {
-                Value = ConvertFrom(Number + StepSize);
+                Value = ConvertFrom(Number + 1);
             }
         }
 
         public void StepDown()
         {
-            if (Number - StepSize >= Min)
+            if (Number - 1 >= Min)
             {
-                Value = ConvertFrom(Number - StepSize);
+                Value = ConvertFrom(Number - 1);
             }
         }
     }
