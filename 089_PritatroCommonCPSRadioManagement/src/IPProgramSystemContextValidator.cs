@@ -4,6 +4,7 @@ using System.ComponentModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
+using IPProgramSystem = Pritatro.CommonCPS.RadioManagement.UIModels.IPProgramSystem;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {

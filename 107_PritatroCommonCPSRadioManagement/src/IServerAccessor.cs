@@ -606,9 +606,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         ConvertRadioFromCModeToTModeResult ConvertRadioFromCModeToTMode(ConvertRadioFromCModeToTModeOpJobParameter parameter);
 
-        IList<IPProgramSystem> ListAllIPProgramSystems();
+        IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListAllIPProgramSystems();
 
-        IList<IPProgramSystem> ListIPProgramSystems(int startIndex, int length);
+        IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListIPProgramSystems(int startIndex, int length);
 
         bool IsConnected { get; set; }
 

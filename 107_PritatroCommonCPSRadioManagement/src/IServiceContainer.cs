@@ -25,6 +25,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         ILicenseService AppLicenseService { get; }
         IManageRadioLicenseService ManageRadioLicenseService { get; }
         IDeviceOperation DeviceOperation { get; }
+        IKeyService OTAPKeyService { get; }
+        IKeyService PrivacyKeyService { get; }
+        IKeyService RASKeyService { get; }
+        IKeyService SymmetricKeyService { get; }
+        IIPProgramSystemService IPProgramSystemService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

@@ -144,6 +144,33 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.DeviceOperation; }
         }
 
+        // The PCR key and IP programming system services belong to the PCR products; the ASTRO
+        // container, the only one built, has none.
+        public IKeyService OTAPKeyService
+        {
+            get { return null; }
+        }
+
+        public IKeyService PrivacyKeyService
+        {
+            get { return null; }
+        }
+
+        public IKeyService RASKeyService
+        {
+            get { return null; }
+        }
+
+        public IKeyService SymmetricKeyService
+        {
+            get { return null; }
+        }
+
+        public IIPProgramSystemService IPProgramSystemService
+        {
+            get { return null; }
+        }
+
         public IPackageManagementService GetPackageManagementService(ProductFamily productFamily = ProductFamily.None)
         {
             var astroService = Service as AstroServiceContainer;

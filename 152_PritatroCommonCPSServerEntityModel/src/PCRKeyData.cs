@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A key the server keeps for PCR radios, known to the user by its alias.
     /// </summary>
     [Serializable]
-    public class MatrixKey
+    public partial class MatrixKey
     {
         public string Alias { get; set; }
     }
@@ -43,6 +43,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public int Id { get; set; }
 
+        public string Value { get; set; }
+    }
+
+    /// <summary>
+    /// An over-the-air programming authentication key.
+    /// </summary>
+    [Serializable]
+    public class MatrixOTAPKey : MatrixKey
+    {
+        public int Id { get; set; }
         public string Value { get; set; }
     }
 

@@ -18,4 +18,28 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             return this.MemberwiseClone();
         }
     }
+
+    public partial class IPProgramSystem : ICloneable
+    {
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+    }
+
+    public partial class MatrixKey : ICloneable
+    {
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+    }
+
+    public partial class QuerySummary : ICloneable
+    {
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+    }
 }

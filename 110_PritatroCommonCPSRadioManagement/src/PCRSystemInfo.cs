@@ -1,0 +1,34 @@
+using System;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// A PCR system with the count of radios on it.
+    /// </summary>
+    public class PCRSystemInfo : EntityWrapper<PCRSystemInfoSummary>
+    {
+        public PCRSystemInfo()
+            : this(new PCRSystemInfoSummary())
+        {
+        }
+
+        /// <summary>
+        /// A null summary is replaced by an empty one, so the wrapped summary is never null.
+        /// </summary>
+        public PCRSystemInfo(PCRSystemInfoSummary summary)
+            : base(summary ?? new PCRSystemInfoSummary())
+        {
+        }
+
+        private PCRSystemInfoSummary Summary
+        {
+            get { return Entity; }
+        }
+
+        public PCRSystemInfoSummary GetRawObject()
+        {
+            return Entity;
+        }
+    }
+}
