@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     /// This static class provides extension methods to convert Server model to Local Model.
     /// it adds validator to local model in the convert action.
     /// </summary>
-    public static class ModelConverter
+    public static partial class ModelConverter
     {
         /// <summary>
         /// Stored UserPIN value that CopyRadioSummaryToASTRODevice treats as "no PIN": a radio

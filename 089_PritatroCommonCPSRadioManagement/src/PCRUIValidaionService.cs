@@ -16,6 +16,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;
     using Utility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility;
+    using IPProgramSystem = Pritatro.CommonCPS.RadioManagement.UIModels.IPProgramSystem;
 
 
     #endregion

@@ -1,6 +1,7 @@
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
+using Constants = Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {

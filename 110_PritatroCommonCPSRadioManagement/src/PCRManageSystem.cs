@@ -7,5 +7,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class PCRManageSystem : UIModelBase
     {
+        public Guid SystemUuid { get; set; }
+
+        public string SystemAlias { get; set; }
+
+        public bool AuthenticationRequired { get; set; }
     }
 }

@@ -24,5 +24,18 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get { return (MatrixRASKey)Entity; }
         }
+
+        public override string KeyValue
+        {
+            get { return this.Key.Value; }
+            set
+            {
+                if (value != KeyValue)
+                {
+                    this.Key.Value = value;
+                    RaisePropertyChanged(() => KeyValue);
+                }
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
@@ -7,5 +8,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class PCRSACSelSite : UIModelBase
     {
+        public Guid SiteUuid { get; set; }
+
+        public int SiteID { get; set; }
+
+        public string SiteAlias { get; set; }
+
+        public SACSiteSelectionType SiteType { get; set; }
     }
 }

@@ -24,5 +24,35 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get { return (MatrixSymmetricKey)Entity; }
         }
+
+        public int KeyID
+        {
+            get { return this.Key.Id; }
+            set
+            {
+                if (value != this.Key.Id)
+                {
+                    this.Key.Id = value;
+                    RaisePropertyChanged(() => KeyID);
+                }
+            }
+        }
+
+        public string KeyIDError { get; set; }
+
+        public bool IsKeyIDEditable { get; set; }
+
+        public override string KeyValue
+        {
+            get { return this.Key.Value; }
+            set
+            {
+                if (value != KeyValue)
+                {
+                    this.Key.Value = value;
+                    RaisePropertyChanged(() => KeyValue);
+                }
+            }
+        }
     }
 }

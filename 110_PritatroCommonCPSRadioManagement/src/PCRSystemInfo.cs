@@ -30,5 +30,44 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             return Entity;
         }
+
+        public string SystemId
+        {
+            get { return Summary.SystemId; }
+            set
+            {
+                if (value != Summary.SystemId)
+                {
+                    Summary.SystemId = value;
+                    RaisePropertyChanged(() => SystemId);
+                }
+            }
+        }
+
+        public string DMR3SystemAlias
+        {
+            get { return Summary.DMR3SystemAlias; }
+            set
+            {
+                if (value != Summary.DMR3SystemAlias)
+                {
+                    Summary.DMR3SystemAlias = value;
+                    RaisePropertyChanged(() => DMR3SystemAlias);
+                }
+            }
+        }
+
+        public PcrSystemSubType? SubSystemType
+        {
+            get { return Summary.SubSystemType; }
+            set
+            {
+                if (value != Summary.SubSystemType)
+                {
+                    Summary.SubSystemType = value;
+                    RaisePropertyChanged(() => SubSystemType);
+                }
+            }
+        }
     }
 }

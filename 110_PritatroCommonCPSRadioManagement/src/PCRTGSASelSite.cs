@@ -7,5 +7,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class PCRTGSASelSite : UIModelBase
     {
+        public Guid SiteUuid { get; set; }
+
+        public int SiteID { get; set; }
+
+        public string SiteAlias { get; set; }
+
+        public bool Allowed { get; set; }
+
+        public bool AlwaysStream { get; set; }
     }
 }

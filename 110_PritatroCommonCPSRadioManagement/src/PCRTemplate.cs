@@ -16,5 +16,62 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             : base(summary ?? new PCRTemplateSummary())
         {
         }
+
+        private PCRTemplateSummary Summary
+        {
+            get { return (PCRTemplateSummary)this.Entity; }
+        }
+
+        public string TanapaNumber
+        {
+            get { return this.Summary.TanapaNumber; }
+            set
+            {
+                if (value != this.Summary.TanapaNumber)
+                {
+                    this.Summary.TanapaNumber = value;
+                    RaisePropertyChanged(() => TanapaNumber);
+                }
+            }
+        }
+
+        public RegionName RegionName
+        {
+            get { return this.Summary.RegionName; }
+            set
+            {
+                if (value != this.Summary.RegionName)
+                {
+                    this.Summary.RegionName = value;
+                    RaisePropertyChanged(() => RegionName);
+                }
+            }
+        }
+
+        public ProductFamily? ProductFamily
+        {
+            get { return this.Summary.ProductFamily; }
+            set
+            {
+                if (value != this.Summary.ProductFamily)
+                {
+                    this.Summary.ProductFamily = value;
+                    RaisePropertyChanged(() => ProductFamily);
+                }
+            }
+        }
+
+        public string CFS
+        {
+            get { return this.Summary.CFS; }
+            set
+            {
+                if (value != this.Summary.CFS)
+                {
+                    this.Summary.CFS = value;
+                    RaisePropertyChanged(() => CFS);
+                }
+            }
+        }
     }
 }

@@ -21,6 +21,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
         }
 
+        private QueryGroup _curGroup;
+
         private QuerySummary Summary
         {
             get { return Entity; }
@@ -30,5 +32,48 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             return Entity;
         }
+
+        public override Guid? ID
+        {
+            get { return Summary.Uuid; }
+            set { Summary.Uuid = value ?? Guid.Empty; }
+        }
+
+        public string Name
+        {
+            get { return Summary.Name; }
+            set
+            {
+                if (value != Summary.Name)
+                {
+                    Summary.Name = value;
+                    RaisePropertyChanged(() => Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The query group the query is in.
+        /// </summary>
+        public QueryGroup CurentGroup
+        {
+            get { return _curGroup; }
+            set
+            {
+                _curGroup = value;
+                Summary.QueryGroupUuid = value != null ? value.ID : null;
+                RaisePropertyChanged(() => CurentGroup);
+            }
+        }
+
+        public Guid? CurentGroupID
+        {
+            get { return Summary.QueryGroupUuid; }
+        }
+
+        /// <summary>
+        /// Whether the query is open in the query editor.
+        /// </summary>
+        public bool IsOpening { get; set; }
     }
 }

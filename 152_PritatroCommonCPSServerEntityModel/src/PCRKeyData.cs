@@ -24,7 +24,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public partial class MatrixKey
     {
+        public Guid Uuid { get; set; }
+
         public string Alias { get; set; }
+
+        /// <summary>
+        /// How many configurations name the key.
+        /// </summary>
+        public int ReferenceCount { get; set; }
     }
 
     /// <summary>

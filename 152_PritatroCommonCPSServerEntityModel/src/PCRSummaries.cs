@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
@@ -8,6 +9,19 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class PCRRadioSystemSummary : SummaryBase
     {
+        public Guid? RadioUuid { get; set; }
+
+        public string DeviceID { get; set; }
+
+        public string DMR3AuthenticationKey { get; set; }
+
+        public int? RedundancyGroupIdIndex { get; set; }
+
+        public DMR3FNEType? DMR3FNEType { get; set; }
+
+        public JobStatus? JobStatus { get; set; }
+
+        public ProductFamily? ProductFamily { get; set; }
     }
 
     /// <summary>
@@ -16,6 +30,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class PCRSystemInfoSummary : SummaryBase
     {
+        public string SystemId { get; set; }
+
+        public string DMR3SystemAlias { get; set; }
+
+        public PcrSystemSubType? SubSystemType { get; set; }
     }
 
     /// <summary>
@@ -32,6 +51,31 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class PCRRadioSummary : RadioSummary
     {
+        public int? CAI { get; set; }
+
+        public int? RadioId { get; set; }
+
+        public string SubscriberIP { get; set; }
+
+        public int? SubscriberPort { get; set; }
+
+        public string FiveToneId { get; set; }
+
+        public string AccessoryIP { get; set; }
+
+        public bool? BluetoothEnable { get; set; }
+
+        public string LicensedFeaturesSummary { get; set; }
+
+        public RegionName? Region { get; set; }
+
+        public string TanapaNo { get; set; }
+
+        public bool? RadioIdCAIEnable { get; set; }
+
+        public bool FiveToneIdCFSEnable { get; set; }
+
+        public int? PasswordRemainAttempts { get; set; }
     }
 
     /// <summary>
@@ -40,6 +84,33 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class PCRTemplateSummary : TemplateSummary
     {
+        public string TanapaNumber { get; set; }
+
+        public RegionName RegionName { get; set; }
+
+        public ProductFamily? ProductFamily { get; set; }
+
+        public string CFS { get; set; }
+    }
+
+    /// <summary>
+    /// A subscriber access control (SAC) record of a DMR tier 3 system: what one radio may do on it.
+    /// </summary>
+    [Serializable]
+    public class SACRecordSummary : SummaryBase
+    {
+        public Guid? SystemUuid { get; set; }
+
+        public Guid? RadioUuid { get; set; }
+    }
+
+    /// <summary>
+    /// A talkgroup site access (TGSA) record of a DMR tier 3 system.
+    /// </summary>
+    [Serializable]
+    public class TGSARecord : SummaryBase
+    {
+        public Guid? SystemUuid { get; set; }
     }
 
     /// <summary>

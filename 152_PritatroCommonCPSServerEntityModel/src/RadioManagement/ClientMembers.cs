@@ -213,6 +213,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid Uuid { get; set; }
 
         public byte[] Timestamp { get; set; }
+
+        public string Alias { get; set; }
+
+        public IPProgramSystemType SystemType { get; set; }
+
+        public string HostNameOrAddress { get; set; }
+
+        public int? NetworkID { get; set; }
+
+        public int? Port { get; set; }
+
+        public string AuthenticationKey { get; set; }
     }
 
     public partial class BatchOperationJob
@@ -403,6 +415,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class QuerySummary
     {
+        public Guid Uuid { get; set; }
+
+        public string Name { get; set; }
+
+        public Guid? QueryGroupUuid { get; set; }
+
         public byte[] QueryNodeData { get; set; }
     }
 
