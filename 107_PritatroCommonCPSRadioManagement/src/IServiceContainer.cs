@@ -30,6 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IKeyService RASKeyService { get; }
         IKeyService SymmetricKeyService { get; }
         IIPProgramSystemService IPProgramSystemService { get; }
+        IPCRSystemService PCRSystemService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

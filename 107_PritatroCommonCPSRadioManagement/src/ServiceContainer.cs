@@ -144,8 +144,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.DeviceOperation; }
         }
 
-        // The PCR key and IP programming system services belong to the PCR products; the ASTRO
-        // container, the only one built, has none.
+        // The PCR key, system and IP programming system services belong to the PCR products;
+        // the ASTRO container, the only one built, has none.
         public IKeyService OTAPKeyService
         {
             get { return null; }
@@ -167,6 +167,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         public IIPProgramSystemService IPProgramSystemService
+        {
+            get { return null; }
+        }
+
+        public IPCRSystemService PCRSystemService
         {
             get { return null; }
         }

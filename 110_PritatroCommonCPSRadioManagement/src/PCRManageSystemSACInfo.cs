@@ -26,6 +26,42 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             return Entity;
         }
 
+        public int? DeviceID
+        {
+            get { return Entity.DeviceID; }
+            set
+            {
+                if (value != Entity.DeviceID)
+                {
+                    Entity.DeviceID = value;
+                    RaisePropertyChanged(() => DeviceID);
+                }
+            }
+        }
+
+        public string DeviceType
+        {
+            get { return Entity.DeviceType; }
+            set
+            {
+                if (value != Entity.DeviceType)
+                {
+                    Entity.DeviceType = value;
+                    RaisePropertyChanged(() => DeviceType);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether another record of the system has the same device ID.
+        /// </summary>
+        public bool DuplicateDeviceID { get; set; }
+
+        /// <summary>
+        /// Whether the record has no physical serial number.
+        /// </summary>
+        public bool EmptyPSN { get; set; }
+
         public Guid? SystemUuid
         {
             get { return Entity.SystemUuid; }

@@ -26,6 +26,63 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             return Entity;
         }
 
+        public int TalkGroupID
+        {
+            get { return Entity.TalkGroupID; }
+            set
+            {
+                if (value != Entity.TalkGroupID)
+                {
+                    Entity.TalkGroupID = value;
+                    RaisePropertyChanged(() => TalkGroupID);
+                }
+            }
+        }
+
+        public Guid? TGSASiteSelUuid
+        {
+            get { return Entity.TGSASiteSelUuid; }
+            set
+            {
+                if (value != Entity.TGSASiteSelUuid)
+                {
+                    Entity.TGSASiteSelUuid = value;
+                    RaisePropertyChanged(() => TGSASiteSelUuid);
+                }
+            }
+        }
+
+        public int QueuePriority
+        {
+            get { return Entity.QueuePriority; }
+            set
+            {
+                if (value != Entity.QueuePriority)
+                {
+                    Entity.QueuePriority = value;
+                    RaisePropertyChanged(() => QueuePriority);
+                }
+            }
+        }
+
+        public bool PriorityMonitor
+        {
+            get { return Entity.PriorityMonitor; }
+            set
+            {
+                if (value != Entity.PriorityMonitor)
+                {
+                    Entity.PriorityMonitor = value;
+                    RaisePropertyChanged(() => PriorityMonitor);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether another record of the system has the same talkgroup ID.
+        /// </summary>
+        public bool DuplicateDeviceID { get; set; }
+
         public Guid? SystemUuid
         {
             get { return Entity.SystemUuid; }

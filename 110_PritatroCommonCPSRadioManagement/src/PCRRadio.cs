@@ -22,6 +22,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             get { return (PCRRadioSummary)this.RadioSummaryEntity; }
         }
 
+        public string CodeplugPassword
+        {
+            get { return this.Summary.CodeplugPassword; }
+            set
+            {
+                if (value != this.Summary.CodeplugPassword)
+                {
+                    this.Summary.CodeplugPassword = value;
+                    RaisePropertyChanged(() => CodeplugPassword);
+                }
+            }
+        }
+
         public int? CAI
         {
             get { return this.Summary.CAI; }

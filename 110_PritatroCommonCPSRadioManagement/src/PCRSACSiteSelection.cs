@@ -30,5 +30,57 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             return Entity;
         }
+
+        public Guid SiteUuid
+        {
+            get { return Summary.SiteUuid; }
+            set
+            {
+                if (value != Summary.SiteUuid)
+                {
+                    Summary.SiteUuid = value;
+                    RaisePropertyChanged(() => SiteUuid);
+                }
+            }
+        }
+
+        public string SiteAlias
+        {
+            get { return Summary.SiteAlias; }
+            set
+            {
+                if (value != Summary.SiteAlias)
+                {
+                    Summary.SiteAlias = value;
+                    RaisePropertyChanged(() => SiteAlias);
+                }
+            }
+        }
+
+        public string SiteSelName
+        {
+            get { return Summary.SiteSelName; }
+            set
+            {
+                if (value != Summary.SiteSelName)
+                {
+                    Summary.SiteSelName = value;
+                    RaisePropertyChanged(() => SiteSelName);
+                }
+            }
+        }
+
+        public SACSiteSelectionType SelectionType
+        {
+            get { return Summary.SelectionType; }
+            set
+            {
+                if (value != Summary.SelectionType)
+                {
+                    Summary.SelectionType = value;
+                    RaisePropertyChanged(() => SelectionType);
+                }
+            }
+        }
     }
 }

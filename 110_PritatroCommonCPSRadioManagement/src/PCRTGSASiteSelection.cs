@@ -30,5 +30,31 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             return Entity;
         }
+
+        public Guid SiteUuid
+        {
+            get { return Summary.SiteUuid; }
+            set
+            {
+                if (value != Summary.SiteUuid)
+                {
+                    Summary.SiteUuid = value;
+                    RaisePropertyChanged(() => SiteUuid);
+                }
+            }
+        }
+
+        public string SiteSelName
+        {
+            get { return Summary.SiteSelName; }
+            set
+            {
+                if (value != Summary.SiteSelName)
+                {
+                    Summary.SiteSelName = value;
+                    RaisePropertyChanged(() => SiteSelName);
+                }
+            }
+        }
     }
 }

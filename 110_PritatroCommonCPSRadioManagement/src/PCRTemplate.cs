@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
@@ -16,6 +17,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             : base(summary ?? new PCRTemplateSummary())
         {
         }
+
+        /// <summary>
+        /// The language packs the template's radios carry.
+        /// </summary>
+        public ObservableCollection<LanguageDetailInfo> LanguagePacks { get; set; }
 
         private PCRTemplateSummary Summary
         {

@@ -76,6 +76,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public bool FiveToneIdCFSEnable { get; set; }
 
         public int? PasswordRemainAttempts { get; set; }
+
+        public string CodeplugPassword { get; set; }
     }
 
     /// <summary>
@@ -102,6 +104,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid? SystemUuid { get; set; }
 
         public Guid? RadioUuid { get; set; }
+
+        public int? DeviceID { get; set; }
+
+        public string DeviceType { get; set; }
     }
 
     /// <summary>
@@ -111,6 +117,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class TGSARecord : SummaryBase
     {
         public Guid? SystemUuid { get; set; }
+
+        public int TalkGroupID { get; set; }
+
+        public Guid? TGSASiteSelUuid { get; set; }
+
+        public int QueuePriority { get; set; }
+
+        public bool PriorityMonitor { get; set; }
     }
 
     /// <summary>
@@ -123,6 +137,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         {
             return this.MemberwiseClone();
         }
+
+        public Guid SiteUuid { get; set; }
+
+        public string SiteAlias { get; set; }
+
+        public string SiteSelName { get; set; }
+
+        public SACSiteSelectionType SelectionType { get; set; }
     }
 
     /// <summary>
@@ -135,6 +157,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         {
             return this.MemberwiseClone();
         }
+
+        public Guid SiteUuid { get; set; }
+
+        public string SiteSelName { get; set; }
     }
 
     /// <summary>
