@@ -1091,9 +1091,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 }
             }
 
-            // The return value reports a data conflict; it does not mirror the base validation
-            // result.
-            return causeDataConflictByPaste;
+            return isValid && !causeDataConflictByPaste;
         }
 
         protected override void PasteField(RadioBase radio, UIModelBase uiModelPaste, string fieldName, int? fieldTypeMappedToServer, object fieldNewValue, IList<KeyValuePair<int, object>> fieldValueListForServer)

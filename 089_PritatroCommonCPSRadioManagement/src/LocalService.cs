@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data.Linq;
 using System.Linq;
+using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -11,6 +12,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 using LanguageDetailInfo = Pritatro.CommonCPS.RadioManagement.UIModels.LanguageDetailInfo;
 
@@ -411,6 +413,229 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 copyRadioIdentityInfo.Add(new KeyValuePair<Guid, byte[]>(validateRadio.Uuid, validateRadio.Timestamp));
             }
         }
+
+        /// <summary>
+        /// Pastes the copied radio's identity onto the radio: its own fields, then the records
+        /// that belong to it. When every field can be pasted, the values go to the server at
+        /// once; else the caller shows what can't be pasted and submits on the user's word.
+        /// False when the paste would leave invalid data.
+        /// </summary>
+        public bool PasteRadioIdentity(List<KeyValuePair<Guid, byte[]>> copiedRadioIdentityRecords, RadioBase radioToPaste,
+                out List<KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>> pasteRadioIdentityRecordsForServer,
+                out RadioBase transferredRadio,
+                out Radio validatePasteRadio,
+                out List<FieldPasteWarningInfo> cannotPasteList)
+        {
+            transferredRadio = null;
+            IDeviceService radioService = ServiceContainer.Instance.RadioService;
+            KeyValuePair<Guid, byte[]> copiedRadioRecord = copiedRadioIdentityRecords.First();
+            Radio validateCopyRadio = radioService.GetRadio(copiedRadioRecord.Key, true);
+            // The copied radio changed or went away since it was copied.
+            if (validateCopyRadio == null || !CommonBase.Utility.Utility.CompareTimeStamp(validateCopyRadio.Timestamp, copiedRadioRecord.Value))
+            {
+                throw new CommonException(CommonErrorCode.CPS_SHARED_SERVICE_CONCURRENCY_ERROR);
+            }
+            validatePasteRadio = radioService.GetRadio(radioToPaste.DeviceUuid, true);
+            RadioBase copiedRadio = validateCopyRadio.ToUiModel();
+            RadioBase pastedRadio = validatePasteRadio.ToUiModel();
+
+            var needValidateRecords = new List<UIModelBase>();
+            pasteRadioIdentityRecordsForServer = new List<KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>>();
+            var radioRecordForServer = PasteRecordCommon(pastedRadio, pastedRadio, copiedRadio, ref needValidateRecords);
+            if (radioRecordForServer.HasValue)
+            {
+                pasteRadioIdentityRecordsForServer.Add(radioRecordForServer.Value);
+            }
+            pasteRadioIdentityRecordsForServer.AddRange(PasteRadioRelatedRecords(copiedRadio, pastedRadio, copiedRadioIdentityRecords,
+                validateCopyRadio, validatePasteRadio, ref needValidateRecords));
+
+            if (!ValidatePastedRecords(pastedRadio, validatePasteRadio, needValidateRecords, pasteRadioIdentityRecordsForServer, out cannotPasteList))
+            {
+                return false;
+            }
+            if (cannotPasteList.Count == 0 && pasteRadioIdentityRecordsForServer.Count > 0)
+            {
+                transferredRadio = SubmitRadioPasteValue(radioToPaste, validatePasteRadio, pasteRadioIdentityRecordsForServer);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sends the pasted values, record by record, to the server; the radio comes back as the
+        /// server saved it.
+        /// </summary>
+        public RadioBase SubmitRadioPasteValue(RadioBase toPasteRadio, Radio validateRadio, List<KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>> pasteRadioIdentityRecordsForServer)
+        {
+            var records = pasteRadioIdentityRecordsForServer
+                .Select(r => new KeyValuePair<Guid, IList<KeyValuePair<int, object>>>(r.Key.ID.Value, r.Value)).ToList();
+            return ServiceContainer.Instance.RadioService.SubmitTransferRadioIdentity(validateRadio, records).ToUiModel();
+        }
+
+        /// <summary>
+        /// The product's records that belong to a radio (systems, profiles ...) pasted from the
+        /// copied radio's; the shared radio has none.
+        /// </summary>
+        protected virtual List<KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>> PasteRadioRelatedRecords(
+            RadioBase copiedRadio, RadioBase radioToPaste,
+            List<KeyValuePair<Guid, byte[]>> copiedRadioIdentityRecords, Radio validateCopyRadio,
+            Radio validatePasteRadio, ref List<UIModelBase> needValidateRecords)
+        {
+            return new List<KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>>();
+        }
+
+        /// <summary>
+        /// True when no pasted record has a field error that the radio's record did not have.
+        /// </summary>
+        protected virtual bool ValidatePastedRecords(RadioBase pastedRadio, Radio validatePasteRadio,
+            List<UIModelBase> needValidateRecords,
+            List<KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>> pasteRadioIdentityRecordsForServer,
+            out List<FieldPasteWarningInfo> cannotPasteFieldsList)
+        {
+            cannotPasteFieldsList = new List<FieldPasteWarningInfo>();
+            RadioBase originalRadio = validatePasteRadio.ToUiModel();
+            UIModelBase radioRecord = needValidateRecords.FirstOrDefault(r => r.ID == originalRadio.ID);
+            return radioRecord == null || !CauseInvalidFieldByPaste(originalRadio, radioRecord);
+        }
+
+        /// <summary>
+        /// Whether the pasted record has a field in error that the original record had right.
+        /// </summary>
+        protected bool CauseInvalidFieldByPaste(UIModelBase originalRecord, UIModelBase pastedRecord)
+        {
+            originalRecord.SetValidator();
+            pastedRecord.SetValidator();
+            Dictionary<string, string> originalErrors = originalRecord.InvalidFieldErrorInfo();
+            return pastedRecord.InvalidFieldErrorInfo().Keys.Any(field => !originalErrors.ContainsKey(field));
+        }
+
+        /// <summary>
+        /// Copies every field marked for copy and paste that is editable on the record to paste;
+        /// the changed ones that the server keeps are returned with the record, which is then to
+        /// be validated. Null when nothing changed.
+        /// </summary>
+        protected KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>? PasteRecordCommon<T>(RadioBase radioToPaste, T recordToPaste,
+            T copiedRecord, ref List<UIModelBase> needValidateRecords) where T : UIModelBase
+        {
+            IList<KeyValuePair<int, object>> fieldValueListForServer = new List<KeyValuePair<int, object>>();
+            foreach (System.Reflection.PropertyInfo property in recordToPaste.GetType().GetProperties())
+            {
+                var attribute = property.GetCustomAttributes(typeof(CommonBase.CopyPasteIdentifyAttribute), true)
+                    .Cast<CommonBase.CopyPasteIdentifyAttribute>().FirstOrDefault();
+                if (attribute == null || !attribute.SupportCopyPaste || !property.CanWrite)
+                {
+                    continue;
+                }
+                if (!string.IsNullOrEmpty(attribute.EditableConstrainPropertyName)
+                    && !(bool)recordToPaste.GetType().GetProperty(attribute.EditableConstrainPropertyName).GetValue(recordToPaste))
+                {
+                    continue;
+                }
+                int? serverField = attribute.MappedServerField ?? ServerFieldOf(recordToPaste, property.Name);
+                PasteField(radioToPaste, recordToPaste, property.Name, serverField, property.GetValue(copiedRecord), fieldValueListForServer);
+            }
+            if (fieldValueListForServer.Count == 0)
+            {
+                return null;
+            }
+            needValidateRecords.Add(recordToPaste);
+            return new KeyValuePair<UIModelBase, IList<KeyValuePair<int, object>>>(recordToPaste, fieldValueListForServer);
+        }
+
+        /// <summary>
+        /// The server's field of the same name for a radio or a radio's system record.
+        /// </summary>
+        private static int? ServerFieldOf(UIModelBase record, string fieldName)
+        {
+            Type fieldType = record is RadioBase ? typeof(DeviceFieldType) : record is AstroSystem ? typeof(RadioSystemFieldType) : null;
+            if (fieldType == null)
+            {
+                return null;
+            }
+            string name = Enum.GetNames(fieldType).FirstOrDefault(n => string.Equals(n, fieldName, StringComparison.OrdinalIgnoreCase));
+            return name == null ? (int?)null : (int)Enum.Parse(fieldType, name);
+        }
+
+        /// <summary>
+        /// Sets the pasted value on the record when it differs; a field the server keeps is added
+        /// with its value to the list for the server.
+        /// </summary>
+        protected virtual void PasteField(RadioBase radio, UIModelBase uiModelPaste, string fieldName, int? fieldTypeMappedToServer, object fieldNewValue, IList<KeyValuePair<int, object>> fieldValueListForServer)
+        {
+            System.Reflection.PropertyInfo property = uiModelPaste.GetType().GetProperty(fieldName);
+            if (Equals(property.GetValue(uiModelPaste), fieldNewValue))
+            {
+                return;
+            }
+            property.SetValue(uiModelPaste, fieldNewValue);
+            if (fieldTypeMappedToServer.HasValue && fieldValueListForServer != null)
+            {
+                fieldValueListForServer.Add(new KeyValuePair<int, object>(fieldTypeMappedToServer.Value, fieldNewValue));
+            }
+        }
+
+        #region Template summary
+        /// <summary>
+        /// The language packs of the template that the radio's working codeplug was made from.
+        /// </summary>
+        public ObservableCollection<LanguageDetailInfo> GetRadioLanguagesDetailInfo(Guid radioUUID)
+        {
+            Guid? templateUuid = WorkingTemplateOf(radioUUID);
+            return templateUuid.HasValue ? GetTemplateLanguagesDetailInfo(templateUuid.Value) : new ObservableCollection<LanguageDetailInfo>();
+        }
+
+        public ObservableCollection<VoiceDetailInfo> GetRadioVADetailInfo(Guid radioUUID)
+        {
+            Guid? templateUuid = WorkingTemplateOf(radioUUID);
+            return templateUuid.HasValue ? GetTemplateVADetailInfo(templateUuid.Value) : new ObservableCollection<VoiceDetailInfo>();
+        }
+
+        public ObservableCollection<LanguageDetailInfo> GetTemplateLanguagesDetailInfo(Guid templateUUID)
+        {
+            return new ObservableCollection<LanguageDetailInfo>(ServerAccessor.GetInstance().GetTemplateLPDetailInfo(templateUUID).Select(i => i.ToUiModel()));
+        }
+
+        public ObservableCollection<VoiceDetailInfo> GetTemplateVADetailInfo(Guid templateUUID)
+        {
+            return new ObservableCollection<VoiceDetailInfo>(ServerAccessor.GetInstance().GetTemplateVADetailInfo(templateUUID).Select(i => i.ToUiModel()));
+        }
+
+        private static Guid? WorkingTemplateOf(Guid radioUUID)
+        {
+            Radio radio = ServerAccessor.GetInstance().GetRadio(radioUUID, true);
+            return radio == null || radio.WorkingCodeplug == null ? null : radio.WorkingCodeplug.TemplateUuid;
+        }
+        #endregion
+
+        #region Import/Export package from/to .XML file
+        public UIModelBase GetPackagesFromCPS(PackageType packageType)
+        {
+            return GetPackagesFromCPS(packageType, null);
+        }
+
+        /// <summary>
+        /// The language packs that the CPS installed, to import into the server; with a file
+        /// list, only the packs of those files. Null when there are none.
+        /// </summary>
+        public virtual UIModelBase GetPackagesFromCPS(PackageType packageType, List<PackageFileInfo> packageFileInfoList)
+        {
+            if (packageType != PackageType.LanguagaPack)
+            {
+                throw new NotSupportedException(packageType.ToString());
+            }
+            IEnumerable<Package> packages = ServiceContainer.Instance.PackageManagementService.GetLanguagePackInfos() ?? new List<Package>();
+            if (packageFileInfoList != null)
+            {
+                packages = packages.Where(p => p.RMFile != null && packageFileInfoList.Any(f =>
+                    string.Equals(System.IO.Path.GetFileName(p.RMFile.Url), f.pkgFile.Name, StringComparison.OrdinalIgnoreCase)));
+            }
+            var languagePacks = new ObservableCollection<ImportedLanguagePack>(packages.Select(p => new ImportedLanguagePack(p)));
+            if (languagePacks.Count == 0)
+            {
+                return null;
+            }
+            return new ImportLanguagePackContext { LanguagePacks = languagePacks, SelectedLanguagePacks = new ObservableCollection<ImportedLanguagePack>() };
+        }
+        #endregion
 
         #region Firmware
         /// <summary>

@@ -797,6 +797,23 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return radioDetail.Radio;
         }
 
+        public static UIModels.LanguageDetailInfo ToUiModel(this Server.EntityModel.LanguageDetailInfo rawData)
+        {
+            return new UIModels.LanguageDetailInfo
+            {
+                ID = rawData.ID,
+                PackageName = rawData.PackageName,
+                PackageVersion = rawData.PackageVersion,
+                PackageID = rawData.PackageID,
+                PackageSize = rawData.PackageSize
+            };
+        }
+
+        public static VoiceDetailInfo ToUiModel(this VADetailInfo rawData)
+        {
+            return new VoiceDetailInfo { ID = rawData.ID, PackageName = rawData.PackageName, PackageSize = rawData.PackageSize };
+        }
+
         /// <summary>
         /// Convert ImportRadioFromCSVRequest to RadioBase.
         /// </summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Globalization;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
@@ -138,6 +139,33 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
 
             return vRst;
+        }
+
+        /// <summary>
+        /// The alias is trimmed first; an empty alias passes, a longer one than 14 characters fails.
+        /// </summary>
+        public override bool ValidateRadioAlias(string alias, out string error)
+        {
+            error = string.Empty;
+            if (alias != null && alias.Trim().Length > 14)
+            {
+                error = string.Format(CultureInfo.CurrentCulture, Resources.Error_InvalidRadioAlias, 14);
+                return false;
+            }
+            return true;
+        }
+
+        public override bool ValidateRadioWithMVOForImportCSV(ImportRadioFromCSVRequest CSVRequest, Radio radioBase, Dictionary<string, string> tempErrorList)
+        {
+            return ValidateImportedColumns(CSVRequest, radioBase, tempErrorList);
+        }
+
+        /// <summary>
+        /// A chosen DVRS file whose hash differs from the one the template keeps is invalid.
+        /// </summary>
+        public override bool FoundInvalidDVRS(ASTRODVRSFileDto DVRSFile, long DVRSHashCode)
+        {
+            return DVRSFile.Uuid != Guid.Empty && DVRSFile.DVRSFileHash != DVRSHashCode;
         }
 
         public override bool ValidateSerialNumber(string serialNumber, out string error)

@@ -26,7 +26,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </summary>
         /// <param name="type">key type</param>
         /// <returns>PCR key viewmodel</returns>
-        public override object GetPCRKeys(Server.EntityModel.MatrixKeyType type)
+        public object GetPCRKeys(Server.EntityModel.MatrixKeyType type)
         {
             switch(type)
             {

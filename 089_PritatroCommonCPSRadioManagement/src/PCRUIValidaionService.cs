@@ -13,6 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
     using SharedUtility;
 
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;
     using Utility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility;
@@ -122,6 +123,19 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
 
             return res;
+        }
+
+        public override bool ValidateRadioWithMVOForImportCSV(ImportRadioFromCSVRequest CSVRequest, Radio radioBase, Dictionary<string, string> tempErrorList)
+        {
+            return ValidateImportedColumns(CSVRequest, radioBase, tempErrorList);
+        }
+
+        /// <summary>
+        /// A chosen DVRS file whose hash differs from the one the template keeps is invalid.
+        /// </summary>
+        public override bool FoundInvalidDVRS(ASTRODVRSFileDto DVRSFile, long DVRSHashCode)
+        {
+            return DVRSFile.Uuid != Guid.Empty && DVRSFile.DVRSFileHash != DVRSHashCode;
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
@@ -128,6 +129,21 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public abstract bool ValidateAllRadioFields(Radio radioBase, Dictionary<string, string> errorList);
 
         public abstract bool ValidateRadioWithMVOForImportCSV(ImportRadioFromCSVRequest CSVRequest, Radio radioBase, Dictionary<string, string> tempErrorList);
+
+        /// <summary>
+        /// The import check of products whose CSV columns are the radio's own fields: every field
+        /// error of the radio, but for the columns the file did not bring.
+        /// </summary>
+        protected bool ValidateImportedColumns(ImportRadioFromCSVRequest CSVRequest, Radio radioBase, Dictionary<string, string> tempErrorList)
+        {
+            var errors = new Dictionary<string, string>();
+            ValidateAllRadioFields(radioBase, errors);
+            foreach (var error in errors.Where(e => !CSVRequest.IgnoreColumns.Contains(e.Key)))
+            {
+                tempErrorList[error.Key] = error.Value;
+            }
+            return tempErrorList.Count == 0;
+        }
 
         /// <summary>
         /// Every flag is recomputed from the current job status, so call this again after the

@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class ImportLanguagePackContext : ContextBase
     {
+        /// <summary>
+        /// The language packs offered for import.
+        /// </summary>
+        public ObservableCollection<ImportedLanguagePack> LanguagePacks { get; set; }
+
+        /// <summary>
+        /// The packs the user picked.
+        /// </summary>
+        public ObservableCollection<ImportedLanguagePack> SelectedLanguagePacks { get; set; }
     }
 }

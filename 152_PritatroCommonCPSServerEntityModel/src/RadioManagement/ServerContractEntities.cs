@@ -99,9 +99,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A language pack of a template, as the server lists it.
+    /// </summary>
     [Serializable]
     public class LanguageDetailInfo
     {
+        public int ID { get; set; }
+
+        public string PackageName { get; set; }
+
+        public string PackageVersion { get; set; }
+
+        public string PackageID { get; set; }
+
+        public string PackageSize { get; set; }
     }
 
     [Serializable]
@@ -189,9 +201,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A voice announcement package of a template, as the server lists it.
+    /// </summary>
     [Serializable]
     public class VADetailInfo
     {
+        public string ID { get; set; }
+
+        public string PackageName { get; set; }
+
+        public string PackageSize { get; set; }
     }
 }
 
