@@ -3,8 +3,10 @@ using System.Collections.Generic;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// A radio kept on the Radio Management server.
+    /// A radio kept on the Radio Management server; the server's link carries the family's radio
+    /// in its place.
     /// </summary>
+    [System.Runtime.Serialization.KnownType(typeof(APXRadio))]
     public partial class Radio : IEntity
     {
         /// <summary>

@@ -8,6 +8,18 @@
 // loaded instead.
 namespace System.Windows
 {
+    // The Radio Management client's view caches (147) start loading on the application's
+    // dispatcher; WindowsBase's dispatcher runs under Mono.
+    public class Application : Threading.DispatcherObject
+    {
+        public Application()
+        {
+            Current = this;
+        }
+
+        public static Application Current { get; private set; }
+    }
+
     public class Window
     {
         public bool? ShowDialog()
@@ -56,5 +68,69 @@ namespace System.Windows.Data
         object Convert(object[] values, Type targetType, object parameter, Globalization.CultureInfo culture);
 
         object[] ConvertBack(object value, Type[] targetTypes, object parameter, Globalization.CultureInfo culture);
+    }
+
+    // The view over a collection, which the Radio Management client's view cache view (147)
+    // derives from; the server's events reach the cache behind the active view through it.
+    public class CollectionView : ComponentModel.ICollectionView
+    {
+        public CollectionView(Collections.IEnumerable collection)
+        {
+            this.SourceCollection = collection;
+        }
+
+        public Collections.IEnumerable SourceCollection { get; }
+
+        public event Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged;
+
+        public event EventHandler CurrentChanged;
+
+        public event ComponentModel.CurrentChangingEventHandler CurrentChanging;
+
+        public Collections.IEnumerator GetEnumerator() => this.SourceCollection.GetEnumerator();
+
+        public bool Contains(object item) => throw new NotSupportedException();
+
+        public Globalization.CultureInfo Culture { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+
+        public Predicate<object> Filter { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+
+        public bool CanFilter => false;
+
+        public bool CanGroup => false;
+
+        public bool CanSort => false;
+
+        public ComponentModel.SortDescriptionCollection SortDescriptions => throw new NotSupportedException();
+
+        public Collections.ObjectModel.ObservableCollection<ComponentModel.GroupDescription> GroupDescriptions => throw new NotSupportedException();
+
+        public Collections.ObjectModel.ReadOnlyObservableCollection<object> Groups => throw new NotSupportedException();
+
+        public bool IsEmpty => throw new NotSupportedException();
+
+        public object CurrentItem => throw new NotSupportedException();
+
+        public int CurrentPosition => throw new NotSupportedException();
+
+        public bool IsCurrentAfterLast => throw new NotSupportedException();
+
+        public bool IsCurrentBeforeFirst => throw new NotSupportedException();
+
+        public IDisposable DeferRefresh() => throw new NotSupportedException();
+
+        public void Refresh() => throw new NotSupportedException();
+
+        public bool MoveCurrentTo(object item) => throw new NotSupportedException();
+
+        public bool MoveCurrentToFirst() => throw new NotSupportedException();
+
+        public bool MoveCurrentToLast() => throw new NotSupportedException();
+
+        public bool MoveCurrentToNext() => throw new NotSupportedException();
+
+        public bool MoveCurrentToPrevious() => throw new NotSupportedException();
+
+        public bool MoveCurrentToPosition(int position) => throw new NotSupportedException();
     }
 }

@@ -152,7 +152,6 @@ namespace RMServer
         IList<Radio> IRMServer.GetRadioList(IList<Guid> radioIdList, bool isDeep) => throw NotKept();
         List<RadioSummary> IRMServer.GetRadioListUsingConfig(Guid configUuid, int startIndex, int count) => throw NotKept();
         List<RadioSummary> IRMServer.GetRadioListUsingConfigByWrkCp(Guid configUuid, int startIndex, int count) => throw NotKept();
-        RadioSummary IRMServer.GetRadioSumary(Guid radioId) => throw NotKept();
         int IRMServer.GetRadioSystemSummariesCount(Guid? groupUuid, bool flag, ProductFamily productFamily) => throw NotKept();
         IList<APXOtarProfileDTO> IRMServer.GetRadiosByAPXOtarProfile(Guid? groupUUID, APXOtarProfileInfoDTO otarProfileDto, int startIndex, int count) => throw NotKept();
         int IRMServer.GetRadiosByAPXOtarProfileCount(Guid? groupUuid, APXOtarProfileInfoDTO otarProfileDto) => throw NotKept();

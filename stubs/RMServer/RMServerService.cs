@@ -164,13 +164,12 @@ namespace RMServer
         public RadioSummary AddRadio(Radio newRadio)
         {
             this.SignIn();
-            RadioSummary summary = new RadioSummary
-            {
-                Uuid = Guid.NewGuid(),
-                SerialNumber = newRadio.SerialNumber,
-                ModelNumber = newRadio.ModelNumber,
-                ProductFamily = newRadio.ProductFamily
-            };
+            // An APX radio is listed with the summary of its family.
+            RadioSummary summary = newRadio is APXRadio ? new ASTRORadioSummary() : new RadioSummary();
+            summary.Uuid = Guid.NewGuid();
+            summary.SerialNumber = newRadio.SerialNumber;
+            summary.ModelNumber = newRadio.ModelNumber;
+            summary.ProductFamily = newRadio.ProductFamily;
             lock (this.syncRoot)
             {
                 if (this.radios.Any(r => string.Equals(r.SerialNumber, newRadio.SerialNumber, StringComparison.OrdinalIgnoreCase)))
@@ -225,6 +224,15 @@ namespace RMServer
             lock (this.syncRoot)
             {
                 return ConfigurationDataModelUtils.SerializeAndZip(this.radios.Where(r => radioSummaryIds.Contains(r.Uuid)).ToList());
+            }
+        }
+
+        public RadioSummary GetRadioSumary(Guid radioId)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.radios.FirstOrDefault(r => r.Uuid == radioId);
             }
         }
 

@@ -380,6 +380,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(APXRadioSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTRORadioSummary))]
     public class RadioSummary : SummaryBase
     {
         public string SerialNumber { get; set; }
