@@ -12,7 +12,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         RMC,
         OnlineMode,
         RAS,
-        StandAloneMode
+        StandAloneMode,
+        Astro,
+        CodeplugMode,
+        Digital,
     }
 
     /// <summary>

@@ -1314,7 +1314,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// <returns>
         ///     {bool} validation result
         /// </returns>
-        public bool ValidateNewIPProsystem(IPProgramSystem sys, out string error)
+        public bool ValidateNewIPProsystem(UIModels.IPProgramSystem sys, out string error)
         {
             if (sys != null)
             {

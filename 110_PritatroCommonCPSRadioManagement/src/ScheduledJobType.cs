@@ -12,6 +12,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         Switchover,
         Write,
         FactoryReset,
-        PasswordReset
+        PasswordReset,
+        FirmwareUpdate,
+        PasswordUpdate,
+        ReadGenerateConfigurationOrTemplateTask,
+        ScheduledConfigurationRead,
+        ScheduledConfigurationWrite,
+        UpdateConfigureRadioTask,
     }
 }

@@ -23,6 +23,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// <summary>
         /// Wi-Fi encryption mode WPA3.
         /// </summary>
-        WiFiEncryptionMode_WPA3 = 3
+        WiFiEncryptionMode_WPA3 = 3,
+        WPA = 4,
+        WPA2 = 5,
     }
 }

@@ -13,6 +13,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ASTRO,
         ASTRO25,
         Astro,
-        Trunk
+        Trunk,
+        Trunked = TRUNKING,
     }
 }

@@ -29,7 +29,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TTS,
         ASTRO,
         ASTROVA,
-        SummaryFirmware
+        SummaryFirmware,
+        FIRMWARE = Firmware,
+        LANGUAGE_PACK = LP,
+        LanguagaPack = LP,
+        VOICE_ANNOUNCEMENT = VA,
+        ASTRODVRSFiles,
+        ApkApplication,
+        CA_CERTIFICATES,
+        DVRS_FILES = ASTRODVRSFiles,
+        GENERAL_PACKAGE,
+        GeneralLibrary,
+        PBBDASHWIDGET,
+        PBBUIShortcut,
+        Package,
+        PatchFile,
+        PcrFirmware,
+        TELTERAApplication,
+        TELTERAApplicationShortcut,
+        TELTERAApplicationWidget,
+        TELTERAHomeSet,
+        TELTERAPackage,
     }
 
     /// <summary>

@@ -112,6 +112,25 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // left, so it takes the two that no other family holds together.
         XPR6550e = MOTOTRBO | Portable,
         // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
-        AstroXTL2500 = ASTRO | Mobile
+        AstroXTL2500 = ASTRO | Mobile,
+        NotDefined = None,
+        ASTROAMP = AMP,
+        // The families below came with the local service; no bit is left, so each takes P25's bit
+        // with another that no other family holds together with it.
+        DM = P25 | NonP25,
+        DMR3Controller = P25 | LSR,
+        DSP = P25 | RalroMexServicesAndAccessories,
+        IDAS = P25 | XiR,
+        IntegratedVoiceAndData = P25 | XiRR,
+        KENWOOD_DMR_PORTABLE_SERIES = P25 | WAVE,
+        MNIS = P25 | Customization,
+        Passport = P25 | Management,
+        RLM = P25 | Device_Notification,
+        RLN = P25 | MOTOTALK,
+        RLNRLPRSS = P25 | Phoenix,
+        RSS = P25 | RADIOIDENTITYMODELOPTION,
+        Repeater = P25 | Gp,
+        VXE = P25 | GSS,
+        XPR = P25 | LCR
     }
 }

@@ -16,7 +16,10 @@ namespace ASK.Interface
         MotoTrbo = 0x101,
         AllKey = 0x102,
         DMR,
-        Type0
+        Type0,
+        Invalid = UNKNOWN,
+        Standard = 0x105,
+        Enhance = 0x106,
     }
 
     /// <summary>
@@ -27,7 +30,8 @@ namespace ASK.Interface
         Limit,
         Unlimit,
         ForeverWriteAccess,
-        TimedWriteAccess
+        TimedWriteAccess,
+        RW,
     }
 
     /// <summary>
@@ -38,7 +42,8 @@ namespace ASK.Interface
     {
         Internal,
         AttachedASK,
-        LegacySoftware
+        LegacySoftware,
+        File,
     }
 
     /// <summary>

@@ -17,6 +17,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         ReadDevice,
         ReadWriteDevice,
         A_Write,
-        B_Update
+        B_Update,
+        ConfigurationJob,
+        None,
+        ReadWriteJob,
+        Reprogram,
+        WriteJob,
     }
 }

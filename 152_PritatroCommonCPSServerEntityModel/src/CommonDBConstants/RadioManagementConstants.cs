@@ -9,7 +9,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         None,
         NotAuthorized,
         Unknown,
-        Discovered
+        Discovered,
+        Inactive,
+        InvalidRadio,
+        StatusPending,
+        Uninitialized,
     }
 
     public enum TransportPreference
@@ -19,7 +23,15 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Wired,
         WiredOrOTA,
         IPDirect,
-        IPIndirect
+        IPIndirect,
+        Auto,
+        Cable = Wired,
+        NTCIP,
+        Network,
+        OTAP,
+        OTAP_WAN,
+        OTAP_WLAN,
+        OTAPtoMobileApp,
     }
 
     /// <summary>
@@ -55,7 +67,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Overwrite_FlashCode_NOChange,
         Overwrite_Never,
         NeverOverwrite,
-        OverwriteCodeplug
+        OverwriteCodeplug,
+        ALWAYS_OVERRIDE = Overwrite_Always,
     }
 
     public enum CruncherStatus
@@ -83,7 +96,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         DVRS,
         Dispatch_Console,
         PCII,
-        Subscriber
+        Subscriber,
+        Direct,
     }
 
     public enum AppLicenseType
@@ -101,7 +115,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         RAS,
         CP_WORK_MODE_UPGRADE,
         ONLINE,
-        STANDALONE
+        STANDALONE,
+        ConfigurationMode,
+        Digital,
+        IPSite,
+        IpOnly,
     }
 
     public enum TargetReleaseType

@@ -400,7 +400,10 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         UserLoginUnitID,
         AskRequired,
         DeviceDataASTROPower,
-        DeviceDataASTROTxTimeout
+        DeviceDataASTROTxTimeout,
+        Comment,
+        RSN,
+        SerialNumberForMotoCPS,
     }
 
     public enum OtarFieldType

@@ -34,7 +34,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         Unknown,
         Local,
-        Private
+        Private,
+        Analog,
+        Digital,
     }
 }
 
