@@ -79,7 +79,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public short PSK_ID { get; set; }
 
-        public int OtarID { get; set; }
+        public int? OtarID { get; set; }
 
         public string PeerIP { get; set; }
 
@@ -98,15 +98,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string UserName { get; set; }
 
-        public int HomeSystemId { get; set; }
+        public int? HomeSystemId { get; set; }
 
         public bool RadioInhibitedTrunking { get; set; }
 
         public int? OwnerAdvKeyType { get; set; }
 
-        public int OwnerWacnId { get; set; }
+        public int? OwnerWacnId { get; set; }
 
-        public bool AskRequired { get; set; }
+        public bool? AskRequired { get; set; }
 
         public bool AllowInvalidFrequency { get; set; }
 
@@ -138,7 +138,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public int? UserNameDisplayTextSize { get; set; }
 
-        public bool DisableWriteProtect { get; set; }
+        public bool? DisableWriteProtect { get; set; }
     }
 
     /// <summary>

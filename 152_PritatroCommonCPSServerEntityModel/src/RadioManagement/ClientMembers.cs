@@ -44,6 +44,34 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class APXCodeplug
     {
+        public int? ArsMode { get; set; }
+
+        public string AutomaticRegistrationServerAddress { get; set; }
+
+        public bool? DirectLocationRegistration { get; set; }
+
+        public string LocationServerIPAddress { get; set; }
+
+        /// <summary>
+        /// The peer and subscriber IP addresses of the radio's second data link.
+        /// </summary>
+        public string PeerIP_A41818 { get; set; }
+
+        public string SubscriberIP_A41819 { get; set; }
+
+        /// <summary>
+        /// The user PIN, encoded.
+        /// </summary>
+        public string UserPIN { get; set; }
+
+        public int? VRID { get; set; }
+
+        public Guid? FirmwareUuid { get; set; }
+
+        public List<Package> ASTRODVRSFiles { get; set; } = new List<Package>();
+
+        public List<APXOtarProfile> APXOtarProfiles { get; set; } = new List<APXOtarProfile>();
+
         public List<APXDataProfile> APXDataProfiles { get; set; } = new List<APXDataProfile>();
 
         public bool? AESEnable { get; set; }

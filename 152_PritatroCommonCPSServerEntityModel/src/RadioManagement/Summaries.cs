@@ -473,14 +473,108 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string BluetoothDUNSubscriberIP { get; set; }
 
         /// <summary>
-        /// The flash code the radio was bought with, as its text.
+        /// The flash code the radio was bought with, encoded as the codeplug keeps it.
         /// </summary>
-        public string AstroPurchasedFlashCode { get; set; }
+        public byte[] AstroPurchasedFlashCode { get; set; }
+
+        /// <summary>
+        /// The user PIN, encoded as the codeplug keeps it.
+        /// </summary>
+        public string UserPIN { get; set; }
+
+        public ASTROPasswordPolicy PasswordPolicy { get; set; }
     }
 
+    /// <summary>
+    /// An ASTRO radio as the radio grid lists it: the fields of its working codeplug that the grid
+    /// shows and edits.
+    /// </summary>
     [Serializable]
     public class ASTRORadioSummary : APXRadioSummary
     {
+        public bool? AESEnable { get; set; }
+
+        public bool ASTROOtarEnable { get; set; }
+
+        public int? ArsMode { get; set; }
+
+        public bool? AskRequired { get; set; }
+
+        public int AssignmentType { get; set; }
+
+        public string AutoRegServerAddress { get; set; }
+
+        public bool BluetoothEnable { get; set; }
+
+        public string BluetoothFriendlyName { get; set; }
+
+        public string BluetoothPANNetworkBaseAddress { get; set; }
+
+        public bool? DVRSHardwareEnable { get; set; }
+
+        public string DeviceInfoFields { get; set; }
+
+        public bool? DirectLocationRegistration { get; set; }
+
+        public bool? DisableWriteProtect { get; set; }
+
+        public int? ExtendedFlags { get; set; }
+
+        public string ForeignIP { get; set; }
+
+        public int? GroupDataJobId { get; set; }
+
+        public string LocServerIPAddress { get; set; }
+
+        public bool? LocationEnable { get; set; }
+
+        public bool? MSOtarEnable { get; set; }
+
+        public string MaceSecureHardwareType { get; set; }
+
+        public bool OtarEnable { get; set; }
+
+        public int? OtarID { get; set; }
+
+        public int? OwnerAdvKeyType { get; set; }
+
+        public int? OwnerSystemId { get; set; }
+
+        public bool? P25LocationReporting { get; set; }
+
+        public string PassWord { get; set; }
+
+        public string PeerIP_Link2 { get; set; }
+
+        public bool RadioAliasEnable { get; set; }
+
+        public int? SecureOperation { get; set; }
+
+        public string SubscriberIP_Link2 { get; set; }
+
+        public string UserLoginUnitID { get; set; }
+
+        public bool UserLoginUnitIDEnable { get; set; }
+
+        public int UserLoginUnitIDTextSize { get; set; }
+
+        public string UserName { get; set; }
+
+        public int? UserNameDisplayTextSize { get; set; }
+
+        public int? VRID { get; set; }
+
+        public APXRadioType? APXRadioType { get; set; }
+
+        /// <summary>
+        /// The radio's language settings, a JSON list of <see cref="LanguageSettingDesc"/>.
+        /// </summary>
+        public string LanguageSetting { get; set; }
+
+        /// <summary>
+        /// The names of the voice announcement files written to the radio.
+        /// </summary>
+        public string VASetting { get; set; }
     }
 
     [Serializable]
