@@ -562,7 +562,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             // A standalone package is upgradable if any radio of its target model runs a lower
             // version. A bundle counts when any sub-firmware beats a matching radio.
-            if (!firmware.IsSubFirmware.GetValueOrDefault(false) && !firmware.SubFirmwares.Any())
+            if (!firmware.IsSubFirmware && !firmware.SubFirmwares.Any())
             {
                 return radios.Any(radio => IsVersionHigher(firmware.TargetModel, firmware.PackageVersion, radio, false));
             }
@@ -578,7 +578,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             // A refresh needs every radio to match and to be at or below the package version,
             // whereas an upgrade needs only one radio that is strictly lower.
-            if (!firmware.IsSubFirmware.GetValueOrDefault(false) && !firmware.SubFirmwares.Any())
+            if (!firmware.IsSubFirmware && !firmware.SubFirmwares.Any())
             {
                 return radios.All(radio => IsVersionHigher(firmware.TargetModel, firmware.PackageVersion, radio, true));
             }
@@ -814,7 +814,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     {
                         // An existing key with the same type and system id is selected instead of
                         // adding a duplicate of the radio's key.
-                        if (d.Type == tempSystemKey.Type && d.SystemIDHex == tempSystemKey.SystemIDHex)
+                        if (d.Type == tempSystemKey.Type && d.SystemID == tempSystemKey.SystemID)
                         {
                             contain = true;
                             tempKeyInvalid = d;

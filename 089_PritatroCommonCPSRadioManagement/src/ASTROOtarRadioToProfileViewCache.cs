@@ -33,7 +33,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             // so every call returns the same rows.
             System.Collections.Generic.IList<Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects.APXOtarProfileDTO> aPXOtarProfilesByRadio = instance.GetAPXOtarProfilesByRadio(radioUuid);
             // Deleted radios are not fetched, so the radio added to the cache may be null.
-            Pritatro.CommonCPS.Server.EntityModel.Radio radio = instance.GetRadio(radioUuid, isDeletedRetrieved: false);
+            Pritatro.CommonCPS.Server.EntityModel.Radio radio = instance.GetRadio(radioUuid, false);
             // The radio is cached before its rows are validated, so validation can find it.
             RadioCache.Instance.Add(radioUuid, radio);
             foreach (Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects.APXOtarProfileDTO item in aPXOtarProfilesByRadio)

@@ -420,7 +420,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             APXCodeplug apxCodeplug = radio?.WorkingCodeplug as APXCodeplug;
             if (!string.IsNullOrEmpty(apxCodeplug?.LanguageSetting))
             {
-                var languageSettingDescObj = Pritatro.CommonCPS.Common.CommonUtility.ObjectSerializeUtility.JsonToObject<List<LanguageSettingDesc>>(apxCodeplug.LanguageSetting);
+                var languageSettingDescObj = Pritatro.CommonCPS.Common.CommonUtility.ObjectSeralizeUtility.JsonToObject<List<LanguageSettingDesc>>(apxCodeplug.LanguageSetting);
                 if (languageSettingDescObj == null || languageSettingDescObj.Count == 0)
                 {
                     return;

@@ -40,7 +40,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     // repeated in two subgroups still shows up.
                     if (LocalServiceUtility.NeedToProcessSubgroups(groupId))
                     {
-                        List<Group> subgroupList = LocalServiceUtility.GetSubgroupList(groupId.Value);
+                        List<Server.EntityModel.Group> subgroupList = LocalServiceUtility.GetSubgroupList(groupId.Value);
                         ConcurrentBag<APXRadioSystemSummary> allAstroRadios = new ConcurrentBag<APXRadioSystemSummary>();
 
                         // The parent group is skipped so its own summaries, already loaded above,

@@ -32,7 +32,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             // validateRadio starts as a server model built from the clone; cases that reload raw
             // data replace it with the stored radio, so callers get whichever copy the edited
             // field was checked against.
-            validateRadio = ModelConvertor.ModelConverter.ToServerModel(uiRadio);
+            validateRadio = ModelConverter.ToServerModel(uiRadio);
 
             bool isIntergrated = LocalServiceUtility.IsIntegrated(oldDevice);
 

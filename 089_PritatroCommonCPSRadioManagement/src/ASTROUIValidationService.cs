@@ -11,6 +11,7 @@ using Pritatro.Common.CustomException;
 using SharedUtility.Arguments;
 using SharedUtility;
 using ASTRORadio = Pritatro.CommonCPS.RadioManagement.UIModels.ASTRORadio;
+using Utility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {

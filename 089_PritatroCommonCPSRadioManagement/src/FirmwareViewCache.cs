@@ -7,6 +7,6 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     /// </summary>
     public class FirmwareViewCache : PackageViewCache<Firmware>
     {
-        public FirmwareViewCache() : base(Server.EntityModel.PackageType.FIRMWARE, null) { }
+        public FirmwareViewCache() : base(Server.EntityModel.PackageType.FIRMWARE) { }
     }
 }

@@ -8,7 +8,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     public class GeneralPackageViewCache : PackageViewCache<GeneralPackage>
     {
         public GeneralPackageViewCache()
-            : base(Server.EntityModel.PackageType.GENERAL_PACKAGE, null)
+            : base(Server.EntityModel.PackageType.GENERAL_PACKAGE)
         {
         }
     }

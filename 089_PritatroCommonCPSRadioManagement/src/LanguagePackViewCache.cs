@@ -7,6 +7,6 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     /// </summary>
     public class LanguagePackViewCache : PackageViewCache<LanguagePack>
     {
-        public LanguagePackViewCache() : base(Server.EntityModel.PackageType.LANGUAGE_PACK, null) { }
+        public LanguagePackViewCache() : base(Server.EntityModel.PackageType.LANGUAGE_PACK) { }
     }
 }

@@ -860,7 +860,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public static MigrationInfo ToEntityMode(this DBMigrationInfo dbMigrationInfo)
         {
-            return new MigrationInfo() { Version = dbMigrationInfo.LegacyDBVersion, MigrationStatus = dbMigrationInfo.CurrentProgress };
+            return new MigrationInfo() { Version = dbMigrationInfo.LegacyDBVersion, MigrationStatus = (int)dbMigrationInfo.CurrentProgress };
         }
 
         #region PBIS converter helpers
@@ -959,7 +959,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 {
                     if (radio.Group == null)
                     {
-                        radio.Group = new Group();
+                        radio.Group = new Server.EntityModel.Group();
                     }
 
                     radio.Group.Name = rawData.GroupName;
@@ -1137,7 +1137,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             // entity's Group is left as it was.
             if (localData.CurentGroup != null && localData.CurentGroup.ID.HasValue && localData.CurentGroup.ID != Guid.Empty)
             {
-                rawData.Group = new Group { Uuid = localData.CurentGroup.ID.Value, Name = localData.CurentGroup.Name };
+                rawData.Group = new Server.EntityModel.Group { Uuid = localData.CurentGroup.ID.Value, Name = localData.CurentGroup.Name };
             }
 
             rawData.Uuid = localData.DeviceUuid;
@@ -1185,7 +1185,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             if (localData.JobUuid != null)
             {
                 rawData.LastJob = new ReadWriteJob();
-                rawData.LastJob.JobContainer = new JobContainer();
+                rawData.LastJob.JobContainer = new JobContainerSummary();
                 if (localData.CruncherStatus != null)
                 {
                     rawData.LastJob.CruncherStatus = localData.CruncherStatus.Value;
@@ -1206,7 +1206,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 rawData.LastJob.Uuid = localData.JobUuid.Value;
             }
 
-            rawData.RadioStatus = (int)localData.RadioStatus;
+            rawData.RadioStatus = (RadioStatus?)localData.RadioStatus;
             rawData.Timestamp = localData.RadioTimestamp;
         }
         /// <summary>

@@ -11,6 +11,8 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.Common.CustomException;
+using SharedUtility;
+using SharedUtility.Arguments;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
@@ -35,7 +37,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             bool? AutoGenerateIPs = astroDataProfile.AutoGenerateIPs;
             AstroSystemType? SystemType = astroDataProfile.SystemType;
             bool? NatEnable = astroDataProfile.NatEnable;
-            bool? PacketDataMode = astroDataProfile.PacketDataMode;
+            var PacketDataMode = astroDataProfile.PacketDataMode;
 
             string DataProfileSubscriberIP = astroDataProfile.SubscriberIP;
             string DataProfileAirInterfaceIP = astroDataProfile.AirInterfaceIP;
@@ -117,7 +119,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             bool? AutoGenerateIPs = astroDataProfile.AutoGenerateIPs;
             AstroSystemType? SystemType = astroDataProfile.SystemType;
             bool? NatEnable = astroDataProfile.NatEnable;
-            bool? PacketDataMode = astroDataProfile.PacketDataMode;
+            var PacketDataMode = astroDataProfile.PacketDataMode;
 
             string DataProfileAirInterfaceIP = astroDataProfile.AirInterfaceIP;
             string DataProfileAutomaticRegistrationServerAddress = astroDataProfile.AutomaticRegistrationServerAddress;
@@ -209,7 +211,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             bool? AutoGenerateIPs = astroDataProfile.AutoGenerateIPs;
             AstroSystemType? SystemType = astroDataProfile.SystemType;
             bool? NatEnable = astroDataProfile.NatEnable;
-            bool? PacketDataMode = astroDataProfile.PacketDataMode;
+            var PacketDataMode = astroDataProfile.PacketDataMode;
 
             string DataProfileAirInterfaceIP = astroDataProfile.AirInterfaceIP;
             string DataProfileAutomaticRegistrationServerAddress = astroDataProfile.AutomaticRegistrationServerAddress;
@@ -286,7 +288,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             bool? AutoGenerateIPs = astroDataProfile.AutoGenerateIPs;
             AstroSystemType? SystemType = astroDataProfile.SystemType;
             bool? NatEnable = astroDataProfile.NatEnable;
-            bool? PacketDataMode = astroDataProfile.PacketDataMode;
+            var PacketDataMode = astroDataProfile.PacketDataMode;
 
             string DataProfileAirInterfaceIP = astroDataProfile.AirInterfaceIP;
             string DataProfileAutomaticRegistrationServerAddress = astroDataProfile.AutomaticRegistrationServerAddress;
@@ -376,7 +378,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             bool? AutoGenerateIPs = astroDataProfile.AutoGenerateIPs;
             AstroSystemType? SystemType = astroDataProfile.SystemType;
             bool? NatEnable = astroDataProfile.NatEnable;
-            bool? PacketDataMode = astroDataProfile.PacketDataMode;
+            var PacketDataMode = astroDataProfile.PacketDataMode;
 
             string DataProfileAutomaticRegistrationServerAddress = astroDataProfile.AutomaticRegistrationServerAddress;
             bool? BluetoothEnable = astroDataProfile.BluetoothEnable;

@@ -138,7 +138,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 {
                     // An update that makes a feature invisible is treated as a removal so the
                     // views drop it instead of showing it.
-                    if (lic.FeatureStatus == CommonDBConstants.FeatureInstanceStatus.INVISIBLE || !lic.IsVisible)
+                    if (lic.FeatureStatus == (int)CommonDBConstants.FeatureInstanceStatus.INVISIBLE || !lic.IsVisible)
                         removedLicenseList.Add(lic);
                     else
                         updatedLicenseList.Add(lic);

@@ -16,6 +16,17 @@ using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
 	/// <summary>
+	/// Where in the text <see cref="ServiceUtility.IsIPFormatMatch"/> looks for the address.
+	/// </summary>
+	public static class IPFormat
+	{
+		/// <summary>
+		/// The whole text is the dotted address.
+		/// </summary>
+		public const int IsIPFormatBasic = 0;
+	}
+
+	/// <summary>
 	/// Static helpers shared by the radio services: file existence checks, XML round-trips for
 	/// entity arrays, the protection option lookup and IP format checks.
 	/// </summary>

@@ -27,6 +27,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
         }
 
         /// <summary>
+        /// How VRIDs are typed and shown: "H" hexadecimal, "D" decimal.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("D")]
+        public string ASTROVRIDEntryFormat
+        {
+            get { return (string)this["ASTROVRIDEntryFormat"]; }
+            set { this["ASTROVRIDEntryFormat"] = value; }
+        }
+
+        /// <summary>
         /// The region chosen for the last radio added, by its name.
         /// </summary>
         [UserScopedSetting]

@@ -251,4 +251,13 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     public enum ASTRO_OptionIDs
     {
     }
+
+    /// <summary>
+    /// Whether a radio's licensed feature is shown.
+    /// </summary>
+    public enum FeatureInstanceStatus
+    {
+        VISIBLE,
+        INVISIBLE
+    }
 }

@@ -30,6 +30,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class Group
     {
         public byte[] Timestamp { get; set; }
+
+        public List<Group> Children { get; set; } = new List<Group>();
     }
 
     public partial class APXRadio
@@ -118,6 +120,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public List<Package> ASTROCACertificates { get; set; } = new List<Package>();
 
         public List<Package> ASTRODVRSFiles { get; set; } = new List<Package>();
+
+        /// <summary>
+        /// The hash of the DVRS files the template was made with.
+        /// </summary>
+        public long DVRSHashCode { get; set; }
 
         public ASTROLanguagePack ASTROLanguagePack { get; set; }
 
@@ -219,6 +226,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class EntitySummary
     {
+        /// <summary>
+        /// Why the server could not take the entity; null when it could.
+        /// </summary>
+        public Pritatro.Common.CustomException.CommonExceptionData ExceptionData { get; set; }
+
         public Guid Uuid { get; set; }
 
         public string Name { get; set; }
@@ -296,6 +308,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class RadioFeatureSummary
     {
+        public bool IsVisible { get; set; } = true;
+
         public int FeatureName { get; set; }
 
         public string ModelNumber { get; set; }
@@ -830,9 +844,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
     [Serializable]
     public class RadioFeatureObjects
     {
-        public List<RadioFeature> CreatedList { get; set; } = new List<RadioFeature>();
+        public List<RadioFeatureSummary> CreatedList { get; set; } = new List<RadioFeatureSummary>();
 
-        public List<RadioFeature> UpdatedList { get; set; } = new List<RadioFeature>();
+        public List<RadioFeatureSummary> UpdatedList { get; set; } = new List<RadioFeatureSummary>();
+
+        public List<RadioFeatureSummary> RemovedList { get; set; } = new List<RadioFeatureSummary>();
     }
 }
 

@@ -37,6 +37,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public partial class SecurityFieldRequest
     {
+        /// <summary>
+        /// When the radio was last programmed, in UTC.
+        /// </summary>
+        public DateTime? LastProgrammedDate { get; set; }
     }
 
     [Serializable]
@@ -121,9 +125,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// How far the client saw a legacy database's migration come.
+    /// </summary>
     [Serializable]
     public class MigrationInfo
     {
+        public string Version { get; set; }
+
+        public int MigrationStatus { get; set; }
     }
 
     [Serializable]

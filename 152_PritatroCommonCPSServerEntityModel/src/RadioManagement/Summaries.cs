@@ -188,6 +188,20 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class APXDataProfileSummary : SummaryBase
     {
+        /// <summary>
+        /// The radio-wide addresses that the profile's own addresses are checked against, and the
+        /// profile's type.
+        /// </summary>
+        public string DataWidePeerIP { get; set; }
+
+        public string DataWideSubscriberIP { get; set; }
+
+        public string DataWideBTDUNPeerIP { get; set; }
+
+        public string DataWideBTDUNSubscriberIP { get; set; }
+
+        public string DataProfileType { get; set; }
+
         public Guid? CodeplugUuid { get; set; }
 
         public Guid? RadioUuid { get; set; }
@@ -454,6 +468,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid? IPProgramSystemUuid { get; set; }
 
         public string IPProgramSystemAlias { get; set; }
+
+        /// <summary>
+        /// The mode the radio is kept for.
+        /// </summary>
+        public WorkMode? WorkMode { get; set; }
 
         /// <summary>
         /// The radio's flash code (CFS); null once the client has read its features.

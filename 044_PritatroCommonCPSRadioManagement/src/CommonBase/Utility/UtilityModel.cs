@@ -24,6 +24,14 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         }
 
         /// <summary>
+        /// Typed text as it is kept: without surrounding blanks, and empty for none.
+        /// </summary>
+        public static string GetActualValue(string text)
+        {
+            return text == null ? string.Empty : text.Trim();
+        }
+
+        /// <summary>
         /// Drops the control characters, which the server's XML columns cannot hold.
         /// </summary>
         public static string FilterInvalidChar(string text)
