@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -32,6 +34,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 	/// </summary>
 	public static class ServiceUtility
 	{
+		/// <summary>
+		/// Whether every file of a PCR firmware is on the server.
+		/// </summary>
+		public static bool FwSubFilesExist(IList<PCRFirmwareSub> subFirmwares)
+		{
+			return subFirmwares.All(sub => FileExist(sub.FileUuid));
+		}
+
 		/// <summary>
 		/// Check if file exist in database.
 		/// </summary>

@@ -156,7 +156,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A codeplug of a Matrix radio, which may be read with its hidden password.
     /// </summary>
-    public class MatrixCodeplug : Codeplug
+    public partial class MatrixCodeplug : Codeplug
     {
     }
 }

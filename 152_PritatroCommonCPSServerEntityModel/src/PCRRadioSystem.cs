@@ -5,6 +5,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class PCRRadioSystem
     {
+        public System.Guid Uuid { get; set; }
+
         public string DMR3SystemUUID { get; set; }
 
         public string DMR3SystemAlias { get; set; }

@@ -22,6 +22,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public JobStatus? JobStatus { get; set; }
 
         public ProductFamily? ProductFamily { get; set; }
+
+        public string DMR3SystemAlias { get; set; }
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
@@ -177,8 +178,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A firmware of a PCR radio with the codeplugs that go with it.
     /// </summary>
     [Serializable]
-    public class PCRFirmware : Package
+    public class PCRFirmware : PCRPackage
     {
+        public List<PCRFirmwareSub> PCRFirmwareSubs { get; set; }
+
         public string PackageDescription { get; set; }
 
         public long Size { get; set; }
