@@ -30,6 +30,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class Group
     {
         public byte[] Timestamp { get; set; }
+
+        public List<Group> Children { get; set; } = new List<Group>();
     }
 
     public partial class APXRadio
@@ -44,6 +46,34 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class APXCodeplug
     {
+        public int? ArsMode { get; set; }
+
+        public string AutomaticRegistrationServerAddress { get; set; }
+
+        public bool? DirectLocationRegistration { get; set; }
+
+        public string LocationServerIPAddress { get; set; }
+
+        /// <summary>
+        /// The peer and subscriber IP addresses of the radio's second data link.
+        /// </summary>
+        public string PeerIP_A41818 { get; set; }
+
+        public string SubscriberIP_A41819 { get; set; }
+
+        /// <summary>
+        /// The user PIN, encoded.
+        /// </summary>
+        public string UserPIN { get; set; }
+
+        public int? VRID { get; set; }
+
+        public Guid? FirmwareUuid { get; set; }
+
+        public List<Package> ASTRODVRSFiles { get; set; } = new List<Package>();
+
+        public List<APXOtarProfile> APXOtarProfiles { get; set; } = new List<APXOtarProfile>();
+
         public List<APXDataProfile> APXDataProfiles { get; set; } = new List<APXDataProfile>();
 
         public bool? AESEnable { get; set; }
@@ -90,6 +120,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public List<Package> ASTROCACertificates { get; set; } = new List<Package>();
 
         public List<Package> ASTRODVRSFiles { get; set; } = new List<Package>();
+
+        /// <summary>
+        /// The hash of the DVRS files the template was made with.
+        /// </summary>
+        public long DVRSHashCode { get; set; }
 
         public ASTROLanguagePack ASTROLanguagePack { get; set; }
 
@@ -191,6 +226,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class EntitySummary
     {
+        /// <summary>
+        /// Why the server could not take the entity; null when it could.
+        /// </summary>
+        public Pritatro.Common.CustomException.CommonExceptionData ExceptionData { get; set; }
+
         public Guid Uuid { get; set; }
 
         public string Name { get; set; }
@@ -213,6 +253,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid Uuid { get; set; }
 
         public byte[] Timestamp { get; set; }
+
+        public string Alias { get; set; }
+
+        public IPProgramSystemType SystemType { get; set; }
+
+        public string HostNameOrAddress { get; set; }
+
+        public int? NetworkID { get; set; }
+
+        public int? Port { get; set; }
+
+        public string AuthenticationKey { get; set; }
     }
 
     public partial class BatchOperationJob
@@ -268,6 +320,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class RadioFeatureSummary
     {
+        public bool IsVisible { get; set; } = true;
+
         public int FeatureName { get; set; }
 
         public string ModelNumber { get; set; }
@@ -403,6 +457,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public partial class QuerySummary
     {
+        public Guid Uuid { get; set; }
+
+        public string Name { get; set; }
+
+        public Guid? QueryGroupUuid { get; set; }
+
         public byte[] QueryNodeData { get; set; }
     }
 
@@ -802,9 +862,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
     [Serializable]
     public class RadioFeatureObjects
     {
-        public List<RadioFeature> CreatedList { get; set; } = new List<RadioFeature>();
+        public List<RadioFeatureSummary> CreatedList { get; set; } = new List<RadioFeatureSummary>();
 
-        public List<RadioFeature> UpdatedList { get; set; } = new List<RadioFeature>();
+        public List<RadioFeatureSummary> UpdatedList { get; set; } = new List<RadioFeatureSummary>();
+
+        public List<RadioFeatureSummary> RemovedList { get; set; } = new List<RadioFeatureSummary>();
     }
 }
 

@@ -37,6 +37,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public partial class SecurityFieldRequest
     {
+        /// <summary>
+        /// When the radio was last programmed, in UTC.
+        /// </summary>
+        public DateTime? LastProgrammedDate { get; set; }
     }
 
     [Serializable]
@@ -99,9 +103,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A language pack of a template, as the server lists it.
+    /// </summary>
     [Serializable]
     public class LanguageDetailInfo
     {
+        public int ID { get; set; }
+
+        public string PackageName { get; set; }
+
+        public string PackageVersion { get; set; }
+
+        public string PackageID { get; set; }
+
+        public string PackageSize { get; set; }
     }
 
     [Serializable]
@@ -109,9 +125,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// How far the client saw a legacy database's migration come.
+    /// </summary>
     [Serializable]
     public class MigrationInfo
     {
+        public string Version { get; set; }
+
+        public int MigrationStatus { get; set; }
     }
 
     [Serializable]
@@ -189,9 +211,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A voice announcement package of a template, as the server lists it.
+    /// </summary>
     [Serializable]
     public class VADetailInfo
     {
+        public string ID { get; set; }
+
+        public string PackageName { get; set; }
+
+        public string PackageSize { get; set; }
     }
 }
 
@@ -380,7 +410,10 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         UserLoginUnitID,
         AskRequired,
         DeviceDataASTROPower,
-        DeviceDataASTROTxTimeout
+        DeviceDataASTROTxTimeout,
+        Comment,
+        RSN,
+        SerialNumberForMotoCPS,
     }
 
     public enum OtarFieldType
