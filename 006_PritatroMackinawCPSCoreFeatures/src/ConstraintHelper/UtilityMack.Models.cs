@@ -81,6 +81,14 @@ namespace ConstraintHelper
         }
 
         /// <summary>
+        /// A radio whose one band option is 8900 MHz: 900 MHz and neither 700 nor 800 MHz.
+        /// </summary>
+        public static bool IsSingleOption8900MHzRadio
+        {
+            get { return Is900MHzBandForFreon(RadioInformationRecord()) && !Has7800MHzBand(); }
+        }
+
+        /// <summary>
         /// False when the zone clone feature is enabled and takes the address for itself.
         /// </summary>
         public static bool CheckIPConflictionWithZoneCloneFeature(IPAddress address)
