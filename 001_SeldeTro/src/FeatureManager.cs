@@ -77,7 +77,7 @@ namespace SeldeTro
             ActiveDocument = doc;
             foreach (Type type in featureAssemblies.SelectMany(LoadableTypes))
             {
-                if (typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
+                if (IsFeatureRecordset(type))
                 {
                     IAcpRecordset recset = (IAcpRecordset)Activator.CreateInstance(type);
                     if (recset.RecsetId > 0 && recset.RecsetId < FirstSectionId)
@@ -88,6 +88,22 @@ namespace SeldeTro
             }
             doc.Build();
             return doc;
+        }
+
+        /// <summary>
+        /// A recordset type that can be created; a page type whose user interface base class does
+        /// not load (Mono has no WPF) is none
+        /// </summary>
+        private static bool IsFeatureRecordset(Type type)
+        {
+            try
+            {
+                return typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
         }
 
         /// <summary>

@@ -225,11 +225,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec{
 		    FieldLayout layout491 = new IntFieldLayout("BOOL_DAT_WIDE_PATH_KVL_KEYLOADING_UDP_PORT", System.TypeCode.UInt16, 0x1b1);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout491);
 		    dataExchangeManager.AddExchange(0x7EC, 10632, CommonResources.AcgResources.ID_KVLKEYLOADINGUDPPORT, layout491);
-		    // This is the only field in the block registered with 0x7F5 as the first AddExchange
-		    // argument. Every other field uses 0x7EC.
+		    // The sensor event timer is radio-wide (0x7FD, Sensor section 10819); every other field
+		    // of the block is data-wide (0x7EC).
 		    FieldLayout layout492 = new IntFieldLayout("DATA_CFG_CDA_SENSOR_EVENT_DISABLE_TIMER_FLD", System.TypeCode.Byte, 0x1b3);
 		    compositeLayout152.DataAreaLayout.FieldLayouts.Add(layout492);
-		    dataExchangeManager.AddExchange(0x7F5, 10819, CommonResources.AcgResources.ID_SENSOREVENTDISABLETIMERSEC, layout492);
+		    dataExchangeManager.AddExchange(0x7FD, 10819, CommonResources.AcgResources.ID_SENSOREVENTDISABLETIMERSEC, layout492);
 		    // Bytes 0x1b4 and 0x1b5 belong to no field defined in this method. The connection type
 		    // is a single byte at 0x1b6.
 		    FieldLayout layout493 = new IntFieldLayout("LISTINFO_DATA_WIDE_PATH_MODEM_CONNECTION_TYPE", System.TypeCode.Byte, 0x1b6);

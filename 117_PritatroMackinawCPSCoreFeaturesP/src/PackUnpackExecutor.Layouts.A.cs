@@ -16,7 +16,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateADV_SYS_KEY_ID_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ADV_SYS_KEY_ID_ELH", 4266, true);
-            ListListletType listListletType = new ListListletType("ADV_SYS_KEY_ID_ELL", 4267);
+            ListListletType listListletType = new ListListletType("ADV_SYS_KEY_ID_ELL", 4269);
             ListLayout listLayout = new ListLayout("ADV_SYS_KEY_ID_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("RadInfoAdvancedSystemKeyInfoAdvancedSystemKeySerialNumber_A7411", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateASTRO_ALERTING_TONE_TABLE_ALIAS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ASTRO_ALERTING_TONE_TABLE_ALIAS_TXT_ELH", 4264, false);
-            ListListletType listListletType = new ListListletType("ASTRO_ALERTING_TONE_TABLE_ALIAS_TXT_ELL", 4265);
+            ListListletType listListletType = new ListListletType("ASTRO_ALERTING_TONE_TABLE_ALIAS_TXT_ELL", 4268);
             ListLayout listLayout = new ListLayout("ASTRO_ALERTING_TONE_TABLE_ALIAS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("RadErgoAstroAlertingToneTableToneAliasText_42533", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -44,7 +44,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateASTRO_CAI_DATA_GRP_ID_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ASTRO_CAI_DATA_GRP_ID_ELH", 4262, true);
-            ListListletType listListletType = new ListListletType("ASTRO_CAI_DATA_GRP_ID_ELL", 4263);
+            ListListletType listListletType = new ListListletType("ASTRO_CAI_DATA_GRP_ID_ELL", 4267);
             ListLayout listLayout = new ListLayout("ASTRO_CAI_DATA_GRP_ID_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("CnvWideASTROGroupIDGroupID1_A7480", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -58,7 +58,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateASTRO_OTACR_DYN_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ASTRO_OTACR_DYN_ELH", 4260, true);
-            ListListletType listListletType = new ListListletType("ASTRO_OTACR_DYN_ELL", 4261);
+            ListListletType listListletType = new ListListletType("ASTRO_OTACR_DYN_ELL", 4265);
             ListLayout listLayout = new ListLayout("ASTRO_OTACR_DYN_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 36);
             FieldLayout field = new IntFieldLayout("CnvWideASTROOTACZone_A8645", TypeCode.UInt16, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -130,7 +130,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateASTRO_TG_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ASTRO_TG_ALS_TXT_ELH", 3877, false);
-            ListListletType listListletType = new ListListletType("ASTRO_TG_ALS_TXT_ELL", 4258);
+            ListListletType listListletType = new ListListletType("ASTRO_TG_ALS_TXT_ELL", 4263);
             ListLayout listLayout = new ListLayout("ASTRO_TG_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("AstTlkgrpLstTalkgroupListTalkgroupAliasText_A9278", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -144,7 +144,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateASTRO_TG_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ASTRO_TG_ELH", 3875, false);
-            ListListletType listListletType = new ListListletType("ASTRO_TG_ELL", 4257);
+            ListListletType listListletType = new ListListletType("ASTRO_TG_ELL", 4261);
             ListLayout listLayout = new ListLayout("ASTRO_TG_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 15);
             FieldLayout field = new IntFieldLayout("AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654", TypeCode.Byte, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -170,7 +170,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateASTRO_TG_LST_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("ASTRO_TG_LST_ALS_TXT_ELH", 4255, true);
-            ListListletType listListletType = new ListListletType("ASTRO_TG_LST_ALS_TXT_ELL", 4256);
+            ListListletType listListletType = new ListListletType("ASTRO_TG_LST_ALS_TXT_ELL", 4258);
             ListLayout listLayout = new ListLayout("ASTRO_TG_LST_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("AstTlkgrpLstGeneralKeyofASTROTalkgroupList_A12665", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -184,7 +184,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateAUDIO_EXT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("AUDIO_EXT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_ELH", 4253, true);
-            ListListletType listListletType = new ListListletType("AUDIO_EXT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_ELL", 4254);
+            ListListletType listListletType = new ListListletType("AUDIO_EXT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_ELL", 4257);
             ListLayout listLayout = new ListLayout("AUDIO_EXT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("ExternalMicNoiseReductionProfileName_A22536", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -235,7 +235,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateAUDIO_INT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("AUDIO_INT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_ELH", 4250, true);
-            ListListletType listListletType = new ListListletType("AUDIO_INT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_ELL", 4251);
+            ListListletType listListletType = new ListListletType("AUDIO_INT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_ELL", 4256);
             ListLayout listLayout = new ListLayout("AUDIO_INT_MIC_NOISE_REDUCTION_PROF_CMP_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("InternalMicNoiseReductionProfileName_A22535", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -249,7 +249,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateAUX_CNTRL_CFG_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("AUX_CNTRL_CFG_ELH", 4248, true);
-            ListListletType listListletType = new ListListletType("AUX_CNTRL_CFG_ELL", 4249);
+            ListListletType listListletType = new ListListletType("AUX_CNTRL_CFG_ELL", 4254);
             ListLayout listLayout = new ListLayout("AUX_CNTRL_CFG_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("RadErgoWideAuxControlActiveDuration_A37249", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -263,7 +263,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateAUX_CNTRL_OFF_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("AUX_CNTRL_OFF_ALS_TXT_ELH", 4246, true);
-            ListListletType listListletType = new ListListletType("AUX_CNTRL_OFF_ALS_TXT_ELL", 4247);
+            ListListletType listListletType = new ListListletType("AUX_CNTRL_OFF_ALS_TXT_ELL", 4251);
             ListLayout listLayout = new ListLayout("AUX_CNTRL_OFF_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("RadErgoWideAuxControlAuxOffAlias_A37252", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -277,7 +277,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateAUX_CNTRL_ON_ABBREVIATED_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("AUX_CNTRL_ON_ABBREVIATED_ALS_TXT_ELH", 4244, true);
-            ListListletType listListletType = new ListListletType("AUX_CNTRL_ON_ABBREVIATED_ALS_TXT_ELL", 4245);
+            ListListletType listListletType = new ListListletType("AUX_CNTRL_ON_ABBREVIATED_ALS_TXT_ELL", 4249);
             ListLayout listLayout = new ListLayout("AUX_CNTRL_ON_ABBREVIATED_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("RadErgoWideAuxControlAbbrAuxOnAlias_A37612", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -291,7 +291,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateAUX_CNTRL_ON_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("AUX_CNTRL_ON_ALS_TXT_ELH", 4242, true);
-            ListListletType listListletType = new ListListletType("AUX_CNTRL_ON_ALS_TXT_ELL", 4243);
+            ListListletType listListletType = new ListListletType("AUX_CNTRL_ON_ALS_TXT_ELL", 4247);
             ListLayout listLayout = new ListLayout("AUX_CNTRL_ON_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("RadErgoWideAuxControlAuxOnAlias_A37250", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -305,7 +305,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateBACKLIGHT_COLOR_CFG_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("BACKLIGHT_COLOR_CFG_ALS_TXT_ELH", 4240, true);
-            ListListletType listListletType = new ListListletType("BACKLIGHT_COLOR_CFG_ALS_TXT_ELL", 4241);
+            ListListletType listListletType = new ListListletType("BACKLIGHT_COLOR_CFG_ALS_TXT_ELL", 4245);
             ListLayout listLayout = new ListLayout("BACKLIGHT_COLOR_CFG_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("DispMenuLabtoolColorText1_A7689", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -319,7 +319,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateBACKLIGHT_COLOR_CFG_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("BACKLIGHT_COLOR_CFG_ELH", 4238, true);
-            ListListletType listListletType = new ListListletType("BACKLIGHT_COLOR_CFG_ELL", 4239);
+            ListListletType listListletType = new ListListletType("BACKLIGHT_COLOR_CFG_ELL", 4243);
             ListLayout listLayout = new ListLayout("BACKLIGHT_COLOR_CFG_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 13);
             FieldLayout field = new IntFieldLayout("DispMenuLabtoolRed1_A8923", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -370,7 +370,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateBOOKMARK_DATA_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("BOOKMARK_DATA_ELH", 4235, true);
-            ListListletType listListletType = new ListListletType("BOOKMARK_DATA_ELL", 4236);
+            ListListletType listListletType = new ListListletType("BOOKMARK_DATA_ELL", 4241);
             ListLayout listLayout = new ListLayout("BOOKMARK_DATA_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("BookmarkName", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -384,7 +384,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateBOOKMARK_QUICK_ACCESS_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("BOOKMARK_QUICK_ACCESS_ELH", 4233, true);
-            ListListletType listListletType = new ListListletType("BOOKMARK_QUICK_ACCESS_ELL", 4234);
+            ListListletType listListletType = new ListListletType("BOOKMARK_QUICK_ACCESS_ELL", 4239);
             ListLayout listLayout = new ListLayout("BOOKMARK_QUICK_ACCESS_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 66);
             FieldLayout field = new IntFieldLayout("BookmarkSelection", TypeCode.UInt16, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -538,7 +538,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateBUS_OPT_DVRS_CDACompositeLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             CompositeType compositeType = new CompositeType("BUS_OPT_DVRS_CDA", 4227, true);
-            CompositeLayout compositeLayout = new CompositeLayout("BUS_OPT_DVRS_CDA", compositeType, 4);
+            CompositeLayout compositeLayout = new CompositeLayout("BUS_OPT_DVRS_CDA", compositeType, 8);
             FieldLayout field = new BoolFieldLayout("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911", 0, 7);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(4142, 10758, AcgResources.ID_DVRSHARDWAREENABLE, field);
@@ -548,9 +548,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             field = new IntFieldLayout("DVRSWideGeneralInCarMonitor_A41799", TypeCode.Byte, 2);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(4142, 10758, AcgResources.ID_INCARMONITOR, field);
-            field = new BoolFieldLayout("RadWideLabtoolDVRSFatalError_A7910", 3, 7);
+            field = new BoolFieldLayout("DVRSWideGeneralChannelOnlyDisplay_A41811", 3, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(4142, 10758, AcgResources.ID_CHANNELONLYDISPLAY, field);
+            field = new BoolFieldLayout("RadWideLabtoolDVRSFatalError_A7910", 3, 6);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(4142, 10758, AcgResources.ID_DVRSFATALERROR, field);
+            field = new IntFieldLayout("DVRSWideLabtoolVrId_A43727", TypeCode.Int32, 4);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(4142, 10758, AcgResources.ID_VRID, field);
             partition.Layouts.Add(compositeLayout);
         }
 
@@ -560,53 +566,56 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateBUS_OPT_SIREN_PA_CDACompositeLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             CompositeType compositeType = new CompositeType("BUS_OPT_SIREN_PA_CDA", 4226, true);
-            CompositeLayout compositeLayout = new CompositeLayout("BUS_OPT_SIREN_PA_CDA", compositeType, 25);
-            FieldLayout field = new BoolFieldLayout("RadErgoWidePASirenExternalRadioIgnition_A7992", 0, 7);
+            CompositeLayout compositeLayout = new CompositeLayout("BUS_OPT_SIREN_PA_CDA", compositeType, 29);
+            FieldLayout field = new IntFieldLayout("RadErgoWidePASirenSirenOperation_A9139", TypeCode.Int32, 0);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_SIRENOPERATION, field);
+            field = new BoolFieldLayout("RadErgoWidePASirenExternalRadioIgnition_A7992", 4, 7);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_PUBLICADDRESSEXTERNALRADIOIGNITION, field);
-            field = new BoolFieldLayout("RadErgoWidePASirenHiLoAirhornTones_A8200", 0, 6);
+            field = new BoolFieldLayout("RadErgoWidePASirenHiLoAirhornTones_A8200", 4, 6);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_SIRENHILOAIRHORNTONES, field);
-            field = new BoolFieldLayout("RadErgoWidePASirenPAIgnitionSense_A8683", 0, 5);
+            field = new BoolFieldLayout("RadErgoWidePASirenPAIgnitionSense_A8683", 4, 5);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_PUBLICADDRESSPAIGNITIONSENSE, field);
-            field = new BoolFieldLayout("RadErgoWidePASirenOptionsAudioMuting_A8623", 0, 4);
+            field = new BoolFieldLayout("RadErgoWidePASirenOptionsAudioMuting_A8623", 4, 4);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_PUBLICADDRESSOPTIONSAUDIOMUTING, field);
-            field = new BoolFieldLayout("RadErgoWidePASirenSirenIgnitionSense_A9138", 0, 3);
+            field = new BoolFieldLayout("RadErgoWidePASirenSirenIgnitionSense_A9138", 4, 3);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_SIRENSIRENIGNITIONSENSE, field);
-            field = new IntFieldLayout("RadErgoWidePASirenManualTone_A8464", TypeCode.Int32, 1);
+            field = new IntFieldLayout("RadErgoWidePASirenManualTone_A8464", TypeCode.Int32, 5);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_SIRENMANUALTONE, field);
-            field = new IntFieldLayout("RadErgoWidePASirenSirenPAAfterReset_A9140", TypeCode.Byte, 5);
+            field = new IntFieldLayout("RadErgoWidePASirenSirenPAAfterReset_A9140", TypeCode.Byte, 9);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_PUBLICADDRESSSIRENPAAFTERRESET, field);
-            field = new IntFieldLayout("RadErgoWidePASirenDefaultPAVolumeLevel_A7812", TypeCode.Int32, 6);
+            field = new IntFieldLayout("RadErgoWidePASirenDefaultPAVolumeLevel_A7812", TypeCode.Int32, 10);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10225, AcgResources.ID_PUBLICADDRESSDEFAULTPAVOLUMELEVEL, field);
-            field = new BoolFieldLayout("RadErgoWideHornandLightsHornLights_A8206", 10, 7);
+            field = new BoolFieldLayout("RadErgoWideHornandLightsHornLights_A8206", 14, 7);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_HORNANDLIGHTS, field);
-            field = new BoolFieldLayout("RadErgoWideHornAndLightsTwoAlarmOption_A9510", 10, 6);
+            field = new BoolFieldLayout("RadErgoWideHornAndLightsTwoAlarmOption_A9510", 14, 6);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_ALARMTWOALARMOPTION, field);
-            field = new IntFieldLayout("RadErgoWideHornandLightsAlarmType_A7424", TypeCode.Byte, 11);
+            field = new IntFieldLayout("RadErgoWideHornandLightsAlarmType_A7424", TypeCode.Byte, 15);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_ALARMALARMTYPE, field);
-            field = new IntFieldLayout("RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", TypeCode.Int32, 12);
+            field = new IntFieldLayout("RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", TypeCode.Int32, 16);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, field);
-            field = new BoolFieldLayout("RadErgoWideHornandLightsAlarmRearmOption_A7423", 16, 7);
+            field = new BoolFieldLayout("RadErgoWideHornandLightsAlarmRearmOption_A7423", 20, 7);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_ALARMALARMREARMOPTION, field);
-            field = new BoolFieldLayout("RadErgoWideHornandLightsPermanentHornLights_A8697", 16, 6);
+            field = new BoolFieldLayout("RadErgoWideHornandLightsPermanentHornLights_A8697", 20, 6);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_HORNANDLIGHTSPERMANENTHORNANDLIGHTS, field);
-            field = new IntFieldLayout("RadErgoWideHornandLightsHornDurationsec_A8207", TypeCode.Int32, 17);
+            field = new IntFieldLayout("RadErgoWideHornandLightsHornDurationsec_A8207", TypeCode.Int32, 21);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, field);
-            field = new IntFieldLayout("RadErgoWideHornandLightsLightDurationsec_A8430", TypeCode.Int32, 21);
+            field = new IntFieldLayout("RadErgoWideHornandLightsLightDurationsec_A8430", TypeCode.Int32, 25);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2033, 10221, AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, field);
             partition.Layouts.Add(compositeLayout);
@@ -631,7 +640,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_BUTTON_CFG_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_BUTTON_CFG_ELH", 4223, true);
-            ListListletType listListletType = new ListListletType("CNV_BUTTON_CFG_ELL", 4224);
+            ListListletType listListletType = new ListListletType("CNV_BUTTON_CFG_ELL", 4236);
             ListLayout listLayout = new ListLayout("CNV_BUTTON_CFG_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 120);
             FieldLayout field = new IntFieldLayout("BtnTrunkingButtonDatatButtonFeature_A22608", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -766,7 +775,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_EMER_PROF_CMP_ALS_TXT_LST_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_EMER_PROF_CMP_ALS_TXT_LST_ELH", 4221, true);
-            ListListletType listListletType = new ListListletType("CNV_EMER_PROF_CMP_ALS_TXT_LST_ELL", 4222);
+            ListListletType listListletType = new ListListletType("CNV_EMER_PROF_CMP_ALS_TXT_LST_ELL", 4234);
             ListLayout listLayout = new ListLayout("CNV_EMER_PROF_CMP_ALS_TXT_LST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("CnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -780,7 +789,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_EMER_PROF_TONE_CFG_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_EMER_PROF_TONE_CFG_ELH", 4219, false);
-            ListListletType listListletType = new ListListletType("CNV_EMER_PROF_TONE_CFG_ELL", 4220);
+            ListListletType listListletType = new ListListletType("CNV_EMER_PROF_TONE_CFG_ELL", 4222);
             ListLayout listLayout = new ListLayout("CNV_EMER_PROF_TONE_CFG_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 11);
             FieldLayout field = new IntFieldLayout("EmergencyToneTrigger_42045", TypeCode.Byte, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -822,7 +831,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_MSG_ALS_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_MSG_ALS_ELH", 4216, true);
-            ListListletType listListletType = new ListListletType("CNV_MSG_ALS_ELL", 4217);
+            ListListletType listListletType = new ListListletType("CNV_MSG_ALS_ELL", 4220);
             ListLayout listLayout = new ListLayout("CNV_MSG_ALS_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 1);
             partition.Layouts.Add(listLayout);
         }
@@ -833,7 +842,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_MSG_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_MSG_ALS_TXT_ELH", 4214, true);
-            ListListletType listListletType = new ListListletType("CNV_MSG_ALS_TXT_ELL", 4215);
+            ListListletType listListletType = new ListListletType("CNV_MSG_ALS_TXT_ELL", 4217);
             ListLayout listLayout = new ListLayout("CNV_MSG_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 1);
             partition.Layouts.Add(listLayout);
         }
@@ -844,7 +853,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PER_CHAN_OPTN_ALS_TXT_LST_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PER_CHAN_OPTN_ALS_TXT_LST_ELH", 4212, false);
-            ListListletType listListletType = new ListListletType("CNV_PER_CHAN_OPTN_ALS_TXT_LST_ELL", 4213);
+            ListListletType listListletType = new ListListletType("CNV_PER_CHAN_OPTN_ALS_TXT_LST_ELL", 4215);
             ListLayout listLayout = new ListLayout("CNV_PER_CHAN_OPTN_ALS_TXT_LST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("CnvPerConventionalChannelOptionsKeyofConventionalChannelOptions_A20745", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -858,7 +867,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PER_CHAN_OPTN_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PER_CHAN_OPTN_ELH", 3870, false);
-            ListListletType listListletType = new ListListletType("CNV_PER_CHAN_OPTN_ELL", 4211);
+            ListListletType listListletType = new ListListletType("CNV_PER_CHAN_OPTN_ELL", 4213);
             ListLayout listLayout = new ListLayout("CNV_PER_CHAN_OPTN_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 91);
             FieldLayout field = new IntFieldLayout("CnvPerConventionalChannelOptionsTxSquelchType_A9426", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -959,7 +968,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PER_CMP_ALS_TXT_LST_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PER_CMP_ALS_TXT_LST_ELH", 4209, true);
-            ListListletType listListletType = new ListListletType("CNV_PER_CMP_ALS_TXT_LST_ELL", 4210);
+            ListListletType listListletType = new ListListletType("CNV_PER_CMP_ALS_TXT_LST_ELL", 4211);
             ListLayout listLayout = new ListLayout("CNV_PER_CMP_ALS_TXT_LST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("CnvPerGeneralConventionalPersonalityName_A12660", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -973,7 +982,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PER_ONE_TOUCH_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PER_ONE_TOUCH_ELH", 3872, false);
-            ListListletType listListletType = new ListListletType("CNV_PER_ONE_TOUCH_ELL", 4208);
+            ListListletType listListletType = new ListListletType("CNV_PER_ONE_TOUCH_ELL", 4210);
             ListLayout listLayout = new ListLayout("CNV_PER_ONE_TOUCH_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 104);
             FieldLayout field = new IntFieldLayout("CnvPerOneTouchFeature_A19662", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -996,7 +1005,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_03_HHCH_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_03_HHCH_PGMBLE_BUTTON_ELH", 4206, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_03_HHCH_PGMBLE_BUTTON_ELL", 4207);
+            ListListletType listListletType = new ListListletType("CNV_PROD_03_HHCH_PGMBLE_BUTTON_ELL", 4208);
             ListLayout listLayout = new ListLayout("CNV_PROD_03_HHCH_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 116);
             FieldLayout field = new IntFieldLayout("CntrlHeadO3ConventionalO3DatatButtonFeature_A22595", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1031,7 +1040,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_INDEP_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_INDEP_PGMBLE_BUTTON_ELH", 4204, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_INDEP_PGMBLE_BUTTON_ELL", 4205);
+            ListListletType listListletType = new ListListletType("CNV_PROD_INDEP_PGMBLE_BUTTON_ELL", 4207);
             ListLayout listLayout = new ListLayout("CNV_PROD_INDEP_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("ConventionalProductIndependentButtonKey", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1045,7 +1054,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_KM_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_KM_PGMBLE_BUTTON_ELH", 4202, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_KM_PGMBLE_BUTTON_ELL", 4203);
+            ListListletType listListletType = new ListListletType("CNV_PROD_KM_PGMBLE_BUTTON_ELL", 4205);
             ListLayout listLayout = new ListLayout("CNV_PROD_KM_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 120);
             FieldLayout field = new IntFieldLayout("RadErgoCfgKMConventionalKMButtonFeature_A19646", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1080,7 +1089,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_O9_CH_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_O9_CH_PGMBLE_BUTTON_ELH", 4200, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_O9_CH_PGMBLE_BUTTON_ELL", 4201);
+            ListListletType listListletType = new ListListletType("CNV_PROD_O9_CH_PGMBLE_BUTTON_ELL", 4203);
             ListLayout listLayout = new ListLayout("CNV_PROD_O9_CH_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 18);
             FieldLayout field = new IntFieldLayout("O9CHCnvTopFunctionButtonFeature_A36629", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1109,7 +1118,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_1_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_1_TXT_ELH", 4198, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_1_TXT_ELL", 4199);
+            ListListletType listListletType = new ListListletType("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_1_TXT_ELL", 4201);
             ListLayout listLayout = new ListLayout("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_1_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("CHO9CnvTopFunctionButtonLabelLine1_A36626", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1123,7 +1132,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_2_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_2_TXT_ELH", 4196, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_2_TXT_ELL", 4197);
+            ListListletType listListletType = new ListListletType("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_2_TXT_ELL", 4199);
             ListLayout listLayout = new ListLayout("CNV_PROD_O9_CH_TOP_FUNCTION_PGMBLE_BUTTON_LABEL_LINE_2_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("CHO9CnvTopFunctionButtonLabelLine2_A36627", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1137,7 +1146,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_POR_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_POR_PGMBLE_BUTTON_ELH", 4194, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_POR_PGMBLE_BUTTON_ELL", 4195);
+            ListListletType listListletType = new ListListletType("CNV_PROD_POR_PGMBLE_BUTTON_ELL", 4197);
             ListLayout listLayout = new ListLayout("CNV_PROD_POR_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 40);
             FieldLayout field = new StringFieldLayout("RadErgoCfgCnvBtnListKey_A21175", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1157,7 +1166,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_RSM_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_RSM_PGMBLE_BUTTON_ELH", 4192, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_RSM_PGMBLE_BUTTON_ELL", 4193);
+            ListListletType listListletType = new ListListletType("CNV_PROD_RSM_PGMBLE_BUTTON_ELL", 4195);
             ListLayout listLayout = new ListLayout("CNV_PROD_RSM_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 112);
             FieldLayout field = new IntFieldLayout("RadErgoCfgRSMlConventionalFeature_A19640", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1186,7 +1195,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_PROD_SKF_PGMBLE_BUTTON_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_PROD_SKF_PGMBLE_BUTTON_ELH", 4190, true);
-            ListListletType listListletType = new ListListletType("CNV_PROD_SKF_PGMBLE_BUTTON_ELL", 4191);
+            ListListletType listListletType = new ListListletType("CNV_PROD_SKF_PGMBLE_BUTTON_ELL", 4193);
             ListLayout listLayout = new ListLayout("CNV_PROD_SKF_PGMBLE_BUTTON_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 112);
             FieldLayout field = new IntFieldLayout("RadErgoCfgFobConventionalFeature_A41574", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1215,7 +1224,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_RAD_CDACompositeLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             CompositeType compositeType = new CompositeType("CNV_RAD_CDA", 4189, true);
-            CompositeLayout compositeLayout = new CompositeLayout("CNV_RAD_CDA", compositeType, 32);
+            CompositeLayout compositeLayout = new CompositeLayout("CNV_RAD_CDA", compositeType, 33);
             FieldLayout field = new BoolFieldLayout("CnvWideGeneralHUBDefeatsPL_A8215", 0, 7);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2024, 10052, AcgResources.ID_HUBDEFEATSPL, field);
@@ -1267,6 +1276,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             field = new IntFieldLayout("CnvWideLabtoolManufacturerID_A19439", TypeCode.Int32, 28);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2024, 10051, AcgResources.ID_MANUFACTURERID, field);
+            field = new BoolFieldLayout("CnvWideLabtoolExpandedMDCID_A41790", 32, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2024, 10051, AcgResources.ID_EXPANDEDMDC1200SOFTWARECAPABLE, field);
             partition.Layouts.Add(compositeLayout);
         }
 
@@ -1276,7 +1288,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_STS_ALS_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_STS_ALS_ELH", 4187, true);
-            ListListletType listListletType = new ListListletType("CNV_STS_ALS_ELL", 4188);
+            ListListletType listListletType = new ListListletType("CNV_STS_ALS_ELL", 4191);
             ListLayout listLayout = new ListLayout("CNV_STS_ALS_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 1);
             partition.Layouts.Add(listLayout);
         }
@@ -1287,7 +1299,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_STS_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_STS_ALS_TXT_ELH", 4185, true);
-            ListListletType listListletType = new ListListletType("CNV_STS_ALS_TXT_ELL", 4186);
+            ListListletType listListletType = new ListListletType("CNV_STS_ALS_TXT_ELL", 4188);
             ListLayout listLayout = new ListLayout("CNV_STS_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 1);
             partition.Layouts.Add(listLayout);
         }
@@ -1298,7 +1310,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_SWITCH_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_SWITCH_ELH", 4183, true);
-            ListListletType listListletType = new ListListletType("CNV_SWITCH_ELL", 4184);
+            ListListletType listListletType = new ListListletType("CNV_SWITCH_ELL", 4186);
             ListLayout listLayout = new ListLayout("CNV_SWITCH_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 53);
             FieldLayout field = new IntFieldLayout("SwitchConventionalSwitchTablePositionsQuantity_A19654", TypeCode.Byte, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1330,7 +1342,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_SYS_CMP_ALS_TXT_LST_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_SYS_CMP_ALS_TXT_LST_ELH", 4181, true);
-            ListListletType listListletType = new ListListletType("CNV_SYS_CMP_ALS_TXT_LST_ELL", 4182);
+            ListListletType listListletType = new ListListletType("CNV_SYS_CMP_ALS_TXT_LST_ELL", 4184);
             ListLayout listLayout = new ListLayout("CNV_SYS_CMP_ALS_TXT_LST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("CnvSysGeneralKeyofConventionalSystem_A20482", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1344,7 +1356,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCNV_SYS_QCII_TONE_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CNV_SYS_QCII_TONE_ELH", 3867, false);
-            ListListletType listListletType = new ListListletType("CNV_SYS_QCII_TONE_ELL", 4180);
+            ListListletType listListletType = new ListListletType("CNV_SYS_QCII_TONE_ELL", 4182);
             ListLayout listLayout = new ListLayout("CNV_SYS_QCII_TONE_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 69);
             FieldLayout field = new IntFieldLayout("CnvSysGeneralQc2Freq_A42232", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1364,7 +1376,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCONSOLIDATED_ACTION_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CONSOLIDATED_ACTION_ELH", 4178, false);
-            ListListletType listListletType = new ListListletType("CONSOLIDATED_ACTION_ELL", 4179);
+            ListListletType listListletType = new ListListletType("CONSOLIDATED_ACTION_ELL", 4180);
             ListLayout listLayout = new ListLayout("CONSOLIDATED_ACTION_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 88);
             FieldLayout field = new IntFieldLayout("RadioErgoConfigACActionID_A36590", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1405,7 +1417,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateCONSOLIDATED_ACTION_LST_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("CONSOLIDATED_ACTION_LST_ALS_TXT_ELH", 4176, true);
-            ListListletType listListletType = new ListListletType("CONSOLIDATED_ACTION_LST_ALS_TXT_ELL", 4177);
+            ListListletType listListletType = new ListListletType("CONSOLIDATED_ACTION_LST_ALS_TXT_ELL", 4179);
             ListLayout listLayout = new ListLayout("CONSOLIDATED_ACTION_LST_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("RadioErgoConfigACName_A36581", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);

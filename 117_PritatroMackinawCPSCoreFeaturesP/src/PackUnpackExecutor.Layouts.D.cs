@@ -16,7 +16,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDATA_PROF_CMP_ALS_TXT_LST_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DATA_PROF_CMP_ALS_TXT_LST_ELH", 4174, true);
-            ListListletType listListletType = new ListListletType("DATA_PROF_CMP_ALS_TXT_LST_ELL", 4175);
+            ListListletType listListletType = new ListListletType("DATA_PROF_CMP_ALS_TXT_LST_ELL", 4177);
             ListLayout listLayout = new ListLayout("DATA_PROF_CMP_ALS_TXT_LST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("DataProfGeneralkeyofDataProfiles_A19446", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDATA_PROF_TRK_A25_DAC_MAP_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DATA_PROF_TRK_A25_DAC_MAP_ELH", 3736, false);
-            ListListletType listListletType = new ListListletType("DATA_PROF_TRK_A25_DAC_MAP_ELL", 4173);
+            ListListletType listListletType = new ListListletType("DATA_PROF_TRK_A25_DAC_MAP_ELL", 4175);
             ListLayout listLayout = new ListLayout("DATA_PROF_TRK_A25_DAC_MAP_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 5);
             FieldLayout field = new IntFieldLayout("DataProfilesDACOperationalMode_A36199", TypeCode.Byte, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -47,7 +47,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDATA_PROF_TRK_A25_DATA_GRP_ID_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DATA_PROF_TRK_A25_DATA_GRP_ID_ELH", 3734, false);
-            ListListletType listListletType = new ListListletType("DATA_PROF_TRK_A25_DATA_GRP_ID_ELL", 4172);
+            ListListletType listListletType = new ListListletType("DATA_PROF_TRK_A25_DATA_GRP_ID_ELL", 4173);
             ListLayout listLayout = new ListLayout("DATA_PROF_TRK_A25_DATA_GRP_ID_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -61,7 +61,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDATA_PROF_TRK_A25_EID_BYPASS_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DATA_PROF_TRK_A25_EID_BYPASS_ELH", 3730, false);
-            ListListletType listListletType = new ListListletType("DATA_PROF_TRK_A25_EID_BYPASS_ELL", 4171);
+            ListListletType listListletType = new ListListletType("DATA_PROF_TRK_A25_EID_BYPASS_ELL", 4172);
             ListLayout listLayout = new ListLayout("DATA_PROF_TRK_A25_EID_BYPASS_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 1);
             FieldLayout field = new IntFieldLayout("DataProfEIDByPassListAddrType_A36418", TypeCode.Byte, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -75,7 +75,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDATA_USER_NAME_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DATA_USER_NAME_TXT_ELH", 4169, true);
-            ListListletType listListletType = new ListListletType("DATA_USER_NAME_TXT_ELL", 4170);
+            ListListletType listListletType = new ListListletType("DATA_USER_NAME_TXT_ELL", 4171);
             ListLayout listLayout = new ListLayout("DATA_USER_NAME_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 64);
             FieldLayout field = new StringFieldLayout("DataWideDataUserListDataUserInformation_A7800", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -89,7 +89,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDEK_VIP_OUTPUT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DEK_VIP_OUTPUT_ELH", 4167, true);
-            ListListletType listListletType = new ListListletType("DEK_VIP_OUTPUT_ELL", 4168);
+            ListListletType listListletType = new ListListletType("DEK_VIP_OUTPUT_ELL", 4170);
             ListLayout listLayout = new ListLayout("DEK_VIP_OUTPUT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 104);
             FieldLayout field = new IntFieldLayout("DEKVIPOutputBCO_A21347", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -122,7 +122,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDIR_CONSOLIDATED_ACTION_BCO_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DIR_CONSOLIDATED_ACTION_BCO_ELH", 4164, true);
-            ListListletType listListletType = new ListListletType("DIR_CONSOLIDATED_ACTION_BCO_ELL", 4165);
+            ListListletType listListletType = new ListListletType("DIR_CONSOLIDATED_ACTION_BCO_ELL", 4168);
             ListLayout listLayout = new ListLayout("DIR_CONSOLIDATED_ACTION_BCO_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 6);
             FieldLayout field = new IntFieldLayout("RadErgoControlO9ACBCOListBco_A36666", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -139,7 +139,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDIR_LIGHTBAR_PATTERN_BCO_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DIR_LIGHTBAR_PATTERN_BCO_ELH", 4162, true);
-            ListListletType listListletType = new ListListletType("DIR_LIGHTBAR_PATTERN_BCO_ELL", 4163);
+            ListListletType listListletType = new ListListletType("DIR_LIGHTBAR_PATTERN_BCO_ELL", 4165);
             ListLayout listLayout = new ListLayout("DIR_LIGHTBAR_PATTERN_BCO_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 6);
             FieldLayout field = new IntFieldLayout("RdEgoO9DirLtbarPatternBcoListBco_A36661", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -156,7 +156,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDIR_MODE_BCO_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DIR_MODE_BCO_ELH", 4160, true);
-            ListListletType listListletType = new ListListletType("DIR_MODE_BCO_ELL", 4161);
+            ListListletType listListletType = new ListListletType("DIR_MODE_BCO_ELL", 4163);
             ListLayout listLayout = new ListLayout("DIR_MODE_BCO_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 40);
             FieldLayout field = new IntFieldLayout("DEKDirectModeBCO_A8534", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -179,7 +179,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDIR_MSG_BCO_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DIR_MSG_BCO_ELH", 4158, true);
-            ListListletType listListletType = new ListListletType("DIR_MSG_BCO_ELL", 4159);
+            ListListletType listListletType = new ListListletType("DIR_MSG_BCO_ELL", 4161);
             ListLayout listLayout = new ListLayout("DIR_MSG_BCO_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 36);
             FieldLayout field = new StringFieldLayout("DEKDirectMessageBCOKey_A21292", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -196,7 +196,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDIR_STS_BCO_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DIR_STS_BCO_ELH", 4156, true);
-            ListListletType listListletType = new ListListletType("DIR_STS_BCO_ELL", 4157);
+            ListListletType listListletType = new ListListletType("DIR_STS_BCO_ELL", 4159);
             ListLayout listLayout = new ListLayout("DIR_STS_BCO_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 36);
             FieldLayout field = new StringFieldLayout("DEKDirectStatusBCOKey_A21270", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -213,7 +213,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDTMF_CODES_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DTMF_CODES_ALS_TXT_ELH", 4154, true);
-            ListListletType listListletType = new ListListletType("DTMF_CODES_ALS_TXT_ELL", 4155);
+            ListListletType listListletType = new ListListletType("DTMF_CODES_ALS_TXT_ELL", 4157);
             ListLayout listLayout = new ListLayout("DTMF_CODES_ALS_TXT_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("PhnWideDTMFCodesKeyofDTMFCodesTable_A12800", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -227,7 +227,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDTMF_CODES_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DTMF_CODES_ELH", 4152, true);
-            ListListletType listListletType = new ListListletType("DTMF_CODES_ELL", 4153);
+            ListListletType listListletType = new ListListletType("DTMF_CODES_ELL", 4155);
             ListLayout listLayout = new ListLayout("DTMF_CODES_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 128);
             FieldLayout field = new StringFieldLayout("PhnWideDTMFCodesAccess_A7381", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -244,7 +244,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDTMF_VAL_SET_ALS_TXT_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DTMF_VAL_SET_ALS_TXT_ELH", 4150, true);
-            ListListletType listListletType = new ListListletType("DTMF_VAL_SET_ALS_TXT_ELL", 4151);
+            ListListletType listListletType = new ListListletType("DTMF_VAL_SET_ALS_TXT_ELL", 4153);
             ListLayout listLayout = new ListLayout("DTMF_VAL_SET_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("PhnWideDialingkeyofDialing_A21285", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -258,7 +258,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateDTMF_VAL_SET_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("DTMF_VAL_SET_ELH", 4148, true);
-            ListListletType listListletType = new ListListletType("DTMF_VAL_SET_ELL", 4149);
+            ListListletType listListletType = new ListListletType("DTMF_VAL_SET_ELL", 4151);
             ListLayout listLayout = new ListLayout("DTMF_VAL_SET_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 12);
             FieldLayout field = new IntFieldLayout("PhnWideDialingDigitDurationms_A7834", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -278,7 +278,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateFO_2ND_LO_INJ_FREQ_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("FO_2ND_LO_INJ_FREQ_ELH", 4146, true);
-            ListListletType listListletType = new ListListletType("FO_2ND_LO_INJ_FREQ_ELL", 4147);
+            ListListletType listListletType = new ListListletType("FO_2ND_LO_INJ_FREQ_ELL", 4149);
             ListLayout listLayout = new ListLayout("FO_2ND_LO_INJ_FREQ_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("FctOrdsSecondLOInjectionFrequencySecondLOInjectionFrequency_A9062", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -292,7 +292,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateFO_CROSSTALK_RX_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("FO_CROSSTALK_RX_ELH", 4144, true);
-            ListListletType listListletType = new ListListletType("FO_CROSSTALK_RX_ELL", 4145);
+            ListListletType listListletType = new ListListletType("FO_CROSSTALK_RX_ELL", 4147);
             ListLayout listLayout = new ListLayout("FO_CROSSTALK_RX_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 8);
             FieldLayout field = new IntFieldLayout("FctOrdsRxSSIClockRateListRxFrequencyMHz_A42468", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -309,7 +309,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateFO_CROSSTALK_RX_TX_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("FO_CROSSTALK_RX_TX_ELH", 4142, true);
-            ListListletType listListletType = new ListListletType("FO_CROSSTALK_RX_TX_ELL", 4143);
+            ListListletType listListletType = new ListListletType("FO_CROSSTALK_RX_TX_ELL", 4145);
             ListLayout listLayout = new ListLayout("FO_CROSSTALK_RX_TX_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 1);
             partition.Layouts.Add(listLayout);
         }
@@ -320,7 +320,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateFO_CROSSTALK_TX_LISTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             ListHeaderType listHeaderType = new ListHeaderType("FO_CROSSTALK_TX_ELH", 4140, true);
-            ListListletType listListletType = new ListListletType("FO_CROSSTALK_TX_ELL", 4141);
+            ListListletType listListletType = new ListListletType("FO_CROSSTALK_TX_ELL", 4143);
             ListLayout listLayout = new ListLayout("FO_CROSSTALK_TX_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 8);
             FieldLayout field = new IntFieldLayout("FctOrdsTxSSIClockRateListTxFrequencyMHz_A36577", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -336,8 +336,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateFO_FREQ_LSTLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            ListHeaderType listHeaderType = new ListHeaderType("FO_FREQ_ELH", 4138, true);
-            ListListletType listListletType = new ListListletType("FO_FREQ_ELL", 4139);
+            ListHeaderType listHeaderType = new ListHeaderType("FO_FREQ_ELH", 4139, true);
+            ListListletType listListletType = new ListListletType("FO_FREQ_ELL", 4141);
             ListLayout listLayout = new ListLayout("FO_FREQ_LST", listHeaderType, listListletType, 5000, 5000, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("FctOrdsRxFrequencyListRxFrequency", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -1132,32 +1132,56 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreatePSWD_CDACompositeLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             CompositeType compositeType = new CompositeType("PSWD_CDA", 4074, true);
-            CompositeLayout compositeLayout = new CompositeLayout("PSWD_CDA", compositeType, 453);
-            FieldLayout field = new BoolFieldLayout("RadWideConventionalDynamicIDWithPassword_A43705", 0, 7);
+            CompositeLayout compositeLayout = new CompositeLayout("PSWD_CDA", compositeType, 520);
+            FieldLayout field = new BoolFieldLayout("RadWideUserInformationAndPasswordsTacticalInhibitEnable_A34405", 0, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_TACTICALINHIBITENABLE, field);
+            field = new BoolFieldLayout("RadWideUserInformationandPasswordsRadioAliasEnable_A8830", 0, 6);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_USERINFORMATIONRADIOALIASENABLE, field);
+            field = new BoolFieldLayout("RadWideUserInformationandPasswordsMandatoryPassword_A8461", 0, 5);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKMANDATORYPASSWORD, field);
+            field = new BoolFieldLayout("RadWideUserInformationandPasswordsRadioLock_A8836", 0, 4);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKENABLE, field);
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsRadioAlias_A8829", StringEncoding.Unicode, 1, FieldJustification.Left, 32, '\0');
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_USERINFORMATIONRADIOALIAS, field);
+            field = new BoolFieldLayout("RadWideUserInformationandPasswordsRadioLockForceChangePassword_A3583", 65, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKFORCECHANGEPASSWORD, field);
+            field = new IntFieldLayout("RadWideUserInformationandPasswordsUserLoginAuthenticationType_A44926", TypeCode.Byte, 66);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_USERLOGINAUTHENTICATIONTYPE, field);
+            field = new BoolFieldLayout("RadWideUserinfoPassRequiredForSiren_A36533", 67, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_PASSWORDREQUIREDFORSIREN, field);
+            field = new BoolFieldLayout("RadWideConventionalDynamicIDWithPassword_A43705", 67, 6);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_CONVENTIONALDYNAMICIDWITHPASSWORD, field);
-            field = new StringFieldLayout("RadWideUserInformationAndPasswordsTacticalInhibitEncodePassword_A34395", StringEncoding.Unicode, 1, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationAndPasswordsTacticalInhibitEncodePassword_A34395", StringEncoding.Unicode, 68, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_TACTICALINHIBITENCODEPASSWORD, field);
-            field = new IntFieldLayout("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453", TypeCode.Int32, 65);
+            field = new IntFieldLayout("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453", TypeCode.Int32, 132);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_SOFTIDUSERNAMEDISPLAYTEXTSIZE, field);
-            field = new StringFieldLayout("RadWideUserInformationandPasswordsSoftIDUsername_A9169", StringEncoding.Unicode, 69, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsSoftIDUsername_A9169", StringEncoding.Unicode, 136, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_SOFTIDUSERNAME, field);
-            field = new StringFieldLayout("RadWideUserInformationandPasswordsUnlockPassword_A8690", StringEncoding.Unicode, 133, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsUnlockPassword_A8690", StringEncoding.Unicode, 200, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKUNLOCKPASSWORD, field);
-            field = new StringFieldLayout("RadWideUserInformationandPasswordsProtectedZonePassword_A8766", StringEncoding.Unicode, 197, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsProtectedZonePassword_A8766", StringEncoding.Unicode, 264, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_PROTECTEDZONEPASSWORD, field);
-            field = new StringFieldLayout("RadWideUserInformationandPasswordsPIN_A8705", StringEncoding.Unicode, 261, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsPIN_A8705", StringEncoding.Unicode, 328, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_PIN, field);
-            field = new StringFieldLayout("RadWideUserInformationandPINPassword_41303", StringEncoding.Unicode, 325, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPINPassword_41303", StringEncoding.Unicode, 392, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_PINPASSWORD, field);
-            field = new StringFieldLayout("RadWideUserInformationandPINPasswordPart2_41304", StringEncoding.Unicode, 389, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPINPasswordPart2_41304", StringEncoding.Unicode, 456, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_PINPASSWORDPART2, field);
             partition.Layouts.Add(compositeLayout);
@@ -1183,7 +1207,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateRAD_APP_INFO_CDACompositeLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             CompositeType compositeType = new CompositeType("RAD_APP_INFO_CDA", 4071, true);
-            CompositeLayout compositeLayout = new CompositeLayout("RAD_APP_INFO_CDA", compositeType, 465);
+            CompositeLayout compositeLayout = new CompositeLayout("RAD_APP_INFO_CDA", compositeType, 466);
             FieldLayout field = new StringFieldLayout("RadInfoTrackingCodeplugVersion_A7688", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10109, AcgResources.ID_ORIGINALPROGRAMMEDINFORMATIONCODEPLUGVERSION, field);
@@ -1205,22 +1229,61 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             field = new IntFieldLayout("RadInfoFLASHportNumberofTimesFlashed_A8581", TypeCode.Int32, 204);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10111, AcgResources.ID_NUMBEROFTIMESFLASHED, field);
-            field = new BoolFieldLayout("RadInfoFrequencyRangesOpenFrequency_A22699", 208, 7);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesAllowInvalidFrequencies_A12493", 208, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIESALLOWINVALIDFREQUENCIES, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesOpenFrequency_A22699", 208, 6);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_OPENFREQUENCY, field);
-            field = new BoolFieldLayout("RadInfoFrequencyRangesExtendedUHFR1480MHzCapable_A43578", 208, 6);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesVHFUsedinCodeplug_A8481", 208, 5);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIESVHFUSEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504", 208, 4);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIESUHF1USEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507", 208, 3);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIESUHF2USEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512", 208, 2);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIES7800MHZUSEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516", 208, 1);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIES900MHZUSEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesExtendedUHFR1Capable_A41443", 208, 0);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_EXTENDEDUHFR1CAPABLE, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRanges8900MHzUsedinCodeplug_A42502", 209, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIES8900MHZUSEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551", 209, 6);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIES700MHZUSEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552", 209, 5);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_CODEPLUGFREQUENCIES800MHZUSEDINCODEPLUG, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesExtendRange762Capable_A43555", 209, 4);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_EXTENDED700MHZRANGE, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesUHFR1480MHzHoptinEnabled_A43575", 209, 3);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_UHF1480MHZHOPTIONENABLED, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesFWCapableUHFR1480MHz_A43576", 209, 2);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_FWCOMPAREWITHUHF1480MHZEXTENSION, field);
+            field = new BoolFieldLayout("RadInfoFrequencyRangesExtendedUHFR1480MHzCapable_A43578", 209, 1);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10110, AcgResources.ID_EXTENDEDUHFR1480MHZCAPABLE, field);
-            field = new StringFieldLayout("RadInfoOptionExpansionBoardBoardFirmwareVersion_A37048", StringEncoding.Unicode, 209, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadInfoOptionExpansionBoardBoardFirmwareVersion_A37048", StringEncoding.Unicode, 210, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10631, AcgResources.ID_BOARDFIRMWAREVERSION, field);
-            field = new StringFieldLayout("RadInfoOptionExpansionBoardBoardType_A37049", StringEncoding.Unicode, 273, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadInfoOptionExpansionBoardBoardType_A37049", StringEncoding.Unicode, 274, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10631, AcgResources.ID_BOARDTYPE, field);
-            field = new StringFieldLayout("RadInfoOptionExpansionBoardBoardName_A37549", StringEncoding.Unicode, 337, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadInfoOptionExpansionBoardBoardName_A37549", StringEncoding.Unicode, 338, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10631, AcgResources.ID_BOARDNAME, field);
-            field = new StringFieldLayout("RadInfoDepotKeySerialNumber_42793", StringEncoding.Unicode, 401, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadInfoDepotKeySerialNumber_42793", StringEncoding.Unicode, 402, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2049, 10803, AcgResources.ID_DEPOTKEYSERIALNUMBER, field);
             partition.Layouts.Add(compositeLayout);
@@ -1269,11 +1332,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateREAD_WRITE_PASSWORD_CDACompositeLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
             CompositeType compositeType = new CompositeType("READ_WRITE_PASSWORD_CDA", 4066, true);
-            CompositeLayout compositeLayout = new CompositeLayout("READ_WRITE_PASSWORD_CDA", compositeType, 128);
-            FieldLayout field = new StringFieldLayout("RadWideUserInformationandPasswordsUnlockPassword_A8690", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
+            CompositeLayout compositeLayout = new CompositeLayout("READ_WRITE_PASSWORD_CDA", compositeType, 129);
+            FieldLayout field = new BoolFieldLayout("RadWideUserInformationandPasswordsRadioLock_A8836", 0, 7);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKENABLE, field);
+            field = new BoolFieldLayout("RadWideUserInformationandPasswordsRadioLockForceChangePassword_A3583", 0, 6);
+            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
+            dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKFORCECHANGEPASSWORD, field);
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsUnlockPassword_A8690", StringEncoding.Unicode, 1, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_RADIOLOCKUNLOCKPASSWORD, field);
-            field = new StringFieldLayout("RadWideUserInformationandPasswordsProtectedZonePassword_A8766", StringEncoding.Unicode, 64, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("RadWideUserInformationandPasswordsProtectedZonePassword_A8766", StringEncoding.Unicode, 65, FieldJustification.Left, 32, '\0');
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2045, 10102, AcgResources.ID_PROTECTEDZONEPASSWORD, field);
             partition.Layouts.Add(compositeLayout);

@@ -185,9 +185,13 @@ namespace AcpBusinessLayer
         #endregion
 
         #region Fields
+        /// <summary>
+        /// The field of the given name, or else of the given caption, by which the pack layouts
+        /// (117) name the fields they exchange
+        /// </summary>
         public IAcpField this[string name]
         {
-            get { return fields.FirstOrDefault(f => f.Name == name); }
+            get { return fields.FirstOrDefault(f => f.Name == name) ?? fields.FirstOrDefault(f => f.UIName == name); }
         }
 
         public IEnumerable<IAcpField> FieldsCollection

@@ -21,7 +21,9 @@ namespace BL.Compile.Core.Ish.Layouts
         UnicodeLittleEndian = LittenEndianUnicode,
         UNICODE_LE = LittenEndianUnicode,
         Utf8 = UTF8,
-        UInt8 = Ascii,
-        Raw = Ascii
+        // 117's encrypted passwords: hex digits, two a byte (96 digits fill the 48-byte block),
+        // justified, which the engine allows for the binary-coded forms and not for ASCII.
+        UInt8 = Bch,
+        Raw = Bch
     }
 }
