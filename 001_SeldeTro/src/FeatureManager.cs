@@ -77,7 +77,7 @@ namespace SeldeTro
             ActiveDocument = doc;
             foreach (Type type in featureAssemblies.SelectMany(LoadableTypes))
             {
-                if (IsRecordset(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
+                if (IsFeatureRecordset(type))
                 {
                     IAcpRecordset recset = (IAcpRecordset)Activator.CreateInstance(type);
                     if (recset.RecsetId > 0 && recset.RecsetId < FirstSectionId)
@@ -88,6 +88,22 @@ namespace SeldeTro
             }
             doc.Build();
             return doc;
+        }
+
+        /// <summary>
+        /// A recordset type that can be created; a page type whose user interface base class does
+        /// not load (Mono has no WPF) is none
+        /// </summary>
+        private static bool IsFeatureRecordset(Type type)
+        {
+            try
+            {
+                return typeof(IAcpRecordset).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
         }
 
         /// <summary>
@@ -103,21 +119,6 @@ namespace SeldeTro
             catch (ReflectionTypeLoadException e)
             {
                 return e.Types.Where(t => t != null);
-            }
-        }
-
-        /// <summary>
-        /// A type whose base does not load (a page, where Mono has no WPF) is no feature
-        /// </summary>
-        private static bool IsRecordset(Type type)
-        {
-            try
-            {
-                return typeof(IAcpRecordset).IsAssignableFrom(type);
-            }
-            catch (TypeLoadException)
-            {
-                return false;
             }
         }
     }

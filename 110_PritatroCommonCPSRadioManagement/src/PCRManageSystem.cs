@@ -1,0 +1,16 @@
+using System;
+
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// A DMR tier 3 system whose SAC and TGSA records are managed.
+    /// </summary>
+    public class PCRManageSystem : UIModelBase
+    {
+        public Guid SystemUuid { get; set; }
+
+        public string SystemAlias { get; set; }
+
+        public bool AuthenticationRequired { get; set; }
+    }
+}

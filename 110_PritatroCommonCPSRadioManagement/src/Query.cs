@@ -1,0 +1,79 @@
+using System;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// A saved data mining query.
+    /// </summary>
+    public class Query : EntityWrapper<QuerySummary>
+    {
+        public Query()
+            : this(new QuerySummary())
+        {
+        }
+
+        /// <summary>
+        /// A null summary is replaced by an empty one, so the wrapped summary is never null.
+        /// </summary>
+        public Query(QuerySummary summary)
+            : base(summary ?? new QuerySummary())
+        {
+        }
+
+        private QueryGroup _curGroup;
+
+        private QuerySummary Summary
+        {
+            get { return Entity; }
+        }
+
+        public QuerySummary GetRawObject()
+        {
+            return Entity;
+        }
+
+        public override Guid? ID
+        {
+            get { return Summary.Uuid; }
+            set { Summary.Uuid = value ?? Guid.Empty; }
+        }
+
+        public string Name
+        {
+            get { return Summary.Name; }
+            set
+            {
+                if (value != Summary.Name)
+                {
+                    Summary.Name = value;
+                    RaisePropertyChanged(() => Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The query group the query is in.
+        /// </summary>
+        public QueryGroup CurentGroup
+        {
+            get { return _curGroup; }
+            set
+            {
+                _curGroup = value;
+                Summary.QueryGroupUuid = value != null ? value.ID : null;
+                RaisePropertyChanged(() => CurentGroup);
+            }
+        }
+
+        public Guid? CurentGroupID
+        {
+            get { return Summary.QueryGroupUuid; }
+        }
+
+        /// <summary>
+        /// Whether the query is open in the query editor.
+        /// </summary>
+        public bool IsOpening { get; set; }
+    }
+}
