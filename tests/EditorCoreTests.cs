@@ -7,6 +7,7 @@ using SeldeTro.UndoRedo;
 using Xunit;
 using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using Ergonomics = Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
+using Kmf = Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using RadioWide = Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
@@ -207,6 +208,25 @@ namespace Tests
             Assert.True(longPress.Valid);
             Change(shortPress, 5);
             Assert.False(longPress.Valid);
+        }
+
+        [Fact]
+        public void ProfilesThatShareTheirKeysShareOneRadioId()
+        {
+            NewCodeplug();
+            Kmf.SecureKMFProfileRecset profiles = (Kmf.SecureKMFProfileRecset)FeatureManager.GetFeature(2055);
+            while (profiles.Count < 2)
+            {
+                new AddRecordTask(profiles.CreateDefaultRecord()).Do();
+            }
+            AcpSimpleRangeField first = ((Kmf.SecureKMFProfile)profiles[0]).ASTROOTARInformation.SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285;
+            AcpSimpleRangeField second = ((Kmf.SecureKMFProfile)profiles[1]).ASTROOTARInformation.SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285;
+
+            Change(second, 5);
+            Change(first, 7);
+            Assert.False(first.Valid);
+            Change(first, 5);
+            Assert.True(first.Valid);
         }
     }
 }

@@ -8,8 +8,8 @@ using System.Runtime.Serialization;
 namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 {
     /// <summary>
-    /// Section of one data user record. It holds one string field of at most 50 characters, validated
-    /// by ConIsTextLengthValid.
+    /// Section of one data user record. It holds one string field of at most 50 characters
+    /// (ConIsTextLengthValid is the quick text messages' rule: it reads their section).
     /// </summary>
     [Serializable]
     public class DataUserListInnerSection : FeatureSection
@@ -76,9 +76,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 
         public override void SetConstraints()
         {
-            // The validator is attached here and not in Init, so it takes effect only once the
-            // framework calls SetConstraints.
-            dataWideDataUserListDataUserInformation_A7800.IsValid = DataWideConstraints.ConIsTextLengthValid;          
         }
 
         public override void SetupDependencies()

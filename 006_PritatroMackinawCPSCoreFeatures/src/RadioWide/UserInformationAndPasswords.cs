@@ -226,7 +226,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     field = radWideUserInformationandPasswordsPIN_A8705 = new AcpStringField(string.Empty, this, name, AcgResources.ID_PIN, 10);
                     break;
                 case "RadWideUserInformationandPINPassword_41303":
-                    field = radWideUserInformationandPINPassword_41303 = new AcpStringField(string.Empty, this, name, AcgResources.ID_PINPASSWORD, 100);
+                    // Stored encrypted, as its rule decrypts it (its default too): an empty password
+                    field = radWideUserInformationandPINPassword_41303 = new AcpStringField(Pritatro.CommonCPS.Common.CommonUtility.AESCryptoUtil.AESEncryptWithDefKey(string.Empty), this, name, AcgResources.ID_PINPASSWORD, 100);
                     break;
                 case "RadWideUserInformationandPINPasswordPart2_41304":
                     field = radWideUserInformationandPINPasswordPart2_41304 = new AcpStringField(string.Empty, this, name, AcgResources.ID_PINPASSWORDPART2, 10);

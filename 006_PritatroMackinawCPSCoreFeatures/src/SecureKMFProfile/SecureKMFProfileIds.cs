@@ -14,6 +14,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
         public const int TrunkingPersonalityRecset = 2072;
         public const int EnhancedDataPortList = 4148;
 
+        // The rules read the KMF profiles' recordset under this name
+        public const int SecureKMFProfileGeneral = 2055;
+
         // Sections
         public const int ConventionalSystemGeneral = 10118;
         public const int SecureKMFProfileHardwareKeyReferenceListInnerSection = 10127;
@@ -29,6 +32,5 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
         public const int DVRS = 10642;
         public const int ConventionalSystemSecure = 10644;
         public const int SecProfileIndependMultikeyListInnerSection = 10882;
-        public const int SecureKMFProfileGeneral = 10883;
     }
 }
