@@ -228,5 +228,20 @@ namespace Tests
             Change(first, 5);
             Assert.True(first.Valid);
         }
+
+        [Fact]
+        public void ZoneCloningGoesOffWithTheRadiosZoneCloneAndComesBackOnUndo()
+        {
+            NewCodeplug();
+            AcpField<bool> radioClone = RadioWideFeatures().RadWideFeaturesZoneCloneEnable_43130;
+            AcpField<bool> zoneCloning = FirstZone().Zone.ZnChanCfgZoneZoneCloningEnable_43119;
+            Change(radioClone, true);
+            Change(zoneCloning, true);
+
+            ContainerTask off = Change(radioClone, false);
+            Assert.False(zoneCloning.Value);
+            off.Undo();
+            Assert.True(zoneCloning.Value);
+        }
     }
 }

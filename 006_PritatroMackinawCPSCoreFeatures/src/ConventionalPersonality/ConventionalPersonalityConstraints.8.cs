@@ -226,10 +226,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             ConventionalPersonality ownerCPersonality = self.Parent as ConventionalPersonality;
             Secure secure = ownerCPersonality.Secure;
 
-            // index is 1-based here: list value 1 maps to RefRecset[0], so index 0 would read
-            // position -1.
+            // The list value counts the records from 1 on a one-based reference (one whose None is
+            // 0), from 0 otherwise, as the other reference rules read it.
             AcpRecRefField astroRec = astroTalkGroup.CnvPerASTROTalkgroupOptionsTalkgroupList_A9283;
-            var refAstrot = astroRec.RefRecset[index - 1] as ASTROTalkgroupList.ASTROTalkgroupList;
+            var refAstrot = astroRec.RefRecset[index - (astroRec.OneBased ? 1 : 0)] as ASTROTalkgroupList.ASTROTalkgroupList;
             // A talkgroup marked access-required is rejected when the personality itself is not
             // writable, before any secure checks run.
             if (refAstrot != null && !Permission.Have(Permissions.Write, ownerCPersonality.Permissions) && Permission.Have(Permissions.AccessRequired, refAstrot.Permissions))
