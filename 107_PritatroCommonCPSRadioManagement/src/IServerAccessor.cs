@@ -610,6 +610,33 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListIPProgramSystems(int startIndex, int length);
 
+        List<PCRRadioSystemSummary> ListPCRRadioSystemSummaries(Guid? groupUuid, int startIndex, int length);
+        int GetPCRRadioSystemSummariesCount(Guid? groupUuid);
+        List<PCRSystemInfoSummary> ListPCRRadioSystems(Guid? groupUuid, int startIndex, int length);
+        int GetPCRRadioSystemsCount(Guid? groupUuid);
+        List<PCRSystemRadioInfoSummary> ListPCRSystemRadioInfos(Guid? groupUuid, int startIndex, int length);
+        int GetPCRSystemRadioInfosCount(Guid? groupUuid);
+        List<PCRRadioSystemSummary> ListRadiosByPCRRadioSystem(Guid? groupUuid, PCRSystemInfoSummary system, int startIndex, int length);
+        int GetPCRRadioCountBySystem(Guid? groupUuid, PCRSystemInfoSummary system);
+        List<PCRRadioSystemSummary> ListPCRSystemsByRadio(Guid radioUuid);
+        int GetPCRSystemCountByRadio(Guid radioUuid);
+        IList<MatrixKey> ListMatrixKeys(MatrixKeyType keyType, int startIndex, int length);
+        int GetMatrixKeysCount(MatrixKeyType keyType);
+        IList<SACRecordSummary> GetALLSACRecords(Guid systemUuid, int startIndex, int length);
+        int GetALLSACRecordsCount(Guid systemUuid);
+        List<TGSARecord> GetALLTGSARecords(Guid systemUuid, int startIndex, int length);
+        int GetALLTGSARecordsCount(Guid systemUuid);
+        IList<SACSiteSelection> GetAllSACSiteSelection(Guid systemUuid);
+        IList<TGSASiteSelection> GetAllTGSASiteSelection(Guid systemUuid);
+        bool UpdateSACSiteSelectionBatch(List<SACSiteSelection> siteSelections);
+        bool UpdateTGSASiteSelectionBatch(List<TGSASiteSelection> siteSelections);
+        IList<DMR3SystemSummary> GetAllDMR3Systems();
+        IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
+        IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
+        int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
+        int GetIPProgramSystemsCount();
+        Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem GetIPProgramSystem(Guid ipProgramSystemUuid);
+
         bool IsConnected { get; set; }
 
         CommonErrorCode CompatibilityErrorCode { get; set; }

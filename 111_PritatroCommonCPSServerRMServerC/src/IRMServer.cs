@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
     /// Failures come back as a CommonExceptionData fault.
     /// </summary>
     [ServiceContract(SessionMode = SessionMode.Required, CallbackContract = typeof(IServerCallback))]
-    public interface IRMServer
+    public partial interface IRMServer
     {
         [OperationContract(IsInitiating = true)]
         [FaultContract(typeof(CommonExceptionData))]

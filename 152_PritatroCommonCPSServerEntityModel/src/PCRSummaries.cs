@@ -166,6 +166,35 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     /// <summary>
+    /// A DMR tier 3 system whose SAC and TGSA records the server keeps; AuthenticationRequired is
+    /// "True" or "False".
+    /// </summary>
+    [Serializable]
+    public class DMR3SystemSummary
+    {
+        public Guid SystemUuid { get; set; }
+
+        public string SystemAlias { get; set; }
+
+        public string AuthenticationRequired { get; set; }
+    }
+
+    /// <summary>
+    /// A site of a DMR tier 3 system; SiteType "RFSITE" is a site with a repeater.
+    /// </summary>
+    [Serializable]
+    public class DMR3SiteSummary
+    {
+        public Guid SiteUuid { get; set; }
+
+        public int? SiteID { get; set; }
+
+        public string SiteAlias { get; set; }
+
+        public string SiteType { get; set; }
+    }
+
+    /// <summary>
     /// The kind of a PCR (DMR) system.
     /// </summary>
     public enum PcrSystemSubType

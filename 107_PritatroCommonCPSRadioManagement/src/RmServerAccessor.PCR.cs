@@ -1,0 +1,376 @@
+using System;
+using System.Collections.Generic;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.SharedServices
+{
+    /// <summary>
+    /// The server's services of the PCR products.
+    /// </summary>
+    public partial class RmServerAccessor
+    {
+        public List<PCRRadioSystemSummary> ListPCRRadioSystemSummaries(Guid? groupUuid, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.ListPCRRadioSystemSummaries(groupUuid, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListPCRRadioSystemSummaries", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetPCRRadioSystemSummariesCount(Guid? groupUuid)
+        {
+            try
+            {
+                return RMServer.GetPCRRadioSystemSummariesCount(groupUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRRadioSystemSummariesCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public List<PCRSystemInfoSummary> ListPCRRadioSystems(Guid? groupUuid, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.ListPCRRadioSystems(groupUuid, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListPCRRadioSystems", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetPCRRadioSystemsCount(Guid? groupUuid)
+        {
+            try
+            {
+                return RMServer.GetPCRRadioSystemsCount(groupUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRRadioSystemsCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public List<PCRSystemRadioInfoSummary> ListPCRSystemRadioInfos(Guid? groupUuid, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.ListPCRSystemRadioInfos(groupUuid, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListPCRSystemRadioInfos", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetPCRSystemRadioInfosCount(Guid? groupUuid)
+        {
+            try
+            {
+                return RMServer.GetPCRSystemRadioInfosCount(groupUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRSystemRadioInfosCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public List<PCRRadioSystemSummary> ListRadiosByPCRRadioSystem(Guid? groupUuid, PCRSystemInfoSummary system, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.ListRadiosByPCRRadioSystem(groupUuid, system, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListRadiosByPCRRadioSystem", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetPCRRadioCountBySystem(Guid? groupUuid, PCRSystemInfoSummary system)
+        {
+            try
+            {
+                return RMServer.GetPCRRadioCountBySystem(groupUuid, system);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRRadioCountBySystem", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public List<PCRRadioSystemSummary> ListPCRSystemsByRadio(Guid radioUuid)
+        {
+            try
+            {
+                return RMServer.ListPCRSystemsByRadio(radioUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListPCRSystemsByRadio", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetPCRSystemCountByRadio(Guid radioUuid)
+        {
+            try
+            {
+                return RMServer.GetPCRSystemCountByRadio(radioUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRSystemCountByRadio", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<MatrixKey> ListMatrixKeys(MatrixKeyType keyType, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.ListMatrixKeys(keyType, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListMatrixKeys", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetMatrixKeysCount(MatrixKeyType keyType)
+        {
+            try
+            {
+                return RMServer.GetMatrixKeysCount(keyType);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetMatrixKeysCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<SACRecordSummary> GetALLSACRecords(Guid systemUuid, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.GetALLSACRecords(systemUuid, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetALLSACRecords", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetALLSACRecordsCount(Guid systemUuid)
+        {
+            try
+            {
+                return RMServer.GetALLSACRecordsCount(systemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetALLSACRecordsCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public List<TGSARecord> GetALLTGSARecords(Guid systemUuid, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.GetALLTGSARecords(systemUuid, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetALLTGSARecords", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetALLTGSARecordsCount(Guid systemUuid)
+        {
+            try
+            {
+                return RMServer.GetALLTGSARecordsCount(systemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetALLTGSARecordsCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<SACSiteSelection> GetAllSACSiteSelection(Guid systemUuid)
+        {
+            try
+            {
+                return RMServer.GetAllSACSiteSelection(systemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetAllSACSiteSelection", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<TGSASiteSelection> GetAllTGSASiteSelection(Guid systemUuid)
+        {
+            try
+            {
+                return RMServer.GetAllTGSASiteSelection(systemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetAllTGSASiteSelection", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public bool UpdateSACSiteSelectionBatch(List<SACSiteSelection> siteSelections)
+        {
+            try
+            {
+                return RMServer.UpdateSACSiteSelectionBatch(siteSelections);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:UpdateSACSiteSelectionBatch", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public bool UpdateTGSASiteSelectionBatch(List<TGSASiteSelection> siteSelections)
+        {
+            try
+            {
+                return RMServer.UpdateTGSASiteSelectionBatch(siteSelections);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:UpdateTGSASiteSelectionBatch", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<DMR3SystemSummary> GetAllDMR3Systems()
+        {
+            try
+            {
+                return RMServer.GetAllDMR3Systems();
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetAllDMR3Systems", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid)
+        {
+            try
+            {
+                return RMServer.GetDMR3SitesBySystem(systemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetDMR3SitesBySystem", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length)
+        {
+            try
+            {
+                return RMServer.ListMatchedIPProgramSystems(radioUuids, startIndex, length);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:ListMatchedIPProgramSystems", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetMatchedIPProgramSystemCount(List<Guid> radioUuids)
+        {
+            try
+            {
+                return RMServer.GetMatchedIPProgramSystemCount(radioUuids);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetMatchedIPProgramSystemCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public int GetIPProgramSystemsCount()
+        {
+            try
+            {
+                return RMServer.GetIPProgramSystemsCount();
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetIPProgramSystemsCount", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IPProgramSystem GetIPProgramSystem(Guid ipProgramSystemUuid)
+        {
+            try
+            {
+                return RMServer.GetIPProgramSystem(ipProgramSystemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetIPProgramSystem", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+    }
+}

@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.Server.RMServerContract
+{
+    /// <summary>
+    /// The server's services of the PCR products: their radios' DMR systems, SAC and TGSA
+    /// records, keys and IP programming systems.
+    /// </summary>
+    public partial interface IRMServer
+    {
+        /// <summary>
+        /// The PCR radios of the group with the systems they are on, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<PCRRadioSystemSummary> ListPCRRadioSystemSummaries(Guid? groupUuid, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetPCRRadioSystemSummariesCount(Guid? groupUuid);
+
+        /// <summary>
+        /// The PCR systems the group's radios are on, each with its count of radios.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<PCRSystemInfoSummary> ListPCRRadioSystems(Guid? groupUuid, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetPCRRadioSystemsCount(Guid? groupUuid);
+
+        /// <summary>
+        /// The group's PCR radios, each with its count of systems.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<PCRSystemRadioInfoSummary> ListPCRSystemRadioInfos(Guid? groupUuid, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetPCRSystemRadioInfosCount(Guid? groupUuid);
+
+        /// <summary>
+        /// The group's radios on the system, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<PCRRadioSystemSummary> ListRadiosByPCRRadioSystem(Guid? groupUuid, PCRSystemInfoSummary system, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetPCRRadioCountBySystem(Guid? groupUuid, PCRSystemInfoSummary system);
+
+        /// <summary>
+        /// The systems the radio is on.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<PCRRadioSystemSummary> ListPCRSystemsByRadio(Guid radioUuid);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetPCRSystemCountByRadio(Guid radioUuid);
+
+        /// <summary>
+        /// The keys of the kind, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<MatrixKey> ListMatrixKeys(MatrixKeyType keyType, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetMatrixKeysCount(MatrixKeyType keyType);
+
+        /// <summary>
+        /// The system's SAC records, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<SACRecordSummary> GetALLSACRecords(Guid systemUuid, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetALLSACRecordsCount(Guid systemUuid);
+
+        /// <summary>
+        /// The system's TGSA records, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<TGSARecord> GetALLTGSARecords(Guid systemUuid, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetALLTGSARecordsCount(Guid systemUuid);
+
+        /// <summary>
+        /// The system's SAC site selection lists.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<SACSiteSelection> GetAllSACSiteSelection(Guid systemUuid);
+
+        /// <summary>
+        /// The system's TGSA site selection lists.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<TGSASiteSelection> GetAllTGSASiteSelection(Guid systemUuid);
+
+        /// <summary>
+        /// Stores the SAC site selection lists as given.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        bool UpdateSACSiteSelectionBatch(List<SACSiteSelection> siteSelections);
+
+        /// <summary>
+        /// Stores the TGSA site selection lists as given.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        bool UpdateTGSASiteSelectionBatch(List<TGSASiteSelection> siteSelections);
+
+        /// <summary>
+        /// Every DMR tier 3 system.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<DMR3SystemSummary> GetAllDMR3Systems();
+
+        /// <summary>
+        /// The sites of the DMR tier 3 system.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
+
+        /// <summary>
+        /// The IP programming systems every one of the radios can be put on, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetIPProgramSystemsCount();
+
+        /// <summary>
+        /// The IP programming system; null when the server has none of that ID.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IPProgramSystem GetIPProgramSystem(Guid ipProgramSystemUuid);
+    }
+}
