@@ -120,6 +120,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        /// <summary>
+        /// The radio's product family, by which the system validators choose their rules.
+        /// </summary>
         public ProductFamily? productFamily
         {
             get { return Summary.ProductFamily; }

@@ -53,11 +53,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
-        /// The query group the query is in.
+        /// The query group the query is in; a query in no group has a group whose ID is null.
         /// </summary>
         public QueryGroup CurentGroup
         {
-            get { return _curGroup; }
+            get
+            {
+                if (_curGroup == null || _curGroup.ID != Summary.QueryGroupUuid)
+                {
+                    _curGroup = new QueryGroup { ID = Summary.QueryGroupUuid };
+                }
+
+                return _curGroup;
+            }
             set
             {
                 _curGroup = value;
