@@ -8,6 +8,14 @@
 // loaded instead.
 namespace System.Windows
 {
+    public struct GridLength
+    {
+    }
+
+    public class FrameworkContentElement
+    {
+    }
+
     // The Radio Management client's view caches (147) start loading on the application's
     // dispatcher; WindowsBase's dispatcher runs under Mono.
     public class Application : Threading.DispatcherObject
@@ -31,6 +39,68 @@ namespace System.Windows
 
 namespace System.Windows.Controls
 {
+    // AllFeatures' pages and AcpUI's controls derive from or hold these; the editor's tests load
+    // them under Mono, and WCF's configuration then reads the attributes of every loaded type.
+    public class StackPanel
+    {
+    }
+
+    public class CheckBox
+    {
+    }
+
+    public class ContentControl
+    {
+    }
+
+    public class Control
+    {
+    }
+
+    public class DataGrid
+    {
+    }
+
+    public class DataGridRow
+    {
+    }
+
+    public class DockPanel
+    {
+    }
+
+    public class Expander
+    {
+    }
+
+    public class GroupBox
+    {
+    }
+
+    public class ListBox
+    {
+    }
+
+    public class ScrollViewer
+    {
+    }
+
+    public class TextBlock
+    {
+    }
+
+    public class ToolBar
+    {
+    }
+
+    public class TreeViewItem
+    {
+    }
+
+    public class UserControl
+    {
+    }
+
     public class Button
     {
     }
@@ -146,5 +216,19 @@ namespace System.Windows.Data
         public bool MoveCurrentToPrevious() => throw new NotSupportedException();
 
         public bool MoveCurrentToPosition(int position) => throw new NotSupportedException();
+    }
+}
+
+namespace System.Windows.Automation.Peers
+{
+    public class FrameworkElementAutomationPeer
+    {
+    }
+}
+
+namespace System.Windows.Documents
+{
+    public class Hyperlink
+    {
     }
 }
