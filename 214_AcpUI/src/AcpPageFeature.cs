@@ -128,13 +128,15 @@ namespace AcpUI
         }
 
         /// <summary>
-        /// The section of the record whose name (without spaces) the element's name ends with.
+        /// The section of the record whose name, in the letters, digits and underscores that an
+        /// element name may hold ("Rx Frequency Split (FPP)" as "RxFrequencySplitFPP"), the
+        /// element's name ends with.
         /// </summary>
         private static IAcpFeatureSection SectionNamedBy(FeatureNode record, string elementName)
         {
             foreach (IAcpFeatureSection section in record.FeatureSectionsCollection)
             {
-                if (elementName.EndsWith(section.FeatureSectionName.Replace(" ", "")))
+                if (elementName.EndsWith(System.Text.RegularExpressions.Regex.Replace(section.FeatureSectionName, @"\W", "")))
                 {
                     return section;
                 }

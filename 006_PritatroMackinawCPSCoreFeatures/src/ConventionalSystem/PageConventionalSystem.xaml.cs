@@ -1,0 +1,68 @@
+using System;
+using System.Windows;
+using AcpUI;
+using SeldeTro;
+
+namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
+{
+    /// <summary>
+    /// The form of a record of feature 2053 (the current record of its recordset): an expander a section, each showing the section's fields.
+    /// </summary>
+    public partial class PageConventionalSystem : AcpPageFeature
+    {
+        private bool isLoaded;
+
+        public PageConventionalSystem()
+        {
+            InitializeComponent();
+            AcpUI.Common.Utility.SetDirection(this);
+        }
+
+        public override void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            if (!isLoaded)
+            {
+                if (Expanders.Count == 0)
+                {
+                    foreach (UIElement element in MyStackPanel.Children)
+                    {
+                        if (element is AcpExpander)
+                        {
+                            Expanders.Add((AcpExpander)element);
+                        }
+                    }
+                }
+                base.OnLoaded(sender, e);
+                isLoaded = true;
+            }
+        }
+
+        public override void OnUnloaded(object sender, RoutedEventArgs e)
+        {
+            if (isLoaded)
+            {
+                base.OnUnloaded(sender, e);
+                isLoaded = false;
+            }
+        }
+
+        public override void SetDataContext()
+        {
+            DataContext = FeatureManager.GetFeature(2053);
+            RecNavToolbarPageConventionalSystem.DataContext = DataContext;
+            MyBaseRecNavToolbar = RecNavToolbarPageConventionalSystem;
+        }
+
+        /// <summary>
+        /// Goes back to the table of the recordset.
+        /// </summary>
+        private void OnModeClick(object sender, RoutedEventArgs e)
+        {
+            IAcpRecordset recset = RecNavToolbarPageConventionalSystem.MyRecordsetDataSource;
+            if (recset != null)
+            {
+                NavigationService.Navigate(new Uri(recset.UIPagePath, UriKind.RelativeOrAbsolute));
+            }
+        }
+    }
+}
