@@ -93,6 +93,32 @@ namespace Tests
         }
 
         [Fact]
+        public void EditOfTheShownValueUndoesAndRedoesThroughTheUndoManagerWithItsSettersChange()
+        {
+            NewCodeplug();
+            UndoManager.Reset();
+            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
+            AcpListField codeField = tone.CnvSysGeneralQc2Code_A42234;
+            int code = codeField.Value;
+            int frequency = tone.CnvSysGeneralQc2Freq_A42232.Value;
+            codeField.Value = Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159;
+            string shown = codeField.UIValue;
+            codeField.Value = code;
+
+            codeField.UIValue = shown;
+            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
+
+            UndoManager.Undo();
+            Assert.Equal(code, codeField.Value);
+            Assert.Equal(frequency, tone.CnvSysGeneralQc2Freq_A42232.Value);
+            Assert.False(UndoManager.CanUndo);
+
+            UndoManager.Redo();
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159, codeField.Value);
+            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
+        }
+
+        [Fact]
         public void RulesOfTwoFeaturesLockAndInvalidateDependentFieldsExactlyWhileTheirConditionHolds()
         {
             NewCodeplug();

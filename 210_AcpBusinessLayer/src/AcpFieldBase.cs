@@ -381,7 +381,47 @@ namespace AcpBusinessLayer
         public string UIValue
         {
             get { return UIText; }
-            set { UIText = value; }
+            set { SetRecorded(() => UIText = value); }
+        }
+
+        /// <summary>
+        /// A shown value is being set and recorded, so the values its dependents' setters show
+        /// are recorded with it and not on their own
+        /// </summary>
+        [ThreadStatic]
+        private static bool recordingEdit;
+
+        /// <summary>
+        /// Sets the shown value (an edit on a page); the undo manager records the change as the
+        /// task that sets the value it parses to, with the changes that the dependents' value
+        /// setters make, so the editor's Undo takes them all back
+        /// </summary>
+        /// <param name="setShown">Sets the value from the shown one</param>
+        protected void SetRecorded(Action setShown)
+        {
+            if (recordingEdit || !UndoManager.MarkForUndo || AppInfoManager.UndoRedoInProgress)
+            {
+                setShown();
+                return;
+            }
+            recordingEdit = true;
+            try
+            {
+                object before = ObjectValue;
+                setShown();
+                object after = ObjectValue;
+                if (!Equals(before, after))
+                {
+                    SetObjectValue(before, null);
+                    ModifyDataTask<object> task = new ModifyDataTask<object>(this, after);
+                    task.Do();
+                    UndoManager.AddTask(task);
+                }
+            }
+            finally
+            {
+                recordingEdit = false;
+            }
         }
 
         /// <summary>

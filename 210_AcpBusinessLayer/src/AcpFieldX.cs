@@ -63,18 +63,21 @@ namespace AcpBusinessLayer
             }
             set
             {
-                if (typeof(U) == typeof(string))
+                SetRecorded(() =>
                 {
-                    UIText = (string)(object)value;
-                }
-                else if (converter != null)
-                {
-                    Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), ConverterParameterObject, null);
-                }
-                else
-                {
-                    Value = ConvertFrom(value);
-                }
+                    if (typeof(U) == typeof(string))
+                    {
+                        UIText = (string)(object)value;
+                    }
+                    else if (converter != null)
+                    {
+                        Value = (T)((IValueConverter)converter).ConvertBack(value, typeof(T), ConverterParameterObject, null);
+                    }
+                    else
+                    {
+                        Value = ConvertFrom(value);
+                    }
+                });
             }
         }
     }

@@ -5,13 +5,16 @@ using System.Windows.Controls;
 using AcpUI.Common;
 using Infragistics.Themes;
 using SeldeTro;
+using SeldeTro.UndoRedo;
 
 namespace Pritatro.MackinawCPS
 {
     /// <summary>
     /// The codeplug editor's start: creates a new codeplug from the features of AllFeatures, lists
     /// them, and shows the page of the one picked in a frame (the page takes its feature from the
-    /// codeplug as its data context). The bottom line names the field last picked on a page.
+    /// codeplug as its data context). The bottom line names the field last picked on a page; Undo
+    /// and Redo take back and do again the changes the undo manager recorded, and show the page
+    /// anew with the values they give.
     /// </summary>
     public partial class App : Application
     {
@@ -22,6 +25,7 @@ namespace Pritatro.MackinawCPS
 
             Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"));
             AppInfoManager.DefaultDocument = doc;
+            UndoManager.Reset();
 
             ListBox features = new ListBox { DisplayMemberPath = "UIName", ItemsSource = doc.Features, MinWidth = 200 };
             Frame page = new Frame { NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
@@ -36,8 +40,17 @@ namespace Pritatro.MackinawCPS
                 }
             };
             Utility.FieldSelected += (s, a) => fieldInfo.Text = a.FieldName;
+            Button undo = new Button { Content = "Undo" };
+            Button redo = new Button { Content = "Redo" };
+            undo.Click += (s, a) => { UndoManager.Undo(); page.Refresh(); };
+            redo.Click += (s, a) => { UndoManager.Redo(); page.Refresh(); };
+            ToolBar edit = new ToolBar();
+            edit.Items.Add(undo);
+            edit.Items.Add(redo);
 
             DockPanel panel = new DockPanel();
+            DockPanel.SetDock(edit, Dock.Top);
+            panel.Children.Add(edit);
             DockPanel.SetDock(fieldInfo, Dock.Bottom);
             DockPanel.SetDock(features, Dock.Left);
             panel.Children.Add(fieldInfo);
