@@ -6,7 +6,7 @@ using SeldeTro;
 namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 {
     /// <summary>
-    /// The page of feature 2129: an expander a section, each showing the section's fields and the records of its table.
+    /// The page of feature 2129: an expander a section, each showing the section's fields and the records of its table, below the picture of the DEK.
     /// </summary>
     public partial class PageDEK : AcpPageFeature
     {
