@@ -661,7 +661,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             // on the family result.
             foreach (string modelNumber in selectedDevices.Select(x => x.ModelNumber).Distinct())
             {
-                bool isFreon = ((IASTRORadioService)_serviceContainer.RadioService).IsFreon(ProductFamily.ASTRO25Subscriber, modelNumber);
+                bool isFreon = ((IASTRORadioService)_serviceContainer.RadioService).IsFreon(Server.EntityModel.ProductFamily.ASTRO25Subscriber, modelNumber);
                 sliceStatusLst.Add(isFreon);
 
                 if (sliceStatusLst.Distinct().Count() != 1)

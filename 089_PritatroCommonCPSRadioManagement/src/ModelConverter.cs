@@ -1332,7 +1332,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
             else if (WarningMessage != null)
             {
-                reason = WarningMessageConverter.SourceToTarget(WarningMessage, parametersArray);
+                reason = ResourceHelper.GetCommonErrorMessageByID(WarningMessage, parametersArray);
             }
             else if (InformationMessage != null)
             {

@@ -30,14 +30,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ASTRO,
         ASTROVA,
         SummaryFirmware,
-        FIRMWARE = Firmware,
-        LANGUAGE_PACK = LP,
-        LanguagaPack = LP,
-        VOICE_ANNOUNCEMENT = VA,
         ASTRODVRSFiles,
         ApkApplication,
         CA_CERTIFICATES,
-        DVRS_FILES = ASTRODVRSFiles,
         GENERAL_PACKAGE,
         GeneralLibrary,
         PBBDASHWIDGET,
@@ -50,6 +45,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TELTERAApplicationWidget,
         TELTERAHomeSet,
         TELTERAPackage,
+        FIRMWARE = Firmware,
+        LANGUAGE_PACK = LP,
+        LanguagaPack = LP,
+        VOICE_ANNOUNCEMENT = VA,
+        DVRS_FILES = ASTRODVRSFiles,
     }
 
     /// <summary>

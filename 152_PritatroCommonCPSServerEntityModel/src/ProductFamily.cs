@@ -81,6 +81,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ASTRO25 = ASTRO,
         [DefinedPACType(PACType.ASTRO)]
         Astro25 = ASTRO25,
+        [DefinedPACType(PACType.ASTRO)]
+        ASTRO25Subscriber = ASTRO25,
         ASTROMissionCritical = 1L << 47,
         PRITATRO_ENHANCED_P25 = 1L << 48,
         Pronto = 1L << 49,

@@ -6,6 +6,8 @@ namespace RFResourceRepository
     /// </summary>
     public partial class RFResources
     {
+        public const string Cnv_check_for_owner_system_ID = "Check the owner system ID: the radio's system key was not found.";
+        public const string Query_Radio_Failed = "Querying the radio failed.";
         public const string WhiteList_Already_Exists_MSG = "White list entry {1} has the same label, ID, version and hash as entry {0}.";
         public const string ID_Alert_0 = "Alert 0";
         public const string ID_Alert_1 = "Alert 1";

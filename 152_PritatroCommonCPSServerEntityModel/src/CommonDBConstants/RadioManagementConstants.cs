@@ -25,13 +25,13 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         IPDirect,
         IPIndirect,
         Auto,
-        Cable = Wired,
         NTCIP,
         Network,
         OTAP,
         OTAP_WAN,
         OTAP_WLAN,
         OTAPtoMobileApp,
+        Cable = Wired,
     }
 
     /// <summary>
@@ -259,5 +259,17 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         VISIBLE,
         INVISIBLE
+    }
+
+    /// <summary>
+    /// The ways a job can reach a radio, as flags: a radio may take several.
+    /// </summary>
+    [System.Flags]
+    public enum ConnectionMethod
+    {
+        NONE = 0,
+        CABLE = 0x1,
+        OTAP = 0x2,
+        IP_PORT = 0x4
     }
 }

@@ -37,6 +37,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class APXRadio
     {
         public string ForeignIP { get; set; }
+
+        /// <summary>
+        /// A deep copy: the radio with copies of its codeplugs, as the server's link carries it.
+        /// </summary>
+        public APXRadio Clone()
+        {
+            return DBNodeDataModels.ConfigurationDataModelUtils.DeserializeAndUnzip<APXRadio>(DBNodeDataModels.ConfigurationDataModelUtils.SerializeAndZip(this));
+        }
     }
 
     public partial class Codeplug

@@ -1,0 +1,80 @@
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
+{
+    /// <summary>
+    /// The server's job and transport values as the client shows and uses them.
+    /// </summary>
+    public static class Enum2Enum
+    {
+        /// <summary>
+        /// The status the grids show for a job of the server: a running job by what it does.
+        /// </summary>
+        public static UIJobStatus? ConverterServerJobStatusToUiJobStatus(this JobStatus? status, CruncherStatus? cruncherStatus, JobType? jobType)
+        {
+            if (!status.HasValue)
+            {
+                return null;
+            }
+            switch (status.Value)
+            {
+                case JobStatus.Pending:
+                case JobStatus.Queued:
+                case JobStatus.QueueInServer:
+                case JobStatus.Scheduling:
+                case JobStatus.Scheduled:
+                case JobStatus.SchedulingCompleted:
+                    return UIJobStatus.Scheduled;
+                case JobStatus.InProgress:
+                case JobStatus.Processing:
+                case JobStatus.PreparingPackageToTag:
+                case JobStatus.TaggingRadio:
+                    return jobType == JobType.Read ? UIJobStatus.Running_Read
+                        : jobType == JobType.Write ? UIJobStatus.Running_Write
+                        : UIJobStatus.RunningProcessingJob;
+                case JobStatus.WaitForConfirmation:
+                case JobStatus.WaitToDownload:
+                    return UIJobStatus.WaitingForJP;
+                case JobStatus.Completed:
+                case JobStatus.Success:
+                case JobStatus.AbortedAllSuccess:
+                    return UIJobStatus.Completed;
+                case JobStatus.Failed:
+                case JobStatus.JobFailed:
+                case JobStatus.AbortedAllFailed:
+                    return UIJobStatus.Failed;
+                case JobStatus.Cancelled:
+                    return UIJobStatus.Canceled;
+                default:
+                    return UIJobStatus.NONE;
+            }
+        }
+
+        /// <summary>
+        /// The connection a transport reaches the radio over.
+        /// </summary>
+        public static int ConvertTransportToConnectionMethod(this TransportPreference transport, Radio radio)
+        {
+            switch (transport)
+            {
+                case TransportPreference.Wired:
+                    return (int)ConnectionMethod.CABLE;
+                case TransportPreference.OTA:
+                case TransportPreference.OTAP:
+                case TransportPreference.OTAP_WAN:
+                case TransportPreference.OTAP_WLAN:
+                case TransportPreference.OTAPtoMobileApp:
+                    return (int)ConnectionMethod.OTAP;
+                case TransportPreference.IPDirect:
+                case TransportPreference.IPIndirect:
+                case TransportPreference.Network:
+                case TransportPreference.RRP:
+                case TransportPreference.NTCIP:
+                    return (int)ConnectionMethod.IP_PORT;
+                default:
+                    return (int)(ConnectionMethod.CABLE | ConnectionMethod.OTAP);
+            }
+        }
+    }
+}
