@@ -12,7 +12,9 @@ namespace CommonUtility
         ID_ENGLISH,
         NOLP = ID_ENGLISH,
         ID_ARABIC,
-        ID_CHINESETRADITIONAL
+        ID_CHINESETRADITIONAL,
+        // No language pack is named.
+        None
     }
 
     /// <summary>
@@ -86,6 +88,24 @@ namespace CommonUtility
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// The language ID of a language pack ID, which writes the ID's underscores as '-'
+        /// ("ID-ARABIC" is ID_ARABIC); None when no pack is named.
+        /// </summary>
+        public string ConvertLPID2LanguageID(string lpid)
+        {
+            return string.IsNullOrEmpty(lpid) ? ASTROLanguageSelection.None.ToString() : lpid.Replace('-', '_');
+        }
+
+        /// <summary>
+        /// True when the firmware shows the language: English always, another language when the
+        /// firmware takes its packs.
+        /// </summary>
+        public bool IsFirmwareSupportCurrentLanguage(string firmwareVersion, string languageID)
+        {
+            return languageID == ASTROLanguageSelection.ID_ENGLISH.ToString() || IsSupportedLanguagePack(firmwareVersion, languageID);
         }
 
         /// <summary>

@@ -170,6 +170,8 @@ namespace RMServer
             summary.SerialNumber = newRadio.SerialNumber;
             summary.ModelNumber = newRadio.ModelNumber;
             summary.ProductFamily = newRadio.ProductFamily;
+            // The radios it keeps are digital radios, which every client but an IP site's lists.
+            summary.WorkMode = WorkMode.Digital;
             lock (this.syncRoot)
             {
                 if (this.radios.Any(r => string.Equals(r.SerialNumber, newRadio.SerialNumber, StringComparison.OrdinalIgnoreCase)))

@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Security;
+using System.Threading;
+using System.Windows;
+using System.Windows.Threading;
+using commonLicensing;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.RadioManagement.ViewCache;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using RMServer;
+using Xunit;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+
+namespace Tests
+{
+    /// <summary>
+    /// The client's local service (089+051) as the Radio Management control joins it, through
+    /// LocalServiceProxy, against the server stand-in started in-process and named by the
+    /// ServerAddress/ServerPort user settings.
+    /// </summary>
+    public class RadioManagementLocalServiceTests
+    {
+        private static SecureString Secure(string password)
+        {
+            SecureString secure = new SecureString();
+            foreach (char c in password)
+            {
+                secure.AppendChar(c);
+            }
+            return secure;
+        }
+
+        // The host stays open until the run ends (see RadioManagementServerLinkTests).
+        private static int Host(string address)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Parse(address), 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            RMServerService.Host(new RMServerService("R02.01.00", Path.GetTempPath(), new Dictionary<string, string> { { "admin", "secret" } }), address, port);
+            return port;
+        }
+
+        private static ILocalService Connected(string address, string password)
+        {
+            UserConfig.Settings.ServerAddress = address;
+            UserConfig.Settings.ServerPort = Host(address);
+            UserConfig.Settings.Save();
+            RuntimeInfo.WorkingUserName = "admin";
+            RuntimeInfo.WorkingSecurePassword = Secure(password);
+            return LocalServiceProxy.GetInstance().LocalService;
+        }
+
+        // Runs the UI thread's dispatcher until the condition holds or five seconds pass.
+        private static bool PumpUntil(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                DispatcherFrame frame = new DispatcherFrame();
+                Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, (Action)(() => frame.Continue = false));
+                Dispatcher.PushFrame(frame);
+                Thread.Sleep(50);
+            }
+            return done();
+        }
+
+        [Fact]
+        public void ConnectOpensASessionWithTheServersInformation()
+        {
+            ILocalService local = Connected("127.0.0.1", "secret");
+            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            Assert.True(local.IsConnected);
+            Assert.Equal("2.1.0", ServerAccessor.GetInstance().GetServerVersion().ToString());
+        }
+
+        // A server on another machine is signed in to by user name and password: this machine's
+        // network address stands for one.
+        [Fact]
+        public void ConnectWithAWrongPasswordIsRefused()
+        {
+            string address = NetworkInterface.GetAllNetworkInterfaces()
+                .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
+                .SelectMany(n => n.GetIPProperties().UnicastAddresses).Select(a => a.Address)
+                .First(a => a.AddressFamily == AddressFamily.InterNetwork).ToString();
+            ILocalService local = Connected(address, "guess");
+            Assert.False(local.Connect(false));
+            Assert.Equal(ConnectionFailureReasonID.WrongUserNameOrPassword, RuntimeInfo.ConnectionFailureReason);
+        }
+
+        // The radio view of the control's UI thread: the radios added come to it through the
+        // server's events, a new view pages them from the server, and a read job scheduled for
+        // one shows in its row.
+        [Fact]
+        public void AddedRadiosReachTheOpenViewAndAReadJobIsScheduled()
+        {
+            SynchronizationContext previous = SynchronizationContext.Current;
+            try
+            {
+                if (Application.Current == null)
+                {
+                    new Application();
+                }
+                SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext());
+                ILocalService local = Connected("127.0.0.1", "secret");
+                Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+
+                Group all = new Group { Name = "All" };
+                ObservableCollection<RadioBase> view = local.GetRadios(all, WorkMode.PROGRAMMING);
+                RuntimeInfo.ActiveDataContext = new CacheCollectionView(view);
+                Assert.True(PumpUntil(() => ((IViewCache)view).LoadingState == (int)LoadingStates.Completed));
+
+                IDeviceService radioService = ServiceContainer.Instance.RadioService;
+                RadioSummary first = radioService.AddRadio(new APXRadio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
+                radioService.AddRadio(new APXRadio { SerialNumber = "SN-2", ModelNumber = "H98UCF9PW6AN" });
+                Assert.True(PumpUntil(() => view.Count == 2));
+                Assert.Equal(new[] { "SN-1", "SN-2" }, view.Select(r => r.SerialNumber).OrderBy(s => s));
+
+                ObservableCollection<RadioBase> paged = local.GetRadios(all, WorkMode.PROGRAMMING);
+                Assert.True(PumpUntil(() => paged.Count == 2));
+
+                Radio radio = radioService.GetRadio(first.Uuid, true);
+                Guid container = Guid.NewGuid();
+                radioService.ScheduleJob(container, null, new JobRequest { RadioUuid = radio.Uuid, JobType = JobType.Read },
+                    radioService.BuildValidateSetForScheduleJob(radio, null, null));
+                RadioBase row = view.Single(r => r.ID == first.Uuid);
+                Assert.True(PumpUntil(() => row.UIJobStatus == UIJobStatus.Scheduled));
+            }
+            finally
+            {
+                RuntimeInfo.ActiveDataContext = null;
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+        }
+
+        // The licence service takes the server's host ID and hands the request to the licence
+        // adapter, whose licence server refuses it.
+        [Fact]
+        public void ApplicationLicenceSubmitIsRefusedByTheLicenceServer()
+        {
+            ILocalService local = Connected("127.0.0.1", "secret");
+            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            string address = Environment.GetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS");
+            Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", "https://localhost/");
+            try
+            {
+                CommonLicenseInterface.InitializeLicensing("HOSTID1", ApplicationType.RMC, Path.GetTempPath());
+                CommonException refused = Assert.Throws<CommonException>(() => ServiceContainer.Instance.LicenseService.SubmitAppLicense("AID1", 2));
+                Assert.Equal(CommonErrorCode.CclEntRequestFailed, refused.ErrorCode);
+            }
+            finally
+            {
+                CommonLicenseInterface.CleanupLicensing();
+                Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", address);
+            }
+        }
+    }
+}
