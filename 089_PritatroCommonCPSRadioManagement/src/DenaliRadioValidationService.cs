@@ -6,6 +6,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
     public class DenaliRadioValidationService : ASTRORadioValidationService
     {
+        public DenaliRadioValidationService(SharedServices.IServiceContainer serviceContainer)
+            : base(serviceContainer)
+        {
+        }
+
         /// <summary>
         /// No extra checks beyond the ASTRO base for this family.
         /// </summary>

@@ -23,6 +23,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// the first object that was built.
         /// </summary>
         private DenaliUIValidationService()
+            : base(ServiceContainer.Instance)
         {
             _instance = this;
         }

@@ -23,6 +23,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         private static PBBUIValidationService _instance;
 
         private PBBUIValidationService()
+            : base(ServiceContainer.Instance)
         {
             _instance = this;
         }

@@ -9,6 +9,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
     /// </summary>
     public class TELTERARadioValidationService : RadioValidationService
     {
+        public TELTERARadioValidationService(SharedServices.IServiceContainer serviceContainer)
+            : base(serviceContainer)
+        {
+        }
+
         protected override void ExtraValidation(Radio radio, JobType type, TransportPreference transport, SecurityFieldRequest fieldsShallBeUpdated)
         {
         }
