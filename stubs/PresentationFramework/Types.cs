@@ -14,6 +14,9 @@ namespace System.Windows
     {
         public Application()
         {
+            // Mono's dispatcher object finds the dispatcher of the thread that made it, once the
+            // thread has one.
+            Threading.Dispatcher.CurrentDispatcher.VerifyAccess();
             Current = this;
         }
 
