@@ -136,7 +136,6 @@ namespace RMServer
         int IRMServer.GetQueryCount(Guid? querygGroupUuid) => throw NotKept();
         QueryGroup IRMServer.GetQueryGroup(Guid queryGroupUuid) => throw NotKept();
         IList<QuerySummary> IRMServer.GetQuerySummaries(int startIndex, int length, Guid? queryGroupId) => throw NotKept();
-        Radio IRMServer.GetRadio(Guid radioId, bool isDeep) => throw NotKept();
         Radio IRMServer.GetRadioByDeviceId(string deviceID, bool isDeep) => throw NotKept();
         int IRMServer.GetRadioCountByProfile(Guid? groupUuid, string profileName, int systemType) => throw NotKept();
         int IRMServer.GetRadioCountBySystem(Guid? groupUuid, APXSystemInfoSummary apxRadioSystem, bool flag) => throw NotKept();

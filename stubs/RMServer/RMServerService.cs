@@ -34,6 +34,7 @@ namespace RMServer
         private readonly Dictionary<string, IServerCallback> listeners = new Dictionary<string, IServerCallback>();
         private readonly List<Group> groups = new List<Group>();
         private readonly List<RadioSummary> radios = new List<RadioSummary>();
+        private readonly Dictionary<Guid, Radio> radioEntities = new Dictionary<Guid, Radio>();
         private readonly List<ReadWriteJob> jobs = new List<ReadWriteJob>();
 
         public RMServerService(string version, string packageFolder, IDictionary<string, string> users)
@@ -179,6 +180,8 @@ namespace RMServer
                     throw Fault(CommonErrorCode.ExchangeData_Failure, "A radio with serial number " + newRadio.SerialNumber + " is already kept.");
                 }
                 this.radios.Add(summary);
+                newRadio.Uuid = summary.Uuid;
+                this.radioEntities[summary.Uuid] = newRadio;
             }
             this.Raise(typeof(RadioSummary).Name, ChangeAction.Insert, summary.Uuid);
             return summary;
@@ -226,6 +229,19 @@ namespace RMServer
             lock (this.syncRoot)
             {
                 return ConfigurationDataModelUtils.SerializeAndZip(this.radios.Where(r => radioSummaryIds.Contains(r.Uuid)).ToList());
+            }
+        }
+
+        /// <summary>
+        /// The radio as it was added, with its codeplugs (the stand-in keeps no shallow form).
+        /// </summary>
+        public Radio GetRadio(Guid radioId, bool isDeep)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                Radio radio;
+                return this.radioEntities.TryGetValue(radioId, out radio) ? radio : null;
             }
         }
 
