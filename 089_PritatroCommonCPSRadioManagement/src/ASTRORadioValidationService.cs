@@ -189,8 +189,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     }
 
                     CheckForFwFiles(radio);
-                    // Language pack files are not checked for AMP model numbers.
-                    if (!Pritatro.Common.Communication.CommonUtil.ModelNumber.IsAmp(radio.ModelNumber))
+                    // Language pack files are not checked for AMP radios (the AMP family's models).
+                    if (radio.ProductFamily != (long)ProductFamily.AMP)
                     {
                         CheckForLpFiles(radio, transport);
                     }

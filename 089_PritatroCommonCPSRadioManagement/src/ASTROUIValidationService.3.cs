@@ -195,7 +195,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
             // The language pack check applies only when the firmware supports language packs for
             // this language index and the model is not an Amp model.
-            if (RMCExportInterface.GetInstance().CheckIsSupportedLanguagePack(template.FirmwareVersion, template.CPLanguageIndex) && !CommonUtil.ModelNumber.IsAmp(templateBase.ModelNumber))
+            if (RMCExportInterface.GetInstance().CheckIsSupportedLanguagePack(template.FirmwareVersion, template.CPLanguageIndex) && templateBase.ToEntity().ProductFamily != (long)ProductFamily.AMP)
             {
                 // A non-empty pack UUID counts as a selected pack and clears any earlier error.
                 if (template.LauguagePackUuid != null && template.LauguagePackUuid != Guid.Empty)

@@ -361,6 +361,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string ModelNumber { get; set; }
 
+        /// <summary>
+        /// The <see cref="EntityModel.ProductFamily"/> of the template's model.
+        /// </summary>
+        public long? ProductFamily { get; set; }
+
         public string CodeplugVersion { get; set; }
 
         public string FirmwareVersion { get; set; }
