@@ -17,6 +17,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
     public class PCRRadioValidationService : RadioValidationService
     {
+        public PCRRadioValidationService(SharedServices.IServiceContainer serviceContainer)
+            : base(serviceContainer)
+        {
+        }
+
         public override void ValidateDevice(Radio radio, JobType type, bool isRestoreJob, bool restoreJob_PbaCanNotBeDirectlyModified, TransportPreference transport, bool isWriteProtected, bool isGeneratingConfig, out SecurityFieldRequest updatedCP, out int supportedConnections, out JobType correctedJobType)
         {
             ValidateDevice(radio, type, isRestoreJob, restoreJob_PbaCanNotBeDirectlyModified, transport, isWriteProtected, isGeneratingConfig, out updatedCP, out supportedConnections);

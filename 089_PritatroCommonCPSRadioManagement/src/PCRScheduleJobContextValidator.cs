@@ -1,4 +1,5 @@
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Collections.Generic;

@@ -34,6 +34,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ///     Initializes a new instance of the <see cref="PCRUIValidaionService" /> class.
         /// </summary>
         private PCRUIValidaionService()
+            : base(ServiceContainer.Instance)
         {
             _instance = this;
         }
