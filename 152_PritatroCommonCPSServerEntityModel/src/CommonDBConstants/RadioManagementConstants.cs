@@ -31,6 +31,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OTAP_WAN,
         OTAP_WLAN,
         OTAPtoMobileApp,
+        Any,
         Cable = Wired,
     }
 
