@@ -28,6 +28,8 @@ gcc -shared -fPIC -O2 -o bin/libpbtsrec.so stubs/pbtsrec/pbtsrec.c
 cp stubs/pbtsrec/PbtSrec.dll.config bin/
 gcc -shared -fPIC -O2 -o bin/libve.so stubs/ve/ve.c -lspeexdsp -lopencore-amrnb -lm
 cp stubs/ve/TTSBridge.dll.config bin/
+gcc -shared -fPIC -O2 -o bin/libshlwapi.so stubs/shlwapi/shlwapi.c
+cp stubs/shlwapi/Pritatro.CommonCPS.RadioManagement.ConfigManagement.dll.config bin/
 # User32 stand-in for QuareTix (stubs/user32): answers from the X windows, mapped for Mono.
 gcc -shared -fPIC -O2 -o bin/libuser32.so stubs/user32/user32.c -lxcb
 cp stubs/user32/QuareTix.exe.config bin/
