@@ -140,6 +140,22 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
         }
 
+        public override ICommandImplementation PrepareAddConfigurationCommand
+        {
+            get
+            {
+                return new ASTROPrepareNewConfigurationCommand();
+            }
+        }
+
+        public override ICommandImplementation AddConfigurationCommand
+        {
+            get
+            {
+                return new ASTRONewConfigurationCommand();
+            }
+        }
+
         #endregion
     }
 }

@@ -1,6 +1,5 @@
 using Autofac;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.Event;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -5,8 +5,6 @@ using System.Linq;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Server.AttributeModel.EntityModel;
-using Operation;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.Common.CustomException;
 

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Operation;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

@@ -4,7 +4,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Operation;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

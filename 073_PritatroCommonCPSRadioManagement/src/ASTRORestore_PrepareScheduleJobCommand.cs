@@ -1,7 +1,6 @@
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Operation;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

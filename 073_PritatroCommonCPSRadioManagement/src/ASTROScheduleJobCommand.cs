@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Pritatro.CommonCPS.Global.Enum;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
@@ -9,9 +8,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Message;
 using RFResourceRepository;
-using Pritatro.CommonCPS.Global;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using System.Windows;
 using System.Globalization;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Operation;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

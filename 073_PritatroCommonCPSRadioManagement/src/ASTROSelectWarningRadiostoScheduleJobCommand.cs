@@ -1,8 +1,6 @@
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Operation;
-using Pritatro.CommonCPS.Global.Enum;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.ResourceRepository;
 using RFResourceRepository;

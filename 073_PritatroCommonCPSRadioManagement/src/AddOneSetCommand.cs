@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Common.Log;
 using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;

@@ -1,5 +1,4 @@
 using System;
-using Pritatro.Common.Logging.Utility;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;
 using System.Windows;

@@ -4,10 +4,7 @@ using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.UIControlModel;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.Common.GUIBuilder;
-using Pritatro.CommonCPS.Server.InteractionBaseInterface;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

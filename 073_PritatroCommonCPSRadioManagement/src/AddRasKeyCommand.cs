@@ -1,7 +1,5 @@
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
-    using Common.Base;
-    using Common.CustomException;
     using LocalService;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Server.EntityModel;

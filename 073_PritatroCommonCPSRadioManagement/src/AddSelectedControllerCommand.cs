@@ -5,12 +5,9 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.Event;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.Common.Constants;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
-using Pritatro.CommonCPS.RadioManagement.Event.UIUpdate;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

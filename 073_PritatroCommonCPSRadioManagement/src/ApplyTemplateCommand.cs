@@ -5,9 +5,7 @@ using Autofac;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
-using Pritatro.CommonCPS.RadioManagement.Event;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Enums;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -5,10 +5,8 @@ using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using System.Windows.Forms;
-using Pritatro.CommonCPS.RadioManagement.Event;
 using Autofac;
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.RadioManagement.CommonUtility;
 using Pritatro.Common.Communication.CommonUtil;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Globalization;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Common.Log;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Global;

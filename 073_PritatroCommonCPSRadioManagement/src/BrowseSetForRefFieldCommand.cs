@@ -3,7 +3,6 @@ using System.Linq;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
-using Pritatro.CommonCPS.Server.InteractionBaseInterface;
 using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

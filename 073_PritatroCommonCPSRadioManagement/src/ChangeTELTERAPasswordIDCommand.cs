@@ -1,5 +1,4 @@
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Command;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.RadioManagement.LocalService;

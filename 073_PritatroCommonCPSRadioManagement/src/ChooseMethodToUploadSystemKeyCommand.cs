@@ -1,6 +1,5 @@
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
-    using Common.Base;
     using System;
     using UIModels;
 

@@ -1,13 +1,10 @@
 using Autofac;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.Operation;
 using Pritatro.CommonCPS.RadioManagement.CommandHandlerDIModule;
 using Pritatro.CommonCPS.RadioManagement.Command;
-using Pritatro.CommonCPS.RadioManagement.ContactImportExport;
 using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.ServiceInterface.RMDiscoveryService;
 using System;
 using System.ServiceModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -16,10 +13,8 @@ using System.Windows;
 using System.Windows.Forms;
 using ASK.Interface;
 using Pritatro.CommonCPS.RadioManagement.ASTROOTARProfile;
-using Pritatro.CommonCPS.RadioManagement.ASTROSystem;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.LocalService.CommunicationHelper;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 
@@ -357,6 +352,115 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation ChangeShowDialogCommand => new ChangeShowDialogCommand();
 
         public ICommandImplementation ShowUpdateLogSettingWindowCommand => new ShowUpdateLogSettingWindowCommand();
+
+        #region Configuration, set, query, key and system commands
+        /// <summary>
+        /// The commands the configuration, query, key, system and licence views call. Each read
+        /// yields a new instance, as above.
+        /// </summary>
+        public ICommandImplementation AddIPProgramSystemCommand => new AddIPProgramSystemCommand();
+        public ICommandImplementation AddOneSet => new AddOneSetCommand();
+        public ICommandImplementation AddOneSetCopiesCommand => new AddOneSetCopiesCommand();
+        public ICommandImplementation AddOneSetWithType => new AddOneSetWithWeakTypeCommand();
+        public ICommandImplementation AddPCRPrivacyKeyCommand => new AddPrivacyKeyCommand();
+        public ICommandImplementation AddPCRRASKeyCommand => new AddRasKeyCommand();
+        public ICommandImplementation AddPCRSymmetricKeyCommand => new AddSymmetricKeyCommand();
+        public ICommandImplementation AddQueryCommand => new AddQueryCommand();
+        public ICommandImplementation AddQueryConditionCommand => new AddQueryConditionCommand();
+        public ICommandImplementation AddQueryGroupCommand => new AddQueryGroupCommand();
+        public ICommandImplementation AddSACRecordCommand => new AddSACRecordCommand();
+        public ICommandImplementation AddSelectedControllerCommand => new AddSelectedControllerCommand();
+        public ICommandImplementation AddTGSARecordCommand => new AddTGSARecordCommand();
+        public ICommandImplementation AssignSetSelectedCommand => new AssignSetSelectedCommand();
+        public ICommandImplementation BatchAddSetsCommand => new BatchAddSetsCommand();
+        public ICommandImplementation ChooseMethodToUploadSystemKey => new ChooseMethodToUploadSystemKeyCommand();
+        public ICommandImplementation ClearAllCMSCEIDHistory => new ClearAllCMSCCommand();
+        public ICommandImplementation CloneSACRecordCommand => new CloneSACRecordCommand();
+        public ICommandImplementation CloneTGSARecordCommand => new CloneTGSARecordCommand();
+        public ICommandImplementation CopyAndAssignSetCommand => new CopyAndAssignSetCommand();
+        public ICommandImplementation CopyConfigurationCommand => new CopyConfigurationCommand();
+        public ICommandImplementation DeleteConfigurationsCommand => new DeleteConfigurationsCommand();
+        public ICommandImplementation DeleteIPProgramSystemsCommand => new DeleteIPProgramSystemsCommand();
+        public ICommandImplementation DeleteKeysCommand => new DeleteKeyCommand();
+        public ICommandImplementation DeleteQueryCommand => new DeleteQueryCommand();
+        public ICommandImplementation DeleteQueryConditionCommand => new DeleteQueryConditionCommand();
+        public ICommandImplementation DeleteSACRecordsCommand => new DeleteSACRecordsCommand();
+        public ICommandImplementation DeleteTGSARecordsCommand => new DeleteTGSARecordsCommand();
+        public ICommandImplementation DiscardSetCommand => new DiscardSetCommand();
+        public ICommandImplementation EditConfigurationColumnCommand => new EditConfigurationColumnCommand();
+        public ICommandImplementation EditConfigurationCommand => new LoadConfigurationCommand();
+        public ICommandImplementation EditIPProgramSystemCommand => new EditIPProgramSystemCommand();
+        public ICommandImplementation EditKeyCommand => new EditKeyCommand();
+        public ICommandImplementation EditQueryColumnCommand => new EditQueryColumnCommand();
+        public ICommandImplementation EditQueryCommand => new EditQueryCommand();
+        public ICommandImplementation EditSACRecordCommand => new EditSACRecordCommand();
+        public ICommandImplementation EditSetColumnCommand => new EditSetColumnCommand();
+        public ICommandImplementation EditTGSARecordCommand => new EditTGSARecordCommand();
+        public ICommandImplementation ExportConfigurationCommand => new ExportConfigurationCommand();
+        public ICommandImplementation ExportSACToFile => new ExportSACToFileCommand();
+        public ICommandImplementation ExportTGSAToFile => new ExportTGSAToFileCommand();
+        public ICommandImplementation FilterAvailableCMSCCommand => new FilterAvailableCMSCCommand();
+        public ICommandImplementation GroupQueryConditionCommand => new GroupQueryConditionCommand();
+        public ICommandImplementation ImportAPKWhiteListCommand => new ImportAPKWhiteListCommand();
+        public ICommandImplementation ImportConfigSi => new ImportSi500Command();
+        public ICommandImplementation ImportConfigWhiteListCommand => new ImportConfigWhiteListCommand();
+        public ICommandImplementation ImportConfigurationCommand => new ImportConfigurationCommand();
+        public ICommandImplementation ImportEmbeddedWhiteListCommand => new ImportEmbeddedWhiteListCommand();
+        public ICommandImplementation ImportFileToSAC => new ImportFileToSACCommand();
+        public ICommandImplementation ImportFileToTGSA => new ImportFileToTGSACommand();
+        public ICommandImplementation ImportFromConsoleCommand => new ImportFromConsoleCommand();
+        public ICommandImplementation InsertQueryConditionCommand => new InsertQueryConditionCommand();
+        public ICommandImplementation InvalidResetFieldCommand => new InvalidResetFieldCommand();
+        public ICommandImplementation MoveQueryCommand => new MoveQueryCommand();
+        public ICommandImplementation NavigateToFieldByInvalidMessageCommand => new NavigateToFieldByInvalidMessageCommand();
+        public ICommandImplementation PreAddOneSet => new PreAddOneSetCommand();
+        public ICommandImplementation PreBatchAddSetsCommand => new PreBatchAddSetsCommand();
+        public ICommandImplementation PreRefFieldSelectSetCommand => new PreRefFieldSelectSetCommand();
+        public ICommandImplementation PrepareAddIPProgramSystemCommand => new PrepareAddIPProgramSystemCommand();
+        public ICommandImplementation PrepareAddOneSetCopiesCommand => new PreAddOneSetCopiesCommand();
+        public ICommandImplementation PrepareAddPCRKeyCommand => new PrepareAddPCRKeyCommand();
+        public ICommandImplementation PrepareAddSACRecordCommand => new PrepareAddSACRecordCommand();
+        public ICommandImplementation PrepareAddTGSARecordCommand => new PrepareAddTGSARecordCommand();
+        public ICommandImplementation PrepareAssignSetsCommand => new PreAssignSetCommand();
+        public ICommandImplementation PrepareBrowseSetForRefFieldCommand => new PrepareBrowseSetForRefFieldCommand();
+        public ICommandImplementation PrepareCopyAndAssignSetCommand => new PreCopyAndAssignSetCommand();
+        public ICommandImplementation PrepareCopyConfigurationCommand => new PrepareCopyConfigurationCommand();
+        public ICommandImplementation PrepareCopyQueryCommand => new CopyQueryCommand();
+        public ICommandImplementation PrepareCopySetsFromConfigurationCommand => new PrepareCopySetsFromConfigurationCommand();
+        public ICommandImplementation PrepareGetTGSARecordFromContactsCommand => new PrepareGetTGSARecordFromContactsCommand();
+        public ICommandImplementation PrepareImportConfigurationCommand => new PrepareImportConfigurationCommand();
+        public ICommandImplementation PrepareRegisterCapacityMaxLicense => new PrepareRegisterCapacityMaxLicenseCommand();
+        public ICommandImplementation PrepareSetSaveAsCommand => new PreSaveAsCommand();
+        public ICommandImplementation PrepareShowRelatedConfigurationsCommand => new PrepareShowRelatedConfigurationsCommand();
+        public ICommandImplementation PrepareShowRelatedRadiosCommand => new PrepareShowRelatedRadiosCommand();
+        public ICommandImplementation PrepareShowRelatedSetsCommand => new PrepareShowRelatedSetsCommand();
+        public ICommandImplementation QueryMCLicenseEIDCommand => new QueryCMSCEIDCommand();
+        public ICommandImplementation RefFieldSelectSetCommand => new RefFieldSelectSetCommand();
+        public ICommandImplementation RefreshInvaildsCommand => new RefreshInvaildsCommand();
+        public ICommandImplementation RegistCMSCFeatureGroupChangeCommand => new RegistCMSCFeatureGroupChangeCommand();
+        public ICommandImplementation RegisterMCLicenseCommand => new SubmitCMSCLicenseAssignmentCommand();
+        public ICommandImplementation RemoveSelectedControllerCommand => new RemoveSelectedControllerCommand();
+        public ICommandImplementation RemoveSetCommand => new RemoveSetCommand();
+        public ICommandImplementation ResetFieldCommand => new ResetFieldCommand();
+        public ICommandImplementation RestoreCMSCLicenseCommand => new RestoreCMSCLicenseCommand();
+        public ICommandImplementation SaveAsConfigurationCommand => new SaveAsConfigurationCommand();
+        public ICommandImplementation SaveAsQueryCommand => new SaveAsQueryCommand();
+        public ICommandImplementation SaveConfigEditorCommand => new SaveCommand();
+        public ICommandImplementation SearchRadioFeatureFieldsCommand => new SearchRFCommand();
+        public ICommandImplementation SelectConfigurationCommand => new SelectConfigurationCommand();
+        public ICommandImplementation SelectIPProgramSystemCommand => new SelectIPProgramSystemCommand();
+        public ICommandImplementation SelectMVOCommand => new SelectMVOCommand();
+        public ICommandImplementation SelectSetsFromConfigurationCommand => new SelectSetsFromConfigurationCommand();
+        public ICommandImplementation SetSaveAsCommand => new SaveAsCommand();
+        public ICommandImplementation UngroupQueryConditionCommand => new UngroupQueryConditionCommand();
+        public ICommandImplementation MoveSetUp => new MoveSetCommand(true);
+        public ICommandImplementation MoveSetDown => new MoveSetCommand(false);
+
+        public virtual ICommandImplementation PrepareAddConfigurationCommand => new NullCommand();
+        public virtual ICommandImplementation AddConfigurationCommand => new NullCommand();
+        public virtual ICommandImplementation PrepareSelectLanguagePackCommand => new NullCommand();
+        public virtual ICommandImplementation ExportToMNISXMLCommand => new NullCommand();
+        #endregion
 
         #endregion
     }

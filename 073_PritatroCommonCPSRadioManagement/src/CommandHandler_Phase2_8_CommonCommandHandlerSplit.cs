@@ -8,7 +8,6 @@ using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.Server.CommonUtility;
 using Pritatro.Common.LogUtility;
 using System.Diagnostics;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
@@ -17,9 +16,7 @@ using Microsoft.Practices.Prism.Commands;
 using CommonUtility;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
-using Pritatro.CommonCPS.Server.EntityModel.Log;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 
 

@@ -5,11 +5,9 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Converters;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using BL.Core.Interface;
-using Pritatro.CommonCPS.ResourceRepository.EditorsResource;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.BaseType;
 
 //apply Model Product changes to BL
 namespace Pritatro.CommonCPS.RadioManagement.Command

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Server.InteractionBaseInterface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.UIControlModel;
 using Pritatro.Common.CustomException;
 
 

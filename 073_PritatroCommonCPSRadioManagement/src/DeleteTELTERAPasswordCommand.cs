@@ -2,7 +2,6 @@ using System.Linq;
 using Pritatro.Common.CustomException;
 using System.Collections;
 using System.Collections.Generic;
-using Pritatro.Common.Command;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 

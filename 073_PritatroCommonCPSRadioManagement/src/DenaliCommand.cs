@@ -16,7 +16,6 @@ using Packages = Pritatro.CommonCPS.Server.EntityModel.Package;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
-    using Server.CommonBase;
     using Server.EntityModel;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities.UIElements;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;

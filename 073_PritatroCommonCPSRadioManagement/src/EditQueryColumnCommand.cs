@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.Server.InteractionBaseInterface;
 
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.Common.CustomException;

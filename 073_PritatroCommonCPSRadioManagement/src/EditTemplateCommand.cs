@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
-using Pritatro.CommonCPS.RadioManagement.Event;
 using Autofac;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

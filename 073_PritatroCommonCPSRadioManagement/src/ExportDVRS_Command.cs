@@ -10,8 +10,6 @@ using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.Common.LogUtility;
 using Ops = Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.RadioManagement.LocalParameterCache;
-using Pritatro.CommonCPS.RadioManagement.MetadataCache;
 using System.Windows;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;

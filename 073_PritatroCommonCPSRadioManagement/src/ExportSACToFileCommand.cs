@@ -5,7 +5,6 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using System.Data;
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.Common.CommonUtility.Logging;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using System.Windows;

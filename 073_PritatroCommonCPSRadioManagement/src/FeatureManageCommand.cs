@@ -1,5 +1,4 @@
 using ASK.Interface;
-using Infragistics.Windows.DataPresenter;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.Converters;

@@ -6,13 +6,10 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
-using Pritatro.CommonCPS.Server.ServiceContract.DataContract;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.Global;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using System.Windows;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.Server.ServiceContract.OperationContract;
 using Pritatro.Common.LogUtility.PerformanceMeasurement;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

@@ -1,7 +1,6 @@
 using System.IO;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Text;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.ViewModel;
 using Microsoft.Practices.ServiceLocation;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;

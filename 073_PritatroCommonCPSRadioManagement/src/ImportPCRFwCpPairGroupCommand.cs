@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 
-using Pritatro.Common.Command;
 
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 

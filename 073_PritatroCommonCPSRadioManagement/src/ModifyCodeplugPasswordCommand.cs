@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.RadioManagement.UIModels.IDataErrorInfo;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Enum;
 using Pritatro.CommonCPS.ResourceRepository;
 using Autofac;
-using Pritatro.CommonCPS.RadioManagement.Event;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

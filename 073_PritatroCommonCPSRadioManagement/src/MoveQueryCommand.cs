@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Server.InteractionBaseInterface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;

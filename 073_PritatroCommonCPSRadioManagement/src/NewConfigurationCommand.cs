@@ -1,5 +1,4 @@
 using BL.Core.Interface;
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

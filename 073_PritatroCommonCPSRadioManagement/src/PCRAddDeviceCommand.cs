@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Models;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Linq;
-using Pritatro.Common.Command;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Common;
-using Pritatro.CommonCPS.Common.Utilities;
-using Pritatro.CommonCPS.Converters;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
@@ -18,8 +16,6 @@ using BL.Core;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
-using Pritatro.CommonCPS.RadioManagement.DataAccess.Constant;
-using Pritatro.CommonCPS.Common.RMDBBO;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -13,7 +13,6 @@ using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.Server.AssistedService.Service;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 

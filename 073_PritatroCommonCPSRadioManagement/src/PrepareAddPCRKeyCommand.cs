@@ -1,7 +1,5 @@
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
-    using Common.Base;
-    using Common.CustomException;
     using InteractionHelper;
     using LocalService;
     using ResourceRepository;

@@ -3,7 +3,6 @@ using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
-using Pritatro.CommonCPS.Common.CommonUtility.Logging;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -11,8 +11,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
-using Pritatro.CommonCPS.RadioManagement.ViewModel;
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

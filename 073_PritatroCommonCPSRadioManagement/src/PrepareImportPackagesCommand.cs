@@ -6,7 +6,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.Collections.Generic;
 
     using ResourceRepository;
-    using BatchOp;
     using LocalService;
     using SharedServices;
     using Server.CommonDBConstants;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.RadioManagement.Event;
 using Autofac;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

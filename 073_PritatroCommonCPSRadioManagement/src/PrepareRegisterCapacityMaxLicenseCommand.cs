@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Resource;
 using Pritatro.CommonCPS.RadioManagement.Global;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

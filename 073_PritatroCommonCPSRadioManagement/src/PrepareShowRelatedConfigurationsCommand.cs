@@ -1,6 +1,5 @@
 using System;
 using Pritatro.Common.LogUtility;
-using Pritatro.Common.Utilities.UIElements;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

@@ -6,7 +6,6 @@ using System.Windows;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.Server.ServiceContract.DataContract;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.Common.LogUtility.PerformanceMeasurement;

@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
-using Pritatro.Common.Constants;
 using System.Windows.Forms;
 
 

@@ -12,7 +12,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using Pritatro.CommonCPS.RadioManagement.Command;
     using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
     using Pritatro.CommonCPS.RadioManagement.Global;
-    using Pritatro.CommonCPS.RadioManagement.SharedService;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
 
     /// <summary>

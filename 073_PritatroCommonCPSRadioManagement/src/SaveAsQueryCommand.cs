@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Server.InteractionBaseInterface;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;

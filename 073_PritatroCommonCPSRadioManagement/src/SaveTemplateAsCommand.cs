@@ -1,8 +1,6 @@
 using System;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Engine;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.AutoFac;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;

@@ -9,7 +9,6 @@ using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.Common.Constants;
 using Pritatro.CommonCPS.RadioManagement.Global;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
 using Microsoft.Practices.Prism.Events;
-using Pritatro.Common.IndependentServices;
-using Pritatro.Common.Logging;
 using Pritatro.CommonCPS.Common;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

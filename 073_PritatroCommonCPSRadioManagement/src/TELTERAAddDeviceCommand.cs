@@ -6,7 +6,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Collections.Generic;
 using CommonUtility;
-using Operation;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

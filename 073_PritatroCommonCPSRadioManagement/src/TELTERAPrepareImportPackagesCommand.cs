@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Pritatro.Common.Command;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.ResourceRepository;

@@ -5,10 +5,7 @@ using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityInterface;
-using Pritatro.CommonCPS.Server.EntityDataAccess;
 using BL.Core.Interface;
-using Pritatro.CommonCPS.Server.UnitServices;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -1,12 +1,5 @@
-using Pritatro.Common.Contract;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.Common;
-using Pritatro.CommonCPS.Common.BackUpRestoreXmlInfoScan;
-using Pritatro.CommonCPS.Common.ClientDataOperation;
-using Pritatro.CommonCPS.ExceptionHandling;
-using Pritatro.CommonCPS.JobManagement;
-using Pritatro.CommonCPS.JobManagement.JobManager;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

@@ -1,22 +1,18 @@
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
     using Global;
-    using Interactions;
     using LocalService;
     using Microsoft.Practices.Prism.Events;
     using Microsoft.Practices.ServiceLocation;
     using Pritatro.Common.CustomException;
-    using Pritatro.Common.Utilities;
     using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
     using Pritatro.CommonCPS.RadioManagement.BatchOp;
     using Pritatro.CommonCPS.RadioManagement.Events;
-    using Pritatro.CommonCPS.RadioManagement.Interface.Contracts.TELTERA.DenaliConventional;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
-    using Pritatro.CommonCPS.Server.RMServiceInterface.Data;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

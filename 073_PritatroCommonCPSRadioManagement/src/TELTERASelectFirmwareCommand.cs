@@ -1,5 +1,4 @@
 using System.Linq;
-using Pritatro.Common.Command;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;

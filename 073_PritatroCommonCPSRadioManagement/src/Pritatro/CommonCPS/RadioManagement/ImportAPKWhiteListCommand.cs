@@ -13,8 +13,6 @@ using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.Converters;
-using Pritatro.CommonCPS.RadioManagement.Converters.Operations.Model;
-using Pritatro.CommonCPS.RadioManagement.Global.Constants;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
