@@ -8,7 +8,6 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.SharedServices.RadioNext;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.WPFBase;
 using System;
 using System.Collections.Generic;
 using System.Linq;

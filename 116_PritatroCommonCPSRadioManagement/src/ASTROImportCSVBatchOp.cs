@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         /// <summary>
         /// Tells the shared import flow which radio family these rows belong to.
         /// </summary>
-        protected override PacIdentifier Pac { get; } = PacIdentifier.Astro;
+        protected override PacIdentifier Pac { get; } = PacIdentifier.ASTRO;
 
         public ASTROImportCSVBatchOp(UIModels.Group currentGroup, CultureInfo cultureInfo, CsvFile csvFile)
             : base(currentGroup, cultureInfo, csvFile)

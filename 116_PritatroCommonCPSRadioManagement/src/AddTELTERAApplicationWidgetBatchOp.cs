@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.Data.DataUtility;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.Common.CustomException;
 using System.IO;
@@ -11,6 +10,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using System;
 using Pritatro.CommonCPS.Common.CommonUtility;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.Common.Config;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System;
 using System.Collections.Generic;
@@ -6,10 +5,8 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.Model.Template;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
@@ -52,7 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             TargetDevices = radios;
         }
 
-        public override Pritatro.CommonCPS.Server.EntityModel.JobType Type
+        public override Pritatro.CommonCPS.Server.CommonDBConstants.JobType Type
         {
             get
             {

@@ -4,8 +4,6 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
     using Pritatro.Common.CustomException;
     using Pritatro.CommonCPS.Common.CommonUtility;
-    using Pritatro.CommonCPS.Common.TrbsExceptionMgmt;
-    using Pritatro.CommonCPS.RadioManagement.CommonBase.Enums;
     using Pritatro.CommonCPS.RadioManagement.Interface;
     using Pritatro.CommonCPS.RadioManagement.LocalService;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;

@@ -18,9 +18,6 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.Server.GenericStore;
-using Pritatro.CommonCPS.RadioManagement.UIModels.BatchOperation;
-using Pritatro.CommonCPS.RadioManagement.ModelConvertor.XmlConvert;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

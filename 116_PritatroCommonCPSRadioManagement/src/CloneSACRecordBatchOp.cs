@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Linq;
 using System;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

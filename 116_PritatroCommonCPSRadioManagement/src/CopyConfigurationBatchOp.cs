@@ -1,5 +1,4 @@
 using System;
-using Pritatro.Common.Operation;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,6 +10,7 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -1,3 +1,4 @@
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
     using System;

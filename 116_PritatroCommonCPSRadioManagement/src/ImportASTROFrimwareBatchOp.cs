@@ -12,6 +12,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using System.Linq;
 using UIModel = Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -13,7 +13,6 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Server.DAL;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp

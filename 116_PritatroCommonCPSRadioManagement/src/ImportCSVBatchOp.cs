@@ -11,7 +11,6 @@ using Pritatro.Common.LogUtility.PerformanceMeasurement;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.Common.CommonUtility.CSV;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CSVTransverter;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -20,6 +19,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using ModelConverter = Pritatro.CommonCPS.RadioManagement.LocalService.ModelConverter;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

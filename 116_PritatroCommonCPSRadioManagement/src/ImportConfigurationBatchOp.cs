@@ -1,5 +1,4 @@
 using System;
-using Pritatro.Common.Operation;
 using System.ComponentModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System.Collections.Generic;
@@ -12,6 +11,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using System.IO;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

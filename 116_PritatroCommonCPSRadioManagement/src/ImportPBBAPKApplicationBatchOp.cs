@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         #endregion //Constructors
 
         #region Properties
-        public override Pritatro.CommonCPS.Server.EntityModel.JobType Type
+        public override Pritatro.CommonCPS.Server.CommonDBConstants.JobType Type
         {
             get
             {

@@ -8,6 +8,7 @@ using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;
 using System.ComponentModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

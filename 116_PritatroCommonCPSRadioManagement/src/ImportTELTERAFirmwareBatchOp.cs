@@ -103,7 +103,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             }
         }
 
-        public override Pritatro.CommonCPS.Server.EntityModel.JobType Type
+        public override Pritatro.CommonCPS.Server.CommonDBConstants.JobType Type
         {
             get
             {

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Common.CommonUtility.CSV;
-using Pritatro.CommonCPS.Common.Utilities;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;

@@ -3,7 +3,6 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
     #region Using Directives
 
     using Pritatro.Common.CustomException;
-    using Pritatro.Common.Utilities;
     using Pritatro.CommonCPS.Common.CommonUtility;
     using Pritatro.CommonCPS.RadioManagement.Interface;
     using Pritatro.CommonCPS.RadioManagement.LocalService;

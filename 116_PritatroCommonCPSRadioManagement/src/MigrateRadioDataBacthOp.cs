@@ -11,7 +11,6 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Server.GenericStore;
 using Pritatro.CommonCPS.RadioManagement.Operation.RadioConversion;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp

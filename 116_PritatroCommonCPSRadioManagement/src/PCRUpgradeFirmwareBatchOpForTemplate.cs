@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Pritatro.CommonCPS.Common.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -42,11 +41,11 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             AllSelectedTemplates = templateList.ToList();
         }
 
-        public override Server.EntityModel.JobType Type
+        public override Server.CommonDBConstants.JobType Type
         {
             get
             {
-                return Server.EntityModel.JobType.Matrix_UpgradeFirmware;
+                return Server.CommonDBConstants.JobType.Matrix_UpgradeFirmware;
             }
         }
         public override string JobName

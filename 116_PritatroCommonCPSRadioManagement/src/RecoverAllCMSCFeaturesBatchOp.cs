@@ -11,7 +11,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 using Pritatro.Common.CustomException;
-using EntityModel.GenericModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

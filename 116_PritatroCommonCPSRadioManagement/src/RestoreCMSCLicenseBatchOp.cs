@@ -13,9 +13,9 @@ using Pritatro.CommonCPS.Server.EntityModel;
 
 using Pritatro.Common.CustomException;
 
-using EntityModel.GenericModel;
 using ASK.Interface;
 using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Constant;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.ResourceRepository;
@@ -8,12 +7,10 @@ using System.ComponentModel;
 using System.Linq;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Common.HelpLibrary;
 using Pritatro.Common.LogUtility.PerformanceMeasurement;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using ASK.Interface;
 using Pritatro.CommonCPS.Common.CommonUtility;
-using EntityModel.GenericModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -1,7 +1,5 @@
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
-using Pritatro.Common.CPSServer;
-using Pritatro.Common.CPSServer.DataContracts;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
 using Pritatro.Common.LogUtility.PerformanceMeasurement;
@@ -10,7 +8,6 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Converters;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
-using Pritatro.CommonCPS.RadioManagement.ExceptionHandling;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.LocalService.Services;
@@ -225,7 +222,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 {
                     return;
                 }
-                using (IAutomaticPerformanceMeasurer jobmeasurer =
+                using (IPerformanceMeasurer jobmeasurer =
                 Measurer?.StartAutomaticSubMeasurer(new OperationInfo("Schedule Job", _context.Type.ToString())
                 .AddOrUpdateParameter("Serial Number", device.SerialNumber)))
                 {
@@ -280,7 +277,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         }
 
         private JobRequest PrepareJob(RadioBase device,
-            IAutomaticPerformanceMeasurer jobmeasurer,
+            IPerformanceMeasurer jobmeasurer,
             Radio radio, IDeviceService service,
             out ValidateEntitySet validateSet)
         {
@@ -400,7 +397,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             return updatedCP;
         }
 
-        private JobRequest PrepareRestoreJob(IAutomaticPerformanceMeasurer jobmeasurer,
+        private JobRequest PrepareRestoreJob(IPerformanceMeasurer jobmeasurer,
             IRadioDetailService radioDetailService, Radio radio, IDeviceService service, out ValidateEntitySet validateSet)
         {
             // restore
@@ -481,7 +478,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             }
         }
 
-        private Codeplug GetHistoricalCodeplug(IAutomaticPerformanceMeasurer jobmeasurer,
+        private Codeplug GetHistoricalCodeplug(IPerformanceMeasurer jobmeasurer,
         IRadioDetailService radioDetailService,
         byte[] historical_xPbaBytes, out List<ValidatedField> validateEntityList_RestoreJobSpecial, out bool restoreJob_PbaCanNotBeDirectlyModified)
         {
@@ -499,7 +496,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             return historical_Codeplug;
         }
 
-        private PbaObject GetCurrentPbaObject(IAutomaticPerformanceMeasurer jobmeasurer)
+        private PbaObject GetCurrentPbaObject(IPerformanceMeasurer jobmeasurer)
         {
             // Without a stored current file there is nothing to compare the restore against, so
             // the job fails before any server fetch.
@@ -516,7 +513,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             return current_pbaObject;
         }
 
-        private PbaObject GetHistoricalPbaObject(IAutomaticPerformanceMeasurer jobmeasurer,
+        private PbaObject GetHistoricalPbaObject(IPerformanceMeasurer jobmeasurer,
         out DeviceInfo historical_DeviceInfo, out byte[] historical_xPbaBytes)
         {
             PbaObject historical_pbaObject = null;
@@ -536,7 +533,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         }
 
         private static Radio CheckDeviceId(RadioBase device,
-            IAutomaticPerformanceMeasurer jobmeasurer,
+            IPerformanceMeasurer jobmeasurer,
             IDeviceService service)
         {
             // A radio without an ID has no server record to schedule against.

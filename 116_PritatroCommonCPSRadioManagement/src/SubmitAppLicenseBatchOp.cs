@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.Common.HelpLibrary;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -14,7 +13,6 @@ using System.Globalization;
 using System.Linq;
 using System.Timers;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Constant;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

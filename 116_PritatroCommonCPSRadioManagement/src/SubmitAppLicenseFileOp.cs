@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.Common.HelpLibrary;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;

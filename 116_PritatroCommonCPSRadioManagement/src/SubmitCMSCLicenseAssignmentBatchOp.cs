@@ -14,6 +14,7 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.ResourceRepository;
 using System;
 using System.IO.Compression;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
@@ -200,7 +201,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         /// </summary>
         /// <param name="rd"></param>
         /// <returns></returns>
-        private EntityModel.GenericModel.CFSUpdateResult ConfigModeWork(RadioBase rd)
+        private Server.EntityModel.GenericModel.CFSUpdateResult ConfigModeWork(RadioBase rd)
         {
             //create service stub
             IManageRadioLicenseService service = ServiceContainer.Instance.ManagePCRCMSCLicenseService;

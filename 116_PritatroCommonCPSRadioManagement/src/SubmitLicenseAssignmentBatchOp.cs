@@ -147,7 +147,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             }
         }
 
-        private EntityModel.GenericModel.CFSUpdateResult TemplateModeWork(RadioBase rd)
+        private Server.EntityModel.GenericModel.CFSUpdateResult TemplateModeWork(RadioBase rd)
         {
             var manageService = ServiceContainer.Instance.ManageRadioLicenseService;
             EntityModel.GenericModel.CFSUpdateResult updateResult = null;

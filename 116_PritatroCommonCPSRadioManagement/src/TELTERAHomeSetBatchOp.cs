@@ -7,17 +7,15 @@ using System.Linq;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.Model.RuntimeError;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.RadioManagement.Utility;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.Utility.Constant;
 using System.Collections;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 #endregion
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
