@@ -9,6 +9,7 @@ using Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface;
 using System;
 using System.Globalization;
 using System.Linq;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -4,6 +4,7 @@ using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

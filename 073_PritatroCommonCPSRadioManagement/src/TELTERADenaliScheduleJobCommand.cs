@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     /// </summary>
     public class TELTERADenaliScheduleJobCommand : ScheduleJobCommand
     {
-        protected override global::Pritatro.CommonCPS.Server.EntityModel.JobType GetJobType(ScheduleJobContext context)
+        protected override global::Pritatro.CommonCPS.Server.CommonDBConstants.JobType GetJobType(ScheduleJobContext context)
         {
             return context.Type.ConverterUiJobTypeToServerJobType(true);
         }
@@ -40,7 +40,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         }
 
-        protected override bool GetWarningRadio(RadioBase d, global::Pritatro.CommonCPS.Server.EntityModel.JobType type, SelectWarningRadiostoScheduleJobContext.WarningRadio warningRadio, global::Pritatro.CommonCPS.Server.EntityModel.TransportPreference transport)
+        protected override bool GetWarningRadio(RadioBase d, global::Pritatro.CommonCPS.Server.CommonDBConstants.JobType type, SelectWarningRadiostoScheduleJobContext.WarningRadio warningRadio, global::Pritatro.CommonCPS.Server.CommonDBConstants.TransportPreference transport)
         {
             // Every original reason is appended to whatever Reason the base call already set, so
             // the reasons are joined with no separator.
