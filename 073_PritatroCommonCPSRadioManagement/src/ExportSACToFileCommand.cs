@@ -9,8 +9,6 @@ using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using System.Windows;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
-using DataConvertor = Pritatro.CommonCPS.RadioManagement.Converters.DataConvertor;
-using ConvertUtility = Pritatro.CommonCPS.RadioManagement.ModelConvertor.ConvertUtility;
 using Pritatro.CommonCPS.Common.CommonUtility.CSV;
 using System.Windows.Controls;
 using Microsoft.Win32;

@@ -10,6 +10,8 @@ using System;
 using System.Globalization;
 using System.Linq;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+using LanguageDetailInfo = Pritatro.CommonCPS.RadioManagement.UIModels.LanguageDetailInfo;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

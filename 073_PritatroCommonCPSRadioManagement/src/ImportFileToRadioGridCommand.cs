@@ -17,6 +17,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Microsoft.Practices.ServiceLocation;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

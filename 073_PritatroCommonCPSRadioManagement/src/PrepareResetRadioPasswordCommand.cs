@@ -32,6 +32,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
         }
 
+        /// <summary>
+        /// Shows the reset dialog for the one ASTRO radio of the selection.
+        /// </summary>
+        protected override object ExecuteCmd(params object[] paras)
+        {
+            ASTRORadio radio;
+            TryExtractSingleRadio(paras, out radio);
+            Interaction.ShowResetRadioPasswordDialog(new ResetRadioPasswordContext { Radio = radio });
+            return null;
+        }
+
         private bool TryExtractSingleRadio(object[] paras, out ASTRORadio radio)
         {
             radio = null;

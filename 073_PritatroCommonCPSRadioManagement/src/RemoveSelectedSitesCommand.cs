@@ -2,7 +2,6 @@ using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System.Collections.Generic;
-using PCRConst = Pritatro.CommonCPS.RadioManagement.UIModels.PCRConstant;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -63,7 +63,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         }
     }
 
-    class UpdateIPProgramSystemCommand : CommandBase
+    abstract class UpdateIPProgramSystemCommand : CommandBase
     {
     }
 

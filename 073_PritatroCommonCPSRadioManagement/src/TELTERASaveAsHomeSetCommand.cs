@@ -25,7 +25,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.ServiceModel;
     using ModelConverter = Pritatro.CommonCPS.RadioManagement.LocalService.ModelConverter;
     using UiBusyService = Pritatro.CommonCPS.RadioManagement.LocalService.UiBusyService;
-    using LocalAssert = Microsoft.Practices.Prism.LocalAssert;
 
     /// <summary>
     /// Command to save as a new package.
