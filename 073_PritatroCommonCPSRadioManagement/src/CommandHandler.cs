@@ -38,6 +38,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             InstanceResolver = instanceResolver;
         }
+
+        /// <summary>
+        /// The product handlers made with new share the program's resolver.
+        /// </summary>
+        protected CommandHandler() : this(CommandHandlerDIModule.InstanceResolver.GetInstance)
+        {
+        }
         #endregion
 
         #region ICommandHandler Members
