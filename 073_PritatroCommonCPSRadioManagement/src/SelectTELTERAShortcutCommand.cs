@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
