@@ -223,7 +223,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 				// 2. if it's a view type of APXTemplate, the password has been encrypted and needs to encrypt
 				else
 				{
-					encryptedPassword = authAES.AESCryptography.AESEncryptWithDefKey_ForWiFiPassword(entry.NetworkPWD);
+					encryptedPassword = Pritatro.CommonCPS.Common.CommonUtility.AESCryptoUtil.AESEncryptWithDefKey_ForWiFiPassword(entry.NetworkPWD);
 				}
 			    
 				// A null result is treated as an empty password, so Equals cannot throw.
