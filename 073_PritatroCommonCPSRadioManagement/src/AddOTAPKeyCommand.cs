@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System;
     using System.Collections.Generic;
     using UIModels;
+    using Pritatro.Common.CustomException;
 
     /// <summary>
     /// Add OTAP Key Command

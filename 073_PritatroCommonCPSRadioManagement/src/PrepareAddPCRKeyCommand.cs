@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using SharedServices;
     using System.Globalization;
     using UIModels;
+    using Pritatro.Common.CustomException;
 
     /// <summary>
     /// Prepare Add PCR Key Command

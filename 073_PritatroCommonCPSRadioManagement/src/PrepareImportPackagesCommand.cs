@@ -10,6 +10,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using SharedServices;
     using Server.CommonDBConstants;
     using UIModels;
+    using BatchOp;
 
     /// <summary>
     /// Opens the import flow for one package type. The first parameter selects the type; a second

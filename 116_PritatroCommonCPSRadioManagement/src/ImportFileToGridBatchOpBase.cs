@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Globalization;
 using Pritatro.CommonCPS.Common.CommonUtility.CSV;
-using Pritatro.CommonCPS.RadioManagement.Operation.I18N;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;

@@ -12,6 +12,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

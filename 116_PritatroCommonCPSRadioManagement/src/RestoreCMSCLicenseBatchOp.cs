@@ -16,6 +16,7 @@ using Pritatro.Common.CustomException;
 using ASK.Interface;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

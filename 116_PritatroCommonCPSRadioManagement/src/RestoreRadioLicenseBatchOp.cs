@@ -11,6 +11,7 @@ using Pritatro.Common.LogUtility.PerformanceMeasurement;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using ASK.Interface;
 using Pritatro.CommonCPS.Common.CommonUtility;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
-using Pritatro.CommonCPS.RadioManagement.LocalService.Services;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
