@@ -452,6 +452,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation RestoreCMSCLicenseCommand => new RestoreCMSCLicenseCommand();
         public ICommandImplementation SaveAsConfigurationCommand => new SaveAsConfigurationCommand();
         public ICommandImplementation SaveAsQueryCommand => new SaveAsQueryCommand();
+        public ICommandImplementation SaveQueryCommand => new SaveQueryCommand();
+        public ICommandImplementation SaveNewQueryCommand => new SaveNewQueryCommand();
         public ICommandImplementation SaveConfigEditorCommand => new SaveCommand();
         public ICommandImplementation SearchRadioFeatureFieldsCommand => new SearchRFCommand();
         public ICommandImplementation SelectConfigurationCommand => new SelectConfigurationCommand();

@@ -31,14 +31,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             ICollection selectedQueries = paras[0] as ICollection;
             IList<Query> selectedQueryList = selectedQueries.Cast<Query>().ToList() as IList<Query>;
-            if (Pritatro.CommonCPS.RadioManagement.Interaction.ShowDeleteQueryConfirmationDialog())
+            if (Interaction.ShowDeleteQueryConfirmationDialog())
             {
                 foreach (var q in selectedQueryList)
                 {
                     // The editor is closed before the batch delete.
                     if (q.IsOpening)
                     {
-                        Pritatro.CommonCPS.RadioManagement.Interaction.CloseQueryEditor();
+                        Interaction.CloseQueryEditor();
                         q.IsOpening = false;
                     }
                 }

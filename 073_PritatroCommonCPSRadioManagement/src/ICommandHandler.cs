@@ -400,6 +400,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         ICommandImplementation SaveAsQueryCommand { get; }
 
+        ICommandImplementation SaveQueryCommand { get; }
+
+        ICommandImplementation SaveNewQueryCommand { get; }
+
         ICommandImplementation SaveConfigEditorCommand { get; }
 
         ICommandImplementation SearchRadioFeatureFieldsCommand { get; }

@@ -36,11 +36,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
                 IQueryService queryService = ServiceContainer.Instance.QueryService;
                 ctx.QueryEditorContext.TempQueryName = ctx.QueryEditorContext.Query.Name;
-                Pritatro.CommonCPS.RadioManagement.Interaction.ShowSetQueryNameDialog(ctx.QueryEditorContext);
+                Interaction.ShowSetQueryNameDialog(ctx.QueryEditorContext);
 
                 if (ctx.QueryEditorContext.SetQuerynameSuccess)
                 {
-                    result = AddOrSaveQuery(ctx, true);
+                    result = AddOrSaveQuery(ctx.QueryEditorContext, true);
                     ctx.IsConfirm = true;
                 }
                 else
@@ -59,12 +59,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     throw new CommonException(validateMessage);
                 }
 
-                result = AddOrSaveQuery(ctx, true);
+                result = AddOrSaveQuery(ctx.QueryEditorContext, true);
                 ctx.IsConfirm = true;
             }
             else if (ctx.Option == LeaveQueryEditorOption.Save && !ctx.QueryEditorContext.IsNewQuery)
             {
-                result = AddOrSaveQuery(ctx, false);
+                result = AddOrSaveQuery(ctx.QueryEditorContext, false);
                 ctx.IsConfirm = true;
             }
             else if (ctx.Option == LeaveQueryEditorOption.Discard)
@@ -83,19 +83,19 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         /// Saves the condition tree. For a new query the name comes from TempQueryName and an empty
         /// Uuid is sent so the server creates a new record.
         /// </summary>
-        private Query AddOrSaveQuery(LeaveQueryEditorConfirmationContext context, bool isNewQuery)
+        internal Query AddOrSaveQuery(QueryEditorContext context, bool isNewQuery)
         {
             IQueryService queryService = ServiceContainer.Instance.QueryService;
-            QueryCondition conditionNodeRoot = context.QueryEditorContext.RootQueryCondition;
+            QueryCondition conditionNodeRoot = context.RootQueryCondition;
             QueryNode queryNodeRoot = DataMiningModelConverter.ToServerModel(conditionNodeRoot);
-            Query currentQuery = context.QueryEditorContext.Query;
+            Query currentQuery = context.Query;
             Query updatedResultQuery = null;
             try
             {
                 if (isNewQuery)
                 {
                     QuerySummary q = LocalService.ModelConverter.ToServerModel(currentQuery);
-                    q.Name = context.QueryEditorContext.TempQueryName;
+                    q.Name = context.TempQueryName;
                     q.Uuid = Guid.Empty;
                     updatedResultQuery = LocalService.ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, isNewQuery));
                 }
@@ -107,8 +107,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
                 // Clean and saved state is set only after the server call returns; a failure
                 // leaves the editor dirty.
-                context.QueryEditorContext.IsNewQuery = false;
-                context.QueryEditorContext.RootQueryCondition.DirtyFlag = false;
+                context.IsNewQuery = false;
+                context.RootQueryCondition.DirtyFlag = false;
 
                 // A new query is added to the cached views, while an existing one is updated in
                 // place.
