@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using ASK.Interface;
 using Pritatro.CommonCPS.RadioManagement.ASTROOTARProfile;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
-using Pritatro.CommonCPS.RadioManagement.LocalService.CommunicationHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 

@@ -186,7 +186,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             try
             {
-                UiBusyService.SetBusyState();
+                HomeSetUiService.SetBusyState();
                 string tempDirectory = Path.GetTempPath();
 
                 // The folder name is the set's GuidId followed by the current millisecond (0-999),

@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.Linq;
     using System.ServiceModel;
     using ModelConverter = Pritatro.CommonCPS.RadioManagement.LocalService.ModelConverter;
-    using UiBusyService = Pritatro.CommonCPS.RadioManagement.LocalService.UiBusyService;
+    using UiBusyService = Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib.HomeSetUiService;
 
     /// <summary>
     /// Command to save as a new package.
