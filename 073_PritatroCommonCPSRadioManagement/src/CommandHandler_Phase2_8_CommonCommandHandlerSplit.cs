@@ -18,6 +18,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
