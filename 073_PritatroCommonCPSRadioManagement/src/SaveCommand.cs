@@ -19,6 +19,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.Threading;
     using System.Windows;
     using System.Windows.Threading;
+    using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
     internal class SaveCommand : CommandBase
     {
