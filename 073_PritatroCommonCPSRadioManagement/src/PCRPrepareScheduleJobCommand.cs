@@ -32,9 +32,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             return false;
         }
 
-        protected override void InitializeContext(ScheduleJobContext context, IList<RadioBase> radios)
+        protected override void InitializeContext(IList<RadioBase> radios)
         {
-            base.InitializeContext(context, radios);
+            base.InitializeContext(radios);
+            ScheduleJobContext context = Context;
 
             // Each count is compared with totalCount below, so the rules apply only when all
             // selected radios match.

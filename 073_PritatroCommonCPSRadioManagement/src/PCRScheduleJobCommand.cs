@@ -14,10 +14,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     /// </summary>
     internal class PCRScheduleJobCommand : ScheduleJobCommand
     {
-        protected override void ExecBatchOP(ScheduleJobContext context)
+        protected override bool ExecuteOperation(ScheduleJobContext context)
         {
             PCRScheduleJobBatchOp op = new PCRScheduleJobBatchOp(context);
             this.ExecuteBatchOp(op);
+            return true;
         }
 
         protected override JobType GetJobType(ScheduleJobContext context)
@@ -25,13 +26,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             return Enum2Enum.ConverterUiJobTypeToServerJobType(context.Type, context.TypeWriteNoSwitchover);
         }
 
-        protected override bool GetWarningRadio(RadioBase d, JobType type, SelectWarningRadiostoScheduleJobContext.WarningRadio warningRadio, TransportPreference transport)
+        protected override bool GetWarningRadio(RadioBase d, JobType type, SelectWarningRadiostoScheduleJobContext.WarningRadio warningRadio, TransportPreference transport, bool isFirmwareRecoveryBeforeSynchronizationRead)
         {
             // PCR400 radios never get warnings, not even the base ones.
             if (d.ProductFamily == ProductFamily.PCR400)
                 return false;
 
-            bool bAdd = base.GetWarningRadio(d, type, warningRadio, transport);
+            bool bAdd = base.GetWarningRadio(d, type, warningRadio, transport, isFirmwareRecoveryBeforeSynchronizationRead);
 
             bAdd |= this.GetPCRWarningRadio(type, d, warningRadio, transport);
 

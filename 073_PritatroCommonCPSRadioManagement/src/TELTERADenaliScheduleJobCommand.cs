@@ -18,7 +18,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             return context.Type.ConverterUiJobTypeToServerJobType(true);
         }
 
-        protected override void ExecBatchOP(ScheduleJobContext context)
+        protected override bool ExecuteOperation(ScheduleJobContext context)
         {
             bool confirmResult = true;
             // Reset on every run so a cancel from an earlier factory reset does not carry over to
@@ -38,13 +38,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 ExecuteBatchOp(batch);
             }
 
+            return true;
         }
 
-        protected override bool GetWarningRadio(RadioBase d, global::Pritatro.CommonCPS.Server.CommonDBConstants.JobType type, SelectWarningRadiostoScheduleJobContext.WarningRadio warningRadio, global::Pritatro.CommonCPS.Server.CommonDBConstants.TransportPreference transport)
+        protected override bool GetWarningRadio(RadioBase d, global::Pritatro.CommonCPS.Server.CommonDBConstants.JobType type, SelectWarningRadiostoScheduleJobContext.WarningRadio warningRadio, global::Pritatro.CommonCPS.Server.CommonDBConstants.TransportPreference transport, bool isFirmwareRecoveryBeforeSynchronizationRead)
         {
             // Every original reason is appended to whatever Reason the base call already set, so
             // the reasons are joined with no separator.
-            bool result = base.GetWarningRadio(d, type, warningRadio, transport);
+            bool result = base.GetWarningRadio(d, type, warningRadio, transport, isFirmwareRecoveryBeforeSynchronizationRead);
             foreach (var item in warningRadio.OriginalReasonList)
             {
                 warningRadio.Reason += item;

@@ -13,9 +13,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     /// </summary>
     public class TELTERAPrepareScheduleJobCommand : PrepareScheduleJobCommand
     {
-        protected override void InitializeContext(ScheduleJobContext context, IList<RadioBase> radios)
+        protected override void InitializeContext(IList<RadioBase> radios)
         {
-            base.InitializeContext(context, radios);
+            base.InitializeContext(radios);
+            ScheduleJobContext context = Context;
             int unloadedRadioCount = 0;
             int numOfRadios = radios.Count();
             bool isSelectedRadioOutOfsync = false;
