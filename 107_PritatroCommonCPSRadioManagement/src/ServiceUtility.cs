@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -16,11 +18,30 @@ using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
 	/// <summary>
+	/// Where in the text <see cref="ServiceUtility.IsIPFormatMatch"/> looks for the address.
+	/// </summary>
+	public static class IPFormat
+	{
+		/// <summary>
+		/// The whole text is the dotted address.
+		/// </summary>
+		public const int IsIPFormatBasic = 0;
+	}
+
+	/// <summary>
 	/// Static helpers shared by the radio services: file existence checks, XML round-trips for
 	/// entity arrays, the protection option lookup and IP format checks.
 	/// </summary>
 	public static class ServiceUtility
 	{
+		/// <summary>
+		/// Whether every file of a PCR firmware is on the server.
+		/// </summary>
+		public static bool FwSubFilesExist(IList<PCRFirmwareSub> subFirmwares)
+		{
+			return subFirmwares.All(sub => FileExist(sub.FileUuid));
+		}
+
 		/// <summary>
 		/// Check if file exist in database.
 		/// </summary>

@@ -22,9 +22,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A key the server keeps for PCR radios, known to the user by its alias.
     /// </summary>
     [Serializable]
-    public class MatrixKey
+    public partial class MatrixKey
     {
+        public Guid Uuid { get; set; }
+
         public string Alias { get; set; }
+
+        /// <summary>
+        /// How many configurations name the key.
+        /// </summary>
+        public int ReferenceCount { get; set; }
     }
 
     /// <summary>
@@ -43,6 +50,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         public int Id { get; set; }
 
+        public string Value { get; set; }
+    }
+
+    /// <summary>
+    /// An over-the-air programming authentication key.
+    /// </summary>
+    [Serializable]
+    public class MatrixOTAPKey : MatrixKey
+    {
+        public int Id { get; set; }
         public string Value { get; set; }
     }
 
