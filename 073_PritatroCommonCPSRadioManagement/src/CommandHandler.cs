@@ -468,6 +468,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public virtual ICommandImplementation AddConfigurationCommand => new NullCommand();
         public virtual ICommandImplementation PrepareSelectLanguagePackCommand => new NullCommand();
         public virtual ICommandImplementation ExportToMNISXMLCommand => new NullCommand();
+        public virtual ICommandImplementation PrepareDuplicateHomeSetCommand => new NullCommand();
+        public virtual ICommandImplementation PrepareExportHomeSetCommand => new NullCommand();
         #endregion
 
         #endregion

@@ -236,6 +236,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         }
 
         /// <summary>
+        /// The home set list duplicates and exports its home sets through the TELTERA commands.
+        /// </summary>
+        public override ICommandImplementation PrepareDuplicateHomeSetCommand => this.telteraPrepareDuplicatePackagesCommand;
+
+        public override ICommandImplementation PrepareExportHomeSetCommand => new TELTERAPrepareExportHomeSetCommand();
+
+        /// <summary>
         /// TELTERA Prepare Preview HomeSet Command.
         /// </summary>
         public ICommandImplementation TELTERAPreparePreviewHomeSetCommand

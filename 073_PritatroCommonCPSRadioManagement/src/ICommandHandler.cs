@@ -404,6 +404,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         ICommandImplementation SaveNewQueryCommand { get; }
 
+        ICommandImplementation PrepareDuplicateHomeSetCommand { get; }
+
+        ICommandImplementation PrepareExportHomeSetCommand { get; }
+
         ICommandImplementation SaveConfigEditorCommand { get; }
 
         ICommandImplementation SearchRadioFeatureFieldsCommand { get; }
