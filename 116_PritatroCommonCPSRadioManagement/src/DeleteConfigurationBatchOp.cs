@@ -9,6 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
     using Pritatro.CommonCPS.RadioManagement.UIModels;
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.Server.EntityModel;
+    using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
     /// <summary>
     /// 删除Configuration批操作。

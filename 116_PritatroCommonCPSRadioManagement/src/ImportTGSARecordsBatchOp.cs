@@ -14,6 +14,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Globalization;
+using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
