@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Pritatro.CommonCPS.Common.CommonUtility.CSV;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.Operation.I18N;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
@@ -18,9 +17,6 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.Common.CommonUtility;
-using Pritatro.CommonCPS.Server.GenericStore;
-using Pritatro.CommonCPS.RadioManagement.UIModels.BatchOperation;
-using Pritatro.CommonCPS.RadioManagement.ModelConvertor.XmlConvert;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

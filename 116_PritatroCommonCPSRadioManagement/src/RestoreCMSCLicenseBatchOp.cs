@@ -13,9 +13,10 @@ using Pritatro.CommonCPS.Server.EntityModel;
 
 using Pritatro.Common.CustomException;
 
-using EntityModel.GenericModel;
 using ASK.Interface;
 using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
