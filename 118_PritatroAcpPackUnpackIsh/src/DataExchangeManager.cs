@@ -17,7 +17,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
     /// Builds the mapping from image item layouts to ACP recordsets, sections and fields, then uses
     /// it to unpack partitions and to resolve item and index references afterwards.
     /// </summary>
-    public class DataExchangeManager : IDisposable
+    public partial class DataExchangeManager : IDisposable
     {
         /// <summary>
         /// hash of ISH item names (e.g. data orders/call IDs/call lists, etc.) to ACP features
@@ -919,6 +919,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
             {
                 case DataExchangeDirection.Pack:
                     DoPackExchange(partition);
+                    WritePackedItems();
                     break;
 
                 case DataExchangeDirection.Unpack:
@@ -952,6 +953,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
                     default:
                         throw new ArgumentException("direction");
                 }
+            }
+
+            // Packed items are written once all partitions are walked; the steps below unpack.
+            if (direction == DataExchangeDirection.Pack)
+            {
+                WritePackedItems();
+                return;
             }
 
 			// The order is fixed. UCL data is deferred until every partition has been walked,
@@ -1406,10 +1414,6 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
 		#region DoSomeExchange
 
-        protected virtual void DoPackExchange(Partition partition)
-        {
-        }
-
 		/// <summary>
 		/// Known UCL types are not exchanged here but deferred until all partitions have been
 		/// walked. Types with no registered exchange are skipped.
@@ -1738,7 +1742,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			}
 
 			EnsureRecsetCapacity(lists.Count, entriesRecset);
-			int itemEntryStart = ishType.Partition.IdTracker.GetStartId(ishType);
+			int itemEntryStart = BL.Compile.Core.Utility.IshItemHelper.GetIshTypeStartID(ishType);
 
 			IAcpFeatureNode acpNode, hdaNode;
             IAcpFeatureSection entriesSection;

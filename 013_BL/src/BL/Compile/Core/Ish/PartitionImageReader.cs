@@ -319,6 +319,14 @@ namespace BL.Compile.Core.Ish
                     itemName = new IshItemName(type, id);
 
                     dataLength = binaryReader.ReadUInt16();
+                    // No item has type 0: zeros are the unused end of the buffer that holds the
+                    // image, and the items end there.
+                    if (type == 0 && id == 0 && dataLength == 0)
+                    {
+                        binaryReader.BigEndian = oldEndian;
+                        partition.Image.Position = partition.Image.Length;
+                        break;
+                    }
                     // With checksums, the length covers the data plus the 2-byte CRC, e.g. 10
                     // means 8 data bytes. A length of 2 or less leaves no data and is rejected.
                     if (ValidateChecksum)

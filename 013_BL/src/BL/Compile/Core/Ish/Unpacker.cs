@@ -154,6 +154,43 @@ namespace BL.Compile.Core.Ish
         }
 
         /// <summary>
+        /// Reads the items of every partition and hands them to the caller's data exchange, for an
+        /// editor that keeps its data in its own objects rather than in a BL document; the items
+        /// are cleared afterwards, as in the other overload.
+        /// </summary>
+        public virtual void Unpack(Codeplug codeplug, Action<PartitionCollection> dataExchange)
+        {
+            if (codeplug == null)
+            {
+                throw new PackUnpackException("Unpack process aborted", new ArgumentNullException("codeplug"));
+            }
+
+            if (codeplug.Partitions.Count == 0)
+            {
+                throw new PackUnpackException("Unpack process aborted", new ArgumentException("Codeplug must contain at least 1 partition"));
+            }
+
+            try
+            {
+                UnpackPartitions(codeplug.Partitions);
+
+                dataExchange(codeplug.Partitions);
+            }
+            catch (Exception err)
+            {
+                if (err is PackUnpackException)
+                {
+                    throw;
+                }
+                throw new PackUnpackException("Unpack process aborted " + err.Message, err);
+            }
+            finally
+            {
+                ClearAllPartitionItems(codeplug);
+            }
+        }
+
+        /// <summary>
         /// Filled by the document visitors during unpacking and handed back by ExportCPDocument.
         /// </summary>
         private BL.Compile.Interface.ICPDocument cpDocument = null;
