@@ -895,18 +895,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             field = new IntFieldLayout("TrkPerAnnouncementGroupAGKeySelect_A7414", TypeCode.UInt16, 122);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2072, 10176, AcgResources.ID_AGKEYSELECT, field);
-            field = new BoolFieldLayout("ZnChanCfgFPPProtectionProtectedZone_A8765", 124, 7);
-            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
-            dataExchangeManager.AddExchange(2072, 10181, AcgResources.ID_PROTECTEDZONE, field);
             field = new IntFieldLayout("TrkPerCallPagePrivateCallType_A8760", TypeCode.Byte, 125);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2072, 10181, AcgResources.ID_PRIVATECALLTYPE, field);
             field = new IntFieldLayout("TrkPerCallPageCallAlertPageOperation_A7597", TypeCode.Byte, 126);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2072, 10181, AcgResources.ID_CALLALERTPAGEOPERATION, field);
-            field = new BoolFieldLayout("ZnChanCfgFPPProtectionFPPEnable_A19562", 127, 7);
-            compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
-            dataExchangeManager.AddExchange(2072, 10181, AcgResources.ID_FPPENABLE, field);
             field = new IntFieldLayout("TrkPerCallPageHotListItemID_A19982", TypeCode.UInt16, 128);
             compositeLayout.DataAreaLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2072, 10181, AcgResources.ID_TRUNKINGCALLHOTLIST, field);
@@ -1480,7 +1474,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         {
             ListHeaderType listHeaderType = new ListHeaderType("TRK_SYS_ONE_TOUCH_ELH", 3843, false);
             ListListletType listListletType = new ListListletType("TRK_SYS_ONE_TOUCH_ELL", 3978);
-            ListLayout listLayout = new ListLayout("TRK_SYS_ONE_TOUCH_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 104);
+            ListLayout listLayout = new ListLayout("TRK_SYS_ONE_TOUCH_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 120);
             FieldLayout field = new IntFieldLayout("TrkSysOneTouchIndex_A8618", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2064, 10165, 10166, AcgResources.ID_INDEX, field);
@@ -1490,7 +1484,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             field = new StringFieldLayout("TrkSysOneTouchAbbreviatedOneTouchAlias_A8622", StringEncoding.Unicode, 8, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2064, 10165, 10166, AcgResources.ID_ABBREVIATEDONETOUCHALIAS, field);
-            field = new StringFieldLayout("TrkSysOneTouchButton_A19763", StringEncoding.Unicode, 72, FieldJustification.Left, 16, '\0');
+            field = new StringFieldLayout("TrkSysOneTouchButton_A19763", StringEncoding.Unicode, 72, FieldJustification.Left, 24, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2064, 10165, 10166, AcgResources.ID_BUTTON, field);
             partition.Layouts.Add(listLayout);
@@ -1805,7 +1799,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         {
             ListHeaderType listHeaderType = new ListHeaderType("WIFI_NETWORK_LIST_ELH", 3958, true);
             ListListletType listListletType = new ListListletType("WIFI_NETWORK_LIST_ELL", 3959);
-            ListLayout listLayout = new ListLayout("WIFI_NETWORK_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 134);
+            ListLayout listLayout = new ListLayout("WIFI_NETWORK_LIST", listHeaderType, listListletType, 5000, 5000, 0, 0, 326);
             FieldLayout field = new IntFieldLayout("DataWideWiFiNetworkPriority_42512", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2028, 10793, 10794, AcgResources.ID_NETWORKPRIORITY, field);
@@ -1818,7 +1812,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             field = new BoolFieldLayout("DataWideWIFINetworkHidden", 69, 7);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2028, 10793, 10794, AcgResources.ID_HIDDENNETWORK, field);
-            field = new StringFieldLayout("DataWideWiFiNetworkEncryptedNetworkPassword_42517", StringEncoding.Unicode, 70, FieldJustification.Left, 32, '\0');
+            field = new StringFieldLayout("DataWideWiFiNetworkEncryptedNetworkPassword_42517", StringEncoding.Unicode, 70, FieldJustification.Left, 128, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2028, 10793, 10794, AcgResources.ID_ENCRYPTEDNETWORKPASSWORD, field);
             partition.Layouts.Add(listLayout);

@@ -17,8 +17,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal UclCallIdListLayout CreateUclContactCnvAstroIdListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_CNV_ASTRO_CALL_ID_ELH", 4201, false);
-            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_CNV_ASTRO_CALL_ID_ELL", 4203);
+            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_CNV_ASTRO_CALL_ID_ELH", 4301, false);
+            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_CNV_ASTRO_CALL_ID_ELL", 4303);
             UclCallIdListLayout listLayout = new UclCallIdListLayout("UCL_CNV_ASTRO_CALL_ID_LIST", listHeaderType, listListletType, true, 255, 255, 0, 0, 43);
             FieldLayout field = new IntFieldLayout("UclAstroCnv_SystemAlias_A00022", TypeCode.UInt16, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -44,8 +44,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal UclCallIdListLayout CreateUclContactCnvMdcIdListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_CNV_MDC_CALL_ID_ELH", 4205, false);
-            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_CNV_MDC_CALL_ID_ELL", 4207);
+            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_CNV_MDC_CALL_ID_ELH", 4305, false);
+            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_CNV_MDC_CALL_ID_ELL", 4307);
             UclCallIdListLayout listLayout = new UclCallIdListLayout("UCL_CNV_MDC_CALL_ID_LIST", listHeaderType, listListletType, true, 255, 255, 0, 0, 42);
             FieldLayout field = new IntFieldLayout("UclMDCCnv_SystemAlias_A00028", TypeCode.UInt16, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -68,8 +68,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal UclCallIdListLayout CreateUclContactGlbPhoneIdListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_GLB_PHONE_CALL_ID_ELH", 4208, false);
-            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_GLB_PHONE_CALL_ID_ELL", 4210);
+            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_GLB_PHONE_CALL_ID_ELH", 4308, false);
+            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_GLB_PHONE_CALL_ID_ELL", 4310);
             UclCallIdListLayout listLayout = new UclCallIdListLayout("UCL_GLB_PHONE_CALL_ID_LIST", listHeaderType, listListletType, true, 255, 255, 0, 0, 97);
             FieldLayout field = new StringFieldLayout("UclPhone_PhoneNumber_A00033", StringEncoding.Unicode, 0, FieldJustification.Left, 32, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -89,8 +89,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal UclCallIdListLayout CreateUclContactTrkA25IdListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_TRK_A25_CALL_ID_ELH", 4211, false);
-            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_TRK_A25_CALL_ID_ELL", 4213);
+            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_TRK_A25_CALL_ID_ELH", 4311, false);
+            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_TRK_A25_CALL_ID_ELL", 4313);
             UclCallIdListLayout listLayout = new UclCallIdListLayout("UCL_TRK_A25_CALL_ID_LIST", listHeaderType, listListletType, true, 255, 255, 0, 0, 46);
             FieldLayout field = new IntFieldLayout("UclAstro25Trk_SystemAlias_A00010", TypeCode.UInt16, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -116,8 +116,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal UclCallIdListLayout CreateUclContactTrkT2IdListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_TRK_T2_CALL_ID_ELH", 4215, false);
-            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_TRK_T2_CALL_ID_ELL", 4217);
+            UclCallIdListHeaderType listHeaderType = new UclCallIdListHeaderType("UCL_TRK_T2_CALL_ID_ELH", 4315, false);
+            UclCallIdListListletType listListletType = new UclCallIdListListletType("UCL_TRK_T2_CALL_ID_ELL", 4317);
             UclCallIdListLayout listLayout = new UclCallIdListLayout("UCL_TRK_T2_CALL_ID_LIST", listHeaderType, listListletType, true, 255, 255, 0, 0, 42);
             FieldLayout field = new IntFieldLayout("UclT2Trk_SystemAlias_A00017", TypeCode.UInt16, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -150,8 +150,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
                 callIdListIshTypes.Add(callIdListLayout.HeaderType);
             }
 
-            UclContactListHeaderType listHeaderType = new UclContactListHeaderType("UCL_CONTACT_ELH", 4221, false);
-            UclContactListListletType listListletType = new UclContactListListletType("UCL_CONTACT_ELL", 4222);
+            UclContactListHeaderType listHeaderType = new UclContactListHeaderType("UCL_CONTACT_ELH", 4321, false);
+            UclContactListListletType listListletType = new UclContactListListletType("UCL_CONTACT_ELL", 4322);
             UclContactListLayout listLayout = new UclContactListLayout("UCL_CONTACT_LIST", listHeaderType, listListletType, true, callIdListTypes, 255, 255, 0, 40, 4);
             FieldLayout field = new ItemReferenceFieldLayout("UCL_CONTACT_PREV_CONTACT", 0, listHeaderType, ReferenceRelationship.PreviousNavigation);
             listLayout.HeaderDataAreaLayout.FieldLayouts.Add(field);
@@ -164,7 +164,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             partition.Layouts.Add(listLayout);
 
-            UclConfigurationCompositeType configurationType = new UclConfigurationCompositeType("UCL_CFG_CDA", 4223);
+            UclConfigurationCompositeType configurationType = new UclConfigurationCompositeType("UCL_CFG_CDA", 4323);
             UclConfigurationCompositeLayout configurationLayout = new UclConfigurationCompositeLayout("UCL_CFG_CDA", configurationType, 21);
             field = new ItemReferenceFieldLayout("UCL_CFG_HEAD_CONTACT", 0, listHeaderType, ReferenceRelationship.Selection);
             configurationLayout.DataAreaLayout.FieldLayouts.Add(field);
@@ -199,8 +199,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclContactDataOrderListLayouts(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            ListHeaderType listHeaderType = new ListHeaderType("UCL_CONTACT_DATA_ORDER_ELH", 4224, true);
-            ListListletType listListletType = new ListListletType("UCL_CONTACT_DATA_ORDER_ELL", 4225);
+            ListHeaderType listHeaderType = new ListHeaderType("UCL_CONTACT_DATA_ORDER_ELH", 4324, true);
+            ListListletType listListletType = new ListListletType("UCL_CONTACT_DATA_ORDER_ELL", 4325);
             ListLayout listLayout = new ListLayout("UCL_CONTACT_DATA_ORDER_LIST", listHeaderType, listListletType, 1, 1, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("UclWideGen_ContactDataOrder_A00005", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -214,7 +214,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateUclCnvAstroCallHotListLayout(Partition partition, DataExchangeManager dataExchangeManager, UclCallIdListLayout callIdListLayout)
         {
             UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_CNV_ASTRO_CALL_HOT_ELH", 3822, false);
-            UclHotListListletType listListletType = new UclHotListListletType("UCL_CNV_ASTRO_CALL_HOT_ELL", 4226);
+            UclHotListListletType listListletType = new UclHotListListletType("UCL_CNV_ASTRO_CALL_HOT_ELL", 4326);
             UclHotListLayout listLayout = new UclHotListLayout("UCL_CNV_ASTRO_CALL_HOT_LIST", listHeaderType, listListletType, callIdListLayout.HeaderType, 255, 255, 0, 0, 6);
             FieldLayout field = new IndexReferenceFieldLayout("UCL_CNV_ASTRO_CALL_HOT_CALL_ID", 0, callIdListLayout.HeaderType, ReferenceRelationship.Selection);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -228,7 +228,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         internal void CreateUclCnvMdcCallHotListLayout(Partition partition, DataExchangeManager dataExchangeManager, UclCallIdListLayout callIdListLayout)
         {
             UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_CNV_MDC_CALL_HOT_ELH", 3819, false);
-            UclHotListListletType listListletType = new UclHotListListletType("UCL_CNV_MDC_CALL_HOT_ELL", 4227);
+            UclHotListListletType listListletType = new UclHotListListletType("UCL_CNV_MDC_CALL_HOT_ELL", 4327);
             UclHotListLayout listLayout = new UclHotListLayout("UCL_CNV_MDC_CALL_HOT_LIST", listHeaderType, listListletType, callIdListLayout.HeaderType, 255, 255, 0, 0, 6);
             FieldLayout field = new IndexReferenceFieldLayout("UCL_CNV_MDC_CALL_HOT_CALL_ID", 0, callIdListLayout.HeaderType, ReferenceRelationship.Selection);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -242,8 +242,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclGlbPhoneCallHotListLayout(Partition partition, DataExchangeManager dataExchangeManager, UclCallIdListLayout callIdListLayout)
         {
-            UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_GLB_PHONE_CALL_HOT_ELH", 4228, false);
-            UclHotListListletType listListletType = new UclHotListListletType("UCL_GLB_PHONE_CALL_HOT_ELL", 4229);
+            UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_GLB_PHONE_CALL_HOT_ELH", 4328, false);
+            UclHotListListletType listListletType = new UclHotListListletType("UCL_GLB_PHONE_CALL_HOT_ELL", 4329);
             UclHotListLayout listLayout = new UclHotListLayout("UCL_GLB_PHONE_CALL_HOT_LIST", listHeaderType, listListletType, callIdListLayout.HeaderType, 255, 255, 0, 0, 6);
             FieldLayout field = new IndexReferenceFieldLayout("UCL_GLB_PHONE_CALL_HOT_CALL_ID", 0, callIdListLayout.HeaderType, ReferenceRelationship.Selection);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -255,8 +255,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclTrkA25CallHotListLayout(Partition partition, DataExchangeManager dataExchangeManager, UclCallIdListLayout callIdListLayout)
         {
-            UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_TRK_A25_CALL_HOT_ELH", 4235, false);
-            UclHotListListletType listListletType = new UclHotListListletType("UCL_TRK_A25_CALL_HOT_ELL", 4236);
+            UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_TRK_A25_CALL_HOT_ELH", 4335, false);
+            UclHotListListletType listListletType = new UclHotListListletType("UCL_TRK_A25_CALL_HOT_ELL", 4336);
             UclHotListLayout listLayout = new UclHotListLayout("UCL_TRK_A25_CALL_HOT_LIST", listHeaderType, listListletType, callIdListLayout.HeaderType, 255, 255, 0, 0, 6);
             FieldLayout field = new IndexReferenceFieldLayout("UCL_TRK_A25_CALL_HOT_CALL_ID", 0, callIdListLayout.HeaderType, ReferenceRelationship.Selection);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -269,8 +269,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclTrkT2CallHotListLayout(Partition partition, DataExchangeManager dataExchangeManager, UclCallIdListLayout callIdListLayout)
         {
-            UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_TRK_T2_CALL_HOT_ELH", 4239, false);
-            UclHotListListletType listListletType = new UclHotListListletType("UCL_TRK_T2_CALL_HOT_ELL", 4240);
+            UclHotListHeaderType listHeaderType = new UclHotListHeaderType("UCL_TRK_T2_CALL_HOT_ELH", 4339, false);
+            UclHotListListletType listListletType = new UclHotListListletType("UCL_TRK_T2_CALL_HOT_ELL", 4340);
             UclHotListLayout listLayout = new UclHotListLayout("UCL_TRK_T2_CALL_HOT_LIST", listHeaderType, listListletType, callIdListLayout.HeaderType, 255, 255, 0, 0, 6);
             FieldLayout field = new IndexReferenceFieldLayout("UCL_TRK_T2_CALL_HOT_CALL_ID", 0, callIdListLayout.HeaderType, ReferenceRelationship.Selection);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -283,8 +283,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclCnvAstroCallHotListAliasTextListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_CNV_ASTRO_CALL_HOT_LIST_ALS_TXT_ELH", 4231, true);
-            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_CNV_ASTRO_CALL_HOT_LIST_ALS_TXT_ELL", 4232);
+            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_CNV_ASTRO_CALL_HOT_LIST_ALS_TXT_ELH", 4331, true);
+            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_CNV_ASTRO_CALL_HOT_LIST_ALS_TXT_ELL", 4332);
             UclHotListAliasTextListLayout listLayout = new UclHotListAliasTextListLayout("UCL_CNV_ASTRO_CALL_HOT_LIST_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("UclAstroCnvHotList_HotListAlias_A00042", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -297,8 +297,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclCnvMdcCallHotListAliasTextListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_CNV_MDC_CALL_HOT_LIST_ALS_TXT_ELH", 4233, true);
-            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_CNV_MDC_CALL_HOT_LIST_ALS_TXT_ELL", 4234);
+            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_CNV_MDC_CALL_HOT_LIST_ALS_TXT_ELH", 4333, true);
+            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_CNV_MDC_CALL_HOT_LIST_ALS_TXT_ELL", 4334);
             UclHotListAliasTextListLayout listLayout = new UclHotListAliasTextListLayout("UCL_CNV_MDC_CALL_HOT_LIST_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("UclMDCCnvHotList_HotListAlias_A00045", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -311,8 +311,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclTrkA25CallHotListAliasTextListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_TRK_A25_CALL_HOT_LIST_ALS_TXT_ELH", 4237, true);
-            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_TRK_A25_CALL_HOT_LIST_ALS_TXT_ELL", 4238);
+            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_TRK_A25_CALL_HOT_LIST_ALS_TXT_ELH", 4337, true);
+            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_TRK_A25_CALL_HOT_LIST_ALS_TXT_ELL", 4338);
             UclHotListAliasTextListLayout listLayout = new UclHotListAliasTextListLayout("UCL_TRK_A25_CALL_HOT_LIST_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("UclAstro25TrkHotList_HotListAlias_A00036", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
@@ -325,8 +325,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         /// </summary>
         internal void CreateUclTrkT2CallHotListAliasTextListLayout(Partition partition, DataExchangeManager dataExchangeManager)
         {
-            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_TRK_T2_CALL_HOT_LIST_ALS_TXT_ELH", 4241, true);
-            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_TRK_T2_CALL_HOT_LIST_ALS_TXT_ELL", 4242);
+            UclHotListAliasTextListHeaderType listHeaderType = new UclHotListAliasTextListHeaderType("UCL_TRK_T2_CALL_HOT_LIST_ALS_TXT_ELH", 4341, true);
+            UclHotListAliasTextListListletType listListletType = new UclHotListAliasTextListListletType("UCL_TRK_T2_CALL_HOT_LIST_ALS_TXT_ELL", 4342);
             UclHotListAliasTextListLayout listLayout = new UclHotListAliasTextListLayout("UCL_TRK_T2_CALL_HOT_LIST_ALS_TXT_LIST", listHeaderType, listListletType, 255, 255, 0, 0, 32);
             FieldLayout field = new StringFieldLayout("UclT2TrkHotList_HotListAlias_A00039", StringEncoding.Unicode, 0, FieldJustification.Left, 16, '\0');
             listLayout.ListEntryLayout.FieldLayouts.Add(field);

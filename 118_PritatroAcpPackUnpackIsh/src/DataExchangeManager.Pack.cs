@@ -294,9 +294,9 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
                 return recrefField.ReferencedIndex;
             }
-            else if (acpField.GetType().GUID == typeof(AcpPointerField<>).GUID)
+            else if (acpField is IAcpPointerField)
             {
-                IAcpField pointedField = (IAcpField)acpField.GetType().GetProperty("PointedField").GetValue(acpField, null);
+                IAcpField pointedField = ((IAcpPointerField)acpField).PointedField;
 
                 return pointedField == null ? null : GetPackValue(pointedField, fieldLayout, values);
             }

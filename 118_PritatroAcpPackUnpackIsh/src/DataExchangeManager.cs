@@ -197,6 +197,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
             IAcpField acpField = GetAcpField(recsetId, sectionId, propertyName);
 
+            // A field that the feature's section does not hold is not exchanged: its bytes keep
+            // their default (zero) in a packed image and are not read back.
+            if (acpField == null)
+            {
+                return;
+            }
+
             ValidateFieldMapping(recset, acpField, ishType, fieldLayout);
 
             IshTypeExchange ishTypeExchange;
@@ -2005,7 +2012,8 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
         /// <summary>
         /// Item references are queued, not written, because their target record may not exist yet.
-        /// Pointer fields are recognised by comparing type GUIDs with the open generic type, and
+        /// Pointer fields (AcpPointerField, the one IAcpPointerField) are recognised by their
+        /// interface, as a type's GUID tells generic types apart on no runtime but .NET's, and
         /// the value goes to the field they point at. When that field is null the value is dropped.
         /// </summary>
         private void DoFieldExchange(IAcpField acpField, Field ishField)
@@ -2014,9 +2022,9 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			{
 				HandleReferenceField((ItemReferenceField)ishField, (AcpRecRefField)acpField);
 			}
-            else if (acpField.GetType().GUID == typeof(AcpPointerField<>).GUID)
+            else if (acpField is IAcpPointerField)
 			{
-                IAcpField pointedField = (IAcpField)acpField.GetType().GetProperty("PointedField").GetValue(acpField, null);
+                IAcpField pointedField = ((IAcpPointerField)acpField).PointedField;
 
                 if (pointedField != null)
                 {
@@ -2336,6 +2344,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 return false;
             }
 
+            // A serialized sparse field stands in a single-instance recordset, which always holds
+            // its record; an empty recordset (a list's entries) is none.
+            if (recset.Count == 0)
+            {
+                return false;
+            }
+
             IAcpField acpField = recset[0][sectionExchange.Key][fieldExchange.PropertyName];
 
 
@@ -2375,6 +2390,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
             recset = FeatureManager.GetFeature(recsetExchange.Key);
 
             if (recset.RecsetId == 4228 && recset.CanBeEmpty && recset.Count == 0)
+            {
+                return false;
+            }
+
+            // A serialized sparse field stands in a single-instance recordset, which always holds
+            // its record; an empty recordset (a list's entries) is none.
+            if (recset.Count == 0)
             {
                 return false;
             }
@@ -2531,6 +2553,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
             IEnumerator<FieldExchange> sectionExchangeEnumerator = sectionExchange.GetEnumerator();
             sectionExchangeEnumerator.MoveNext();
             FieldExchange fieldExchange = sectionExchangeEnumerator.Current;
+
+            // Voice data lists keep their entries in a top-level recordset (see
+            // DoMultiInstanceListUnpackExchange); an embedded one is no feature to look up.
+            if (recsetExchange.Parent != null)
+            {
+                return false;
+            }
 
             Recordset rs = (Recordset)FeatureManager.GetFeature(recsetExchange.Key);
 

@@ -150,7 +150,8 @@ namespace BL.Compile.Core.Ish
         }
 
         /// <summary>
-        /// An integer field packs an unsigned type from a UInt64 and a signed one from an Int64.
+        /// An integer field packs an unsigned type from a UInt64 and a signed one from an Int64; a
+        /// value is kept to the width of its field (-1 in a byte field is 255).
         /// </summary>
         private static object GetPackValue(FieldLayout fieldLayout, object value)
         {
@@ -162,10 +163,13 @@ namespace BL.Compile.Core.Ish
             switch (fieldLayout.Type)
             {
                 case TypeCode.Byte:
+                    return (ulong)(Convert.ToInt64(value, CultureInfo.InvariantCulture) & 0xFF);
                 case TypeCode.UInt16:
+                    return (ulong)(Convert.ToInt64(value, CultureInfo.InvariantCulture) & 0xFFFF);
                 case TypeCode.UInt32:
+                    return (ulong)(Convert.ToInt64(value, CultureInfo.InvariantCulture) & 0xFFFFFFFF);
                 case TypeCode.UInt64:
-                    return Convert.ToUInt64(value, CultureInfo.InvariantCulture);
+                    return unchecked((ulong)Convert.ToInt64(value, CultureInfo.InvariantCulture));
                 default:
                     return Convert.ToInt64(value, CultureInfo.InvariantCulture);
             }
