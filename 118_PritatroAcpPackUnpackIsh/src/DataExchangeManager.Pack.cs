@@ -5,6 +5,7 @@ using AcpBusinessLayer;
 using SeldeTro;
 
 using Pritatro.Acp.PackUnpack.Ish.DataExchange;
+using Pritatro.Acp.PackUnpack.Ish.Exceptions;
 
 using Pritatro.Acp.PackUnpack.Ish.Layouts;
 
@@ -61,17 +62,23 @@ namespace Pritatro.Acp.PackUnpack.Ish
         protected virtual void DoPackExchange(Partition partition)
         {
             List<PackItem> items = new List<PackItem>();
+            List<IshItemName> uclContacts = new List<IshItemName>();
 
             foreach (IshTypeExchange ishTypeExchange in ishTypeExchanges)
             {
                 IshType ishType = ishTypeExchange.Key;
 
-                if (!ReferenceEquals(ishType.Partition, partition))
+                if (!ReferenceEquals(ishType.Partition, partition) || ishType is UclCallIdListHeaderType)
                 {
+                    // A contact's call-id lists are packed with the contact.
                     continue;
                 }
 
-                if (ishType is CompositeType)
+                if (ishType is UclContactListHeaderType)
+                {
+                    uclContacts = DoUclContactListPackExchange((UclContactListHeaderType)ishType, ishTypeExchange, items);
+                }
+                else if (ishType is CompositeType)
                 {
                     if (ishType.IsSingleInstance)
                     {
@@ -92,7 +99,101 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 }
             }
 
+            // The UCL configuration names the first and the last contact.
+            foreach (PackItem item in items)
+            {
+                if (item.Layout is UclConfigurationCompositeLayout)
+                {
+                    DataAreaLayout dataAreaLayout = ((CompositeLayout)item.Layout).DataAreaLayout;
+                    item.Values[GetReferenceFieldLayout(dataAreaLayout, 0)] = uclContacts.Count > 0 ? uclContacts[0] : IshItemName.Null;
+                    item.Values[GetReferenceFieldLayout(dataAreaLayout, 4)] = uclContacts.Count > 0 ? uclContacts[uclContacts.Count - 1] : IshItemName.Null;
+                }
+            }
+
             packItems.Add(new KeyValuePair<Partition, List<PackItem>>(partition, items));
+        }
+
+        /// <summary>
+        /// The unified call list as unpack walks it: the contacts chained from the configuration
+        /// composite's head through each header's next contact, each header's entries naming the
+        /// call-id lists that hold the contact's call ids (one list a call type, its entries in the
+        /// recordset embedded in the contact's record).
+        /// </summary>
+        private List<IshItemName> DoUclContactListPackExchange(UclContactListHeaderType ishType, IshTypeExchange ishTypeExchange, List<PackItem> items)
+        {
+            ListLayout layout = GetIshTypeLayout(ishType);
+            RecsetExchange hdaRecsetExchange = GetRecsetExchangeForListHeaderDataArea(ishTypeExchange);
+            IAcpRecordset contacts = FeatureManager.GetFeature(hdaRecsetExchange.Key);
+            List<IshItemName> contactNames = new List<IshItemName>();
+            Dictionary<IshType, int> callIdListIds = new Dictionary<IshType, int>();
+
+            for (int index = 0; index < contacts.Count; index++)
+            {
+                contactNames.Add(new IshItemName(ishType.Value, index));
+            }
+
+            for (int index = 0; index < contacts.Count; index++)
+            {
+                PackItem contact = new PackItem(layout, index);
+
+                foreach (SectionExchange sectionExchange in hdaRecsetExchange)
+                {
+                    DoSectionPackExchange(contacts[index], sectionExchange, contact.Values);
+                }
+
+                // The previous and next contacts are the header's first two references.
+                contact.Values[GetReferenceFieldLayout(layout.HeaderDataAreaLayout, 0)] = index > 0 ? contactNames[index - 1] : IshItemName.Null;
+                contact.Values[GetReferenceFieldLayout(layout.HeaderDataAreaLayout, 4)] = index + 1 < contacts.Count ? contactNames[index + 1] : IshItemName.Null;
+
+                foreach (IshTypeExchange callIdTypeExchange in ishTypeExchanges)
+                {
+                    if (!(callIdTypeExchange.Key is UclCallIdListHeaderType) || !ReferenceEquals(callIdTypeExchange.Key.Partition, ishType.Partition))
+                    {
+                        continue;
+                    }
+
+                    RecsetExchange entriesRecsetExchange = GetRecsetExchangeForListEntryDataArea(callIdTypeExchange);
+                    IAcpRecordset callIds = contacts[index][entriesRecsetExchange.Parent.Key].EmbeddedRecset;
+
+                    if (callIds.Count == 0)
+                    {
+                        continue;
+                    }
+
+                    int id;
+                    callIdListIds.TryGetValue(callIdTypeExchange.Key, out id);
+                    callIdListIds[callIdTypeExchange.Key] = id + 1;
+
+                    PackItem callIdList = new PackItem(GetIshTypeLayout((ListHeaderType)callIdTypeExchange.Key), id);
+                    DoListEntriesPackExchange(callIds, entriesRecsetExchange, callIdList);
+                    items.Add(callIdList);
+
+                    Dictionary<FieldLayout, object> entry = new Dictionary<FieldLayout, object>();
+                    entry.Add(layout.ListEntryLayout.FieldLayouts[0], new IshItemName(callIdTypeExchange.Key.Value, id));
+                    contact.Entries.Add(entry);
+                }
+
+                items.Add(contact);
+            }
+
+            return contactNames;
+        }
+
+        /// <summary>
+        /// The item reference at the offset of a data area (the UCL head and tail, or a contact's
+        /// previous and next), which no exchange fills.
+        /// </summary>
+        private FieldLayout GetReferenceFieldLayout(DataAreaLayout dataAreaLayout, int offset)
+        {
+            foreach (FieldLayout fieldLayout in dataAreaLayout.FieldLayouts)
+            {
+                if (fieldLayout is ItemReferenceFieldLayout && fieldLayout.Offset == offset)
+                {
+                    return fieldLayout;
+                }
+            }
+
+            throw new FieldNotFoundException();
         }
 
         private void DoSingleInstanceCompositePackExchange(CompositeType ishType, IshTypeExchange ishTypeExchange, List<PackItem> items)
@@ -238,11 +339,12 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
         /// <summary>
         /// A list without entries is written only where its layout allows an empty list: unpack
-        /// refuses one elsewhere.
+        /// refuses one elsewhere. The UCL hot lists and their alias texts are read by their own
+        /// walk, which takes an empty list.
         /// </summary>
         private bool AddListItem(PackItem item, List<PackItem> items)
         {
-            if (item.Entries.Count == 0 && !((ListLayout)item.Layout).AllowEmptyList)
+            if (item.Entries.Count == 0 && !((ListLayout)item.Layout).AllowEmptyList && !(item.Layout is UclHotListLayout) && !(item.Layout is UclHotListAliasTextListLayout))
             {
                 return false;
             }
