@@ -135,6 +135,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
             for (int index = 0; index < contacts.Count; index++)
             {
                 PackItem contact = new PackItem(layout, index);
+                SavePackedNode(ishType, contacts[index], contact);
 
                 foreach (SectionExchange sectionExchange in hdaRecsetExchange)
                 {
