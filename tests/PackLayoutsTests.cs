@@ -70,6 +70,14 @@ namespace Tests
             return (AcpField<string>)channels[channel][10115][AcgResources.ID_CHANNELNAME];
         }
 
+        /// <summary>
+        /// The conventional system the first conventional personality uses: an item reference.
+        /// </summary>
+        private static AcpRecRefField SystemOfFirstPersonality()
+        {
+            return (AcpRecRefField)Field(2059, 0, 10144, AcgResources.ID_NONASTROSYSTEMNUMBER);
+        }
+
         [Fact(Skip = WaitsForSpecialFeatures)]
         public void NewCodeplugPackedAndUnpackedIntoAnotherKeepsTheChangedFields()
         {
@@ -81,6 +89,9 @@ namespace Tests
             zones.AddRecord(zones.CreateDefaultRecordHelper());
             int zoneCount = zones.Count;
             ChannelName(zoneCount - 1, 0).Value = "Dispatch 2";
+            Recordset systems = (Recordset)FeatureManager.GetFeature(2053);
+            systems.AddRecord(systems.CreateDefaultRecordHelper());
+            SystemOfFirstPersonality().ReferencedIndex = systems.Count - 1;
 
             PackUnpackExecutor executor = new PackUnpackExecutor();
             executor.PrePackHandler();
@@ -95,6 +106,7 @@ namespace Tests
             Assert.Equal(changed, ((AcpField<bool>)Field(2045, 0, 10093, AcgResources.ID_FLIPDISPLAYOPTION)).Value);
             Assert.Equal(zoneCount, FeatureManager.GetFeature(2051).Count);
             Assert.Equal("Dispatch 2", ChannelName(zoneCount - 1, 0).Value);
+            Assert.Equal(FeatureManager.GetFeature(2053).Count - 1, SystemOfFirstPersonality().ReferencedIndex);
         }
 
         [Fact(Skip = WaitsForSpecialFeatures)]

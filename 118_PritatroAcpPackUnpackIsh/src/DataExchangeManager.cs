@@ -1188,10 +1188,10 @@ namespace Pritatro.Acp.PackUnpack.Ish
                             }
 
 							// The alias target is the call ID recordset registered under that
-							// name. ReferencedName gets the position of the record owning it, and
-							// ReferencedIndex gets the entry index from the data.
+							// name. The alias field refers to the record owning it, and the call
+							// ID field to the entry index from the data.
 							acpAliasTextRecordset = itemsToRecsets[(int)ishIndexRefField.Name];
-							acpAliasRefField.ReferencedName = acpAliasTextRecordset.ParentSection.Parent.Parent.IndexOf(acpAliasTextRecordset.ParentSection.Parent);
+							acpAliasRefField.ReferencedIndex = acpAliasTextRecordset.ParentSection.Parent.Parent.IndexOf(acpAliasTextRecordset.ParentSection.Parent);
 
 							acpCallIdRefField.ReferencedIndex = (int)ishIndexRefField.Value;
 						}
@@ -2203,15 +2203,16 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 for (int i = 0; i < recrefFields.Count; i++)
                 {
                     // Targets whose record sits in recordset 2302 always get ReferencedIndex
-                    // 65535. Every other target gets ReferencedName set to its record's position
-                    // in its own recordset. Keep both branches in step if either is changed.
+                    // 65535. Every other target gets ReferencedIndex set to its record's position
+                    // in its own recordset, the record the field refers to. Keep both branches in
+                    // step if either is changed.
                     if (node.Parent.RecsetId == 2302)
                     {
                         recrefFields[i].ReferencedIndex = 65535;
                     }
                     else
                     {
-                        recrefFields[i].ReferencedName = node.Parent.IndexOf(node);
+                        recrefFields[i].ReferencedIndex = node.Parent.IndexOf(node);
                     }
 				}
 			}
