@@ -10,6 +10,10 @@ using ASTRO.Utility.Flashport;
 using Newtonsoft.Json.Linq;
 using SeldeTro;
 using SpecialFeatures.AcpReportManagerLib;
+using SpecialFeatures.CodeplugCreation.Fixup;
+using SpecialFeatures.VoiceAnnouncements.List;
+using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
+using ZalraTia;
 using SpecialFeatures.Flashport.FlashRadio;
 using SpecialFeatures.UCL.CallListUpdate;
 using Xunit;
@@ -113,6 +117,59 @@ namespace Tests
             TemplateFileSerializer.SerializeAndWriteTemplate(TemplateFileSerializer.ReadAndDeserializeTemplate(older), saved);
 
             Assert.Equal(3, (int)JObject.Parse(File.ReadAllText(saved))["ReportFeature"]["Scan_List"]);
+        }
+            // Codeplug fixups and the voice-announcement list, on a new codeplug of AllFeatures and SpecialFeatures
+
+        [Fact]
+        public void FixupNumbersTheToneAliasesOnlyOfAnOlderCodeplugVersion()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            ToneSignalingListRecset recset = (ToneSignalingListRecset)FeatureManager.GetFeature(FeatureEnum.TONE_SIGNALING_LIST);
+            List<AstroAlertingToneTableInner> tones = recset.Cast<ToneSignalingList>()
+                .SelectMany(list => ((AstroAlertingToneTableInnerRecset)list.AstroAlertingToneListExpander.EmbeddedRecset).Cast<AstroAlertingToneTableInner>())
+                .ToList();
+            Assert.NotEmpty(tones);
+            foreach (AstroAlertingToneTableInner tone in tones)
+            {
+                tone.AstroAlertingToneTableInnerSection.RadErgoAstroAlertingToneTableToneAliasText_42533.SetValue("Old");
+            }
+
+            ToneSignalingFixups.ToneSignalingListToneAliasFixup(new Version(14, 0));
+            Assert.All(tones, tone => Assert.Equal("Old", tone.AstroAlertingToneTableInnerSection.RadErgoAstroAlertingToneTableToneAliasText_42533.Value));
+
+            ToneSignalingFixups.ToneSignalingListToneAliasFixup(new Version(13, 2));
+            Assert.Equal("Tone Alias 1", tones[0].AstroAlertingToneTableInnerSection.RadErgoAstroAlertingToneTableToneAliasText_42533.Value);
+            Assert.Equal("Tone Alias " + tones.Count, tones.Last().AstroAlertingToneTableInnerSection.RadErgoAstroAlertingToneTableToneAliasText_42533.Value);
+        }
+
+        [Fact]
+        public void WavCompressedByZalraTiaIsImportedIntoTheVoiceAnnouncementList()
+        {
+            string wav = Path.Combine(dir, "Welcome.wav"), mva = Path.Combine(dir, "Welcome.mva");
+            File.WriteAllBytes(wav, ZalraTiaTests.Wav(1, 1, 8000, 16, ZalraTiaTests.Sine(8000)));
+            Assert.Equal(ACPInflateDeflateErrorCodes.DEFLATE_INFLATE_SUCCESS, new ACPVoiceAnnouncementInflateDeflate().DeflateFile(wav, mva));
+
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly, typeof(VoiceAnnouncementListRecSet).Assembly);
+            VoiceAnnouncementListRecSet list = (VoiceAnnouncementListRecSet)FeatureManager.GetFeature((int)FeatureManager.Ids.VoiceAnnouncementList);
+            int before = list.Count;
+            VoiceAnnouncementListRecSet.voiceFiles = new[] { mva };
+            VoiceAnnouncementListRecSet.vaCount = 0;
+            AppInfoManager.LoadingVoiceData = true;
+            try
+            {
+                list.AddRecord(list.CreateDefaultRecord());
+            }
+            finally
+            {
+                AppInfoManager.LoadingVoiceData = false;
+            }
+
+            VoiceAnnouncementList added = (VoiceAnnouncementList)list[list.Count - 1];
+            Assert.Equal(before + 1, list.Count);
+            Assert.Equal("Welcome", added.General.VoiceFileName_A21220Value);
+            Assert.Equal(ACPMotVoiceAnnouncementFileClass.LoadFromFile(mva).VoiceDurationMS, added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration());
+            Assert.NotEqual(0u, added.General.VoiceAnnouncementFileHashcode_A24563.Value);
+            Assert.Equal(added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration(), list.CumulativeMax);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
-        private static byte[] Sine(int samples)
+        internal static byte[] Sine(int samples)
         {
             byte[] pcm = new byte[samples * 2];
             for (int i = 0; i < samples; i++)
@@ -32,7 +32,7 @@ namespace Tests
             return pcm;
         }
 
-        private static byte[] Wav(ushort format, ushort channels, uint rate, ushort bits, byte[] data)
+        internal static byte[] Wav(ushort format, ushort channels, uint rate, ushort bits, byte[] data)
         {
             var ms = new MemoryStream();
             var w = new BinaryWriter(ms);

@@ -127,7 +127,7 @@ namespace SpecialFeatures.VoiceAnnouncements.List
         {
             if (this.ParentRecset != null)
             {
-                AcpDocument doc = this.ParentRecset.ContainerDoc;
+                AcpDocument doc = this.ParentRecset.ContainerDoc as AcpDocument;
             }
         }
 
