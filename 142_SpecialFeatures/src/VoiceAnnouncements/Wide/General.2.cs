@@ -4,7 +4,6 @@ using System.Windows.Data;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
-using ErrorHandler;
 
 namespace SpecialFeatures.VoiceAnnouncements.Wide
 {

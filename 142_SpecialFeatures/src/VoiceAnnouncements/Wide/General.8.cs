@@ -1,18 +1,6 @@
 using System;
 using AcpBusinessLayer;
-using Common.Interfaces;
-using BinarySerializer;
-using EntityModels.EntityModel.ModelValidators;
-using SeldeTro.DataSet;
 using AcpFileHandlerLib;
-using SeldeTro.ErrorChecking;
-using CommonDBConstants;
-using SpecialFeatures.AppConfigSchemaDefinition;
-using static SpecialFeatures.AppConfigSchemaDefinition.SpecialFeatures;
-using static SpecialFeatures.AppConfigSchemaDefinition.RadioPackageVersions;
-using static SpecialFeatures.AppConfigSchemaDefinition.RadioPackageDataConfigurations;
-using static SpecialFeatures.AppConfigSchemaDefinition.RadioPackageDataConfigurations.VoiceAnnouncements;
-using static SpecialFeatures.AppConfigSchemaDefinition.RadioPackageDataConfigurations.VoiceAnnouncements.Other;
 
 
 namespace SpecialFeatures.VoiceAnnouncements.Wide

@@ -1,22 +1,11 @@
-using Pritatro.CommonCPS.Misc;
-using Pritatro.CommonCPS.OrganizationManagement.Common;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
-using Pritatro.CommonCPS.RadioManagement.SharedService.Definition.ObjectPropGetSet;
-using Pritatro.CommonCPS.RadioManagement.SharedService.DataContracts.ObjectTypes;
-using Pritatro.CommonCPS.RadioManagement.SharedService.DataContracts.BusinessProcessTypes;
 
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpUILib;
-using AllFeatures;
-using AllFeatures.Common;
 using AlteNex;
 using CommonUtility;
 using CommonResources;
-using CommonUIResources;
 using ZalraTia;
-using AcpBusinessLayer.DataCryptionHandler;
-using Pritatro.CommonCPS.RadioManagement.SharedService.CfgCommon;
 
 
 namespace SpecialFeatures.VoiceAnnouncements.Wide
