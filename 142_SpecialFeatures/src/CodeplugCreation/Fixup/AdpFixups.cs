@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using SeldeTro;
-using Pritatro.MackinawCPS.CoreFeatures.AdvancedProductionFeatures;
 using AcpBusinessLayer;
-using SpecialFeatures.CommonLib;
 using SeldeTro.UndoRedo;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup

@@ -9,13 +9,10 @@ using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
 
-using CommonError;
 
 using CommonResources;
 
-using DataStoreDecryptionHandler;
 
-using EntityModel;
 
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;

@@ -1,6 +1,5 @@
 using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.DEK;
-using Pritatro.MackinawCPS.CoreFeatures.RadioDisplays;
 using Pritatro.MackinawCPS.CoreFeatures.RadioVIPs;
 using SeldeTro;
 using CommonResources;

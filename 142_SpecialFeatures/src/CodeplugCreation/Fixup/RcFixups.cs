@@ -1,13 +1,7 @@
-using AcpBusinessLayer.OtaCommand;
 using AcpBusinessLayer;
-using CommonError;
-using CommonLib.DLR;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.AllFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.MessageList;
 using Pritatro.MackinawCPS.CoreFeatures;
-using EntityModel.Features;
 using SeldeTro;
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
