@@ -1,14 +1,7 @@
-using Pritatro.Acp.PackUnpack.Ish.Collections;
-using Pritatro.Acp.PackUnpack.Ish.Styles;
 using AcpBusinessLayer;
 using SeldeTro;
-using AcpUILib.LaunchPoints;
-using Pritatro.MackinawCPS.CoreFeatures.ITOP;
-using Pritatro.MackinawCPS.CoreFeatures.RadioConfiguration;
-using Pritatro.MackinawCPS.CoreFeatures.HandlerSetup;
 using System;
 using System.Linq;
-using Common.UI.Utility;
 
 namespace SpecialFeatures.Utilities
 {

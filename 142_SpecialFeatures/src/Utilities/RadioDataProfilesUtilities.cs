@@ -11,7 +11,6 @@ using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
-using AcpWpfEditors.GridExtensions;
 
 namespace SpecialFeatures.Utilities
 {
