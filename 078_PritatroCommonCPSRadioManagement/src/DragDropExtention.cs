@@ -1,5 +1,4 @@
 using Infragistics.Controls.Menus;
-using Infragistics.Controls.Primitives;
 using System;
 using System.Windows;
 using System.Windows.Controls;

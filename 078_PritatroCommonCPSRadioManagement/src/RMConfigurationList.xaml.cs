@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Input;
 
 using System.Collections.Specialized;
 using System;
@@ -18,7 +17,6 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using UtilityLocal = Pritatro.CommonCPS.RadioManagement.Controls.Utility;
-using Pritatro.CommonCPS.RadioManagement.Controls.GlobalResource;
 using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
 
 #region suppress over-strict CA warnings

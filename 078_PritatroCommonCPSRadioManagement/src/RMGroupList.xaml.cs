@@ -1,9 +1,6 @@
 using Infragistics.Controls.Menus;
 using Infragistics.Controls.Grids;
-using Infragistics.Controls.Grids.Primitives;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Helpers;
-using Infragistics.Windows.Themes.Automatic;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.ServiceLocation;
 using Pritatro.CommonCPS.RadioManagement.Events;
@@ -17,8 +14,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
-using Infragistics.Controls.Menus.Primitives;
-using Pritatro.CommonCPS.RadioManagement.UIModels.BusinessPartner;
 using Infragistics.DragDrop;
 
 namespace Pritatro.CommonCPS.RadioManagement.Controls

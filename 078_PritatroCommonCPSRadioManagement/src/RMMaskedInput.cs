@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     /// it is). Value follows Text while the text matches the mask and ValidateFun accepts it;
     /// leaving the input with text that does not, puts the last Value back.
     /// </summary>
-    public class RMMaskedInput : TextBox
+    public class RMMaskedInput : Infragistics.Controls.Editors.XamMaskedInput
     {
         public static readonly DependencyProperty MaskProperty = DependencyProperty.Register(
             "Mask", typeof(string), typeof(RMMaskedInput), new FrameworkPropertyMetadata(null));

@@ -10,7 +10,6 @@ using System.Windows.Media;
 using System.Windows.Threading;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using Infragistics.Windows.Helpers;
 using Microsoft.Practices.Prism.Commands;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

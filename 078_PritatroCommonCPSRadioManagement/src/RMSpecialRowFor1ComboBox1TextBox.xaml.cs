@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Windows;
 using Infragistics.Windows.DataPresenter;
-using Pritatro.CommonCPS.RadioManagement.Global.Enums;
-using Pritatro.CommonCPS.RadioManagement.UIModels.AstroModels;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 
 namespace Pritatro.CommonCPS.RadioManagement.Controls {

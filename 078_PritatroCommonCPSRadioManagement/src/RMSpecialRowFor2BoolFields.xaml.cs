@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Windows.DataPresenter;
-using Pritatro.CommonCPS.RadioManagement.Global.Enums;
-using Pritatro.CommonCPS.RadioManagement.UIModels.AstroModels;
 
 namespace Pritatro.CommonCPS.RadioManagement.Controls {
     public partial class RMSpecialRowFor2BoolFields : RMSpecialEditorFor2Fields {

@@ -11,13 +11,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     using System.Windows.Data;
     using System.Windows.Input;
     using Infragistics.Controls.Grids;
-    using Infragistics.Controls.Grids.Primitives;
     using Infragistics.Windows;
     using Microsoft.Practices.Prism.Commands;
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
-    using Pritatro.CommonCPS.RadioManagement.UIModels.SetModels;
 
     /// <summary>
     /// Interaction logic for RMZoneList.xaml

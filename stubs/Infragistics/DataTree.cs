@@ -50,7 +50,7 @@ namespace Infragistics.Controls.Menus
     {
     }
 
-    public class XamDataTreeNode : INotifyPropertyChanged
+    public partial class XamDataTreeNode : INotifyPropertyChanged
     {
         private bool isExpanded;
         private bool isSelected;
@@ -89,7 +89,7 @@ namespace Infragistics.Controls.Menus
             get { return this.isExpanded; }
             set
             {
-                if (this.isExpanded != value)
+                if (this.isExpanded != value && this.Tree.OnNodeExpansionChanging(this))
                 {
                     this.isExpanded = value;
                     this.OnPropertyChanged("IsExpanded");
@@ -191,12 +191,12 @@ namespace Infragistics.Controls.Menus
     /// <summary>
     /// The item that draws a node in the tree.
     /// </summary>
-    public class XamDataTreeNodeControl : TreeViewItem
+    public partial class XamDataTreeNodeControl : TreeViewItem
     {
         public XamDataTreeNode Node { get; internal set; }
     }
 
-    public class XamDataTree : Control
+    public partial class XamDataTree : Control
     {
         public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register(
             "ItemsSource", typeof(IEnumerable), typeof(XamDataTree), new FrameworkPropertyMetadata(null, OnItemsSourceChanged));
@@ -218,6 +218,7 @@ namespace Infragistics.Controls.Menus
                 }
             };
             this.Template = new ControlTemplate(typeof(XamDataTree)) { VisualTree = new FrameworkElementFactory(typeof(ContentPresenter)) };
+            this.view.ItemsPanel = new ItemsPanelTemplate(new FrameworkElementFactory(typeof(Infragistics.Controls.Menus.Primitives.NodesPanel)));
             this.AddVisualChild(this.view);
         }
 

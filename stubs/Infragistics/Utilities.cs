@@ -39,5 +39,26 @@ namespace Infragistics.Windows
             }
             return null;
         }
+
+        /// <summary>
+        /// The given element (with includeSelf) or the nearest one above it of the given type; null
+        /// when there is none.
+        /// </summary>
+        public static DependencyObject GetAncestorFromType(DependencyObject element, Type type, bool includeSelf)
+        {
+            DependencyObject current = element == null || includeSelf ? element : Parent(element);
+            while (current != null && !type.IsInstanceOfType(current))
+            {
+                current = Parent(current);
+            }
+            return current;
+        }
+
+        private static DependencyObject Parent(DependencyObject element)
+        {
+            return element is Visual || element is System.Windows.Media.Media3D.Visual3D
+                ? VisualTreeHelper.GetParent(element)
+                : LogicalTreeHelper.GetParent(element);
+        }
     }
 }

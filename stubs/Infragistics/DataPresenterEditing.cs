@@ -1,0 +1,122 @@
+// Part of the Infragistics WPF v12.1 stand-in (see DataPresenter.cs): the data presenter's editing,
+// record and command events, raised from the plain WPF DataGrid's own: a cell edit that ends raises
+// EditModeEnding (AcceptChanges false puts the old value back) and then EditModeEnded; a row that
+// is made raises InitializeRecord; a change of the selected row raises RecordActivating (Cancel
+// keeps the row before); a copy raises ExecutingCommand (Cancel stops the grid's own copy).
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Infragistics.Windows.DataPresenter.Events;
+using Infragistics.Windows.Selection;
+
+namespace Infragistics.Windows.DataPresenter
+{
+    public static class DataPresenterCommands
+    {
+        public static readonly RoutedCommand Copy = ApplicationCommands.Copy;
+    }
+
+    public partial class DataPresenterBase : ISelectionHost
+    {
+        private bool restoringSelection;
+
+        public event EventHandler<EditModeEndingEventArgs> EditModeEnding;
+
+        public event EventHandler<EditModeEndedEventArgs> EditModeEnded;
+
+        public event EventHandler<InitializeRecordEventArgs> InitializeRecord;
+
+        public event EventHandler<RecordActivatingEventArgs> RecordActivating;
+
+        public event EventHandler<ExecutingCommandEventArgs> ExecutingCommand;
+
+        public event EventHandler<FieldChooserOpeningEventArgs> FieldChooserOpening;
+
+        /// <summary>
+        /// The grid keeps no selection snapshot of a drag: nothing to clear.
+        /// </summary>
+        public void ClearSnapshot()
+        {
+        }
+
+        protected virtual void OnEditModeEnding(EditModeEndingEventArgs args)
+        {
+            EditModeEnding?.Invoke(this, args);
+        }
+
+        protected virtual void OnEditModeEnded(EditModeEndedEventArgs args)
+        {
+            EditModeEnded?.Invoke(this, args);
+        }
+
+        protected override void OnCellEditEnding(DataGridCellEditEndingEventArgs e)
+        {
+            base.OnCellEditEnding(e);
+            if (e.Cancel)
+            {
+                return;
+            }
+            DataRecord record = Records.FromDataItem(e.Row.Item);
+            int column = Columns.IndexOf(e.Column);
+            Cell cell = record == null || column < 0 || column >= record.Cells.Count ? null : record.Cells[column];
+            EditModeEndingEventArgs ending = new EditModeEndingEventArgs(cell, null, e.EditAction == DataGridEditAction.Commit);
+            OnEditModeEnding(ending);
+            if (ending.Cancel)
+            {
+                e.Cancel = true;
+                return;
+            }
+            if (!ending.AcceptChanges && e.EditAction == DataGridEditAction.Commit)
+            {
+                e.Cancel = true;
+                Dispatcher.BeginInvoke(new Action(() => CancelEdit(DataGridEditingUnit.Cell)));
+            }
+            Dispatcher.BeginInvoke(new Action(() => OnEditModeEnded(new EditModeEndedEventArgs(cell, ending.AcceptChanges))));
+        }
+
+        protected override void OnLoadingRow(DataGridRowEventArgs e)
+        {
+            base.OnLoadingRow(e);
+            DataRecord record = Records.FromDataItem(e.Row.Item);
+            if (record != null)
+            {
+                InitializeRecord?.Invoke(this, new InitializeRecordEventArgs(record));
+            }
+        }
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            if (!restoringSelection && e.AddedItems.Count > 0 && RecordActivating != null)
+            {
+                DataRecord record = Records.FromDataItem(e.AddedItems[0]);
+                RecordActivatingEventArgs activating = new RecordActivatingEventArgs(record);
+                RecordActivating(this, activating);
+                if (activating.Cancel)
+                {
+                    restoringSelection = true;
+                    SelectedItem = e.RemovedItems.Count > 0 ? e.RemovedItems[0] : null;
+                    restoringSelection = false;
+                    return;
+                }
+            }
+            base.OnSelectionChanged(e);
+        }
+
+        protected override void OnPreviewKeyDown(KeyEventArgs e)
+        {
+            if (e.Key == Key.C && Keyboard.Modifiers == ModifierKeys.Control && ExecutingCommand != null)
+            {
+                ExecutingCommandEventArgs executing = new ExecutingCommandEventArgs(DataPresenterCommands.Copy);
+                ExecutingCommand(this, executing);
+                if (executing.Cancel)
+                {
+                    e.Handled = true;
+                    return;
+                }
+            }
+            base.OnPreviewKeyDown(e);
+        }
+    }
+}
