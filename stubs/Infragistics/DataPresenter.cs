@@ -50,16 +50,28 @@ namespace Infragistics.Windows.DataPresenter
             get { return fieldLayouts; }
         }
 
-        public FieldSettings FieldSettings { get; set; }
+        private FieldSettings fieldSettings;
+        private FieldLayoutSettings fieldLayoutSettings;
 
-        public FieldLayoutSettings FieldLayoutSettings { get; set; }
+        public FieldSettings FieldSettings
+        {
+            get { return fieldSettings ?? (fieldSettings = new FieldSettings()); }
+            set { fieldSettings = value; }
+        }
+
+        public FieldLayoutSettings FieldLayoutSettings
+        {
+            get { return fieldLayoutSettings ?? (fieldLayoutSettings = new FieldLayoutSettings()); }
+            set { fieldLayoutSettings = value; }
+        }
 
         /// <summary>
         /// The record of the current row, or null when no row is current.
         /// </summary>
         public Record ActiveRecord
         {
-            get { return SelectedItem == null ? null : new DataRecord(SelectedItem, SelectedIndex); }
+            get { return SelectedItem == null ? null : (Record)Records.FromDataItem(SelectedItem) ?? new DataRecord(SelectedItem, SelectedIndex); }
+            set { SelectedItem = value is DataRecord ? ((DataRecord)value).DataItem : null; }
         }
 
         /// <summary>
@@ -78,20 +90,24 @@ namespace Infragistics.Windows.DataPresenter
             layout.Fields.CollectionChanged += OnFieldsChanged;
             foreach (Field field in layout.Fields)
             {
-                FieldSettings settings = field.Settings ?? FieldSettings;
+                if (field.Visibility != Visibility.Visible)
+                {
+                    continue;
+                }
                 FrameworkElementFactory cell = new FrameworkElementFactory(typeof(CellValuePresenter));
                 cell.SetValue(CellValuePresenter.FieldProperty, field);
-                cell.SetBinding(CellValuePresenter.ValueProperty, new Binding(field.BindingPath ?? field.Name));
+                cell.SetBinding(CellValuePresenter.ValueProperty, field.CellBinding());
                 cell.SetBinding(CellValuePresenter.RecordProperty, new Binding());
-                if (settings != null && settings.CellValuePresenterStyle != null)
+                Style cellStyle = field.Settings.CellValuePresenterStyle ?? FieldSettings.CellValuePresenterStyle;
+                if (cellStyle != null)
                 {
-                    cell.SetValue(FrameworkElement.StyleProperty, settings.CellValuePresenterStyle);
+                    cell.SetValue(FrameworkElement.StyleProperty, cellStyle);
                 }
                 DataGridTemplateColumn column = new DataGridTemplateColumn
                 {
                     Header = field.Label ?? field.Name,
                     CellTemplate = new DataTemplate { VisualTree = cell },
-                    IsReadOnly = settings != null && settings.AllowEdit == false
+                    IsReadOnly = (field.AllowEdit ?? field.Settings.AllowEdit ?? FieldSettings.AllowEdit) == false
                 };
                 if (!double.IsNaN(field.Width))
                 {
@@ -125,7 +141,7 @@ namespace Infragistics.Windows.DataPresenter
     /// The columns of a presenter.
     /// </summary>
     [ContentProperty("Fields")]
-    public class FieldLayout : FrameworkContentElement
+    public partial class FieldLayout : FrameworkContentElement
     {
         private readonly FieldCollection fields = new FieldCollection();
         private readonly FieldLayoutSettings settings = new FieldLayoutSettings();
@@ -141,7 +157,7 @@ namespace Infragistics.Windows.DataPresenter
         }
     }
 
-    public class FieldCollection : ObservableCollection<Field>
+    public partial class FieldCollection : ObservableCollection<Field>
     {
         /// <summary>
         /// The field of that name; null when none has it.
@@ -196,7 +212,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// A column bound to the record's property of its name.
     /// </summary>
-    public class Field : FieldItem
+    public partial class Field : FieldItem
     {
         public Field()
         {
@@ -212,7 +228,13 @@ namespace Infragistics.Windows.DataPresenter
 
         public double Width { get; set; }
 
-        public FieldSettings Settings { get; set; }
+        private FieldSettings settings;
+
+        public FieldSettings Settings
+        {
+            get { return settings ?? (settings = new FieldSettings()); }
+            set { settings = value; }
+        }
 
         /// <summary>
         /// The record's property that the cells show; the field's Name when not set.
@@ -241,7 +263,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// How the cells of a field are drawn and edited.
     /// </summary>
-    public class FieldSettings : DependencyObject
+    public partial class FieldSettings : DependencyObject
     {
         public Style CellValuePresenterStyle { get; set; }
 
@@ -257,7 +279,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// Settings of the field layouts that the pages give.
     /// </summary>
-    public class FieldLayoutSettings : DependencyObject
+    public partial class FieldLayoutSettings : DependencyObject
     {
         private readonly FieldSortDescriptionCollection sortedFields = new FieldSortDescriptionCollection();
 
@@ -297,7 +319,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// The element drawn in a cell: the field, the record (data item) and the field's value on it.
     /// </summary>
-    public class CellValuePresenter : ContentControl
+    public partial class CellValuePresenter : ContentControl
     {
         public static readonly DependencyProperty FieldProperty = DependencyProperty.Register(
             "Field", typeof(Field), typeof(CellValuePresenter));
@@ -363,7 +385,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// A row of a presenter.
     /// </summary>
-    public abstract class Record
+    public abstract partial class Record
     {
         protected Record(int index)
         {
@@ -376,7 +398,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// A row that shows one item of the data source, with a cell per field.
     /// </summary>
-    public class DataRecord : Record
+    public partial class DataRecord : Record
     {
         private readonly DataRecordCollection owner;
         private readonly CellCollection cells;

@@ -16,6 +16,12 @@ namespace Infragistics.Windows.DataPresenter
     public static class DataPresenterCommands
     {
         public static readonly RoutedCommand Copy = ApplicationCommands.Copy;
+
+        public static readonly RoutedCommand StartEditMode = DataGrid.BeginEditCommand;
+
+        public static readonly RoutedCommand EndEditModeAndAcceptChanges = DataGrid.CommitEditCommand;
+
+        public static readonly RoutedCommand CommitChangesToActiveRecord = new RoutedCommand("CommitChangesToActiveRecord", typeof(DataPresenterBase));
     }
 
     public partial class DataPresenterBase : ISelectionHost

@@ -14,6 +14,8 @@ namespace Infragistics.Windows.DataPresenter.Events
         }
 
         public Record Record { get; private set; }
+
+        public bool IsPreparingForSort { get; internal set; }
     }
 
     /// <summary>
@@ -69,7 +71,7 @@ namespace Infragistics.Windows.DataPresenter.Events
         public System.Windows.Input.RoutedCommand Command { get; private set; }
     }
 
-    public class FieldChooserOpeningEventArgs : EventArgs
+    public partial class FieldChooserOpeningEventArgs : EventArgs
     {
     }
 }

@@ -16,6 +16,9 @@ namespace Infragistics.Windows.Editors
             "Value", typeof(object), typeof(ValueEditor),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
+        public static readonly DependencyProperty ValueTypeProperty = DependencyProperty.Register(
+            "ValueType", typeof(Type), typeof(ValueEditor));
+
         public static readonly DependencyProperty EditTemplateProperty = DependencyProperty.Register(
             "EditTemplate", typeof(ControlTemplate), typeof(ValueEditor));
 

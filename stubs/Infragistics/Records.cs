@@ -14,7 +14,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// The records of a presenter, one per item of its data source, in the source's order.
     /// </summary>
-    public class DataRecordCollection : IEnumerable<DataRecord>
+    public partial class DataRecordCollection : IEnumerable<DataRecord>
     {
         private readonly object dataPresenter;
         private readonly List<DataRecord> records = new List<DataRecord>();
@@ -108,7 +108,7 @@ namespace Infragistics.Windows.DataPresenter
     /// A field's value on a record: the data item's property named by the field's BindingPath, or
     /// its Name.
     /// </summary>
-    public class Cell
+    public partial class Cell
     {
         internal Cell(DataRecord record, Field field)
         {
@@ -220,7 +220,7 @@ namespace Infragistics.Windows.DataPresenter
         /// <summary>
         /// What is selected in a presenter.
         /// </summary>
-        public class SelectedItemHolder
+        public partial class SelectedItemHolder
         {
             private readonly SelectedCellCollection cells = new SelectedCellCollection();
 
@@ -302,6 +302,7 @@ namespace Infragistics.Windows.DataPresenter
             base.OnItemsChanged(e);
             records = null;
             selectedItems.Cells.Clear();
+            OnRecordsChanged(e);
             RecordsInViewChanged?.Invoke(this, new RecordsInViewChangedEventArgs());
         }
 
@@ -351,7 +352,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// The element that draws a record: the grid's row of a data item.
     /// </summary>
-    public class DataRecordPresenter : System.Windows.Controls.DataGridRow
+    public partial class DataRecordPresenter : System.Windows.Controls.DataGridRow
     {
         public DataPresenterBase DataPresenter
         {
