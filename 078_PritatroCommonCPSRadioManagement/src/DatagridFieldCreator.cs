@@ -256,7 +256,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 {
                     Path = new PropertyPath(string.Format(CultureInfo.InvariantCulture, "DataItem.Fields[{0}]", currentField.Name))
                 };
-                factory.SetBinding(UIElement.DataContextProperty, binding);
+                factory.SetBinding(FrameworkElement.DataContextProperty, binding);
                 ControlTemplate comboBoxEditTemplate = new ControlTemplate(typeof(CustomValueEditor));
                 comboBoxEditTemplate.VisualTree = factory;
                 style.Setters.Add(new Setter(Infragistics.Windows.Editors.ValueEditor.EditTemplateProperty, comboBoxEditTemplate));
@@ -279,7 +279,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 {
                     Path = new PropertyPath(string.Format(CultureInfo.InvariantCulture, "DataItem.Fields[{0}]", currentField.Name))
                 };
-                factory.SetBinding(UIElement.DataContextProperty, binding);
+                factory.SetBinding(FrameworkElement.DataContextProperty, binding);
                 ControlTemplate boolEditTemplate = new ControlTemplate(typeof(CustomValueEditor));
                 boolEditTemplate.VisualTree = factory;
                 // The bool editor is the control template, so the checkbox is shown and usable

@@ -8,7 +8,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     /// Editor of a bool field (IBoolEdit): a check box bound to the field's IsChecked, with the
     /// label beside it unless the editor is editor-only.
     /// </summary>
-    public class RMBoolFieldEditor : RMRelocatableFieldEditor
+    public class RMBoolFieldEditor : RMCellPresentableFieldEditor
     {
         private readonly RMCheckBox checkBox = new RMCheckBox { VerticalAlignment = VerticalAlignment.Center };
 

@@ -71,8 +71,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 var saveFileDialog = new SaveFileDialog
                 {
                     FileName = fileName,
-                    Filter = Resources.RMC_Filter_CSV_Excel,
-                    Title = Resources.ActionBar_Classical_Tooltip_Export,
+                    Filter = ResourceRepository.Resources.RMC_Filter_CSV_Excel,
+                    Title = ResourceRepository.Resources.ActionBar_Classical_Tooltip_Export,
                     RestoreDirectory = true
                 };
 
@@ -95,25 +95,25 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                             ef.ExportToExcel(fileName, headerList, dataRecords, null);
                         }
                         // Export successful.
-                        MessageBox.Show(Resources.Message_Export_successful, Resources.ExportDevicesAction_Title,
+                        MessageBox.Show(ResourceRepository.Resources.Message_Export_successful, ResourceRepository.Resources.ExportDevicesAction_Title,
                             MessageBoxButton.OK);
                     }
                 }
             }
             catch (IOException)
             {
-                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, Resources.The_Process_Cannot_Access_File,  fileName), 
-                    Resources.ExportDevicesAction_Title, MessageBoxButton.OK);
+                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, ResourceRepository.Resources.The_Process_Cannot_Access_File,  fileName), 
+                    ResourceRepository.Resources.ExportDevicesAction_Title, MessageBoxButton.OK);
             }
             catch (UnauthorizedAccessException)
             {
-                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, Resources.RMC_ExportFile_Access_Error, fileName), 
-                Resources.ExportDevicesAction_Title, MessageBoxButton.OK);
+                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, ResourceRepository.Resources.RMC_ExportFile_Access_Error, fileName), 
+                ResourceRepository.Resources.ExportDevicesAction_Title, MessageBoxButton.OK);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Resources.RMC_ExportGrid_Fail + ex.Message,
-                    Resources.ExportDevicesAction_Title, MessageBoxButton.OK);
+                MessageBox.Show(ResourceRepository.Resources.RMC_ExportGrid_Fail + ex.Message,
+                    ResourceRepository.Resources.ExportDevicesAction_Title, MessageBoxButton.OK);
             }
         }
 
@@ -123,11 +123,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// </summary>
         protected void ExportToCSV(string fileName, IList<string> headerList, List<List<string>> dataRecords)
         {
-            var csvWriter = new CommonUtility.CSV.CsvWriter();
+            var csvWriter = new CommonUtility::CSV.CsvWriter();
 
             try
             {
-                var csvFile = new CommonUtility.CSV.CsvFile();
+                var csvFile = new CommonUtility::CSV.CsvFile();
 
                 foreach (var header in headerList)
                 {
@@ -136,7 +136,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
 
                 foreach (List<string> item in dataRecords)
                 {
-                    var csvRecord = new CommonUtility.CSV.CsvRecord();
+                    var csvRecord = new CommonUtility::CSV.CsvRecord();
                     foreach (string value in item)
                     {
                         csvRecord.Fields.Add(value);
