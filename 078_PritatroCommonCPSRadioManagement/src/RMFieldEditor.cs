@@ -1,5 +1,7 @@
 using System.Windows;
+using System.Windows.Automation;
 using System.Windows.Controls;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
 
 namespace Pritatro.CommonCPS.RadioManagement.Controls
 {
@@ -29,6 +31,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// </summary>
         public static readonly DependencyProperty FieldWidthProperty = DependencyProperty.Register(
             "FieldWidth", typeof(double), typeof(RMFieldEditor), new FrameworkPropertyMetadata(double.NaN));
+
+        /// <summary>
+        /// Whether the field's value is valid; a special row binds it to all its fields.
+        /// </summary>
+        public static readonly DependencyProperty IsValidProperty = DependencyProperty.Register(
+            "IsValid", typeof(bool), typeof(RMFieldEditor), new FrameworkPropertyMetadata(true));
 
         public static readonly RoutedEvent EnterFieldEvent = EventManager.RegisterRoutedEvent(
             "EnterField", RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(RMFieldEditor));
@@ -78,6 +86,25 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         public virtual void SetFocus()
         {
             this.Focus();
+        }
+
+        public bool IsValid
+        {
+            get { return (bool)this.GetValue(IsValidProperty); }
+            set { this.SetValue(IsValidProperty, value); }
+        }
+
+        /// <summary>
+        /// Names the editor in the UI automation tree after the field that the given property of
+        /// this editor holds.
+        /// </summary>
+        protected void SetControlID(DependencyProperty fieldProperty, FrameworkElement editor)
+        {
+            IFieldEdit field = this.GetValue(fieldProperty) as IFieldEdit;
+            if (editor != null && field != null)
+            {
+                AutomationProperties.SetAutomationId(editor, field.Name);
+            }
         }
 
         protected void RaiseEnterField()

@@ -1,5 +1,6 @@
 using Infragistics.Controls.Menus;
 using Infragistics.Controls.Grids;
+using Infragistics.Controls.Grids.Primitives;
 using Infragistics.Windows.DataPresenter;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.ServiceLocation;
@@ -14,6 +15,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
+using Infragistics.Controls.Menus.Primitives;
 using Infragistics.DragDrop;
 
 namespace Pritatro.CommonCPS.RadioManagement.Controls

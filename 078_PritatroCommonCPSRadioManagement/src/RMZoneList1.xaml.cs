@@ -11,6 +11,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     using System.Windows.Data;
     using System.Windows.Input;
     using Infragistics.Controls.Grids;
+    using Infragistics.Controls.Grids.Primitives;
     using Infragistics.Windows;
     using Microsoft.Practices.Prism.Commands;
     using Pritatro.CommonCPS.ResourceRepository;
@@ -116,7 +117,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         {
             // The presenter is looked up in the logical tree, not read from the DataContext, and
             // is refreshed whenever the DataContext changes.
-            RMSetPresenter RMSetPresnter = CommonBase.Utility.Utility.FindRMSetPresenterInLogicTree(this);
+            RMSetPresenter RMSetPresnter = Utility.FindRMSetPresenterInLogicTree(this);
             this.SetValue(SetPresenterProperty, RMSetPresnter);
         }
 

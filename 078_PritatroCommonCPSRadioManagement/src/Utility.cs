@@ -84,7 +84,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <summary>
         /// Finds all logical children of the given type.
         /// </summary>
-        internal static IEnumerable<T> FindLogicChildren<T>(DependencyObject parent)
+        internal static IEnumerable<T> FindLogicChildren<T>(this DependencyObject parent)
             where T : DependencyObject
         {
             // Depth-first. Children that are not DependencyObjects are skipped. The walk does not
@@ -112,7 +112,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <summary>
         /// Finds the nearest logical parent of the given type.
         /// </summary>
-        internal static T FindLogicParent<T>(DependencyObject child) where T : DependencyObject
+        internal static T FindLogicParent<T>(this DependencyObject child) where T : DependencyObject
         {
             // Only ancestors are tested, never the child itself. Returns null once the logical
             // root is passed.
@@ -133,7 +133,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <summary>
         /// Finds the nearest logical parent whose type has the given full name.
         /// </summary>
-        internal static DependencyObject FindLogicParentByTypeName(DependencyObject child, string fullTypeName)
+        internal static DependencyObject FindLogicParentByTypeName(this DependencyObject child, string fullTypeName)
         {
             DependencyObject parent = LogicalTreeHelper.GetParent(child);
             if (parent == null)
@@ -228,7 +228,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <summary>
         /// Finds the parent of RMAnchor, then let it expanded.
         /// </summary>
-        internal static void ExpandedExpander(DependencyObject dependencyObject)
+        internal static void ExpandedExpander(this DependencyObject dependencyObject)
         {
             // Expands only the nearest RMAnchor ancestor.
             var rmAnchor =
@@ -245,7 +245,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// </summary>
         /// <param name="dependencyObject">The dependency object.</param>
         /// <param name="controlID">The control ID.</param>
-        public static T FindChildByName<T>(DependencyObject dependencyObject, string controlID) where T : DependencyObject
+        public static T FindChildByName<T>(this DependencyObject dependencyObject, string controlID) where T : DependencyObject
         {
             // Pre-order, depth-first: a child's whole subtree is searched before its next sibling,
             // and the first match wins. The starting object is not tested.

@@ -86,6 +86,7 @@ namespace Infragistics.Windows.DataPresenter
                 return;
             }
             FieldLayout layout = fieldLayouts[0];
+            layout.Presenter = this;
             layout.Fields.CollectionChanged -= OnFieldsChanged;
             layout.Fields.CollectionChanged += OnFieldsChanged;
             foreach (Field field in layout.Fields)
@@ -105,7 +106,7 @@ namespace Infragistics.Windows.DataPresenter
                 }
                 DataGridTemplateColumn column = new DataGridTemplateColumn
                 {
-                    Header = field.Label ?? field.Name,
+                    Header = new LabelPresenter { Field = field, Content = field.Label ?? field.Name },
                     CellTemplate = new DataTemplate { VisualTree = cell },
                     IsReadOnly = (field.AllowEdit ?? field.Settings.AllowEdit ?? FieldSettings.AllowEdit) == false
                 };

@@ -26,7 +26,9 @@ namespace Infragistics.Windows.DataPresenter
         Default,
         UseNameBinding,
         UseAlternateBinding,
-        Unbound
+        UnBound,
+        Data,
+        Label
     }
 
     public enum LabelClickAction
@@ -124,6 +126,20 @@ namespace Infragistics.Windows.DataPresenter
 
         public FieldLayout Owner { get; internal set; }
 
+        /// <summary>
+        /// Where the field's column stands in the grid.
+        /// </summary>
+        public FieldPosition ActualPosition
+        {
+            get
+            {
+                DataPresenterBase presenter = Owner == null ? null : Owner.Presenter;
+                LabelPresenter label = presenter == null ? null : presenter.Columns.Select(c => c.Header).OfType<LabelPresenter>().FirstOrDefault(l => l.Field == this);
+                DataGridColumn column = label == null ? null : presenter.Columns.First(c => c.Header == label);
+                return new FieldPosition(column == null ? Index : column.DisplayIndex, 0);
+            }
+        }
+
         public CellClickAction CellClickActionResolved
         {
             get { return Settings.CellClickAction; }
@@ -148,6 +164,33 @@ namespace Infragistics.Windows.DataPresenter
         {
             Fields.Owner = this;
         }
+
+        /// <summary>
+        /// The presenter whose layout this is; null while it is in none.
+        /// </summary>
+        internal DataPresenterBase Presenter { get; set; }
+    }
+
+    public struct FieldPosition
+    {
+        public FieldPosition(int column, int row)
+            : this()
+        {
+            Column = column;
+            Row = row;
+        }
+
+        public int Column { get; private set; }
+
+        public int Row { get; private set; }
+    }
+
+    /// <summary>
+    /// The label of a field: the header of its column.
+    /// </summary>
+    public class LabelPresenter : ContentControl
+    {
+        public Field Field { get; internal set; }
     }
 
     public partial class FieldCollection
@@ -334,6 +377,23 @@ namespace Infragistics.Windows.DataPresenter
                 DataPresenterBase presenter = DataPresenter;
                 return presenter != null && presenter.SelectedItems.Cells.Any(c => c.Record.Index == Record.Index && c.Field == Field);
             }
+            set
+            {
+                DataPresenterBase presenter = DataPresenter;
+                if (presenter == null || value == IsSelected || Field.Index >= presenter.Columns.Count)
+                {
+                    return;
+                }
+                DataGridCellInfo info = new DataGridCellInfo(Record.DataItem, presenter.Columns[Field.Index]);
+                if (value)
+                {
+                    presenter.SelectedCells.Add(info);
+                }
+                else
+                {
+                    presenter.SelectedCells.Remove(info);
+                }
+            }
         }
 
         /// <summary>
@@ -405,6 +465,18 @@ namespace Infragistics.Windows.DataPresenter
 
     public class SelectedRecordCollection : ObservableCollection<Record>
     {
+        public void AddRange(Record[] range, bool ensureRecordsAreSelectable, bool raiseEvents)
+        {
+            AddRange(range);
+        }
+
+        public void AddRange(Record[] range)
+        {
+            foreach (Record record in range)
+            {
+                Add(record);
+            }
+        }
     }
 
     public class SelectedFieldCollection : ObservableCollection<Field>
@@ -413,7 +485,7 @@ namespace Infragistics.Windows.DataPresenter
 
     public partial class DataPresenterBase
     {
-        public partial class SelectedItemHolder : IEnumerable
+        public partial class SelectedItemHolder : IEnumerable<object>
         {
             private readonly SelectedRecordCollection records = new SelectedRecordCollection();
             private readonly SelectedFieldCollection fields = new SelectedFieldCollection();
@@ -429,11 +501,16 @@ namespace Infragistics.Windows.DataPresenter
             }
 
             /// <summary>
-            /// The selected records.
+            /// The selected cells, records and fields.
             /// </summary>
-            public IEnumerator GetEnumerator()
+            public IEnumerator<object> GetEnumerator()
             {
-                return records.GetEnumerator();
+                return Cells.Cast<object>().Concat(records).Concat(fields).GetEnumerator();
+            }
+
+            IEnumerator IEnumerable.GetEnumerator()
+            {
+                return GetEnumerator();
             }
         }
 
@@ -553,7 +630,7 @@ namespace Infragistics.Windows.DataPresenter
             {
                 foreach (Field field in DefaultFieldLayout.Fields)
                 {
-                    DataGridColumn column = Columns.FirstOrDefault(c => Equals(c.Header, field.Label ?? field.Name));
+                    DataGridColumn column = Columns.FirstOrDefault(c => c.Header is LabelPresenter && ((LabelPresenter)c.Header).Field == field);
                     layout.Add(new XElement("Field",
                         new XAttribute("Name", field.Name ?? string.Empty),
                         new XAttribute("Visibility", field.Visibility),
@@ -589,7 +666,7 @@ namespace Infragistics.Windows.DataPresenter
             foreach (XElement saved in layout.Elements("Field").OrderBy(e => (int)e.Attribute("Position")))
             {
                 Field field = fields[(string)saved.Attribute("Name")];
-                DataGridColumn column = field == null ? null : Columns.FirstOrDefault(c => Equals(c.Header, field.Label ?? field.Name));
+                DataGridColumn column = field == null ? null : Columns.FirstOrDefault(c => c.Header is LabelPresenter && ((LabelPresenter)c.Header).Field == field);
                 int position = (int)saved.Attribute("Position");
                 if (column != null && position < Columns.Count)
                 {
@@ -657,6 +734,22 @@ namespace Infragistics.Windows.DataPresenter
         }
     }
 
+    /// <summary>
+    /// The element that draws a record.
+    /// </summary>
+    public class RecordPresenter : DataGridRow
+    {
+        /// <summary>
+        /// The element that draws the record; null when it is not drawn.
+        /// </summary>
+        public static RecordPresenter FromRecord(Record record)
+        {
+            DataRecord dataRecord = record as DataRecord;
+            DataPresenterBase presenter = record.DataPresenter;
+            return presenter == null || dataRecord == null ? null : presenter.ItemContainerGenerator.ContainerFromItem(dataRecord.DataItem) as RecordPresenter;
+        }
+    }
+
     public partial class DataRecordPresenter
     {
         public DataRecord DataRecord
@@ -705,6 +798,14 @@ namespace Infragistics.Windows.DataPresenter
             {
                 DataGridCell cell = Utilities.GetAncestorFromType(this, typeof(DataGridCell), false) as DataGridCell;
                 return cell != null && cell.IsSelected;
+            }
+            set
+            {
+                DataGridCell cell = Utilities.GetAncestorFromType(this, typeof(DataGridCell), false) as DataGridCell;
+                if (cell != null)
+                {
+                    cell.IsSelected = value;
+                }
             }
         }
     }

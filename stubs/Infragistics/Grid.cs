@@ -236,7 +236,7 @@ namespace Infragistics.Controls.Grids
                 }
                 DataGridTemplateColumn gridColumn = new DataGridTemplateColumn
                 {
-                    Header = columnBase.HeaderText,
+                    Header = new Primitives.HeaderCellControl { Content = columnBase.HeaderText },
                     CellTemplate = new DataTemplate { VisualTree = cell },
                     CellEditingTemplate = column == null ? null : column.EditorTemplate,
                     Visibility = columnBase.Visibility,
@@ -302,5 +302,15 @@ namespace Infragistics.Controls.Grids
                 return Binding.DoNothing;
             }
         }
+    }
+}
+
+namespace Infragistics.Controls.Grids.Primitives
+{
+    /// <summary>
+    /// The header of a grid column.
+    /// </summary>
+    public class HeaderCellControl : ContentControl
+    {
     }
 }

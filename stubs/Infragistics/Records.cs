@@ -352,7 +352,7 @@ namespace Infragistics.Windows.DataPresenter
     /// <summary>
     /// The element that draws a record: the grid's row of a data item.
     /// </summary>
-    public partial class DataRecordPresenter : System.Windows.Controls.DataGridRow
+    public partial class DataRecordPresenter : RecordPresenter
     {
         public DataPresenterBase DataPresenter
         {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows;
+using System.Windows.Media;
 using Infragistics.Windows.DataPresenter;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 
@@ -50,6 +52,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls.UiHelpers
                 {
                     Infragistics.Windows.DataPresenter.RecordPresenter.FromRecord(record).Focus();
                 }
+            }
+        }
+
+        /// <summary>
+        /// The element, then the elements above it up to the root.
+        /// </summary>
+        public static IEnumerable<DependencyObject> GetSelfAndAncestors(this DependencyObject element)
+        {
+            while (element != null)
+            {
+                yield return element;
+                element = element is Visual ? VisualTreeHelper.GetParent(element) : LogicalTreeHelper.GetParent(element);
             }
         }
     }

@@ -11,7 +11,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls.UiHelpers
         /// <typeparam name="T"></typeparam>
         /// <param name="dependencyObject"></param>
         /// <returns></returns>
-        public static T FindChild<T>(DependencyObject dependencyObject) where T : DependencyObject
+        public static T FindChild<T>(this DependencyObject dependencyObject) where T : DependencyObject
         {
             // This is a depth-first search. Each child is tested before its own subtree, so the
             // first match in child order wins. A null argument returns null.
