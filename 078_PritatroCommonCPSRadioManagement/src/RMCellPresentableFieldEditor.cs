@@ -23,6 +23,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         public static readonly DependencyProperty IsShowingOnDataGridProperty = DependencyProperty.Register(
             "IsShowingOnDataGrid", typeof(bool), typeof(RMCellPresentableFieldEditor), new FrameworkPropertyMetadata(true));
 
+        /// <summary>
+        /// True when the editor is the text preview of a grid cell (SetPreviewModeProperties).
+        /// </summary>
+        public static readonly DependencyProperty IsPreviewModeProperty = DependencyProperty.Register(
+            "IsPreviewMode", typeof(bool), typeof(RMCellPresentableFieldEditor), new FrameworkPropertyMetadata(false));
+
+        public bool IsPreviewMode
+        {
+            get { return (bool)this.GetValue(IsPreviewModeProperty); }
+            set { this.SetValue(IsPreviewModeProperty, value); }
+        }
+
         public bool IsCellValuePresenter
         {
             get { return (bool)this.GetValue(IsCellValuePresenterProperty); }
@@ -60,6 +72,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// </summary>
         public virtual void SetPreviewModeProperties(FrameworkElementFactory cellFieldEditorFactory)
         {
+            cellFieldEditorFactory.SetValue(IsPreviewModeProperty, true);
         }
 
         /// <summary>

@@ -19,6 +19,23 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             ItemsSourceProperty.OverrideMetadata(typeof(RMDataTree), new FrameworkPropertyMetadata(null, OnItemsSourceChanged));
         }
 
+        /// <summary>
+        /// Raised (bubbling) when the tree is used while the client is not connected to the server.
+        /// </summary>
+        public static readonly RoutedEvent ConnectionToServerLostEvent = EventManager.RegisterRoutedEvent(
+            "ConnectionToServerLost", RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(RMDataTree));
+
+        public event RoutedEventHandler ConnectionToServerLost
+        {
+            add { this.AddHandler(ConnectionToServerLostEvent, value); }
+            remove { this.RemoveHandler(ConnectionToServerLostEvent, value); }
+        }
+
+        public void RaiseConnectionToServerLostEvent(object sender, RoutedEventArgs e)
+        {
+            this.RaiseEvent(new RoutedEventArgs(ConnectionToServerLostEvent, sender));
+        }
+
         protected override AutomationPeer OnCreateAutomationPeer()
         {
             XamDataTreeAutomationPeer peer = (XamDataTreeAutomationPeer)base.OnCreateAutomationPeer();

@@ -20,5 +20,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             border.AppendChild(new FrameworkElementFactory(typeof(ContentPresenter)));
             Template = new ControlTemplate(typeof(RMLinkButton)) { VisualTree = border };
         }
+
+        /// <summary>
+        /// The collection field's editor whose link this is; null for a link to a place in the
+        /// editor (its Tag).
+        /// </summary>
+        public RMLinkFieldEditor RMLinkFieldEditor { get; set; }
     }
 }

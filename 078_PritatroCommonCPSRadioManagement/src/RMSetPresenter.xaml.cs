@@ -2210,7 +2210,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 // so no stale editor is left on screen.
                 if (this.SetCategory.ActiveSet != null && this.SetCategory.ActiveSet.Fields == null)
                 {
-                    throw new Common.CustomException.CommonException(Common.CustomException.CommonErrorCode.FailedLoadSetFields, "failed load the set fields");
+                    throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.FailedLoadSetFields, "failed load the set fields");
                 }
             }
             catch

@@ -12,7 +12,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         RMC,
         OnlineMode,
         RAS,
-        StandAloneMode
+        StandAloneMode,
+        MCPCHSPM
     }
 
     /// <summary>

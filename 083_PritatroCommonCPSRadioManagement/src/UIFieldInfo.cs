@@ -10,12 +10,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         /// <summary>
         /// Use this overload when the value needs a converter for display; FieldType stays null.
         /// </summary>
-        public UIFieldInfo(string fieldName, string uiLable, string numberScale, IValueConverter fieldUIConverte = null)
+        public UIFieldInfo(string fieldName, string uiLable, string numberScale = null, IValueConverter converter = null)
         {
             FieldName = fieldName;
             UiLable = uiLable;
             NumberScale = numberScale;
-            FieldUIConverter = fieldUIConverte;
+            FieldUIConverter = converter;
         }
 
         /// <summary>

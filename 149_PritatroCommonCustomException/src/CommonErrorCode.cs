@@ -484,6 +484,7 @@ namespace Pritatro.Common.CustomException
         TemplateCloneInCompatibleError,
         TemplateNotFound,
         Unknown,
+        FailedLoadSetFields,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

@@ -27,6 +27,7 @@ namespace Infragistics.Windows.DataPresenter
         UseNameBinding,
         UseAlternateBinding,
         UnBound,
+        Unbound = UnBound,
         Data,
         Label
     }

@@ -39,6 +39,28 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
 
 
         /// <summary>
+        /// The folder of the PCR welcome bitmaps, under the program's folder, where the picker
+        /// opens until the user has picked a bitmap.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("WelcomeBitmaps")]
+        public string PCRWelcomeBitmapLocation
+        {
+            get { return (string)this["PCRWelcomeBitmapLocation"]; }
+        }
+
+        /// <summary>
+        /// The folder of the PCR welcome bitmap the user picked last; empty until one is picked.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string SelectedPCRWelcomeBitmapLocation
+        {
+            get { return (string)this["SelectedPCRWelcomeBitmapLocation"]; }
+            set { this["SelectedPCRWelcomeBitmapLocation"] = value; }
+        }
+
+        /// <summary>
         /// The group last selected in the navigation tree, by its ID; empty until one is chosen.
         /// </summary>
         [UserScopedSetting]

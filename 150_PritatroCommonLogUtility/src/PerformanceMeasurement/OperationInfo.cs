@@ -15,6 +15,7 @@ namespace Pritatro.Common.LogUtility.PerformanceMeasurement
         LoadCustomizableWindow,
         LoadData,
         ObjectCollectionCreationTime,
+        Search,
         SubSystem
     }
 
