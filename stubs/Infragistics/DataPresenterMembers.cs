@@ -125,7 +125,15 @@ namespace Infragistics.Windows.DataPresenter
 
         public bool IsScrollTipField { get; set; }
 
-        public FieldLayout Owner { get; internal set; }
+        /// <summary>
+        /// The layout, as an object: records, cells and fields load under Mono.
+        /// </summary>
+        internal object OwnerLayout;
+
+        public FieldLayout Owner
+        {
+            get { return (FieldLayout)OwnerLayout; }
+        }
 
         /// <summary>
         /// Where the field's column stands in the grid.
@@ -163,7 +171,7 @@ namespace Infragistics.Windows.DataPresenter
     {
         public FieldLayout()
         {
-            Fields.Owner = this;
+            Fields.OwnerLayout = this;
         }
 
         /// <summary>
@@ -198,7 +206,7 @@ namespace Infragistics.Windows.DataPresenter
     {
         private int updating;
 
-        internal FieldLayout Owner { get; set; }
+        internal object OwnerLayout;
 
         public void BeginUpdate()
         {
@@ -220,7 +228,7 @@ namespace Infragistics.Windows.DataPresenter
         {
             foreach (Field field in this)
             {
-                field.Owner = Owner;
+                field.OwnerLayout = OwnerLayout;
             }
             if (updating == 0)
             {
