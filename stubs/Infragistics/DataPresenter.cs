@@ -91,10 +91,6 @@ namespace Infragistics.Windows.DataPresenter
             layout.Fields.CollectionChanged += OnFieldsChanged;
             foreach (Field field in layout.Fields)
             {
-                if (field.Visibility != Visibility.Visible)
-                {
-                    continue;
-                }
                 FrameworkElementFactory cell = new FrameworkElementFactory(typeof(CellValuePresenter));
                 cell.SetValue(CellValuePresenter.FieldProperty, field);
                 cell.SetBinding(CellValuePresenter.ValueProperty, field.CellBinding());
@@ -110,6 +106,7 @@ namespace Infragistics.Windows.DataPresenter
                     CellTemplate = new DataTemplate { VisualTree = cell },
                     IsReadOnly = (field.AllowEdit ?? field.Settings.AllowEdit ?? FieldSettings.AllowEdit) == false
                 };
+                BindingOperations.SetBinding(column, DataGridColumn.VisibilityProperty, new Binding("Visibility") { Source = field });
                 if (!double.IsNaN(field.Width))
                 {
                     column.Width = field.Width;
