@@ -618,12 +618,7 @@ namespace Infragistics.Windows.DataPresenter
             {
                 Field target = field;
                 CheckBox box = new CheckBox { Content = field.Label ?? field.Name, IsChecked = field.Visibility == Visibility.Visible };
-                box.Click += (s, e) =>
-                {
-                    target.Visibility = box.IsChecked == true ? Visibility.Visible : Visibility.Collapsed;
-                    fieldLayout.Fields.BeginUpdate();
-                    fieldLayout.Fields.EndUpdate();
-                };
+                box.Click += (s, e) => target.Visibility = box.IsChecked == true ? Visibility.Visible : Visibility.Collapsed;
                 list.Children.Add(box);
             }
             window.Show();
