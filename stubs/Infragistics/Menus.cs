@@ -1,7 +1,8 @@
 // Part of the Infragistics WPF v12.1 stand-in (see DataTree.cs): the menu item, and the data tree's
 // selection events, expansion cancelling, in-place editing of a node's text and node drag and drop,
 // on the plain WPF TreeView. A node being edited shows a TextBox; Enter or leaving it ends the
-// edit (Escape cancels it). A node dragged onto another raises NodeDragDrop, then NodeDragEnd.
+// edit (Escape cancels it). Where DragDropSettings allow it, a node dragged onto another raises
+// NodeDragDrop, then NodeDragEnd.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -22,6 +23,26 @@ namespace Infragistics.Controls.Menus
     public class TreeEditingSettings : DependencyObject
     {
         public bool AllowEditing { get; set; }
+    }
+
+    public class TreeDragDropSettings : Freezable
+    {
+        public static readonly DependencyProperty AllowDragDropProperty = DependencyProperty.Register(
+            "AllowDragDrop", typeof(bool), typeof(TreeDragDropSettings));
+
+        /// <summary>
+        /// Whether nodes may be dragged onto other nodes.
+        /// </summary>
+        public bool AllowDragDrop
+        {
+            get { return (bool)GetValue(AllowDragDropProperty); }
+            set { SetValue(AllowDragDropProperty, value); }
+        }
+
+        protected override Freezable CreateInstanceCore()
+        {
+            return new TreeDragDropSettings();
+        }
     }
 
     public class NodeSelectionEventArgs : EventArgs
@@ -116,6 +137,18 @@ namespace Infragistics.Controls.Menus
             get { return editingSettings; }
         }
 
+        public static readonly DependencyProperty DragDropSettingsProperty = DependencyProperty.Register(
+            "DragDropSettings", typeof(TreeDragDropSettings), typeof(XamDataTree));
+
+        /// <summary>
+        /// Whether nodes may be dragged; none, while it is not set.
+        /// </summary>
+        public TreeDragDropSettings DragDropSettings
+        {
+            get { return (TreeDragDropSettings)GetValue(DragDropSettingsProperty); }
+            set { SetValue(DragDropSettingsProperty, value); }
+        }
+
         /// <summary>
         /// Shows the node's text in a TextBox when editing is allowed.
         /// </summary>
@@ -175,7 +208,8 @@ namespace Infragistics.Controls.Menus
         protected override void OnPreviewMouseLeftButtonDown(MouseButtonEventArgs e)
         {
             base.OnPreviewMouseLeftButtonDown(e);
-            dragSource = Infragistics.Windows.Utilities.GetAncestorFromType(e.OriginalSource as DependencyObject, typeof(XamDataTreeNodeControl), true) as XamDataTreeNodeControl;
+            dragSource = DragDropSettings == null || !DragDropSettings.AllowDragDrop ? null
+                : Infragistics.Windows.Utilities.GetAncestorFromType(e.OriginalSource as DependencyObject, typeof(XamDataTreeNodeControl), true) as XamDataTreeNodeControl;
             dragStart = e.GetPosition(this);
         }
 
