@@ -13,6 +13,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         OnlineMode,
         RAS,
         StandAloneMode,
+        Astro,
+        CodeplugMode,
+        Digital,
         MCPCHSPM
     }
 

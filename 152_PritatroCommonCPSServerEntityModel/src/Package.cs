@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
@@ -29,7 +30,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TTS,
         ASTRO,
         ASTROVA,
-        SummaryFirmware
+        SummaryFirmware,
+        FIRMWARE = Firmware,
+        LANGUAGE_PACK = LP,
+        LanguagaPack = LP,
+        VOICE_ANNOUNCEMENT = VA,
+        ASTRODVRSFiles,
+        ApkApplication,
+        CA_CERTIFICATES,
+        DVRS_FILES = ASTRODVRSFiles,
+        GENERAL_PACKAGE,
+        GeneralLibrary,
+        PBBDASHWIDGET,
+        PBBUIShortcut,
+        Package,
+        PatchFile,
+        PcrFirmware,
+        TELTERAApplication,
+        TELTERAApplicationShortcut,
+        TELTERAApplicationWidget,
+        TELTERAHomeSet,
+        TELTERAPackage,
     }
 
     /// <summary>
@@ -157,8 +178,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A firmware of a PCR radio with the codeplugs that go with it.
     /// </summary>
     [Serializable]
-    public class PCRFirmware : Package
+    public class PCRFirmware : PCRPackage
     {
+        public List<PCRFirmwareSub> PCRFirmwareSubs { get; set; }
+
         public string PackageDescription { get; set; }
 
         public long Size { get; set; }
