@@ -1,7 +1,5 @@
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
-    using Common.Base;
-    using Common.CustomException;
     using InteractionHelper;
     using LocalService;
     using ResourceRepository;
@@ -9,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using SharedServices;
     using System.Globalization;
     using UIModels;
+    using Pritatro.Common.CustomException;
 
     /// <summary>
     /// Prepare Add PCR Key Command
