@@ -34,9 +34,9 @@ namespace Pritatro.CommonCPS.Common.CommonUtility.ExcelFile
         /// Writes the headers, the header aliases when given, then one row per record into the
         /// first sheet of a new workbook, replacing the file.
         /// </summary>
-        public void ExportToExcel(string fileName, List<string> headerList, List<List<string>> dataRecords, List<string> headerListAlias)
+        public void ExportToExcel(string fileName, IList<string> headerList, List<List<string>> dataRecords, List<string> headerListAlias)
         {
-            var rows = new List<List<string>> { headerList };
+            var rows = new List<List<string>> { headerList.ToList() };
             if (headerListAlias != null)
             {
                 rows.Add(headerListAlias);
