@@ -124,6 +124,15 @@ namespace System.Windows.Controls
     {
     }
 
+    // The Infragistics stand-in's menu item and pane tab derive from these.
+    public class MenuItem
+    {
+    }
+
+    public class TabItem
+    {
+    }
+
     // The editor's feature pages (006, on AcpUI's page base) are loaded with AllFeatures, whose
     // features the editor's tests use under Mono.
     public class Page
@@ -232,6 +241,11 @@ namespace System.Windows.Automation.Peers
 namespace System.Windows.Documents
 {
     public class Hyperlink
+    {
+    }
+
+    // CellRangeSelect's selection frame (036), loaded with the grid add-ons' tests.
+    public class Adorner
     {
     }
 }
