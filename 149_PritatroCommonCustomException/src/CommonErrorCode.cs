@@ -605,6 +605,7 @@ namespace Pritatro.Common.CustomException
         VRIdInvalid,
         WARNING_IP_Conflict,
         Unknown,
+        FailedLoadSetFields,
         None = NoError,
         Success = NoError,
         NOERROR = NoError
