@@ -63,10 +63,11 @@ namespace Tests
             return LocalServiceProxy.GetInstance().LocalService;
         }
 
-        // Runs the UI thread's dispatcher until the condition holds or five seconds pass.
+        // Runs the UI thread's dispatcher until the condition holds or twenty seconds pass (a view
+        // cache takes its changes every half second, after three seconds).
         private static bool PumpUntil(Func<bool> done)
         {
-            for (int i = 0; i < 100 && !done(); i++)
+            for (int i = 0; i < 400 && !done(); i++)
             {
                 DispatcherFrame frame = new DispatcherFrame();
                 Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, (Action)(() => frame.Continue = false));
@@ -117,16 +118,16 @@ namespace Tests
                 Group all = new Group { Name = "All" };
                 ObservableCollection<RadioBase> view = local.GetRadios(all, WorkMode.PROGRAMMING);
                 RuntimeInfo.ActiveDataContext = new CacheCollectionView(view);
-                Assert.True(PumpUntil(() => ((IViewCache)view).LoadingState == (int)LoadingStates.Completed));
+                Assert.True(PumpUntil(() => ((IViewCache)view).LoadingState == (int)LoadingStates.Completed), "loading " + ((IViewCache)view).LoadingState);
 
                 IDeviceService radioService = ServiceContainer.Instance.RadioService;
                 RadioSummary first = radioService.AddRadio(new APXRadio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
                 radioService.AddRadio(new APXRadio { SerialNumber = "SN-2", ModelNumber = "H98UCF9PW6AN" });
-                Assert.True(PumpUntil(() => view.Count == 2));
+                Assert.True(PumpUntil(() => view.Count == 2), "radios in the view: " + view.Count);
                 Assert.Equal(new[] { "SN-1", "SN-2" }, view.Select(r => r.SerialNumber).OrderBy(s => s));
 
                 ObservableCollection<RadioBase> paged = local.GetRadios(all, WorkMode.PROGRAMMING);
-                Assert.True(PumpUntil(() => paged.Count == 2));
+                Assert.True(PumpUntil(() => paged.Count == 2), "radios paged: " + paged.Count);
 
                 Radio radio = radioService.GetRadio(first.Uuid, true);
                 Guid container = Guid.NewGuid();
