@@ -9,6 +9,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
@@ -24,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         /// <summary>
         /// Tells the shared import flow which radio family these rows belong to.
         /// </summary>
-        protected override PacIdentifier Pac { get; } = PacIdentifier.Astro;
+        protected override PacIdentifier Pac { get; } = PacIdentifier.ASTRO;
 
         public ASTROImportCSVBatchOp(UIModels.Group currentGroup, CultureInfo cultureInfo, CsvFile csvFile)
             : base(currentGroup, cultureInfo, csvFile)

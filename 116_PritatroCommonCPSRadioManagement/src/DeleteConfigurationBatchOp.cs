@@ -1,3 +1,4 @@
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
     using System;
@@ -8,6 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
     using Pritatro.CommonCPS.RadioManagement.UIModels;
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.Server.EntityModel;
+    using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
     /// <summary>
     /// 删除Configuration批操作。

@@ -1,5 +1,4 @@
 using Pritatro.CommonCPS.Common.CommonUtility.CSV;
-using Pritatro.CommonCPS.Common.Utilities;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
@@ -15,6 +14,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Globalization;
+using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -17,7 +17,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
     /// Builds the mapping from image item layouts to ACP recordsets, sections and fields, then uses
     /// it to unpack partitions and to resolve item and index references afterwards.
     /// </summary>
-    public class DataExchangeManager : IDisposable
+    public partial class DataExchangeManager : IDisposable
     {
         /// <summary>
         /// hash of ISH item names (e.g. data orders/call IDs/call lists, etc.) to ACP features
@@ -196,6 +196,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
             ValidateRecsetMapping(ishType, fieldLayout, recset);
 
             IAcpField acpField = GetAcpField(recsetId, sectionId, propertyName);
+
+            // A field that the feature's section does not hold is not exchanged: its bytes keep
+            // their default (zero) in a packed image and are not read back.
+            if (acpField == null)
+            {
+                return;
+            }
 
             ValidateFieldMapping(recset, acpField, ishType, fieldLayout);
 
@@ -919,6 +926,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
             {
                 case DataExchangeDirection.Pack:
                     DoPackExchange(partition);
+                    WritePackedItems();
                     break;
 
                 case DataExchangeDirection.Unpack:
@@ -952,6 +960,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
                     default:
                         throw new ArgumentException("direction");
                 }
+            }
+
+            // Packed items are written once all partitions are walked; the steps below unpack.
+            if (direction == DataExchangeDirection.Pack)
+            {
+                WritePackedItems();
+                return;
             }
 
 			// The order is fixed. UCL data is deferred until every partition has been walked,
@@ -1173,10 +1188,10 @@ namespace Pritatro.Acp.PackUnpack.Ish
                             }
 
 							// The alias target is the call ID recordset registered under that
-							// name. ReferencedName gets the position of the record owning it, and
-							// ReferencedIndex gets the entry index from the data.
+							// name. The alias field refers to the record owning it, and the call
+							// ID field to the entry index from the data.
 							acpAliasTextRecordset = itemsToRecsets[(int)ishIndexRefField.Name];
-							acpAliasRefField.ReferencedName = acpAliasTextRecordset.ParentSection.Parent.Parent.IndexOf(acpAliasTextRecordset.ParentSection.Parent);
+							acpAliasRefField.ReferencedIndex = acpAliasTextRecordset.ParentSection.Parent.Parent.IndexOf(acpAliasTextRecordset.ParentSection.Parent);
 
 							acpCallIdRefField.ReferencedIndex = (int)ishIndexRefField.Value;
 						}
@@ -1405,10 +1420,6 @@ namespace Pritatro.Acp.PackUnpack.Ish
 		#endregion
 
 		#region DoSomeExchange
-
-        protected virtual void DoPackExchange(Partition partition)
-        {
-        }
 
 		/// <summary>
 		/// Known UCL types are not exchanged here but deferred until all partitions have been
@@ -1738,7 +1749,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			}
 
 			EnsureRecsetCapacity(lists.Count, entriesRecset);
-			int itemEntryStart = ishType.Partition.IdTracker.GetStartId(ishType);
+			int itemEntryStart = BL.Compile.Core.Utility.IshItemHelper.GetIshTypeStartID(ishType);
 
 			IAcpFeatureNode acpNode, hdaNode;
             IAcpFeatureSection entriesSection;
@@ -2001,7 +2012,8 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
         /// <summary>
         /// Item references are queued, not written, because their target record may not exist yet.
-        /// Pointer fields are recognised by comparing type GUIDs with the open generic type, and
+        /// Pointer fields (AcpPointerField, the one IAcpPointerField) are recognised by their
+        /// interface, as a type's GUID tells generic types apart on no runtime but .NET's, and
         /// the value goes to the field they point at. When that field is null the value is dropped.
         /// </summary>
         private void DoFieldExchange(IAcpField acpField, Field ishField)
@@ -2010,9 +2022,9 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			{
 				HandleReferenceField((ItemReferenceField)ishField, (AcpRecRefField)acpField);
 			}
-            else if (acpField.GetType().GUID == typeof(AcpPointerField<>).GUID)
+            else if (acpField is IAcpPointerField)
 			{
-                IAcpField pointedField = (IAcpField)acpField.GetType().GetProperty("PointedField").GetValue(acpField, null);
+                IAcpField pointedField = ((IAcpPointerField)acpField).PointedField;
 
                 if (pointedField != null)
                 {
@@ -2191,15 +2203,16 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 for (int i = 0; i < recrefFields.Count; i++)
                 {
                     // Targets whose record sits in recordset 2302 always get ReferencedIndex
-                    // 65535. Every other target gets ReferencedName set to its record's position
-                    // in its own recordset. Keep both branches in step if either is changed.
+                    // 65535. Every other target gets ReferencedIndex set to its record's position
+                    // in its own recordset, the record the field refers to. Keep both branches in
+                    // step if either is changed.
                     if (node.Parent.RecsetId == 2302)
                     {
                         recrefFields[i].ReferencedIndex = 65535;
                     }
                     else
                     {
-                        recrefFields[i].ReferencedName = node.Parent.IndexOf(node);
+                        recrefFields[i].ReferencedIndex = node.Parent.IndexOf(node);
                     }
 				}
 			}
@@ -2332,6 +2345,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 return false;
             }
 
+            // A serialized sparse field stands in a single-instance recordset, which always holds
+            // its record; an empty recordset (a list's entries) is none.
+            if (recset.Count == 0)
+            {
+                return false;
+            }
+
             IAcpField acpField = recset[0][sectionExchange.Key][fieldExchange.PropertyName];
 
 
@@ -2371,6 +2391,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
             recset = FeatureManager.GetFeature(recsetExchange.Key);
 
             if (recset.RecsetId == 4228 && recset.CanBeEmpty && recset.Count == 0)
+            {
+                return false;
+            }
+
+            // A serialized sparse field stands in a single-instance recordset, which always holds
+            // its record; an empty recordset (a list's entries) is none.
+            if (recset.Count == 0)
             {
                 return false;
             }
@@ -2527,6 +2554,13 @@ namespace Pritatro.Acp.PackUnpack.Ish
             IEnumerator<FieldExchange> sectionExchangeEnumerator = sectionExchange.GetEnumerator();
             sectionExchangeEnumerator.MoveNext();
             FieldExchange fieldExchange = sectionExchangeEnumerator.Current;
+
+            // Voice data lists keep their entries in a top-level recordset (see
+            // DoMultiInstanceListUnpackExchange); an embedded one is no feature to look up.
+            if (recsetExchange.Parent != null)
+            {
+                return false;
+            }
 
             Recordset rs = (Recordset)FeatureManager.GetFeature(recsetExchange.Key);
 
