@@ -1,6 +1,5 @@
 using System;
 using BL.Core.Interface;
-using Pritatro.CommonCPS.Resource;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement

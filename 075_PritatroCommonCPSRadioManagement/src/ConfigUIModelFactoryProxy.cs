@@ -1,19 +1,13 @@
 using System;
 using BL.Core.Interface;
 using BL.Constructor.Interface;
-using DocFieldName = BL.Core.Interface.DocFieldName;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.Common;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
 using Pritatro.CommonCPS.Server.EntityModel;
-using BLDomainName = BL.Core.Interface.DomainName;
-using Pritatro.CommonCPS.Server.EntityModel.DBFields;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using BL.Utility;
-using Pritatro.CommonCPS.RadioManagement.Constants;
 using ASTRO.ConfigurationEditor.SpecialOperations;
 using RMCBLL;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.Interface;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

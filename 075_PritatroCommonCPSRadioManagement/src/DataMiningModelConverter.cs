@@ -9,12 +9,9 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.ViewModels.ViewModelDataProvider;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Query;
 using BL.Core.Interface;
 using BL.Compile.Interface;
 

@@ -1,15 +1,10 @@
 using BL.Core.Interface;
-using BL.Core.Utility;
 using BL.Compile.Interface;
 
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.Interfaces;
-using Pritatro.CommonCPS.ResourceRepository.ConfigEditor;
-using Pritatro.CommonCPS.RadioManagement.Commands.WorkFlowCommands;
-using Pritatro.CommonCPS.RadioManagement.GlobalStaticText;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {    

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
-using Pritatro.CommonCPS.RadioManagement.BizCommon;
-using Pritatro.CommonCPS.RadioManagement.SharedService.Interface;
 using System.Windows.Data;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.Model;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.ConfigEditor.Base;
 using RFResourceRepository;
 using System.Text;
 using BL.Core.Interface;
@@ -20,12 +15,9 @@ using BL.Constructor.Interface;
 using BL.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using ConfigurationEditor.SpecialOperation;
-using Pritatro.CommonCPS.RadioManagement.ConfigEditor;
 using System.Runtime.CompilerServices;
 using Field = Pritatro.CommonCPS.Server.EntityModel.Field;
 using ASK.Interface;
-using Pritatro.CommonCPS.RadioManagement.ConfigEditor.SpecialOperations;
-using Pritatro.CommonCPS.RadioManagement.LocalService.ViewModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -14,7 +14,6 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using RMCBLL;
 using System.Globalization;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.CommonEnums;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

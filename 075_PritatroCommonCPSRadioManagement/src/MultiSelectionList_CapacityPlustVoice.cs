@@ -1,4 +1,3 @@
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using System.Collections.Generic;
 

@@ -1,10 +1,5 @@
 #define DEBUG
-using Pritatro.Common.Configuration;
-using Pritatro.Common.Customization;
-using Pritatro.Common.Localization;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using System;

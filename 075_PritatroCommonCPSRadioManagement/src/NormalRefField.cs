@@ -4,16 +4,12 @@ using System.Collections.ObjectModel;
 using System.Windows.Controls;
 
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.ViewCache.Command;
 
 using BL.Core.Interface;
-using BL.Core.Implement;
 using BL.Constructor.Interface;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.Util;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Diagnostics;
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.CommonError;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using ASTRO.ConfigurationEditor.SpecialOperations;
 

@@ -5,11 +5,8 @@ using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Field = Pritatro.CommonCPS.Server.EntityModel.Field;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using RFResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.LocalService.ViewModel;
-using Pritatro.CommonCPS.RadioManagement.SharedService.Interface;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

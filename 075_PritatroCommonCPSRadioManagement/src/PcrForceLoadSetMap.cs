@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Pritatro.CommonCPS.RadioManagement.Common;
 using PCR.RadioFeatures.Consts;
-using PCR.SpecialFeatures;
 using RadioFeatures = PCR.RadioFeatures.Consts;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement

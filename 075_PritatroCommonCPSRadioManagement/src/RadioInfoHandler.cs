@@ -8,7 +8,6 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBOperationDataModel;
 using RMCBLL;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using BL.Core.Interface;
 
 using Pritatro.Common;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
@@ -14,7 +13,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 
 using PCR.RadioFeatures.Consts;
 
-using RMCBLL = Pritatro.CommonCPS.RadioManagement.RMCBLL;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -11,9 +11,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
     using Pritatro.CommonCPS.RadioManagement.UIModels;
     using RMCBLL;
     using SharedServices = Pritatro.CommonCPS.RadioManagement.SharedServices;
-    using SViewModels = Pritatro.CommonCPS.RadioManagement.ViewModels;
     using ViewCache;
-    using XmlConstants = Pritatro.CommonCPS.RadioManagement.Global.Constants.XmlConstants;
 
     /// <summary>
     /// Operations for applications category set

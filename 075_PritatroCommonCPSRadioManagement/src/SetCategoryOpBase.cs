@@ -7,12 +7,8 @@ using System.Linq;
 using System.Windows.Documents;
 
 using BL.Core.Interface;
-using BL.Definition.Interface;
 
-using Pritatro.Common.BaseLib.LogUtility;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Encode;
-using Pritatro.Common.Encodings;
 
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
@@ -22,7 +18,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
-using Pritatro.CommonCPS.Server.EntityModel.ViewModel;
 
 using RMCBLL;
 using RMCBLL.Interfaces;

@@ -9,7 +9,6 @@ using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Value;
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>

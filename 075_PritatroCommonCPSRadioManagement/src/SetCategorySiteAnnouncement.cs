@@ -1,11 +1,8 @@
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.Interface;
-using Pritatro.CommonCPS.RadioManagement.ViewModels;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.UIModels.ConfigUIs;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Core.Interface;
-using Pritatro.CommonCPS.Server.Security;
 using System;
 using System.Linq;
 

@@ -6,22 +6,17 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
 using BL.Core.Interface;
-using BL.Utility.Interface;
 using Pritatro.Common;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Windows.Services;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Resources;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.SharedServices;
 using RMCBLL;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Extension;
 using PCR.RadioFeatures.Consts;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement

@@ -7,7 +7,6 @@ using ASTRO.ConfigurationEditor.SpecialOperations;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Value;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

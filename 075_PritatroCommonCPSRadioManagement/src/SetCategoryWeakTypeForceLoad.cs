@@ -7,13 +7,11 @@ using System.Linq;
 using BL.Core.Interface;
 
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Utilities;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 
-using RMCBLL = Pritatro.CommonCPS.RadioManagement.RMCBLL;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -13,7 +13,6 @@ using RMCBLL;
 
 using System.Diagnostics;
 using RadioFeatures = PCR.RadioFeatures.Consts;
-using BL.Core.Utility;
 using System.Linq;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement

@@ -2,9 +2,7 @@ using Microsoft.Practices.Prism.Commands;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.RMCBLL;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Log;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Interface;
+using RMCBLL;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement

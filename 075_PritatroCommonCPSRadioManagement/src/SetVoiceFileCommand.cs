@@ -3,7 +3,6 @@ using System.Linq;
 using BL.Core.Interface;
 using BL.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.Utility;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using System.Diagnostics;
 

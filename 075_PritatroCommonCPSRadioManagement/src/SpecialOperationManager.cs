@@ -6,7 +6,6 @@ using BL.Core.Interface;
 using BL.Core;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Interface;
-using Pritatro.CommonCPS.RadioManagement.ApplicationFrameworkService;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -12,7 +12,6 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RMCBLL;
-using RMCBLL.FeatureOperation;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

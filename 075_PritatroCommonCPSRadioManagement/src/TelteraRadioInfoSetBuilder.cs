@@ -1,11 +1,10 @@
 using Microsoft.Practices.Prism;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.RMCBLL;
+using RMCBLL;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using BLFactory = Pritatro.CommonCPS.RadioManagement.ConfigManagement.RMCBLL.RMCBLLFactory;
+using BLFactory = RMCBLL.RMCBLLFactory;
 using CPS = Pritatro.CommonCPS.Server.EntityModel;
-using RecordFieldCollection3 = System.Collections.Generic.List<Pritatro.CommonCPS.RadioManagement.ConfigManagement.RecordFieldCollection>;
 using System.Collections.Generic;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.Server.EntityModel;

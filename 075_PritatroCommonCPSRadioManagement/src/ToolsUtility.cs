@@ -5,8 +5,6 @@ using System.Security;
 using System.Runtime.InteropServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using BL.Core.Interface;
-using BL.Core.Implement.Utilities;
-using BL.Core.Implement;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -6,12 +6,9 @@ using System.Diagnostics;
 using System.Windows;
 
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.ViewCache.Command;
 
 using BL.Core.Interface;
-using BL.Core.Implement;
 using BL.Constructor.Interface;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.Util;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 

@@ -2,7 +2,6 @@ using System.IO;
 
 using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using PCR.SpecialFeatures;
 using Pritatro.CommonCPS.ResourceRepository;
 
 using System.Windows.Media.Imaging;

@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.RadioManagement.Exceptions;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
 
