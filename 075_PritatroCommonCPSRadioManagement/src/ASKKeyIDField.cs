@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using ASK.Interface;
 using CommonASK;
 using System.Globalization;
-using IAResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

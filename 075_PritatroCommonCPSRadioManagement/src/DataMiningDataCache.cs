@@ -4,6 +4,7 @@ using RMCBLL;
 using System.Windows;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.ResourceRepository;
 using BL.Utility;

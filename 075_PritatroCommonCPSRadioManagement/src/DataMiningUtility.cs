@@ -15,6 +15,7 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -14,7 +14,6 @@ using BL.Compile.Interface;
 using BL.Constructor.Interface;
 using BL.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
-using ConfigurationEditor.SpecialOperation;
 using System.Runtime.CompilerServices;
 using Field = Pritatro.CommonCPS.Server.EntityModel.Field;
 using ASK.Interface;

@@ -6,7 +6,7 @@ using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using System.Diagnostics;
-using CommonLib;
+using Pritatro.Common.CommonLib;
 using BL.Utility;
 using System.Runtime.InteropServices;
 using Pritatro.Common.CustomException;

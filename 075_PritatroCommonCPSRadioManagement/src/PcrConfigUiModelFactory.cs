@@ -7,8 +7,6 @@ using System.Globalization;
 using System.Linq;
 
 using BL.Core.Interface;
-using EditorData.DM3;
-using EditorData.DM3.Utility;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -17,7 +15,6 @@ using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RFResourceRepository;
 using RMCBLL;
-using Event = EditorData.DM3.Event;
 #endregion
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement {

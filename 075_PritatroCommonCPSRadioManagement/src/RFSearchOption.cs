@@ -1,0 +1,12 @@
+namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
+{
+    /// <summary>
+    /// What a search in the configuration matches: field names, field values or both.
+    /// </summary>
+    public enum RFSearchOption
+    {
+        SearchAll,
+        SearchFieldName,
+        SearchFieldValue
+    }
+}
