@@ -34,7 +34,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 this.setCategory = setCategory;
             }
 
-            public IList<Set> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Set> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch watch = new Stopwatch();
                 milliseconds = 0;
@@ -88,10 +88,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
 
             /// <summary>
-            /// The count covers every set in the category. It ignores parentId, queryConditions and
+            /// The count covers every set in the category. It ignores parentId and
             /// the sets already assigned, so it can exceed the number of rows FetchRange returns.
             /// </summary>
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 int totalCount = 0;
                 var setCategoryNameList = new List<string>() { setCategory.Name };

@@ -38,7 +38,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             /// startIndex and length are applied to each set type separately. With two types and
             /// length 50, one call can return up to 100 sets.
             /// </summary>
-            public IList<Set> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Set> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch watch = new Stopwatch();
                 milliseconds = 0;
@@ -86,7 +86,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
 
 
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 int totalCount = 0;
 

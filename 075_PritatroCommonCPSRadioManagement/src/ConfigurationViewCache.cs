@@ -96,7 +96,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         private class ConfigurationViewProvider : IItemsProvider<Configuration>
         {
-            public IList<Configuration> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Configuration> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch stopWatch = new Stopwatch();
                 // The out value must be set before any return; the stopwatch covers the server
@@ -118,7 +118,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 return fetchedConfigurationList;
             }
 
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 int result = 0;
 

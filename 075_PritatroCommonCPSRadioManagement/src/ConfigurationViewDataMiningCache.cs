@@ -32,7 +32,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             /// <summary>
             /// Each ID is fetched from the server with its own call.
             /// </summary>
-            public IList<Configuration> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Configuration> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch watch = new Stopwatch();
                 milliseconds = 0;
@@ -84,7 +84,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             /// <summary>
             /// The total comes from the ID list, not from a server count.
             /// </summary>
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 return this._resultGuidList.Count;
             }

@@ -71,6 +71,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         {
             get { return this.removeAllCommand; }
         }
+        public int SelectedIndex { get; set; }
+        public ICommand MoveItemUpCommand
+        {
+            get { return new DelegateCommand(() => this.MoveSelectedItem(-1)); }
+        }
+        public ICommand MoveItemDownCommand
+        {
+            get { return new DelegateCommand(() => this.MoveSelectedItem(1)); }
+        }
         #endregion pulblic methods
 
         #region protected properties
@@ -542,6 +551,19 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// isInternalEvent set, so the notification is marked as coming from this editor and not
         /// from outside.
         /// </summary>
+        /// <summary>
+        /// Moves the selected entry at SelectedIndex by offset places, within the list.
+        /// </summary>
+        private void MoveSelectedItem(int offset)
+        {
+            int newIndex = this.SelectedIndex + offset;
+            if (this.SelectedIndex >= 0 && this.SelectedIndex < this.selectedItems.Count && newIndex >= 0 && newIndex < this.selectedItems.Count)
+            {
+                this.selectedItems.Move(this.SelectedIndex, newIndex);
+                this.SelectedIndex = newIndex;
+            }
+        }
+
         private void selectedItems_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (this.isLoadingEvent)

@@ -27,7 +27,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 this._topSetId = topSetId;
             }
 
-            public IList<Configuration> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Configuration> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch stopWatch = new Stopwatch();
                 milliseconds = 0;
@@ -48,7 +48,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 return fetchedConfigurationList;
             }
 
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 // The count comes from the same top set as FetchRange so the pages and the total
                 // agree.

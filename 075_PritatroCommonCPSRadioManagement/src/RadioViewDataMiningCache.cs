@@ -28,7 +28,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 _resultGuidList = resultGuidList;
             }
 
-            public IList<RadioBase> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<RadioBase> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch watch = new Stopwatch();
                 milliseconds = 0;
@@ -91,7 +91,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 return result;
             }
 
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 return this._resultGuidList.Count;
             }

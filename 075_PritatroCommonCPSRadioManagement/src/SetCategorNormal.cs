@@ -80,7 +80,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 _sets = value;
             }
         }
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             if (RecSet == null) return;
 

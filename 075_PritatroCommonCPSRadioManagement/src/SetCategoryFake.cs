@@ -114,7 +114,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
         }
 
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             
         }

@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// <summary>
         /// generate extend fields
         /// </summary>
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             // With no document, Refresh leaves the fields as they are.
             if (doc != null)

@@ -21,7 +21,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             this.UpdatePCRKeys();
         }
 
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             // Keys are updated before the base refresh so the refreshed sets see current keys.
             this.UpdatePCRKeys();

@@ -507,6 +507,25 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return ConfigEditorUtility.IsFieldTiedOut(RecSet, fieldName, setCategoryName);
         }
 
+        /// <summary>
+        /// The names of the nodes under the field of that name in the first record; none when the
+        /// set has no record or no such field.
+        /// </summary>
+        public override List<string> GetChildFields(string fieldName, string setType)
+        {
+            IRecord record = (RecSet != null && RecSet.Children.Length > 0) ? RecSet.Children[0] as IRecord : null;
+            INode field = record == null ? null : record.GetField(fieldName);
+            return (field == null || field.Children == null) ? new List<string>() : field.Children.Select(child => child.Name).ToList();
+        }
+
+        /// <summary>
+        /// The label the GUI repository gives the field of that set, else the field name.
+        /// </summary>
+        public override string GetFieldUiLabel(string fieldName, string setType)
+        {
+            return RfGuiPathHandler.GetFieldInfor(setType, fieldName).Select(info => info.UiLable).FirstOrDefault() ?? fieldName;
+        }
+
         public override bool IsFieldAllowDisplay(string setCategoryName, string fieldName)
         {
             return RfGuiPathHandler.IsFieldAllowDisplay(setCategoryName, fieldName);

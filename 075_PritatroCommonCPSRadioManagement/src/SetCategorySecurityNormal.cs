@@ -28,7 +28,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             this.UpdatePCRKeys();
         }
 
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             // Keys are updated before the base refresh, so the refresh reads the synced document.
             this.UpdatePCRKeys();

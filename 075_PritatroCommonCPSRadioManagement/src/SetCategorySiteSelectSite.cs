@@ -44,7 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// sites they reference before the base refresh rebuilds the UI models. Nothing is copied
         /// when SS_SYSTEM is missing.
         /// </summary>
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             // Update information of embedded RecSet UI models according to refer RecSet UI models.
             IRefField systemRefField = ((Parent as CollectionField).Parent as SetNormal).Fields["SS_SYSTEM"].Node as IRefField;

@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// After the base refresh, ActiveSet change is raised so bound views pick up the current
         /// set.
         /// </summary>
-        public override void Refresh ()
+        public override void Refresh (bool refreshSets = false)
         {
             base.Refresh();
             base.RaisePropertyChanged(() => this.ActiveSet);

@@ -69,7 +69,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// <summary>
         /// Left empty because the category's single set never changes.
         /// </summary>
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
 
         }

@@ -32,7 +32,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             /// <summary>
             /// One server call per ID, so a page of 50 makes 50 requests.
             /// </summary>
-            public IList<Set> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Set> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch watch = new Stopwatch();
                 milliseconds = 0;
@@ -77,7 +77,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             /// <summary>
             /// The total is the length of the ID list, whatever the server returns.
             /// </summary>
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 return this._resultGuidList.Count;
             }

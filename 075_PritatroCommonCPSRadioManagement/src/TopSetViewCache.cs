@@ -37,7 +37,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 this.setTypeList = setTypeList;
             }
-            public IList<Set> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Set> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch stopWatch = new Stopwatch(); 
                 milliseconds = 0;
@@ -86,7 +86,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             /// <summary>
             /// Sums the per-type counts the server returns for every requested type.
             /// </summary>
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 int result = 0;
                 IDictionary<string, int> setCounts = ServerAccessor.GetInstance().GetSetCount(setTypeList);

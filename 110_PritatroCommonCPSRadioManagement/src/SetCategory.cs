@@ -270,9 +270,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             get { return false; }
         }
 
+        private int maxCapacity = int.MaxValue;
+
         public virtual int MaxCapacity
         {
-            get { return int.MaxValue; }
+            get { return maxCapacity; }
+            set { maxCapacity = value; }
         }
 
         public int MinCapacity
