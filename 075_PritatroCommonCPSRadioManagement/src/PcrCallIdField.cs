@@ -5,6 +5,7 @@ using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Field = Pritatro.CommonCPS.Server.EntityModel.Field;
+using RecordSummary = Pritatro.CommonCPS.Server.EntityModel.RecordSummary;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using RFResourceRepository;
 

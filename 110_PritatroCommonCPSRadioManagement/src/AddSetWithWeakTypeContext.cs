@@ -1,9 +1,19 @@
+using System.Collections.Generic;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
-    /// The context of the Choose Set Type dialog.
+    /// The context of the Choose Set Type dialog: the type field (SetKey), the display names of
+    /// the types offered, the one chosen, and the key each display name stands for.
     /// </summary>
-    public class AddSetWithWeakTypeContext : ContextBase
+    public class AddSetWithWeakTypeContext : AddSetsContext
     {
+        public string SetKey { get; set; }
+
+        public List<string> SetTypes { get; set; }
+
+        public string SelectedSetType { get; set; }
+
+        public Dictionary<string, string> DisplayNameToKeyMapList { get; set; }
     }
 }

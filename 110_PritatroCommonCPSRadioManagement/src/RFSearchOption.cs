@@ -1,4 +1,4 @@
-namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
+namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
     /// What a search in the configuration matches: field names, field values or both.
