@@ -41,6 +41,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
             }
         }
 
+        public static PACIdentifier PACIdentifier { get; set; }
         public static object ActiveDataContext { get; set; }
         public static object CachedDataContext { get; set; }
         public static string ActiveMainModule { get; set; }
