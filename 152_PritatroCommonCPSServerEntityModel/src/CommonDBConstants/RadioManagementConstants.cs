@@ -145,6 +145,35 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
+    /// How a data-mining condition joins the one before it.
+    /// </summary>
+    public enum AndOR
+    {
+        None,
+        And,
+        Or
+    }
+
+    /// <summary>
+    /// Where a data-mining condition's field is kept: in a set's record, a reference, a view
+    /// column of the configuration, radio, data profile or system tables, and so on.
+    /// </summary>
+    public enum FieldLocation
+    {
+        Record,
+        Ref,
+        RefFieldPrependingEntry,
+        New,
+        Binary,
+        AVField,
+        MVOField,
+        ConfigurationViewColumn,
+        RadioViewColumn,
+        DataProfileViewColumn,
+        SystemViewColumn
+    }
+
+    /// <summary>
     /// The comparison of a data mining query condition.
     /// </summary>
     public enum Operator

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 // The payloads of the Radio Management server's contract (IRMServer) that nothing in the tree
 // defines. They grow by the members their callers read as those callers come into the build.
@@ -24,9 +25,40 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A node of a data-mining query: a group of child nodes joined by their And/Or, or a
+    /// condition on one field (its set, DB name, type and location, the operator and the value).
+    /// </summary>
     [Serializable]
     public partial class QueryNode
     {
+        public CommonDBConstants.AndOR AndOr { get; set; }
+
+        public bool IsParentNode { get { return ChildNodeList != null; } }
+
+        public List<QueryNode> ChildNodeList { get; set; }
+
+        public string SetType { get; set; }
+
+        public string TargetSetType { get; set; }
+
+        public int Index { get; set; }
+
+        public string UISetType { get; set; }
+
+        public string FieldUIName { get; set; }
+
+        public string FieldDBName { get; set; }
+
+        public DBFieldType FieldDataType { get; set; }
+
+        public CommonDBConstants.FieldLocation FieldLocation { get; set; }
+
+        public CommonDBConstants.Operator Operator { get; set; }
+
+        public string Value { get; set; }
+
+        public string UIValue { get; set; }
     }
 
     [Serializable]
