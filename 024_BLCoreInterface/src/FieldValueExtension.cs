@@ -11,3 +11,17 @@ namespace BL.Core.Interface
         }
     }
 }
+
+namespace BL.Core.Interface
+{
+    public static class BLLIFieldStrValueExtention
+    {
+        /// <summary>
+        /// The field's value as text, as it is stored (the invariant culture).
+        /// </summary>
+        public static string StrValue(this IField field)
+        {
+            return field.StrValueCultureInsensitive;
+        }
+    }
+}

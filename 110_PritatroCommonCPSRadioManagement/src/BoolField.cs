@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -24,6 +25,15 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             : base() { }
 
         /// <summary>
+        /// A check box over a business-layer bool field: it reads and writes the field's value.
+        /// </summary>
+        public BoolField(IBoolField field)
+            : base(field)
+        {
+            Value = field != null && field.Value;
+        }
+
+        /// <summary>
         /// Gets or sets whether or not the field is checked
         /// </summary>
         public virtual bool IsChecked
@@ -41,6 +51,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                                             // The setter returns early when the value is
                                             // unchanged, so no modify call or notification happens
                                             // for a same-value assignment.
+                                            if (Node is IBoolField)
+                                            {
+                                                ((IBoolField)Node).Value = value;
+                                            }
                                             Value = value;
                                             if (!IsLoading)
                                             {

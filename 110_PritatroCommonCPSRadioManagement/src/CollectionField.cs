@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +16,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public CollectionField()
             : base()
         {
+        }
+
+        /// <summary>
+        /// A field over an embedded record set of a record.
+        /// </summary>
+        public CollectionField(IRecSet recSet)
+            : base(recSet)
+        {
+        }
+
+        public IRecSet RecSet
+        {
+            get { return Node as IRecSet; }
         }
         public int Count
         { 

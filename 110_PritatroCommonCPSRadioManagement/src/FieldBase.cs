@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
@@ -28,6 +29,44 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
+        /// A field over a business-layer node takes the node's name.
+        /// </summary>
+        public FieldBase(INode node)
+            : this()
+        {
+            this.Node = node;
+            if (node != null)
+            {
+                this.Name = node.Name;
+            }
+        }
+
+        /// <summary>
+        /// The business-layer node the field shows; null for a field of no node.
+        /// </summary>
+        public INode Node { get; private set; }
+
+        protected bool BlApplicable
+        {
+            get { return (blApplicable ?? (blApplicable = Node == null || Node.Applicable)).Value; }
+        }
+
+        protected bool BlVisible
+        {
+            get { return (blVisible ?? (blVisible = Node == null || Node.UIVisible)).Value; }
+        }
+
+        protected bool BlUIValid
+        {
+            get { return (blUIValid ?? (blUIValid = Node == null || Node.UIValid)).Value; }
+        }
+
+        protected bool BlEditable
+        {
+            get { return (blEditable ?? (blEditable = !(Node is IField) || ((IField)Node).Editable)).Value; }
+        }
+
+        /// <summary>
         /// Each read returns a new NullField, so two reads are never the same instance.
         /// </summary>
         public static FieldBase Null
@@ -51,7 +90,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                return true;
+                return BlApplicable;
             }
         }
 
@@ -63,7 +102,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {                
-                return isEditable;
+                return isEditable && BlEditable;
             }
             set
             {      
@@ -76,7 +115,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                return true;
+                return BlUIValid;
             }
         }
         private bool isDisplayAllowed = true;
@@ -103,7 +142,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 {
                     return false;
                 }
-                return true;
+                return BlVisible;
             }
         }
 
@@ -139,7 +178,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                return false;
+                return (blUseMVODefault ?? (blUseMVODefault = Node is IField && ((IField)Node).UseMVODefault)).Value;
             }
         }
 
@@ -147,7 +186,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                return false;
+                return (blIsMvoDynamic ?? (blIsMvoDynamic = Node is IField && ((IField)Node).IsMVODynamic)).Value;
             }
         }
 

@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -49,6 +50,27 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// </summary>
         public ListField()
         {
+        }
+
+        /// <summary>
+        /// A list over a business-layer field; subclasses build the items from its choices.
+        /// </summary>
+        public ListField(IField field)
+            : base(field)
+        {
+        }
+
+        /// <summary>
+        /// Tells the view that the selection is now the item given (at its index in Items), after
+        /// the items or the value changed.
+        /// </summary>
+        protected void UpdateSelectedItem(ListFieldItem selectedItem)
+        {
+            if (!IsLoading)
+            {
+                RaisePropertyChanged("SelectedIndex");
+                RaisePropertyChanged("Text");
+            }
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -17,6 +18,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels {
     /// <summary>
     /// Initializes a new instance of the <see cref="RangeField"/> class.
     /// </summary>
+    public RangeField(INode node) : base(node) {
+    }
+
     public RangeField() {
     }
 

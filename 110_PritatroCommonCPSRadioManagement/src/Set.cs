@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -28,6 +29,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         public Func<Set, FieldCollection> FieldsBuilder { get; set; }
+
+        /// <summary>
+        /// The business-layer record the set shows.
+        /// </summary>
+        public IRecord BLRecord { get; set; }
 
         /// <summary>
         /// Can only be set from outside; IsSetPreloadFieldsBuilder tells callers whether one is

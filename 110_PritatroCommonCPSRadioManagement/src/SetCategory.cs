@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Microsoft.Practices.Prism.Commands;
 using System;
@@ -29,6 +30,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         #region Properties
         public bool TelePortMode { get; set; } = true;
+
+        /// <summary>
+        /// The business-layer record set whose records are this category's sets.
+        /// </summary>
+        public IRecSet RecSet { get; set; }
 
         public Action<SetCategory, ObservableCollection<Set>> SetsBuilder { private get; set; }
         public virtual Set ActiveSet
@@ -407,6 +413,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public SetCategory()
         {
 
+        }
+
+        /// <summary>
+        /// A category over a business-layer record set takes the set's name.
+        /// </summary>
+        public SetCategory(IRecSet recSet)
+            : this()
+        {
+            RecSet = recSet;
+            if (recSet != null)
+            {
+                Name = recSet.Name;
+            }
         }
 
         #endregion

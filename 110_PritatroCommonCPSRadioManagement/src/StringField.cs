@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +22,20 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public StringField()
         {
 
+        }
+
+        /// <summary>
+        /// A text box over a business-layer string field: it reads and writes the field's value
+        /// and takes its maximum length.
+        /// </summary>
+        public StringField(IStrField field)
+            : base(field)
+        {
+            if (field != null)
+            {
+                blValue = field.Value;
+                blMaxLength = field.MaxLength;
+            }
         }
 
         /// <summary>
@@ -68,6 +83,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 {
                     DoModifyBlValue(() =>
                     {
+                        if (Node is IStrField)
+                        {
+                            ((IStrField)Node).Value = value;
+                        }
                         blValue = value;
                         // No notification is raised while loading; the change is picked up by the
                         // full refresh afterwards.
@@ -120,8 +139,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         protected override void CleanCacheData()
         {
             base.CleanCacheData();
-            // Dropping the cached value makes Text null until it is set again.
-            blValue = null;
+            // Dropping the cached value makes Text null until it is set again; a field over a
+            // business-layer node reads the node's value again.
+            blValue = Node is IStrField ? ((IStrField)Node).Value : null;
         }
         /// <summary>
         /// Gets the value for compare.
