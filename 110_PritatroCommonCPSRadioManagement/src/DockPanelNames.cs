@@ -55,6 +55,16 @@ using System.Threading.Tasks;
         /// <summary>
         /// Compare review view
         /// </summary>
-        CompareResultView
+        CompareResultView,
+
+        ConfigMessagePanel,
+
+        SetMessagePanel,
+
+        SpellView,
+
+        TPValidation,
+
+        Validation
     }
 }

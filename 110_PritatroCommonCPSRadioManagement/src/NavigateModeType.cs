@@ -29,5 +29,13 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// in none of the editor's modes
         /// </summary>
         General,
+
+        Disable,
+
+        Enable,
+
+        EnableNosetTab,
+
+        EnableWithParameter,
     }
 }

@@ -19,5 +19,15 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Field node
         /// </summary>
         Field, 
+
+        FIELD,
+
+        Record,
+
+        RecordSet,
+
+        Recset,
+
+        SHARE,
     }
 }

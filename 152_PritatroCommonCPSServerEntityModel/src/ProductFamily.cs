@@ -112,6 +112,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // left, so it takes the two that no other family holds together.
         XPR6550e = MOTOTRBO | Portable,
         // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
-        AstroXTL2500 = ASTRO | Mobile
+        AstroXTL2500 = ASTRO | Mobile,
+        // The families the configuration editor names: the same family under another name where
+        // one stands, else (no bit is left) two bits that no other family holds together.
+        Astro = ASTRO,
+        APXN = ApxNext,
+        IMPRES = IMPRES_SECUREWIFI,
+        DIMETRA = DIMETAC,
+        APEX = ASTRO | Portable,
+        SPECTRA = ASTRO | Smalls,
+        MCL_PROTOCOL = MOTOTRBO | DMR,
+        DMR_SMARTNET = DMR | Mobile,
+        DMR_CAPACITY_PLUS = DMR | Portable,
+        TRIDENT = DMR | MCU
     }
 }

@@ -13,5 +13,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Tier0,
         Embedded,
         Normal,
+        ChildOfParentSet,
+        SingleInstance,
+        TopOnly,
+        Unknown,
     }
 }
