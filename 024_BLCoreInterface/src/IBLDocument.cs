@@ -52,5 +52,7 @@ namespace BL.Core.Interface
         void SetModifyFlag();
 
         void ValidateAllNodes();
+        bool CheckIfNewUIInvalidNodesNotificationComing();
+        List<CPSMessage> RetrieveMessage();
     }
 }

@@ -39,6 +39,8 @@ namespace BL.Core.Interface
         List<DefaultValuePerRecordObj> DefaultValuePerRecords { get; set; }
 
         bool Editable { get; set; }
+        bool UIEditable { get; }
+        bool CanReset();
 
         bool IsDefaultSensitiveIfTieredOut { get; set; }
 

@@ -18,6 +18,11 @@ namespace BL.Core.Interface
         IList<KeyValuePair<int, ValueChoiceInfo>> CustomValueChoiceMapData { get; set; }
         int Min { get; }
         int Max { get; }
+        int MinOriginal { get; }
+        int MaxOriginal { get; }
+        int StepOriginal { get; }
+        int[][] RangeSection { get; }
+        IList<KeyValuePair<int, string>> CustomValueChoiceMap { get; }
     
         bool TryParseStringValueToValue(string strValue, out int tValue);
     }

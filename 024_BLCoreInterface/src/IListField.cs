@@ -15,6 +15,8 @@ namespace BL.Core.Interface
         IList<ConsMethodInfo> ConValidChoiceItemValue { get; }
 
         string Default { get; set; }
+        ValueChoiceInfo[] AllChoices { get; }
+        string[] ValidChoices { get; }
     
         bool TryParseStringValueToValue(string strValue, out string tValue);
     }

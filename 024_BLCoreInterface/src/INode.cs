@@ -32,6 +32,8 @@ namespace BL.Core.Interface
         IRecord GetRadioIdentityModelOptionRecord(string setName);
         IRecord GetIntraTopSetRecord(string setName);
         bool IsExistingChild(string name);
+        bool Exists(string setName, string nodeName);
+        bool GetStaticTieredOutPropetyOfNode(string setName, string nodeName);
         void PostVolatileMessage(MessageLevel msgLevel, CPSErrorCodes msgCode);
         void RegisterConcreteMessage(MessageLevel msgLevel, CPSErrorCodes msgCode);
         void UnRegisterConcreteMessage();

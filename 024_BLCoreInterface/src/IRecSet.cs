@@ -21,6 +21,7 @@ namespace BL.Core.Interface
         IRecord GetRecord(String uuid);
         IRecord AppendRecordWiChildSet();
         INode[] Children { get; }
+        int UITotalNum { get; }
         Boolean IgnoreMinNumValidation { get; set; }
         bool IsEmbeddedWeakTypePool { get; set; }
         bool IsPerFixedTypeTable { get; }

@@ -743,7 +743,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 catch
                 {
-                    Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
+                    Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
                 }
             }
             return dirDataMiningSetTypeList;
@@ -826,7 +826,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 catch
                 {
-                    Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
+                    Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
                 }
             }
             return dirDataMiningSetTypeList;
@@ -1054,7 +1054,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     //This is an exception case which cannot happened.
                     //Here is for to make ancestor happy.
-                    throw new Common.CustomException.CommonException("Can not get field in doc");
+                    throw new Pritatro.Common.CustomException.CommonException("Can not get field in doc");
                 }
 
                 if (fieldBase.Node is IDecimalField || fieldBase.Node is IIntegerField)

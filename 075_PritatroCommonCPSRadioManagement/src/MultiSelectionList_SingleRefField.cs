@@ -643,7 +643,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 // Every added record is expected to carry the reference field, so a missing field
                 // is treated as a logic error.
-                throw new Common.CustomException.CommonException(CommonErrorCode.UnexpectedLogicError);
+                throw new Pritatro.Common.CustomException.CommonException(CommonErrorCode.UnexpectedLogicError);
             }
             #endregion
         }

@@ -42,7 +42,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 ASTRO.ConfigurationEditor.SpecialOperations.IASTROSpecialOperations aSTROOperations = ASTRO.ConfigurationEditor.SpecialOperations.ASTROOperationsFactory.GetASTROOperationsInstance();
                 if (!aSTROOperations.CheckWhetherSystemKeyLoaded4SelectedRecord(this.ActiveSet.BLRecord))
                 {
-                    throw new Common.CustomException.CommonException(Common.CustomException.CommonErrorCode.ErrorLoadingSystemKey);
+                    throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ErrorLoadingSystemKey);
                 }
             }
             catch (Exception ex)
