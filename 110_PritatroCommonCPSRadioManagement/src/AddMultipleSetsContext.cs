@@ -16,8 +16,6 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public SetCategory ReferencedSetCategory { get; set; }
 
-        public bool CanAddForceLoadSet { get; set; }
-
         public bool ConfirmedContinueOthers { get; set; }
     }
 }

@@ -15,5 +15,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public string SelectedSetType { get; set; }
 
         public Dictionary<string, string> DisplayNameToKeyMapList { get; set; }
+
+        /// <summary>
+        /// How many sets of the chosen type to add.
+        /// </summary>
+        public int SetCount { get; set; }
     }
 }

@@ -6,5 +6,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     public class AddSetsContext : ContextBase
     {
         public SetCategory OriginalSetCategory { get; set; }
+
+        /// <summary>
+        /// A force-loaded set may be added where the category otherwise refuses one.
+        /// </summary>
+        public bool CanAddForceLoadSet { get; set; }
     }
 }
