@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -201,6 +202,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels {
         }
       }
     }
+
+    /// <summary>
+    /// The business-layer node the choice stands for, where it stands for one (a referred
+    /// record's field).
+    /// </summary>
+    public INode Node { get; set; }
     #endregion
 
 

@@ -223,6 +223,20 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         private string toolTip;
+        /// <summary>
+        /// The grouping marks of the row: one mark per group the condition opens.
+        /// </summary>
+        private string groupClauses;
+        public string GroupClauses
+        {
+            get { return groupClauses; }
+            set
+            {
+                groupClauses = value;
+                RaisePropertyChanged("GroupClauses");
+            }
+        }
+
         public string ToolTip
         {
             get { return toolTip; }

@@ -199,6 +199,19 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class SaveAsResult
     {
+        /// <summary>
+        /// Whether the copy was saved; then the summaries of the records saved, else the error,
+        /// its message and, when a configuration stood in the way, that configuration.
+        /// </summary>
+        public bool IsSuccess { get; set; }
+
+        public IList<RecordSummary> Summaries { get; set; }
+
+        public int? ErrorCode { get; set; }
+
+        public string ErrorMsg { get; set; }
+
+        public ConfigurationViewSummary ErrConfigurationViewSummary { get; set; }
     }
 
     [Serializable]
