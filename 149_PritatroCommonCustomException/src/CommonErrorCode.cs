@@ -551,3 +551,20 @@ namespace Pritatro.Common.CustomException
         GeneralException = CommonErrorCode.GenericError
     }
 }
+
+namespace Pritatro.Common.CustomException
+{
+    /// <summary>
+    /// The errors the Radio Management configuration editor reports, under the names it uses.
+    /// </summary>
+    public static class RadioManagementModuleErrorCode
+    {
+        public const CommonErrorCode ConfigAddSetFailedErrorCode = CommonErrorCode.ConfigurationAddSetFailed;
+        public const CommonErrorCode ConfigAddMultipleSetsFailedErrorCode = CommonErrorCode.RMCErrorCode_AddMultiSetsFailed;
+        public const CommonErrorCode ConfigAddSetCopiesFailedErrorCode = CommonErrorCode.PopUpCopyFailure;
+        public const CommonErrorCode ConfigOperationFailedErrorCode = CommonErrorCode.RMCErrorCode_OperationFailed;
+        public const CommonErrorCode ConfigMaxPoolSetThresholdReachedErrorCode = CommonErrorCode.ConfigurationReachedMaxCountInPool;
+        public const CommonErrorCode ConfigMaxLocalSetThresholdReachedErrorCode = CommonErrorCode.RMCErrorCode_OperationAboveMaxNumber;
+        public const CommonErrorCode RadioRecordsNotMatchedError = CommonErrorCode.InvalidTimeStamp;
+    }
+}
