@@ -1,22 +1,13 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
-    /// <summary>
-    /// How the value of a data-mining condition is entered.
-    /// </summary>
-    public enum ValueEditType
-    {
-        EditBox,
-        ComboBox,
-        TextBox
-    }
-
     /// <summary>
     /// A node of a data-mining query as the query editor shows it: a group of child conditions,
     /// or a condition on one field of a set type (its UI name and the DB name, type and location
