@@ -13,6 +13,11 @@ namespace BL.Core.Interface
         decimal Step { get; set; }
         decimal Min { get; }
         decimal Max { get; }
+        decimal MinOriginal { get; }
+        decimal MaxOriginal { get; }
+        decimal StepOriginal { get; }
+        decimal[][] RangeSection { get; }
+        IList<KeyValuePair<decimal, string>> CustomValueChoiceMap { get; }
         decimal Default { get; set; }
         bool IsCustomRange { get; set; }
         void SetFieldRange(decimal[][] rangeSections, decimal step);

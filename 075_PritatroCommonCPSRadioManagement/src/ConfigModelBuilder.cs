@@ -138,7 +138,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             topSet.Fields.Add(new LastModifiedDateField(lastModifiedDatefield));
 
             //Fill Product Line
-            topSet.Fields.Add(new LableField(ConfigEditorConst.SetProductFamily, RuntimeInfo.PACIdentifier == Global.PACIdentifier.MCL)
+            topSet.Fields.Add(new LabelField(ConfigEditorConst.SetProductFamily, RuntimeInfo.PACIdentifier == Global.PACIdentifier.MCL)
             {
                 Text = Enum2ResourceString.ToResourceString(productFamily)
             });

@@ -189,12 +189,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 else
                 {
-                    uiFiled = new UIModels.IntRangeField(field as IIntegerField);
+                    uiFiled = new IntRangeField(field as IIntegerField);
                 }
             }
             else if (field is IDecimalField)
             {
-                uiFiled = new UIModels.DecRangeField(field as IDecimalField);
+                uiFiled = new DecRangeField(field as IDecimalField);
             }
 
             if (uiFiled != null)

@@ -171,10 +171,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             fieldName = names[0];
                         }
                     }
-                    else if (f is Pritatro.CommonCPS.RadioManagement.UIModels.LableField)
+                    else if (f is Pritatro.CommonCPS.RadioManagement.UIModels.LabelField)
                     {
-                        value = (f as Pritatro.CommonCPS.RadioManagement.UIModels.LableField).Text;
-                        List<string> names = GetUINamefromGUIPathHandler(ConfigEditorConst.RootSet, (f as Pritatro.CommonCPS.RadioManagement.UIModels.LableField).Name);
+                        value = (f as Pritatro.CommonCPS.RadioManagement.UIModels.LabelField).Text;
+                        List<string> names = GetUINamefromGUIPathHandler(ConfigEditorConst.RootSet, (f as Pritatro.CommonCPS.RadioManagement.UIModels.LabelField).Name);
                         if (names.Count > 0)
                         {
                             fieldName = names[0];
