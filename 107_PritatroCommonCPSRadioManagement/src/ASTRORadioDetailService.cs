@@ -12,6 +12,8 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using CommonUtility;
 
+using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     internal class ASTRORadioDetailService : RadioDetailService, IASTRORadioDetailService

@@ -40,6 +40,8 @@ using System.Threading.Tasks;
 using System.Threading;
 using System;
 
+using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     /// <summary>

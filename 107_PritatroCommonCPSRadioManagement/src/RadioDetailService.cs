@@ -10,6 +10,8 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 
+using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
    abstract class RadioDetailService : ServiceBase, IRadioDetailService

@@ -1,3 +1,5 @@
+using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     #region Using Directives

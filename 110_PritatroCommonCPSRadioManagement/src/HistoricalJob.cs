@@ -133,7 +133,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
 
-        private Configuration Configuration
+        private Server.EntityModel.Configuration Configuration
         {
             get
             {

@@ -24,6 +24,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
         }
 
+        public virtual void VisitConfiguration(Configuration configuration, object context)
+        {
+        }
+
         public void Dispose()
         {
             Dispose(true);

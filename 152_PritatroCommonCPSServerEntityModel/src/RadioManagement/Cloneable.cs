@@ -11,6 +11,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         }
     }
 
+    public partial class Configuration : ICloneable
+    {
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+    }
+
     public partial class RecordSummary : ICloneable
     {
         public object Clone()
