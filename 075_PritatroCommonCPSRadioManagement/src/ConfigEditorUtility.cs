@@ -27,6 +27,8 @@ using RMCBLL.Interfaces;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Common.CommonUtility;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     public static class ConfigEditorUtility

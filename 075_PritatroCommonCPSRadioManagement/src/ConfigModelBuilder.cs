@@ -14,6 +14,8 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.Common.LogUtility;
 
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>

@@ -7,6 +7,8 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 using Pritatro.CommonCPS.Server.EntityModel;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>

@@ -7,6 +7,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>

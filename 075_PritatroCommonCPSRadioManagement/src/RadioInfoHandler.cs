@@ -14,6 +14,8 @@ using System.Collections.Generic;
 using System.IO.Compression;
 using System.Linq;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     static class RadioInfoHandler

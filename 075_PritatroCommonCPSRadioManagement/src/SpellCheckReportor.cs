@@ -19,6 +19,8 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     //Spell Check Background Thread
@@ -305,7 +307,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                                                     string.Format(CultureInfo.CurrentCulture, "[{0}]", curRadio.SerialNumber.ToString()));
                             }
 
-                            Configuration config = null;
+                            Server.EntityModel.Configuration config = null;
                             var radio = ServerAccessor.GetInstance(true).GetRadioByDeviceUuid(new Guid(curRadio.ID.ToString()), true);
                             if (radio == null)
                             {

@@ -74,7 +74,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         #region (Decimal, Hex, Oct, Integer, Ptt) Translate
 
-        internal static string ParseHex(string valueUI)
+        internal static string ParseHex(this string valueUI)
         {
             string res = valueUI;
             try
@@ -93,7 +93,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return res;
         }
 
-        internal static string ParseOct(string valueUI)
+        internal static string ParseOct(this string valueUI)
         {
             string res = valueUI;
             try
@@ -111,7 +111,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return res;
         }
 
-        internal static string ParseDecimal(string valueUI)
+        internal static string ParseDecimal(this string valueUI)
         {
             string res = valueUI;
             try

@@ -10,11 +10,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     {
         public string SetKey { get; set; }
 
-        public List<string> SetTypes { get; set; }
+        public IList<string> SetTypes { get; set; }
 
         public string SelectedSetType { get; set; }
 
-        public Dictionary<string, string> DisplayNameToKeyMapList { get; set; }
+        public IDictionary<string, string> DisplayNameToKeyMapList { get; set; }
 
         /// <summary>
         /// How many sets of the chosen type to add.

@@ -40,7 +40,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels {
     /// The sourceID argument is stored as BLStrValue. BLStrFieldType defaults to an empty string
     /// here, while the one-argument constructor leaves it null.
     /// </summary>
-    public ListFieldItem(string name, string sourceID, bool isValid, bool isVisible, bool isApplicable = true, bool isDirty = false, string blFieldType = "", bool isReadonly = false) {
+    public ListFieldItem(string name, string sourceID, bool isValid = true, bool isVisible = true, bool isApplicable = true, bool isDirty = false, string blFieldType = "", bool isReadonly = false) {
       this.name = name;
       this.blStrValue = sourceID;
       this.isValid = isValid;

@@ -15,7 +15,7 @@ namespace Pritatro.Common.CustomException
         /// <summary>
         /// The error and the values that its message is filled with.
         /// </summary>
-        public CommonExceptionData(CommonErrorCode errorCode, string[] paramters)
+        public CommonExceptionData(CommonErrorCode errorCode, params string[] paramters)
         {
             ErrorCode = errorCode;
             Paramters = paramters;
