@@ -39,5 +39,8 @@ namespace BL.Core.Interface
         Normal = Config,
         SYNC = Config,
         TableSet = SetMode,
+        ConfigurationMode = Config,
+        TeleportMode = SetMode,
+        TELEPORTMODE = SetMode,
     }
 }

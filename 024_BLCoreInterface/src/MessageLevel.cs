@@ -15,6 +15,8 @@ namespace BL.Core.Interface
         Error,       // 3
         InfoMessageBox,
         Info = Information,
-        SEVERE = Error
+        SEVERE = Error,
+        Critical = Error,
+        MSG_WRN = Warning,
     }
 }

@@ -16,6 +16,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         Astro,
         CodeplugMode,
         Digital,
+        CONFIG = Configuration,
     }
 
     /// <summary>

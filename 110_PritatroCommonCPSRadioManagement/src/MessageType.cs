@@ -18,6 +18,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// <summary>
         /// Error type
         /// </summary>
-        Error
+        Error,
+        Info = Information,
     }
 }

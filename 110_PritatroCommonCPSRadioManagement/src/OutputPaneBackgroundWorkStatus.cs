@@ -18,6 +18,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// <summary>
         /// Ended
         /// </summary>
-        End
+        End,
+        Start = Started,
+        Update,
     }
 }

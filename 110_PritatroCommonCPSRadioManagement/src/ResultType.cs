@@ -23,6 +23,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// <summary>
         /// Failed
         /// </summary>
-        Failed
+        Failed,
+        Info,
     }
 }

@@ -1,6 +1,7 @@
 using BL.Core.Interface;
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
@@ -20,6 +21,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         private bool _isValid = true;
         private string _activeFieldName;
         private ObservableCollectionFast<WarningResultItem> _warningsCollection;
+        private readonly ObservableCollection<InvalidResultItem> _invalidsCollection = new ObservableCollection<InvalidResultItem>();
 
         public Set(Server.EntityModel.RecordSummary efSetSummary)
             : base(efSetSummary ?? new Server.EntityModel.RecordSummary())
@@ -439,8 +441,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
-        /// Resolves only for a set nested below a non-top category, by delegating to the top-level
-        /// set; otherwise null.
+        /// A set nested below a non-top category shares the top-level set's invalid rows; a
+        /// top-level set returns the default view of its own.
         /// </summary>
         public ICollectionView Invalids
         {
@@ -451,9 +453,17 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 {
                     return GetTopSet(sc).Invalids;
                 }
-                return null;
+                return CollectionViewSource.GetDefaultView(_invalidsCollection);
             }
         }
+
+        /// <summary>
+        /// The invalid nodes of a top-level set's record with their rows, and those of the sets
+        /// it refers to that are not loaded, by UUID.
+        /// </summary>
+        public IDictionary<INode, InvalidResultItem> InvalidNodesDictionary { get; } = new Dictionary<INode, InvalidResultItem>();
+
+        public IDictionary<string, InvalidResultItem> UnloadNodesDictionary { get; } = new Dictionary<string, InvalidResultItem>();
 
         private Bitmap _typeIcon;
 

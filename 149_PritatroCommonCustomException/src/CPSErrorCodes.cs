@@ -1173,5 +1173,6 @@ namespace Pritatro.Common.CustomException
         ERR_FORCELOADSET_0_OR_1_REFERENCE_COMMONTYPEIITRUNKINGSYSTEM,
         ERR_FORCELOADSET_0_OR_1_REFERENCE_CONTACT,
         NoneKeyPAGE_25,
+        ASTRO_Warning_No_Reference_From_TrkPer,
     }
 }

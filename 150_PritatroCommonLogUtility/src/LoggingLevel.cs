@@ -9,6 +9,8 @@ namespace Pritatro.Common.LogUtility
         VERBOSE,
         Warn,
         Info,
-        Error = ERROR
+        Error = ERROR,
+        High = ERROR,
+        CATASTROPHE = ERROR,
     }
 }

@@ -29,5 +29,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Global,
         TYPE_FORCELOADED_SET,
         FIXED,
+        BASIC_TYPE = NORMAL,
+        ForceLoadSetNormal = ForceLoadTop,
+        ForceLoadSetEmbedded = ForceLoad,
     }
 }

@@ -34,6 +34,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         APX = House + 1,
         PCR,
         XTS,
-        XTS3000
+        XTS3000,
+        DMR,
+        PBR,
+        PCR500,
+        ProSTAR,
+        SPS,
     }
 }

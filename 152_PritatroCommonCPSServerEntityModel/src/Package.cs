@@ -51,6 +51,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TELTERAApplicationWidget,
         TELTERAHomeSet,
         TELTERAPackage,
+        VAPackage = VA,
+        VoiceAlertPackage = VA,
     }
 
     /// <summary>

@@ -159,7 +159,10 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     public enum DataMiningQueryType
     {
         MDCRD,
-        CONFIGURATION
+        CONFIGURATION,
+        Configuration = CONFIGURATION,
+        RadioProfile = MDCRD,
+        ConfigurationSet,
     }
 
     /// <summary>
