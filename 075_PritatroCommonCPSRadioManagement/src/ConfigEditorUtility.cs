@@ -21,6 +21,7 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 using RMCBLL.Interfaces;
