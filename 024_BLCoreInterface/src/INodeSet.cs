@@ -12,5 +12,7 @@ namespace BL.Core.Interface
         IField this[string key] { get; }
         INode[] Children { get; }
         IRecSet GetRecSetOfTopLevel(string setName);
+        IDictionary<string, IField> FieldsCollection { get; }
+        IDictionary<string, ISet> SetsCollection { get; }
     }
 }

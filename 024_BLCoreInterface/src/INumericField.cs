@@ -10,5 +10,6 @@ namespace BL.Core.Interface
     public interface INumericField : IField
     {
         ConsMethodInfo ConStepConstraint { get; }
+        bool IsCustomRange { get; set; }
     }
 }

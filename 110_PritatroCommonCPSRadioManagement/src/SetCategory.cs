@@ -36,6 +36,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// </summary>
         public IRecSet RecSet { get; set; }
 
+        public IBLDocument BLDocument
+        {
+            get { return RecSet == null ? null : RecSet.Document; }
+        }
+
         public Action<SetCategory, ObservableCollection<Set>> SetsBuilder { private get; set; }
         public virtual Set ActiveSet
         {
