@@ -87,7 +87,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public bool IsLoadedByRadio { get; set; }
 
-        public ObservableCollection<SetCategory> TopSetCategories { get; private set; }
+        public ObservableCollection<SetCategory> TopSetCategories { get; set; }
 
         public ObservableCollection<TreeViewNode> GroupedTopSetCategories { get; set; }
 
