@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         private ObservableCollection<TreeViewNode> _treeViewNodes;
 
         /// <summary>
-        /// Instances come only from MakeGroupNode. The empty collection lets Visible and IsEmpty
+        /// Instances come only from the Make*Node methods. The empty collection lets Visible and IsEmpty
         /// loop safely when no children are given.
         /// </summary>
         private TreeViewNode()
@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             return UIName;
         }
 
-        public string NodeType { get { return GroupType; } }
+        public string NodeType { get { return Target is SetCategory ? SetCategoryType : GroupType; } }
         /// <summary>
         /// True if any child is visible. A group with no children is never visible.
         /// </summary>
@@ -54,6 +54,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
+                if (Target is SetCategory)
+                {
+                    return ((SetCategory)Target).Visible;
+                }
                 foreach (TreeViewNode node in _treeViewNodes)
                 {
                     if (node.Visible)
@@ -72,6 +76,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
+                if (Target is SetCategory)
+                {
+                    return ((SetCategory)Target).IsEmpty;
+                }
                 foreach (TreeViewNode node in _treeViewNodes)
                 {
                     if (!node.IsEmpty)
@@ -149,6 +157,36 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                         }
                     };
             }
+            return ret;
+        }
+
+        /// <summary>
+        /// A node for a set category: it shows the category (its name, and whether it is visible
+        /// and empty, passed on as they change).
+        /// </summary>
+        public static TreeViewNode MakeSetCategoryNode(SetCategory setCategory)
+        {
+            return MakeRootSetCategoryNode(setCategory, null);
+        }
+
+        /// <summary>
+        /// A node for the root category, holding the rest of the tree as its children.
+        /// </summary>
+        public static TreeViewNode MakeRootSetCategoryNode(SetCategory setCategory, ICollection<TreeViewNode> children)
+        {
+            TreeViewNode ret = new TreeViewNode() { _uiName = setCategory.UIName, _name = setCategory.Name, Target = setCategory };
+            if (children != null && children.Count > 0)
+            {
+                ret._treeViewNodes = new ObservableCollection<TreeViewNode>(children);
+            }
+            setCategory.PropertyChanged +=
+                (sender, e) =>
+                {
+                    if (e.PropertyName == "Visible" || e.PropertyName == "IsEmpty")
+                    {
+                        ret.RaisePropertyChanged(e.PropertyName);
+                    }
+                };
             return ret;
         }
 
