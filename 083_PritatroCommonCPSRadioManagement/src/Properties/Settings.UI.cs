@@ -6,6 +6,34 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
     public sealed partial class Settings
     {
         /// <summary>
+        /// The dealer's header lines of the configuration report (left, middle, right); empty
+        /// until the user sets them.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string DealerInfoLeft
+        {
+            get { return (string)this["DealerInfoLeft"]; }
+            set { this["DealerInfoLeft"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string DealerInfoMiddle
+        {
+            get { return (string)this["DealerInfoMiddle"]; }
+            set { this["DealerInfoMiddle"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string DealerInfoRight
+        {
+            get { return (string)this["DealerInfoRight"]; }
+            set { this["DealerInfoRight"] = value; }
+        }
+
+        /// <summary>
         /// The navigation button bar's mode, by its name; empty until the user picks one.
         /// </summary>
         [UserScopedSetting]
