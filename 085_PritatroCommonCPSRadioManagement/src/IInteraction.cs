@@ -15,6 +15,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         bool Go(string moduleName);
 
+        /// <summary>
+        /// Brings the configuration editor to the set and field at the path given.
+        /// </summary>
+        void FocusOnRadioFeautreField(RfGuiPath path);
+
         void ReportStatus(string status);
 
         void Redirect(string moduleName);

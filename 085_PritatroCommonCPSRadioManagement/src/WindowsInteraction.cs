@@ -78,6 +78,15 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return RuntimeInfo.ActiveMainModule == moduleName;
         }
 
+        /// <summary>
+        /// The editor selects the item at the path, as it does for an invalid item picked in its
+        /// results.
+        /// </summary>
+        public void FocusOnRadioFeautreField(RfGuiPath path)
+        {
+            this.eventAggregator.GetEvent<GoToInvalidItemRequestedEvent>().Publish(path);
+        }
+
         public RMDataGridInfo GetDataGridInfoForRadios()
         {
             // Subscribers fill the payload in place. If nobody fills it, Result keeps its default
