@@ -1,43 +1,44 @@
 namespace Pritatro.CommonCPS.RadioManagement.Global
 {
     /// <summary>
-    /// The product (PAC) the client was started for; the configuration editor chooses its model
-    /// factory, business-layer PAC and set maps by it.
+    /// The product (PAC) the Radio Management client serves, as the commands and views name it;
+    /// RuntimeInfo.PACIdentifier holds the current one. Names the callers spell in two ways stand
+    /// for one product.
     /// </summary>
     public enum PACIdentifier
     {
         None,
         ASTRO,
-        Astro,
+        Astro = ASTRO,
         APX4000,
-        DENALI,
-        Denali,
-        TELTERA,
-        MCL,
-        PCR,
-        PCR400,
-        PCR500,
-        PBR,
-        CPS,
-        Cps,
         AutoBuild,
         BlueChip,
-        SmartOne,
         CapacityPlus,
         Connect_Plus,
+        CPS,
+        Cps = CPS,
+        Denali,
+        DENALI = Denali,
+        dmr,
+        dmrIV,
         EasyPortable,
         Garteno,
         Iden_SMR,
         LBTPair,
         LTR,
+        MCL,
         MDC,
         Mission_Profile,
         North_America_Government,
+        PBR,
+        PCR,
+        PCR400,
+        PCR500,
         Premium,
+        SmartOne,
+        TELTERA,
         Tetra,
         UCSBaseConventional,
-        UCSBaseSimplified,
-        dmr,
-        dmrIV
+        UCSBaseSimplified
     }
 }

@@ -41,7 +41,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
             }
         }
 
+        /// <summary>
+        /// The product the client serves; None until the host names one.
+        /// </summary>
         public static PACIdentifier PACIdentifier { get; set; }
+
         public static object ActiveDataContext { get; set; }
         public static object CachedDataContext { get; set; }
         public static string ActiveMainModule { get; set; }
