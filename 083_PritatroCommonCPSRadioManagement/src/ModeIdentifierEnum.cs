@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
     public enum ModeIdentifier
     {
         Configuration,
+        CONFIG = Configuration,
         Template,
         CPS,
         RMC,
@@ -16,7 +17,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         Astro,
         CodeplugMode,
         Digital,
-        CONFIG = Configuration,
     }
 
     /// <summary>
