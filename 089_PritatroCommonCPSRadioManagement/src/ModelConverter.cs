@@ -563,7 +563,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 // case.
                 if (!string.IsNullOrEmpty(localData.ConfigurationName) || localData.WorkingConfigurationUuid.HasValue)
                 {
-                    rdDevice.WorkingCodeplug.Configuration = new Configuration();
+                    rdDevice.WorkingCodeplug.Configuration = new Pritatro.CommonCPS.Server.EntityModel.Configuration();
                 }
 
                 if (!string.IsNullOrEmpty(localData.TemplateName) || localData.WorkingTemplateUuid.HasValue)

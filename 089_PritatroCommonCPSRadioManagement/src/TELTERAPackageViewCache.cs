@@ -15,11 +15,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
     public class TELTERAHomeSetViewCache : PackageViewCache<PBBUIHomeSet>
     {
-        public TELTERAHomeSetViewCache() : base(PackageType.TELTERAHomeSet, null) { }
+        public TELTERAHomeSetViewCache() : base(PackageType.TELTERAHomeSet) { }
     }
 
     public class TELTERAPackageViewCache : PackageViewCache<PBBUIPackage>
     {
-        public TELTERAPackageViewCache() : base(PackageType.TELTERAPackage, null) { }
+        public TELTERAPackageViewCache() : base(PackageType.TELTERAPackage) { }
     }
 }
