@@ -12,6 +12,8 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 
+using LogManager = Pritatro.Common.LogUtility.LogManager;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>

@@ -11,6 +11,8 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 
+using LogManager = Pritatro.Common.LogUtility.LogManager;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     public static class RfGuiPathHandler

@@ -23,6 +23,8 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 
 using Pritatro.CommonCPS.Server.EntityModel;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     [Serializable]

@@ -17,6 +17,8 @@ using RMCBLL;
 using RadioFeatures = PCR.RadioFeatures.Consts;
 
 
+using LogManager = Pritatro.Common.LogUtility.LogManager;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>

@@ -22,6 +22,8 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 using RMCBLL;
 using RMCBLL.Interfaces;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
 	/// <summary>
