@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using BL.Core.Interface;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
+{
+    /// <summary>
+    /// The configuration editor's operations on the document a tree node (configuration, set
+    /// category, set or field) belongs to: its save data, the save to the server, and the
+    /// category and reference rules the editor asks about.
+    /// </summary>
+    public interface IConfigEditorService
+    {
+        BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode);
+
+        void SaveChange(ITreeNode uiTreeNode);
+
+        void ClearSaveData(ITreeNode uiTreeNode);
+
+        void UndoLastModify(ITreeNode uiTreeNode);
+
+        bool CanAddOneSet(SetCategory setCategory, AddSetsContext context = null);
+
+        IList<string> GetRefSetAviTypeList(IRecSet recSet, string refFieldName);
+
+        void UpdateTimeStamp(Set set, IList<RecordSummary> summaries, BLEditSaveDataArg saveData);
+    }
+}
