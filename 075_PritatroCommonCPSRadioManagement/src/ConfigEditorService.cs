@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
@@ -52,6 +55,58 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public void UpdateTimeStamp(Set set, IList<RecordSummary> summaries, BLEditSaveDataArg saveData)
         {
             RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(set.BLRecord.Document, summaries, saveData);
+        }
+
+        /// <summary>
+        /// The set stored under the UUID, opened on its own (with the sets it depends on) and
+        /// built with its fields.
+        /// </summary>
+        public Set LoadTeleportSet(string setUuid)
+        {
+            DBNode dbNode = ConfigEditorUtility.LoadSetDbNode(new Guid(setUuid));
+            IBLDocument document = RMCBLLFactory.Get_EditorOperations_SingleInstance().OpenConfigurationSet(dbNode, ConfigEditorUtility.CurPacType);
+            ConfigEditorUtility.LoadDependentSet(document, dbNode);
+            return ConfigModelBuilder.BuildTelePortSet(document);
+        }
+
+        /// <summary>
+        /// The set stored under the UUID, from its summary; its fields are built when first read.
+        /// </summary>
+        public Set LoadTeleportSetWithoutFieldsBuilding(string setUuid)
+        {
+            Set set = ServerAccessor.GetInstance().GetSetSummary(new Guid(setUuid)).ToUiModel();
+            ConfigModelBuilder.InitTelePortSetBuilder(set);
+            return set;
+        }
+
+        public RecordSummary GetSetSummary(string setType, string setName)
+        {
+            return ServerAccessor.GetInstance().GetSetSummary(setType, setName);
+        }
+
+        /// <summary>
+        /// The stored sets of the types given (under the parent set given), each with its fields
+        /// and preload fields built when first read.
+        /// </summary>
+        public ObservableCollection<Set> GetSetSummaries(List<string> setTypes)
+        {
+            return ToSets(ServerAccessor.GetInstance().GetSetSummaries(null, setTypes, 0, int.MaxValue));
+        }
+
+        public ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes)
+        {
+            return ToSets(ServerAccessor.GetInstance().GetSetSummaries(parentSetUuid, setTypes, 0, int.MaxValue));
+        }
+
+        private static ObservableCollection<Set> ToSets(IList<RecordSummary> summaries)
+        {
+            return new ObservableCollection<Set>(summaries.Select(summary =>
+            {
+                Set set = summary.ToUiModel();
+                ConfigModelBuilder.InitTelePortSetBuilder(set);
+                ConfigModelBuilder.InitTelePortPreloadFieldsBuilder(set, set.ID.Value, set.SetType);
+                return set;
+            }));
         }
 
         /// <summary>

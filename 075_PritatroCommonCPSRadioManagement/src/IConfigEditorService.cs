@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -25,5 +27,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         IList<string> GetRefSetAviTypeList(IRecSet recSet, string refFieldName);
 
         void UpdateTimeStamp(Set set, IList<RecordSummary> summaries, BLEditSaveDataArg saveData);
+
+        Set LoadTeleportSet(string setUuid);
+
+        Set LoadTeleportSetWithoutFieldsBuilding(string setUuid);
+
+        RecordSummary GetSetSummary(string setType, string setName);
+
+        ObservableCollection<Set> GetSetSummaries(List<string> setTypes);
+
+        ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes);
     }
 }
