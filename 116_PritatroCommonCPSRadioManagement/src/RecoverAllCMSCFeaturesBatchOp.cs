@@ -11,7 +11,8 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 using Pritatro.Common.CustomException;
-using EntityModel.GenericModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
