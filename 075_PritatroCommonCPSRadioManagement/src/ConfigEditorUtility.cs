@@ -21,11 +21,14 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 using RMCBLL.Interfaces;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Common.CommonUtility;
+
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

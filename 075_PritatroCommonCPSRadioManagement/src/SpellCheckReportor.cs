@@ -12,13 +12,14 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RMCBLL;
-using RMCBLL.FeatureOperation;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
+
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
@@ -306,7 +307,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                                                     string.Format(CultureInfo.CurrentCulture, "[{0}]", curRadio.SerialNumber.ToString()));
                             }
 
-                            Configuration config = null;
+                            Server.EntityModel.Configuration config = null;
                             var radio = ServerAccessor.GetInstance(true).GetRadioByDeviceUuid(new Guid(curRadio.ID.ToString()), true);
                             if (radio == null)
                             {

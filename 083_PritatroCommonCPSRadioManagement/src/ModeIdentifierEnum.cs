@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
     public enum ModeIdentifier
     {
         Configuration,
+        CONFIG = Configuration,
         Template,
         CPS,
         RMC,
