@@ -15,15 +15,12 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_ExportGrid_Fail = "The export failed: ";
         public const string RMC_File_Already_Exists = "{0} already exists. Do you want to replace it?";
         public const string RMC_Filter_CSV_Excel = "CSV files (*.csv)|*.csv|Excel files (*.xlsx)|*.xlsx";
-        public const string RMC_Model_Set_Comments = "Comments";
         public const string RMC_Model_Set_ConfigurationCount = "Configuration Count";
-        public const string RMC_Model_Set_LastModifiedDate = "Last Modified Date";
         public const string RMC_Model_Set_Name = "Name";
         public const string RMC_Model_Set_Position = "Position";
         public const string RMC_RMDatagrid_ProgressBarText = "Loading...";
         public const string RMC_Save_As_Confirm_Title = "Confirm Save As";
         public const string RMC_Title_FieldChooser = "Field Chooser";
-        public const string RMC_Title_Set_Name = "Set Name";
         public const string RMC_ToolTip_Grid_Add = "Add";
         public const string The_Process_Cannot_Access_File = "The process cannot access the file {0}.";
     }
