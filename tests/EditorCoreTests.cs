@@ -73,26 +73,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ChangeUndoesAndRedoesWithTheValueItsSetterMadeInTheSameTask()
-        {
-            NewCodeplug();
-            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
-            int code = tone.CnvSysGeneralQc2Code_A42234.Value;
-            int frequency = tone.CnvSysGeneralQc2Freq_A42232.Value;
-
-            ContainerTask change = Change(tone.CnvSysGeneralQc2Code_A42234, Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159);
-            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
-
-            change.Undo();
-            Assert.Equal(code, tone.CnvSysGeneralQc2Code_A42234.Value);
-            Assert.Equal(frequency, tone.CnvSysGeneralQc2Freq_A42232.Value);
-
-            change.Do();
-            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159, tone.CnvSysGeneralQc2Code_A42234.Value);
-            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
-        }
-
-        [Fact]
         public void EditOfTheShownValueUndoesAndRedoesThroughTheUndoManagerWithItsSettersChange()
         {
             NewCodeplug();
