@@ -140,7 +140,6 @@ namespace Tests
             refused.Do();
             Assert.False(refused.Added);
             Assert.Equal(1, zones.Count);
-            zones.Max = -1;
         }
 
         [Fact]
