@@ -49,7 +49,7 @@ namespace Tests
                 .Distinct()
                 .Where(p => !pages.Contains(BamlName(p.Substring(prefix.Length))))
                 .ToList();
-            Assert.NotEmpty(paths);
+            Assert.Contains(paths, p => p != null && p.StartsWith(prefix));
             Assert.Empty(missing);
         }
 
