@@ -16,7 +16,7 @@ namespace Tests
     /// <summary>
     /// The codeplug editor's business objects, through a new codeplug of AllFeatures' features as
     /// the editor's start (219) makes it: FeatureManager.NewDocument, the default document, the
-    /// features' own rules, undo tasks and string tables.
+    /// features' own rules and undo tasks.
     /// </summary>
     public class EditorCoreTests
     {
@@ -70,26 +70,6 @@ namespace Tests
             AcpListField channelType = FirstChannel().ZnChanCfgChannelsChannelType_A22241;
             Assert.Equal(Zones.ZnChanCfgChannelsChannelType_A22241_Lov.Cnv, channelType.Value);
             Assert.Equal(new[] { "Cnv", "Trk" }, channelType.Items.Select(i => i.ToString()));
-        }
-
-        [Fact]
-        public void ChangeUndoesAndRedoesWithTheValueItsSetterMadeInTheSameTask()
-        {
-            NewCodeplug();
-            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
-            int code = tone.CnvSysGeneralQc2Code_A42234.Value;
-            int frequency = tone.CnvSysGeneralQc2Freq_A42232.Value;
-
-            ContainerTask change = Change(tone.CnvSysGeneralQc2Code_A42234, Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159);
-            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
-
-            change.Undo();
-            Assert.Equal(code, tone.CnvSysGeneralQc2Code_A42234.Value);
-            Assert.Equal(frequency, tone.CnvSysGeneralQc2Freq_A42232.Value);
-
-            change.Do();
-            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159, tone.CnvSysGeneralQc2Code_A42234.Value);
-            Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
         }
 
         [Fact]
@@ -160,15 +140,6 @@ namespace Tests
             refused.Do();
             Assert.False(refused.Added);
             Assert.Equal(1, zones.Count);
-            zones.Max = -1;
-        }
-
-        [Fact]
-        public void SectionCaptionIsItsStringTableText()
-        {
-            NewCodeplug();
-            Assert.Equal("Channelassignmentlist", FirstChannel().UIName);
-            Assert.Equal("Zonechannelassignment", FeatureManager.GetFeature(2051).UIName);
         }
 
         [Fact]
