@@ -16,7 +16,7 @@ namespace Tests
     /// <summary>
     /// The codeplug editor's business objects, through a new codeplug of AllFeatures' features as
     /// the editor's start (219) makes it: FeatureManager.NewDocument, the default document, the
-    /// features' own rules and undo tasks.
+    /// features' own rules, undo tasks and string tables.
     /// </summary>
     public class EditorCoreTests
     {
@@ -140,6 +140,14 @@ namespace Tests
             refused.Do();
             Assert.False(refused.Added);
             Assert.Equal(1, zones.Count);
+        }
+
+        [Fact]
+        public void SectionCaptionIsItsStringTableText()
+        {
+            NewCodeplug();
+            Assert.Equal("Channelassignmentlist", FirstChannel().UIName);
+            Assert.Equal("Zonechannelassignment", FeatureManager.GetFeature(2051).UIName);
         }
 
         [Fact]
