@@ -150,6 +150,16 @@ namespace System.Windows.Markup
 
 namespace System.Windows.Data
 {
+    // The converters of the grid add-ons (035, 078) carry it; WCF's configuration reads the
+    // attributes of every loaded type.
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class ValueConversionAttribute : Attribute
+    {
+        public ValueConversionAttribute(Type sourceType, Type targetType)
+        {
+        }
+    }
+
     // The Radio Management client's converters (079) implement these; their tests call them
     // under Mono.
     public interface IValueConverter
