@@ -639,6 +639,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         int GetIPProgramSystemsCount();
         Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem GetIPProgramSystem(Guid ipProgramSystemUuid);
 
+        List<TELTERAPassword> ListTELTERAPasswords();
+        TELTERAPassword GetTELTERAPasswordById(string passwordId);
+        TELTERAPassword AddTELTERAPassword(TELTERAPassword password);
+        void UpdateTELTERAPassword(TELTERAPassword password);
+
         bool IsConnected { get; set; }
 
         CommonErrorCode CompatibilityErrorCode { get; set; }

@@ -1,0 +1,58 @@
+// Stand-in for the Radio Management server (see RMServerService.cs): the passwords of the TELTERA
+// devices, kept in memory as clients add and change them.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace RMServer
+{
+    public partial class RMServerService
+    {
+        private readonly List<TELTERAPassword> telteraPasswords = new List<TELTERAPassword>();
+
+        public List<TELTERAPassword> ListTELTERAPasswords()
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.telteraPasswords.ToList();
+            }
+        }
+
+        public TELTERAPassword GetTELTERAPasswordById(string passwordId)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.telteraPasswords.FirstOrDefault(p => p.PasswordID == passwordId);
+            }
+        }
+
+        public TELTERAPassword AddTELTERAPassword(TELTERAPassword password)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                password.Uuid = Guid.NewGuid();
+                this.telteraPasswords.Add(password);
+            }
+            return password;
+        }
+
+        public void UpdateTELTERAPassword(TELTERAPassword password)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                int index = this.telteraPasswords.FindIndex(p => p.Uuid == password.Uuid);
+                if (index < 0)
+                {
+                    throw Fault(CommonErrorCode.ExchangeData_Failure, "No such password.");
+                }
+                this.telteraPasswords[index] = password;
+            }
+        }
+    }
+}
