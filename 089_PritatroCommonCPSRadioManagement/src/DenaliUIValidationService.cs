@@ -419,7 +419,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 List<TELTERAPassword> telteraPasswords = ServerAccessor.GetInstance(true).ListTELTERAPasswords();
                 // Matching ignores case under the current culture. An alias that is null on the
                 // server throws here and ends up counted as not duplicated.
-                List<TELTERAPassword> sameAliasPasswords = telteraPasswords.Where(d => d.Alias.ToUpper(CultureInfo.CurrentCulture) == pwdAlias.ToUpper(CultureInfo.CurrentCulture)).ToList();
+                List<TELTERAPassword> sameAliasPasswords = telteraPasswords.Where(d => d.PasswordAlias.ToUpper(CultureInfo.CurrentCulture) == pwdAlias.ToUpper(CultureInfo.CurrentCulture)).ToList();
                 if (sameAliasPasswords != null && sameAliasPasswords.Count > 0)
                 {
                     return true;

@@ -527,7 +527,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 // Aliases are compared case-insensitively using the current culture. For example,
                 // "Ops" matches an existing "OPS".
-                ltePasswords = SharedServices.ServerAccessor.GetInstance(true).ListTELTERAPasswords().Where(d => d.Alias.ToUpper(System.Globalization.CultureInfo.CurrentCulture)
+                ltePasswords = SharedServices.ServerAccessor.GetInstance(true).ListTELTERAPasswords().Where(d => d.PasswordAlias.ToUpper(System.Globalization.CultureInfo.CurrentCulture)
                                                                                                       == pwdAlias.ToUpper(System.Globalization.CultureInfo.CurrentCulture)).ToList();
                 if (ltePasswords != null && ltePasswords.Count > 0)
                 {
