@@ -105,6 +105,5 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 }
             }
         }
-
     }
 }
