@@ -643,6 +643,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         TELTERAPassword GetTELTERAPasswordById(string passwordId);
         TELTERAPassword AddTELTERAPassword(TELTERAPassword password);
         void UpdateTELTERAPassword(TELTERAPassword password);
+        Package AddTELTERAPackage(Package package);
+        List<ApkApplicationDesc> GetRadioApkAppDetailInfo(Guid radioUuid);
 
         bool IsConnected { get; set; }
 

@@ -64,5 +64,33 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
             }
         }
+
+        public Package AddTELTERAPackage(Package package)
+        {
+            try
+            {
+                return RMServer.AddTELTERAPackage(package);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:AddTELTERAPackage", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public List<ApkApplicationDesc> GetRadioApkAppDetailInfo(Guid radioUuid)
+        {
+            try
+            {
+                return RMServer.GetRadioApkAppDetailInfo(radioUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetRadioApkAppDetailInfo", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
     }
 }

@@ -317,6 +317,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     case ProductFamily.AMP:
                         packageManagementService = new AstroAmpFirmwarePackageService(serverAccessor, RadioFeatureOperationFactory.GetInstance());
                         break;
+                    case ProductFamily.TELTERA:
+                        packageManagementService = new PBBPackageService(serverAccessor);
+                        break;
                     default:
                         packageManagementService = new ASTROFirmwarePackageService(serverAccessor);
                         break;

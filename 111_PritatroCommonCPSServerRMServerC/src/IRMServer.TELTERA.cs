@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Pritatro.Common.CustomException;
@@ -6,7 +7,8 @@ using Pritatro.CommonCPS.Server.EntityModel;
 namespace Pritatro.CommonCPS.Server.RMServerContract
 {
     /// <summary>
-    /// The server's services of the TELTERA devices: the passwords it keeps for them.
+    /// The server's services of the TELTERA devices: the passwords it keeps for them, their
+    /// packages and the applications a radio has.
     /// </summary>
     public partial interface IRMServer
     {
@@ -28,5 +30,19 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
         void UpdateTELTERAPassword(TELTERAPassword password);
+
+        /// <summary>
+        /// Keeps a TELTERA package (home set, shortcut, widget) and returns it as kept.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        Package AddTELTERAPackage(Package package);
+
+        /// <summary>
+        /// The applications (APKs) the radio has.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<ApkApplicationDesc> GetRadioApkAppDetailInfo(Guid radioUuid);
     }
 }

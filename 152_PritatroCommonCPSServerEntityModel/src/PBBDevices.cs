@@ -176,6 +176,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAHomeSet : TELTERAPackage
     {
+        public string HomeLayoutDescription { get; set; }
     }
 
     /// <summary>

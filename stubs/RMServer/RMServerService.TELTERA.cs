@@ -1,10 +1,12 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the passwords of the TELTERA
-// devices, kept in memory as clients add and change them.
+// devices, kept in memory as clients add and change them. Their packages and the applications a
+// radio has are not kept (see RMServerService.NotKept.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.RMServerContract;
 
 namespace RMServer
 {
@@ -54,5 +56,8 @@ namespace RMServer
                 this.telteraPasswords[index] = password;
             }
         }
+
+        Package IRMServer.AddTELTERAPackage(Package package) => throw NotKept();
+        List<ApkApplicationDesc> IRMServer.GetRadioApkAppDetailInfo(Guid radioUuid) => throw NotKept();
     }
 }

@@ -246,9 +246,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// Whether a changed home set may be saved, and the radios that use it.
+    /// </summary>
     [Serializable]
     public class SaveHomeSetConfirmResult
     {
+        public bool CanToSave { get; set; }
+
+        public List<RadioSummary> ImpactedRadios { get; set; }
     }
 
     [Serializable]
