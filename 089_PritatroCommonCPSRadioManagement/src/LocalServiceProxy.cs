@@ -1,4 +1,6 @@
+using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
@@ -24,12 +26,23 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
-        /// Replaces the held service with a new ASTROLocalService; callers holding the old
-        /// reference keep it.
+        /// Replaces the held service with a new one of the running product family (TELTERA,
+        /// Denali for converged radios, else ASTRO); callers holding the old reference keep it.
         /// </summary>
         public void UpdateLocalService()
         {
-            LocalService = new ASTROLocalService();
+            switch (RuntimeInfo.ProductFamily)
+            {
+                case ProductFamily.TELTERA:
+                    LocalService = new TELTERALocalService();
+                    break;
+                case ProductFamily.Converged:
+                    LocalService = new DenaliLocalService();
+                    break;
+                default:
+                    LocalService = new ASTROLocalService();
+                    break;
+            }
         }
     }
 }
