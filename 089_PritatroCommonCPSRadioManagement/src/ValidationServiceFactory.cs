@@ -1,4 +1,6 @@
+using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
@@ -18,10 +20,24 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         private ValidationServiceFactory(IServiceContainer serviceContainer)
         {
-            // Only ASTRO services are wired here, so RadioValidationService is always an
-            // ASTRORadioValidationService.
-            this.UIValidateService = ASTROUIValidationService.GetInstance(serviceContainer);
-            this.RadioValidationService = new ASTRORadioValidationService(serviceContainer);
+            // The running product family picks the services: TELTERA devices get the PBB UI
+            // validation (their radios keep the ASTRO radio validation), converged radios the
+            // Denali ones, every other family the ASTRO ones.
+            switch (RuntimeInfo.ProductFamily)
+            {
+                case ProductFamily.TELTERA:
+                    this.UIValidateService = PBBUIValidationService.Instance;
+                    this.RadioValidationService = new ASTRORadioValidationService(serviceContainer);
+                    break;
+                case ProductFamily.Converged:
+                    this.UIValidateService = DenaliUIValidationService.Instance;
+                    this.RadioValidationService = new DenaliRadioValidationService(serviceContainer);
+                    break;
+                default:
+                    this.UIValidateService = ASTROUIValidationService.GetInstance(serviceContainer);
+                    this.RadioValidationService = new ASTRORadioValidationService(serviceContainer);
+                    break;
+            }
         }
 
         /// <summary>
