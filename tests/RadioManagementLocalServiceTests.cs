@@ -17,6 +17,7 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
+using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RMServer;
@@ -139,6 +140,42 @@ namespace Tests
             finally
             {
                 RuntimeInfo.ActiveDataContext = null;
+            }
+        }
+
+        // Under the TELTERA family the proxy hands the TELTERA local service: a password added
+        // through it is kept by the server, shows in the password view, and its ID is then taken.
+        [Fact]
+        public void TELTERAPasswordAddedShowsInThePasswordViewAndTakesItsID()
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
+            try
+            {
+                if (Application.Current == null)
+                {
+                    new Application();
+                }
+                Connected("127.0.0.1", "secret");
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+                IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)local).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+
+                local.AddTELTERAPassword(new TELTERAPassword { PasswordID = "PW1", PasswordAlias = "Site A", PasswordValue = "Secret1!" });
+                ObservableCollection<PBBUIPassword> view = local.GetTELTERAPassword();
+                Assert.True(PumpUntil(() => view.Count == 1), "passwords in the view: " + view.Count);
+                Assert.Equal("Site A", view[0].PasswordAlias);
+
+                IPBBUIValidationService validation = (IPBBUIValidationService)ValidationServiceFactory.Instance.UIValidateService;
+                string error;
+                Assert.False(validation.ValidateTELTERAPasswordID("PW1", out error));
+                Assert.Equal(Resources.RMC_LDT_PasswordIDUniqueValidation, error);
+                Assert.True(validation.ValidateTELTERAPasswordID("PW2", out error), error);
+            }
+            finally
+            {
+                RuntimeInfo.ProductFamily = family;
+                LocalServiceProxy.GetInstance().UpdateLocalService();
             }
         }
 
