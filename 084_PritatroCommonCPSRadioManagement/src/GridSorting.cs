@@ -27,8 +27,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
             }
             // The constructor only stores the grid. It does not hook the grid's Sorting event.
             this.Grid = grid;
-            // Sorting starts out reported as enabled, and neither Enable nor Disable changes this
-            // flag.
+            // Sorting starts out enabled.
             this.IsEnabled = true;
         }
 
@@ -38,6 +37,15 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         /// <param name="refresh">Whether to refresh the items collection</param>
         public void Enable(bool refresh)
         {
+            if (!this.IsEnabled)
+            {
+                this.Grid.Sorting -= this.OnGridSorting;
+                this.IsEnabled = true;
+            }
+            if (refresh)
+            {
+                this.Grid.Items.Refresh();
+            }
         }
 
         /// <summary>
@@ -45,6 +53,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         /// </summary>
         public void Disable()
         {
+            if (this.IsEnabled)
+            {
+                this.Grid.Sorting += this.OnGridSorting;
+                this.IsEnabled = false;
+            }
         }
 
         /// <summary>
@@ -55,7 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         private void OnGridSorting(object sender, SortingEventArgs e)
         {
             // Both Cancel and Handled are set, so the grid neither sorts nor passes the event on.
-            // This handler is not subscribed to any event anywhere in this class.
+            // Disable subscribes it and Enable lets it go.
             e.Cancel = true;
             e.Handled = true;
         }

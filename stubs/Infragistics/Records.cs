@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Controls;
 using Infragistics.Windows.Controls;
@@ -223,14 +224,28 @@ namespace Infragistics.Windows.DataPresenter
         public class SelectedItemHolder
         {
             private readonly SelectedCellCollection cells = new SelectedCellCollection();
+            private readonly DataPresenterBase owner;
+
+            internal SelectedItemHolder(DataPresenterBase owner)
+            {
+                this.owner = owner;
+            }
 
             public SelectedCellCollection Cells
             {
                 get { return cells; }
             }
+
+            /// <summary>
+            /// The records of the selected rows.
+            /// </summary>
+            public System.Collections.Generic.List<DataRecord> Records
+            {
+                get { return ((DataGrid)owner).SelectedItems.Cast<object>().Select(item => owner.Records.FromDataItem(item)).ToList(); }
+            }
         }
 
-        private readonly SelectedItemHolder selectedItems = new SelectedItemHolder();
+        private SelectedItemHolder selectedItems;
         private DataRecordCollection records;
         private Cell activeCell;
 
@@ -264,7 +279,7 @@ namespace Infragistics.Windows.DataPresenter
 
         public SelectedItemHolder SelectedItems
         {
-            get { return selectedItems; }
+            get { return selectedItems ?? (selectedItems = new SelectedItemHolder(this)); }
         }
 
         public Cell ActiveCell
@@ -301,7 +316,7 @@ namespace Infragistics.Windows.DataPresenter
         {
             base.OnItemsChanged(e);
             records = null;
-            selectedItems.Cells.Clear();
+            SelectedItems.Cells.Clear();
             RecordsInViewChanged?.Invoke(this, new RecordsInViewChangedEventArgs());
         }
 
@@ -322,20 +337,25 @@ namespace Infragistics.Windows.DataPresenter
                 }
             }
             cells.Sort((a, b) => a.Record.Index != b.Record.Index ? a.Record.Index.CompareTo(b.Record.Index) : a.Field.Index.CompareTo(b.Field.Index));
-            SelectedItemHolder newSelection = new SelectedItemHolder();
+            SelectedItemHolder newSelection = new SelectedItemHolder(this);
             newSelection.Cells.AddRange(cells.ToArray());
             SelectedItemsChangingEventArgs changing = new SelectedItemsChangingEventArgs(typeof(Cell), newSelection);
             SelectedItemsChanging?.Invoke(this, changing);
             if (!changing.Cancel)
             {
-                selectedItems.Cells.Clear();
-                selectedItems.Cells.AddRange(cells.ToArray());
+                SelectedItems.Cells.Clear();
+                SelectedItems.Cells.AddRange(cells.ToArray());
                 SelectedItemsChanged?.Invoke(this, new SelectedItemsChangedEventArgs());
             }
         }
 
         protected override void OnSorting(DataGridSortingEventArgs eventArgs)
         {
+            if (IsSortingCancelled(eventArgs))
+            {
+                eventArgs.Handled = true;
+                return;
+            }
             base.OnSorting(eventArgs);
             Dispatcher.BeginInvoke(new Action(() =>
             {
