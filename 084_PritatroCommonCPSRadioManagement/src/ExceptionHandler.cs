@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
                 : exception.Message;
             if (writeLog)
             {
-                Utility.LogExpToFilenEvent(exception, LoggingLevel.ERROR, "ExceptionHandler");
+                CommonBase.Utility.Utility.LogExpToFilenEvent(exception, LoggingLevel.ERROR, "ExceptionHandler");
             }
             if (showMessage)
             {
