@@ -68,7 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         /// Escapes a navigation parameter's value the way the navigation context unescapes it, so
         /// a value holding '=', '&amp;' or '?' arrives whole.
         /// </summary>
-        protected static string UrlEncode(string value)
+        protected string UrlEncode(string value)
         {
             return Uri.EscapeDataString(value ?? string.Empty);
         }
