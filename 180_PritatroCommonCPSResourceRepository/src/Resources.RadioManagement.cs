@@ -36,6 +36,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_FillOperation_FillSeries = "Fill Series";
         public const string RMC_FillOperation_Successful = "The fill operation has completed.";
         public const string RMC_FillOperation_Tooltip = "Drag the handle to fill the cells.";
+        public const string Attention_ID = "Attention";
         public const string AlohaCustomerName = "Aloha";
         public const string ApxNext = "APX NEXT";
         public const string DB_MIGRATION_CLEARING = "Clearing the old data...";
