@@ -31,7 +31,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
                 return;
             }
 
-            menuItem.Click += new EventHandler(menuItem_Click);
+            menuItem.Click += menuItem_Click;
             processedMenuItems.Add(menuItem);
         }
 

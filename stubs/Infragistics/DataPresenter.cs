@@ -215,11 +215,6 @@ namespace Infragistics.Windows.DataPresenter
         public FieldSettings Settings { get; set; }
 
         /// <summary>
-        /// Whatever the grid's user keeps with the field (the sort direction of its column, say).
-        /// </summary>
-        public object Tag { get; set; }
-
-        /// <summary>
         /// The record's property that the cells show; the field's Name when not set.
         /// </summary>
         public virtual string BindingPath

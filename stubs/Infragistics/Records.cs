@@ -4,7 +4,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Controls;
 using Infragistics.Windows.Controls;
@@ -224,28 +223,14 @@ namespace Infragistics.Windows.DataPresenter
         public class SelectedItemHolder
         {
             private readonly SelectedCellCollection cells = new SelectedCellCollection();
-            private readonly DataPresenterBase owner;
-
-            internal SelectedItemHolder(DataPresenterBase owner)
-            {
-                this.owner = owner;
-            }
 
             public SelectedCellCollection Cells
             {
                 get { return cells; }
             }
-
-            /// <summary>
-            /// The records of the selected rows.
-            /// </summary>
-            public System.Collections.Generic.List<DataRecord> Records
-            {
-                get { return ((DataGrid)owner).SelectedItems.Cast<object>().Select(item => owner.Records.FromDataItem(item)).ToList(); }
-            }
         }
 
-        private SelectedItemHolder selectedItems;
+        private readonly SelectedItemHolder selectedItems = new SelectedItemHolder();
         private DataRecordCollection records;
         private Cell activeCell;
 
@@ -279,7 +264,7 @@ namespace Infragistics.Windows.DataPresenter
 
         public SelectedItemHolder SelectedItems
         {
-            get { return selectedItems ?? (selectedItems = new SelectedItemHolder(this)); }
+            get { return selectedItems; }
         }
 
         public Cell ActiveCell
@@ -316,7 +301,7 @@ namespace Infragistics.Windows.DataPresenter
         {
             base.OnItemsChanged(e);
             records = null;
-            SelectedItems.Cells.Clear();
+            selectedItems.Cells.Clear();
             RecordsInViewChanged?.Invoke(this, new RecordsInViewChangedEventArgs());
         }
 
@@ -337,14 +322,14 @@ namespace Infragistics.Windows.DataPresenter
                 }
             }
             cells.Sort((a, b) => a.Record.Index != b.Record.Index ? a.Record.Index.CompareTo(b.Record.Index) : a.Field.Index.CompareTo(b.Field.Index));
-            SelectedItemHolder newSelection = new SelectedItemHolder(this);
+            SelectedItemHolder newSelection = new SelectedItemHolder();
             newSelection.Cells.AddRange(cells.ToArray());
             SelectedItemsChangingEventArgs changing = new SelectedItemsChangingEventArgs(typeof(Cell), newSelection);
             SelectedItemsChanging?.Invoke(this, changing);
             if (!changing.Cancel)
             {
-                SelectedItems.Cells.Clear();
-                SelectedItems.Cells.AddRange(cells.ToArray());
+                selectedItems.Cells.Clear();
+                selectedItems.Cells.AddRange(cells.ToArray());
                 SelectedItemsChanged?.Invoke(this, new SelectedItemsChangedEventArgs());
             }
         }
