@@ -36,7 +36,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_FillOperation_FillSeries = "Fill Series";
         public const string RMC_FillOperation_Successful = "The fill operation has completed.";
         public const string RMC_FillOperation_Tooltip = "Drag the handle to fill the cells.";
-        public const string Attention_ID = "Attention";
+        public const string RMC_PCRSystem_DeviceIDRange = "The device ID is from {0} to {1}.";
         public const string AlohaCustomerName = "Aloha";
         public const string ApxNext = "APX NEXT";
         public const string DB_MIGRATION_CLEARING = "Clearing the old data...";
@@ -57,6 +57,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string AutoupdateDownloadProgressDesc = "{0:F1}MB/{1:F1}MB ({4:F1}MB/s) {2}min {3}sec remaining";
         public const string Client_Server_Not_Compatible_But_Server_NotSupport_Autoupdate = "The client and server versions are not compatible, and the server does not offer an automatic update. Install the client version of the server.";
         public const string Downloading_Title = "Downloading";
+        public const string Attention_ID = "Attention";
         public const string MessageBox_Title_Confirm = "Confirm";
         public const string OtherInstallersAreRunning = "Another installation is in progress. Retry when it has finished.";
         public const string OtherInstancesAreRunning = "Other instances of the client are running. Close them, then retry.";

@@ -1,0 +1,197 @@
+using System;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// A PCR radio beside the DMR system it is on, as the server lists them.
+    /// </summary>
+    [Serializable]
+    public class PCRRadioSystemSummary : SummaryBase
+    {
+        public Guid? RadioUuid { get; set; }
+
+        public string DeviceID { get; set; }
+
+        public string DMR3AuthenticationKey { get; set; }
+
+        public int? RedundancyGroupIdIndex { get; set; }
+
+        public DMR3FNEType? DMR3FNEType { get; set; }
+
+        public JobStatus? JobStatus { get; set; }
+
+        public ProductFamily? ProductFamily { get; set; }
+
+        public string DMR3SystemAlias { get; set; }
+    }
+
+    /// <summary>
+    /// A PCR system with the count of radios on it.
+    /// </summary>
+    [Serializable]
+    public class PCRSystemInfoSummary : SummaryBase
+    {
+        public string SystemId { get; set; }
+
+        public string DMR3SystemAlias { get; set; }
+
+        public PcrSystemSubType? SubSystemType { get; set; }
+    }
+
+    /// <summary>
+    /// A PCR radio with the count of systems it is on.
+    /// </summary>
+    [Serializable]
+    public class PCRSystemRadioInfoSummary : RadioInfoSummaryBase
+    {
+    }
+
+    /// <summary>
+    /// A PCR radio as the server lists it.
+    /// </summary>
+    [Serializable]
+    public class PCRRadioSummary : RadioSummary
+    {
+        public int? CAI { get; set; }
+
+        public int? RadioId { get; set; }
+
+        public string SubscriberIP { get; set; }
+
+        public int? SubscriberPort { get; set; }
+
+        public string FiveToneId { get; set; }
+
+        public string AccessoryIP { get; set; }
+
+        public bool? BluetoothEnable { get; set; }
+
+        public string LicensedFeaturesSummary { get; set; }
+
+        public RegionName? Region { get; set; }
+
+        public string TanapaNo { get; set; }
+
+        public bool? RadioIdCAIEnable { get; set; }
+
+        public bool FiveToneIdCFSEnable { get; set; }
+
+        public int? PasswordRemainAttempts { get; set; }
+
+        public string CodeplugPassword { get; set; }
+    }
+
+    /// <summary>
+    /// A PCR template as the server lists it.
+    /// </summary>
+    [Serializable]
+    public class PCRTemplateSummary : TemplateSummary
+    {
+        public string TanapaNumber { get; set; }
+
+        public RegionName RegionName { get; set; }
+
+        public ProductFamily? ProductFamily { get; set; }
+
+        public string CFS { get; set; }
+    }
+
+    /// <summary>
+    /// A subscriber access control (SAC) record of a DMR tier 3 system: what one radio may do on it.
+    /// </summary>
+    [Serializable]
+    public class SACRecordSummary : SummaryBase
+    {
+        public Guid? SystemUuid { get; set; }
+
+        public Guid? RadioUuid { get; set; }
+
+        public int? DeviceID { get; set; }
+
+        public string DeviceType { get; set; }
+    }
+
+    /// <summary>
+    /// A talkgroup site access (TGSA) record of a DMR tier 3 system.
+    /// </summary>
+    [Serializable]
+    public class TGSARecord : SummaryBase
+    {
+        public Guid? SystemUuid { get; set; }
+
+        public int TalkGroupID { get; set; }
+
+        public Guid? TGSASiteSelUuid { get; set; }
+
+        public int QueuePriority { get; set; }
+
+        public bool PriorityMonitor { get; set; }
+    }
+
+    /// <summary>
+    /// A site selection list of a system's subscriber access control.
+    /// </summary>
+    [Serializable]
+    public class SACSiteSelection : ICloneable
+    {
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
+        public Guid SiteUuid { get; set; }
+
+        public string SiteAlias { get; set; }
+
+        public string SiteSelName { get; set; }
+
+        public SACSiteSelectionType SelectionType { get; set; }
+    }
+
+    /// <summary>
+    /// A site selection list of a system's talkgroup site access.
+    /// </summary>
+    [Serializable]
+    public class TGSASiteSelection : ICloneable
+    {
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
+        public Guid SiteUuid { get; set; }
+
+        public string SiteSelName { get; set; }
+    }
+
+    /// <summary>
+    /// The kind of a PCR (DMR) system.
+    /// </summary>
+    public enum PcrSystemSubType
+    {
+    }
+
+    /// <summary>
+    /// The kind of site a SAC site selection lists.
+    /// </summary>
+    public enum SACSiteSelectionType
+    {
+        TrunkSite,
+        RemoteSite,
+        Site,
+        GroupSite,
+        IndividualSite,
+        Gateway,
+        RadioFeature
+    }
+
+    /// <summary>
+    /// Whether a DMR tier 3 system's FNE is the radio's home FNE.
+    /// </summary>
+    public enum DMR3FNEType
+    {
+        OtherFNE,
+        HomeFNE
+    }
+}
