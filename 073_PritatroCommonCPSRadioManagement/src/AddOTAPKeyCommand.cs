@@ -1,7 +1,5 @@
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
-    using Common.Base;
-    using Common.CustomException;
     using LocalService;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Server.EntityModel;
@@ -9,6 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System;
     using System.Collections.Generic;
     using UIModels;
+    using Pritatro.Common.CustomException;
 
     /// <summary>
     /// Add OTAP Key Command

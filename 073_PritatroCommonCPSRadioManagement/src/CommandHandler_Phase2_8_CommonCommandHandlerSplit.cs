@@ -8,7 +8,6 @@ using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.Server.CommonUtility;
 using Pritatro.Common.LogUtility;
 using System.Diagnostics;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
@@ -17,10 +16,9 @@ using Microsoft.Practices.Prism.Commands;
 using CommonUtility;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
-using Pritatro.CommonCPS.Server.EntityModel.Log;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
@@ -236,6 +234,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 return this.telteraPrepareDuplicatePackagesCommand;
             }
         }
+
+        /// <summary>
+        /// The home set list duplicates and exports its home sets through the TELTERA commands.
+        /// </summary>
+        public override ICommandImplementation PrepareDuplicateHomeSetCommand => this.telteraPrepareDuplicatePackagesCommand;
+
+        public override ICommandImplementation PrepareExportHomeSetCommand => new TELTERAPrepareExportHomeSetCommand();
 
         /// <summary>
         /// TELTERA Prepare Preview HomeSet Command.

@@ -6,11 +6,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.Collections.Generic;
 
     using ResourceRepository;
-    using BatchOp;
     using LocalService;
     using SharedServices;
     using Server.CommonDBConstants;
     using UIModels;
+    using BatchOp;
 
     /// <summary>
     /// Opens the import flow for one package type. The first parameter selects the type; a second
