@@ -3,7 +3,6 @@ using System.Windows;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
-using Pritatro.CommonCPS.RadioManagement.Command;
 
 namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 {
@@ -13,7 +12,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
     /// IPopupWindowActionAware. CloseCommand closes that window, and OnWindowClosed runs once it
     /// is closed, however that came about.
     /// </summary>
-    public abstract class PopoupViewModelBase : Notification, IPopupWindowActionAware
+    public abstract partial class PopoupViewModelBase : Notification, IPopupWindowActionAware
     {
         private Window window;
 
@@ -23,30 +22,15 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
             CloseCommand = new DelegateCommand(Close);
         }
 
-        protected PopoupViewModelBase(IEventAggregator eventAggregator, ICommandHandler commandHandler)
-            : this(eventAggregator)
-        {
-            CommandHandler = commandHandler;
-        }
-
-        protected PopoupViewModelBase(IEventAggregator eventAggregator, ICommandHandler commandHandler, bool setFocus)
-            : this(eventAggregator, commandHandler)
-        {
-            SetFocus = setFocus;
-        }
-
         protected PopoupViewModelBase(IEventAggregator eventAggregator, ServiceProxy serviceProxy)
             : this(eventAggregator)
         {
             ServiceProxy = serviceProxy;
-            CommandHandler = serviceProxy.CommandHandler;
         }
 
         public IEventAggregator EventAggregator { get; private set; }
 
         public ServiceProxy ServiceProxy { get; private set; }
-
-        public ICommandHandler CommandHandler { get; private set; }
 
         /// <summary>
         /// Whether the dialog's view puts the focus on its first field when shown.

@@ -1,6 +1,4 @@
 using System.ComponentModel.Composition;
-using Pritatro.CommonCPS.RadioManagement.Command;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
@@ -12,10 +10,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
     /// </summary>
     [Export]
     [PartCreationPolicy(CreationPolicy.Shared)]
-    public class ServiceProxy
+    public partial class ServiceProxy
     {
         private static ServiceProxy instance;
-        private CommandHandler commandHandler;
 
         public static ServiceProxy GetInstance()
         {
@@ -24,22 +21,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
                 instance = new ServiceProxy();
             }
             return instance;
-        }
-
-        /// <summary>
-        /// The handler is made on first use and kept, so a batch command started through it can
-        /// be waited on through it.
-        /// </summary>
-        public CommandHandler CommandHandler
-        {
-            get
-            {
-                if (commandHandler == null)
-                {
-                    commandHandler = CommandHandlerFactory.GetCommandHandlerInstance;
-                }
-                return commandHandler;
-            }
         }
 
         /// <summary>
@@ -53,11 +34,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         public IPCRLocalService PCRLocalService
         {
             get { return LocalService as IPCRLocalService; }
-        }
-
-        public IConfigEditorService ConfigEditorService
-        {
-            get { return ConfigEditorServiceFactory.Instance; }
         }
     }
 }
