@@ -73,22 +73,28 @@ namespace Tests
         }
 
         [Fact]
-        public void ChangeUndoesAndRedoesWithTheValueItsSetterMadeInTheSameTask()
+        public void EditOfTheShownValueUndoesAndRedoesThroughTheUndoManagerWithItsSettersChange()
         {
             NewCodeplug();
+            UndoManager.Reset();
             Cnv.IndividualIDTonesInnerSection tone = FirstTone();
-            int code = tone.CnvSysGeneralQc2Code_A42234.Value;
+            AcpListField codeField = tone.CnvSysGeneralQc2Code_A42234;
+            int code = codeField.Value;
             int frequency = tone.CnvSysGeneralQc2Freq_A42232.Value;
+            codeField.Value = Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159;
+            string shown = codeField.UIValue;
+            codeField.Value = code;
 
-            ContainerTask change = Change(tone.CnvSysGeneralQc2Code_A42234, Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159);
+            codeField.UIValue = shown;
             Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
 
-            change.Undo();
-            Assert.Equal(code, tone.CnvSysGeneralQc2Code_A42234.Value);
+            UndoManager.Undo();
+            Assert.Equal(code, codeField.Value);
             Assert.Equal(frequency, tone.CnvSysGeneralQc2Freq_A42232.Value);
+            Assert.False(UndoManager.CanUndo);
 
-            change.Do();
-            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159, tone.CnvSysGeneralQc2Code_A42234.Value);
+            UndoManager.Redo();
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_159, codeField.Value);
             Assert.Equal(9032, tone.CnvSysGeneralQc2Freq_A42232.Value);
         }
 
@@ -134,7 +140,6 @@ namespace Tests
             refused.Do();
             Assert.False(refused.Added);
             Assert.Equal(1, zones.Count);
-            zones.Max = -1;
         }
 
         [Fact]

@@ -5,11 +5,9 @@ using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Field = Pritatro.CommonCPS.Server.EntityModel.Field;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
+using RecordSummary = Pritatro.CommonCPS.Server.EntityModel.RecordSummary;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using RFResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.LocalService.ViewModel;
-using Pritatro.CommonCPS.RadioManagement.SharedService.Interface;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

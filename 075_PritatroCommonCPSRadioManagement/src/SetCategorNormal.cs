@@ -23,6 +23,8 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 
 using Pritatro.CommonCPS.Server.EntityModel;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     [Serializable]
@@ -80,7 +82,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 _sets = value;
             }
         }
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             if (RecSet == null) return;
 

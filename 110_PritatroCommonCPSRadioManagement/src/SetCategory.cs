@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Microsoft.Practices.Prism.Commands;
 using System;
@@ -29,6 +30,16 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         #region Properties
         public bool TelePortMode { get; set; } = true;
+
+        /// <summary>
+        /// The business-layer record set whose records are this category's sets.
+        /// </summary>
+        public IRecSet RecSet { get; set; }
+
+        public IBLDocument BLDocument
+        {
+            get { return RecSet == null ? null : RecSet.Document; }
+        }
 
         public Action<SetCategory, ObservableCollection<Set>> SetsBuilder { private get; set; }
         public virtual Set ActiveSet
@@ -270,9 +281,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             get { return false; }
         }
 
+        private int maxCapacity = int.MaxValue;
+
         public virtual int MaxCapacity
         {
-            get { return int.MaxValue; }
+            get { return maxCapacity; }
+            set { maxCapacity = value; }
         }
 
         public int MinCapacity
@@ -404,6 +418,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public SetCategory()
         {
 
+        }
+
+        /// <summary>
+        /// A category over a business-layer record set takes the set's name.
+        /// </summary>
+        public SetCategory(IRecSet recSet)
+            : this()
+        {
+            RecSet = recSet;
+            if (recSet != null)
+            {
+                Name = recSet.Name;
+            }
         }
 
         #endregion

@@ -133,6 +133,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         RSS = P25 | RADIOIDENTITYMODELOPTION,
         Repeater = P25 | Gp,
         VXE = P25 | GSS,
-        XPR = P25 | LCR
+        XPR = P25 | LCR,
+        // The families the configuration editor names: the same family under another name where
+        // one stands, else (no bit is left) two bits that no other family holds together.
+        Astro = ASTRO,
+        APXN = ApxNext,
+        IMPRES = IMPRES_SECUREWIFI,
+        DIMETRA = DIMETAC,
+        APEX = ASTRO | Portable,
+        SPECTRA = ASTRO | Smalls,
+        MCL_PROTOCOL = MOTOTRBO | DMR,
+        DMR_SMARTNET = DMR | Mobile,
+        DMR_CAPACITY_PLUS = DMR | Portable,
+        TRIDENT = DMR | MCU
     }
 }

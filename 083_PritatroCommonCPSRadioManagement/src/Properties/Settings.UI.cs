@@ -6,6 +6,34 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
     public sealed partial class Settings
     {
         /// <summary>
+        /// The dealer's header lines of the configuration report (left, middle, right); empty
+        /// until the user sets them.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string DealerInfoLeft
+        {
+            get { return (string)this["DealerInfoLeft"]; }
+            set { this["DealerInfoLeft"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string DealerInfoMiddle
+        {
+            get { return (string)this["DealerInfoMiddle"]; }
+            set { this["DealerInfoMiddle"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string DealerInfoRight
+        {
+            get { return (string)this["DealerInfoRight"]; }
+            set { this["DealerInfoRight"] = value; }
+        }
+
+        /// <summary>
         /// The navigation button bar's mode, by its name; empty until the user picks one.
         /// </summary>
         [UserScopedSetting]
@@ -48,6 +76,28 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
             set { this["LastRegionForNewRadio"] = value; }
         }
 
+
+        /// <summary>
+        /// The folder of the PCR welcome bitmaps, under the program's folder, where the picker
+        /// opens until the user has picked a bitmap.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("WelcomeBitmaps")]
+        public string PCRWelcomeBitmapLocation
+        {
+            get { return (string)this["PCRWelcomeBitmapLocation"]; }
+        }
+
+        /// <summary>
+        /// The folder of the PCR welcome bitmap the user picked last; empty until one is picked.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string SelectedPCRWelcomeBitmapLocation
+        {
+            get { return (string)this["SelectedPCRWelcomeBitmapLocation"]; }
+            set { this["SelectedPCRWelcomeBitmapLocation"] = value; }
+        }
 
         /// <summary>
         /// The group last selected in the navigation tree, by its ID; empty until one is chosen.
