@@ -39,6 +39,21 @@ namespace AcpBusinessLayer
             this.converter = converter;
         }
 
+        public AcpCustomRangeField(object converter, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue)
+            : this(0, converter, parent, name, uiName, uiInfValue, uiNAValue)
+        {
+        }
+
+        public AcpCustomRangeField(object converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string uiInfValue)
+            : this(0, converter, parent, name, uiName, min, max, stepSize, uiInfValue, null)
+        {
+        }
+
+        public AcpCustomRangeField(object converter, FeatureSection parent, string name, string uiName, int min, int max, int stepSize, string uiInfValue, string uiNAValue)
+            : this(0, converter, parent, name, uiName, min, max, stepSize, uiInfValue, uiNAValue)
+        {
+        }
+
         public AcpCustomRangeField(int value, FeatureSection parent, string name, string uiName, string uiInfValue, string uiNAValue)
             : base(value, parent, name, uiName, int.MinValue, int.MaxValue, uiInfValue, uiNAValue, 0, 1)
         {

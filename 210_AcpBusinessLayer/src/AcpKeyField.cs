@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace AcpBusinessLayer
 {
@@ -38,6 +39,18 @@ namespace AcpBusinessLayer
         /// <summary>
         /// A key is valid when it is not empty and no other record of the recordset has it
         /// </summary>
+        /// <summary>
+        /// A reference field refers to the record of this key
+        /// </summary>
+        public bool IsReferenced
+        {
+            get
+            {
+                Recordset recset = parentSection == null ? null : parentSection.ParentRecset as Recordset;
+                return recset != null && recset.ReferencingFields.Any(f => f.RefRecset == recset && f.ReferencedNode == parentSection.Parent);
+            }
+        }
+
         public override void CalculateValidity()
         {
             base.CalculateValidity();

@@ -252,7 +252,18 @@ namespace AcpBusinessLayer
 
         public void Dispose()
         {
-            sections.ForEach(s => s.Dispose());
+            Dispose(true);
+        }
+
+        /// <summary>
+        /// Disposes the sections when called by Dispose, not by a finalizer
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                sections.ForEach(s => s.Dispose());
+            }
         }
         #endregion
     }

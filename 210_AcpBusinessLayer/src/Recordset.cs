@@ -34,6 +34,17 @@ namespace AcpBusinessLayer
         private int lastNodeId;
 
         /// <summary>
+        /// Last number a recordset that numbers its keys gave to a key
+        /// </summary>
+        protected int lastId;
+
+        /// <summary>
+        /// The records by their reference keys, built when first asked for
+        /// </summary>
+        [NonSerialized]
+        private Dictionary<string, FeatureNode> keysToNode;
+
+        /// <summary>
         /// Document of a top recordset
         /// </summary>
         private Document containerDoc;
@@ -71,6 +82,15 @@ namespace AcpBusinessLayer
             HideRecordsFromTree = hideRecordsFromTree;
             HiddenStatic = hiddenStatic;
             CalculateHiddenStatic = calculateHiddenStatic;
+        }
+
+        /// <summary>
+        /// Create an empty recordset of records kept out of the tree, with the start of their keys
+        /// </summary>
+        protected Recordset(string name, bool hideRecordsFromTree, bool hiddenStatic, bool calculateHiddenStatic, string keySeed)
+            : this(name, hideRecordsFromTree, hiddenStatic, calculateHiddenStatic)
+        {
+            KeySeed = keySeed;
         }
 
         /// <summary>
@@ -181,7 +201,7 @@ namespace AcpBusinessLayer
             get { return Count >= Max ? -1 : Max - Count; }
         }
 
-        public int GetCounterToMaxCopiesOf(int index)
+        public virtual int GetCounterToMaxCopiesOf(int index)
         {
             return CounterToMax;
         }
@@ -466,6 +486,56 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
+        /// The records by their reference keys
+        /// </summary>
+        public IDictionary<string, FeatureNode> KeysToNode
+        {
+            get
+            {
+                if (keysToNode == null)
+                {
+                    RefreshKeyMap();
+                }
+                return keysToNode;
+            }
+        }
+
+        /// <summary>
+        /// Builds the map of the records by their keys anew
+        /// </summary>
+        public void RefreshKeyMap()
+        {
+            keysToNode = new Dictionary<string, FeatureNode>();
+            foreach (FeatureNode record in records)
+            {
+                keysToNode[record.ReferenceKey] = record;
+            }
+        }
+
+        /// <summary>
+        /// A record's key changed: the map and the reference fields that list the records take
+        /// its new key
+        /// </summary>
+        public void RefreshKeyForNode(FeatureNode node)
+        {
+            if (keysToNode != null)
+            {
+                foreach (string key in keysToNode.Where(k => k.Value == node).Select(k => k.Key).ToList())
+                {
+                    keysToNode.Remove(key);
+                }
+                if (records.Contains(node))
+                {
+                    keysToNode[node.ReferenceKey] = node;
+                }
+            }
+            foreach (AcpRecRefField field in referencingFields.Where(f => f.RefRecset == this).ToList())
+            {
+                field.RefreshRecRefItems();
+            }
+        }
+
+        /// <summary>
         /// Creates the default records of a new codeplug
         /// </summary>
         public virtual void Initialize()
@@ -533,6 +603,7 @@ namespace AcpBusinessLayer
         /// </summary>
         private void OnRecordsChanged()
         {
+            keysToNode = null;
             foreach (AcpRecRefField field in referencingFields.Where(f => f.RefRecset == this).ToList())
             {
                 field.RefreshRecRefItems();
@@ -835,7 +906,18 @@ namespace AcpBusinessLayer
 
         public void Dispose()
         {
-            records.ForEach(r => r.Dispose());
+            Dispose(true);
+        }
+
+        /// <summary>
+        /// Disposes the records when called by Dispose, not by a finalizer
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                records.ForEach(r => r.Dispose());
+            }
         }
         #endregion
     }

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 
 using SeldeTro;
 using AcpBusinessLayer;
-using SpecialFeatures.Common.ComponentInterfaces;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 
 namespace SpecialFeatures.Ucl.Contact
@@ -45,7 +44,7 @@ namespace SpecialFeatures.Ucl.Contact
 
             //Add Sections
 
-            AcpFeatureSection newSection;
+            FeatureSection newSection;
 
             // The section must be added here because CallListAstro reads it back by section ID and
             // returns null if it is missing.

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using SeldeTro;
 using AcpBusinessLayer;
 using AppResources = CommonResources.AppResources;
-using LOVs = CommonResources.LOVs;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using SpecialFeatures.Ucl.Contact;
 using SpecialFeatures.Ucl.HotList;
@@ -148,7 +147,7 @@ namespace SpecialFeatures.Ucl.Contact
         {
             if (ParentRecset != null && ParentRecset.ContainerDoc != null)
             {
-                uclAstroCnv_SystemAlias_A00022.SetRecset(ParentRecset.ContainerDoc.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.FeatureID.CNV_SYSTEM));
+                uclAstroCnv_SystemAlias_A00022.SetRecset(ParentRecset.ContainerDoc.GetFeature(FeatureID.ConventionalSystem));
             }
             FeatureNode refNode = UclAstroCnv_SystemAlias_A00022Object.ReferencedNode;
             if (refNode != null)
@@ -209,7 +208,7 @@ namespace SpecialFeatures.Ucl.Contact
         /// </summary>
         public void ResolveReferenceAfterUnpack()
         {
-            AcpField<Int32> pointedGroupNumField = UclAstroCnv_SystemGroupNumber_A00023Object.PointedField;
+            AcpField<Int32> pointedGroupNumField = (AcpField<Int32>)UclAstroCnv_SystemGroupNumber_A00023Object.PointedField;
             if (pointedGroupNumField == null || pointedGroupNumField.Value == 0) // does not point to a group number - 'unassigned'
             {
                 this.uclAstroCnv_SystemAlias_A00022.DefaultValue = 0; // unassigned
@@ -219,7 +218,7 @@ namespace SpecialFeatures.Ucl.Contact
                 return;
             }
             uclAstroCnv_SystemAlias_A00022.DefaultValue = 65535; // customized
-            ConventionalSystemRecset cnvSystemRecset = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.FeatureID.CNV_SYSTEM) as ConventionalSystemRecset;
+            ConventionalSystemRecset cnvSystemRecset = FeatureManager.GetFeature(FeatureID.ConventionalSystem) as ConventionalSystemRecset;
             for (int i = 0; i < cnvSystemRecset.Count; i++)
             {
                 IAcpFeatureNode oCnvSys = cnvSystemRecset[i];

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using LOVs = CommonResources.LOVs;
 using AppResources = CommonResources.AppResources;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using SpecialFeatures.Ucl.HotList;

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using SeldeTro;
 using AcpBusinessLayer;
-using SpecialFeatures.Common.ComponentInterfaces;
-
 namespace SpecialFeatures.Ucl.Contact
 {
     /// <summary>

@@ -15,4 +15,16 @@ namespace SpecialFeatures.Ucl.Contact
         public const int ContactsCombinedDataMax = 5;
         public const int MaxContactsHotlisted = 2000;
     }
+
+    /// <summary>
+    /// Ids of the contact feature, its ASTRO conventional call list section and that section's
+    /// list, as the ASTRO call list reads them (the other call lists name their ids in place)
+    /// </summary>
+    internal static class FeaturesEnum
+    {
+        public const int UclContact_FeatureId = 2200;
+        public const int UclContact_TemplateAstroContact = 10403;
+        public const int AstroCallList_RecSetId = 2202;
+        public const int AstroCallListCallList_SectionID = 10404;
+    }
 }

@@ -513,7 +513,7 @@ namespace SpecialFeatures.Ucl.Contact
 
             // ParentRecset is used here without the null check above, so this call needs a parent
             // recset.
-            ParentRecset.RefreshKeyForNode(Parent);
+            ((Recordset)ParentRecset).RefreshKeyForNode((FeatureNode)Parent);
         }
 
         public override void DropReferences()

@@ -841,7 +841,7 @@ namespace SpecialFeatures.Ucl.Contact
 
             // Runs unconditionally and needs ParentRecset to be non-null, even though the earlier
             // block checks it.
-            this.ParentRecset.RefreshKeyForNode(this.Parent);
+            ((Recordset)this.ParentRecset).RefreshKeyForNode((FeatureNode)this.Parent);
         }
 
         public override void DropReferences()

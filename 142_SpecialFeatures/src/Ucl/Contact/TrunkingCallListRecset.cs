@@ -5,8 +5,6 @@ namespace SpecialFeatures.Ucl.Contact
     using System.Windows.Controls;
     using AcpBusinessLayer;
     using SeldeTro;
-    using CommonLib;
-    using CommonError;
     using CommonResources;
     /// <summary>
     /// Class TrunkingCallListRecset.

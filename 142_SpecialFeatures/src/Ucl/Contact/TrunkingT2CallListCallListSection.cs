@@ -796,7 +796,7 @@ namespace SpecialFeatures.Ucl.Contact
             // as unassigned.
             if (UclT2Trk_SystemAlias_A00017Value == 65535)
             {
-                uclT2Trk_SystemID_A00018.PointedField = uclT2Trk_CustomizedSystemID_A00021Object;
+                uclT2Trk_SystemID_A00018.PointedField = uclT2Trk_CustomizedSystemID_A00021;
             }
             else if (UclT2Trk_SystemAlias_A00017Value == 0)
             {
@@ -805,7 +805,7 @@ namespace SpecialFeatures.Ucl.Contact
             // The combined call ID is the record key and is built from these fields, so the key
             // has to be refreshed after the pointer changes; if it were not, the call ID would
             // show the old system.
-            ParentRecset.RefreshKeyForNode(Parent);
+            ((Recordset)ParentRecset).RefreshKeyForNode((FeatureNode)Parent);
 
         }
 

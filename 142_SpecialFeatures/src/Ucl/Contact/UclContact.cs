@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 using AcpBusinessLayer;
 using SeldeTro;
-
-using BinarySerializer;
 using System.ComponentModel;
 using CommonResources;
 using System.Security.Permissions;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using AcpBusinessLayer;
 using SeldeTro;
-using BinarySerializer;
 using CommonResources;
 using System.Security.Permissions;
 

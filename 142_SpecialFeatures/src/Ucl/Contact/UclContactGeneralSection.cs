@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using AcpBusinessLayer;
-using AcpBusinessLayer.Constraint;
-using AcpBusinessLayer.Dep;
 using SeldeTro;
 using CommonResources;
 using Encaten;
 using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
-using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu.ScreenSaver;
-using SpecialFeaturesResources.UCLContact;
-
 namespace SpecialFeatures.Ucl.Contact
 {
     /// <summary>

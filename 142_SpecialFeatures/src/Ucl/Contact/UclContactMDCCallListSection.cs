@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
-using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu.SystemAccessControl.SiteLockMonitor;
-using SpecialFeaturesResources.UCLContact;
 using System.Diagnostics.CodeAnalysis;
 using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
 

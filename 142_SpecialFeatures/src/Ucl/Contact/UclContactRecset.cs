@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AcpBusinessLayer;
-using BinarySerializer;
 using System.Security.Permissions;
 using System.ComponentModel;
 

@@ -6,7 +6,6 @@ using System;
 using System.Runtime.Serialization;
 using SpecialFeatures.Ucl.Contact;
 using CommonResources;
-using CommonLib;
 namespace SpecialFeatures.Ucl.HotList
 {
 	/// <summary>

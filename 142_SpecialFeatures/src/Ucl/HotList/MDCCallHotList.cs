@@ -6,8 +6,6 @@ using System;
 using System.Runtime.Serialization;
 
 using CommonResources;
-using CommonLib;
-
 namespace SpecialFeatures.Ucl.HotList
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using Pritatro.MackinawCPS.SbBusinessLayer;
 using CommonResources;
 using SpecialFeatures.Ucl.Contact;
 

@@ -4,7 +4,6 @@ using AcpBusinessLayer;
 using SeldeTro;
 
 using CommonResources;
-using CommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 
 namespace SpecialFeatures.Ucl.HotList

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
 using CommonResources;
-using Pritatro.MackinawCPS.SbBusinessLayer;
 using TrunkingFeatures = Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
 using ConventionalFeatures = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 

@@ -7,13 +7,9 @@ using AcpBusinessLayer;
 using SeldeTro;
 using AcpCryptoLib;
 using AlteNex;
-using Common;
-using CommonLib;
 using CommonResources;
 using CommonUtility;
 using SpecialFeatures;
-using AllFeatures;
-
 namespace SpecialFeatures.Ucl.HotList
 {
     /// <summary>

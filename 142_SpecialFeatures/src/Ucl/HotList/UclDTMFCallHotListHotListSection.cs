@@ -7,8 +7,6 @@ namespace SpecialFeatures.Ucl.HotList
     using CommonUtility;
     using AcpBusinessLayer;
     using SeldeTro;
-    using PackUnpackLib;
-
     /// <summary>
     /// Feature section for the DTMF call hot list; it holds one alias key field and owns an
     /// embedded recordset of hot list entries.

@@ -7,11 +7,8 @@ using AcpBusinessLayer;
 using SeldeTro;
 using AcpCryptoLib;
 using AlteNex;
-using Common;
-using CommonLib;
 using CommonResources;
 using SpecialFeatures;
-using AllFeatures;
 using CommonUtility;
 
 namespace SpecialFeatures.Ucl.HotList

@@ -5,8 +5,6 @@ namespace SpecialFeatures.Ucl.HotList
     using System.Runtime.Serialization;
     using CommonUtility;
     using AcpBusinessLayer;
-    using PackUnpackLib;
-
     /// <summary>
     /// Call List Configuration
     /// </summary>

@@ -7,8 +7,6 @@ namespace SpecialFeatures.Ucl.HotList
     using CommonUtility;
     using AcpBusinessLayer;
     using SeldeTro;
-    using PackUnpackLib;
-
     /// <summary>
     /// Hot list section for an MDC record, holding the alias key field limited to 14 characters.
     /// </summary>

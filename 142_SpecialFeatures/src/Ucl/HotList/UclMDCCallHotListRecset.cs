@@ -5,8 +5,6 @@ namespace SpecialFeatures.Ucl.HotList
     using System.Runtime.Serialization;
     using CommonUtility;
     using AcpBusinessLayer;
-    using PackUnpackLib;
-
     /// <summary>
     /// Recordset holding up to 5000 MDC conventional hot list records.
     /// </summary>

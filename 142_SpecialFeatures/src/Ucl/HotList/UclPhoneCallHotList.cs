@@ -28,7 +28,7 @@ namespace SpecialFeatures.Ucl.HotList
         /// </summary>
         public UclPhoneCallHotListHotListSection PhoneCallHotList
         {
-            get { return (UclPhoneCallHotListHotListSection)(base[((int)SeldeTro.FeatureSectionIdEnum.PHONECALLHOTLIST_TABLEVIEW)]); }
+            get { return (UclPhoneCallHotListHotListSection)(base[((int)FeatureSectionIdEnum.PHONECALLHOTLIST_TABLEVIEW)]); }
         }
 
         /// <summary>

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using SeldeTro;
 using AcpBusinessLayer;
 using CommonResources;
-using EntityModel.Converters.ValueConverters;
-
 namespace SpecialFeatures.Ucl.HotList
 {
     /// <summary>
@@ -64,7 +62,7 @@ namespace SpecialFeatures.Ucl.HotList
         {
             FeatureSectionName = "Phone Hot List";
             UIName = AppResources.Phone_Hot_List;
-            Id = (int)SeldeTro.FeatureSectionIdEnum.PHONECALLHOTLIST_TABLEVIEW;
+            Id = (int)FeatureSectionIdEnum.PHONECALLHOTLIST_TABLEVIEW;
             DataTransferOrder = 13;
         }
 
@@ -80,7 +78,7 @@ namespace SpecialFeatures.Ucl.HotList
         {           
             FeatureSectionName = "Phone Hot List";
             UIName = AppResources.Phone_Hot_List;
-            Id = (int)SeldeTro.FeatureSectionIdEnum.PHONECALLHOTLIST_TABLEVIEW;
+            Id = (int)FeatureSectionIdEnum.PHONECALLHOTLIST_TABLEVIEW;
             DataTransferOrder = 13;
         }
 

@@ -1,6 +1,5 @@
 using AcpBusinessLayer;
 using SeldeTro;
-using CommonError;
 using CommonResources;
 using System;
 using System.Collections.Generic;
@@ -97,7 +96,7 @@ namespace SpecialFeatures.Ucl.HotList
 			// The embedded recordset is created and linked back to this section before Init runs,
 			// so the section and its hot list entries always exist as a pair.
 			trunkingT2CallHotListRecset = new TrunkingT2CallHotListRecset();
-			((Feature)this).EmbeddedRecset = (IAcpRecordset)(object)trunkingT2CallHotListRecset;
+			((FeatureSection)this).EmbeddedRecset = (IAcpRecordset)(object)trunkingT2CallHotListRecset;
 			trunkingT2CallHotListRecset.ParentSection = (IAcpFeatureSection)(object)this;
 			Init();
 		}
@@ -121,10 +120,10 @@ namespace SpecialFeatures.Ucl.HotList
 			uclT2TrkHotList_HotListAlias_A00039 = new AcpKeyField((FeatureSection)(object)this, "UclT2TrkHotList_HotListAlias_A00039", AppResources.Hot_List_Alias, 14);
 			((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DifferentiatedUserView = (DifferentiatedUserViewType)0;
 			((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DataTransferOrder = 1;
-			((Feature)this).FeatureSectionName = "Type II Trunking Hot List";
-			((Feature)this).UIName = AppResources.Type_II_Trunking_Hot_List;
-			((Feature)this).DataTransferOrder = 1;
-			((Feature)this).Id = 10421;
+			((FeatureSection)this).FeatureSectionName = "Type II Trunking Hot List";
+			((FeatureSection)this).UIName = AppResources.Type_II_Trunking_Hot_List;
+			((FeatureSection)this).DataTransferOrder = 1;
+			((FeatureSection)this).Id = 10421;
 		}
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
@@ -140,10 +139,10 @@ namespace SpecialFeatures.Ucl.HotList
 				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DifferentiatedUserView = (DifferentiatedUserViewType)0;
 				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DataTransferOrder = 1;
 			}
-			((Feature)this).FeatureSectionName = "Type II Trunking Hot List";
-			((Feature)this).UIName = AppResources.Type_II_Trunking_Hot_List;
-			((Feature)this).DataTransferOrder = 1;
-			((Feature)this).Id = 10421;
+			((FeatureSection)this).FeatureSectionName = "Type II Trunking Hot List";
+			((FeatureSection)this).UIName = AppResources.Type_II_Trunking_Hot_List;
+			((FeatureSection)this).DataTransferOrder = 1;
+			((FeatureSection)this).Id = 10421;
 		}
 		/// <summary>
 		/// Deserialization calls only the base constructor, so neither the alias field nor the
@@ -153,6 +152,6 @@ namespace SpecialFeatures.Ucl.HotList
 			: base(info, context)
 		{
 		}
-		public bool HasDiffs => ((Feature)this)._HasDiffs;
+		public bool HasDiffs => ((FeatureSection)this)._HasDiffs;
 	}
 }

@@ -2,10 +2,6 @@ using System;
 using SeldeTro;
 using AcpUI;
 using AcpUI.Common;
-using AcpUI.Information.MegaColumn;
-using AcpUI.Pages.Banner;
-using AcpUI.Pages.Masks;
-using AcpUI.Pages.Tables;
 using AlteNex;
 using CommonResources;
 

@@ -5,10 +5,7 @@ using AcpBusinessLayer;
 using SpecialFeatures.Ucl.UclWide;
 using SeldeTro;
 using AcpFileHandlerLib;
-using SeldeTro.HelpSystem;
 using System.Diagnostics.CodeAnalysis;
-using SpecialFeatures.Sba;
-using SpecialFeatures.EmergencyCallAlertFactory;
 using CommonResources;
 using SeldeTro.UndoRedo;
 namespace SpecialFeatures.Ucl.UclWide

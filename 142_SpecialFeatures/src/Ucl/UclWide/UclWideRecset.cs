@@ -9,10 +9,7 @@ using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using System.Runtime.Serialization;
 using SpecialFeatures.Ucl.UclWide;
-using SeldeTro.HelpSystem; 
 using CommonResources;
-using SBFeature = SpecialFeatures.Sba.SbaFeaturesConstants;
-using EmergencyContactFeature = SpecialFeatures.EmergencyCallAlertFactory.EmergencyCallAlertConstants;
 namespace SpecialFeatures.Ucl.UclWide
 {
     /// <summary>

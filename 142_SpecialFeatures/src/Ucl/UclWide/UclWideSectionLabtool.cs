@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using AcpBusinessLayer;
 using SeldeTro;
-using Common;
 using CommonResources;
 using System.Collections.Generic;
 namespace SpecialFeatures.Ucl.UclWide
