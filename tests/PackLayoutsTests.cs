@@ -21,19 +21,14 @@ namespace Tests
         private const string Model = "H51UCF9PW6AN";
 
         /// <summary>
-        /// The layouts exchange fields of SpecialFeatures' unified call list and voice
-        /// announcement features (recordsets 2200-2222 and 2301), which are not built yet (142).
-        /// </summary>
-        private const string WaitsForSpecialFeatures = "Waits for SpecialFeatures' UCL and voice-announcement features (142)";
-
-        /// <summary>
-        /// A new codeplug, its two encrypted passwords set: their defaults in the tree are
-        /// placeholders for values it hides, which are no hex digits to pack; they are set as the
+        /// A new codeplug of AllFeatures' and SpecialFeatures' features (the layouts exchange the
+        /// unified call list's and the voice announcements' fields), its two encrypted passwords
+        /// set: their defaults in the tree are placeholders for values it hides, which are no hex digits to pack; they are set as the
         /// password dialogs set them.
         /// </summary>
         private static Document NewCodeplug()
         {
-            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"));
+            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
             AppInfoManager.DefaultDocument = doc;
             ((AcpField<string>)Field(2045, 0, 10093, AcgResources.ID_ENCRYPTEDPINPASSWORD)).Value = new string('A', 96);
             ((AcpFieldX<string, string>)Field(2028, 0, 10849, AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMPASSWORD)).UIValue = "modem";
@@ -78,7 +73,7 @@ namespace Tests
             return (AcpRecRefField)Field(2059, 0, 10144, AcgResources.ID_NONASTROSYSTEMNUMBER);
         }
 
-        [Fact(Skip = WaitsForSpecialFeatures)]
+        [Fact]
         public void NewCodeplugPackedAndUnpackedIntoAnotherKeepsTheChangedFields()
         {
             NewCodeplug();
@@ -109,7 +104,7 @@ namespace Tests
             Assert.Equal(FeatureManager.GetFeature(2053).Count - 1, SystemOfFirstPersonality().ReferencedIndex);
         }
 
-        [Fact(Skip = WaitsForSpecialFeatures)]
+        [Fact]
         public void ImageWhoseItemNoLongerMatchesItsChecksumIsRefused()
         {
             NewCodeplug();

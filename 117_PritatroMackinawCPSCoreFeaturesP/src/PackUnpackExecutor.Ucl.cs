@@ -201,7 +201,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
         {
             ListHeaderType listHeaderType = new ListHeaderType("UCL_CONTACT_DATA_ORDER_ELH", 4324, true);
             ListListletType listListletType = new ListListletType("UCL_CONTACT_DATA_ORDER_ELL", 4325);
-            ListLayout listLayout = new ListLayout("UCL_CONTACT_DATA_ORDER_LIST", listHeaderType, listListletType, 1, 1, 0, 0, 4);
+            ListLayout listLayout = new ListLayout("UCL_CONTACT_DATA_ORDER_LIST", listHeaderType, listListletType, 6, 6, 0, 0, 4);
             FieldLayout field = new IntFieldLayout("UclWideGen_ContactDataOrder_A00005", TypeCode.Int32, 0);
             listLayout.ListEntryLayout.FieldLayouts.Add(field);
             dataExchangeManager.AddExchange(2222, 10429, AppResources.Contact_Data_Order_Indicator, field);

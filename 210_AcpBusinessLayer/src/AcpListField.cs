@@ -71,10 +71,10 @@ namespace AcpBusinessLayer
         /// </summary>
         public bool UndoIgnoresSelection { get; set; }
 
-        public bool SerializeItems
-        {
-            get { return false; }
-        }
+        /// <summary>
+        /// The items themselves, in their order, are the field's data (a list packed entry by entry)
+        /// </summary>
+        public bool SerializeItems { get; set; }
 
         /// <summary>
         /// Position in Items of a stored value

@@ -38,10 +38,10 @@ namespace AcpBusinessLayer
             EvaluateRecRefs = evaluateRecRefs;
         }
 
-        public AcpSparseLOVField(object converter, FeatureSection parent, string elementName, string uiName, string[] items, bool evaluateRecRefs)
+        public AcpSparseLOVField(object converter, FeatureSection parent, string elementName, string uiName, string[] items, bool serializeItems)
             : this(0, converter, parent, elementName, uiName, items)
         {
-            EvaluateRecRefs = evaluateRecRefs;
+            SerializeItems = serializeItems;
         }
 
         protected override int ItemIndex(int stored)
