@@ -340,12 +340,12 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
         /// <summary>
         /// A list without entries is written only where its layout allows an empty list: unpack
-        /// refuses one elsewhere. The UCL hot lists and their alias texts are read by their own
-        /// walk, which takes an empty list.
+        /// refuses one elsewhere. The UCL hot lists are read by their own walk, which takes an
+        /// empty list.
         /// </summary>
         private bool AddListItem(PackItem item, List<PackItem> items)
         {
-            if (item.Entries.Count == 0 && !((ListLayout)item.Layout).AllowEmptyList && !(item.Layout is UclHotListLayout) && !(item.Layout is UclHotListAliasTextListLayout))
+            if (item.Entries.Count == 0 && !((ListLayout)item.Layout).AllowEmptyList && !(item.Layout is UclHotListLayout))
             {
                 return false;
             }

@@ -1064,9 +1064,8 @@ namespace Pritatro.Acp.PackUnpack.Ish
 		{
 			IshTypeExchange ishTypeExchange;
 
-            // Needs at least one deferred alias text list type, or the dictionary lookup throws
-            // KeyNotFoundException.
-            foreach (IshType ishType in uclTypes[UclType.HotListAliasTextList])
+            // A codeplug without hot lists has no alias text lists.
+            foreach (IshType ishType in SavedUclTypes(UclType.HotListAliasTextList))
             {
                 foreach (ListItemCollection ishItem in uclLists[ishType])
                 {
@@ -1097,9 +1096,8 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			IAcpRecordset acpAliasTextRecordset;
 			AcpRecRefField acpAliasRefField, acpCallIdRefField;
 
-			// Needs at least one deferred hot list type, or the dictionary lookup throws
-			// KeyNotFoundException.
-			foreach (IshType ishType in uclTypes[UclType.HotList])
+			// A codeplug without hot lists has none to walk.
+			foreach (IshType ishType in SavedUclTypes(UclType.HotList))
 			{
 				ishTypeExchange = GetIshTypeExchange(ishType);
 
@@ -2717,6 +2715,16 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			SaveUclType(uclType, item.Type);
 
 			uclComposites[item.Type] = item;
+		}
+
+		/// <summary>
+		/// The types deferred as the given UCL type, none if no item of it was read
+		/// </summary>
+		private IEnumerable<IshType> SavedUclTypes(UclType uclType)
+		{
+			List<IshType> ishTypes;
+
+			return uclTypes.TryGetValue(uclType, out ishTypes) ? ishTypes : new List<IshType>();
 		}
 
 		private void SaveUclType(UclType uclType, IshType ishType)
