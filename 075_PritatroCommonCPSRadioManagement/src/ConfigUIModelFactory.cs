@@ -6,9 +6,7 @@ using BL.Core.Interface;
 using BL.Constructor.Interface;
 using BL.Compile.Interface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Server.SharedService;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.Search;
 using Pritatro.CommonCPS.Server.EntityModel;
 using BL.Utility;
 using Pritatro.CommonCPS.ResourceRepository;
@@ -191,12 +189,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 else
                 {
-                    uiFiled = new UIModels.IntRangeField(field as IIntegerField);
+                    uiFiled = new IntRangeField(field as IIntegerField);
                 }
             }
             else if (field is IDecimalField)
             {
-                uiFiled = new UIModels.DecRangeField(field as IDecimalField);
+                uiFiled = new DecRangeField(field as IDecimalField);
             }
 
             if (uiFiled != null)

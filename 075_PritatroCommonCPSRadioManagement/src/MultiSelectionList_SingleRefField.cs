@@ -4,14 +4,11 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.Interface;
 using Pritatro.CommonCPS.ResourceRepository;
 using System.Diagnostics;
-using CommonLib;
+using Pritatro.Common.CommonLib;
 using BL.Utility;
 using System.Runtime.InteropServices;
-using Pritatro.CommonCPS.RadioManagement.SharedService;
-using ASK.Interface.OperationService;
 using Pritatro.Common.CustomException;
 using RMCBLL = RMCBLL;
 using System.Globalization;
@@ -646,7 +643,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 // Every added record is expected to carry the reference field, so a missing field
                 // is treated as a logic error.
-                throw new Common.CustomException.CommonException(CommonErrorCode.UnexpectedLogicError);
+                throw new Pritatro.Common.CustomException.CommonException(CommonErrorCode.UnexpectedLogicError);
             }
             #endregion
         }

@@ -8,12 +8,13 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBOperationDataModel;
 using RMCBLL;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Linq;
+
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

@@ -2,9 +2,7 @@ using Microsoft.Practices.Prism.Commands;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.ConfigManagement.RMCBLL;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Log;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Interface;
+using RMCBLL;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
@@ -32,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// After the base refresh, ActiveSet change is raised so bound views pick up the current
         /// set.
         /// </summary>
-        public override void Refresh ()
+        public override void Refresh (bool refreshSets = false)
         {
             base.Refresh();
             base.RaisePropertyChanged(() => this.ActiveSet);

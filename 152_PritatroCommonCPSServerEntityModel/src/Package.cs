@@ -51,6 +51,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         LanguagaPack = LP,
         VOICE_ANNOUNCEMENT = VA,
         DVRS_FILES = ASTRODVRSFiles,
+        VAPackage = VA,
+        VoiceAlertPackage = VA,
     }
 
     /// <summary>
