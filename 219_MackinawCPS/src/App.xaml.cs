@@ -23,7 +23,7 @@ namespace Pritatro.MackinawCPS
             base.OnStartup(e);
             WpfResx.Apply(Resources);
 
-            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"));
+            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
             AppInfoManager.DefaultDocument = doc;
             UndoManager.Reset();
 
