@@ -57,6 +57,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string AutoupdateDownloadProgressDesc = "{0:F1}MB/{1:F1}MB ({4:F1}MB/s) {2}min {3}sec remaining";
         public const string Client_Server_Not_Compatible_But_Server_NotSupport_Autoupdate = "The client and server versions are not compatible, and the server does not offer an automatic update. Install the client version of the server.";
         public const string Downloading_Title = "Downloading";
+        public const string Attention_ID = "Attention";
         public const string MessageBox_Title_Confirm = "Confirm";
         public const string OtherInstallersAreRunning = "Another installation is in progress. Retry when it has finished.";
         public const string OtherInstancesAreRunning = "Other instances of the client are running. Close them, then retry.";
