@@ -1,11 +1,22 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using AcpUI.Common;
+using BL.Compile.Core.Ish;
+using BL.Compile.Interface;
 using Infragistics.Themes;
+using Microsoft.Win32;
+using Pritatro.Acp.Codeplug;
+using Pritatro.Common.Communication.CommonUtil;
+using Pritatro.Common.Communication.Pba;
+using Pritatro.MackinawCPS.CoreFeatures;
+using Pritatro.MackinawCPS.CoreFeatures.PackExec;
 using SeldeTro;
 using SeldeTro.UndoRedo;
+using SpecialFeatures.Comms;
 
 namespace Pritatro.MackinawCPS
 {
@@ -14,21 +25,32 @@ namespace Pritatro.MackinawCPS
     /// them, and shows the page of the one picked in a frame (the page takes its feature from the
     /// codeplug as its data context). The bottom line names the field last picked on a page; Undo
     /// and Redo take back and do again the changes the undo manager recorded, and show the page
-    /// anew with the values they give.
+    /// anew with the values they give. Open and Read unpack a saved codeplug file or the radio's
+    /// codeplug into a new codeplug and show it; Save and Write pack the open codeplug into a file
+    /// or the radio, through the device proxy of the file (an offline session) or of the radio at
+    /// the address of the settings (RadioAddress, RadioPort).
     /// </summary>
     public partial class App : Application
     {
+        private const string CodeplugFiles = "Codeplug (*.pba)|*.pba|All files (*.*)|*.*";
+
+        /// <summary>
+        /// The radio's codeplug partitions 208 and 210, images 0 and 1 of the codeplug converter,
+        /// hold the editor's customer configurable blocks and its UCL backup.
+        /// </summary>
+        private static readonly PartitionType[] ImagePartitions = { PartitionType.Customer_Configurable_Blocks, PartitionType.CPS_UCL_Backup };
+
+        private ListBox features;
+        private Frame page;
+
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
             WpfResx.Apply(Resources);
 
-            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
-            AppInfoManager.DefaultDocument = doc;
-            UndoManager.Reset();
-
-            ListBox features = new ListBox { DisplayMemberPath = "UIName", ItemsSource = doc.Features, MinWidth = 200 };
-            Frame page = new Frame { NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
+            features = new ListBox { DisplayMemberPath = "UIName", MinWidth = 200 };
+            page = new Frame { NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
+            Show(NewDocument());
             TextBlock fieldInfo = new TextBlock();
             features.SelectionChanged += (s, a) =>
             {
@@ -44,7 +66,33 @@ namespace Pritatro.MackinawCPS
             Button redo = new Button { Content = "Redo" };
             undo.Click += (s, a) => { UndoManager.Undo(); page.Refresh(); };
             redo.Click += (s, a) => { UndoManager.Redo(); page.Refresh(); };
+            Button open = new Button { Content = "Open" };
+            Button save = new Button { Content = "Save" };
+            Button read = new Button { Content = "Read" };
+            Button write = new Button { Content = "Write" };
+            open.Click += (s, a) =>
+            {
+                OpenFileDialog dialog = new OpenFileDialog { Filter = CodeplugFiles };
+                if (dialog.ShowDialog() == true)
+                {
+                    Read(dialog.FileName);
+                }
+            };
+            save.Click += (s, a) =>
+            {
+                SaveFileDialog dialog = new SaveFileDialog { Filter = CodeplugFiles };
+                if (dialog.ShowDialog() == true)
+                {
+                    Write(dialog.FileName);
+                }
+            };
+            read.Click += (s, a) => Read(null);
+            write.Click += (s, a) => Write(null);
             ToolBar edit = new ToolBar();
+            edit.Items.Add(open);
+            edit.Items.Add(save);
+            edit.Items.Add(read);
+            edit.Items.Add(write);
             edit.Items.Add(undo);
             edit.Items.Add(redo);
 
@@ -58,6 +106,111 @@ namespace Pritatro.MackinawCPS
             panel.Children.Add(page);
             MainWindow = new Window { Title = "MackinawCPS", Content = panel, Width = 1200, Height = 800 };
             MainWindow.Show();
+        }
+
+        /// <summary>
+        /// A new codeplug of AllFeatures' and SpecialFeatures' features, the active document.
+        /// </summary>
+        private static Document NewDocument()
+        {
+            return FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
+        }
+
+        /// <summary>
+        /// Makes the codeplug the one edited and lists its features.
+        /// </summary>
+        private void Show(Document doc)
+        {
+            FeatureManager.ActiveDocument = doc;
+            AppInfoManager.DefaultDocument = doc;
+            UndoManager.Reset();
+            features.ItemsSource = doc.Features;
+            page.Content = null;
+        }
+
+        /// <summary>
+        /// The model number of the open codeplug (its radio information).
+        /// </summary>
+        private static string ModelNumber()
+        {
+            return ((Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation)FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0]).General.RadInfoGeneralModelNumber_A8539Value;
+        }
+
+        /// <summary>
+        /// The device proxy of the codeplug file, or of the radio when there is none.
+        /// </summary>
+        private static IDeviceProxy Connect(string deviceFile)
+        {
+            DeviceManagerSingleTon.Instance.DeviceFile = deviceFile;
+            return DeviceManagerSingleTon.Instance.CreateDeviceProxy(new RadioParams(), RadioOperation.UsbCpsReadAndWrite);
+        }
+
+        /// <summary>
+        /// Reads the codeplug of the file, or of the radio when there is none, and unpacks it into
+        /// a new codeplug, which is shown; the open one stays when the read fails.
+        /// </summary>
+        private void Read(string deviceFile)
+        {
+            Document open = FeatureManager.ActiveDocument;
+            try
+            {
+                PbaObject pba;
+                using (IDeviceProxy proxy = Connect(deviceFile))
+                {
+                    pba = proxy.Read(null, null);
+                }
+                if (pba == null)
+                {
+                    throw new IOException("The codeplug could not be read: " + deviceFile);
+                }
+                Dictionary<int, byte[]> partitions = new Dictionary<int, byte[]>();
+                foreach (KeyValuePair<int, MemoryStream> image in new CodeplugFormatConverter().Convert(pba.GetCodeplugInIshItemCollection()))
+                {
+                    if (image.Key < ImagePartitions.Length)
+                    {
+                        partitions.Add((int)ImagePartitions[image.Key], image.Value.ToArray());
+                    }
+                }
+                Document doc = NewDocument();
+                new PackUnpackExecutor().Unpack(partitions, ModelNumber());
+                Show(doc);
+            }
+            catch (Exception ex)
+            {
+                FeatureManager.ActiveDocument = open;
+                MessageBox.Show(ex.Message, "Read");
+            }
+        }
+
+        /// <summary>
+        /// Packs the open codeplug and writes it into the file, or into the radio when there is
+        /// none (the radio then has this program as its last-programmed source).
+        /// </summary>
+        private static void Write(string deviceFile)
+        {
+            try
+            {
+                PackUnpackExecutor executor = new PackUnpackExecutor();
+                executor.PrePackHandler();
+                Dictionary<int, MemoryStream> images = new Dictionary<int, MemoryStream>();
+                foreach (Partition partition in executor.Pack(ModelNumber(), deviceFile == null, true).Partitions)
+                {
+                    images.Add(Array.IndexOf(ImagePartitions, partition.PartitionType), new MemoryStream(partition.Image.ToArray()));
+                }
+                PbaObject pba = new PbaObject();
+                pba.SetCodeplug(new CodeplugFormatConverter().Convert(images));
+                using (IDeviceProxy proxy = Connect(deviceFile))
+                {
+                    if (!proxy.Write(null, pba))
+                    {
+                        throw new IOException("The codeplug could not be written: " + deviceFile);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Write");
+            }
         }
 
         /// <summary>
