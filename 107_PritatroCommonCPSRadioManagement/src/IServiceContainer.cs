@@ -31,6 +31,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IKeyService SymmetricKeyService { get; }
         IIPProgramSystemService IPProgramSystemService { get; }
         IPCRSystemService PCRSystemService { get; }
+        ISACRecordService SACRecordService { get; }
+        ITGSARecordService TGSARecordService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

@@ -144,7 +144,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.DeviceOperation; }
         }
 
-        // The PCR key, system and IP programming system services belong to the PCR products;
+        // The PCR key, system, IP programming system and SAC/TGSA record services belong to the PCR products;
         // the ASTRO container, the only one built, has none.
         public IKeyService OTAPKeyService
         {
@@ -172,6 +172,16 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         public IPCRSystemService PCRSystemService
+        {
+            get { return null; }
+        }
+
+        public ISACRecordService SACRecordService
+        {
+            get { return null; }
+        }
+
+        public ITGSARecordService TGSARecordService
         {
             get { return null; }
         }

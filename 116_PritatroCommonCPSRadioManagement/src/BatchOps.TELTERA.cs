@@ -268,14 +268,14 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             return scxmlfilefull;
         }
 
-        TELTERAProvisioning ParseManifestFile(string package, string manifest)
+        TELTERAProvisioningPackage ParseManifestFile(string package, string manifest)
         {
-            TELTERAProvisioning pkg = null;
+            TELTERAProvisioningPackage pkg = null;
             XmlReader reader = XmlReader.Create(manifest);
 
             try
             {
-                pkg = new TELTERAProvisioning();
+                pkg = new TELTERAProvisioningPackage();
                 pkg.CreatedDate = DateTime.Now;
 
                 XDocument doc = XDocument.Load(reader);

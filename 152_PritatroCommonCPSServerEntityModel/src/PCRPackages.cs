@@ -43,6 +43,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public PCRCodeplug PCRCodeplug { get; set; }
     }
 
+    /// <summary>
+    /// A group of firmware and codeplug pairs imported and upgraded to as one package.
+    /// </summary>
+    [Serializable]
+    public class PCRFirmwareCodeplugPairGroup : Package
+    {
+        public List<PCRFirmwareCodeplugPair> PCRFirmwareCodeplugPairs { get; set; }
+    }
+
     [Serializable]
     public class PCRPackageSummary : PackageSummary
     {

@@ -95,6 +95,32 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int? VRID { get; set; }
     }
 
+    /// <summary>
+    /// A CSV row that imports a subscriber access control record of a PCR system: the record, the
+    /// names of the properties its columns set and the warnings the row gave.
+    /// </summary>
+    [Serializable]
+    public class ImportSACFromCSVRequest
+    {
+        public Guid? SystemUuid { get; set; }
+        public SACRecordSummary RecordData { get; set; }
+        public List<string> PropertiesToSet { get; set; }
+        public string WarningMsg { get; set; }
+    }
+
+    /// <summary>
+    /// A CSV row that imports a talkgroup site access record of a PCR system, as
+    /// <see cref="ImportSACFromCSVRequest"/> does a subscriber's.
+    /// </summary>
+    [Serializable]
+    public class ImportTGSAFromCSVRequest
+    {
+        public Guid? SystemUuid { get; set; }
+        public TGSARecord RecordData { get; set; }
+        public List<string> PropertiesToSet { get; set; }
+        public string WarningMsg { get; set; }
+    }
+
     public partial class ImportRadioFromCSVRequest
     {
         public string RadioAlias { get; set; }

@@ -28,6 +28,42 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid RadioUuid { get; set; }
 
         public JobType JobType { get; set; }
+
+        public string JobName { get; set; }
+
+        /// <summary>
+        /// How many times the radio's user may put the job off.
+        /// </summary>
+        public int DefermentNumber { get; set; }
+
+        public ConnectionMethod ConnectionMethod { get; set; }
+
+        public ImportOption ReadyJobOption { get; set; }
+
+        public SecurityFieldRequest SecurityField { get; set; }
+
+        public DateTime? StartDate { get; set; }
+
+        public DateTime? EndDate { get; set; }
+
+        public byte[] UEFileContent { get; set; }
+
+        public bool IsUserCertUninstallAll { get; set; }
+
+        public bool IsSysCertDisableAll { get; set; }
+
+        public bool IsSysCertEnableAll { get; set; }
+
+        public bool IsFirmwareRecoverJob { get; set; }
+
+        public bool IsSingleRadio { get; set; }
+
+        public byte[] PasswordResetFileContent { get; set; }
+
+        /// <summary>
+        /// The codeplug a restore job writes back; null for any other job.
+        /// </summary>
+        public Codeplug RestoreCodeplug { get; set; }
     }
 
     public enum LinkType
