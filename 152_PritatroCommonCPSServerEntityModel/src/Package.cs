@@ -51,6 +51,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         LanguagaPack = LP,
         VOICE_ANNOUNCEMENT = VA,
         DVRS_FILES = ASTRODVRSFiles,
+        HomeSet = TELTERAHomeSet,
     }
 
     /// <summary>

@@ -15,7 +15,8 @@ namespace Pritatro.Common.LogUtility.PerformanceMeasurement
         LoadCustomizableWindow,
         LoadData,
         ObjectCollectionCreationTime,
-        SubSystem
+        SubSystem,
+        NAVIGATION
     }
 
     /// <summary>
@@ -29,6 +30,17 @@ namespace Pritatro.Common.LogUtility.PerformanceMeasurement
         {
             Type = type;
             Name = name;
+        }
+
+        public OperationInfo(OperationType type) : this(type, null)
+        {
+        }
+
+        /// <summary>
+        /// A step of a job, by its name and what it works on.
+        /// </summary>
+        public OperationInfo(string name, string detail = null) : this(OperationType.SubSystem, detail == null ? name : name + " " + detail)
+        {
         }
 
         public OperationType Type { get; private set; }

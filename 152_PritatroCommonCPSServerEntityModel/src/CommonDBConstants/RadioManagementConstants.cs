@@ -59,7 +59,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Success,
         TaggingRadio,
         WaitForConfirmation,
-        WaitToDownload
+        WaitToDownload,
+        Error,
+        Fail,
+        Successful,
+        JOB_STATUS_FAILURE
     }
 
     public enum OverwriteOption
@@ -217,13 +221,16 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Real,
         Template,
         ValidateAllFields,
-        WorkingCodeplugFields
+        WorkingCodeplugFields,
+        NotModified,
+        Radio
     }
 
     public enum JobContainerStatus
     {
         Complete,
-        Error
+        Error,
+        Cancelled
     }
 
     /// <summary>

@@ -286,6 +286,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public JobStatus JobStatus { get; set; }
 
         public Guid JobContainerUuid { get; set; }
+
+        /// <summary>
+        /// The parameters of the error's message, joined by JobErrorParameterConverter.
+        /// </summary>
+        public string Parameters { get; set; }
+
+        public string WarningMessage { get; set; }
     }
 
     public partial class RadioFeature
