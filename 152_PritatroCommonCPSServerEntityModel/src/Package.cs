@@ -46,12 +46,23 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TELTERAApplicationWidget,
         TELTERAHomeSet,
         TELTERAPackage,
+        Application,
+        Certificate,
+        GeneralProvisioning,
+        HomeSetPackage,
+        Provisioning,
         FIRMWARE = Firmware,
         LANGUAGE_PACK = LP,
         LanguagaPack = LP,
         VOICE_ANNOUNCEMENT = VA,
         DVRS_FILES = ASTRODVRSFiles,
         HomeSet = TELTERAHomeSet,
+        LanguagePack = LP,
+        VoiceAnnouncement = VA,
+        TextToSpeech = TTS,
+        DVRSFiles = ASTRODVRSFiles,
+        CACertificates = CA_CERTIFICATES,
+        Provisoiner = Provisioning,
     }
 
     /// <summary>

@@ -16,7 +16,11 @@ namespace Pritatro.Common.LogUtility.PerformanceMeasurement
         LoadData,
         ObjectCollectionCreationTime,
         SubSystem,
-        NAVIGATION
+        NAVIGATION,
+        BatchCsvImportRecord,
+        NotSet,
+        Overall,
+        ParseArchiveFile
     }
 
     /// <summary>

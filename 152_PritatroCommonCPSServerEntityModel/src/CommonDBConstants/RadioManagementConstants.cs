@@ -61,9 +61,17 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         WaitForConfirmation,
         WaitToDownload,
         Error,
-        Fail,
-        Successful,
-        JOB_STATUS_FAILURE
+        CompletedWithError,
+        Finished,
+        Pause,
+        Warning,
+        Fail = Failed,
+        Failure = Failed,
+        JOB_STATUS_FAIL = Failed,
+        JOB_STATUS_FAILURE = Failed,
+        Cancel = Cancelled,
+        Successful = Success,
+        SUCCESS = Success
     }
 
     public enum OverwriteOption
@@ -230,7 +238,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     {
         Complete,
         Error,
-        Cancelled
+        Cancelled,
+        Failed,
+        Incompleted,
+        OnGoing,
+        Queued,
+        Completed = Complete
     }
 
     /// <summary>
