@@ -110,6 +110,77 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int? DeviceID { get; set; }
 
         public string DeviceType { get; set; }
+
+        /// <summary>
+        /// The device ID under the name the CSV import and the record service use.
+        /// </summary>
+        public int RadioID
+        {
+            get { return DeviceID ?? 0; }
+            set { DeviceID = value; }
+        }
+
+        public string SerialNumber { get; set; }
+
+        public string PhysicalSerialNumber { get; set; }
+
+        public bool EnableOnSystem { get; set; }
+
+        public Guid? SACSiteSelUuid { get; set; }
+
+        public Guid? RecordingSiteUuid { get; set; }
+
+        public Guid? TelephoneGatewayUuid { get; set; }
+
+        public int QueuePriority { get; set; }
+
+        public int UserDomainID { get; set; }
+
+        public bool GroupVoiceCall { get; set; }
+
+        public bool GroupDataCall { get; set; }
+
+        public bool IndividualVoiceCall { get; set; }
+
+        public bool ReceiveIndividualVoiceCall { get; set; }
+
+        public bool IndividualDataCall { get; set; }
+
+        public bool BroadcastVoiceCall { get; set; }
+
+        public bool SiteAllCall { get; set; }
+
+        public bool MultiSiteAllCall { get; set; }
+
+        public bool SystemAllCallTx { get; set; }
+
+        public bool ShortDataCall { get; set; }
+
+        public bool StatusCall { get; set; }
+
+        public bool CallAlert { get; set; }
+
+        public bool EmergencyCall { get; set; }
+
+        public bool TelephoneCall { get; set; }
+
+        public bool ReceiveTelephoneCall { get; set; }
+
+        public bool RemoteMonitor { get; set; }
+
+        public bool ReceiveRemoteMonitor { get; set; }
+
+        public bool RadioCheckTX { get; set; }
+
+        public bool InitiateStunRevive { get; set; }
+
+        public bool ReceiveStunRevive { get; set; }
+
+        public bool KillRX { get; set; }
+
+        public bool KillTx { get; set; }
+
+        public bool VoiceInterruptTX { get; set; }
     }
 
     /// <summary>
