@@ -56,7 +56,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
 					// A timestamp mismatch means the template changed after the user selected it.
 					// The template is then failed rather than upgraded from stale data.
-					if (!Utility.Utility.CompareTimeStamp(templateToDelete.Timestamp, template.TimeStamp))
+					if (!CommonBase.Utility.Utility.CompareTimeStamp(templateToDelete.Timestamp, template.TimeStamp))
 					{
 						throw CommonExceptionHelper.CreateCommonException(CommonErrorCode.ERR_LOCAL_MODEL_TIMESTAMP_DIFFERENT);
 					}
@@ -71,7 +71,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 					}
 
 					var devices = new List<EntitySummary>();
-					var validateEntitySets = new List<ValidateEntitySet> { Utility.Utility.GetValidateSet(templateToDelete) };
+					var validateEntitySets = new List<ValidateEntitySet> { CommonBase.Utility.Utility.GetValidateSet(templateToDelete) };
 					if (pair.Value != null)
 					{
 						foreach (var radiobase in pair.Value)
@@ -164,18 +164,18 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 		/// </summary>
 		private ValidateEntitySet CreateValidateSet(Radio emRadio)
 		{
-			ValidateEntitySet validateEntitySet = Utility.Utility.GetValidateSet(emRadio);
+			ValidateEntitySet validateEntitySet = CommonBase.Utility.Utility.GetValidateSet(emRadio);
 		    if (emRadio.LastJob != null)
 		    {
-		        Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.LastJob);
+		        CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.LastJob);
 		    }
 		    if (emRadio.CurrentCodeplugUuid.HasValue)
 		    {
-		        Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.CurrentCodeplug);
+		        CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.CurrentCodeplug);
 		    }
 		    if (emRadio.WorkingCodeplugUuid.HasValue)
 		    {
-		        Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.WorkingCodeplug);
+		        CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.WorkingCodeplug);
 		    }
             return validateEntitySet;
 		}

@@ -65,7 +65,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     string iconImagePath = null;
                     // Parses an APK to get the package, app name, version, class name and icon
                     // path used below.
-                    Utility.Utility.ParseAPKApplication(file, out packageName, out appName, out version, out versionCode, out appClassName, out iconImagePath);
+                    CommonBase.Utility.Utility.ParseAPKApplication(file, out packageName, out appName, out version, out versionCode, out appClassName, out iconImagePath);
 
                     // Create application shortcut (TELTERA shortcut as application launcher)
                     TELTERAApplicationShortcut shortcut = new TELTERAApplicationShortcut();

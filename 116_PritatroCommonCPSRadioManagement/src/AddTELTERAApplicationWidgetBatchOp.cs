@@ -79,7 +79,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     string iconImagePath = null;
                     // Package metadata comes from the APK, while the widget class and icon come
                     // from the WidgetInfo.
-                    Utility.Utility.ParseAPKApplication(wi.fileName, out packageName, out appName, out version, out versionCode, out appClassName, out iconImagePath);
+                    CommonBase.Utility.Utility.ParseAPKApplication(wi.fileName, out packageName, out appName, out version, out versionCode, out appClassName, out iconImagePath);
 
                     TELTERAApplicationWidget widget = new TELTERAApplicationWidget();
                     widget.PackageVersion = version;

@@ -44,20 +44,20 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
 				// The check set covers the radio, its working codeplug and its last job. When
 				// LastJobUuid is set and LastJob is loaded, the last job is appended twice.
-				Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio);
+				CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio);
 				if (radio.LastJobUuid.HasValue)
 				{
-					Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.LastJob);
+					CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.LastJob);
 				}
 
 				if (radio.WorkingCodeplugUuid.HasValue)
 				{
-					Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.WorkingCodeplug);
+					CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.WorkingCodeplug);
 				}
 
 				if (radio.LastJob != null)
 				{
-					Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.LastJob);
+					CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, radio.LastJob);
 				}
 
 				var summary = new EntitySummary();

@@ -59,7 +59,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             {
                 // The Not_Applicable text is treated the same as a delete marker here, so either
                 // one clears the five-tone ID.
-                if (Utility.Utility.IsDeleteChar(pcrRq.FiveToneId) || pcrRq.FiveToneId == Resources.Not_Applicable)
+                if (CommonBase.Utility.Utility.IsDeleteChar(pcrRq.FiveToneId) || pcrRq.FiveToneId == Resources.Not_Applicable)
                 {
                     pcrRq.FiveToneId = null;
                 }
@@ -75,7 +75,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             }
             else
             {
-                if (Utility.Utility.IsDeleteChar(pcrRq.SubscriberIP))
+                if (CommonBase.Utility.Utility.IsDeleteChar(pcrRq.SubscriberIP))
                 {
                     pcrRq.SubscriberIP = null;
                 }
@@ -84,7 +84,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             {
                 // AccessoryIP is never read from the file when a subscriber IP is present; it is
                 // always derived from SubscriberIP so the pair stays consistent.
-                pcrRq.AccessoryIP = Utility.Utility.GenerateRelatedIP(pcrRq.SubscriberIP);
+                pcrRq.AccessoryIP = CommonBase.Utility.Utility.GenerateRelatedIP(pcrRq.SubscriberIP);
             }
             else 
             {

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using Pritatro.Common.CustomException;
 
 namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
 {
@@ -84,6 +86,41 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
                 }
             }
             return different;
+        }
+
+        /// <summary>
+        /// Sets the named public property of the target from a CSV cell: the text is converted to
+        /// the property's type in the current culture (enumerations by name, GUIDs by their text).
+        /// The delete character clears a property that can be empty; any other one refuses it.
+        /// </summary>
+        public static void SetGeneralPropertyValue(string propertyName, string value, object target)
+        {
+            PropertyInfo property = target.GetType().GetProperty(propertyName, BindingFlags.Public | BindingFlags.Instance);
+            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            if (value.IsDeleteChar())
+            {
+                if (property.PropertyType.IsValueType && type == property.PropertyType)
+                {
+                    throw new CommonException(CommonErrorCode.Import_DeleteCharNotSupported, propertyName);
+                }
+                property.SetValue(target, null, null);
+                return;
+            }
+
+            object converted;
+            if (type.IsEnum)
+            {
+                converted = Enum.Parse(type, value, true);
+            }
+            else if (type == typeof(Guid))
+            {
+                converted = new Guid(value);
+            }
+            else
+            {
+                converted = Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
+            }
+            property.SetValue(target, converted, null);
         }
 
         private static IEnumerable<PropertyInfo> CopyableProperties(Type type, string[] excluded)
