@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using IRadioSharedService = Pritatro.CommonCPS.RadioManagement.SharedServices.IASTRORadioService;
+using RMCErrorCode = Pritatro.Common.CustomException.CommonErrorCode;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using ASK.Interface;

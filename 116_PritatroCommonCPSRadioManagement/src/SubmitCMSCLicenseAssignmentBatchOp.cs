@@ -112,7 +112,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 try
                 {
                     {
-                        EntityModel.GenericModel.CFSUpdateResult cFSResult = null;
+                        Server.EntityModel.GenericModel.CFSUpdateResult cFSResult = null;
                         cFSResult = ConfigModeWork(rd);
                         // A null result is caught only by the debug assert; in a release build it
                         // goes on to the notifier.
@@ -205,7 +205,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         {
             //create service stub
             IManageRadioLicenseService service = ServiceContainer.Instance.ManagePCRCMSCLicenseService;
-            EntityModel.GenericModel.CFSUpdateResult result;
+            Server.EntityModel.GenericModel.CFSUpdateResult result;
             // A key selection is passed only when one exists for this radio's serial number;
             // otherwise null is sent.
             if (this.askSelections != null && this.askSelections.Keys.Contains(rd.SerialNumber))

@@ -90,7 +90,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
                     try
                     {
-                        EntityModel.GenericModel.CFSUpdateResult updateResult = null;
+                        Server.EntityModel.GenericModel.CFSUpdateResult updateResult = null;
                         using (prfTotal?.StartAutomaticSubMeasurer(
                             new Pritatro.Common.LogUtility.PerformanceMeasurement.OperationInfo(Pritatro.Common.LogUtility.PerformanceMeasurement.OperationType.Overall, "Submit license")))
                         {
@@ -150,7 +150,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         private Server.EntityModel.GenericModel.CFSUpdateResult TemplateModeWork(RadioBase rd)
         {
             var manageService = ServiceContainer.Instance.ManageRadioLicenseService;
-            EntityModel.GenericModel.CFSUpdateResult updateResult = null;
+            Server.EntityModel.GenericModel.CFSUpdateResult updateResult = null;
             // A radio gets its own key data only when its serial number is a key of the selection
             // map; a null map or a missing serial takes the overload without key data.
             if (_askSelections != null && _askSelections.Keys.Contains(rd.SerialNumber))

@@ -16,6 +16,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Common.CommonUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp

@@ -20,6 +20,11 @@ namespace Pritatro.Common.LogUtility
         void Performance(string stampName, string format, params object[] message);
         void PerformanceEx(string logFileSuffix, string stampName, string format, params object[] message);
 
+        /// <summary>
+        /// An event of a job's progress, written at the information level.
+        /// </summary>
+        void EventInfo(string message);
+
         void WriteEventEntry(Exception e, LoggingLevel level = LoggingLevel.ERROR);
     }
 }

@@ -67,6 +67,11 @@ namespace Pritatro.Common.LogUtility
             LogManager.GetFileLogger(this.name + "_" + logFileSuffix).Info(stampName + ": " + string.Format(CultureInfo.InvariantCulture, format, message));
         }
 
+        public void EventInfo(string message)
+        {
+            this.log.Info(message);
+        }
+
         public void WriteEventEntry(Exception e, LoggingLevel level)
         {
             this.log.Logger.Log(typeof(Logger), this.log.Logger.Repository.LevelMap[level.ToString()], e.Message, e);

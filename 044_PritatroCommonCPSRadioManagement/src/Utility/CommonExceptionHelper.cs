@@ -33,6 +33,14 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
             }
         }
 
+        /// <summary>
+        /// An exception with the error code's own message.
+        /// </summary>
+        public static CommonException CreateCommonException(CommonErrorCode errorCode)
+        {
+            return CreateCommonException(errorCode, ResourceHelper.GetCommonErrorMessageByID(errorCode.ToString()));
+        }
+
         public static CommonException CreateCommonException(CommonErrorCode errorCode, string message, Exception innerException = null)
         {
             return new CommonException(errorCode, message, innerException);

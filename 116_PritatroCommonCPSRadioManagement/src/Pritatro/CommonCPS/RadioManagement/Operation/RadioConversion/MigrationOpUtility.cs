@@ -80,7 +80,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Operation.RadioConversion
             }
             catch (System.Exception ex)
             {
-                ILogger logger = LogManager.GetLogger(LoggerName.RMCLoggerName);
+                ILog logger = LogManager.GetLogger(LoggerName.RMCLoggerName);
                 logger.Error("Failed to delete the file: " + ex.Message);
             }
         }
@@ -155,7 +155,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Operation.RadioConversion
             }
             catch (System.Exception ex)
             {
-                ILogger logger = LogManager.GetLogger(LoggerName.RMCLoggerName);
+                ILog logger = LogManager.GetLogger(LoggerName.RMCLoggerName);
                 logger.Error("Failed to delete the file: " + ex.Message);
             }
         }
