@@ -82,7 +82,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 {
                     BatchOperationJob batchJobInfo = new BatchOperationJob()
                     {
-                        JobStatus = EntityModel.JobStatus.Error,
+                        JobStatus = JobStatus.Error,
                         ErrorCode = 0,
                         JobDescription = device.SerialNumber,
                         Parameters = string.Empty,
@@ -99,7 +99,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     {
                         BatchOperationJob batchJobInfo = new BatchOperationJob()
                         {
-                            JobStatus = EntityModel.JobStatus.Error,
+                            JobStatus = JobStatus.Error,
                             ErrorCode = 2119,
                             JobDescription = device.SerialNumber,
                             Parameters = string.Empty,
@@ -131,7 +131,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         {
                             BatchOperationJob job = new BatchOperationJob()
                             {
-                                JobStatus = EntityModel.JobStatus.Error,
+                                JobStatus = JobStatus.Error,
                                 ErrorCode = (Int32)ex.ErrorCode,
                                 ErrorMessage = ex.Message,
                                 Parameters = (ex.CommonExceptionData == null)

@@ -68,7 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     // The archive is transferred on the server before it is downloaded to a local
                     // file.
                     ServerAccessor.GetInstance().TransferArchiveFileById(templateInfo.ArchiveFileUuid);
-                    file = MigrationOpUtility.Instance.DownloadArchiveFile(templateInfo.ArchiveFileUuid);
+                    file = Operation.RadioConversion.MigrationOpUtility.Instance.DownloadArchiveFile(templateInfo.ArchiveFileUuid);
                     Dictionary<int, int> _upgradeMaps;
                     Radio radio = ServiceContainer.Instance.RadioService.ParseArchive(file, true, null, out _upgradeMaps);
                     Template template = radio.WorkingCodeplug.Template;
@@ -122,7 +122,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 {
                     // Runs on success and on failure. If the failure came before the download,
                     // file is still "".
-                    MigrationOpUtility.Instance.DeleteFile(file);
+                    Operation.RadioConversion.MigrationOpUtility.Instance.DeleteFile(file);
                 }
 
 

@@ -108,7 +108,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         // The radio built here is used only if it carries a working codeplug with
                         // a configuration; otherwise it is passed on without the offline settings
                         // below.
-                        radioFromRegionFile = MigrationOpUtility.Instance.CreateConversionRadioByArchiveFile(info);
+                        radioFromRegionFile = Operation.RadioConversion.MigrationOpUtility.Instance.CreateConversionRadioByArchiveFile(info);
                     }
 
                     if (radioFromRegionFile is not null
@@ -185,7 +185,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 ReportProgress(radioCount);
             }
 
-            MigrationOpUtility.Instance.ClearLocalFolder(FileType.RadioFile);
+            Operation.RadioConversion.MigrationOpUtility.Instance.ClearLocalFolder(FileType.RadioFile);
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     
                     RadioConversionRelationshipParameter workingRadioUuidAndType = new RadioConversionRelationshipParameter
                     {
-                        UuidType = RadioConversionRelationshipParameter.ProcessType.FromTemplate,
+                        UuidType = ProcessType.FromTemplate,
                         Uuid = template.TemplateID,
                         Timestamp = template.TimeStamp
                     };

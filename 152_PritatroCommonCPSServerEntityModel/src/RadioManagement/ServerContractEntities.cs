@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 // The payloads of the Radio Management server's contract (IRMServer) that nothing in the tree
 // defines. They grow by the members their callers read as those callers come into the build.
@@ -61,6 +62,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class ConvertTRadioInfo
     {
+        public Guid? ArchiveFileUuid { get; set; }
+
+        public string ArchiveFileHashCode { get; set; }
+
+        public string TemplateName { get; set; }
+
+        public string TemplateComment { get; set; }
+
+        public string ConfigurationName { get; set; }
+
+        public Guid? ConfigurationUuid { get; set; }
     }
 
     [Serializable]
@@ -164,6 +176,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class RadioConvertionResult
     {
+        public RadioSummary RadioSummary { get; set; }
+
+        /// <summary>
+        /// The radio the client converted, handed back with the server's answer.
+        /// </summary>
+        public Radio ConvertedRadio { get; set; }
+
+        public Guid? ReadWriteJobContainerUuid { get; set; }
     }
 
     [Serializable]
@@ -343,11 +363,42 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class RadioConversionRelationshipParameter : BatchJobParameter
     {
+        /// <summary>
+        /// Whether Uuid names a radio, a template or a radio converted through its archive.
+        /// </summary>
+        public ProcessType UuidType { get; set; }
+
+        public Guid Uuid { get; set; }
+
+        public byte[] Timestamp { get; set; }
+    }
+
+    /// <summary>
+    /// What a radio conversion starts from.
+    /// </summary>
+    public enum ProcessType
+    {
+        Radio,
+        Template,
+        ViaArchive,
+        FromTemplate = Template
     }
 
     [Serializable]
     public class RadioConvertionOpJobParameter : BatchJobParameter
     {
+        public Guid RadioUuid { get; set; }
+
+        /// <summary>
+        /// The radio the conversion made; null when the radio has no working template.
+        /// </summary>
+        public Radio Radio { get; set; }
+
+        public JobType JobType { get; set; }
+
+        public Guid? ReadWriteJobContainerUuid { get; set; }
+
+        public ValidateEntitySet ValidateEntitySets { get; set; }
     }
 
     [Serializable]
