@@ -9,6 +9,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         NeverOverride,
         Override,
         NeverOverrideAndCreateConfig,
-        NotSupport
+        NotSupport,
+        Save,
+        SaveAsDeviceIdChanged
     }
 }

@@ -3,7 +3,8 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// Which reads and writes of an ASTRO radio need the codeplug password.
+    /// Which reads and writes of an ASTRO radio need the codeplug password, and what characters
+    /// the password must hold.
     /// </summary>
     [Flags]
     public enum ASTROPasswordPolicy
@@ -11,7 +12,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         None = 0,
         ReadPassword = 1,
         WritePassword = 2,
-        ArchivePassword = 4
+        ArchivePassword = 4,
+        Capital = 8,
+        Number = 16,
+        Sign = 32
     }
 
     /// <summary>

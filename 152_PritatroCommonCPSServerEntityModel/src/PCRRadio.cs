@@ -93,6 +93,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string UserLoginUnitID { get; set; }
         public string UserName { get; set; }
         public int? VRID { get; set; }
+        public string CodeplugPassword { get; set; }
+        public bool PasswordPerDevice { get; set; }
+
+        /// <summary>
+        /// The sum of the <see cref="ASTROPasswordPolicy"/> values the password must follow.
+        /// </summary>
+        public int PasswordPolicy { get; set; }
     }
 
     /// <summary>
@@ -126,6 +133,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string RadioAlias { get; set; }
         public string GroupName { get; set; }
         public string Comments { get; set; }
+        public Guid? ConfigUuid { get; set; }
+        public Guid? ProvisioningUuid { get; set; }
+
+        /// <summary>
+        /// The warnings the row gave, shown with its job.
+        /// </summary>
+        public string WarningMsg { get; set; }
 
         /// <summary>
         /// The names of the request's properties whose CSV columns were left out of the file.

@@ -32,6 +32,8 @@ namespace ASK.Interface
         ForeverWriteAccess,
         TimedWriteAccess,
         RW,
+        Read,
+        Basic,
     }
 
     /// <summary>
@@ -44,6 +46,7 @@ namespace ASK.Interface
         AttachedASK,
         LegacySoftware,
         File,
+        Default,
     }
 
     /// <summary>

@@ -95,5 +95,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Upgrade,
         UpgradeCodeplugVersion,
         UpgradeLanguage,
+        AssignA6SLicense,
+        TELTERADuplicateHome,
+        TELTERAFirmwareImport,
+        TELTERAImportApplication,
     }
 }

@@ -71,7 +71,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         JOB_STATUS_FAILURE = Failed,
         Cancel = Cancelled,
         Successful = Success,
-        SUCCESS = Success
+        SUCCESS = Success,
+        Succeeded = Success
     }
 
     public enum OverwriteOption
@@ -208,7 +209,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         RFConventional,
         Analog,
         Digital,
-        Telephone
+        Telephone,
+        Portable,
+        Mobile,
+        RepeaterICC,
+        RepeaterICM,
+        ControlStation
     }
 
     public enum ValidateFieldType
@@ -231,7 +237,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         ValidateAllFields,
         WorkingCodeplugFields,
         NotModified,
-        Radio
+        Radio,
+        ENTITY_TYPE,
+        SACRecordSummary,
+        TIATemplateId,
+        Tgsa,
+        Timestamp
     }
 
     public enum JobContainerStatus
