@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
@@ -39,14 +40,18 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        /// <summary>
+        /// The record's device kind by its name, as the views and the clone batch compare it.
+        /// </summary>
         public string DeviceType
         {
-            get { return Entity.DeviceType; }
+            get { return Entity.DeviceType.ToString(); }
             set
             {
-                if (value != Entity.DeviceType)
+                SACDeviceType type = (SACDeviceType)Enum.Parse(typeof(SACDeviceType), value);
+                if (type != Entity.DeviceType)
                 {
-                    Entity.DeviceType = value;
+                    Entity.DeviceType = type;
                     RaisePropertyChanged(() => DeviceType);
                 }
             }

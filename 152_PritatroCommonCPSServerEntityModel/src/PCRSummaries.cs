@@ -109,7 +109,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public int? DeviceID { get; set; }
 
-        public string DeviceType { get; set; }
+        public SACDeviceType DeviceType { get; set; }
 
         /// <summary>
         /// The device ID under the name the CSV import and the record service use.
