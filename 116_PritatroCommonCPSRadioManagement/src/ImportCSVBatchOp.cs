@@ -460,7 +460,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             else if (!string.IsNullOrEmpty(radioRq.GroupName) && radioRq.GroupName.Contains('/'))
             {
                 //No parent means the root group, while root group is the same level '/'
-                if (existedRadio.Group.ParentUuid == null)
+                if (existedRadio.Group.ParentGroupUuid == null)
                 {
                     isDifferent = true;
                 }

@@ -50,14 +50,14 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 DefermentNumber = defermentNumber,
                 RadioUuid = radio.Uuid,
                 JobType = jobType,
-                ConnectionMethod = connectionMethod,
+                ConnectionMethod = (long)connectionMethod,
                 ReadyJobOption = readyJobOption
             });
         }
 
         public IJobRequestBuilder SetSecurityField(SecurityFieldRequest securityField)
         {
-            request.SecurityField = securityField;
+            request.SecurityFieldRequest = securityField;
             return this;
         }
 

@@ -187,6 +187,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public bool? IsContainStage { get; set; }
 
         public int? RebootCount { get; set; }
+
+        public string ManifestVersion { get; set; }
+
+        public string PackageDescription { get; set; }
     }
 
     /// <summary>
@@ -195,6 +199,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAApplicationShortcut : TELTERAPackage
     {
+        public string ApplicationName { get; set; }
+
+        public string ApplicationPackageName { get; set; }
+
+        public string ApplicationClassName { get; set; }
     }
 
     /// <summary>
@@ -203,5 +212,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAApplicationWidget : TELTERAPackage
     {
+        public string ApplicationName { get; set; }
+
+        public string ApplicationPackageName { get; set; }
+
+        public string ApplicationClassName { get; set; }
+
+        public string WidgetClassName { get; set; }
     }
 }

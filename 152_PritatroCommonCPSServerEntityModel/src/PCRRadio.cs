@@ -135,6 +135,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string Comments { get; set; }
         public Guid? ConfigUuid { get; set; }
         public Guid? ProvisioningUuid { get; set; }
+        public string ProvisioningName { get; set; }
+
+        /// <summary>
+        /// The stored radio of the same serial number, which the row updates.
+        /// </summary>
+        public Guid Uuid { get; set; }
+        public string DeviceID { get; set; }
+
+        /// <summary>
+        /// The radio the row's radio is copied from; such a row is always written.
+        /// </summary>
+        public Radio CopiedRadio { get; set; }
 
         /// <summary>
         /// The warnings the row gave, shown with its job.

@@ -50,6 +50,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class Codeplug
     {
         public Guid? FileUuid { get; set; }
+
+        /// <summary>
+        /// The TELTERA provisioning package the codeplug was written with.
+        /// </summary>
+        public Guid? ProvisioningUuid { get; set; }
     }
 
     public partial class APXCodeplug
@@ -293,6 +298,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string Parameters { get; set; }
 
         public string WarningMessage { get; set; }
+
+        public JobType JobType { get; set; }
     }
 
     public partial class RadioFeature
@@ -744,6 +751,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class Job
     {
         public WorkMode WorkMode { get; set; }
+
+        /// <summary>
+        /// The read/write job container the server put the job in; later jobs of the batch go
+        /// into the same one.
+        /// </summary>
+        public Guid? JobContainerUuid { get; set; }
     }
 
     /// <summary>

@@ -36,11 +36,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// </summary>
         public int DefermentNumber { get; set; }
 
-        public ConnectionMethod ConnectionMethod { get; set; }
+        /// <summary>
+        /// The <see cref="ConnectionMethod"/> bits the job may use.
+        /// </summary>
+        public long ConnectionMethod { get; set; }
 
         public ImportOption ReadyJobOption { get; set; }
 
-        public SecurityFieldRequest SecurityField { get; set; }
+        public SecurityFieldRequest SecurityFieldRequest { get; set; }
 
         public DateTime? StartDate { get; set; }
 
@@ -64,6 +67,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// The codeplug a restore job writes back; null for any other job.
         /// </summary>
         public Codeplug RestoreCodeplug { get; set; }
+
+        public ProductFamily RadioProductFamily { get; set; }
+
+        /// <summary>
+        /// The radio's address for an IP job over DHCP: host, port and radio ID.
+        /// </summary>
+        public string RRPLogicalID { get; set; }
+
+        public int MatrixSwitchoverDelayTimer { get; set; }
+
+        public bool MatrixARSSuppression { get; set; }
     }
 
     public enum LinkType

@@ -628,6 +628,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class BatchOperationJobContainer : JobContainerSummary
     {
+        /// <summary>
+        /// How many items the batch works on.
+        /// </summary>
+        public int JobsCount { get; set; }
     }
 
     [Serializable]
