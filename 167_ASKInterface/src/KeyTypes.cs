@@ -20,6 +20,7 @@ namespace ASK.Interface
         Invalid = UNKNOWN,
         Standard = 0x105,
         Enhance = 0x106,
+        Default = 0x107,
     }
 
     /// <summary>

@@ -82,6 +82,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Overwrite_Never,
         NeverOverwrite,
         OverwriteCodeplug,
+        Cancel,
         ALWAYS_OVERRIDE = Overwrite_Always,
     }
 
@@ -134,6 +135,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Digital,
         IPSite,
         IpOnly,
+        DBMode,
+        FileMode,
+        Offline,
+        OperationalModel,
+        Template,
+        TestMode,
     }
 
     public enum TargetReleaseType
