@@ -49,7 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
                 try
                 {
-                    var sucess = service.DeleteQuery(JobContainerGuid, LocalService.ModelConverter.ToServerModel(query));
+                    var sucess = service.DeleteQuery(JobContainerGuid, RadioManagement.LocalService.ModelConverter.ToServerModel(query));
                     // A false result produces no failure entry and leaves the cache unchanged, but
                     // progress still advances.
                     if (sucess)

@@ -52,12 +52,12 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
             // The filter returns a List, so this cast succeeds for lists built by the constructor.
             var tgsaList = SelectedItems as List<PCRManageSystemTGSAInfo>;
-            var cout = service.AddTGSARecords(JobContainerGuid, tgsaList.ConvertAll(x => LocalService.ModelConverter.ToServerModel(x)), SystemID);
+            var cout = service.AddTGSARecords(JobContainerGuid, tgsaList.ConvertAll(x => RadioManagement.LocalService.ModelConverter.ToServerModel(x)), SystemID);
 
             if (cout != null)
             {
                 // notify UI refresh with uimodel
-                ViewCacheNotifier.NotifyViewCacheAddItems(cout.ConvertAll(x => LocalService.ModelConverter.ToUiModel(x)));
+                ViewCacheNotifier.NotifyViewCacheAddItems(cout.ConvertAll(x => RadioManagement.LocalService.ModelConverter.ToUiModel(x)));
 
                 // The server may accept fewer records than were sent. Any shortfall is recorded as
                 // one failed job that carries the count actually added.

@@ -64,20 +64,20 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
                     else if (TargetGroup != null)
                     {
-                        queryModel = service.MoveQueryToGroupBatch(JobContainerGuid, LocalService.ModelConverter.ToServerModel(query), LocalService.ModelConverter.ToServerModel(TargetGroup));
+                        queryModel = service.MoveQueryToGroupBatch(JobContainerGuid, RadioManagement.LocalService.ModelConverter.ToServerModel(query), RadioManagement.LocalService.ModelConverter.ToServerModel(TargetGroup));
                     }
                     else if (TargetGroup == null && query.CurentGroup.ID != null)
                     {
                         // The cast picks the overload that takes a server QueryGroup for the null
                         // argument.
-                        queryModel = service.MoveQueryToGroupBatch(JobContainerGuid, LocalService.ModelConverter.ToServerModel(query), (Server.EntityModel.QueryGroup)null);
+                        queryModel = service.MoveQueryToGroupBatch(JobContainerGuid, RadioManagement.LocalService.ModelConverter.ToServerModel(query), (Server.EntityModel.QueryGroup)null);
                     }
 
                     // The cache is updated with the server's returned summary, not with the local
                     // query.
                     if (queryModel != null)
                     {
-                        var uiModel = LocalService.ModelConverter.ToUiModel(queryModel);
+                        var uiModel = RadioManagement.LocalService.ModelConverter.ToUiModel(queryModel);
                         // notify caller or other subscriber
                         ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<Query>{uiModel});
                     }
