@@ -3,19 +3,18 @@ using System.Diagnostics;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.EntityModel.DBFields;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Pritatro.CommonCPS.RadioManagement.Constants;
-using Pritatro.CommonCPS.RadioManagement.SharedServices.Interface;
 using RMCBLL;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using System.ComponentModel;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.Common.LogUtility;
 
+
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
@@ -141,7 +140,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             topSet.Fields.Add(new LastModifiedDateField(lastModifiedDatefield));
 
             //Fill Product Line
-            topSet.Fields.Add(new LableField(ConfigEditorConst.SetProductFamily, RuntimeInfo.PACIdentifier == Global.PACIdentifier.MCL)
+            topSet.Fields.Add(new LabelField(ConfigEditorConst.SetProductFamily, RuntimeInfo.PACIdentifier == Global.PACIdentifier.MCL)
             {
                 Text = Enum2ResourceString.ToResourceString(productFamily)
             });

@@ -7,6 +7,8 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 using Pritatro.CommonCPS.Server.EntityModel;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
     /// <summary>
@@ -96,7 +98,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         private class ConfigurationViewProvider : IItemsProvider<Configuration>
         {
-            public IList<Configuration> FetchRange(int startIndex, int length, Dictionary<string, string[]> queryConditions, out int milliseconds)
+            public IList<Configuration> FetchRange(int startIndex, int length, out int milliseconds)
             {
                 Stopwatch stopWatch = new Stopwatch();
                 // The out value must be set before any return; the stopwatch covers the server
@@ -118,7 +120,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 return fetchedConfigurationList;
             }
 
-            public int GetTotalCount(Dictionary<string, string[]> queryConditions)
+            public int GetTotalCount()
             {
                 int result = 0;
 

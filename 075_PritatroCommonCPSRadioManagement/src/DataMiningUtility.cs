@@ -15,6 +15,7 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Constants;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
@@ -742,7 +743,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 catch
                 {
-                    Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
+                    Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
                 }
             }
             return dirDataMiningSetTypeList;
@@ -825,7 +826,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 catch
                 {
-                    Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
+                    Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").Error(sets.Key + " is invalid");
                 }
             }
             return dirDataMiningSetTypeList;
@@ -1053,7 +1054,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     //This is an exception case which cannot happened.
                     //Here is for to make ancestor happy.
-                    throw new Common.CustomException.CommonException("Can not get field in doc");
+                    throw new Pritatro.Common.CustomException.CommonException("Can not get field in doc");
                 }
 
                 if (fieldBase.Node is IDecimalField || fieldBase.Node is IIntegerField)

@@ -7,19 +7,14 @@ using System.Globalization;
 using System.Linq;
 
 using BL.Core.Interface;
-using EditorData.DM3;
-using EditorData.DM3.Utility;
-using Pritatro.CommonCPS.RadioManagement.CommonUtility;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Resources;
 using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RFResourceRepository;
 using RMCBLL;
-using Event = EditorData.DM3.Event;
 #endregion
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement {

@@ -8,9 +8,10 @@ using BL.Utility;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.Global;
-using Pritatro.CommonCPS.RadioManagement.ModelConvertor.RFP;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
+
+using LogManager = Pritatro.Common.LogUtility.LogManager;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {

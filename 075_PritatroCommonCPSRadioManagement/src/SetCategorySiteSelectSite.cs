@@ -6,22 +6,17 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
 using BL.Core.Interface;
-using BL.Utility.Interface;
 using Pritatro.Common;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Windows.Services;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Resources;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.Server.SharedServices;
 using RMCBLL;
-using Pritatro.CommonCPS.RadioManagement.UIModels.Extension;
 using PCR.RadioFeatures.Consts;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
@@ -49,7 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// sites they reference before the base refresh rebuilds the UI models. Nothing is copied
         /// when SS_SYSTEM is missing.
         /// </summary>
-        public override void Refresh()
+        public override void Refresh(bool refreshSets = false)
         {
             // Update information of embedded RecSet UI models according to refer RecSet UI models.
             IRefField systemRefField = ((Parent as CollectionField).Parent as SetNormal).Fields["SS_SYSTEM"].Node as IRefField;

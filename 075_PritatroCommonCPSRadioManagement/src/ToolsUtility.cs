@@ -5,8 +5,6 @@ using System.Security;
 using System.Runtime.InteropServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using BL.Core.Interface;
-using BL.Core.Implement.Utilities;
-using BL.Core.Implement;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 {
@@ -76,7 +74,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         #region (Decimal, Hex, Oct, Integer, Ptt) Translate
 
-        internal static string ParseHex(string valueUI)
+        internal static string ParseHex(this string valueUI)
         {
             string res = valueUI;
             try
@@ -95,7 +93,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return res;
         }
 
-        internal static string ParseOct(string valueUI)
+        internal static string ParseOct(this string valueUI)
         {
             string res = valueUI;
             try
@@ -113,7 +111,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return res;
         }
 
-        internal static string ParseDecimal(string valueUI)
+        internal static string ParseDecimal(this string valueUI)
         {
             string res = valueUI;
             try

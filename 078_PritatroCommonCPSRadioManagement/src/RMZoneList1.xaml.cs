@@ -17,7 +17,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     using Pritatro.CommonCPS.ResourceRepository;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
-    using Pritatro.CommonCPS.RadioManagement.UIModels.SetModels;
 
     /// <summary>
     /// Interaction logic for RMZoneList.xaml
@@ -118,7 +117,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         {
             // The presenter is looked up in the logical tree, not read from the DataContext, and
             // is refreshed whenever the DataContext changes.
-            RMSetPresenter RMSetPresnter = CommonBase.Utility.Utility.FindRMSetPresenterInLogicTree(this);
+            RMSetPresenter RMSetPresnter = Utility.FindRMSetPresenterInLogicTree(this);
             this.SetValue(SetPresenterProperty, RMSetPresnter);
         }
 

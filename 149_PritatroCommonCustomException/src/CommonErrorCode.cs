@@ -604,6 +604,57 @@ namespace Pritatro.Common.CustomException
         UserNameInvalidChars,
         VRIdInvalid,
         WARNING_IP_Conflict,
+        // The configuration editor's (075).
+        ADD_SET,
+        ASTRO25NetworkSystemKeyIDExceedMaxCountInFne,
+        ASTRO25NetworkSystemKeyIDExceedMaxCountInNetwork,
+        AddMultipleSetsFail,
+        AddSetFail,
+        AddSetFailed,
+        BLUnexpectedResult,
+        BatchAddFailure,
+        CE_DATA_NOT_UNIQUE_CONFIGURATION_NAME,
+        CE_DATA_NOT_UNIQUE_SET_NAME,
+        CE_ILLEGALOP,
+        CE_NO_FOUND_CONFIGURATION,
+        CannotCopySetDueToASKSetting,
+        ConfigurationAddSetFailed,
+        ConfigurationReachedMaxCountInPool,
+        CopyExistSet,
+        EDITOR_APK_HASH_FAILED,
+        EDITOR_INVALID_APK,
+        EmptyMapFile,
+        ErrorAppendMultiRecords,
+        ErrorIdentityInfoIDRef,
+        ErrorLoadingSystemKey,
+        FNERecordExceedMaxCount,
+        GUIInternalOperationFail,
+        InvalidGeofenceMapFile,
+        InvalidXmlFile,
+        MonitoredLisAdd,
+        NoExistKey,
+        NoExistPrivacyKey,
+        PCRPrivacyKey_NoKeyError,
+        PCRRASKey_NoKeyError,
+        PCRSymmetricKey_NoKeyError,
+        PopUpCopyFailure,
+        PopUpOperationFailure,
+        PopUpOperationFailureWithReason,
+        RC_ERR_SetCategory_CannotAddNewSet,
+        RMCErrorCode_AddMultiSetsFailed,
+        RMCErrorCode_OperationAboveMaxNumber,
+        RMCErrorCode_OperationFailed,
+        RMCErrorCode_OperationFailedWithReason,
+        RMCErrorCode_OperationOnXfailedWithY,
+        RMCErrorCode_RemoveSetsFailed,
+        RefSetTypeWrong,
+        RemoveSetsFail,
+        SpellCheck_Faild_For_ServerSpellCheckFailed,
+        SpellCheck_Failed_For_Model_Mismatch,
+        SpellCheck_Failed_Load_ConfigurationFromServer,
+        SpellCheck_Failed_Load_RadioCodepluFromServer,
+        SpellCheck_Failed_Load_RadioSummary_From_Server,
+        UnexpectedLogicError,
         // The batch operations' (116).
         ApplyTemplateFailed,
         ArchiveFileNotFound,
@@ -708,6 +759,7 @@ namespace Pritatro.Common.CustomException
         UpgradeCodePlug_FlashKey_NotFoundInDongle,
         UserCancel,
         Unknown,
+        FailedLoadSetFields,
         None = NoError,
         Success = NoError,
         NOERROR = NoError
@@ -722,5 +774,22 @@ namespace Pritatro.Common.CustomException
     public enum SharedCommonErrorCode
     {
         GeneralException = CommonErrorCode.GenericError
+    }
+}
+
+namespace Pritatro.Common.CustomException
+{
+    /// <summary>
+    /// The errors the Radio Management configuration editor reports, under the names it uses.
+    /// </summary>
+    public static class RadioManagementModuleErrorCode
+    {
+        public const CommonErrorCode ConfigAddSetFailedErrorCode = CommonErrorCode.ConfigurationAddSetFailed;
+        public const CommonErrorCode ConfigAddMultipleSetsFailedErrorCode = CommonErrorCode.RMCErrorCode_AddMultiSetsFailed;
+        public const CommonErrorCode ConfigAddSetCopiesFailedErrorCode = CommonErrorCode.PopUpCopyFailure;
+        public const CommonErrorCode ConfigOperationFailedErrorCode = CommonErrorCode.RMCErrorCode_OperationFailed;
+        public const CommonErrorCode ConfigMaxPoolSetThresholdReachedErrorCode = CommonErrorCode.ConfigurationReachedMaxCountInPool;
+        public const CommonErrorCode ConfigMaxLocalSetThresholdReachedErrorCode = CommonErrorCode.RMCErrorCode_OperationAboveMaxNumber;
+        public const CommonErrorCode RadioRecordsNotMatchedError = CommonErrorCode.InvalidTimeStamp;
     }
 }

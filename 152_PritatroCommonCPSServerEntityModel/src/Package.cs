@@ -63,6 +63,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         DVRSFiles = ASTRODVRSFiles,
         CACertificates = CA_CERTIFICATES,
         Provisoiner = Provisioning,
+        VAPackage = VA,
+        VoiceAlertPackage = VA,
     }
 
     /// <summary>

@@ -124,6 +124,15 @@ namespace System.Windows.Controls
     {
     }
 
+    // The Infragistics stand-in's menu item and pane tab derive from these.
+    public class MenuItem
+    {
+    }
+
+    public class TabItem
+    {
+    }
+
     // The editor's feature pages (006, on AcpUI's page base) are loaded with AllFeatures, whose
     // features the editor's tests use under Mono.
     public class Page
@@ -141,6 +150,16 @@ namespace System.Windows.Markup
 
 namespace System.Windows.Data
 {
+    // The converters of the grid add-ons (035, 078) carry it; WCF's configuration reads the
+    // attributes of every loaded type.
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class ValueConversionAttribute : Attribute
+    {
+        public ValueConversionAttribute(Type sourceType, Type targetType)
+        {
+        }
+    }
+
     // The Radio Management client's converters (079) implement these; their tests call them
     // under Mono.
     public interface IValueConverter
@@ -232,6 +251,11 @@ namespace System.Windows.Automation.Peers
 namespace System.Windows.Documents
 {
     public class Hyperlink
+    {
+    }
+
+    // CellRangeSelect's selection frame (036), loaded with the grid add-ons' tests.
+    public class Adorner
     {
     }
 }
