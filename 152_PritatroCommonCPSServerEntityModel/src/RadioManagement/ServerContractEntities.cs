@@ -378,6 +378,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class ImportCFGFromTemplateOpJobParameter : BatchJobParameter
     {
+        public JobType JobType { get; set; }
+
+        /// <summary>
+        /// The configuration of the template's working codeplug, which the server imports.
+        /// </summary>
+        public Configuration Configuration { get; set; }
+
+        public ValidateEntitySet ValidateEntitySets { get; set; }
+
+        public string TemplateName { get; set; }
     }
 
     [Serializable]
