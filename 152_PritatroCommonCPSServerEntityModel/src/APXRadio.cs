@@ -11,6 +11,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ReadPassword { get; set; }
 
         /// <summary>
+        /// Whether the radio has been provisioned; a read job refuses such a radio outside
+        /// maintenance mode, a factory reset refuses one that is not.
+        /// </summary>
+        public bool Provisioned { get; set; }
+
+        /// <summary>
         /// The kind of APX radio; null for a plain radio.
         /// </summary>
         public APXRadioType? APXRadioType { get; set; }

@@ -1,3 +1,5 @@
+using System;
+
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public class ApkApplicationDesc
     {
+        public Guid Uuid { get; set; }
+
+        public string PackageName { get; set; }
+
+        public int PackageVersionCode { get; set; }
     }
 }

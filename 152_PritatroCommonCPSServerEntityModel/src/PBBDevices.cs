@@ -171,11 +171,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAFirmware : TELTERAPackage
     {
+        /// <summary>
+        /// The models the firmware's build names, split by "|".
+        /// </summary>
+        public string ModelNumber { get; set; }
+
+        /// <summary>
+        /// The device kinds of those models, as bits.
+        /// </summary>
+        public int SupportedDevices { get; set; }
     }
 
     [Serializable]
     public class TELTERAHomeSet : TELTERAPackage
     {
+        public int TargetDevice { get; set; }
+
+        public string HomeLayout { get; set; }
+
+        public string Activities { get; set; }
+
+        public string HomeLayoutDescription { get; set; }
     }
 
     /// <summary>
