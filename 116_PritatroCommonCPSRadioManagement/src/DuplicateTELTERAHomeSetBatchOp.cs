@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.Common.CustomException;
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;

@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using CommonUtility;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using System.IO;

@@ -10,6 +10,7 @@ using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
+using Pritatro.CommonCPS.ResourceRepository;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp

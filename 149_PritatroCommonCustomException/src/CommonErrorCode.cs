@@ -658,6 +658,7 @@ namespace Pritatro.Common.CustomException
         // The batch operations' (116).
         ApplyTemplateFailed,
         ArchiveFileNotFound,
+        BasicRadioFileNotFoundInDB,
         BatchProgramCSVRecordFailed,
         CanNotGetResource,
         CertificateFileSizeInvalid,
@@ -725,6 +726,7 @@ namespace Pritatro.Common.CustomException
         ImportDuplicatedRMPackage,
         InvalidFile,
         InvalidManyTGSARecordsForImport,
+        InValidUUID_NotExisted_InDB,
         InvalidValueForProperty,
         ModifyRMHasConflict,
         NotValueToClear,
@@ -738,6 +740,7 @@ namespace Pritatro.Common.CustomException
         Radio_UpgradingData_GetDeviceDataWhileUpgrading_DeviceDataNoLongerInDB,
         Radio_UpgradingData_GetFirmwareDataWhileUpgrading_FirmwareDataNoLongerInDB,
         Radio_UpgradingData_GetRadioDataWhileUpgrading_RadioDataNoLongerInDB,
+        RadioConversion_InValidWorkingRadio_ConfigurationExists,
         RadioIdLmrInvalidCombination,
         ReadCloudDataFromMCCErrorCode,
         RecordFailedImportException,

@@ -52,6 +52,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string JobType_SubmitAppLicense = "Job Type Submit App License";
         public const string JobType_SubmitAppLicenseFile = "Job Type Submit App License File";
         public const string JobType_SubmitLicenseAssignment = "Job Type Submit License Assignment";
+        public const string JobType_Template_Conversion = "Template Conversion";
         public const string JobType_UpdateHomeSet = "Job Type Update Home Set";
         public const string Licenses_RadioCountExceedsAvailable = "Licenses Radio Count Exceeds Available";
         public const string Licenses_Recover_Com_BackOfficeServer_NullError = "Licenses Recover Com Back Office Server Null Error {0}";

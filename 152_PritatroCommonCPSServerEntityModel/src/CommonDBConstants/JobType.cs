@@ -99,5 +99,6 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         TELTERADuplicateHome,
         TELTERAFirmwareImport,
         TELTERAImportApplication,
+        TemplateConverion,
     }
 }

@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.Operation.RadioConversion;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Configuration = Pritatro.CommonCPS.Server.EntityModel.Configuration;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.Common;
