@@ -632,6 +632,12 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IList<TGSASiteSelection> GetAllTGSASiteSelection(Guid systemUuid);
         bool UpdateSACSiteSelectionBatch(List<SACSiteSelection> siteSelections);
         bool UpdateTGSASiteSelectionBatch(List<TGSASiteSelection> siteSelections);
+        RadioSummary ApplyTELTERAPackagesToRadio(Guid batchJobContainerUuid, Guid radioUuid, List<Guid> packageUuids, PackageType packageType, string packageName, ValidateEntitySet validSet);
+        RadioSummary UpdateTELTERAPackagesToRadio(Guid batchJobContainerUuid, Guid radioUuid, List<Guid> packageUuids, PackageType packageType, string packageName, ValidateEntitySet validSet);
+        RadioSummary ApplyGeneralPackagesToRadio(Guid batchJobContainerUuid, Guid radioUuid, List<Guid> packageUuids, PackageType packageType, string packageName, ValidateEntitySet validSet);
+        TELTERAPackage AddTELTERAPackage(TELTERAPackage package);
+        void DeleteTELTERAPassword(Guid passwordUuid);
+        List<ApkApplicationDesc> GetRadioApkAppDetailInfo(Guid radioUuid);
         IList<DMR3SystemSummary> GetAllDMR3Systems();
         IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
         IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
