@@ -254,7 +254,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public partial class ValidateEntitySet
     {
-        public Guid RelatedObject { get; set; }
+        public Guid? RelatedObject { get; set; }
 
         public ValidateFieldType Type { get; set; }
 
