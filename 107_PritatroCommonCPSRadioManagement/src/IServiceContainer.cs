@@ -33,6 +33,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IPCRSystemService PCRSystemService { get; }
         ISACRecordService SACRecordService { get; }
         ITGSARecordService TGSARecordService { get; }
+        IManageRadioLicenseService ManagePCRCMSCLicenseService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

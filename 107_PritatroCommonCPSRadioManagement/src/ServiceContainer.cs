@@ -144,8 +144,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.DeviceOperation; }
         }
 
-        // The PCR key, system, IP programming system and SAC/TGSA record services belong to the PCR products;
-        // the ASTRO container, the only one built, has none.
+        // The PCR key, system, IP programming system, SAC/TGSA record and CMSC licence services
+        // belong to the PCR products; the ASTRO container, the only one built, has none.
         public IKeyService OTAPKeyService
         {
             get { return null; }
@@ -182,6 +182,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         public ITGSARecordService TGSARecordService
+        {
+            get { return null; }
+        }
+
+        public IManageRadioLicenseService ManagePCRCMSCLicenseService
         {
             get { return null; }
         }
