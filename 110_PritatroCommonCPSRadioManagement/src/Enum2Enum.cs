@@ -52,6 +52,41 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
+        /// The server's job of a job the user schedules; a write switches the radio over to the new
+        /// codeplug unless writeNoSwitchover says it keeps the old one active.
+        /// </summary>
+        public static JobType ConverterUiJobTypeToServerJobType(this ScheduledJobType type, bool writeNoSwitchover)
+        {
+            switch (type)
+            {
+                case ScheduledJobType.Read:
+                    return JobType.Read;
+                case ScheduledJobType.Switchover:
+                    return JobType.Switchover;
+                case ScheduledJobType.Write:
+                    return writeNoSwitchover ? JobType.WriteAndNoSwitchover : JobType.WriteAndSwitchover;
+                case ScheduledJobType.FactoryReset:
+                    return JobType.FactoryReset;
+                case ScheduledJobType.PasswordReset:
+                    return JobType.PasswordReset;
+                case ScheduledJobType.FirmwareUpdate:
+                    return JobType.FirmwareUpdate;
+                case ScheduledJobType.PasswordUpdate:
+                    return JobType.PasswordUpdate;
+                case ScheduledJobType.ReadGenerateConfigurationOrTemplateTask:
+                    return JobType.ReadGenerateConfigurationOrTemplateTask;
+                case ScheduledJobType.ScheduledConfigurationRead:
+                    return JobType.ScheduledConfigurationRead;
+                case ScheduledJobType.ScheduledConfigurationWrite:
+                    return JobType.ScheduledConfigurationWrite;
+                case ScheduledJobType.UpdateConfigureRadioTask:
+                    return JobType.UpdateConfigureRadioTask;
+                default:
+                    return JobType.None;
+            }
+        }
+
+        /// <summary>
         /// The connection a transport reaches the radio over.
         /// </summary>
         public static int ConvertTransportToConnectionMethod(this TransportPreference transport, Radio radio)

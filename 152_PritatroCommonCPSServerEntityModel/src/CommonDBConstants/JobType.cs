@@ -100,5 +100,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         TELTERAFirmwareImport,
         TELTERAImportApplication,
         TemplateConverion,
+        PasswordReset,
+        FirmwareUpdate,
+        PasswordUpdate,
+        ReadGenerateConfigurationOrTemplateTask,
+        ScheduledConfigurationRead,
+        ScheduledConfigurationWrite,
+        UpdateConfigureRadioTask,
     }
 }
