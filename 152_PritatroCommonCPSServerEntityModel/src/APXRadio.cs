@@ -160,6 +160,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     /// <summary>
+    /// A codeplug template of Matrix (PCR) radios.
+    /// </summary>
+    public partial class MatrixTemplate : Template
+    {
+    }
+
+    /// <summary>
     /// A codeplug of a Matrix radio, which may be read with its hidden password.
     /// </summary>
     public partial class MatrixCodeplug : Codeplug
