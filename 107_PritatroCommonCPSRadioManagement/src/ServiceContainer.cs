@@ -144,8 +144,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.DeviceOperation; }
         }
 
-        // The PCR key, system and IP programming system services belong to the PCR products;
-        // the ASTRO container, the only one built, has none.
+        // The PCR key, system, IP programming system, SAC/TGSA record and CMSC licence services
+        // belong to the PCR products; the ASTRO container, the only one built, has none.
         public IKeyService OTAPKeyService
         {
             get { return null; }
@@ -172,6 +172,21 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         public IPCRSystemService PCRSystemService
+        {
+            get { return null; }
+        }
+
+        public ISACRecordService SACRecordService
+        {
+            get { return null; }
+        }
+
+        public ITGSARecordService TGSARecordService
+        {
+            get { return null; }
+        }
+
+        public IManageRadioLicenseService ManagePCRCMSCLicenseService
         {
             get { return null; }
         }

@@ -20,6 +20,7 @@ namespace ASK.Interface
         Invalid = UNKNOWN,
         Standard = 0x105,
         Enhance = 0x106,
+        Default = 0x107,
     }
 
     /// <summary>
@@ -32,6 +33,8 @@ namespace ASK.Interface
         ForeverWriteAccess,
         TimedWriteAccess,
         RW,
+        Read,
+        Basic,
     }
 
     /// <summary>
@@ -44,6 +47,7 @@ namespace ASK.Interface
         AttachedASK,
         LegacySoftware,
         File,
+        Default,
     }
 
     /// <summary>

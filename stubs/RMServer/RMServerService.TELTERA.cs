@@ -1,5 +1,5 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the passwords of the TELTERA
-// devices, kept in memory as clients add and change them. Their packages and the applications a
+// devices, kept in memory as clients add, change and delete them. Their packages and the applications a
 // radio has are not kept (see RMServerService.NotKept.cs).
 using System;
 using System.Collections.Generic;
@@ -54,6 +54,15 @@ namespace RMServer
                     throw Fault(CommonErrorCode.ExchangeData_Failure, "No such password.");
                 }
                 this.telteraPasswords[index] = password;
+            }
+        }
+
+        public void DeleteTELTERAPassword(Guid passwordUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                this.telteraPasswords.RemoveAll(p => p.Uuid == passwordUuid);
             }
         }
 

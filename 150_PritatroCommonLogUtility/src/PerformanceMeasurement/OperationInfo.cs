@@ -16,7 +16,12 @@ namespace Pritatro.Common.LogUtility.PerformanceMeasurement
         LoadData,
         ObjectCollectionCreationTime,
         Search,
-        SubSystem
+        SubSystem,
+        NAVIGATION,
+        BatchCsvImportRecord,
+        NotSet,
+        Overall,
+        ParseArchiveFile
     }
 
     /// <summary>
@@ -30,6 +35,17 @@ namespace Pritatro.Common.LogUtility.PerformanceMeasurement
         {
             Type = type;
             Name = name;
+        }
+
+        public OperationInfo(OperationType type) : this(type, null)
+        {
+        }
+
+        /// <summary>
+        /// A step of a job, by its name and what it works on.
+        /// </summary>
+        public OperationInfo(string name, string detail = null) : this(OperationType.SubSystem, detail == null ? name : name + " " + detail)
+        {
         }
 
         public OperationType Type { get; private set; }

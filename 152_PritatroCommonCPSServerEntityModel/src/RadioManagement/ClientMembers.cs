@@ -50,6 +50,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class Codeplug
     {
         public Guid? FileUuid { get; set; }
+
+        /// <summary>
+        /// The TELTERA provisioning package the codeplug was written with.
+        /// </summary>
+        public Guid? ProvisioningUuid { get; set; }
     }
 
     public partial class APXCodeplug
@@ -249,7 +254,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public partial class ValidateEntitySet
     {
-        public Guid RelatedObject { get; set; }
+        public Guid? RelatedObject { get; set; }
 
         public ValidateFieldType Type { get; set; }
 
@@ -286,6 +291,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public JobStatus JobStatus { get; set; }
 
         public Guid JobContainerUuid { get; set; }
+
+        /// <summary>
+        /// The parameters of the error's message, joined by JobErrorParameterConverter.
+        /// </summary>
+        public string Parameters { get; set; }
+
+        public string WarningMessage { get; set; }
+
+        public JobType JobType { get; set; }
     }
 
     public partial class RadioFeature
@@ -737,6 +751,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class Job
     {
         public WorkMode WorkMode { get; set; }
+
+        /// <summary>
+        /// The read/write job container the server put the job in; later jobs of the batch go
+        /// into the same one.
+        /// </summary>
+        public Guid? JobContainerUuid { get; set; }
     }
 
     /// <summary>
