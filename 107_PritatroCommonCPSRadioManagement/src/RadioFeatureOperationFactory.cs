@@ -10,6 +10,18 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (opInstance == null)
                 opInstance = new ASTROTemplateOperation();
             return opInstance;
-        }     
+        }
+
+        private static readonly ASTROConfigSpecialOperation specialOpInstance = new ASTROConfigSpecialOperation();
+
+        public static IConfigSpecialOperation GetSpecialOperationInstance()
+        {
+            return specialOpInstance;
+        }
+
+        public static IWeakTypeListOperation GetWeakTypeListOperationInstance()
+        {
+            return specialOpInstance;
+        }
     }
 }
