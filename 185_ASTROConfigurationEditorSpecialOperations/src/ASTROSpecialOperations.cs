@@ -1,6 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
+using ASK.Interface;
 using BL.Constructor.Service;
+using BL.Core.Interface;
+using CommonASK;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace ASTRO.ConfigurationEditor.SpecialOperations
@@ -11,6 +15,10 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
     public interface IASTROSpecialOperations
     {
         bool IsConventionalOnly(string modelNumber, string flashCode);
+
+        bool CheckWhetherSystemKeyLoaded4SelectedRecord(IRecord trunkingSystemRecord);
+
+        bool CheckWhetherSystemKeyLoaded4SelectedRecord_FromDBValue(string setType, string allowLegacySoftwareKey, string coverageType, string systemID, string homeWACNID);
     }
 
     public static class ASTROOperationsFactory
@@ -41,6 +49,60 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
             string[] trunkingOptions = modelNumber.StartsWith("H") ? new[] { "H37", "H38" } : new[] { "G50", "G51" };
             List<HOption> options = MVOHandlerFactory.Instance(PACType.ASTRO).GetASTROFeatureList(modelNumber, flashCode);
             return !options.Any(option => trunkingOptions.Contains(option.OptionTag));
+        }
+    
+        private const string CoverageType = "TrkSysGeneralCoverageType_A7782";
+        private const string SystemID = "TrkSysGeneralSystemID_A9239";
+        private const string HomeWACNID = "TrkSysGeneralHomeWACNID_A8205";
+        private const string AllowLegacySoftwareKey = "FNE_AllowLegacySoftwareKey_RMOnlyField";
+        private const string IntraWACNRoaming = "ID_INTRAWACNROAMING";
+
+        /// <summary>
+        /// Reads the coverage type, system ID, home WACN ID and legacy software key permission of a
+        /// trunking system or FNE record; no record means no system to check.
+        /// </summary>
+        public bool CheckWhetherSystemKeyLoaded4SelectedRecord(IRecord trunkingSystemRecord)
+        {
+            if (trunkingSystemRecord == null)
+            {
+                return true;
+            }
+
+            IListField coverageType = trunkingSystemRecord.GetField(CoverageType) as IListField;
+            IIntegerField systemID = trunkingSystemRecord.GetField(SystemID) as IIntegerField;
+            IIntegerField homeWACNID = trunkingSystemRecord.GetField(HomeWACNID) as IIntegerField;
+            IBoolField allowLegacy = trunkingSystemRecord.GetField(AllowLegacySoftwareKey) as IBoolField;
+            return IsSystemKeyLoaded(coverageType == null ? null : coverageType.Value,
+                systemID == null ? 0 : systemID.Value,
+                homeWACNID == null ? 0 : homeWACNID.Value,
+                allowLegacy != null && allowLegacy.Value);
+        }
+
+        /// <summary>
+        /// The same check on values stored as text, as a set saved on the server holds them.
+        /// </summary>
+        public bool CheckWhetherSystemKeyLoaded4SelectedRecord_FromDBValue(string setType, string allowLegacySoftwareKey, string coverageType, string systemID, string homeWACNID)
+        {
+            bool allowLegacy;
+            int sysID, wacnID;
+            bool.TryParse(allowLegacySoftwareKey, out allowLegacy);
+            int.TryParse(systemID, NumberStyles.Integer, CultureInfo.InvariantCulture, out sysID);
+            int.TryParse(homeWACNID, NumberStyles.Integer, CultureInfo.InvariantCulture, out wacnID);
+            return IsSystemKeyLoaded(coverageType, sysID, wacnID, allowLegacy);
+        }
+
+        /// <summary>
+        /// A system roaming across its WACN needs the WACN key of its home WACN ID, any other
+        /// system a key of its system ID. Keys come from the ASKs only, unless the legacy software
+        /// key is allowed.
+        /// </summary>
+        private static bool IsSystemKeyLoaded(string coverageType, int systemID, int homeWACNID, bool allowLegacySoftwareKey)
+        {
+            if (coverageType == IntraWACNRoaming)
+            {
+                return SystemKeyHelper.IsSystemKeyLoaded(homeWACNID, KeyType.WACN, !allowLegacySoftwareKey);
+            }
+            return SystemKeyHelper.IsSystemKeyLoaded(systemID, KeyType.AnyKey, !allowLegacySoftwareKey);
         }
     }
 }
