@@ -110,6 +110,99 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         }
 
         /// <summary>
+        /// Assigns the stored sets to the category's configuration: their records are loaded into
+        /// its record set, replacing the one set of a full single-instance category. Gives the
+        /// category's sets that are now assigned, none when the record set can't take them.
+        /// </summary>
+        public IList<Set> AssignSets(SetCategory setCategory, IList<Set> sets)
+        {
+            string delUUID = ConfigEditorUtility.IsSetCategorySingleInstanceAndReachedMaxNum(setCategory)
+                ? setCategory.RecSet[0].UUID : null;
+            DBNode dbNode = ConfigEditorUtility.LoadSetsDbNode(sets.Select(set => set.ID.Value).ToList());
+            if (!ConfigEditorUtility.AssigneSet(setCategory.RecSet, sets, dbNode, delUUID))
+            {
+                return new List<Set>();
+            }
+
+            setCategory.Refresh(true);
+            return setCategory.Sets.Where(set => sets.Any(assigned => assigned.ID == set.ID)).ToList();
+        }
+
+        /// <summary>
+        /// The top set that a save created beside the set saved: the saved record of its type
+        /// under another UUID, its fields built when first read; null when the save made none.
+        /// </summary>
+        public Set GetNewlyCreatedTopSet(IList<RecordSummary> summaries, Set set)
+        {
+            RecordSummary created = summaries.FirstOrDefault(summary => summary.RecordType == set.SetType
+                && (!set.ID.HasValue || summary.UUID != set.ID.Value.ToString()));
+            if (created == null)
+            {
+                return null;
+            }
+
+            Set newSet = created.ToUiModel();
+            ConfigModelBuilder.InitTelePortSetBuilder(newSet);
+            return newSet;
+        }
+
+        /// <summary>
+        /// A save needs confirming when a top set it changes is assigned to configurations other
+        /// than the one edited; the context lists them.
+        /// </summary>
+        public bool NeedShowSaveSetConfirmDialog(ITreeNode uiTreeNode, BLEditSaveDataArg saveData, out SaveSetConfirmationContext context)
+        {
+            context = null;
+            Configuration edited = uiTreeNode as Configuration ?? ConfigEditorUtility.GetConfiguration(uiTreeNode);
+            Guid? editedID = edited == null ? null : edited.ID;
+            List<Configuration> impacted = new List<Configuration>();
+            foreach (string topSetUuid in saveData.AllChangesImpactedTopSetUuids.Distinct())
+            {
+                Guid uuid = new Guid(topSetUuid);
+                int count = ServerAccessor.GetInstance().GetConfigurationsSetAssignedToCount(uuid);
+                foreach (ConfigurationViewSummary summary in ServerAccessor.GetInstance().ListConfigurationsSetAssignedTo(uuid, 0, count))
+                {
+                    if (summary.Uuid != editedID && impacted.All(config => config.ID != summary.Uuid))
+                    {
+                        impacted.Add(ModelConverter.ToUiModel(summary));
+                    }
+                }
+            }
+
+            if (impacted.Count == 0)
+            {
+                return false;
+            }
+
+            context = new SaveSetConfirmationContext
+            {
+                CanProceedAnyway = true,
+                ImpactedConfigurations = System.Windows.Data.CollectionViewSource.GetDefaultView(impacted)
+            };
+            return true;
+        }
+
+        public bool CanCopySetFrom(SetCategory setCategory, IList<Set> sets)
+        {
+            SetCategoryOpBase category = setCategory as SetCategoryOpBase;
+            return category != null && category.CanCopySetFrom(sets);
+        }
+
+        /// <summary>
+        /// In teleport mode an embedded set is edited in a category of the top set type that
+        /// holds it.
+        /// </summary>
+        public SetCategory GetParentSetCategoryByEmbeddedSetInTeleport(string embeddedSetType)
+        {
+            return ConfigUIModelFactoryProxy.Instance.CreateTelePortTopSetCategory(ConfigEditorUtility.GetTopSetTypeName(embeddedSetType));
+        }
+
+        public Set BuildRadioInfoSet(Radio radio)
+        {
+            return RadioInfoSetBuilder.Instance().BuildRadioInfoSet(radio, radio.WorkingCodeplug);
+        }
+
+        /// <summary>
         /// The document a configuration, set category, set or field of the editor shows.
         /// </summary>
         private static IBLDocument GetDocument(ITreeNode uiTreeNode)

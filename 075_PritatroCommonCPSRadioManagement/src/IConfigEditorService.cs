@@ -37,5 +37,17 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         ObservableCollection<Set> GetSetSummaries(List<string> setTypes);
 
         ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes);
-    }
+    
+        IList<Set> AssignSets(SetCategory setCategory, IList<Set> sets);
+
+        Set GetNewlyCreatedTopSet(IList<RecordSummary> summaries, Set set);
+
+        bool NeedShowSaveSetConfirmDialog(ITreeNode uiTreeNode, BLEditSaveDataArg saveData, out SaveSetConfirmationContext context);
+
+        bool CanCopySetFrom(SetCategory setCategory, IList<Set> sets);
+
+        SetCategory GetParentSetCategoryByEmbeddedSetInTeleport(string embeddedSetType);
+
+        Set BuildRadioInfoSet(Radio radio);
+}
 }

@@ -10,7 +10,6 @@ using Pritatro.Common.CommonLib;
 using BL.Utility;
 using System.Runtime.InteropServices;
 using Pritatro.Common.CustomException;
-using RMCBLL = RMCBLL;
 using System.Globalization;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement

@@ -844,7 +844,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             var targetSetType = targetRecord.RecSet.Name;
             if (ForceLoadSetMap.GetInstance().IsTargetSetType(targetSetType))
             {
-                List<IRefField> refFieldList = targetRecord.ListAllReferFields();
+                IList<IRefField> refFieldList = targetRecord.ListAllReferFields();
                 foreach (IRefField refField in refFieldList)
                 {
                     var setType = refField.Parent.Parent.Name;

@@ -402,7 +402,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 								{
 									ConfigEditorServiceFactory.Instance.UpdateTimeStamp( set, savResult.Summaries, null );
 
-									IList<Set> assignedSets = ConfigEditorServiceFactory.Instance.AssignSets( setCategory, new List<Set>() { newlyCreatedSet } );
+									assignedSets = ConfigEditorServiceFactory.Instance.AssignSets( setCategory, new List<Set>() { newlyCreatedSet } );
 									ConfigEditorServiceFactory.Instance.ClearSaveData( setCategory );
 
 									if ( assignedSets.Count > 0 )

@@ -338,6 +338,37 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
+        /// Converts a server configuration summary to its UI model, an ASTROConfiguration for an
+        /// APX one.
+        /// </summary>
+        public static UIModels.Configuration ToUiModel(this ConfigurationViewSummary rawData)
+        {
+            APXConfigurationViewSummary apxSummary = rawData as APXConfigurationViewSummary;
+            Server.EntityModel.Configuration entity = apxSummary == null
+                ? new Server.EntityModel.Configuration()
+                : new APXConfiguration
+                {
+                    OriginalModelNumber = apxSummary.OriginalModelNumber,
+                    OriginalFlashCode = apxSummary.OriginalFlashCode,
+                    Original_CFS = apxSummary.Original_CFS
+                };
+            entity.Uuid = rawData.Uuid;
+            entity.Timestamp = rawData.Timestamp;
+            entity.Name = rawData.Name;
+            entity.Comment = rawData.Comment;
+            entity.CreatedDate = rawData.CreatedDate;
+            entity.DBNodeUuid = rawData.DBNodeUuid;
+            entity.RadioCount = rawData.RadioCount;
+            entity.ProductFamily = (ProductFamily)rawData.ProductLine;
+            entity.OrginalCPVersion = rawData.OrginalCPVersion;
+
+            UIModels.Configuration config = apxSummary == null ? new UIModels.Configuration(entity) : new ASTROConfiguration((APXConfiguration)entity);
+            config.LastModifiedDate = rawData.ModifiedDate;
+            config.RadioCount = rawData.RadioCount;
+            return config;
+        }
+
+        /// <summary>
         /// Converts server TemplateSummary to ASTROTemplate
         /// </summary>
         /// <param name="rawData">List of TemplateSummary to be converted</param>
