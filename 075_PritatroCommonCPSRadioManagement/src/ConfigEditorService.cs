@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;

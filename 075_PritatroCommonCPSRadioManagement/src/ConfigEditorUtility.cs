@@ -100,7 +100,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
             //Get the set name
             var tmpNodes = new List<KeyValuePair<string, int>> { new KeyValuePair<string, int>(setType, 1) };
-            var setNames = ServerAccessor.GetInstance().GenerateDefaultSetNme(tmpNodes);
+            var setNames = ServerAccessor.GetInstance().GenerateDefaultSetName(tmpNodes);
             var setInfo = ServerAccessor.GetInstance().GetSetInfo(setType);
             // The generated default name is expected to embed the set info text and hyphens around
             // the sequence number. Both are removed, leaving only the number. Only the first
@@ -725,7 +725,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
 
                 // get server default name for each TopSetType
-                var setNames = ServerAccessor.GetInstance().GenerateDefaultSetNme(tmpNodes);
+                var setNames = ServerAccessor.GetInstance().GenerateDefaultSetName(tmpNodes);
 
                 IList<KeyValuePair<IField, object>> fieldList = new List<KeyValuePair<IField, object>>();
 

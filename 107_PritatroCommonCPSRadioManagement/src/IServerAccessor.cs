@@ -500,9 +500,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         Guid? GetWorkingConfigurationId(Guid radioId);
 
-        DBNode GetDBRecord(Guid? uuid, bool recursive);
+        DBNode GetDBRecord(Guid? uuid, bool recursive = true);
 
-        DBNode GetDBRecords(List<Guid> uuidList, bool recursive);
+        DBNode GetDBRecords(List<Guid> uuidList, bool recursive = true);
 
         List<RecordSummary> GetDBRecordsSummaryListByParentAndChildFieldName(List<Guid> parent, string navigationFieldName, int startIndex, int pageSize);
 

@@ -50,6 +50,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
             return Text(value);
         }
 
+        public static string ToResourceString(this ProductFamily value)
+        {
+            return Text(value);
+        }
+
         /// <summary>
         /// No system type gives no text.
         /// </summary>
