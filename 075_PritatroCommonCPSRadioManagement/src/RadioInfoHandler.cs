@@ -84,6 +84,22 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return new KeyValuePair<RadioBase, Configuration>(radio, config);
         }
 
+        /// <summary>
+        /// Puts the radio the configuration is edited for on the root set, as its feature sets
+        /// data field, with the features of the document's options that the radio lacks. Without a
+        /// radio the field holds nothing and is hidden.
+        /// </summary>
+        public static void AddRadioDataField(RadioBase uiRadio, Set rootSet, IBLDocument doc)
+        {
+            if (uiRadio != null)
+            {
+                uiRadio.ConfigurationOptionList = ServiceContainer.Instance.ConfigurationService.GetConfigurationOptions(doc);
+                List<RadioFeatureSet> featureList = ServiceContainer.Instance.ConfigurationService.CaculateMismatch(uiRadio.RadioOptionCollection, uiRadio.ConfigurationOptionList, (int)uiRadio.ProductFamily, uiRadio.CodeplugVersion, uiRadio.ModelNumber);
+                ModelConverter.FeaturesToUiModel(uiRadio, featureList);
+            }
+            rootSet.Fields.Add(new DataField(ConfigEditorConst.SetFeatureSets, uiRadio != null) { Data = uiRadio });
+        }
+
         public static bool IsOptionMismatch(Set rootSet)
         {
             var checkResult = CheckEditMode(rootSet);

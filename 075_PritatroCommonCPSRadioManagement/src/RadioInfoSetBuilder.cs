@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public Set BuildRadioInfoSet(Radio radio, Codeplug codeplug)
         {
             IBLDocument doc = RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetDocumentForOnlyRadioNode(
-                new KeyValuePair<Radio, Codeplug>(radio, codeplug), (ProductFamily)(radio.ProductFamily ?? 0), new List<string>());
+                new KeyValuePair<Radio, Codeplug>(radio, codeplug), (ProductFamily)(radio.ProductFamily ?? 0), null);
             return BuildRadioInfoSet(doc);
         }
 

@@ -338,6 +338,25 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
+        /// A feature set that a mismatch check reports: an option the configuration uses and the
+        /// radio lacks.
+        /// </summary>
+        public static FeatureOptionStatus ToUiModel(this RadioFeatureSet rawData)
+        {
+            return new FeatureOptionStatus { FeatureName = rawData.OptionID.ToString(), IsMismatchNeedFix = true };
+        }
+
+        /// <summary>
+        /// Shows the mismatch check's feature sets on the radio, which mismatches while there is
+        /// any.
+        /// </summary>
+        public static void FeaturesToUiModel(RadioBase radio, List<RadioFeatureSet> features)
+        {
+            radio.RadioFeatureSet = new ObservableCollection<FeatureOptionStatus>(features.Select(feature => feature.ToUiModel()));
+            radio.MismatchFlags = features.Count > 0;
+        }
+
+        /// <summary>
         /// Converts a server configuration summary to its UI model, an ASTROConfiguration for an
         /// APX one.
         /// </summary>

@@ -31,6 +31,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IKeyService SymmetricKeyService { get; }
         IIPProgramSystemService IPProgramSystemService { get; }
         IPCRSystemService PCRSystemService { get; }
+        IConfigurationService ConfigurationService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

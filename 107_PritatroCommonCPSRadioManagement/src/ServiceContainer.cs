@@ -55,6 +55,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.GetPackageManagementService(); }
         }
 
+        public IConfigurationService ConfigurationService
+        {
+            get { return new ConfigurationService(); }
+        }
+
         public IDeviceService RadioService
         {
             get

@@ -9,5 +9,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public string FeatureName { get; set; }
 
         public string FeatureStatus { get; set; }
+
+        /// <summary>
+        /// Whether the radio lacks the feature that its configuration uses, so the mismatch has to
+        /// be fixed.
+        /// </summary>
+        public bool IsMismatchNeedFix { get; set; }
     }
 }

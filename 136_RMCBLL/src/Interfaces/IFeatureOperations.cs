@@ -116,7 +116,7 @@ namespace RMCBLL.Interfaces
         /// Loads an EM radio into an existing document, so the document passed in is changed in
         /// place.
         /// </summary>
-        void LoadRadioIntoDocument(IBLDocument doc, KeyValuePair<Radio, Codeplug> emRadio, IList<string> appOptions);
+        void LoadRadioIntoDocument(IBLDocument doc, KeyValuePair<Radio, Codeplug> emRadio, IList<string> appOptions = null);
 
 
         #endregion 
