@@ -255,7 +255,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     foreach (Field field in preloadDBFieldList)
                     {
-                        FieldBase uiField = ConfigUIModelFactoryProxy.Instance.AddPeudoDbNodeField(fc, isTelePort: true, isRequired: false, theDBField: field);
+                        FieldBase uiField = ConfigUIModelFactoryProxy.Instance.AddPeudoDbNodeField(fc, isTelePort: true, isLockConfig: false, dbField: field);
                         uiField.IsEditable = true;
                         uiField.Parent = x;
                     }

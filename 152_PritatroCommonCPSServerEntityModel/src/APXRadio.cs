@@ -35,8 +35,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string ExtendedFields { get; set; }
 
-        public string CFS { get; set; }
-
         public int? RadInfoLabtoolProductModelIdentifier_A37178 { get; set; }
 
         /// <summary>

@@ -52,6 +52,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public Guid? ConfigurationUuid { get; set; }
 
+        /// <summary>
+        /// The radio's options (an OptionsCollection as XML).
+        /// </summary>
+        public string CFS { get; set; }
+
         public Configuration Configuration { get; set; }
     }
 
