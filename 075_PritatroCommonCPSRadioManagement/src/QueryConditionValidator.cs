@@ -146,7 +146,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         // flagged. The DB value is then checked only when there is no such error.
                         if (string.IsNullOrEmpty(queryCondition.ValueUI) &&
                             queryCondition.Operator != Operator.EQ &&
-                            queryCondition.Operator != Operator.NEQ)
+                            queryCondition.Operator != Operator.NOT)
                         {
                             queryCondition.ValueError = Resources.RMC_OperatorErrorForEmptyString;
                         }

@@ -741,7 +741,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
 
             //Add new created sets
-            sets.Reset(rebuildedSets);
+            ((ObservableCollectionFast<Set>)sets).Reset(rebuildedSets);
 
             // Sets created in this rebuild get their embedded record through the mapping table.
             // Every forceload record returned by GetRecords has an entry there, so the indexer

@@ -292,7 +292,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         long GetCompatibleTemplateCount(List<Guid> radioUUIDList);
 
-        IList<PackageSummary> GetPackageSummaries(int startIndex, int length, PackageType type, int? region);
+        IList<PackageSummary> GetPackageSummaries(int startIndex, int length, PackageType type, int? region = null);
 
         int GetPackagesCount(PackageType packageType, int? pairGroupRegion);
 

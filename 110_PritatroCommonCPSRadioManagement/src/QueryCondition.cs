@@ -14,7 +14,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// it is stored under), an operator and a value (shown, and as stored), with the choices the
     /// editor offers for each.
     /// </summary>
-    public class QueryCondition : UIModelBase
+    public class QueryCondition : UIModelBase, IDirty
     {
         public bool DirtyFlag { get; set; }
 
@@ -213,6 +213,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        /// <summary>
+        /// A condition is valid while its value has no error.
+        /// </summary>
+        public bool IsValid
+        {
+            get { return string.IsNullOrEmpty(ValueError); }
+        }
+
         private string toolTip;
         /// <summary>
         /// The grouping marks of the row: one mark per group the condition opens.
@@ -244,6 +252,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public bool IsRootNode
         {
             get { return ParentNode == null; }
+        }
+
+        object IDirty.RootNode
+        {
+            get { return ParentNode == null ? this : ((IDirty)ParentNode).RootNode; }
         }
 
         public bool IsParentNode

@@ -55,6 +55,57 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
             NotifyReset();
         }
 
+        /// <summary>
+        /// Inserts the items at the index, in their order.
+        /// </summary>
+        public void InsertRange(int index, IEnumerable<T> items)
+        {
+            CheckReentrancy();
+            foreach (T item in items)
+            {
+                Items.Insert(index++, item);
+            }
+            NotifyReset();
+        }
+
+        /// <summary>
+        /// Replaces the count items from the index with the given ones.
+        /// </summary>
+        public void ResetRange(int index, int count, IEnumerable<T> items)
+        {
+            CheckReentrancy();
+            for (int i = 0; i < count; i++)
+            {
+                Items.RemoveAt(index);
+            }
+            foreach (T item in items)
+            {
+                Items.Insert(index++, item);
+            }
+            NotifyReset();
+        }
+
+        /// <summary>
+        /// Moves the count items from oldIndex as Move moves one: taken out, then put in at newIndex
+        /// (at the end when the rest is shorter).
+        /// </summary>
+        public void MoveRange(int oldIndex, int newIndex, int count)
+        {
+            CheckReentrancy();
+            List<T> moved = new List<T>();
+            for (int i = 0; i < count; i++)
+            {
+                moved.Add(Items[oldIndex]);
+                Items.RemoveAt(oldIndex);
+            }
+            newIndex = System.Math.Min(newIndex, Items.Count);
+            foreach (T item in moved)
+            {
+                Items.Insert(newIndex++, item);
+            }
+            NotifyReset();
+        }
+
         private void NotifyReset()
         {
             OnPropertyChanged(new PropertyChangedEventArgs("Count"));
