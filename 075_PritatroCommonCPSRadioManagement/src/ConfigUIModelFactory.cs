@@ -118,12 +118,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     if (rf.GlobalRefer)
                     {
                         // Pool with same standard/feature/locked like this phys
-                        uiField = new PoolRefField(rf);
+                        uiField = new GlobalPoolRefField(rf);
                     }
                     else if (rf.IsRerferPool)
                     {
                         // from Pool with same standard/feature/locked like this phys
-                        uiField = new PoolRefField(rf);
+                        uiField = new GlobalPoolRefField(rf);
                     }
                     else
                     {
