@@ -27,7 +27,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             try
             {
                 _setNameToFieldNameDirt = new Dictionary<string, string>();
-                Stream metaDataStream = ConfigEditorUtility.GetRadioFeatureMetaData(rfMetaDataStr: "TypeIconMap.xml");
+                Stream metaDataStream = ConfigEditorUtility.GetRadioFeatureMetaData(fileName: "TypeIconMap.xml");
                 if (metaDataStream != null)
                 {
                     XDocument xDoc = XDocument.Load(metaDataStream);

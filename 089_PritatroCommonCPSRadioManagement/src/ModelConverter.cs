@@ -357,6 +357,15 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
+        /// Converts a server configuration to its UI model, an ASTROConfiguration for an APX one.
+        /// </summary>
+        public static UIModels.Configuration ToUiModel(this Server.EntityModel.Configuration rawData)
+        {
+            APXConfiguration apxConfiguration = rawData as APXConfiguration;
+            return apxConfiguration == null ? new UIModels.Configuration(rawData) : new ASTROConfiguration(apxConfiguration);
+        }
+
+        /// <summary>
         /// Converts a server configuration summary to its UI model, an ASTROConfiguration for an
         /// APX one.
         /// </summary>

@@ -13,7 +13,7 @@ using System.Linq;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
-    internal class TemplateOperation : ITemplateOperation, IRadioFeatureOperation
+    internal class TemplateOperation : ITemplateOperation, IRadioFeatureOperation, IConfigOperation
     {
         /// <summary>
         /// Reads and writes the delegate on the shared RMCExportInterface instance, so setting it
@@ -533,6 +533,19 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             var featureOperations = RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance();
             var doc = featureOperations.GetDocumentForOnlyRadioNode(EMRadio, (ProductFamily)(EMRadio.Key.ProductFamily ?? 0), null);
             return featureOperations.GetConfigurationOptions(doc).Select(option => new HOption { OptionID = option.ToString() }).ToList();
+        }
+
+        /// <summary>
+        /// Spell checks through RMCBLL, with nothing to do to the document before.
+        /// </summary>
+        public BL.Compile.Interface.SpellCheckResult SpellCheck(Pritatro.CommonCPS.Server.EntityModel.Configuration config, KeyValuePair<Radio, Codeplug> radio)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().SpellCheck(config, radio, null, null);
+        }
+
+        public BL.Compile.Interface.SpellCheckResult SpellCheck(BL.Core.Interface.IBLDocument doc, KeyValuePair<Radio, Codeplug> radio)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().SpellCheck(doc, radio, null);
         }
 
         public ResultOfUpgradeCPVersion UpgradeCPVersion(InputOfUpgradeCPVersion _InputOfUpgradeCPVersion)

@@ -108,6 +108,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class ASTROVoiceAnnouncementSummary : ASTROPackageSummary
     {
+        /// <summary>
+        /// How long the package's announcements play.
+        /// </summary>
+        public int Duration { get; set; }
     }
 
     [Serializable]
