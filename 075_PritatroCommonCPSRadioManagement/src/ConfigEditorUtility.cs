@@ -2224,7 +2224,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// </summary>
         /// <param name="uiNode"></param>
         /// <returns></returns>
-        public static Set GetTopLevelSet(ITreeNode uiNode)
+        public static Set GetTopLevelSet(this ITreeNode uiNode)
         {
             // A set counts as top-level when its parent is a top-level category or when it has no
             // parent. For a top-level category the active set is returned, which may be null.

@@ -1,3 +1,4 @@
+using BL.Core.Interface;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.Interface;
