@@ -344,6 +344,12 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         /// </summary>
         bool ShowSaveSetConfirmationDialog(SaveSetConfirmationContext saveSetConfirmationContext);
 
+        /// <summary>
+        /// Shows the sets that a copy from another configuration rejected; the context tells
+        /// whether to go on with the others.
+        /// </summary>
+        void ShowRejectedSet_CopySetFrom(ShowRejectedSet_CopySetFrom_Context context);
+
         string ShowSaveFileDialogForExportToMNISXML(string fileName);
 
         bool ShowDeleteIPProgramSystemsConfirmationDialog();

@@ -1587,6 +1587,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return saveSetConfirmationContext.IsConfirmed;
         }
 
+        public void ShowRejectedSet_CopySetFrom(ShowRejectedSet_CopySetFrom_Context context)
+        {
+            this.eventAggregator.GetEvent<ShowRejectedSet_CopySetFrom_RequestEvent>().Publish(context);
+        }
+
         /// <summary>
         /// As the white list export: the chosen path, or null when the subscriber reports no success.
         /// </summary>
