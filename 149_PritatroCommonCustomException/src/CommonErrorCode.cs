@@ -689,4 +689,12 @@ namespace Pritatro.Common.CustomException
         public const CommonErrorCode ConfigMaxLocalSetThresholdReachedErrorCode = CommonErrorCode.RMCErrorCode_OperationAboveMaxNumber;
         public const CommonErrorCode RadioRecordsNotMatchedError = CommonErrorCode.InvalidTimeStamp;
     }
+
+    /// <summary>
+    /// The errors the configuration editor's fields report, under the names they use.
+    /// </summary>
+    public static class ConfigEditorErrorCode
+    {
+        public const CommonErrorCode NoSystemKeyLoaded = CommonErrorCode.ErrorLoadingSystemKey;
+    }
 }
