@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Reflection;
+using Pritatro.CommonCPS.RadioManagement.Global;
 
 namespace Pritatro.CommonCPS.RadioManagement.CommonBase
 {
@@ -14,5 +16,19 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase
         {
             get { return typeof(Global).Assembly.GetName().Version.ToString(); }
         }
+
+        /// <summary>
+        /// The columns of the radio, data profile and system views that data mining queries on,
+        /// and those the views show; each view sets its own when it is made.
+        /// </summary>
+        public static List<UIFieldInfo> RadioColumnInfo { get; set; }
+
+        public static List<UIFieldInfo> RadioColumnOnUIInfo { get; set; }
+
+        public static List<UIFieldInfo> DataProfileColumnInfo { get; set; }
+
+        public static List<UIFieldInfo> AstroSystemColumnInfo { get; set; }
+
+        public static List<UIFieldInfo> AstroSystemColumnOnUIInfo { get; set; }
     }
 }
