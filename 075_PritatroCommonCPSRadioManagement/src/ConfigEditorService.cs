@@ -154,7 +154,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public bool NeedShowSaveSetConfirmDialog(ITreeNode uiTreeNode, BLEditSaveDataArg saveData, out SaveSetConfirmationContext context)
         {
             context = null;
-            Configuration edited = uiTreeNode as Configuration ?? ConfigEditorUtility.GetConfiguration(uiTreeNode);
+            Configuration edited = ConfigEditorUtility.GetConfiguration(uiTreeNode);
             Guid? editedID = edited == null ? null : edited.ID;
             List<Configuration> impacted = new List<Configuration>();
             foreach (string topSetUuid in saveData.AllChangesImpactedTopSetUuids.Distinct())

@@ -62,11 +62,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 return null;
             }
 
-            FieldCollection fields = new FieldCollection();
-            foreach (IField field in configRecSet[0].FieldsCollection.Values)
-            {
-                AddField(field, fields);
-            }
+            FieldCollection fields = ConfigUIModelFactoryProxy.Instance.CreateFieldCollection(configRecSet[0], false, false);
             AddExtFields(configRecSet, fields);
 
             SetCategoryRadioInfo category = new SetCategoryRadioInfo(configRecSet)
