@@ -307,6 +307,8 @@ namespace Infragistics.Windows.DataPresenter
     {
         public string FieldName { get; set; }
 
+        public ListSortDirection Direction { get; set; }
+
         public bool IsGroupBy { get; set; }
     }
 

@@ -337,6 +337,11 @@ namespace Infragistics.Windows.DataPresenter
 
         protected override void OnSorting(DataGridSortingEventArgs eventArgs)
         {
+            if (IsSortingCancelled(eventArgs))
+            {
+                eventArgs.Handled = true;
+                return;
+            }
             base.OnSorting(eventArgs);
             Dispatcher.BeginInvoke(new Action(() =>
             {
