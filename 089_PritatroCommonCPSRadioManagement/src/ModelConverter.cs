@@ -338,6 +338,65 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
+        /// A feature set that a mismatch check reports: an option the configuration uses and the
+        /// radio lacks.
+        /// </summary>
+        public static FeatureOptionStatus ToUiModel(this RadioFeatureSet rawData)
+        {
+            return new FeatureOptionStatus { FeatureName = rawData.OptionID.ToString(), IsMismatchNeedFix = true };
+        }
+
+        /// <summary>
+        /// Shows the mismatch check's feature sets on the radio, which mismatches while there is
+        /// any.
+        /// </summary>
+        public static void FeaturesToUiModel(RadioBase radio, List<RadioFeatureSet> features)
+        {
+            radio.RadioFeatureSet = new ObservableCollection<FeatureOptionStatus>(features.Select(feature => feature.ToUiModel()));
+            radio.MismatchFlags = features.Count > 0;
+        }
+
+        /// <summary>
+        /// Converts a server configuration to its UI model, an ASTROConfiguration for an APX one.
+        /// </summary>
+        public static UIModels.Configuration ToUiModel(this Server.EntityModel.Configuration rawData)
+        {
+            APXConfiguration apxConfiguration = rawData as APXConfiguration;
+            return apxConfiguration == null ? new UIModels.Configuration(rawData) : new ASTROConfiguration(apxConfiguration);
+        }
+
+        /// <summary>
+        /// Converts a server configuration summary to its UI model, an ASTROConfiguration for an
+        /// APX one.
+        /// </summary>
+        public static UIModels.Configuration ToUiModel(this ConfigurationViewSummary rawData)
+        {
+            APXConfigurationViewSummary apxSummary = rawData as APXConfigurationViewSummary;
+            Server.EntityModel.Configuration entity = apxSummary == null
+                ? new Server.EntityModel.Configuration()
+                : new APXConfiguration
+                {
+                    OriginalModelNumber = apxSummary.OriginalModelNumber,
+                    OriginalFlashCode = apxSummary.OriginalFlashCode,
+                    Original_CFS = apxSummary.Original_CFS
+                };
+            entity.Uuid = rawData.Uuid;
+            entity.Timestamp = rawData.Timestamp;
+            entity.Name = rawData.Name;
+            entity.Comment = rawData.Comment;
+            entity.CreatedDate = rawData.CreatedDate;
+            entity.DBNodeUuid = rawData.DBNodeUuid;
+            entity.RadioCount = rawData.RadioCount;
+            entity.ProductFamily = (ProductFamily)rawData.ProductLine;
+            entity.OrginalCPVersion = rawData.OrginalCPVersion;
+
+            UIModels.Configuration config = apxSummary == null ? new UIModels.Configuration(entity) : new ASTROConfiguration((APXConfiguration)entity);
+            config.LastModifiedDate = rawData.ModifiedDate;
+            config.RadioCount = rawData.RadioCount;
+            return config;
+        }
+
+        /// <summary>
         /// Converts server TemplateSummary to ASTROTemplate
         /// </summary>
         /// <param name="rawData">List of TemplateSummary to be converted</param>

@@ -34,6 +34,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         ISACRecordService SACRecordService { get; }
         ITGSARecordService TGSARecordService { get; }
         IManageRadioLicenseService ManagePCRCMSCLicenseService { get; }
+        IConfigurationService ConfigurationService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService
