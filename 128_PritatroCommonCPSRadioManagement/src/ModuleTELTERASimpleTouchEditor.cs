@@ -2,10 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 using Microsoft.Practices.Prism.Modularity;
-using Pritatro.CommonCPS.RadioManagement.Controls.Menus;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Enums;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
