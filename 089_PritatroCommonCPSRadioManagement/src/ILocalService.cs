@@ -64,6 +64,22 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         void RefreshASTROOtarProfilesForFillUpDown(ObservableCollection<ASTROOtarProfile> selectedItems);
         #endregion
 
+        #region PCR radio management
+        ObservableCollection<PCRSystem> GetPCRSystems(string groupID);
+        ObservableCollection<PCRSystemInfo> GetPCRSystemInfos(string groupID);
+        ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType);
+        ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID);
+        ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID);
+        #endregion
+
+        #region Groups
+        /// <summary>
+        /// Every group in one list, each parent before its subgroups; the "None" group (Guid.Empty)
+        /// only when includeNoneGroup is true.
+        /// </summary>
+        ObservableCollection<Group> GetGroups(bool includeNoneGroup = true);
+        #endregion
+
         #region device option
         ObservableCollection<JobContainer> GetJobContainers();
         /// <summary>

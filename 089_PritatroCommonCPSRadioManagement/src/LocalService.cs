@@ -245,6 +245,24 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public virtual ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID) { return new ObservableCollection<PCRSystem>(); }
         #endregion
 
+        #region Groups
+        public ObservableCollection<Group> GetGroups(bool includeNoneGroup = true)
+        {
+            ObservableCollection<Group> groups = new ObservableCollection<Group>();
+            foreach (Group root in ServiceContainer.Instance.GroupService.GetGroupsTree())
+            {
+                foreach (Group group in LocalServiceUtility.GetSubgroupList(root))
+                {
+                    if (includeNoneGroup || group.ID != Guid.Empty)
+                    {
+                        groups.Add(group);
+                    }
+                }
+            }
+            return groups;
+        }
+        #endregion
+
         #region Device detail (by id)
         public RadioDetails GetRadioDetails(Guid id, bool loadJobsSynchronously = true)
         {
