@@ -1,0 +1,26 @@
+namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
+{
+    using System.Windows;
+    using System.Windows.Input;
+    using Infragistics.Windows.DataPresenter;
+
+    /// <summary>
+    /// Attached command of a data grid, run when a cell's edit mode ends. The fill managers' cell
+    /// value setters (CommandCellValueSetter) read it from the grid and run it for every filled cell.
+    /// </summary>
+    public static class DataGridEditModeEnding
+    {
+        public static readonly DependencyProperty CommandProperty
+            = DependencyProperty.RegisterAttached("Command", typeof(ICommand), typeof(DataGridEditModeEnding), null);
+
+        public static ICommand GetCommand(DataPresenterBase dataGrid)
+        {
+            return dataGrid.GetValue(CommandProperty) as ICommand;
+        }
+
+        public static void SetCommand(DataPresenterBase dataGrid, ICommand command)
+        {
+            dataGrid.SetValue(CommandProperty, command);
+        }
+    }
+}
