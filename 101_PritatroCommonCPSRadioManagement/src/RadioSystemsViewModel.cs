@@ -10,16 +10,15 @@ using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.PCRSystem
 {
     /// <summary>
-    /// The PCR radios of one group with the count of systems each is on (FilterOption.All); the
-    /// group comes from the GroupID navigation parameter.
+    /// Each PCR radio of one group beside each system it is on (FilterOption.All); the group comes
+    /// from the GroupID navigation parameter.
     /// </summary>
     [Export]
-    public class RadioSystemsViewModel : CachedTableViewModelBase<PCRSystemRadioInfo>
+    public class RadioSystemsViewModel : CachedTableViewModelBase<UIModels.PCRSystem>
     {
         private string groupID;
 
@@ -27,12 +26,12 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRSystem
         public RadioSystemsViewModel(IEventAggregator eventAggregator)
             : base(eventAggregator)
         {
-            ShowDetailsCommand = new DelegateCommand<PCRSystemRadioInfo>(ShowRadioDetail);
+            ShowDetailsCommand = new DelegateCommand<UIModels.PCRSystem>(ShowRadioDetail);
         }
 
         protected override ICollectionView GetItems()
         {
-            return CollectionViewSource.GetDefaultView(ServiceProxy.LocalService.GetPCRSystemRadioInfos(groupID));
+            return CollectionViewSource.GetDefaultView(ServiceProxy.LocalService.GetPCRSystems(groupID));
         }
 
         /// <summary>
@@ -42,12 +41,13 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRSystem
         {
         }
 
-        private void ShowRadioDetail(PCRSystemRadioInfo info)
+        /// <summary>
+        /// The row carries no serial number, so only the radio's ID is passed on.
+        /// </summary>
+        private void ShowRadioDetail(UIModels.PCRSystem system)
         {
-            PCRSystemRadioInfoSummary radio = info.GetRawObject();
             List<string> parameters = new List<string>();
-            parameters.Add("RadioID=" + radio.RadioUuid);
-            parameters.Add("SerialNumber=" + UrlEncode(radio.SerialNumber));
+            parameters.Add("RadioID=" + system.RadioID);
             NavigationHelper.Go("S_RadioDetailsView", parameters);
         }
 
