@@ -53,7 +53,7 @@ namespace Tests
             return port;
         }
 
-        private static ILocalService Connected(string address, string password)
+        internal static ILocalService Connected(string address, string password)
         {
             UserConfig.Settings.ServerAddress = address;
             UserConfig.Settings.ServerPort = Host(address);
