@@ -10,7 +10,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
     /// a module assign the real command after screens have already bound, without the screens
     /// having to rebind.
     /// </summary>
-    public class CommandProxy
+    public partial class CommandProxy
     {
         /// <summary>
         /// The wrappers are readonly and created together with the instance. Screens keep

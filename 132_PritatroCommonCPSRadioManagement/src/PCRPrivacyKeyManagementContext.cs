@@ -1,13 +1,14 @@
 using System.ComponentModel.Composition;
 using System.Collections.Generic;
 using System.Windows.Data;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
-using ResourceRepository = Pritatro.CommonCPS.RMC.ResourceRepository;
+using ResourceRepository = Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
 {

@@ -1,7 +1,7 @@
 using System.ComponentModel.Composition;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
+using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
 

@@ -5,12 +5,13 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Command;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
+using Microsoft.Practices.Prism.Commands;
+using Settings = Pritatro.CommonCPS.RadioManagement.Global.Properties.Settings;
+using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
 {
@@ -36,8 +37,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
         {
             // The commands are stored on the shared context's CommandProxy, which the view binds
             // through Context.CommandProxy; their enablement comes from the base class checks.
-            PCRPrivacyKeyManagementContext.CommandProxy.AddPrivacyKeyCommand = new RelayCommand(AddKey, base.CanAddKey);
-            PCRPrivacyKeyManagementContext.CommandProxy.DeletePrivacyKeyCommand = new RelayCommand(DeleteKey, base.CanDeleteKey);
+            PCRPrivacyKeyManagementContext.CommandProxy.AddPrivacyKeyCommand = new DelegateCommand<object>(AddKey, base.CanAddKey);
+            PCRPrivacyKeyManagementContext.CommandProxy.DeletePrivacyKeyCommand = new DelegateCommand<object>(DeleteKey, base.CanDeleteKey);
             addKeyRequest = new InteractionRequest<AddPrivacyKeyViewModel>();
             // Subscribes for the lifetime of the process. Refresh events are published regardless
             // of which screen is visible, so the handler filters them by module name.
@@ -51,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
         {
             // This module name string must match the one checked in ActiveMainModuleChanged and
             // SettingsChanged, or reloads will be silently skipped.
-            if (Global.ActiveMainModule != "PCRPrivacyKeyManagement") return;
+            if (Global.RuntimeInfo.ActiveMainModule != "PCRPrivacyKeyManagement") return;
             //Hot refresh
             (Context as IPCRPrivacyKeyManagementContext).LoadData();
         }
@@ -112,10 +113,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
                 //Hot refresh
                 (Context as IPCRPrivacyKeyManagementContext).Refresh();
             }
-            catch (Common.CustomException.CommonException commonException)
+            catch (Pritatro.Common.CustomException.CommonException commonException)
             {
                 // Log the error.
-                Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(commonException, Common.LogUtility.LoggingLevel.Error);
+                Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(commonException, Pritatro.Common.LogUtility.LoggingLevel.Error);
                 // Build a message for the user.
                 confirmationInteractionRequest.Raise(
                             new Notification
@@ -159,11 +160,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
                 // To handle SelectedItems collection changed after the grid load new data. 
                 (Context as IPCRPrivacyKeyManagementContext).Refresh();
             }
-            catch (Common.CustomException.CommonException exception)
+            catch (Pritatro.Common.CustomException.CommonException exception)
             {
                 // Unlike an add failure, a load failure shows exception.Message rather than the
                 // text looked up by error code.
-                Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(exception, Common.LogUtility.LoggingLevel.Error);
+                Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(exception, Pritatro.Common.LogUtility.LoggingLevel.Error);
                 // Build a message for the user.
                 this.confirmationInteractionRequest.Raise(
                              new Notification
@@ -183,7 +184,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
         {
             // A settings change reloads this screen only while it is the active one; otherwise
             // data loads on the next activation.
-            if (Global.ActiveMainModule != "PCRPrivacyKeyManagement")
+            if (Global.RuntimeInfo.ActiveMainModule != "PCRPrivacyKeyManagement")
             {
                 return;
             }
@@ -195,10 +196,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
                 // To handle SelectedItems collection changed after the grid load new data. 
                 (Context as IPCRPrivacyKeyManagementContext).Refresh();
             }
-            catch (Common.CustomException.CommonException exception)
+            catch (Pritatro.Common.CustomException.CommonException exception)
             {
                 //Log the error.
-                Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(exception, Common.LogUtility.LoggingLevel.Error);
+                Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(exception, Pritatro.Common.LogUtility.LoggingLevel.Error);
                 // Build a message for the user.
                 this.confirmationInteractionRequest.Raise(
                            new Notification

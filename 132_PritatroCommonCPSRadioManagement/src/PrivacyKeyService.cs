@@ -6,7 +6,7 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.Server.EntityModel;
-using ResourceRepository = Pritatro.CommonCPS.RMC.ResourceRepository;
+using ResourceRepository = Pritatro.CommonCPS.ResourceRepository;
 
 using Microsoft.Practices.Prism.Events;
 

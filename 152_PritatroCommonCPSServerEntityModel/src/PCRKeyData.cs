@@ -32,6 +32,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// How many configurations name the key.
         /// </summary>
         public int ReferenceCount { get; set; }
+
+        public string Comment { get; set; }
     }
 
     /// <summary>

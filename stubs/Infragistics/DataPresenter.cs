@@ -393,6 +393,11 @@ namespace Infragistics.Windows.DataPresenter
         }
 
         public int Index { get; private set; }
+
+        /// <summary>
+        /// The item of the data source the row shows; none for a row that shows no item.
+        /// </summary>
+        public object DataItem { get; protected set; }
     }
 
     /// <summary>
@@ -416,7 +421,13 @@ namespace Infragistics.Windows.DataPresenter
             cells = new CellCollection(this, fields);
         }
 
-        public object DataItem { get; private set; }
+        /// <summary>
+        /// The grid here is flat: a data record has no child records.
+        /// </summary>
+        public bool HasChildren
+        {
+            get { return false; }
+        }
 
         public CellCollection Cells
         {

@@ -465,6 +465,14 @@ namespace Infragistics.Windows.DataPresenter
             }
         }
 
+        /// <summary>
+        /// Puts the records where the grid's sorting places them.
+        /// </summary>
+        public void RefreshSort()
+        {
+            DataPresenter?.Items.Refresh();
+        }
+
         public int IndexOf(Record record)
         {
             DataRecord dataRecord = record as DataRecord;

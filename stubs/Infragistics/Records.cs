@@ -240,6 +240,8 @@ namespace Infragistics.Windows.DataPresenter
 
         public event EventHandler<RecordsInViewChangedEventArgs> RecordsInViewChanged;
 
+        public event EventHandler<CellsInViewChangedEventArgs> CellsInViewChanged;
+
         public event EventHandler<SortedEventArgs> Sorted;
 
         public FieldLayout DefaultFieldLayout
@@ -304,6 +306,7 @@ namespace Infragistics.Windows.DataPresenter
             selectedItems.Cells.Clear();
             OnRecordsChanged(e);
             RecordsInViewChanged?.Invoke(this, new RecordsInViewChangedEventArgs());
+            CellsInViewChanged?.Invoke(this, new CellsInViewChangedEventArgs());
         }
 
         /// <summary>
@@ -405,6 +408,10 @@ namespace Infragistics.Windows.DataPresenter.Events
     }
 
     public class RecordsInViewChangedEventArgs : EventArgs
+    {
+    }
+
+    public class CellsInViewChangedEventArgs : EventArgs
     {
     }
 
