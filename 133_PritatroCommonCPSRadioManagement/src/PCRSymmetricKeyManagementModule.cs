@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Microsoft.Practices.Prism.Regions;
 using Microsoft.Practices.Prism.Modularity;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Control.ViewManagement;
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
 {
     /// <summary>

@@ -12,7 +12,6 @@ using System.Windows;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
 using Microsoft.Practices.Prism.Events;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Views;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 
 

@@ -5,13 +5,13 @@ using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Command;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
+using Microsoft.Practices.Prism.Commands;
+using Settings = Pritatro.CommonCPS.RadioManagement.Global.Properties.Settings;
+using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Views;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
 {
@@ -30,10 +30,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
         {
             // The commands live on the shared context's proxy, so the view's button and context
             // menu bind through Context.CommandProxy rather than to this class directly.
-            PCRSymmetricKeyManagementContext.CommandProxy.AddSymmetricKeyCommand = new RelayCommand(AddKey, CanAddKey);
+            PCRSymmetricKeyManagementContext.CommandProxy.AddSymmetricKeyCommand = new DelegateCommand<object>(AddKey, CanAddKey);
             // Delete reuses the base class logic unchanged; only adding a key needs a
             // symmetric-key dialog.
-            PCRSymmetricKeyManagementContext.CommandProxy.DeleteSymmetricKeyCommand = new RelayCommand(base.DeleteKey, base.CanDeleteKey);
+            PCRSymmetricKeyManagementContext.CommandProxy.DeleteSymmetricKeyCommand = new DelegateCommand<object>(base.DeleteKey, base.CanDeleteKey);
             addKeyRequest = new InteractionRequest<AddSymmetricKeyViewModel>();
 
             // The event is broadcast to every module, so the handler filters on the active module
@@ -47,7 +47,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
         {
             // The module name string must match the one compared in ActiveMainModuleChanged and
             // SettingsChanged, or reloads stop happening.
-            if (Global.ActiveMainModule != "PCRSymmetricKeyManagement")
+            if (Global.RuntimeInfo.ActiveMainModule != "PCRSymmetricKeyManagement")
                 return;
 
             (Context as IPCRSymmetricKeyManagementContext).LoadData();
@@ -156,7 +156,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
         /// </summary>
         protected override void SettingsChanged(Settings settings)
         {
-            if (Global.ActiveMainModule != "PCRSymmetricKeyManagement")
+            if (Global.RuntimeInfo.ActiveMainModule != "PCRSymmetricKeyManagement")
                 return;
 
             try

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Constants;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.LogUtility;
 using Microsoft.Practices.Prism.Events;

@@ -59,4 +59,22 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Models
             }
         }
     }
+
+    public class SymmetricKey : KeyRecord
+    {
+        public int KeyID { get; set; }
+
+        public string KeyValue { get; set; }
+
+        public override void Copy(KeyRecord other)
+        {
+            base.Copy(other);
+            SymmetricKey key = other as SymmetricKey;
+            if (key != null)
+            {
+                KeyID = key.KeyID;
+                KeyValue = key.KeyValue;
+            }
+        }
+    }
 }
