@@ -171,11 +171,26 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAFirmware : TELTERAPackage
     {
+        /// <summary>
+        /// The models the firmware's build names, split by "|".
+        /// </summary>
+        public string ModelNumber { get; set; }
+
+        /// <summary>
+        /// The device kinds of those models, as bits.
+        /// </summary>
+        public int SupportedDevices { get; set; }
     }
 
     [Serializable]
     public class TELTERAHomeSet : TELTERAPackage
     {
+        public int TargetDevice { get; set; }
+
+        public string HomeLayout { get; set; }
+
+        public string Activities { get; set; }
+
         public string HomeLayoutDescription { get; set; }
     }
 
@@ -188,6 +203,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public bool? IsContainStage { get; set; }
 
         public int? RebootCount { get; set; }
+
+        public string ManifestVersion { get; set; }
+
+        public string PackageDescription { get; set; }
     }
 
     /// <summary>
@@ -196,6 +215,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAApplicationShortcut : TELTERAPackage
     {
+        public string ApplicationName { get; set; }
+
+        public string ApplicationPackageName { get; set; }
+
+        public string ApplicationClassName { get; set; }
     }
 
     /// <summary>
@@ -204,5 +228,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class TELTERAApplicationWidget : TELTERAPackage
     {
+        public string ApplicationName { get; set; }
+
+        public string ApplicationPackageName { get; set; }
+
+        public string ApplicationClassName { get; set; }
+
+        public string WidgetClassName { get; set; }
     }
 }

@@ -93,6 +93,39 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string UserLoginUnitID { get; set; }
         public string UserName { get; set; }
         public int? VRID { get; set; }
+        public string CodeplugPassword { get; set; }
+        public bool PasswordPerDevice { get; set; }
+
+        /// <summary>
+        /// The sum of the <see cref="ASTROPasswordPolicy"/> values the password must follow.
+        /// </summary>
+        public int PasswordPolicy { get; set; }
+    }
+
+    /// <summary>
+    /// A CSV row that imports a subscriber access control record of a PCR system: the record, the
+    /// names of the properties its columns set and the warnings the row gave.
+    /// </summary>
+    [Serializable]
+    public class ImportSACFromCSVRequest
+    {
+        public Guid? SystemUuid { get; set; }
+        public SACRecordSummary RecordData { get; set; }
+        public List<string> PropertiesToSet { get; set; }
+        public string WarningMsg { get; set; }
+    }
+
+    /// <summary>
+    /// A CSV row that imports a talkgroup site access record of a PCR system, as
+    /// <see cref="ImportSACFromCSVRequest"/> does a subscriber's.
+    /// </summary>
+    [Serializable]
+    public class ImportTGSAFromCSVRequest
+    {
+        public Guid? SystemUuid { get; set; }
+        public TGSARecord RecordData { get; set; }
+        public List<string> PropertiesToSet { get; set; }
+        public string WarningMsg { get; set; }
     }
 
     public partial class ImportRadioFromCSVRequest
@@ -100,6 +133,25 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string RadioAlias { get; set; }
         public string GroupName { get; set; }
         public string Comments { get; set; }
+        public Guid? ConfigUuid { get; set; }
+        public Guid? ProvisioningUuid { get; set; }
+        public string ProvisioningName { get; set; }
+
+        /// <summary>
+        /// The stored radio of the same serial number, which the row updates.
+        /// </summary>
+        public Guid Uuid { get; set; }
+        public string DeviceID { get; set; }
+
+        /// <summary>
+        /// The radio the row's radio is copied from; such a row is always written.
+        /// </summary>
+        public Radio CopiedRadio { get; set; }
+
+        /// <summary>
+        /// The warnings the row gave, shown with its job.
+        /// </summary>
+        public string WarningMsg { get; set; }
 
         /// <summary>
         /// The names of the request's properties whose CSV columns were left out of the file.

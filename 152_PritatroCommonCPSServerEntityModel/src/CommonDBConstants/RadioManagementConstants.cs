@@ -59,7 +59,20 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Success,
         TaggingRadio,
         WaitForConfirmation,
-        WaitToDownload
+        WaitToDownload,
+        Error,
+        CompletedWithError,
+        Finished,
+        Pause,
+        Warning,
+        Fail = Failed,
+        Failure = Failed,
+        JOB_STATUS_FAIL = Failed,
+        JOB_STATUS_FAILURE = Failed,
+        Cancel = Cancelled,
+        Successful = Success,
+        SUCCESS = Success,
+        Succeeded = Success
     }
 
     public enum OverwriteOption
@@ -69,6 +82,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Overwrite_Never,
         NeverOverwrite,
         OverwriteCodeplug,
+        Cancel,
         ALWAYS_OVERRIDE = Overwrite_Always,
     }
 
@@ -121,6 +135,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Digital,
         IPSite,
         IpOnly,
+        DBMode,
+        FileMode,
+        Offline,
+        OperationalModel,
+        Template,
+        TestMode,
     }
 
     public enum TargetReleaseType
@@ -228,7 +248,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         RFConventional,
         Analog,
         Digital,
-        Telephone
+        Telephone,
+        Portable,
+        Mobile,
+        RepeaterICC,
+        RepeaterICM,
+        ControlStation
     }
 
     public enum ValidateFieldType
@@ -249,13 +274,26 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Real,
         Template,
         ValidateAllFields,
-        WorkingCodeplugFields
+        WorkingCodeplugFields,
+        NotModified,
+        Radio,
+        ENTITY_TYPE,
+        SACRecordSummary,
+        TIATemplateId,
+        Tgsa,
+        Timestamp
     }
 
     public enum JobContainerStatus
     {
         Complete,
-        Error
+        Error,
+        Cancelled,
+        Failed,
+        Incompleted,
+        OnGoing,
+        Queued,
+        Completed = Complete
     }
 
     /// <summary>
