@@ -8,6 +8,11 @@
 // loaded instead.
 namespace System.Windows
 {
+    // The behaviours' trigger actions (084) act on it.
+    public class FrameworkElement : DependencyObject
+    {
+    }
+
     public struct GridLength
     {
     }

@@ -1,0 +1,11 @@
+// Stand-in for WPF's PresentationCore, which Mono does not have. WPF does not run there; but the
+// Radio Management client's behaviours (on the Microsoft.Xaml.Behaviors stand-in) derive from
+// Animatable, and Mono resolves a class's bases when it loads it: the tests load those classes,
+// and WCF's configuration then reads the attributes of every loaded type. On Windows the
+// framework's own assembly is loaded instead.
+namespace System.Windows.Media.Animation
+{
+    public abstract class Animatable : Freezable
+    {
+    }
+}
