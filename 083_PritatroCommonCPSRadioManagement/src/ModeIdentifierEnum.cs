@@ -17,7 +17,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         Astro,
         CodeplugMode,
         Digital,
-        MCPCHSPM
+        MCPCHSPM,
+        EmergencyService,
+        R56,
+        DB,
+        applicationWithCSS,
+        fileBasedApplication
     }
 
     /// <summary>

@@ -60,7 +60,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             // Every system summary is loaded up front in pages of 100, so each row is matched in
             // memory instead of by a server call. For example, 250 systems give pages at skip 0,
             // 100 and 200.
-            int radioSystemRecordCount = ServerAccessor.GetInstance().GetAllRadioSystemSummariesCount();
+            int radioSystemRecordCount = ServerAccessor.GetInstance().GetAllRadioSystemSummariesCount(null);
             List<APXRadioSystemSummary> allSystemSummaries = new List<APXRadioSystemSummary>();
 
             for (int skipCount = 0; skipCount < radioSystemRecordCount; skipCount += 100)
@@ -149,7 +149,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             // The validator may replace apxRadio through its out argument, and
                             // EditSystemFields then uses that replaced value. Because customized
                             // is always true here, the service gets false for that flag.
-                            if (_uiValidationService.ValidateWhenEditRadioSystemColumn(apxSystemSummary.ToUiModel<APXRadioSystemSummary, RadioSystem>(true), "RadioID", Int32.Parse(record.Fields[(int)CsvFieldIndex.NewRadioId]), !customized, out validatedDictionary, out apxRadio, out warningMessageForCurrentRecord))
+                            if (_uiValidationService.ValidateWhenEditRadioSystemColumn(apxSystemSummary.ToUiModel(true), "RadioID", Int32.Parse(record.Fields[(int)CsvFieldIndex.NewRadioId]), !customized, out validatedDictionary, out apxRadio, out warningMessageForCurrentRecord))
                             {
 
                                 if (customized)
@@ -257,7 +257,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                                     // conversion, since the UI model is built from the radio.
                                     APXTemplate template = ServerAccessor.GetInstance().GetTemplate(apxRadio.WorkingCodeplug.TemplateUuid.Value, true) as APXTemplate;
                                     apxRadio.WorkingCodeplug.Template = template;
-                                    ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<AstroSystem>() { currentRecord.ToUiModel<APXRadioSystem, AstroSystem>(apxRadio as APXRadio) });
+                                    ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<AstroSystem>() { currentRecord.ToUiModel(apxRadio as APXRadio) });
                                 }
                             }
                             else if (!isCachePresentOnCurrentView || currentRecord == null)
@@ -267,7 +267,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                                 isCachePresentOnCurrentView = vc.Any(q => q.ID.Equals(record.Uuid));
                                 if (isCachePresentOnCurrentView)
                                 {
-                                    ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<AstroSystem>() { record.ToUiModel<APXRadioSystemSummary, AstroSystem>(true) });
+                                    ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<AstroSystem>() { record.ToUiModel(true) });
                                 }
                                 else
                                 {

@@ -49,7 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     var radioSummary = (ServiceContainer.Instance.RadioService as IASTRORadioService).UpgradeRadioCodeplugVersion(JobContainerGuid, apxRadio, CodeplugVersion);
                     if (radioSummary != null)
                     {
-                        RadioBase uiRadio = radioSummary.ToUiModel<RadioSummary, RadioBase>(true);
+                        RadioBase uiRadio = radioSummary.ToUiModel(true);
                         ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<RadioBase>() { uiRadio });
                     }
 

@@ -14,7 +14,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using CommonUtility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility;
+using RMUtility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {
@@ -71,7 +71,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     throw new CommonException(CommonErrorCode.FIRM_Not_Find);
                 }
 
-                if (!CommonUtility.CompareTimeStamp(firmware.Timestamp, Firmware.Timestamp))
+                if (!RMUtility.CompareTimeStamp(firmware.Timestamp, Firmware.Timestamp))
                 {
                     throw new CommonException(CommonErrorCode.Data_Changed);
                 }
@@ -228,7 +228,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             throw new CommonException(CommonErrorCode.Radio_Not_Exist);
                         }
                         //check timestamp changed or not
-                        if (!CommonUtility.CompareTimeStamp(radio.Timestamp, r.RadioTimestamp))
+                        if (!RMUtility.CompareTimeStamp(radio.Timestamp, r.RadioTimestamp))
                         {
                             LogManager.GetLogger(LoggerName.RMCLoggerName).Error("RMC_Local_Data_Outof_Date");
                             throw new CommonException(CommonErrorCode.Data_Changed);
@@ -346,7 +346,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             throw new CommonException(CommonErrorCode.Radio_Not_Exist);
                         }
                         //check timestamp changed or not
-                        if (!CommonUtility.CompareTimeStamp(radio.Timestamp, astrobase.RadioTimestamp))
+                        if (!RMUtility.CompareTimeStamp(radio.Timestamp, astrobase.RadioTimestamp))
                         {
                             LogManager.GetLogger(LoggerName.RMCLoggerName).Error("RMC_Local_Data_Outof_Date");
                             throw new CommonException(CommonErrorCode.Data_Changed);

@@ -6,6 +6,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
+using SharedUtility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -164,7 +165,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 		/// </summary>
 		private ValidateEntitySet CreateValidateSet(Radio emRadio)
 		{
-			ValidateEntitySet validateEntitySet = CommonBase.Utility.Utility.GetValidateSet(emRadio);
+			ValidateEntitySet validateEntitySet = CommonBase.Utility.Utility.GetValidateSet(emRadio, null);
 		    if (emRadio.LastJob != null)
 		    {
 		        CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet.ValidateEntityList, emRadio.LastJob);

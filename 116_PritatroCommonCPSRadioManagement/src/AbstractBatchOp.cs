@@ -393,7 +393,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         private void _bk_DoWork(object sender, DoWorkEventArgs e)
         {
             // The measurer is started on the worker thread and stopped in the completion handler.
-            Measurer = PerformanceMeasure.StartNew(new OperationInfo(OperationType.NotSet, JobName));
+            Measurer = PerformanceMeasure.StartNewAutomatic(new OperationInfo(OperationType.NotSet, JobName));
             
             //add the job container info
             AddBatchJobContainer();
@@ -461,7 +461,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
             if (null != Measurer)
             {
-                Measurer.Stop();
+                Measurer.Dispose();
             }
         }
 

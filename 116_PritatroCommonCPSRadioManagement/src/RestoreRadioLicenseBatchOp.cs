@@ -94,7 +94,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 }
                 // Measurer may be null, which leaves the sub-measurer null; the using block and
                 // the null-conditional below both accept that.
-                IAutomaticPerformanceMeasurer iAutomaticPerformanceMeasurer = Measurer?.StartAutomaticSubMeasurer(new OperationInfo("Restore License")
+                IPerformanceMeasurer iAutomaticPerformanceMeasurer = Measurer?.StartAutomaticSubMeasurer(new OperationInfo("Restore License")
                     .AddOrUpdateParameter("Serial Number", radio));
                 using (iAutomaticPerformanceMeasurer)
                 {

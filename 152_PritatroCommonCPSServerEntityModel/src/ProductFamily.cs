@@ -145,6 +145,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         MCL_PROTOCOL = MOTOTRBO | DMR,
         DMR_SMARTNET = DMR | Mobile,
         DMR_CAPACITY_PLUS = DMR | Portable,
-        TRIDENT = DMR | MCU
+        TRIDENT = DMR | MCU,
+        // The names the batch operations (116) give the APX and the PCR line.
+        ASTRO25Apx = APX,
+        Matrix = RADIUS_PCR
     }
 }
