@@ -47,7 +47,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 {
                     // The set is built from the container's own ID and timestamp. The server is
                     // given the timestamp the client last saw.
-                    ValidateEntitySet validateSet = new ValidateEntitySet((Guid)jobContainer.ID, ValidateFieldType.Radio);
+                    ValidateEntitySet validateSet = new ValidateEntitySet { RelatedObject = (Guid)jobContainer.ID, Type = ValidateFieldType.Radio };
                     validateSet.ValidateEntityList.Add(new ValidatedField((Guid)jobContainer.ID, ValidateFieldType.Radio, jobContainer.TimeStamp));
                     ServerAccessor.GetInstance().DeleteJobContainer(JobContainerGuid, (Guid)jobContainer.ID, validateSet, jobContainer.ContainerName);
                 }

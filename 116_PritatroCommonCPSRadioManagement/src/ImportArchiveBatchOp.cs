@@ -248,13 +248,11 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             job.ErrorCode = null;
                             if (exception.Message == Resources.RADIO_HAS_EXISTS)
                                 {
-                                    job.WarningMessage = WarningMessageConverter.OriginalToSource(PropertyHelper.GetPropertyName(() => Resources.RADIO_HAS_EXISTS)
-                                        , 0);
+                                    job.WarningMessage = WarningMessageConverter.OriginalToSource(PropertyHelper.GetPropertyName(() => Resources.RADIO_HAS_EXISTS));
                                 }
                                 else
                                 {
-                                    job.WarningMessage = WarningMessageConverter.OriginalToSource(PropertyHelper.GetPropertyName(() => Resources.RMC_Warning_ImportCP_FlashCodeChanged_Override)
-                                        , 0);
+                                    job.WarningMessage = WarningMessageConverter.OriginalToSource(PropertyHelper.GetPropertyName(() => Resources.RMC_Warning_ImportCP_FlashCodeChanged_Override));
                                 }
                             job.JobStatus = JobStatus.Warning;
                             // The radio is null when parsing threw, so the description is built

@@ -71,7 +71,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     {
                         serialNumber = record.Fields[0];
                     }
-                    var exceptionImport = new CommonException(CommonErrorCode.RecordFailedImportException, serialNumber, exception.Message);
+                    var exceptionImport = new CommonException(CommonErrorCode.RecordFailedImportException, serialNumber, exception);
                     this.CreateFailJob(exceptionImport, serialNumber);
                 }
 
@@ -332,7 +332,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             serialNumber = r.Fields[0];
                         }
 
-                        var ex = new CommonException(CommonErrorCode.RecordFailedImportException, serialNumber, exception.Message);
+                        var ex = new CommonException(CommonErrorCode.RecordFailedImportException, serialNumber, exception);
                         this.CreateFailJob(ex, serialNumber);
                     }
 

@@ -69,7 +69,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             // visited.
             for (int i = 0; i < TotalRadioCount; i += pageSize)
             {
-                List<RadioSummary> radioSummaries = ServerAccessor.GetInstance()
+                IList<RadioSummary> radioSummaries = ServerAccessor.GetInstance()
                     .GetRadioSummaries(i, pageSize, null, _workMode);
 
                 foreach (var r in radioSummaries)

@@ -93,7 +93,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 							// other level, or no match, fails this radio.
 							if (attachedKeyData.AccessLevelType == KeyAccessLevelType.Read || attachedKeyData.AccessLevelType == KeyAccessLevelType.Basic)
 							{
-								result = astroService.QueryAndUpdateRadio(JobContainerGuid, ModelConverter.ToServerModel(astroRadio), type, systemOwnerKeyId, astroRadio.DisableWriteProtect.Value, astroRadio.AskRequired);
+								result = astroService.QueryAndUpdateRadio(JobContainerGuid, ModelConverter.ToServerModel(astroRadio), type, systemOwnerKeyId, astroRadio.DisableWriteProtect.Value, astroRadio.AskRequired.Value);
 							}
 							else
 							{

@@ -87,7 +87,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string BluetoothDUNSubscriberIP { get; set; }
         public string BluetoothFriendlyName { get; set; }
         public string ForeignIP { get; set; }
-        public int OtarID { get; set; }
+        public int? OtarID { get; set; }
         public string PeerIP { get; set; }
         public string SubscriberIP { get; set; }
         public string UserLoginUnitID { get; set; }
