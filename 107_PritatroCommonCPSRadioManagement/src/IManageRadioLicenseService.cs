@@ -30,10 +30,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// across one submission or restore.
         /// </summary>
         CFSUpdateResult SubmitLicenseAssignment(List<EIDDetail> EIDDetailList, RadioBase device,
-                    Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID);
+                    Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null);
 
         CFSUpdateResult RestoreDevice(List<RadioLicenseBase> selectedList,
-                                   Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID);
+                                   Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null);
 
         /// <summary>
         /// The regenerated template is returned through newTemplateContent. syncData is a loose

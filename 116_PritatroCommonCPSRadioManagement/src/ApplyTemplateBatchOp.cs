@@ -100,7 +100,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 }
 
                 //radio exception
-                RadioSummary radioSummary = ServerAccessor.GetInstance().GetRadioByDeviceUuid(item.ID.Value);
+                Radio radioSummary = ServerAccessor.GetInstance().GetRadioByDeviceUuid(item.ID.Value);
                 // The radio may have been deleted since it was selected; it is logged as failed
                 // and skipped.
                 if (radioSummary == null)
