@@ -87,6 +87,16 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
+        /// The server's option of a read job: a read that generates a template or configuration
+        /// from the radio's codeplug applies it to the radio (the one such option the server has);
+        /// a plain read has none.
+        /// </summary>
+        public static ImportOption ConverterUIReadyJobtOptionToServerReadyJobtOption(this bool generateTemplateOrConfig, bool applyToRadio)
+        {
+            return generateTemplateOrConfig ? ImportOption.C_GenerateTemplateApplyToRadio : ImportOption.None;
+        }
+
+        /// <summary>
         /// The connection a transport reaches the radio over.
         /// </summary>
         public static int ConvertTransportToConnectionMethod(this TransportPreference transport, Radio radio)

@@ -28,7 +28,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         /// <summary>
         /// Typed text as it is kept: without surrounding blanks, and empty for none.
         /// </summary>
-        public static string GetActualValue(string text)
+        public static string GetActualValue(this string text)
         {
             return text == null ? string.Empty : text.Trim();
         }
