@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using BL.Constructor.Interface;
 using BL.Core.Interface;
@@ -33,6 +34,12 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public bool CheckIfMismatchedStatus(List<RadioFeatureSet> mismatch)
         {
             return mismatch != null && mismatch.Count > 0;
+        }
+
+        public bool DeleteTelePortSet(Guid jobContainerUuid, RecordSummary set)
+        {
+            return ServerAccessor.GetInstance().DeleteTelePortSet(jobContainerUuid, new Guid(set.UUID), set.SetName,
+                ValidateEntityBuilder.CreateValidateEntityForDeleteTelePortSet(set));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using BL.Core.Interface;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -23,5 +24,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// Whether a mismatch check found a feature the radio lacks.
         /// </summary>
         bool CheckIfMismatchedStatus(List<RadioFeatureSet> mismatch);
+
+        /// <summary>
+        /// Deletes a TelePort set as a job of the batch; whether the server deleted it.
+        /// </summary>
+        bool DeleteTelePortSet(Guid jobContainerUuid, RecordSummary set);
     }
 }

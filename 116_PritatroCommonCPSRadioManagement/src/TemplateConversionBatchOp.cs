@@ -110,7 +110,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     {
                         List<UIModels.Configuration> configurationModels = new List<UIModels.Configuration>
                     {
-                       LocalService.ModelConverter.ToUiModel(summary)
+                       RadioManagement.LocalService.ModelConverter.ToUiModel(summary)
                     };
 
                         // notify caller or other subscriber 

@@ -61,6 +61,19 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
             return set;
         }
 
+        /// <summary>
+        /// A set about the template, holding its own timestamp.
+        /// </summary>
+        public static ValidateEntitySet GetValidateSet(Template template)
+        {
+            ValidateEntitySet set = new ValidateEntitySet();
+            set.RelatedObject = template.Uuid;
+            set.Type = ValidateFieldType.Template;
+            set.ValidateEntityList = new List<ValidatedField>();
+            set.ValidateEntityList.AppendValidatedField(template);
+            return set;
+        }
+
         private static ValidateFieldType GetValidateFieldType(object entity)
         {
             if (entity is Radio) return ValidateFieldType.Device;
