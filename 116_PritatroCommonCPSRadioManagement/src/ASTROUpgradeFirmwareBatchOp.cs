@@ -139,7 +139,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                                         // model number maps to a bundle name. Only the three names
                                         // below pick a sub-package, so any other mapping, or a
                                         // model not in the map, ends in FIRM_Not_Find.
-                                        if (RadioNext.TargetModelMap.ModelNumber.TryGetValue(devRadio.ModelNumber, out packageName))
+                                        if (SharedServices.RadioNext.TargetModelMap.ModelNumber.TryGetValue(devRadio.ModelNumber, out packageName))
                                         {
                                             if (packageName == "amp_sdm660_64")
                                             {

@@ -68,7 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     // The archive is transferred on the server before it is downloaded to a local
                     // file.
                     ServerAccessor.GetInstance().TransferArchiveFileById(templateInfo.ArchiveFileUuid);
-                    file = Operation.RadioConversion.MigrationOpUtility.Instance.DownloadArchiveFile(templateInfo.ArchiveFileUuid);
+                    file = Operation.RadioConversion.MigrationOpUtility.Instance.DownloadArchiveFile(templateInfo.ArchiveFileUuid, null);
                     Dictionary<int, int> _upgradeMaps;
                     Radio radio = ServiceContainer.Instance.RadioService.ParseArchive(file, true, null, out _upgradeMaps);
                     Template template = radio.WorkingCodeplug.Template;

@@ -419,6 +419,20 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class MigrateTemplateParameter : BatchJobParameter
     {
+        public MigrateTemplateParameter(Guid batchJobContainerUuid, Template template, Radio radio, List<RadioInfoForApplyTemplate> radioInfoList, string jobDescription)
+        {
+            BatchJobContainerUuid = batchJobContainerUuid;
+            Template = template;
+            Radio = radio;
+            RadioInfoList = radioInfoList;
+            JobDescription = jobDescription;
+        }
+
+        public Template Template { get; set; }
+
+        public Radio Radio { get; set; }
+
+        public List<RadioInfoForApplyTemplate> RadioInfoList { get; set; }
     }
 
     [Serializable]
