@@ -225,6 +225,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string BPSoftwareVersion { get; set; }
 
         public List<ASTROFirmware> SubFirmwares { get; set; }
+
+        // Set by the CPS that analyses the firmware file: whether it can take this package.
+        public bool IsCompatible { get; set; }
     }
 
     public partial class RMFile
