@@ -308,6 +308,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class RadioFeature
     {
         public string LicenseName { get; set; }
+
+        // The radio the feature belongs to; cleared before the features travel back alone.
+        public Radio Radio { get; set; }
     }
 
     public partial class RadioFeatureRequest
