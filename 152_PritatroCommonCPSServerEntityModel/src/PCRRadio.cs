@@ -9,6 +9,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public partial class MatrixRadio : Radio
     {
         public IPProgramSystem IPProgramSystem { get; set; }
+
+        /// <summary>
+        /// Whether the radio has a display (the configuration report tells display and
+        /// non-display models apart by it).
+        /// </summary>
+        public bool IsDisplay { get; set; }
     }
 
     /// <summary>

@@ -120,5 +120,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
             get { return (System.Collections.Specialized.StringCollection)this["LastSelectedItems"]; }
             set { this["LastSelectedItems"] = value; }
         }
+
+        /// <summary>
+        /// The offset (Tx less Rx) last entered for a PCR conventional personality; empty when
+        /// none was entered.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string PCRConventionalPersonalityOffset
+        {
+            get { return (string)this["PCRConventionalPersonalityOffset"]; }
+            set { this["PCRConventionalPersonalityOffset"] = value; }
+        }
     }
 }
