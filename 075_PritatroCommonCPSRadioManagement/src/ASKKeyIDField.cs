@@ -30,16 +30,13 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             // Key types or access levels missing from these maps are shown as an empty column
             // instead of throwing.
             Dictionary<KeyType, string> typeDic = new Dictionary<KeyType, string>();
-            typeDic.Add(KeyType.ADVANCED_CONV_SYSTEM_KEY, Resources.ASTRO_ASKType_ADVANCED_CONV_SYSTEM_KEY);
-            typeDic.Add(KeyType.ADVANCED_SYSTEM_KEY, Resources.ASTRO_ASKType_ADVANCED_SYSTEM_KEY);
-            typeDic.Add(KeyType.ADVANCED_WACN_KEY, Resources.ASTRO_ASKType_ADVANCED_WACN_KEY);
-            typeDic.Add(KeyType.UNDEFINED_KEY, Resources.ASTRO_ASKType_UNDEFINED_KEY);
-            typeDic.Add(KeyType.NONE, Resources.ASTRO_ASKType_None);
+            typeDic.Add(KeyType.Advanced, Resources.ASTRO_ASKType_ADVANCED_SYSTEM_KEY);
+            typeDic.Add(KeyType.WACN, Resources.ASTRO_ASKType_ADVANCED_WACN_KEY);
+            typeDic.Add(KeyType.UNKNOWN, Resources.ASTRO_ASKType_UNDEFINED_KEY);
 
             Dictionary<KeyAccessLevelType, string> accessLevelDic = new Dictionary<KeyAccessLevelType, string>();
-            accessLevelDic.Add(KeyAccessLevelType.LIMITED_ACC, Resources.ASTRO_ASKAccess_LIMITED_ACC);
-            accessLevelDic.Add(KeyAccessLevelType.FULL_ACC, Resources.ASTRO_ASKAccess_UNLM_ACC);
-            accessLevelDic.Add(KeyAccessLevelType.FULL_ACC_NO_WP, Resources.ASTRO_ASKAccess_UNLM_ACC_WITHOUT_WP);
+            accessLevelDic.Add(KeyAccessLevelType.Limit, Resources.ASTRO_ASKAccess_LIMITED_ACC);
+            accessLevelDic.Add(KeyAccessLevelType.Unlimit, Resources.ASTRO_ASKAccess_UNLM_ACC);
 
             var tempIndexList = SystemKeyHelper.GetSystemKeyList();
             // The header is laid out with tab stops to line up with the padded columns that
@@ -58,11 +55,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 string kSN = key.iBtnSerialNum;
                 // Shorter access level labels get extra tabs so the write protect column stays
                 // aligned across rows.
-                if (key.AccessLevelType == KeyAccessLevelType.FULL_ACC) { kAccessLevel += "\t"; }
-                if (key.AccessLevelType == KeyAccessLevelType.LIMITED_ACC) { kAccessLevel += "\t\t"; }
+                if (key.AccessLevelType == KeyAccessLevelType.Unlimit) { kAccessLevel += "\t"; }
+                if (key.AccessLevelType == KeyAccessLevelType.Limit) { kAccessLevel += "\t\t"; }
                 // A serial number equal to the None ID gets one extra tab for the same alignment
                 // reason.
-                if (key.iBtnSerialNum == IAResources.None_Id) { kSN = key.iBtnSerialNum + "\t"; }
+                if (key.iBtnSerialNum == CommonResources.AppResources.None_Id) { kSN = key.iBtnSerialNum + "\t"; }
                 // System IDs are shown in uppercase hexadecimal, so 255 appears as FF.
                 index.Append(TipsForSystemKey(key.SystemID.ToString("X"), kType, kSN, kAccessLevel, key.WriteProtectEnabled.ToString()));
             }

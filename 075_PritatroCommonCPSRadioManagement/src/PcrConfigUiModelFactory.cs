@@ -165,7 +165,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement {
 			}
 			else if (recSet.Name == "PCRLanguageList")
 			{
-				setCategory = new PcrSetCategoryLP(recSet, fnNameField: "LanguageID", fnLocalName: "LanguageName");
+				setCategory = new PcrSetCategoryLP(recSet, idFieldName: "LanguageID", nameFieldName: "LanguageName");
 			}
 			else if (recSet.Name == "EnhancedPrivacyKeys")
 			{
@@ -641,7 +641,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement {
 			: base(node)
 		{
 			_items = new ObservableCollection<ListFieldItem>();
-			_keyList = ServerAccessor.GetInstance().ListMatrixKeys(MatrixKeyType.OTAP);
+			_keyList = ServerAccessor.GetInstance().ListMatrixKeys(MatrixKeyType.OTAP, 0, ServerAccessor.GetInstance().GetMatrixKeysCount(MatrixKeyType.OTAP));
 			foreach (var key in _keyList)
 			{
 				var otapKey = (MatrixOTAPKey)key;

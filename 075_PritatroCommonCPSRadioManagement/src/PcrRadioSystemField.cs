@@ -38,7 +38,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         value.ToString(),
                         true,
                         true, 
-                        isValid: true, isReadOnly: false, toolTip: "", isPotentialHint: false);
+                        isReadonly: false);
                     _items.Add(item);
                 }
             }

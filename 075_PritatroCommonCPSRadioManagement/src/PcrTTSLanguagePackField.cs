@@ -23,6 +23,24 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         #endregion
 
+        /// <summary>
+        /// Offers the language packs of the document's PCRLanguageList, shown by name and stored
+        /// by their ID.
+        /// </summary>
+        public PcrTTSLanguagePackField(IField node)
+            : base(node)
+        {
+            _items = new ObservableCollection<Field.ListFieldItem>();
+            IRecSet languages = node.Document.GetTopSetList().FirstOrDefault(x => x.Name == "PCRLanguageList");
+            if (languages != null)
+            {
+                foreach (IRecord record in languages)
+                {
+                    _items.Add(new Field.ListFieldItem(((IStrField)record["LanguageName"]).Value, ((IStrField)record["LanguageID"]).Value));
+                }
+            }
+        }
+
         #region Properties
 
         /// <summary>
