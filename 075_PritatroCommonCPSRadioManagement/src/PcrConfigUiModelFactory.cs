@@ -78,7 +78,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement {
 					if (null != refField.Parent.GetChild("VoiceAnnouncementListItems")) {
 						uiField = new NormalRefField(refField);
 					} else {
-						uiField = new PoolRefField(refField);
+						uiField = new GlobalPoolRefField(refField);
 					}
 				} else {
 					uiField = new NormalRefField(refField);

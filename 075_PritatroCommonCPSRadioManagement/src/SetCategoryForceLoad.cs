@@ -305,7 +305,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             else
             {
-                excepitonMsg = ConfigEditorUtility.GenerateErrorInfo(cpsMsgs, (int)CPSMessageCode.MSGCODE_UNKNOWNERROR);
+                excepitonMsg = ConfigEditorUtility.GenerateErrorInfo(cpsMsgs);
                 CommonExceptionData commonData = new CommonExceptionData(CommonErrorCode.RMCErrorCode_OperationFailedWithReason, new string[] { UIName, excepitonMsg });
                 throw new CommonException(commonData);
             }
@@ -392,7 +392,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             else
             {
-                excepitonMsg = ConfigEditorUtility.GenerateErrorInfo(cpsMsgs, (int)CPSMessageCode.MSGCODE_UNKNOWNERROR);
+                excepitonMsg = ConfigEditorUtility.GenerateErrorInfo(cpsMsgs);
                 CommonExceptionData commonData = new CommonExceptionData(CommonErrorCode.RMCErrorCode_OperationFailedWithReason, new string[] { UIName, excepitonMsg });
                 throw new CommonException(commonData);
             }
@@ -575,7 +575,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             else
             {
-                excepitonMsg = ConfigEditorUtility.GenerateErrorInfo(cpsMsgs, (int)CPSMessageCode.MSGCODE_UNKNOWNERROR);
+                excepitonMsg = ConfigEditorUtility.GenerateErrorInfo(cpsMsgs);
                 CommonExceptionData commonData = new CommonExceptionData(CommonErrorCode.RMCErrorCode_OperationOnXfailedWithY,
                     new string[] {(set.Parent as SetCategory).UIName, excepitonMsg});
                 throw new CommonException(commonData);

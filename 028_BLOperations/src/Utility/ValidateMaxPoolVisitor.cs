@@ -43,7 +43,7 @@ namespace BL.Operations.Utility
                     if (!errorRecsetName.Contains(set.Name))
                     {
                         string[] para = { newPoolNumber.ToString(CultureInfo.InvariantCulture), set.MaxPoolNum.ToString(CultureInfo.InvariantCulture) };
-                        CPSMessage err = new CPSMessage(set, MessageLevel.SEVERE, (Pritatro.Common.CustomException.CPSErrorCodes)700100103, para);
+                        CPSMessage err = new CPSMessage(set, MessageLevel.SEVERE, (Pritatro.Common.CustomException.CPSErrorCodes)BL.Compile.Interface.BLCompileDefectId.PoolExceedMax, para);
 
                         errorMsg.Add(err);
                         errorRecsetName.Add(set.Name);
