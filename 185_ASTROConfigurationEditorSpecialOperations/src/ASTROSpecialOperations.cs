@@ -19,6 +19,10 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
         bool CheckWhetherSystemKeyLoaded4SelectedRecord(IRecord trunkingSystemRecord);
 
         bool CheckWhetherSystemKeyLoaded4SelectedRecord_FromDBValue(string setType, string allowLegacySoftwareKey, string coverageType, string systemID, string homeWACNID);
+
+        bool CanAddFNESetInConfigurationModeWithInputData(IRecSet recSet, int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey);
+
+        bool CanAddFNESetInSetModeWithInputData(string setCategoryName, int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey);
     }
 
     public static class ASTROOperationsFactory
@@ -89,6 +93,29 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
             int.TryParse(systemID, NumberStyles.Integer, CultureInfo.InvariantCulture, out sysID);
             int.TryParse(homeWACNID, NumberStyles.Integer, CultureInfo.InvariantCulture, out wacnID);
             return IsSystemKeyLoaded(coverageType, sysID, wacnID, allowLegacy);
+        }
+
+        /// <summary>
+        /// An FNE set with the values entered in the add dialog (the coverage type as its code)
+        /// can be added when the system key those values need is loaded.
+        /// </summary>
+        public bool CanAddFNESetInConfigurationModeWithInputData(IRecSet recSet, int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey)
+        {
+            return IsSystemKeyLoaded(coverageType, systemID, homeWACNID, allowSoftwareKey);
+        }
+
+        /// <summary>
+        /// The same check when a set is added in set mode.
+        /// </summary>
+        public bool CanAddFNESetInSetModeWithInputData(string setCategoryName, int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey)
+        {
+            return IsSystemKeyLoaded(coverageType, systemID, homeWACNID, allowSoftwareKey);
+        }
+
+        private static bool IsSystemKeyLoaded(int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey)
+        {
+            return IsSystemKeyLoaded(coverageType == ASTRO.RadioFeatures.Consts.TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Value ? IntraWACNRoaming : null,
+                systemID, homeWACNID, allowSoftwareKey);
         }
 
         /// <summary>
