@@ -624,6 +624,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         int GetPCRSystemCountByRadio(Guid radioUuid);
         IList<MatrixKey> ListMatrixKeys(MatrixKeyType keyType, int startIndex, int length);
         int GetMatrixKeysCount(MatrixKeyType keyType);
+        /// <summary>
+        /// Gives the keys a configuration names the values the server holds for them.
+        /// </summary>
+        PCRKeyData FillPcrKeyData(PCRKeyData keys);
         IList<SACRecordSummary> GetALLSACRecords(Guid systemUuid, int startIndex, int length);
         int GetALLSACRecordsCount(Guid systemUuid);
         List<TGSARecord> GetALLTGSARecords(Guid systemUuid, int startIndex, int length);

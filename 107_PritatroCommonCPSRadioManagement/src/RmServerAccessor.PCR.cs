@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
@@ -9,6 +10,50 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
     /// </summary>
     public partial class RmServerAccessor
     {
+        /// <summary>
+        /// Privacy and symmetric keys are matched to the server's by key ID, RAS keys by alias. A
+        /// key the server does not hold keeps the value it has.
+        /// </summary>
+        public PCRKeyData FillPcrKeyData(PCRKeyData keys)
+        {
+            List<MatrixPrivacyKey> privacyKeys = AllMatrixKeys(MatrixKeyType.PrivacyKey).OfType<MatrixPrivacyKey>().ToList();
+            foreach (MatrixPrivacyKey key in keys.PrivacyKeys)
+            {
+                MatrixPrivacyKey serverKey = privacyKeys.FirstOrDefault(k => k.Id == key.Id);
+                if (serverKey != null)
+                {
+                    key.Value = serverKey.Value;
+                }
+            }
+
+            List<MatrixSymmetricKey> symmetricKeys = AllMatrixKeys(MatrixKeyType.SymmetricKey).OfType<MatrixSymmetricKey>().ToList();
+            foreach (MatrixSymmetricKey key in keys.SymmetricKeys)
+            {
+                MatrixSymmetricKey serverKey = symmetricKeys.FirstOrDefault(k => k.Id == key.Id);
+                if (serverKey != null)
+                {
+                    key.Value = serverKey.Value;
+                }
+            }
+
+            List<MatrixRASKey> rasKeys = AllMatrixKeys(MatrixKeyType.RASKey).OfType<MatrixRASKey>().ToList();
+            foreach (MatrixRASKey key in keys.RASKeys)
+            {
+                MatrixRASKey serverKey = rasKeys.FirstOrDefault(k => k.Alias == key.Alias);
+                if (serverKey != null)
+                {
+                    key.Value = serverKey.Value;
+                }
+            }
+
+            return keys;
+        }
+
+        private IList<MatrixKey> AllMatrixKeys(MatrixKeyType keyType)
+        {
+            return ListMatrixKeys(keyType, 0, GetMatrixKeysCount(keyType));
+        }
+
         public List<PCRRadioSystemSummary> ListPCRRadioSystemSummaries(Guid? groupUuid, int startIndex, int length)
         {
             try
