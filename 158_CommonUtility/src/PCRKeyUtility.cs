@@ -48,6 +48,22 @@ namespace CommonUtility
                 && cache.RASKeys.Select(k => k.Alias).OrderBy(a => a).SequenceEqual(keys.RASKeys.Select(k => k.Alias).OrderBy(a => a));
         }
 
+        /// <summary>
+        /// The keys a stored configuration names.
+        /// </summary>
+        public static PCRKeyData LoadData(Configuration configuration)
+        {
+            return PCR.RadioFeatures.Utility.PCRKeyUtil.LoadPCRKeysFromDBNode(configuration.DBNode);
+        }
+
+        /// <summary>
+        /// Writes the keys' values into a stored configuration.
+        /// </summary>
+        public static void Update(PCRKeyData keys, Configuration configuration)
+        {
+            PCR.RadioFeatures.Utility.PCRKeyUtil.UpdatePCRKeysInDBNode(configuration.DBNode, keys);
+        }
+
         private static bool IsHexText(string value)
         {
             return !string.IsNullOrEmpty(value) && value.All(Uri.IsHexDigit);

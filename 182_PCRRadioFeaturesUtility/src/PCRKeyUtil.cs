@@ -92,6 +92,115 @@ namespace PCR.RadioFeatures.Utility
             }
         }
 
+        /// <summary>
+        /// The keys a stored configuration's key records name, each once, as
+        /// LoadPCRKeysFromDocument reads them from a document.
+        /// </summary>
+        public static PCRKeyData LoadPCRKeysFromDBNode(DBNode configuration)
+        {
+            PCRKeyData keys = new PCRKeyData();
+            foreach (KeyValuePair<DBNode, string> item in KeyRecords(configuration, PrivacyKeySets))
+            {
+                int id = int.Parse(FieldOf(item.Key, item.Value + "PKEYID").Value, CultureInfo.InvariantCulture);
+                if (!keys.PrivacyKeys.Exists(key => key.Id == id))
+                {
+                    string value = FieldOf(item.Key, item.Value + "PKEY").Value;
+                    keys.PrivacyKeys.Add(new MatrixPrivacyKey { Id = id, Alias = FieldOf(item.Key, item.Value + "PKEYALIAS").Value, Value = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture) });
+                }
+            }
+
+            foreach (KeyValuePair<DBNode, string> item in KeyRecords(configuration, SymmetricKeySets))
+            {
+                int id = int.Parse(FieldOf(item.Key, item.Value + "PKEYID").Value, CultureInfo.InvariantCulture);
+                if (!keys.SymmetricKeys.Exists(key => key.Id == id))
+                {
+                    keys.SymmetricKeys.Add(new MatrixSymmetricKey { Id = id, Alias = FieldOf(item.Key, item.Value + "PKEYALIAS").Value, Value = FieldOf(item.Key, item.Value + "PKEY").Value });
+                }
+            }
+
+            foreach (KeyValuePair<DBNode, string> item in KeyRecords(configuration, RASKeySets))
+            {
+                string alias = FieldOf(item.Key, item.Value + "RASALIAS").Value;
+                if (!keys.RASKeys.Exists(key => key.Alias == alias))
+                {
+                    keys.RASKeys.Add(new MatrixRASKey { Alias = alias, Value = FieldOf(item.Key, item.Value + "RASKEY").Value });
+                }
+            }
+
+            return keys;
+        }
+
+        /// <summary>
+        /// Writes each key's value into the stored configuration's records that name it, as
+        /// UpdatePCRKeysInDocument does in a document.
+        /// </summary>
+        public static void UpdatePCRKeysInDBNode(DBNode configuration, PCRKeyData keys)
+        {
+            foreach (KeyValuePair<DBNode, string> item in KeyRecords(configuration, PrivacyKeySets))
+            {
+                int id = int.Parse(FieldOf(item.Key, item.Value + "PKEYID").Value, CultureInfo.InvariantCulture);
+                MatrixPrivacyKey key = keys.PrivacyKeys.FirstOrDefault(k => k.Id == id);
+                if (key != null && key.Value.HasValue)
+                {
+                    FieldOf(item.Key, item.Value + "PKEY").Value = key.Value.Value.ToString("X", CultureInfo.InvariantCulture);
+                }
+            }
+
+            foreach (KeyValuePair<DBNode, string> item in KeyRecords(configuration, SymmetricKeySets))
+            {
+                int id = int.Parse(FieldOf(item.Key, item.Value + "PKEYID").Value, CultureInfo.InvariantCulture);
+                MatrixSymmetricKey key = keys.SymmetricKeys.FirstOrDefault(k => k.Id == id);
+                if (key != null && key.Value != null)
+                {
+                    FieldOf(item.Key, item.Value + "PKEY").Value = key.Value;
+                }
+            }
+
+            foreach (KeyValuePair<DBNode, string> item in KeyRecords(configuration, RASKeySets))
+            {
+                MatrixRASKey key = keys.RASKeys.FirstOrDefault(k => k.Alias == FieldOf(item.Key, item.Value + "RASALIAS").Value);
+                if (key != null && key.Value != null)
+                {
+                    FieldOf(item.Key, item.Value + "RASKEY").Value = key.Value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A stored record's field: the child node of that name.
+        /// </summary>
+        private static Field FieldOf(DBNode record, string fieldName)
+        {
+            return record.ChildNodesList.OfType<Field>().First(field => field.Name == fieldName);
+        }
+
+        /// <summary>
+        /// The records of the named key sets wherever they stand in a stored configuration (a
+        /// set's records are the children of the node named after it), each with the field name
+        /// prefix of its set.
+        /// </summary>
+        private static List<KeyValuePair<DBNode, string>> KeyRecords(DBNode node, Dictionary<string, string> keySets)
+        {
+            List<KeyValuePair<DBNode, string>> records = new List<KeyValuePair<DBNode, string>>();
+            if (node.ChildNodesList != null)
+            {
+                string prefix = null;
+                if (node.Name != null)
+                {
+                    keySets.TryGetValue(node.Name, out prefix);
+                }
+                foreach (DBNode child in node.ChildNodesList)
+                {
+                    if (prefix != null && child is Record)
+                    {
+                        records.Add(new KeyValuePair<DBNode, string>(child, prefix));
+                    }
+                    records.AddRange(KeyRecords(child, keySets));
+                }
+            }
+            return records;
+        }
+
         private static string FieldText(IRecord record, string fieldName)
         {
             object value = record.GetField(fieldName).GetFieldValue();
