@@ -105,6 +105,12 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         string[] ShowOpenFileDialogForImportTemplates();
 
         /// <summary>
+        /// Opens the TELTERA (LTE) packages, applications and lists the filter names; null when
+        /// cancelled.
+        /// </summary>
+        string[] ShowOpenFileDialogForLTE(string filter, string title, bool multiSelect);
+
+        /// <summary>
         /// The initial path sets the folder the picker opens in; the same holds for the other
         /// picker methods that take one.
         /// </summary>

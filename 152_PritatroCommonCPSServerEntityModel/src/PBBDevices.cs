@@ -157,6 +157,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string PackageVersion { get; set; }
 
         public int PackageVersionCode { get; set; }
+
+        /// <summary>
+        /// The APK file (its path, while it is being added).
+        /// </summary>
+        public RMFile RMFile { get; set; }
     }
 
     /// <summary>
