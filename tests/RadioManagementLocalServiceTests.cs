@@ -64,6 +64,17 @@ namespace Tests
             return LocalServiceProxy.GetInstance().LocalService;
         }
 
+        // A view cache starts on the application's dispatcher, which PumpUntil runs only on the
+        // thread that made it; xunit may run each test on another thread, so the application is
+        // made again on this one when an earlier test made it elsewhere.
+        private static void UiThreadHere()
+        {
+            if (Application.Current == null || !Application.Current.CheckAccess())
+            {
+                new Application();
+            }
+        }
+
         // Runs the UI thread's dispatcher until the condition holds or twenty seconds pass (a view
         // cache takes its changes every half second, after three seconds).
         private static bool PumpUntil(Func<bool> done)
@@ -109,10 +120,7 @@ namespace Tests
         {
             try
             {
-                if (Application.Current == null)
-                {
-                    new Application();
-                }
+                UiThreadHere();
                 ILocalService local = Connected("127.0.0.1", "secret");
                 Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
 
@@ -152,10 +160,7 @@ namespace Tests
             RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
             try
             {
-                if (Application.Current == null)
-                {
-                    new Application();
-                }
+                UiThreadHere();
                 Connected("127.0.0.1", "secret");
                 LocalServiceProxy.GetInstance().UpdateLocalService();
                 IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
