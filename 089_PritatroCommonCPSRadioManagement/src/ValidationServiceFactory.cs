@@ -21,13 +21,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         private ValidationServiceFactory(IServiceContainer serviceContainer)
         {
             // The running product family picks the services: TELTERA devices get the PBB UI
-            // validation (their radios keep the ASTRO radio validation), converged radios the
-            // Denali ones, every other family the ASTRO ones.
+            // validation and the TELTERA radio validation, converged radios the Denali ones,
+            // every other family the ASTRO ones.
             switch (RuntimeInfo.ProductFamily)
             {
                 case ProductFamily.TELTERA:
                     this.UIValidateService = PBBUIValidationService.Instance;
-                    this.RadioValidationService = new ASTRORadioValidationService(serviceContainer);
+                    this.RadioValidationService = new TELTERARadioValidationService(serviceContainer);
                     break;
                 case ProductFamily.Converged:
                     this.UIValidateService = DenaliUIValidationService.Instance;
