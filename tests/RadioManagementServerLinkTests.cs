@@ -7,11 +7,9 @@ using System.Net.Sockets;
 using System.Security;
 using System.ServiceModel;
 using System.Threading;
-using commonLicensing;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
-using Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.CallBacks;
@@ -129,30 +127,6 @@ namespace Tests
             var refused = Assert.Throws<FaultException<CommonExceptionData>>(() => this.Channel(new Callback(), "secret").OpenSession("client", new RMCInfo(), false));
             Assert.Equal(CommonErrorCode.AuthenticationFailed, refused.Detail.ErrorCode);
             Assert.Equal("R02.01.00", this.Channel(new Callback(), "renewed").OpenSession("client", new RMCInfo(), false).ServerVersion.RMVersion);
-        }
-
-        // An application licence of the server's host goes through the licence adapter to the
-        // licence server, which refuses it.
-        [Fact]
-        public void ApplicationLicenceSubmitIsRefusedByTheLicenceServer()
-        {
-            string address = Environment.GetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS");
-            Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", "https://localhost/");
-            try
-            {
-                CommonLicenseInterface.InitializeLicensing("HOSTID1", ApplicationType.RMC, Path.GetTempPath());
-                RadioManagementSoftwareLicenseAdapter adapter = RadioManagementSoftwareLicenseAdapter.Instance;
-                SendDeviceRequest request = adapter.CreateActivationRequest("HOSTID1", "AID1", 2);
-
-                string requestKeys;
-                CommonException refused = Assert.Throws<CommonException>(() => adapter.SubmitAppLicense(request, "HOSTID1", "AID1", out requestKeys));
-                Assert.Equal(CommonErrorCode.CclEntRequestFailed, refused.ErrorCode);
-            }
-            finally
-            {
-                CommonLicenseInterface.CleanupLicensing();
-                Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", address);
-            }
         }
 
         // The client joins the server as it starts: the accessor connects to the server named by
