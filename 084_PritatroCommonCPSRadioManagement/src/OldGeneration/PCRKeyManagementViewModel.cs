@@ -165,11 +165,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
 
         protected IKeyService Service { get; private set; }
 
-        public IInteractionRequest ConfirmationInteractionRequest
-        {
-            get { return confirmationInteractionRequest; }
-        }
-
         private ObservableCollection<T> SelectedItems
         {
             get { return ((IPCRKeyManagementContext<T>)Context).SelectedItems; }
