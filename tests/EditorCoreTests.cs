@@ -110,6 +110,8 @@ namespace Tests
             Assert.False(zoneCloning.Editable);
 
             Cnv.IndividualIDTonesInnerSection tone = FirstTone();
+            Change(tone.CnvSysGeneralQc2Freq_A42232, 2885);
+            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_138, tone.CnvSysGeneralQc2Code_A42234.Value);
             Change(tone.CnvSysGeneralQc2Freq_A42232, 3000);
             Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.None, tone.CnvSysGeneralQc2Code_A42234.Value);
             Assert.True(tone.CnvSysGeneralQc2Code_A42234.Valid);
@@ -148,19 +150,6 @@ namespace Tests
             NewCodeplug();
             Assert.Equal("Channelassignmentlist", FirstChannel().UIName);
             Assert.Equal("Zonechannelassignment", FeatureManager.GetFeature(2051).UIName);
-        }
-
-        [Fact]
-        public void QuikCallCodeFollowsTheFrequencyAndIsNoneForAToneOfNoCode()
-        {
-            NewCodeplug();
-            Cnv.IndividualIDTonesInnerSection tone = FirstTone();
-
-            Change(tone.CnvSysGeneralQc2Freq_A42232, 2885);
-            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.P_138, tone.CnvSysGeneralQc2Code_A42234.Value);
-            Change(tone.CnvSysGeneralQc2Freq_A42232, 3000);
-            Assert.Equal(Cnv.CnvSysGeneralQc2Code_A42234_Lov.None, tone.CnvSysGeneralQc2Code_A42234.Value);
-            Assert.Equal(3000, tone.CnvSysGeneralQc2Freq_A42232.Value);
         }
 
         [Fact]
