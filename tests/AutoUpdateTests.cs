@@ -17,7 +17,7 @@ namespace Tests
 {
     public class AutoUpdateTests
     {
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

@@ -5,8 +5,6 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using IncompatibilityHandler;
 using Microsoft.CSharp;
@@ -58,15 +56,6 @@ class IncompatibleClient
             return results.PathToAssembly;
         }
 
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void ConfirmedUpgradeStartsTheInstallerFromTheDiscoveryServerAndEndsTheClient()
         {
@@ -95,7 +84,7 @@ class IncompatibleClient
                 "binding=\"basicHttpBinding\" contract=\"Pritatro.CommonCPS.Server.RMDiscoveryServiceInterface.IRMServiceManagement\" />" +
                 "</client></system.serviceModel></configuration>");
 
-            int port = FreePort();
+            int port = AutoUpdateTests.FreePort();
             string address = ConfigurationManager.OpenExeConfiguration(typeof(DiscoveryService).Assembly.Location).AppSettings.Settings["Address"].Value;
             using (ServiceHost host = DiscoveryService.Host(Path.Combine(work, "packages"), address, port))
             {
