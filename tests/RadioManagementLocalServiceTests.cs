@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using System.Security;
 using System.Threading;
 using System.Windows;
 using System.Windows.Threading;
@@ -33,16 +32,6 @@ namespace Tests
     /// </summary>
     public class RadioManagementLocalServiceTests
     {
-        private static SecureString Secure(string password)
-        {
-            SecureString secure = new SecureString();
-            foreach (char c in password)
-            {
-                secure.AppendChar(c);
-            }
-            return secure;
-        }
-
         // The host stays open until the run ends (see RadioManagementServerLinkTests).
         private static int Host(string address)
         {
@@ -60,7 +49,7 @@ namespace Tests
             UserConfig.Settings.ServerPort = Host(address);
             UserConfig.Settings.Save();
             RuntimeInfo.WorkingUserName = "admin";
-            RuntimeInfo.WorkingSecurePassword = Secure(password);
+            RuntimeInfo.WorkingSecurePassword = RadioManagementServerLinkTests.Secure(password);
             return LocalServiceProxy.GetInstance().LocalService;
         }
 

@@ -62,7 +62,7 @@ namespace Tests
             }
         }
 
-        private static SecureString Secure(string password)
+        internal static SecureString Secure(string password)
         {
             SecureString secure = new SecureString();
             foreach (char c in password)
