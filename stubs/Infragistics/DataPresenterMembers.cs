@@ -24,7 +24,6 @@ namespace Infragistics.Windows.DataPresenter
     public enum BindingType
     {
         Default,
-        UseNameBinding,
         UseAlternateBinding,
         UnBound,
         Unbound = UnBound,
@@ -35,33 +34,24 @@ namespace Infragistics.Windows.DataPresenter
     public enum LabelClickAction
     {
         Default,
-        Nothing,
-        SortByOneFieldOnly,
-        SortByMultipleFields,
-        SelectField
+        Nothing
     }
 
     public enum AllowFieldHiding
     {
         Default,
-        Never,
-        ViaFieldChooserOnly,
-        Always
+        Never
     }
 
     public enum FieldAutoSizeOptions
     {
         None,
-        Label,
-        DataCells,
-        All
+        DataCells
     }
 
     public enum CustomizationType
     {
         None,
-        FieldPosition,
-        FieldExtent,
         FullLayout
     }
 
