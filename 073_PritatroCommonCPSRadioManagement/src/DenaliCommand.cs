@@ -19,6 +19,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using Server.EntityModel;
 
     /// <summary>
+    /// Opens the add-radio dialog of the ASTRO flow with a Denali device.
+    /// </summary>
+    internal class DenaliPrepareAddRadioCommand : AstroPrepareAddRadioCommand
+    {
+        protected override ASTRORadio CreateRadio()
+        {
+            return new DenaliUIDevice();
+        }
+    }
+
+    /// <summary>
     /// Adds a Denali device by reusing the ASTRO add flow and swapping in Denali radio and codeplug
     /// types.
     /// </summary>

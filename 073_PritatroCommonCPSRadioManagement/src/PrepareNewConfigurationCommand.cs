@@ -2,7 +2,6 @@ using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using PAC = Pritatro.CommonCPS.RadioManagement.ConfigManagement.PartAccessCategory;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 

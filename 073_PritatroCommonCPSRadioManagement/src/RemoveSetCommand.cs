@@ -10,7 +10,6 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.ResourceRepository;
-using PAC = Pritatro.CommonCPS.RadioManagement.ConfigManagement.PartAccessCategory;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
