@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,50 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class QueryEditorContext : ContextBase
     {
+        private string tempQueryName;
+
+        public QueryEditorContext()
+        {
+            this.SelectedQueryConditions = new ObservableCollection<QueryCondition>();
+        }
+
+        public Query Query { get; set; }
+
+        /// <summary>
+        /// The root of the query's condition tree; its children are the conditions and groups.
+        /// </summary>
+        public QueryCondition RootQueryCondition { get; set; }
+
+        public ObservableCollection<QueryCondition> SelectedQueryConditions { get; private set; }
+
+        /// <summary>
+        /// The name typed in the set-query-name dialog, before it is given to the query.
+        /// </summary>
+        public string TempQueryName
+        {
+            get { return this.tempQueryName; }
+            set
+            {
+                if (value != this.tempQueryName)
+                {
+                    this.tempQueryName = value;
+                    this.RaisePropertyChanged(() => this.TempQueryName);
+                }
+            }
+        }
+
+        public bool SetQuerynameSuccess { get; set; }
+
+        public bool IsNewQuery { get; set; }
+
+        public bool IsQueryTypeChose { get; set; }
+
+        /// <summary>
+        /// Whether the query has unsaved changes, as its root condition records them.
+        /// </summary>
+        public bool DirtyFlag
+        {
+            get { return this.RootQueryCondition != null && this.RootQueryCondition.DirtyFlag; }
+        }
     }
 }
