@@ -13,6 +13,7 @@ using SpecialFeatures.AcpReportManagerLib;
 using SpecialFeatures.CodeplugCreation.Fixup;
 using SpecialFeatures.VoiceAnnouncements.List;
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
+using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using ZalraTia;
 using SpecialFeatures.Flashport.FlashRadio;
 using SpecialFeatures.UCL.CallListUpdate;
@@ -75,6 +76,30 @@ namespace Tests
             // A changed option character no longer matches the check digit at position 14.
             Assert.False(FlashcodeValidator.Validate("1" + flashcode.Substring(1)));
             Assert.False(FlashcodeValidator.Validate(flashcode.Replace('-', '+')));
+        }
+
+        [Fact]
+        public void FlashcodeGeneratedFromANewCodeplugIsDecodedAndValidated()
+        {
+            FeatureManager.NewDocument(typeof(RadioInformation).Assembly);
+            RadioInformation info = (RadioInformation)FeatureManager.GetFeature(FeatureID.RadioInformation)[0];
+            string model = info.General.RadInfoGeneralModelNumber_A8539Value;
+            ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, model);
+            info.Labtool.RadInfoLabtoolQ806IMBE_A8191Value = true;
+            info.Labtool.RadInfoLabtoolH38G51Smartzone_A8185Value = true;
+            info.Labtool.RadInfoLabtoolH37G50Smartnet_A8184Value = false;
+
+            string flashcode = null;
+            FlashcodeGenerator.CalculateFlashcode(ref flashcode, model);
+
+            Assert.True(FlashcodeValidator.Validate(flashcode));
+            using (FlashcodeTable table = new FlashcodeTable(true, true))
+            {
+                table.InitTable(false, model);
+                Assert.Contains("Q806", FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table));
+                Assert.Contains("H38", FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table));
+                Assert.DoesNotContain("H37", FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table));
+            }
         }
 
         [Fact]

@@ -30,8 +30,10 @@ namespace SeldeTro
         public const int FID_RADIOWIDE = RADIOWIDE;
         public const int ID_F_RADIOWIDE = RADIOWIDE;
         public const int RadioWideFeature = RADIOWIDE;
+        public const int RadioWide = RADIOWIDE;
         public const int RADIO_INFORMATION = 2049;
         public const int ID_F_RADIOINFORMATION = RADIO_INFORMATION;
+        public const int RadioInformation = RADIO_INFORMATION;
         public const int ID_F_TRUNKINGPERSONALITY = 2072;
         public const int TRUNKING_EMERGENCY_PROFILES = 2076;
         public const int MENUITEMS = 2088;

@@ -1,16 +1,7 @@
 using System;
 
 using CommonResources;
-using CommonLib;
 
-using Pritatro.Acp.PackUnpack.Ish.Layouts;
-using Pritatro.Acp.PackUnpack.Ish.Validators.FieldValidators;
-using Pritatro.Acp.PackUnpack.Ish.FlashCode.Payload.Fields.UnMaskedFields;
-using Pritatro.Acp.PackUnpack.Ish.FlashCode;
-using Pritatro.Acp.PackUnpack.Ish.FlashCode.Payload.Fields.MaskedFields;
-using Pritatro.Acp.PackUnpack.Ish.FlashCode.Payload.Fields;
-using Pritatro.Acp.PackUnpack.Ish.FlashCode.Payload;
-    
 using SeldeTro;
 
 namespace SpecialFeatures.Flashport.FlashRadio

@@ -227,7 +227,8 @@ namespace BL.Compile.Core.Ish
             Pack = 0,
             Unpack = 1,
             Shifted = Unpack,
-            GetBitsValue = Unpack
+            GetBitsValue = Unpack,
+            RIGHT_SHIFT = Unpack
         }
 
         /// <summary>
