@@ -14,6 +14,7 @@ using SpecialFeatures.CodeplugCreation.Fixup;
 using SpecialFeatures.VoiceAnnouncements.List;
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
+using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using ZalraTia;
 using SpecialFeatures.Flashport.FlashRadio;
 using SpecialFeatures.UCL.CallListUpdate;
@@ -79,26 +80,31 @@ namespace Tests
         }
 
         [Fact]
-        public void FlashcodeGeneratedFromANewCodeplugIsDecodedAndValidated()
+        public void FlashcodesGeneratedFromANewCodeplugAreValidatedAndDecoded()
         {
+            // The flashcode of the radio information's option fields, and the used flashcode of the
+            // options that the codeplug's features use (Bluetooth, QA00583).
             FeatureManager.NewDocument(typeof(RadioInformation).Assembly);
             RadioInformation info = (RadioInformation)FeatureManager.GetFeature(FeatureID.RadioInformation)[0];
             string model = info.General.RadInfoGeneralModelNumber_A8539Value;
             ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, model);
             info.Labtool.RadInfoLabtoolQ806IMBE_A8191Value = true;
-            info.Labtool.RadInfoLabtoolH38G51Smartzone_A8185Value = true;
             info.Labtool.RadInfoLabtoolH37G50Smartnet_A8184Value = false;
+            ((RadioWide)FeatureManager.GetFeature(FeatureID.RadioWide)[0]).Bluetooth.RadWideBluetoothBluetoothEnable_A37028Value = true;
 
             string flashcode = null;
             FlashcodeGenerator.CalculateFlashcode(ref flashcode, model);
+            string used = SpecialFeatures.RadioFeatureSet.FeatureSetConstraints.getUsedFcodeValue();
 
             Assert.True(FlashcodeValidator.Validate(flashcode));
+            Assert.True(FlashcodeValidator.Validate(used));
             using (FlashcodeTable table = new FlashcodeTable(true, true))
             {
                 table.InitTable(false, model);
-                Assert.Contains("Q806", FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table));
-                Assert.Contains("H38", FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table));
-                Assert.DoesNotContain("H37", FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table));
+                List<string> options = FlashcodeTable.GetOrderedOptionsFromFLASHCode(flashcode, table);
+                Assert.Contains("Q806", options);
+                Assert.DoesNotContain("H37", options);
+                Assert.Contains("QA00583", FlashcodeTable.GetOrderedOptionsFromFLASHCode(used, table));
             }
         }
 
