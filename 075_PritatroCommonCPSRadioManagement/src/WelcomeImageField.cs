@@ -1,6 +1,7 @@
 using System.IO;
 
 using BL.Core.Interface;
+using PCR.SpecialFeatures;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 

@@ -642,6 +642,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         void DeleteTELTERAPassword(Guid passwordUuid);
         IList<DMR3SystemSummary> GetAllDMR3Systems();
         IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
+        IList<PCRRadioSystemSummary> GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid);
+        IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
         IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
         int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
         int GetIPProgramSystemsCount();

@@ -362,6 +362,34 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
+        public IList<PCRRadioSystemSummary> GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid)
+        {
+            try
+            {
+                return RMServer.GetPCRRadioSystemByDMR3System(dmr3SystemUuid);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRRadioSystemByDMR3System", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily)
+        {
+            try
+            {
+                return RMServer.GetPCRLanguagePackLatestByFamily(languagePackFamily);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRLanguagePackLatestByFamily", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
         public IList<IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length)
         {
             try

@@ -143,6 +143,20 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
 
         /// <summary>
+        /// The PCR radio systems on the DMR tier 3 system, with the controller that serves each.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<PCRRadioSystemSummary> GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid);
+
+        /// <summary>
+        /// The latest version of each PCR language pack of the family.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
+
+        /// <summary>
         /// The IP programming systems every one of the radios can be put on, a page of them.
         /// </summary>
         [OperationContract]

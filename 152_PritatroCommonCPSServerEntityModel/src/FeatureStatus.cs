@@ -36,3 +36,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         CFSRegistered
     }
 }
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// The feature codes of the licences in a PCR radio's CFS, whose names the radio report writes
+    /// as its elements. The tree names no PCR feature code.
+    /// </summary>
+    public enum PCR_CFSFeatureCode
+    {
+    }
+}

@@ -24,6 +24,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public ProductFamily? ProductFamily { get; set; }
 
         public string DMR3SystemAlias { get; set; }
+
+        /// <summary>
+        /// The ID of the system controller that serves the radio system on its DMR tier 3 system.
+        /// </summary>
+        public int ControllerId { get; set; }
     }
 
     /// <summary>

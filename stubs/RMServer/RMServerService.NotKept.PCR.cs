@@ -31,6 +31,8 @@ namespace RMServer
         bool IRMServer.UpdateTGSASiteSelectionBatch(List<TGSASiteSelection> siteSelections) => throw NotKept();
         IList<DMR3SystemSummary> IRMServer.GetAllDMR3Systems() => throw NotKept();
         IList<DMR3SiteSummary> IRMServer.GetDMR3SitesBySystem(Guid systemUuid) => throw NotKept();
+        IList<PCRRadioSystemSummary> IRMServer.GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid) => throw NotKept();
+        IList<PCRLanguagePackSummary> IRMServer.GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length) => throw NotKept();
         int IRMServer.GetMatchedIPProgramSystemCount(List<Guid> radioUuids) => throw NotKept();
         int IRMServer.GetIPProgramSystemsCount() => throw NotKept();

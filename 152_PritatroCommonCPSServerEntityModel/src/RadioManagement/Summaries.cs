@@ -105,6 +105,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string CompatibleVersion { get; set; }
     }
 
+    /// <summary>
+    /// A PCR language pack: its ID as the package names it, and its family
+    /// (<see cref="EntityModel.LanguagePackFamily"/> as its number).
+    /// </summary>
+    [Serializable]
+    public class PCRLanguagePackSummary : PackageSummary
+    {
+        public string LpID { get; set; }
+
+        public int LanguagePackFamily { get; set; }
+    }
+
     [Serializable]
     public class ASTROVoiceAnnouncementSummary : ASTROPackageSummary
     {
