@@ -27,7 +27,6 @@ namespace RMServer
 
         MigrationStatus IRMServer.AbortMigration() => throw NotKept();
         BatchOperationJob IRMServer.AddBatchJob(BatchOperationJob job) => throw NotKept();
-        BatchOperationJobContainer IRMServer.AddBatchJobContainer(BatchOperationJobContainer job) => throw NotKept();
         List<BatchOperationJob> IRMServer.AddBatchJobs(List<BatchOperationJob> jobs) => throw NotKept();
         Configuration IRMServer.AddConfiguration(Configuration configration) => throw NotKept();
         RecordSummary IRMServer.AddDBRecord(DBNode dbNode) => throw NotKept();
@@ -117,9 +116,6 @@ namespace RMServer
         int IRMServer.GetDeviceRWJobsCount(Guid deviceUuid) => throw NotKept();
         RMFile IRMServer.GetFile(Guid fileUuid) => throw NotKept();
         byte[] IRMServer.GetFileContentEnhancement(RMFile file, long offset, int count) => throw NotKept();
-        int IRMServer.GetJbcCount(bool? isRwJob) => throw NotKept();
-        JobContainerSummary IRMServer.GetJbcSummary(Guid guid) => throw NotKept();
-        Job IRMServer.GetJob(Guid jobUuid) => throw NotKept();
         List<JobStatistic> IRMServer.GetJobStatistics(List<Guid> jobUuid) => throw NotKept();
         JobSummaryViewEntity IRMServer.GetJobSummary(Guid jobUuid) => throw NotKept();
         JobContainerSummary IRMServer.GetLastJbcSummary(bool? isRwJob) => throw NotKept();
@@ -212,8 +208,6 @@ namespace RMServer
         IList<DataProfileInfo> IRMServer.ListDataProfileInfo(Guid? groupUUID, int startIndex, int count) => throw NotKept();
         List<string> IRMServer.ListFeatureMatchedRadios(Guid? groupUUID, RadioFeatureFilter filter, string text, List<string> selectedSerialNumbers) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListIPProgramSystems(int startIndex, int length) => throw NotKept();
-        List<JobContainerSummary> IRMServer.ListJbcSummarys(bool? isRwJob, int pageNumber, int pageSize) => throw NotKept();
-        List<JobSummaryViewEntity> IRMServer.ListJobSummarys(Guid jbcUuid, int pageNumber, int pageSize) => throw NotKept();
         List<ReadWriteJob> IRMServer.ListJobsByDeviceUuid(Guid deviceID, int startIndex, int count) => throw NotKept();
         List<string> IRMServer.ListLanguagePackNames(LanguagePackFamily? languagePackFamily) => throw NotKept();
         IList<ConfigurationViewSummary> IRMServer.ListMatchedConfigurations(ProductFamily? fm, FilterParameter_OfListCompatibleConfiguration filterParameter, int startIndex, int pageSize) => throw NotKept();

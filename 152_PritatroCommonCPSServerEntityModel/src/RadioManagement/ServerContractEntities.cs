@@ -138,6 +138,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(ReadWriteJob))]
     public partial class Job : SummaryBase
     {
     }
@@ -185,9 +186,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A column a list is sorted by, and which way.
+    /// </summary>
     [Serializable]
     public class OrderByOption
     {
+        public string OrderByColumn { get; set; }
+
+        public OrderOption Option { get; set; }
+    }
+
+    public enum OrderOption
+    {
+        Ascending,
+        Descending
     }
 
     [Serializable]

@@ -606,6 +606,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(BatchOperationJobContainer))]
     public class JobContainerSummary : SummaryBase
     {
         public string JobName { get; set; }

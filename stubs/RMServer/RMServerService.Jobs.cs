@@ -1,0 +1,98 @@
+// Stand-in for the Radio Management server (see RMServerService.cs): the job containers that
+// clients add, with the read and write jobs scheduled in them, listed in the order they came.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace RMServer
+{
+    public partial class RMServerService
+    {
+        private readonly List<BatchOperationJobContainer> jobContainers = new List<BatchOperationJobContainer>();
+
+        public BatchOperationJobContainer AddBatchJobContainer(BatchOperationJobContainer job)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                job.Uuid = Guid.NewGuid();
+                job.CreateDate = DateTime.Now;
+                job.JobContainerStatus = JobContainerStatus.Queued;
+                this.jobContainers.Add(job);
+            }
+            return job;
+        }
+
+        /// <summary>
+        /// The containers with their jobs counted; a read/write container holds read or write
+        /// jobs, and null asks for every container.
+        /// </summary>
+        private IEnumerable<JobContainerSummary> JobContainers(bool? isRwJob)
+        {
+            foreach (BatchOperationJobContainer container in this.jobContainers)
+            {
+                List<ReadWriteJob> jobs = this.jobs.Where(j => j.JobContainer.Uuid == container.Uuid).ToList();
+                if (isRwJob.HasValue && isRwJob.Value != jobs.Any())
+                {
+                    continue;
+                }
+                container.ItemsCount = jobs.Count;
+                container.FinishedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Completed);
+                container.FailedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Failed);
+                yield return container;
+            }
+        }
+
+        public int GetJbcCount(bool? isRwJob)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.JobContainers(isRwJob).Count();
+            }
+        }
+
+        /// <summary>
+        /// A page of the containers, from the start index the client gives as its page number.
+        /// </summary>
+        public List<JobContainerSummary> ListJbcSummarys(bool? isRwJob, int pageNumber, int pageSize)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.JobContainers(isRwJob).Skip(pageNumber).Take(pageSize).ToList();
+            }
+        }
+
+        public JobContainerSummary GetJbcSummary(Guid guid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.JobContainers(null).FirstOrDefault(c => c.Uuid == guid);
+            }
+        }
+
+        public List<JobSummaryViewEntity> ListJobSummarys(Guid jbcUuid, int pageNumber, int pageSize)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.jobs.Where(j => j.JobContainer.Uuid == jbcUuid).Skip(pageNumber).Take(pageSize)
+                    .Select(j => new JobSummaryViewEntity { Uuid = j.Uuid, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, CruncherStatus = j.CruncherStatus, ErrorCode = j.ErrorCode })
+                    .ToList();
+            }
+        }
+
+        public Job GetJob(Guid jobUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.jobs.FirstOrDefault(j => j.Uuid == jobUuid);
+            }
+        }
+    }
+}
