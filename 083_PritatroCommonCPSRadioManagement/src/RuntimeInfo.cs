@@ -49,6 +49,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         public static object ActiveDataContext { get; set; }
         public static object CachedDataContext { get; set; }
         public static string ActiveMainModule { get; set; }
+
+        /// <summary>
+        /// Set while a batch operation runs; the older job screens (131) hold the server's job
+        /// changes back meanwhile.
+        /// </summary>
+        public static bool IsInBatchOperation { get; set; }
         public static string ActiveMainView { get; set; }
         public static ConnectionFailureReasonID ConnectionFailureReason { get; set; }
         public static string AutoUpdate { get; set; }

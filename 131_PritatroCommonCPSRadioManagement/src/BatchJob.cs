@@ -1,5 +1,5 @@
 using System;
-using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Microsoft.Practices.Prism.ViewModel;
 using System.Windows.Input;
 

@@ -9,7 +9,7 @@ using DataVirtualization;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Windows.Threading;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 {

@@ -4,7 +4,10 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Converters;
+using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Microsoft.Practices.Prism.Events;
@@ -87,7 +90,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
         /// <returns>The BatchJob</returns>
         public BatchJob GetBatchJob(string id)
         {
-            JobContainer jobContainer = ServerAccessor.GetJobContainer(id);
+            JobContainerSummary jobContainer = ServerAccessor.GetJobContainer(id);
             return BuildBatchJob(jobContainer);
         }
 
@@ -96,14 +99,14 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
         /// </summary>
         /// <param name="jobs"></param>
         /// <returns></returns>
-        private IList<BatchJob> GenerateList(IList<JobContainer> jobs)
+        private IList<BatchJob> GenerateList(IList<JobContainerSummary> jobs)
         {
             List<BatchJob> value = new List<BatchJob>();
             for (int i = 0; i < jobs.Count; i++)
             {
                 // Containers without a UUID are skipped, so a page can hold fewer rows than
                 // pageSize.
-                if (jobs[i].JobContainerUuid != null)
+                if (jobs[i] != null)
                 {
                     BatchJob job = BuildBatchJob(jobs[i]);
                     value.Add(job);
@@ -118,20 +121,20 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
         /// </summary>
         /// <param name="summary">the job list for time container</param>
         /// <returns>client side object</returns>
-        private BatchJob BuildBatchJob(JobContainer summary)
+        private BatchJob BuildBatchJob(JobContainerSummary summary)
         {
             // JobType.Value is read without a check, so a container with no job type throws.
             BatchJob job = new BatchJob
             {
-                BatchJobID = summary.JobContainerUuid,
+                BatchJobID = summary.Uuid.ToString(),
                 JobName = summary.JobName,
                 CreateDate = summary.CreateDate,
                 ScheduleStartDate = summary.ScheduleStartDate,
                 ScheduleEndDate = summary.ScheduleEndDate,
-                JobContainerStatus = JobContainerStateConverter.ConvertJobStateToString((JobContainerStatus)summary.JobContainerStatus),
-                JobType = (JobType)summary.JobType.Value,
-                JobCount = summary.JobCount,
-                JobPerformedCount = summary.JobPerformedCount,
+                JobContainerStatus = summary.JobContainerStatus.ToResourceString(),
+                JobType = summary.JobType,
+                JobCount = summary.ItemsCount,
+                JobPerformedCount = summary.FinishedJobsCount,
                 //Action command
                 ShowDetailCommand = new DelegateCommand<BatchJob>(ShowDetail)
             };
@@ -155,12 +158,12 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
         /// <summary>
         /// convert job to detailjob
         /// </summary>
-        private DetailJob ConvertToDetailJob(Job j, JobType t)
+        private DetailJob ConvertToDetailJob(ReadWriteJob j, JobType t)
         {
             DetailJob d = new DetailJob();
             // Radio is dereferenced without a check, so every job must carry a radio.
             var r = j.Radio;
-            d.JobId = j.JobUuid;
+            d.JobId = j.Uuid.ToString();
             d.SN = r.SerialNumber;
             d.ModelNumer = r.ModelNumber;
             d.ExecutedDate = j.ExecutedDate;
@@ -187,11 +190,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             d.JobType = t;
             if (d.JobStatus != null && d.CruncherStatus != null && d.JobType != null)
             {
-                JobStateConverter jsc = new JobStateConverter();
-                // The converter takes the three codes as one comma-separated string of integers,
-                // for example "2,1,0".
-                string str = ((int)d.JobStatus).ToString() + "," + ((int)d.CruncherStatus).ToString() + "," + ((int)d.JobType).ToString();
-                d.JobCruncherStatus = jsc.Convert(str, null, null, Thread.CurrentThread.CurrentCulture) as string;
+                d.JobCruncherStatus = d.JobStatus.ConverterServerJobStatusToUiJobStatus(d.CruncherStatus, d.JobType).Value.ToResourceString();
          
             }
             // A null ErrorCode leaves the field unset, while zero gives an empty string and any
@@ -200,9 +199,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             {
                 if (j.ErrorCode != 0)
                 {
-                    ErrorCodeConverter eco = new ErrorCodeConverter();
-                    d.ErrorCode = (eco.Convert(j.ErrorCode.ToString(), null,
-                                  null, Thread.CurrentThread.CurrentCulture) as string);
+                    d.ErrorCode = ResourceHelper.GetCommonErrorMessageByID(j.ErrorCode.ToString());
                 }
                 else
                 {
@@ -237,7 +234,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
         /// <returns>The specified DetailJob</returns>
         public DetailJob GetDetailJob(string jobId, BatchJob batch)
         {
-            Job j = ServerAccessor.GetJob(jobId);
+            ReadWriteJob j = ServerAccessor.GetJob(jobId);
             return (ConvertToDetailJob(j, batch.JobType));
         }
 

@@ -9,7 +9,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using Infragistics.Windows.DataPresenter;
-using Infragistics.Windows.Helpers;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
 using Microsoft.Practices.Prism.Events;
 using DataVirtualization;

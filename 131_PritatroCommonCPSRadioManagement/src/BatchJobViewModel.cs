@@ -12,11 +12,12 @@ using Microsoft.Practices.Prism.Regions;
 using Pritatro.Common.CustomException;
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Synchronization;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Interaction;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System.Threading;
@@ -29,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
     /// deselect commands and turns queued server notices into list reloads.
     /// </summary>
     [Export(typeof(IBatchJobViewModel))]
-    public class BatchJobViewModel : ViewModelBase, IBatchJobViewModel
+    public class BatchJobViewModel : Infrastructure.ViewModels.ViewModelBase, IBatchJobViewModel
     {
         /// <summary>
         /// Static, so every instance shares one lock: background notice handlers and the timer
@@ -76,7 +77,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             {
                 // Notices for other modules are ignored; only switching to the batch job module
                 // clears and reloads the list.
-                if (activeMainModule != ActiveMainModule.BatchJob.ToString())
+                if (activeMainModule != "BatchJob")
                 {
                     return;
                 }
@@ -87,7 +88,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             catch (CommonException ex)
             {
                 LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.ERROR);
-                InteractionHelper.Notify(Resources.Load_Job_Failed + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), Resources.Validator_MessageBox_Caption);
+                Infrastructure.Interaction.InteractionHelper.Notify(Resources.Load_Job_Failed + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), Resources.Validator_MessageBox_Caption);
             }
 
             (Context as IBatchJobContext).SelectedItems.Clear();
@@ -95,7 +96,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void RefreshRequested(object obj)
         {
-            if (Global.ActiveMainModule != ActiveMainModule.BatchJob.ToString())
+            if (Global.RuntimeInfo.ActiveMainModule != "BatchJob")
             {
                 return;
             }
@@ -112,7 +113,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
                 // of this module uses it.
                 context.ItemsSource.ItemsProvider.SearchString = searchText;
 
-                if (Global.ActiveMainModule != ActiveMainModule.BatchJob.ToString())
+                if (Global.RuntimeInfo.ActiveMainModule != "BatchJob")
                 {
                     return;
                 }
@@ -121,7 +122,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             catch (CommonException ex)
             {
                 LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.ERROR);
-                InteractionHelper.Notify(Resources.Search_Failed + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), Resources.Validator_MessageBox_Caption);
+                Infrastructure.Interaction.InteractionHelper.Notify(Resources.Search_Failed + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), Resources.Validator_MessageBox_Caption);
             }
         }
 
@@ -148,7 +149,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             catch (CommonException ex)
             {
                 LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.ERROR);
-                InteractionHelper.Notify(Resources.Load_Job_Failed + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), Resources.Validator_MessageBox_Caption);
+                Infrastructure.Interaction.InteractionHelper.Notify(Resources.Load_Job_Failed + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), Resources.Validator_MessageBox_Caption);
             }
         }
 
@@ -164,7 +165,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void ServerSideJobContainerUpdated(string jobID)
         {
-            if (Global.ActiveMainModule != ActiveMainModule.BatchJob.ToString())
+            if (Global.RuntimeInfo.ActiveMainModule != "BatchJob")
             {
                 return;
             }
@@ -180,7 +181,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void ServerSideJobAdded(string JobID)
         {
-            if (Global.ActiveMainModule != ActiveMainModule.BatchJob.ToString())
+            if (Global.RuntimeInfo.ActiveMainModule != "BatchJob")
             {
                 return;
             }
@@ -194,7 +195,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void ServerSideJobDeleted(string JobID)
         {
-            if (Global.ActiveMainModule != ActiveMainModule.BatchJob.ToString())
+            if (Global.RuntimeInfo.ActiveMainModule != "BatchJob")
             {
                 return;
             }
@@ -208,7 +209,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void timer_Tick(object sender, EventArgs e)
         {
-            if (Global.ActiveMainModule != ActiveMainModule.BatchJob.ToString())
+            if (Global.RuntimeInfo.ActiveMainModule != "BatchJob")
             {
                 return;
             }
@@ -228,7 +229,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
                         return;
                     }
 
-                    if (Global.IsInBatchOperation)
+                    if (Global.RuntimeInfo.IsInBatchOperation)
                     {
                         return;
                     }

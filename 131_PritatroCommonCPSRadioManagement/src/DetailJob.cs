@@ -1,5 +1,5 @@
 using Microsoft.Practices.Prism.ViewModel;
-using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using System;
 
 namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob

@@ -10,11 +10,10 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
     using System.Windows.Input;
 
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-    using Pritatro.CommonCPS.RadioManagement.Infrastructure.Converters;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
 
     using RadioManagement.Infrastructure;
-    using RMC = Pritatro.CommonCPS.RMC.ResourceRepository;
+    using RMC = Pritatro.CommonCPS.ResourceRepository;
 
     /// <summary>
     /// MEF export of the detail-jobs screen state; the service's Populate callback feeds it each
@@ -304,10 +303,9 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
             if (data.ExecutedDate != null)
             {
-                var converter = new TimeZoneConverter();
                 // The executed date is first converted to local time in the current culture, so
                 // the search matches the time the user sees.
-                var input1 = (DateTime)converter.Convert(data.ExecutedDate, null, null, Thread.CurrentThread.CurrentCulture);
+                var input1 = data.ExecutedDate.Value.ToLocalTime();
 
                 // The 'u' pattern gives e.g. "2020-01-02 03:04:05Z"; removing the last 4
                 // characters leaves "2020-01-02 03:0", so the seconds and zone marker cannot be

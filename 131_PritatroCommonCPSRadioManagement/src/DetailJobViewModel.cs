@@ -12,20 +12,21 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
     using Pritatro.Common.CustomException;
     using Pritatro.Common.LogUtility;
+    using Pritatro.CommonCPS.RadioManagement.Events;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure.Interaction;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure.Synchronization;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels;
 
     using RadioManagement.Infrastructure;
-    using RMC = Pritatro.CommonCPS.RMC.ResourceRepository;
+    using RMC = Pritatro.CommonCPS.ResourceRepository;
 
     /// <summary>
     /// Drives the detail view: it forwards search text, reloads on refresh, and queues server push
     /// events, which a timer applies in batches.
     /// </summary>
     [Export(typeof(IDetailJobViewModel))]
-    public class DetailJobViewModel : ViewModelBase, IDetailJobViewModel
+    public class DetailJobViewModel : Infrastructure.ViewModels.ViewModelBase, IDetailJobViewModel
     {
         #region Fields
 
@@ -85,7 +86,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
         private void RefreshRequested(object obj)
         {
             // Events are ignored unless this screen is the active main module.
-            if (RadioManagement.Infrastructure.Global.ActiveMainModule != "DetailJob")
+            if (Global.RuntimeInfo.ActiveMainModule != "DetailJob")
             {
                 return;
             }
@@ -96,7 +97,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void ServerSideJobUpdated(string id)
         {
-            if (RadioManagement.Infrastructure.Global.ActiveMainModule != "DetailJob")
+            if (Global.RuntimeInfo.ActiveMainModule != "DetailJob")
             {
                 return;
             }
@@ -111,7 +112,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void ServerSideJobContainerUpdated(string id)
         {
-            if (RadioManagement.Infrastructure.Global.ActiveMainModule != "DetailJob")
+            if (Global.RuntimeInfo.ActiveMainModule != "DetailJob")
             {
                 return;
             }
@@ -129,7 +130,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void ServerSideJobDeleted(string id)
         {
-            if (RadioManagement.Infrastructure.Global.ActiveMainModule != "DetailJob")
+            if (Global.RuntimeInfo.ActiveMainModule != "DetailJob")
             {
                 return;
             }
@@ -143,7 +144,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
         private void timer_Tick(object sender, EventArgs e)
         {
-            if (RadioManagement.Infrastructure.Global.ActiveMainModule != "DetailJob")
+            if (Global.RuntimeInfo.ActiveMainModule != "DetailJob")
             {
                 return;
             }
@@ -160,7 +161,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
 
                     // Queued events are held back during a batch operation and applied on a later
                     // tick, because the pool is not cleared.
-                    if (RadioManagement.Infrastructure.Global.IsInBatchOperation)
+                    if (Global.RuntimeInfo.IsInBatchOperation)
                     {
                         return;
                     }

@@ -1,7 +1,7 @@
 namespace Pritatro.CommonCPS.ResourceRepository
 {
     /// <summary>
-    /// The English texts of the older PCR key screens (132, 133). The product's texts are not in
+    /// The English texts of the older screens (131 jobs, 132 and 133 PCR keys). The product's texts are not in
     /// the tree: these are made from their names.
     /// </summary>
     public partial class Resources
@@ -20,7 +20,12 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string Error_PrivacyKeyAlias_Whitespace = "The privacy key alias cannot be only spaces.";
         public const string Error_SymmetricKeyAliasNull = "The symmetric key alias cannot be empty.";
         public const string Error_SymmetricKeyAlias_Whitespace = "The symmetric key alias cannot be only spaces.";
+        public const string General_JobCount = "Jobs";
         public const string General_Selected = "Selected";
+        public const string Device_View = "Devices";
+        public const string Job_View = "Jobs";
+        public const string Load_Job_Failed = "Loading the jobs from the server failed.";
+        public const string Search_Failed = "The search failed.";
         public const string General_SymmetricKeys = "Symmetric Keys";
         public const string Load_Privacy_key_Data_From_Server_Failed = "Loading the privacy keys from the server failed.";
         public const string Load_Symmetric_key_Data_From_Server_Failed = "Loading the symmetric keys from the server failed.";

@@ -15,7 +15,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Server
     /// refused with an error the screens show.
     /// </summary>
     [Export(typeof(IServerAccessor))]
-    public class KeyServerAccessor : IServerAccessor
+    public partial class KeyServerAccessor : IServerAccessor
     {
         private static readonly MatrixKeyType[] KeyTypes = { MatrixKeyType.PrivacyKey, MatrixKeyType.OTAPKey, MatrixKeyType.RASKey, MatrixKeyType.SymmetricKey };
 

@@ -108,5 +108,19 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Server
         MatrixKey GetKeyRecordById(int keyId, MatrixKeyType keyType);
 
         MatrixKey GetKeyRecordByAlias(string alias, MatrixKeyType keyType);
+
+        int GetJobContainerCount(string searchString);
+
+        int GetJobContainerSummaryIndex(string jobContainerUuid, string searchString, OrderByOption[] orderByOptions);
+
+        IList<JobContainerSummary> ListJobContainer(string searchString, OrderByOption[] orderByOptions, int pageNumber, int pageSize);
+
+        IList<JobContainerSummary> ListJobContainerByJob(string jobUuid);
+
+        JobContainerSummary GetJobContainer(string jobContainerUuid);
+
+        List<ReadWriteJob> ListJobsByJobContanerUuid(string jobContainerUuid);
+
+        ReadWriteJob GetJob(string jobUuid);
     }
 }

@@ -22,13 +22,29 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
     /// </summary>
     public class CommonFilter
     {
-        private readonly Func<object, IList<string>, bool> isFilter;
         private ICollectionView dataCollectionView;
         private IList<string> searchStrings = new List<string>();
 
+        /// <summary>
+        /// A filter whose owner sets FilterHandlerDelegate and reads SearchStrings itself.
+        /// </summary>
+        public CommonFilter()
+        {
+        }
+
         public CommonFilter(Func<object, IList<string>, bool> isFilter)
         {
-            this.isFilter = isFilter;
+            FilterHandlerDelegate = item => searchStrings.Count == 0 || isFilter(item, searchStrings);
+        }
+
+        /// <summary>
+        /// The test of a row that the view is filtered by.
+        /// </summary>
+        public Predicate<object> FilterHandlerDelegate { get; set; }
+
+        public IList<string> SearchStrings
+        {
+            get { return searchStrings; }
         }
 
         public ICollectionView DataCollectionView
@@ -39,7 +55,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
                 dataCollectionView = value;
                 if (dataCollectionView != null)
                 {
-                    dataCollectionView.Filter = item => searchStrings.Count == 0 || isFilter(item, searchStrings);
+                    dataCollectionView.Filter = FilterHandlerDelegate;
                 }
             }
         }
@@ -57,6 +73,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
                     dataCollectionView.Refresh();
                 }
             }
+        }
+
+        public void Filter(string searchText)
+        {
+            SearchText = searchText;
+        }
+
+        public void ClearFilter()
+        {
+            SearchText = null;
         }
     }
 
