@@ -33,7 +33,7 @@ namespace Tests
     public class RadioManagementLocalServiceTests
     {
         // The host stays open until the run ends (see RadioManagementServerLinkTests).
-        private static int Host(string address)
+        internal static int Host(string address)
         {
             TcpListener probe = new TcpListener(IPAddress.Parse(address), 0);
             probe.Start();

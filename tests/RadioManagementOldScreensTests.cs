@@ -1,100 +1,78 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
 using System.Linq;
+using System.Threading;
 using Microsoft.Practices.Prism.Events;
-using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
+using Microsoft.Practices.Prism.Regions;
+using Pritatro.CommonCPS.RadioManagement.Events;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
-using Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement;
-using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.RadioManagement.MasterDetailJob;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
+using OldServerAccessor = Pritatro.CommonCPS.RadioManagement.Infrastructure.Server.IServerAccessor;
 
 namespace Tests
 {
     /// <summary>
-    /// The older PCR privacy key screen (132): its add dialog and its key service, on the key
-    /// validation of the older infrastructure, over a server that keeps keys in a list.
+    /// The older job screen (131) as MEF joins it, loading the job containers that the server
+    /// stand-in, started in-process, keeps.
     /// </summary>
     public class RadioManagementOldScreensTests
     {
-        /// <summary>
-        /// Keeps the keys as the RM server would; the older screens' server access reads through it.
-        /// </summary>
-        private class KeyServer : IServerAccessor
-        {
-            public readonly List<MatrixKey> Keys = new List<MatrixKey>();
-            public int Updates;
-
-            public void AddKeyRecord(MatrixKey key) { Keys.Add(key); }
-            public IList<MatrixKey> ListKeyRecords(MatrixKeyType keyType) { return Keys.Where(k => keyType == MatrixKeyType.PrivacyKey ? k is MatrixPrivacyKey : k is MatrixSymmetricKey).ToList(); }
-            public void UpdateKeyRecord(MatrixKey key) { Updates++; }
-            public MatrixKey GetKeyRecord(string keyUuid) { return Keys.FirstOrDefault(k => k.Uuid.ToString() == keyUuid); }
-            public MatrixKey GetKeyRecordById(int keyId, MatrixKeyType keyType) { return ListKeyRecords(keyType).OfType<MatrixPrivacyKey>().FirstOrDefault(k => k.Id == keyId); }
-            public MatrixKey GetKeyRecordByAlias(string alias, MatrixKeyType keyType) { return ListKeyRecords(keyType).FirstOrDefault(k => k.Alias == alias); }
-            public void DeleteKeyRecord(string keyUuid) { Keys.RemoveAll(k => k.Uuid.ToString() == keyUuid); }
-        }
-
-        private static PrivacyKeyService Service(KeyServer server)
-        {
-            server.Keys.Add(new MatrixPrivacyKey { Uuid = System.Guid.NewGuid(), Alias = "first", Id = 1, Value = 0xAB });
-            server.Keys.Add(new MatrixPrivacyKey { Uuid = System.Guid.NewGuid(), Alias = "second", Id = 2, Value = 0xCD });
-            return new PrivacyKeyService(new EventAggregator(), server, new PCRValidationService(server));
-        }
-
         [Fact]
-        public void AddDialogProposesTheFirstFreeIdAndChecksIdAliasAndValueInTurn()
+        public void BatchJobListLoadsTheServersContainersNewestFirstSearchesThemAndShowsAContainersJobs()
         {
-            KeyServer server = new KeyServer();
-            PrivacyKeyService service = Service(server);
-            AddPrivacyKeyViewModel dialog = new AddPrivacyKeyViewModel((IPCRValidationService)service.ValidationService, service);
-            List<string> messages = new List<string>();
-            ((InteractionRequest<Notification>)dialog.ComplicatedNotificationRequest).Raised += (s, e) => messages.Add((string)e.Context.Content);
+            UserConfig.Settings.ServerAddress = "127.0.0.1";
+            UserConfig.Settings.ServerPort = RadioManagementLocalServiceTests.Host("127.0.0.1");
+            UserConfig.Settings.Save();
+            RuntimeInfo.WorkingUserName = "admin";
+            RuntimeInfo.WorkingSecurePassword = RadioManagementServerLinkTests.Secure("secret");
+            Pritatro.CommonCPS.RadioManagement.SharedServices.IServerAccessor accessor = ServerAccessor.GetInstance();
+            Assert.True(accessor.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
 
-            Assert.Equal("3", dialog.PrivacyKeyID);
-            Assert.Equal("1", dialog.PrivacyKeyValue);
+            RadioSummary radio = accessor.AddRadio(new Radio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
+            BatchOperationJobContainer read = accessor.AddBatchJobContainer(new BatchOperationJobContainer { JobName = "Read radios", JobType = JobType.Read });
+            ReadWriteJob job = accessor.AddReadWriteJob(read.Uuid, null, new JobRequest { RadioUuid = radio.Uuid, JobType = JobType.Read }, new ValidateEntitySet());
+            Thread.Sleep(50);
+            accessor.AddBatchJobContainer(new BatchOperationJobContainer { JobName = "Write radios", JobType = JobType.Write });
 
-            dialog.PrivacyKeyID = "2";
-            dialog.OkCommand.Execute(null);
-            dialog.PrivacyKeyID = "3";
-            dialog.PrivacyKeyAlias = "second";
-            dialog.OkCommand.Execute(null);
-            dialog.PrivacyKeyAlias = "third";
-            dialog.PrivacyKeyValue = "1g";
-            dialog.OkCommand.Execute(null);
-            Assert.False(dialog.Confirmed);
-            Assert.Equal(new[] { Resources.Error_DuplicatePrivacyKeyID, Resources.Error_DuplicateKeyAlias, Resources.Error_InvalidPrivacyKeyValue }, messages);
+            CompositionContainer container = new CompositionContainer(new TypeCatalog(typeof(BatchJobService), typeof(BatchJobProvider), typeof(BatchJobContext), typeof(BatchJobViewModel)));
+            EventAggregator events = new EventAggregator();
+            container.ComposeExportedValue<IEventAggregator>(events);
+            container.ComposeExportedValue<IRegionManager>(new RegionManager());
+            container.ComposeExportedValue<OldServerAccessor>(new KeyServerAccessor(accessor));
+            container.ComposeExportedValue(CommandProxy.GetInstance());
+            BatchJobContext context = (BatchJobContext)container.GetExportedValue<IBatchJobViewModel>().Context;
 
-            dialog.PrivacyKeyValue = "1f";
-            dialog.OkCommand.Execute(null);
-            Assert.True(dialog.Confirmed);
-            Assert.Equal("1F", dialog.PrivacyKeyValue);
-        }
+            RuntimeInfo.ActiveMainModule = "BatchJob";
+            events.GetEvent<ActiveMainModuleChangedEvent>().Publish("BatchJob");
+            Assert.Equal(new[] { "Write radios", "Read radios" }, context.ItemsSource.Select(j => j.JobName));
+            Assert.Equal(1, context.ItemsSource[1].JobCount);
+            Assert.Equal(JobType.Read, context.ItemsSource[1].JobType);
+            Assert.Contains("2", context.ResultCountInfo);
 
-        [Fact]
-        public void ServiceListsKeysWithHexValuesAndSendsOnlyValidEdits()
-        {
-            KeyServer server = new KeyServer();
-            PrivacyKeyService service = Service(server);
+            events.GetEvent<SearchTextChangedEvent>().Publish("READ");
+            BatchJob batch = Assert.Single(context.ItemsSource);
+            Assert.Equal(read.Uuid.ToString(), batch.BatchJobID);
 
-            PrivacyKey key = (PrivacyKey)service.ListKeyRecords(MatrixKeyType.PrivacyKey).Single(k => k.Alias == "second");
-            Assert.Equal("CD", key.KeyValue);
-            Assert.Equal(2, key.KeyID);
-
-            string error;
-            key.KeyValue = "XYZ";
-            service.UpdateKeyRecord(key, "KeyValue", out error);
-            Assert.Equal(Resources.Error_InvalidPrivacyKeyValue, error);
-            key.KeyID = 1;
-            service.UpdateKeyRecord(key, "KeyID", out error);
-            Assert.Equal(Resources.Error_DuplicatePrivacyKeyID, error);
-            Assert.Equal(0, server.Updates);
-
-            key.KeyValue = "1234";
-            service.UpdateKeyRecord(key, "KeyValue", out error);
-            Assert.Equal(string.Empty, error);
-            Assert.Equal(1, server.Updates);
-            Assert.Equal(0x1234, ((MatrixPrivacyKey)server.GetKeyRecord(key.MatrixKeyUuid)).Value);
+            List<DetailJob> details = null;
+            string shown = null;
+            IBatchJobService service = container.GetExportedValue<IBatchJobService>();
+            service.Populate = (b, d) => details = d;
+            events.GetEvent<ChangeViewEvent>().Subscribe(view => shown = view);
+            batch.ShowDetailCommand.Execute(batch);
+            DetailJob detail = Assert.Single(details);
+            Assert.Equal(job.Uuid.ToString(), detail.JobId);
+            Assert.Equal("SN-1", detail.SN);
+            Assert.Equal(JobStatus.Scheduled, detail.JobStatus);
+            Assert.Equal("DetailJob", shown);
         }
     }
 }

@@ -185,12 +185,12 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             {
                 d.Template = string.Empty;
             }
-            d.JobStatus = (JobStatus)j.JobStatus;
-            d.CruncherStatus = (CruncherStatus)j.CruncherStatus;
+            d.JobStatus = j.JobStatus;
+            d.CruncherStatus = j.CruncherStatus;
             d.JobType = t;
             if (d.JobStatus != null && d.CruncherStatus != null && d.JobType != null)
             {
-                d.JobCruncherStatus = d.JobStatus.ConverterServerJobStatusToUiJobStatus(d.CruncherStatus, d.JobType).Value.ToResourceString();
+                d.JobCruncherStatus = d.JobStatus.ConverterServerJobStatusToUiJobStatus(d.CruncherStatus, d.JobType)?.ToResourceString();
          
             }
             // A null ErrorCode leaves the field unset, while zero gives an empty string and any
