@@ -71,6 +71,34 @@ namespace Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib
          return retVal;
       }
 
+      /// <summary>
+      /// What a home set's scxml file holds, as the home set lists show it: its home layout (the
+      /// panels and widgets outside the activity states), its activities (those of all its states),
+      /// each as "2 Panels, 5 Widgets", and the description the root carries.
+      /// </summary>
+      public string[] GetHomeLayoutAndActivities( string scxmlFile )
+      {
+         XElement root = XElement.Load(scxmlFile);
+         int[] all = GetPanelAndWidgetCounts(root);
+         int[] activities = { 0, 0 };
+         foreach ( XElement state in root.Descendants("state") )
+         {
+            if ( !state.Ancestors("state").Any() )
+            {
+               int[] counts = GetPanelAndWidgetCounts(state);
+               activities[0] += counts[0];
+               activities[1] += counts[1];
+            }
+         }
+
+         return new string[]
+         {
+            String.Format("{0} Panels, {1} Widgets", all[0] - activities[0], all[1] - activities[1]),
+            String.Format("{0} Panels, {1} Widgets", activities[0], activities[1]),
+            (string)root.Attribute("description") ?? String.Empty
+         };
+      }
+
       public string GetPackageNameByWidgetItemTypeAndSize( WidgetItemType itemType, int XSpan, int YSpan )
       {
          switch ( itemType )

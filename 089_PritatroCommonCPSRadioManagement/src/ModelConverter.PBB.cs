@@ -26,6 +26,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return rawData.Select(p => new PBBUIPackage(p as TELTERAPackageSummary)).ToList();
         }
 
+        public static PBBUIHomeSet ToUiModel(this TELTERAHomeSetPackageSummary rawData)
+        {
+            return new PBBUIHomeSet(rawData);
+        }
+
         public static IEnumerable<PBBUIHomeSet> ToPBBUIHomeSet(this IEnumerable<PackageSummary> rawData)
         {
             return rawData.Select(p => new PBBUIHomeSet(p as TELTERAPackageSummary)).ToList();

@@ -36,6 +36,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                                    Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null);
 
         /// <summary>
+        /// The file-based forms: no template is shared between radios, so each call has its own.
+        /// </summary>
+        CFSUpdateResult SubmitLicenseAssignment(List<EIDDetail> EIDDetailList, RadioBase device, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null);
+
+        CFSUpdateResult RestoreDevice(List<RadioLicenseBase> selectedList, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null);
+
+        /// <summary>
         /// The regenerated template is returned through newTemplateContent. syncData is a loose
         /// dictionary that implementations read from.
         /// </summary>
@@ -51,5 +58,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         RadioFeatureFilter PrepareLicenseFilter(List<EIDDetail> selectedEIDDetails);
 
+    }
+
+    /// <summary>
+    /// The errors the licence services report, under the names the batch operations use.
+    /// </summary>
+    public static class ErrorCode
+    {
+        public const Pritatro.Common.CustomException.CommonErrorCode Not_Assigned_LOCAL = Pritatro.Common.CustomException.CommonErrorCode.Not_Assigned_LOCAL;
     }
 }

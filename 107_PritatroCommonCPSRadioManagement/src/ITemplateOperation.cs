@@ -20,6 +20,12 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         void EditTemplateByCPS(byte[] fileContent, Radio rd, Template temp);
 
         /// <summary>
+        /// The radio of an archive that a radio conversion takes over; the archive's password is
+        /// not asked for.
+        /// </summary>
+        Radio ParseArchiveForRadioConversion(ParseArchiveParameters parameters);
+
+        /// <summary>
         /// Besides the returned template, reports through needUpgradeFirmware whether a firmware
         /// upgrade also has to happen.
         /// </summary>
@@ -89,4 +95,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         Template PreImportTemplateToServer(string filePath, Template template);
     }
 
+
+    /// <summary>
+    /// The archive a radio conversion parses, and the language packs the server holds.
+    /// </summary>
+    public class ParseArchiveParameters
+    {
+        public string ArchiveFilePath { get; set; }
+
+        public List<Package> LanguagePacksInDB { get; set; }
+    }
 }

@@ -328,6 +328,18 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public abstract Server.EntityModel.GenericModel.CFSUpdateResult RestoreDevice(
             List<RadioLicenseBase> selectedList, Dictionary<Guid, Dictionary<string, Guid>> newTemplateDic, Guid JobContainerGuid,ISystemKeyData SelectedSystemID = null);
 
+        public Server.EntityModel.GenericModel.CFSUpdateResult SubmitLicenseAssignment(
+            List<EIDDetail> EIDDetailList, RadioBase device, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null)
+        {
+            return this.SubmitLicenseAssignment(EIDDetailList, device, new Dictionary<Guid, Dictionary<string, Guid>>(), JobContainerGuid, SelectedSystemID);
+        }
+
+        public Server.EntityModel.GenericModel.CFSUpdateResult RestoreDevice(
+            List<RadioLicenseBase> selectedList, Guid JobContainerGuid, ISystemKeyData SelectedSystemID = null)
+        {
+            return this.RestoreDevice(selectedList, new Dictionary<Guid, Dictionary<string, Guid>>(), JobContainerGuid, SelectedSystemID);
+        }
+
         public abstract bool ConstructSoftwareLicense(EIDDetail theEIDDetail, IList<RadioSoftwareLicense> licenseList, out RadioSoftwareLicense license);
 
         public abstract Server.EntityModel.GenericModel.CFSUpdateResult DoRecover(Radio radio, List<RadioSoftwareLicense> radioSoftwareLicense, byte[] capacityResponse);

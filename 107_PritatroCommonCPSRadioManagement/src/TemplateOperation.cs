@@ -44,6 +44,12 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return args.ImportingRadio;
         }
 
+        public Radio ParseArchiveForRadioConversion(ParseArchiveParameters parameters)
+        {
+            Dictionary<int, int> optionCount;
+            return this.ParseAchiveFile(parameters.ArchiveFilePath, true, null, out optionCount);
+        }
+
         public void EditTemplateByCPS(byte[] fileContent,Radio rd, Template temp)
         {
             RMCExportInterface.GetInstance().SendEditTemplateEvent(fileContent, rd, temp);

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 
 using Pritatro.CommonCPS.Common.CommonUtility;
+using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.ResourceRepository;
@@ -26,6 +27,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         private const int MobileRadioProductFamily = 512;
         private int _totalRadioCount = 0;
         private int pageSize = 100;
+        private readonly WorkMode _workMode = RuntimeInfo.ModeIdentifier == ModeIdentifier.DB ? WorkMode.DBMode : WorkMode.FileMode;
         #endregion
 
         #region Public Methods
@@ -40,13 +42,10 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
             try
             {
-                radioCount = ServerAccessor.GetInstance().GetRadioSummariesCount(
-                    predefinedFilter: null, richFilter: null, workMode: null);
+                radioCount = ServerAccessor.GetInstance().GetRadioCount(null, _workMode, false);
                 for (int index = 0; index < radioCount; index = index + pageSize)
                 {
-                    IList<RadioSummary> radioList = ServerAccessor.GetInstance().GetRadioSummaries(
-                        startIndex: index, count: pageSize,
-                        predefinedFilter: null, richFilter: null, workMode: null);
+                    IList<RadioSummary> radioList = ServerAccessor.GetInstance().GetRadioSummaries(index, pageSize, null, _workMode);
                     foreach (var radioSummary in radioList)
                     {
                         if (radioSummary.ProductFamily != MobileRadioProductFamily)
@@ -88,9 +87,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             // can shift which ones are seen.
             for (int index = 0; index < TotalRadioCount; index = index + pageSize)
             {
-                IList<RadioSummary> radioList = ServerAccessor.GetInstance().GetRadioSummaries(
-                    startIndex: index, count: pageSize,
-                    predefinedFilter: null, richFilter: null, workMode: null);
+                IList<RadioSummary> radioList = ServerAccessor.GetInstance().GetRadioSummaries(index, pageSize, null, _workMode);
                 foreach (var eachRadioSummary in radioList)
                 {
                     if (CancellationPending)
@@ -104,12 +101,12 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
 
                     // The full summary is refetched per radio; the cast assumes a
-                    // product-family-512 radio always yields a MatrixRadioSummary.
+                    // product-family-512 radio always yields a PCRRadioSummary.
                     RadioSummary summary = ServerAccessor.GetInstance().GetRadioSummary(new Guid(eachRadioSummary.Uuid.ToString()));
 
                     // Radios without a subscriber IP are skipped without a job entry or progress
                     // step.
-                    if (string.IsNullOrEmpty((summary as MatrixRadioSummary).SubscriberIP))
+                    if (string.IsNullOrEmpty((summary as PCRRadioSummary).SubscriberIP))
                         continue;
 
                     try

@@ -109,7 +109,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
 
                     IManageRadioLicenseService serviceContainer = ServiceContainer.Instance.ManagePCRCMSCLicenseService;
-                    var result = default(EntityModel.GenericModel.CFSUpdateResult);
+                    var result = default(Server.EntityModel.GenericModel.CFSUpdateResult);
                     // The mode picks the RestoreDevice overload; if the mode is neither value,
                     // result stays null and that is what the cache is notified with.
                     if (RuntimeInfo.ModeIdentifier == ModeIdentifier.applicationWithCSS)
@@ -132,7 +132,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
                     // The refresh is forced, so views update even when the result reports no
                     // change.
-                    ViewCacheNotifier.CFSNotifyViewCacheLicenseChanged(result,forceNotifyViewToUpdate:true);
+                    ViewCacheNotifier.CFSNotifyViewCacheLicenseChanged(result, true);
 
                 }
                 catch (CommonException ex)

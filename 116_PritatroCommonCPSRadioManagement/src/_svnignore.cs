@@ -171,8 +171,8 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         string error = string.Empty;
                         PCRManageSystemSACInfo uiSacRec = new PCRManageSystemSACInfo();
                         uiSacRec.DeviceType = recordData.DeviceType.ToString();
-                        IUIValidationService uiValidaitonService = ValidationServiceFactory.Instance.UIValidateService;
-                        PCRUIValidaionService pcrUIValidationService = uiValidaitonService as PCRUIValidaionService;
+                        IValidationUIServiceBase uiValidaitonService = ValidationServiceFactory.Instance.UIValidateService;
+                        IPCRMamageSystemUIValidaionService pcrUIValidationService = uiValidaitonService as IPCRMamageSystemUIValidaionService;
 
                         if (pcrUIValidationService != null)
                         {

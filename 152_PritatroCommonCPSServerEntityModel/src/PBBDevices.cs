@@ -144,24 +144,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     /// <summary>
-    /// An application (APK) installed on, or to be installed on, a radio that takes files.
+    /// An application (APK) installed on, or to be installed on, a radio that takes files; its
+    /// RMFile is the APK file (its path, while it is being added).
     /// </summary>
-    public class TELTERAApplication
+    [Serializable]
+    public class TELTERAApplication : TELTERAPackage
     {
-        public Guid FileUuid { get; set; }
-
-        public string PackageName { get; set; }
-
         public string PackageLabel { get; set; }
 
-        public string PackageVersion { get; set; }
-
         public int PackageVersionCode { get; set; }
-
-        /// <summary>
-        /// The APK file (its path, while it is being added).
-        /// </summary>
-        public RMFile RMFile { get; set; }
     }
 
     /// <summary>

@@ -181,6 +181,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public bool KillTx { get; set; }
 
         public bool VoiceInterruptTX { get; set; }
+
+        /// <summary>
+        /// The record as it is handed to the server: a copy, so the server's answer leaves the
+        /// caller's record as it was.
+        /// </summary>
+        public SACRecordSummary ConvertTo()
+        {
+            return (SACRecordSummary)this.Clone();
+        }
     }
 
     /// <summary>

@@ -35,6 +35,34 @@ namespace CommonUtility
                 .Select(code => new RadioFeature { FeatureName = (int)code, ProductIdentifier = productIdentifier, SerialNumber = serialNumber })
                 .ToList();
         }
+
+        /// <summary>
+        /// The device kind of a TELTERA model, as its build names it ("LEX L10i"); an unknown
+        /// model is none.
+        /// </summary>
+        public static DeviceType GetDeviceType(string model)
+        {
+            string name = (model ?? string.Empty).Trim().Replace(' ', '_');
+            return Enum.GetValues(typeof(DeviceType)).Cast<DeviceType>()
+                .FirstOrDefault(type => string.Equals(type.ToString(), name, StringComparison.OrdinalIgnoreCase));
+        }
+    }
+
+    /// <summary>
+    /// The device kinds of TELTERA firmware, as bits: a firmware names every model it is for.
+    /// </summary>
+    [Flags]
+    public enum DeviceType
+    {
+        None = 0,
+        LEX755 = 1 << 0,
+        LEX_L10i = 1 << 1,
+        LEX_L10ig = 1 << 2,
+        LEX_M20 = 1 << 3,
+        TML_M30 = 1 << 4,
+        LRX_L30 = 1 << 5,
+        Si300 = 1 << 6,
+        Si500 = 1 << 7
     }
 
     /// <summary>

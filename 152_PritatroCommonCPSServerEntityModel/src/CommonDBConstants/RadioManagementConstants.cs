@@ -36,6 +36,25 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
+    /// The errors a job reports that decide its status, as values of
+    /// <see cref="Pritatro.Common.CustomException.CommonErrorCode"/>.
+    /// </summary>
+    public enum JobError
+    {
+        GeneralError = Pritatro.Common.CustomException.CommonErrorCode.GenericError,
+        CryptoInvalidPassword = Pritatro.Common.CustomException.CommonErrorCode.CryptoInvalidPassword
+    }
+
+    /// <summary>
+    /// The product family codes a radio record carries for the radio's transport: the
+    /// multi-channel (AMP) radios have 4096, as the licence service reads them.
+    /// </summary>
+    public enum ProductFamilyTransportType
+    {
+        MultiChannel = 4096
+    }
+
+    /// <summary>
     /// Where a job is on its way to the radio.
     /// </summary>
     public enum JobStatus

@@ -105,6 +105,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ConfigurationName { get; set; }
 
         public Guid? ConfigurationUuid { get; set; }
+
+        /// <summary>
+        /// The language packs the server holds for the conversion.
+        /// </summary>
+        public List<Package> LanguagePacksInDB { get; set; }
     }
 
     [Serializable]

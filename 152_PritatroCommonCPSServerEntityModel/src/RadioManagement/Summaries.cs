@@ -744,6 +744,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string HomeLayoutDescription { get; set; }
     }
 
+    /// <summary>
+    /// A home set of TELTERA devices, with the panels and widgets of its home layout and of its
+    /// activities (as "2 Panels, 5 Widgets").
+    /// </summary>
+    [Serializable]
+    public class TELTERAHomeSetPackageSummary : TELTERAPackageSummary
+    {
+        public string HomeLayout { get; set; }
+
+        public string Activities { get; set; }
+    }
+
     [Serializable]
     public partial class RadioFeatureSummary : SummaryBase
     {
