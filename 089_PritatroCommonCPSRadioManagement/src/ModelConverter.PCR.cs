@@ -107,5 +107,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             return localData.ToEntity();
         }
+
+        public static Server.EntityModel.QueryGroup ToServerModel(this UIModels.QueryGroup localData)
+        {
+            return new Server.EntityModel.QueryGroup { Uuid = localData.ID ?? Guid.Empty };
+        }
     }
 }

@@ -41,5 +41,42 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return ServerAccessor.GetInstance().DeleteTelePortSet(jobContainerUuid, new Guid(set.UUID), set.SetName,
                 ValidateEntityBuilder.CreateValidateEntityForDeleteTelePortSet(set));
         }
+
+        public KeyValuePair<RadioSummary, ConfigurationViewSummary> ApplyConfiguration(Guid jobContainerUuid, Configuration configuration, Radio radio)
+        {
+            return ServerAccessor.GetInstance().ApplyConfiguration(jobContainerUuid, configuration.Uuid, new RadioInfoForApplyConfiguration { RadioUuid = radio.Uuid },
+                ValidateEntityBuilder.CreateValidateEntityForApplyConfiguration(radio, ToSummary(configuration)));
+        }
+
+        public ConfigurationViewSummary CopyConfiguration(Guid jobContainerUuid, Configuration configuration, string name, bool isDeep, string setSuffix, HashSet<string> sharableSetTypes)
+        {
+            return ServerAccessor.GetInstance().CopyConfiguration(jobContainerUuid, configuration.Uuid, name, isDeep, setSuffix, sharableSetTypes);
+        }
+
+        public bool DeleteConfiguration(Guid jobContainerUuid, Configuration configuration, List<string> sharedSets)
+        {
+            return ServerAccessor.GetInstance().DeleteConfiguration(jobContainerUuid, configuration.Uuid, configuration.Name,
+                ValidateEntityBuilder.CreateValidateEntityForDeleteConfiguration(ToSummary(configuration)), sharedSets);
+        }
+
+        public bool DeleteConfiguration(Configuration configuration, List<string> sharedSets)
+        {
+            return ServerAccessor.GetInstance().DeleteConfiguration(configuration.Uuid, configuration.Name,
+                ValidateEntityBuilder.CreateValidateEntityForDeleteConfiguration(ToSummary(configuration)), sharedSets);
+        }
+
+        public ConfigurationViewSummary ImportConfiguration(Guid jobContainerUuid, Configuration configuration, SyncData syncData, string name, string setSuffix)
+        {
+            configuration.ConfigurationBaseName = name;
+            return ServerAccessor.GetInstance().ImportConfiguration(jobContainerUuid, configuration, syncData, setSuffix);
+        }
+
+        /// <summary>
+        /// The configuration's ID and the timestamp the client read, which the server checks.
+        /// </summary>
+        private static ConfigurationViewSummary ToSummary(Configuration configuration)
+        {
+            return new ConfigurationViewSummary { Uuid = configuration.Uuid, Timestamp = configuration.Timestamp, Name = configuration.Name };
+        }
     }
 }

@@ -29,5 +29,35 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// Deletes a TelePort set as a job of the batch; whether the server deleted it.
         /// </summary>
         bool DeleteTelePortSet(Guid jobContainerUuid, RecordSummary set);
+
+        /// <summary>
+        /// Applies the configuration to the radio as a job of the batch; the radio and the
+        /// configuration as the server keeps them afterwards.
+        /// </summary>
+        KeyValuePair<RadioSummary, ConfigurationViewSummary> ApplyConfiguration(Guid jobContainerUuid, Configuration configuration, Radio radio);
+
+        /// <summary>
+        /// Copies the configuration under the name as a job of the batch, its sets too when deep
+        /// (the shareable set types shared, not copied, the copies' names ending with the
+        /// suffix); the copy's summary.
+        /// </summary>
+        ConfigurationViewSummary CopyConfiguration(Guid jobContainerUuid, Configuration configuration, string name, bool isDeep, string setSuffix, HashSet<string> sharableSetTypes);
+
+        /// <summary>
+        /// Deletes the configuration, and the sets of the shareable set types that nothing else
+        /// uses, as a job of the batch; whether the server deleted it.
+        /// </summary>
+        bool DeleteConfiguration(Guid jobContainerUuid, Configuration configuration, List<string> sharedSets);
+
+        /// <summary>
+        /// Deletes the configuration outside any batch, as DeleteConfiguration of a batch does.
+        /// </summary>
+        bool DeleteConfiguration(Configuration configuration, List<string> sharedSets);
+
+        /// <summary>
+        /// Stores the configuration read from an archive as a job of the batch, named after the
+        /// name, its sets' names ending with the suffix; the new configuration's summary.
+        /// </summary>
+        ConfigurationViewSummary ImportConfiguration(Guid jobContainerUuid, Configuration configuration, SyncData syncData, string name, string setSuffix);
     }
 }

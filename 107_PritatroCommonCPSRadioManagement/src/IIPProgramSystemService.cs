@@ -24,5 +24,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         KeyValuePair<Radio, IPProgramSystem> AssignIPProgramSystemToRadio(Guid jobContainerUuid, IPProgramSystem system, Radio radio);
 
         bool CanRadioSelectAnIPProgramSystem(RadioSummary radio);
+
+        /// <summary>
+        /// Deletes the system as a job of the batch; whether the server deleted it.
+        /// </summary>
+        bool DeleteIPProgramSystem(Guid jobContainerUuid, IPProgramSystem system);
     }
 }

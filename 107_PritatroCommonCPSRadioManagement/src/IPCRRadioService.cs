@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
@@ -12,5 +14,17 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// be written to it.
         /// </summary>
         void ValidatePCRWriting(Radio radio);
+
+        /// <summary>
+        /// The radio and its working codeplug as they are after an upgrade to the firmware
+        /// package, and in requests the feature requests that the upgrade makes.
+        /// </summary>
+        KeyValuePair<Radio, Codeplug> GetSyncDataForUpgrade(MatrixRadio radio, PCRFirmwareCodeplugPairGroup firmware, out List<RadioFeatureRequest> requests);
+
+        /// <summary>
+        /// Upgrades the radio to the firmware package as a job of the batch, with the sync data
+        /// and requests of GetSyncDataForUpgrade; the radio as the server keeps it afterwards.
+        /// </summary>
+        RadioSummary UpgradePCRRadioBatch(Guid jobContainerUuid, PCRFirmwareCodeplugPairGroup firmware, MatrixRadio radio, KeyValuePair<Radio, Codeplug> syncData, List<RadioFeatureRequest> requests);
     }
 }

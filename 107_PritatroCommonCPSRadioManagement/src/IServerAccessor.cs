@@ -646,6 +646,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
         int GetIPProgramSystemsCount();
         Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem GetIPProgramSystem(Guid ipProgramSystemUuid);
+        TemplateSummary SelectLanguagePacksForPCR(Guid batchJobContainerUuid, EntitySummary templateInfo, List<Guid> languagePackUuids, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList);
 
         List<TELTERAPassword> ListTELTERAPasswords();
         TELTERAPassword GetTELTERAPasswordById(string passwordId);

@@ -35,6 +35,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         ITGSARecordService TGSARecordService { get; }
         IManageRadioLicenseService ManagePCRCMSCLicenseService { get; }
         IConfigurationService ConfigurationService { get; }
+        IQueryService QueryService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

@@ -417,5 +417,19 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
             }
         }
+
+        public TemplateSummary SelectLanguagePacksForPCR(Guid batchJobContainerUuid, EntitySummary templateInfo, List<Guid> languagePackUuids, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList)
+        {
+            try
+            {
+                return RMServer.SelectLanguagePacksForPCR(batchJobContainerUuid, templateInfo, languagePackUuids, entitySummaryList, validateSetList);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:SelectLanguagePacksForPCR", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
     }
 }

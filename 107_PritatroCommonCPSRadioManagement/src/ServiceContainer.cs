@@ -60,6 +60,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return new ConfigurationService(); }
         }
 
+        public IQueryService QueryService
+        {
+            get { return new QueryService(ServerAccessor.GetInstance(true)); }
+        }
+
         public IDeviceService RadioService
         {
             get

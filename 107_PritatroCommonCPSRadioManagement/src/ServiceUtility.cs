@@ -12,6 +12,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 using ASK.Interface;
+using ASTRO.ModelTiering.Special;
 using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 
@@ -194,6 +195,37 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^(([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])\.){3}([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])$");
 
             return (regex.IsMatch(input, index));
+        }
+
+        /// <summary>
+        /// The bands (by their BandOptionHelper names) whose primary or secondary band option the
+        /// decoded flash code enables for the model; a model number that starts with "H" is a
+        /// portable's, whose options differ from a mobile's.
+        /// </summary>
+        public static IList<string> GetSupportedBand(string modelNumber, string flashCode)
+        {
+            bool isPortable = modelNumber.StartsWith("H", StringComparison.Ordinal);
+            ITemplateOperation operation = RadioFeatureOperationFactory.GetInstance();
+            return Enum.GetValues(typeof(BandOptionHelper.BandName)).Cast<BandOptionHelper.BandName>()
+                .Where(band => new[] { BandOptionHelper.GetPrimaryBandOption(band, isPortable), BandOptionHelper.GetSecondaryBandOption(band, isPortable) }
+                    .Any(option => !string.IsNullOrEmpty(option) && operation.AstroCheckHoptionEnable(flashCode, option, modelNumber)))
+                .Select(band => band.ToString())
+                .ToList();
+        }
+
+        /// <summary>
+        /// Whether the radio, by its model number and decoded purchased flash code, lacks a band
+        /// of the source's bands; never when the source's bands or the radio's model number are
+        /// not known.
+        /// </summary>
+        public static bool FilterByBandBasedOnSource(string modelNumber, string purchasedFlashCode, IList<string> sourceBands)
+        {
+            if (sourceBands == null || string.IsNullOrEmpty(modelNumber))
+            {
+                return false;
+            }
+            IList<string> radioBands = GetSupportedBand(modelNumber, purchasedFlashCode);
+            return sourceBands.Any(band => !radioBands.Contains(band));
         }
 
         /// <summary>

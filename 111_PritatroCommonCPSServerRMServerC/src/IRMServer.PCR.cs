@@ -163,5 +163,13 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
         IPProgramSystem GetIPProgramSystem(Guid ipProgramSystemUuid);
+
+        /// <summary>
+        /// Puts the language packs on the PCR template and the radios of it as a job of the batch;
+        /// the template as the server keeps it afterwards, which may be a new one.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        TemplateSummary SelectLanguagePacksForPCR(Guid batchJobContainerUuid, EntitySummary templateInfo, List<Guid> languagePackUuids, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList);
     }
 }

@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
+using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
@@ -175,6 +176,11 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         protected ViewCacheNotifier ViewCacheNotifier
         {
             get { return ViewCacheNotifier.Instance; }
+        }
+
+        protected IConfigEditorService ConfigEditorService
+        {
+            get { return ConfigEditorServiceFactory.Instance; }
         }
 
         protected bool CancellationPending

@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 {

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// A radio of the PCR (MOTOTRBO matrix) family and the IP programming system it is on.
+    /// A radio of the PCR (MOTOTRBO matrix) family.
     /// </summary>
     public partial class MatrixRadio : Radio
     {
-        public IPProgramSystem IPProgramSystem { get; set; }
-
         /// <summary>
         /// Whether the radio has a display (the configuration report tells display and
         /// non-display models apart by it).

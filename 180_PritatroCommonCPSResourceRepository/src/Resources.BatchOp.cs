@@ -8,6 +8,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
     public partial class Resources
     {
         public const string AddTGSARecordsBatchJob = "Add TGSA Records Batch Job";
+        public const string ApplyConfigurationJobName = "Apply Configuration Job Name";
         public const string ApplyIPProgramSystemJobName = "Apply IP Program System Job Name";
         public const string ApplyTemplateJobName = "Apply Template Job Name";
         public const string ApplyTemplateToRadio = "Apply Template To Radio";
@@ -19,6 +20,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string CloneTGSARecordsBatchJob = "Clone TGSA Records Batch Job";
         public const string CompleteRadioBatchJob = "Complete Radio Batch Job";
         public const string Delete_Template = "Delete Template";
+        public const string DeleteConfiguration = "Delete Configuration";
         public const string DeleteIPProgramSystemsBatchJob = "Delete IP Program Systems Batch Job";
         public const string DeleteKeysBatchJob = "Delete Keys Batch Job";
         public const string DeleteQueriesJobName = "Delete Queries Job Name";

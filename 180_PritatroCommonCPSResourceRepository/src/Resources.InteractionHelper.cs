@@ -77,6 +77,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_Title_ExportSimpleTouch = "Export Simple Touch";
         public const string RMC_Title_ExportToMNISXML = "Export To MNIS XML";
         public const string RMC_Title_ExportWhiteList = "Export White List";
+        public const string RMC_Title_CopyConfiguration = "Copy Configuration";
         public const string RMC_Title_ImportConfiguration = "Import Configuration";
         public const string RMC_Title_ImportFileToGrid = "Import File To Grid";
         public const string RMC_Title_ImportRadios = "Import Radios";

@@ -35,5 +35,6 @@ namespace RMServer
         int IRMServer.GetMatchedIPProgramSystemCount(List<Guid> radioUuids) => throw NotKept();
         int IRMServer.GetIPProgramSystemsCount() => throw NotKept();
         IPProgramSystem IRMServer.GetIPProgramSystem(Guid ipProgramSystemUuid) => throw NotKept();
+        TemplateSummary IRMServer.SelectLanguagePacksForPCR(Guid batchJobContainerUuid, EntitySummary templateInfo, List<Guid> languagePackUuids, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList) => throw NotKept();
     }
 }

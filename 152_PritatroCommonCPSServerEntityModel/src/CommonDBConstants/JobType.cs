@@ -107,5 +107,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         ScheduledConfigurationRead,
         ScheduledConfigurationWrite,
         UpdateConfigureRadioTask,
+        BatchApplyConfiguration,
+        CopyConfiguration,
+        DELETE_CONFIGURATION_BATCH_OP,
+        ImportConfiguration,
     }
 }

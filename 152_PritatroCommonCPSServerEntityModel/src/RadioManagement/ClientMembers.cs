@@ -25,6 +25,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string DeviceID { get; set; }
 
         public RegionName? RegionName { get; set; }
+
+        /// <summary>
+        /// The IP programming system a PCR radio is on.
+        /// </summary>
+        public IPProgramSystem IPProgramSystem { get; set; }
     }
 
     public partial class Group

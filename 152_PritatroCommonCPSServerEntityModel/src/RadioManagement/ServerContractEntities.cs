@@ -195,9 +195,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A group of data mining queries.
+    /// </summary>
     [Serializable]
     public class QueryGroup
     {
+        public Guid Uuid { get; set; }
     }
 
     [Serializable]
@@ -231,6 +235,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class RadioInfoForApplyConfiguration
     {
+        public Guid RadioUuid { get; set; }
     }
 
     [Serializable]

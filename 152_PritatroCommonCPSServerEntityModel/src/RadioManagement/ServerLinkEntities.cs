@@ -20,6 +20,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     /// <summary>
+    /// The <see cref="CommonDBConstants.ConnectionMethod"/> bits of a job request by the names
+    /// the PCR jobs use: a radio reached over its IP programming system, whose address it gets
+    /// by DHCP, is reached over the IP port.
+    /// </summary>
+    [Flags]
+    public enum JobInterface
+    {
+        DHCPIP = CommonDBConstants.ConnectionMethod.IP_PORT
+    }
+
+    /// <summary>
     /// What the client asks a job to do to a radio.
     /// </summary>
     [Serializable]

@@ -62,15 +62,19 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         }
 
         /// <summary>
-        /// A set about the template, holding its own timestamp.
+        /// A set about the template, holding its own timestamp and the other entities given.
         /// </summary>
-        public static ValidateEntitySet GetValidateSet(Template template)
+        public static ValidateEntitySet GetValidateSet(Template template, IEnumerable<object> otherEntities = null)
         {
             ValidateEntitySet set = new ValidateEntitySet();
             set.RelatedObject = template.Uuid;
             set.Type = ValidateFieldType.Template;
             set.ValidateEntityList = new List<ValidatedField>();
             set.ValidateEntityList.AppendValidatedField(template);
+            foreach (object entity in otherEntities ?? Enumerable.Empty<object>())
+            {
+                set.ValidateEntityList.AppendValidatedField(entity);
+            }
             return set;
         }
 
