@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
 using BL.Core.Interface;
+using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
@@ -201,6 +205,49 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public Set BuildRadioInfoSet(Radio radio)
         {
             return RadioInfoSetBuilder.Instance().BuildRadioInfoSet(radio, radio.WorkingCodeplug);
+        }
+
+        /// <summary>
+        /// The top set types of the configuration's product family that configurations share.
+        /// </summary>
+        public List<string> GetShareableSets(Configuration configuration)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().GetShareableTopSet(configuration.ProductFamily);
+        }
+
+        /// <summary>
+        /// Writes the configuration to an archive file, which ReadAchivedFile reads back.
+        /// </summary>
+        public void WriteAchivedFile(string filePath, Server.EntityModel.Configuration configuration)
+        {
+            using (FileStream stream = File.Create(filePath))
+            {
+                ArchiveSerializer.WriteObject(stream, configuration);
+            }
+        }
+
+        /// <summary>
+        /// The configuration of an archive file that WriteAchivedFile wrote; a file that is not
+        /// such an archive is a Configuration_ImportConfigurationFileError.
+        /// </summary>
+        public Server.EntityModel.Configuration ReadAchivedFile(string filePath)
+        {
+            using (FileStream stream = File.OpenRead(filePath))
+            {
+                try
+                {
+                    return (Server.EntityModel.Configuration)ArchiveSerializer.ReadObject(stream);
+                }
+                catch (Exception ex) when (ex is SerializationException || ex is XmlException || ex is InvalidCastException)
+                {
+                    throw new CommonException(CommonErrorCode.Configuration_ImportConfigurationFileError, ex.Message);
+                }
+            }
+        }
+
+        private static DataContractSerializer ArchiveSerializer
+        {
+            get { return new DataContractSerializer(typeof(Server.EntityModel.Configuration), new[] { typeof(APXConfiguration) }); }
         }
 
         /// <summary>

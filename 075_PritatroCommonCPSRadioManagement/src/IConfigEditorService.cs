@@ -49,5 +49,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         SetCategory GetParentSetCategoryByEmbeddedSetInTeleport(string embeddedSetType);
 
         Set BuildRadioInfoSet(Radio radio);
+
+        List<string> GetShareableSets(UIModels.Configuration configuration);
+
+        void WriteAchivedFile(string filePath, Server.EntityModel.Configuration configuration);
+
+        Server.EntityModel.Configuration ReadAchivedFile(string filePath);
 }
 }
