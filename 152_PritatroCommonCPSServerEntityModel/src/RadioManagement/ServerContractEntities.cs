@@ -200,9 +200,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A group of data mining queries.
+    /// </summary>
     [Serializable]
     public class QueryGroup
     {
+        public Guid Uuid { get; set; }
     }
 
     [Serializable]
@@ -236,6 +240,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class RadioInfoForApplyConfiguration
     {
+        public Guid RadioUuid { get; set; }
     }
 
     [Serializable]
