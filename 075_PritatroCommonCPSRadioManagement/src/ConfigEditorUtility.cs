@@ -27,6 +27,7 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 using RMCBLL.Interfaces;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Common.CommonUtility;
+using Pritatro.CommonCPS.RadioManagement.ConfigManagement.Common.CommonUtility;
 
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 

@@ -562,6 +562,24 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         }
 
         
+        /// <summary>
+        /// Reads from the server the alias (set name) of the channel plan a site points at, and
+        /// its list type: the value of the weak type field of the plan's set.
+        /// </summary>
+        private static void QueryChannelPlanNameAndTypeFromServer(Guid channelPlanId, ref string channelPlanAlias, ref string channelPlanListType)
+        {
+            var server = ServerAccessor.GetInstance(true);
+            RecordSummary channelPlan = server.GetSetSummaries(new List<Guid>() { channelPlanId }).First();
+            string typeFieldName = TypeIconHandler.GetWeakTypeFieldName(channelPlan.RecordType);
+            var planFields = server.GetDBRecordFieldsByUuid(channelPlanId, new List<KeyValuePair<string, bool>>() { new KeyValuePair<string, bool>(typeFieldName, false) });
+            channelPlanAlias = planFields.Key.SetName;
+            var typeField = planFields.Value.FirstOrDefault(field => field.Name == typeFieldName);
+            if (typeField != null)
+            {
+                channelPlanListType = typeField.Value;
+            }
+        }
+
         private IList<Set> FetchRange(int startIndex, int length, string setType)
         {
             List<Set> recordSets = new List<Set>();

@@ -184,6 +184,40 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         /// <summary>
+        /// True when the item's model is of another model line than the target: the first three
+        /// characters of the model numbers differ and they are not two variants of one APX NEXT
+        /// single configuration.
+        /// </summary>
+        public static bool FilterByModelNumber(string itemModelNumber, string targetModelNumber)
+        {
+            return !string.Equals(Prefix(itemModelNumber), Prefix(targetModelNumber), StringComparison.Ordinal)
+                && !ASTROTemplateService.IsSupportedApxNextSingleConfiguration(itemModelNumber, targetModelNumber);
+        }
+
+        /// <summary>
+        /// True when one of the two models is high power and the other is not.
+        /// </summary>
+        public static bool FilterByPowerLevel(string itemModelNumber, string targetModelNumber)
+        {
+            return IsHighPower(itemModelNumber) != IsHighPower(targetModelNumber);
+        }
+
+        /// <summary>
+        /// A model is high power when the fifth character of its number is X or T, as in
+        /// M30TXS9PW1AN; a shorter number is not.
+        /// </summary>
+        public static bool IsHighPower(string modelNumber)
+        {
+            string model = modelNumber == null ? string.Empty : modelNumber.Trim();
+            return model.Length > 4 && (model[4] == 'X' || model[4] == 'T');
+        }
+
+        private static string Prefix(string modelNumber)
+        {
+            return modelNumber.Length > 3 ? modelNumber.Substring(0, 3) : modelNumber;
+        }
+
+        /// <summary>
         /// Check whether input string is valid IP
         /// </summary>
         /// <param name="input">Inout string</param>

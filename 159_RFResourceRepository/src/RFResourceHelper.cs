@@ -1,3 +1,8 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using BL.RFHooks;
 using Pritatro.CommonCPS.Server.EntityModel;
 
@@ -30,6 +35,33 @@ namespace RFResourceRepository
                 return resourceID;
             }
             return RFHandlerFactory.Instance().GetResourceManager(currentPac.Value).GetStrByResID(resourceID);
+        }
+
+        /// <summary>
+        /// The icon kept under the resource ID as an image resource of this assembly, named by the
+        /// ID with or without its file extension; null where there is none.
+        /// </summary>
+        public Bitmap GetRFIconByResourceID(string resourceID)
+        {
+            if (string.IsNullOrEmpty(resourceID))
+            {
+                return null;
+            }
+
+            Assembly assembly = typeof(RFResourceHelper).Assembly;
+            string resourceName = typeof(RFResourceHelper).Namespace + "." + resourceID;
+            string name = assembly.GetManifestResourceNames().FirstOrDefault(item => item == resourceName || item.StartsWith(resourceName + ".", StringComparison.Ordinal));
+            if (name == null)
+            {
+                return null;
+            }
+
+            using (Stream stream = assembly.GetManifestResourceStream(name))
+            using (Bitmap image = new Bitmap(stream))
+            {
+                // A copy, since a bitmap read from a stream needs the stream for as long as it lives.
+                return new Bitmap(image);
+            }
         }
     }
 }

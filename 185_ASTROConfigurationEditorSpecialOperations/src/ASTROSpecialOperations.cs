@@ -23,6 +23,8 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
         bool CanAddFNESetInConfigurationModeWithInputData(IRecSet recSet, int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey);
 
         bool CanAddFNESetInSetModeWithInputData(string setCategoryName, int coverageType, int systemID, int homeWACNID, bool allowSoftwareKey);
+
+        List<BLFeatureOption> CaculateExtendedFeatrues(IBLDocument doc);
     }
 
     public static class ASTROOperationsFactory
@@ -37,6 +39,22 @@ namespace ASTRO.ConfigurationEditor.SpecialOperations
 
     internal class ASTROSpecialOperations : IASTROSpecialOperations
     {
+        /// <summary>
+        /// The features of the document's radio: one registered feature for each option that the
+        /// document's model, version and options entry holds, named by its option tag. Null when
+        /// the document names no such entry.
+        /// </summary>
+        public List<BLFeatureOption> CaculateExtendedFeatrues(IBLDocument doc)
+        {
+            MVOEntry mvo = MVOHandlerFactory.Instance(PACType.ASTRO).GetMVOEntryFromBLDocument(doc);
+            if (mvo == null || mvo.Options == null)
+            {
+                return null;
+            }
+
+            return mvo.Options.Select(option => new BLFeatureOption { FeatureName = option.OptionTag, FeatureStatus = RadioFeatureStatus.CFSRegistered }).ToList();
+        }
+
         /// <summary>
         /// A radio is conventional only when its flash code enables neither trunking option,
         /// SmartNet nor SmartZone: H37 and H38 on portables (model numbers beginning with H), G50

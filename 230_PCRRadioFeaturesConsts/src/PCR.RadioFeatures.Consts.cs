@@ -52,5 +52,13 @@ namespace PCR.RadioFeatures.Consts
         public CP_CBCHANNEL_Lov() { }
         public static KeyValuePair<string, int?> CBCHANNEL = new KeyValuePair<string, int?>("CBCHANNEL", 1);
     }
+
+    [Serializable]
+    public sealed class CP_USELD_Lov
+    {
+        public CP_USELD_Lov() { }
+        public static KeyValuePair<string, int?> DISABLED = new KeyValuePair<string, int?>("DISABLED", 0);
+        public static KeyValuePair<string, int?> ENABLED = new KeyValuePair<string, int?>("ENABLED", 1);
+    }
     #endregion
 }
