@@ -4,360 +4,330 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Xml.Linq;
 
 namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
 {
     /// <summary>
-    /// Reads an Android application package (APK): a zip whose AndroidManifest.xml is compiled
-    /// binary XML, with the texts and file paths it refers to kept in resources.arsc.
+    /// Reads what an APK declares: its manifest and the XML resources it names are Android's
+    /// compiled (binary) XML, and a resource reference ("@xml/widget") is looked up in the APK's
+    /// resource table (resources.arsc).
     /// </summary>
     public static partial class Utility
     {
-        private const int ValueReference = 0x01;
-        private const int ValueString = 0x03;
+        private const string AndroidNamespace = "http://schemas.android.com/apk/res/android";
+        private const string AppWidgetProvider = "android.appwidget.provider";
 
         /// <summary>
-        /// Reads the package name, the application label, the version name and code, the launcher
-        /// activity (the activity whose intent filter has the MAIN action and the LAUNCHER
-        /// category, by its full class name) and the path inside the APK of that activity's icon,
-        /// or of the application's icon when the activity has none. A value the manifest does not
-        /// give is empty (the version code 0); label and icon references are resolved through
-        /// resources.arsc.
+        /// The home-screen widgets the APK declares: each receiver whose meta-data names an app
+        /// widget provider, with its class and the preview image of its provider XML. An APK
+        /// without widgets gives an empty list.
+        /// </summary>
+        public static List<WidgetInfo> ParseWidgetsFromAPK(string apkFile)
+        {
+            var widgets = new List<WidgetInfo>();
+            using (ZipArchive apk = ZipFile.OpenRead(apkFile))
+            {
+                XElement manifest = ApkXml.Read(apk, "AndroidManifest.xml");
+                var resources = new ApkResources(apk);
+                string package = (string)manifest.Attribute("package") ?? string.Empty;
+                XName name = XName.Get("name", AndroidNamespace);
+                foreach (XElement receiver in manifest.Descendants("receiver"))
+                {
+                    XElement provider = receiver.Elements("meta-data")
+                        .FirstOrDefault(m => (string)m.Attribute(name) == AppWidgetProvider);
+                    if (provider == null)
+                    {
+                        continue;
+                    }
+
+                    // The provider XML may stand in several configurations (as "res/xml-v11"),
+                    // not all of which keep the preview image.
+                    string image = resources.GetPaths((string)provider.Attribute(XName.Get("resource", AndroidNamespace)))
+                        .Select(file => ApkXml.Read(apk, file))
+                        .Select(info => resources.GetPaths((string)info?.Attribute(XName.Get("previewImage", AndroidNamespace))).FirstOrDefault())
+                        .FirstOrDefault(file => file != null);
+                    string className = (string)receiver.Attribute(name) ?? string.Empty;
+                    widgets.Add(new WidgetInfo
+                    {
+                        fileName = apkFile,
+                        className = className.StartsWith(".", StringComparison.Ordinal) ? package + className
+                            : className.Contains(".") ? className : package + "." + className,
+                        imagePath = image ?? string.Empty
+                    });
+                }
+            }
+            return widgets;
+        }
+
+        /// <summary>
+        /// Reads the package name, the application's label, the version name and code, the
+        /// launcher activity (the activity whose intent filter has the MAIN action and the
+        /// LAUNCHER category, by its full class name) and the path inside the APK of that
+        /// activity's icon, or of the application's icon when the activity names none. A value
+        /// the manifest does not give is empty (the version code 0); a label or icon that is a
+        /// resource reference is looked up in the resource table.
         /// </summary>
         public static void ParseAPKApplication(string apkFile, out string packageName, out string label, out string versionName, out int versionCode, out string activityName, out string iconPath)
         {
-            packageName = label = versionName = activityName = iconPath = string.Empty;
-            versionCode = 0;
-            using (ZipArchive apk = new ZipArchive(File.OpenRead(apkFile), ZipArchiveMode.Read))
+            using (ZipArchive apk = ZipFile.OpenRead(apkFile))
             {
-                List<ApkElement> elements = ReadBinaryXml(ReadZipEntry(apk, "AndroidManifest.xml"));
-                byte[] resources = ReadZipEntry(apk, "resources.arsc");
-
-                ApkElement manifest = elements.FirstOrDefault(element => element.Name == "manifest");
-                ApkElement application = elements.FirstOrDefault(element => element.Name == "application");
-                if (manifest != null)
-                {
-                    packageName = ResolveApkValue(manifest, "package", resources);
-                    versionName = ResolveApkValue(manifest, "versionName", resources);
-                    int.TryParse(ResolveApkValue(manifest, "versionCode", resources), out versionCode);
-                }
-
-                if (application != null)
-                {
-                    label = ResolveApkValue(application, "label", resources);
-                    iconPath = ResolveApkValue(application, "icon", resources);
-                }
-
-                ApkElement launcher = elements.FirstOrDefault(element => (element.Name == "activity" || element.Name == "activity-alias") && IsLauncher(elements, element));
-                if (launcher != null)
-                {
-                    activityName = ResolveApkValue(launcher, "name", resources);
-                    if (activityName.StartsWith(".", StringComparison.Ordinal))
-                    {
-                        activityName = packageName + activityName;
-                    }
-                    else if (!activityName.Contains("."))
-                    {
-                        activityName = packageName + "." + activityName;
-                    }
-
-                    string activityIcon = ResolveApkValue(launcher, "icon", resources);
-                    if (!string.IsNullOrEmpty(activityIcon))
-                    {
-                        iconPath = activityIcon;
-                    }
-                }
+                XElement manifest = ApkXml.Read(apk, "AndroidManifest.xml");
+                var resources = new ApkResources(apk);
+                XName name = XName.Get("name", AndroidNamespace);
+                XName icon = XName.Get("icon", AndroidNamespace);
+                XElement application = manifest.Element("application");
+                packageName = (string)manifest.Attribute("package") ?? string.Empty;
+                versionName = ResolveApkText(resources, (string)manifest.Attribute(XName.Get("versionName", AndroidNamespace)));
+                int.TryParse((string)manifest.Attribute(XName.Get("versionCode", AndroidNamespace)), out versionCode);
+                label = ResolveApkText(resources, (string)application?.Attribute(XName.Get("label", AndroidNamespace)));
+                XElement launcher = (application?.Elements() ?? Enumerable.Empty<XElement>())
+                    .Where(activity => activity.Name == "activity" || activity.Name == "activity-alias")
+                    .FirstOrDefault(activity => activity.Elements("intent-filter").Any(filter =>
+                        filter.Elements("action").Any(action => (string)action.Attribute(name) == "android.intent.action.MAIN")
+                        && filter.Elements("category").Any(category => (string)category.Attribute(name) == "android.intent.category.LAUNCHER")));
+                string className = (string)launcher?.Attribute(name) ?? string.Empty;
+                activityName = className.Length == 0 || className.Contains(".") && !className.StartsWith(".", StringComparison.Ordinal) ? className
+                    : className.StartsWith(".", StringComparison.Ordinal) ? packageName + className : packageName + "." + className;
+                iconPath = ResolveApkText(resources, (string)launcher?.Attribute(icon) ?? (string)application?.Attribute(icon));
             }
         }
 
         /// <summary>
-        /// An element of the manifest: its name, its attributes by name (the raw text, or the type
-        /// and data of a typed value) and the index of its parent element.
+        /// A text as it is, or for a resource reference the text or file it names: of a file in
+        /// several configurations (an icon in several densities) one that is not XML.
         /// </summary>
-        private class ApkElement
+        private static string ResolveApkText(ApkResources resources, string value)
         {
-            public string Name;
-            public int Parent;
-            public Dictionary<string, KeyValuePair<int, object>> Attributes = new Dictionary<string, KeyValuePair<int, object>>();
-        }
-
-        private static byte[] ReadZipEntry(ZipArchive zip, string name)
-        {
-            ZipArchiveEntry entry = zip.GetEntry(name);
-            if (entry == null)
+            if (value == null || !value.StartsWith("@", StringComparison.Ordinal))
             {
-                return null;
+                return value ?? string.Empty;
             }
 
-            using (Stream stream = entry.Open())
-            using (MemoryStream memory = new MemoryStream())
-            {
-                stream.CopyTo(memory);
-                return memory.ToArray();
-            }
-        }
-
-        private static bool IsLauncher(List<ApkElement> elements, ApkElement activity)
-        {
-            int activityIndex = elements.IndexOf(activity);
-            Func<ApkElement, string, bool> inFilter = (element, name) =>
-                element.Name == name && elements[element.Parent].Name == "intent-filter" && elements[element.Parent].Parent == activityIndex;
-            return elements.Any(category => inFilter(category, "category") && AttributeText(category, "name") == "android.intent.category.LAUNCHER"
-                && elements.Any(action => action.Parent == category.Parent && action.Name == "action" && AttributeText(action, "name") == "android.intent.action.MAIN"));
-        }
-
-        private static string AttributeText(ApkElement element, string name)
-        {
-            KeyValuePair<int, object> value;
-            return element.Attributes.TryGetValue(name, out value) ? value.Value as string : null;
+            List<string> texts = resources.GetPaths(value).ToList();
+            return texts.FirstOrDefault(text => !text.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) ?? texts.FirstOrDefault() ?? string.Empty;
         }
 
         /// <summary>
-        /// The attribute as text: a string as it is, a resource reference as the text or file
-        /// path it names, any other value as its number.
+        /// Android's compiled XML: a string pool, then the elements, each attribute a string or a
+        /// typed value. A resource reference reads "@" and its ID in hex ("@7f040000").
         /// </summary>
-        private static string ResolveApkValue(ApkElement element, string name, byte[] resources)
+        private static class ApkXml
         {
-            KeyValuePair<int, object> value;
-            if (!element.Attributes.TryGetValue(name, out value))
-            {
-                return string.Empty;
-            }
+            private const int StringPoolType = 0x0001;
+            private const int StartElementType = 0x0102;
+            private const int EndElementType = 0x0103;
+            private const int TypeReference = 0x01;
+            private const int TypeString = 0x03;
+            private const int TypeBoolean = 0x12;
 
-            if (value.Value is string)
+            public static XElement Read(ZipArchive apk, string entryName)
             {
-                return (string)value.Value;
-            }
-
-            int data = (int)value.Value;
-            return value.Key == ValueReference ? (ResolveApkResource(resources, data, 0) ?? string.Empty) : data.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>
-        /// Reads the elements of a compiled XML file in document order.
-        /// </summary>
-        private static List<ApkElement> ReadBinaryXml(byte[] xml)
-        {
-            var elements = new List<ApkElement>();
-            if (xml == null)
-            {
-                return elements;
-            }
-
-            var open = new Stack<int>();
-            string[] strings = null;
-            int offset = BitConverter.ToUInt16(xml, 2);
-            while (offset + 8 <= xml.Length)
-            {
-                int type = BitConverter.ToUInt16(xml, offset);
-                int headerSize = BitConverter.ToUInt16(xml, offset + 2);
-                int size = BitConverter.ToInt32(xml, offset + 4);
-                if (type == 0x0001)
+                ZipArchiveEntry entry = apk.GetEntry(entryName);
+                if (entry == null)
                 {
-                    strings = ReadStringPool(xml, offset);
+                    return null;
                 }
-                else if (type == 0x0102)
+
+                byte[] data;
+                using (Stream stream = entry.Open())
+                using (var memory = new MemoryStream())
                 {
-                    // After the header: namespace and name, then where the attributes start, their
-                    // size and their count.
-                    int extension = offset + headerSize;
-                    var element = new ApkElement { Name = strings[BitConverter.ToInt32(xml, extension + 4)], Parent = open.Count > 0 ? open.Peek() : -1 };
-                    int attributeStart = extension + BitConverter.ToUInt16(xml, extension + 8);
-                    int attributeSize = BitConverter.ToUInt16(xml, extension + 10);
-                    int attributeCount = BitConverter.ToUInt16(xml, extension + 12);
-                    for (int i = 0; i < attributeCount; i++)
+                    stream.CopyTo(memory);
+                    data = memory.ToArray();
+                }
+
+                List<string> strings = null;
+                var open = new Stack<XElement>();
+                XElement root = null;
+                int position = BitConverter.ToUInt16(data, 2);
+                while (position + 8 <= data.Length)
+                {
+                    int type = BitConverter.ToUInt16(data, position);
+                    int headerSize = BitConverter.ToUInt16(data, position + 2);
+                    int size = BitConverter.ToInt32(data, position + 4);
+                    if (type == StringPoolType)
                     {
-                        int attribute = attributeStart + i * attributeSize;
-                        string attributeName = strings[BitConverter.ToInt32(xml, attribute + 4)];
-                        int rawValue = BitConverter.ToInt32(xml, attribute + 8);
-                        int dataType = xml[attribute + 15];
-                        int data = BitConverter.ToInt32(xml, attribute + 16);
-                        element.Attributes[attributeName] = dataType == ValueString || rawValue >= 0
-                            ? new KeyValuePair<int, object>(ValueString, strings[dataType == ValueString ? data : rawValue])
-                            : new KeyValuePair<int, object>(dataType, data);
+                        strings = ReadStringPool(data, position);
                     }
-
-                    open.Push(elements.Count);
-                    elements.Add(element);
-                }
-                else if (type == 0x0103)
-                {
-                    open.Pop();
-                }
-
-                offset += size;
-            }
-
-            return elements;
-        }
-
-        /// <summary>
-        /// The strings of a string pool chunk, UTF-8 or UTF-16.
-        /// </summary>
-        private static string[] ReadStringPool(byte[] data, int chunk)
-        {
-            int count = BitConverter.ToInt32(data, chunk + 8);
-            bool utf8 = (BitConverter.ToInt32(data, chunk + 16) & 0x100) != 0;
-            int stringsStart = chunk + BitConverter.ToInt32(data, chunk + 20);
-            int headerSize = BitConverter.ToUInt16(data, chunk + 2);
-            var strings = new string[count];
-            for (int i = 0; i < count; i++)
-            {
-                int position = stringsStart + BitConverter.ToInt32(data, chunk + headerSize + i * 4);
-                if (utf8)
-                {
-                    // The length in UTF-16 units, then in bytes, each one byte or two with the high bit set.
-                    position += (data[position] & 0x80) != 0 ? 2 : 1;
-                    int length = data[position] & 0x7F;
-                    if ((data[position] & 0x80) != 0)
+                    else if (type == StartElementType)
                     {
-                        length = (length << 8) | data[position + 1];
-                        position++;
-                    }
-
-                    strings[i] = Encoding.UTF8.GetString(data, position + 1, length);
-                }
-                else
-                {
-                    int length = BitConverter.ToUInt16(data, position);
-                    if ((length & 0x8000) != 0)
-                    {
-                        length = ((length & 0x7FFF) << 16) | BitConverter.ToUInt16(data, position + 2);
-                        position += 2;
-                    }
-
-                    strings[i] = Encoding.Unicode.GetString(data, position + 2, length * 2);
-                }
-            }
-
-            return strings;
-        }
-
-        /// <summary>
-        /// The text or file path that a resource ID (package, type and entry) names in
-        /// resources.arsc. Of the configurations that hold the entry, one without language or
-        /// region is taken, of those the one of the highest screen density; a reference to another
-        /// resource is followed. Null when the table does not hold the resource as text.
-        /// </summary>
-        private static string ResolveApkResource(byte[] table, int resourceId, int depth)
-        {
-            if (table == null || depth > 8)
-            {
-                return null;
-            }
-
-            int packageId = (resourceId >> 24) & 0xFF;
-            int typeId = (resourceId >> 16) & 0xFF;
-            int entryId = resourceId & 0xFFFF;
-            string[] globalStrings = null;
-            int bestScore = int.MinValue;
-            int bestType = 0;
-            int bestData = 0;
-            int offset = BitConverter.ToUInt16(table, 2);
-            while (offset + 8 <= table.Length)
-            {
-                int chunkType = BitConverter.ToUInt16(table, offset);
-                int headerSize = BitConverter.ToUInt16(table, offset + 2);
-                int size = BitConverter.ToInt32(table, offset + 4);
-                if (chunkType == 0x0001)
-                {
-                    globalStrings = ReadStringPool(table, offset);
-                }
-                else if (chunkType == 0x0200 && BitConverter.ToInt32(table, offset + 8) == packageId)
-                {
-                    for (int chunk = offset + headerSize; chunk + 8 <= offset + size; chunk += BitConverter.ToInt32(table, chunk + 4))
-                    {
-                        if (BitConverter.ToUInt16(table, chunk) != 0x0201 || table[chunk + 8] != typeId)
+                        var element = new XElement(strings[BitConverter.ToInt32(data, position + 20)]);
+                        int attributeStart = position + headerSize + BitConverter.ToUInt16(data, position + 24);
+                        int attributeSize = BitConverter.ToUInt16(data, position + 26);
+                        int attributeCount = BitConverter.ToUInt16(data, position + 28);
+                        for (int i = 0; i < attributeCount; i++)
                         {
-                            continue;
+                            int attribute = attributeStart + i * attributeSize;
+                            int ns = BitConverter.ToInt32(data, attribute);
+                            string attributeName = strings[BitConverter.ToInt32(data, attribute + 4)];
+                            XName xname = ns < 0 ? XName.Get(attributeName) : XName.Get(attributeName, strings[ns]);
+                            element.SetAttributeValue(xname, ReadValue(data, attribute + 8, strings));
                         }
-
-                        int entry = FindApkEntry(table, chunk, entryId);
-                        if (entry < 0)
+                        if (open.Count > 0)
                         {
-                            continue;
-                        }
-
-                        // The configuration follows the 20 first bytes of the type header: its
-                        // language and region at 8 and 10, its density at 14.
-                        int config = chunk + 20;
-                        int density = BitConverter.ToUInt16(table, config + 14);
-                        int score = BitConverter.ToInt32(table, config + 8) != 0 ? -1 : density >= 0xFFFE ? 0 : density + 1;
-                        int entryFlags = BitConverter.ToUInt16(table, entry + 2);
-                        if (score <= bestScore || (entryFlags & 0x0001) != 0)
-                        {
-                            continue;
-                        }
-
-                        bestScore = score;
-                        if ((entryFlags & 0x0008) != 0)
-                        {
-                            // A compact entry keeps its value type in the high byte of its flags.
-                            bestType = entryFlags >> 8;
-                            bestData = BitConverter.ToInt32(table, entry + 4);
+                            open.Peek().Add(element);
                         }
                         else
                         {
-                            int value = entry + BitConverter.ToUInt16(table, entry);
-                            bestType = table[value + 3];
-                            bestData = BitConverter.ToInt32(table, value + 4);
+                            root = element;
                         }
+                        open.Push(element);
+                    }
+                    else if (type == EndElementType && open.Count > 0)
+                    {
+                        open.Pop();
+                    }
+                    position += size;
+                }
+                return root;
+            }
+
+            private static string ReadValue(byte[] data, int offset, List<string> strings)
+            {
+                int raw = BitConverter.ToInt32(data, offset);
+                int dataType = data[offset + 7];
+                int value = BitConverter.ToInt32(data, offset + 8);
+                if (raw >= 0)
+                {
+                    return strings[raw];
+                }
+                switch (dataType)
+                {
+                    case TypeString:
+                        return strings[value];
+                    case TypeReference:
+                        return "@" + value.ToString("x8", System.Globalization.CultureInfo.InvariantCulture);
+                    case TypeBoolean:
+                        return value != 0 ? "true" : "false";
+                    default:
+                        return value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                }
+            }
+
+            /// <summary>
+            /// A string pool chunk: its strings in UTF-8 or UTF-16, each led by its length.
+            /// </summary>
+            public static List<string> ReadStringPool(byte[] data, int chunk)
+            {
+                int count = BitConverter.ToInt32(data, chunk + 8);
+                bool utf8 = (BitConverter.ToInt32(data, chunk + 16) & 0x100) != 0;
+                int stringsStart = chunk + BitConverter.ToInt32(data, chunk + 20);
+                int offsets = chunk + BitConverter.ToUInt16(data, chunk + 2);
+                var strings = new List<string>(count);
+                for (int i = 0; i < count; i++)
+                {
+                    int position = stringsStart + BitConverter.ToInt32(data, offsets + i * 4);
+                    if (utf8)
+                    {
+                        // The length in UTF-16 units, then in bytes; each takes two bytes when its
+                        // top bit is set.
+                        position += (data[position] & 0x80) != 0 ? 2 : 1;
+                        int length = data[position];
+                        if ((length & 0x80) != 0)
+                        {
+                            length = ((length & 0x7f) << 8) | data[position + 1];
+                            position++;
+                        }
+                        strings.Add(Encoding.UTF8.GetString(data, position + 1, length));
+                    }
+                    else
+                    {
+                        int length = BitConverter.ToUInt16(data, position);
+                        if ((length & 0x8000) != 0)
+                        {
+                            length = ((length & 0x7fff) << 16) | BitConverter.ToUInt16(data, position + 2);
+                            position += 2;
+                        }
+                        strings.Add(Encoding.Unicode.GetString(data, position + 2, length * 2));
                     }
                 }
-
-                offset += size;
+                return strings;
             }
-
-            if (bestScore == int.MinValue)
-            {
-                return null;
-            }
-
-            if (bestType == ValueReference)
-            {
-                return ResolveApkResource(table, bestData, depth + 1);
-            }
-
-            return bestType == ValueString && globalStrings != null ? globalStrings[bestData] : null;
         }
 
         /// <summary>
-        /// The position of the entry in a type chunk, or -1 when the chunk does not hold it. The
-        /// offsets are a dense table of 32-bit offsets, a dense table of 16-bit offsets in units
-        /// of four bytes, or, for a sparse chunk, pairs of entry index and such 16-bit offset.
+        /// The APK's resource table: for a resource ID (package, type and entry), the files a
+        /// file-valued resource has, one for each configuration that holds it.
         /// </summary>
-        private static int FindApkEntry(byte[] table, int chunk, int entryId)
+        private class ApkResources
         {
-            int flags = table[chunk + 9];
-            int entryCount = BitConverter.ToInt32(table, chunk + 12);
-            int entriesStart = chunk + BitConverter.ToInt32(table, chunk + 16);
-            int offsets = chunk + BitConverter.ToUInt16(table, chunk + 2);
-            if ((flags & 0x01) != 0)
+            private const int PackageType = 0x0200;
+            private const int TypeType = 0x0201;
+            private const int NoEntry = -1;
+
+            private readonly byte[] data;
+            private readonly List<string> strings;
+            private readonly int firstPackage;
+
+            public ApkResources(ZipArchive apk)
             {
-                for (int i = 0; i < entryCount; i++)
+                ZipArchiveEntry entry = apk.GetEntry("resources.arsc");
+                if (entry == null)
                 {
-                    if (BitConverter.ToUInt16(table, offsets + i * 4) == entryId)
-                    {
-                        return entriesStart + BitConverter.ToUInt16(table, offsets + i * 4 + 2) * 4;
-                    }
+                    return;
+                }
+                using (Stream stream = entry.Open())
+                using (var memory = new MemoryStream())
+                {
+                    stream.CopyTo(memory);
+                    data = memory.ToArray();
+                }
+                int pool = BitConverter.ToUInt16(data, 2);
+                strings = ApkXml.ReadStringPool(data, pool);
+                firstPackage = pool + BitConverter.ToInt32(data, pool + 4);
+            }
+
+            /// <summary>
+            /// The files of a reference ("@7f040000"); none for no reference or an unknown one.
+            /// </summary>
+            public IEnumerable<string> GetPaths(string reference)
+            {
+                int id;
+                if (data == null || reference == null || !reference.StartsWith("@", StringComparison.Ordinal)
+                    || !int.TryParse(reference.Substring(1), System.Globalization.NumberStyles.HexNumber, null, out id))
+                {
+                    yield break;
                 }
 
-                return -1;
-            }
+                int packageId = (id >> 24) & 0xff;
+                int typeId = (id >> 16) & 0xff;
+                int entryIndex = id & 0xffff;
+                for (int package = firstPackage; package + 8 <= data.Length; package += BitConverter.ToInt32(data, package + 4))
+                {
+                    if (BitConverter.ToUInt16(data, package) != PackageType || BitConverter.ToInt32(data, package + 8) != packageId)
+                    {
+                        continue;
+                    }
 
-            if (entryId >= entryCount)
-            {
-                return -1;
-            }
+                    int end = package + BitConverter.ToInt32(data, package + 4);
+                    for (int chunk = package + BitConverter.ToUInt16(data, package + 2); chunk + 8 <= end; chunk += BitConverter.ToInt32(data, chunk + 4))
+                    {
+                        if (BitConverter.ToUInt16(data, chunk) != TypeType || data[chunk + 8] != typeId
+                            || entryIndex >= BitConverter.ToInt32(data, chunk + 12))
+                        {
+                            continue;
+                        }
 
-            if ((flags & 0x02) != 0)
-            {
-                int shortOffset = BitConverter.ToUInt16(table, offsets + entryId * 2);
-                return shortOffset == 0xFFFF ? -1 : entriesStart + shortOffset * 4;
-            }
+                        int offset = BitConverter.ToInt32(data, chunk + BitConverter.ToUInt16(data, chunk + 2) + entryIndex * 4);
+                        if (offset == NoEntry)
+                        {
+                            continue;
+                        }
 
-            int entryOffset = BitConverter.ToInt32(table, offsets + entryId * 4);
-            return entryOffset == -1 ? -1 : entriesStart + entryOffset;
+                        // An entry: its size, flags and key, then (not for a map entry) its value.
+                        int entry = chunk + BitConverter.ToInt32(data, chunk + 16) + offset;
+                        if ((BitConverter.ToUInt16(data, entry + 2) & 0x0001) == 0)
+                        {
+                            int value = entry + BitConverter.ToUInt16(data, entry);
+                            if (data[value + 3] == 0x03)
+                            {
+                                yield return strings[BitConverter.ToInt32(data, value + 4)];
+                            }
+                        }
+                    }
+                }
+            }
         }
     }
 }
