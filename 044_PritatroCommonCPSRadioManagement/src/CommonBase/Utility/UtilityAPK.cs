@@ -61,6 +61,54 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         }
 
         /// <summary>
+        /// Reads the package name, the application's label, the version name and code, the
+        /// launcher activity (the activity whose intent filter has the MAIN action and the
+        /// LAUNCHER category, by its full class name) and the path inside the APK of that
+        /// activity's icon, or of the application's icon when the activity names none. A value
+        /// the manifest does not give is empty (the version code 0); a label or icon that is a
+        /// resource reference is looked up in the resource table.
+        /// </summary>
+        public static void ParseAPKApplication(string apkFile, out string packageName, out string label, out string versionName, out int versionCode, out string activityName, out string iconPath)
+        {
+            using (ZipArchive apk = ZipFile.OpenRead(apkFile))
+            {
+                XElement manifest = ApkXml.Read(apk, "AndroidManifest.xml");
+                var resources = new ApkResources(apk);
+                XName name = XName.Get("name", AndroidNamespace);
+                XName icon = XName.Get("icon", AndroidNamespace);
+                XElement application = manifest.Element("application");
+                packageName = (string)manifest.Attribute("package") ?? string.Empty;
+                versionName = ResolveApkText(resources, (string)manifest.Attribute(XName.Get("versionName", AndroidNamespace)));
+                int.TryParse((string)manifest.Attribute(XName.Get("versionCode", AndroidNamespace)), out versionCode);
+                label = ResolveApkText(resources, (string)application?.Attribute(XName.Get("label", AndroidNamespace)));
+                XElement launcher = (application?.Elements() ?? Enumerable.Empty<XElement>())
+                    .Where(activity => activity.Name == "activity" || activity.Name == "activity-alias")
+                    .FirstOrDefault(activity => activity.Elements("intent-filter").Any(filter =>
+                        filter.Elements("action").Any(action => (string)action.Attribute(name) == "android.intent.action.MAIN")
+                        && filter.Elements("category").Any(category => (string)category.Attribute(name) == "android.intent.category.LAUNCHER")));
+                string className = (string)launcher?.Attribute(name) ?? string.Empty;
+                activityName = className.Length == 0 || className.Contains(".") && !className.StartsWith(".", StringComparison.Ordinal) ? className
+                    : className.StartsWith(".", StringComparison.Ordinal) ? packageName + className : packageName + "." + className;
+                iconPath = ResolveApkText(resources, (string)launcher?.Attribute(icon) ?? (string)application?.Attribute(icon));
+            }
+        }
+
+        /// <summary>
+        /// A text as it is, or for a resource reference the text or file it names: of a file in
+        /// several configurations (an icon in several densities) one that is not XML.
+        /// </summary>
+        private static string ResolveApkText(ApkResources resources, string value)
+        {
+            if (value == null || !value.StartsWith("@", StringComparison.Ordinal))
+            {
+                return value ?? string.Empty;
+            }
+
+            List<string> texts = resources.GetPaths(value).ToList();
+            return texts.FirstOrDefault(text => !text.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)) ?? texts.FirstOrDefault() ?? string.Empty;
+        }
+
+        /// <summary>
         /// Android's compiled XML: a string pool, then the elements, each attribute a string or a
         /// typed value. A resource reference reads "@" and its ID in hex ("@7f040000").
         /// </summary>
