@@ -3,6 +3,7 @@ using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.CommandHandlerDIModule;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
+using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
@@ -113,6 +114,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         protected ILocalService LocalService => InternalInstances?.LocalService;
         protected IASTROLocalService ASTROLocalService => InternalInstances?.AstroLocalService;
         protected IValidationUIServiceBase UIValidateService => InternalInstances?.UiValidateService;
+        protected IConfigEditorService ConfigEditorService => ConfigEditorServiceFactory.Instance;
 
         /// <summary>
         /// Created lazily without a lock. Concurrent first calls may each fetch a logger, and the
