@@ -5,5 +5,6 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class AddConfigurationContext : ContextBase
     {
+        public Configuration Configuration { get; set; }
     }
 }

@@ -20,5 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// How many sets of the chosen type to add.
         /// </summary>
         public int SetCount { get; set; }
+
+        public bool isHandled { get; set; }
     }
 }

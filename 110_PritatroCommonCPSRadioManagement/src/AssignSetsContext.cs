@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class AssignSetsContext : ContextBase
     {
+        public SetCategory OriginalSetCategory { get; set; }
+
+        public SetCategory SetCategory { get; set; }
+
+        public ObservableCollection<Set> SelectedSets { get; set; }
     }
 }

@@ -15,5 +15,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public bool IsTopSet { get; set; }
 
         public CopyAndAssignSetOption Option { get; set; }
+
+        public bool IsNonForceloadSet { get; set; }
+
+        public bool IsOnlySupportAssignCurrentConfig { get; set; }
     }
 }

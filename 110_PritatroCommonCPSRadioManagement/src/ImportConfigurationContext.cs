@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,21 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class ImportConfigurationContext : ContextBase
     {
+        private string newSetSuffix;
+
+        public List<string> ImportFiles { get; set; }
+
+        public string NewSetSuffix
+        {
+            get { return this.newSetSuffix; }
+            set
+            {
+                if (value != this.newSetSuffix)
+                {
+                    this.newSetSuffix = value;
+                    this.RaisePropertyChanged(() => this.NewSetSuffix);
+                }
+            }
+        }
     }
 }

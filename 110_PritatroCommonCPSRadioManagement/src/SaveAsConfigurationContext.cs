@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,36 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class SaveAsConfigurationContext : ContextBase
     {
+        private string newConfigurationName;
+
+        public SaveAsConfigurationContext()
+        {
+            this.SelectedRadios = new ObservableCollection<RadioBase>();
+        }
+
+        public Configuration Configuration { get; set; }
+
+        public string NewConfigurationName
+        {
+            get { return this.newConfigurationName; }
+            set
+            {
+                if (value != this.newConfigurationName)
+                {
+                    this.newConfigurationName = value;
+                    this.RaisePropertyChanged(() => this.NewConfigurationName);
+                }
+            }
+        }
+
+        public bool IsAutoDeletePreviousConfiguration { get; set; }
+
+        public ObservableCollection<RadioBase> Radios { get; set; }
+
+        public ObservableCollection<RadioBase> SelectedRadios { get; set; }
+
+        public bool IsCanclled { get; set; }
+
+        public bool IsCommandCompleted { get; set; }
     }
 }

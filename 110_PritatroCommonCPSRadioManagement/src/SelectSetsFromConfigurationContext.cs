@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +9,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class SelectSetsFromConfigurationContext : ContextBase
     {
+        public SetCategory OriginalSetCategory { get; set; }
+
+        public SetCategory SetCategory { get; set; }
+
+        public ICollectionView Configurations { get; set; }
+
+        public ObservableCollection<Set> SelectedSets { get; set; }
+
+        public ObservableCollection<KeyValuePair<string, int>> ReturnData { get; set; }
     }
 }

@@ -24,6 +24,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             systemTypeIndex = 0;
         }
 
+        public BL.Core.Interface.IBLDocument Document { get; set; }
+
         public bool IsTypeII { get; set; }
 
         public bool IsAstro25 { get; set; }

@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class ShowRelatedRadiosContext : ContextBase
     {
+        public Configuration Configuration { get; set; }
+
+        public ICollectionView RelatedRadios { get; set; }
     }
 }

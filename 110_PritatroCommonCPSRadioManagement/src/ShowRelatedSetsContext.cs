@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
@@ -5,5 +7,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class ShowRelatedSetsContext : ContextBase
     {
+        public Set Set { get; set; }
+
+        public ObservableCollection<Set> RelatedSets { get; set; }
     }
 }

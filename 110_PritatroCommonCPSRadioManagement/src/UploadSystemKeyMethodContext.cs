@@ -5,5 +5,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class UploadSystemKeyMethodContext : ContextBase
     {
+        public string SelectMethod { get; set; }
+
+        public bool isDecided { get; set; }
     }
 }
