@@ -4,6 +4,7 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.Global.Properties;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Settings = Pritatro.CommonCPS.RadioManagement.Global.Properties.Settings;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

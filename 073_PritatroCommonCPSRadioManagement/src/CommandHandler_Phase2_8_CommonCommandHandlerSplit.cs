@@ -19,7 +19,7 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
-
+using CommonExceptionHelper = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

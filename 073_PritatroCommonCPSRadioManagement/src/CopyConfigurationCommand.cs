@@ -9,6 +9,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

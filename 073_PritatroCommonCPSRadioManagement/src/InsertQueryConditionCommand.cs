@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
@@ -106,8 +107,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 DataMiningUtility.InitialSetTypeListByQueryType(newConditionNode, rootNode.QueryType);
                 newConditionNode.QueryType = rootNode.QueryType;
                 newConditionNode.AvailableOperators =
-                    new ObservableCollection<Server.EntityModel.Operator>() { Operator.GREATER_OR_EQUAL, Operator.EQUAL, Operator.GREATER, Operator.LESS, Operator.NOT_EQUAL, Operator.LESS_OR_EQUAL, Operator.LIKE, Operator.NOT_LIKE };
-                newConditionNode.Operator = Server.EntityModel.Operator.EQUAL;
+                    new ObservableCollection<Server.CommonDBConstants.Operator>() { Operator.GREATER_OR_EQUAL, Operator.EQUAL, Operator.GREATER, Operator.LESS, Operator.NOT_EQUAL, Operator.LESS_OR_EQUAL, Operator.LIKE, Operator.NOT_LIKE };
+                newConditionNode.Operator = Server.CommonDBConstants.Operator.EQUAL;
                 
                 newConditionNode.Validator = new QueryConditionValidator();
 

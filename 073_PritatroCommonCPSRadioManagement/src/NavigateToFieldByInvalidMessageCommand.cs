@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

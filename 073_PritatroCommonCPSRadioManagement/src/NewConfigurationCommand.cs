@@ -4,6 +4,8 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
     /// <summary>

@@ -4,6 +4,7 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

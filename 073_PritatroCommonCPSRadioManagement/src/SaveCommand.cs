@@ -20,6 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.Windows;
     using System.Windows.Threading;
     using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
 
     internal class SaveCommand : CommandBase
     {

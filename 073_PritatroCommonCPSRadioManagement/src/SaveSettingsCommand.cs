@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using SettingsContext = Pritatro.CommonCPS.RadioManagement.UIModels.SettingsContext;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -12,6 +12,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using Pritatro.CommonCPS.RadioManagement.UIModels;
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses;
+    using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
     /// <summary>
     /// This command is responsible for selecting a configuration and inform next step. 

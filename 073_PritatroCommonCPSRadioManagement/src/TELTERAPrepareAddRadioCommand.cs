@@ -2,6 +2,7 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

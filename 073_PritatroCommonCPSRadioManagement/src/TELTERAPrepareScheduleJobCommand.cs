@@ -5,6 +5,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -6,6 +6,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.Common.CustomException;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -109,5 +109,24 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string Waring_NoCompatiblePackage = "Waring No Compatible Package";
         public const string Warning_ServerData_Changed = "Warning Server Data Changed";
         public const string WiFi_Clone_Warning = "Wi Fi Clone Warning";
+
+        // The data-mining operators under the names the query editor's commands give them.
+        public const string Operator_EQUAL = "Equals";
+        public const string Operator_Equal = "Equals";
+        public const string Operator_NOT_EQUAL = "Does Not Equal";
+        public const string Operator_GREATER = "Greater Than";
+        public const string Operator_GreaterThan = "Greater Than";
+        public const string Operator_GREATER_OR_EQUAL = "Greater Than or Equal To";
+        public const string Operator_GreaterThanOrEqual = "Greater Than or Equal To";
+        public const string Operator_LESS = "Less Than";
+        public const string Operator_LessThan = "Less Than";
+        public const string Operator_LE = "Less Than or Equal To";
+        public const string Operator_LESS_OR_EQUAL = "Less Than or Equal To";
+        public const string Operator_LessThanOrEqual = "Less Than or Equal To";
+        public const string Operator_LIKE = "Contains";
+        public const string Operator_Contains = "Contains";
+        public const string Operator_NOT_LIKE = "Does Not Contain";
+        public const string Operator_StartsWith = "Starts With";
+        public const string Operator_None = "None";
     }
 }

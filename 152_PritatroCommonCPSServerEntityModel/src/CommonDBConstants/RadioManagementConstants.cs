@@ -206,16 +206,6 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
-    /// How a data-mining condition joins the one before it.
-    /// </summary>
-    public enum AndOR
-    {
-        None,
-        And,
-        Or
-    }
-
-    /// <summary>
     /// Where a data-mining condition's field is kept: in a set's record, a reference, a view
     /// column of the configuration, radio, data profile or system tables, and so on.
     /// </summary>
@@ -235,7 +225,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
-    /// The comparison of a data mining query condition.
+    /// The comparison of a data mining query condition. The query editor's commands name the same
+    /// comparisons under three spellings; the later names stand for the first ones.
     /// </summary>
     public enum Operator
     {
@@ -246,7 +237,24 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         LT,
         BE,
         IS,
-        NOTLE
+        NOTLE,
+        LE,
+        LIKE,
+        NOT_LIKE,
+        StartsWith,
+        None,
+        EQUAL = EQ,
+        Equal = EQ,
+        NOT_EQUAL = NOT,
+        GREATER = GT,
+        GreaterThan = GT,
+        GREATER_OR_EQUAL = GE,
+        GreaterThanOrEqual = GE,
+        LESS = LT,
+        LessThan = LT,
+        LESS_OR_EQUAL = LE,
+        LessThanOrEqual = LE,
+        Contains = LIKE
     }
 
     /// <summary>

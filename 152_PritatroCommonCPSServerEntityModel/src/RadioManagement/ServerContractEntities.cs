@@ -33,7 +33,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public partial class QueryNode
     {
-        public CommonDBConstants.AndOR AndOr { get; set; }
+        public AndOR AndOr { get; set; }
 
         public bool IsParentNode { get { return ChildNodeList != null; } }
 
