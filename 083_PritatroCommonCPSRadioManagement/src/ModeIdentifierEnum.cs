@@ -22,7 +22,19 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         R56,
         DB,
         applicationWithCSS,
-        fileBasedApplication
+        fileBasedApplication,
+        // Command (073)
+        ConfigManagement,
+        Editor,
+        Lite,
+        ManageMyRadio,
+        NONASTRO,
+        Online,
+        OnlineWithRM,
+        Otap,
+        Subscriber,
+        Viewer,
+        ASTRO = Astro,
     }
 
     /// <summary>

@@ -37,5 +37,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         EnableNosetTab,
 
         EnableWithParameter,
+        // Command (073)
+        BothView = ConfigAndSet,
+        ConfigEditorOnly = OnlyConfig,
+        SetEditorOnly = OnlySet,
+        UnNavigationable = NotSupport,
     }
 }

@@ -19,5 +19,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         ScheduledConfigurationRead,
         ScheduledConfigurationWrite,
         UpdateConfigureRadioTask,
+        // Command (073)
+        ASTROResetRadioPassword,
+        ReadAndWriteUsingCurrentConfigurationAndDeviceRadioTemplate,
+        ReadAndWriteUsingCurrentDeviceRadioTemplate,
+        ReadConfiguration,
+        ReadLoadFromTemplate,
     }
 }

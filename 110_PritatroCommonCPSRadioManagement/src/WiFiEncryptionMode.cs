@@ -26,5 +26,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         WiFiEncryptionMode_WPA3 = 3,
         WPA = 4,
         WPA2 = 5,
+        // Command (073)
+        OPEN = WiFiEncryptionMode_None,
+        WEP = WiFiEncryptionMode_WEP,
+        WPAWPA2 = WiFiEncryptionMode_WPA_WPA2,
     }
 }

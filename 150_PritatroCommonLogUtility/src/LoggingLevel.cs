@@ -12,5 +12,9 @@ namespace Pritatro.Common.LogUtility
         Error = ERROR,
         High = ERROR,
         CATASTROPHE = ERROR,
+        // Command (073)
+        All,
+        Critical,
+        INFO = Info,
     }
 }

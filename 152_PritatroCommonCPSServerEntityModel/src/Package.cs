@@ -65,6 +65,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Provisoiner = Provisioning,
         VAPackage = VA,
         VoiceAlertPackage = VA,
+        // Command (073)
+        APK = ApkApplication,
+        CodeplugFirmware,
+        Shortcut = TELTERAApplicationShortcut,
+        Widget = TELTERAApplicationWidget,
+        TELTERA_HOME_SET_PACKAGE = HomeSetPackage,
     }
 
     /// <summary>

@@ -23,6 +23,11 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase
         /// </summary>
         public static List<UIFieldInfo> RadioColumnInfo { get; set; }
 
+        /// <summary>
+        /// The identity records of the radio last copied, by device, for pasting onto another.
+        /// </summary>
+        public static List<KeyValuePair<System.Guid, byte[]>> CopiedRadioIdentityRecordsToCopy { get; set; }
+
         public static List<UIFieldInfo> RadioColumnOnUIInfo { get; set; }
 
         public static List<UIFieldInfo> DataProfileColumnInfo { get; set; }

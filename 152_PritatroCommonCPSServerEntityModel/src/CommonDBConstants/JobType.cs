@@ -111,5 +111,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         CopyConfiguration,
         DELETE_CONFIGURATION_BATCH_OP,
         ImportConfiguration,
+        // Command (073)
+        WriteApplicationSet,
+        JOBTYPE_READ = Read,
+        JOBTYPE_FACTORYRESET = FactoryReset,
+        ReadRadio = Read,
+        WriteRadio = Write,
+        Program = ProgramDevice,
     }
 }

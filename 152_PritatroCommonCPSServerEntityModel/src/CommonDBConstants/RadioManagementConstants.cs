@@ -14,6 +14,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         InvalidRadio,
         StatusPending,
         Uninitialized,
+        // Command (073)
+        NewDevice,
+        NotInCluster,
+        NotOnFile,
+        ReadOnly,
+        UnKnown = Unknown,
     }
 
     public enum TransportPreference
@@ -33,6 +39,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OTAPtoMobileApp,
         Any,
         Cable = Wired,
+        // Command (073)
+        ASTROAmbe,
+        ASTROWired = Wired,
+        Automatic = Auto,
+        NONE,
     }
 
     /// <summary>
@@ -91,7 +102,15 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Cancel = Cancelled,
         Successful = Success,
         SUCCESS = Success,
-        Succeeded = Success
+        Succeeded = Success,
+        // Command (073)
+        Canceling,
+        Holding,
+        Idle,
+        Incomplete,
+        PasswordFailed,
+        Reject,
+        Complete = Completed,
     }
 
     public enum OverwriteOption
@@ -320,7 +339,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Incompleted,
         OnGoing,
         Queued,
-        Completed = Complete
+        Completed = Complete,
+        // Command (073)
+        Pending,
+        PendingStopped,
+        Processing,
     }
 
     /// <summary>
