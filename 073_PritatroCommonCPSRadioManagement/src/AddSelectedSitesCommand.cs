@@ -52,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // null is returned only when the service is absent.
             if (validationService != null)
             {
-                throw new Common.CustomException.CommonException(Common.CustomException.CommonErrorCode.GeneralInvalidData, errorMsg);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.GeneralInvalidData, errorMsg);
             }
 
             return null;

@@ -113,6 +113,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         protected IInteraction Interaction => InternalInstances?.Interaction;
         protected ILocalService LocalService => InternalInstances?.LocalService;
         protected IASTROLocalService ASTROLocalService => InternalInstances?.AstroLocalService;
+        protected IPCRLocalService PCRLocalService => LocalService as IPCRLocalService;
         protected IValidationUIServiceBase UIValidateService => InternalInstances?.UiValidateService;
         protected IConfigEditorService ConfigEditorService => ConfigEditorServiceFactory.Instance;
 

@@ -34,7 +34,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // The source query could not be loaded from storage, so a not-found error is raised.
             if (rootNode == null)
             {
-                throw new Common.CustomException.CommonException(CommonErrorCode.KeyValueNotFound);
+                throw new Pritatro.Common.CustomException.CommonException(CommonErrorCode.KeyValueNotFound);
             }
 
             QuerySummary q = LocalService.ModelConverter.ToServerModel(originalQuery);

@@ -34,7 +34,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 }
                 else
                 {
-                    throw new Common.CustomException.CommonException(Common.CustomException.CommonErrorCode.NullAssignmentNotAllowed, validateMessage);
+                    throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.NullAssignmentNotAllowed, validateMessage);
                 }
             }
             return true;

@@ -64,13 +64,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     ConfigEditorService.SetRefFieldValue(refField, selectedSet);
                 }
             }
-            catch (Common.CustomException.CommonException)
+            catch (Pritatro.Common.CustomException.CommonException)
             {
                 throw;
             }
             catch (Exception)
             {
-                throw new Common.CustomException.CommonException(Common.CustomException.CommonErrorCode.FailToSelectSet, ResourceRepository.Resources.RMC_Title_SelectSet);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.FailToSelectSet, ResourceRepository.Resources.RMC_Title_SelectSet);
             }
             return null;
         }

@@ -182,7 +182,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         /// </summary>
         private static void SetErrorMessage(ContextBase lisenceContext, CommonException commonException)
         {
-            var errorMessage = commonException.ErrorCode == Common.CustomException.CommonErrorCode.TimeoutError
+            var errorMessage = commonException.ErrorCode == Pritatro.Common.CustomException.CommonErrorCode.TimeoutError
                                                          || (int)commonException.ErrorCode == 2050//"18.11.9.5-network error"
                                                          || (int)commonException.ErrorCode == 2049?//"18.11.9.2-communication error"
                                                                    commonException.Message :

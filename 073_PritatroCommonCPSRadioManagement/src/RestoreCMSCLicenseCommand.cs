@@ -91,7 +91,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         {
                             // A license whose radio is no longer on the server aborts the whole
                             // restore before any dialog is shown.
-                            throw new CommonException(Common.CustomException.CommonErrorCode.DeviceNoExist,
+                            throw new CommonException(Pritatro.Common.CustomException.CommonErrorCode.DeviceNoExist,
                                 Resources.RMC_DeviceNoExistForEditTemplate);
                         }
                         var cp = ((radio as APXRadio).WorkingCodeplug as APXCodeplug);
