@@ -14,7 +14,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         /// The default constructor uses the shared resolver, so instances made with new and
         /// instances from the container resolve services the same way.
         /// </summary>
-        public ASTROCommandHandler(): this(InstanceResolver.GetInstance)
+        public ASTROCommandHandler(): this(CommandHandlerDIModule.InstanceResolver.GetInstance)
         {
         }
 

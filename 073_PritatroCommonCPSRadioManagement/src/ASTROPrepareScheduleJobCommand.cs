@@ -27,7 +27,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             Context.Validator = new ASTROScheduleJobContextValidator();
             // The provisioning check only runs for the RL product family.
-            if (RuntimeInfo.ProductFamily == Pritatro.CommonCPS.Server.CommonDBConstants.ProductFamily.RL)
+            if (RuntimeInfo.ProductFamily == Pritatro.CommonCPS.Server.EntityModel.ProductFamily.RL)
             {
                 InitializeProvisionedSetting(radios);
             }

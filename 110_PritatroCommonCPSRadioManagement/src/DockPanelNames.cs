@@ -65,6 +65,13 @@ using System.Threading.Tasks;
 
         TPValidation,
 
-        Validation
+        Validation,
+
+        /// <summary>
+        /// The detail pane of the job shown, and the pane of the batch operations
+        /// </summary>
+        DetailViewDockPanel,
+
+        BatchOpManager
     }
 }

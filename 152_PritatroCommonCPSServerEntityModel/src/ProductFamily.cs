@@ -148,6 +148,29 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TRIDENT = DMR | MCU,
         // The names the batch operations (116) give the APX and the PCR line.
         ASTRO25Apx = APX,
-        Matrix = RADIUS_PCR
+        Matrix = RADIUS_PCR,
+        // The families Command (073) names; no bit is left, so each takes two bits that no other
+        // family holds together: the ASTRO ones with ASTRO's bit, the APX ones with APX's, the PCR
+        // ones with RADIUS_PCR's.
+        ASTRO2 = ASTRO | Gp,
+        ASTROCloud = ASTRO | GSS,
+        ASTROUport = ASTRO | LCR,
+        ASTROUstar = ASTRO | RADIOIDENTITYMODELOPTION,
+        XTL = ASTRO | CEN,
+        Apx6XXX = APX | CEN,
+        Apx7XXX = APX | DMR,
+        APX4000 = APX | Datong_PED,
+        WAPX = APX | MCU,
+        PCR400 = RADIUS_PCR | P25,
+        APX_PCRx000 = RADIUS_PCR | APX,
+        APX_DUAL = RADIUS_PCR | NonP25,
+        APX_SINGLE = RADIUS_PCR | LSR,
+        CM680D = CM3 | CMUHF,
+        CM880D = CM3 | MDC,
+        Capitan = TRBO | CMV,
+        MPT1327 = MOTOTRBO | Smalls,
+        TETRA = DIMETAC | Pronto,
+        RL = LSR | XiR,
+        Amp = AMP,
     }
 }
