@@ -1,10 +1,7 @@
 using System.Windows.Controls;
-using Pritatro.CommonCPS.RadioManagement.ML.Interface;
 using Pritatro.CommonCPS.RadioManagement.SetLibrary;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using System.Windows;
-using Pritatro.CommonCPS.RadioManagement.UI.CS.Common;
-using Pritatro.CommonCPS.RadioManagement.Framework.Utility;
 
 namespace Pritatro.CommonCPS.RadioManagement.SetLibrary
 {

@@ -1,10 +1,6 @@
-using Pritatro.CommonCPS.RadioManagement.AppDomainCommunication;
 using System.Windows;
 using System.Windows.Media.Animation;
 using Pritatro.CommonCPS.RadioManagement.Controls;
-using Pritatro.CommonCPS.RadioManagement.ConfigurationToModelConnector;
-using Pritatro.CommonCPS.RadioManagement.DataLayer;
-using Pritatro.CommonCPS.RadioManagement.AbstractDataItems;
 
 namespace Pritatro.CommonCPS.RadioManagement.SetLibrary
 {

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pritatro.CommonCPS.RadioManagement;
-using Pritatro.CommonCPS.RadioManagement.FieldValues;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 
 namespace Pritatro.CommonCPS.RadioManagement.SetLibrary

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Pritatro.CommonCPS.RadioManagement.Controls;
-using Pritatro.CommonCPS.RadioManagement.FieldValues;
 using Microsoft.Win32;
 using System.Windows.Controls.Primitives;
 
