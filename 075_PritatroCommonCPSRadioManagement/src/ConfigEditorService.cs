@@ -247,7 +247,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         private static DataContractSerializer ArchiveSerializer
         {
-            get { return new DataContractSerializer(typeof(Server.EntityModel.Configuration), new[] { typeof(APXConfiguration) }); }
+            get { return new DataContractSerializer(typeof(Server.EntityModel.Configuration), new[] { typeof(APXConfiguration), typeof(Record), typeof(RefSet), typeof(DBField), typeof(DBRefField) }); }
         }
 
         /// <summary>
