@@ -219,19 +219,6 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         /// <summary>
-        /// Check whether input string is valid IP
-        /// </summary>
-        /// <param name="input">Inout string</param>
-        /// <param name="index"></param>
-        /// <returns></returns>
-        public static bool IsIPFormatMatch(string input, int index)
-        {
-            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^(([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])\.){3}([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])$");
-
-            return (regex.IsMatch(input, index));
-        }
-
-        /// <summary>
         /// The bands (by their BandOptionHelper names) whose primary or secondary band option the
         /// decoded flash code enables for the model; a model number that starts with "H" is a
         /// portable's, whose options differ from a mobile's.
@@ -260,6 +247,19 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
             IList<string> radioBands = GetSupportedBand(modelNumber, purchasedFlashCode);
             return sourceBands.Any(band => !radioBands.Contains(band));
+        }
+
+        /// <summary>
+        /// Check whether input string is valid IP
+        /// </summary>
+        /// <param name="input">Inout string</param>
+        /// <param name="index"></param>
+        /// <returns></returns>
+        public static bool IsIPFormatMatch(string input, int index)
+        {
+            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^(([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])\.){3}([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])$");
+
+            return (regex.IsMatch(input, index));
         }
 
         /// <summary>
