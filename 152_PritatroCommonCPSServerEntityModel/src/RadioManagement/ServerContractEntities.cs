@@ -105,6 +105,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ConfigurationName { get; set; }
 
         public Guid? ConfigurationUuid { get; set; }
+
+        /// <summary>
+        /// The language packs the server holds for the conversion.
+        /// </summary>
+        public List<Package> LanguagePacksInDB { get; set; }
     }
 
     [Serializable]
@@ -208,9 +213,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A group of data mining queries.
+    /// </summary>
     [Serializable]
     public class QueryGroup
     {
+        public Guid Uuid { get; set; }
     }
 
     [Serializable]
@@ -244,6 +253,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class RadioInfoForApplyConfiguration
     {
+        public Guid RadioUuid { get; set; }
     }
 
     [Serializable]
