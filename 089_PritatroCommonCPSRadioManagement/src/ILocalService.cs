@@ -169,6 +169,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </summary>
         void GetAvailableDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
             List<EIDDetail> selectedEIDDetails, int featureType = 0);
+
+        /// <summary>
+        /// Fills the caller's collection with at most maxCount of the group's system controllers
+        /// that can take the selected capacity licence entitlements.
+        /// </summary>
+        void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
+            List<EIDDetail> selectedEIDDetails, int maxCount);
         #endregion
 
         #region Radio Features        

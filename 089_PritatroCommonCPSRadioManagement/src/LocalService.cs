@@ -292,6 +292,22 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
         }
 
+        public void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
+            List<EIDDetail> selectedEIDDetails, int maxCount)
+        {
+            IManageRadioLicenseService service = ServiceContainer.Instance.ManagePCRCMSCLicenseService;
+            // The ASTRO container has no capacity licence service: no controller is available.
+            if (service == null)
+            {
+                return;
+            }
+            int count = Math.Min(maxCount, service.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, null));
+            foreach (RadioSummary summary in service.GetAvailableDevices(groupUUID, selectedEIDDetails, 0, count))
+            {
+                availableDevices.Add(summary.ToUiModel());
+            }
+        }
+
         public bool IsRadioSupportSelectedEID(string serialNumber, Guid? groupUUID, List<EIDDetail> selectedEIDDetails, int featureType = 0)
         {
             return ServiceContainer.Instance.ManageRadioLicenseService.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, new List<string> { serialNumber }, featureType) > 0;

@@ -215,6 +215,25 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         }
 
         /// <summary>
+        /// Whether a capacity licence feature may be registered once only: the tree names no such
+        /// list, so it is chosen here as the features of the system controller itself (their name
+        /// tag holds "CMSC"), of which a system has one.
+        /// </summary>
+        public static bool IsSingleRegistrationFeature(string featureNameTag)
+        {
+            return featureNameTag != null && featureNameTag.IndexOf("CMSC", StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        /// <summary>
+        /// The address of the accessory linked to a radio's IP: the next address in its subnet.
+        /// </summary>
+        public static string GenerateRelatedIP(string ip)
+        {
+            string message;
+            return GetDifferentIPValue(EnsureSubIPandPeerIPareSameSubNet(ip, null, out message), new[] { ip });
+        }
+
+        /// <summary>
         /// Whether the server address names this machine.
         /// </summary>
         public static bool CheckIfLocalHost(string address)
