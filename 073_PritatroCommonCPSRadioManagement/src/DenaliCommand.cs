@@ -12,6 +12,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using CommonUtility;
 using Pritatro.CommonCPS.ResourceRepository;
 using Packages = Pritatro.CommonCPS.Server.EntityModel.Package;
+using PackageColumns = Pritatro.CommonCPS.Server.CommonDBConstants.PackageColumns;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
@@ -71,8 +72,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         protected override void AssginCodeplugFields(APXCodeplug cp, ASTRORadio radio)
         {
             base.AssginCodeplugFields(cp, radio);
-            (cp as DenaliCodeplug).AppCFS = CFSUtility.GenerateCFS(PacIdentifier.DENALI,
-                (radio as DenaliUIDevice).ProductIdentifier);
+            (cp as DenaliCodeplug).AppCFS = CFSUtility.GenerateCFS(PacIdentifier.FT_Inbuilt_Licenses_Denali,
+                (radio as DenaliUIDevice).ProductIdentifier, null, (int)FeatureLicenseType.PERM, (int)EventType.ACTIVATED);
         }
 
         protected override void AttachCodeplug(APXCodeplug acp, ASTRORadio radio, APXRadio newRadio)

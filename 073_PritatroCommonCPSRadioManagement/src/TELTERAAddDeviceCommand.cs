@@ -53,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     // An empty group ID is stored as null, so the device is added without a group.
                     newRadio.GroupUuid = radio.CurentGroup.ID != Guid.Empty ? radio.CurentGroup.ID : null;
                     newRadio.WorkingCodeplug = new TELTERACodeplug();
-                    (newRadio.WorkingCodeplug as TELTERACodeplug).AppCFS = CFSUtility.GenerateCFS(PacIdentifier.TELTERA, newRadio.ProductIdentifier, null, ConfigOption.UI, CFSType.TELTERA);
+                    (newRadio.WorkingCodeplug as TELTERACodeplug).AppCFS = CFSUtility.GenerateCFS(PacIdentifier.FT_Activate_Licenses_TELTERA, newRadio.ProductIdentifier, null, (int)FeatureLicenseType.PERM, (int)EventType.ACTIVATED);
                     // A null result means the service did not add the radio; nothing is cached and
                     // null is returned.
                     RadioSummary added = ServiceContainer.Instance.RadioService.AddRadio(newRadio);

@@ -267,7 +267,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                             summaryInCil.FileUuid = package.FileUuid;
                             // The package is updated before the old file is deleted, so the
                             // package always points at an existing file.
-                            ServerAccessor.GetInstance(true).UpdateTELTERAPackage(summaryInCil, PackageColumns.FileUuid);
+                            ServerAccessor.GetInstance(true).UpdatePackage(summaryInCil, PackageColumns.FileUuid);
 
                             if (fileUUid != Guid.Empty)
                                 ServerAccessor.GetInstance(true).DeleteFile(fileUUid);

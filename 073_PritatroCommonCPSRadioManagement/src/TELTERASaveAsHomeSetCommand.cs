@@ -410,7 +410,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                             }
 
                             packageSummary.FileUuid = telteraHomeSet.FileUuid;
-                            ServerAccessor.GetInstance(true).UpdateTELTERAPackage(packageSummary, PackageColumns.Files_ID);
+                            ServerAccessor.GetInstance(true).UpdatePackage(packageSummary, PackageColumns.Files_ID);
 
                             // The old file is deleted only after UpdateTELTERAPackage has pointed the
                             // package at the new upload. If the update throws, the old file is

@@ -377,5 +377,31 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         bool ShowCloneSACRecordsConfirmationDialog(string deviceID);
 
         bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID);
+
+        RMDataGridInfo GetDataGridInfoForSAC();
+
+        RMDataGridInfo GetDataGridInfoForTGSA();
+
+        void ShowAddSACRecordDialog(AddSACRecordContext context);
+
+        void ShowAddTGSARecordDialog(AddTGSARecordContext context);
+
+        void ShowSelectTELTERAFirmwareDialog(SelectTELTERAFirmwareContext context);
+
+        void ShowSelectTELTERAProvisioningPackageDialog(SelectTELTERAProvisioningPackageContext context);
+
+        void ShowSelectTELTERAHomeSetPackageDialog(SelectTELTERAHomeSetPackageContext context);
+
+        void ShowSelectApkApplicationDialog(SelectApkApplicationContext context);
+
+        void ShowGenerateQRCodeDialog(GenerateQRCodeContext context);
+
+        void ShowSaveAsHomeSetDialog(SaveAsHomeSetContext context);
+
+        bool ShowSaveHomeSetConfirmationDialog(SaveHomeSetConfirmationContext context);
+
+        void ShowCloseHomeSetEditorConfirmationDialogRequest(CloseHomeSetEditorConfirmationContext context);
+
+        string ShowSaveFileDialogForExportHomeSet(string fileName);
     }
 }

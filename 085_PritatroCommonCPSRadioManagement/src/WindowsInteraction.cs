@@ -1658,6 +1658,85 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneTGSARecords);
         }
 
+
+        public RMDataGridInfo GetDataGridInfoForSAC()
+        {
+            ResultPayload<RMDataGridInfo> result = new ResultPayload<RMDataGridInfo>();
+            this.eventAggregator.GetEvent<GetDataGridInfoForSACRequestedEvent>().Publish(result);
+            return result.Result;
+        }
+
+        public RMDataGridInfo GetDataGridInfoForTGSA()
+        {
+            ResultPayload<RMDataGridInfo> result = new ResultPayload<RMDataGridInfo>();
+            this.eventAggregator.GetEvent<GetDataGridInfoForTGSARequestedEvent>().Publish(result);
+            return result.Result;
+        }
+
+        public void ShowAddSACRecordDialog(AddSACRecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddSACRecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddTGSARecordDialog(AddTGSARecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddTGSARecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectTELTERAFirmwareDialog(SelectTELTERAFirmwareContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectTELTERAFirmwareDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectTELTERAProvisioningPackageDialog(SelectTELTERAProvisioningPackageContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectTELTERAProvisioningPackageDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectTELTERAHomeSetPackageDialog(SelectTELTERAHomeSetPackageContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectTELTERAHomeSetPackageDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectApkApplicationDialog(SelectApkApplicationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectApkApplicationDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowGenerateQRCodeDialog(GenerateQRCodeContext context)
+        {
+            this.eventAggregator.GetEvent<ShowGenerateQRCodeDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSaveAsHomeSetDialog(SaveAsHomeSetContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSaveAsHomeSetDialogRequestedEvent>().Publish(context);
+        }
+
+        public bool ShowSaveHomeSetConfirmationDialog(SaveHomeSetConfirmationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSaveHomeSetConfirmationDialogRequestedEvent>().Publish(context);
+            return context.IsConfirmed;
+        }
+
+        public void ShowCloseHomeSetEditorConfirmationDialogRequest(CloseHomeSetEditorConfirmationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowCloseHomeSetEditorConfirmationDialogRequestedEvent>().Publish(context);
+        }
+
+        /// <summary>
+        /// As the white list export, with the home set files' filter: the chosen path, or null.
+        /// </summary>
+        public string ShowSaveFileDialogForExportHomeSet(string fileName)
+        {
+            ShowRMSaveFileDialogEventParam eventParameter = new ShowRMSaveFileDialogEventParam();
+            eventParameter.Filter = Resources.RMC_PM_TELTERAHomeSetFilter;
+            eventParameter.FilterIndex = 1;
+            eventParameter.Title = Resources.RMC_TELTERA_ExportHomeSet;
+            eventParameter.FileName = fileName;
+            this.eventAggregator.GetEvent<ShowRMSaveFileDialogRequestedEvent>().Publish(eventParameter);
+            return eventParameter.IsSuccess ? eventParameter.FileName : null;
+        }
         #endregion
     }
 }

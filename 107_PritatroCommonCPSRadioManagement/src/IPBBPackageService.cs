@@ -15,5 +15,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         List<PackageSummary> ListTELTERAPackages(PackageType packageType, string modelNumber = null);
 
         Package AddTELTERAPackage(Package package);
+
+        /// <summary>
+        /// Saves the package's edited name (the column) or comments (None).
+        /// </summary>
+        PackageSummary EditTELTERAPackageColumn(PackageSummary summary, PackageColumns column);
     }
 }

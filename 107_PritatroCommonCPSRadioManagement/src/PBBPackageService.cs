@@ -23,5 +23,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             return ServerAccessor.AddTELTERAPackage(package);
         }
+
+        public PackageSummary EditTELTERAPackageColumn(PackageSummary summary, PackageColumns column)
+        {
+            return ServerAccessor.UpdatePackage(summary, column);
+        }
     }
 }

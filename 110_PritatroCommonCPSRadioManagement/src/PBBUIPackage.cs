@@ -60,6 +60,21 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        private string vValue;
+
+        /// <summary>
+        /// The mark a picker shows on the package a device holds or the user chose ("✔").
+        /// </summary>
+        public string VValue
+        {
+            get { return this.vValue; }
+            set
+            {
+                this.vValue = value;
+                this.RaisePropertyChanged(() => this.VValue);
+            }
+        }
+
         protected TELTERAPackageSummary TELTERASummary
         {
             get { return (TELTERAPackageSummary)this.SummaryEntity; }

@@ -49,6 +49,19 @@ namespace CommonUtility
     }
 
     /// <summary>
+    /// The model number of a TELTERA product: the device kind it names, written as the build
+    /// writes it ("LEX L10i"); an unknown product keeps its own name.
+    /// </summary>
+    public static class ProductIdentifierConverter
+    {
+        public static string GetTELTERAModelNumber(string productIdentifier)
+        {
+            DeviceType type = CFSUtility.GetDeviceType(productIdentifier);
+            return type == DeviceType.None ? productIdentifier : type.ToString().Replace('_', ' ');
+        }
+    }
+
+    /// <summary>
     /// The device kinds of TELTERA firmware, as bits: a firmware names every model it is for.
     /// </summary>
     [Flags]

@@ -1,0 +1,10 @@
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+    /// <summary>
+    /// Subscribers show the dialog that picks the applications of TELTERA devices.
+    /// </summary>
+    public class ShowSelectApkApplicationDialogRequestedEvent : CompositePresentationEvent<SelectApkApplicationContext> { }
+}
