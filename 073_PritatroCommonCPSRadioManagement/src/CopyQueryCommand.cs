@@ -5,6 +5,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 
 
@@ -37,7 +38,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 throw new Pritatro.Common.CustomException.CommonException(CommonErrorCode.KeyValueNotFound);
             }
 
-            QuerySummary q = LocalService.ModelConverter.ToServerModel(originalQuery);
+            QuerySummary q = ModelConverter.ToServerModel(originalQuery);
             q.Name = context.TempQueryName;
 
             String validateMessage;
@@ -52,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             q.Uuid = Guid.Empty;
             QueryNode queryNodeRoot = DataMiningModelConverter.ToServerModel(rootNode);
 
-            Query updateResultservice = LocalService.ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, true));
+            Query updateResultservice = ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, true));
 
             ViewCacheNotifier.NotifyViewCacheAddItems<Query>(new List<Query>() { updateResultservice });
 

@@ -6,6 +6,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
@@ -94,15 +95,15 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 if (isNewQuery)
                 {
-                    QuerySummary q = LocalService.ModelConverter.ToServerModel(currentQuery);
+                    QuerySummary q = ModelConverter.ToServerModel(currentQuery);
                     q.Name = context.TempQueryName;
                     q.Uuid = Guid.Empty;
-                    updatedResultQuery = LocalService.ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, isNewQuery));
+                    updatedResultQuery = ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, isNewQuery));
                 }
                 else
                 {
-                    QuerySummary q = LocalService.ModelConverter.ToServerModel(currentQuery);
-                    updatedResultQuery = LocalService.ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, isNewQuery));
+                    QuerySummary q = ModelConverter.ToServerModel(currentQuery);
+                    updatedResultQuery = ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, isNewQuery));
                 }
 
                 // Clean and saved state is set only after the server call returns; a failure

@@ -4,6 +4,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using QueryGroup = Pritatro.CommonCPS.RadioManagement.UIModels.QueryGroup;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
@@ -31,13 +32,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             if (destinationQueryGroup != null && destinationQueryGroup.ID.HasValue)
             {
-                s = queryService.MoveQueryToQueryGroup(LocalService.ModelConverter.ToServerModel(query), LocalService.ModelConverter.ToServerModel(destinationQueryGroup));
-                updateToQuery = LocalService.ModelConverter.ToUiModel(s);
+                s = queryService.MoveQueryToQueryGroup(ModelConverter.ToServerModel(query), ModelConverter.ToServerModel(destinationQueryGroup));
+                updateToQuery = ModelConverter.ToUiModel(s);
             }
             else
             {
-                s = queryService.MoveQueryToQueryGroup(LocalService.ModelConverter.ToServerModel(query), null);
-                updateToQuery = LocalService.ModelConverter.ToUiModel(s);
+                s = queryService.MoveQueryToQueryGroup(ModelConverter.ToServerModel(query), null);
+                updateToQuery = ModelConverter.ToUiModel(s);
             }
 
             // Views are notified with the server's result, and the caller's query object is

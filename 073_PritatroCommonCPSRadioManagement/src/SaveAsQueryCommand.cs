@@ -6,6 +6,7 @@ using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
@@ -40,7 +41,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             if (context.SetQuerynameSuccess)
             {
                 Query currentQuery = context.Query;
-                QuerySummary q = LocalService.ModelConverter.ToServerModel(currentQuery);
+                QuerySummary q = ModelConverter.ToServerModel(currentQuery);
 
                 q.Name = context.TempQueryName;
                 // An empty Uuid makes the server create a new record instead of overwriting the
@@ -50,7 +51,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 QueryNode queryNodeRoot = DataMiningModelConverter.ToServerModel(conditionNodeRoot);
                 try
                 {
-                    updatedResultQuery = LocalService.ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, true));
+                    updatedResultQuery = ModelConverter.ToUiModel(queryService.SaveQuery(q, queryNodeRoot, true));
 
                     ViewCacheNotifier.NotifyViewCacheAddItems<Query>(new List<Query>() { updatedResultQuery });
                 }

@@ -1,5 +1,6 @@
 using System;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
@@ -22,6 +23,39 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public QuerySummary MoveQueryToGroupBatch(Guid jobContainerUuid, QuerySummary query, QueryGroup queryGroup)
         {
             return ServerAccessor.MoveQuerysBatchOp(jobContainerUuid, queryGroup != null ? (Guid?)queryGroup.Uuid : null, query.Uuid, query.Name, null);
+        }
+
+        public string GenerateDefaultQueryName()
+        {
+            return ServerAccessor.GenerateDefaultQueryName();
+        }
+
+        public bool ValidateQueryName(string name, out string message)
+        {
+            message = null;
+            if (string.IsNullOrWhiteSpace(name))
+            {
+                message = Resources.RMC_QueryName_Empty;
+            }
+            else if (ServerAccessor.IsQueryNameDuplicate(name.Trim()))
+            {
+                message = Resources.RMC_QueryName_Duplicate;
+            }
+            return message == null;
+        }
+
+        public QuerySummary SaveQuery(QuerySummary query, QueryNode rootNode, bool isNewQuery)
+        {
+            if (isNewQuery)
+            {
+                query.Uuid = Guid.Empty;
+            }
+            return ServerAccessor.AddQuery(query, rootNode, null);
+        }
+
+        public QuerySummary MoveQueryToQueryGroup(QuerySummary query, QueryGroup queryGroup)
+        {
+            return ServerAccessor.MoveQueryFromGroup(queryGroup != null ? (Guid?)queryGroup.Uuid : null, query.Uuid, null);
         }
     }
 }

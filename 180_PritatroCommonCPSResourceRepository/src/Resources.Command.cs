@@ -110,6 +110,9 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string Warning_ServerData_Changed = "Warning Server Data Changed";
         public const string WiFi_Clone_Warning = "Wi Fi Clone Warning";
 
+        public const string RMC_QueryName_Empty = "The query needs a name.";
+        public const string RMC_QueryName_Duplicate = "A query of this name exists already.";
+
         // The data-mining operators under the names the query editor's commands give them.
         public const string Operator_EQUAL = "Equals";
         public const string Operator_Equal = "Equals";
