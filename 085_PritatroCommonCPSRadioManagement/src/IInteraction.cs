@@ -377,5 +377,19 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         bool ShowCloneSACRecordsConfirmationDialog(string deviceID);
 
         bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID);
+
+        void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context);
+
+        void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context);
+
+        void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context);
+
+        void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context);
+
+        void ShowAddSACRecordDialog(AddSACRecordContext context);
+
+        void ShowAddTGSARecordDialog(AddTGSARecordContext context);
+
+        void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }

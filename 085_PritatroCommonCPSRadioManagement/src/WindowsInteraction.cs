@@ -1658,6 +1658,41 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneTGSARecords);
         }
 
+        public void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRPrivacyKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRRASKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRSymmetricKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddIPProgramSystemDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddSACRecordDialog(AddSACRecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddSACRecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddTGSARecordDialog(AddTGSARecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddTGSARecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowImportConfigurationDialog(ImportConfigurationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);
+        }
+
         #endregion
     }
 }
