@@ -36,6 +36,31 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(document, summaries, saveData);
         }
 
+        public Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily)
+        {
+            return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamily, null));
+        }
+
+        public Configuration CreateDefaultConfiguration(ProductFamily productFamily)
+        {
+            return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfiguration(productFamily, null));
+        }
+
+        /// <summary>
+        /// The editor's model of a new document: a configuration the server does not hold yet.
+        /// </summary>
+        private static Configuration BuildNewConfiguration(IBLDocument document)
+        {
+            Configuration configuration = new Configuration(new Server.EntityModel.Configuration());
+            ConfigModelBuilder.BuildConfigurationFromStructure(configuration, Guid.Empty, document);
+            return configuration;
+        }
+
+        public void SaveConfig(Configuration configuration)
+        {
+            SaveChange(configuration);
+        }
+
         public void ClearSaveData(ITreeNode uiTreeNode)
         {
             GetDocument(uiTreeNode).SetDocumentClean();

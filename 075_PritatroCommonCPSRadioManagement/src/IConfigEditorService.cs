@@ -55,5 +55,20 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         void WriteAchivedFile(string filePath, Server.EntityModel.Configuration configuration);
 
         Server.EntityModel.Configuration ReadAchivedFile(string filePath);
+
+        /// <summary>
+        /// A new configuration of the family with the default structure of its sets.
+        /// </summary>
+        UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);
+
+        /// <summary>
+        /// A new configuration of the family with its default sets and records.
+        /// </summary>
+        UIModels.Configuration CreateDefaultConfiguration(ProductFamily productFamily);
+
+        /// <summary>
+        /// Stores the configuration's document on the server.
+        /// </summary>
+        void SaveConfig(UIModels.Configuration configuration);
 }
 }
