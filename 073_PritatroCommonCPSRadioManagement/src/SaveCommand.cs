@@ -320,7 +320,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 // already changed is kept as it is.
                 if (configurationSummaryById.Name == uiConfiguration.Name)
                 {
-                    context.NewConfigurationName = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility.GetDefaultSaveAsName(uiConfiguration.Name, true, false);
+                    context.NewConfigurationName = global::CommonUtility.NameUtility.GetDefaultSaveAsName(uiConfiguration.Name, true, false);
                 }
                 else
                 {

@@ -25,7 +25,23 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
     {
         public BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode)
         {
-            return RMCBLLFactory.Get_EditorOperations_SingleInstance().GetSaveDataFromDoc(ConfigEditorUtility.CurPacType, GetDocument(uiTreeNode), true);
+            return GenerateSaveData(uiTreeNode, true);
+        }
+
+        public BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode, bool isSubmitToServer)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().GetSaveDataFromDoc(ConfigEditorUtility.CurPacType, GetDocument(uiTreeNode), isSubmitToServer);
+        }
+
+        public bool CanSaveConfiguration(Configuration configuration)
+        {
+            return configuration != null && configuration.BLDocument != null && configuration.BLDocument.IsDocumentDirty();
+        }
+
+        public bool CanSaveSetTeleport(Set set)
+        {
+            IBLDocument document = set != null && set.BLRecord != null ? set.BLRecord.Document : null;
+            return document != null && document.IsDocumentDirty();
         }
 
         public void SaveChange(ITreeNode uiTreeNode)

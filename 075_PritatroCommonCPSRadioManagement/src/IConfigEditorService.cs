@@ -16,6 +16,21 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
     {
         BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode);
 
+        /// <summary>
+        /// The node's save data, marked for submission to the server or not.
+        /// </summary>
+        BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode, bool isSubmitToServer);
+
+        /// <summary>
+        /// Whether the configuration's document holds changes to save.
+        /// </summary>
+        bool CanSaveConfiguration(UIModels.Configuration configuration);
+
+        /// <summary>
+        /// Whether the set opened on its own (teleport) holds changes to save.
+        /// </summary>
+        bool CanSaveSetTeleport(Set set);
+
         void SaveChange(ITreeNode uiTreeNode);
 
         void ClearSaveData(ITreeNode uiTreeNode);
