@@ -13,6 +13,7 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using System.Windows;
 using System.Globalization;
 using Pritatro.Common.Communication.CommonUtil;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -59,9 +59,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 throw new ArgumentNullException();
             }
 
-            // The privacy checks come from IPCRValidationService; if the registered service does
+            // The privacy checks come from IKeyValidationService; if the registered service does
             // not implement it, no server-side validation happens.
-            IPCRValidationService tmpValidationService = ServiceContainer.Instance.ValidationService as IPCRValidationService;
+            IKeyValidationService tmpValidationService = ServiceContainer.Instance.ValidationService as IKeyValidationService;
             // The alias is normalized first so that the validated alias and the stored alias are
             // the same.
             tmpKey.Alias = Utility.GetActualValue(tmpKey.Alias);

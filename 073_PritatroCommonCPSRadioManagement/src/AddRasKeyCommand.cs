@@ -61,9 +61,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // Here the alias is normalized before the service is looked up, but still before
             // validation, so the stored alias is the validated one.
             tmpKey.Alias = Utility.GetActualValue(tmpKey.Alias);
-            IPCRValidationService tmpValidationService = ServiceContainer.Instance.ValidationService as IPCRValidationService;
+            IKeyValidationService tmpValidationService = ServiceContainer.Instance.ValidationService as IKeyValidationService;
             // Only the alias and value are checked; with a validation service that is not
-            // IPCRValidationService, both checks are skipped.
+            // IKeyValidationService, both checks are skipped.
             if (tmpValidationService != null && (!tmpValidationService.ValidateRASKeyAlias(tmpKey.Alias, out errorMsg) || !tmpValidationService.ValidateRASKeyValue(tmpKey.KeyValue, out errorMsg)))
             {
                 throw new CommonException(CommonErrorCode.RadioOperationFail, errorMsg);

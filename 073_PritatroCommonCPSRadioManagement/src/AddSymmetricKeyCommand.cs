@@ -56,10 +56,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             if (pCRSymmetricKey == null)
                 throw new ArgumentNullException();
 
-            // The service is resolved by cast, so if it is not an IPCRValidationService the
+            // The service is resolved by cast, so if it is not an IKeyValidationService the
             // server-side checks below are skipped and only the model errors from CanExecute
             // apply.
-            var keyValidation = ServiceContainer.Instance.ValidationService as IPCRValidationService;
+            var keyValidation = ServiceContainer.Instance.ValidationService as IKeyValidationService;
             // The alias is normalised before validation so the stored and validated values are the
             // same.
             pCRSymmetricKey.Alias = Utility.GetActualValue(pCRSymmetricKey.Alias);
