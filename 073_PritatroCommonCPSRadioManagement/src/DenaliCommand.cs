@@ -17,6 +17,7 @@ using Packages = Pritatro.CommonCPS.Server.EntityModel.Package;
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
     using Server.EntityModel;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
 
     /// <summary>
     /// Opens the add-radio dialog of the ASTRO flow with a Denali device.

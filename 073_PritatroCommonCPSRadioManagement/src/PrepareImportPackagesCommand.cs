@@ -11,6 +11,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using Server.CommonDBConstants;
     using UIModels;
     using BatchOp;
+    using Pritatro.CommonCPS.Server.EntityModel;
 
     /// <summary>
     /// Opens the import flow for one package type. The first parameter selects the type; a second

@@ -17,6 +17,7 @@ using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.Events;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

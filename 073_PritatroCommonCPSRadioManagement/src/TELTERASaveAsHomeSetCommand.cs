@@ -25,6 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.ServiceModel;
     using ModelConverter = Pritatro.CommonCPS.RadioManagement.LocalService.ModelConverter;
     using UiBusyService = Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib.HomeSetUiService;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
 
     /// <summary>
     /// Command to save as a new package.

@@ -854,6 +854,10 @@ namespace Pritatro.Common.CustomException
         UnsupportedOperation,
         WriteSetFailure,
         internalError,
+        DeviceNoExist,
+        FailToSelectSet,
+        NullAssignmentNotAllowed,
+        TimeoutError,
         None = NoError,
         Success = NoError,
         NOERROR = NoError
