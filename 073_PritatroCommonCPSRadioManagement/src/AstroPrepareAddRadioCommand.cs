@@ -3,7 +3,7 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
-using Pritatro.CommonCPS.Server.EntityModel;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {

@@ -45,6 +45,7 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
             // The subscription is made in the constructor, so every instance answers leave
             // requests for as long as it is subscribed.
             eventAggregator.GetEvent<LeavingQueryEditorRequestedEvent>().Subscribe(OnLeavingQueryEditorRequested);
+            eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Subscribe(context => this.QueryEditorContext = context);
             ShowLeaveQueryEditorDialogRequest = new InteractionRequest<LeaveQueryEditorViewModel>();
         }
 

@@ -298,6 +298,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowChooseQueryTypeDialog(QueryEditorContext queryEditorContext);
 
+        void ShowQueryEditor(QueryEditorContext queryEditorContext);
+
         void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext);
 
         void ShowCopyAndAssignSetDialog(CopyAndAssignSetContext copyAndAssignSetContext);

@@ -1468,6 +1468,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Publish(queryEditorContext);
         }
 
+        public void ShowQueryEditor(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(queryEditorContext);
+        }
+
         public void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext)
         {
             this.eventAggregator.GetEvent<ShowChooseSetTypeDialogRequestedEvent>().Publish(addSetWithWeakTypeContext);
