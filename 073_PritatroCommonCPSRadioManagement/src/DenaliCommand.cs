@@ -18,6 +18,7 @@ using PackageColumns = Pritatro.CommonCPS.Server.CommonDBConstants.PackageColumn
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
     using Server.EntityModel;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
 
     /// <summary>
     /// Opens the add-radio dialog of the ASTRO flow with a Denali device.

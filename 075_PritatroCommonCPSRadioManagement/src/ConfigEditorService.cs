@@ -25,7 +25,23 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
     {
         public BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode)
         {
-            return RMCBLLFactory.Get_EditorOperations_SingleInstance().GetSaveDataFromDoc(ConfigEditorUtility.CurPacType, GetDocument(uiTreeNode), true);
+            return GenerateSaveData(uiTreeNode, true);
+        }
+
+        public BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode, bool isSubmitToServer)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().GetSaveDataFromDoc(ConfigEditorUtility.CurPacType, GetDocument(uiTreeNode), isSubmitToServer);
+        }
+
+        public bool CanSaveConfiguration(Configuration configuration)
+        {
+            return configuration != null && configuration.BLDocument != null && configuration.BLDocument.IsDocumentDirty();
+        }
+
+        public bool CanSaveSetTeleport(Set set)
+        {
+            IBLDocument document = set != null && set.BLRecord != null ? set.BLRecord.Document : null;
+            return document != null && document.IsDocumentDirty();
         }
 
         public void SaveChange(ITreeNode uiTreeNode)
@@ -34,6 +50,31 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             BLEditSaveDataArg saveData = GenerateSaveData(uiTreeNode);
             IList<RecordSummary> summaries = ServerAccessor.GetInstance().ModifyDBRecords(saveData);
             RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(document, summaries, saveData);
+        }
+
+        public Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily)
+        {
+            return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamily, null));
+        }
+
+        public Configuration CreateDefaultConfiguration(ProductFamily productFamily)
+        {
+            return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfiguration(productFamily, null));
+        }
+
+        /// <summary>
+        /// The editor's model of a new document: a configuration the server does not hold yet.
+        /// </summary>
+        private static Configuration BuildNewConfiguration(IBLDocument document)
+        {
+            Configuration configuration = new Configuration(new Server.EntityModel.Configuration());
+            ConfigModelBuilder.BuildConfigurationFromStructure(configuration, Guid.Empty, document);
+            return configuration;
+        }
+
+        public void SaveConfig(Configuration configuration)
+        {
+            SaveChange(configuration);
         }
 
         public void ClearSaveData(ITreeNode uiTreeNode)

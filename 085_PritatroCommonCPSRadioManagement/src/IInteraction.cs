@@ -298,6 +298,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowChooseQueryTypeDialog(QueryEditorContext queryEditorContext);
 
+        void ShowQueryEditor(QueryEditorContext queryEditorContext);
+
         void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext);
 
         void ShowCopyAndAssignSetDialog(CopyAndAssignSetContext copyAndAssignSetContext);
@@ -382,6 +384,14 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         RMDataGridInfo GetDataGridInfoForTGSA();
 
+        void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context);
+
+        void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context);
+
+        void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context);
+
+        void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context);
+
         void ShowAddSACRecordDialog(AddSACRecordContext context);
 
         void ShowAddTGSARecordDialog(AddTGSARecordContext context);
@@ -403,5 +413,7 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         void ShowCloseHomeSetEditorConfirmationDialogRequest(CloseHomeSetEditorConfirmationContext context);
 
         string ShowSaveFileDialogForExportHomeSet(string fileName);
+
+        void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }

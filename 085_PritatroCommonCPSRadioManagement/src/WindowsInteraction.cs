@@ -1468,6 +1468,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Publish(queryEditorContext);
         }
 
+        public void ShowQueryEditor(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(queryEditorContext);
+        }
+
         public void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext)
         {
             this.eventAggregator.GetEvent<ShowChooseSetTypeDialogRequestedEvent>().Publish(addSetWithWeakTypeContext);
@@ -1658,7 +1663,6 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneTGSARecords);
         }
 
-
         public RMDataGridInfo GetDataGridInfoForSAC()
         {
             ResultPayload<RMDataGridInfo> result = new ResultPayload<RMDataGridInfo>();
@@ -1671,6 +1675,26 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             ResultPayload<RMDataGridInfo> result = new ResultPayload<RMDataGridInfo>();
             this.eventAggregator.GetEvent<GetDataGridInfoForTGSARequestedEvent>().Publish(result);
             return result.Result;
+        }
+
+        public void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRPrivacyKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRRASKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRSymmetricKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddIPProgramSystemDialogRequestedEvent>().Publish(context);
         }
 
         public void ShowAddSACRecordDialog(AddSACRecordContext context)
@@ -1737,6 +1761,12 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowRMSaveFileDialogRequestedEvent>().Publish(eventParameter);
             return eventParameter.IsSuccess ? eventParameter.FileName : null;
         }
+
+        public void ShowImportConfigurationDialog(ImportConfigurationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);
+        }
+
         #endregion
     }
 }
