@@ -1,153 +1,80 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
-    /// The context of the dialog that registers a capacity licence: the EIDs queried and their
-    /// details, the group the radios come from, and the available and selected radios.
+    /// The context of the dialog that registers a capacity licence.
     /// </summary>
     public class RegisterCapacityMaxLicenseContext : ContextBase
     {
-        private List<RadioBase> availableListBoxSelectedItems = new List<RadioBase>();
-        public List<RadioBase> AvailableListBoxSelectedItems
-        {
-            get { return availableListBoxSelectedItems; }
-            set { availableListBoxSelectedItems = value; }
-        }
-
-        private List<RadioBase> selectedListBoxSelctedItems = new List<RadioBase>();
-        public List<RadioBase> SelectedListBoxSelctedItems
-        {
-            get { return selectedListBoxSelctedItems; }
-            set { selectedListBoxSelctedItems = value; }
-        }
-
-        private Group selectedGroup;
-        public Group SelectedGroup
-        {
-            get { return selectedGroup; }
-            set
-            {
-                if (value != selectedGroup)
-                {
-                    selectedGroup = value;
-                    RaisePropertyChanged(() => SelectedGroup);
-                }
-            }
-        }
-
-        private ObservableCollection<Group> groups;
-        public ObservableCollection<Group> Groups
-        {
-            get { return groups; }
-            set
-            {
-                if (value != groups)
-                {
-                    groups = value;
-                    RaisePropertyChanged(() => Groups);
-                }
-            }
-        }
-
-        private EIDDetail selectChangeSource;
-        public EIDDetail SelectChangeSource
-        {
-            get { return selectChangeSource; }
-            set
-            {
-                if (value != selectChangeSource)
-                {
-                    selectChangeSource = value;
-                    RaisePropertyChanged(() => SelectChangeSource);
-                }
-            }
-        }
-
         private string eidString;
+        private Group selectedGroup;
+        private string noDeviceWarning;
+
+        public RegisterCapacityMaxLicenseContext()
+        {
+            this.EIDHistory = new List<string>();
+            this.EIDDetails = new ObservableCollection<EIDDetail>();
+            this.AvailableDevices = new ObservableCollection<RadioBase>();
+            this.SelectedDevices = new ObservableCollection<RadioBase>();
+            this.AvailableListBoxSelectedItems = new ObservableCollection<RadioBase>();
+            this.SelectedListBoxSelctedItems = new ObservableCollection<RadioBase>();
+        }
+
         public string EIDString
         {
-            get { return eidString; }
+            get { return this.eidString; }
             set
             {
-                if (value != eidString)
+                if (value != this.eidString)
                 {
-                    eidString = value;
-                    RaisePropertyChanged(() => EIDString);
+                    this.eidString = value;
+                    this.RaisePropertyChanged(() => this.EIDString);
                 }
             }
         }
 
-        private string noDeviceWarning;
+        public List<string> EIDHistory { get; set; }
+
+        public ObservableCollection<EIDDetail> EIDDetails { get; set; }
+
+        public ObservableCollection<Group> Groups { get; set; }
+
+        public Group SelectedGroup
+        {
+            get { return this.selectedGroup; }
+            set
+            {
+                if (value != this.selectedGroup)
+                {
+                    this.selectedGroup = value;
+                    this.RaisePropertyChanged(() => this.SelectedGroup);
+                }
+            }
+        }
+
+        public ObservableCollection<RadioBase> AvailableDevices { get; set; }
+
+        public ObservableCollection<RadioBase> SelectedDevices { get; set; }
+
+        public ObservableCollection<RadioBase> AvailableListBoxSelectedItems { get; set; }
+
+        public ObservableCollection<RadioBase> SelectedListBoxSelctedItems { get; set; }
+
         public string NoDeviceWarning
         {
-            get { return noDeviceWarning; }
+            get { return this.noDeviceWarning; }
             set
             {
-                if (value != noDeviceWarning)
+                if (value != this.noDeviceWarning)
                 {
-                    noDeviceWarning = value;
-                    RaisePropertyChanged(() => NoDeviceWarning);
+                    this.noDeviceWarning = value;
+                    this.RaisePropertyChanged(() => this.NoDeviceWarning);
                 }
             }
         }
 
-        private List<string> eidHistory = new List<string>();
-        public List<string> EIDHistory
-        {
-            get { return eidHistory; }
-            set
-            {
-                if (value != eidHistory)
-                {
-                    eidHistory = value;
-                    RaisePropertyChanged(() => EIDHistory);
-                }
-            }
-        }
-
-        private ObservableCollection<EIDDetail> eidDetails = new ObservableCollection<EIDDetail>();
-        public ObservableCollection<EIDDetail> EIDDetails
-        {
-            get { return eidDetails; }
-            set
-            {
-                if (value != eidDetails)
-                {
-                    eidDetails = value;
-                    RaisePropertyChanged(() => EIDDetails);
-                }
-            }
-        }
-
-        private ObservableCollection<RadioBase> availableDevices = new ObservableCollection<RadioBase>();
-        public ObservableCollection<RadioBase> AvailableDevices
-        {
-            get { return availableDevices; }
-            set
-            {
-                if (value != availableDevices)
-                {
-                    availableDevices = value;
-                    RaisePropertyChanged(() => AvailableDevices);
-                }
-            }
-        }
-
-        private ObservableCollection<RadioBase> selectedDevices = new ObservableCollection<RadioBase>();
-        public ObservableCollection<RadioBase> SelectedDevices
-        {
-            get { return selectedDevices; }
-            set
-            {
-                if (value != selectedDevices)
-                {
-                    selectedDevices = value;
-                    RaisePropertyChanged(() => SelectedDevices);
-                }
-            }
-        }
+        public object SelectChangeSource { get; set; }
     }
 }
