@@ -784,7 +784,6 @@ namespace Pritatro.Common.CustomException
         CPS_MIGRATE_FAILED_DOWNGRADE_UNSUPPORTED,
         CPS_MIGRATE_FAILED_UPGRADE_UNSUPPORTED,
         ConfigurationNotFound,
-        DeviceNoExist,
         DeviceNoExistForEditTemplateDevice,
         Device_Temporarily_Unavailable,
         DuplicateConfigurationName,
