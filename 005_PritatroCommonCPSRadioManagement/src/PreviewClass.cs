@@ -57,6 +57,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib
    {
       Unknown = 0,
       HomeLayout = 1,
-      Activities = 2
+      Activities = 2,
+      // The whole home set is being previewed.
+      HomeSetPreview = 3
    };
 }

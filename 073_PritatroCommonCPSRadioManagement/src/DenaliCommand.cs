@@ -73,7 +73,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         protected override void AssginCodeplugFields(APXCodeplug cp, ASTRORadio radio)
         {
             base.AssginCodeplugFields(cp, radio);
-            (cp as DenaliCodeplug).AppCFS = CFSUtility.GenerateCFS(PacIdentifier.FT_Inbuilt_Licenses_Denali,
+            (cp as DenaliCodeplug).AppCFS = CFSUtility.GenerateCFS(global::CommonUtility.PacIdentifier.FT_Inbuilt_Licenses_Denali,
                 (radio as DenaliUIDevice).ProductIdentifier, null, (int)FeatureLicenseType.PERM, (int)EventType.ACTIVATED);
         }
 

@@ -174,6 +174,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// Fills the caller's collection with at most maxCount of the group's system controllers
         /// that can take the selected capacity licence entitlements.
         /// </summary>
+        /// <summary>
+        /// Whether the IP program systems may be deleted: there are some, and a service that
+        /// deletes them.
+        /// </summary>
+        bool CanDeleteIPProgramSystems(IList<UIModels.IPProgramSystem> systems);
+
         void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
             List<EIDDetail> selectedEIDDetails, int maxCount);
         #endregion

@@ -292,6 +292,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
         }
 
+        public bool CanDeleteIPProgramSystems(IList<UIModels.IPProgramSystem> systems)
+        {
+            // The ASTRO container has no IP program system service (a PCR one), so nothing is deleted.
+            return systems != null && systems.Count > 0 && ServiceContainer.Instance.IPProgramSystemService != null;
+        }
+
         public void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
             List<EIDDetail> selectedEIDDetails, int maxCount)
         {

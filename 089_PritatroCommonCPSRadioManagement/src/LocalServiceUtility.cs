@@ -8,7 +8,11 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ViewCache;
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Xml.Linq;
+using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using System.Threading.Tasks;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
 
@@ -563,5 +567,145 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
             return list;
         }
+
+        #region Home set files
+
+        /// <summary>
+        /// Whether the edited activity set differs from the saved one: their scxml documents differ.
+        /// </summary>
+        public static bool IsActivitySetChanged(ActivitySet primaryActivitySet, ActivitySet currentActivitySet)
+        {
+            return !XNode.DeepEquals(BuildScxml(primaryActivitySet), BuildScxml(currentActivitySet));
+        }
+
+        /// <summary>
+        /// The message that keeps the activity set from being saved; empty when it may be saved.
+        /// </summary>
+        public static string IsActivitySetValid(ActivitySet activitySet)
+        {
+            return activitySet == null || string.IsNullOrWhiteSpace(activitySet.Name)
+                ? Resources.RMC_TELTERA_HomeSetName_CannotbeNull
+                : string.Empty;
+        }
+
+        /// <summary>
+        /// The folder a home set archive is built in, with its mhxconf folder.
+        /// </summary>
+        public static void CreateJarFolder(string path)
+        {
+            Directory.CreateDirectory(Path.Combine(path, "mhxconf"));
+        }
+
+        public static void CreateScxmlFile(string xmlFile, ActivitySet activitySet)
+        {
+            BuildScxml(activitySet).Save(xmlFile);
+        }
+
+        /// <summary>
+        /// Packs the folder's mhxconf files into the archive the save commands upload: in the
+        /// folder, named by the first 10 characters of the activity set's name, ".jar".
+        /// </summary>
+        public static void CreatJarFile(string path, ActivitySet activitySet)
+        {
+            string name = activitySet.Name.Length > 10 ? activitySet.Name.Substring(0, 10) : activitySet.Name;
+            string jarFile = Path.Combine(path, name + ".jar");
+            File.Delete(jarFile);
+            using (ZipArchive archive = ZipFile.Open(jarFile, ZipArchiveMode.Create))
+            {
+                foreach (string file in Directory.GetFiles(Path.Combine(path, "mhxconf")))
+                {
+                    archive.CreateEntryFromFile(file, "mhxconf/" + Path.GetFileName(file));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The scxml document of an activity set, as the home set lists read it back: the home
+        /// layout's panels ("screen") and widgets ("appwidget", "mapwidget") outside the states,
+        /// one state per activity with its panel, widgets and transitions, the events last.
+        /// </summary>
+        private static XElement BuildScxml(ActivitySet activitySet)
+        {
+            XElement root = new XElement("scxml");
+            if (activitySet == null)
+            {
+                return root;
+            }
+            root.Add(new XAttribute("name", activitySet.Name ?? string.Empty),
+                new XAttribute("description", activitySet.Description ?? string.Empty));
+            if (activitySet.HomeLayout != null)
+            {
+                XElement layout = new XElement("homelayout", new XAttribute("name", activitySet.HomeLayout.Name ?? string.Empty));
+                foreach (HLPanel panel in activitySet.HomeLayout.LstHLPanel ?? new List<HLPanel>())
+                {
+                    layout.Add(BuildScreen(panel, new XAttribute("height", panel.height ?? string.Empty),
+                        new XAttribute("pagenum", panel.pagenum ?? string.Empty)));
+                }
+                root.Add(layout);
+            }
+            if (activitySet.Activities != null)
+            {
+                root.Add(new XAttribute("initial", activitySet.Activities.Initial ?? string.Empty));
+                foreach (Activity activity in activitySet.Activities.LstActivity ?? new List<Activity>())
+                {
+                    XElement state = new XElement("state", new XAttribute("id", activity.state_id ?? string.Empty),
+                        BuildScreen(activity, new XAttribute("locked", activity.screen_locked ?? string.Empty),
+                            new XAttribute("focused", activity.screen_focused ?? string.Empty),
+                            new XAttribute("show", activity.screen_show ?? string.Empty),
+                            new XAttribute("priority", activity.screen_priority ?? string.Empty)));
+                    foreach (Transition transition in activity.Transitions ?? new List<Transition>())
+                    {
+                        state.Add(new XElement("transition", new XAttribute("event", transition._Event ?? string.Empty),
+                            new XAttribute("target", transition.Target ?? string.Empty)));
+                    }
+                    root.Add(state);
+                }
+            }
+            if (activitySet.Eventsets != null)
+            {
+                root.Add(new XElement("eventset", activitySet.Eventsets.Contents ?? string.Empty));
+            }
+            return root;
+        }
+
+        private static XElement BuildScreen(ActivityBase panel, params XAttribute[] attributes)
+        {
+            XElement screen = new XElement("screen", new XAttribute("name", panel.Name ?? string.Empty),
+                new XAttribute("description", panel.Description ?? string.Empty), attributes);
+            foreach (WidgetBase widget in panel.Widgets ?? new List<WidgetBase>())
+            {
+                XElement element = new XElement(widget is MapWidget ? "mapwidget" : "appwidget",
+                    new XAttribute("name", widget.Name ?? string.Empty),
+                    new XAttribute("type", widget.WidgetItemType),
+                    new XAttribute("x", widget.X), new XAttribute("y", widget.Y),
+                    new XAttribute("spanx", widget.SpanX), new XAttribute("spany", widget.SpanY));
+                AppWidget app = widget as AppWidget;
+                if (app != null)
+                {
+                    element.Add(new XAttribute("classname", app.ClassName ?? string.Empty),
+                        new XAttribute("packname", app.PackageName ?? string.Empty));
+                }
+                MapWidget map = widget as MapWidget;
+                if (map != null)
+                {
+                    element.Add(new XAttribute("maptype", map.MapType));
+                }
+                ShortcutWidget shortcut = widget as ShortcutWidget;
+                if (shortcut != null)
+                {
+                    element.Add(new XAttribute("shortcut", shortcut.ShortcutName ?? string.Empty),
+                        new XAttribute("packname", shortcut.PackageName ?? string.Empty));
+                }
+                WebKitWidget webKit = widget as WebKitWidget;
+                if (webKit != null)
+                {
+                    element.Add(new XAttribute("url", webKit.Url ?? string.Empty));
+                }
+                screen.Add(element);
+            }
+            return screen;
+        }
+
+        #endregion
     }
 }
