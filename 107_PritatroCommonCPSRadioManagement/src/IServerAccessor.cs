@@ -508,6 +508,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         RecordSummary GetDBRecordSummaryListByParentAndChildFieldName(Guid parent, string navigationFieldName);
 
+        /// <summary>
+        /// The record of the configuration of the name; null when there is none.
+        /// </summary>
+        RecordSummary GetConfigRecordByName(string configName);
+
         ConfigurationViewSummary CopyConfiguration(Guid jobContainerUuid, Guid configUuid, string proposedConfigName, bool isDeep, string setSuffix, HashSet<string> sharableSetTypes);
 
         ConfigurationViewSummary ImportConfiguration(Guid jobContainerUuid, Configuration config, SyncData syncData, string setSuffix);

@@ -555,6 +555,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
+        /// <summary>
+        /// A configuration is the record of the "Configs" set type.
+        /// </summary>
+        public RecordSummary GetConfigRecordByName(string configName)
+        {
+            return GetSetSummary("Configs", configName);
+        }
+
         public List<RecordSummary> GetSetSummaries(List<Guid> setUuids)
         {
             try

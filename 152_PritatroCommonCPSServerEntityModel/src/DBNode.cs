@@ -88,5 +88,30 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
             this.ChildNodesList.Add(node);
         }
+
+        /// <summary>
+        /// The nearest node of the name in this node's tree, searched level by level from this
+        /// node; null when none has it.
+        /// </summary>
+        public DBNode BFSNodeByNodeName(string nodeName)
+        {
+            var queue = new Queue<DBNode>();
+            queue.Enqueue(this);
+            while (queue.Count > 0)
+            {
+                DBNode node = queue.Dequeue();
+                if (node.Name == nodeName)
+                {
+                    return node;
+                }
+
+                if (node.ChildNodesList != null)
+                {
+                    node.ChildNodesList.ForEach(queue.Enqueue);
+                }
+            }
+
+            return null;
+        }
     }
 }

@@ -33,6 +33,14 @@ namespace Pritatro.CommonCPS.Common.CommonUtility.CSV
         }
 
         /// <summary>
+        /// The field of the record under the header.
+        /// </summary>
+        public string this[int recordIndex, string header]
+        {
+            get { return Records[recordIndex].Fields[Headers.IndexOf(header)]; }
+        }
+
+        /// <summary>
         /// Reads the file: the first row gives the headers when hasHeaderRow, the next the header
         /// aliases when hasHeaderAlias, the next is skipped when hasRangeRow, and every other
         /// non-blank row is a record. The encoding is taken from the byte order mark, else UTF-8.
