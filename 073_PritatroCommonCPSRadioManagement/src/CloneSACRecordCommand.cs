@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             PCRManageSystemSACInfo SACRecord = paras[1] as PCRManageSystemSACInfo;
 
             // The dialog shows the source record's device ID, formatted with the current culture.
-            if (Interaction.ShowCloneSACRecordsConfirmationDialog(SACRecord.DeviceID.ToString(CultureInfo.CurrentCulture)))
+            if (Interaction.ShowCloneSACRecordsConfirmationDialog(SACRecord.DeviceID.Value.ToString(CultureInfo.CurrentCulture)))
             {
                 var op = new CloneSACRecordBatchOp(SACRecordInfos, SACRecord);
                 this.ExecuteBatchOp(op);

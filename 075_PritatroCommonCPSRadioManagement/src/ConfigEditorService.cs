@@ -57,6 +57,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamily, null));
         }
 
+        public ObservableCollection<Configuration> GetConfigurations(Configuration filterOutConfig = null)
+        {
+            return new ConfigurationViewCache(filterOutConfig);
+        }
+
         public Configuration CreateDefaultConfiguration(ProductFamily productFamily)
         {
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfiguration(productFamily, null));

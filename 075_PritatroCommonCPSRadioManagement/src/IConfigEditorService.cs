@@ -72,6 +72,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         Server.EntityModel.Configuration ReadAchivedFile(string filePath);
 
         /// <summary>
+        /// The server's configurations, as a view cache that loads them page by page, less the
+        /// given one.
+        /// </summary>
+        ObservableCollection<UIModels.Configuration> GetConfigurations(UIModels.Configuration filterOutConfig = null);
+
+        /// <summary>
         /// A new configuration of the family with the default structure of its sets.
         /// </summary>
         UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);
