@@ -44,6 +44,16 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// </summary>
         public string UserPIN { get; set; }
 
+        public string LPWarningCode
+        {
+            get { return this.Summary.LPWarningCode; }
+        }
+
+        public bool Provisioned
+        {
+            get { return this.Summary.Provisioned; }
+        }
+
         public ASTROPasswordPolicy PasswordPolicy
         {
             get { return this.Summary.PasswordPolicy; }

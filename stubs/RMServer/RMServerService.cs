@@ -173,6 +173,10 @@ namespace RMServer
             summary.ProductFamily = newRadio.ProductFamily;
             // The radios it keeps are digital radios, which every client but an IP site's lists.
             summary.WorkMode = WorkMode.Digital;
+            if (newRadio is APXRadio)
+            {
+                ((ASTRORadioSummary)summary).Provisioned = ((APXRadio)newRadio).Provisioned;
+            }
             lock (this.syncRoot)
             {
                 if (this.radios.Any(r => string.Equals(r.SerialNumber, newRadio.SerialNumber, StringComparison.OrdinalIgnoreCase)))

@@ -122,6 +122,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OverwriteCodeplug,
         Cancel,
         ALWAYS_OVERRIDE = Overwrite_Always,
+        Always = Overwrite_Always,
     }
 
     public enum CruncherStatus

@@ -504,6 +504,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class APXRadioSummary : RadioSummary
     {
+        /// <summary>
+        /// The resource ID of the warning the radio's language pack gives a write; empty when none.
+        /// </summary>
+        public string LPWarningCode { get; set; }
+
+        /// <summary>
+        /// Whether the radio has been provisioned.
+        /// </summary>
+        public bool Provisioned { get; set; }
+
         public string PeerIP { get; set; }
 
         public string SubscriberIP { get; set; }
