@@ -18,9 +18,13 @@ namespace SeldeTro
             get { return depth > 0; }
         }
 
-        public static void Suspend()
+        /// <summary>
+        /// True: this call suspended the evaluation, and its caller resumes it
+        /// </summary>
+        public static bool Suspend()
         {
             depth++;
+            return true;
         }
 
         public static void Resume()

@@ -21,6 +21,17 @@ namespace ASK.Interface
         Standard = 0x105,
         Enhance = 0x106,
         Default = 0x107,
+        // The names 142's validators and field map give the same kinds: a system's own key (owner
+        // key type 0), the WACN key of an extended or wide-area system (owner key type 1), the
+        // advanced (customer) key, and a field that no key guards.
+        None = UNKNOWN,
+        UNDEFINED_KEY_TYPE = UNKNOWN,
+        System = LocalKey,
+        SYSTEM_KEY = LocalKey,
+        EXTENDED_KEY = WACN,
+        AdvancedKey = Advanced,
+        AdvancedCustomerKey = Advanced,
+        NON_KEY = 0x108,
     }
 
     /// <summary>
@@ -35,6 +46,10 @@ namespace ASK.Interface
         RW,
         Read,
         Basic,
+        // 142's names: a key whose access record grants every element (Base, Unlimited) or not (None).
+        None = Limit,
+        Base = Unlimit,
+        Unlimited = Unlimit,
     }
 
     /// <summary>

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using Pritatro.Common.Communication.Interface;
 using Pritatro.Common.Communication.CommonUtil;
 using AlteNex;
 using SeldeTro;
@@ -13,9 +12,13 @@ using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using AcpASKLib;
+using ASK.Interface;
+using CommonASK;
 using AcpSecurityLib;
 using Pritatro.Acp.PackUnpack.Ish;
+using ByteBufferStream = BL.Compile.Core.Ish.ByteBufferStream;
+using ByteBufferStreamReader = BL.Compile.Core.Ish.ByteBufferStreamReader;
+using Layouts = BL.Compile.Core.Ish.Layouts;
 using SpecialFeatures.Comms;
 
 using CommonResources;
@@ -499,7 +502,7 @@ namespace SpecialFeatures.Security
                             {
                                 trk.TypeIIChannelSetup.TrkSysTypeIIChannelSetupShuffledBandPlan_A9128.SetValue((true));  
                             }
-                            else if (SecurityManager.IsSystemKeyLoaded(sysID, 0, true))
+                            else if (SecurityManager.IsSystemKeyLoaded(sysID, KeyType.SYSTEM_KEY, true))
                             {
                                 trk.TypeIIChannelSetup.TrkSysTypeIIChannelSetupShuffledBandPlan_A9128.SetValue((true));
                             }

@@ -1,5 +1,6 @@
 using System;
-using AcpASKLib;
+using ASK.Interface;
+using CommonASK;
 using System.Xml.Serialization;
 
 namespace SpecialFeatures.Security

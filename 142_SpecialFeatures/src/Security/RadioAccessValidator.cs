@@ -1,4 +1,5 @@
-using AcpASKLib;
+using ASK.Interface;
+using CommonASK;
 using AcpBusinessLayer;
 using SeldeTro;
 using AcpSecurityLib;
@@ -9,16 +10,11 @@ using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.RadioSystemSite.RadioSystemSite.RadioSite;
 using SpecialFeatures.Comms;
-using SpecialFeatures.ComponentReplacement;
-using SpecialFeatures.CpsGle;
 using SpecialFeatures.Flashport.FlashRadio;
-using SpecialFeatures.FOTA;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
-using TOPSTransactionMonitor.Model;
 using COMMS_OP = SpecialFeatures.Comms.COMMS_OP;
 
 namespace SpecialFeatures.Security
@@ -118,7 +114,7 @@ namespace SpecialFeatures.Security
                     isDb = false;
                 }
 
-                using FlashcodeTable fcTable = new FlashcodeTable(!isDb, useTestTable: true);
+                using FlashcodeTable fcTable = new FlashcodeTable(!isDb, true);
                 fcTable.InitTable(fromCodeplug, modelNumber, false, false);
                 bool wasFound = false;
                 bool wasFound2 = false;
@@ -293,7 +289,7 @@ namespace SpecialFeatures.Security
                     iSdB = false;
                 }
 
-                using FlashcodeTable fcTable = new FlashcodeTable(!iSdB, useTestTable: true);
+                using FlashcodeTable fcTable = new FlashcodeTable(!iSdB, true);
                 bool wasFound = false;
                 bool wasFound2 = false;
                 bool wasFound3 = false;
@@ -338,7 +334,7 @@ namespace SpecialFeatures.Security
                 iSdB = false;
             }
 
-            using (FlashcodeTable flashcodeTable = new FlashcodeTable(!iSdB, useTestTable: true))
+            using (FlashcodeTable flashcodeTable = new FlashcodeTable(!iSdB, true))
             {
                 flashcodeTable.InitTable(false, modelNumber, false, false);
                 bool wasFound = false;
@@ -436,7 +432,7 @@ namespace SpecialFeatures.Security
         {
             bool iSdB = modelNumber.StartsWith("H") ? false : true;
             bool wasFound = false;
-            using FlashcodeTable fcTable = new FlashcodeTable(!iSdB, useTestTable: true);
+            using FlashcodeTable fcTable = new FlashcodeTable(!iSdB, true);
             fcTable.InitTable(false, modelNumber, false, false);
             if (iSdB)
             {

@@ -50,7 +50,7 @@ namespace SpecialFeatures.Security
         /// passes. attachedASKs and isSpecialKeyAttached are filled on first use, so callers can
         /// reuse them across calls.
         /// </summary>
-        internal bool Validate(out string stsMsg, ref Collection<AcpASKLib.SystemKeyData> attachedASKs, ref bool? isSpecialKeyAttached)
+        internal bool Validate(out string stsMsg, ref Collection<CommonASK.SystemKeyData> attachedASKs, ref bool? isSpecialKeyAttached)
         {
             stsMsg = null;
             bool status = true;
@@ -123,10 +123,10 @@ namespace SpecialFeatures.Security
             if (status)
             {
                 bool enforceWriteProtect = false;
-                AcpASKLib.SystemKeyData ownerASKAttached = null;
+                CommonASK.SystemKeyData ownerASKAttached = null;
 
                 int cpOwnerSysOrWacnId = 0;
-                AcpASKLib.KeyType cpOwnerKeyType = AcpASKLib.KeyType.None;
+                ASK.Interface.KeyType cpOwnerKeyType = ASK.Interface.KeyType.None;
                 // Owner data comes from the radio, or from the codeplug when flashing a
                 // conventional radio to trunking, because that radio has no owner yet. Key types
                 // other than 0 and 1 leave the owner ID at 0 with KeyType None, so no owner key
@@ -138,11 +138,11 @@ namespace SpecialFeatures.Security
                         switch (radSecData.OwnerAdvancedKeyType)
                         {
                             case 0:
-                                cpOwnerKeyType = AcpASKLib.KeyType.System;
+                                cpOwnerKeyType = ASK.Interface.KeyType.System;
                                 cpOwnerSysOrWacnId = radSecData.OwnerSystemID;
                                 break;
                             case 1:
-                                cpOwnerKeyType = AcpASKLib.KeyType.WACN;
+                                cpOwnerKeyType = ASK.Interface.KeyType.WACN;
                                 cpOwnerSysOrWacnId = radSecData.OwnerWACNID;
                                 break;
                         }
@@ -152,11 +152,11 @@ namespace SpecialFeatures.Security
                         switch (cpgSecData.OwnerAdvancedKeyType)
                         {
                             case 0:
-                                cpOwnerKeyType = AcpASKLib.KeyType.System;
+                                cpOwnerKeyType = ASK.Interface.KeyType.System;
                                 cpOwnerSysOrWacnId = cpgSecData.OwnerSystemID;
                                 break;
                             case 1:
-                                cpOwnerKeyType = AcpASKLib.KeyType.WACN;
+                                cpOwnerKeyType = ASK.Interface.KeyType.WACN;
                                 cpOwnerSysOrWacnId = cpgSecData.OwnerWACNID;
                                 break;
                         }
@@ -188,7 +188,7 @@ namespace SpecialFeatures.Security
                     // systems. Other radios need the owner key itself.
                     if (radSecData.ProtectionOptn == ProtectionOption.UNSPECIFIED && !radSecData.IsConventionalOnly)
                     {
-                        AcpASKLib.SystemKeyData attachedSystemOrWacnASK;
+                        CommonASK.SystemKeyData attachedSystemOrWacnASK;
                         if (!CheckIfAnyMatchingSystemASKIsAttached(attachedASKs, out attachedSystemOrWacnASK))
                         {
                             stsMsg = CommonResources.AppResources.Permission_Denied_Write_Without_ASK;
@@ -225,7 +225,7 @@ namespace SpecialFeatures.Security
                 {
                     if (!enforceWriteProtect)
                     {
-                        AcpASKLib.SystemKeyData ownerASKAttachedWp = null;
+                        CommonASK.SystemKeyData ownerASKAttachedWp = null;
                         // Looks for a write-protect-enabled key, first among keys for any system,
                         // then the owner key already found, then any other attached owner key with
                         // write protect enabled.
@@ -337,7 +337,7 @@ namespace SpecialFeatures.Security
             Collection<TrkSysID> cpTrkSysIds = GetCodeplugTrkSystemIDs();
             if (cpTrkSysIds != null && cpTrkSysIds.Count > 0)
             {
-                Collection<AcpASKLib.SystemKeyData> loadedKeys = null;
+                Collection<CommonASK.SystemKeyData> loadedKeys = null;
                 bool hardwareKeyRequired;
 
                 Collection<TrkSysID> trkSysIdsWithAskRequired = null;
@@ -364,7 +364,7 @@ namespace SpecialFeatures.Security
                         // checked only if they are WACN systems, through the WACN list.
                         trkSysIdsWithAskRequired = new Collection<TrkSysID>(cpTrkSysIds.Where(x => (x.AskRequired.HasValue && x.AskRequired.Value)).ToArray());
                         trkSysIdsWithoutAskRequired = new Collection<TrkSysID>(cpTrkSysIds.Where(x => (x.AskRequired.HasValue && !x.AskRequired.Value)).ToArray());
-                        trkSysIdsWacn = new Collection<TrkSysID>(cpTrkSysIds.Where(x => (x.SystemKeyType == AcpASKLib.KeyType.WACN)).ToArray());
+                        trkSysIdsWacn = new Collection<TrkSysID>(cpTrkSysIds.Where(x => (x.SystemKeyType == ASK.Interface.KeyType.WACN)).ToArray());
                     }
                 }
                 catch (Exception)
@@ -414,21 +414,21 @@ namespace SpecialFeatures.Security
             return found;
         }
 
-        internal void CheckIfRequiredKeysAreLoaded(ref bool requiredKeysLoaded, ref bool cloneDisabled, ref bool invalidKeysLoaded, ref bool unlimitedKeyLoaded, ref bool otapEnabled, Collection<TrkSysID> cpTrkSysIds, Collection<AcpASKLib.SystemKeyData> keys, bool hardwareKeyRequired, List<int> loadedUserSystemKeysIds = null)
+        internal void CheckIfRequiredKeysAreLoaded(ref bool requiredKeysLoaded, ref bool cloneDisabled, ref bool invalidKeysLoaded, ref bool unlimitedKeyLoaded, ref bool otapEnabled, Collection<TrkSysID> cpTrkSysIds, Collection<CommonASK.SystemKeyData> keys, bool hardwareKeyRequired, List<int> loadedUserSystemKeysIds = null)
         {
             bool thisKeyFound = false;
             
             foreach (TrkSysID trkSysId in cpTrkSysIds)
             {
                 thisKeyFound = false;
-                foreach (AcpASKLib.SystemKeyData key in keys)
+                foreach (CommonASK.SystemKeyData key in keys)
                 {
                     if (key.SystemID == trkSysId.ID && key.Type == trkSysId.SystemKeyType)
                     {
                         // A system that needs an unlimited key rejects a matching key whose access
                         // level is None. The break leaves thisKeyFound false, so the whole check
                         // fails for this system.
-                        if (trkSysId.UnlimitedAskRequired && key.AccessLevelType == AcpASKLib.KeyAccessLevelType.None)
+                        if (trkSysId.UnlimitedAskRequired && key.AccessLevelType == ASK.Interface.KeyAccessLevelType.None)
                         {
                             unlimitedKeyLoaded = false;
                             break;
@@ -496,7 +496,7 @@ namespace SpecialFeatures.Security
             bool found = true;
             if (!cpgSecData.IsConventionalOnly)
             {
-                Collection<AcpASKLib.SystemKeyData> loadedAdvancedKeys = null;
+                Collection<CommonASK.SystemKeyData> loadedAdvancedKeys = null;
                 Collection<TrkSysID> cpTrkSysIds = GetCodeplugTrkSystemIDs();
                 if (cpTrkSysIds != null && cpTrkSysIds.Count > 0)
                 {
@@ -513,7 +513,7 @@ namespace SpecialFeatures.Security
                         found = false;
                         foreach (TrkSysID id in cpTrkSysIds)
                         {
-                            foreach (AcpASKLib.SystemKeyData loadedAdvancedKey in loadedAdvancedKeys)
+                            foreach (CommonASK.SystemKeyData loadedAdvancedKey in loadedAdvancedKeys)
                             {
                                 if (loadedAdvancedKey.SystemID == id.ID
                                     && loadedAdvancedKey.Type == id.SystemKeyType
@@ -546,7 +546,7 @@ namespace SpecialFeatures.Security
         /// conventional-only codeplug reports found with a null key, and callers must allow for
         /// that.
         /// </summary>
-        private bool CheckIfAnyMatchingSystemASKIsAttached(Collection<AcpASKLib.SystemKeyData> attachedASKs, out AcpASKLib.SystemKeyData outASK)
+        private bool CheckIfAnyMatchingSystemASKIsAttached(Collection<CommonASK.SystemKeyData> attachedASKs, out CommonASK.SystemKeyData outASK)
         {
             outASK = null;
             bool found = false;
@@ -557,8 +557,8 @@ namespace SpecialFeatures.Security
                 {
                     if (attachedASKs != null)
                     {
-                        AcpASKLib.SystemKeyData cachedAttASKDat = null;
-                        foreach (AcpASKLib.SystemKeyData attKeyDat in attachedASKs)
+                        CommonASK.SystemKeyData cachedAttASKDat = null;
+                        foreach (CommonASK.SystemKeyData attKeyDat in attachedASKs)
                         {
                             foreach (TrkSysID trkId in cpTrkSysIds)
                             {
@@ -591,13 +591,13 @@ namespace SpecialFeatures.Security
             return found;
         }
 
-        private bool CheckIfWriteProtectEnabledOwnerASKIsAttached(int ownerSysId, AcpASKLib.KeyType ownerKeyType, Collection<AcpASKLib.SystemKeyData> attachedASKs, out AcpASKLib.SystemKeyData outASK)
+        private bool CheckIfWriteProtectEnabledOwnerASKIsAttached(int ownerSysId, ASK.Interface.KeyType ownerKeyType, Collection<CommonASK.SystemKeyData> attachedASKs, out CommonASK.SystemKeyData outASK)
         {
             outASK = null;
             bool found = false;
             if (attachedASKs != null)
             {
-                foreach (AcpASKLib.SystemKeyData attKeyDat in attachedASKs)
+                foreach (CommonASK.SystemKeyData attKeyDat in attachedASKs)
                 {
                     if (ownerSysId == attKeyDat.SystemID && ownerKeyType == attKeyDat.Type
                         && attKeyDat.WriteProtectEnabled)
@@ -616,22 +616,22 @@ namespace SpecialFeatures.Security
         /// access wins at once. If there is none, the last write-protect-enabled match is used,
         /// then the last match without write protect. Keys with a null access level are skipped.
         /// </summary>
-        public static bool CheckIfOwnerASKIsAttached(int homeSysId, AcpASKLib.KeyType homeKeyType, Collection<AcpASKLib.SystemKeyData> attachedASKs, out AcpASKLib.SystemKeyData outASK)
+        public static bool CheckIfOwnerASKIsAttached(int homeSysId, ASK.Interface.KeyType homeKeyType, Collection<CommonASK.SystemKeyData> attachedASKs, out CommonASK.SystemKeyData outASK)
         {
             // Begin Defect 344965: Owner System Info behavior with ASK 2 - Writing to Radio References Improper Keys In Message
             outASK = null;
-            AcpASKLib.SystemKeyData cachedBaseASK = null;
-            AcpASKLib.SystemKeyData cachedWpEnabledASK = null;
-            AcpASKLib.SystemKeyData cachedWpDisabledASK = null;
+            CommonASK.SystemKeyData cachedBaseASK = null;
+            CommonASK.SystemKeyData cachedWpEnabledASK = null;
+            CommonASK.SystemKeyData cachedWpDisabledASK = null;
             if (attachedASKs != null)
             {
-                foreach (AcpASKLib.SystemKeyData attKeyDat in attachedASKs)
+                foreach (CommonASK.SystemKeyData attKeyDat in attachedASKs)
                 {
                     if (homeSysId == attKeyDat.SystemID && homeKeyType == attKeyDat.Type
                         && attKeyDat.AccessLevel != null)
                     {
-                        AcpASKLib.KeyAccessLevelType accesslvltype = attKeyDat.AccessLevel.GetKeyAccessLevelType();
-                        if (accesslvltype == AcpASKLib.KeyAccessLevelType.Base || accesslvltype == AcpASKLib.KeyAccessLevelType.Unlimited)
+                        ASK.Interface.KeyAccessLevelType accesslvltype = attKeyDat.AccessLevel.GetKeyAccessLevelType();
+                        if (accesslvltype == ASK.Interface.KeyAccessLevelType.Base || accesslvltype == ASK.Interface.KeyAccessLevelType.Unlimited)
                         {
                             cachedBaseASK = attKeyDat;
                             break;
@@ -688,7 +688,7 @@ namespace SpecialFeatures.Security
         /// <summary>
         /// Write protection can be newly applied only to a radio that is not yet write-protected.
         /// </summary>
-        private bool CanWriteProtect(AcpASKLib.SystemKeyData ownerASKAttached)
+        private bool CanWriteProtect(CommonASK.SystemKeyData ownerASKAttached)
         {
             bool canWriteProtect = false;
             if (!radSecData.WriteProtected)
@@ -702,8 +702,8 @@ namespace SpecialFeatures.Security
                     canWriteProtect = true;
                     // A direct write from a codeplug that drops the ASK requirement, made with a
                     // Base or Unlimited owner key, does not get write protection. Clones keep it.
-                    if (ownerASKAttached != null && (ownerASKAttached.AccessLevelType == AcpASKLib.KeyAccessLevelType.Base
-                        || ownerASKAttached.AccessLevelType == AcpASKLib.KeyAccessLevelType.Unlimited) 
+                    if (ownerASKAttached != null && (ownerASKAttached.AccessLevelType == ASK.Interface.KeyAccessLevelType.Base
+                        || ownerASKAttached.AccessLevelType == ASK.Interface.KeyAccessLevelType.Unlimited) 
                         && WriteType != SpecialFeatures.Comms.COMMS_OP.USB_CLONE && WriteType != SpecialFeatures.Comms.COMMS_OP.OTAP_CLONE && WriteType != SpecialFeatures.Comms.COMMS_OP.BLUETOOTH_CLONE
                         && cpgSecData.ProtectionOptn == ProtectionOption.HARDWARE && !cpgSecData.ASKRequired)
                     {
@@ -713,8 +713,8 @@ namespace SpecialFeatures.Security
                 else if (radSecData.ProtectionOptn == ProtectionOption.HARDWARE && !radSecData.ASKRequired
                     && cpgSecData.ProtectionOptn == ProtectionOption.HARDWARE && cpgSecData.ASKRequired)
                 {
-                    if (ownerASKAttached != null && (ownerASKAttached.AccessLevelType == AcpASKLib.KeyAccessLevelType.Base
-                        || ownerASKAttached.AccessLevelType == AcpASKLib.KeyAccessLevelType.Unlimited)
+                    if (ownerASKAttached != null && (ownerASKAttached.AccessLevelType == ASK.Interface.KeyAccessLevelType.Base
+                        || ownerASKAttached.AccessLevelType == ASK.Interface.KeyAccessLevelType.Unlimited)
                         && WriteType != SpecialFeatures.Comms.COMMS_OP.USB_CLONE && WriteType != SpecialFeatures.Comms.COMMS_OP.OTAP_CLONE && WriteType != SpecialFeatures.Comms.COMMS_OP.BLUETOOTH_CLONE)
                     {
                         canWriteProtect = true;
@@ -724,7 +724,7 @@ namespace SpecialFeatures.Security
             return canWriteProtect;
         }
 
-        private bool CheckForProtectionOptionCompatibility(AcpASKLib.SystemKeyData attachedOwnerASK, out string statusMsg)
+        private bool CheckForProtectionOptionCompatibility(CommonASK.SystemKeyData attachedOwnerASK, out string statusMsg)
         {
             bool compatibility;
             if (WriteType == SpecialFeatures.Comms.COMMS_OP.USB_CLONE || WriteType == SpecialFeatures.Comms.COMMS_OP.OTAP_CLONE || WriteType == SpecialFeatures.Comms.COMMS_OP.BLUETOOTH_CLONE)
@@ -740,7 +740,7 @@ namespace SpecialFeatures.Security
 
         }
 
-        private bool CheckForRadioWriteProtectionOptionCompatibility(AcpASKLib.SystemKeyData attachedOwnerASK, out string statusMsg)
+        private bool CheckForRadioWriteProtectionOptionCompatibility(CommonASK.SystemKeyData attachedOwnerASK, out string statusMsg)
         {
             bool compatibility = false;
             statusMsg = null;
@@ -778,7 +778,7 @@ namespace SpecialFeatures.Security
                     bool advKeyIsUnlimited = false;
                     if (attachedOwnerASK != null)
                     {
-                        advKeyIsUnlimited = attachedOwnerASK.AccessLevelType == AcpASKLib.KeyAccessLevelType.Base || attachedOwnerASK.AccessLevelType == AcpASKLib.KeyAccessLevelType.Unlimited;
+                        advKeyIsUnlimited = attachedOwnerASK.AccessLevelType == ASK.Interface.KeyAccessLevelType.Base || attachedOwnerASK.AccessLevelType == ASK.Interface.KeyAccessLevelType.Unlimited;
                     }
                     // After an accepted change, the ASKRequired flag is restored unless the owner
                     // key is Base or Unlimited. If the restore fails, the write is refused with an
@@ -793,7 +793,7 @@ namespace SpecialFeatures.Security
             return compatibility;
         }
 
-        private bool CheckForRadioCloneProtectionOptionCompatablility(AcpASKLib.SystemKeyData attachedOwnerASK, out string statusMsg)
+        private bool CheckForRadioCloneProtectionOptionCompatablility(CommonASK.SystemKeyData attachedOwnerASK, out string statusMsg)
         {
             bool compatibility = false;
             statusMsg = null;
@@ -853,7 +853,7 @@ namespace SpecialFeatures.Security
                 bool advKeyIsUnlimited = false;
                 if (attachedOwnerASK != null)
                 {
-                    advKeyIsUnlimited = attachedOwnerASK.AccessLevelType == AcpASKLib.KeyAccessLevelType.Base || attachedOwnerASK.AccessLevelType == AcpASKLib.KeyAccessLevelType.Unlimited;
+                    advKeyIsUnlimited = attachedOwnerASK.AccessLevelType == ASK.Interface.KeyAccessLevelType.Base || attachedOwnerASK.AccessLevelType == ASK.Interface.KeyAccessLevelType.Unlimited;
                 }
 
                 // Unlike the write path, every accepted clone calls the restore, passing whether
@@ -867,7 +867,7 @@ namespace SpecialFeatures.Security
             return compatibility;
         }
 
-        internal static bool CheckIfTrkSystemsWithAskRequiredOnAreMissingUnlimitedKeys(RadioSecurityData radioSecurityData, ObservableCollection<AcpASKLib.SystemKeyData> loadedAdvancedKeys)
+        internal static bool CheckIfTrkSystemsWithAskRequiredOnAreMissingUnlimitedKeys(RadioSecurityData radioSecurityData, ObservableCollection<CommonASK.SystemKeyData> loadedAdvancedKeys)
         {
             Dictionary<string, int> sysIdsAndNamesOfCodeplugTrkSystemsWithAskOn = null;
             Dictionary<string, int> sysIdsAndNamesOfCodeplugTrkSystemsWithAskOff = null;
@@ -912,7 +912,7 @@ namespace SpecialFeatures.Security
         /// This method will check if all systems that are in the radio with it AskRequired ON has the Unlimited ASK required to write to the radio loaded
         /// it only checks if the TRK system IDs are the same between the loaded and the data structure, it doesnt check other things such as the plan IDs.
         /// </summary>
-        internal static bool AreNeededUnlimitedKeysMissing(ObservableCollection<AcpASKLib.SystemKeyData> loadedAdvancedKeys, ref KeyValuePair<string, int> idAndNameOfTrkSysThatWillBeOverwritten, Dictionary<string, int> sysIdsAndNamesOfCodeplugTrkSystems, Dictionary<string, int> sysIdsAndNamesOfRadioTrkSystems)
+        internal static bool AreNeededUnlimitedKeysMissing(ObservableCollection<CommonASK.SystemKeyData> loadedAdvancedKeys, ref KeyValuePair<string, int> idAndNameOfTrkSysThatWillBeOverwritten, Dictionary<string, int> sysIdsAndNamesOfCodeplugTrkSystems, Dictionary<string, int> sysIdsAndNamesOfRadioTrkSystems)
         {
             if (sysIdsAndNamesOfCodeplugTrkSystems == null || sysIdsAndNamesOfCodeplugTrkSystems.Count <= 0)
             {
@@ -935,7 +935,7 @@ namespace SpecialFeatures.Security
                 // other than None, whose ID is among the matches, equals the number of matches.
                 // Two loaded keys for the same ID would make the counts differ even though every
                 // system is covered.
-                if (loadedAdvancedKeys?.Where(x => matches.Values.Contains(x.SystemID) && x.Type == AcpASKLib.KeyType.System && x.AccessLevel.GetKeyAccessLevelType() != AcpASKLib.KeyAccessLevelType.None).ToList().Count == matches.Count)
+                if (loadedAdvancedKeys?.Where(x => matches.Values.Contains(x.SystemID) && x.Type == ASK.Interface.KeyType.System && x.AccessLevel.GetKeyAccessLevelType() != ASK.Interface.KeyAccessLevelType.None).ToList().Count == matches.Count)
                 {
                     return false;
                 }
@@ -943,7 +943,7 @@ namespace SpecialFeatures.Security
 
             // Loaded keys that are not System type, or whose access level is None, are left out
             // here, so they never satisfy a matched system.
-            List<int> idsOfLoadedKeys = loadedAdvancedKeys?.Where(x => x.Type == AcpASKLib.KeyType.System && x.AccessLevel.GetKeyAccessLevelType() != AcpASKLib.KeyAccessLevelType.None).Select(x => x.SystemID).ToList();
+            List<int> idsOfLoadedKeys = loadedAdvancedKeys?.Where(x => x.Type == ASK.Interface.KeyType.System && x.AccessLevel.GetKeyAccessLevelType() != ASK.Interface.KeyAccessLevelType.None).Select(x => x.SystemID).ToList();
 
             // Records the first matched system with no usable loaded key, so the caller can name
             // it in the denial message. When no system matches, the pair stays at its default.

@@ -1,4 +1,5 @@
-using AcpASKLib;
+using ASK.Interface;
+using CommonASK;
 
 
 namespace SpecialFeatures.Security
