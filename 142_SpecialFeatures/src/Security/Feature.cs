@@ -1,6 +1,5 @@
 using System;
 using ASK.Interface;
-using CommonASK;
 using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 

@@ -7,7 +7,6 @@ using System.Windows;
 using System.Xml;
 using System.Xml.Serialization;
 using ASK.Interface;
-using CommonASK;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpFileHandlerLib;

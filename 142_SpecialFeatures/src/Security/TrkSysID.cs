@@ -1,5 +1,4 @@
 using ASK.Interface;
-using CommonASK;
 
 
 namespace SpecialFeatures.Security
