@@ -18,13 +18,9 @@ namespace SeldeTro
             get { return depth > 0; }
         }
 
-        /// <summary>
-        /// True: this call suspended the evaluation, and its caller resumes it
-        /// </summary>
-        public static bool Suspend()
+        public static void Suspend()
         {
             depth++;
-            return true;
         }
 
         public static void Resume()

@@ -12,7 +12,5 @@ namespace BL.Compile.Core.Ish.Layouts
         JustifyLeft = Left,
         LeftTruncateFill = Left,
         PadLeftNull = Right,
-        LEFT = Left,
-        RIGHT = Right,
     }
 }

@@ -16,11 +16,6 @@ namespace BL.Compile.Core.Ish.Layouts
         UNICODE = Unicode,
         BinaryCodedChar4Bit = Bcd,
         BC = Bcd,
-        // The iButton serial number of the ASK programming history (142's CPSRadioAccessValidator):
-        // a 4-bit string whose nibbles are hex digits; BCD is the decimal-only form it tells apart,
-        // which no layout of the engine writes.
-        DEFAULT_STRING = Bcd,
-        BCD = 7,
         BinaryCodedChar6Bit = Bch,
         BC_FILL = Bch,
         UnicodeLittleEndian = LittenEndianUnicode,
