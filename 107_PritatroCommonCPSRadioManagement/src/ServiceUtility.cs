@@ -12,6 +12,7 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 using ASK.Interface;
+using ASTRO.ModelTiering.Special;
 using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects;
 
@@ -181,6 +182,71 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public static bool HasMVO(Radio radio)
         {
             return !string.IsNullOrEmpty(radio.ModelNumber);
+        }
+
+        /// <summary>
+        /// True when the item's model is of another model line than the target: the first three
+        /// characters of the model numbers differ and they are not two variants of one APX NEXT
+        /// single configuration.
+        /// </summary>
+        public static bool FilterByModelNumber(string itemModelNumber, string targetModelNumber)
+        {
+            return !string.Equals(Prefix(itemModelNumber), Prefix(targetModelNumber), StringComparison.Ordinal)
+                && !ASTROTemplateService.IsSupportedApxNextSingleConfiguration(itemModelNumber, targetModelNumber);
+        }
+
+        /// <summary>
+        /// True when one of the two models is high power and the other is not.
+        /// </summary>
+        public static bool FilterByPowerLevel(string itemModelNumber, string targetModelNumber)
+        {
+            return IsHighPower(itemModelNumber) != IsHighPower(targetModelNumber);
+        }
+
+        /// <summary>
+        /// A model is high power when the fifth character of its number is X or T, as in
+        /// M30TXS9PW1AN; a shorter number is not.
+        /// </summary>
+        public static bool IsHighPower(string modelNumber)
+        {
+            string model = modelNumber == null ? string.Empty : modelNumber.Trim();
+            return model.Length > 4 && (model[4] == 'X' || model[4] == 'T');
+        }
+
+        private static string Prefix(string modelNumber)
+        {
+            return modelNumber.Length > 3 ? modelNumber.Substring(0, 3) : modelNumber;
+        }
+
+        /// <summary>
+        /// The bands (by their BandOptionHelper names) whose primary or secondary band option the
+        /// decoded flash code enables for the model; a model number that starts with "H" is a
+        /// portable's, whose options differ from a mobile's.
+        /// </summary>
+        public static IList<string> GetSupportedBand(string modelNumber, string flashCode)
+        {
+            bool isPortable = modelNumber.StartsWith("H", StringComparison.Ordinal);
+            ITemplateOperation operation = RadioFeatureOperationFactory.GetInstance();
+            return Enum.GetValues(typeof(BandOptionHelper.BandName)).Cast<BandOptionHelper.BandName>()
+                .Where(band => new[] { BandOptionHelper.GetPrimaryBandOption(band, isPortable), BandOptionHelper.GetSecondaryBandOption(band, isPortable) }
+                    .Any(option => !string.IsNullOrEmpty(option) && operation.AstroCheckHoptionEnable(flashCode, option, modelNumber)))
+                .Select(band => band.ToString())
+                .ToList();
+        }
+
+        /// <summary>
+        /// Whether the radio, by its model number and decoded purchased flash code, lacks a band
+        /// of the source's bands; never when the source's bands or the radio's model number are
+        /// not known.
+        /// </summary>
+        public static bool FilterByBandBasedOnSource(string modelNumber, string purchasedFlashCode, IList<string> sourceBands)
+        {
+            if (sourceBands == null || string.IsNullOrEmpty(modelNumber))
+            {
+                return false;
+            }
+            IList<string> radioBands = GetSupportedBand(modelNumber, purchasedFlashCode);
+            return sourceBands.Any(band => !radioBands.Contains(band));
         }
 
         /// <summary>

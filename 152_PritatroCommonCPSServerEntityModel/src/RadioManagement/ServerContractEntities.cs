@@ -105,6 +105,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ConfigurationName { get; set; }
 
         public Guid? ConfigurationUuid { get; set; }
+
+        /// <summary>
+        /// The language packs the server holds for the conversion.
+        /// </summary>
+        public List<Package> LanguagePacksInDB { get; set; }
     }
 
     [Serializable]
@@ -138,6 +143,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(ReadWriteJob))]
     public partial class Job : SummaryBase
     {
     }
@@ -185,9 +191,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A column a list is sorted by, and which way.
+    /// </summary>
     [Serializable]
     public class OrderByOption
     {
+        public string OrderByColumn { get; set; }
+
+        public OrderOption Option { get; set; }
+    }
+
+    public enum OrderOption
+    {
+        Ascending,
+        Descending
     }
 
     [Serializable]
@@ -195,9 +213,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// A group of data mining queries.
+    /// </summary>
     [Serializable]
     public class QueryGroup
     {
+        public Guid Uuid { get; set; }
     }
 
     [Serializable]
@@ -231,6 +253,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class RadioInfoForApplyConfiguration
     {
+        public Guid RadioUuid { get; set; }
     }
 
     [Serializable]
