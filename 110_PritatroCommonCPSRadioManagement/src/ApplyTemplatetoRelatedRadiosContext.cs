@@ -73,6 +73,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public enum Operation
         {
             UpgradeLanguagePackforAPX,
+            UpdateFirmware,
+            UpgradeLP = UpgradeLanguagePackforAPX,
         }
         private Operation _opertaion;
         public Operation ContextOperation

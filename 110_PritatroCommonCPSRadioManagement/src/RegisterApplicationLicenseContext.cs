@@ -138,4 +138,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
     }
+
+    /// <summary>
+    /// The two views of the licence registration dialog, as its CurrentMode numbers them: licences
+    /// by EID, or from a licence file.
+    /// </summary>
+    public enum ViewMode
+    {
+        EIDView,
+        FileView
+    }
 }
