@@ -550,6 +550,113 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 		}
 
 		/// <summary>
+		/// The match function of the item's type. Where a type has several, the view names the one
+		/// it searches with by its suffix (InTaskView, Simple, MVO, ASK, RuningRadio, SN,
+		/// InDialog); a radio of no such view is matched on all its columns. Null for a type no
+		/// view searches.
+		/// </summary>
+		private static Func<string, bool> CreateMatchFunc(object obj, string viewInfo)
+		{
+			switch (obj)
+			{
+				case JobContainer item when viewInfo == "InTaskView":
+					return item.MatchInTaskView;
+				case JobContainer item:
+					return item.Match;
+				case ASTRORadio item when viewInfo == "Simple":
+					return item.MatchSimple;
+				case ASTRORadio item when viewInfo == "MVO":
+					return item.MatchMVO;
+				case ASTRORadio item when viewInfo == "ASK":
+					return item.MatchASK;
+				case ASTRORadio item when viewInfo == null:
+					return item.Match;
+				case RadioBase item when viewInfo == "RuningRadio":
+					return item.MatchRuningRadio;
+				case RadioBase item when viewInfo == "SN":
+					return item.MatchSN;
+				case VoiceAnnouncement item when viewInfo == "InDialog":
+					return item.MatchInDialog;
+				case VoiceAnnouncement item:
+					return item.Match;
+				case TemplateRadioPair item when viewInfo == "Simple":
+					return item.MatchSimple;
+				case TemplateRadioPair item:
+					return item.Match;
+				case ASTROEIDDetail item:
+					return item.Match;
+				case ASTROOtarProfileRadioInfo item:
+					return item.Match;
+				case ASTROOtarProfileInfo item:
+					return item.Match;
+				case ASTROOtarProfile item:
+					return item.Match;
+				case ASTROProfileRadioInfo item:
+					return item.Match;
+				case ASTROProfileInfo item:
+					return item.Match;
+				case ASTRORadioLicenseRadioView item:
+					return item.Match;
+				case ASTRORadioLicense item:
+					return item.Match;
+				case ASTROSystemRadioInfo item:
+					return item.Match;
+				case ASTROSystemInfo item:
+					return item.Match;
+				case ASTROTemplate item:
+					return item.Match;
+				case AstroDataProfile item:
+					return item.Match;
+				case AstroSystem item:
+					return item.Match;
+				case CACertificates item:
+					return item.Match;
+				case DBMigrationTemplateBasicInfo item:
+					return item.Match;
+				case EIDInfo item:
+					return item.Match;
+				case FeatureInfo item:
+					return item.Match;
+				case FeatureOptionStatus item:
+					return item.Match;
+				case FieldPasteWarningInfo item:
+					return item.Match;
+				case FilePassword item:
+					return item.Match;
+				case Firmware item:
+					return item.Match;
+				case GeneralPackage item:
+					return item.Match;
+				case Group item:
+					return item.Match;
+				case HistoricalJob item:
+					return item.Match;
+				case ImportedLanguagePack item:
+					return item.Match;
+				case LanguageDetailInfo item:
+					return item.Match;
+				case LanguagePack item:
+					return item.Match;
+				case OpJob item:
+					return item.Match;
+				case ReadWriteDeviceJob item:
+					return item.Match;
+				case RadioLicenseFeatureViewBase item:
+					return item.Match;
+				case RadioOption item:
+					return item.Match;
+				case RadioPair item:
+					return item.Match;
+				case SelectWarningRadiostoScheduleJobContext.WarningRadio item:
+					return item.Match;
+				case VoiceDetailInfo item:
+					return item.Match;
+				default:
+					return null;
+			}
+		}
+
+		/// <summary>
 		/// Entry point: an item passes only when every include term matches at least one of its
 		/// fields and no exclude term matches any field. An item type or view with no match
 		/// function never passes, whatever the search text.
