@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.PackageBase
 {
@@ -28,7 +29,7 @@ namespace Pritatro.CommonCPS.RadioManagement.PackageBase
         {
             get
             {
-                return moduleName == "Firmware" && Pritatro.CommonCPS.RadioManagement.Global.RuntimeInfo.ProductFamily == BpmDefines.DimConstant.PRITATRO_CLOUD_DATABASE;
+                return moduleName == "Firmware" && Pritatro.CommonCPS.RadioManagement.Global.RuntimeInfo.ProductFamily == ProductFamily.ASTROCloud;
             }
         }
 

@@ -148,6 +148,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TRIDENT = DMR | MCU,
         // The names the batch operations (116) give the APX and the PCR line.
         ASTRO25Apx = APX,
-        Matrix = RADIUS_PCR
+        Matrix = RADIUS_PCR,
+        // The ASTRO line on the cloud database, whose firmware the client neither imports nor
+        // deletes; no bit is left, so it takes two that no other family holds together.
+        ASTROCloud = ASTRO | Management
     }
 }
