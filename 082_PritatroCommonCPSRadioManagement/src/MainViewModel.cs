@@ -5,6 +5,7 @@ using Pritatro.CommonCPS.RadioManagement.Events;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.PackageBase;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
@@ -23,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Firmware
             }
         }
         [ImportingConstructor()]
-        public MainViewModel(IEventAggregator eventAggregator) : base(eventAggregator, PackageType.Firmware, Global.Constants.VIEW_MODEL_FIRMWARE)
+        public MainViewModel(IEventAggregator eventAggregator) : base(eventAggregator, PackageType.Firmware, ModuleNames.Firmware)
         {
             CommandProxy.DeleteFirmwaresCommand = new DelegateCommand(DeleteFirmwares, CanDeletePackages);
             CommandProxy.PrepareImportFirmwaresCommand = new DelegateCommand(PrepareImportPackages, CanPrepareImportPackages);

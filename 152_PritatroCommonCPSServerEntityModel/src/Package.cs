@@ -65,6 +65,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Provisoiner = Provisioning,
         VAPackage = VA,
         VoiceAlertPackage = VA,
+        // The APK applications the TELTERA application screen lists (PBBAPKApplication).
+        PBBAPPLICATION = TELTERAApplication,
     }
 
     /// <summary>

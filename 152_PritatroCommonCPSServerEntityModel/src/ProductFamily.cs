@@ -151,6 +151,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Matrix = RADIUS_PCR,
         // The ASTRO line on the cloud database, whose firmware the client neither imports nor
         // deletes; no bit is left, so it takes two that no other family holds together.
-        ASTROCloud = ASTRO | Management
+        ASTROCloud = ASTRO | Management,
+        // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
+        AdaptixAdvisor = VCL | Zumo
     }
 }
