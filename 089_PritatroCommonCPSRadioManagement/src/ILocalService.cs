@@ -70,6 +70,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType);
         ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID);
         ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID);
+        ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems();
         #endregion
 
         #region Groups

@@ -243,6 +243,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public virtual ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType) { return new ObservableCollection<PCRSystem>(); }
         public virtual ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID) { return new ObservableCollection<PCRSystemRadioInfo>(); }
         public virtual ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID) { return new ObservableCollection<PCRSystem>(); }
+        public ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems() { return new IPProgramSystemViewCache(); }
         #endregion
 
         #region Groups
