@@ -182,6 +182,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<RadioLicenseFeatureViewBase> ListRadioFeatureSummaryByFeature(string groupID, int featureType = 0);
         ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType = 0);
         ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByRadio(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseBase> GetCMSCFeatures(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseFeatureViewBase> ListCMSCFeatureSummaryByFeature(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByCMSC(string groupID, int featureType = 0);
         #endregion
 
         #region Application License

@@ -219,6 +219,25 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             return new RadioLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
         }
+
+        /// <summary>
+        /// The Capacity Max system controllers' licences, features and controllers (the capacity
+        /// licence module's views).
+        /// </summary>
+        public ObservableCollection<RadioLicenseBase> GetCMSCFeatures(string groupID, int featureType = 0)
+        {
+            return new CapacityMaxLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseFeatureViewBase> ListCMSCFeatureSummaryByFeature(string groupID, int featureType = 0)
+        {
+            return new CMSCLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByCMSC(string groupID, int featureType = 0)
+        {
+            return new CMSCLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
         #endregion
 
         #region Application License

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.Windows;
-using Pritatro.CommonCPS.RadioManagement.Commandhandler.Command;
-using Pritatro.CommonCPS.RadioManagement.Events.TransmissionEventArgs;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Microsoft.Practices.Prism.Commands;

@@ -138,7 +138,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CapacityMaxLicense
                 {
                     selectedGroup = value;
                     RaisePropertyChanged(() => this.SelectedGroup);
-                    LocalServiceProxy.GetInstance().LocalService.SaveLastSelectedItemSetting(GlobalConfigConst.LAST_SELECTED_ITEM, selectedGroup);
+                    LocalServiceProxy.GetInstance().LocalService.SaveLastSelectedItemSetting(selectedGroup);
                 }
             }
         }

@@ -95,8 +95,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 {
                     selectChangeSource = value;
                     // The event is raised on every change, even while IsLoading is set, and before
-                    // the property change notification goes out.
-                    EidSelectChanaged(selectChangeSource);
+                    // the property change notification goes out; a context nobody listens to (the
+                    // capacity licence's) just keeps the value.
+                    if (EidSelectChanaged != null)
+                    {
+                        EidSelectChanaged(selectChangeSource);
+                    }
                     // While IsLoading is set, the new value is stored silently. This avoids a
                     // burst of binding updates while the dialog is being filled.
                     if (!this.IsLoading)

@@ -8,5 +8,6 @@ namespace Pritatro.CommonCPS.ResourceRepository
     public partial class Resources
     {
         public const string Add_IPProgramSystem = "Add IP Programming System";
+        public const string RMC_Title_RegisterCMLicense = "Register Capacity Max License";
     }
 }
