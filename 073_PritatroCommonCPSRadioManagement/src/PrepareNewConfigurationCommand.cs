@@ -2,9 +2,9 @@ using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using PAC = Pritatro.CommonCPS.RadioManagement.ConfigManagement.PartAccessCategory;
 using Pritatro.CommonCPS.Server.EntityModel;
 using System;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
