@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Windows;
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.Events;

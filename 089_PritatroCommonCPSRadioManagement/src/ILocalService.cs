@@ -71,6 +71,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID);
         ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID);
         ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems();
+        ObservableCollection<UIModels.QueryGroup> GetQueryGroups(bool includeNoneGroup);
+        ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup);
+        string GetQueryDefaultName();
         #endregion
 
         #region Groups

@@ -265,6 +265,30 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems() { return new IPProgramSystemViewCache(); }
         #endregion
 
+        #region Data mining
+        /// <summary>
+        /// The server's query groups; with includeNoneGroup, first the group of the queries in no
+        /// group (its ID is null), under which every query is listed.
+        /// </summary>
+        public ObservableCollection<UIModels.QueryGroup> GetQueryGroups(bool includeNoneGroup)
+        {
+            ObservableCollection<UIModels.QueryGroup> groups = new ObservableCollection<UIModels.QueryGroup>();
+            if (includeNoneGroup)
+            {
+                groups.Add(new UIModels.QueryGroup());
+            }
+            foreach (Server.EntityModel.QueryGroup group in ServerAccessor.GetInstance().GetQueryGroups())
+            {
+                groups.Add(ModelConverter.ToUiModel(group));
+            }
+            return groups;
+        }
+
+        public ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup) { return new QueryViewCache(queryGroup); }
+
+        public string GetQueryDefaultName() { return ServerAccessor.GetInstance().GenerateDefaultQueryName(); }
+        #endregion
+
         #region Groups
         public ObservableCollection<Group> GetGroups(bool includeNoneGroup = true)
         {

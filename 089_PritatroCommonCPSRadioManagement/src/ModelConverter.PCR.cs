@@ -112,5 +112,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             return new Server.EntityModel.QueryGroup { Uuid = localData.ID ?? Guid.Empty };
         }
+
+        public static UIModels.QueryGroup ToUiModel(this Server.EntityModel.QueryGroup rawData)
+        {
+            return new UIModels.QueryGroup { ID = rawData.Uuid };
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
@@ -77,6 +78,22 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public Guid? CurentGroupID
         {
             get { return Summary.QueryGroupUuid; }
+        }
+
+        /// <summary>
+        /// What the query searches, chosen when it is made.
+        /// </summary>
+        public DataMiningQueryType QueryType
+        {
+            get { return Summary.QueryType; }
+            set
+            {
+                if (value != Summary.QueryType)
+                {
+                    Summary.QueryType = value;
+                    RaisePropertyChanged(() => QueryType);
+                }
+            }
         }
 
         /// <summary>

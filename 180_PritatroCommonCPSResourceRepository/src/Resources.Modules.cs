@@ -9,5 +9,11 @@ namespace Pritatro.CommonCPS.ResourceRepository
     {
         public const string Add_IPProgramSystem = "Add IP Programming System";
         public const string RMC_Title_RegisterCMLicense = "Register Capacity Max License";
+        public const string RMC_Title_CopyQuery = "Copy Query";
+        public const string RMC_Title_LeaveQuery = "Leave Query";
+        public const string RMC_Title_MoveGroup = "Move to Group";
+        public const string RMC_Title_NewQuery = "New Query";
+        public const string RMC_Title_SaveAsQuery = "Save Query As";
+        public const string RMC_Title_SaveQuery = "Save Query";
     }
 }

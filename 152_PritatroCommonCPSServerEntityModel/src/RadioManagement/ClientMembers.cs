@@ -497,6 +497,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid? QueryGroupUuid { get; set; }
 
         public byte[] QueryNodeData { get; set; }
+
+        /// <summary>
+        /// What the query searches: radios, configurations or sets.
+        /// </summary>
+        public DataMiningQueryType QueryType { get; set; }
     }
 
     public partial class SaveAsArgs

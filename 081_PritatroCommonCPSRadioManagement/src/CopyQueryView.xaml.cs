@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace Pritatro.CommonCPS.RadioManagement.DataMining
+{
+    public partial class CopyQueryView : UserControl
+    {
+        public CopyQueryView()
+        {
+            InitializeComponent();
+        }
+    }
+}
