@@ -65,8 +65,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Provisoiner = Provisioning,
         VAPackage = VA,
         VoiceAlertPackage = VA,
-        // The APK applications the TELTERA application screen lists (PBBAPKApplication).
-        PBBAPPLICATION = TELTERAApplication,
+        // Command (073)
+        APK = ApkApplication,
+        CodeplugFirmware,
+        Shortcut = TELTERAApplicationShortcut,
+        Widget = TELTERAApplicationWidget,
+        TELTERA_HOME_SET_PACKAGE = HomeSetPackage,
+        // The APK applications, under the name the APK application screen (PBBAPKApplication)
+        // gives them; Command's import takes them as APK.
+        PBBAPPLICATION = APK,
     }
 
     /// <summary>
