@@ -431,7 +431,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation PrepareBrowseSetForRefFieldCommand => new PrepareBrowseSetForRefFieldCommand();
         public ICommandImplementation PrepareCopyAndAssignSetCommand => new PreCopyAndAssignSetCommand();
         public ICommandImplementation PrepareCopyConfigurationCommand => new PrepareCopyConfigurationCommand();
-        public ICommandImplementation PrepareCopyQueryCommand => new CopyQueryCommand();
+        public ICommandImplementation PrepareCopyQueryCommand => new PrepareCopyQueryCommand();
         public ICommandImplementation PrepareCopySetsFromConfigurationCommand => new PrepareCopySetsFromConfigurationCommand();
         public ICommandImplementation PrepareGetTGSARecordFromContactsCommand => new PrepareGetTGSARecordFromContactsCommand();
         public ICommandImplementation PrepareImportConfigurationCommand => new PrepareImportConfigurationCommand();
@@ -463,6 +463,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation UngroupQueryConditionCommand => new UngroupQueryConditionCommand();
         public ICommandImplementation MoveSetUp => new MoveSetCommand(true);
         public ICommandImplementation MoveSetDown => new MoveSetCommand(false);
+        // The data-mining screen's (DataMining) dialogs and query groups.
+        public ICommandImplementation BrowseSetForRefFieldCommand => new BrowseSetForRefFieldCommand();
+        public ICommandImplementation CopyQueryCommand => new CopyQueryCommand();
+        public ICommandImplementation DeleteQueryGroupCommand => new DeleteQueryGroupCommand();
+        public ICommandImplementation LeaveQueryCommand => new LeaveQueryCommand();
+        public ICommandImplementation MoveQueryBatchCommand => new MoveQueryBatchCommand();
+        public ICommandImplementation PrepareMoveQueriesBatchCommand => new PrepareMoveQueriesBatchCommand();
+        public ICommandImplementation RenameQueryGroupCommand => new RenameQueryGroupCommand();
 
         public virtual ICommandImplementation PrepareAddConfigurationCommand => new NullCommand();
         public virtual ICommandImplementation AddConfigurationCommand => new NullCommand();

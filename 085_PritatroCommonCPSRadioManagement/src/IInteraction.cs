@@ -332,6 +332,10 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowSetQueryNameForSaveAsDialog(QueryEditorContext queryEditorContext);
 
+        void ShowCopyQueryDialog(QueryEditorContext queryEditorContext);
+
+        void ShowMoveQueryDialog(MoveQueryContext moveQueryContext);
+
         void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext);
 
         void ShowSettingsDialogForImportFromConsole(SettingsForImportFromConsoleContext settingsForImportFromConsoleContext);

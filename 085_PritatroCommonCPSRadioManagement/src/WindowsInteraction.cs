@@ -1553,6 +1553,16 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowSetQueryNameForSaveAsDialogRequestedEvent>().Publish(queryEditorContext);
         }
 
+        public void ShowCopyQueryDialog(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowCopyQueryDialogRequestedEvent>().Publish(queryEditorContext);
+        }
+
+        public void ShowMoveQueryDialog(MoveQueryContext moveQueryContext)
+        {
+            this.eventAggregator.GetEvent<ShowMoveQueryDialogRequestedEvent>().Publish(moveQueryContext);
+        }
+
         public void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext)
         {
             this.eventAggregator.GetEvent<ShowSelectSetDialogForDataMiningRequestedEvent>().Publish(selectSetForDataMiningContext);

@@ -110,12 +110,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public static Server.EntityModel.QueryGroup ToServerModel(this UIModels.QueryGroup localData)
         {
-            return new Server.EntityModel.QueryGroup { Uuid = localData.ID ?? Guid.Empty };
+            return new Server.EntityModel.QueryGroup { Uuid = localData.ID ?? Guid.Empty, Name = localData.Name };
         }
 
         public static UIModels.QueryGroup ToUiModel(this Server.EntityModel.QueryGroup rawData)
         {
-            return new UIModels.QueryGroup { ID = rawData.Uuid };
+            return new UIModels.QueryGroup { ID = rawData.Uuid, Name = rawData.Name };
         }
     }
 }

@@ -5,5 +5,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class QueryGroup : UIModelBase
     {
+        private string name;
+
+        public string Name
+        {
+            get { return this.name; }
+            set
+            {
+                if (value != this.name)
+                {
+                    this.name = value;
+                    this.RaisePropertyChanged(() => this.Name);
+                }
+            }
+        }
     }
 }

@@ -220,6 +220,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class QueryGroup
     {
         public Guid Uuid { get; set; }
+
+        public string Name { get; set; }
     }
 
     [Serializable]
