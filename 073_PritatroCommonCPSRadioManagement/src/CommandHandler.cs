@@ -467,6 +467,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation BrowseSetForRefFieldCommand => new BrowseSetForRefFieldCommand();
         public ICommandImplementation CopyQueryCommand => new CopyQueryCommand();
         public ICommandImplementation DeleteQueryGroupCommand => new DeleteQueryGroupCommand();
+        public ICommandImplementation ExecuteQueryCommand => new ExecuteQueryCommand();
         public ICommandImplementation LeaveQueryCommand => new LeaveQueryCommand();
         public ICommandImplementation MoveQueryBatchCommand => new MoveQueryBatchCommand();
         public ICommandImplementation PrepareMoveQueriesBatchCommand => new PrepareMoveQueriesBatchCommand();

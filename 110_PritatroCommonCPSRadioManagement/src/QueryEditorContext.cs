@@ -52,5 +52,43 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get { return this.RootQueryCondition != null && this.RootQueryCondition.DirtyFlag; }
         }
+
+        private ObservableCollection<RadioBase> radios;
+        private ObservableCollection<Configuration> configurations;
+        private ObservableCollection<Set> sets;
+
+        /// <summary>
+        /// What the last run of the query found, by the query's type: radios, configurations or
+        /// sets.
+        /// </summary>
+        public ObservableCollection<RadioBase> Radios
+        {
+            get { return this.radios; }
+            set
+            {
+                this.radios = value;
+                this.RaisePropertyChanged(() => this.Radios);
+            }
+        }
+
+        public ObservableCollection<Configuration> Configurations
+        {
+            get { return this.configurations; }
+            set
+            {
+                this.configurations = value;
+                this.RaisePropertyChanged(() => this.Configurations);
+            }
+        }
+
+        public ObservableCollection<Set> Sets
+        {
+            get { return this.sets; }
+            set
+            {
+                this.sets = value;
+                this.RaisePropertyChanged(() => this.Sets);
+            }
+        }
     }
 }

@@ -221,7 +221,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         CONFIGURATION,
         Configuration = CONFIGURATION,
         RadioProfile = MDCRD,
-        ConfigurationSet,
+        // Its own value: after the aliases above it would take CONFIGURATION's.
+        ConfigurationSet = CONFIGURATION + 1,
     }
 
     /// <summary>
