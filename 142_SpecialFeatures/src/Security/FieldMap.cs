@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Windows;
 using System.Xml;
 using System.Xml.Serialization;
-using AcpASKLib;
+using ASK.Interface;
 using SeldeTro;
 using AcpBusinessLayer;
 using AcpFileHandlerLib;

@@ -1,5 +1,5 @@
 using System;
-using AcpASKLib;
+using ASK.Interface;
 using System.Xml.Serialization;
 
 namespace SpecialFeatures.Security
