@@ -70,6 +70,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType);
         ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID);
         ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID);
+        ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems();
+        ObservableCollection<UIModels.QueryGroup> GetQueryGroups(bool includeNoneGroup);
+        ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup);
+        string GetQueryDefaultName();
         #endregion
 
         #region Groups
@@ -194,6 +198,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<RadioLicenseFeatureViewBase> ListRadioFeatureSummaryByFeature(string groupID, int featureType = 0);
         ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType = 0);
         ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByRadio(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseBase> GetCMSCFeatures(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseFeatureViewBase> ListCMSCFeatureSummaryByFeature(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByCMSC(string groupID, int featureType = 0);
         #endregion
 
         #region Application License

@@ -1,80 +1,36 @@
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Windows;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
-    /// The context of the dialog that registers a capacity licence.
+    /// The context of the dialog that registers a capacity licence: a radio licence registration
+    /// whose devices are Capacity Max system controllers. Its EID details are made with it, as
+    /// the EID query adds to them.
     /// </summary>
-    public class RegisterCapacityMaxLicenseContext : ContextBase
+    public class RegisterCapacityMaxLicenseContext : RegisterRadioLicenseContext
     {
-        private string eidString;
-        private Group selectedGroup;
-        private string noDeviceWarning;
+        private Visibility astroPCRVisibility = Visibility.Collapsed;
 
         public RegisterCapacityMaxLicenseContext()
         {
-            this.EIDHistory = new List<string>();
-            this.EIDDetails = new ObservableCollection<EIDDetail>();
-            this.AvailableDevices = new ObservableCollection<RadioBase>();
-            this.SelectedDevices = new ObservableCollection<RadioBase>();
-            this.AvailableListBoxSelectedItems = new ObservableCollection<RadioBase>();
-            this.SelectedListBoxSelctedItems = new ObservableCollection<RadioBase>();
+            EIDDetails = new ObservableCollection<EIDDetail>();
         }
 
-        public string EIDString
+        public Visibility AstroPCRVisibility
         {
-            get { return this.eidString; }
+            get
+            {
+                return astroPCRVisibility;
+            }
             set
             {
-                if (value != this.eidString)
+                if (value != astroPCRVisibility)
                 {
-                    this.eidString = value;
-                    this.RaisePropertyChanged(() => this.EIDString);
+                    astroPCRVisibility = value;
+                    RaisePropertyChanged(() => AstroPCRVisibility);
                 }
             }
         }
-
-        public List<string> EIDHistory { get; set; }
-
-        public ObservableCollection<EIDDetail> EIDDetails { get; set; }
-
-        public ObservableCollection<Group> Groups { get; set; }
-
-        public Group SelectedGroup
-        {
-            get { return this.selectedGroup; }
-            set
-            {
-                if (value != this.selectedGroup)
-                {
-                    this.selectedGroup = value;
-                    this.RaisePropertyChanged(() => this.SelectedGroup);
-                }
-            }
-        }
-
-        public ObservableCollection<RadioBase> AvailableDevices { get; set; }
-
-        public ObservableCollection<RadioBase> SelectedDevices { get; set; }
-
-        public ObservableCollection<RadioBase> AvailableListBoxSelectedItems { get; set; }
-
-        public ObservableCollection<RadioBase> SelectedListBoxSelctedItems { get; set; }
-
-        public string NoDeviceWarning
-        {
-            get { return this.noDeviceWarning; }
-            set
-            {
-                if (value != this.noDeviceWarning)
-                {
-                    this.noDeviceWarning = value;
-                    this.RaisePropertyChanged(() => this.NoDeviceWarning);
-                }
-            }
-        }
-
-        public object SelectChangeSource { get; set; }
     }
 }

@@ -172,5 +172,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TETRA = DIMETAC | Pronto,
         RL = LSR | XiR,
         Amp = AMP,
+        // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
+        AdaptixAdvisor = VCL | Zumo
     }
 }
