@@ -6,7 +6,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using System.Windows.Markup;
 using Infragistics.Windows.Editors.Events;
+
+[assembly: XmlnsDefinition("http://infragistics.com/Editors", "Infragistics.Windows.Editors")]
 
 namespace Infragistics.Windows.Editors
 {
@@ -14,7 +17,10 @@ namespace Infragistics.Windows.Editors
     {
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(
             "Value", typeof(object), typeof(ValueEditor),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged));
+
+        public static readonly RoutedEvent ValueChangedEvent = EventManager.RegisterRoutedEvent(
+            "ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(ValueEditor));
 
         public static readonly DependencyProperty ValueTypeProperty = DependencyProperty.Register(
             "ValueType", typeof(Type), typeof(ValueEditor));
@@ -33,6 +39,12 @@ namespace Infragistics.Windows.Editors
         public event EventHandler<EditModeStartingEventArgs> EditModeStarting;
 
         public event EventHandler<EditModeStartedEventArgs> EditModeStarted;
+
+        public event RoutedPropertyChangedEventHandler<object> ValueChanged
+        {
+            add { AddHandler(ValueChangedEvent, value); }
+            remove { RemoveHandler(ValueChangedEvent, value); }
+        }
 
         public object Value
         {
@@ -100,6 +112,11 @@ namespace Infragistics.Windows.Editors
             }
         }
 
+        private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((ValueEditor)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+        }
+
         protected virtual void OnEditModeStarting(EditModeStartingEventArgs args)
         {
             EditModeStarting?.Invoke(this, args);
@@ -128,6 +145,13 @@ namespace Infragistics.Windows.Editors
     }
 
     public class XamTextEditor : TextEditorBase
+    {
+    }
+
+    /// <summary>
+    /// An editor that shows its value as a check box.
+    /// </summary>
+    public class XamCheckEditor : ValueEditor
     {
     }
 }

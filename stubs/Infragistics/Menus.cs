@@ -20,6 +20,68 @@ namespace Infragistics.Controls.Menus
     {
     }
 
+    /// <summary>
+    /// A context menu on the plain WPF ContextMenu; Opened is raised with the Infragistics arguments.
+    /// </summary>
+    public class XamContextMenu : ContextMenu
+    {
+        public new event EventHandler<OpenedEventArgs> Opened;
+
+        protected override void OnOpened(RoutedEventArgs e)
+        {
+            base.OnOpened(e);
+            Opened?.Invoke(this, new OpenedEventArgs());
+        }
+    }
+
+    public class OpenedEventArgs : EventArgs
+    {
+    }
+
+    /// <summary>
+    /// Holds the context menu of the element it is attached to through ContextMenuService.Manager;
+    /// the menu opens below that element.
+    /// </summary>
+    public class ContextMenuManager : DependencyObject
+    {
+        private XamContextMenu contextMenu;
+
+        private UIElement target;
+
+        public XamContextMenu ContextMenu
+        {
+            get { return contextMenu; }
+            set { contextMenu = value; Attach(target); }
+        }
+
+        internal void Attach(UIElement element)
+        {
+            target = element;
+            if (contextMenu != null && target != null)
+            {
+                contextMenu.PlacementTarget = target;
+                contextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Bottom;
+            }
+        }
+    }
+
+    public static class ContextMenuService
+    {
+        public static readonly DependencyProperty ManagerProperty = DependencyProperty.RegisterAttached(
+            "Manager", typeof(ContextMenuManager), typeof(ContextMenuService),
+            new PropertyMetadata(null, (d, e) => ((ContextMenuManager)e.NewValue)?.Attach(d as UIElement)));
+
+        public static ContextMenuManager GetManager(DependencyObject element)
+        {
+            return (ContextMenuManager)element.GetValue(ManagerProperty);
+        }
+
+        public static void SetManager(DependencyObject element, ContextMenuManager value)
+        {
+            element.SetValue(ManagerProperty, value);
+        }
+    }
+
     public class TreeEditingSettings : DependencyObject
     {
         public bool AllowEditing { get; set; }
