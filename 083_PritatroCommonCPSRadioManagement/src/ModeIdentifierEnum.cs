@@ -22,7 +22,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         R56,
         DB,
         applicationWithCSS,
-        fileBasedApplication
+        fileBasedApplication,
+        ProgrammingMode
     }
 
     /// <summary>

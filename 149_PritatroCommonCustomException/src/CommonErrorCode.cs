@@ -774,6 +774,8 @@ namespace Pritatro.Common.CustomException
         InstanceCannotbeFound,
         UnSupportedBands,
         RadioBusy,
+        NoModePermission,
+        DoseNotAllowActionWhenDeleted,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

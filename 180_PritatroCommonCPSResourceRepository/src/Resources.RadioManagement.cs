@@ -345,6 +345,9 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_Title_SaveSet = "Title Save Set";
         public const string RMC_Title_SetAffiliation = "Title Set Affiliation";
         public const string RMC_Title_Set_Name = "Title Set Name";
+        public const string RMC_Title_AddConfiguration = "Add Configuration";
+        public const string RMC_Title_RelatedRadios = "Related Radios";
+        public const string RMC_Title_ViewRadioDetails = "View Radio Details";
         public const string RMC_ValueShouldBeItem = "Value Should Be Item";
         public const string RadioSpecificFieldsShallModifyOnRMC = "Radio Specific Fields Shall Modify On RMC";
         public const string SERVER_CONFIGURATION_NAME_DUPLICATE = "SERVER CONFIGURATION NAME DUPLICATE";

@@ -160,6 +160,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OperationalModel,
         Template,
         TestMode,
+        ReadMode,
+        WriteMode,
     }
 
     public enum TargetReleaseType
