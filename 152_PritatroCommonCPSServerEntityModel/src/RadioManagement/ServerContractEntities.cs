@@ -115,6 +115,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class DatabaseSizeSummary
     {
+        /// <summary>
+        /// The space the database uses, the space its sets use, and how many sets it holds.
+        /// </summary>
+        public long DBSize { get; set; }
+
+        public long SetSize { get; set; }
+
+        public long NumberOfSets { get; set; }
     }
 
     [Serializable]
