@@ -2,9 +2,10 @@ using BL.Core.Interface;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using PAC = Pritatro.CommonCPS.RadioManagement.ConfigManagement.PartAccessCategory;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
     /// <summary>

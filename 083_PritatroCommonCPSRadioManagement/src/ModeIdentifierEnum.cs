@@ -23,7 +23,20 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         DB,
         applicationWithCSS,
         fileBasedApplication,
-        ProgrammingMode
+        // Command (073)
+        ConfigManagement,
+        Editor,
+        Lite,
+        ManageMyRadio,
+        NONASTRO,
+        Online,
+        OnlineWithRM,
+        Otap,
+        Subscriber,
+        Viewer,
+        ASTRO = Astro,
+        // Job (087)
+        ProgrammingMode,
     }
 
     /// <summary>

@@ -14,6 +14,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         InvalidRadio,
         StatusPending,
         Uninitialized,
+        // Command (073)
+        NewDevice,
+        NotInCluster,
+        NotOnFile,
+        ReadOnly,
+        UnKnown = Unknown,
     }
 
     public enum TransportPreference
@@ -33,6 +39,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OTAPtoMobileApp,
         Any,
         Cable = Wired,
+        // Command (073)
+        ASTROAmbe,
+        ASTROWired = Wired,
+        Automatic = Auto,
+        NONE,
     }
 
     /// <summary>
@@ -91,7 +102,15 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Cancel = Cancelled,
         Successful = Success,
         SUCCESS = Success,
-        Succeeded = Success
+        Succeeded = Success,
+        // Command (073)
+        Canceling,
+        Holding,
+        Idle,
+        Incomplete,
+        PasswordFailed,
+        Reject,
+        Complete = Completed,
     }
 
     public enum OverwriteOption
@@ -208,16 +227,6 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
-    /// How a data-mining condition joins the one before it.
-    /// </summary>
-    public enum AndOR
-    {
-        None,
-        And,
-        Or
-    }
-
-    /// <summary>
     /// Where a data-mining condition's field is kept: in a set's record, a reference, a view
     /// column of the configuration, radio, data profile or system tables, and so on.
     /// </summary>
@@ -237,7 +246,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
-    /// The comparison of a data mining query condition.
+    /// The comparison of a data mining query condition. The query editor's commands name the same
+    /// comparisons under three spellings; the later names stand for the first ones.
     /// </summary>
     public enum Operator
     {
@@ -248,7 +258,24 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         LT,
         BE,
         IS,
-        NOTLE
+        NOTLE,
+        LE,
+        LIKE,
+        NOT_LIKE,
+        StartsWith,
+        None,
+        EQUAL = EQ,
+        Equal = EQ,
+        NOT_EQUAL = NOT,
+        GREATER = GT,
+        GreaterThan = GT,
+        GREATER_OR_EQUAL = GE,
+        GreaterThanOrEqual = GE,
+        LESS = LT,
+        LessThan = LT,
+        LESS_OR_EQUAL = LE,
+        LessThanOrEqual = LE,
+        Contains = LIKE
     }
 
     /// <summary>
@@ -314,7 +341,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Incompleted,
         OnGoing,
         Queued,
-        Completed = Complete
+        Completed = Complete,
+        // Command (073)
+        Pending,
+        PendingStopped,
+        Processing,
     }
 
     /// <summary>
