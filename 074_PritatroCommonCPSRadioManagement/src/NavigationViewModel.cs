@@ -61,7 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
             // This is subscribed before ActiveMainModule is first assigned, so the initial value
             // already builds the path and navigates.
             this.PropertyChanged += this.NavigationViewModel_PropertyChanged;
-            this.TabHeaderStyle = RMTabHeaderStyle.TextOnly;
+            this.TabHeaderStyle = RMTabHeaderStyle.Text;
             this.InitializeTechSelectedIndex();
             //register command
             this.NavigateCommand = new DelegateCommand<string>(this.Navigate);
@@ -346,7 +346,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
             this.DataProfileVisibility = Visibility.Visible;
             this.PickerVisibility = Visibility.Collapsed;
 
-            if (RuntimeInfo.ProductFamily == ProductFamilyType.Mototrbo)
+            if (RuntimeInfo.ProductFamily == Pritatro.CommonCPS.Server.EntityModel.ProductFamily.MOTOTRBO)
             {
                 this.AstroOtarProfileVisibility = Visibility.Collapsed;
             }

@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
             // their contents are not bound.
             SettingsViewModel.RaiseCleanPasswordEvt += HandleCleanPassowordEvt;
             // This product family opens on the license page instead of the connection page.
-            if (RuntimeInfo.ProductFamily == ProductFamily.PritatroEnabler)
+            if (RuntimeInfo.ProductFamily == Pritatro.CommonCPS.Server.EntityModel.ProductFamily.PritatroEnabler)
             {
                 lbLicenses.IsSelected = true;
             }

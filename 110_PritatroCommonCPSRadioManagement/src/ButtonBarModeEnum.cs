@@ -14,5 +14,15 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Buttons shown as text
         /// </summary>
         TextMode,
+
+        /// <summary>
+        /// Buttons shown with their long text
+        /// </summary>
+        LongText,
+
+        /// <summary>
+        /// The recommended icon layout, the default of a first start
+        /// </summary>
+        RecommendationOne,
     }
 }

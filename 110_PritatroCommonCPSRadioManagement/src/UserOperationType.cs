@@ -70,6 +70,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// </summary>
         ChangeLogSetting,
 
+        /// <summary>
+        /// The "do not show again" choice of the log setting dialog.
+        /// </summary>
+        DoNotShowDialog,
+
         // The names the converters of 079 give the same operations.
         RegisterDeviceLicenses = Register,
         Activation = Activate,

@@ -148,6 +148,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TRIDENT = DMR | MCU,
         // The names the batch operations (116) give the APX and the PCR line.
         ASTRO25Apx = APX,
-        Matrix = RADIUS_PCR
+        Matrix = RADIUS_PCR,
+        // The product whose settings open on the licence page (Common, 074); likewise two bits.
+        PritatroEnabler = P25 | CEN
     }
 }
