@@ -71,6 +71,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Shortcut = TELTERAApplicationShortcut,
         Widget = TELTERAApplicationWidget,
         TELTERA_HOME_SET_PACKAGE = HomeSetPackage,
+        // The APK applications the TELTERA application screen lists (PBBAPKApplication).
+        PBBAPPLICATION = TELTERAApplication,
     }
 
     /// <summary>

@@ -150,6 +150,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ASTRO25Apx = APX,
         Matrix = RADIUS_PCR,
         // The product whose settings open on the licence page (Common, 074); likewise two bits.
-        PritatroEnabler = P25 | CEN
+        PritatroEnabler = P25 | CEN,
+        // The ASTRO line on the cloud database, whose firmware the client neither imports nor
+        // deletes; no bit is left, so it takes two that no other family holds together.
+        ASTROCloud = ASTRO | Management,
+        // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
+        AdaptixAdvisor = VCL | Zumo
     }
 }

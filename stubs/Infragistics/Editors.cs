@@ -17,10 +17,7 @@ namespace Infragistics.Windows.Editors
     {
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(
             "Value", typeof(object), typeof(ValueEditor),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnValueChanged));
-
-        public static readonly RoutedEvent ValueChangedEvent = EventManager.RegisterRoutedEvent(
-            "ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(ValueEditor));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         public static readonly DependencyProperty ValueTypeProperty = DependencyProperty.Register(
             "ValueType", typeof(Type), typeof(ValueEditor));
@@ -34,17 +31,24 @@ namespace Infragistics.Windows.Editors
         public static readonly DependencyProperty ValueToDisplayTextConverterProperty = DependencyProperty.Register(
             "ValueToDisplayTextConverter", typeof(IValueConverter), typeof(ValueEditor));
 
+        /// <summary>
+        /// Raised when the value changes (the grids' cell editors' styles handle it with an
+        /// EventSetter).
+        /// </summary>
+        public static readonly RoutedEvent ValueChangedEvent = EventManager.RegisterRoutedEvent(
+            "ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(ValueEditor));
+
         private ControlTemplate displayTemplate;
-
-        public event EventHandler<EditModeStartingEventArgs> EditModeStarting;
-
-        public event EventHandler<EditModeStartedEventArgs> EditModeStarted;
 
         public event RoutedPropertyChangedEventHandler<object> ValueChanged
         {
             add { AddHandler(ValueChangedEvent, value); }
             remove { RemoveHandler(ValueChangedEvent, value); }
         }
+
+        public event EventHandler<EditModeStartingEventArgs> EditModeStarting;
+
+        public event EventHandler<EditModeStartedEventArgs> EditModeStarted;
 
         public object Value
         {
@@ -112,9 +116,13 @@ namespace Infragistics.Windows.Editors
             }
         }
 
-        private static void OnValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
         {
-            ((ValueEditor)d).RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+            base.OnPropertyChanged(e);
+            if (e.Property == ValueProperty)
+            {
+                RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+            }
         }
 
         protected virtual void OnEditModeStarting(EditModeStartingEventArgs args)
@@ -149,8 +157,17 @@ namespace Infragistics.Windows.Editors
     }
 
     /// <summary>
-    /// An editor that shows its value as a check box.
+    /// A masked text editor: its text is its value.
     /// </summary>
+    public class XamMaskedEditor : TextEditorBase
+    {
+        public string Text
+        {
+            get { return DisplayText; }
+            set { Value = value; }
+        }
+    }
+
     public class XamCheckEditor : ValueEditor
     {
     }
