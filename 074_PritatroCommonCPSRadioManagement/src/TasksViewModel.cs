@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using System;
 using System.Collections.Specialized;
 using System.Globalization;
+using JobStatus = Pritatro.CommonCPS.Server.CommonDBConstants.JobContainerStatus;
 
 namespace Pritatro.CommonCPS.RadioManagement.Common
 {

@@ -45,5 +45,35 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 this.RaisePropertyChanged(() => this.CountText);
             }
         }
+
+        private string searchText;
+
+        /// <summary>
+        /// The text the results are searched for, kept for a search asked with none.
+        /// </summary>
+        public string SearchText
+        {
+            get { return searchText; }
+            set
+            {
+                searchText = value;
+                this.RaisePropertyChanged(() => this.SearchText);
+            }
+        }
+
+        private SpellCheckResultsFilterOption filterOption;
+
+        /// <summary>
+        /// Which results the search keeps: all, errors, warnings or successes.
+        /// </summary>
+        public SpellCheckResultsFilterOption FilterOption
+        {
+            get { return filterOption; }
+            set
+            {
+                filterOption = value;
+                this.RaisePropertyChanged(() => this.FilterOption);
+            }
+        }
     }
 }

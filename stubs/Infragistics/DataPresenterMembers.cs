@@ -339,6 +339,24 @@ namespace Infragistics.Windows.DataPresenter
         }
 
         /// <summary>
+        /// The layout of the record's fields: the presenter's first.
+        /// </summary>
+        public FieldLayout FieldLayout
+        {
+            get { return Presenter == null || Presenter.FieldLayouts.Count == 0 ? null : Presenter.FieldLayouts[0]; }
+        }
+
+        public object GetCellValue(Field field)
+        {
+            return Cells[field].Value;
+        }
+
+        public void SetCellValue(Field field, object value)
+        {
+            Cells[field].Value = value;
+        }
+
+        /// <summary>
         /// Whether the item has left the data source.
         /// </summary>
         public bool IsDeleted

@@ -18,6 +18,14 @@ namespace Infragistics.Controls.Menus
 {
     public class XamMenuItem : MenuItem
     {
+        /// <summary>
+        /// Whether the keyboard reaches the item; one it does not is skipped.
+        /// </summary>
+        public bool IsKeyboardNavigable
+        {
+            get { return Focusable; }
+            set { Focusable = value; }
+        }
     }
 
     /// <summary>

@@ -125,12 +125,18 @@ namespace Infragistics.Windows.DataPresenter
             get { return Record.Owner == null ? null : Record.Owner.DataPresenter; }
         }
 
+        private object unboundValue;
+
+        /// <summary>
+        /// The item's property of the field; a field the item has no property for (an unbound
+        /// field) keeps its value in the cell.
+        /// </summary>
         public object Value
         {
             get
             {
                 PropertyInfo property = GetProperty();
-                return property == null ? null : property.GetValue(Record.DataItem, null);
+                return property == null ? unboundValue : property.GetValue(Record.DataItem, null);
             }
             set
             {
@@ -138,6 +144,10 @@ namespace Infragistics.Windows.DataPresenter
                 if (property != null)
                 {
                     property.SetValue(Record.DataItem, value, null);
+                }
+                else
+                {
+                    unboundValue = value;
                 }
             }
         }

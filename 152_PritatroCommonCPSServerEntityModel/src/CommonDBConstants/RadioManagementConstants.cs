@@ -346,6 +346,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Pending,
         PendingStopped,
         Processing,
+        // Common (074): a container whose job has not started, and one being cancelled.
+        Waiting,
+        Cancelling,
     }
 
     /// <summary>
