@@ -19,5 +19,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Complete
         /// </summary>
         COMPLETE,
+
+        /// <summary>
+        /// The container's job was cancelled.
+        /// </summary>
+        Cancelled,
     }
 }

@@ -181,6 +181,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class MigrationEstimatedData
     {
+        /// <summary>
+        /// The free disk space (MB) the migration needs without and with the radios' job history
+        /// and PBA files, and the time it takes without them and with everything.
+        /// </summary>
+        public long FreeDiskRequiresWithoutHistroyPBA { get; set; }
+
+        public long FreeDiskRequiresWithHistroyPBA { get; set; }
+
+        public TimeSpan TotelSpentTimeJobHistoryWithoutPBA { get; set; }
+
+        public TimeSpan TotelSpentTime { get; set; }
     }
 
     /// <summary>
@@ -197,6 +208,33 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class MigrationTemplateInfo
     {
+        public Guid TemplateUuid { get; set; }
+
+        public Guid ArchiveFileUuid { get; set; }
+
+        public string TemplateName { get; set; }
+
+        public bool IsTemplateExist { get; set; }
+
+        /// <summary>
+        /// The radios of the legacy database that use the template.
+        /// </summary>
+        public List<RadioBaseInfo> ReferencedRadioList { get; set; }
+    }
+
+    /// <summary>
+    /// A radio of a legacy database as the migration lists it.
+    /// </summary>
+    [Serializable]
+    public class RadioBaseInfo
+    {
+        public Guid RadioUuid { get; set; }
+
+        public string DeviceID { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public bool HasPBA { get; set; }
     }
 
     /// <summary>
