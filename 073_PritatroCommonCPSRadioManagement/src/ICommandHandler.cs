@@ -431,5 +431,22 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         ICommandImplementation PrepareAddConfigurationCommand { get; }
 
         ICommandImplementation AddConfigurationCommand { get; }
+
+        // The settings and radio conversion dialogs (Common, 074)
+        ICommandImplementation SaveSettingsCommand { get; }
+
+        ICommandImplementation ChangeRMUserPasswordCommand { get; }
+
+        ICommandImplementation ChangeRMAppLanguageCommand { get; }
+
+        ICommandImplementation ChangeRMAppButtonBarModeCommand { get; }
+
+        ICommandImplementation GetDatabaseSizeSummaryCommand { get; }
+
+        ICommandImplementation RecoverApplicationLicensesCommand { get; }
+
+        ICommandImplementation RecoverRadioLicensesCommand { get; }
+
+        ICommandImplementation ConvertRadioInBatchCommand { get; }
     }
 }
