@@ -20,6 +20,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
             this.ProgressContext = progressContext;
             CancelCommand = new DelegateCommand(Cancel, () => ProgressContext.IsSupportCancel);
             this.ProgressContext.RateValueChanaged += OnRateValueChanged;
+            // Work that finished before the dialog came up closes it as soon as it is shown.
+            OnRateValueChanged(ProgressContext.Rate);
         }
 
         public ProgressContext ProgressContext { get; private set; }
