@@ -35,6 +35,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         Subscriber,
         Viewer,
         ASTRO = Astro,
+        // Job (087)
+        ProgrammingMode,
     }
 
     /// <summary>

@@ -858,6 +858,9 @@ namespace Pritatro.Common.CustomException
         FailToSelectSet,
         NullAssignmentNotAllowed,
         TimeoutError,
+        // Common (074) and Job (087)
+        NoModePermission,
+        DoseNotAllowActionWhenDeleted,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

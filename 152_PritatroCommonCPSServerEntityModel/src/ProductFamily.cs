@@ -172,6 +172,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TETRA = DIMETAC | Pronto,
         RL = LSR | XiR,
         Amp = AMP,
+        // The product whose settings open on the licence page (Common, 074); likewise two bits.
+        PritatroEnabler = P25 | CEN,
         // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
         AdaptixAdvisor = VCL | Zumo
     }

@@ -180,6 +180,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OperationalModel,
         Template,
         TestMode,
+        ReadMode,
+        WriteMode,
     }
 
     public enum TargetReleaseType
@@ -346,6 +348,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Pending,
         PendingStopped,
         Processing,
+        // Common (074): a container whose job has not started, and one being cancelled.
+        Waiting,
+        Cancelling,
     }
 
     /// <summary>
