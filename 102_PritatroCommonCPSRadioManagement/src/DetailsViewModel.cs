@@ -3,6 +3,7 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;

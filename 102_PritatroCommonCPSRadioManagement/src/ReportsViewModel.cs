@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
     using Pritatro.CommonCPS.RadioManagement.Events;
     using Pritatro.Common.CustomException;
     using System.Windows.Data;
-    using SHDocVw;
+    using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
     using Microsoft.Practices.Prism.Regions;
     using System.Windows.Controls;
     using Microsoft.Practices.Prism.Commands;

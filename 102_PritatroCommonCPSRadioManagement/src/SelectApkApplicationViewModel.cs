@@ -8,7 +8,6 @@ using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Interface.Common.Exception;
 using Pritatro.CommonCPS.ResourceRepository;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.ViewModel;
-using Pritatro.CommonCPS.Interface.Common.Exception;
 using Pritatro.CommonCPS.ResourceRepository;
 using System.Collections.Specialized;
 

@@ -7,7 +7,6 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Infragistics.Windows.DataPresenter;
 using Pritatro.CommonCPS.UI.CellRangeSelect;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-using Pritatro.CommonCPS.RadioManagement.Model;
 
 namespace Pritatro.CommonCPS.RadioManagement.Radio
 {

@@ -116,6 +116,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
         AstroXTL2500 = ASTRO | Mobile,
         NotDefined = None,
+        // The BTAC edition, whose radios the client does not restore; no bit is left, so it takes
+        // two that no other family holds together.
+        BtacSpecific = THINLINE | SABER,
         ASTROAMP = AMP,
         // The families below came with the local service; no bit is left, so each takes P25's bit
         // with another that no other family holds together with it.

@@ -102,7 +102,7 @@ namespace Infragistics.Windows.DataPresenter
                 }
                 DataGridTemplateColumn column = new DataGridTemplateColumn
                 {
-                    Header = new LabelPresenter { Field = field, Content = field.Label ?? field.Name },
+                    Header = new LabelPresenter { Field = field, Content = field.Label ?? field.Name, Style = field.Settings.LabelPresenterStyle },
                     CellTemplate = new DataTemplate { VisualTree = cell },
                     IsReadOnly = (field.AllowEdit ?? field.Settings.AllowEdit ?? FieldSettings.AllowEdit) == false
                 };
@@ -226,6 +226,11 @@ namespace Infragistics.Windows.DataPresenter
 
         public double Width { get; set; }
 
+        /// <summary>
+        /// The type of the field's values.
+        /// </summary>
+        public Type DataType { get; set; }
+
         private FieldSettings settings;
 
         public FieldSettings Settings
@@ -266,6 +271,8 @@ namespace Infragistics.Windows.DataPresenter
         public Style CellValuePresenterStyle { get; set; }
 
         public Style EditorStyle { get; set; }
+
+        public Style LabelPresenterStyle { get; set; }
 
         public Type EditorType { get; set; }
 

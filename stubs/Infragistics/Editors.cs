@@ -6,7 +6,10 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using System.Windows.Markup;
 using Infragistics.Windows.Editors.Events;
+
+[assembly: XmlnsDefinition("http://infragistics.com/Editors", "Infragistics.Windows.Editors")]
 
 namespace Infragistics.Windows.Editors
 {
@@ -28,7 +31,20 @@ namespace Infragistics.Windows.Editors
         public static readonly DependencyProperty ValueToDisplayTextConverterProperty = DependencyProperty.Register(
             "ValueToDisplayTextConverter", typeof(IValueConverter), typeof(ValueEditor));
 
+        /// <summary>
+        /// Raised when the value changes (the grids' cell editors' styles handle it with an
+        /// EventSetter).
+        /// </summary>
+        public static readonly RoutedEvent ValueChangedEvent = EventManager.RegisterRoutedEvent(
+            "ValueChanged", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<object>), typeof(ValueEditor));
+
         private ControlTemplate displayTemplate;
+
+        public event RoutedPropertyChangedEventHandler<object> ValueChanged
+        {
+            add { AddHandler(ValueChangedEvent, value); }
+            remove { RemoveHandler(ValueChangedEvent, value); }
+        }
 
         public event EventHandler<EditModeStartingEventArgs> EditModeStarting;
 
@@ -100,6 +116,15 @@ namespace Infragistics.Windows.Editors
             }
         }
 
+        protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (e.Property == ValueProperty)
+            {
+                RaiseEvent(new RoutedPropertyChangedEventArgs<object>(e.OldValue, e.NewValue, ValueChangedEvent));
+            }
+        }
+
         protected virtual void OnEditModeStarting(EditModeStartingEventArgs args)
         {
             EditModeStarting?.Invoke(this, args);
@@ -128,6 +153,22 @@ namespace Infragistics.Windows.Editors
     }
 
     public class XamTextEditor : TextEditorBase
+    {
+    }
+
+    /// <summary>
+    /// A masked text editor: its text is its value.
+    /// </summary>
+    public class XamMaskedEditor : TextEditorBase
+    {
+        public string Text
+        {
+            get { return DisplayText; }
+            set { Value = value; }
+        }
+    }
+
+    public class XamCheckEditor : ValueEditor
     {
     }
 }
