@@ -423,6 +423,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return ServiceContainer.Instance.RadioService.ValidatePop25Enabled();
         }
 
+        public ObservableCollection<ASTROSystemKey> ListSystemKeys()
+        {
+            return new ObservableCollection<ASTROSystemKey>(ServiceContainer.Instance.ASTROSystemKeyService.ListSystemKeys().Select(key => new ASTROSystemKey(key)));
+        }
+
         public List<string> GetSupportedCodelugVersion(ProductFamily productFamily, string maxCodeplugVersionOfRadio)
         {
             return ServiceContainer.Instance.RadioService.GetSupportedCodelugVersion(productFamily, maxCodeplugVersionOfRadio);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
@@ -21,6 +22,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// Each method here is a contract; what it does is defined by the class that implements it.
         /// </summary>
         bool CheckAstroPop25Enabled();
+
+        /// <summary>
+        /// The system keys the server keeps.
+        /// </summary>
+        ObservableCollection<ASTROSystemKey> ListSystemKeys();
 
         /// <summary>
         /// codeplugVersion is optional, while the AMP version below requires a maximum supported

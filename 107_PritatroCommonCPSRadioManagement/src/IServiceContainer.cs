@@ -36,6 +36,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IManageRadioLicenseService ManagePCRCMSCLicenseService { get; }
         IConfigurationService ConfigurationService { get; }
         IQueryService QueryService { get; }
+        IASTROSystemKeyService ASTROSystemKeyService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;
         /// other values pick a family-specific package service next to the PackageManagementService

@@ -622,6 +622,9 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         [FaultContract(typeof(CommonExceptionData))]
         int GetSystemCountByRadio(Guid radioUuid);
 
+        /// <summary>
+        /// The system keys the server keeps, each as the XML of its SystemKeyPermissionData.
+        /// </summary>
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
         IList<string> GetSystemKeyPermissions();

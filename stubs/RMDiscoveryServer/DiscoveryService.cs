@@ -21,7 +21,7 @@ namespace RMDiscoveryServer
         private readonly string packageFolder;
         protected readonly object syncRoot = new object();
         protected readonly IDictionary<string, string> users;
-        private readonly List<SystemKeyPermissionData> systemKeys = new List<SystemKeyPermissionData>();
+        protected readonly List<SystemKeyPermissionData> systemKeys = new List<SystemKeyPermissionData>();
 
         public DiscoveryService(string packageFolder)
             : this(packageFolder, new Dictionary<string, string>())

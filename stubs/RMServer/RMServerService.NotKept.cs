@@ -161,7 +161,6 @@ namespace RMServer
         IDictionary<string, int> IRMServer.GetSetCountOfSetType(List<string> setTypeList) => throw NotKept();
         IDictionary<string, int> IRMServer.GetSetCountOfSetTypeAndParentId(Guid parentId, List<string> setTypeList) => throw NotKept();
         int IRMServer.GetSystemCountByRadio(Guid radioUuid) => throw NotKept();
-        IList<string> IRMServer.GetSystemKeyPermissions() => throw NotKept();
         int IRMServer.GetSystemRadioInfosCount(Guid? groupUuid) => throw NotKept();
         Template IRMServer.GetTemplate(Guid templateUuid, bool isDeep) => throw NotKept();
         int IRMServer.GetTemplateCount() => throw NotKept();

@@ -2,17 +2,20 @@
 // here): its session service, beside the service-management service of the discovery server
 // stand-in on the same port, with the same users. It signs users in by the name and password each
 // message carries, keeps in memory the groups, radios and jobs that clients add, answers counts and
-// pages from them, and tells the sessions that asked for events of each change. It sends no job to
-// a radio.
+// pages from them, lists the system keys uploaded to the service-management service, and tells
+// the sessions that asked for events of each change. It sends no job to a radio.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data.Linq;
+using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
+using System.Xml.Serialization;
+using ASK.Interface;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -134,6 +137,24 @@ namespace RMServer
         {
             this.SignIn();
             return this.hostID;
+        }
+
+        /// <summary>
+        /// The system keys uploaded through the service-management service, each as its XML.
+        /// </summary>
+        public IList<string> GetSystemKeyPermissions()
+        {
+            this.SignIn();
+            XmlSerializer serializer = new XmlSerializer(typeof(SystemKeyPermissionData));
+            lock (this.syncRoot)
+            {
+                return this.systemKeys.Select(key =>
+                {
+                    StringWriter writer = new StringWriter();
+                    serializer.Serialize(writer, key);
+                    return writer.ToString();
+                }).ToList();
+            }
         }
 
         public Group AddGroup(Guid? parentGroupUuid)
