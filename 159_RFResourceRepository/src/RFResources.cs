@@ -8,6 +8,15 @@ namespace RFResourceRepository
     {
         public const string Cnv_check_for_owner_system_ID = "Check the owner system ID: the radio's system key was not found.";
         public const string Query_Radio_Failed = "Querying the radio failed.";
+        public const string CUSTOMER_HANDOUT = "Customer Handout";
+        public const string PERSONALITIES_SUMMARY = "Personalities Summary";
+        public const string REPORT_SAVE_FILTER_MHT = "Web Archive (*.mht)|*.mht";
+        public const string Radio_Handout = "Radio Handout";
+        public const string Radio_Handout_O2 = "Radio Handout (O2 Control Head)";
+        public const string Radio_Handout_O3 = "Radio Handout (O3 Control Head)";
+        public const string Radio_Handout_O5 = "Radio Handout (O5 Control Head)";
+        public const string Radio_Handout_O7 = "Radio Handout (O7 Control Head)";
+        public const string Radio_Handout_O9 = "Radio Handout (O9 Control Head)";
         public const string WhiteList_Already_Exists_MSG = "White list entry {1} has the same label, ID, version and hash as entry {0}.";
         public const string ID_Alert_0 = "Alert 0";
         public const string ID_Alert_1 = "Alert 1";

@@ -181,6 +181,13 @@ namespace System.Windows.Data
         object[] ConvertBack(object value, Type[] targetTypes, object parameter, Globalization.CultureInfo culture);
     }
 
+    // The Radio Management modules' view models (108) show their rows through a collection's
+    // default view.
+    public class CollectionViewSource
+    {
+        public static ComponentModel.ICollectionView GetDefaultView(object source) => new CollectionView((Collections.IEnumerable)source);
+    }
+
     // The view over a collection, which the Radio Management client's view cache view (147)
     // derives from; the server's events reach the cache behind the active view through it.
     public class CollectionView : ComponentModel.ICollectionView
