@@ -269,5 +269,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             return ((FieldBase)uiTreeNode).Node.Document;
         }
+
+        public XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, Configuration> radioDetails)
+        {
+            return ConfigReportsBuilder.BuildReportDocument(radioDetails);
+        }
     }
 }

@@ -55,5 +55,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         void WriteAchivedFile(string filePath, Server.EntityModel.Configuration configuration);
 
         Server.EntityModel.Configuration ReadAchivedFile(string filePath);
+
+        /// <summary>
+        /// The report document (XML) of a radio and its configuration, which the radio reports'
+        /// style sheets turn into HTML.
+        /// </summary>
+        System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
 }
 }

@@ -48,7 +48,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
         private XmlDocument configDoc;
         private CollectionView reportTypeSelections;
         private ReportType reportType;
-        private static readonly Guid SID_SWebBrowserApp = new Guid("0002DF05-0000-0000-C000-000000000046");
         public static string reportDir;
 
         private int rowCount;
@@ -112,18 +111,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
                 }
             }
         }
-
-        /// <summary>
-        /// COM IServiceProvider, declared here to reach the IWebBrowser2 behind the WPF WebBrowser
-        /// document.
-        /// </summary>
-        [ComImport, Guid("6d5140c1-7436-11ce-8034-00aa006009fa"),
-        InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-        internal interface IServiceProvider
-        {
-            [return: MarshalAs(UnmanagedType.IUnknown)]
-            object QueryService(ref Guid guidService, ref Guid riid);
-        } 
 
         /// <summary>
         /// Collection of report types available for the radio
@@ -207,24 +194,15 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
         {
             // The command parameter is expected to be the WebBrowser showing the report; anything
             // else gives null and the Document access throws.
-            System.Windows.Controls.WebBrowser webBrowser = parameter as System.Windows.Controls.WebBrowser;
-            IServiceProvider sp = null;
+            System.Windows.Forms.WebBrowser webBrowser = parameter as System.Windows.Forms.WebBrowser;
             // Nothing has loaded yet, so there is nothing to print.
-            if (webBrowser.Document != null)
-            {
-                sp = (IServiceProvider)webBrowser.Document;
-            }
-            else
+            if (webBrowser.Document == null)
             {
                 return;
             }
 
-            Guid service = SID_SWebBrowserApp;
-            Guid riid = typeof(SHDocVw.IWebBrowser2).GUID;
-            object arg = null;
-            SHDocVw.IWebBrowser2 wb = (SHDocVw.IWebBrowser2)sp.QueryService(ref service, ref riid);
             // Opens the browser's print preview, where the user picks a printer and prints.
-            wb.ExecWB(OLECMDID.OLECMDID_PRINTPREVIEW, OLECMDEXECOPT.OLECMDEXECOPT_DODEFAULT, ref arg, ref arg);
+            webBrowser.ShowPrintPreviewDialog();
         }
 
         private void SaveReport(object parameter)
@@ -316,7 +294,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
 
             // subfolder picks the template family; GenerateReport also uses it for the image
             // directory, so it must be set before a report is generated.
-            if (radio.ProductFamily.Value == ProductFamily.APX)
+            if ((ProductFamily)radio.ProductFamily.Value == ProductFamily.APX)
             {
                 subfolder = ASTRO;
                 APXRadio apxRadio = radio as APXRadio;
@@ -362,14 +340,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
                     throw new Exception("APXRadioType not defined");
                 }
             }
-            else if (radio.ProductFamily.Value == ProductFamily.XTSSeries || radio.ProductFamily.Value == ProductFamily.CM160 ||
-                radio.ProductFamily.Value == ProductFamily.CM360 || radio.ProductFamily.Value == ProductFamily.MOTOTRBO || radio.ProductFamily.Value == ProductFamily.ACAD)
+            else if ((ProductFamily)radio.ProductFamily.Value == ProductFamily.XTSSeries || (ProductFamily)radio.ProductFamily.Value == ProductFamily.CM160 ||
+                (ProductFamily)radio.ProductFamily.Value == ProductFamily.CM360 || (ProductFamily)radio.ProductFamily.Value == ProductFamily.MOTOTRBO || (ProductFamily)radio.ProductFamily.Value == ProductFamily.ACAD)
             {
                 subfolder = PCR;
                 types.Add(new ReportType(RFResources.CUSTOMER_HANDOUT, subfolder + "/CustomerHandout.xsl"));
                 types.Add(new ReportType(RFResources.PERSONALITIES_SUMMARY, subfolder + "/PersonalitiesSummary.xsl"));
             }
-            else if (radio.ProductFamily.Value == ProductFamily.IDAS)
+            else if ((ProductFamily)radio.ProductFamily.Value == ProductFamily.IDAS)
             {
                 //No Customer Handout or Personalities Summary for IDAS
             }

@@ -24,7 +24,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     public enum APXRadioType
     {
-        MCC7500Series
+        MCC7500Series,
+        Portable,
+        Mobile
     }
 
     /// <summary>

@@ -119,6 +119,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The BTAC edition, whose radios the client does not restore; no bit is left, so it takes
         // two that no other family holds together.
         BtacSpecific = THINLINE | SABER,
+        // The PCR lines whose radio reports the client offers (XTS, CM160, CM360, ACAD); likewise
+        // two bits each.
+        XTSSeries = TRBO | CM3,
+        CM160 = TRBO | CMUHF,
+        CM360 = TRBO | MDC,
+        ACAD = TRBO | SABER,
         ASTROAMP = AMP,
         // The families below came with the local service; no bit is left, so each takes P25's bit
         // with another that no other family holds together with it.
