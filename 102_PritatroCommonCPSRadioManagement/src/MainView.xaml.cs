@@ -4,6 +4,7 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 
 namespace Pritatro.CommonCPS.RadioManagement.Radio
 {
+    [Export("RadioMainView")]
     [ViewExport(RegionName = "MainRegion")]
     public partial class RadioMainView : UserControl
     {

@@ -10,6 +10,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using System.Windows;
+using ProductType = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 
 namespace Pritatro.CommonCPS.RadioManagement.Radio
 {

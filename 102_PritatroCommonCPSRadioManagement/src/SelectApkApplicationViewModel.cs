@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
+using SpecialFeatures.Utilities;
 
 namespace Pritatro.CommonCPS.RadioManagement.Radio
 {

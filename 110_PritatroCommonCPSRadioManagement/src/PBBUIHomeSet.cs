@@ -8,6 +8,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class PBBUIHomeSet : PBBUIPackage
     {
+        private string vValue;
+
         public PBBUIHomeSet()
         {
         }
@@ -40,6 +42,20 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                     this.TELTERASummary.HomeLayoutDescription = value;
                     this.RaisePropertyChanged(() => this.HomeLayoutDescription);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The mark of the package chosen in the select-package dialog ("✔"), empty otherwise; held
+        /// in this model only.
+        /// </summary>
+        public string VValue
+        {
+            get { return this.vValue; }
+            set
+            {
+                this.vValue = value;
+                this.RaisePropertyChanged(() => this.VValue);
             }
         }
 

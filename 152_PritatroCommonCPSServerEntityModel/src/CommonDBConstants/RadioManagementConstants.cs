@@ -178,6 +178,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Offline,
         OperationalModel,
         Template,
+        // The radio view's modes: the owner's (the tools other than the CPS) and the CPS's shared one.
+        OwnerMode,
+        ShareMode,
+        // The radio view's cache in the CPS (the other tools page it in PROGRAMMING mode).
+        CPS,
         TestMode,
     }
 
