@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         where TNavigationItem : class
     {
         private IEnumerable<TNavigationItem> navigationItems;
-        private TNavigationItem selectedNavigationItem;
+        protected TNavigationItem selectedNavigationItem;
 
         protected NavigatedTableViewModelBase(IEventAggregator eventAggregator)
             : base(eventAggregator)

@@ -1,5 +1,6 @@
 using Infragistics.Windows;
 using Infragistics.Windows.DataPresenter;
+using FieldCollection = Infragistics.Windows.DataPresenter.FieldCollection;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.CommonCPS.Server;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
@@ -135,7 +136,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             {
                 dgrASTRORadios.RemoveColumn("TemplateName");
                 dgrASTRORadios.RemoveColumn("TuningVersion");
-                if (RuntimeInfo.ProductFamily == Server.CommonDBConstants.ProductFamily.APX)
+                if (RuntimeInfo.ProductFamily == Server.EntityModel.ProductFamily.APX)
                 {
                     dgrASTRORadios.RemoveColumn("Provisioned");
                     dgrASTRORadios.RemoveColumn("LastContactTime");

@@ -1194,7 +1194,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
         /// </summary>
         private void OnGetGroupCollectionRequested(List<ObservableCollection<Group>> groupCollectionContainer)
         {
-            groupCollectionContainer.Add(NavigationItems);
+            groupCollectionContainer.Add((ObservableCollection<Group>)NavigationItems);
         }
 
         private void OnShowAddRadioDialogRequested(AddRadioContext addRadioContext)

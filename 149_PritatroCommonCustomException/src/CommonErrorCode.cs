@@ -500,6 +500,9 @@ namespace Pritatro.Common.CustomException
         CPS_SHARED_SERVICE_CONCURRENCY_ERROR,
         CPS_SHARED_SERVICE_INTERNAL_ERROR,
         CPS_SHARED_SERVICE_NO_SYSTEM_KEY_WHEN_READ,
+        // The radio module's add-radio dialog: the client has lost the server.
+        CPSLaunchedModeVisaDisconnect,
+        ServerConnectedFailed,
         Constrain_PeerIP_NoSame_PeerIPLink2,
         Constrain_PeerIP_NoSame_SubIPLink2,
         Constrain_SubIP_NoSame_PeerIPLink2,
