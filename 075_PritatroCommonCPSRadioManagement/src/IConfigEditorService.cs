@@ -91,5 +91,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// Stores the configuration's document on the server.
         /// </summary>
         void SaveConfig(UIModels.Configuration configuration);
+        /// The report document (XML) of a radio and its configuration, which the radio reports'
+        /// style sheets turn into HTML.
+        /// </summary>
+        System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
 }
 }

@@ -8,13 +8,13 @@ using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
-using Pritatro.CommonCPS.Interface.Common.Exception;
 using Pritatro.CommonCPS.ResourceRepository;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
+using SpecialFeatures.Utilities;
 
 namespace Pritatro.CommonCPS.RadioManagement.Radio
 {
