@@ -1,4 +1,5 @@
 using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.DataPresenter.Events;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System;
 using System.Windows;
@@ -29,6 +30,18 @@ namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
                     DataRecord detail = (DataRecord)record;
                     detail.Cells["ASK"].Value = null;
                 }
+            }
+        }
+
+        /// <summary>
+        /// A key picked in a radio's ASK cell goes to the view model, which keeps the pairs.
+        /// </summary>
+        private void dgrRadios_EditModeEnded(object sender, EditModeEndedEventArgs e)
+        {
+            SelectASKViewModel viewModel = this.DataContext as SelectASKViewModel;
+            if (viewModel != null && e.ChangesAccepted && e.Cell.Field.Name == "ASK")
+            {
+                viewModel.ASKChangedCommand.Execute(new object[] { e.Cell.Record.DataItem, e.Cell.Value });
             }
         }
     }
