@@ -116,6 +116,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         ICommandImplementation SaveTemplateCommand { get; }
 
+        ICommandImplementation SaveTemplateAsCommand { get; }
+
+        ICommandImplementation CancelSaveTemplateAsCommand { get; }
+
         ICommandImplementation ASTROUpgradeLanguagePackCommand { get; }
 
         ICommandImplementation SelectLanguagePackCommand { get; }
@@ -149,6 +153,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         ICommandImplementation RegistRadioFeatureGroupChangeCommand { get; }
 
         ICommandImplementation RestoreRadioLicenseCommand { get; }
+
+        ICommandImplementation SelectASKForCFSCommand { get; }
 
         ICommandImplementation PrepareRegisterApplicationLicenseCommand { get; }
 
