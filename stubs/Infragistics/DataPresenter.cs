@@ -398,6 +398,11 @@ namespace Infragistics.Windows.DataPresenter
         /// The item of the data source the row shows; none for a row that shows no item.
         /// </summary>
         public object DataItem { get; protected set; }
+
+        public bool IsDataRecord
+        {
+            get { return this is DataRecord; }
+        }
     }
 
     /// <summary>

@@ -93,6 +93,14 @@ namespace Infragistics.Windows.DataPresenter
             get { return cells.Find(c => c.Field == field); }
         }
 
+        /// <summary>
+        /// The cell of the field of that name; none when the record has no such field.
+        /// </summary>
+        public Cell this[string fieldName]
+        {
+            get { return cells.Find(c => c.Field.Name == fieldName); }
+        }
+
         public IEnumerator<Cell> GetEnumerator()
         {
             return cells.GetEnumerator();
