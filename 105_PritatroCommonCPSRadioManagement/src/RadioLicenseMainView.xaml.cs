@@ -7,7 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 
 namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
 {
-    [ViewExport(RegionName = "MainRegion")]
+    [Export("RadioLicenseMainView")]
     public partial class RadioLicenseMainView : UserControl
     {
         public RadioLicenseMainView()
