@@ -1,4 +1,4 @@
-using AcpASKLib;
+using ASK.Interface;
 
 
 namespace SpecialFeatures.Security
