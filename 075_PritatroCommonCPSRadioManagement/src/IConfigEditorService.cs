@@ -16,6 +16,21 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
     {
         BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode);
 
+        /// <summary>
+        /// The node's save data, marked for submission to the server or not.
+        /// </summary>
+        BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode, bool isSubmitToServer);
+
+        /// <summary>
+        /// Whether the configuration's document holds changes to save.
+        /// </summary>
+        bool CanSaveConfiguration(UIModels.Configuration configuration);
+
+        /// <summary>
+        /// Whether the set opened on its own (teleport) holds changes to save.
+        /// </summary>
+        bool CanSaveSetTeleport(Set set);
+
         void SaveChange(ITreeNode uiTreeNode);
 
         void ClearSaveData(ITreeNode uiTreeNode);
@@ -55,5 +70,20 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         void WriteAchivedFile(string filePath, Server.EntityModel.Configuration configuration);
 
         Server.EntityModel.Configuration ReadAchivedFile(string filePath);
+
+        /// <summary>
+        /// A new configuration of the family with the default structure of its sets.
+        /// </summary>
+        UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);
+
+        /// <summary>
+        /// A new configuration of the family with its default sets and records.
+        /// </summary>
+        UIModels.Configuration CreateDefaultConfiguration(ProductFamily productFamily);
+
+        /// <summary>
+        /// Stores the configuration's document on the server.
+        /// </summary>
+        void SaveConfig(UIModels.Configuration configuration);
 }
 }
