@@ -60,6 +60,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ApplicationLicense
         {
             try
             {
+                // Choosing a file registers by that file, not by the queried rows.
+                this.RegisterApplicationLicenseContext.CurrentMode = (int)ViewMode.FileView;
                 // Each command receives the shared context, which it reads and updates.
                 this.CommandHandler.ChooseLicenseFileCommand.Execute(this.RegisterApplicationLicenseContext);
             }
@@ -78,6 +80,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ApplicationLicense
         {
             try
             {
+                // Querying an EID registers by its rows, not by a chosen file.
+                this.RegisterApplicationLicenseContext.CurrentMode = (int)ViewMode.EIDView;
                 this.CommandHandler.QueryApplicationLicenseEIDCommand.Execute(this.RegisterApplicationLicenseContext);
             }
             catch (Exception ex)
