@@ -228,6 +228,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowApplyTemplatetoRelatedRadiosDialog(ApplyTemplatetoRelatedRadiosContext applyTemplatetoRelatedRadiosContext);
 
+        void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext selectPCRLanguagePackContext);
+
         void ShowMoveDeviceDialog(MoveDeviceContext moveDeviceContext);
 
         /// <summary>

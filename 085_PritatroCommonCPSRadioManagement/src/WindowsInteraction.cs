@@ -1272,6 +1272,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowApplyTemplatetoRelatedRadiosDialogRequestedEvent>().Publish(applyTemplatetoRelatedRadiosContext);
         }
 
+        public void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext selectPCRLanguagePackContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectPCRLanguagePackDialogRequestedEvent>().Publish(selectPCRLanguagePackContext);
+        }
+
         public void ShowMismatchOptionsDialog(ShowMismatchOptionsContext showMismatchOptionsContext)
         {
             this.eventAggregator.GetEvent<ShowMismatchOptionsRequestedEvent>().Publish(showMismatchOptionsContext);

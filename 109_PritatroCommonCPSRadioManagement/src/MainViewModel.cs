@@ -30,6 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             ShowImportTemplatesDialogRequest = new InteractionRequest<ImportTemplatesViewModel>();
             ShowSelectFirmwareDialogRequest = new InteractionRequest<SelectFirmwareViewModel>();
             ShowSelectRelatedRadiosDialogRequest = new InteractionRequest<ApplyTemplatetoRelatedRadiosViewModel>();
+            ShowSelectLanguagePacksDialogRequest = new InteractionRequest<SelectLanguagePacksViewModel>();
 
 
             UpgradeLanguagePackCommnand = new DelegateCommand(UpgradeLanguagePack, CanUpgradeLanguagePack);
@@ -48,6 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             EventAggregator.GetEvent<ShowImportTemplatesDialogRequestedEvent>().Subscribe(OnShowImportTemplatesDialogRequested);
             EventAggregator.GetEvent<ShowSelectFirmwareDialogRequestedEvent>().Subscribe(OnShowSelectFirmwareDialogRequested);
             EventAggregator.GetEvent<ShowApplyTemplatetoRelatedRadiosDialogRequestedEvent>().Subscribe(OnShowApplyTemplatetoRelatedRadiosDialogRequested);
+            EventAggregator.GetEvent<ShowSelectPCRLanguagePackDialogRequestedEvent>().Subscribe(OnShowSelectPCRLanguagePackDialogRequested);
 
             EventAggregator.GetEvent<RefreshRequestedEvent>().Subscribe(OnRefreshRequested);
         }
@@ -59,6 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
         public InteractionRequest<ImportTemplatesViewModel> ShowImportTemplatesDialogRequest { get; private set; }
         public InteractionRequest<SelectFirmwareViewModel> ShowSelectFirmwareDialogRequest { get; private set; }
         public InteractionRequest<ApplyTemplatetoRelatedRadiosViewModel> ShowSelectRelatedRadiosDialogRequest { get; private set; }
+        public InteractionRequest<SelectLanguagePacksViewModel> ShowSelectLanguagePacksDialogRequest { get; private set; }
 
         #endregion
 
@@ -300,6 +303,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
                 ShowSelectRelatedRadiosDialogRequest.Raise(new ApplyTemplatetoRelatedRadiosViewModel(EventAggregator, ServiceProxy.CommandHandler, applyTemplatetoRelatedRadiosContext)
                 {
                     Title = Resources.RMC_Title_SelectRadios
+                });
+            }
+        }
+
+        private void OnShowSelectPCRLanguagePackDialogRequested(SelectPCRLanguagePackContext selectPCRLanguagePackContext)
+        {
+            if (RuntimeInfo.ActiveMainModule == "Template")
+            {
+                ShowSelectLanguagePacksDialogRequest.Raise(new SelectLanguagePacksViewModel(EventAggregator, ServiceProxy, selectPCRLanguagePackContext)
+                {
+                    Title = Resources.RMC_Title_SelectLanguagePacks
                 });
             }
         }
