@@ -3,6 +3,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
     using Microsoft.Practices.Prism.Commands;
     using Microsoft.Practices.Prism.Events;
     using Microsoft.Practices.Prism.Regions;
+    using Pritatro.CommonCPS.RadioManagement.Global;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
     using Pritatro.CommonCPS.RadioManagement.LocalService;
     using Pritatro.CommonCPS.RadioManagement.UIModels;

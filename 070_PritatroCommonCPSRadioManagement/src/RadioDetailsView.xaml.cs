@@ -6,7 +6,7 @@ using System.Windows;
 
 namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
 {
-    [ViewExport(RegionName = RegionNames.ASTRODataProfileMainRegion)]
+    [ViewExport(ViewNames.DP_RadioDetailsView, RegionName = RegionNames.ASTRODataProfileMainRegion)]
     public partial class RadioDetailsView
     {
         private CellRangeFillManager fillManager;

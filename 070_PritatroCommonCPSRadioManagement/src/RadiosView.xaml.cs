@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
     using System.ComponentModel.Composition;
     using System.Windows;
 
-    [ViewExport(RegionName = RegionNames.ASTRODataProfileMainRegion)]
+    [ViewExport(ViewNames.DP_RadiosView, RegionName = RegionNames.ASTRODataProfileMainRegion)]
     public partial class RadiosView
     {
         public RadiosView()

@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
     /// <summary>
     /// Interaction logic for OTAR profile details view
     /// </summary>
-    [ViewExport(RegionName = "ASTROOtarProfileMainRegion")]
+    [ViewExport("ASTRO_OtarProfileDetailsView", RegionName = "ASTROOtarProfileMainRegion")]
     public partial class OtarProfileDetailsView : UserControl
     {
         private CellRangeFillManager fillManager;

@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
     /// <summary>
     /// Interaction logic for OtarProfilesView.xaml
     /// </summary>
-    [ViewExport(RegionName = "ASTROOtarProfileMainRegion")]
+    [ViewExport("ASTRO_OtarProfilesView", RegionName = "ASTROOtarProfileMainRegion")]
     public partial class OtarProfilesView : UserControl
     {
         public OtarProfilesView()

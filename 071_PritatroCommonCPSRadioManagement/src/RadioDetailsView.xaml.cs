@@ -11,7 +11,7 @@ using Microsoft.Practices.Prism.Commands;
 
 namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 {
-    [ViewExport(RegionName = RegionNames.ASTROOtarProfileMainRegion)]
+    [ViewExport("ASTRO_RadioDetailsView", RegionName = RegionNames.ASTROOtarProfileMainRegion)]
     public partial class RadioDetailsView
     {
         #region Dependency properties

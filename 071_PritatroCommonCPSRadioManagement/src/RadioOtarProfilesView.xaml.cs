@@ -11,7 +11,7 @@ using Pritatro.CommonCPS.UI.CellRangeFill;
 
 namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 {
-    [ViewExport(RegionName = RegionNames.ASTROOtarProfileMainRegion)]
+    [ViewExport("ASTRO_RadioOtarProfilesView", RegionName = RegionNames.ASTROOtarProfileMainRegion)]
     public partial class RadioOtarProfilesView
     {
         #region Dependency properties

@@ -1,6 +1,5 @@
 using System.Windows;
 
-using Infragistics.Windows.OutlookBar;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Infragistics.Windows.DataPresenter;

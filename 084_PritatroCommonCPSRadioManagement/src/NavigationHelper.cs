@@ -20,13 +20,13 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 
         public static void Go(string viewName)
         {
-            Go(viewName, (List<string>)null);
+            Go(viewName, (IList<string>)null);
         }
 
         /// <summary>
         /// Each parameter is one "name=value" pair, its value already escaped.
         /// </summary>
-        public static void Go(string viewName, List<string> parameters)
+        public static void Go(string viewName, IList<string> parameters)
         {
             string viewString = viewName;
             if (parameters != null && parameters.Count > 0)
