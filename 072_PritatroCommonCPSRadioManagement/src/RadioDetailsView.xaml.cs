@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
     /// Interaction logic for RadioDetailsView.xaml
     /// </summary>
     ///
-    [ViewExport(RegionName = "ASTROSystemMainRegion")]
+    [ViewExport("S_RadioDetailsView", RegionName = "ASTROSystemMainRegion")]
     public partial class RadioDetailsView : UserControl, IDisposable
     {
         #region Dependency Properties

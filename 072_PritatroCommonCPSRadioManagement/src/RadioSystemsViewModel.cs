@@ -49,7 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
             // trigger the same command instance.
             commandProxy.ExportAstroSystemToFileCommand = ExportAstroSystemToFileCommand =
                 new DelegateCommand(this.ExportAstroSystemToFile, this.CanExportAstroSystemToFile);
-            CellFillEndedCommand = new DelegateCommand(this.CellFillEnded);
+            CellFillEndedCommand = new DelegateCommand(CellFillEnded);
             commandProxy.ImportAstroSystemFromFileCommand = ImportAstroSystemFromFileCommand =
                 new DelegateCommand(this.ImportAstroSystemToFile, this.CanImportAstroSystemToFile);
         }

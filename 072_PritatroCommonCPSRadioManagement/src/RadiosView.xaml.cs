@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
     /// <summary>
     /// Interaction logic for RadiosView.xaml
     /// </summary>
-    [ViewExport(RegionName = "ASTROSystemMainRegion")]
+    [ViewExport("S_RadiosView", RegionName = "ASTROSystemMainRegion")]
     public partial class RadiosView : UserControl
     {
         public RadiosView()

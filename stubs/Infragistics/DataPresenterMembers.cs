@@ -229,6 +229,8 @@ namespace Infragistics.Windows.DataPresenter
 
     public partial class FieldSettings
     {
+        public Type EditAsType { get; set; }
+
         public LabelClickAction LabelClickAction { get; set; }
 
         public double CellMinWidth { get; set; }
