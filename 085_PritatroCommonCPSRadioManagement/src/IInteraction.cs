@@ -298,6 +298,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowChooseQueryTypeDialog(QueryEditorContext queryEditorContext);
 
+        void ShowQueryEditor(QueryEditorContext queryEditorContext);
+
         void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext);
 
         void ShowCopyAndAssignSetDialog(CopyAndAssignSetContext copyAndAssignSetContext);
@@ -377,5 +379,19 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         bool ShowCloneSACRecordsConfirmationDialog(string deviceID);
 
         bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID);
+
+        void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context);
+
+        void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context);
+
+        void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context);
+
+        void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context);
+
+        void ShowAddSACRecordDialog(AddSACRecordContext context);
+
+        void ShowAddTGSARecordDialog(AddTGSARecordContext context);
+
+        void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }

@@ -1468,6 +1468,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Publish(queryEditorContext);
         }
 
+        public void ShowQueryEditor(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(queryEditorContext);
+        }
+
         public void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext)
         {
             this.eventAggregator.GetEvent<ShowChooseSetTypeDialogRequestedEvent>().Publish(addSetWithWeakTypeContext);
@@ -1656,6 +1661,41 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         {
             string content = String.Format(CultureInfo.InvariantCulture, Resources.RMC_Confirmation_CloneTGSARecords, talkGroupID);
             return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneTGSARecords);
+        }
+
+        public void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRPrivacyKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRRASKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRSymmetricKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddIPProgramSystemDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddSACRecordDialog(AddSACRecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddSACRecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddTGSARecordDialog(AddTGSARecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddTGSARecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowImportConfigurationDialog(ImportConfigurationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);
         }
 
         #endregion
