@@ -53,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
 
         private void SetVisibility()
         {
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.XPR_C)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrRadioDataProfiles.RemoveColumn("TemplateName");
             }

@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
         /// </summary>
         private void RadioDetailsView_OnLoaded(object sender, RoutedEventArgs e)
         {
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.XPR_C)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrDataProfiles.HideColumn("TemplateName");
             }

@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
         {
             // Shows only one of the template and configuration name columns, depending on the
             // mode.
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.XPR_C)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrRadios.HideColumn("TemplateName");
             }

@@ -39,8 +39,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 
         private void uscOtarProfileDetails_Loaded(object sender, RoutedEventArgs e)
         {
-            // APX mode hides the template column; every other mode hides the configuration column.
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.APX)
+            // Configuration mode hides the template column; every other mode hides the configuration
+            // column.
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrRadios.HideColumn("TemplateName");
             }

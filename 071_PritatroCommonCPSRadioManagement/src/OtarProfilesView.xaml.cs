@@ -29,7 +29,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
             // Every mode other than configuration mode hides the configuration column, so exactly
             // one of the two name columns stays visible. Both names must match the grid's column
             // keys.
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.ConfigurationMode)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrOtarProfiles.HideColumn("TemplateName");
             }

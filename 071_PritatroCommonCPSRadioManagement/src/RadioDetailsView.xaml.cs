@@ -63,10 +63,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 
         private void RadioDetailsView_OnLoaded(object sender, RoutedEventArgs e)
         {
-            // Hide some columns when working in basic mode
-            if (Global.RuntimeInfo.ModeIdentifier == Global.ModeIdentifier.Basic)
+            // Hide some columns when working in configuration mode
+            if (Global.RuntimeInfo.ModeIdentifier == Global.ModeIdentifier.Configuration)
             {
-                // Basic mode shows the configuration name and hides the template name; the other
+                // Configuration mode shows the configuration name and hides the template name; the other
                 // modes do the reverse.
                 dgrOtarProfiles.HideColumn("TemplateName");
             }

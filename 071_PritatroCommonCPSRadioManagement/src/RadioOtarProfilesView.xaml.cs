@@ -83,7 +83,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 
         private void SetVisibility()
         {
-            if (Global.RuntimeInfo.ModeIdentifier == Global.ModeIdentifier.Basic)
+            if (Global.RuntimeInfo.ModeIdentifier == Global.ModeIdentifier.Configuration)
             {
                 dgrRadioOtarProfiles.RemoveColumn("TemplateName");
             }

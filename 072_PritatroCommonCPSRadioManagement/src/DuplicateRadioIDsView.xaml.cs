@@ -52,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
         {
             // Unlike RadiosView, the column is removed rather than just hidden, once at
             // construction.
-            dgrDuplicateRadios.RemoveColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.OP25 ? "TemplateName" : "ConfigurationName");
+            dgrDuplicateRadios.RemoveColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration ? "TemplateName" : "ConfigurationName");
         }
 
         private void OnGetDataGridForASTROSystemRequestedEvent(ResultPayload<RMDataGridInfo> resultPayload)

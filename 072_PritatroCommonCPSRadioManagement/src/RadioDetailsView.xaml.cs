@@ -46,14 +46,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
 
         private void RadioDetailsView_OnLoaded(object sender, RoutedEventArgs e)
         {
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Online)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
-                //Remove the TemplateName column as it does not exist in OnlineSystem
+                //Remove the TemplateName column as it does not exist in configuration mode
                 this.dgrSystems.HideColumn("TemplateName");
             }
             else
             {
-                //Remove the ConfigurationName column as it does not exist in OfflineSystem
+                //Remove the ConfigurationName column as it does not exist in the other modes
                 this.dgrSystems.HideColumn("ConfigurationName");
             }
 

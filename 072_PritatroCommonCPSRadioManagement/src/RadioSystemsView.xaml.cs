@@ -98,7 +98,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
         private void SetVisibility()
         {
             // Exactly one of the two columns is removed, depending on the runtime mode.
-            dgrRadioSystems.RemoveColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.ASTRO ? "TemplateName" : "ConfigurationName");
+            dgrRadioSystems.RemoveColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration ? "TemplateName" : "ConfigurationName");
         }
 
         /// <summary>

@@ -27,12 +27,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
         }
 
         /// <summary>
-        /// Hides the column that does not apply to the current mode: TemplateName for OP25,
+        /// Hides the column that does not apply to the current mode: TemplateName in configuration mode,
         /// ConfigurationName in other modes.
         /// </summary>
         private void uscRadios_Loaded(object sender, RoutedEventArgs e)
         {
-            dgrRadios.HideColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.OP25 ? "TemplateName" : "ConfigurationName");
+            dgrRadios.HideColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration ? "TemplateName" : "ConfigurationName");
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
         /// </summary>
         private void uscSystemDetails_Loaded(object sender, RoutedEventArgs e)
         {
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.ASTRO)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrRadios.HideColumn("TemplateName");
             }

@@ -42,9 +42,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
         /// <param name="e">Parameter of type <see cref="RoutedEventArgs"/></param>
         private void SystemsView_OnLoaded(object sender, System.Windows.RoutedEventArgs e)
         {
-            // Offline mode works with templates and online mode with configurations, so the name
-            // column of the other mode is hidden.
-            dgrSystems.HideColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.Offline
+            // Configuration mode works with configurations and the other modes with templates, so
+            // the name column of the other mode is hidden.
+            dgrSystems.HideColumn(RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration
                 ? "TemplateName"
                 : "ConfigurationName");
         }

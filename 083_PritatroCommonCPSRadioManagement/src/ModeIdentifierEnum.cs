@@ -8,14 +8,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
     {
         Configuration,
         CONFIG = Configuration,
-        // The ASTRO modules (070-072) name the configuration mode so, where a grid shows the
-        // configuration name instead of the template name
-        XPR_C = Configuration,
-        APX = Configuration,
-        Basic = Configuration,
-        ConfigurationMode = Configuration,
-        OP25 = Configuration,
-        Offline = Configuration,
         Template,
         CPS,
         RMC,
