@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
     using System.ComponentModel.Composition;
 
-    [ViewExport(RegionName = "MainRegion")]
+    [ViewExport("ASTRODataProfileMainView", RegionName = "MainRegion")]
     public partial class ASTRODataProfileMainView
     {
         public ASTRODataProfileMainView()
