@@ -10,7 +10,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Infragistics.Windows.DockManager;
-using Infragistics.Windows.DockManager.Events;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.Common;
@@ -104,7 +103,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                 {
                     RuntimeInfo.ConnectionFailureReason = ConnectionFailureReasonID.ActiveChannelProfileSelected;
                 }
-                else if (RuntimeInfo.AuthenticationMethodType.Equals(AuthenticationMethod.UsernamePassword.ToString()))
+                // The view model sets one of the two user name and password sign-ins, the server's
+                // credentials or those entered by hand.
+                else if (RuntimeInfo.AuthenticationMethodType.Equals(AuthMethod.ServerCredential.ToString()) || RuntimeInfo.AuthenticationMethodType.Equals(AuthMethod.Manual.ToString()))
                 {
                     localService.Connect(false);
                 }

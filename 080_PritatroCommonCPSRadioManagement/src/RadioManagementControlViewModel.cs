@@ -24,7 +24,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using System.Configuration;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
@@ -637,7 +636,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                     // Credentials entered by hand are moved into the Working fields, and the input
                     // fields are cleared. For any other method, both sets are cleared, since no
                     // user name or password is needed.
-                    if (!RuntimeInfo.AuthenticationMethodType.Equals(AuthenticationMethod.Manual.ToString()))
+                    if (!RuntimeInfo.AuthenticationMethodType.Equals(AuthMethod.Manual.ToString()))
                     {
                         RuntimeInfo.UserName = string.Empty;
                         if (RuntimeInfo.SecurePassword != null)

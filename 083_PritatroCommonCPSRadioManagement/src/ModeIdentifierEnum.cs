@@ -11,6 +11,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         Template,
         CPS,
         RMC,
+        // Core (080): the CPS 2.0 client, whose help follows the active field and which offers
+        // radio conversion and the set debugger; the on-premises client, which ends only on an
+        // explicit shutdown.
+        CPS2_0,
+        OnPremises,
         OnlineMode,
         RAS,
         StandAloneMode,
@@ -41,7 +46,22 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         ServerDoesNotTrustCertificate,
         ServerIncompatible,
         SignatureValidationFailed,
-        WrongUserNameOrPassword
+        WrongUserNameOrPassword,
+        // Core (080): the reasons its connect result handling and its shell tell apart.
+        ActiveChannelProfileSelected,
+        Incompatible,
+        IncompatibleServerAndClient,
+        InactiveIdentity,
+        InvalidIdentity,
+        NoIdentityDetected,
+        NoCertificatesSection,
+        InvalidCertificatesSection,
+        NoValidCertificatesFound,
+        MigrationOnGoing,
+        NetworkEnvironmentIssue,
+        ServerInitializing,
+        SshEncCertificateException,
+        SshEncPrivateKeyException
     }
 
     /// <summary>

@@ -19,5 +19,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Authentication through username and password mode.
         /// </summary>
         UserName,
+
+        /// <summary>
+        /// Sign-in through an active channel profile, with which the client does not connect.
+        /// </summary>
+        ACP,
     }
 }

@@ -148,6 +148,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         TRIDENT = DMR | MCU,
         // The names the batch operations (116) give the APX and the PCR line.
         ASTRO25Apx = APX,
-        Matrix = RADIUS_PCR
+        Matrix = RADIUS_PCR,
+        // The RadioNorth client, whose start (080) names its own components; two bits that no
+        // other family holds together.
+        RadioNorth = Pronto | R4
     }
 }

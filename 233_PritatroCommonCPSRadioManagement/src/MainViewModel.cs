@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel.Composition;
+using System.Windows.Data;
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.PackageBase;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace Pritatro.CommonCPS.RadioManagement.VoiceAnnouncement
+{
+    /// <summary>
+    /// Lists the voice announcement packages that the local service returns, loaded when the view is navigated to.
+    /// </summary>
+    [Export]
+    public class MainViewModel : PackageMainViewModelBase<UIModels.VoiceAnnouncement>
+    {
+        [ImportingConstructor]
+        public MainViewModel(IEventAggregator eventAggregator) : base(eventAggregator, PackageType.VOICE_ANNOUNCEMENT, ModuleNames.VoiceAnnouncement)
+        {
+        }
+
+        protected override void LoadPackages()
+        {
+            try
+            {
+                Items = CollectionViewSource.GetDefaultView(ServiceProxy.LocalService.GetVoiceAnnouncementPackages());
+            }
+            catch (Exception ex)
+            {
+                ExceptionHandler.Receive(ex);
+            }
+        }
+    }
+}
