@@ -23,6 +23,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 
 namespace Pritatro.CommonCPS.RadioManagement.Core
 {
@@ -247,7 +248,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
             // Only the Tasks pane is mapped, so a change key for any other DockPanelNames value
             // makes the indexer throw KeyNotFoundException.
             Dictionary<DockPanelNames, KeyValuePair<ContentPane, string>> pathNames = new Dictionary<DockPanelNames, KeyValuePair<ContentPane, string>>();
-            pathNames.Add(DockPanelNames.Tasks, new KeyValuePair<ContentPane, string>(cpnTasks, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_RMControl_Tasks));
+            pathNames.Add(DockPanelNames.TaskView, new KeyValuePair<ContentPane, string>(cpnTasks, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_RMControl_Tasks));
 
             DockPanelNames pane = changeData.Key;
             int referenceCount = changeData.Value;
@@ -318,7 +319,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
         {
             switch (dockPanelNames)
             {
-                case DockPanelNames.Tasks:
+                case DockPanelNames.TaskView:
                     if (!cpnTasks.IsActivePane)
                     {
                         cpnTasks.Activate();

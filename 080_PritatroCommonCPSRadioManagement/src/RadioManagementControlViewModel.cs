@@ -33,6 +33,7 @@ using System.Security;
 using System.Threading;
 using System.Windows;
 using Application = System.Windows.Forms.Application;
+using Utility = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility;
 
 namespace Pritatro.CommonCPS.RadioManagement.Core
 {
@@ -296,18 +297,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                     // they are next navigated to. An unlisted module gets no refresh.
                     switch (RuntimeInfo.ActiveMainModule)
                     {
-                        case ModuleNames.RADIO:
+                        case ModuleNames.Radio:
                             RadioManagementControl.RefreshInstance();
 
                             RMSearchBox.LoadSearchCache();
                             break;
-                        case ModuleNames.ASTROSYSTEM:
+                        case ModuleNames.ASTROSystem:
                             NavigatedContainerViewModelBase<Group, ASTROSystem.FilterOption>.Refresh();
                             break;
-                        case ModuleNames.ASTROOTARPROFILE:
+                        case ModuleNames.ASTROOtarProfile:
                             NavigatedContainerViewModelBase<Group, ASTROOtarProfile.FilterOption>.Refresh();
                             break;
-                        case ModuleNames.ASTRODATAPROFILE:
+                        case ModuleNames.ASTRODataProfile:
                             NavigatedContainerViewModelBase<Group, ASTRODataProfile.FilterOption>.Refresh();
                             break;
                     }
@@ -445,7 +446,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                 // failure while reading runtime state disables the command instead of throwing to
                 // the UI.
                 return RuntimeInfo.ModeIdentifier == ModeIdentifier.CPS2_0 &&
-                       RuntimeInfo.ActiveMainModule == ModuleNames.RADIO &&
+                       RuntimeInfo.ActiveMainModule == ModuleNames.Radio &&
                        RuntimeInfo.ActiveMainView == ViewNames.RADIOS_VIEW;
             }
             catch (Exception exception)
@@ -618,7 +619,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                             // On a new server without migration, the view is sent back to the
                             // radio module so that no page keeps showing data from the previous
                             // server.
-                            InteractionFactory.GetInstance().Redirect(ModuleNames.RADIO);
+                            InteractionFactory.GetInstance().Redirect(ModuleNames.Radio);
                         }
                     }
                     
@@ -1109,8 +1110,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
             // Printing requires both a printable view (the radio list or the license list) and a
             // non-empty source collection. A collection that contains anything other than
             // UIModelBase items counts as empty.
-            bool isRadioView = (RuntimeInfo.ActiveMainModule == ModuleNames.RADIO && RuntimeInfo.ActiveMainView == ViewNames.RADIOS_VIEW)
-                            || (RuntimeInfo.ActiveMainModule == ModuleNames.RADIOLICENSE && RuntimeInfo.ActiveMainView == ViewNames.RL_LICENSES_VIEW);
+            bool isRadioView = (RuntimeInfo.ActiveMainModule == ModuleNames.Radio && RuntimeInfo.ActiveMainView == ViewNames.RADIOS_VIEW)
+                            || (RuntimeInfo.ActiveMainModule == ModuleNames.RadioLicense && RuntimeInfo.ActiveMainView == ViewNames.RL_LICENSES_VIEW);
 
             // A data context that is not an ICollectionView has no items, so printing stays
             // disabled.
@@ -1237,7 +1238,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                 throw new CommonException(CommonErrorCode.RadioHasBeenDeleted, "radio has been deleted");
             }
 
-            NavigationHelper.Go(ModuleNames.RADIO, ViewNames.R_DETAILS_VIEW, navPara);
+            NavigationHelper.Go(ModuleNames.Radio, ViewNames.R_DETAILS_VIEW, navPara);
         }
 
         /// <summary>
@@ -1252,7 +1253,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
             List<string> navPara = new List<string>{"RadioID=" + (radio.ID).ToString(),
                 "SerialNumber=" + radio.SerialNumber /*if should redirect based on serial(ESN) number*/
                 };
-            NavigationHelper.Go(ModuleNames.RADIO, ViewNames.R_REPORTS_VIEW, navPara);
+            NavigationHelper.Go(ModuleNames.Radio, ViewNames.R_REPORTS_VIEW, navPara);
         }
         /// <summary>
         /// The OnShowConfirmationDialogRequested

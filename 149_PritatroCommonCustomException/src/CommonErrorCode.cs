@@ -460,6 +460,11 @@ namespace Pritatro.Common.CustomException
         RMC_NoWorkingCodeplug,
         RMC_NotEditOrExportNonExistingObject,
         RMC_Server_Client_Version_Incompatible,
+        // Core (080): its name for the version incompatibility that the server accessor reports;
+        // a radio gone from the server; a sign-in that timed out.
+        IncompatibleClientAndServer = RMC_Server_Client_Version_Incompatible,
+        RadioHasBeenDeleted,
+        TimeoutException,
         RMDiscoverInvalidChangePassword,
         RMDiscoverInvalidService,
         RMDiscoveryCreateServiceManagementChannelFailed,

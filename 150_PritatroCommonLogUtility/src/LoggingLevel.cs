@@ -9,6 +9,8 @@ namespace Pritatro.Common.LogUtility
         VERBOSE,
         Warn,
         Info,
+        // Core (080): its connection steps are logged at this level.
+        DEBUG,
         Error = ERROR,
         High = ERROR,
         CATASTROPHE = ERROR,
