@@ -184,6 +184,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The product whose settings open on the licence page (Common, 074); likewise two bits.
         PritatroEnabler = P25 | CEN,
         // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
-        AdaptixAdvisor = VCL | Zumo
+        AdaptixAdvisor = VCL | Zumo,
+        // The RadioNorth client, whose start (080) names its own components; two bits that no
+        // other family holds together.
+        RadioNorth = Pronto | R4
     }
 }
