@@ -7,6 +7,5 @@ namespace Pritatro.CommonCPS.ResourceRepository
     public partial class Resources
     {
         public const string Resource_Unknown = "Unknown";
-        public const string RMC_Title_ViewRadioDetails = "View Radio Details";
     }
 }

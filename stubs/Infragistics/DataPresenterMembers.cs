@@ -245,11 +245,6 @@ namespace Infragistics.Windows.DataPresenter
 
         public bool? ForceCellVirtualization { get; set; }
 
-        /// <summary>
-        /// The type the cells' editor edits the value as.
-        /// </summary>
-        public Type EditAsType { get; set; }
-
         public FieldAutoSizeOptions AutoSizeOptions { get; set; }
     }
 
@@ -371,23 +366,6 @@ namespace Infragistics.Windows.DataPresenter
             get { return Presenter != null && !Presenter.Items.Contains(DataItem); }
         }
 
-        /// <summary>
-        /// The layout of the presenter's fields; none for a record of no presenter.
-        /// </summary>
-        public FieldLayout FieldLayout
-        {
-            get { return Presenter == null ? null : Presenter.FieldLayouts.FirstOrDefault(); }
-        }
-
-        public object GetCellValue(Field field)
-        {
-            return Cells[field].Value;
-        }
-
-        public void SetCellValue(Field field, object value)
-        {
-            Cells[field].Value = value;
-        }
     }
 
     /// <summary>
