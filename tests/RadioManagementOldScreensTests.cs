@@ -37,7 +37,7 @@ namespace Tests
             Pritatro.CommonCPS.RadioManagement.SharedServices.IServerAccessor accessor = ServerAccessor.GetInstance();
             Assert.True(accessor.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
 
-            RadioSummary radio = accessor.AddRadio(new Radio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
+            RadioSummary radio = accessor.AddRadio(new APXRadio { SerialNumber = "SN-1", ModelNumber = "H98UCF9PW6AN" });
             BatchOperationJobContainer read = accessor.AddBatchJobContainer(new BatchOperationJobContainer { JobName = "Read radios", JobType = JobType.Read });
             ReadWriteJob job = accessor.AddReadWriteJob(read.Uuid, null, new JobRequest { RadioUuid = radio.Uuid, JobType = JobType.Read }, new ValidateEntitySet());
             Thread.Sleep(50);

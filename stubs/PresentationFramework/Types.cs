@@ -138,6 +138,19 @@ namespace System.Windows.Controls
     {
     }
 
+    // Named or derived from by the Radio Management client's controls and stand-ins.
+    public class ContextMenu
+    {
+    }
+
+    public class TabControl
+    {
+    }
+
+    public class HeaderedContentControl
+    {
+    }
+
     // The editor's feature pages (006, on AcpUI's page base) are loaded with AllFeatures, whose
     // features the editor's tests use under Mono.
     public class Page
