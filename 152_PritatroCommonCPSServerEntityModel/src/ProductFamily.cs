@@ -171,6 +171,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         MPT1327 = MOTOTRBO | Smalls,
         TETRA = DIMETAC | Pronto,
         RL = LSR | XiR,
+        CP200D = MOTOTRBO | VCL,
         Amp = AMP,
     }
 }
