@@ -44,12 +44,17 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return document != null && document.IsDocumentDirty();
         }
 
-        public void SaveChange(ITreeNode uiTreeNode)
+        public bool SaveChange(ITreeNode uiTreeNode)
         {
             IBLDocument document = GetDocument(uiTreeNode);
             BLEditSaveDataArg saveData = GenerateSaveData(uiTreeNode);
             IList<RecordSummary> summaries = ServerAccessor.GetInstance().ModifyDBRecords(saveData);
+            if (summaries == null)
+            {
+                return false;
+            }
             RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(document, summaries, saveData);
+            return true;
         }
 
         public Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily)
@@ -91,6 +96,125 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         {
             SetCategoryOpBase category = setCategory as SetCategoryOpBase;
             return category != null && category.CanAddOneSet(context);
+        }
+
+        public void AddOneSet(SetCategory setCategory, AddSetsContext context)
+        {
+            OpBase(setCategory).AddOneSet(context);
+        }
+
+        public bool CanPreAddMultipleSets(SetCategory setCategory)
+        {
+            return OpBase(setCategory).CanPreAddMultipleSets();
+        }
+
+        public AddSetsContext PreAddMultipleSets(SetCategory setCategory)
+        {
+            return OpBase(setCategory).PreAddMultipleSets();
+        }
+
+        public bool CanAddMultipleSets(SetCategory setCategory, AddMultipleSetsContext context)
+        {
+            return OpBase(setCategory).CanAddMultipleSets(context);
+        }
+
+        public int AddMultipleSets(SetCategory setCategory, AddMultipleSetsContext context)
+        {
+            return OpBase(setCategory).AddMultipleSets(context);
+        }
+
+        public bool CanRemoveSet(SetCategory setCategory, IList<Set> setList)
+        {
+            return OpBase(setCategory).CanRemoveSet(setList);
+        }
+
+        public void RemoveSet(SetCategory setCategory, IList<Set> setList)
+        {
+            OpBase(setCategory).RemoveSet(setList);
+        }
+
+        public bool CanPreAddOneSetCopies(SetCategory setCategory, Set set)
+        {
+            return OpBase(setCategory).CanPreAddOneSetCopies(set);
+        }
+
+        public AddSetCopiesContext PreAddOneSetCopiesContext(SetCategory setCategory, Set set)
+        {
+            return OpBase(setCategory).PreAddOneSetCopiesContext(set);
+        }
+
+        public bool PreAddOneSetCopies(SetCategory setCategory, Set set)
+        {
+            return OpBase(setCategory).PreAddOneSetCopies(set);
+        }
+
+        public bool CanAddOneSetCopies(SetCategory setCategory, AddSetCopiesContext context)
+        {
+            return OpBase(setCategory).CanAddOneSetCopies(context);
+        }
+
+        public int AddOneSetCopies(SetCategory setCategory, AddSetCopiesContext context)
+        {
+            return OpBase(setCategory).AddOneSetCopies(context);
+        }
+
+        public bool IsAutoSaveAfterAddedOneSetCopies(SetCategory setCategory)
+        {
+            return OpBase(setCategory).IsAutoSaveAfterAddedOneSetCopies();
+        }
+
+        public AddSetsContext PreAddOneSet(SetCategory setCategory)
+        {
+            return OpBase(setCategory).PreAddOneSet();
+        }
+
+        public bool CanMoveSet(SetCategory setCategory, Set set, int offSet)
+        {
+            return OpBase(setCategory).CanMoveSet(set, offSet);
+        }
+
+        public void MoveSet(SetCategory setCategory, Set set, int offSet)
+        {
+            OpBase(setCategory).MoveSet(set, offSet);
+        }
+
+        public bool CanPreCopyAndAssginSet(SetCategory setCategory, Set set)
+        {
+            return OpBase(setCategory).CanPreCopyAndAssginSet(set);
+        }
+
+        public CopyAndAssignSetContext PreCopyAndAssginSetContext(SetCategory setCategory, Set set)
+        {
+            return OpBase(setCategory).PreCopyAndAssginSetContext(set);
+        }
+
+        public bool PreCopyAndAssginSet(SetCategory setCategory, Set set)
+        {
+            return OpBase(setCategory).PreCopyAndAssginSet(set);
+        }
+
+        public bool CanCopyAndAssginSet(SetCategory setCategory, CopyAndAssignSetContext context)
+        {
+            return OpBase(setCategory).CanCopyAndAssginSet(context);
+        }
+
+        public bool CopyAngAssginSet(SetCategory setCategory, CopyAndAssignSetContext context)
+        {
+            return OpBase(setCategory).CopyAndAssginSet(context);
+        }
+
+        public bool PreCanCopySetFrom(SetCategory setCategory)
+        {
+            return OpBase(setCategory).PreCanCopySetFrom();
+        }
+
+        /// <summary>
+        /// The category as the one that does the set operations; every category of the editor's
+        /// tree is one.
+        /// </summary>
+        private static SetCategoryOpBase OpBase(SetCategory setCategory)
+        {
+            return (SetCategoryOpBase)setCategory;
         }
 
         public IList<string> GetRefSetAviTypeList(IRecSet recSet, string refFieldName)

@@ -31,7 +31,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// </summary>
         bool CanSaveSetTeleport(Set set);
 
-        void SaveChange(ITreeNode uiTreeNode);
+        bool SaveChange(ITreeNode uiTreeNode);
 
         void ClearSaveData(ITreeNode uiTreeNode);
 
@@ -85,5 +85,29 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// Stores the configuration's document on the server.
         /// </summary>
         void SaveConfig(UIModels.Configuration configuration);
+
+        // The set operations of the editor's commands, done by the set category they act on.
+        void AddOneSet(SetCategory setCategory, AddSetsContext context);
+        bool CanPreAddMultipleSets(SetCategory setCategory);
+        AddSetsContext PreAddMultipleSets(SetCategory setCategory);
+        bool CanAddMultipleSets(SetCategory setCategory, AddMultipleSetsContext context);
+        int AddMultipleSets(SetCategory setCategory, AddMultipleSetsContext context);
+        bool CanRemoveSet(SetCategory setCategory, IList<Set> setList);
+        void RemoveSet(SetCategory setCategory, IList<Set> setList);
+        bool CanPreAddOneSetCopies(SetCategory setCategory, Set set);
+        AddSetCopiesContext PreAddOneSetCopiesContext(SetCategory setCategory, Set set);
+        bool PreAddOneSetCopies(SetCategory setCategory, Set set);
+        bool CanAddOneSetCopies(SetCategory setCategory, AddSetCopiesContext context);
+        int AddOneSetCopies(SetCategory setCategory, AddSetCopiesContext context);
+        bool IsAutoSaveAfterAddedOneSetCopies(SetCategory setCategory);
+        AddSetsContext PreAddOneSet(SetCategory setCategory);
+        bool CanMoveSet(SetCategory setCategory, Set set, int offSet);
+        void MoveSet(SetCategory setCategory, Set set, int offSet);
+        bool CanPreCopyAndAssginSet(SetCategory setCategory, Set set);
+        CopyAndAssignSetContext PreCopyAndAssginSetContext(SetCategory setCategory, Set set);
+        bool PreCopyAndAssginSet(SetCategory setCategory, Set set);
+        bool CanCopyAndAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
+        bool CopyAngAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
+        bool PreCanCopySetFrom(SetCategory setCategory);
 }
 }
