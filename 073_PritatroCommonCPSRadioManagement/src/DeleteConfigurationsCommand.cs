@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             IList<Configuration> configs = (IList<Configuration>)paras[0];
 			//prompt the dialog
-            if (Interaction.ShowDeleteConfigConfirmationDialog())
+            if (Interaction.ShowDeleteConfigConfirmationDialog(configs.Count))
             {
                 DeleteConfigurationBatchOp batchOp = new DeleteConfigurationBatchOp(configs);
 

@@ -77,7 +77,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 // Nothing is deleted if the user declines the confirmation. The command still
                 // returns true.
-                if (Interaction.ShowDeleteTelePortSetsConfirmationDialog())
+                if (Interaction.ShowDeleteTelePortSetsConfirmationDialog(setList.Count))
                 {
                     var batchOp = new DeleteTelePortSetBatchOp(setList);
                     ExecuteBatchOp(batchOp);

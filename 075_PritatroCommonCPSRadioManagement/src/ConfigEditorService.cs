@@ -254,6 +254,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return ServerAccessor.GetInstance().GetSetSummary(setType, setName);
         }
 
+        public RecordSummary GetSetSummary(Guid setUuid)
+        {
+            return ServerAccessor.GetInstance().GetSetSummary(setUuid);
+        }
+
         /// <summary>
         /// The stored sets of the types given (under the parent set given), each with its fields
         /// and preload fields built when first read.

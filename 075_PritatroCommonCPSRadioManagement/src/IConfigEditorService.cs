@@ -49,6 +49,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         RecordSummary GetSetSummary(string setType, string setName);
 
+        RecordSummary GetSetSummary(Guid setUuid);
+
         ObservableCollection<Set> GetSetSummaries(List<string> setTypes);
 
         ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes);

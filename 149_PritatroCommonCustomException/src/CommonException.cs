@@ -8,6 +8,10 @@ namespace Pritatro.Common.CustomException
     [Serializable]
     public class CommonException : Exception
     {
+        public CommonException()
+        {
+        }
+
         public CommonException(string message)
             : base(message)
         {

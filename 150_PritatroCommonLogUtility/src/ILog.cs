@@ -26,5 +26,10 @@ namespace Pritatro.Common.LogUtility
         void EventInfo(string message);
 
         void WriteEventEntry(Exception e, LoggingLevel level = LoggingLevel.ERROR);
+
+        /// <summary>
+        /// An event of the client, written at the level given.
+        /// </summary>
+        void WriteEventEntry(string message, LoggingLevel level);
     }
 }

@@ -76,5 +76,10 @@ namespace Pritatro.Common.LogUtility
         {
             this.log.Logger.Log(typeof(Logger), this.log.Logger.Repository.LevelMap[level.ToString()], e.Message, e);
         }
+
+        public void WriteEventEntry(string message, LoggingLevel level)
+        {
+            this.log.Logger.Log(typeof(Logger), this.log.Logger.Repository.LevelMap[level.ToString()], message, null);
+        }
     }
 }
