@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
@@ -211,6 +212,98 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public bool PreCanCopySetFrom(SetCategory setCategory)
         {
             return OpBase(setCategory).PreCanCopySetFrom();
+        }
+
+        /// <summary>
+        /// Stored sets can be assigned to the category when its record set takes a set of the
+        /// server's pool (in a full single-instance category, in place of its one set).
+        /// </summary>
+        public bool PreCanAssignSet(SetCategory setCategory)
+        {
+            return setCategory.RecSet != null
+                && ConfigEditorUtility.CanAssignCopySetFromServerPool(setCategory.RecSet, null, SingleInstanceUUID(setCategory));
+        }
+
+        public bool CanAssignSets(SetCategory setCategory, IList<Set> sets)
+        {
+            return setCategory.RecSet != null
+                && ConfigEditorUtility.CanAssignCopySetFromServerPool(setCategory.RecSet, sets, SingleInstanceUUID(setCategory));
+        }
+
+        private static string SingleInstanceUUID(SetCategory setCategory)
+        {
+            return ConfigEditorUtility.IsSetCategorySingleInstanceAndReachedMaxNum(setCategory)
+                ? setCategory.RecSet[0].UUID : string.Empty;
+        }
+
+        /// <summary>
+        /// The stored sets of the category's type that it does not hold yet, loaded page by page.
+        /// </summary>
+        public ObservableCollectionFast<Set> GetAssignSets(SetCategory setCategory)
+        {
+            return new AssignSetsViewCache(null, setCategory);
+        }
+
+        /// <summary>
+        /// A stored set that the editor lets edit can be deleted.
+        /// </summary>
+        public bool CanDelete(Set set)
+        {
+            return set != null && set.ID.HasValue && set.IsEditable;
+        }
+
+        public bool CanDelete(Configuration configuration)
+        {
+            return configuration != null && configuration.ID.HasValue;
+        }
+
+        /// <summary>
+        /// Only a configuration the server holds is opened in the editor.
+        /// </summary>
+        public bool CanEdit(Configuration configuration)
+        {
+            return configuration != null && configuration.ID.HasValue;
+        }
+
+        public ObservableCollection<Configuration> GetParentConfigurations(Guid topSetId)
+        {
+            return new ParentConfigurationViewCache(topSetId);
+        }
+
+        /// <summary>
+        /// The stored sets that refer to the set, each with its fields built when first read.
+        /// </summary>
+        public ObservableCollection<Set> GetSetsReferingThisSet(Set set)
+        {
+            return ToSets(ServerAccessor.GetInstance().GetReferingSetSummaries(set.ID.Value, Server.CommonDBConstants.RelationType.Child));
+        }
+
+        /// <summary>
+        /// The stored query's condition tree, null when the server holds no such query.
+        /// </summary>
+        public QueryCondition GetQueryCondition(Guid? queryId)
+        {
+            QuerySummary summary;
+            QueryNode node = ServerAccessor.GetInstance().GetQueryNode(queryId, out summary);
+            return node == null || summary == null ? null : node.ToUiModel(summary.QueryType);
+        }
+
+        /// <summary>
+        /// Adds the ".dbn" extension of configuration archives unless the name has it already.
+        /// </summary>
+        public string AddFileSuffixForExportConfiguration(string fileName)
+        {
+            return fileName.EndsWith(".dbn", StringComparison.OrdinalIgnoreCase) ? fileName : fileName.TrimEnd('.') + ".dbn";
+        }
+
+        public IBLDocument OpenConfiguration(Server.EntityModel.Configuration configuration)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().OpenConfiguration(configuration);
+        }
+
+        public Server.EntityModel.Configuration ConvertDocument(IBLDocument document, Server.EntityModel.GenericModel.ConfigurationArgs.ConfigurationOriginalRadioInformation originalInfo)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().ConvertDocument(document, originalInfo);
         }
 
         /// <summary>

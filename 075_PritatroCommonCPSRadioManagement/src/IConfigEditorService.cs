@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 
@@ -121,5 +122,19 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         bool CanCopyAndAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
         bool CopyAngAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
         bool PreCanCopySetFrom(SetCategory setCategory);
+
+        // The assign, delete, related-set, query and export operations of the editor's commands.
+        bool PreCanAssignSet(SetCategory setCategory);
+        bool CanAssignSets(SetCategory setCategory, IList<Set> sets);
+        ObservableCollectionFast<Set> GetAssignSets(SetCategory setCategory);
+        bool CanDelete(Set set);
+        bool CanDelete(UIModels.Configuration configuration);
+        bool CanEdit(UIModels.Configuration configuration);
+        ObservableCollection<UIModels.Configuration> GetParentConfigurations(Guid topSetId);
+        ObservableCollection<Set> GetSetsReferingThisSet(Set set);
+        QueryCondition GetQueryCondition(Guid? queryId);
+        string AddFileSuffixForExportConfiguration(string fileName);
+        IBLDocument OpenConfiguration(Server.EntityModel.Configuration configuration);
+        Server.EntityModel.Configuration ConvertDocument(IBLDocument document, Server.EntityModel.GenericModel.ConfigurationArgs.ConfigurationOriginalRadioInformation originalInfo);
 }
 }

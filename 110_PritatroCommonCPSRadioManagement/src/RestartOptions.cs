@@ -13,6 +13,16 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// <summary>
         /// restart after saving password
         /// </summary>
-        Later
+        Later,
+
+        /// <summary>
+        /// restart the application after a log setting change
+        /// </summary>
+        Restart,
+
+        /// <summary>
+        /// keep the application running after a log setting change
+        /// </summary>
+        OiptionNoRestart
     }
 }

@@ -25,5 +25,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// </summary>
         Failed,
         Info,
+
+        /// <summary>
+        /// Checked and found nothing to report
+        /// </summary>
+        Ok,
     }
 }
