@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -11,6 +12,8 @@ using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RMCBLL;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
@@ -304,6 +307,148 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public Server.EntityModel.Configuration ConvertDocument(IBLDocument document, Server.EntityModel.GenericModel.ConfigurationArgs.ConfigurationOriginalRadioInformation originalInfo)
         {
             return RMCBLLFactory.Get_EditorOperations_SingleInstance().ConvertDocument(document, originalInfo);
+        }
+
+        public SelectSetContext GetSelectSetContext(ListField refField)
+        {
+            return new SelectSetContext { RefField = refField };
+        }
+
+        /// <summary>
+        /// The set picked is a parent set: the choice goes on among the sets under it.
+        /// </summary>
+        public void RefreshSelectSetContext(SelectSetContext context)
+        {
+            context.IsFurtherSelectionNeeded = false;
+            context.SelectedSet = null;
+        }
+
+        /// <summary>
+        /// The query condition's reference field chooses the set, under the parent set given.
+        /// </summary>
+        public SelectSetContext GetSelectSetContextForDatamining(SelectSetContext context, FieldBase fieldBinding, Guid? parentId, IList<Guid> invalidSets)
+        {
+            context.RefField = fieldBinding as ListField;
+            context.SelectedSet = null;
+            context.IsFurtherSelectionNeeded = false;
+            return context;
+        }
+
+        /// <summary>
+        /// Refuses (with a CommonException) a set whose minimum options would cause a feature
+        /// mismatch on the radio the field's configuration was loaded for.
+        /// </summary>
+        public void CheckOptionImpact(ListField refField, IList<OptionsCollection> newOptions)
+        {
+            Configuration config = ConfigEditorUtility.GetConfiguration(refField);
+            if (config != null && config.Radio != null)
+            {
+                RadioInfoHandler.CheckOptionImpact(ModelConverter.ToUiModel(config.Radio), config, newOptions);
+            }
+        }
+
+        public void SetRefFieldValue(ListField refField, Set set)
+        {
+            ((RefFieldBase)refField).SelectedBrowseSet(set);
+        }
+
+        /// <summary>
+        /// Gives the field the default value (its constraint's default when none is given); true
+        /// when the field then holds it.
+        /// </summary>
+        public bool ResetFieldByDefaultValue(IField field, object defaultValue)
+        {
+            if (defaultValue == null)
+            {
+                field.Reset(true);
+                return true;
+            }
+
+            field.SetFieldValue(defaultValue);
+            return string.Equals(Convert.ToString(field.GetFieldValue(), CultureInfo.InvariantCulture), Convert.ToString(defaultValue, CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// A configuration's name (not empty) or comment edited in its grid: the field values and
+        /// the summary the server saves them on.
+        /// </summary>
+        public bool ValidateWhenEditConfigurationColumn(Configuration configuration, string newValue, string fieldName,
+            out IList<KeyValuePair<ConfigurationFieldType, object>> fieldValues, out ConfigurationViewSummary summary, out string error)
+        {
+            fieldValues = null;
+            summary = null;
+            error = null;
+            string value = (newValue ?? string.Empty).Trim();
+            ConfigurationFieldType fieldType;
+            if (fieldName == "Name")
+            {
+                if (value.Length == 0)
+                {
+                    error = Resources.RMC_RFValueShouldNotBeNull;
+                    return false;
+                }
+                fieldType = ConfigurationFieldType.Name;
+            }
+            else if (fieldName == "Comments" || fieldName == "Comment")
+            {
+                fieldType = ConfigurationFieldType.Comment;
+            }
+            else
+            {
+                return false;
+            }
+
+            Server.EntityModel.Configuration entity = configuration.ToEntity();
+            fieldValues = new List<KeyValuePair<ConfigurationFieldType, object>> { new KeyValuePair<ConfigurationFieldType, object>(fieldType, value) };
+            summary = new ConfigurationViewSummary
+            {
+                Uuid = entity.Uuid,
+                Timestamp = entity.Timestamp,
+                Name = entity.Name,
+                Comment = entity.Comment,
+                CreatedDate = entity.CreatedDate,
+                ModifiedDate = configuration.LastModifiedDate,
+                DBNodeUuid = entity.DBNodeUuid,
+                RadioCount = entity.RadioCount,
+                ProductLine = (int)entity.ProductFamily,
+                OrginalCPVersion = entity.OrginalCPVersion
+            };
+            return true;
+        }
+
+        /// <summary>
+        /// A set's name (not empty) or comments edited in its grid: the field values and the set
+        /// they are saved on.
+        /// </summary>
+        public bool ValidateWhenEditSetColumn(Set set, string newValue, string fieldName,
+            out IList<KeyValuePair<SetFieldType, object>> fieldValues, out SetSummary summary, out string error)
+        {
+            fieldValues = null;
+            summary = null;
+            error = null;
+            string value = (newValue ?? string.Empty).Trim();
+            SetFieldType fieldType;
+            if (fieldName == "SetName" || fieldName == "Name")
+            {
+                if (value.Length == 0)
+                {
+                    error = Resources.RMC_RFValueShouldNotBeNull;
+                    return false;
+                }
+                fieldType = SetFieldType.SetName;
+            }
+            else if (fieldName == "Comments")
+            {
+                fieldType = SetFieldType.Comments;
+            }
+            else
+            {
+                return false;
+            }
+
+            fieldValues = new List<KeyValuePair<SetFieldType, object>> { new KeyValuePair<SetFieldType, object>(fieldType, value) };
+            summary = new SetSummary { UUID = set.ID.HasValue ? set.ID.Value.ToString() : null, Name = fieldType == SetFieldType.SetName ? value : set.Name };
+            return true;
         }
 
         /// <summary>

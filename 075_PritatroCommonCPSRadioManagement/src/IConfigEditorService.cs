@@ -136,5 +136,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         string AddFileSuffixForExportConfiguration(string fileName);
         IBLDocument OpenConfiguration(Server.EntityModel.Configuration configuration);
         Server.EntityModel.Configuration ConvertDocument(IBLDocument document, Server.EntityModel.GenericModel.ConfigurationArgs.ConfigurationOriginalRadioInformation originalInfo);
+
+        // The reference field's set choice, a field's reset and the column edits of the grids.
+        SelectSetContext GetSelectSetContext(ListField refField);
+        void RefreshSelectSetContext(SelectSetContext context);
+        SelectSetContext GetSelectSetContextForDatamining(SelectSetContext context, FieldBase fieldBinding, Guid? parentId, IList<Guid> invalidSets);
+        void CheckOptionImpact(ListField refField, IList<OptionsCollection> newOptions);
+        void SetRefFieldValue(ListField refField, Set set);
+        bool ResetFieldByDefaultValue(IField field, object defaultValue);
+        bool ValidateWhenEditConfigurationColumn(UIModels.Configuration configuration, string newValue, string fieldName, out IList<KeyValuePair<Server.CommonDBConstants.ConfigurationFieldType, object>> fieldValues, out ConfigurationViewSummary summary, out string error);
+        bool ValidateWhenEditSetColumn(Set set, string newValue, string fieldName, out IList<KeyValuePair<Server.CommonDBConstants.SetFieldType, object>> fieldValues, out SetSummary summary, out string error);
 }
 }

@@ -72,6 +72,19 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         /// <summary>
+        /// An ASTRO model number that starts with "H" is a portable's.
+        /// </summary>
+        public bool ASTRO_IsPortable(string modelNumber)
+        {
+            return modelNumber != null && modelNumber.StartsWith("H", StringComparison.Ordinal);
+        }
+
+        public ConfigurationViewSummary EditConfigurationFields(ConfigurationViewSummary configuration, IList<KeyValuePair<Server.CommonDBConstants.ConfigurationFieldType, object>> fieldValues)
+        {
+            return ServerAccessor.GetInstance().EditConfiguration(configuration.Uuid, fieldValues, ValidateEntityBuilder.BuildBasicEntitySet(configuration));
+        }
+
+        /// <summary>
         /// The configuration's ID and the timestamp the client read, which the server checks.
         /// </summary>
         private static ConfigurationViewSummary ToSummary(Configuration configuration)

@@ -59,5 +59,15 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// name, its sets' names ending with the suffix; the new configuration's summary.
         /// </summary>
         ConfigurationViewSummary ImportConfiguration(Guid jobContainerUuid, Configuration configuration, SyncData syncData, string name, string setSuffix);
+
+        /// <summary>
+        /// Whether an ASTRO model number is a portable's (a mobile's otherwise).
+        /// </summary>
+        bool ASTRO_IsPortable(string modelNumber);
+
+        /// <summary>
+        /// Saves the field values on the stored configuration; its new summary.
+        /// </summary>
+        ConfigurationViewSummary EditConfigurationFields(ConfigurationViewSummary configuration, IList<KeyValuePair<Server.CommonDBConstants.ConfigurationFieldType, object>> fieldValues);
     }
 }

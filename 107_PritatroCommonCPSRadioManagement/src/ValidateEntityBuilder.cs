@@ -99,7 +99,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         }
 
-        private static ValidateEntitySet BuildBasicEntitySet(ConfigurationViewSummary configuration)
+        internal static ValidateEntitySet BuildBasicEntitySet(ConfigurationViewSummary configuration)
         {
             ValidateEntitySet validateEntitySetForCfg = new ValidateEntitySet();
             validateEntitySetForCfg.RelatedObject = configuration.Uuid;

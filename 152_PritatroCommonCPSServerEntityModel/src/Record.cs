@@ -77,6 +77,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string UUID { get; set; }
 
+        public RSExtentions Extention { get; set; }
+
         public byte[] Timestamp { get; set; }
 
         public string SetName { get; set; }

@@ -578,6 +578,17 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 {
     public enum ConfigurationFieldType
     {
+        Name,
+        Comment
+    }
+
+    /// <summary>
+    /// The fields of a stored set that its grid column edits change.
+    /// </summary>
+    public enum SetFieldType
+    {
+        SetName,
+        Comments
     }
 
     public enum DatamingQuerySummaryFieldType
