@@ -79,7 +79,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 {
                     Radio = new PCRRadio(),
                 };
-                context.PasswordPolicyList = (LocalServiceProxy.GetInstance().LocalService as PCRLocalService).GetPasswordPolicyList();
+                context.PasswordPolicyList = (LocalServiceProxy.GetInstance().LocalService as IPCRLocalService).GetPasswordPolicyList();
                 ICollection radios = paras[0] as ICollection;
                var selectedRadios = radios.Cast<PCRRadio>().ToList();
                 // The dialog works on clones, so edits made there do not touch the radios in the
@@ -90,7 +90,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 {
                     // Details are read fresh by serial number, so a radio deleted or locked by
                     // another user surfaces here.
-                    radioDetails = (LocalServiceProxy.GetInstance().LocalService as PCRLocalService).GetRadioDetailsBySerialNumber(selectedRadiosClone[0].SerialNumber);
+                    radioDetails = (LocalServiceProxy.GetInstance().LocalService as IPCRLocalService).GetRadioDetailsBySerialNumber(selectedRadiosClone[0].SerialNumber);
                 }
                 catch (CommonException ex)
                 {

@@ -26,7 +26,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             IList<RadioBase> radios = selRadios.Cast<RadioBase>().ToList();
             try
             {
-                canExecute = (UIValidateService as PCRUIValidaionService).CanUpgradeFirmware(radios);
+                canExecute = (UIValidateService as IPCRUIValidaionService).CanUpgradeFirmware(radios);
             }
             catch
             {

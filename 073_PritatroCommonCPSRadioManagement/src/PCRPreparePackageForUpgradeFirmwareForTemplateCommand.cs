@@ -28,7 +28,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 try
                 {
                     IPCRLocalService pcrLocalService = this.LocalService as IPCRLocalService;
-                    retVal = (this.UIValidateService as PCRUIValidaionService).CanUpgradeFirmware(selectTemplates);
+                    retVal = (this.UIValidateService as IPCRUIValidaionService).CanUpgradeFirmware(selectTemplates);
                 }
                 catch
                 {

@@ -43,6 +43,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         void PrepareRadioSystemValue(PCRSystem oldSystem, string editedFieldName, object newValue, out IList<KeyValuePair<PCRRadioSystemFieldType, object>> fieldValues, out Radio validateRadio);
 
 
+        /// <summary>
+        /// The password policies a PCR radio's codeplug password may follow.
+        /// </summary>
+        ObservableCollection<PCRPasswordPolicy> GetPasswordPolicyList();
+
         ObservableCollection<PCRManageSystem> GetDMR3Systems();
         ObservableCollection<PCRSACSiteSelection> GetSACSiteSelections(string systemUuid);
         ObservableCollection<PCRSACSelSite> GetDMR3SitesBySystem(string systemUuid);

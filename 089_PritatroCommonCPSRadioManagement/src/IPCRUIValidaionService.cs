@@ -20,5 +20,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         bool ValidateDMR3AuthenticationKey(string ID, out string error);
 
         bool ValidateNewIPProsystem(IPProgramSystem sys, out string error);
+
+        /// <summary>
+        /// Whether the templates, or the radios, can take a firmware upgrade together.
+        /// </summary>
+        bool CanUpgradeFirmware(System.Collections.Generic.IList<PCRTemplate> selectedTemplates);
+
+        bool CanUpgradeFirmware(System.Collections.Generic.IList<RadioBase> selectedRadios);
     }
 }

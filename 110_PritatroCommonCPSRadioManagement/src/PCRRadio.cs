@@ -191,6 +191,45 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        public bool PasswordPerDevice
+        {
+            get { return this.Summary.PasswordPerDevice; }
+            set
+            {
+                if (value != this.Summary.PasswordPerDevice)
+                {
+                    this.Summary.PasswordPerDevice = value;
+                    RaisePropertyChanged(() => PasswordPerDevice);
+                }
+            }
+        }
+
+        public PCRPasswordPolicy PasswordPolicy
+        {
+            get { return this.Summary.PasswordPolicy; }
+            set
+            {
+                if (value != this.Summary.PasswordPolicy)
+                {
+                    this.Summary.PasswordPolicy = value;
+                    RaisePropertyChanged(() => PasswordPolicy);
+                }
+            }
+        }
+
+        public int? MaxAttempts
+        {
+            get { return this.Summary.MaxAttempts; }
+            set
+            {
+                if (value != this.Summary.MaxAttempts)
+                {
+                    this.Summary.MaxAttempts = value;
+                    RaisePropertyChanged(() => MaxAttempts);
+                }
+            }
+        }
+
         public int? PasswordRemainAttempts
         {
             get { return this.Summary.PasswordRemainAttempts; }

@@ -112,6 +112,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public LinkType LinkType { get; set; }
 
+        public string SubscriberIP { get; set; }
+
+        public int? SubscriberPort { get; set; }
+
+        public string FiveToneId { get; set; }
+
+        public string AccessoryIP { get; set; }
+
         /// <summary>
         /// The firmware and codeplug pair the codeplug was made for.
         /// </summary>

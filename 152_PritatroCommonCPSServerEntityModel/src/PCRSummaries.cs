@@ -85,6 +85,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int? PasswordRemainAttempts { get; set; }
 
         public string CodeplugPassword { get; set; }
+
+        public bool PasswordPerDevice { get; set; }
+
+        public PCRPasswordPolicy PasswordPolicy { get; set; }
+
+        /// <summary>
+        /// The wrong password entries the radio allows before it locks.
+        /// </summary>
+        public int? MaxAttempts { get; set; }
     }
 
     /// <summary>

@@ -211,6 +211,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class PasswordInfo
     {
+        /// <summary>
+        /// The radio whose codeplug password changes.
+        /// </summary>
+        public Guid Id { get; set; }
+
+        public string CodeplugPasswordForValidate { get; set; }
+
+        public string CodeplugPasswordForWrite { get; set; }
+
+        public bool PasswordPerDevice { get; set; }
+    }
+
+    /// <summary>
+    /// A PCR radio's password change, with its policy and the wrong entries it allows.
+    /// </summary>
+    [Serializable]
+    public class PCRPasswordInfo : PasswordInfo
+    {
+        public int MaxAttempts { get; set; }
+
+        public PCRPasswordPolicy PasswordPolicy { get; set; }
     }
 
     /// <summary>
