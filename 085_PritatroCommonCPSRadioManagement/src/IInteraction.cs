@@ -414,6 +414,10 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         string ShowSaveFileDialogForExportHomeSet(string fileName);
 
+        void ShowImportPCRFirmwaresDialog(ImportPCRFirmwaresContext context);
+
+        void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext context);
+
         void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }

@@ -1762,6 +1762,16 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return eventParameter.IsSuccess ? eventParameter.FileName : null;
         }
 
+        public void ShowImportPCRFirmwaresDialog(ImportPCRFirmwaresContext context)
+        {
+            this.eventAggregator.GetEvent<ShowImportPCRFirmwaresDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectPCRLanguagePackDialogRequestedEvent>().Publish(context);
+        }
+
         public void ShowImportConfigurationDialog(ImportConfigurationContext context)
         {
             this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);

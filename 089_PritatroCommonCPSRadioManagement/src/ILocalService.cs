@@ -171,15 +171,20 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             List<EIDDetail> selectedEIDDetails, int featureType = 0);
 
         /// <summary>
-        /// Fills the caller's collection with at most maxCount of the group's system controllers
-        /// that can take the selected capacity licence entitlements.
+        /// The server's latest PCR language packs of the family.
         /// </summary>
+        ObservableCollection<LanguagePack> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
+
         /// <summary>
         /// Whether the IP program systems may be deleted: there are some, and a service that
         /// deletes them.
         /// </summary>
         bool CanDeleteIPProgramSystems(IList<UIModels.IPProgramSystem> systems);
 
+        /// <summary>
+        /// Fills the caller's collection with at most maxCount of the group's system controllers
+        /// that can take the selected capacity licence entitlements.
+        /// </summary>
         void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
             List<EIDDetail> selectedEIDDetails, int maxCount);
         #endregion

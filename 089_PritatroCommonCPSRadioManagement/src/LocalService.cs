@@ -292,6 +292,15 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
         }
 
+        /// <summary>
+        /// The server's latest PCR language packs of the family.
+        /// </summary>
+        public ObservableCollection<LanguagePack> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily)
+        {
+            return new ObservableCollection<LanguagePack>(ServerAccessor.GetInstance().GetPCRLanguagePackLatestByFamily(languagePackFamily)
+                .Select(summary => new LanguagePack(summary)));
+        }
+
         public bool CanDeleteIPProgramSystems(IList<UIModels.IPProgramSystem> systems)
         {
             // The ASTRO container has no IP program system service (a PCR one), so nothing is deleted.
