@@ -19,7 +19,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             // Both casts use "as"; a mismatched service or model gives null and fails inside
             // whichever branch matches the property name.
-            PCRUIValidaionService service = ValidationServiceFactory.Instance.UIValidateService as PCRUIValidaionService;
+            IPCRUIValidaionService service = ValidationServiceFactory.Instance.UIValidateService as IPCRUIValidaionService;
 
             PCRRadio device = uiModel as PCRRadio;
 

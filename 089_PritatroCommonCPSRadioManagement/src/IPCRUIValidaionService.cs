@@ -27,5 +27,20 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         bool CanUpgradeFirmware(System.Collections.Generic.IList<PCRTemplate> selectedTemplates);
 
         bool CanUpgradeFirmware(System.Collections.Generic.IList<RadioBase> selectedRadios);
+
+        /// <summary>
+        /// The checks of a PCR radio's identifiers and addresses; false means the error text is set.
+        /// </summary>
+        bool ValidateSerialNumber(string serialNumber, out string error);
+
+        bool ValidateRadioAlias(string alias, out string error);
+
+        bool ValidateCAI(int? CAI, out string error);
+
+        bool ValidateRadioID(int? RadioId, out string error);
+
+        bool ValidateRadioIP(PCRRadio radio, out string error, bool autoCorrect = true);
+
+        bool ValidateRadioPort(PCRRadio radio, out string error);
     }
 }
