@@ -37,7 +37,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // Link info may be null, in which case the context keeps its default link types.
             LESystemLinkInfo LEInfo = ServerAccessor.GetInstance(true).GetPCRLESystemLinkInfo(pcrRadio.SerialNumber);
             // The result is not used in this method.
-            SystemInfo systemInfo = ServerAccessor.GetInstance(true).GetPCRDMR3SystemInfo(pcrRadio.SerialNumber);
+            DMR3SystemSummary systemInfo = ServerAccessor.GetInstance(true).GetPCRDMR3SystemInfo(pcrRadio.SerialNumber);
             prepareContext.CAI = pcrRadio.CAI;
             prepareContext.RadioID = pcrRadio.RadioId;
             // The password always starts empty.

@@ -649,6 +649,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
         IList<PCRRadioSystemSummary> GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid);
         IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
+        LESystemLinkInfo GetPCRLESystemLinkInfo(string serialNumber);
+        DMR3SystemSummary GetPCRDMR3SystemInfo(string serialNumber);
         IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
         int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
         int GetIPProgramSystemsCount();

@@ -390,6 +390,34 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
+        public LESystemLinkInfo GetPCRLESystemLinkInfo(string serialNumber)
+        {
+            try
+            {
+                return RMServer.GetPCRLESystemLinkInfo(serialNumber);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRLESystemLinkInfo", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public DMR3SystemSummary GetPCRDMR3SystemInfo(string serialNumber)
+        {
+            try
+            {
+                return RMServer.GetPCRDMR3SystemInfo(serialNumber);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:GetPCRDMR3SystemInfo", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
         public IList<IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length)
         {
             try

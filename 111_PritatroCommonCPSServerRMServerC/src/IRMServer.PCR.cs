@@ -157,6 +157,20 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
 
         /// <summary>
+        /// How the PCR radio of the serial number is linked to its system; null when it is not.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        LESystemLinkInfo GetPCRLESystemLinkInfo(string serialNumber);
+
+        /// <summary>
+        /// The DMR tier 3 system the PCR radio of the serial number is on; null when none.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        DMR3SystemSummary GetPCRDMR3SystemInfo(string serialNumber);
+
+        /// <summary>
         /// The IP programming systems every one of the radios can be put on, a page of them.
         /// </summary>
         [OperationContract]

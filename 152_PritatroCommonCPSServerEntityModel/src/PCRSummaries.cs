@@ -260,6 +260,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     /// <summary>
+    /// How a PCR radio is linked to its system.
+    /// </summary>
+    [Serializable]
+    public class LESystemLinkInfo
+    {
+        public LinkType? linkType { get; set; }
+    }
+
+    /// <summary>
     /// A DMR tier 3 system whose SAC and TGSA records the server keeps; AuthenticationRequired is
     /// "True" or "False".
     /// </summary>

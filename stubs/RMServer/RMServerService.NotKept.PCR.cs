@@ -33,6 +33,8 @@ namespace RMServer
         IList<DMR3SiteSummary> IRMServer.GetDMR3SitesBySystem(Guid systemUuid) => throw NotKept();
         IList<PCRRadioSystemSummary> IRMServer.GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid) => throw NotKept();
         IList<PCRLanguagePackSummary> IRMServer.GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily) => throw NotKept();
+        LESystemLinkInfo IRMServer.GetPCRLESystemLinkInfo(string serialNumber) => throw NotKept();
+        DMR3SystemSummary IRMServer.GetPCRDMR3SystemInfo(string serialNumber) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length) => throw NotKept();
         int IRMServer.GetMatchedIPProgramSystemCount(List<Guid> radioUuids) => throw NotKept();
         int IRMServer.GetIPProgramSystemsCount() => throw NotKept();
