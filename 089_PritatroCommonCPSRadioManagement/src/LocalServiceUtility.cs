@@ -568,6 +568,14 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return list;
         }
 
+        /// <summary>
+        /// Whether a firmware upgrade may put an older firmware on a radio, as the user set it.
+        /// </summary>
+        public static bool IsAllowDowngrade()
+        {
+            return UserConfig.Settings.AllowFirmwareDowngrade;
+        }
+
         #region Home set files
 
         /// <summary>

@@ -22,5 +22,15 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // count entries.
             return ServerAccessor.GetInstance(true, false).GetReferencedRadiosbyTemplateList(templateUuidList, startIndex, count);
         }
+
+        public Dictionary<EntitySummary, RadioSummary> GetMatchedReferenceRadiosForUpgrade(List<System.Guid> templateUuidList, System.Guid firmwareUuid, bool isAllowDowngrade, int startIndex, int count)
+        {
+            return ServerAccessor.GetInstance(true, false).GetMatchedReferenceRadiosForUpgrade(templateUuidList, firmwareUuid, isAllowDowngrade, startIndex, count);
+        }
+
+        public int GetUpgradeMatchedMatrixRadiosCount(List<System.Guid> templateUuidList, System.Guid firmwareUuid, bool isAllowDowngrade)
+        {
+            return ServerAccessor.GetInstance(true, false).GetUpgradeMatchedMatrixRadiosCount(templateUuidList, firmwareUuid, isAllowDowngrade);
+        }
     }
 }

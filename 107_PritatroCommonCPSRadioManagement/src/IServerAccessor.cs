@@ -651,6 +651,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
         LESystemLinkInfo GetPCRLESystemLinkInfo(string serialNumber);
         DMR3SystemSummary GetPCRDMR3SystemInfo(string serialNumber);
+        Dictionary<EntitySummary, RadioSummary> GetMatchedReferenceRadiosForUpgrade(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade, int startIndex, int count);
+        int GetUpgradeMatchedMatrixRadiosCount(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade);
         IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
         int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
         int GetIPProgramSystemsCount();

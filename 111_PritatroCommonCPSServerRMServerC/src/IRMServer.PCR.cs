@@ -171,6 +171,18 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         DMR3SystemSummary GetPCRDMR3SystemInfo(string serialNumber);
 
         /// <summary>
+        /// The PCR radios of the templates that can take the firmware (an older one too when
+        /// downgrading is allowed), each with its template, a page of them.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        Dictionary<EntitySummary, RadioSummary> GetMatchedReferenceRadiosForUpgrade(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade, int startIndex, int count);
+
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        int GetUpgradeMatchedMatrixRadiosCount(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade);
+
+        /// <summary>
         /// The IP programming systems every one of the radios can be put on, a page of them.
         /// </summary>
         [OperationContract]

@@ -35,6 +35,8 @@ namespace RMServer
         IList<PCRLanguagePackSummary> IRMServer.GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily) => throw NotKept();
         LESystemLinkInfo IRMServer.GetPCRLESystemLinkInfo(string serialNumber) => throw NotKept();
         DMR3SystemSummary IRMServer.GetPCRDMR3SystemInfo(string serialNumber) => throw NotKept();
+        Dictionary<EntitySummary, RadioSummary> IRMServer.GetMatchedReferenceRadiosForUpgrade(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade, int startIndex, int count) => throw NotKept();
+        int IRMServer.GetUpgradeMatchedMatrixRadiosCount(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length) => throw NotKept();
         int IRMServer.GetMatchedIPProgramSystemCount(List<Guid> radioUuids) => throw NotKept();
         int IRMServer.GetIPProgramSystemsCount() => throw NotKept();

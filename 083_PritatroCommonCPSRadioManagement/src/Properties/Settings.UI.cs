@@ -6,6 +6,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Global.Properties
     public sealed partial class Settings
     {
         /// <summary>
+        /// Whether a firmware upgrade may put an older firmware on a radio; off until the user
+        /// allows it.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool AllowFirmwareDowngrade
+        {
+            get { return (bool)this["AllowFirmwareDowngrade"]; }
+            set { this["AllowFirmwareDowngrade"] = value; }
+        }
+
+        /// <summary>
         /// The dealer's header lines of the configuration report (left, middle, right); empty
         /// until the user sets them.
         /// </summary>
