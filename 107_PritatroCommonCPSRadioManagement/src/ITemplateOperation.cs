@@ -81,6 +81,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// The language index is nullable, so callers may pass no index at all.
         /// </summary>
         bool CheckIsSupportedLanguagePack(string fwVersion, int? languageIndex);
+
+        /// <summary>
+        /// Whether the CPS knows the PCR model number.
+        /// </summary>
+        bool AnslysisPCRModelNumber(string modelNumber);
     }
 
     /// <summary>

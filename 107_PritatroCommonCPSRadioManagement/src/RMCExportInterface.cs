@@ -89,6 +89,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         public event EventHandler<AstroUpgradeFWCompatibleCheckEventArgs> AstroUpgradeFWVerCompatibleCheckEvtHandler;
 
+        public event EventHandler<PcrLanguagePackCompatibleCheckEventArgs> PcrLanguagePackCompatibleCheckEvtHandler;
+
+        public event EventHandler<PcrModelNumberAnalysisEventArgs> PcrModelNumberAnalysisEvtHandler;
+
         public event EventHandler<AnalysisPackageEventArgs> AnalysisPackageEvtHandler;
 
         public event EventHandler<ListLpPackageEventArgs> LanguagePackInfosEvtHandler;
@@ -544,6 +548,22 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 return e.IsSupported;
             }
             return false;
+        }
+
+        public bool CheckPcrLanguagePackCompatible(LanguagePackFamily family, string locale, string codeplugVersion)
+        {
+            // Returns false, meaning not compatible, when no handler is registered.
+            PcrLanguagePackCompatibleCheckEventArgs e = new PcrLanguagePackCompatibleCheckEventArgs(family, locale, codeplugVersion);
+            this.PcrLanguagePackCompatibleCheckEvtHandler?.Invoke(this, e);
+            return e.IsCompatible;
+        }
+
+        public bool AnslysisPCRModelNumber(string modelNumber)
+        {
+            // Returns false, meaning the model is unknown, when no handler is registered.
+            PcrModelNumberAnalysisEventArgs e = new PcrModelNumberAnalysisEventArgs(modelNumber);
+            this.PcrModelNumberAnalysisEvtHandler?.Invoke(this, e);
+            return e.IsSupported;
         }
 
         public bool CheckAstroUpgradeFWIsSupported(

@@ -50,6 +50,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return this.ParseAchiveFile(parameters.ArchiveFilePath, true, null, out optionCount);
         }
 
+        public bool AnslysisPCRModelNumber(string modelNumber)
+        {
+            return RMCExportInterface.GetInstance().AnslysisPCRModelNumber(modelNumber);
+        }
+
         public void EditTemplateByCPS(byte[] fileContent,Radio rd, Template temp)
         {
             RMCExportInterface.GetInstance().SendEditTemplateEvent(fileContent, rd, temp);

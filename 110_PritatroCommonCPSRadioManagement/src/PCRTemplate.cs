@@ -67,6 +67,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        public LanguagePackFamily LanguageProductFamily
+        {
+            get { return this.Summary.LanguageProductFamily; }
+            set
+            {
+                if (value != this.Summary.LanguageProductFamily)
+                {
+                    this.Summary.LanguageProductFamily = value;
+                    RaisePropertyChanged(() => LanguageProductFamily);
+                }
+            }
+        }
+
         public string CFS
         {
             get { return this.Summary.CFS; }

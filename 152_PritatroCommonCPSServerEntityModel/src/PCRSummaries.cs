@@ -109,6 +109,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public ProductFamily? ProductFamily { get; set; }
 
         public string CFS { get; set; }
+
+        /// <summary>
+        /// The family of the language packs the template's radios take.
+        /// </summary>
+        public LanguagePackFamily LanguageProductFamily { get; set; }
     }
 
     /// <summary>
