@@ -85,6 +85,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int? PasswordRemainAttempts { get; set; }
 
         public string CodeplugPassword { get; set; }
+
+        public bool PasswordPerDevice { get; set; }
+
+        public PCRPasswordPolicy PasswordPolicy { get; set; }
+
+        /// <summary>
+        /// The wrong password entries the radio allows before it locks.
+        /// </summary>
+        public int? MaxAttempts { get; set; }
     }
 
     /// <summary>
@@ -100,6 +109,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public ProductFamily? ProductFamily { get; set; }
 
         public string CFS { get; set; }
+
+        /// <summary>
+        /// The family of the language packs the template's radios take.
+        /// </summary>
+        public LanguagePackFamily LanguageProductFamily { get; set; }
     }
 
     /// <summary>
@@ -248,6 +262,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public Guid SiteUuid { get; set; }
 
         public string SiteSelName { get; set; }
+    }
+
+    /// <summary>
+    /// How a PCR radio is linked to its system.
+    /// </summary>
+    [Serializable]
+    public class LESystemLinkInfo
+    {
+        public LinkType? linkType { get; set; }
     }
 
     /// <summary>

@@ -180,6 +180,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         MPT1327 = MOTOTRBO | Smalls,
         TETRA = DIMETAC | Pronto,
         RL = LSR | XiR,
+        CP200D = MOTOTRBO | VCL,
         Amp = AMP,
         // The product whose settings open on the licence page (Common, 074); likewise two bits.
         PritatroEnabler = P25 | CEN,
