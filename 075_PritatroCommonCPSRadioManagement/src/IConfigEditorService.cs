@@ -16,7 +16,22 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
     {
         BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode);
 
-        void SaveChange(ITreeNode uiTreeNode);
+        /// <summary>
+        /// The node's save data, marked for submission to the server or not.
+        /// </summary>
+        BLEditSaveDataArg GenerateSaveData(ITreeNode uiTreeNode, bool isSubmitToServer);
+
+        /// <summary>
+        /// Whether the configuration's document holds changes to save.
+        /// </summary>
+        bool CanSaveConfiguration(UIModels.Configuration configuration);
+
+        /// <summary>
+        /// Whether the set opened on its own (teleport) holds changes to save.
+        /// </summary>
+        bool CanSaveSetTeleport(Set set);
+
+        bool SaveChange(ITreeNode uiTreeNode);
 
         void ClearSaveData(ITreeNode uiTreeNode);
 
@@ -61,5 +76,44 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// style sheets turn into HTML.
         /// </summary>
         System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
+
+        /// <summary>
+        /// A new configuration of the family with the default structure of its sets.
+        /// </summary>
+        UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);
+
+        /// <summary>
+        /// A new configuration of the family with its default sets and records.
+        /// </summary>
+        UIModels.Configuration CreateDefaultConfiguration(ProductFamily productFamily);
+
+        /// <summary>
+        /// Stores the configuration's document on the server.
+        /// </summary>
+        void SaveConfig(UIModels.Configuration configuration);
+
+        // The set operations of the editor's commands, done by the set category they act on.
+        void AddOneSet(SetCategory setCategory, AddSetsContext context);
+        bool CanPreAddMultipleSets(SetCategory setCategory);
+        AddSetsContext PreAddMultipleSets(SetCategory setCategory);
+        bool CanAddMultipleSets(SetCategory setCategory, AddMultipleSetsContext context);
+        int AddMultipleSets(SetCategory setCategory, AddMultipleSetsContext context);
+        bool CanRemoveSet(SetCategory setCategory, IList<Set> setList);
+        void RemoveSet(SetCategory setCategory, IList<Set> setList);
+        bool CanPreAddOneSetCopies(SetCategory setCategory, Set set);
+        AddSetCopiesContext PreAddOneSetCopiesContext(SetCategory setCategory, Set set);
+        bool PreAddOneSetCopies(SetCategory setCategory, Set set);
+        bool CanAddOneSetCopies(SetCategory setCategory, AddSetCopiesContext context);
+        int AddOneSetCopies(SetCategory setCategory, AddSetCopiesContext context);
+        bool IsAutoSaveAfterAddedOneSetCopies(SetCategory setCategory);
+        AddSetsContext PreAddOneSet(SetCategory setCategory);
+        bool CanMoveSet(SetCategory setCategory, Set set, int offSet);
+        void MoveSet(SetCategory setCategory, Set set, int offSet);
+        bool CanPreCopyAndAssginSet(SetCategory setCategory, Set set);
+        CopyAndAssignSetContext PreCopyAndAssginSetContext(SetCategory setCategory, Set set);
+        bool PreCopyAndAssginSet(SetCategory setCategory, Set set);
+        bool CanCopyAndAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
+        bool CopyAngAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
+        bool PreCanCopySetFrom(SetCategory setCategory);
 }
 }
