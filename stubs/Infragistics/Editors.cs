@@ -171,6 +171,11 @@ namespace Infragistics.Windows.Editors
     public class XamCheckEditor : ValueEditor
     {
     }
+
+    public class XamComboEditor : TextEditorBase
+    {
+        public bool IsDropDownOpen { get; set; }
+    }
 }
 
 namespace Infragistics.Windows.Editors.Events
