@@ -22,6 +22,7 @@ using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server;
 using CommonDBConstants = Pritatro.CommonCPS.Server.CommonDBConstants;
 using Microsoft.Practices.Prism.Commands;
+using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Microsoft.Practices.Prism.Regions;
 
@@ -44,6 +45,112 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
         #endregion
 
         #region constructors
+
+        /// <summary>
+        /// Built by MEF for the radio list: the dialogs it raises, its own commands and the
+        /// shell's toolbar commands (through CommandProxy) are made here, and the dialogs open
+        /// when the interaction helper publishes their requests.
+        /// </summary>
+        [ImportingConstructor]
+        public RadiosViewModel(IEventAggregator eventAggregator)
+            : base(eventAggregator)
+        {
+            _workModeResolver = new RadiosViewWorkModeResolver();
+            _compositeCommandBuilderFactory = new CompositeCommandBuilderFactory();
+            _commandHandler = ServiceProxy.CommandHandler;
+            _localService = ServiceProxy.LocalService;
+
+            ShowAddRadioDialogRequest = new InteractionRequest<AddRadioViewModel>();
+            ShowModifyCodeplugPasswordDialogRequest = new InteractionRequest<ModifyCodeplugPasswordViewModel>();
+            ShowResetRadioPasswordDialogRequest = new InteractionRequest<ResetRadioPasswordViewModel>();
+            ShowImportRadiosDialogRequest = new InteractionRequest<ImportRadiosViewModel>();
+            ShowLanguagePacksDialogRequest = new InteractionRequest<ShowLanguagePacksViewModel>();
+            ShowVAPacksDialogRequest = new InteractionRequest<ShowVAPacksViewModel>();
+            ShowCACertificatesPacksDialogRequest = new InteractionRequest<ShowCACertificatesPacksViewModel>();
+            ShowDVRSFilesPacksDialogRequest = new InteractionRequest<ShowDVRSFilesPacksViewModel>();
+            ShowMismatchOptionsDialogRequest = new InteractionRequest<ShowMismatchOptionsViewModel>();
+            ShowMoveDeviceDialogRequest = new InteractionRequest<MoveGroupViewModel>();
+            ShowUpdateRadioDataDialogRequest = new InteractionRequest<UpdateRadioDataViewModel>();
+            ShowAddModifyRadioPasswordDialogRequest = new InteractionRequest<ModifyCodeplugPasswordViewModel>();
+            ShowResetIdentifiersDialogRequest = new InteractionRequest<ResetIdentifiersViewModel>();
+            ShowScheduleJobDialogRequest = new InteractionRequest<ScheduleJobViewModel>();
+            ShowSelectFirmwareDialogRequest = new InteractionRequest<SelectFirmwareViewModel>();
+            ShowSelectRunningRadiosDialogRequest = new InteractionRequest<SelectRunningRadiosViewModel>();
+            ShowSelectTemplateDialogRequest = new InteractionRequest<SelectTemplateViewModel>();
+            ShowWiFiPasswordValidationDialogRequest = new InteractionRequest<WiFiPasswordValidationViewModel>();
+            ShowSelectRadiosDialogRequest = new InteractionRequest<SelectRadiosViewModel>();
+            ShowSelectWarningRadiostoScheduleJobDialogRequest = new InteractionRequest<SelectWarningRadiosViewModel>();
+            ShowSelectProvisioningPackageDialogRequest = new InteractionRequest<SelectProvisioningPackageViewModel>();
+            ShowSelectCodeplugVersionDialogRequest = new InteractionRequest<SelectCodeplugVersionViewModel>();
+            ShowCopyPasteWarningContextDialogRequest = new InteractionRequest<CopyPasteWarningViewModel>();
+
+            EditCodeplugCommand = new DelegateCommand(EditCodeplug, CanEditCodeplug);
+            PrepareSelectTemplateCommand = new DelegateCommand(PrepareSelectTemplate, CanPrepareSelectTemplate);
+            PrepareWiFiPasswordValidationCommand = new DelegateCommand(PrepareWiFiPasswordValidation, CanPrepareWiFiPasswordValidation);
+            PrepareShowLanguagePacksDetailInfoCommand = new DelegateCommand<RadioBase>(PrepareShowLanguagePacksDetailInfo);
+            PrepareShowVADetailInfoCommand = new DelegateCommand<RadioBase>(PrepareShowVAPacksDetailInfo);
+            ChangeVRIDEntryFormatCommand = new DelegateCommand<string>(ChangeVRIDEntryFormat);
+            RenameGroupCommand = new DelegateCommand<string>(RenameGroup, CanRenameGroup);
+            UpdateGroupCommand = new DelegateCommand<Group>(UpdateGroup, CanUpdateGroup);
+            RefreshGroupCommand = new DelegateCommand<Group>(RefreshGroup, CanRefreshGroup);
+            EnterEditModeCommand = new DelegateCommand(EnterEditMode);
+            UpgradeCodeplugVersionCommand = new DelegateCommand(UpgradeCodeplugVersion, CanUpgradeCodeplugVersion);
+            UpgradeLanguagePackCommnand = new DelegateCommand(UpgradeLanguagePackOnSelectedRadio, CanUpgradeLanguagePackOnSelectedRadio);
+            PrepareModifyCodeplugPasswordCommand = new DelegateCommand(PrepareModifyCodeplugPassword, CanPrepareModifyCodeplugPassword);
+            PrepareResetRadioPasswordCommand = new DelegateCommand(PrepareResetRadioPassword, CanPrepareResetRadioPassword);
+            CopyRadioIdentityCommand = new DelegateCommand(CopyRadioIdentity, CanCopyRadioIdentity);
+            PasteRadioIdentityCommand = new DelegateCommand(PasteRadioIdentity, CanPasteRadioIdentity);
+            ExportRadiosGridToFileCommand = new DelegateCommand(ExportGridToFile, CanExportGridToFile);
+            MSOtarNavigationCommand = new DelegateCommand<RadioBase>(MSOtarNavigation);
+
+            // The shell's toolbar and menu commands; those that change the server's data are
+            // disabled while the client is not connected.
+            CommandProxy.PrepareAddRadioCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareAddRadio, CanPrepareAddRadio) });
+            CommandProxy.AddGroupCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(AddGroup, CanAddGroup) });
+            CommandProxy.PrepareRenameGroupCommand = new DelegateCommand(PrepareRenameGroup, CanPrepareRenameGroup);
+            CommandProxy.DeleteGroupCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(DeleteGroup, CanDeleteGroup) });
+            CommandProxy.CancelJobCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(CancelJob, CanCancelJob) });
+            CommandProxy.CompleteJobCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(CompleteJob, CanCompleteJob) });
+            CommandProxy.DeleteRadiosCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(DeleteRadios, CanDeleteRadios) });
+            CommandProxy.DiscardChangesCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(DiscardChanges, CanDiscardChanges) });
+            CommandProxy.ExportDVRSCommand = new DelegateCommand(ExportDVRS, CanExportDVRS);
+            CommandProxy.ExportRadioCommand = new DelegateCommand(ExportRadio, CanExportRadio);
+            CommandProxy.MoveDeviceCommand = new DelegateCommand<object[]>(MoveDevice, CanMoveDevice);
+            CommandProxy.PrepareImportFileToGridCommand = new DelegateCommand(PrepareImportFileToGrid, CanPrepareImportFileToGrid);
+            CommandProxy.PrepareImportRadiosCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareImportRadios, CanPrepareImportRadios) });
+            CommandProxy.PrepareMoveDeviceCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareMoveDeivce, CanPrepareMoveDeivce) });
+            CommandProxy.PrepareResetIdentifiersCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareResetIdentifiers, CanPrepareResetIdentifiers) });
+            CommandProxy.PrepareScheduleJobCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareScheduleJob, CanPrepareScheduleJob) });
+            CommandProxy.PrepareSelectFirmwareCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareSelectFirmware, CanPrepareSelectFirmware) });
+            CommandProxy.PrepareUpdateRadioDataCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareUpdateRadioData, CanPrepareUpdateRadioData) });
+            CommandProxy.PrepareSelectFlashPortCommand = RegisterCommandsWithServerCheck(new List<System.Windows.Input.ICommand> { new DelegateCommand(PrepareFlashPort, CanPrepareFlashPort) });
+            CommandProxy.ShowRadioDetailsCommand = new DelegateCommand(ShowRadioDetails, CanShowRadioDetails);
+
+            EventAggregator.GetEvent<GetGroupCollectionRequestedEvent>().Subscribe(OnGetGroupCollectionRequested);
+            EventAggregator.GetEvent<ShowAddRadioDialogRequestedEvent>().Subscribe(OnShowAddRadioDialogRequested);
+            EventAggregator.GetEvent<ShowModifyCodeplugPasswordRequestedEvent>().Subscribe(OnShowModifyCodeplugPasswordDialogRequested);
+            EventAggregator.GetEvent<ShowResetRadioPasswordRequestedEvent>().Subscribe(OnShowResetRadioPasswordDialogRequested);
+            EventAggregator.GetEvent<ShowImportRadiosDialogRequestedEvent>().Subscribe(OnShowImportRadiosDialogRequested);
+            EventAggregator.GetEvent<ShowLanguagePacksDialogRequestedEvent>().Subscribe(OnShowLanguagePacksDialogRequested);
+            EventAggregator.GetEvent<ShowVAPacksDialogRequestedEvent>().Subscribe(OnShowVAPacksDialogRequested);
+            EventAggregator.GetEvent<ShowMismatchOptionsRequestedEvent>().Subscribe(OnShowMismatchOptionsDialogRequested);
+            EventAggregator.GetEvent<ShowSelectGeneralPackageRequestedEvent>().Subscribe(OnShowSelectProvisioningPacakgeRequested);
+            EventAggregator.GetEvent<ShowMoveDeviceDialogRequestedEvent>().Subscribe(OnShowMoveDeviceDialogRequested);
+            EventAggregator.GetEvent<ShowUpdateRadioDataRequsetedEvent>().Subscribe(OnShowUpdateRadioDataDialogRequested);
+            EventAggregator.GetEvent<ShowResetIdentifiersDialogRequestedEvent>().Subscribe(OnShowResetIdentifiersDialogRequested);
+            EventAggregator.GetEvent<ShowScheduleJobDialogRequestedEvent>().Subscribe(OnShowScheduleJobDialogRequested);
+            EventAggregator.GetEvent<ShowSelectFirmwareDialogRequestedEvent>().Subscribe(OnShowSelectFirmwareDialogRequested);
+            EventAggregator.GetEvent<ShowCodeplugVersionRequestedEvent>().Subscribe(OnShowCodeplugVersionRequested);
+            EventAggregator.GetEvent<ShowSelectRunningRadiosRequestedEvent>().Subscribe(OnShowSelectRunningRadiosDialogRequested);
+            EventAggregator.GetEvent<ShowSelectTemplateDialogRequestedEvent>().Subscribe(OnShowSelectTemplateDialogRequested);
+            EventAggregator.GetEvent<ShowWiFiPasswordValidationDialogRequestedEvent>().Subscribe(OnShowWiFiPasswordValidationDialogRequested);
+            EventAggregator.GetEvent<ShowSelectRadiosDialogRequestedEvent>().Subscribe(OnShowSelectRadiosDialogRequested);
+            EventAggregator.GetEvent<ShowSelectWarningRadiostoScheduleJobsDialogRequestedEvent>().Subscribe(OnShowSelectWarningRadiostoScheduleJobDialogRequested);
+            EventAggregator.GetEvent<ShowCopyPasteWarningDialogRequestedEvent>().Subscribe(OnShowCopyPasteWarningContextDialogRequested);
+            EventAggregator.GetEvent<PrintCommandRequestedEvent>().Subscribe(OnPrintCommandRequested);
+            EventAggregator.GetEvent<PrintPreviewCommandRequestedEvent>().Subscribe(OnPrintPreviewCommandRequested);
+            EventAggregator.GetEvent<RefreshGroupsTree>().Subscribe(RefreshGroupsTreeRequested);
+        }
 
         #endregion
 
