@@ -56,7 +56,7 @@ namespace Tests
         // A view cache starts on the application's dispatcher, which PumpUntil runs only on the
         // thread that made it; xunit may run each test on another thread, so the application is
         // made again on this one when an earlier test made it elsewhere.
-        private static void UiThreadHere()
+        internal static void UiThreadHere()
         {
             if (Application.Current == null || !Application.Current.CheckAccess())
             {
@@ -66,7 +66,7 @@ namespace Tests
 
         // Runs the UI thread's dispatcher until the condition holds or twenty seconds pass (a view
         // cache takes its changes every half second, after three seconds).
-        private static bool PumpUntil(Func<bool> done)
+        internal static bool PumpUntil(Func<bool> done)
         {
             for (int i = 0; i < 400 && !done(); i++)
             {

@@ -12,7 +12,9 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
+using RadiosViewModel = Pritatro.CommonCPS.RadioManagement.Radio.RadiosViewModel;
 using SystemKeyMainViewModel = Pritatro.CommonCPS.RadioManagement.SystemKey.MainViewModel;
 
 namespace Tests
@@ -31,6 +33,24 @@ namespace Tests
                 new XmlSerializer(typeof(List<SystemKeyPermissionData>)).Serialize(stream, new List<SystemKeyPermissionData> { key });
             }
             return path;
+        }
+
+        // The radio list, opened with no group chosen, pages the server's radios into its rows.
+        [Fact]
+        public void TheRadioModuleListsTheServersRadios()
+        {
+            RadioManagementLocalServiceTests.UiThreadHere();
+            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            IDeviceService radioService = ServiceContainer.Instance.RadioService;
+            radioService.AddRadio(new APXRadio { SerialNumber = "SN-R1", ModelNumber = "H98UCF9PW6AN" });
+            radioService.AddRadio(new APXRadio { SerialNumber = "SN-R2", ModelNumber = "H98UCF9PW6AN" });
+            UserConfig.Settings.LastGroup = string.Empty;
+
+            RadiosViewModel module = new RadiosViewModel(new EventAggregator());
+            module.OnNavigatedTo(new NavigationContext(new Uri("RadiosView", UriKind.Relative)));
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => module.Items != null && module.Items.Cast<RadioBase>().Count() == 2));
+            Assert.Equal(new[] { "SN-R1", "SN-R2" }, module.Items.Cast<RadioBase>().Select(r => r.SerialNumber).OrderBy(s => s));
         }
 
         // The module uploads the key files the user picks, with the sign-in it was started with; a
