@@ -18,11 +18,4 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             set { SetValue(ShowFilterButtonProperty, value); }
         }
     }
-
-    /// <summary>
-    /// A check box column of <see cref="RMDataGrid"/>.
-    /// </summary>
-    public class RMDataGridCheckBoxColumn : DataGridCheckBoxColumn
-    {
-    }
 }
