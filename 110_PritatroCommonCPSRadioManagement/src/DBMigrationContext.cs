@@ -3,7 +3,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// <summary>
     /// The context of the database migration dialog.
     /// </summary>
-    public class DBMigrationContext : ContextBase
+    public partial class DBMigrationContext : ContextBase
     {
         private bool canShowRMC;
 
