@@ -138,6 +138,22 @@ namespace System.Windows.Controls
     {
     }
 
+    // The Radio Management client's bootstrapper (080) puts the modules' assemblies into its MEF
+    // catalog, which loads every type and the members of each part; the client's tests compose it
+    // under Mono.
+    public class ProgressBar
+    {
+    }
+
+    // The Infragistics stand-in's dock panes and tab groups derive from these.
+    public class HeaderedContentControl
+    {
+    }
+
+    public class TabControl
+    {
+    }
+
     // The editor's feature pages (006, on AcpUI's page base) are loaded with AllFeatures, whose
     // features the editor's tests use under Mono.
     public class Page
