@@ -1223,7 +1223,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                 // The radio is checked against the server before navigating. A null result and any
                 // non-CommonException failure are both reported as RadioHasBeenDeleted, so the
                 // caller sees a single error code.
-                Radio.Radio serverRadio = SharedServices.ServerAccessor.GetInstance(true).GetRadioByDeviceUuid(radio.ID.Value, true);
+                Server.EntityModel.Radio serverRadio = SharedServices.ServerAccessor.GetInstance(true).GetRadioByDeviceUuid(radio.ID.Value, true);
                 if (serverRadio == null)
                 {
                     throw new CommonException(CommonErrorCode.RadioHasBeenDeleted, "radio has been deleted");
