@@ -5,7 +5,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
     using System.ComponentModel.Composition;
     using System.Windows;
 
-    [ViewExport(RegionName = RegionNames.ASTRODataProfileMainRegion)]
+    [ViewExport(ViewNames.DP_RadiosView, RegionName = RegionNames.ASTRODataProfileMainRegion)]
     public partial class RadiosView
     {
         public RadiosView()
@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
         {
             // Shows only one of the template and configuration name columns, depending on the
             // mode.
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.XPR_C)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrRadios.HideColumn("TemplateName");
             }

@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
     /// <summary>
     /// Interaction logic for OTAR profile details view
     /// </summary>
-    [ViewExport(RegionName = "ASTROOtarProfileMainRegion")]
+    [ViewExport("ASTRO_OtarProfileDetailsView", RegionName = "ASTROOtarProfileMainRegion")]
     public partial class OtarProfileDetailsView : UserControl
     {
         private CellRangeFillManager fillManager;
@@ -39,8 +39,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 
         private void uscOtarProfileDetails_Loaded(object sender, RoutedEventArgs e)
         {
-            // APX mode hides the template column; every other mode hides the configuration column.
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.APX)
+            // Configuration mode hides the template column; every other mode hides the configuration
+            // column.
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrRadios.HideColumn("TemplateName");
             }

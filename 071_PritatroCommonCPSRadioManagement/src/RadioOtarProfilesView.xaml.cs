@@ -11,7 +11,7 @@ using Pritatro.CommonCPS.UI.CellRangeFill;
 
 namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 {
-    [ViewExport(RegionName = RegionNames.ASTROOtarProfileMainRegion)]
+    [ViewExport("ASTRO_RadioOtarProfilesView", RegionName = RegionNames.ASTROOtarProfileMainRegion)]
     public partial class RadioOtarProfilesView
     {
         #region Dependency properties
@@ -83,7 +83,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROOtarProfile
 
         private void SetVisibility()
         {
-            if (Global.RuntimeInfo.ModeIdentifier == Global.ModeIdentifier.Basic)
+            if (Global.RuntimeInfo.ModeIdentifier == Global.ModeIdentifier.Configuration)
             {
                 dgrRadioOtarProfiles.RemoveColumn("TemplateName");
             }

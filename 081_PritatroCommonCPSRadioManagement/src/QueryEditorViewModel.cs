@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Windows;
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.Events;
@@ -45,6 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
             // The subscription is made in the constructor, so every instance answers leave
             // requests for as long as it is subscribed.
             eventAggregator.GetEvent<LeavingQueryEditorRequestedEvent>().Subscribe(OnLeavingQueryEditorRequested);
+            eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Subscribe(context => this.QueryEditorContext = context);
             ShowLeaveQueryEditorDialogRequest = new InteractionRequest<LeaveQueryEditorViewModel>();
         }
 

@@ -27,7 +27,21 @@ namespace Pritatro.CommonCPS.RadioManagement.Global
         R56,
         DB,
         applicationWithCSS,
-        fileBasedApplication
+        fileBasedApplication,
+        // Command (073)
+        ConfigManagement,
+        Editor,
+        Lite,
+        ManageMyRadio,
+        NONASTRO,
+        Online,
+        OnlineWithRM,
+        Otap,
+        Subscriber,
+        Viewer,
+        ASTRO = Astro,
+        // Job (087)
+        ProgrammingMode,
     }
 
     /// <summary>

@@ -219,6 +219,25 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             return new RadioLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
         }
+
+        /// <summary>
+        /// The Capacity Max system controllers' licences, features and controllers (the capacity
+        /// licence module's views).
+        /// </summary>
+        public ObservableCollection<RadioLicenseBase> GetCMSCFeatures(string groupID, int featureType = 0)
+        {
+            return new CapacityMaxLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseFeatureViewBase> ListCMSCFeatureSummaryByFeature(string groupID, int featureType = 0)
+        {
+            return new CMSCLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
+
+        public ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByCMSC(string groupID, int featureType = 0)
+        {
+            return new CMSCLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+        }
         #endregion
 
         #region Application License
@@ -243,6 +262,31 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public virtual ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType) { return new ObservableCollection<PCRSystem>(); }
         public virtual ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID) { return new ObservableCollection<PCRSystemRadioInfo>(); }
         public virtual ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID) { return new ObservableCollection<PCRSystem>(); }
+        public ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems() { return new IPProgramSystemViewCache(); }
+        #endregion
+
+        #region Data mining
+        /// <summary>
+        /// The server's query groups; with includeNoneGroup, first the group of the queries in no
+        /// group (its ID is null), under which every query is listed.
+        /// </summary>
+        public ObservableCollection<UIModels.QueryGroup> GetQueryGroups(bool includeNoneGroup)
+        {
+            ObservableCollection<UIModels.QueryGroup> groups = new ObservableCollection<UIModels.QueryGroup>();
+            if (includeNoneGroup)
+            {
+                groups.Add(new UIModels.QueryGroup());
+            }
+            foreach (Server.EntityModel.QueryGroup group in ServerAccessor.GetInstance().GetQueryGroups())
+            {
+                groups.Add(ModelConverter.ToUiModel(group));
+            }
+            return groups;
+        }
+
+        public ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup) { return new QueryViewCache(queryGroup); }
+
+        public string GetQueryDefaultName() { return ServerAccessor.GetInstance().GenerateDefaultQueryName(); }
         #endregion
 
         #region Groups
@@ -287,6 +331,28 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             IManageRadioLicenseService service = ServiceContainer.Instance.ManageRadioLicenseService;
             int count = service.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, null, featureType);
             foreach (RadioSummary summary in service.GetAvailableDevices(groupUUID, selectedEIDDetails, 0, count, featureType))
+            {
+                availableDevices.Add(summary.ToUiModel());
+            }
+        }
+
+        public bool CanDeleteIPProgramSystems(IList<UIModels.IPProgramSystem> systems)
+        {
+            // The ASTRO container has no IP program system service (a PCR one), so nothing is deleted.
+            return systems != null && systems.Count > 0 && ServiceContainer.Instance.IPProgramSystemService != null;
+        }
+
+        public void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
+            List<EIDDetail> selectedEIDDetails, int maxCount)
+        {
+            IManageRadioLicenseService service = ServiceContainer.Instance.ManagePCRCMSCLicenseService;
+            // The ASTRO container has no capacity licence service: no controller is available.
+            if (service == null)
+            {
+                return;
+            }
+            int count = Math.Min(maxCount, service.GetAvailableDevicesCount(groupUUID, selectedEIDDetails, null));
+            foreach (RadioSummary summary in service.GetAvailableDevices(groupUUID, selectedEIDDetails, 0, count))
             {
                 availableDevices.Add(summary.ToUiModel());
             }

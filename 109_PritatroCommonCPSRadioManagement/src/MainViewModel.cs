@@ -4,6 +4,7 @@ using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.Radio;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using System;
@@ -29,6 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             ShowImportTemplatesDialogRequest = new InteractionRequest<ImportTemplatesViewModel>();
             ShowSelectFirmwareDialogRequest = new InteractionRequest<SelectFirmwareViewModel>();
             ShowSelectRelatedRadiosDialogRequest = new InteractionRequest<ApplyTemplatetoRelatedRadiosViewModel>();
+            ShowSelectLanguagePacksDialogRequest = new InteractionRequest<SelectLanguagePacksViewModel>();
 
 
             UpgradeLanguagePackCommnand = new DelegateCommand(UpgradeLanguagePack, CanUpgradeLanguagePack);
@@ -47,6 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             EventAggregator.GetEvent<ShowImportTemplatesDialogRequestedEvent>().Subscribe(OnShowImportTemplatesDialogRequested);
             EventAggregator.GetEvent<ShowSelectFirmwareDialogRequestedEvent>().Subscribe(OnShowSelectFirmwareDialogRequested);
             EventAggregator.GetEvent<ShowApplyTemplatetoRelatedRadiosDialogRequestedEvent>().Subscribe(OnShowApplyTemplatetoRelatedRadiosDialogRequested);
+            EventAggregator.GetEvent<ShowSelectPCRLanguagePackDialogRequestedEvent>().Subscribe(OnShowSelectPCRLanguagePackDialogRequested);
 
             EventAggregator.GetEvent<RefreshRequestedEvent>().Subscribe(OnRefreshRequested);
         }
@@ -58,6 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
         public InteractionRequest<ImportTemplatesViewModel> ShowImportTemplatesDialogRequest { get; private set; }
         public InteractionRequest<SelectFirmwareViewModel> ShowSelectFirmwareDialogRequest { get; private set; }
         public InteractionRequest<ApplyTemplatetoRelatedRadiosViewModel> ShowSelectRelatedRadiosDialogRequest { get; private set; }
+        public InteractionRequest<SelectLanguagePacksViewModel> ShowSelectLanguagePacksDialogRequest { get; private set; }
 
         #endregion
 
@@ -299,6 +303,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
                 ShowSelectRelatedRadiosDialogRequest.Raise(new ApplyTemplatetoRelatedRadiosViewModel(EventAggregator, ServiceProxy.CommandHandler, applyTemplatetoRelatedRadiosContext)
                 {
                     Title = Resources.RMC_Title_SelectRadios
+                });
+            }
+        }
+
+        private void OnShowSelectPCRLanguagePackDialogRequested(SelectPCRLanguagePackContext selectPCRLanguagePackContext)
+        {
+            if (RuntimeInfo.ActiveMainModule == "Template")
+            {
+                ShowSelectLanguagePacksDialogRequest.Raise(new SelectLanguagePacksViewModel(EventAggregator, ServiceProxy, selectPCRLanguagePackContext)
+                {
+                    Title = Resources.RMC_Title_SelectLanguagePacks
                 });
             }
         }

@@ -145,12 +145,16 @@ namespace System.Windows.Controls
     {
     }
 
-    // The Infragistics stand-in's dock panes and tab groups derive from these.
-    public class HeaderedContentControl
+    // Named or derived from by the Radio Management client's controls and stand-ins.
+    public class ContextMenu
     {
     }
 
     public class TabControl
+    {
+    }
+
+    public class HeaderedContentControl
     {
     }
 
@@ -195,6 +199,13 @@ namespace System.Windows.Data
         object Convert(object[] values, Type targetType, object parameter, Globalization.CultureInfo culture);
 
         object[] ConvertBack(object value, Type[] targetTypes, object parameter, Globalization.CultureInfo culture);
+    }
+
+    // The Radio Management modules' view models (108) show their rows through a collection's
+    // default view.
+    public class CollectionViewSource
+    {
+        public static ComponentModel.ICollectionView GetDefaultView(object source) => new CollectionView((Collections.IEnumerable)source);
     }
 
     // The view over a collection, which the Radio Management client's view cache view (147)
