@@ -49,7 +49,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             var localService = LocalService as IASTROLocalService;
             SelectCodeplugVersionContext context = new SelectCodeplugVersionContext { Radios = new System.Collections.ObjectModel.ObservableCollection<RadioBase>(radios) };
             // Only the first radio's product family is used; when it is null, CP200D is assumed.
-            var productFamily = radios[0].ProductFamily ?? Server.CommonDBConstants.ProductFamily.CP200D;
+            var productFamily = radios[0].ProductFamily ?? Server.EntityModel.ProductFamily.CP200D;
             var cComVersions = localService.GetSupportedCodelugVersion_forUpgradeCPVersion(productFamily, localCpVersion);
             string maxCodeplugVersion = null;
             if (cComVersions != null && cComVersions.Count > 0)

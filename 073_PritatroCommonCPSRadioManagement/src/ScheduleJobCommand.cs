@@ -153,7 +153,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             bool hasWarning = false;
             // A factory reset triggers the modified-state warning only for ExDM radios.
-            bool isFactoryResetJob = (type == JobType.JOBTYPE_FACTORYRESET) && (d.ProductFamily == ProductFamilies.ExDM);
+            bool isFactoryResetJob = (type == JobType.JOBTYPE_FACTORYRESET) && (d.ProductFamily == Server.EntityModel.ProductFamily.ExDM);
             // Unsaved UI changes on a radio would be overwritten by a read or an ExDM factory
             // reset, so the user is asked first.
             if (d.UIModified && (type == JobType.JOBTYPE_READ || isFactoryResetJob))

@@ -15,7 +15,21 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ArchivePassword = 4,
         Capital = 8,
         Number = 16,
-        Sign = 32
+        Sign = 32,
+        // The names the password dialog's command (073) gives the three checks; the open-file
+        // password guards the archive.
+        Read = ReadPassword,
+        Write = WritePassword,
+        OpenFile = ArchivePassword
+    }
+
+    /// <summary>
+    /// An ASTRO radio's password change, with the reads and writes the password guards.
+    /// </summary>
+    [Serializable]
+    public class ASTROPasswordInfo : PasswordInfo
+    {
+        public ASTROPasswordPolicy PasswordPolicy { get; set; }
     }
 
     /// <summary>

@@ -113,6 +113,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The MOTOTRBO portable whose change indicator the client reads as binary flags; no bit is
         // left, so it takes the two that no other family holds together.
         XPR6550e = MOTOTRBO | Portable,
+        // The MOTOTRBO line whose factory reset the client warns of when the radio holds unsaved
+        // changes; likewise two bits.
+        ExDM = MOTOTRBO | VPP,
         // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
         AstroXTL2500 = ASTRO | Mobile,
         NotDefined = None,

@@ -42,5 +42,17 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
                 fileNames.Add(file.FullName);
             }
         }
+
+        /// <summary>
+        /// The name with each character a file name cannot hold replaced by "_".
+        /// </summary>
+        public static string ReplaceInvalidCharacters(this string fileName)
+        {
+            foreach (char c in Path.GetInvalidFileNameChars())
+            {
+                fileName = fileName.Replace(c, '_');
+            }
+            return fileName;
+        }
     }
 }

@@ -1,0 +1,43 @@
+using System;
+
+namespace Pritatro.Common.Communication.CommonUtil
+{
+    /// <summary>
+    /// What a radio's model number tells of its line.
+    /// </summary>
+    public static class ModelNumber
+    {
+        /// <summary>
+        /// Whether the model number names the AMP line (AMP6000, AMP8000).
+        /// </summary>
+        public static bool IsAmp(this string modelNumber)
+        {
+            return !string.IsNullOrEmpty(modelNumber) && modelNumber.Trim().StartsWith("AMP", StringComparison.OrdinalIgnoreCase);
+        }
+    }
+
+    /// <summary>
+    /// The bits a radio reports in its change indicator.
+    /// </summary>
+    public static class Constants
+    {
+        public enum ChangeIndicatorMask
+        {
+            // The radio's APX codeplug changed outside the CPS (bit 16 and 32 block a restore).
+            ApxChanged = 0x10
+        }
+    }
+
+    /// <summary>
+    /// The radio's hardware options, as its secure operation setting codes them.
+    /// </summary>
+    public static class EnumHardware
+    {
+        public enum SecureOption
+        {
+            Disabled = 0,
+            Encryption = 1,
+            Software = 3
+        }
+    }
+}
