@@ -420,6 +420,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         string ShowSaveFileDialogForExportHomeSet(string fileName);
 
+        void ShowImportPCRFirmwaresDialog(ImportPCRFirmwaresContext context);
+
         void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }
