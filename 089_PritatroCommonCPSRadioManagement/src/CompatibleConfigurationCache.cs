@@ -6,6 +6,7 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
     /// <summary>
@@ -38,12 +39,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             /// </summary>
             public bool IsFilterOut(Configuration item)
             {
-                if (productFamily == ProductFamily.Apx && productFamily != null &&
+                if (productFamily == ProductFamily.APX && productFamily != null &&
                     (!String.IsNullOrEmpty(filterParameter.ModelNumber)))
                 {
-                    // If the entity is not an APXConfigurationViewSummary, the cast gives null and
+                    // If the entity is not an APXConfiguration, the cast gives null and
                     // the item is kept.
-                    return FilterByPowerLevel(item.ToEntity() as APXConfigurationViewSummary);
+                    return FilterByPowerLevel(item.ToEntity() as APXConfiguration);
                 }
                 return false;
             }
@@ -52,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             /// Returns true to filter out the item when ServiceUtility.FilterByPowerLevel matches
             /// its original model number against the requested one.
             /// </summary>
-            private bool FilterByPowerLevel(APXConfigurationViewSummary configurationViewSummary)
+            private bool FilterByPowerLevel(APXConfiguration configurationViewSummary)
             {
                 if (configurationViewSummary != null)
                 {

@@ -7,6 +7,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.ModelConvertor;
 
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
 namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
     /// <summary>

@@ -72,6 +72,22 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID);
         ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems();
         ObservableCollection<UIModels.QueryGroup> GetQueryGroups(bool includeNoneGroup);
+
+        /// <summary>
+        /// Renames the query as its grid's name column was edited; the query as the server keeps
+        /// it, null (with the error) when the name is refused.
+        /// </summary>
+        Query EditQueryColumn(Query query, object changedValue, string columnName, out string errorMessage);
+
+        /// <summary>
+        /// The set types every configuration of the running product must hold.
+        /// </summary>
+        List<string> GetMandatorySetsList();
+
+        /// <summary>
+        /// The server's configurations of the family that match the filter, loaded page by page.
+        /// </summary>
+        ObservableCollection<UIModels.Configuration> GetCompatibleConfigurationList(ProductFamily? productFamily, FilterParameter_OfListCompatibleConfiguration filterParameter);
         ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup);
         string GetQueryDefaultName();
         #endregion

@@ -287,7 +287,55 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup) { return new QueryViewCache(queryGroup); }
 
         public string GetQueryDefaultName() { return ServerAccessor.GetInstance().GenerateDefaultQueryName(); }
+
+        /// <summary>
+        /// Only the name column is edited; an unchanged name is no edit.
+        /// </summary>
+        public Query EditQueryColumn(Query query, object changedValue, string columnName, out string errorMessage)
+        {
+            errorMessage = null;
+            string name = changedValue as string;
+            if (columnName != "Name" || name == query.Name)
+            {
+                return null;
+            }
+            if (!ServiceContainer.Instance.QueryService.ValidateQueryName(name, out errorMessage))
+            {
+                return null;
+            }
+
+            var fieldValues = new List<KeyValuePair<DatamingQuerySummaryFieldType, object>> { new KeyValuePair<DatamingQuerySummaryFieldType, object>(DatamingQuerySummaryFieldType.Name, name.Trim()) };
+            return ServerAccessor.GetInstance().EditQuery(query.ID.Value, fieldValues, null).ToUiModel();
+        }
         #endregion
+
+        public List<string> GetMandatorySetsList()
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().RetrieveMandantorySets(CurrentPacType);
+        }
+
+        /// <summary>
+        /// The data model family of the running product.
+        /// </summary>
+        private static PACType CurrentPacType
+        {
+            get
+            {
+                switch (RuntimeInfo.PACIdentifier)
+                {
+                    case PACIdentifier.PCR400: return PACType.PCR;
+                    case PACIdentifier.PCR500: return PACType.PCR500;
+                    case PACIdentifier.BlueChip: return PACType.TELTERA;
+                    case PACIdentifier.SmartOne: return PACType.SPS;
+                    default: return PACType.ASTRO;
+                }
+            }
+        }
+
+        public ObservableCollection<UIModels.Configuration> GetCompatibleConfigurationList(ProductFamily? productFamily, FilterParameter_OfListCompatibleConfiguration filterParameter)
+        {
+            return new CompatibleConfigurationCache(productFamily, filterParameter);
+        }
 
         #region Groups
         public ObservableCollection<Group> GetGroups(bool includeNoneGroup = true)

@@ -40,5 +40,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// Moves the query into the group, or out of any group when the group is null.
         /// </summary>
         QuerySummary MoveQueryToQueryGroup(QuerySummary query, QueryGroup queryGroup);
+    
+
+        /// <summary>
+        /// A new, empty query group as the server keeps it.
+        /// </summary>
+        QueryGroup AddQueryGroup();
     }
 }

@@ -36,6 +36,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IManageRadioLicenseService ManagePCRCMSCLicenseService { get; }
         IConfigurationService ConfigurationService { get; }
         IQueryService QueryService { get; }
+
+        /// <summary>
+        /// The query service, which keeps the query groups too.
+        /// </summary>
+        IQueryService QueryGroupService { get; }
         IASTROSystemKeyService ASTROSystemKeyService { get; }
         /// <summary>
         /// Passing ProductFamily.None, the default, is the same call as omitting the argument;

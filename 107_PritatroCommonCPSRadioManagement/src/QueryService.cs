@@ -53,6 +53,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return ServerAccessor.AddQuery(query, rootNode, null);
         }
 
+        public QueryGroup AddQueryGroup()
+        {
+            return ServerAccessor.AddQueryGroup();
+        }
+
         public QuerySummary MoveQueryToQueryGroup(QuerySummary query, QueryGroup queryGroup)
         {
             return ServerAccessor.MoveQueryFromGroup(queryGroup != null ? (Guid?)queryGroup.Uuid : null, query.Uuid, null);

@@ -65,6 +65,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return new QueryService(ServerAccessor.GetInstance(true)); }
         }
 
+        public IQueryService QueryGroupService
+        {
+            get { return QueryService; }
+        }
+
         public IASTROSystemKeyService ASTROSystemKeyService
         {
             get { return new ASTROSystemKeyService(ServerAccessor.GetInstance(true)); }

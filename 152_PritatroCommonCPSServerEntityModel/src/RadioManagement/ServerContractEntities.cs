@@ -140,9 +140,30 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// What the radios a configuration is chosen for must be matched on: the kind of radio, its
+    /// model number and flash code, and the set types every configuration must hold.
+    /// </summary>
     [Serializable]
     public class FilterParameter_OfListCompatibleConfiguration
     {
+        public PortableOrMobileEnum NeedPortableOrMobile { get; set; }
+
+        public string ModelNumber { get; set; }
+
+        public string FlashCode { get; set; }
+
+        public List<string> MandatorySetsList { get; set; }
+    }
+
+    /// <summary>
+    /// Whether the radios a configuration is chosen for are portables or mobiles (None: either).
+    /// </summary>
+    public enum PortableOrMobileEnum
+    {
+        None,
+        PortableSub,
+        MobileSub
     }
 
     [Serializable]
@@ -614,6 +635,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 
     public enum DatamingQuerySummaryFieldType
     {
+        Name
     }
 
     public enum DeviceFieldType
