@@ -328,6 +328,15 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowSelectSetDialog(SelectSetContext selectSetContext);
 
+        void ShowSelectConfigurationDialog(SelectConfigurationContext selectConfigurationContext);
+
+        void ShowSelectMVODialog(SelectMVOContext selectMVOContext);
+
+        /// <summary>
+        /// Empties the query editor of the query it shows.
+        /// </summary>
+        void CloseQueryEditor();
+
         void ShowSelectSetsDialog(AssignSetsContext assignSetsContext);
 
         void ShowSelectSetFromConfigDialog(SelectSetsFromConfigurationContext selectSetsFromConfigurationContext);

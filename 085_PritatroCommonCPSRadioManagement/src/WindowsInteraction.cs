@@ -1543,6 +1543,24 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowSelectSetDialogRequestedEvent>().Publish(selectSetContext);
         }
 
+        public void ShowSelectConfigurationDialog(SelectConfigurationContext selectConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectConfigurationDialogRequestedEvent>().Publish(selectConfigurationContext);
+        }
+
+        public void ShowSelectMVODialog(SelectMVOContext selectMVOContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectMVODialogRequestedEvent>().Publish(selectMVOContext);
+        }
+
+        /// <summary>
+        /// The editor shows the context of the last request, so a request with none empties it.
+        /// </summary>
+        public void CloseQueryEditor()
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(null);
+        }
+
         public void ShowSelectSetsDialog(AssignSetsContext assignSetsContext)
         {
             this.eventAggregator.GetEvent<ShowAssignSetsDialogRequestedEvent>().Publish(assignSetsContext);
