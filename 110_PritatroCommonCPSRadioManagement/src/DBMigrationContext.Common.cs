@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
@@ -23,6 +24,9 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         private string freeDiskSpaceRequiresWithHistroyPBA;
         private string estimatedTimeToCompleteNoHistroyPBA;
         private string estimatedTimeToCompleteWithHistroyPBA;
+        private string statusBarState;
+        private string statusBarMessage;
+        private string migrationError;
 
         public DBMigrationContext()
         {
@@ -73,6 +77,40 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public ObservableCollection<DBMigrationTemplateBasicInfo> OrphanTemplates { get; private set; }
 
         public ObservableCollection<MigrationJobContainer> JobContainers { get; private set; }
+
+        /// <summary>
+        /// The orphan templates the user left out of the migration.
+        /// </summary>
+        public IEnumerable<DBMigrationTemplateBasicInfo> UnSelectedTemplates
+        {
+            get { return OrphanTemplates.Where(q => !q.IsChecked); }
+        }
+
+        /// <summary>
+        /// The templates migrated: every template but the orphans left out.
+        /// </summary>
+        public IEnumerable<DBMigrationTemplateBasicInfo> ValidateTemplates
+        {
+            get { return AllTemplates.Except(UnSelectedTemplates); }
+        }
+
+        public string StatusBarState
+        {
+            get { return statusBarState; }
+            set { statusBarState = value; RaisePropertyChanged(() => StatusBarState); }
+        }
+
+        public string StatusBarMessage
+        {
+            get { return statusBarMessage; }
+            set { statusBarMessage = value; RaisePropertyChanged(() => StatusBarMessage); }
+        }
+
+        public string MigrationError
+        {
+            get { return migrationError; }
+            set { migrationError = value; RaisePropertyChanged(() => MigrationError); }
+        }
 
         public bool DisplayMigrationConfirmBox
         {
