@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
@@ -18,5 +20,15 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public ObservableCollection<Set> SelectedSets { get; set; }
 
         public ObservableCollection<KeyValuePair<string, int>> ReturnData { get; set; }
+
+        /// <summary>
+        /// One record of the system for each digital call chosen (its contact name, its call ID
+        /// as the talk group ID).
+        /// </summary>
+        public IList<PCRManageSystemTGSAInfo> GenerateTGSARecords(string systemID, IEnumerable<KeyValuePair<string, int>> digitalCalls)
+        {
+            Guid systemUuid = Guid.Parse(systemID);
+            return digitalCalls.Select(call => new PCRManageSystemTGSAInfo { TalkGroupID = call.Value, SystemUuid = systemUuid }).ToList();
+        }
     }
 }
