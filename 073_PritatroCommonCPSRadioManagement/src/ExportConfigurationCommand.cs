@@ -167,7 +167,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                                     // the server knows it.
                                     if (ConfigEditorUtility.IsMatchUUIDFormat(name))
                                     {
-                                        SetSummary summary =
+                                        RecordSummary summary =
                                             ServerAccessor.GetInstance(true).GetSetSummary(new Guid(name));
                                         if (summary != null)
                                         {
@@ -186,7 +186,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                             }
 
                             string somethingIsMissing = RFResourceRepository.RFResourceHelper.Instance().
-                                                    GetRFResourceByID(CPSErrorCodes.InvalidFindSets.ToString());
+                                                    GetRFResourceValueByResourceID(CPSErrorCodes.InvalidFindSets.ToString());
 
                             throw new CommonException(new CommonExceptionData(CommonErrorCode.InvalidMemberNodeExist, new string[] { somethingIsMissing, errors }));
                         }

@@ -1174,5 +1174,6 @@ namespace Pritatro.Common.CustomException
         ERR_FORCELOADSET_0_OR_1_REFERENCE_CONTACT,
         NoneKeyPAGE_25,
         ASTRO_Warning_No_Reference_From_TrkPer,
+        InvalidFindSets,
     }
 }
