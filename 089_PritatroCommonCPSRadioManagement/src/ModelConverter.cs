@@ -235,6 +235,34 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return packages.ConvertPackageTo<T, DVRSFiles>();
         }
 
+        public static MVOOption ToUIModel(this OptionDesItem option)
+        {
+            return new MVOOption(option);
+        }
+
+        /// <summary>
+        /// The server's arguments of a new radio of the model, version and product identifier
+        /// chosen, with every option offered (and the choices under them).
+        /// </summary>
+        public static SelectMVOArguments ToServerModel(this SelectMVOContext context)
+        {
+            OptionsCollection options = new OptionsCollection();
+            foreach (MVOOption option in context.AvailableOptions)
+            {
+                options.OptionsList.Add(option.Option);
+                options.OptionsList.AddRange(option.ChildrenOptions.Select(child => child.Option));
+            }
+
+            return new SelectMVOArguments
+            {
+                CurrentProductFamily = context.SelectedProductFamily,
+                ProductIdentifier = context.SelectedProductIdentifier,
+                ModelNumber = context.SelectedModelNumber,
+                Version = context.SelectedVersion,
+                Options = options
+            };
+        }
+
         /// <summary>
 		/// Convert local package base model to server Package model.
 		/// </summary>

@@ -559,6 +559,81 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().SpellCheck(doc, radio, null);
         }
 
+        /// <summary>
+        /// The product families the data model has versions of.
+        /// </summary>
+        public IList<ProductFamily> GetAvailableProductFamilies()
+        {
+            return BL.Operations.MVOProvider.SingleInstance.GetProductFamilyVersionsMap().Keys.ToList();
+        }
+
+        public IList<string> GetAvailableVersions(ProductFamily productFamily)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetSupportedVersions(productFamily).Select(version => version.ToString()).ToList();
+        }
+
+        public IList<string> GetAvailableProductIdentifiers(ProductFamily productFamily, string version, RegionName region)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetProductIdentifierList(productFamily, new BLVersion(version), region);
+        }
+
+        public IList<string> GetAvailableModelNumbers(ProductFamily productFamily, string version, string productIdentifier, RegionName region)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetModelNumberList(productFamily, new BLVersion(version), productIdentifier, region);
+        }
+
+        public OptionsCollection GetAvailableOptions(ProductFamily productFamily, string version, string modelNumber, RegionName region)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetAvailableOptionsCollection(productFamily, new BLVersion(version), modelNumber, region, new Pritatro.Common.Communication.CommonUtil.DeviceInfo());
+        }
+
+        /// <summary>
+        /// The ASTRO options the flash code enables on the model, as the CPS parses the flash code.
+        /// </summary>
+        public OptionsCollection GetAstroAvailableOptions(string modelNumber, string flashCode)
+        {
+            OptionsCollection options = new OptionsCollection();
+            foreach (KeyValuePair<int, string> feature in RMCExportInterface.GetInstance().AstroParseFlashCode(flashCode, modelNumber))
+            {
+                options.OptionsList.Add(new OptionDesItem(feature.Value, new OptionIDDefinition(feature.Value, feature.Key), ProductFamily.ASTRO));
+            }
+            return options;
+        }
+
+        public KeyValuePair<Radio, Codeplug> GenerateDefaultEMRadioByMVO(SelectMVOArguments selectMVOArguments, ProductFamily productFamily)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().GenerateDefaultEMRadioByMVO(selectMVOArguments, productFamily);
+        }
+
+        public KeyValuePair<Radio, Codeplug> GenerateNewEMRadioByAnotherRadio(KeyValuePair<Radio, Codeplug> radio)
+        {
+            return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().GenerateNewEMRadioByAnotherRadio(radio);
+        }
+
+        public ValidateRadioWarning_SelectConfiguration_Result ValidateRadioWarning_SelectConfiguration_CheckMVO(SelectConfigurationContext context)
+        {
+            ValidateRadioWarning_SelectConfiguration_Result result = new ValidateRadioWarning_SelectConfiguration_Result();
+            ASTROConfiguration configuration = context.SelectedConfigurations.FirstOrDefault() as ASTROConfiguration;
+            string configurationFlashCode = configuration == null ? string.Empty : RMCExportInterface.GetInstance().AstroDecodeFlashCode(configuration.OriginalFlashCode);
+            foreach (RadioBase radio in context.Radios)
+            {
+                ASTRORadio astroRadio = radio as ASTRORadio;
+                if (configuration != null && !string.IsNullOrEmpty(configuration.OriginalModelNumber) && configuration.OriginalModelNumber != radio.ModelNumber)
+                {
+                    result.RadiosWithWarning.Add(new RadioPair(radio, Resources.Restore_ModelNumberShallBeTheSame));
+                }
+                else if (astroRadio != null && !string.IsNullOrEmpty(configurationFlashCode) && configurationFlashCode != astroRadio.AstroPurchasedFlashCode)
+                {
+                    result.RadiosWithWarning.Add(new RadioPair(radio, Resources.RMC_FlashCodeModified));
+                }
+                else
+                {
+                    result.RadiosWithNoWarning.Add(radio);
+                }
+            }
+            return result;
+        }
+
         public ResultOfUpgradeCPVersion UpgradeCPVersion(InputOfUpgradeCPVersion _InputOfUpgradeCPVersion)
         {
             return RMCBLL.RMCBLLFactory.Get_FeatureOperations_SingleInstance().UpgradeCPVersion(_InputOfUpgradeCPVersion);

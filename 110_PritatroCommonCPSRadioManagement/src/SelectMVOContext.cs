@@ -28,6 +28,16 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public const int MVOMODE = 1;
         public const int RADIOMODE = 0;
 
+        /// <summary>
+        /// The modes of CurrentMode by what they do: a new radio from the chosen model, version
+        /// and options, or a copy of a radio the server holds.
+        /// </summary>
+        public static class SelectMVOMode
+        {
+            public const int AddNewRadio = MVOMODE;
+            public const int UsingExistedRadio = RADIOMODE;
+        }
+
         private int currentMode;
         private ObservableCollection<RadioBase> radiosToApplyMVO = new ObservableCollection<RadioBase>();
         private ObservableCollection<RadioBase> radiosHaveMVO = new ObservableCollection<RadioBase>();
@@ -51,6 +61,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         private ObservableCollection<string> modelNumberList = new ObservableCollection<string>();
         private ObservableCollection<RegionName> regionItems;
         private RegionName selectedRegion;
+
+        /// <summary>
+        /// The options a new radio of the chosen model can have; the radio is made with all of them.
+        /// </summary>
+        public ObservableCollection<MVOOption> AvailableOptions { get; } = new ObservableCollection<MVOOption>();
 
         public int CurrentMode
         {

@@ -22,6 +22,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public OptionIDDefinition OptionID { get; set; }
 
+        /// <summary>
+        /// The option this one is a choice under; null for a top option.
+        /// </summary>
+        public OptionIDDefinition ParentOptionID { get; set; }
+
         public ProductFamily OptionProductFamily { get; set; }
 
         public bool Visible { get; set; }
