@@ -61,6 +61,25 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return true;
         }
 
+        /// <summary>
+        /// Saves the configuration's document changes on the server, on the configuration itself
+        /// (no name given) or on a new configuration of the name; the records' time stamps and
+        /// names go back into the document.
+        /// </summary>
+        public Server.EntityModel.GenericModel.ConfigurationArgs.SaveResultForPerConfiguration SaveForPerConfiguration(Configuration configuration, string newConfigurationName)
+        {
+            BLEditSaveDataArg saveData = GenerateSaveData(configuration);
+            var result = ServerAccessor.GetInstance().SaveForPerConfiguration(new Server.EntityModel.GenericModel.ConfigurationArgs.SaveDataForPerConfiguration
+            {
+                ConfigurationUuid = configuration.ID,
+                Timestamp = configuration.ToEntity().Timestamp,
+                NewConfigurationName = newConfigurationName,
+                SaveData = saveData
+            });
+            RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(configuration.BLDocument, result.Summaries, saveData);
+            return result;
+        }
+
         public Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily)
         {
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamily, null));

@@ -145,6 +145,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         void SetRefFieldValue(ListField refField, Set set);
         bool ResetFieldByDefaultValue(IField field, object defaultValue);
         bool ValidateWhenEditConfigurationColumn(UIModels.Configuration configuration, string newValue, string fieldName, out IList<KeyValuePair<Server.CommonDBConstants.ConfigurationFieldType, object>> fieldValues, out ConfigurationViewSummary summary, out string error);
+        Server.EntityModel.GenericModel.ConfigurationArgs.SaveResultForPerConfiguration SaveForPerConfiguration(UIModels.Configuration configuration, string newConfigurationName);
         bool ValidateWhenEditSetColumn(Set set, string newValue, string fieldName, out IList<KeyValuePair<Server.CommonDBConstants.SetFieldType, object>> fieldValues, out SetSummary summary, out string error);
 }
 }

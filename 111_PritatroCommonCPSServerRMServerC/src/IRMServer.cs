@@ -11,6 +11,7 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParame
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;
 using Pritatro.CommonCPS.ServerCallbackContract;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 
 namespace Pritatro.CommonCPS.Server.RMServerContract
 {

@@ -14,6 +14,7 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParame
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses;
 using Pritatro.CommonCPS.Server.RMServerContract;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 
 namespace RMServer
 {

@@ -374,11 +374,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
-    [Serializable]
-    public class SaveDataForPerConfiguration
-    {
-    }
-
     /// <summary>
     /// Whether a changed home set may be saved, and the radios that use it.
     /// </summary>
@@ -388,11 +383,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public bool CanToSave { get; set; }
 
         public List<RadioSummary> ImpactedRadios { get; set; }
-    }
-
-    [Serializable]
-    public class SaveResultForPerConfiguration
-    {
     }
 
     /// <summary>
