@@ -67,9 +67,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 throw new ArgumentNullException();
             }
 
-            // The batch operation receives the whole context, so it works on the selected radios
-            // as they are when it runs.
-            RadioConversionBatchOp operation = new RadioConversionBatchOp(this.context);
+            // The batch operation receives the context's selected radios.
+            RadioConversionBatchOp operation = new RadioConversionBatchOp(this.context.SelectedRadios);
             this.ExecuteBatchOp<RadioBase>(operation);
             return true;
         }

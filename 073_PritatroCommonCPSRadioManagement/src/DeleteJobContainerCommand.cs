@@ -52,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 LogManager.GetLogger(LoggerName.RMCLoggerName).WriteEventEntry(ex, LoggingLevel.Error);
                 // Only CommonException is caught and reported here with its mapped message; any
                 // other exception propagates to the caller.
-                Interaction.ShowNotificationDialog(Resources.RMC_DeleteJobContainer_Error + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), caption: Resources.Validator_MessageBox_Caption);
+                Interaction.ShowNotificationDialog(Resources.RMC_DeleteJobContainer_Error + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString()), title: Resources.Validator_MessageBox_Caption);
             }
             return false;
         }

@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // view's collection do not alter what gets deleted.
             IList<PCRKeyBase> keyCats = keys.Cast<PCRKeyBase>().ToList();
             // Returns false with nothing deleted when the user cancels the confirmation.
-            if (Interaction.ShowDeleteKeysConfirmationDialog())
+            if (Interaction.ShowDeleteKeysConfirmationDialog(keyCats.Count))
             {
                 var deleteOp = new DeleteKeyBatchOp(keyCats);
                 ExecuteBatchOp(deleteOp);

@@ -377,6 +377,17 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             }
         }
 
+        /// <summary>
+        /// The owner's advanced key type and system ID as the radio grid shows them; empty when unset.
+        /// </summary>
+        public string OwnerAdvKeyTypeForGUI => this.OwnerAdvKeyType?.ToString(System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
+
+        public string OwnerSystemIdForGUI => this.OwnerSystemId?.ToString(System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
+
+        public string TuningVersion => this.Summary.TuningVersion;
+
+        public bool PasswordPerDevice => this.Summary.PasswordPerDevice;
+
         public bool? P25LocationReporting
         {
             get { return this.Summary.P25LocationReporting; }

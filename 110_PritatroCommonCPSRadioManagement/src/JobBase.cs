@@ -30,6 +30,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public JobType? JobType => Entity.JobType;
 
+        public DateTime? ExecutedDate => CommonBase.Utility.Utility.ServerDateTimeToUI(Entity.ExecutedDate);
+
         public string ErrorCode => Entity.ErrorCode?.ToString(CultureInfo.InvariantCulture);
 
         public UIJobStatus? UIJobStatus

@@ -12,4 +12,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
         Completed,
         Cancelled
     }
+
+    /// <summary>
+    /// The loading states under the names the stop-loading command waits for.
+    /// </summary>
+    public static class ViewCacheLoadingState
+    {
+        public const int Initial = (int)LoadingStates.NoStart;
+        public const int DeepFetched = (int)LoadingStates.Completed;
+        public const int Stopped = (int)LoadingStates.Cancelled;
+    }
 }

@@ -24,6 +24,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Registered,
         ScheduledActivation
     }
+
+    /// <summary>
+    /// A radio license's state as the restore command reads it: an installed license is an
+    /// unlocked feature.
+    /// </summary>
+    public enum FeatureStatusEnum
+    {
+        Installed = FeatureStatus.Unlocked
+    }
 }
 
 namespace Pritatro.CommonCPS.Server.EntityModel

@@ -17,5 +17,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         SingleInstance,
         TopOnly,
         Unknown,
+        // The kinds of set a configuration may hold none of.
+        Optional,
+        ZeroOrMany,
     }
 }

@@ -63,6 +63,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
             return value.HasValue ? Text(value.Value) : string.Empty;
         }
 
+        public static string ToResourceString(this AstroSystemSubType? value)
+        {
+            return value.HasValue ? Text(value.Value) : string.Empty;
+        }
+
         public static class KeyTypeAndResouceConverter
         {
             public static string GetResouce(KeyType keyType)

@@ -23,8 +23,8 @@ namespace Pritatro.Common.Communication.CommonUtil
     {
         public enum ChangeIndicatorMask
         {
-            // The radio's APX codeplug changed outside the CPS (bit 16 and 32 block a restore).
-            ApxChanged = 0x10
+            // The radio's APX codeplug changed outside the CPS; the bits below 0x40 are taken.
+            ApxChanged = 0x40
         }
     }
 

@@ -169,6 +169,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         RAS,
         CP_WORK_MODE_UPGRADE,
         ONLINE,
+        Online = ONLINE,
         STANDALONE,
         ConfigurationMode,
         Digital,

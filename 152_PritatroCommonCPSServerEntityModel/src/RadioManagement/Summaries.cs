@@ -542,6 +542,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class ASTRORadioSummary : APXRadioSummary
     {
+        public string TuningVersion { get; set; }
+
+        public bool PasswordPerDevice { get; set; }
+
         public bool? AESEnable { get; set; }
 
         public bool ASTROOtarEnable { get; set; }
@@ -665,6 +669,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class JobSummaryViewEntity : SummaryBase
     {
         public string Name { get; set; }
+
+        public DateTime? ExecutedDate { get; set; }
 
         public Guid JobContainerSummaryUUID { get; set; }
 
