@@ -649,6 +649,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         IList<DMR3SiteSummary> GetDMR3SitesBySystem(Guid systemUuid);
         IList<PCRRadioSystemSummary> GetPCRRadioSystemByDMR3System(Guid dmr3SystemUuid);
         IList<PCRLanguagePackSummary> GetPCRLanguagePackLatestByFamily(LanguagePackFamily languagePackFamily);
+        LESystemLinkInfo GetPCRLESystemLinkInfo(string serialNumber);
+        DMR3SystemSummary GetPCRDMR3SystemInfo(string serialNumber);
+        Dictionary<EntitySummary, RadioSummary> GetMatchedReferenceRadiosForUpgrade(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade, int startIndex, int count);
+        int GetUpgradeMatchedMatrixRadiosCount(List<Guid> templateUuidList, Guid firmwareUuid, bool isAllowDowngrade);
         IList<Pritatro.CommonCPS.Server.EntityModel.IPProgramSystem> ListMatchedIPProgramSystems(List<Guid> radioUuids, int startIndex, int length);
         int GetMatchedIPProgramSystemCount(List<Guid> radioUuids);
         int GetIPProgramSystemsCount();

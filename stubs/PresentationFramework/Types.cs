@@ -138,6 +138,13 @@ namespace System.Windows.Controls
     {
     }
 
+    // The Radio Management client's bootstrapper (080) puts the modules' assemblies into its MEF
+    // catalog, which loads every type and the members of each part; the client's tests compose it
+    // under Mono.
+    public class ProgressBar
+    {
+    }
+
     // Named or derived from by the Radio Management client's controls and stand-ins.
     public class ContextMenu
     {
