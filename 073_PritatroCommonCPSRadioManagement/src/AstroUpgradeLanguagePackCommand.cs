@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Autofac;
 using Pritatro.CommonCPS.Common.CommonUtility;
 using Pritatro.Common.Communication.CommonUtil;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.Command

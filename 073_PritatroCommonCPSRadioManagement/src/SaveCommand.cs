@@ -296,7 +296,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // new jobs. The thrown exception propagates out of ExecuteCmd.
             if ((uiConfiguration.Radio != null) && (uiConfiguration.Radio.LastJob != null))
             {
-                if (!UIValidateService.CanCreateJob(new JobStatus?(uiConfiguration.Radio.LastJob.JobStatus)))
+                if (!UIValidateService.CanCreateJob(uiConfiguration.Radio.LastJob.JobStatus))
                 {
                     throw new CommonException(CommonErrorCode.UnsupportedOperation);
                 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Data;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
@@ -20,7 +21,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         private RFSearchSummariesContext()
         {
-            HistorySearchKeyWord = new List<string>();
+            HistorySearchKeyWord = new ObservableCollection<string>();
             RFSearchResults = new ListCollectionView(new ObservableCollectionMT<RFSearchResultItem>());
         }
 
@@ -28,7 +29,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public string SearchKeywords { get; set; }
 
-        public List<string> HistorySearchKeyWord { get; private set; }
+        public ObservableCollection<string> HistorySearchKeyWord { get; private set; }
 
         public RFSearchOption SearchOption { get; set; }
 

@@ -34,6 +34,14 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         }
 
         /// <summary>
+        /// Typed text as it is kept, given as the type the caller reads it as.
+        /// </summary>
+        public static T GetActualValue<T>(string text)
+        {
+            return (T)Convert.ChangeType(text.GetActualValue(), typeof(T), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
         /// Drops the control characters, which the server's XML columns cannot hold.
         /// </summary>
         public static string FilterInvalidChar(string text)
