@@ -65,6 +65,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Provisoiner = Provisioning,
         VAPackage = VA,
         VoiceAlertPackage = VA,
+        // The names the package import command (073) gives its choices.
+        VoiceAliasPackage = VA,
+        TextToSpeechPackage = TTS,
+        DigitalVoiceRoutingSetup = ASTRODVRSFiles,
         // Command (073)
         APK = ApkApplication,
         CodeplugFirmware,

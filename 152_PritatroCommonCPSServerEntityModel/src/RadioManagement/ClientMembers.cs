@@ -194,6 +194,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// </summary>
         public string RadioSystems { get; set; }
 
+        /// <summary>
+        /// The template's Wi-Fi networks as XML.
+        /// </summary>
+        public string WiFiNetworks { get; set; }
+
         public int? RegionalGovernance { get; set; }
 
         public int? SecureOperation { get; set; }
