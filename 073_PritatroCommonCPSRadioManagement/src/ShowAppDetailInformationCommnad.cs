@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             var radio = paras[0] as RadioBase;
             // The ID cast is guarded by CanExecute requiring ID to have a value.
-            var list = LocalService.GetRadioAppDetailInfo((int)radio.ID);
+            var list = LocalService.GetRadioAppDetailInfo(radio.ID.Value);
             ShowApkAppPacksContext context = new ShowApkAppPacksContext();
             context.AppPacksDetailInfo = list;
             context.Radio = radio;

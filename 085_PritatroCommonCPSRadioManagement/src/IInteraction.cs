@@ -267,6 +267,15 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowRadioConversionDialog(RadioConversionContext context);
 
+        void ShowSelectIPProgramSystemDialog(SelectIPProgramSystemContext context);
+
+        void ShowApkAppPacksDialog(ShowApkAppPacksContext context);
+
+        /// <summary>
+        /// Opens the teleport editor on the set.
+        /// </summary>
+        void ShowTelePortSetEditor(Set set);
+
         void ShowTemplateConversionDialog(TemplateConversionContext context);
 
         string ShowOpenFileDialogueForMcGeofenceMapFile();

@@ -1237,6 +1237,21 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowRadioConversionDialogRequestedEvent>().Publish(context);
         }
 
+        public void ShowSelectIPProgramSystemDialog(SelectIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectIPProgramSystemDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowApkAppPacksDialog(ShowApkAppPacksContext context)
+        {
+            this.eventAggregator.GetEvent<ShowApkAppPacksDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowTelePortSetEditor(Set set)
+        {
+            this.eventAggregator.GetEvent<ShowTelePortSetEditorRequestedEvent>().Publish(set);
+        }
+
         public void ShowTemplateConversionDialog(TemplateConversionContext context)
         {
             this.eventAggregator.GetEvent<ShowTemplateConversionDialogRequestedEvent>().Publish(context);

@@ -85,6 +85,16 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         #endregion
 
         #region device option
+        /// <summary>
+        /// The IP programming systems the server finds compatible with every radio given.
+        /// </summary>
+        ObservableCollection<UIModels.IPProgramSystem> GetCompatibleIPProgramSystemList(System.Collections.Generic.List<Guid> deviceUuids);
+
+        /// <summary>
+        /// The applications installed on the radio; none for a product without them.
+        /// </summary>
+        ObservableCollection<PBBUIApplication> GetRadioAppDetailInfo(Guid radioId);
+
         ObservableCollection<JobContainer> GetJobContainers();
         /// <summary>
         /// Overload of the parameterless list that filters on the isRwJbc flag; the Guid overload

@@ -82,6 +82,14 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         #region radio mangement
         public virtual ObservableCollection<AstroSystem> GetASTROSystems(string groupID) { return new ObservableCollection<AstroSystem>(); }
+        public virtual ObservableCollection<PBBUIApplication> GetRadioAppDetailInfo(Guid radioId) { return new ObservableCollection<PBBUIApplication>(); }
+
+        public ObservableCollection<UIModels.IPProgramSystem> GetCompatibleIPProgramSystemList(List<Guid> deviceUuids)
+        {
+            var provider = new CompatibleIPProgramSystemViewProvider(deviceUuids);
+            int milliseconds;
+            return new ObservableCollection<UIModels.IPProgramSystem>(provider.FetchRange(0, provider.GetTotalCount(), out milliseconds));
+        }
         public virtual ObservableCollection<AstroSystem> GetASTROSystemsDuplicateRadios(string groupID) { return new ObservableCollection<AstroSystem>(); }
         public virtual ObservableCollection<ASTROSystemInfo> GetASTROSystemInfos(string groupID) { return new ObservableCollection<ASTROSystemInfo>(); }
         public virtual ObservableCollection<AstroSystem> GetRadioInfosBySystem(string groupID, string customId) { return new ObservableCollection<AstroSystem>(); }

@@ -446,6 +446,15 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// TELTERADenaliLocalService.
         /// </summary>
         private TELTERADenaliLocalService service;
+
+        /// <summary>
+        /// The applications the radio has installed, as the server's summary of it lists them.
+        /// </summary>
+        public override ObservableCollection<PBBUIApplication> GetRadioAppDetailInfo(Guid radioId)
+        {
+            return service.GetCommonAppsAllDeviceInstalled(new List<RadioBase> { ServerAccessor.GetInstance().GetRadioSummary(radioId).ToUiModel() });
+        }
+
         public TELTERALocalService()
         {
             service = new TELTERADenaliLocalService();

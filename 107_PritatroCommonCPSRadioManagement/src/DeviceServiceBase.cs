@@ -121,6 +121,17 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
+        public void ExportMNISXML(RadioBase selectedRadioModel, string fileName, Radio existingDevice, string fieldError)
+        {
+            if (existingDevice == null)
+                throw new CommonException(CommonErrorCode.RESOURCE_NOT_FOUND);
+
+            using (var writer = System.IO.File.CreateText(fileName))
+            {
+                new System.Xml.Serialization.XmlSerializer(existingDevice.GetType()).Serialize(writer, existingDevice);
+            }
+        }
+
         public bool CanExportCodeplug(RadioStatus radioStatus, bool? hasPBA)
         {
             return ServiceContainer.Instance.DeviceOperation.CanExportCodeplug(radioStatus, hasPBA);

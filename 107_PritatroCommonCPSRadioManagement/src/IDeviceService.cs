@@ -32,6 +32,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         void ExportCodeplug(RadioBase selectedRadioModel, string fileName, Radio radio, string fieldError);
 
         /// <summary>
+        /// Writes the radio, as the server keeps it, to the file as XML.
+        /// </summary>
+        void ExportMNISXML(RadioBase selectedRadioModel, string fileName, Radio radio, string fieldError);
+
+        /// <summary>
         /// Determine whether the device with the given id exists
         /// </summary>
         /// <param name="deviceID">the device ID to query</param>

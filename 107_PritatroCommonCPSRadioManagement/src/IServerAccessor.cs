@@ -708,6 +708,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         Server.EntityModel.RadioSummary GetRadioSummary(Guid radioId);
 
+        List<RecordSummary> ListUnusedSets();
+
+        Server.EntityModel.RadioSummary TurnOffMNISCPIndicatior(string deviceId);
+
         Radio GetRadioByDeviceUuid(Guid radioID, bool deepLoad = true);
 
         RadioSummary QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet);

@@ -747,6 +747,34 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// </summary>
         /// <param name="radioId">Guid of Radio</param>
         /// <returns>Radio Summary</returns>
+        public List<RecordSummary> ListUnusedSets()
+        {
+            try
+            {
+                return RMServer.ListUnusedSets();
+            }
+            catch (Exception ex)
+            {
+                CommonBase.Utility.Logger.Log("Method:ListUnusedSets", ex, LogLevel.Error);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+            }
+            throw new CommonException(CommonErrorCode.ExchangeData_Failure, genericErrorMessage);
+        }
+
+        public Server.EntityModel.RadioSummary TurnOffMNISCPIndicatior(string deviceId)
+        {
+            try
+            {
+                return RMServer.TurnOffMNISCPIndicatior(deviceId);
+            }
+            catch (Exception ex)
+            {
+                CommonBase.Utility.Logger.Log("Method:TurnOffMNISCPIndicatior", ex, LogLevel.Error);
+                CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+            }
+            throw new CommonException(CommonErrorCode.ExchangeData_Failure, genericErrorMessage);
+        }
+
         public Server.EntityModel.RadioSummary GetRadioSummary(Guid radioId)
         {
             try

@@ -566,6 +566,20 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         [FaultContract(typeof(CommonExceptionData))]
         RadioSummary GetRadioSumary(Guid radioId);
 
+        /// <summary>
+        /// The sets no configuration refers to.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<RecordSummary> ListUnusedSets();
+
+        /// <summary>
+        /// Clears the radio's MNIS change indicator after its MNIS XML was exported.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        RadioSummary TurnOffMNISCPIndicatior(string deviceId);
+
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
         int GetRadioSystemSummariesCount(Guid? groupUuid, bool flag, ProductFamily productFamily);

@@ -37,6 +37,8 @@ namespace RMServer
         void IRMServer.AddandApplyCompareConfigurationToRadio(Guid radioUuid, Configuration configuration, ValidateEntitySet validateEntitySet) => throw NotKept();
         KeyValuePair<RadioSummary, ConfigurationViewSummary> IRMServer.ApplyConfigurationToRadio(Guid opGuid, Guid ConfigurationUuid, RadioInfoForApplyConfiguration radioInfo, ValidateEntitySet validateSet) => throw NotKept();
         RadioSummary IRMServer.ApplyMVO(ApplyMVOBatchJobParameter parameter) => throw NotKept();
+        List<RecordSummary> IRMServer.ListUnusedSets() => throw NotKept();
+        RadioSummary IRMServer.TurnOffMNISCPIndicatior(string deviceId) => throw NotKept();
         KeyValuePair<RadioSummary, TemplateSummary> IRMServer.ApplyTemplateToRadio(ApplyTemplateBatchJobParameter para) => throw NotKept();
         CFSUpdateResult IRMServer.ApplyUpdatedTemplateToRadio(Guid radioUuid, Guid templateGuid, List<RadioFeature> featureList, byte[] response, Guid batchJobContainerUuid, ValidateEntitySet entitySet, Dictionary<string, object> syncData) => throw NotKept();
         MigrationEstimatedData IRMServer.CalculateMigrationTimeAndSize() => throw NotKept();
