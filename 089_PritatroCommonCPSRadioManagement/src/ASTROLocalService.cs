@@ -24,6 +24,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 {
     public class ASTROLocalService : LocalService, IASTROLocalService
     {
+        public bool IsConventionalOnly(string modelNumber, string flashCode)
+        {
+            return ASTRO.ConfigurationEditor.SpecialOperations.ASTROOperationsFactory.GetASTROOperationsInstance().IsConventionalOnly(modelNumber, flashCode);
+        }
+
         public override ObservableCollection<AstroSystem> GetASTROSystems(string groupID)
         {
             // A null or empty group id means no group, and a non-empty string that is not a GUID

@@ -24,6 +24,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         bool CheckAstroPop25Enabled();
 
         /// <summary>
+        /// Whether the model's flash code enables no trunking, so the radio works conventional only.
+        /// </summary>
+        bool IsConventionalOnly(string modelNumber, string flashCode);
+
+        /// <summary>
         /// The system keys the server keeps.
         /// </summary>
         ObservableCollection<ASTROSystemKey> ListSystemKeys();
