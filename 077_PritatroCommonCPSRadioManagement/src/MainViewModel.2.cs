@@ -17,7 +17,7 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Microsoft.Practices.ServiceLocation;
 
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
+using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;

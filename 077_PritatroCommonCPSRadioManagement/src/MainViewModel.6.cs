@@ -6,7 +6,6 @@ using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Command;
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
 using Pritatro.CommonCPS.RadioManagement.Configuration;
 using Pritatro.CommonCPS.RadioManagement.Configuration.CommonConfigurationData;
 using Pritatro.CommonCPS.RadioManagement.ConfigEditor;

@@ -25,59 +25,6 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
     [Export]
     public partial class MainViewModel : ViewModelBase
     {
-        #region Fileds
-
-        private Configuration configuration;
-        private bool isLeavingToConfigurationList = false;
-        private bool isShowingFields = false;
-
-        private static readonly string ConfigurationSection;
-        private static readonly string RootSection;
-
-        #endregion Fileds
-
-        #region Properties
-
-        public Configuration Configuration
-        {
-            get
-            {
-                return this.configuration;
-            }
-            set
-            {
-                if (this.configuration != value)
-                {
-                    this.configuration = value;
-                    base.RaisePropertyChanged(() => this.Configuration);
-                }
-            }
-        }
-
-        public bool IsShowingFields
-        {
-            get
-            {
-                return this.isShowingFields;
-            }
-
-            set
-            {
-                if (this.isShowingFields != value)
-                {
-                    this.isShowingFields = value;
-                    base.RaisePropertyChanged(() => this.IsShowingFields);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Written only when IsShowingFields changes; raises no change notification.
-        /// </summary>
-        public bool IsInEditor { get; set; }
-
-        #endregion Properties
-
         #region Methods
 
         private void configuration_ActiveSetCategory_PropertyChanged(object sender, PropertyChangedEventArgs e)

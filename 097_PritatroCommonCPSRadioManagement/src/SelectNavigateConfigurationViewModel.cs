@@ -1,5 +1,5 @@
 using Infragistics.Windows.Tools;
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
+using Pritatro.CommonCPS.RadioManagement.Command;
 
 namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
 {

@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
     using Microsoft.Practices.Prism.Commands;
     using Microsoft.Practices.Prism.Events;
     using Microsoft.Practices.Prism.ViewModel;
-    using Pritatro.CommonCPS.RadioManagement.CommandHandler;
+    using Pritatro.CommonCPS.RadioManagement.Command;
     using Pritatro.CommonCPS.RadioManagement.Controls;
     using Pritatro.CommonCPS.RadioManagement.Events;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
