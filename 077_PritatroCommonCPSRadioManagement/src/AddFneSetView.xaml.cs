@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Resources;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.UIModels;

@@ -5,7 +5,6 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Microsoft.Practices.Prism.ViewModel;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
-using Pritatro.CommonCPS.RadioManagement.Resources;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Resources;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.Events;

@@ -1,5 +1,4 @@
 using Pritatro.Common.CustomException;
-using Pritatro.CommonCPS.RadioManagement.CommonBase.Resources;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;

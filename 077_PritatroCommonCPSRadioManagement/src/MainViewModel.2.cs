@@ -34,9 +34,6 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Helpers;
-using Infragistics.Windows.Licensing;
-using Infragistics.Windows.Tools;
 using System.Collections.Specialized;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor

@@ -1,13 +1,10 @@
 namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 {
     using Pritatro.CommonCPS.RadioManagement.Command;
-    using Pritatro.CommonCPS.RadioManagement.CommandProxy;
     using Pritatro.CommonCPS.RadioManagement.CommonBase;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
-    using Pritatro.CommonCPS.RadioManagement.Data;
     using Pritatro.CommonCPS.RadioManagement.Events;
-    using Pritatro.CommonCPS.RadioManagement.ExtendedConfigManagement;
     using Pritatro.CommonCPS.RadioManagement.Global;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
     using Pritatro.CommonCPS.RadioManagement.UIModels;

@@ -1,12 +1,8 @@
 namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 {
-    using BL.Core.Interface.Entities.Common;
 
     using Pritatro.CommonCPS.RadioManagement.Controls;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-    using Pritatro.CommonCPS.RadioManagement.Providers;
-    using Pritatro.CommonCPS.RadioManagement.UIInterfaces;
-    using Pritatro.CommonCPS.RadioManagement.UIModels.Interfaces;
 
     using System;
     using System.Collections.Generic;
@@ -21,21 +17,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
     using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
     using Microsoft.Practices.ServiceLocation;
 
-    using Pritatro.CommonCPS.Core;
-    using Pritatro.CommonCPS.Core.Interface;
-    using Pritatro.CommonCPS.Core.Utilities;
     using Pritatro.CommonCPS.RadioManagement.Command;
     using Pritatro.CommonCPS.RadioManagement.CommonBase;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
     using Pritatro.CommonCPS.RadioManagement.Events;
     using Pritatro.CommonCPS.RadioManagement.Global;
-    using Pritatro.CommonCPS.RadioManagement.Globalization;
-    using Pritatro.CommonCPS.RadioManagement.Global.Settings;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
 
-    using Settings = Pritatro.CommonCPS.RadioManagement.Global.Settings.Settings;
-    using Global.Enums;
 
 
     /// <summary>

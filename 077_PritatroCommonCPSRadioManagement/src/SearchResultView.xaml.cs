@@ -1,6 +1,5 @@
 using Infragistics.Windows.DataPresenter;
 using System.Windows.Controls;
-using CP = Pritatro.CommonCPS.ResourceRepository.CommonProperties;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 {

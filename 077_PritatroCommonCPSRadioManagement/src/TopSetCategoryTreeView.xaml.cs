@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Microsoft.Practices.Prism.Events;
-using Infragistics.Collections;
 using Infragistics.Controls.Menus;
 using Microsoft.Practices.ServiceLocation;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
