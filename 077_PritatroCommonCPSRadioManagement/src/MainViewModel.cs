@@ -386,7 +386,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         /// <summary>
         /// Gets or sets the command to create import from console
         /// </summary>
-        public InteractionRequest<ImportFromConsoleViewModel> ShowImportFromConsoleRequest { get; set; }
+        public InteractionRequest<SettingsForImportFromConsoleViewModel> ShowImportFromConsoleRequest { get; set; }
         /// <summary>
         /// Gets or sets CommandToSelectAuxInUsageSetting
         /// </summary>
