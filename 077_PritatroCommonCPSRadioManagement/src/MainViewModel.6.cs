@@ -6,8 +6,6 @@ using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Command;
-using Pritatro.CommonCPS.RadioManagement.Configuration;
-using Pritatro.CommonCPS.RadioManagement.Configuration.CommonConfigurationData;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 using Pritatro.CommonCPS.RadioManagement.Events;
