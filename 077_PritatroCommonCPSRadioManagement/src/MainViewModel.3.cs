@@ -19,6 +19,90 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 
     public partial class MainViewModel : ViewModelBase
     {
+        #region Fields
+
+        private InvalidResultItem ca;
+        private WarningResultItem cb;
+        private InteractionRequest<AddMultipleSetsViewModel> cc;
+        private InteractionRequest<AddSetCopiesViewModel> cd;
+        private InteractionRequest<AddSetsViewModel> ce;
+        private InteractionRequest<AddFneSetViewModel> cf;
+        private InteractionRequest<AddSetWithReferViewModel> cg;
+        private InteractionRequest<AssignSetsViewModel> ch;
+        private InteractionRequest<ChooseSetTypeViewModel> ci;
+        private InteractionRequest<CopySetViewModel> cj;
+        private InteractionRequest<ShowRejectSet_CopySetFrom_ViewModel> ck;
+        private InteractionRequest<LeaveConfigurationConfirmationViewModel> cl;
+        private InteractionRequest<LeaveSetConfirmationViewModel> cm;
+        private InteractionRequest<ShowRelatedConfigurationsViewModel> cn;
+        private InteractionRequest<ShowRelatedSetsViewModel> co;
+        private InteractionRequest<SaveAsConfigurationViewModel> cp;
+        private InteractionRequest<SaveAsSetViewModel> cq;
+        private InteractionRequest<SaveSetConfirmationViewModel> cr;
+        private InteractionRequest<SelectLanguagePacksViewModel> cs;
+        private InteractionRequest<SelectKeysViewModel<PCROTAPKey>> ct;
+        private InteractionRequest<SelectKeysViewModel<PCRPrivacyKey>> cu;
+        private InteractionRequest<SelectKeysViewModel<PCRRASKey>> cv;
+        private InteractionRequest<SelectKeysViewModel<PCRSymmetricKey>> cw;
+        private InteractionRequest<SelectSetViewModel> cx;
+        private InteractionRequest<SelectConfigurationViewModel> cy;
+        private InteractionRequest<CopySetFromConfigurationViewModel> cz;
+        private InteractionRequest<SelectVoiceAnnouncementsViewModel> da;
+        private InteractionRequest<SettingsForImportFromConsoleViewModel> db;
+        private InteractionRequest<SelectAPKApplicationsViewModel> dc;
+        private DelegateCommand<SetCategory> dd;
+        private DelegateCommand de;
+        private DelegateCommand df;
+        private DelegateCommand dg;
+        private DelegateCommand dh;
+        private DelegateCommand<SetCategory> di;
+        private DelegateCommand<object[]> dj;
+        private DelegateCommand dk;
+        private DelegateCommand dl;
+        private DelegateCommand dm;
+        private DelegateCommand<SetCategory> dn;
+        private DelegateCommand dp;
+        private DelegateCommand<object[]> dq;
+        private DelegateCommand<IList<FieldBase>> dr;
+        private DelegateCommand<object[]> ds;
+        private DelegateCommand dt;
+        private DelegateCommand<SetEditorClosingRoutedEventArgs> du;
+        private DelegateCommand dv;
+        private DelegateCommand<SetCategory> dw;
+        private DelegateCommand<SetCategory> dx;
+        private DelegateCommand dy;
+        private DelegateCommand dz;
+        private DelegateCommand<RfGuiPath> ea;
+        private DelegateCommand<SetCategory> eb;
+        private DelegateCommand ec;
+        private DelegateCommand<SetCategory> ed;
+        private DelegateCommand<SetCategory> ee;
+        private DelegateCommand ef;
+        private DelegateCommand eg;
+        private DelegateCommand eh;
+        private DelegateCommand<ListField> ei;
+        private DelegateCommand<SetCategory> ej;
+        private DelegateCommand<SetCategory> ek;
+        private DelegateCommand<SetCategory> el;
+        private DelegateCommand<SetCategory> em;
+        private DelegateCommand<SetCategory> en;
+        private DelegateCommand eo;
+        private DelegateCommand ep;
+        private DelegateCommand eq;
+        private DelegateCommand<object> er;
+        private DelegateCommand es;
+        private DelegateCommand<ActiveTreeNodeChangingEventArgs> et;
+        private DelegateCommand<List<TreeViewNode>> eu;
+        private DelegateCommand ev;
+        private DelegateCommand ew;
+        private DelegateCommand<object[]> ex;
+        private DelegateCommand<RfGuiPath> ey;
+        private DelegateCommand<string> ez;
+        private DelegateCommand<object> fa;
+        private DelegateCommand<Configuration> fb;
+
+        #endregion
+
         #region Properties
 
         /// <summary>
