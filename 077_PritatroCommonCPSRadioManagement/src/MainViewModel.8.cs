@@ -468,7 +468,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             var setInConfiguration = this.GetTopSet(configuration.ActiveSetCategory);
             // The dialog opens with SaveChanges preselected.
             LeaveSetConfirmationContext context = new LeaveSetConfirmationContext(setInConfiguration.IsNew, setInConfiguration.IsForceLoadType(),
-                configuration.ActiveSetCategory.IsShareable, setInConfiguration.IsRoot, !IsInEditor) { Option = LeaveSetOption.SaveChanges };
+                configuration.ActiveSetCategory.IsShareable, setInConfiguration.IsRoot, !IsInEditor) { Option = LeaveSetOption.Save };
             ShowLeaveSetConfirmationDialogRequest.Raise(new LeaveSetConfirmationViewModel(EventAggregator, context) { Title = context.IsRootSet ? Resources.RMC_Title_LeaveSet_Root : Resources.RMC_Title_LeaveSet });
             var isCancelled = false;
 
@@ -477,7 +477,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             {
                 switch (context.Option)
                 {
-                    case LeaveSetOption.DiscardChanges:
+                    case LeaveSetOption.Discard:
                         try
                         {
                             // When leaving to another module, discarding returns not cancelled
@@ -514,10 +514,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                         }
 
                         break;
-                    case LeaveSetOption.SaveChanges:
+                    case LeaveSetOption.Save:
                         isCancelled = !this.DoSaveConfiguration();
                         break;
-                    case LeaveSetOption.SaveAs:
+                    case LeaveSetOption.SaveAsNew:
                         isCancelled = !this.DoPrepareSaveAsSetInConfiguration();
                         break;
                 }

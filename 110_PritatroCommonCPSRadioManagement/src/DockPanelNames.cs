@@ -72,6 +72,15 @@ using System.Threading.Tasks;
         /// </summary>
         DetailViewDockPanel,
 
-        BatchOpManager
+        BatchOpManager,
+
+        /// <summary>
+        /// The configuration editor's validation, search and change list panes
+        /// </summary>
+        ValidationPane,
+
+        SearchView,
+
+        ChangeList
     }
 }
