@@ -21,6 +21,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
     {
         #region Fields
 
+        private Configuration configuration;
+        private bool isLeavingToConfigurationList;
+        private bool isShowingFields;
+        private bool noNeedToShowFields;
+        private ObservableCollectionFast<Set> selectedSets;
+        private bool isInEditor;
         private InvalidResultItem ca;
         private WarningResultItem cb;
         private InteractionRequest<AddMultipleSetsViewModel> cc;

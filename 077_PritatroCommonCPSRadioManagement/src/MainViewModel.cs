@@ -1,8 +1,12 @@
 namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 {
+    using BL.Core.Interface.Entities.Common;
 
     using Pritatro.CommonCPS.RadioManagement.Controls;
     using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+    using Pritatro.CommonCPS.RadioManagement.Providers;
+    using Pritatro.CommonCPS.RadioManagement.UIInterfaces;
+    using Pritatro.CommonCPS.RadioManagement.UIModels.Interfaces;
 
     using System;
     using System.Collections.Generic;
@@ -17,14 +21,21 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
     using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
     using Microsoft.Practices.ServiceLocation;
 
-    using Pritatro.CommonCPS.RadioManagement.Command;
+    using Pritatro.CommonCPS.Core;
+    using Pritatro.CommonCPS.Core.Interface;
+    using Pritatro.CommonCPS.Core.Utilities;
+    using Pritatro.CommonCPS.RadioManagement.CommandHandler;
     using Pritatro.CommonCPS.RadioManagement.CommonBase;
     using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
     using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
     using Pritatro.CommonCPS.RadioManagement.Events;
     using Pritatro.CommonCPS.RadioManagement.Global;
+    using Pritatro.CommonCPS.RadioManagement.Globalization;
+    using Pritatro.CommonCPS.RadioManagement.Global.Settings;
     using Pritatro.CommonCPS.RadioManagement.UIModels;
 
+    using Settings = Pritatro.CommonCPS.RadioManagement.Global.Settings.Settings;
+    using Global.Enums;
 
 
     /// <summary>
@@ -386,7 +397,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         /// <summary>
         /// Gets or sets the command to create import from console
         /// </summary>
-        public InteractionRequest<SettingsForImportFromConsoleViewModel> ShowImportFromConsoleRequest { get; set; }
+        public InteractionRequest<ImportFromConsoleViewModel> ShowImportFromConsoleRequest { get; set; }
         /// <summary>
         /// Gets or sets CommandToSelectAuxInUsageSetting
         /// </summary>
@@ -627,6 +638,60 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 
         #endregion
 
+        #region Public Select Sets Operator Collection
+
+        /// <summary>
+        /// Gets or sets SelectedSets
+        /// This property is bind by list of sets added at right of the xamtile view.
+        /// (button add enable and disable relies on this property)
+        /// </summary>
+        public ObservableCollectionFast<Set> SelectedSets
+        {
+            get
+            {
+                // A null backing field yields a fresh empty collection on every read, so items
+                // added to that returned collection are lost and bindings never see null.
+                return this.selectedSets != null ? this.selectedSets : new ObservableCollectionFast<Set>();
+            }
+
+            set
+            {
+                // The collection instance is compared, not its contents, so replacing it with the
+                // same instance raises nothing.
+                if (this.selectedSets != value)
+                {
+                    this.selectedSets = value;
+                    this.RaisePropertyChanged(() => this.SelectedSets);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Public UpdateShowEditorMenu and RemoveSet
+
+        /// <summary>
+        /// Gets or sets a value indicating whether MS Configuration Editor is in editor mode. if then the menu can be pop up
+        /// User chose set categories in menu
+        /// </summary>
+        /// <value><c>true</c> if this instance is in editor mode; otherwise, <c>false</c>.</value>
+        public bool IsInEditor
+        {
+            get
+            {
+                return this.isInEditor;
+            }
+
+            set
+            {
+                if (this.isInEditor != value)
+                {
+                    this.isInEditor = value;
+                    this.RaisePropertyChanged(() => this.IsInEditor);
+                }
+            }
+        }
+        #endregion
 
         #region Validate View Model Stuff
         /// <summary>
