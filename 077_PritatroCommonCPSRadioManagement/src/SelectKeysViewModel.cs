@@ -94,5 +94,32 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			this.AddKeyContext.ExceptionMessage = string.Empty;
 			this.SelectKeyCommand.RaiseCanExecuteChanged();
 		}
+		/// <summary>
+		/// paras[0] is the row's key and paras[1] its check state before the toggle: a checked key
+		/// is taken out of the selection, an unchecked one put in.
+		/// </summary>
+		private void FieldCheckChanged(object[] paras) {
+			T key = (T)paras[0];
+			if ((bool)paras[1]) {
+				this.AddKeyContext.SelectedKeys.Remove(key);
+			} else {
+				this.AddKeyContext.SelectedKeys.Add(key);
+			}
+		}
+		/// <summary>
+		/// Takes a bare bool? (select or clear every key) or an object[] of {bool?, the keys shown};
+		/// a null or false state clears the selection.
+		/// </summary>
+		private void SelectedAllCheckChanged(object parameters) {
+			object[] obj = parameters as object[];
+			bool? isChecked = obj == null ? (bool?)parameters : (bool?)obj[0];
+			this.AddKeyContext.SelectedKeys.Clear();
+			if (isChecked == true) {
+				System.Collections.IEnumerable keys = obj == null ? (System.Collections.IEnumerable)this.AddKeyContext.KeyCollection : (System.Collections.IEnumerable)obj[1];
+				foreach (T key in keys) {
+					this.AddKeyContext.SelectedKeys.Add(key);
+				}
+			}
+		}
 	}
 }

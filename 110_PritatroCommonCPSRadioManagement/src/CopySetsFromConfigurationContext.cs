@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
@@ -12,5 +13,15 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public SetCategory SetCategory { get; set; }
 
         public ICollectionView Configurations { get; set; }
+
+        /// <summary>
+        /// The configuration chosen to copy from (the dialog allows one).
+        /// </summary>
+        public ObservableCollection<Configuration> SelectedConfigurations { get; } = new ObservableCollection<Configuration>();
+
+        /// <summary>
+        /// The sets of that configuration chosen to copy.
+        /// </summary>
+        public ObservableCollection<Set> SelectedSets { get; } = new ObservableCollection<Set>();
     }
 }

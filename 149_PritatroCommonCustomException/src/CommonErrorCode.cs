@@ -869,6 +869,9 @@ namespace Pritatro.Common.CustomException
         // Common (074) and Job (087)
         NoModePermission,
         DoseNotAllowActionWhenDeleted,
+        // ConfigurationEditor (077)
+        CopyFromDifferentType,
+        GUIPathNotExistError,
         None = NoError,
         Success = NoError,
         NOERROR = NoError
