@@ -16,7 +16,5 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public ObservableCollection<PBBUIApplication> SelectedApps { get; set; }
 
         public List<PBBUIApplication> ExistingApps { get; set; }
-
-        public SetCategory SetCategory { get; set; }
     }
 }

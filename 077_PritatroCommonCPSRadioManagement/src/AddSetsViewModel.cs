@@ -55,9 +55,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 
         private void UpdateSelectedSets(List<UIModelBase> sets)
         {
-            // The cast throws when the injected context is not an AddSetsRefTypeContext, so this
+            // The cast throws when the injected context is not an AddSetWithReferContext, so this
             // command only works with that context.
-            var selectedSets = ((AddSetsRefTypeContext)AddSetsContext).SelectedSets;
+            var selectedSets = ((AddSetWithReferContext)AddSetsContext).SelectedSets;
             selectedSets.Clear();
             // The list is replaced, not merged; every item must be a Set or the loop throws
             // InvalidCastException.

@@ -8,6 +8,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public SetCategory OriginalSetCategory { get; set; }
 
         /// <summary>
+        /// The set category the dialog works on (a clone of the original, or the original itself).
+        /// </summary>
+        public SetCategory SetCategory { get; set; }
+
+        /// <summary>
         /// A force-loaded set may be added where the category otherwise refuses one.
         /// </summary>
         public bool CanAddForceLoadSet { get; set; }

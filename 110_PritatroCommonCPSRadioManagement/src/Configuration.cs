@@ -91,6 +91,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public ObservableCollection<TreeViewNode> GroupedTopSetCategories { get; set; }
 
+        /// <summary>
+        /// Raised before ActiveSetCategory changes; a handler that sets IsCancelled keeps the
+        /// current category.
+        /// </summary>
+        public event EventHandler<ActiveSetCategoryChangingEventArgs> ActiveSetCategoryChanging;
+
         public SetCategory ActiveSetCategory
         {
             get { return activeSetCategory; }
@@ -98,6 +104,17 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 if (activeSetCategory != value)
                 {
+                    var changing = ActiveSetCategoryChanging;
+                    if (changing != null)
+                    {
+                        var args = new ActiveSetCategoryChangingEventArgs { NewSetCategory = value };
+                        changing(this, args);
+                        if (args.IsCancelled)
+                        {
+                            return;
+                        }
+                    }
+
                     activeSetCategory = value;
                     RaisePropertyChanged("ActiveSetCategory");
                 }
@@ -126,6 +143,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get { return CollectionViewSource.GetDefaultView(warnings); }
         }
+
+        /// <summary>
+        /// The text the warnings list is filtered by.
+        /// </summary>
+        public string WarningMessageFilterString { get; set; }
 
         public bool IsNeedUpdateInvalids
         {

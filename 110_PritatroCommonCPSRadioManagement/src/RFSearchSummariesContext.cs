@@ -35,5 +35,13 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public bool MatchWholeWord { get; set; }
 
         public ICollectionView RFSearchResults { get; private set; }
+
+        /// <summary>
+        /// Empties the results (the keywords and their history stay).
+        /// </summary>
+        public void ClearSearchResult()
+        {
+            ((System.Collections.IList)((ListCollectionView)RFSearchResults).SourceCollection).Clear();
+        }
     }
 }
