@@ -1777,6 +1777,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             return eventParameter.IsSuccess ? eventParameter.FileName : null;
         }
 
+        public void ShowImportPCRFirmwaresDialog(ImportPCRFirmwaresContext context)
+        {
+            this.eventAggregator.GetEvent<ShowImportPCRFirmwaresDialogRequestedEvent>().Publish(context);
+        }
+
         public void ShowImportConfigurationDialog(ImportConfigurationContext context)
         {
             this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);
