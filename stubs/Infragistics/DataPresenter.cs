@@ -410,6 +410,16 @@ namespace Infragistics.Windows.DataPresenter
         {
             get { return this is DataRecord; }
         }
+
+        /// <summary>
+        /// Whether the row shows its child rows.
+        /// </summary>
+        public bool IsExpanded { get; set; }
+
+        /// <summary>
+        /// Whether the row may be selected and edited.
+        /// </summary>
+        public bool IsEnabled { get; set; } = true;
     }
 
     /// <summary>

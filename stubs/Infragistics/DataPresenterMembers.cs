@@ -62,6 +62,12 @@ namespace Infragistics.Windows.DataPresenter
         private object horizontalContentAlignment;
         private object converter;
 
+        public Field(string name)
+            : this()
+        {
+            Name = name;
+        }
+
         public Field(string name, string label)
             : this()
         {
@@ -168,6 +174,23 @@ namespace Infragistics.Windows.DataPresenter
         /// The presenter whose layout this is; null while it is in none.
         /// </summary>
         internal DataPresenterBase Presenter { get; set; }
+
+        /// <summary>
+        /// The layout's name, which a child layout names as its parent.
+        /// </summary>
+        public string Key { get; set; }
+
+        /// <summary>
+        /// The layout the presenter takes for its top rows.
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+        /// <summary>
+        /// A child layout: the rows of the parent layout's field of this name.
+        /// </summary>
+        public string ParentFieldLayoutKey { get; set; }
+
+        public string ParentFieldName { get; set; }
     }
 
     public struct FieldPosition

@@ -50,6 +50,16 @@ namespace Infragistics.Controls.Menus
     {
     }
 
+    /// <summary>
+    /// The data context of a node's template: the node and the item it shows.
+    /// </summary>
+    public class XamDataTreeNodeDataContext
+    {
+        public XamDataTreeNode Node { get; set; }
+
+        public object Data { get; set; }
+    }
+
     public partial class XamDataTreeNode : INotifyPropertyChanged
     {
         private bool isExpanded;
