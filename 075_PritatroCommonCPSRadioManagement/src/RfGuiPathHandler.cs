@@ -285,6 +285,26 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         }
 
 
+        /// <summary>
+        /// The GUI path of a set: its "SetType:ID" section.
+        /// </summary>
+        public static RfGuiPath GetGuiPath(UIModels.Set set)
+        {
+            return new RfGuiPath { Type = RfNodeType.Record, Path = set.SetType + ":" + set.KeyValue };
+        }
+
+        /// <summary>
+        /// The top set's section of a GUI path: the text before its first '\'.
+        /// </summary>
+        public static string GetTopSetGuiPath(string fullPath)
+        {
+            if (string.IsNullOrEmpty(fullPath))
+            {
+                return string.Empty;
+            }
+            return fullPath.TrimStart('\\').Split('\\')[0];
+        }
+
         public static RfGuiPath GenerateSetGuiPath(List<UIModels.Set> setList)
         {
             // One entry per set as "SetType:ID", with the set-name field as a final extra level.

@@ -167,7 +167,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                     {
                         foreach (var set in setCategory.Sets)
                         {
-                            string guiName = RfGuiPathHandler.GetTopSetGuiPath(RfGuiPathHandler.GetGuiPath(set).FullPath);
+                            string guiName = RfGuiPathHandler.GetTopSetGuiPath(RfGuiPathHandler.GetGuiPath(set).Path);
                             if (!string.IsNullOrEmpty(guiName))
                             {
                                 

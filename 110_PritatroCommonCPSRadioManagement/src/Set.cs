@@ -49,6 +49,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public bool TelePortMode { get; set; }
 
+        /// <summary>
+        /// The set's key in a GUI path ("SetType:key"): its ID.
+        /// </summary>
+        public string KeyValue
+        {
+            get { return ID.HasValue ? ID.Value.ToString() : string.Empty; }
+        }
+
         public override Guid? ID
         {
             get

@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             return UIName;
         }
 
-        public string NodeType { get { return Target is SetCategory ? SetCategoryType : GroupType; } }
+        public string NodeType { get { return Target is Set ? SetType : Target is SetCategory ? SetCategoryType : GroupType; } }
         /// <summary>
         /// True if any child is visible. A group with no children is never visible.
         /// </summary>
@@ -54,6 +54,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
+                if (Target is Set)
+                {
+                    return true;
+                }
                 if (Target is SetCategory)
                 {
                     return ((SetCategory)Target).Visible;
@@ -76,6 +80,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
+                if (Target is Set)
+                {
+                    return false;
+                }
                 if (Target is SetCategory)
                 {
                     return ((SetCategory)Target).IsEmpty;
@@ -188,6 +196,41 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                     }
                 };
             return ret;
+        }
+
+        /// <summary>
+        /// Adds a node for the set under the category's node and returns it.
+        /// </summary>
+        public static TreeViewNode AddSetNode(TreeViewNode setCategoryNode, Set set)
+        {
+            TreeViewNode ret = new TreeViewNode() { _uiName = set.Alias, _name = set.Alias, Target = set };
+            setCategoryNode.TreeViewNodes.Add(ret);
+            return ret;
+        }
+
+        /// <summary>
+        /// Puts a node for each of the category's sets, in their order, in place of the category
+        /// node's children.
+        /// </summary>
+        public static TreeViewNode UpdateNode(TreeViewNode setCategoryNode, SetCategory setCategory)
+        {
+            setCategoryNode.TreeViewNodes.Clear();
+            if (setCategory.Sets != null)
+            {
+                foreach (Set set in setCategory.Sets)
+                {
+                    AddSetNode(setCategoryNode, set);
+                }
+            }
+            return setCategoryNode;
+        }
+
+        /// <summary>
+        /// Takes the set's node from under the category's node; false when it is not there.
+        /// </summary>
+        public static bool DeleteSetNode(TreeViewNode setCategoryNode, TreeViewNode setNode)
+        {
+            return setCategoryNode.TreeViewNodes.Remove(setNode);
         }
 
         public virtual void RaisePropertyChanged()
