@@ -278,6 +278,16 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return ToSets(ServerAccessor.GetInstance().GetSetSummaries(parentSetUuid, setTypes, 0, int.MaxValue));
         }
 
+        /// <summary>
+        /// The stored sets of the category's type under the configuration, which the copy-from
+        /// dialog offers.
+        /// </summary>
+        public Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ObservableCollectionFast<Set> GetCopyFromSets(UIModels.Configuration configuration, SetCategory setCategory)
+        {
+            return new Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ObservableCollectionFast<Set>(
+                GetSetSummaries(configuration.ID.Value, new List<string> { setCategory.Name }));
+        }
+
         private static ObservableCollection<Set> ToSets(IList<RecordSummary> summaries)
         {
             return new ObservableCollection<Set>(summaries.Select(summary =>

@@ -54,6 +54,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         ObservableCollection<Set> GetSetSummaries(List<string> setTypes);
 
         ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes);
+
+        Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ObservableCollectionFast<Set> GetCopyFromSets(UIModels.Configuration configuration, SetCategory setCategory);
     
         IList<Set> AssignSets(SetCategory setCategory, IList<Set> sets);
 
