@@ -1,4 +1,3 @@
-using Infragistics.Windows.Tools;
 using Pritatro.CommonCPS.RadioManagement.Command;
 
 namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
