@@ -422,8 +422,6 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowImportPCRFirmwaresDialog(ImportPCRFirmwaresContext context);
 
-        void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext context);
-
         void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }

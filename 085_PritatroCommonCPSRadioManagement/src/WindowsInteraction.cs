@@ -1782,11 +1782,6 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowImportPCRFirmwaresDialogRequestedEvent>().Publish(context);
         }
 
-        public void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext context)
-        {
-            this.eventAggregator.GetEvent<ShowSelectPCRLanguagePackDialogRequestedEvent>().Publish(context);
-        }
-
         public void ShowImportConfigurationDialog(ImportConfigurationContext context)
         {
             this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);
