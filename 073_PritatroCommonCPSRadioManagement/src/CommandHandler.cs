@@ -448,6 +448,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation RemoveSelectedControllerCommand => new RemoveSelectedControllerCommand();
         public ICommandImplementation RemoveSetCommand => new RemoveSetCommand();
         public ICommandImplementation ResetFieldCommand => new ResetFieldCommand();
+        // The spell check results pane (Common, 074)
+        public ICommandImplementation CancelSpellCheckCommand => new CancelSpellCheckCommand();
+        public ICommandImplementation NavigateToFieldBySpellCheckCommand => new NavigateToFieldBySpellCheckCommand();
         public ICommandImplementation RestoreCMSCLicenseCommand => new RestoreCMSCLicenseCommand();
         public ICommandImplementation SaveAsConfigurationCommand => new SaveAsConfigurationCommand();
         public ICommandImplementation SaveAsQueryCommand => new SaveAsQueryCommand();
