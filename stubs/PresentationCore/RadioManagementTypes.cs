@@ -3,6 +3,10 @@
 
 namespace System.Windows.Input
 {
+    public class KeyboardFocusChangedEventArgs
+    {
+    }
+
     public class KeyEventArgs
     {
     }
@@ -14,6 +18,13 @@ namespace System.Windows.Input
 
 namespace System.Windows
 {
+    public enum Visibility
+    {
+        Visible,
+        Hidden,
+        Collapsed
+    }
+
     public struct FontWeight
     {
     }

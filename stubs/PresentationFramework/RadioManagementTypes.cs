@@ -23,3 +23,14 @@ namespace System.Windows.Documents
     {
     }
 }
+
+namespace System.Windows
+{
+    public class RoutedPropertyChangedEventArgs<T>
+    {
+    }
+
+    public class SizeChangedEventArgs
+    {
+    }
+}
