@@ -28,23 +28,5 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// Whether the migration also carries over the radios' historical PBAs.
         /// </summary>
         public bool NeedMigrateHistoryPBA { get; set; }
-
-        private string migrationError;
-
-        /// <summary>
-        /// The readable message of a failed migration; null when it succeeded.
-        /// </summary>
-        public string MigrationError
-        {
-            get { return this.migrationError; }
-            set
-            {
-                if (value != this.migrationError)
-                {
-                    this.migrationError = value;
-                    RaisePropertyChanged(() => this.MigrationError);
-                }
-            }
-        }
     }
 }
