@@ -120,7 +120,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             if (RuntimeInfo.PACIdentifier == PACIdentifier.Denali)
             {
                 //get PCR region list from local data
-                context.RegionList = ((LocalServiceProxy.GetInstance().LocalService as PCRLocalService).GetRegionList());
+                context.RegionList = ((LocalServiceProxy.GetInstance().LocalService as IPCRLocalService).GetRegionList());
 
                 // The region is set before the handlers are attached and before the family is
                 // chosen, because every reload after versions reads SelectedRegion.

@@ -414,6 +414,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context);
 
+        void ShowAddPCROTAPKeyDialog(AddPCROTAPKeyContext context);
+
         void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context);
 
         void ShowAddSACRecordDialog(AddSACRecordContext context);

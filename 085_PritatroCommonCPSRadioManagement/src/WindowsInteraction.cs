@@ -1740,6 +1740,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowAddPCRSymmetricKeyDialogRequestedEvent>().Publish(context);
         }
 
+        public void ShowAddPCROTAPKeyDialog(AddPCROTAPKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCROTAPKeyDialogRequestedEvent>().Publish(context);
+        }
+
         public void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context)
         {
             this.eventAggregator.GetEvent<ShowAddIPProgramSystemDialogRequestedEvent>().Publish(context);

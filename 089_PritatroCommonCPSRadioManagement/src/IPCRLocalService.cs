@@ -63,5 +63,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </summary>
         void PrepareSACRecordValue(PCRManageSystemSACInfo sac, string editedFieldName, object newValue, out IList<KeyValuePair<SACRecordFieldType, object>> fieldValues);
         void PrepareTGSARecordValue(PCRManageSystemTGSAInfo tgsa, string editedFieldName, object newValue, out IList<KeyValuePair<TGSARecordFieldType, object>> fieldValues);
+
+        /// <summary>
+        /// The PCR regions the Select MVO dialog offers.
+        /// </summary>
+        ObservableCollection<RegionName> GetRegionList();
     }
 }

@@ -5,5 +5,6 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class AddTELTERAPasswordContext : ContextBase
     {
+        public PBBUIPassword PBBUIPassword { get; set; }
     }
 }
