@@ -8,6 +8,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
     public partial class Resources
     {
         public const string Add_IPProgramSystem = "Add IP Programming System";
+        public const string Add_RAS_Key = "Add RAS Key";
         public const string RMC_Title_RegisterCMLicense = "Register Capacity Max License";
         public const string RMC_Title_CopyQuery = "Copy Query";
         public const string RMC_Title_LeaveQuery = "Leave Query";
