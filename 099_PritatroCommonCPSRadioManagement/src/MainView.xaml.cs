@@ -1,5 +1,8 @@
 using System.ComponentModel.Composition;
+using System.Linq;
 using System.Windows.Controls;
+using Infragistics.Windows.DataPresenter;
+using Infragistics.Windows.DataPresenter.Events;
 
 namespace Pritatro.CommonCPS.RadioManagement.PCRRASKey
 {
@@ -24,6 +27,19 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRRASKey
         public MainViewModel ViewModel
         {
             set { this.DataContext = value; }
+        }
+
+        /// <summary>
+        /// The keys selected in the grid are the view model's SelectedItems, which Delete acts on.
+        /// </summary>
+        private void dgrPCRRASKeys_SelectedItemsChanged(object sender, SelectedItemsChangedEventArgs e)
+        {
+            MainViewModel viewModel = DataContext as MainViewModel;
+            viewModel.SelectedItems.Clear();
+            foreach (DataRecord record in dgrPCRRASKeys.SelectedItems.Records.OfType<DataRecord>())
+            {
+                viewModel.SelectedItems.Add((UIModels.PCRKeyBase)record.DataItem);
+            }
         }
     }
 }
