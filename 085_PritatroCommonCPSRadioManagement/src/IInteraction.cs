@@ -392,6 +392,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context);
 
+        void ShowAddPCROTAPKeyDialog(AddPCROTAPKeyContext context);
+
         void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context);
 
         void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context);

@@ -1697,6 +1697,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowAddPCRPrivacyKeyDialogRequestedEvent>().Publish(context);
         }
 
+        public void ShowAddPCROTAPKeyDialog(AddPCROTAPKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCROTAPKeyDialogRequestedEvent>().Publish(context);
+        }
+
         public void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context)
         {
             this.eventAggregator.GetEvent<ShowAddPCRRASKeyDialogRequestedEvent>().Publish(context);

@@ -1,0 +1,10 @@
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+
+namespace Pritatro.CommonCPS.RadioManagement.Events
+{
+    /// <summary>
+    /// Subscribers show the Add OTAP Key dialog for the given context.
+    /// </summary>
+    public class ShowAddPCROTAPKeyDialogRequestedEvent : CompositePresentationEvent<AddPCROTAPKeyContext> { }
+}
