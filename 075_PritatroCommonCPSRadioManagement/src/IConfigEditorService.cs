@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using BL.Core.Interface;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 
@@ -54,6 +55,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         ObservableCollection<Set> GetSetSummaries(List<string> setTypes);
 
         ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes);
+
+        Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ObservableCollectionFast<Set> GetCopyFromSets(UIModels.Configuration configuration, SetCategory setCategory);
     
         IList<Set> AssignSets(SetCategory setCategory, IList<Set> sets);
 
@@ -121,5 +124,30 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         bool CanCopyAndAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
         bool CopyAngAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
         bool PreCanCopySetFrom(SetCategory setCategory);
+
+        // The assign, delete, related-set, query and export operations of the editor's commands.
+        bool PreCanAssignSet(SetCategory setCategory);
+        bool CanAssignSets(SetCategory setCategory, IList<Set> sets);
+        ObservableCollectionFast<Set> GetAssignSets(SetCategory setCategory);
+        bool CanDelete(Set set);
+        bool CanDelete(UIModels.Configuration configuration);
+        bool CanEdit(UIModels.Configuration configuration);
+        ObservableCollection<UIModels.Configuration> GetParentConfigurations(Guid topSetId);
+        ObservableCollection<Set> GetSetsReferingThisSet(Set set);
+        QueryCondition GetQueryCondition(Guid? queryId);
+        string AddFileSuffixForExportConfiguration(string fileName);
+        IBLDocument OpenConfiguration(Server.EntityModel.Configuration configuration);
+        Server.EntityModel.Configuration ConvertDocument(IBLDocument document, Server.EntityModel.GenericModel.ConfigurationArgs.ConfigurationOriginalRadioInformation originalInfo);
+
+        // The reference field's set choice, a field's reset and the column edits of the grids.
+        SelectSetContext GetSelectSetContext(ListField refField);
+        void RefreshSelectSetContext(SelectSetContext context);
+        SelectSetContext GetSelectSetContextForDatamining(SelectSetContext context, FieldBase fieldBinding, Guid? parentId, IList<Guid> invalidSets);
+        void CheckOptionImpact(ListField refField, IList<OptionsCollection> newOptions);
+        void SetRefFieldValue(ListField refField, Set set);
+        bool ResetFieldByDefaultValue(IField field, object defaultValue);
+        bool ValidateWhenEditConfigurationColumn(UIModels.Configuration configuration, string newValue, string fieldName, out IList<KeyValuePair<Server.CommonDBConstants.ConfigurationFieldType, object>> fieldValues, out ConfigurationViewSummary summary, out string error);
+        Server.EntityModel.GenericModel.ConfigurationArgs.SaveResultForPerConfiguration SaveForPerConfiguration(UIModels.Configuration configuration, string newConfigurationName);
+        bool ValidateWhenEditSetColumn(Set set, string newValue, string fieldName, out IList<KeyValuePair<Server.CommonDBConstants.SetFieldType, object>> fieldValues, out SetSummary summary, out string error);
 }
 }

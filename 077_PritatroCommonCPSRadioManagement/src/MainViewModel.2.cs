@@ -17,7 +17,7 @@ using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Interactivity.InteractionRequest;
 using Microsoft.Practices.ServiceLocation;
 
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
+using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.CommonBase;
 using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.ConfigManagement;
@@ -34,9 +34,6 @@ using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
 using Infragistics.Windows.Editors.Events;
-using Infragistics.Windows.Helpers;
-using Infragistics.Windows.Licensing;
-using Infragistics.Windows.Tools;
 using System.Collections.Specialized;
 
 namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor

@@ -1237,6 +1237,21 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowRadioConversionDialogRequestedEvent>().Publish(context);
         }
 
+        public void ShowSelectIPProgramSystemDialog(SelectIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectIPProgramSystemDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowApkAppPacksDialog(ShowApkAppPacksContext context)
+        {
+            this.eventAggregator.GetEvent<ShowApkAppPacksDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowTelePortSetEditor(Set set)
+        {
+            this.eventAggregator.GetEvent<ShowTelePortSetEditorRequestedEvent>().Publish(set);
+        }
+
         public void ShowTemplateConversionDialog(TemplateConversionContext context)
         {
             this.eventAggregator.GetEvent<ShowTemplateConversionDialogRequestedEvent>().Publish(context);
@@ -1543,6 +1558,24 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowSelectSetDialogRequestedEvent>().Publish(selectSetContext);
         }
 
+        public void ShowSelectConfigurationDialog(SelectConfigurationContext selectConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectConfigurationDialogRequestedEvent>().Publish(selectConfigurationContext);
+        }
+
+        public void ShowSelectMVODialog(SelectMVOContext selectMVOContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectMVODialogRequestedEvent>().Publish(selectMVOContext);
+        }
+
+        /// <summary>
+        /// The editor shows the context of the last request, so a request with none empties it.
+        /// </summary>
+        public void CloseQueryEditor()
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(null);
+        }
+
         public void ShowSelectSetsDialog(AssignSetsContext assignSetsContext)
         {
             this.eventAggregator.GetEvent<ShowAssignSetsDialogRequestedEvent>().Publish(assignSetsContext);
@@ -1697,11 +1730,6 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowAddPCRPrivacyKeyDialogRequestedEvent>().Publish(context);
         }
 
-        public void ShowAddPCROTAPKeyDialog(AddPCROTAPKeyContext context)
-        {
-            this.eventAggregator.GetEvent<ShowAddPCROTAPKeyDialogRequestedEvent>().Publish(context);
-        }
-
         public void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context)
         {
             this.eventAggregator.GetEvent<ShowAddPCRRASKeyDialogRequestedEvent>().Publish(context);
@@ -1710,6 +1738,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         public void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context)
         {
             this.eventAggregator.GetEvent<ShowAddPCRSymmetricKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCROTAPKeyDialog(AddPCROTAPKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCROTAPKeyDialogRequestedEvent>().Publish(context);
         }
 
         public void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context)

@@ -140,9 +140,30 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
+    /// <summary>
+    /// What the radios a configuration is chosen for must be matched on: the kind of radio, its
+    /// model number and flash code, and the set types every configuration must hold.
+    /// </summary>
     [Serializable]
     public class FilterParameter_OfListCompatibleConfiguration
     {
+        public PortableOrMobileEnum NeedPortableOrMobile { get; set; }
+
+        public string ModelNumber { get; set; }
+
+        public string FlashCode { get; set; }
+
+        public List<string> MandatorySetsList { get; set; }
+    }
+
+    /// <summary>
+    /// Whether the radios a configuration is chosen for are portables or mobiles (None: either).
+    /// </summary>
+    public enum PortableOrMobileEnum
+    {
+        None,
+        PortableSub,
+        MobileSub
     }
 
     [Serializable]
@@ -353,11 +374,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
     }
 
-    [Serializable]
-    public class SaveDataForPerConfiguration
-    {
-    }
-
     /// <summary>
     /// Whether a changed home set may be saved, and the radios that use it.
     /// </summary>
@@ -367,11 +383,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public bool CanToSave { get; set; }
 
         public List<RadioSummary> ImpactedRadios { get; set; }
-    }
-
-    [Serializable]
-    public class SaveResultForPerConfiguration
-    {
     }
 
     /// <summary>
@@ -599,10 +610,22 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
 {
     public enum ConfigurationFieldType
     {
+        Name,
+        Comment
+    }
+
+    /// <summary>
+    /// The fields of a stored set that its grid column edits change.
+    /// </summary>
+    public enum SetFieldType
+    {
+        SetName,
+        Comments
     }
 
     public enum DatamingQuerySummaryFieldType
     {
+        Name
     }
 
     public enum DeviceFieldType
