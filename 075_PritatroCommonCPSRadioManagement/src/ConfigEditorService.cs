@@ -439,5 +439,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         {
             return ConfigReportsBuilder.BuildReportDocument(radioDetails);
         }
+
+        public KeyValuePair<Radio, Configuration> LoadConfigurationWithDefaultSetByRadioId(string radioId)
+        {
+            IServerAccessor serverAccessor = ServerAccessor.GetInstance(true);
+            Radio radio = serverAccessor.GetRadio(new Guid(radioId), true);
+            Server.EntityModel.Configuration entity = serverAccessor.LoadConfiguration(radio.WorkingCodeplug.ConfigurationUuid.Value.ToString());
+            Configuration configuration = new Configuration(entity);
+            ConfigModelBuilder.BuildConfigurationFromStructure(configuration, entity.Uuid, RMCBLLFactory.Get_EditorOperations_SingleInstance().OpenConfiguration(entity), radio);
+            return new KeyValuePair<Radio, Configuration>(radio, configuration);
+        }
     }
 }

@@ -78,6 +78,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
 
         /// <summary>
+        /// A radio (by its ID) with the editor's model of its working configuration, which the
+        /// caller disposes.
+        /// </summary>
+        KeyValuePair<Radio, UIModels.Configuration> LoadConfigurationWithDefaultSetByRadioId(string radioId);
+
+        /// <summary>
         /// A new configuration of the family with the default structure of its sets.
         /// </summary>
         UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);
