@@ -6,7 +6,7 @@ using System.Windows;
 
 namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
 {
-    [ViewExport(RegionName = RegionNames.ASTRODataProfileMainRegion)]
+    [ViewExport(ViewNames.DP_RadioDetailsView, RegionName = RegionNames.ASTRODataProfileMainRegion)]
     public partial class RadioDetailsView
     {
         private CellRangeFillManager fillManager;
@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTRODataProfile
         /// </summary>
         private void RadioDetailsView_OnLoaded(object sender, RoutedEventArgs e)
         {
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.XPR_C)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
                 dgrDataProfiles.HideColumn("TemplateName");
             }

@@ -116,6 +116,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         ICommandImplementation SaveTemplateCommand { get; }
 
+        ICommandImplementation SaveTemplateAsCommand { get; }
+
+        ICommandImplementation CancelSaveTemplateAsCommand { get; }
+
         ICommandImplementation ASTROUpgradeLanguagePackCommand { get; }
 
         ICommandImplementation SelectLanguagePackCommand { get; }
@@ -149,6 +153,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         ICommandImplementation RegistRadioFeatureGroupChangeCommand { get; }
 
         ICommandImplementation RestoreRadioLicenseCommand { get; }
+
+        ICommandImplementation SelectASKForCFSCommand { get; }
 
         ICommandImplementation PrepareRegisterApplicationLicenseCommand { get; }
 
@@ -431,5 +437,22 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         ICommandImplementation PrepareAddConfigurationCommand { get; }
 
         ICommandImplementation AddConfigurationCommand { get; }
+
+        // The settings and radio conversion dialogs (Common, 074)
+        ICommandImplementation SaveSettingsCommand { get; }
+
+        ICommandImplementation ChangeRMUserPasswordCommand { get; }
+
+        ICommandImplementation ChangeRMAppLanguageCommand { get; }
+
+        ICommandImplementation ChangeRMAppButtonBarModeCommand { get; }
+
+        ICommandImplementation GetDatabaseSizeSummaryCommand { get; }
+
+        ICommandImplementation RecoverApplicationLicensesCommand { get; }
+
+        ICommandImplementation RecoverRadioLicensesCommand { get; }
+
+        ICommandImplementation ConvertRadioInBatchCommand { get; }
     }
 }

@@ -62,6 +62,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamily, null));
         }
 
+        public ObservableCollection<Configuration> GetConfigurations(Configuration filterOutConfig = null)
+        {
+            return new ConfigurationViewCache(filterOutConfig);
+        }
+
         public Configuration CreateDefaultConfiguration(ProductFamily productFamily)
         {
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfiguration(productFamily, null));
@@ -252,6 +257,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public RecordSummary GetSetSummary(string setType, string setName)
         {
             return ServerAccessor.GetInstance().GetSetSummary(setType, setName);
+        }
+
+        public RecordSummary GetSetSummary(Guid setUuid)
+        {
+            return ServerAccessor.GetInstance().GetSetSummary(setUuid);
         }
 
         /// <summary>

@@ -49,6 +49,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         RecordSummary GetSetSummary(string setType, string setName);
 
+        RecordSummary GetSetSummary(Guid setUuid);
+
         ObservableCollection<Set> GetSetSummaries(List<string> setTypes);
 
         ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes);
@@ -72,10 +74,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         Server.EntityModel.Configuration ReadAchivedFile(string filePath);
 
         /// <summary>
-        /// The report document (XML) of a radio and its configuration, which the radio reports'
-        /// style sheets turn into HTML.
+        /// The server's configurations, as a view cache that loads them page by page, less the
+        /// given one.
         /// </summary>
-        System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
+        ObservableCollection<UIModels.Configuration> GetConfigurations(UIModels.Configuration filterOutConfig = null);
 
         /// <summary>
         /// A radio (by its ID) with the editor's model of its working configuration, which the
@@ -97,6 +99,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// Stores the configuration's document on the server.
         /// </summary>
         void SaveConfig(UIModels.Configuration configuration);
+        /// The report document (XML) of a radio and its configuration, which the radio reports'
+        /// style sheets turn into HTML.
+        /// </summary>
+        System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
 
         // The set operations of the editor's commands, done by the set category they act on.
         void AddOneSet(SetCategory setCategory, AddSetsContext context);

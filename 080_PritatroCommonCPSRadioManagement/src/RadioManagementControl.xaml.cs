@@ -10,7 +10,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Infragistics.Windows.DockManager;
-using Infragistics.Windows.DockManager.Events;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.Common;
@@ -24,6 +23,7 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 
 namespace Pritatro.CommonCPS.RadioManagement.Core
 {
@@ -104,7 +104,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                 {
                     RuntimeInfo.ConnectionFailureReason = ConnectionFailureReasonID.ActiveChannelProfileSelected;
                 }
-                else if (RuntimeInfo.AuthenticationMethodType.Equals(AuthenticationMethod.UsernamePassword.ToString()))
+                // The view model sets one of the two user name and password sign-ins, the server's
+                // credentials or those entered by hand.
+                else if (RuntimeInfo.AuthenticationMethodType.Equals(AuthMethod.ServerCredential.ToString()) || RuntimeInfo.AuthenticationMethodType.Equals(AuthMethod.Manual.ToString()))
                 {
                     localService.Connect(false);
                 }
@@ -246,7 +248,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
             // Only the Tasks pane is mapped, so a change key for any other DockPanelNames value
             // makes the indexer throw KeyNotFoundException.
             Dictionary<DockPanelNames, KeyValuePair<ContentPane, string>> pathNames = new Dictionary<DockPanelNames, KeyValuePair<ContentPane, string>>();
-            pathNames.Add(DockPanelNames.Tasks, new KeyValuePair<ContentPane, string>(cpnTasks, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_RMControl_Tasks));
+            pathNames.Add(DockPanelNames.TaskView, new KeyValuePair<ContentPane, string>(cpnTasks, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_RMControl_Tasks));
 
             DockPanelNames pane = changeData.Key;
             int referenceCount = changeData.Value;
@@ -317,7 +319,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
         {
             switch (dockPanelNames)
             {
-                case DockPanelNames.Tasks:
+                case DockPanelNames.TaskView:
                     if (!cpnTasks.IsActivePane)
                     {
                         cpnTasks.Activate();

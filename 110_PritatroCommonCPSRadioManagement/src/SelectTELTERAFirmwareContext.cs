@@ -1,29 +1,28 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
-    /// The context of the dialog that picks the firmware for TELTERA devices: the devices, the
-    /// firmwares offered and the index of the chosen one (-1 for none).
+    /// The context of the dialog that picks the firmware of TELTERA devices: the firmware the
+    /// picker marks ("✔") is the one chosen.
     /// </summary>
     public class SelectTELTERAFirmwareContext : ContextBase
     {
-        private int selectedFirmwareIndex = -1;
-
-        public ObservableCollection<RadioBase> Devices { get; set; }
-
         public ObservableCollection<Firmware> Firmwares { get; set; }
 
+        public IList<RadioBase> Devices { get; set; }
+
+        /// <summary>
+        /// The position of the marked firmware; -1 when none is marked.
+        /// </summary>
         public int SelectedFirmwareIndex
         {
-            get { return this.selectedFirmwareIndex; }
-            set
+            get
             {
-                if (value != this.selectedFirmwareIndex)
-                {
-                    this.selectedFirmwareIndex = value;
-                    this.RaisePropertyChanged(() => this.SelectedFirmwareIndex);
-                }
+                return (Firmwares ?? new ObservableCollection<Firmware>()).ToList()
+                    .FindIndex(firmware => firmware.VValue == SelectTELTERAProvisioningPackageContext.SelectedMark);
             }
         }
     }

@@ -71,6 +71,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         Shortcut = TELTERAApplicationShortcut,
         Widget = TELTERAApplicationWidget,
         TELTERA_HOME_SET_PACKAGE = HomeSetPackage,
+        // The APK applications, under the name the APK application screen (PBBAPKApplication)
+        // gives them; Command's import takes them as APK.
+        PBBAPPLICATION = APK,
     }
 
     /// <summary>

@@ -229,6 +229,8 @@ namespace Infragistics.Windows.DataPresenter
 
     public partial class FieldSettings
     {
+        public Type EditAsType { get; set; }
+
         public LabelClickAction LabelClickAction { get; set; }
 
         public double CellMinWidth { get; set; }
@@ -242,11 +244,6 @@ namespace Infragistics.Windows.DataPresenter
         public IComparer SortComparer { get; set; }
 
         public bool? ForceCellVirtualization { get; set; }
-
-        /// <summary>
-        /// The type the cells' editor edits the value as.
-        /// </summary>
-        public Type EditAsType { get; set; }
 
         public FieldAutoSizeOptions AutoSizeOptions { get; set; }
     }
@@ -344,19 +341,11 @@ namespace Infragistics.Windows.DataPresenter
         }
 
         /// <summary>
-        /// Whether the item has left the data source.
-        /// </summary>
-        public bool IsDeleted
-        {
-            get { return Presenter != null && !Presenter.Items.Contains(DataItem); }
-        }
-
-        /// <summary>
-        /// The layout of the presenter's fields; none for a record of no presenter.
+        /// The layout of the record's fields: the presenter's first.
         /// </summary>
         public FieldLayout FieldLayout
         {
-            get { return Presenter == null ? null : Presenter.FieldLayouts.FirstOrDefault(); }
+            get { return Presenter == null || Presenter.FieldLayouts.Count == 0 ? null : Presenter.FieldLayouts[0]; }
         }
 
         public object GetCellValue(Field field)
@@ -368,6 +357,15 @@ namespace Infragistics.Windows.DataPresenter
         {
             Cells[field].Value = value;
         }
+
+        /// <summary>
+        /// Whether the item has left the data source.
+        /// </summary>
+        public bool IsDeleted
+        {
+            get { return Presenter != null && !Presenter.Items.Contains(DataItem); }
+        }
+
     }
 
     /// <summary>

@@ -93,6 +93,14 @@ namespace Infragistics.Windows.DataPresenter
             get { return cells.Find(c => c.Field == field); }
         }
 
+        /// <summary>
+        /// The cell of the field of that name; none when the record has no such field.
+        /// </summary>
+        public Cell this[string fieldName]
+        {
+            get { return cells.Find(c => c.Field.Name == fieldName); }
+        }
+
         public IEnumerator<Cell> GetEnumerator()
         {
             return cells.GetEnumerator();
@@ -125,12 +133,18 @@ namespace Infragistics.Windows.DataPresenter
             get { return Record.Owner == null ? null : Record.Owner.DataPresenter; }
         }
 
+        private object unboundValue;
+
+        /// <summary>
+        /// The item's property of the field; a field the item has no property for (an unbound
+        /// field) keeps its value in the cell.
+        /// </summary>
         public object Value
         {
             get
             {
                 PropertyInfo property = GetProperty();
-                return property == null ? null : property.GetValue(Record.DataItem, null);
+                return property == null ? unboundValue : property.GetValue(Record.DataItem, null);
             }
             set
             {
@@ -138,6 +152,10 @@ namespace Infragistics.Windows.DataPresenter
                 if (property != null)
                 {
                     property.SetValue(Record.DataItem, value, null);
+                }
+                else
+                {
+                    unboundValue = value;
                 }
             }
         }
