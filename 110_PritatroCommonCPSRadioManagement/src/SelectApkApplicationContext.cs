@@ -21,5 +21,26 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get { return this.commonSelectedCache; }
         }
+
+        /// <summary>
+        /// The applications highlighted in the list of those the devices can take.
+        /// </summary>
+        public List<PBBUIApplication> HighlightedAvailableAppList { get; } = new List<PBBUIApplication>();
+
+        /// <summary>
+        /// The applications highlighted in the list of those chosen.
+        /// </summary>
+        public List<PBBUIApplication> HighlightedSelectedAppList { get; } = new List<PBBUIApplication>();
+
+        /// <summary>
+        /// Tells the bindings that the lists changed.
+        /// </summary>
+        public void UpdateProperty()
+        {
+            this.RaisePropertyChanged(() => this.AvailableApkApplications);
+            this.RaisePropertyChanged(() => this.SelectedApkApplications);
+            this.RaisePropertyChanged(() => this.HighlightedAvailableAppList);
+            this.RaisePropertyChanged(() => this.HighlightedSelectedAppList);
+        }
     }
 }

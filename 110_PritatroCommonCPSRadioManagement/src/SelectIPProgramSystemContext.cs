@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
@@ -10,13 +9,13 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class SelectIPProgramSystemContext : ContextBase
     {
-        private readonly List<IPProgramSystem> selectedIPProgramSystems = new List<IPProgramSystem>();
+        private readonly ObservableCollection<IPProgramSystem> selectedIPProgramSystems = new ObservableCollection<IPProgramSystem>();
 
         public ObservableCollection<RadioBase> Radios { get; set; }
 
         public ICollectionView IPProgramSystems { get; set; }
 
-        public List<IPProgramSystem> SelectedIPProgramSystems
+        public ObservableCollection<IPProgramSystem> SelectedIPProgramSystems
         {
             get { return this.selectedIPProgramSystems; }
         }
