@@ -62,6 +62,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamily, null));
         }
 
+        public ObservableCollection<Configuration> GetConfigurations(Configuration filterOutConfig = null)
+        {
+            return new ConfigurationViewCache(filterOutConfig);
+        }
+
         public Configuration CreateDefaultConfiguration(ProductFamily productFamily)
         {
             return BuildNewConfiguration(RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfiguration(productFamily, null));
@@ -433,6 +438,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 return ((Set)uiTreeNode).BLRecord.Document;
             }
             return ((FieldBase)uiTreeNode).Node.Document;
+        }
+
+        public XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, Configuration> radioDetails)
+        {
+            return ConfigReportsBuilder.BuildReportDocument(radioDetails);
         }
     }
 }

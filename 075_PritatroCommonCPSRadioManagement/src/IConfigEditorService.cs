@@ -72,6 +72,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         Server.EntityModel.Configuration ReadAchivedFile(string filePath);
 
         /// <summary>
+        /// The server's configurations, as a view cache that loads them page by page, less the
+        /// given one.
+        /// </summary>
+        ObservableCollection<UIModels.Configuration> GetConfigurations(UIModels.Configuration filterOutConfig = null);
+
+        /// <summary>
         /// A new configuration of the family with the default structure of its sets.
         /// </summary>
         UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);
@@ -109,5 +115,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         bool CanCopyAndAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
         bool CopyAngAssginSet(SetCategory setCategory, CopyAndAssignSetContext context);
         bool PreCanCopySetFrom(SetCategory setCategory);
+
+        /// <summary>
+        /// The report document (XML) of a radio and its configuration, which the radio reports'
+        /// style sheets turn into HTML.
+        /// </summary>
+        System.Xml.XmlDocument BuildConfigReportDocument(KeyValuePair<Radio, UIModels.Configuration> radioDetails);
 }
 }

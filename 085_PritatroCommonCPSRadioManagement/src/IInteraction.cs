@@ -336,6 +336,10 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowSetQueryNameForSaveAsDialog(QueryEditorContext queryEditorContext);
 
+        void ShowCopyQueryDialog(QueryEditorContext queryEditorContext);
+
+        void ShowMoveQueryDialog(MoveQueryContext moveQueryContext);
+
         void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext);
 
         void ShowSettingsDialogForImportFromConsole(SettingsForImportFromConsoleContext settingsForImportFromConsoleContext);
@@ -382,6 +386,10 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID);
 
+        RMDataGridInfo GetDataGridInfoForSAC();
+
+        RMDataGridInfo GetDataGridInfoForTGSA();
+
         void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context);
 
         void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context);
@@ -393,6 +401,24 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         void ShowAddSACRecordDialog(AddSACRecordContext context);
 
         void ShowAddTGSARecordDialog(AddTGSARecordContext context);
+
+        void ShowSelectTELTERAFirmwareDialog(SelectTELTERAFirmwareContext context);
+
+        void ShowSelectTELTERAProvisioningPackageDialog(SelectTELTERAProvisioningPackageContext context);
+
+        void ShowSelectTELTERAHomeSetPackageDialog(SelectTELTERAHomeSetPackageContext context);
+
+        void ShowSelectApkApplicationDialog(SelectApkApplicationContext context);
+
+        void ShowGenerateQRCodeDialog(GenerateQRCodeContext context);
+
+        void ShowSaveAsHomeSetDialog(SaveAsHomeSetContext context);
+
+        bool ShowSaveHomeSetConfirmationDialog(SaveHomeSetConfirmationContext context);
+
+        void ShowCloseHomeSetEditorConfirmationDialogRequest(CloseHomeSetEditorConfirmationContext context);
+
+        string ShowSaveFileDialogForExportHomeSet(string fileName);
 
         void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }

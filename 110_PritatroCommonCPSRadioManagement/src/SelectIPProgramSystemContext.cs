@@ -1,24 +1,24 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
     /// <summary>
-    /// The context of the select-IP-program-system dialog: the radios the system is assigned to,
-    /// the compatible systems shown and the ones the user selects.
+    /// The context of the dialog that assigns an IP program system to radios: the radios, the
+    /// systems compatible with them, and those the user selected.
     /// </summary>
     public class SelectIPProgramSystemContext : ContextBase
     {
-        public SelectIPProgramSystemContext()
-        {
-            this.Radios = new ObservableCollection<RadioBase>();
-            this.SelectedIPProgramSystems = new ObservableCollection<IPProgramSystem>();
-        }
+        private readonly List<IPProgramSystem> selectedIPProgramSystems = new List<IPProgramSystem>();
 
         public ObservableCollection<RadioBase> Radios { get; set; }
 
         public ICollectionView IPProgramSystems { get; set; }
 
-        public ObservableCollection<IPProgramSystem> SelectedIPProgramSystems { get; private set; }
+        public List<IPProgramSystem> SelectedIPProgramSystems
+        {
+            get { return this.selectedIPProgramSystems; }
+        }
     }
 }

@@ -460,6 +460,11 @@ namespace Pritatro.Common.CustomException
         RMC_NoWorkingCodeplug,
         RMC_NotEditOrExportNonExistingObject,
         RMC_Server_Client_Version_Incompatible,
+        // Core (080): its name for the version incompatibility that the server accessor reports;
+        // a radio gone from the server; a sign-in that timed out.
+        IncompatibleClientAndServer = RMC_Server_Client_Version_Incompatible,
+        RadioHasBeenDeleted,
+        TimeoutException,
         RMDiscoverInvalidChangePassword,
         RMDiscoverInvalidService,
         RMDiscoveryCreateServiceManagementChannelFailed,
@@ -500,6 +505,9 @@ namespace Pritatro.Common.CustomException
         CPS_SHARED_SERVICE_CONCURRENCY_ERROR,
         CPS_SHARED_SERVICE_INTERNAL_ERROR,
         CPS_SHARED_SERVICE_NO_SYSTEM_KEY_WHEN_READ,
+        // The radio module's add-radio dialog: the client has lost the server.
+        CPSLaunchedModeVisaDisconnect,
+        ServerConnectedFailed,
         Constrain_PeerIP_NoSame_PeerIPLink2,
         Constrain_PeerIP_NoSame_SubIPLink2,
         Constrain_SubIP_NoSame_PeerIPLink2,
@@ -858,6 +866,9 @@ namespace Pritatro.Common.CustomException
         FailToSelectSet,
         NullAssignmentNotAllowed,
         TimeoutError,
+        // Common (074) and Job (087)
+        NoModePermission,
+        DoseNotAllowActionWhenDeleted,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

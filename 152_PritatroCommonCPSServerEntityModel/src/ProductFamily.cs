@@ -119,6 +119,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The BTAC edition, whose radios the client does not restore; no bit is left, so it takes
         // two that no other family holds together.
         BtacSpecific = THINLINE | SABER,
+        // The PCR lines whose radio reports the client offers (XTS, CM160, CM360, ACAD); likewise
+        // two bits each.
+        XTSSeries = TRBO | CM3,
+        CM160 = TRBO | CMUHF,
+        CM360 = TRBO | MDC,
+        ACAD = TRBO | SABER,
         ASTROAMP = AMP,
         // The families below came with the local service; no bit is left, so each takes P25's bit
         // with another that no other family holds together with it.
@@ -176,5 +182,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         RL = LSR | XiR,
         CP200D = MOTOTRBO | VCL,
         Amp = AMP,
+        // The product whose settings open on the licence page (Common, 074); likewise two bits.
+        PritatroEnabler = P25 | CEN,
+        // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
+        AdaptixAdvisor = VCL | Zumo,
+        // The RadioNorth client, whose start (080) names its own components; two bits that no
+        // other family holds together.
+        RadioNorth = Pronto | R4
     }
 }

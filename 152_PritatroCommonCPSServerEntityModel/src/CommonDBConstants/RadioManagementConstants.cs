@@ -179,7 +179,14 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Offline,
         OperationalModel,
         Template,
+        // The radio view's modes: the owner's (the tools other than the CPS) and the CPS's shared one.
+        OwnerMode,
+        ShareMode,
+        // The radio view's cache in the CPS (the other tools page it in PROGRAMMING mode).
+        CPS,
         TestMode,
+        ReadMode,
+        WriteMode,
     }
 
     public enum TargetReleaseType
@@ -222,7 +229,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         CONFIGURATION,
         Configuration = CONFIGURATION,
         RadioProfile = MDCRD,
-        ConfigurationSet,
+        // Its own value: after the aliases above it would take CONFIGURATION's.
+        ConfigurationSet = CONFIGURATION + 1,
     }
 
     /// <summary>
@@ -345,6 +353,9 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Pending,
         PendingStopped,
         Processing,
+        // Common (074): a container whose job has not started, and one being cancelled.
+        Waiting,
+        Cancelling,
     }
 
     /// <summary>

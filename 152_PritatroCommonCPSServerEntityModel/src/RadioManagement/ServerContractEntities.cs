@@ -115,6 +115,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class DatabaseSizeSummary
     {
+        /// <summary>
+        /// The space the database uses, the space its sets use, and how many sets it holds.
+        /// </summary>
+        public long DBSize { get; set; }
+
+        public long SetSize { get; set; }
+
+        public long NumberOfSets { get; set; }
     }
 
     [Serializable]
@@ -173,6 +181,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class MigrationEstimatedData
     {
+        /// <summary>
+        /// The free disk space (MB) the migration needs without and with the radios' job history
+        /// and PBA files, and the time it takes without them and with everything.
+        /// </summary>
+        public long FreeDiskRequiresWithoutHistroyPBA { get; set; }
+
+        public long FreeDiskRequiresWithHistroyPBA { get; set; }
+
+        public TimeSpan TotelSpentTimeJobHistoryWithoutPBA { get; set; }
+
+        public TimeSpan TotelSpentTime { get; set; }
     }
 
     /// <summary>
@@ -189,6 +208,33 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [Serializable]
     public class MigrationTemplateInfo
     {
+        public Guid TemplateUuid { get; set; }
+
+        public Guid ArchiveFileUuid { get; set; }
+
+        public string TemplateName { get; set; }
+
+        public bool IsTemplateExist { get; set; }
+
+        /// <summary>
+        /// The radios of the legacy database that use the template.
+        /// </summary>
+        public List<RadioBaseInfo> ReferencedRadioList { get; set; }
+    }
+
+    /// <summary>
+    /// A radio of a legacy database as the migration lists it.
+    /// </summary>
+    [Serializable]
+    public class RadioBaseInfo
+    {
+        public Guid RadioUuid { get; set; }
+
+        public string DeviceID { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public bool HasPBA { get; set; }
     }
 
     /// <summary>
@@ -220,6 +266,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class QueryGroup
     {
         public Guid Uuid { get; set; }
+
+        public string Name { get; set; }
     }
 
     [Serializable]
