@@ -102,6 +102,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// Stores the configuration's document on the server.
         /// </summary>
         void SaveConfig(UIModels.Configuration configuration);
+        /// <summary>
         /// The report document (XML) of a radio and its configuration, which the radio reports'
         /// style sheets turn into HTML.
         /// </summary>
