@@ -5,5 +5,19 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class AddTELTERAPasswordContext : ContextBase
     {
+        private PBBUIPassword pbbUIPassword;
+
+        public PBBUIPassword PBBUIPassword
+        {
+            get { return this.pbbUIPassword; }
+            set
+            {
+                if (value != this.pbbUIPassword)
+                {
+                    this.pbbUIPassword = value;
+                    RaisePropertyChanged(() => this.PBBUIPassword);
+                }
+            }
+        }
     }
 }

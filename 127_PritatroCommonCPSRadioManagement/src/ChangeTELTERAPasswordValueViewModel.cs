@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-using Pritatro.CommonCPS.RadioManagement.UIEntity;
 using Pritatro.CommonCPS.RadioManagement.Command;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Commands;

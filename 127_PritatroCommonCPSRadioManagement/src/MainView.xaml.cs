@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
-using Pritatro.CommonCPS.RadioManagement.UIEntity;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.ResourceRepository;
 
