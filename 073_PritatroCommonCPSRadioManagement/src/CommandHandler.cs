@@ -414,7 +414,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation ImportEmbeddedWhiteListCommand => new ImportEmbeddedWhiteListCommand();
         public ICommandImplementation ImportFileToSAC => new ImportFileToSACCommand();
         public ICommandImplementation ImportFileToTGSA => new ImportFileToTGSACommand();
-        public ICommandImplementation ImportFromConsoleCommand => new ImportFromConsoleCommand();
+        public ICommandImplementation ImportFromConsoleCommand => new NullCommand();
         public ICommandImplementation InsertQueryConditionCommand => new InsertQueryConditionCommand();
         public ICommandImplementation InvalidResetFieldCommand => new InvalidResetFieldCommand();
         public ICommandImplementation MoveQueryCommand => new MoveQueryCommand();
@@ -448,6 +448,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation RemoveSelectedControllerCommand => new RemoveSelectedControllerCommand();
         public ICommandImplementation RemoveSetCommand => new RemoveSetCommand();
         public ICommandImplementation ResetFieldCommand => new ResetFieldCommand();
+        // The spell check results pane (Common, 074)
+        public ICommandImplementation CancelSpellCheckCommand => new CancelSpellCheckCommand();
+        public ICommandImplementation NavigateToFieldBySpellCheckCommand => new NavigateToFieldBySpellCheckCommand();
         public ICommandImplementation RestoreCMSCLicenseCommand => new RestoreCMSCLicenseCommand();
         public ICommandImplementation SaveAsConfigurationCommand => new SaveAsConfigurationCommand();
         public ICommandImplementation SaveAsQueryCommand => new SaveAsQueryCommand();

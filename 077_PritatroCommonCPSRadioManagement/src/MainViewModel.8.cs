@@ -25,59 +25,6 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
     [Export]
     public partial class MainViewModel : ViewModelBase
     {
-        #region Fileds
-
-        private Configuration configuration;
-        private bool isLeavingToConfigurationList = false;
-        private bool isShowingFields = false;
-
-        private static readonly string ConfigurationSection;
-        private static readonly string RootSection;
-
-        #endregion Fileds
-
-        #region Properties
-
-        public Configuration Configuration
-        {
-            get
-            {
-                return this.configuration;
-            }
-            set
-            {
-                if (this.configuration != value)
-                {
-                    this.configuration = value;
-                    base.RaisePropertyChanged(() => this.Configuration);
-                }
-            }
-        }
-
-        public bool IsShowingFields
-        {
-            get
-            {
-                return this.isShowingFields;
-            }
-
-            set
-            {
-                if (this.isShowingFields != value)
-                {
-                    this.isShowingFields = value;
-                    base.RaisePropertyChanged(() => this.IsShowingFields);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Written only when IsShowingFields changes; raises no change notification.
-        /// </summary>
-        public bool IsInEditor { get; set; }
-
-        #endregion Properties
-
         #region Methods
 
         private void configuration_ActiveSetCategory_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -220,7 +167,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                     {
                         foreach (var set in setCategory.Sets)
                         {
-                            string guiName = RfGuiPathHandler.GetTopSetGuiPath(RfGuiPathHandler.GetGuiPath(set).FullPath);
+                            string guiName = RfGuiPathHandler.GetTopSetGuiPath(RfGuiPathHandler.GetGuiPath(set).Path);
                             if (!string.IsNullOrEmpty(guiName))
                             {
                                 
@@ -521,7 +468,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             var setInConfiguration = this.GetTopSet(configuration.ActiveSetCategory);
             // The dialog opens with SaveChanges preselected.
             LeaveSetConfirmationContext context = new LeaveSetConfirmationContext(setInConfiguration.IsNew, setInConfiguration.IsForceLoadType(),
-                configuration.ActiveSetCategory.IsShareable, setInConfiguration.IsRoot, !IsInEditor) { Option = LeaveSetOption.SaveChanges };
+                configuration.ActiveSetCategory.IsShareable, setInConfiguration.IsRoot, !IsInEditor) { Option = LeaveSetOption.Save };
             ShowLeaveSetConfirmationDialogRequest.Raise(new LeaveSetConfirmationViewModel(EventAggregator, context) { Title = context.IsRootSet ? Resources.RMC_Title_LeaveSet_Root : Resources.RMC_Title_LeaveSet });
             var isCancelled = false;
 
@@ -530,7 +477,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             {
                 switch (context.Option)
                 {
-                    case LeaveSetOption.DiscardChanges:
+                    case LeaveSetOption.Discard:
                         try
                         {
                             // When leaving to another module, discarding returns not cancelled
@@ -567,10 +514,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                         }
 
                         break;
-                    case LeaveSetOption.SaveChanges:
+                    case LeaveSetOption.Save:
                         isCancelled = !this.DoSaveConfiguration();
                         break;
-                    case LeaveSetOption.SaveAs:
+                    case LeaveSetOption.SaveAsNew:
                         isCancelled = !this.DoPrepareSaveAsSetInConfiguration();
                         break;
                 }

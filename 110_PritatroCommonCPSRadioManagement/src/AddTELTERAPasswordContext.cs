@@ -5,19 +5,6 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class AddTELTERAPasswordContext : ContextBase
     {
-        private PBBUIPassword pbbUIPassword;
-
-        public PBBUIPassword PBBUIPassword
-        {
-            get { return this.pbbUIPassword; }
-            set
-            {
-                if (value != this.pbbUIPassword)
-                {
-                    this.pbbUIPassword = value;
-                    RaisePropertyChanged(() => this.PBBUIPassword);
-                }
-            }
-        }
+        public PBBUIPassword PBBUIPassword { get; set; }
     }
 }

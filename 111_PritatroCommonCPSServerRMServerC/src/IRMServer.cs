@@ -11,6 +11,7 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel.BatchOperationJobParame
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ParameterClasses;
 using Pritatro.CommonCPS.Server.RMServerContract.DataQueryObjects;
 using Pritatro.CommonCPS.ServerCallbackContract;
+using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ConfigurationArgs;
 
 namespace Pritatro.CommonCPS.Server.RMServerContract
 {
@@ -565,6 +566,20 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
         RadioSummary GetRadioSumary(Guid radioId);
+
+        /// <summary>
+        /// The sets no configuration refers to.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        List<RecordSummary> ListUnusedSets();
+
+        /// <summary>
+        /// Clears the radio's MNIS change indicator after its MNIS XML was exported.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        RadioSummary TurnOffMNISCPIndicatior(string deviceId);
 
         [OperationContract]
         [FaultContract(typeof(CommonExceptionData))]
