@@ -5,5 +5,6 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public class EditTELTERAHomeSetContext : ContextBase
     {
+        public PBBUIHomeSet PBBUIHomeSet { get; set; }
     }
 }
