@@ -70,7 +70,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
                     Title= HomeSetName + " "+  ResourceRepository.Resources.RMC_TELTERA_HomeLayout
                 });
             }
-            else if (HomeSetUiService.PreviewType == PreviewPanelType.Activity)
+            else if (HomeSetUiService.PreviewType == PreviewPanelType.Activities)
             {
                 ShowHomeSetActivitiesPreviewDialogRequest.Raise(new HomeSetActivitiesPreviewViewModel(base.EventAggregator, base.ServiceProxy, context)
                 {

@@ -54,7 +54,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
                 {
                     // UIObject and HomeSetName are only set for previewable cells; otherwise the
                     // panel stays cleared.
-                    if (HomeSetUiService.PreviewType != PreviewPanelType.NoneType)
+                    if (HomeSetUiService.PreviewType != PreviewPanelType.Unknown)
                     {
                         HomeSetUiService.UIObject = ((sender as RMDataGrid).ActiveDataItem as PBBUIHomeSet).ActivitySetForPreview;
                         HomeSetUiService.HomeSetName = ((sender as RMDataGrid).ActiveDataItem as PBBUIHomeSet).ActivitySetName;
@@ -71,7 +71,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
                 // cell activation, not record selection.
                 if ((sender as SelectedRecordCollection).Count > 0)
                 {
-                    HomeSetUiService.PreviewType = PreviewPanelType.NoneType;
+                    HomeSetUiService.PreviewType = PreviewPanelType.Unknown;
                     HomeSetUiService.UIObject = null;
                 }
             }
@@ -95,7 +95,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
                         // format would break this check.
                         if (((sender as RMDataGrid).ActiveDataItem as PBBUIHomeSet).Activities != "0 Panels, 0 Widgets")
                         {
-                            return PreviewPanelType.ActivitiesType;
+                            return PreviewPanelType.Activities;
                         }
                     }
                 }
@@ -105,13 +105,13 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
                     {
                         if (((sender as RMDataGrid).ActiveDataItem as PBBUIHomeSet).HomeLayout != "0 Panels, 0 Widgets")
                         {
-                            return PreviewPanelType.HomeLayoutType;
+                            return PreviewPanelType.HomeLayout;
                         }
                     }
                 }
             }
 
-            return PreviewPanelType.NoneType;
+            return PreviewPanelType.Unknown;
         }
 
         private void btnAddMultipleSets_Initialized(object sender, System.EventArgs e)
