@@ -46,6 +46,32 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         }
 
         /// <summary>
+        /// The panels and widgets of the home layout, as "2 Panels, 5 Widgets"; null for a summary
+        /// that is not a home set's.
+        /// </summary>
+        public string HomeLayout
+        {
+            get
+            {
+                TELTERAHomeSetPackageSummary summary = this.TELTERASummary as TELTERAHomeSetPackageSummary;
+                return summary != null ? summary.HomeLayout : null;
+            }
+        }
+
+        /// <summary>
+        /// The panels and widgets of the activities, as "2 Panels, 5 Widgets"; null for a summary
+        /// that is not a home set's.
+        /// </summary>
+        public string Activities
+        {
+            get
+            {
+                TELTERAHomeSetPackageSummary summary = this.TELTERASummary as TELTERAHomeSetPackageSummary;
+                return summary != null ? summary.Activities : null;
+            }
+        }
+
+        /// <summary>
         /// The mark of the package chosen in the select-package dialog ("✔"), empty otherwise; held
         /// in this model only.
         /// </summary>
