@@ -315,7 +315,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
 
                 // Returns without reloading the tree when the handler reports that nothing was
                 // deleted, for example when the user declines.
-                if (!_commandHandler.DeleteGroupCommand.Execute(SelectedNavigationItem))
+                if (!(bool)_commandHandler.DeleteGroupCommand.Execute(SelectedNavigationItem))
                 {
                     return;
                 }
