@@ -12,6 +12,7 @@ using Microsoft.Win32;
 using Pritatro.Acp.Codeplug;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
+using Pritatro.CommonCPS.RadioManagement.Core;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.PackExec;
 using SeldeTro;
@@ -42,6 +43,7 @@ namespace Pritatro.MackinawCPS
 
         private ListBox features;
         private Frame page;
+        private Window radioManagementWindow;
 
         protected override void OnStartup(StartupEventArgs e)
         {
@@ -95,6 +97,9 @@ namespace Pritatro.MackinawCPS
             edit.Items.Add(write);
             edit.Items.Add(undo);
             edit.Items.Add(redo);
+            Button radioManagement = new Button { Content = "Radio Management" };
+            radioManagement.Click += (s, a) => LaunchRadioManagement();
+            edit.Items.Add(radioManagement);
 
             DockPanel panel = new DockPanel();
             DockPanel.SetDock(edit, Dock.Top);
@@ -106,6 +111,23 @@ namespace Pritatro.MackinawCPS
             panel.Children.Add(page);
             MainWindow = new Window { Title = "MackinawCPS", Content = panel, Width = 1200, Height = 800 };
             MainWindow.Show();
+        }
+
+        /// <summary>
+        /// Starts the Radio Management client in a window of the editor's, the content control
+        /// that hosts its shell (the shell closes that window when asked to); the open one is
+        /// brought forward.
+        /// </summary>
+        private void LaunchRadioManagement()
+        {
+            if (radioManagementWindow == null)
+            {
+                radioManagementWindow = new Window { Title = "Radio Management", Owner = MainWindow, Width = 1200, Height = 800 };
+                radioManagementWindow.Closed += (s, a) => radioManagementWindow = null;
+                RadioManagementBootstrapper.Launch(radioManagementWindow, null);
+            }
+            radioManagementWindow.Show();
+            radioManagementWindow.Activate();
         }
 
         /// <summary>
