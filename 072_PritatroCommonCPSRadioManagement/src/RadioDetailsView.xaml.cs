@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
     /// Interaction logic for RadioDetailsView.xaml
     /// </summary>
     ///
-    [ViewExport(RegionName = "ASTROSystemMainRegion")]
+    [ViewExport("S_RadioDetailsView", RegionName = "ASTROSystemMainRegion")]
     public partial class RadioDetailsView : UserControl, IDisposable
     {
         #region Dependency Properties
@@ -46,14 +46,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
 
         private void RadioDetailsView_OnLoaded(object sender, RoutedEventArgs e)
         {
-            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Online)
+            if (RuntimeInfo.ModeIdentifier == ModeIdentifier.Configuration)
             {
-                //Remove the TemplateName column as it does not exist in OnlineSystem
+                //Remove the TemplateName column as it does not exist in configuration mode
                 this.dgrSystems.HideColumn("TemplateName");
             }
             else
             {
-                //Remove the ConfigurationName column as it does not exist in OfflineSystem
+                //Remove the ConfigurationName column as it does not exist in the other modes
                 this.dgrSystems.HideColumn("ConfigurationName");
             }
 

@@ -12,11 +12,24 @@ using Pritatro.CommonCPS.RadioManagement.UIModels;
 using CommonUtility;
 using Pritatro.CommonCPS.ResourceRepository;
 using Packages = Pritatro.CommonCPS.Server.EntityModel.Package;
+using PackageColumns = Pritatro.CommonCPS.Server.CommonDBConstants.PackageColumns;
 
 
 namespace Pritatro.CommonCPS.RadioManagement.Command
 {
     using Server.EntityModel;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
+
+    /// <summary>
+    /// Opens the add-radio dialog of the ASTRO flow with a Denali device.
+    /// </summary>
+    internal class DenaliPrepareAddRadioCommand : AstroPrepareAddRadioCommand
+    {
+        protected override ASTRORadio CreateRadio()
+        {
+            return new DenaliUIDevice();
+        }
+    }
 
     /// <summary>
     /// Adds a Denali device by reusing the ASTRO add flow and swapping in Denali radio and codeplug
@@ -60,8 +73,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         protected override void AssginCodeplugFields(APXCodeplug cp, ASTRORadio radio)
         {
             base.AssginCodeplugFields(cp, radio);
-            (cp as DenaliCodeplug).AppCFS = CFSUtility.GenerateCFS(PacIdentifier.DENALI,
-                (radio as DenaliUIDevice).ProductIdentifier);
+            (cp as DenaliCodeplug).AppCFS = CFSUtility.GenerateCFS(global::CommonUtility.PacIdentifier.FT_Inbuilt_Licenses_Denali,
+                (radio as DenaliUIDevice).ProductIdentifier, null, (int)FeatureLicenseType.PERM, (int)EventType.ACTIVATED);
         }
 
         protected override void AttachCodeplug(APXCodeplug acp, ASTRORadio radio, APXRadio newRadio)

@@ -20,6 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.Windows;
     using System.Windows.Threading;
     using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
 
     internal class SaveCommand : CommandBase
     {
@@ -319,7 +320,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 // already changed is kept as it is.
                 if (configurationSummaryById.Name == uiConfiguration.Name)
                 {
-                    context.NewConfigurationName = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Utility.GetDefaultSaveAsName(uiConfiguration.Name, true, false);
+                    context.NewConfigurationName = global::CommonUtility.NameUtility.GetDefaultSaveAsName(uiConfiguration.Name, true, false);
                 }
                 else
                 {

@@ -25,6 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
     using System.ServiceModel;
     using ModelConverter = Pritatro.CommonCPS.RadioManagement.LocalService.ModelConverter;
     using UiBusyService = Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib.HomeSetUiService;
+    using Pritatro.CommonCPS.Server.CommonDBConstants;
 
     /// <summary>
     /// Command to save as a new package.
@@ -410,7 +411,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                             }
 
                             packageSummary.FileUuid = telteraHomeSet.FileUuid;
-                            ServerAccessor.GetInstance(true).UpdateTELTERAPackage(packageSummary, PackageColumns.Files_ID);
+                            ServerAccessor.GetInstance(true).UpdatePackage(packageSummary, PackageColumns.Files_ID);
 
                             // The old file is deleted only after UpdateTELTERAPackage has pointed the
                             // package at the new upload. If the update throws, the old file is

@@ -228,6 +228,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowApplyTemplatetoRelatedRadiosDialog(ApplyTemplatetoRelatedRadiosContext applyTemplatetoRelatedRadiosContext);
 
+        void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext selectPCRLanguagePackContext);
+
         void ShowMoveDeviceDialog(MoveDeviceContext moveDeviceContext);
 
         /// <summary>
@@ -298,6 +300,8 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowChooseQueryTypeDialog(QueryEditorContext queryEditorContext);
 
+        void ShowQueryEditor(QueryEditorContext queryEditorContext);
+
         void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext);
 
         void ShowCopyAndAssignSetDialog(CopyAndAssignSetContext copyAndAssignSetContext);
@@ -331,6 +335,10 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         void ShowSetQueryNameDialog(QueryEditorContext queryEditorContext);
 
         void ShowSetQueryNameForSaveAsDialog(QueryEditorContext queryEditorContext);
+
+        void ShowCopyQueryDialog(QueryEditorContext queryEditorContext);
+
+        void ShowMoveQueryDialog(MoveQueryContext moveQueryContext);
 
         void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext);
 
@@ -377,5 +385,41 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         bool ShowCloneSACRecordsConfirmationDialog(string deviceID);
 
         bool ShowCloneTGSARecordsConfirmationDialog(string talkGroupID);
+
+        RMDataGridInfo GetDataGridInfoForSAC();
+
+        RMDataGridInfo GetDataGridInfoForTGSA();
+
+        void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context);
+
+        void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context);
+
+        void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context);
+
+        void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context);
+
+        void ShowAddSACRecordDialog(AddSACRecordContext context);
+
+        void ShowAddTGSARecordDialog(AddTGSARecordContext context);
+
+        void ShowSelectTELTERAFirmwareDialog(SelectTELTERAFirmwareContext context);
+
+        void ShowSelectTELTERAProvisioningPackageDialog(SelectTELTERAProvisioningPackageContext context);
+
+        void ShowSelectTELTERAHomeSetPackageDialog(SelectTELTERAHomeSetPackageContext context);
+
+        void ShowSelectApkApplicationDialog(SelectApkApplicationContext context);
+
+        void ShowGenerateQRCodeDialog(GenerateQRCodeContext context);
+
+        void ShowSaveAsHomeSetDialog(SaveAsHomeSetContext context);
+
+        bool ShowSaveHomeSetConfirmationDialog(SaveHomeSetConfirmationContext context);
+
+        void ShowCloseHomeSetEditorConfirmationDialogRequest(CloseHomeSetEditorConfirmationContext context);
+
+        string ShowSaveFileDialogForExportHomeSet(string fileName);
+
+        void ShowImportConfigurationDialog(ImportConfigurationContext context);
     }
 }

@@ -1272,6 +1272,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowApplyTemplatetoRelatedRadiosDialogRequestedEvent>().Publish(applyTemplatetoRelatedRadiosContext);
         }
 
+        public void ShowSelectPCRLanguagePackDialog(SelectPCRLanguagePackContext selectPCRLanguagePackContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectPCRLanguagePackDialogRequestedEvent>().Publish(selectPCRLanguagePackContext);
+        }
+
         public void ShowMismatchOptionsDialog(ShowMismatchOptionsContext showMismatchOptionsContext)
         {
             this.eventAggregator.GetEvent<ShowMismatchOptionsRequestedEvent>().Publish(showMismatchOptionsContext);
@@ -1468,6 +1473,11 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Publish(queryEditorContext);
         }
 
+        public void ShowQueryEditor(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(queryEditorContext);
+        }
+
         public void ShowChooseSetTypeDialog(AddSetWithWeakTypeContext addSetWithWeakTypeContext)
         {
             this.eventAggregator.GetEvent<ShowChooseSetTypeDialogRequestedEvent>().Publish(addSetWithWeakTypeContext);
@@ -1551,6 +1561,16 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         public void ShowSetQueryNameForSaveAsDialog(QueryEditorContext queryEditorContext)
         {
             this.eventAggregator.GetEvent<ShowSetQueryNameForSaveAsDialogRequestedEvent>().Publish(queryEditorContext);
+        }
+
+        public void ShowCopyQueryDialog(QueryEditorContext queryEditorContext)
+        {
+            this.eventAggregator.GetEvent<ShowCopyQueryDialogRequestedEvent>().Publish(queryEditorContext);
+        }
+
+        public void ShowMoveQueryDialog(MoveQueryContext moveQueryContext)
+        {
+            this.eventAggregator.GetEvent<ShowMoveQueryDialogRequestedEvent>().Publish(moveQueryContext);
         }
 
         public void ShowRefFieldSetForDataMining(SelectSetForDataMiningContext selectSetForDataMiningContext)
@@ -1656,6 +1676,110 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         {
             string content = String.Format(CultureInfo.InvariantCulture, Resources.RMC_Confirmation_CloneTGSARecords, talkGroupID);
             return this.ShowConfirmationDialog(content, Resources.RMC_Title_CloneTGSARecords);
+        }
+
+        public RMDataGridInfo GetDataGridInfoForSAC()
+        {
+            ResultPayload<RMDataGridInfo> result = new ResultPayload<RMDataGridInfo>();
+            this.eventAggregator.GetEvent<GetDataGridInfoForSACRequestedEvent>().Publish(result);
+            return result.Result;
+        }
+
+        public RMDataGridInfo GetDataGridInfoForTGSA()
+        {
+            ResultPayload<RMDataGridInfo> result = new ResultPayload<RMDataGridInfo>();
+            this.eventAggregator.GetEvent<GetDataGridInfoForTGSARequestedEvent>().Publish(result);
+            return result.Result;
+        }
+
+        public void ShowAddPCRPrivacyKeyDialog(AddPCRPrivacyKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRPrivacyKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRRASKeyDialog(AddPCRRASKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRRASKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddPCRSymmetricKeyDialog(AddPCRSymmetricKeyContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddPCRSymmetricKeyDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddIPProgramSystemDialog(AddIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddIPProgramSystemDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddSACRecordDialog(AddSACRecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddSACRecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowAddTGSARecordDialog(AddTGSARecordContext context)
+        {
+            this.eventAggregator.GetEvent<ShowAddTGSARecordDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectTELTERAFirmwareDialog(SelectTELTERAFirmwareContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectTELTERAFirmwareDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectTELTERAProvisioningPackageDialog(SelectTELTERAProvisioningPackageContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectTELTERAProvisioningPackageDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectTELTERAHomeSetPackageDialog(SelectTELTERAHomeSetPackageContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectTELTERAHomeSetPackageDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSelectApkApplicationDialog(SelectApkApplicationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectApkApplicationDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowGenerateQRCodeDialog(GenerateQRCodeContext context)
+        {
+            this.eventAggregator.GetEvent<ShowGenerateQRCodeDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowSaveAsHomeSetDialog(SaveAsHomeSetContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSaveAsHomeSetDialogRequestedEvent>().Publish(context);
+        }
+
+        public bool ShowSaveHomeSetConfirmationDialog(SaveHomeSetConfirmationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSaveHomeSetConfirmationDialogRequestedEvent>().Publish(context);
+            return context.IsConfirmed;
+        }
+
+        public void ShowCloseHomeSetEditorConfirmationDialogRequest(CloseHomeSetEditorConfirmationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowCloseHomeSetEditorConfirmationDialogRequestedEvent>().Publish(context);
+        }
+
+        /// <summary>
+        /// As the white list export, with the home set files' filter: the chosen path, or null.
+        /// </summary>
+        public string ShowSaveFileDialogForExportHomeSet(string fileName)
+        {
+            ShowRMSaveFileDialogEventParam eventParameter = new ShowRMSaveFileDialogEventParam();
+            eventParameter.Filter = Resources.RMC_PM_TELTERAHomeSetFilter;
+            eventParameter.FilterIndex = 1;
+            eventParameter.Title = Resources.RMC_TELTERA_ExportHomeSet;
+            eventParameter.FileName = fileName;
+            this.eventAggregator.GetEvent<ShowRMSaveFileDialogRequestedEvent>().Publish(eventParameter);
+            return eventParameter.IsSuccess ? eventParameter.FileName : null;
+        }
+
+        public void ShowImportConfigurationDialog(ImportConfigurationContext context)
+        {
+            this.eventAggregator.GetEvent<ShowImportConfigurationsDialogRequestedEvent>().Publish(context);
         }
 
         #endregion

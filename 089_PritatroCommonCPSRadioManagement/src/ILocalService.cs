@@ -70,6 +70,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<PCRSystem> GetRadioInfosByPCRSystem(string groupID, string systemID, string systemAlias, string subSystemType);
         ObservableCollection<PCRSystemRadioInfo> GetPCRSystemRadioInfos(string groupID);
         ObservableCollection<PCRSystem> GetPCRSystemInfosbyRadio(string radioID);
+        ObservableCollection<UIModels.IPProgramSystem> GetIPProgramSystems();
+        ObservableCollection<UIModels.QueryGroup> GetQueryGroups(bool includeNoneGroup);
+        ObservableCollection<Query> GetQueries(UIModels.QueryGroup queryGroup);
+        string GetQueryDefaultName();
         #endregion
 
         #region Groups
@@ -169,6 +173,19 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </summary>
         void GetAvailableDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
             List<EIDDetail> selectedEIDDetails, int featureType = 0);
+
+        /// <summary>
+        /// Fills the caller's collection with at most maxCount of the group's system controllers
+        /// that can take the selected capacity licence entitlements.
+        /// </summary>
+        /// <summary>
+        /// Whether the IP program systems may be deleted: there are some, and a service that
+        /// deletes them.
+        /// </summary>
+        bool CanDeleteIPProgramSystems(IList<UIModels.IPProgramSystem> systems);
+
+        void GetAvailableCMSCDevices(ObservableCollection<RadioBase> availableDevices, Guid? groupUUID,
+            List<EIDDetail> selectedEIDDetails, int maxCount);
         #endregion
 
         #region Radio Features        
@@ -181,6 +198,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         ObservableCollection<RadioLicenseFeatureViewBase> ListRadioFeatureSummaryByFeature(string groupID, int featureType = 0);
         ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType = 0);
         ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByRadio(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseBase> GetCMSCFeatures(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseFeatureViewBase> ListCMSCFeatureSummaryByFeature(string groupID, int featureType = 0);
+        ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByCMSC(string groupID, int featureType = 0);
         #endregion
 
         #region Application License

@@ -116,6 +116,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The ASTRO mobile whose firmware the client upgrades with its bundle; likewise two bits.
         AstroXTL2500 = ASTRO | Mobile,
         NotDefined = None,
+        // The BTAC edition, whose radios the client does not restore; no bit is left, so it takes
+        // two that no other family holds together.
+        BtacSpecific = THINLINE | SABER,
+        // The PCR lines whose radio reports the client offers (XTS, CM160, CM360, ACAD); likewise
+        // two bits each.
+        XTSSeries = TRBO | CM3,
+        CM160 = TRBO | CMUHF,
+        CM360 = TRBO | MDC,
+        ACAD = TRBO | SABER,
         ASTROAMP = AMP,
         // The families below came with the local service; no bit is left, so each takes P25's bit
         // with another that no other family holds together with it.
@@ -149,6 +158,33 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The names the batch operations (116) give the APX and the PCR line.
         ASTRO25Apx = APX,
         Matrix = RADIUS_PCR,
+        // The families Command (073) names; no bit is left, so each takes two bits that no other
+        // family holds together: the ASTRO ones with ASTRO's bit, the APX ones with APX's, the PCR
+        // ones with RADIUS_PCR's.
+        ASTRO2 = ASTRO | Gp,
+        ASTROCloud = ASTRO | GSS,
+        ASTROUport = ASTRO | LCR,
+        ASTROUstar = ASTRO | RADIOIDENTITYMODELOPTION,
+        XTL = ASTRO | CEN,
+        Apx6XXX = APX | CEN,
+        Apx7XXX = APX | DMR,
+        APX4000 = APX | Datong_PED,
+        WAPX = APX | MCU,
+        PCR400 = RADIUS_PCR | P25,
+        APX_PCRx000 = RADIUS_PCR | APX,
+        APX_DUAL = RADIUS_PCR | NonP25,
+        APX_SINGLE = RADIUS_PCR | LSR,
+        CM680D = CM3 | CMUHF,
+        CM880D = CM3 | MDC,
+        Capitan = TRBO | CMV,
+        MPT1327 = MOTOTRBO | Smalls,
+        TETRA = DIMETAC | Pronto,
+        RL = LSR | XiR,
+        Amp = AMP,
+        // The product whose settings open on the licence page (Common, 074); likewise two bits.
+        PritatroEnabler = P25 | CEN,
+        // The edition whose firmware screen offers no add, edit or delete; likewise two bits.
+        AdaptixAdvisor = VCL | Zumo,
         // The RadioNorth client, whose start (080) names its own components; two bits that no
         // other family holds together.
         RadioNorth = Pronto | R4

@@ -14,6 +14,12 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         InvalidRadio,
         StatusPending,
         Uninitialized,
+        // Command (073)
+        NewDevice,
+        NotInCluster,
+        NotOnFile,
+        ReadOnly,
+        UnKnown = Unknown,
     }
 
     public enum TransportPreference
@@ -33,6 +39,11 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OTAPtoMobileApp,
         Any,
         Cable = Wired,
+        // Command (073)
+        ASTROAmbe,
+        ASTROWired = Wired,
+        Automatic = Auto,
+        NONE,
     }
 
     /// <summary>
@@ -91,7 +102,15 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Cancel = Cancelled,
         Successful = Success,
         SUCCESS = Success,
-        Succeeded = Success
+        Succeeded = Success,
+        // Command (073)
+        Canceling,
+        Holding,
+        Idle,
+        Incomplete,
+        PasswordFailed,
+        Reject,
+        Complete = Completed,
     }
 
     public enum OverwriteOption
@@ -103,6 +122,7 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         OverwriteCodeplug,
         Cancel,
         ALWAYS_OVERRIDE = Overwrite_Always,
+        Always = Overwrite_Always,
     }
 
     public enum CruncherStatus
@@ -159,7 +179,14 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Offline,
         OperationalModel,
         Template,
+        // The radio view's modes: the owner's (the tools other than the CPS) and the CPS's shared one.
+        OwnerMode,
+        ShareMode,
+        // The radio view's cache in the CPS (the other tools page it in PROGRAMMING mode).
+        CPS,
         TestMode,
+        ReadMode,
+        WriteMode,
     }
 
     public enum TargetReleaseType
@@ -202,17 +229,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         CONFIGURATION,
         Configuration = CONFIGURATION,
         RadioProfile = MDCRD,
-        ConfigurationSet,
-    }
-
-    /// <summary>
-    /// How a data-mining condition joins the one before it.
-    /// </summary>
-    public enum AndOR
-    {
-        None,
-        And,
-        Or
+        // Its own value: after the aliases above it would take CONFIGURATION's.
+        ConfigurationSet = CONFIGURATION + 1,
     }
 
     /// <summary>
@@ -235,7 +253,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     }
 
     /// <summary>
-    /// The comparison of a data mining query condition.
+    /// The comparison of a data mining query condition. The query editor's commands name the same
+    /// comparisons under three spellings; the later names stand for the first ones.
     /// </summary>
     public enum Operator
     {
@@ -246,7 +265,24 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         LT,
         BE,
         IS,
-        NOTLE
+        NOTLE,
+        LE,
+        LIKE,
+        NOT_LIKE,
+        StartsWith,
+        None,
+        EQUAL = EQ,
+        Equal = EQ,
+        NOT_EQUAL = NOT,
+        GREATER = GT,
+        GreaterThan = GT,
+        GREATER_OR_EQUAL = GE,
+        GreaterThanOrEqual = GE,
+        LESS = LT,
+        LessThan = LT,
+        LESS_OR_EQUAL = LE,
+        LessThanOrEqual = LE,
+        Contains = LIKE
     }
 
     /// <summary>
@@ -312,7 +348,14 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Incompleted,
         OnGoing,
         Queued,
-        Completed = Complete
+        Completed = Complete,
+        // Command (073)
+        Pending,
+        PendingStopped,
+        Processing,
+        // Common (074): a container whose job has not started, and one being cancelled.
+        Waiting,
+        Cancelling,
     }
 
     /// <summary>
