@@ -2,14 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using BL.Core.Interface;
 using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using RMCBLL;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
@@ -55,6 +59,25 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(document, summaries, saveData);
             return true;
+        }
+
+        /// <summary>
+        /// Saves the configuration's document changes on the server, on the configuration itself
+        /// (no name given) or on a new configuration of the name; the records' time stamps and
+        /// names go back into the document.
+        /// </summary>
+        public Server.EntityModel.GenericModel.ConfigurationArgs.SaveResultForPerConfiguration SaveForPerConfiguration(Configuration configuration, string newConfigurationName)
+        {
+            BLEditSaveDataArg saveData = GenerateSaveData(configuration);
+            var result = ServerAccessor.GetInstance().SaveForPerConfiguration(new Server.EntityModel.GenericModel.ConfigurationArgs.SaveDataForPerConfiguration
+            {
+                ConfigurationUuid = configuration.ID,
+                Timestamp = configuration.ToEntity().Timestamp,
+                NewConfigurationName = newConfigurationName,
+                SaveData = saveData
+            });
+            RMCBLLFactory.Get_EditorOperations_SingleInstance().UpdateTimeStampAndSetName(configuration.BLDocument, result.Summaries, saveData);
+            return result;
         }
 
         public Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily)
@@ -214,6 +237,240 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         }
 
         /// <summary>
+        /// Stored sets can be assigned to the category when its record set takes a set of the
+        /// server's pool (in a full single-instance category, in place of its one set).
+        /// </summary>
+        public bool PreCanAssignSet(SetCategory setCategory)
+        {
+            return setCategory.RecSet != null
+                && ConfigEditorUtility.CanAssignCopySetFromServerPool(setCategory.RecSet, null, SingleInstanceUUID(setCategory));
+        }
+
+        public bool CanAssignSets(SetCategory setCategory, IList<Set> sets)
+        {
+            return setCategory.RecSet != null
+                && ConfigEditorUtility.CanAssignCopySetFromServerPool(setCategory.RecSet, sets, SingleInstanceUUID(setCategory));
+        }
+
+        private static string SingleInstanceUUID(SetCategory setCategory)
+        {
+            return ConfigEditorUtility.IsSetCategorySingleInstanceAndReachedMaxNum(setCategory)
+                ? setCategory.RecSet[0].UUID : string.Empty;
+        }
+
+        /// <summary>
+        /// The stored sets of the category's type that it does not hold yet, loaded page by page.
+        /// </summary>
+        public ObservableCollectionFast<Set> GetAssignSets(SetCategory setCategory)
+        {
+            return new AssignSetsViewCache(null, setCategory);
+        }
+
+        /// <summary>
+        /// A stored set that the editor lets edit can be deleted.
+        /// </summary>
+        public bool CanDelete(Set set)
+        {
+            return set != null && set.ID.HasValue && set.IsEditable;
+        }
+
+        public bool CanDelete(Configuration configuration)
+        {
+            return configuration != null && configuration.ID.HasValue;
+        }
+
+        /// <summary>
+        /// Only a configuration the server holds is opened in the editor.
+        /// </summary>
+        public bool CanEdit(Configuration configuration)
+        {
+            return configuration != null && configuration.ID.HasValue;
+        }
+
+        public ObservableCollection<Configuration> GetParentConfigurations(Guid topSetId)
+        {
+            return new ParentConfigurationViewCache(topSetId);
+        }
+
+        /// <summary>
+        /// The stored sets that refer to the set, each with its fields built when first read.
+        /// </summary>
+        public ObservableCollection<Set> GetSetsReferingThisSet(Set set)
+        {
+            return ToSets(ServerAccessor.GetInstance().GetReferingSetSummaries(set.ID.Value, Server.CommonDBConstants.RelationType.Child));
+        }
+
+        /// <summary>
+        /// The stored query's condition tree, null when the server holds no such query.
+        /// </summary>
+        public QueryCondition GetQueryCondition(Guid? queryId)
+        {
+            QuerySummary summary;
+            QueryNode node = ServerAccessor.GetInstance().GetQueryNode(queryId, out summary);
+            return node == null || summary == null ? null : node.ToUiModel(summary.QueryType);
+        }
+
+        /// <summary>
+        /// Adds the ".dbn" extension of configuration archives unless the name has it already.
+        /// </summary>
+        public string AddFileSuffixForExportConfiguration(string fileName)
+        {
+            return fileName.EndsWith(".dbn", StringComparison.OrdinalIgnoreCase) ? fileName : fileName.TrimEnd('.') + ".dbn";
+        }
+
+        public IBLDocument OpenConfiguration(Server.EntityModel.Configuration configuration)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().OpenConfiguration(configuration);
+        }
+
+        public Server.EntityModel.Configuration ConvertDocument(IBLDocument document, Server.EntityModel.GenericModel.ConfigurationArgs.ConfigurationOriginalRadioInformation originalInfo)
+        {
+            return RMCBLLFactory.Get_EditorOperations_SingleInstance().ConvertDocument(document, originalInfo);
+        }
+
+        public SelectSetContext GetSelectSetContext(ListField refField)
+        {
+            return new SelectSetContext { RefField = refField };
+        }
+
+        /// <summary>
+        /// The set picked is a parent set: the choice goes on among the sets under it.
+        /// </summary>
+        public void RefreshSelectSetContext(SelectSetContext context)
+        {
+            context.IsFurtherSelectionNeeded = false;
+            context.SelectedSet = null;
+        }
+
+        /// <summary>
+        /// The query condition's reference field chooses the set, under the parent set given.
+        /// </summary>
+        public SelectSetContext GetSelectSetContextForDatamining(SelectSetContext context, FieldBase fieldBinding, Guid? parentId, IList<Guid> invalidSets)
+        {
+            context.RefField = fieldBinding as ListField;
+            context.SelectedSet = null;
+            context.IsFurtherSelectionNeeded = false;
+            return context;
+        }
+
+        /// <summary>
+        /// Refuses (with a CommonException) a set whose minimum options would cause a feature
+        /// mismatch on the radio the field's configuration was loaded for.
+        /// </summary>
+        public void CheckOptionImpact(ListField refField, IList<OptionsCollection> newOptions)
+        {
+            Configuration config = ConfigEditorUtility.GetConfiguration(refField);
+            if (config != null && config.Radio != null)
+            {
+                RadioInfoHandler.CheckOptionImpact(ModelConverter.ToUiModel(config.Radio), config, newOptions);
+            }
+        }
+
+        public void SetRefFieldValue(ListField refField, Set set)
+        {
+            ((RefFieldBase)refField).SelectedBrowseSet(set);
+        }
+
+        /// <summary>
+        /// Gives the field the default value (its constraint's default when none is given); true
+        /// when the field then holds it.
+        /// </summary>
+        public bool ResetFieldByDefaultValue(IField field, object defaultValue)
+        {
+            if (defaultValue == null)
+            {
+                field.Reset(true);
+                return true;
+            }
+
+            field.SetFieldValue(defaultValue);
+            return string.Equals(Convert.ToString(field.GetFieldValue(), CultureInfo.InvariantCulture), Convert.ToString(defaultValue, CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// A configuration's name (not empty) or comment edited in its grid: the field values and
+        /// the summary the server saves them on.
+        /// </summary>
+        public bool ValidateWhenEditConfigurationColumn(Configuration configuration, string newValue, string fieldName,
+            out IList<KeyValuePair<ConfigurationFieldType, object>> fieldValues, out ConfigurationViewSummary summary, out string error)
+        {
+            fieldValues = null;
+            summary = null;
+            error = null;
+            string value = (newValue ?? string.Empty).Trim();
+            ConfigurationFieldType fieldType;
+            if (fieldName == "Name")
+            {
+                if (value.Length == 0)
+                {
+                    error = Resources.RMC_RFValueShouldNotBeNull;
+                    return false;
+                }
+                fieldType = ConfigurationFieldType.Name;
+            }
+            else if (fieldName == "Comments" || fieldName == "Comment")
+            {
+                fieldType = ConfigurationFieldType.Comment;
+            }
+            else
+            {
+                return false;
+            }
+
+            Server.EntityModel.Configuration entity = configuration.ToEntity();
+            fieldValues = new List<KeyValuePair<ConfigurationFieldType, object>> { new KeyValuePair<ConfigurationFieldType, object>(fieldType, value) };
+            summary = new ConfigurationViewSummary
+            {
+                Uuid = entity.Uuid,
+                Timestamp = entity.Timestamp,
+                Name = entity.Name,
+                Comment = entity.Comment,
+                CreatedDate = entity.CreatedDate,
+                ModifiedDate = configuration.LastModifiedDate,
+                DBNodeUuid = entity.DBNodeUuid,
+                RadioCount = entity.RadioCount,
+                ProductLine = (int)entity.ProductFamily,
+                OrginalCPVersion = entity.OrginalCPVersion
+            };
+            return true;
+        }
+
+        /// <summary>
+        /// A set's name (not empty) or comments edited in its grid: the field values and the set
+        /// they are saved on.
+        /// </summary>
+        public bool ValidateWhenEditSetColumn(Set set, string newValue, string fieldName,
+            out IList<KeyValuePair<SetFieldType, object>> fieldValues, out SetSummary summary, out string error)
+        {
+            fieldValues = null;
+            summary = null;
+            error = null;
+            string value = (newValue ?? string.Empty).Trim();
+            SetFieldType fieldType;
+            if (fieldName == "SetName" || fieldName == "Name")
+            {
+                if (value.Length == 0)
+                {
+                    error = Resources.RMC_RFValueShouldNotBeNull;
+                    return false;
+                }
+                fieldType = SetFieldType.SetName;
+            }
+            else if (fieldName == "Comments")
+            {
+                fieldType = SetFieldType.Comments;
+            }
+            else
+            {
+                return false;
+            }
+
+            fieldValues = new List<KeyValuePair<SetFieldType, object>> { new KeyValuePair<SetFieldType, object>(fieldType, value) };
+            summary = new SetSummary { UUID = set.ID.HasValue ? set.ID.Value.ToString() : null, Name = fieldType == SetFieldType.SetName ? value : set.Name };
+            return true;
+        }
+
+        /// <summary>
         /// The category as the one that does the set operations; every category of the editor's
         /// tree is one.
         /// </summary>
@@ -276,6 +533,16 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public ObservableCollection<Set> GetSetSummaries(Guid parentSetUuid, List<string> setTypes)
         {
             return ToSets(ServerAccessor.GetInstance().GetSetSummaries(parentSetUuid, setTypes, 0, int.MaxValue));
+        }
+
+        /// <summary>
+        /// The stored sets of the category's type under the configuration, which the copy-from
+        /// dialog offers.
+        /// </summary>
+        public Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ObservableCollectionFast<Set> GetCopyFromSets(UIModels.Configuration configuration, SetCategory setCategory)
+        {
+            return new Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.ObservableCollectionFast<Set>(
+                GetSetSummaries(configuration.ID.Value, new List<string> { setCategory.Name }));
         }
 
         private static ObservableCollection<Set> ToSets(IList<RecordSummary> summaries)

@@ -267,6 +267,15 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
 
         void ShowRadioConversionDialog(RadioConversionContext context);
 
+        void ShowSelectIPProgramSystemDialog(SelectIPProgramSystemContext context);
+
+        void ShowApkAppPacksDialog(ShowApkAppPacksContext context);
+
+        /// <summary>
+        /// Opens the teleport editor on the set.
+        /// </summary>
+        void ShowTelePortSetEditor(Set set);
+
         void ShowTemplateConversionDialog(TemplateConversionContext context);
 
         string ShowOpenFileDialogueForMcGeofenceMapFile();
@@ -327,6 +336,15 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         void ShowTelePortSaveAsSetDialog(SaveAsSetContext saveAsSetContext);
 
         void ShowSelectSetDialog(SelectSetContext selectSetContext);
+
+        void ShowSelectConfigurationDialog(SelectConfigurationContext selectConfigurationContext);
+
+        void ShowSelectMVODialog(SelectMVOContext selectMVOContext);
+
+        /// <summary>
+        /// Empties the query editor of the query it shows.
+        /// </summary>
+        void CloseQueryEditor();
 
         void ShowSelectSetsDialog(AssignSetsContext assignSetsContext);
 

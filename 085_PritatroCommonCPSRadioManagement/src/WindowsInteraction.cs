@@ -1237,6 +1237,21 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
             this.eventAggregator.GetEvent<ShowRadioConversionDialogRequestedEvent>().Publish(context);
         }
 
+        public void ShowSelectIPProgramSystemDialog(SelectIPProgramSystemContext context)
+        {
+            this.eventAggregator.GetEvent<ShowSelectIPProgramSystemDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowApkAppPacksDialog(ShowApkAppPacksContext context)
+        {
+            this.eventAggregator.GetEvent<ShowApkAppPacksDialogRequestedEvent>().Publish(context);
+        }
+
+        public void ShowTelePortSetEditor(Set set)
+        {
+            this.eventAggregator.GetEvent<ShowTelePortSetEditorRequestedEvent>().Publish(set);
+        }
+
         public void ShowTemplateConversionDialog(TemplateConversionContext context)
         {
             this.eventAggregator.GetEvent<ShowTemplateConversionDialogRequestedEvent>().Publish(context);
@@ -1541,6 +1556,24 @@ namespace Pritatro.CommonCPS.RadioManagement.InteractionHelper
         public void ShowSelectSetDialog(SelectSetContext selectSetContext)
         {
             this.eventAggregator.GetEvent<ShowSelectSetDialogRequestedEvent>().Publish(selectSetContext);
+        }
+
+        public void ShowSelectConfigurationDialog(SelectConfigurationContext selectConfigurationContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectConfigurationDialogRequestedEvent>().Publish(selectConfigurationContext);
+        }
+
+        public void ShowSelectMVODialog(SelectMVOContext selectMVOContext)
+        {
+            this.eventAggregator.GetEvent<ShowSelectMVODialogRequestedEvent>().Publish(selectMVOContext);
+        }
+
+        /// <summary>
+        /// The editor shows the context of the last request, so a request with none empties it.
+        /// </summary>
+        public void CloseQueryEditor()
+        {
+            this.eventAggregator.GetEvent<ShowQueryEditorRequestedEvent>().Publish(null);
         }
 
         public void ShowSelectSetsDialog(AssignSetsContext assignSetsContext)

@@ -1,5 +1,4 @@
-using Infragistics.Windows.Tools;
-using Pritatro.CommonCPS.RadioManagement.CommandHandler;
+using Pritatro.CommonCPS.RadioManagement.Command;
 
 namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
 {

@@ -23,5 +23,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 }
             }
         }
+
+        /// <summary>
+        /// Whether the migration also carries over the radios' historical PBAs.
+        /// </summary>
+        public bool NeedMigrateHistoryPBA { get; set; }
     }
 }
