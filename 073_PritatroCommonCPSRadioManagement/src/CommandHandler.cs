@@ -408,8 +408,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation FilterAvailableCMSCCommand => new FilterAvailableCMSCCommand();
         public ICommandImplementation GroupQueryConditionCommand => new GroupQueryConditionCommand();
         public ICommandImplementation ImportAPKWhiteListCommand => new ImportAPKWhiteListCommand();
-        public ICommandImplementation ImportConfigSi => new ImportSi500Command();
+        public ICommandImplementation ImportConfigSi500Command => new ImportSi500Command();
         public ICommandImplementation ImportConfigWhiteListCommand => new ImportConfigWhiteListCommand();
+        public ICommandImplementation ExportConfigWhiteListCommand => new ExportConfigWhiteListCommand();
         public ICommandImplementation ImportConfigurationCommand => new ImportConfigurationCommand();
         public ICommandImplementation ImportEmbeddedWhiteListCommand => new ImportEmbeddedWhiteListCommand();
         public ICommandImplementation ImportFileToSAC => new ImportFileToSACCommand();
@@ -433,6 +434,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation PrepareCopyConfigurationCommand => new PrepareCopyConfigurationCommand();
         public ICommandImplementation PrepareCopyQueryCommand => new PrepareCopyQueryCommand();
         public ICommandImplementation PrepareCopySetsFromConfigurationCommand => new PrepareCopySetsFromConfigurationCommand();
+        public ICommandImplementation CopySetsFromConfigurationCommand => new CopySetsFromConfigurationCommand();
+        public ICommandImplementation CopySetsFromConfigurationDoubleCheckCommand => new CopySetsFromConfigurationDoubleCheckCommand();
         public ICommandImplementation PrepareGetTGSARecordFromContactsCommand => new PrepareGetTGSARecordFromContactsCommand();
         public ICommandImplementation PrepareImportConfigurationCommand => new PrepareImportConfigurationCommand();
         public ICommandImplementation PrepareRegisterCapacityMaxLicense => new PrepareRegisterCapacityMaxLicenseCommand();
@@ -448,9 +451,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation RemoveSelectedControllerCommand => new RemoveSelectedControllerCommand();
         public ICommandImplementation RemoveSetCommand => new RemoveSetCommand();
         public ICommandImplementation ResetFieldCommand => new ResetFieldCommand();
+        public ICommandImplementation FillDownCommand => new FillDownCommand();
         // The spell check results pane (Common, 074)
         public ICommandImplementation CancelSpellCheckCommand => new CancelSpellCheckCommand();
         public ICommandImplementation NavigateToFieldBySpellCheckCommand => new NavigateToFieldBySpellCheckCommand();
+        public ICommandImplementation PrepareSpellCheckInConfigurationViewCommmand => new PrepareSpellCheckInConfigurationViewCommand();
         public ICommandImplementation RestoreCMSCLicenseCommand => new RestoreCMSCLicenseCommand();
         public ICommandImplementation SaveAsConfigurationCommand => new SaveAsConfigurationCommand();
         public ICommandImplementation SaveAsQueryCommand => new SaveAsQueryCommand();

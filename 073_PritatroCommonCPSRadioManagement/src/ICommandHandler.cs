@@ -320,9 +320,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         ICommandImplementation ImportAPKWhiteListCommand { get; }
 
-        ICommandImplementation ImportConfigSi { get; }
+        ICommandImplementation ImportConfigSi500Command { get; }
 
         ICommandImplementation ImportConfigWhiteListCommand { get; }
+
+        ICommandImplementation ExportConfigWhiteListCommand { get; }
 
         ICommandImplementation ImportConfigurationCommand { get; }
 
@@ -369,6 +371,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         ICommandImplementation PrepareCopyQueryCommand { get; }
 
         ICommandImplementation PrepareCopySetsFromConfigurationCommand { get; }
+
+        ICommandImplementation PrepareSpellCheckInConfigurationViewCommmand { get; }
+
+        ICommandImplementation FillDownCommand { get; }
+
+        ICommandImplementation CopySetsFromConfigurationCommand { get; }
+
+        ICommandImplementation CopySetsFromConfigurationDoubleCheckCommand { get; }
 
         ICommandImplementation PrepareGetTGSARecordFromContactsCommand { get; }
 

@@ -726,5 +726,23 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             ConfigModelBuilder.BuildConfigurationFromStructure(configuration, entity.Uuid, RMCBLLFactory.Get_EditorOperations_SingleInstance().OpenConfiguration(entity), radio);
             return new KeyValuePair<Radio, Configuration>(radio, configuration);
         }
+
+        public Configuration LoadConfigurationByRadioID(string radioId)
+        {
+            return LoadConfigurationWithDefaultSetByRadioId(radioId).Value;
+        }
+
+        public Configuration LoadConfigurationByID(string configurationId)
+        {
+            Server.EntityModel.Configuration entity = ServerAccessor.GetInstance(true).LoadConfiguration(configurationId);
+            Configuration configuration = new Configuration(entity);
+            ConfigModelBuilder.BuildConfigurationFromStructure(configuration, entity.Uuid, RMCBLLFactory.Get_EditorOperations_SingleInstance().OpenConfiguration(entity));
+            return configuration;
+        }
+
+        public int GetConfigurationRadioCount(string configurationId)
+        {
+            return ServerAccessor.GetInstance(true).GetRadiosCountUsingConfig(new Guid(configurationId));
+        }
     }
 }

@@ -800,6 +800,36 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             networkMode_field.Value = MapToNetworkModeLov(networkMode.Value);
         }
 
+        /// <summary>
+        /// The whitelist file's package element of a WhiteApp record, as AddWhiteAppRecord reads it.
+        /// </summary>
+        public static XElement ToWhiteAppElement(IRecord record)
+        {
+            return new XElement("package",
+                new XAttribute("label", (record.GetField("TELTERAWhiteListLabel") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("hash", (record.GetField("TELTERAWhiteListHash") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("id", (record.GetField("TELTERAWhiteListID") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("version", (record.GetField("TELTERAWhiteListVersion") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("networkMode", MapFromNetworkModeLov((record.GetField("TELTERAWhiteListNetworkMode") as BL.Core.BLListField).Value)));
+        }
+
+        private static string MapFromNetworkModeLov(string networkModeLov)
+        {
+            if (networkModeLov == TELTERA.RadioFeatures.Consts.TELTERAWhiteListNetworkMode_Lov.ID_TELTERAWhiteListNetworkMode_Lov_INHIBIT.Key)
+            {
+                return "none";
+            }
+            if (networkModeLov == TELTERA.RadioFeatures.Consts.TELTERAWhiteListNetworkMode_Lov.ID_TELTERAWhiteListNetworkMode_Lov_PUBLIC.Key)
+            {
+                return "public";
+            }
+            if (networkModeLov == TELTERA.RadioFeatures.Consts.TELTERAWhiteListNetworkMode_Lov.ID_TELTERAWhiteListNetworkMode_Lov_BOTH.Key)
+            {
+                return "both";
+            }
+            return "private";
+        }
+
         private static string MapToNetworkModeLov(string networkMode)
         {
             // Matching is case-insensitive. Any value other than none/public/both maps to the same

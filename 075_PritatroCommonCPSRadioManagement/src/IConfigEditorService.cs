@@ -89,6 +89,21 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         KeyValuePair<Radio, UIModels.Configuration> LoadConfigurationWithDefaultSetByRadioId(string radioId);
 
         /// <summary>
+        /// The editor's model of a radio's working configuration, by the radio's ID.
+        /// </summary>
+        UIModels.Configuration LoadConfigurationByRadioID(string radioId);
+
+        /// <summary>
+        /// The editor's model of a configuration, by its ID.
+        /// </summary>
+        UIModels.Configuration LoadConfigurationByID(string configurationId);
+
+        /// <summary>
+        /// The number of radios that use the configuration.
+        /// </summary>
+        int GetConfigurationRadioCount(string configurationId);
+
+        /// <summary>
         /// A new configuration of the family with the default structure of its sets.
         /// </summary>
         UIModels.Configuration CreateDefaultConfigurationStructure(ProductFamily productFamily);

@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement.Common.CommonUtili
     /// Helpers over a set-mode DBNode as the server returns it: the node holds the top records,
     /// and each top record holds its force-load sets as RefSets marked IsForceLoadSet.
     /// </summary>
-    internal static class DBNode_Utility
+    public static class DBNode_Utility
     {
         /// <summary>
         /// Takes the force-load sets out of the top records and returns them as top-level sets,
@@ -57,7 +57,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement.Common.CommonUtili
         /// <summary>
         /// The timestamps of the top records and of the records in their force-load sets, by UUID.
         /// </summary>
-        internal static Dictionary<Guid, byte[]> GetTimeStamp_of_TopAndForceReferRecord(DBNode dbNode)
+        public static Dictionary<Guid, byte[]> GetTimeStamp_of_TopAndForceReferRecord(DBNode dbNode)
         {
             var timeStamps = new Dictionary<Guid, byte[]>();
             foreach (var topRecord in dbNode.ChildNodesList.OfType<Record>())
