@@ -21,6 +21,7 @@ using System.Collections.ObjectModel;
 using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
 {

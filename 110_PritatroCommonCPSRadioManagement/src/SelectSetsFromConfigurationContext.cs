@@ -17,6 +17,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public ICollectionView Configurations { get; set; }
 
+        public ObservableCollection<Configuration> SelectedConfigurations { get; } = new ObservableCollection<Configuration>();
+
         public ObservableCollection<Set> SelectedSets { get; set; }
 
         public ObservableCollection<KeyValuePair<string, int>> ReturnData { get; set; }
