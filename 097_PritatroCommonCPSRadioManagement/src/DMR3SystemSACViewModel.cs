@@ -431,7 +431,7 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
             {
                 // Subtraction as a comparer works only while the difference fits in an int;
                 // DeviceID values far apart in sign could wrap and misorder the list.
-                return s1.DeviceID - s2.DeviceID;
+                return (s1.DeviceID ?? 0) - (s2.DeviceID ?? 0);
             });
             // Clear every flag before marking pairs, so a record whose duplicate was removed or
             // renumbered loses its flag; each item is touched by only one iteration, so the

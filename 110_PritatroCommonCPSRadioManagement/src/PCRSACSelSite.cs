@@ -1,5 +1,6 @@
 using System;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
@@ -15,5 +16,13 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         public string SiteAlias { get; set; }
 
         public SACSiteSelectionType SiteType { get; set; }
+
+        /// <summary>
+        /// The entry first in the grid's site list, for a record that names no site.
+        /// </summary>
+        public static PCRSACSelSite MakeNoneSelection()
+        {
+            return new PCRSACSelSite { ID = Guid.Empty, SiteUuid = Guid.Empty, SiteAlias = Resources.SiteSelection_None };
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.ResourceRepository;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
 {
@@ -24,6 +25,24 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         private TGSASiteSelection Summary
         {
             get { return Entity; }
+        }
+
+        /// <summary>
+        /// The entry first in the grid's list: a record on no site selection list (Guid.Empty is
+        /// stored as none) reaches every site.
+        /// </summary>
+        public static PCRTGSASiteSelection MakeALLSelection()
+        {
+            return new PCRTGSASiteSelection { ID = Guid.Empty, SiteSelName = Resources.SiteSelection_All };
+        }
+
+        /// <summary>
+        /// The entry last in the grid's list, which opens the site selection dialog; no record
+        /// points at it, so it has no ID.
+        /// </summary>
+        public static PCRTGSASiteSelection MakeEditSelection()
+        {
+            return new PCRTGSASiteSelection { ID = null, SiteSelName = Resources.SiteSelection_Edit };
         }
 
         public TGSASiteSelection GetRawObject()

@@ -17,5 +17,8 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string SiteSelection_RFSiteSelectionDefaultName = "New RF Site Selection";
         public const string SiteSelection_GWSiteSelectionDefaultName = "New Gateway Site Selection";
         public const string SiteSelection_TGSASiteSelectionDefaultName = "New TGSA Site Selection";
+        public const string SiteSelection_All = "All";
+        public const string SiteSelection_Edit = "Edit...";
+        public const string SiteSelection_None = "None";
     }
 }
