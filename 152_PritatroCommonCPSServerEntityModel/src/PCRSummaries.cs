@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
@@ -241,11 +242,30 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public Guid SiteUuid { get; set; }
 
+        public Guid SystemUuid { get; set; }
+
         public string SiteAlias { get; set; }
 
-        public string SiteSelName { get; set; }
+        public string SACSiteSelName { get; set; }
 
         public SACSiteSelectionType SelectionType { get; set; }
+
+        /// <summary>
+        /// What the batch update does with the list: add it, change it, remove it or leave it.
+        /// </summary>
+        public SiteSelectionChangeType ChangeType { get; set; }
+
+        public List<DMR3Site> AvailableSites { get; set; }
+
+        public List<DMR3Site> SelectedSites { get; set; }
+    }
+
+    /// <summary>
+    /// A site as a SAC site selection list holds it.
+    /// </summary>
+    [Serializable]
+    public class DMR3Site : DMR3SiteSummary
+    {
     }
 
     /// <summary>
@@ -307,6 +327,20 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public enum PcrSystemSubType
     {
+    }
+
+    /// <summary>
+    /// What a site selection list's batch update does with it; Config and
+    /// NoChangeWithAutomaticSiteSelectionInd lists are not sent.
+    /// </summary>
+    public enum SiteSelectionChangeType
+    {
+        None,
+        New,
+        Modified,
+        Removed,
+        Config,
+        NoChangeWithAutomaticSiteSelectionInd
     }
 
     /// <summary>
