@@ -23,6 +23,8 @@ namespace Tests
     {
         private static EventAggregator Interaction()
         {
+            // The host names its part access category (the TELTERA one).
+            RuntimeInfo.PACIdentifier = PACIdentifier.TELTERA;
             var aggregator = new EventAggregator();
             InteractionFactory.CreateInstance(aggregator);
             ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
@@ -30,7 +32,7 @@ namespace Tests
             return aggregator;
         }
 
-        // The add dialog's name makes a default ASTRO configuration that is saved and opened in
+        // The add dialog's name makes a default TELTERA configuration that is saved and opened in
         // the editor; a set edited there is saved through the editor's service.
         [Fact]
         public void NewConfigurationIsSavedAndAnEditedSetSavedAgain()
@@ -39,7 +41,7 @@ namespace Tests
             Configuration opened = null;
             aggregator.GetEvent<ShowConfigurationEditorRequestedEvent>().Subscribe(item => opened = (Configuration)item);
             CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
-            var context = new AddConfigurationContext { Configuration = new Configuration(null) { Name = "Fleet", ProductFamily = ProductFamily.ASTRO } };
+            var context = new AddConfigurationContext { Configuration = new Configuration(null) { Name = "Fleet", ProductFamily = ProductFamily.TELTERA } };
 
             Assert.True(handler.AddConfigurationCommand.CanExecute(context));
             var created = (Configuration)handler.AddConfigurationCommand.Execute(context);

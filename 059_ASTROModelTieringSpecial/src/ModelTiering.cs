@@ -20,7 +20,7 @@ namespace ASTRO.ModelTiering.Special
 {
     public class ModelTiering : ModelTieringBase, IModelTiering, IDisposable
     {
-        protected string m_strModelNumber = string.Empty;
+        protected string m_strModelNumber;
         protected Dictionary<string, bool> m_dictAllOptions;
         protected Dictionary<string, int> m_dictFreqBand_FCVal;
         protected FlashcodeTable m_FcodeTable;

@@ -53,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     return PACType.PCR500;
                 }
 
-                if (RuntimeInfo.PACIdentifier == PACIdentifier.BlueChip)
+                if (RuntimeInfo.PACIdentifier == PACIdentifier.TELTERA)
                 {
                     return PACType.TELTERA;
                 }
@@ -2374,10 +2374,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// <returns></returns>
         public static Func<Set, bool> SpecialFilterJugdement(IRecSet recset, SetCategory self)
         {
-            // The filter is built only for BlueChip categories with a weak type field and keeps
+            // The filter is built only for TELTERA categories with a weak type field and keeps
             // sets whose weak type value is valid for the current top record. Null means that no
             // filtering applies.
-            if ((RuntimeInfo.PACIdentifier == PACIdentifier.BlueChip)
+            if ((RuntimeInfo.PACIdentifier == PACIdentifier.TELTERA)
                 && !string.IsNullOrEmpty(self.RecSet.WeakTypeFieldName))
             {
                 var topSet = GetTopLevelSet(self);

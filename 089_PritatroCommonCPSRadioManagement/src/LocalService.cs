@@ -333,7 +333,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 {
                     case PACIdentifier.PCR400: return PACType.PCR;
                     case PACIdentifier.PCR500: return PACType.PCR500;
-                    case PACIdentifier.BlueChip: return PACType.TELTERA;
+                    case PACIdentifier.TELTERA: return PACType.TELTERA;
                     case PACIdentifier.SmartOne: return PACType.SPS;
                     default: return PACType.ASTRO;
                 }

@@ -185,7 +185,6 @@ namespace RMServer
         RadioSummary IRMServer.ImportRadioFromCSV(Guid batchJobContainerUuid, ImportRadioFromCSVRequest csvRequest, ValidateEntitySet validateEntitySet) => throw NotKept();
         TemplateSummary IRMServer.ImportTemplate(Guid batchJobContainerUuid, Template temp) => throw NotKept();
         Template IRMServer.ImportTemplateAndUpdateLP(Template temp, string lpIDUpgradeTo, string currentFWVersion, bool? isPortable) => throw NotKept();
-        bool IRMServer.IsConfiguationReadOnly(Guid guid) => throw NotKept();
         bool IRMServer.IsDataMiningNameDuplicate(string querySummaryName, Guid? queryGroupUuid) => throw NotKept();
         bool IRMServer.IsFirmwareVersionModified(List<string> radioSerialNumbers) => throw NotKept();
         bool IRMServer.IsSessionOutOfTime(string templateID) => throw NotKept();
@@ -237,7 +236,6 @@ namespace RMServer
         Template IRMServer.MigrateTemplate(MigrateTemplateParameter parameter) => throw NotKept();
         MigrationStatus IRMServer.MigrateTemplateAndApplyTemplateDone() => throw NotKept();
         Radio IRMServer.MigrateTemplateDataToRadio(MigrateTemplateDataToRadioParameter parameter) => throw NotKept();
-        byte[] IRMServer.ModifyDBRecordsCmp(byte[] bytes) => throw NotKept();
         QuerySummary IRMServer.MoveDataminingQuery(Guid queryUuid, Guid? groupUuidTo, ValidateEntitySet entitySet) => throw NotKept();
         RadioSummary IRMServer.MoveDevice(Guid? groupUuidTo, Guid deviceUuid, ValidateEntitySet entitySet) => throw NotKept();
         RadioSummary IRMServer.MoveDevicesBatchOp(Guid batchJobContainerUuid, Guid? groupUuidTo, Guid radioUuid, ValidateEntitySet entitySet) => throw NotKept();
