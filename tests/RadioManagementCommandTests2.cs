@@ -1,4 +1,5 @@
 using System.Linq;
+using BL.Core.Interface;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.Command;
@@ -47,7 +48,20 @@ namespace Tests
             var created = (Configuration)handler.AddConfigurationCommand.Execute(context);
 
             Assert.Same(created, opened);
-            Assert.NotEmpty(created.TopSetCategories);
+            SetCategory category = created.TopSetCategories.First(c => c.Sets.Count > 0);
+            Set set = category.Sets[0];
+            // Nothing was edited yet, so the new configuration's save sent no record.
+            Assert.Null(set.BLRecord.Timestamp);
+
+            // The editor's field edit is one undoable action on the document.
+            created.BLDocument.BeginAction();
+            ((IStrField)set.BLRecord.GetField("SetName")).Value = "Edited";
+            created.BLDocument.EndAction();
+            Assert.True(handler.SaveConfigEditorCommand.CanExecute(category));
+            Assert.True((bool)handler.SaveConfigEditorCommand.Execute(category));
+
+            Assert.NotNull(set.BLRecord.Timestamp);
+            Assert.Equal("Edited", ((IStrField)set.BLRecord.GetField("SetName")).Value);
         }
     }
 }

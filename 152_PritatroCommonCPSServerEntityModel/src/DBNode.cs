@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
@@ -13,6 +14,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     [XmlInclude(typeof(RefSet))]
     [XmlInclude(typeof(DBField))]
     [XmlInclude(typeof(DBRefField))]
+    [KnownType(typeof(Record))]
+    [KnownType(typeof(RefSet))]
+    [KnownType(typeof(DBField))]
+    [KnownType(typeof(DBRefField))]
     public class DBNode
     {
         public DBNode()
