@@ -4,11 +4,11 @@
 
 namespace System.Windows.Controls
 {
-    public class RadioButton
+    public class RadioButton : Primitives.ToggleButton
     {
     }
 
-    public class SelectionChangedEventArgs
+    public class SelectionChangedEventArgs : RoutedEventArgs
     {
     }
 }
@@ -26,11 +26,175 @@ namespace System.Windows.Documents
 
 namespace System.Windows
 {
-    public class RoutedPropertyChangedEventArgs<T>
+    public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs
     {
     }
 
-    public class SizeChangedEventArgs
+    public class SizeChangedEventArgs : RoutedEventArgs
+    {
+    }
+}
+
+// The bases, event arguments, handlers and values that the Radio Management client's controls, the
+// Infragistics and behaviours stand-ins and the modules' views name in their members and bases
+// (found by loading each of the client's assemblies under Mono). A control derives from what the
+// classes loaded on it need: the behaviours' Behavior<T> takes a DependencyObject.
+namespace System.Windows
+{
+    public delegate void RoutedPropertyChangedEventHandler<T>(object sender, RoutedPropertyChangedEventArgs<T> e);
+
+    public enum HorizontalAlignment
+    {
+        Left,
+        Center,
+        Right,
+        Stretch
+    }
+
+    public enum VerticalAlignment
+    {
+        Top,
+        Center,
+        Bottom,
+        Stretch
+    }
+
+    public class ResourceDictionary
+    {
+    }
+
+    public class Style
+    {
+    }
+
+    public class ComponentResourceKey
+    {
+    }
+}
+
+namespace System.Windows.Controls
+{
+    public delegate void ContextMenuEventHandler(object sender, ContextMenuEventArgs e);
+
+    public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
+
+    public sealed class ContextMenuEventArgs : RoutedEventArgs
+    {
+    }
+
+    public class TextChangedEventArgs : RoutedEventArgs
+    {
+    }
+
+    public class DataGridSortingEventArgs : EventArgs
+    {
+    }
+
+    public enum Dock
+    {
+        Left,
+        Top,
+        Right,
+        Bottom
+    }
+
+    public class ItemsControl : Control
+    {
+    }
+
+    public sealed class ItemCollection
+    {
+    }
+
+    public class TreeView : ItemsControl
+    {
+    }
+
+    public class ListBoxItem : ContentControl
+    {
+    }
+
+    public abstract class Panel : FrameworkElement
+    {
+    }
+
+    public class WrapPanel : Panel
+    {
+    }
+
+    public class Canvas : Panel
+    {
+    }
+
+    public class Border : FrameworkElement
+    {
+    }
+
+    public class Image : FrameworkElement
+    {
+    }
+
+    public class GridSplitter : Control
+    {
+    }
+
+    public sealed class PasswordBox : Control
+    {
+    }
+
+    public class DatePicker : Control
+    {
+    }
+
+    public class ColumnDefinition : FrameworkContentElement
+    {
+    }
+
+    public class DataTemplateSelector
+    {
+    }
+
+    public class StyleSelector
+    {
+    }
+
+    public abstract class DataGridColumn : DependencyObject
+    {
+    }
+
+    public class DataGridTextColumn : DataGridColumn
+    {
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public class ToggleButton : ContentControl
+    {
+    }
+}
+
+namespace System.Windows.Data
+{
+    public class Binding
+    {
+    }
+
+    public class MultiBinding
+    {
+    }
+}
+
+namespace System.Windows.Documents
+{
+    public class AdornerLayer : FrameworkElement
+    {
+    }
+}
+
+namespace System.Windows.Media.Animation
+{
+    public class Storyboard
     {
     }
 }

@@ -9,7 +9,7 @@
 namespace System.Windows
 {
     // The behaviours' trigger actions (084) act on it.
-    public class FrameworkElement : DependencyObject
+    public class FrameworkElement : UIElement
     {
     }
 
@@ -17,7 +17,7 @@ namespace System.Windows
     {
     }
 
-    public class FrameworkContentElement
+    public class FrameworkContentElement : DependencyObject
     {
     }
 
@@ -36,7 +36,7 @@ namespace System.Windows
         public static Application Current { get; private set; }
     }
 
-    public class Window
+    public class Window : Controls.ContentControl
     {
         public bool? ShowDialog()
         {
@@ -49,118 +49,118 @@ namespace System.Windows.Controls
 {
     // AllFeatures' pages and AcpUI's controls derive from or hold these; the editor's tests load
     // them under Mono, and WCF's configuration then reads the attributes of every loaded type.
-    public class StackPanel
+    public class StackPanel : Panel
     {
     }
 
-    public class CheckBox
+    public class CheckBox : Primitives.ToggleButton
     {
     }
 
-    public class ContentControl
+    public class ContentControl : Control
     {
     }
 
-    public class Control
+    public class Control : FrameworkElement
     {
     }
 
-    public class DataGrid
+    public class DataGrid : ItemsControl
     {
     }
 
-    public class DataGridRow
+    public class DataGridRow : Control
     {
     }
 
-    public class DockPanel
+    public class DockPanel : Panel
     {
     }
 
-    public class Expander
+    public class Expander : HeaderedContentControl
     {
     }
 
-    public class GroupBox
+    public class GroupBox : HeaderedContentControl
     {
     }
 
-    public class ListBox
+    public class ListBox : ItemsControl
     {
     }
 
-    public class ScrollViewer
+    public class ScrollViewer : ContentControl
     {
     }
 
-    public class TextBlock
+    public class TextBlock : FrameworkElement
     {
     }
 
-    public class ToolBar
+    public class ToolBar : ItemsControl
     {
     }
 
-    public class TreeViewItem
+    public class TreeViewItem : ItemsControl
     {
     }
 
-    public class UserControl
+    public class UserControl : ContentControl
     {
     }
 
-    public class Button
+    public class Button : ContentControl
     {
     }
 
-    public class ComboBox
+    public class ComboBox : ItemsControl
     {
     }
 
-    public class Grid
+    public class Grid : Panel
     {
     }
 
-    public class Label
+    public class Label : ContentControl
     {
     }
 
-    public class TextBox
+    public class TextBox : Control
     {
     }
 
     // The Infragistics stand-in's menu item and pane tab derive from these.
-    public class MenuItem
+    public class MenuItem : ItemsControl
     {
     }
 
-    public class TabItem
+    public class TabItem : HeaderedContentControl
     {
     }
 
     // The Radio Management client's bootstrapper (080) puts the modules' assemblies into its MEF
     // catalog, which loads every type and the members of each part; the client's tests compose it
     // under Mono.
-    public class ProgressBar
+    public class ProgressBar : Control
     {
     }
 
     // Named or derived from by the Radio Management client's controls and stand-ins.
-    public class ContextMenu
+    public class ContextMenu : ItemsControl
     {
     }
 
-    public class TabControl
+    public class TabControl : ItemsControl
     {
     }
 
-    public class HeaderedContentControl
+    public class HeaderedContentControl : ContentControl
     {
     }
 
     // The editor's feature pages (006, on AcpUI's page base) are loaded with AllFeatures, whose
     // features the editor's tests use under Mono.
-    public class Page
+    public class Page : FrameworkElement
     {
     }
 }
@@ -275,7 +275,7 @@ namespace System.Windows.Data
 
 namespace System.Windows.Automation.Peers
 {
-    public class FrameworkElementAutomationPeer
+    public class FrameworkElementAutomationPeer : AutomationPeer
     {
     }
 }
@@ -287,7 +287,7 @@ namespace System.Windows.Documents
     }
 
     // CellRangeSelect's selection frame (036), loaded with the grid add-ons' tests.
-    public class Adorner
+    public class Adorner : FrameworkElement
     {
     }
 }
