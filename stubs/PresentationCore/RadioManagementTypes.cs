@@ -163,3 +163,10 @@ namespace System.Windows.Input
     {
     }
 }
+
+namespace System.Windows.Media
+{
+    public abstract class DrawingContext
+    {
+    }
+}

@@ -86,7 +86,19 @@ namespace System.Windows.Controls
     {
     }
 
-    public class DataGridSortingEventArgs : EventArgs
+    public class DataGridColumnEventArgs : EventArgs
+    {
+    }
+
+    public class DataGridSortingEventArgs : DataGridColumnEventArgs
+    {
+    }
+
+    public class DataGridCellEditEndingEventArgs : EventArgs
+    {
+    }
+
+    public class DataGridRowEventArgs : EventArgs
     {
     }
 
@@ -195,6 +207,39 @@ namespace System.Windows.Documents
 namespace System.Windows.Media.Animation
 {
     public class Storyboard
+    {
+    }
+}
+
+namespace System.Windows
+{
+    public abstract class FrameworkTemplate
+    {
+    }
+
+    public class DataTemplate : FrameworkTemplate
+    {
+    }
+
+    public class FrameworkElementFactory
+    {
+    }
+}
+
+namespace System.Windows.Controls
+{
+    public class ControlTemplate : FrameworkTemplate
+    {
+    }
+
+    public class SelectedCellsChangedEventArgs : EventArgs
+    {
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public class UniformGrid : Panel
     {
     }
 }
