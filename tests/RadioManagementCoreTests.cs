@@ -79,6 +79,7 @@ namespace Tests
         public void LaunchForTestCaseWithAWrongPasswordStaysDisconnected()
         {
             ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "wrong");
+            RadioManagementBootstrapper.Disconnect();
 
             RadioManagementBootstrapper.LanuchForTestCase(null);
 
