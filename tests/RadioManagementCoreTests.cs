@@ -54,8 +54,9 @@ namespace Tests
                 .Select(part => part.ToString()).ToArray();
             Assert.Empty(rejected);
 
+            // ASTROTemplate only names a mode: navigation's templates entry goes to Template.
             string[] missingViews = typeof(ModuleNames).GetFields()
-                .Where(field => field.GetCustomAttribute<ModeAttribute>() != null)
+                .Where(field => field.GetCustomAttribute<ModeAttribute>() != null && field.Name != nameof(ModuleNames.ASTROTemplate))
                 .Select(field => (string)field.GetValue(null) + "MainView")
                 .Concat(new[] { "HomeView" })
                 .Where(view => !container.GetExports(typeof(object), null, view).Any()).ToArray();
