@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Prism.MefExtensions;
+using Microsoft.Practices.ServiceLocation;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.Command;
@@ -45,14 +50,18 @@ namespace Tests
                 IMethodCallMessage call = (IMethodCallMessage)msg;
                 Asked.Add(call.MethodName);
                 Type type = ((MethodInfo)call.MethodBase).ReturnType;
-                object result = answers.TryGetValue(call.MethodName, out var answer) ? answer(call.Args)
-                    : type != typeof(void) && type.IsValueType ? Activator.CreateInstance(type) : null;
+                object result = answers.TryGetValue(call.MethodName, out var answer) ? answer(call.Args) : null;
+                result = type == typeof(void) ? null : result ?? (type.IsValueType ? Activator.CreateInstance(type) : null);
                 return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
             }
         }
 
+        // Signed in, with the event aggregator the bootstrapper exports through the service locator.
         static ILocalService Connected()
         {
+            CompositionContainer container = new CompositionContainer();
+            container.ComposeExportedValue<IEventAggregator>(new EventAggregator());
+            ServiceLocator.SetLocatorProvider(() => new MefServiceLocatorAdapter(container));
             ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
             Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             return local;
@@ -68,11 +77,12 @@ namespace Tests
         {
             Connected();
             CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string run = DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
             string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
-            File.WriteAllText(csv, "SerialNumber,RadioAlias\nSerial Number,Radio Alias\nCSV0001,First\nCSV0002,Second\n");
+            File.WriteAllText(csv, "SerialNumber,RadioAlias\nSerial Number,Radio Alias\n481C" + run + ",First\n482C" + run + ",Second\n");
             TestInteraction interaction = TestInteraction.Set(new Dictionary<string, Func<object[], object>>
             {
-                { "ShowAddRadioDialog", a => { var context = (AddRadioContext)a[0]; context.Radio.SerialNumber = "ADD0001"; return handler.AddRadioCommand.Execute(context); } },
+                { "ShowAddRadioDialog", a => { var context = (AddRadioContext)a[0]; context.Radio.SerialNumber = "480C" + run; return handler.AddRadioCommand.Execute(context); } },
                 { "ShowOpenFileDialogForImportFromCSV", a => csv },
                 { "GetDataGridInfoForRadios", a => new RMDataGridInfo() },
             });
@@ -84,9 +94,9 @@ namespace Tests
 
             Assert.DoesNotContain("ShowNotificationDialog", interaction.Asked);
             IDeviceService radios = ServiceContainer.Instance.RadioService;
-            Assert.NotNull(radios.GetRadioBySerialNumber("ADD0001"));
-            Assert.NotNull(radios.GetRadioBySerialNumber("CSV0001"));
-            Assert.NotNull(radios.GetRadioBySerialNumber("CSV0002"));
+            Assert.NotNull(radios.GetRadioBySerialNumber("480C" + run));
+            Assert.NotNull(radios.GetRadioBySerialNumber("481C" + run));
+            Assert.Equal("Second", radios.GetRadioBySerialNumber("482C" + run).WorkingCodeplug.RadioAlias);
         }
 
         // Completing the jobs of radios needs a selection: without one the command is disabled, and

@@ -86,6 +86,15 @@ namespace RMServer
             }
         }
 
+        public bool HasJobFailed(Guid jobContainerUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.jobs.Any(j => j.JobContainer.Uuid == jobContainerUuid && j.JobStatus == JobStatus.Failed);
+            }
+        }
+
         public Job GetJob(Guid jobUuid)
         {
             this.SignIn();

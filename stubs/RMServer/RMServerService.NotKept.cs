@@ -135,7 +135,6 @@ namespace RMServer
         int IRMServer.GetQueryCount(Guid? querygGroupUuid) => throw NotKept();
         QueryGroup IRMServer.GetQueryGroup(Guid queryGroupUuid) => throw NotKept();
         IList<QuerySummary> IRMServer.GetQuerySummaries(int startIndex, int length, Guid? queryGroupId) => throw NotKept();
-        Radio IRMServer.GetRadioByDeviceId(string deviceID, bool isDeep) => throw NotKept();
         int IRMServer.GetRadioCountByProfile(Guid? groupUuid, string profileName, int systemType) => throw NotKept();
         int IRMServer.GetRadioCountBySystem(Guid? groupUuid, APXSystemInfoSummary apxRadioSystem, bool flag) => throw NotKept();
         int IRMServer.GetRadioFeatureCount(Guid? groupUuid, int featureType) => throw NotKept();
@@ -175,14 +174,12 @@ namespace RMServer
         List<string> IRMServer.GetUserPermissions() => throw NotKept();
         int IRMServer.GetWaitCount(string templateID) => throw NotKept();
         Guid? IRMServer.GetWorkingConfigurationId(Guid radioId) => throw NotKept();
-        bool IRMServer.HasJobFailed(Guid jobContainerUuid) => throw NotKept();
         PackageSummary IRMServer.ImportBatchAstroFirmware(ImportPackageBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportBatchConfiguration(ImportConfigurationBatchJobParameter parameter) => throw NotKept();
         PackageSummary IRMServer.ImportBatchPackage(ImportPackageBatchJobParameter para) => throw NotKept();
         RadioSummary IRMServer.ImportBatchRadio(ImportRadioBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportCFGFromTemplate(ImportCFGFromTemplateOpJobParameter parameter) => throw NotKept();
         Package IRMServer.ImportPackage(Package packageReq) => throw NotKept();
-        RadioSummary IRMServer.ImportRadioFromCSV(Guid batchJobContainerUuid, ImportRadioFromCSVRequest csvRequest, ValidateEntitySet validateEntitySet) => throw NotKept();
         TemplateSummary IRMServer.ImportTemplate(Guid batchJobContainerUuid, Template temp) => throw NotKept();
         Template IRMServer.ImportTemplateAndUpdateLP(Template temp, string lpIDUpgradeTo, string currentFWVersion, bool? isPortable) => throw NotKept();
         bool IRMServer.IsConfiguationReadOnly(Guid guid) => throw NotKept();

@@ -280,6 +280,39 @@ namespace RMServer
         }
 
         /// <summary>
+        /// The radio whose device ID, the serial number of the radios it keeps, is given.
+        /// </summary>
+        public Radio GetRadioByDeviceId(string deviceID, bool isDeep)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.radioEntities.Values.FirstOrDefault(r => string.Equals(r.SerialNumber, deviceID, StringComparison.OrdinalIgnoreCase));
+            }
+        }
+
+        /// <summary>
+        /// A row of a CSV import: a new serial number adds an APX radio, a kept one takes the row's
+        /// alias and comments.
+        /// </summary>
+        public RadioSummary ImportRadioFromCSV(Guid batchJobContainerUuid, ImportRadioFromCSVRequest csvRequest, ValidateEntitySet validateEntitySet)
+        {
+            Radio radio = this.GetRadioByDeviceId(csvRequest.SerialNumber, true);
+            if (radio == null)
+            {
+                return this.AddRadio(new APXRadio { SerialNumber = csvRequest.SerialNumber, Comments = csvRequest.Comments, WorkingCodeplug = new APXCodeplug { RadioAlias = csvRequest.RadioAlias } });
+            }
+            lock (this.syncRoot)
+            {
+                radio.Comments = csvRequest.Comments ?? radio.Comments;
+                radio.WorkingCodeplug = radio.WorkingCodeplug ?? new APXCodeplug();
+                radio.WorkingCodeplug.RadioAlias = csvRequest.RadioAlias ?? radio.WorkingCodeplug.RadioAlias;
+            }
+            this.Raise(typeof(RadioSummary).Name, ChangeAction.Update, radio.Uuid);
+            return this.GetRadioSumary(radio.Uuid);
+        }
+
+        /// <summary>
         /// Schedules a job of a radio in a job container; the radio's summary shows the job.
         /// </summary>
         public ReadWriteJob AddReadWriteJob(Guid batchJobContainerUuid, Guid? readWriteJobContainerUuid, JobRequest jr, ValidateEntitySet validSet)

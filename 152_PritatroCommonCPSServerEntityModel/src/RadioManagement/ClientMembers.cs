@@ -390,6 +390,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int CfsModelType { get; set; }
     }
 
+    // The server's link carries the family's request in its place.
+    [System.Runtime.Serialization.KnownType(typeof(ImportAPXRadioFromCSVRequest))]
     public partial class ImportRadioFromCSVRequest
     {
         public string SerialNumber { get; set; }

@@ -36,6 +36,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public ReadWriteJob LastJob { get; set; }
     }
 
+    [System.Runtime.Serialization.KnownType(typeof(APXCodeplug))]
     public partial class Codeplug
     {
         public Guid Uuid { get; set; }

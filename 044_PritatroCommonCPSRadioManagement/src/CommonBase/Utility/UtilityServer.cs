@@ -183,7 +183,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         /// </summary>
         public static bool IsDeleteChar(this string text)
         {
-            return text.IndexOf('\u007f') >= 0;
+            return text != null && text.IndexOf('\u007f') >= 0;
         }
 
         /// <summary>
