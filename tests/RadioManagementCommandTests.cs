@@ -18,6 +18,7 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
 using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
@@ -97,6 +98,31 @@ namespace Tests
             Assert.NotNull(radios.GetRadioBySerialNumber("480C" + run));
             Assert.NotNull(radios.GetRadioBySerialNumber("481C" + run));
             Assert.Equal("Second", radios.GetRadioBySerialNumber("482C" + run).WorkingCodeplug.RadioAlias);
+        }
+
+        // A write job for the radios chosen is scheduled from the dialog as a batch operation (116),
+        // and the server keeps it in the batch's job container.
+        [Fact]
+        public void AWriteJobIsScheduledAsABatch()
+        {
+            Connected();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string serial = "483C" + DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
+            RadioBase radio = (RadioBase)handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = serial, CurentGroup = new Group { Name = "All" } } });
+            ICommandImplementation schedule = handler.ScheduleJobCommand;
+            TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowScheduleJobDialog", a => { var context = (ScheduleJobContext)a[0]; context.Type = ScheduledJobType.Write; return schedule.Execute(context); } },
+            });
+
+            handler.PrepareScheduleJobCommand.Execute(new List<RadioBase> { radio });
+            Guid? container = ((BatchJobCommandBase)schedule).WaitBatchOpDone();
+
+            Assert.NotNull(container);
+            Assert.Equal(1, ServerAccessor.GetInstance().GetJobCount(container.Value));
+            RadioSummary summary = ServerAccessor.GetInstance().GetRadioSummary(radio.ID.Value);
+            Assert.Equal(JobType.Write, summary.JobType);
+            Assert.Equal(JobStatus.Scheduled, summary.JobStatus);
         }
 
         // Completing the jobs of radios needs a selection: without one the command is disabled, and

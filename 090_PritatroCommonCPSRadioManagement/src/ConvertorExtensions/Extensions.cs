@@ -16,7 +16,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
         /// </summary>
         public static APXRadioSummary ToSummary(this APXRadio radio)
         {
-            var summary = new APXRadioSummary
+            var summary = new ASTRORadioSummary
             {
                 Uuid = radio.Uuid,
                 Timestamp = radio.Timestamp
