@@ -100,7 +100,8 @@ namespace Tests
             Assert.Equal("Second", radios.GetRadioBySerialNumber("482C" + run).WorkingCodeplug.RadioAlias);
         }
 
-        // A write job for the radios chosen is scheduled from the dialog as a batch operation (116),
+        // A write job for the radios chosen is scheduled from the dialog as a batch operation (116)
+        // (an ASTRO write keeps the radio on its current codeplug until it is switched over),
         // and the server keeps it in the batch's job container.
         [Fact]
         public void AWriteJobIsScheduledAsABatch()
@@ -108,7 +109,7 @@ namespace Tests
             Connected();
             CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
             string serial = "483C" + DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
-            RadioBase radio = (RadioBase)handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = serial, CurentGroup = new Group { Name = "All" } } });
+            RadioBase radio = (RadioBase)handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = serial, RadioAlias = "Writer", CurentGroup = new Group { Name = "All" } } });
             ICommandImplementation schedule = handler.ScheduleJobCommand;
             TestInteraction.Set(new Dictionary<string, Func<object[], object>>
             {
@@ -121,7 +122,7 @@ namespace Tests
             Assert.NotNull(container);
             Assert.Equal(1, ServerAccessor.GetInstance().GetJobCount(container.Value));
             RadioSummary summary = ServerAccessor.GetInstance().GetRadioSummary(radio.ID.Value);
-            Assert.Equal(JobType.Write, summary.JobType);
+            Assert.Equal(JobType.WriteAndNoSwitchover, summary.JobType);
             Assert.Equal(JobStatus.Scheduled, summary.JobStatus);
         }
 
