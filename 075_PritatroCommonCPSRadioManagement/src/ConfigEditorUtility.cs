@@ -53,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     return PACType.PCR500;
                 }
 
-                if (RuntimeInfo.PACIdentifier == PACIdentifier.BlueChip)
+                if (RuntimeInfo.PACIdentifier == PACIdentifier.TELTERA)
                 {
                     return PACType.TELTERA;
                 }
@@ -798,6 +798,36 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             id_field.Value = id.Value;
             var networkMode_field = (bldata.GetField("TELTERAWhiteListNetworkMode") as BL.Core.BLListField);
             networkMode_field.Value = MapToNetworkModeLov(networkMode.Value);
+        }
+
+        /// <summary>
+        /// The whitelist file's package element of a WhiteApp record, as AddWhiteAppRecord reads it.
+        /// </summary>
+        public static XElement ToWhiteAppElement(IRecord record)
+        {
+            return new XElement("package",
+                new XAttribute("label", (record.GetField("TELTERAWhiteListLabel") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("hash", (record.GetField("TELTERAWhiteListHash") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("id", (record.GetField("TELTERAWhiteListID") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("version", (record.GetField("TELTERAWhiteListVersion") as BL.Core.BLStringField).Value ?? string.Empty),
+                new XAttribute("networkMode", MapFromNetworkModeLov((record.GetField("TELTERAWhiteListNetworkMode") as BL.Core.BLListField).Value)));
+        }
+
+        private static string MapFromNetworkModeLov(string networkModeLov)
+        {
+            if (networkModeLov == TELTERA.RadioFeatures.Consts.TELTERAWhiteListNetworkMode_Lov.ID_TELTERAWhiteListNetworkMode_Lov_INHIBIT.Key)
+            {
+                return "none";
+            }
+            if (networkModeLov == TELTERA.RadioFeatures.Consts.TELTERAWhiteListNetworkMode_Lov.ID_TELTERAWhiteListNetworkMode_Lov_PUBLIC.Key)
+            {
+                return "public";
+            }
+            if (networkModeLov == TELTERA.RadioFeatures.Consts.TELTERAWhiteListNetworkMode_Lov.ID_TELTERAWhiteListNetworkMode_Lov_BOTH.Key)
+            {
+                return "both";
+            }
+            return "private";
         }
 
         private static string MapToNetworkModeLov(string networkMode)
@@ -2374,10 +2404,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// <returns></returns>
         public static Func<Set, bool> SpecialFilterJugdement(IRecSet recset, SetCategory self)
         {
-            // The filter is built only for BlueChip categories with a weak type field and keeps
+            // The filter is built only for TELTERA categories with a weak type field and keeps
             // sets whose weak type value is valid for the current top record. Null means that no
             // filtering applies.
-            if ((RuntimeInfo.PACIdentifier == PACIdentifier.BlueChip)
+            if ((RuntimeInfo.PACIdentifier == PACIdentifier.TELTERA)
                 && !string.IsNullOrEmpty(self.RecSet.WeakTypeFieldName))
             {
                 var topSet = GetTopLevelSet(self);

@@ -1,0 +1,67 @@
+using System.Linq;
+using BL.Core.Interface;
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement;
+using Pritatro.CommonCPS.RadioManagement.Command;
+using Pritatro.CommonCPS.RadioManagement.Events;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
+
+namespace Tests
+{
+    /// <summary>
+    /// The configuration, data-mining and key commands through the command handler the client
+    /// resolves, against the server stand-in in-process; the interaction's dialogs are answered by
+    /// subscribers to its events.
+    /// </summary>
+    [Collection("Radio Management interaction")]
+    public class RadioManagementConfigurationCommandTests
+    {
+        private static EventAggregator Interaction()
+        {
+            // The host names its part access category (the TELTERA one).
+            RuntimeInfo.PACIdentifier = PACIdentifier.TELTERA;
+            var aggregator = new EventAggregator();
+            InteractionFactory.CreateInstance(aggregator);
+            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            return aggregator;
+        }
+
+        // The add dialog's name makes a default TELTERA configuration that is saved and opened in
+        // the editor; a set edited there is saved through the editor's service.
+        [Fact]
+        public void NewConfigurationIsSavedAndAnEditedSetSavedAgain()
+        {
+            EventAggregator aggregator = Interaction();
+            Configuration opened = null;
+            aggregator.GetEvent<ShowConfigurationEditorRequestedEvent>().Subscribe(item => opened = (Configuration)item);
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            var context = new AddConfigurationContext { Configuration = new Configuration(null) { Name = "Fleet", ProductFamily = ProductFamily.TELTERA } };
+
+            Assert.True(handler.AddConfigurationCommand.CanExecute(context));
+            var created = (Configuration)handler.AddConfigurationCommand.Execute(context);
+
+            Assert.Same(created, opened);
+            SetCategory category = created.TopSetCategories.First(c => c.Sets.Count > 0);
+            Set set = category.Sets[0];
+            // Nothing was edited yet, so the new configuration's save sent no record.
+            Assert.Null(set.BLRecord.Timestamp);
+
+            // The editor's field edit is one undoable action on the document.
+            created.BLDocument.BeginAction();
+            ((IStrField)set.BLRecord.GetField("SetName")).Value = "Edited";
+            created.BLDocument.EndAction();
+            Assert.True(handler.SaveConfigEditorCommand.CanExecute(category));
+            Assert.True((bool)handler.SaveConfigEditorCommand.Execute(category));
+
+            Assert.NotNull(set.BLRecord.Timestamp);
+            Assert.Equal("Edited", ((IStrField)set.BLRecord.GetField("SetName")).Value);
+        }
+    }
+}
