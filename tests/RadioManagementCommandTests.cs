@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Microsoft.Practices.Prism.Events;
+using Microsoft.Practices.Prism.MefExtensions;
+using Microsoft.Practices.ServiceLocation;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement;
+using Pritatro.CommonCPS.RadioManagement.Command;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+
+namespace Tests
+{
+    /// <summary>
+    /// The command layer (073) as the client resolves it, against the server stand-in started
+    /// in-process; the dialogs are answered by a test interaction.
+    /// </summary>
+    public class RadioManagementCommandTests
+    {
+        // Answers the dialogs a job asks for by name; every other member returns its default.
+        class TestInteraction : RealProxy
+        {
+            readonly Dictionary<string, Func<object[], object>> answers;
+            public readonly List<string> Asked = new List<string>();
+
+            TestInteraction(Dictionary<string, Func<object[], object>> answers) : base(typeof(IInteraction)) { this.answers = answers; }
+
+            internal static TestInteraction Set(Dictionary<string, Func<object[], object>> answers)
+            {
+                TestInteraction proxy = new TestInteraction(answers);
+                InteractionFactory.SetInteraction((IInteraction)proxy.GetTransparentProxy());
+                return proxy;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                Asked.Add(call.MethodName);
+                Type type = ((MethodInfo)call.MethodBase).ReturnType;
+                object result = answers.TryGetValue(call.MethodName, out var answer) ? answer(call.Args) : null;
+                result = type == typeof(void) ? null : result ?? (type.IsValueType ? Activator.CreateInstance(type) : null);
+                return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        // Signed in, with the event aggregator the bootstrapper exports through the service locator.
+        static ILocalService Connected()
+        {
+            CompositionContainer container = new CompositionContainer();
+            container.ComposeExportedValue<IEventAggregator>(new EventAggregator());
+            ServiceLocator.SetLocatorProvider(() => new MefServiceLocatorAdapter(container));
+            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            return local;
+        }
+
+        static void WaitBatchOp(ICommandImplementation command)
+        {
+            Assert.NotNull(((BatchJobCommandBase)command).WaitBatchOpDone());
+        }
+
+        [Fact]
+        public void RadiosAddedThroughTheDialogAreImportedFromCSV()
+        {
+            Connected();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string run = DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
+            string csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            File.WriteAllText(csv, "SerialNumber,RadioAlias\nSerial Number,Radio Alias\n481C" + run + ",First\n482C" + run + ",Second\n");
+            TestInteraction interaction = TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowAddRadioDialog", a => { var context = (AddRadioContext)a[0]; context.Radio.SerialNumber = "480C" + run; return handler.AddRadioCommand.Execute(context); } },
+                { "ShowOpenFileDialogForImportFromCSV", a => csv },
+                { "GetDataGridInfoForRadios", a => new RMDataGridInfo() },
+            });
+
+            Assert.True((bool)handler.PrepareAddRadioCommand.Execute(new Group { Name = "All" }));
+            ICommandImplementation import = handler.ImportFileToRadioGridCommand;
+            import.Execute(new Group { Name = "All" });
+            WaitBatchOp(import);
+
+            Assert.DoesNotContain("ShowNotificationDialog", interaction.Asked);
+            IDeviceService radios = ServiceContainer.Instance.RadioService;
+            Assert.NotNull(radios.GetRadioBySerialNumber("480C" + run));
+            Assert.NotNull(radios.GetRadioBySerialNumber("481C" + run));
+            Assert.Equal("Second", radios.GetRadioBySerialNumber("482C" + run).WorkingCodeplug.RadioAlias);
+        }
+
+        // A write job for the radios chosen is scheduled from the dialog as a batch operation (116)
+        // (an ASTRO write keeps the radio on its current codeplug until it is switched over),
+        // and the server keeps it in the batch's job container.
+        [Fact]
+        public void AWriteJobIsScheduledAsABatch()
+        {
+            Connected();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string serial = "483C" + DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
+            RadioBase radio = (RadioBase)handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = serial, RadioAlias = "Writer", CurentGroup = new Group { Name = "All" } } });
+            ICommandImplementation schedule = handler.ScheduleJobCommand;
+            TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowScheduleJobDialog", a => { var context = (ScheduleJobContext)a[0]; context.Type = ScheduledJobType.Write; return schedule.Execute(context); } },
+            });
+
+            handler.PrepareScheduleJobCommand.Execute(new List<RadioBase> { radio });
+            Guid? container = ((BatchJobCommandBase)schedule).WaitBatchOpDone();
+
+            Assert.NotNull(container);
+            Assert.Equal(1, ServerAccessor.GetInstance().GetJobCount(container.Value));
+            RadioSummary summary = ServerAccessor.GetInstance().GetRadioSummary(radio.ID.Value);
+            Assert.Equal(JobType.WriteAndNoSwitchover, summary.JobType);
+            Assert.Equal(JobStatus.Scheduled, summary.JobStatus);
+        }
+
+        // Completing the jobs of radios needs a selection: without one the command is disabled, and
+        // run anyway it reports the client's data out of date.
+        [Fact]
+        public void CompleteJobWithoutASelectionReportsIt()
+        {
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            Assert.False(handler.CompleteJobCommand.CanExecute(new List<RadioBase>()));
+            CommonException error = Assert.Throws<CommonException>(() => handler.CompleteJobCommand.Execute(new List<RadioBase>()));
+            Assert.Equal(CommonErrorCode.RMO_CatchCommonExpWithLogging_ModuleSource, error.ErrorCode);
+        }
+    }
+}
