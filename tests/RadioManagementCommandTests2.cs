@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using BL.Core.Interface;
 using Microsoft.Practices.Prism.Events;
@@ -8,6 +9,7 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
 using Configuration = Pritatro.CommonCPS.RadioManagement.UIModels.Configuration;
@@ -62,6 +64,41 @@ namespace Tests
 
             Assert.NotNull(set.BLRecord.Timestamp);
             Assert.Equal("Edited", ((IStrField)set.BLRecord.GetField("SetName")).Value);
+        }
+        // A radio query's two conditions, built in the editor and joined by And, are saved under
+        // the default name; its run finds the radio that both hold for and not the one that only
+        // the inserted one holds for.
+        [Fact]
+        public void AQueryWithTwoConditionsFindsTheRadioMatchingBoth()
+        {
+            EventAggregator aggregator = Interaction();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string stamp = DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
+            handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = "484C" + stamp, CurentGroup = new Pritatro.CommonCPS.RadioManagement.UIModels.Group { Name = "All" } } });
+            handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = "485C" + stamp, CurentGroup = new Pritatro.CommonCPS.RadioManagement.UIModels.Group { Name = "All" } } });
+            aggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Subscribe(c => { c.RootQueryCondition.QueryType = c.Query.QueryType = DataMiningQueryType.RadioProfile; c.IsQueryTypeChose = true; });
+            aggregator.GetEvent<ShowSetQueryNameDialogRequestedEvent>().Subscribe(c => handler.SaveNewQueryCommand.Execute(c));
+
+            var context = (QueryEditorContext)handler.AddQueryCommand.Execute(new object[] { null });
+            QueryCondition prefixCondition = context.RootQueryCondition.NodeListForUI.Single();
+            prefixCondition.FieldDBName = "SerialNumber";
+            prefixCondition.Operator = Operator.StartsWith;
+            prefixCondition.ValueDB = "484C";
+            context.SelectedQueryConditions.Add(prefixCondition);
+            Assert.True((bool)handler.InsertQueryConditionCommand.Execute(context));
+            QueryCondition serialCondition = context.RootQueryCondition.NodeListForUI[0];
+            serialCondition.FieldDBName = "SerialNumber";
+            serialCondition.Operator = Operator.Contains;
+            serialCondition.ValueDB = stamp;
+            Assert.Equal(AndOR.And, prefixCondition.AndOr);
+
+            var saved = (Query)handler.SaveQueryCommand.Execute(context);
+            Assert.StartsWith("Query", saved.Name);
+            context.Query = saved;
+            var found = (System.Collections.Generic.List<Guid>)handler.ExecuteQueryCommand.Execute(context);
+
+            Assert.Single(found);
+            Assert.Equal("484C" + stamp, context.Radios.Single().SerialNumber);
         }
     }
 }

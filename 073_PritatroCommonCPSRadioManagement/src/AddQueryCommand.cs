@@ -26,6 +26,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // The query is placed in the group passed in; null when paras[0] is not a QueryGroup.
             queryEditorContext.Query.CurentGroup = paras[0] as QueryGroup;
             queryEditorContext.RootQueryCondition = new QueryCondition();
+            // The root joins nothing, as the root of a saved query read back has None.
+            queryEditorContext.RootQueryCondition.AndOr = Server.EntityModel.AndOR.None;
             queryEditorContext.RootQueryCondition.NodeListForUI = new ObservableCollection<QueryCondition>();
             queryEditorContext.RootQueryCondition.ChildNodeList = new List<QueryCondition>();
             queryEditorContext.Query.IsOpening = true;

@@ -31,7 +31,6 @@ namespace RMServer
         List<BatchOperationJob> IRMServer.AddBatchJobs(List<BatchOperationJob> jobs) => throw NotKept();
         Configuration IRMServer.AddConfiguration(Configuration configration) => throw NotKept();
         RecordSummary IRMServer.AddDBRecord(DBNode dbNode) => throw NotKept();
-        QuerySummary IRMServer.AddDataMiningQuery(QuerySummary queryRawData) => throw NotKept();
         KeyValuePair<Configuration, IList<RecordSummary>> IRMServer.AddDefConfiguration(Configuration configration, BLEditSaveDataArg saveData) => throw NotKept();
         RMFile IRMServer.AddFileEnhancement(FileType fileType, Guid sessionId, int bytesRead, byte[] rawData, int bytesSent, long fileLen, string fileSha256) => throw NotKept();
         QueryGroup IRMServer.AddQueryGroup() => throw NotKept();
@@ -54,7 +53,6 @@ namespace RMServer
         ConfigurationViewSummary IRMServer.CopyConfiguration(CopyConfigurationBatchJobParameter param) => throw NotKept();
         SendDeviceRequest IRMServer.CreateRadioActivationRequest_CLL(string hostID, string computerName, string AID, int count) => throw NotKept();
         Radio IRMServer.CreateTempRadioForCompare(Radio radio) => throw NotKept();
-        List<Guid> IRMServer.DataMiningQuery(QuerySummary query) => throw NotKept();
         bool IRMServer.DeleteBatchPackage(Guid batchJobContainerUuid, EntitySummary packageUuid, ValidateEntitySet entitySetList) => throw NotKept();
         bool IRMServer.DeleteConfiguation(DeleteConfigurationBatchJobParameter parameter) => throw NotKept();
         bool IRMServer.DeleteConfiguationInJob(DeleteConfigurationBatchJobParameter parameter) => throw NotKept();
@@ -79,7 +77,6 @@ namespace RMServer
         void IRMServer.EnableFeature_CLL(FeatureResponseObject referenceReq, string hostID, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableJobStatistic() => throw NotKept();
         void IRMServer.ForceToSyncRadioData(Guid RadioUuid) => throw NotKept();
-        IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultEntityName(Dictionary<string, KeyValuePair<string, int>> prefixes) => throw NotKept();
         IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateFeatureRequest(string AID, int count) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateRecoverRequest() => throw NotKept();
@@ -112,7 +109,6 @@ namespace RMServer
         RecordSummary IRMServer.GetDBRecordSummaryByUuid(Guid setUuid) => throw NotKept();
         DBNode IRMServer.GetDBRecords(List<Guid> uuidList, bool recursive) => throw NotKept();
         List<KeyValuePair<Guid, byte[]>> IRMServer.GetDBRecordsTimeStamp(List<Guid> TopRecords_Uuids) => throw NotKept();
-        QuerySummary IRMServer.GetDataMiningQuery(Guid queryId) => throw NotKept();
         int IRMServer.GetDataProfileInfoCount(Guid? groupUuid) => throw NotKept();
         DatabaseSizeSummary IRMServer.GetDatabaseSizeSummary() => throw NotKept();
         DatabaseSpaceLevel IRMServer.GetDatabaseSpaceLevel() => throw NotKept();
@@ -134,7 +130,6 @@ namespace RMServer
         int IRMServer.GetProfileRadioInfoCount(Guid? groupUuid) => throw NotKept();
         int IRMServer.GetQueryCount(Guid? querygGroupUuid) => throw NotKept();
         QueryGroup IRMServer.GetQueryGroup(Guid queryGroupUuid) => throw NotKept();
-        IList<QuerySummary> IRMServer.GetQuerySummaries(int startIndex, int length, Guid? queryGroupId) => throw NotKept();
         int IRMServer.GetRadioCountByProfile(Guid? groupUuid, string profileName, int systemType) => throw NotKept();
         int IRMServer.GetRadioCountBySystem(Guid? groupUuid, APXSystemInfoSummary apxRadioSystem, bool flag) => throw NotKept();
         int IRMServer.GetRadioFeatureCount(Guid? groupUuid, int featureType) => throw NotKept();
@@ -182,7 +177,6 @@ namespace RMServer
         Package IRMServer.ImportPackage(Package packageReq) => throw NotKept();
         TemplateSummary IRMServer.ImportTemplate(Guid batchJobContainerUuid, Template temp) => throw NotKept();
         Template IRMServer.ImportTemplateAndUpdateLP(Template temp, string lpIDUpgradeTo, string currentFWVersion, bool? isPortable) => throw NotKept();
-        bool IRMServer.IsDataMiningNameDuplicate(string querySummaryName, Guid? queryGroupUuid) => throw NotKept();
         bool IRMServer.IsFirmwareVersionModified(List<string> radioSerialNumbers) => throw NotKept();
         bool IRMServer.IsSessionOutOfTime(string templateID) => throw NotKept();
         IList<APXDataProfileSummary> IRMServer.ListAPXDataProfiles(Guid? groupUUID, int startIndex, int count, bool flag) => throw NotKept();
