@@ -126,6 +126,28 @@ namespace Tests
             Assert.Equal(JobStatus.Scheduled, summary.JobStatus);
         }
 
+        // A template the server keeps is applied to two radios from the template selection
+        // (a batch operation), and the server's radios then carry it.
+        [Fact]
+        public void ATemplateIsAppliedToTwoRadios()
+        {
+            Connected();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string run = DateTime.UtcNow.ToString("HHmmss", System.Globalization.CultureInfo.InvariantCulture);
+            List<RadioBase> radios = new[] { "484C", "485C" }.Select(sn => (RadioBase)handler.AddRadioCommand.Execute(new AddRadioContext { Radio = new ASTRORadio { SerialNumber = sn + run, CurentGroup = new Group { Name = "All" } } })).ToList();
+            TemplateSummary template = ServerAccessor.GetInstance().SaveTemplate(new APXTemplate { Name = "Template " + run }, null);
+            SelectTemplateContext context = new SelectTemplateContext { Radios = radios };
+            context.SelectedTemplates.Add(template.ToUiModel());
+
+            ICommandImplementation apply = handler.SelectTemplateCommand;
+            Assert.True(apply.CanExecute(context));
+            apply.Execute(context);
+            WaitBatchOp(apply);
+
+            Assert.All(radios, r => Assert.Equal(template.Uuid, ServerAccessor.GetInstance().GetRadioSummary(r.ID.Value).TemplateUuid));
+            Assert.Equal(2, ServerAccessor.GetInstance().GetTemplateSummary(template.Uuid).RadioReferencedCount);
+        }
+
         // Completing the jobs of radios needs a selection: without one the command is disabled, and
         // run anyway it reports the client's data out of date.
         [Fact]

@@ -319,14 +319,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             {
                 pret = PrecheckForSaveTemplate(rawRadio, orignalTemplateUuid, out error);
             }
-            else if (cmdType == CommandType.Select)//select
+            else if (cmdType == CommandType.Select || cmdType == CommandType.TemplateApply)//select, or apply the selected template
             {
                 pret = PrecheckForSelectTemplate(rawRadio, localDevices, out error);
             }
             else
             {
-                // Only Save and Select are handled. Any other command type is treated as a
-                // programming error and is thrown, not returned as false.
+                // Any other command type is treated as a programming error and is thrown, not
+                // returned as false.
                 throw new Exception("PrecheckForApplyTemplate unhandle operation!");
             }
 

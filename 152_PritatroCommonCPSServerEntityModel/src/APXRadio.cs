@@ -150,6 +150,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A codeplug template of the Radio Management server.
     /// </summary>
+    [System.Runtime.Serialization.KnownType(typeof(APXTemplate))]
     public partial class Template : IEntity
     {
     }

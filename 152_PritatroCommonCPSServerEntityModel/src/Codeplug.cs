@@ -5,6 +5,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A codeplug kept on the Radio Management server.
     /// </summary>
+    [System.Runtime.Serialization.KnownType(typeof(APXCodeplug))]
     public partial class Codeplug : IEntity
     {
         /// <summary>

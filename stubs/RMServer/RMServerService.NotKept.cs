@@ -40,7 +40,6 @@ namespace RMServer
         RadioSummary IRMServer.ApplyMVO(ApplyMVOBatchJobParameter parameter) => throw NotKept();
         List<RecordSummary> IRMServer.ListUnusedSets() => throw NotKept();
         RadioSummary IRMServer.TurnOffMNISCPIndicatior(string deviceId) => throw NotKept();
-        KeyValuePair<RadioSummary, TemplateSummary> IRMServer.ApplyTemplateToRadio(ApplyTemplateBatchJobParameter para) => throw NotKept();
         CFSUpdateResult IRMServer.ApplyUpdatedTemplateToRadio(Guid radioUuid, Guid templateGuid, List<RadioFeature> featureList, byte[] response, Guid batchJobContainerUuid, ValidateEntitySet entitySet, Dictionary<string, object> syncData) => throw NotKept();
         MigrationEstimatedData IRMServer.CalculateMigrationTimeAndSize() => throw NotKept();
         void IRMServer.CancelBatchJobContainerByUser(Guid batchJobContainerUuid) => throw NotKept();
@@ -146,7 +145,6 @@ namespace RMServer
         int IRMServer.GetRadioFeatureSummaryByFeatureCount(Guid? groupUuid, int featureType) => throw NotKept();
         int IRMServer.GetRadioFeatureSummaryByRadioCount(Guid? groupUuid, int featureType) => throw NotKept();
         int IRMServer.GetRadioFeatureSummaryRowIndex(Guid? groupUUID, Guid RadioLicenseUuid, string searchString, List<OrderByOption> orderByOptions) => throw NotKept();
-        IList<Radio> IRMServer.GetRadioList(IList<Guid> radioIdList, bool isDeep) => throw NotKept();
         List<RadioSummary> IRMServer.GetRadioListUsingConfig(Guid configUuid, int startIndex, int count) => throw NotKept();
         List<RadioSummary> IRMServer.GetRadioListUsingConfigByWrkCp(Guid configUuid, int startIndex, int count) => throw NotKept();
         int IRMServer.GetRadioSystemSummariesCount(Guid? groupUuid, bool flag, ProductFamily productFamily) => throw NotKept();
@@ -164,10 +162,7 @@ namespace RMServer
         IDictionary<string, int> IRMServer.GetSetCountOfSetTypeAndParentId(Guid parentId, List<string> setTypeList) => throw NotKept();
         int IRMServer.GetSystemCountByRadio(Guid radioUuid) => throw NotKept();
         int IRMServer.GetSystemRadioInfosCount(Guid? groupUuid) => throw NotKept();
-        Template IRMServer.GetTemplate(Guid templateUuid, bool isDeep) => throw NotKept();
-        int IRMServer.GetTemplateCount() => throw NotKept();
         List<LanguageDetailInfo> IRMServer.GetTemplateLPDetailInfo(Guid TemplateUuid) => throw NotKept();
-        TemplateSummary IRMServer.GetTemplateSummary(Guid templateUuid) => throw NotKept();
         List<VADetailInfo> IRMServer.GetTemplateVADetailInfo(Guid TemplateUuid) => throw NotKept();
         Dictionary<int, int> IRMServer.GetUsedOptionsOfConfiguration(Guid guid) => throw NotKept();
         List<KeyValuePair<Guid, List<int>>> IRMServer.GetUsedOptionsOfTopRecords(List<Guid> uuids, ProductFamily productFamily) => throw NotKept();
@@ -212,7 +207,6 @@ namespace RMServer
         IList<TemplateSummary> IRMServer.ListMatchedTemplate(List<Guid> radioUUIDList, int startIndex, int count) => throw NotKept();
         List<MigrationTemplateInfo> IRMServer.ListMigrationTemplateList() => throw NotKept();
         Dictionary<Guid, OptionsCollection> IRMServer.ListOptionDataById(List<Guid> uuids) => throw NotKept();
-        List<PackageSummary> IRMServer.ListPackageSummary(int startIndex, int length, PackageType type, int? region, string modelFilter) => throw NotKept();
         IList<ProfileRadioInfoSummary> IRMServer.ListProfileRadioInfo(Guid? groupUUID, int startIndex, int count) => throw NotKept();
         IList<APXDataProfileSummary> IRMServer.ListProfilesByRadio(Guid radioId) => throw NotKept();
         IList<QueryGroup> IRMServer.ListQueryGroups() => throw NotKept();
@@ -228,7 +222,6 @@ namespace RMServer
         List<APXSystemRadioInfoSummary> IRMServer.ListSystemRadioInfos(Guid? groupUuid, int startIndex, int count) => throw NotKept();
         List<APXRadioSystemSummary> IRMServer.ListSystemsByRadio(Guid radioUuid) => throw NotKept();
         List<Template> IRMServer.ListTemplateByName(List<string> templateNameList, bool flag) => throw NotKept();
-        IList<TemplateSummary> IRMServer.ListTemplateSummaries(int startIndex, int pageSize) => throw NotKept();
         void IRMServer.MigrateRadioAndCommonResource(RegionName? regionName, bool migrateHistoryPBAs) => throw NotKept();
         Template IRMServer.MigrateTemplate(MigrateTemplateParameter parameter) => throw NotKept();
         MigrationStatus IRMServer.MigrateTemplateAndApplyTemplateDone() => throw NotKept();
@@ -252,7 +245,6 @@ namespace RMServer
         void IRMServer.SaveMigrationTemplateSelctions(List<Guid> abandonedTemplateUuidList) => throw NotKept();
         Guid IRMServer.SaveNewTemplateForUpgrade(Template temp) => throw NotKept();
         SaveAsResult IRMServer.SaveSetAs(SaveAsArgs arg) => throw NotKept();
-        TemplateSummary IRMServer.SaveTemplate(Template temp, ValidateEntitySet entitySet) => throw NotKept();
         int IRMServer.ScheduleMigrationJob() => throw NotKept();
         void IRMServer.SetWaitCount(string templateID, int newValue) => throw NotKept();
         void IRMServer.SwapRadioWorkingCodeplug(string serialNumber) => throw NotKept();

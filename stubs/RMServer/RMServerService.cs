@@ -206,6 +206,8 @@ namespace RMServer
                 }
                 this.radios.Add(summary);
                 newRadio.Uuid = summary.Uuid;
+                // A radio added by hand has not been read yet.
+                newRadio.RadioStatus = newRadio.RadioStatus ?? RadioStatus.None;
                 this.radioEntities[summary.Uuid] = newRadio;
             }
             this.Raise(typeof(RadioSummary).Name, ChangeAction.Insert, summary.Uuid);

@@ -369,6 +369,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(APXTemplateSummary))]
     public class TemplateSummary : SummaryBase
     {
         public string Name { get; set; }

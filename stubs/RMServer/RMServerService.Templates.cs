@@ -1,0 +1,142 @@
+// Stand-in for the Radio Management server (see RMServerService.cs): the templates that clients
+// save, by UUID, and the radios they are applied to, whose working codeplug then names the template.
+using System;
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.Linq;
+using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
+using Pritatro.CommonCPS.Server.EntityModel;
+
+namespace RMServer
+{
+    public partial class RMServerService
+    {
+        private readonly Dictionary<Guid, Template> templates = new Dictionary<Guid, Template>();
+
+        private TemplateSummary SummaryOf(Template template)
+        {
+            // An APX template is listed with the summary of its family.
+            TemplateSummary summary = template is APXTemplate apx ? new APXTemplateSummary { LanguageIndex = apx.LanguageIndex } : new TemplateSummary();
+            summary.Uuid = template.Uuid;
+            summary.Timestamp = template.Timestamp;
+            summary.Name = template.Name;
+            summary.ModelNumber = template.ModelNumber;
+            summary.ProductFamily = template.ProductFamily;
+            summary.CodeplugVersion = template.CodeplugVersion;
+            summary.FirmwareVersion = template.FirmwareVersion;
+            summary.FileUuid = template.FileUuid ?? Guid.Empty;
+            summary.ModifiedDate = DateTime.Now;
+            summary.RadioReferencedCount = this.radios.Count(r => r.TemplateUuid == template.Uuid);
+            return summary;
+        }
+
+        /// <summary>
+        /// Keeps a new template, or a changed one under its UUID, with a new time stamp.
+        /// </summary>
+        public TemplateSummary SaveTemplate(Template temp, ValidateEntitySet entitySet)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                if (temp.Uuid == Guid.Empty)
+                {
+                    temp.Uuid = Guid.NewGuid();
+                }
+                temp.Timestamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
+                this.templates[temp.Uuid] = temp;
+            }
+            this.Raise(typeof(TemplateSummary).Name, ChangeAction.Insert, temp.Uuid);
+            return this.GetTemplateSummary(temp.Uuid);
+        }
+
+        public Template GetTemplate(Guid templateUuid, bool isDeep)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.templates.TryGetValue(templateUuid, out Template template) ? template : null;
+            }
+        }
+
+        public TemplateSummary GetTemplateSummary(Guid templateUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.templates.TryGetValue(templateUuid, out Template template) ? this.SummaryOf(template) : null;
+            }
+        }
+
+        public int GetTemplateCount()
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.templates.Count;
+            }
+        }
+
+        public IList<TemplateSummary> ListTemplateSummaries(int startIndex, int pageSize)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.templates.Values.Skip(startIndex).Take(pageSize).Select(this.SummaryOf).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The stand-in keeps no packages (language packs, DVRS files, certificates).
+        /// </summary>
+        public List<PackageSummary> ListPackageSummary(int startIndex, int length, PackageType type, int? region, string modelFilter)
+        {
+            this.SignIn();
+            return new List<PackageSummary>();
+        }
+
+        public IList<Radio> GetRadioList(IList<Guid> radioIdList, bool isDeep)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return radioIdList.Where(this.radioEntities.ContainsKey).Select(id => this.radioEntities[id]).ToList();
+            }
+        }
+
+        /// <summary>
+        /// The radio's working codeplug takes the template; its summary names it from then on.
+        /// </summary>
+        public KeyValuePair<RadioSummary, TemplateSummary> ApplyTemplateToRadio(ApplyTemplateBatchJobParameter para)
+        {
+            this.SignIn();
+            RadioSummary summary;
+            lock (this.syncRoot)
+            {
+                if (!this.templates.TryGetValue(para.TemplateUuid, out Template template))
+                {
+                    throw Fault(CommonErrorCode.ExpectedTemplateWithExistedTemplateUuid, "No template " + para.TemplateUuid + " is kept.");
+                }
+                if (!this.radioEntities.TryGetValue(para.RadioInfo.RadioUuid, out Radio radio))
+                {
+                    throw Fault(CommonErrorCode.DeviceDeletedAndNoMatchingEntryInDB, "No radio " + para.RadioInfo.RadioUuid + " is kept.");
+                }
+                Codeplug codeplug = radio.WorkingCodeplug ?? (radio is APXRadio ? new APXCodeplug() : new Codeplug());
+                codeplug.Uuid = codeplug.Uuid == Guid.Empty ? Guid.NewGuid() : codeplug.Uuid;
+                codeplug.RadioUuid = radio.Uuid;
+                codeplug.TemplateUuid = template.Uuid;
+                codeplug.Template = template;
+                codeplug.Timestamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
+                radio.WorkingCodeplug = codeplug;
+                summary = this.radios.First(r => r.Uuid == radio.Uuid);
+                summary.TemplateUuid = template.Uuid;
+                summary.TemplateName = template.Name;
+                summary.TemplateTimestamp = template.Timestamp;
+                summary.WorkingCodeplugUuid = codeplug.Uuid;
+                summary.WorkingCodeplugTimestamp = codeplug.Timestamp;
+            }
+            this.Raise(typeof(RadioSummary).Name, ChangeAction.Update, summary.Uuid);
+            return new KeyValuePair<RadioSummary, TemplateSummary>(para.ReturnRadioBase ? summary : null, para.ReturnTemplate ? this.GetTemplateSummary(para.TemplateUuid) : null);
+        }
+    }
+}
