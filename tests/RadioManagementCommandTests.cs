@@ -18,6 +18,7 @@ using Pritatro.CommonCPS.RadioManagement.InteractionHelper;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.ResourceRepository;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
@@ -146,6 +147,110 @@ namespace Tests
 
             Assert.All(radios, r => Assert.Equal(template.Uuid, ServerAccessor.GetInstance().GetRadioSummary(r.ID.Value).TemplateUuid));
             Assert.Equal(2, ServerAccessor.GetInstance().GetTemplateSummary(template.Uuid).RadioReferencedCount);
+        }
+
+        // Runs the test under the PCR product (MOTOTRBO), whose local service and service container
+        // are the PCR ones, signed in.
+        static void UnderPCR(Action test)
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            RuntimeInfo.ProductFamily = ProductFamily.MOTOTRBO;
+            try
+            {
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+                Connected();
+                test();
+            }
+            finally
+            {
+                RuntimeInfo.ProductFamily = family;
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+            }
+        }
+
+        // The Add dialog opens on a privacy key with the lowest key ID the server has free; the key
+        // added from it is kept by the server.
+        [Fact]
+        public void APCRPrivacyKeyIsAddedFromItsDialog() => UnderPCR(() =>
+        {
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            IKeyService keys = ServiceContainer.Instance.PrivacyKeyService;
+            List<int> taken = keys.ListMatrixKeys(MatrixKeyType.PrivacyKey).Cast<MatrixPrivacyKey>().Select(k => k.Id).ToList();
+            int offered = 0;
+            PCRPrivacyKey added = null;
+            TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowAddPCRPrivacyKeyDialog", a =>
+                    {
+                        var context = (AddPCRPrivacyKeyContext)a[0];
+                        offered = context.PCRPrivacyKey.KeyID;
+                        context.PCRPrivacyKey.Alias = "Site key";
+                        context.PCRPrivacyKey.KeyValue = "1a2b";
+                        return added = (PCRPrivacyKey)handler.AddPCRPrivacyKeyCommand.Execute(context);
+                    } },
+            });
+
+            Assert.True((bool)handler.PrepareAddPCRKeyCommand.Execute(MatrixKeyType.PrivacyKey));
+
+            Assert.Equal(Enumerable.Range(1, 255).First(i => !taken.Contains(i)), offered);
+            MatrixPrivacyKey stored = keys.ListMatrixKeys(MatrixKeyType.PrivacyKey).Cast<MatrixPrivacyKey>().Single(k => k.Uuid == added.MatrixKeyUuid);
+            Assert.Equal(offered, stored.Id);
+            Assert.Equal("Site key", stored.Alias);
+            Assert.Equal(0x1A2B, stored.Value);
+        });
+
+        // A key whose alias another key has, or whose value is no hexadecimal number, can't be added
+        // from the dialog.
+        [Fact]
+        public void APrivacyKeyWithATakenAliasOrABadValueIsRefused() => UnderPCR(() =>
+        {
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            IKeyService keys = ServiceContainer.Instance.PrivacyKeyService;
+            MatrixKey kept = keys.AddMatrixKey(new MatrixSymmetricKey { Id = 200, Alias = "Kept alias", Value = "0123456789" });
+            try
+            {
+                AddPCRPrivacyKeyContext context = null;
+                TestInteraction.Set(new Dictionary<string, Func<object[], object>> { { "ShowAddPCRPrivacyKeyDialog", a => context = (AddPCRPrivacyKeyContext)a[0] } });
+                handler.PrepareAddPCRKeyCommand.Execute(MatrixKeyType.PrivacyKey);
+
+                context.PCRPrivacyKey.Alias = "Kept alias";
+                context.PCRPrivacyKey.KeyValue = "FF";
+                Assert.Equal(Resources.Error_DuplicateKeyAlias, context.PCRPrivacyKey.KeyAliasError);
+                Assert.False(handler.AddPCRPrivacyKeyCommand.CanExecute(context));
+
+                context.PCRPrivacyKey.Alias = "New alias";
+                context.PCRPrivacyKey.KeyValue = "XYZ";
+                Assert.Equal(Resources.Error_InvalidPrivacyKeyValue, context.PCRPrivacyKey.KeyValueError);
+                Assert.Throws<CommonException>(() => handler.AddPCRPrivacyKeyCommand.Execute(context));
+                Assert.DoesNotContain(keys.ListMatrixKeys(MatrixKeyType.PrivacyKey), k => k.Alias == "New alias");
+            }
+            finally
+            {
+                keys.DeleteMatrixKey(Guid.Empty, kept);
+            }
+        });
+
+        // The server takes at most 255 privacy keys: with as many kept, adding one is refused
+        // before the dialog opens.
+        [Fact]
+        public void NoPrivacyKeyIsAddedPastTheLimit()
+        {
+            Connected();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            IKeyService keys = ServiceContainer.Instance.PrivacyKeyService;
+            List<MatrixKey> filled = Enumerable.Range(1, 255 - keys.ListMatrixKeys(MatrixKeyType.PrivacyKey).Count)
+                .Select(i => keys.AddMatrixKey(new MatrixPrivacyKey { Id = i, Alias = "Filled " + i, Value = i })).ToList();
+            try
+            {
+                TestInteraction interaction = TestInteraction.Set(new Dictionary<string, Func<object[], object>>());
+                CommonException error = Assert.Throws<CommonException>(() => handler.PrepareAddPCRKeyCommand.Execute(MatrixKeyType.PrivacyKey));
+                Assert.Contains("255", error.Message);
+                Assert.DoesNotContain("ShowAddPCRPrivacyKeyDialog", interaction.Asked);
+            }
+            finally
+            {
+                filled.ForEach(k => keys.DeleteMatrixKey(Guid.Empty, k));
+            }
         }
 
         // Completing the jobs of radios needs a selection: without one the command is disabled, and

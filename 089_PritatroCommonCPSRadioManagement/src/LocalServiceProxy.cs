@@ -27,7 +27,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         /// <summary>
         /// Replaces the held service with a new one of the running product family (TELTERA,
-        /// Denali for converged radios, else ASTRO); callers holding the old reference keep it.
+        /// Denali for converged radios, PCR for MOTOTRBO, else ASTRO); callers holding the old reference keep it.
         /// </summary>
         public void UpdateLocalService()
         {
@@ -38,6 +38,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     break;
                 case ProductFamily.Converged:
                     LocalService = new DenaliLocalService();
+                    break;
+                case ProductFamily.MOTOTRBO:
+                    LocalService = new PCRLocalService();
                     break;
                 default:
                     LocalService = new ASTROLocalService();

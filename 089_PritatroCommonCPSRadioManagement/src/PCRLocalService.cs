@@ -1,4 +1,5 @@
 using Pritatro.Common.LogUtility;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
@@ -849,8 +850,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             var ret = new List<FeatureInfo>();
 
-            var licensesFromDB = ServiceContainer.Instance.AppLicenseSerive.GetPCRAppLicenses();
-            var defaultItems = ServiceContainer.Instance.AppLicenseSerive.GetPCRDefaultAppLicenses();
+            var licensesFromDB = ServiceContainer.Instance.AppLicenseService.GetPCRAppLicenses();
+            var defaultItems = ServiceContainer.Instance.AppLicenseService.GetPCRDefaultAppLicenses();
             foreach (AppLicenseInfo defaultItem in defaultItems)
             {
                 // Localization licences are never listed.
@@ -1280,7 +1281,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             generatorParams.Add(new KeyValuePair<string, int>("PCRKey", 1));
             // One generated default name is requested under the "PCRKey" tag. The tag and hyphens
             // are stripped from the result, leaving a suffix that is appended to the type prefix.
-            var defaultSetNames = ServerAccessor.GetInstance(true).GenerateDefaultSetNme(generatorParams);
+            var defaultSetNames = ServerAccessor.GetInstance(true).GenerateDefaultSetName(generatorParams);
             // If the server returns no usable name, the suffix stays empty and the alias is the
             // prefix alone.
             if (defaultSetNames.Count > 0 && defaultSetNames[0].Value != null && defaultSetNames[0].Value.Count > 0)

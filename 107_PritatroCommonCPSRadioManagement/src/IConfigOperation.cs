@@ -37,5 +37,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// made from (each with why), and the others.
         /// </summary>
         RadioManagement.UIModels.ValidateRadioWarning_SelectConfiguration_Result ValidateRadioWarning_SelectConfiguration_CheckMVO(RadioManagement.UIModels.SelectConfigurationContext context);
+
+        /// <summary>
+        /// Whether firmware of the radio's own version counts as an upgrade, by the radio's family
+        /// and model number and the codeplug's options.
+        /// </summary>
+        bool IsFirmwareUpgradeIncludeEqual(KeyValuePair<Radio, Codeplug> radio);
     }
 }

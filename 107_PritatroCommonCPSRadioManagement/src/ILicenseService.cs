@@ -40,6 +40,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         List<AppLicenseInfo> GetRegisteredAppLicenses();
 
+        /// <summary>
+        /// The PCR application licences the server holds, and those a PCR server offers (the radio
+        /// management feature of each PCR region).
+        /// </summary>
+        List<AppLicenseInfo> GetPCRAppLicenses();
+
+        List<AppLicenseInfo> GetPCRDefaultAppLicenses();
+
         bool IsAppLicenseSupport_RRP(IList<RegionName?> regionList);
 
         //for some version of app license, it may contain region names from old region names, we need to filter out the ones that does not need when compare with new region names

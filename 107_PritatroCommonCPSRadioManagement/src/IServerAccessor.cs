@@ -629,6 +629,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         int GetPCRSystemCountByRadio(Guid radioUuid);
         IList<MatrixKey> ListMatrixKeys(MatrixKeyType keyType, int startIndex, int length);
         int GetMatrixKeysCount(MatrixKeyType keyType);
+        MatrixKey AddMatrixKey(MatrixKey key);
+        MatrixKey UpdateMatrixKey(MatrixKey oldKey, MatrixKey newKey, string fieldName, out string error);
+        bool DeleteMatrixKey(Guid jobContainerUuid, MatrixKey key);
         /// <summary>
         /// Gives the keys a configuration names the values the server holds for them.
         /// </summary>

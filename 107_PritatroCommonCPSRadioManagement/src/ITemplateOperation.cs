@@ -86,6 +86,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         /// Whether the CPS knows the PCR model number.
         /// </summary>
         bool AnslysisPCRModelNumber(string modelNumber);
+
+        /// <summary>
+        /// Whether firmware of the template's own version counts as an upgrade (the host's answer).
+        /// </summary>
+        bool IsFirmwareUpgradeIncludeEqual(int productFamily, string modelNumber, string cfs);
     }
 
     /// <summary>

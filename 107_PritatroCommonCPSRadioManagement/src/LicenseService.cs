@@ -225,6 +225,22 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
       }
 
 
+      public List<AppLicenseInfo> GetPCRAppLicenses()
+      {
+         return GetRadioMgmtFeature().ToList();
+      }
+
+      public List<AppLicenseInfo> GetPCRDefaultAppLicenses()
+      {
+         List<ApplicationFeatureSummary> summarys = ServerAccessor.ListApplicationFeatureSummaries();
+         return new[] { RegionName.APAC, RegionName.Europe, RegionName.LatinAmerica, RegionName.NorthAmerica }.Select(region =>
+         {
+            KeyValuePair<string, string> feature = GetRadioMgmtFeatureName(region);
+            return new AppLicenseInfo { Region = region, RawFeatureCode = feature.Key, FeatureName = feature.Value, FeatureType = AppLicenseType.Software,
+               AppFeatureSummary = summarys.FirstOrDefault(ft => ft.FeatureName == feature.Key) };
+         }).ToList();
+      }
+
       /// <summary>
       /// To check if any license that can support RRP is activated.
       /// </summary>

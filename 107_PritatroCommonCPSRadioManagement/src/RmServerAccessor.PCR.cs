@@ -222,6 +222,48 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
         }
 
+        public MatrixKey AddMatrixKey(MatrixKey key)
+        {
+            try
+            {
+                return RMServer.AddMatrixKey(key);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:AddMatrixKey", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public MatrixKey UpdateMatrixKey(MatrixKey oldKey, MatrixKey newKey, string fieldName, out string error)
+        {
+            try
+            {
+                return RMServer.UpdateMatrixKey(oldKey, newKey, fieldName, out error);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:UpdateMatrixKey", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
+        public bool DeleteMatrixKey(Guid jobContainerUuid, MatrixKey key)
+        {
+            try
+            {
+                return RMServer.DeleteMatrixKey(jobContainerUuid, key);
+            }
+            catch (Exception ex)
+            {
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.Logger.Log("Method:DeleteMatrixKey", ex);
+                Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
+                throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.ED_UnknownError, genericErrorMessage);
+            }
+        }
+
         public IList<SACRecordSummary> GetALLSACRecords(Guid systemUuid, int startIndex, int length)
         {
             try

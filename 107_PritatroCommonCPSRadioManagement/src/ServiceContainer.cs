@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         private ServiceContainer()
         {
-            _serviceLazy = new Lazy<ServiceContainerBase>(() => new AstroServiceContainer());
+            _serviceLazy = new Lazy<ServiceContainerBase>(() => RuntimeInfo.ProductFamily == ProductFamily.MOTOTRBO ? new PCRServiceContainer() : new AstroServiceContainer());
         }
 
 		ServiceContainerBase Service
@@ -164,27 +164,30 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             get { return Service.DeviceOperation; }
         }
 
-        // The PCR key, system, IP programming system, SAC/TGSA record and CMSC licence services
-        // belong to the PCR products; the ASTRO container, the only one built, has none.
+        // The server keeps the PCR keys of every kind; the PCR key screens and commands reach
+        // them through the container they run in.
         public IKeyService OTAPKeyService
         {
-            get { return null; }
+            get { return new MatrixKeyService(ServerAccessor.GetInstance(true)); }
         }
 
         public IKeyService PrivacyKeyService
         {
-            get { return null; }
+            get { return new MatrixKeyService(ServerAccessor.GetInstance(true)); }
         }
 
         public IKeyService RASKeyService
         {
-            get { return null; }
+            get { return new MatrixKeyService(ServerAccessor.GetInstance(true)); }
         }
 
         public IKeyService SymmetricKeyService
         {
-            get { return null; }
+            get { return new MatrixKeyService(ServerAccessor.GetInstance(true)); }
         }
+
+        // The system, IP programming system, SAC/TGSA record and CMSC licence services belong to
+        // the PCR products; the ASTRO container, the only one built, has none.
 
         public IIPProgramSystemService IPProgramSystemService
         {
@@ -378,6 +381,18 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             public override ILicenseService GetAppLicenseService()
             {
                 return licenseService ?? (licenseService = new ASTROLicenseService(serverAccessor));
+            }
+        }
+
+        /// <summary>
+        /// The PCR product (MOTOTRBO): its radios, templates and packages go through the services
+        /// the tree has, and its validation service checks the PCR keys too.
+        /// </summary>
+        private class PCRServiceContainer : AstroServiceContainer
+        {
+            public override IValidationServiceBase GetValidationService()
+            {
+                return validationService ?? (validationService = new PCRValidationService(serverAccessor));
             }
         }
     }

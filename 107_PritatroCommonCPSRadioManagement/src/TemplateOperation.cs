@@ -55,6 +55,16 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return RMCExportInterface.GetInstance().AnslysisPCRModelNumber(modelNumber);
         }
 
+        public bool IsFirmwareUpgradeIncludeEqual(int productFamily, string modelNumber, string cfs)
+        {
+            return RMCExportInterface.GetInstance().IsFirmwareUpgradeIncludeEqual(productFamily, modelNumber, cfs);
+        }
+
+        public bool IsFirmwareUpgradeIncludeEqual(KeyValuePair<Radio, Codeplug> radio)
+        {
+            return IsFirmwareUpgradeIncludeEqual((int)radio.Key.ProductFamily.GetValueOrDefault(), radio.Key.ModelNumber, radio.Value.CFS);
+        }
+
         public void EditTemplateByCPS(byte[] fileContent,Radio rd, Template temp)
         {
             RMCExportInterface.GetInstance().SendEditTemplateEvent(fileContent, rd, temp);

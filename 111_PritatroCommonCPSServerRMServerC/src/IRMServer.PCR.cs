@@ -79,6 +79,27 @@ namespace Pritatro.CommonCPS.Server.RMServerContract
         int GetMatrixKeysCount(MatrixKeyType keyType);
 
         /// <summary>
+        /// Stores a new key of the kind its type names; the key as stored, with its UUID.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        MatrixKey AddMatrixKey(MatrixKey key);
+
+        /// <summary>
+        /// Changes the named field of the stored key; null and the reason in error when refused.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        MatrixKey UpdateMatrixKey(MatrixKey oldKey, MatrixKey newKey, string fieldName, out string error);
+
+        /// <summary>
+        /// Deletes the stored key as an item of the batch job container.
+        /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(CommonExceptionData))]
+        bool DeleteMatrixKey(Guid jobContainerUuid, MatrixKey key);
+
+        /// <summary>
         /// The system's SAC records, a page of them.
         /// </summary>
         [OperationContract]

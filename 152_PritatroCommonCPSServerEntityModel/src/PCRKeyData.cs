@@ -22,6 +22,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A key the server keeps for PCR radios, known to the user by its alias.
     /// </summary>
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(MatrixPrivacyKey))]
+    [System.Runtime.Serialization.KnownType(typeof(MatrixSymmetricKey))]
+    [System.Runtime.Serialization.KnownType(typeof(MatrixOTAPKey))]
+    [System.Runtime.Serialization.KnownType(typeof(MatrixRASKey))]
     public partial class MatrixKey
     {
         public Guid Uuid { get; set; }

@@ -19,8 +19,7 @@ namespace RMServer
         int IRMServer.GetPCRRadioCountBySystem(Guid? groupUuid, PCRSystemInfoSummary system) => throw NotKept();
         List<PCRRadioSystemSummary> IRMServer.ListPCRSystemsByRadio(Guid radioUuid) => throw NotKept();
         int IRMServer.GetPCRSystemCountByRadio(Guid radioUuid) => throw NotKept();
-        IList<MatrixKey> IRMServer.ListMatrixKeys(MatrixKeyType keyType, int startIndex, int length) => throw NotKept();
-        int IRMServer.GetMatrixKeysCount(MatrixKeyType keyType) => throw NotKept();
+        MatrixKey IRMServer.UpdateMatrixKey(MatrixKey oldKey, MatrixKey newKey, string fieldName, out string error) => throw NotKept();
         IList<SACRecordSummary> IRMServer.GetALLSACRecords(Guid systemUuid, int startIndex, int length) => throw NotKept();
         int IRMServer.GetALLSACRecordsCount(Guid systemUuid) => throw NotKept();
         List<TGSARecord> IRMServer.GetALLTGSARecords(Guid systemUuid, int startIndex, int length) => throw NotKept();

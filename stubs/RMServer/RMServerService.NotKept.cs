@@ -76,7 +76,6 @@ namespace RMServer
         void IRMServer.EnableFeature_CLL(FeatureResponseObject referenceReq, string hostID, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableJobStatistic() => throw NotKept();
         void IRMServer.ForceToSyncRadioData(Guid RadioUuid) => throw NotKept();
-        IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateFeatureRequest(string AID, int count) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateRecoverRequest() => throw NotKept();
         int IRMServer.GetAPXDataProfileCount(Guid? groupUUID, string searchString) => throw NotKept();

@@ -157,7 +157,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     public enum AppLicenseType
     {
         None,
-        Software
+        Software,
+        RDLocalization
     }
 
     /// <summary>
