@@ -27,7 +27,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         /// <summary>
         /// Replaces the held service with a new one of the running product family (TELTERA,
-        /// Denali for converged radios, PCR for MOTOTRBO, else ASTRO); callers holding the old reference keep it.
+        /// Denali for converged radios, PCR for MOTOTRBO, else ASTRO); callers holding the old
+        /// reference keep it.
         /// </summary>
         public void UpdateLocalService()
         {

@@ -187,7 +187,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         // The system, IP programming system, SAC/TGSA record and CMSC licence services belong to
-        // the PCR products; the ASTRO container, the only one built, has none.
+        // the PCR products; no such service is in the tree.
 
         public IIPProgramSystemService IPProgramSystemService
         {
