@@ -18,9 +18,14 @@ namespace SeldeTro
             get { return depth > 0; }
         }
 
-        public static void Suspend()
+        /// <summary>
+        /// Whether the call took effect, so the caller owes a Resume; nested calls are counted,
+        /// so each does
+        /// </summary>
+        public static bool Suspend()
         {
             depth++;
+            return true;
         }
 
         public static void Resume()

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using System.Reflection;
 
 namespace SeldeTro
@@ -63,6 +64,16 @@ namespace SeldeTro
         public static IAcpRecordset GetFeature(uint featureId)
         {
             return GetFeature((int)featureId);
+        }
+
+        /// <summary>
+        /// The recordset of a feature of the active document given by an enum member whose value
+        /// is the feature id, or null
+        /// </summary>
+        /// <param name="featureId">Feature id</param>
+        public static IAcpRecordset GetFeature(Enum featureId)
+        {
+            return GetFeature(Convert.ToInt32(featureId, CultureInfo.InvariantCulture));
         }
 
         /// <summary>

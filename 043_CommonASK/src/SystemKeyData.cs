@@ -12,6 +12,7 @@ namespace CommonASK
     public class SystemKeyData : ISystemKeyData
     {
         private readonly KeyAccessLevelType accessLevelType;
+        private readonly AccessRecord accessLevel;
 
         private string _iBtnSerialNum;
         private bool otapEnabled;
@@ -36,6 +37,24 @@ namespace CommonASK
             this.type = type;
             this.uuId = uuid;
             this.writeProtectEnabled = bWriteProtected;
+        }
+
+        /// <summary>
+        /// A key with its access record, which tells what the key grants (cloning among them).
+        /// </summary>
+        public SystemKeyData(KeyAccessLevelType aclvl, string serialNum, bool otapEnabled, KeySource src, int id,
+                             KeyType type, string uuid, bool bWriteProtected, AccessRecord accessLevel)
+            : this(aclvl, serialNum, otapEnabled, src, id, type, uuid, bWriteProtected)
+        {
+            this.accessLevel = accessLevel;
+        }
+
+        /// <summary>
+        /// The key's access record; null when the key was made without one.
+        /// </summary>
+        public AccessRecord AccessLevel
+        {
+            get { return this.accessLevel; }
         }
 
         public KeyAccessLevelType AccessLevelType

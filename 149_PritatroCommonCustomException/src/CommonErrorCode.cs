@@ -872,6 +872,10 @@ namespace Pritatro.Common.CustomException
         // ConfigurationEditor (077)
         CopyFromDifferentType,
         GUIPathNotExistError,
+        // 142's Radio Management access validator
+        IndividualIdOutOfRangeForASK,
+        SystemAdvancedKeyNotLoaded,
+        OTA_OperationCanceled,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

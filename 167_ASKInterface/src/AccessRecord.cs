@@ -65,6 +65,22 @@ namespace ASK.Interface
             }
         }
 
+        /// <summary>
+        /// Unlimit when the record grants every element, else Limit.
+        /// </summary>
+        public KeyAccessLevelType GetKeyAccessLevelType()
+        {
+            return this.IsUnlimited ? KeyAccessLevelType.Unlimit : KeyAccessLevelType.Limit;
+        }
+
+        /// <summary>
+        /// True when the record grants the cloning element.
+        /// </summary>
+        public bool IsCloningEnabled()
+        {
+            return this.IsGranted(AccessElementIDType.Cloning);
+        }
+
         public string ToXMLString()
         {
             return string.Format(CultureInfo.InvariantCulture,

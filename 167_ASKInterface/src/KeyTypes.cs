@@ -32,6 +32,10 @@ namespace ASK.Interface
         AdvancedKey = Advanced,
         AdvancedCustomerKey = Advanced,
         NON_KEY = 0x108,
+        // 142's Radio Management validator: the key of a wide-area (WACN) system, and the special
+        // (FTR depot) key, which lets every protected write through once it is attached.
+        WIDE_AREA_KEY = WACN,
+        SPECIAL_KEY = 5,
     }
 
     /// <summary>
@@ -50,6 +54,9 @@ namespace ASK.Interface
         None = Limit,
         Base = Unlimit,
         Unlimited = Unlimit,
+        // 142's Radio Management names of an unlimited owner key (pre-unified or unified).
+        UnlimitedOwner = Unlimit,
+        UnlimitedUnified = Unlimit,
     }
 
     /// <summary>
@@ -76,6 +83,8 @@ namespace ASK.Interface
         NO_ACCESS_CONTROL,
         RadioMemServiceInterfaceComponent,
         ASTRO25_INDIVIDUAL_CALL_ID,
-        WriteProtect = 108
+        WriteProtect = 108,
+        // The key may clone a radio (the element after write protect; no file of the tree numbers it).
+        Cloning = 109
     }
 }

@@ -162,6 +162,15 @@ namespace ASKLib
                 || (item.Record.IsGranted(id) && (item.Record.LimitedDataRecordNum == 0 || value <= item.Record.LimitedDataRecordNum)));
         }
 
+        /// <summary>
+        /// The parsed access record of a key this manager loaded, or null for any other key.
+        /// </summary>
+        public AccessRecord GetAccessRecord(ISystemKeyData key)
+        {
+            LoadedKey loaded = key as LoadedKey;
+            return loaded == null ? null : loaded.Record;
+        }
+
         private IEnumerable<LoadedKey> Find(int systemId, KeyType keyType, bool bAskOnly)
         {
             return this.keys.Where(item => item.SystemID == systemId

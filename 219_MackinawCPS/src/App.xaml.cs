@@ -48,6 +48,8 @@ namespace Pritatro.MackinawCPS
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
+            // The editor runs interactively; the radio read/write and its access checks read this.
+            Properties["CommandLineCPS"] = false;
             WpfResx.Apply(Resources);
 
             features = new ListBox { DisplayMemberPath = "UIName", MinWidth = 200 };

@@ -34,6 +34,9 @@ namespace System.Windows
         }
 
         public static Application Current { get; private set; }
+
+        // The application's own values (the editor's start says whether it runs from the command line)
+        public Collections.IDictionary Properties { get; } = new Collections.Hashtable();
     }
 
     public class Window : Controls.ContentControl

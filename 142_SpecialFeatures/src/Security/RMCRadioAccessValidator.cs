@@ -146,9 +146,10 @@ namespace SpecialFeatures.Security
                     {
                         int ownerAdvKeyType = cpObj.OwnerAdvKeyType.Value;
 
+                        // The codeplug's owner key type: 0 a system key, 1 a wide-area (WACN) key.
                         switch (ownerAdvKeyType)
                         {
-                            case (int)KeyType.SYSTEM_KEY:
+                            case 0:
 
                                 ownerSysKeyType = KeyType.SYSTEM_KEY;
 
@@ -157,7 +158,7 @@ namespace SpecialFeatures.Security
 
                                 break;
 
-                            case (int)KeyType.WIDE_AREA_KEY:
+                            case 1:
 
                                 ownerSysKeyType = KeyType.WIDE_AREA_KEY;
 

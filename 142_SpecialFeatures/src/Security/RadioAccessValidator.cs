@@ -103,7 +103,7 @@ namespace SpecialFeatures.Security
         /// HARDWARE or LEGACY_SW only when exactly one of the two options is enabled. Both enabled,
         /// neither enabled, or a null model number give UNSPECIFIED.
         /// </summary>
-        internal static ProtectionOption GetProtectionOption(string modelNumber, string flashCode, bool fromCodeplug)
+        internal static ProtectionOption GetProtectionOption(string modelNumber, string flashCode, bool fromCodeplug = false)
         {
             ProtectionOption result = ProtectionOption.UNSPECIFIED;
             if (modelNumber != null)
@@ -278,7 +278,7 @@ namespace SpecialFeatures.Security
         /// Returns true only when neither trunking option is enabled for the table family chosen by
         /// the model prefix. A null model number returns false, not true.
         /// </summary>
-        public static bool IsConvOnly(string modelNumber, string flashCode, bool fromCodeplug)
+        public static bool IsConvOnly(string modelNumber, string flashCode, bool fromCodeplug = false)
         {
             bool result = false;
             bool iSdB = true;

@@ -929,7 +929,12 @@ namespace SpecialFeatures.Security
                 matches = sysIdsAndNamesOfRadioTrkSystems.Intersect(sysIdsAndNamesOfCodeplugTrkSystems).GroupBy(pair => pair.Value).Select(group => group.First()).ToDictionary(pair => pair.Key, pair => pair.Value);
             }
 
-            if (matches != null && matches.Count > 0)
+            if (matches == null || matches.Count == 0)
+            {
+                // No radio system whose ASK Required flag changes is overwritten, so no key is missing.
+                return false;
+            }
+            else
             {
                 // Passes only when the number of loaded System-type keys with an access level
                 // other than None, whose ID is among the matches, equals the number of matches.
@@ -946,7 +951,7 @@ namespace SpecialFeatures.Security
             List<int> idsOfLoadedKeys = loadedAdvancedKeys?.Where(x => x.Type == ASK.Interface.KeyType.System && x.AccessLevel.GetKeyAccessLevelType() != ASK.Interface.KeyAccessLevelType.None).Select(x => x.SystemID).ToList();
 
             // Records the first matched system with no usable loaded key, so the caller can name
-            // it in the denial message. When no system matches, the pair stays at its default.
+            // it in the denial message.
             idAndNameOfTrkSysThatWillBeOverwritten = matches.FirstOrDefault(x => idsOfLoadedKeys != null && !idsOfLoadedKeys.Contains(x.Value));
 
             return true;

@@ -152,6 +152,10 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         PCII,
         Subscriber,
         Direct,
+        // The trunked system kinds 142's access validator tells apart
+        Astro,
+        Astro25,
+        AnalogTrunking,
     }
 
     public enum AppLicenseType

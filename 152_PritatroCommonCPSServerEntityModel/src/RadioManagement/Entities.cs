@@ -220,6 +220,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int? RadioId { get; set; }
 
         public bool? AskRequired { get; set; }
+
+        public int? CoverageType { get; set; }
+
+        public int? WacnId { get; set; }
     }
 }
 

@@ -12,5 +12,7 @@ namespace BL.Compile.Core.Ish.Layouts
         JustifyLeft = Left,
         LeftTruncateFill = Left,
         PadLeftNull = Right,
+        LEFT = Left,
+        RIGHT = Right,
     }
 }

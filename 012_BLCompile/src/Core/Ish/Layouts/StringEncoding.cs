@@ -24,6 +24,9 @@ namespace BL.Compile.Core.Ish.Layouts
         // 117's encrypted passwords: hex digits, two a byte (96 digits fill the 48-byte block),
         // justified, which the engine allows for the binary-coded forms and not for ASCII.
         UInt8 = Bch,
-        Raw = Bch
+        Raw = Bch,
+        // 142's security validator: its own nibble reader of the ASK history (hex digits unless BCD)
+        DEFAULT_STRING = Unicode,
+        BCD = Bcd
     }
 }
