@@ -17,6 +17,10 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using ZalraTia;
 using SpecialFeatures.Flashport.FlashRadio;
+using SpecialFeatures.Comms;
+using SpecialFeatures.Security;
+using KeyType = ASK.Interface.KeyType;
+using CommonASK;
 using SpecialFeatures.UCL.CallListUpdate;
 using Xunit;
 
@@ -201,6 +205,50 @@ namespace Tests
             Assert.Equal(ACPMotVoiceAnnouncementFileClass.LoadFromFile(mva).VoiceDurationMS, added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration());
             Assert.NotEqual(0u, added.General.VoiceAnnouncementFileHashcode_A24563.Value);
             Assert.Equal(added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration(), list.CumulativeMax);
+        }
+
+        [Fact]
+        public void RadioWriteIsRefusedWithoutTheOwnersKeyOrWithASpecialKeyNotAttached()
+        {
+            // A codeplug with ASK protection (QA01648) that drops the ASK requirement of a radio
+            // whose owner is system 0x1A1: the write needs that system's key.
+            FeatureManager.NewDocument(typeof(RadioInformation).Assembly);
+            RadioInformation info = (RadioInformation)FeatureManager.GetFeature(FeatureID.RadioInformation)[0];
+            string model = info.General.RadInfoGeneralModelNumber_A8539Value;
+            ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, model);
+            info.Labtool.RadInfoLabtoolQA01648ASKEnable_A37150Value = true;
+            string flashcode = null;
+            FlashcodeGenerator.CalculateFlashcode(ref flashcode, model);
+            info.FLASHport.RadInfoFLASHportFLASHcode_A8132Value = flashcode;
+            RadioWide wide = (RadioWide)FeatureManager.GetFeature(FeatureID.RadioWide)[0];
+            wide.General.RadWideGeneralASKRequired_A37152Value = false;
+            wide.General.RadWideGeneralOwnerAdvancedKeyType_A38663Value = 0;
+            wide.General.RadWideGeneralOwnerSystemID_A37153Value = 0x1A1;
+            RadioSecurityData radio = new RadioSecurityData(ProtectionOption.HARDWARE, 0, 0x1A1, 0, true, false, false);
+            RadioManagementLocalServiceTests.UiThreadHere();
+            System.Windows.Application.Current.Properties["CommandLineCPS"] = false;
+            SystemKeyHelper.SetTestMode(true);
+            try
+            {
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                string message;
+                Assert.False(RadioAccessValidator.RadioWriteSecurityCheck(COMMS_OP.USB_READ_WRITE, radio, null, null, out message));
+                Assert.Equal(AppResources.Permission_Denied_Incompatible_RaCp_SK_Protection + AppResources.Advanced_System_key_of_the_Radio_Owner_System_ID_must_be_loaded_and_attached, message);
+
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(KeyType.SPECIAL_KEY, 7) }, false, false);
+                Assert.False(RadioAccessValidator.RadioWriteSecurityCheck(COMMS_OP.USB_READ_WRITE, radio, null, null, out message));
+                Assert.Equal(AppResources.Permission_Denied_Attach_FTR_DEPOT_Key, message);
+
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(KeyType.SYSTEM_KEY, 0x1A1) }, false, false);
+                Assert.True(RadioAccessValidator.RadioWriteSecurityCheck(COMMS_OP.USB_READ_WRITE, radio, null, null, out message));
+                Assert.Null(message);
+            }
+            finally
+            {
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                SystemKeyHelper.SetTestMode(false);
+            }
         }
     }
 }
