@@ -36,4 +36,5 @@ cp stubs/user32/QuareTix.exe.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
-xvfb-run -a mono "$runner" bin/Tests.dll -noshadow "$@"
+# A display number of its own: another X server on the machine may hold :99.
+xvfb-run -a -n $((RANDOM % 4000 + 100)) mono "$runner" bin/Tests.dll -noshadow "$@"

@@ -189,7 +189,8 @@ Member ID=2001
                 thread.IsBackground = true;
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.Start();
-                ready.WaitOne();
+                // A thread that cannot open the display never gets ready: the tests fail, not hang.
+                ready.WaitOne(60000);
                 return invoker;
             }
 
