@@ -34,6 +34,8 @@ namespace SeldeTro
         public const int RADIO_INFORMATION = 2049;
         public const int ID_F_RADIOINFORMATION = RADIO_INFORMATION;
         public const int RadioInformation = RADIO_INFORMATION;
+        public const int Radio_Information = RADIO_INFORMATION;
+        public const int DisplayAndMenu = FeatureId.DisplayAndMenu;
         public const int ID_F_TRUNKINGPERSONALITY = 2072;
         public const int TRUNKING_EMERGENCY_PROFILES = 2076;
         public const int MENUITEMS = 2088;

@@ -78,6 +78,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         // The APK applications, under the name the APK application screen (PBBAPKApplication)
         // gives them; Command's import takes them as APK.
         PBBAPPLICATION = APK,
+        // The language packs, as the codeplug editor's language pack helper (142) asks for them.
+        LanguagePacks = LP,
     }
 
     /// <summary>

@@ -91,6 +91,23 @@ namespace CommonUtility
         }
 
         /// <summary>
+        /// A language pack that a template names by its language alone, with no pack file behind
+        /// it: version "0.0", which the radio validation reports as a pack not migrated.
+        /// </summary>
+        public Pritatro.CommonCPS.Server.EntityModel.ASTROLanguagePack CreateFakeLanguagePackage(string lpid)
+        {
+            DateTime now = DateTime.UtcNow;
+            return new Pritatro.CommonCPS.Server.EntityModel.ASTROLanguagePack
+            {
+                PackageName = string.Empty,
+                LpID = lpid,
+                PackageVersion = "0.0",
+                CreatedDate = now,
+                ModifiedDate = now
+            };
+        }
+
+        /// <summary>
         /// The language ID of a language pack ID, which writes the ID's underscores as '-'
         /// ("ID-ARABIC" is ID_ARABIC); None when no pack is named.
         /// </summary>

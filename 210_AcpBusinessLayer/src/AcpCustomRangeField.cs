@@ -107,15 +107,6 @@ namespace AcpBusinessLayer
         }
 
         /// <summary>
-        /// Converter between the stored value and the one shown
-        /// </summary>
-        public IValueConverter Converter
-        {
-            get { return (IValueConverter)converter; }
-            set { converter = value; }
-        }
-
-        /// <summary>
         /// Adds a value taken beside the range, shown as the given text
         /// </summary>
         public void AddCustomValue(int customValue, string text)

@@ -355,6 +355,15 @@ namespace AcpBusinessLayer
         public object ConverterParameterObject { get; set; }
 
         /// <summary>
+        /// Converter between the stored value and the one shown, or null
+        /// </summary>
+        public System.Windows.Data.IValueConverter Converter
+        {
+            get { return (System.Windows.Data.IValueConverter)converter; }
+            set { converter = value; }
+        }
+
+        /// <summary>
         /// The stored value as shown, through the converter
         /// </summary>
         protected string ConvertToUI(object stored)

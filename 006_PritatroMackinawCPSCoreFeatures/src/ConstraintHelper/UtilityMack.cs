@@ -265,6 +265,15 @@ namespace ConstraintHelper
         }
 
         /// <summary>
+        /// The portable flag of the language pack rules: the Radio Management side checks the same
+        /// rule with the radio's RadInfoGeneralIsPortable.
+        /// </summary>
+        public static bool IsPortablePro
+        {
+            get { return IsPortable(); }
+        }
+
+        /// <summary>
         /// World-wide pro models are the portables of the APX 8000 world-wide line: the APX8000XE
         /// and the APX8000HXE.
         /// </summary>

@@ -18,34 +18,19 @@ namespace SpecialFeatures.RadioLanguagePack
 
     using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
     using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-    using Pritatro.MackinawCPS.Infrastructure.Common;
-    using Pritatro.MackinawCPS.Product.Operations.Features;
-    using Pritatro.MackinawCPS.Product.Operations.Properties;
-    using Pritatro.MackinawCPS.Shared.Common;
 
     using CommonResources;
 
-    using Z5Z.BinarySerializer;
-
+    using BL.PackageProcessor.LP;
+    using CommonUtil = Pritatro.Common.Communication.CommonUtil;
     using Pritatro.Common.Communication.Pba;
-    using Pritatro.MackinawCPS.SpecialFeatures.RadioLanguagePack;
-    using Pritatro.MackinawCPS.SpecialFeatures.Flashport;
-    using Pritatro.MackinawCPS.Shared.Common.DataContract;
     using Pritatro.CommonCPS.Server.EntityModel;
     using Pritatro.CommonCPS.RadioManagement.SharedServices;
     using Pritatro.Common.Communication;
-    using CPSException;
     using System.Windows;
     using CommonUtility;
     using System.Linq;
-    using Pritatro.MackinawCPS.SpecialFeatures.Codeplug.Transformation;
     using Pritatro.CommonCPS.Server.CommonDBConstants;
-    using Pritatro.MackinawCPS.SpecialFeatures.XcmpCsbkIntroduction;
-    using Pritatro.MackinawCPS.Shared.Common.Portal;
-    using static CommonUI.UIUtility2;
-    using static CommonUtility.CommonXmlUtility;
-    using Pritatro.MackinawCPS.SpecialFeatures.Codeplug.Import;
-
 
     /// <summary>
     /// Helper to deal with language package
@@ -546,42 +531,8 @@ namespace SpecialFeatures.RadioLanguagePack
         /// <returns></returns>
         public static ASTROLanguagePack ParseLanguagePackage(string packagePath)
         {
-            ASTROLanguagePack package = new ASTROLanguagePack();
-            XmlDocument doc = null;
-            try
-            {
-                // Any decryption or parse error is reported as an unreadable file and the original
-                // exception is discarded.
-                doc = LPFileEncDec.Decrypt(packagePath);
-            }
-            catch (Exception)
-            {
-                throw new ArgumentException(string.Format("Unable to read file: {0}", packagePath));
-            }
-
-            XmlNode xmlNodeAST = doc.DocumentElement.SelectSingleNode("//lpack/idtag");
-
-            if (xmlNodeAST == null || string.IsNullOrEmpty(xmlNodeAST.InnerText))
-            {
-                // The exception is created but not thrown here, so a missing idtag leads to a
-                // NullReferenceException on the next line.
-                CommonExceptionHelper.CreateDirectMessageCommonException(sMessage);
-            }
-
-            package.PackageVersion = xmlNodeAST["version"].InnerText;
-            package.PackageName = Path.GetFileNameWithoutExtension(packagePath);
-            package.LpID = xmlNodeAST["id"].InnerText;
-            package.CompatibleVersion = xmlNodeAST["compatibleVersion"].InnerText;
-            package.PackageLanguage = xmlNodeAST["properName"].InnerText;
-            // Points at the local file path rather than a server location.
-            RMFile file = new RMFile()
-            {
-                Url = packagePath
-            };
-            package.RMFile = file;
-            package.ModifiedDate = DateTime.Now;
-
-            return package;
+            // The package processor's (029) is the one copy; a pack without its idtag is refused there.
+            return BL.PackageProcessor.LP.LanguagePackHelper.ParseLanguagePackage(packagePath);
         }
         #endregion
         #region Private methods
@@ -631,7 +582,7 @@ namespace SpecialFeatures.RadioLanguagePack
         /// <returns></returns>
         public static string GetAstroLanugagePackID(int languageIndex)
         {
-            // French (non-CA) has no case and returns empty, like any other unmapped index.
+            // French is the Canadian French pack (fr-ca); an unmapped index returns empty.
             switch (languageIndex)
             {
                 case (int)LanguageIndex.English:
@@ -672,8 +623,8 @@ namespace SpecialFeatures.RadioLanguagePack
         /// <returns></returns>
         private static string GetLanguageName(int codeplugLanguageIndex)
         {
-            // Regional Spanish variants share the "Spanish" file prefix. English_AU and French_CA
-            // fall through to the default "English".
+            // Regional Spanish variants share the "Spanish" file prefix. English_AU falls through
+            // to the default "English".
             switch (codeplugLanguageIndex)
             {
                 case (int)LanguageIndex.French:

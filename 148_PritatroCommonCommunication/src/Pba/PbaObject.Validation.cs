@@ -38,7 +38,7 @@ namespace Pritatro.Common.Communication.Pba
     /// </summary>
     public class LanguagePackData
     {
-        private LanguagePackData()
+        public LanguagePackData()
         {
         }
 
@@ -71,5 +71,11 @@ namespace Pritatro.Common.Communication.Pba
         /// True when the pack goes with a firmware upgrade.
         /// </summary>
         public bool isFlashPortUpgradeLP { get; set; }
+
+        /// <summary>
+        /// The language upgrade the user chose for the radio (upgrade to the new pack, keep the
+        /// old one, or repair the flash).
+        /// </summary>
+        public int languageUpgradeType { get; set; }
     }
 }
