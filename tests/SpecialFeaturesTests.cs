@@ -15,6 +15,10 @@ using SpecialFeatures.VoiceAnnouncements.List;
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
+using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
+using Pritatro.Common.Communication.Pba;
+using Pritatro.Common.CustomException;
+using SpecialFeatures.RadioLanguagePack;
 using ZalraTia;
 using SpecialFeatures.Flashport.FlashRadio;
 using SpecialFeatures.UCL.CallListUpdate;
@@ -201,6 +205,38 @@ namespace Tests
             Assert.Equal(ACPMotVoiceAnnouncementFileClass.LoadFromFile(mva).VoiceDurationMS, added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration());
             Assert.NotEqual(0u, added.General.VoiceAnnouncementFileHashcode_A24563.Value);
             Assert.Equal(added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration(), list.CumulativeMax);
+        }
+
+        [Fact]
+        public void LanguagePackWrittenWithTheCodeplugIsTheNewestTheRadioFirmwareTakes()
+        {
+            // The codeplug's display language names the pack files; the last of them (by name) whose
+            // compatible version the radio's firmware reaches goes with the write, and a firmware that
+            // no pack fits is told to upgrade.
+            FeatureManager.NewDocument(typeof(DisplayAndMenu).Assembly);
+            ((DisplayAndMenu)FeatureManager.GetFeature(FeatureId.DisplayAndMenu)[0]).Advanced.DispMenuAdvancedLanguageSelection_A8386Value = (int)LanguageIndex.Spanish;
+            string folder = LanguagePackHelper.LanguagePackFolderPath;
+            Directory.CreateDirectory(folder);
+            try
+            {
+                foreach (string release in new[] { "08", "10" })
+                {
+                    File.WriteAllText(Path.Combine(folder, "Spanish_R" + release + ".lpk"), "<lpack><idtag><id>es-es</id><compatibleVersion>" + int.Parse(release) + ".0.0</compatibleVersion><compatibleReleaseTagVersion>R" + release + ".00.00</compatibleReleaseTagVersion></idtag></lpack>");
+                }
+                string stat = null;
+                Assert.True(LanguagePackHelper.IsFirmwareLPCompatible("R09.01.00", ref stat, (int)LanguageIndex.Spanish, true));
+
+                LanguagePackData data = LanguagePackHelper.BuildWriteLanguageData("R09.01.00", false);
+                Assert.Equal(Path.Combine(folder, "Spanish_R08.lpk"), ((AstroFilePackInfo)data.LanguagePacks.Single()).sourceFilePath);
+
+                File.Delete(Path.Combine(folder, "Spanish_R08.lpk"));
+                CommonException refused = Assert.Throws<CommonException>(() => LanguagePackHelper.BuildWriteLanguageData("R09.01.00", false));
+                Assert.Equal(AppResources.LP_Radio_display_Language_Not_Supported_Upgrade_FW, refused.Message);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
     }
 }
