@@ -6,11 +6,16 @@ namespace SeldeTro
     public static class FeatureId
     {
         public const int DisplayAndMenu = 2010;
+        public const int DisplayMenu = DisplayAndMenu;
+        public const int DataWide = 2028;
         public const int RadioErgonomicsWide = 2033;
         public const int RadErgoWide = RadioErgonomicsWide;
+        public const int RadioWide = 2045;
         public const int RADIOPROPERTIES = 2049;
+        public const int RadioInformation = RADIOPROPERTIES;
         public const int ZoneChannelAssignment = 2051;
         public const int SCANLIST = 2057;
+        public const int TrunkingSystem = 2064;
     }
 
     /// <summary>

@@ -50,7 +50,7 @@ namespace Pritatro.CommonCPS.Common.CommonUtility
         /// </summary>
         public static string AESEncryptWithDefKey_ForWiFiPassword(string password)
         {
-            return ToHex(Crypt(PadTo(Encoding.UTF8.GetBytes(password), 64), true));
+            return HEXString(Crypt(PadTo(Encoding.UTF8.GetBytes(password), 64), true));
         }
 
         public static string AESDecryptWithDefKey_ForWiFiPassword(string encrypted)
@@ -65,7 +65,7 @@ namespace Pritatro.CommonCPS.Common.CommonUtility
         public static string AESEncryptWithDefKey_ForDataModemPassword(string password)
         {
             byte[] plain = Encoding.UTF8.GetBytes(password);
-            return plain.Length.ToString("X2") + ToHex(Crypt(PadTo(plain, 32), true));
+            return plain.Length.ToString("X2") + HEXString(Crypt(PadTo(plain, 32), true));
         }
 
         public static string AESDecryptWithDefKey_ForDataModemPassword(string encrypted)
@@ -81,7 +81,7 @@ namespace Pritatro.CommonCPS.Common.CommonUtility
             return padded;
         }
 
-        private static string ToHex(byte[] data)
+        public static string HEXString(byte[] data)
         {
             return BitConverter.ToString(data).Replace("-", string.Empty);
         }

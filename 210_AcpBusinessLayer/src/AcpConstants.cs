@@ -43,5 +43,29 @@ namespace AcpBusinessLayer
     public class AcpDocument : Document
     {
         public static bool PageOnLoading { get; set; }
+
+        /// <summary>
+        /// Whether this program (AppInfoManager.AppVersion) takes a codeplug of the version: a
+        /// version "Rrr.mm..." whose release rr, and minor mm within that release, are not above
+        /// the program's. A newer minor of the program's release passes when allowNewerMinor. A
+        /// version of another form, or a program of none, is not compared.
+        /// </summary>
+        public static bool ValidCodeplugVersion(string codeplugVersion, bool allowNewerMinor)
+        {
+            string appVersion = AppInfoManager.AppVersion;
+            int release, minor, appRelease, appMinor;
+            if (!ReleaseAndMinor(codeplugVersion, out release, out minor) || !ReleaseAndMinor(appVersion, out appRelease, out appMinor))
+            {
+                return true;
+            }
+            return release < appRelease || release == appRelease && (allowNewerMinor || minor <= appMinor);
+        }
+
+        private static bool ReleaseAndMinor(string version, out int release, out int minor)
+        {
+            release = minor = 0;
+            return version != null && version.Length >= 6 && version[0] == 'R'
+                && int.TryParse(version.Substring(1, 2), out release) && int.TryParse(version.Substring(4, 2), out minor);
+        }
     }
 }

@@ -34,6 +34,9 @@ namespace System.Windows
         }
 
         public static Application Current { get; private set; }
+
+        // The application's own settings (the radio operations read the command-line flag).
+        public System.Collections.IDictionary Properties { get; } = new System.Collections.Hashtable();
     }
 
     public class Window : Controls.ContentControl

@@ -29,6 +29,16 @@ namespace ConstraintHelper
         public static readonly HashSet<string> APX100ModelNumbers = new HashSet<string>();
 
         /// <summary>
+        /// Model numbers of TXM 3000 radios, of the portables that take the PRO82xx language packs
+        /// and of APX 900 radios. The tree names none: the lists are empty.
+        /// </summary>
+        public static readonly HashSet<string> TXM3000ModelNumbers = new HashSet<string>();
+
+        public static readonly HashSet<string> PortableProModelNumbers = new HashSet<string>();
+
+        public static readonly HashSet<string> APX900ModelNumbers = new HashSet<string>();
+
+        /// <summary>
         /// The IP addresses the zone clone feature takes for itself while it is enabled. The tree
         /// names none: the list is empty.
         /// </summary>
@@ -54,6 +64,29 @@ namespace ConstraintHelper
         public static bool IsAPX100Radio
         {
             get { return IsListed(APX100ModelNumbers); }
+        }
+
+        public static bool IsTXM3000
+        {
+            get { return IsListed(TXM3000ModelNumbers); }
+        }
+
+        public static bool IsPortablePro
+        {
+            get { return IsListed(PortableProModelNumbers); }
+        }
+
+        public static bool IsAPX900Radio
+        {
+            get { return IsListed(APX900ModelNumbers); }
+        }
+
+        /// <summary>
+        /// Whether the model number is one of the AMP line's.
+        /// </summary>
+        public static bool IsAmpCodeplug(string modelNumber)
+        {
+            return Pritatro.Common.Communication.CommonUtil.ModelNumber.IsAmp(modelNumber);
         }
 
         /// <summary>

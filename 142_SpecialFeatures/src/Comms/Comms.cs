@@ -8,18 +8,13 @@ using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
 using Pritatro.Acp.Codeplug;
-using Pritatro.MackinawCPS.CoreFeatures.ADS.ACE3600;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
-using Pritatro.MackinawCPS.CoreFeatures.HTRP;
 using Pritatro.MackinawCPS.CoreFeatures.PackExec;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using SpecialFeatures.Comms.ASKLib;
-using SpecialFeatures.Comms.Dialog;
 using SpecialFeatures.Comms.Util;
-using SpecialFeatures.Comms.VersionBlock;
 using SpecialFeatures.Programming;
 using SpecialFeatures.RadioLanguagePack;
 using SpecialFeatures.Security;
@@ -31,6 +26,10 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows;
+using Codeplug = BL.Compile.Core.Ish.Codeplug;
+using ConnectionType = Pritatro.Common.Communication.CommonUtil.ConnectionType;
+using Partition = BL.Compile.Core.Ish.Partition;
+using ProductFamily = Pritatro.CommonCPS.Server.EntityModel.ProductFamily;
 
 namespace SpecialFeatures.Comms
 {
@@ -123,6 +122,12 @@ namespace SpecialFeatures.Comms
         /// check in WriteRadio reads it.
         /// </summary>
         private static bool expandedVATTSFileExpandedPCIBit;
+
+        /// <summary>
+        /// The partitions of the codeplug by their image in the radio's codeplug: the converter's
+        /// images 0 and 1, the radio's partitions 208 and 210.
+        /// </summary>
+        private static readonly BL.Compile.Interface.PartitionType[] ImagePartitions = { BL.Compile.Interface.PartitionType.Customer_Configurable_Blocks, BL.Compile.Interface.PartitionType.CPS_UCL_Backup };
 
         /// <summary>
         /// Radio Read
@@ -2463,7 +2468,7 @@ namespace SpecialFeatures.Comms
                         spec.SetLength(part.Image.Length);
                         // PartitionType must be unique within a codeplug. A repeat makes
                         // Dictionary.Add throw, and nothing here catches it.
-                        memPartitions.Add((int)part.PartitionType, spec);
+                        memPartitions.Add(Array.IndexOf(ImagePartitions, part.PartitionType), spec);
                     }
                     //MemoryStream gets converted into an IshItemCollection which holds IshHeader
                     CodeplugFormatConverter codeplugFormatConverter = new CodeplugFormatConverter();
@@ -2495,7 +2500,10 @@ namespace SpecialFeatures.Comms
             {
                 byte[] destination = new byte[pair.Value.Length];
                 destination = pair.Value.GetBuffer();
-                partitions.Add(pair.Key, destination);
+                if (pair.Key < ImagePartitions.Length)
+                {
+                    partitions.Add((int)ImagePartitions[pair.Key], destination);
+                }
             }
             try
             {
@@ -2633,7 +2641,7 @@ namespace SpecialFeatures.Comms
             // serial number goes through RadioSNToString, and the electronic serial number becomes
             // hex, or empty when absent.
             var CpgSRecord = ParseDataHelper.RadioSNToString(radioVersions.SerialNumber);
-            var CpgESRecord = radioVersions.ESerialNumber == null ? string.Empty : Common.AESCryptoUtil.HEXString(radioVersions.ESerialNumber);
+            var CpgESRecord = radioVersions.ESerialNumber == null ? string.Empty : Pritatro.CommonCPS.Common.CommonUtility.AESCryptoUtil.HEXString(radioVersions.ESerialNumber);
 
             RadioInformation ri = FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0] as RadioInformation;
             if (ri != null)

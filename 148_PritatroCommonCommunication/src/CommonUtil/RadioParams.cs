@@ -43,6 +43,33 @@ namespace Pritatro.Common.Communication.CommonUtil
         [DataMember]
         public byte[] FeatureDescriptorBlock { get; set; }
 
+        /// <summary>Electronic serial number, as the radio keeps it; null when it has none.</summary>
+        [DataMember]
+        public byte[] ESerialNumber { get; set; }
+
+        /// <summary>The option (expansion) board's hardware type, host version and name; empty
+        /// when the radio has no option board.</summary>
+        [DataMember]
+        public string OptBrdHardwareType { get; set; }
+
+        [DataMember]
+        public string OptBrdHwHostVersion { get; set; }
+
+        [DataMember]
+        public string OptBoardName { get; set; }
+
+        /// <summary>The secure (MACE) hardware's type and version; empty when the radio has none.</summary>
+        [DataMember]
+        public string MaceHardwareType { get; set; }
+
+        [DataMember]
+        public string MaceHardwareVersion { get; set; }
+
+        /// <summary>The codeplug the radio runs on, of a radio that holds several; null for a radio
+        /// of one codeplug.</summary>
+        [DataMember]
+        public int? ActiveCodeplugNumber { get; set; }
+
         [DataMember]
         public string RadioAlias { get; set; }
 

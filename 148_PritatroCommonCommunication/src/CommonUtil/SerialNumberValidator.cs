@@ -1,3 +1,5 @@
+using System;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Pritatro.Common.Communication.CommonUtil
@@ -12,6 +14,16 @@ namespace Pritatro.Common.Communication.CommonUtil
         public static bool ValidateSerialNumber(string serialNumber)
         {
             return serialNumber != null && SerialNumberFormat.IsMatch(serialNumber);
+        }
+
+        /// <summary>
+        /// Whether a radio's serial number (Base64 of the bytes the radio keeps) is one a radio
+        /// is given before its own (a CBI radio): not ten letters and digits. The user gives the
+        /// radio its serial number when it is read.
+        /// </summary>
+        public static bool IsCBISerialNumber(string serialNumber)
+        {
+            return !ValidateSerialNumber(Encoding.ASCII.GetString(Convert.FromBase64String(serialNumber)).TrimEnd('\0', ' '));
         }
     }
 }

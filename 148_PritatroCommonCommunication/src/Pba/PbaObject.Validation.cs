@@ -30,7 +30,11 @@ namespace Pritatro.Common.Communication.Pba
     public enum ModelType
     {
         XML,
-        ABC
+        ABC,
+        // The language packs of a radio write: those of the PRO82xx portables, or those
+        // of every other model.
+        MODEL_PRO82xx,
+        MODEL_ALL
     }
 
     /// <summary>

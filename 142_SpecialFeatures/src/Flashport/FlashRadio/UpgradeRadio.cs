@@ -1674,28 +1674,6 @@ namespace SpecialFeatures.Flashport.FlashRadio
 
         }
 
-        /// <summary>
-        /// Returns the data of the first item whose type is constFDB (901). If the collection is
-        /// empty or has no such item, the result is an empty array, never null. GetFlashcodeFromFBD
-        /// then fails on the copy rather than on its null check.
-        /// </summary>
-        private byte[] GetFDB(PbaObject pba)
-        {
-            byte[] fdb = { };
-            IshItemCollection pbaItems = pba.GetCodeplugInIshItemCollection();
-            if (pbaItems.Count > 0)
-            {
-                foreach (KeyValuePair<IshHeader, IshItem> kvp in pbaItems)
-                {
-                    if (kvp.Key.IshType == constFDB)
-                    {
-                        fdb = kvp.Value.Data;
-                        break;
-                    }
-                }
-            }
-            return fdb;
-        }
 
         /// <summary>
         /// Copies the chosen package into the common application data folder under a random name,
@@ -2524,7 +2502,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
                         this.modelNumber = currentRadioParams.ModelNumber;
                         this.radioFamily = currentRadioParams.Family;
                         this.serialNumber = currentRadioParams.SerialNumber;
-                        this.flashcode = GetFlashcodeFromFBD(GetFDB(fdbPba));
+                        this.flashcode = GetFlashcodeFromFBD(ParseDataHelper.GetFDB(fdbPba));
                     }
                     else
                     {
@@ -2771,35 +2749,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
                 throw new UpgradeRadioException(Resources.Invalid_Radio_Codeplug_Data);
             }
 
-            // The flashcode buffer is always 24 bytes, and the input block is read from byte 2
-            // onward. A 16-byte block gives only 12 bytes (block bytes 2 to 13), and the last 12
-            // bytes of the buffer stay zero. Any other length must hold at least 26 bytes, or
-            // Array.Copy throws.
-            int len = 24;
-            int offset = 2;
-            byte[] tempArray = Enumerable.Repeat((byte)0, len).ToArray();
-
-            // While reading from the PBA, featDescBlk returns 14 bytes for Intano storage..
-            // To start with, there were 16 bytes, but with data optimization changes. During
-            // Chianti development, 4 bytes were optimized out to create Intano storage.
-            // However, still 24 bytes is needed for checksum. So, we get only 12 useful
-            // bytes directly off the block, and the rest of the buffer is initialized to zero.
-            // This array 'tempArray' is passed to further flashcode unravelling functions.
-            if (featDescBlk.Length == 16)
-            {
-                // len / 2 = 12 bytes are copied into the front of the zeroed 24-byte buffer.
-                Array.Copy(featDescBlk, offset, tempArray, 0, len / 2);
-            }
-            else
-            {
-                // Full 24-byte copy starting at offset 2. A block shorter than 26 bytes throws
-                // ArgumentException here.
-                Array.Copy(featDescBlk, offset, tempArray, 0, len);
-            }
-
-            // The length passed is always 24, including the zero padding, whatever the block size
-            // was.
-            return FlashcodeFormatter.FormatFlashcodeString(tempArray, tempArray.Length);
+            return ParseDataHelper.GetRadioFlashcodeFromFBD(featDescBlk);
         }
 
         /// <summary>
@@ -3177,7 +3127,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
                 testPba = codeplugPba;
                 modelNumber = codeplugDeviceInfo.ModelNumber;
                 serialNumber = codeplugDeviceInfo.SerialNumber;
-                flashcode = GetFlashcodeFromFBD(GetFDB(codeplugPba));
+                flashcode = GetFlashcodeFromFBD(ParseDataHelper.GetFDB(codeplugPba));
                 currentRadioParams = new RadioParams
                 {
                     ModelNumber = modelNumber,
