@@ -35,8 +35,8 @@ namespace System.Windows
 
         public static Application Current { get; private set; }
 
-        // The application's own settings (the radio operations read the command-line flag).
-        public System.Collections.IDictionary Properties { get; } = new System.Collections.Hashtable();
+        // The application's own values (the editor's start says whether it runs from the command line)
+        public Collections.IDictionary Properties { get; } = new Collections.Hashtable();
     }
 
     public class Window : Controls.ContentControl
