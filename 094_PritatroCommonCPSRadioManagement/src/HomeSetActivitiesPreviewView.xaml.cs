@@ -8,8 +8,8 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
     public partial class HomeSetActivitiesPreviewView : UserControl
     {
         /// <summary>
-        /// Holds only the activities scroll viewer; the content is supplied through the view
-        /// model's published event.
+        /// Holds the activities scroll viewer with the designer's activity set tree, which shows
+        /// what the view model publishes.
         /// </summary>
         public HomeSetActivitiesPreviewView()
         {

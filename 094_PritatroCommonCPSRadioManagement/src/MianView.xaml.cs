@@ -2,10 +2,10 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
 {
     #region Using Directives
     using System.Collections.Specialized;
+    using System.Linq;
     using System.ComponentModel.Composition;
     using System.Windows.Controls;
     using System.Windows.Input;
-    using Activities;
     using Controls;
     using Infragistics.Windows.DataPresenter.Events;
     using Infragistics.Windows.DataPresenter;
@@ -73,6 +73,20 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet
                 {
                     HomeSetUiService.PreviewType = PreviewPanelType.Unknown;
                     HomeSetUiService.UIObject = null;
+                }
+
+                // The view model's commands act on the records selected.
+                MainViewModel viewModel = this.DataContext as MainViewModel;
+                if (viewModel != null)
+                {
+                    viewModel.SelectedItems.Clear();
+                    foreach (DataRecord record in (sender as SelectedRecordCollection).OfType<DataRecord>())
+                    {
+                        if (record.DataItem is PBBUIHomeSet)
+                        {
+                            viewModel.SelectedItems.Add((PBBUIHomeSet)record.DataItem);
+                        }
+                    }
                 }
             }
         }

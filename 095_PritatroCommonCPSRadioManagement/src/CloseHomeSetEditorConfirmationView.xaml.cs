@@ -7,7 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
    public partial class CloseHomeSetEditorConfirmationView : UserControl
     {
        /// <summary>
-       /// Code-behind only loads the XAML; OK and Cancel bind to the view model's commands.
+       /// Code-behind only loads the XAML; the option box, OK and Cancel bind to the view model.
        /// </summary>
        public CloseHomeSetEditorConfirmationView()
         {

@@ -48,14 +48,14 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
                                                  CloseHomeSetEditorConfirmationContext.PrimaryActivitySet,
                                                  CloseHomeSetEditorConfirmationContext.SelectHomeSet};
 
-            // Validation runs for every option, so the message is set even for NotSave; an empty
+            // Validation runs for every option, so the message is set even for Discard; an empty
             // or null result means the set is valid.
             CloseHomeSetEditorConfirmationContext.ExceptionMessage = LocalServiceUtility.IsActivitySetValid(CloseHomeSetEditorConfirmationContext.CurrentActivitySet);
 
             switch (CloseHomeSetEditorConfirmationContext.Option)
             {
                 // Discarding skips validation results and always confirms.
-                case LeaveSetOption.NotSave:
+                case LeaveSetOption.Discard:
                     CloseHomeSetEditorConfirmationContext.IsConfirmed = true;
                     break;
                 case LeaveSetOption.Save:
@@ -81,7 +81,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
                     }
                     break;
                 // Same flow as Save, but through the save-as command.
-                case LeaveSetOption.SaveAs:
+                case LeaveSetOption.SaveAsNew:
                     if (string.IsNullOrEmpty(CloseHomeSetEditorConfirmationContext.ExceptionMessage))
                     {
                         if ((bool)((TELTERADenaliCommonCommandHandler)(ServiceProxy.CommandHandler)).TELTERAPrepareSaveAsHomeSetCommand.Execute(parameters) == false)

@@ -1,3 +1,4 @@
+using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.UIModels
@@ -89,5 +90,11 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// The home set file's content; null until it has been downloaded or built.
         /// </summary>
         public byte[] FileData { get; set; }
+
+        /// <summary>
+        /// The activity set of the home set file, which the list's home layout and activities
+        /// previews show; null until it has been read.
+        /// </summary>
+        public ActivitySet ActivitySetForPreview { get; set; }
     }
 }
