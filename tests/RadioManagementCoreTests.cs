@@ -54,11 +54,12 @@ namespace Tests
                 .Select(part => part.ToString()).ToArray();
             Assert.Empty(rejected);
 
-            // ASTROTemplate only names a mode: navigation's templates entry goes to Template.
+            // ASTROTemplate only names a mode: navigation's templates entry goes to Template. The
+            // TELTERA home sets are reached from the resource list and their editor from the list.
             string[] missingViews = typeof(ModuleNames).GetFields()
                 .Where(field => field.GetCustomAttribute<ModeAttribute>() != null && field.Name != nameof(ModuleNames.ASTROTemplate))
                 .Select(field => (string)field.GetValue(null) + "MainView")
-                .Concat(new[] { "HomeView" })
+                .Concat(new[] { "HomeView", "TELTERAHomeSetMainView", "TELTERAHomeSetEditorMainView" })
                 .Where(view => !container.GetExports(typeof(object), null, view).Any()).ToArray();
             Assert.Empty(missingViews);
         }

@@ -154,6 +154,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
             AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(Pritatro.CommonCPS.RadioManagement.VoiceAnnouncement.ModuleVoiceAnnouncement).Assembly));
             AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(Pritatro.CommonCPS.RadioManagement.CACertificates.ModuleCACertificates).Assembly));
             AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(Pritatro.CommonCPS.RadioManagement.DVRSFiles.ModuleDVRSFiles).Assembly));
+            AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet.ModuleTELTERAHomeSet).Assembly));
+            AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor.ModuleTELTERAHomeSetEditor).Assembly));
 
             AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(RadioManagementBootstrapper).Assembly));
             AggregateCatalog.Catalogs.Add(new AssemblyCatalog(typeof(RadioManagementInfrastructure).Assembly));

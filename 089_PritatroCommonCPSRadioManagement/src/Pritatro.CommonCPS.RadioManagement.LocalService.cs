@@ -687,6 +687,15 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
+        /// The resource list of the TELTERA devices: their packages, home sets, passwords and
+        /// applications besides the firmware.
+        /// </summary>
+        public override ObservableCollection<RMResource> LoadRMResources()
+        {
+            return TELTERALoadRMResources();
+        }
+
+        /// <summary>
         /// Gets the Web Help file path for the resource template.
         /// </summary>
         /// <returns>The help path.</returns>

@@ -11,6 +11,10 @@ namespace System.Windows.Controls
     public class SelectionChangedEventArgs : RoutedEventArgs
     {
     }
+
+    public class Slider : Control
+    {
+    }
 }
 
 namespace System.Windows.Documents
