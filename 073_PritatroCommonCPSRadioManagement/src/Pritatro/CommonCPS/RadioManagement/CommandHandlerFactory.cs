@@ -1,5 +1,7 @@
 using Pritatro.CommonCPS.RadioManagement.CommandHandlerDIModule;
 using Pritatro.CommonCPS.RadioManagement.Command;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement
 {
@@ -21,9 +23,22 @@ namespace Pritatro.CommonCPS.RadioManagement
 
         public static CommandHandler GetCommandHandlerInstance
         {
-            // Always returns the ASTRO handler; each get asks the container again, and the type is
-            // registered without a lifetime, so each call yields a new instance.
-            get { return InstanceResolver.Resolve<ASTROCommandHandler>(); }
+            // The handler of the running product family, as the local service proxy picks its
+            // service (TELTERA, Denali for converged radios, else ASTRO); each get asks the
+            // container again, and the types are registered without a lifetime, so each call
+            // yields a new instance.
+            get
+            {
+                switch (RuntimeInfo.ProductFamily)
+                {
+                    case ProductFamily.TELTERA:
+                        return InstanceResolver.Resolve<TELTERACommandHandler>();
+                    case ProductFamily.Converged:
+                        return InstanceResolver.Resolve<DenaliCommandHandler>();
+                    default:
+                        return InstanceResolver.Resolve<ASTROCommandHandler>();
+                }
+            }
         }
     }
 }

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
+using Pritatro.CommonCPS.RadioManagement.Events;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.EntityModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The TELTERA home set editor (095) under the TELTERA family, whose command handler the
+    /// service proxy makes on first use.
+    /// </summary>
+    public class RadioManagementHomeSetTests
+    {
+        // The designer edits a copy of the home set's activity set: saving is offered once the
+        // copy differs, and discarding brings the saved set back.
+        [Fact]
+        public void TheEditorOffersSavingOnlyForAnEditedSetAndDiscardBringsTheSavedSetBack()
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            System.Reflection.FieldInfo handler = typeof(ServiceProxy).GetField("commandHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
+            handler.SetValue(ServiceProxy.GetInstance(), null);
+            try
+            {
+                var aggregator = new EventAggregator();
+                var editor = new MainViewModel(aggregator);
+                var set = new ActivitySet
+                {
+                    Name = "Patrol",
+                    HomeLayout = new HomeLayout { Name = "Home", LstHLPanel = new List<HLPanel> { new HLPanel { Name = "Main", pagenum = "1" } } },
+                    Activities = new Activities { LstActivity = new List<Activity>() }
+                };
+                var homeSet = new PBBUIHomeSet(new TELTERAHomeSetPackageSummary { PackageName = "Patrol" });
+                aggregator.GetEvent<ReloadHomeSetRequestedEvent>().Publish(new object[] { set, homeSet });
+                Assert.False(editor.SaveCommand.CanExecute());
+                Assert.False(editor.DiscardCommand.CanExecute());
+
+                editor.CurrentActivitySet.HomeLayout.LstHLPanel[0].Name = "Map";
+                aggregator.GetEvent<ActivityItemSelectedEvent>().Publish(null);
+                Assert.True(editor.SaveCommand.CanExecute());
+                Assert.True(editor.SaveAsCommand.CanExecute());
+                Assert.True(editor.DiscardCommand.CanExecute());
+                Assert.Equal("Main", set.HomeLayout.LstHLPanel[0].Name);
+
+                aggregator.GetEvent<DiscardHomeSetEvent>().Publish(null);
+                Assert.Equal("Main", editor.CurrentActivitySet.HomeLayout.LstHLPanel[0].Name);
+                Assert.False(editor.SaveCommand.CanExecute());
+            }
+            finally
+            {
+                RuntimeInfo.ProductFamily = family;
+                handler.SetValue(ServiceProxy.GetInstance(), null);
+            }
+        }
+    }
+}
