@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
-using System.Linq;
 using Force.DeepCloner;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
