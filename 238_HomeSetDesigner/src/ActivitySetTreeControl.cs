@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.ServiceLocation;
+using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Globals;
 
@@ -29,7 +30,8 @@ namespace Pritatro.CommonCPS.RadioManagement.HomeSetDesigner
         private void OnActivitiesInitItems(object[] items)
         {
             this.ItemsSource = items != null && items.Length > 0 ? items[0] as IEnumerable : null;
-            this.ToolTip = items != null && items.Length > 1 && items[1] != null ? ((ActivityBuilderLib.ActivityBase)items[1]).Name : null;
+            ActivityBase initial = items != null && items.Length > 1 ? items[1] as ActivityBase : null;
+            this.ToolTip = initial != null ? initial.Name : null;
         }
 
         protected override void OnSelectedItemChanged(RoutedPropertyChangedEventArgs<object> e)
