@@ -1,9 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Global;
+using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -12,11 +16,42 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The TELTERA home set editor (095) under the TELTERA family, whose command handler the
-    /// service proxy makes on first use.
+    /// The TELTERA home set list (094) against the server stand-in, and the home set editor (095)
+    /// under the TELTERA family, whose command handler the service proxy makes on first use.
     /// </summary>
     public class RadioManagementHomeSetTests
     {
+        // A home set the server keeps shows in the list navigated to, with the counts of its panels.
+        [Fact]
+        public void NavigatingToTheHomeSetListShowsTheServersHomeSets()
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
+            try
+            {
+                RadioManagementLocalServiceTests.UiThreadHere();
+                RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+                IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)local).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                string name = "Patrol " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                local.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "2 Panels, 5 Widgets", Activities = "0 Panels, 0 Widgets" });
+
+                var list = new Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet.MainViewModel(new EventAggregator());
+                list.OnNavigatedTo(new NavigationContext(new Uri("TELTERAHomeSetMainView", UriKind.Relative)));
+
+                Func<PBBUIHomeSet> shown = () => list.Items == null ? null : list.Items.Cast<PBBUIHomeSet>().FirstOrDefault(h => h.Name == name);
+                Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => shown() != null), "home set not listed");
+                Assert.Equal("2 Panels, 5 Widgets", shown().HomeLayout);
+                Assert.Equal(name, shown().ActivitySetName);
+            }
+            finally
+            {
+                RuntimeInfo.ProductFamily = family;
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+            }
+        }
+
         // The designer edits a copy of the home set's activity set: saving is offered once the
         // copy differs, and discarding brings the saved set back.
         [Fact]

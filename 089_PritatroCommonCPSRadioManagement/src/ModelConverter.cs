@@ -323,6 +323,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 return new GeneralPackage(packageSummary);
             }
+            if (packageSummary is TELTERAHomeSetPackageSummary)
+            {
+                return ((TELTERAHomeSetPackageSummary)packageSummary).ToUiModel();
+            }
             throw new NotSupportedException("Unkown Package Type");
         }
 

@@ -95,6 +95,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A radio software package kept on the Radio Management server.
     /// </summary>
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(TELTERAHomeSet))]
     public partial class Package
     {
         public Guid Uuid { get; set; } = Guid.NewGuid();

@@ -124,7 +124,6 @@ namespace RMServer
         long IRMServer.GetMatchedTemplateCount(List<Guid> radioUUIDList) => throw NotKept();
         MigrationInfo IRMServer.GetMigrationInfo() => throw NotKept();
         Package IRMServer.GetPackage(Guid packageUuid) => throw NotKept();
-        int IRMServer.GetPackagesCount(PackageType packageType, int? pairGroupRegion) => throw NotKept();
         int IRMServer.GetProfileCountByRadio(Guid radioId) => throw NotKept();
         int IRMServer.GetProfileRadioInfoCount(Guid? groupUuid) => throw NotKept();
         int IRMServer.GetQueryCount(Guid? querygGroupUuid) => throw NotKept();

@@ -1,6 +1,7 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the passwords of the TELTERA
-// devices, kept in memory as clients add, change and delete them. Their packages and the applications a
-// radio has are not kept (see RMServerService.NotKept.cs).
+// devices, kept in memory as clients add, change and delete them, and their home sets as clients add
+// them. Their other packages and the applications a radio has are not kept (see
+// RMServerService.NotKept.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -66,7 +67,50 @@ namespace RMServer
             }
         }
 
-        Package IRMServer.AddTELTERAPackage(Package package) => throw NotKept();
+        private readonly List<TELTERAHomeSet> telteraHomeSets = new List<TELTERAHomeSet>();
+
+        /// <summary>
+        /// Keeps a home set under a new ID; other TELTERA packages are not kept.
+        /// </summary>
+        public Package AddTELTERAPackage(Package package)
+        {
+            this.SignIn();
+            TELTERAHomeSet homeSet = package as TELTERAHomeSet;
+            if (homeSet == null)
+            {
+                throw NotKept();
+            }
+            lock (this.syncRoot)
+            {
+                homeSet.Uuid = Guid.NewGuid();
+                this.telteraHomeSets.Add(homeSet);
+            }
+            return homeSet;
+        }
+
+        /// <summary>
+        /// The home sets kept, as the package lists read them; their activity set has the home
+        /// set's name.
+        /// </summary>
+        private List<PackageSummary> TELTERAHomeSetSummaries()
+        {
+            lock (this.syncRoot)
+            {
+                return this.telteraHomeSets.Select(h => (PackageSummary)new TELTERAHomeSetPackageSummary
+                {
+                    Uuid = h.Uuid,
+                    PackageName = h.PackageName,
+                    PackageVersion = h.PackageVersion,
+                    FileUuid = h.FileUuid,
+                    CreatedDate = h.CreatedDate,
+                    ModifiedDate = h.ModifiedDate,
+                    ActivitySetName = h.PackageName,
+                    HomeLayoutDescription = h.HomeLayoutDescription,
+                    HomeLayout = h.HomeLayout,
+                    Activities = h.Activities
+                }).ToList();
+            }
+        }
         List<ApkApplicationDesc> IRMServer.GetRadioApkAppDetailInfo(Guid radioUuid) => throw NotKept();
     }
 }

@@ -87,12 +87,20 @@ namespace RMServer
         }
 
         /// <summary>
-        /// The stand-in keeps no packages (language packs, DVRS files, certificates).
+        /// The stand-in keeps the TELTERA home sets alone of the packages (no language packs, DVRS
+        /// files, certificates).
         /// </summary>
         public List<PackageSummary> ListPackageSummary(int startIndex, int length, PackageType type, int? region, string modelFilter)
         {
             this.SignIn();
-            return new List<PackageSummary>();
+            List<PackageSummary> kept = type == PackageType.TELTERAHomeSet ? this.TELTERAHomeSetSummaries() : new List<PackageSummary>();
+            return kept.Skip(startIndex).Take(length).ToList();
+        }
+
+        public int GetPackagesCount(PackageType packageType, int? pairGroupRegion)
+        {
+            this.SignIn();
+            return packageType == PackageType.TELTERAHomeSet ? this.TELTERAHomeSetSummaries().Count : 0;
         }
 
         public IList<Radio> GetRadioList(IList<Guid> radioIdList, bool isDeep)

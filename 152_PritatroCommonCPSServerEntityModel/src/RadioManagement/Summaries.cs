@@ -23,6 +23,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(TELTERAHomeSetPackageSummary))]
     public class PackageSummary : SummaryBase
     {
         public Guid? FileUuid { get; set; }
