@@ -54,6 +54,10 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public bool HaveRelatedRadios { get; set; }
 
-        public bool IsCancelled { get; set; }
+        /// <summary>
+        /// True until the dialog has saved: the save-as command saves only while it is, and the
+        /// dialog clears it once saved, so a dialog closed unsaved reads as cancelled.
+        /// </summary>
+        public bool IsCancelled { get; set; } = true;
     }
 }
