@@ -29,12 +29,10 @@ namespace ConstraintHelper
         public static readonly HashSet<string> APX100ModelNumbers = new HashSet<string>();
 
         /// <summary>
-        /// Model numbers of TXM 3000 radios, of the portables that take the PRO82xx language packs
-        /// and of APX 900 radios. The tree names none: the lists are empty.
+        /// Model numbers of TXM 3000 radios and of APX 900 radios. The tree names none: the lists
+        /// are empty.
         /// </summary>
         public static readonly HashSet<string> TXM3000ModelNumbers = new HashSet<string>();
-
-        public static readonly HashSet<string> PortableProModelNumbers = new HashSet<string>();
 
         public static readonly HashSet<string> APX900ModelNumbers = new HashSet<string>();
 
@@ -69,11 +67,6 @@ namespace ConstraintHelper
         public static bool IsTXM3000
         {
             get { return IsListed(TXM3000ModelNumbers); }
-        }
-
-        public static bool IsPortablePro
-        {
-            get { return IsListed(PortableProModelNumbers); }
         }
 
         public static bool IsAPX900Radio

@@ -498,7 +498,7 @@ namespace SpecialFeatures.Comms
             {
                 UpdateStatus(0.0, AppResources.LP_Begin_Language_Pack_Update);
 
-                LanguagePackData languageData = LanguagePackHelper.BuildWriteLanguageData(m_readRadioParams.HostVersion, toWriteAll: false);
+                LanguagePackData languageData = LanguagePackHelper.BuildWriteLanguageData(m_readRadioParams.HostVersion, false);
 
                 languageData.ModelType = isPortablePro ? ModelType.MODEL_PRO82xx : ModelType.MODEL_ALL;
 

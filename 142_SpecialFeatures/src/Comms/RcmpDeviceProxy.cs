@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
 using Pritatro.Cps.Acp.Communication;
@@ -24,11 +25,18 @@ namespace SpecialFeatures.Comms
 
         private const string RequestRefused = "The radio refused the request.";
 
+        /// <summary>The radio's versions: codeplug, host firmware, tuning, boot application, DSP.</summary>
+        private const byte CodeplugVersion = 0x42, HostVersion = 0x00, TuneVersion = 0x40, BootAppVersion = 0x30, DspVersion = 0x10;
+
         private IRcmpWrapper m_Wrapper;
 
-        public RcmpDeviceProxy(IRcmpWrapper wrapper)
+        private readonly string m_Address;
+
+        /// <param name="address">The radio's address, that tells it from other radios</param>
+        public RcmpDeviceProxy(IRcmpWrapper wrapper, string address = null)
         {
             m_Wrapper = wrapper;
+            m_Address = address;
             m_Wrapper.OpenPort();
         }
 
@@ -68,7 +76,17 @@ namespace SpecialFeatures.Comms
                 IEnumerable<ushort> ids = header.IshID == AllIDs ? ReadIDs(header.PartitionNumber, header.IshType) : new[] { header.IshID };
                 foreach (ushort id in ids)
                 {
+                    if (items.ContainsKey(new IshHeader(header.PartitionNumber, header.IshType, id)))
+                    {
+                        // An item the list names twice is read once.
+                        continue;
+                    }
                     byte[] data = ReadItem(header.PartitionNumber, header.IshType, id);
+                    if (data == null)
+                    {
+                        // An item the radio does not hold adds nothing.
+                        continue;
+                    }
                     items.Add(new IshHeader(header.PartitionNumber, header.IshType, id), new IshItem(data.Length, data, Pritatro.Common.Communication.CommonUtil.SequenceManagerResult.Success));
                 }
                 if (prgressIndicator != null)
@@ -112,7 +130,7 @@ namespace SpecialFeatures.Comms
                 written++;
                 if (prgressIndicator != null)
                 {
-                    prgressIndicator(this, new ProgressChangedEventArgs(written * 100 / items.Count, null));
+                    prgressIndicator(this, new ProgressChangedEventArgs(written * 100 / items.Count, written == items.Count ? "WriteCPDone" : "WritingCP"));
                 }
             }
             return true;
@@ -124,7 +142,25 @@ namespace SpecialFeatures.Comms
             Send(model);
             RcmpReadWriteSerialNumber serial = new RcmpReadWriteSerialNumber(0, null);
             Send(serial);
-            return new RadioParams { ModelNumber = model.ModelNumber, SerialNumber = serial.SerialNumber };
+            return new RadioParams
+            {
+                ModelNumber = model.ModelNumber,
+                SerialNumber = serial.SerialNumber,
+                CodeplugVersion = ReadVersion(CodeplugVersion),
+                HostVersion = ReadVersion(HostVersion),
+                TuneVersion = ReadVersion(TuneVersion),
+                BootAppVersion = ReadVersion(BootAppVersion),
+                DspVersion = ReadVersion(DspVersion),
+                ConnectionInfo = new ConnectionInfo { UniqueAddress = m_Address, ConnectionType = ConnectionType.USB },
+            };
+        }
+
+        /// <summary>The version of the type, or null when the radio keeps none of it.</summary>
+        private string ReadVersion(byte type)
+        {
+            RcmpVersionInformation version = new RcmpVersionInformation(type);
+            m_Wrapper.SendRequest(version);
+            return version.ReplyResult == RcmpReplyResult.Ok ? version.VersionInformation.TrimEnd('\0', ' ', '\r', '\n') : null;
         }
 
         public bool UpdateSN(RadioParams radioPara, string serialNumber)
@@ -146,9 +182,20 @@ namespace SpecialFeatures.Comms
             Write(radioPara, targetPba, prgressIndicator);
         }
 
+        /// <summary>
+        /// A pack without a file is a language the firmware holds: nothing is sent for it. The
+        /// radio takes no pack file over this link.
+        /// </summary>
         public void WriteLanguagePack(RadioParams radioParam, LanguagePackData languagePackData, ProgressChangedEventHandler prgressIndicator = null)
         {
-            throw new NotSupportedException();
+            if (languagePackData.LanguagePacks.OfType<AstroFilePackInfo>().Any(pack => !string.IsNullOrEmpty(pack.sourceFilePath)))
+            {
+                throw new NotSupportedException();
+            }
+            if (prgressIndicator != null)
+            {
+                prgressIndicator(this, new ProgressChangedEventArgs(100, "WriteLanguagesDone"));
+            }
         }
 
         public void ValidateUpdate(RadioParams radioPara, ProgressChangedEventHandler prgressIndicator = null)
@@ -220,10 +267,16 @@ namespace SpecialFeatures.Comms
             return ids;
         }
 
+        /// <summary>The item's data, or null when the radio does not hold it.</summary>
         private byte[] ReadItem(byte partition, ushort type, ushort id)
         {
             RcmpReadIshItem read = new RcmpReadIshItem(partition, type, id, PartSize, 0);
-            Send(read);
+            m_Wrapper.SendRequest(read);
+            if (read.ReplyResult == RcmpReplyResult.IshItemNotFound)
+            {
+                return null;
+            }
+            Check(read);
             byte[] data = new byte[read.ItemSize];
             int offset = 0;
             while (true)
@@ -243,6 +296,11 @@ namespace SpecialFeatures.Comms
         private void Send(IRcmpMessage message)
         {
             m_Wrapper.SendRequest(message);
+            Check(message);
+        }
+
+        private static void Check(IRcmpMessage message)
+        {
             if (message.ReplyResult != RcmpReplyResult.Ok)
             {
                 throw new CommOperationException(RequestRefused, message.GetType().Name + " " + message.ReplyResult);
