@@ -1,6 +1,8 @@
 // Stand-in for the radio (a device that can't be had here): a small in-memory dual-band portable
 // radio (VHF and 7/800 MHz) that answers the RCMP requests of the tuner, and keeps the ISH items of
-// its codeplug partitions that the editor reads and writes. A request is a two-byte opcode and its fields; the reply
+// its codeplug partitions that the editor reads and writes, with those a radio is made with: its
+// feature descriptor block, its capability bits (audio enhancement only: a radio of the smallest
+// codeplug capacity) and its radio configuration. A request is a two-byte opcode and its fields; the reply
 // is the opcode with bit 0x8000 set, a result byte and the reply fields. Numbers are big-endian.
 using System;
 using System.Collections.Generic;
@@ -28,7 +30,7 @@ namespace RadioStandIn
         private byte[] serialNumber = Encoding.ASCII.GetBytes("478CTA0012");
         private readonly Dictionary<byte, string> versions = new Dictionary<byte, string>
         {
-            { 0x00, "R12.00.07" }, { 0x10, "D05.01.02" }, { 0x40, "T02" },
+            { 0x00, "R12.00.07" }, { 0x10, "D05.01.02" }, { 0x40, "T02" }, { 0x42, "R12.00.07" },
         };
 
         /// <summary>
@@ -79,6 +81,9 @@ namespace RadioStandIn
         private readonly SortedDictionary<long, byte[]> items = new SortedDictionary<long, byte[]>
         {
             { Key(0x99, 0x1772, 0), frequencyTable },
+            { Key(0xD4, 901, 0), new byte[26] },
+            { Key(0xD4, 903, 0), new byte[] { 0, 0, 0x02, 0, 0, 0, 0, 0 } },
+            { Key(0xD0, 1026, 0), new byte[265] },
         };
 
         private bool testMode;
