@@ -129,8 +129,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         CM360 = TRBO | MDC,
         ACAD = TRBO | SABER,
         ASTROAMP = AMP,
-        // The ASTRO subscribers whose codeplug is read and written over the I4C protocol.
-        I4Cplus = ASTRO,
         // The families below came with the local service; no bit is left, so each takes P25's bit
         // with another that no other family holds together with it.
         DM = P25 | NonP25,

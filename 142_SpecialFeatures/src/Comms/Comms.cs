@@ -2064,7 +2064,7 @@ namespace SpecialFeatures.Comms
                             {
                                 RadioParams para = new RadioParams
                                 {
-                                    Family = ProductFamily.I4Cplus,
+                                    Family = ProductFamily.ASTRO,
                                     ConnectionInfo = new ConnectionInfo
                                     {
                                         ConnectionType = ConnectionType.USB,
@@ -2172,7 +2172,7 @@ namespace SpecialFeatures.Comms
 
                                                 RadioParams para = new RadioParams
                                                 {
-                                                    Family = ProductFamily.I4Cplus,
+                                                    Family = ProductFamily.ASTRO,
                                                     ConnectionInfo = new ConnectionInfo
                                                     {
                                                         UniqueAddress = RadioPrescenceResult.DeviceIPAddress,
@@ -2239,7 +2239,7 @@ namespace SpecialFeatures.Comms
                                 {
                                     RadioParams para = new RadioParams
                                     {
-                                        Family = ProductFamily.I4Cplus,
+                                        Family = ProductFamily.ASTRO,
                                         ConnectionInfo = new ConnectionInfo
                                         {
                                             ConnectionType = ConnectionType.BluetoothPAN,
@@ -2285,7 +2285,7 @@ namespace SpecialFeatures.Comms
                                     {
                                         RadioParams para = new RadioParams
                                         {
-                                            Family = ProductFamily.I4Cplus,
+                                            Family = ProductFamily.ASTRO,
                                             ConnectionInfo = new ConnectionInfo
                                             {
                                                 UniqueAddress = HeadlessAddr,

@@ -51,7 +51,7 @@ namespace SpecialFeatures.Comms
             TcpParam param = new TcpParam();
             param.RadioIPAddress = RadioAddress;
             param.RadioPortNumber = RadioPort;
-            return new RcmpDeviceProxy(new TcpRcmpWrapper(param), RadioAddress.ToString());
+            return new RcmpDeviceProxy(new TcpRcmpWrapper(param), RadioAddress?.ToString());
         }
     }
 }
