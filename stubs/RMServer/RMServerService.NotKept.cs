@@ -76,7 +76,6 @@ namespace RMServer
         void IRMServer.EnableFeature_CLL(FeatureResponseObject referenceReq, string hostID, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableJobStatistic() => throw NotKept();
         void IRMServer.ForceToSyncRadioData(Guid RadioUuid) => throw NotKept();
-        IList<KeyValuePair<string, IList<string>>> IRMServer.GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateFeatureRequest(string AID, int count) => throw NotKept();
         FeatureRequestObject IRMServer.GenerateRecoverRequest() => throw NotKept();
         int IRMServer.GetAPXDataProfileCount(Guid? groupUUID, string searchString) => throw NotKept();
@@ -124,7 +123,6 @@ namespace RMServer
         long IRMServer.GetMatchedTemplateCount(List<Guid> radioUUIDList) => throw NotKept();
         MigrationInfo IRMServer.GetMigrationInfo() => throw NotKept();
         Package IRMServer.GetPackage(Guid packageUuid) => throw NotKept();
-        int IRMServer.GetPackagesCount(PackageType packageType, int? pairGroupRegion) => throw NotKept();
         int IRMServer.GetProfileCountByRadio(Guid radioId) => throw NotKept();
         int IRMServer.GetProfileRadioInfoCount(Guid? groupUuid) => throw NotKept();
         int IRMServer.GetQueryCount(Guid? querygGroupUuid) => throw NotKept();

@@ -161,7 +161,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
     public enum AppLicenseType
     {
         None,
-        Software
+        Software,
+        RDLocalization
     }
 
     /// <summary>
