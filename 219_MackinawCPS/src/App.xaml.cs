@@ -28,8 +28,8 @@ namespace Pritatro.MackinawCPS
     /// and Redo take back and do again the changes the undo manager recorded, and show the page
     /// anew with the values they give. Open and Read unpack a saved codeplug file or the radio's
     /// codeplug into a new codeplug and show it; Save and Write pack the open codeplug into a file
-    /// or the radio, through the device proxy of the file (an offline session) or of the radio at
-    /// the address of the settings (RadioAddress, RadioPort).
+    /// or the radio, through the device proxy of the file (an offline session) or through Comms to
+    /// the radio at the address of the settings (RadioAddress, RadioPort).
     /// </summary>
     public partial class App : Application
     {
@@ -178,6 +178,23 @@ namespace Pritatro.MackinawCPS
             Document open = FeatureManager.ActiveDocument;
             try
             {
+                if (deviceFile == null)
+                {
+                    // The radio's codeplug is read and unpacked through Comms.
+                    DeviceManagerSingleTon.Instance.DeviceFile = null;
+                    using (Comms comms = new Comms())
+                    {
+                        IshItemCollection read = comms.ReadRadio(COMMS_OP.USB_READ_WRITE, null);
+                        if (read == null)
+                        {
+                            throw new IOException("The radio's codeplug could not be read.");
+                        }
+                        Document radioDoc = NewDocument();
+                        comms.UnpackFromRadio(read);
+                        Show(radioDoc);
+                    }
+                    return;
+                }
                 PbaObject pba;
                 using (IDeviceProxy proxy = Connect(deviceFile))
                 {
@@ -214,6 +231,21 @@ namespace Pritatro.MackinawCPS
         {
             try
             {
+                if (deviceFile == null)
+                {
+                    // The radio is written through Comms, which checks the radio (its access, its
+                    // capabilities, the codeplug's size against its capacity) before it writes.
+                    DeviceManagerSingleTon.Instance.DeviceFile = null;
+                    using (Comms comms = new Comms())
+                    {
+                        (IshItemCollection codeplug, long packedSize) = comms.PackToCodeplug(ModelNumber());
+                        if (comms.BlockRadioWrite(COMMS_OP.USB_READ_WRITE, null) || !comms.WriteRadio(codeplug, packedSize, COMMS_OP.USB_READ_WRITE, null))
+                        {
+                            throw new IOException("The radio was not written.");
+                        }
+                    }
+                    return;
+                }
                 PackUnpackExecutor executor = new PackUnpackExecutor();
                 executor.PrePackHandler();
                 Dictionary<int, MemoryStream> images = new Dictionary<int, MemoryStream>();
