@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
     /// handlers are subscribed, they all share one args object, so the last handler to write a
     /// field decides the answer.
     /// </summary>
-    public class RMCExportInterface : IRMCExportInterface
+    public partial class RMCExportInterface : IRMCExportInterface
     {
         /// <summary>
         /// The instance lives for the whole process, so every handler subscribed to its events is

@@ -872,6 +872,15 @@ namespace Pritatro.Common.CustomException
         // ConfigurationEditor (077)
         CopyFromDifferentType,
         GUIPathNotExistError,
+        // The older PCR licence screens (091, 092): a licence that brings no upgrade, entitlement
+        // IDs with no PCR licence, a radio licence (CFS) that is empty, holds none or is damaged,
+        // and a template that could not be upgraded.
+        NoUpgradeforPCRRadio,
+        InvalidPCREIDs,
+        LicenseHasNoContent,
+        NoPcrLicense,
+        LicenseCorrupted,
+        InvalidCriteria,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

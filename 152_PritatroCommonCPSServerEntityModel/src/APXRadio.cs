@@ -165,6 +165,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public partial class MatrixTemplate : Template
     {
+        /// <summary>
+        /// The licence (CFS) the template was made with; a codeplug that takes the template takes
+        /// it too.
+        /// </summary>
+        public string CFS { get; set; }
     }
 
     /// <summary>

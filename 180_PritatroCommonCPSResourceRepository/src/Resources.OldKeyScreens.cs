@@ -1,7 +1,8 @@
 namespace Pritatro.CommonCPS.ResourceRepository
 {
     /// <summary>
-    /// The English texts of the older screens (131 jobs, 132 and 133 PCR keys). The product's texts are not in
+    /// The English texts of the older screens (131 jobs, 132 and 133 PCR keys, 091 and 092 PCR
+    /// licences). The product's texts are not in
     /// the tree: these are made from their names.
     /// </summary>
     public partial class Resources
@@ -30,5 +31,16 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string Load_Privacy_key_Data_From_Server_Failed = "Loading the privacy keys from the server failed.";
         public const string Load_Symmetric_key_Data_From_Server_Failed = "Loading the symmetric keys from the server failed.";
         public const string New_Key_Failed = "Adding the key failed.";
+        public const string General_RadioLicenses = "Radio Licenses";
+        public const string PcrLicensedFeaturesError = "The licensed features can't be read:";
+        public const string License_Status_PCR_Disabled = "Disabled";
+        public const string License_Status_PCR_Free = "Free";
+        public const string License_Status_PCR_Active = "Active";
+        public const string Licenses_RestoreProcess_Start = "Restoring the licenses...";
+        public const string License_Restore_CheckRadioStatus = "The licenses of radio {0} can't be restored now: the radio is not read yet or has a job in progress.";
+        public const string License_Restore_Processing = "Restoring the licenses of radio {0}...";
+        public const string License_Restore_Completed = "The licenses of radio {0} are restored.";
+        public const string License_Restore_Error = "The licenses of radio {0} could not be restored: {1}";
+        public const string RMC_PM_UpgradeCodeplugFailed = "The radio's template could not be upgraded with the features.";
     }
 }

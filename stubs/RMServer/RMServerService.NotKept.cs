@@ -32,7 +32,6 @@ namespace RMServer
         Configuration IRMServer.AddConfiguration(Configuration configration) => throw NotKept();
         RecordSummary IRMServer.AddDBRecord(DBNode dbNode) => throw NotKept();
         KeyValuePair<Configuration, IList<RecordSummary>> IRMServer.AddDefConfiguration(Configuration configration, BLEditSaveDataArg saveData) => throw NotKept();
-        RMFile IRMServer.AddFileEnhancement(FileType fileType, Guid sessionId, int bytesRead, byte[] rawData, int bytesSent, long fileLen, string fileSha256) => throw NotKept();
         QueryGroup IRMServer.AddQueryGroup() => throw NotKept();
         void IRMServer.AddandApplyCompareConfigurationToRadio(Guid radioUuid, Configuration configuration, ValidateEntitySet validateEntitySet) => throw NotKept();
         KeyValuePair<RadioSummary, ConfigurationViewSummary> IRMServer.ApplyConfigurationToRadio(Guid opGuid, Guid ConfigurationUuid, RadioInfoForApplyConfiguration radioInfo, ValidateEntitySet validateSet) => throw NotKept();
@@ -62,7 +61,6 @@ namespace RMServer
         void IRMServer.DeleteJobContainer(DeleteJobContainerBatchJobParameter batchJobParameter) => throw NotKept();
         void IRMServer.DeleteQueryGroup(QueryGroup queryGroup, bool flag) => throw NotKept();
         bool IRMServer.DeleteRadio(DeleteRadioBatchJobParameter para) => throw NotKept();
-        bool IRMServer.DeleteTemplate(Guid? batchJobContainerUuid, Guid templateUuid, ValidateEntitySet set, string templateName) => throw NotKept();
         RadioSummary IRMServer.DiscardCodeplugAndRadioFeatureChanges(DiscardCPRFChangesBatchJobParameter para) => throw NotKept();
         RadioSummary IRMServer.DiscardCodeplugChanges(DiscardCPChangesBatchJobParameter para) => throw NotKept();
         APXOtarProfileDTO IRMServer.EditAPXOtarProfiles(Guid radioUuid, Guid otarUuid, Dictionary<OtarFieldType, object> fieldValues, ValidateEntitySet set) => throw NotKept();
@@ -92,7 +90,6 @@ namespace RMServer
         int IRMServer.GetAPXRadioSystemsCount(Guid? groupUuid) => throw NotKept();
         List<ASTROFirmware> IRMServer.GetAstroAmpFirmwares(AstroAmpFirmwareQuery query) => throw NotKept();
         int IRMServer.GetAvailableCMSCForPurchaseCount(Guid? groupUUID, RadioFeatureFilter filter, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
-        int IRMServer.GetAvailableRadioForPurchaseCount(Guid? groupUUID, RadioFeatureFilter filter, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
         int IRMServer.GetCMSCRadioFeatureCount(Guid? groupUuid, int featureType) => throw NotKept();
         int IRMServer.GetCandidateMVORadioSummaryCount() => throw NotKept();
         ClearDataProgressReport IRMServer.GetClearDataProgressReport() => throw NotKept();
@@ -112,8 +109,6 @@ namespace RMServer
         DatabaseSizeSummary IRMServer.GetDatabaseSizeSummary() => throw NotKept();
         DatabaseSpaceLevel IRMServer.GetDatabaseSpaceLevel() => throw NotKept();
         int IRMServer.GetDeviceRWJobsCount(Guid deviceUuid) => throw NotKept();
-        RMFile IRMServer.GetFile(Guid fileUuid) => throw NotKept();
-        byte[] IRMServer.GetFileContentEnhancement(RMFile file, long offset, int count) => throw NotKept();
         List<JobStatistic> IRMServer.GetJobStatistics(List<Guid> jobUuid) => throw NotKept();
         JobSummaryViewEntity IRMServer.GetJobSummary(Guid jobUuid) => throw NotKept();
         JobContainerSummary IRMServer.GetLastJbcSummary(bool? isRwJob) => throw NotKept();
@@ -131,7 +126,6 @@ namespace RMServer
         QueryGroup IRMServer.GetQueryGroup(Guid queryGroupUuid) => throw NotKept();
         int IRMServer.GetRadioCountByProfile(Guid? groupUuid, string profileName, int systemType) => throw NotKept();
         int IRMServer.GetRadioCountBySystem(Guid? groupUuid, APXSystemInfoSummary apxRadioSystem, bool flag) => throw NotKept();
-        int IRMServer.GetRadioFeatureCount(Guid? groupUuid, int featureType) => throw NotKept();
         List<RadioFeatureSummary> IRMServer.GetRadioFeatureDetailsByFeature(Guid? groupUuid, int startIndex, int count, int featureName, int featureType) => throw NotKept();
         int IRMServer.GetRadioFeatureDetailsByFeatureCount(Guid? groupUuid, int featureName, int featureType) => throw NotKept();
         IList<RadioFeatureSummary> IRMServer.GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType) => throw NotKept();
@@ -181,7 +175,6 @@ namespace RMServer
         IList<APXRadioSystemSummary> IRMServer.ListAllDuplicateRadioSystems(Guid? groupUUID, int startIndex, int count, bool flag, ProductFamily productFamily) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListAllIPProgramSystems() => throw NotKept();
         List<RadioSummary> IRMServer.ListAvailableCMSCForPurchase(Guid? groupUUID, RadioFeatureFilter filter, int startIndex, int count, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
-        List<RadioSummary> IRMServer.ListAvailableRadioForPurchase(Guid? groupUUID, RadioFeatureFilter filter, int startIndex, int count, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
         List<ASTROPackage> IRMServer.ListAvailableSingleFirmwares(string packageVersion) => throw NotKept();
         IList<RadioFeatureSummary> IRMServer.ListCMSCRadioFeatureSummary(Guid? groupUuid, int startIndex, int count, int featureType) => throw NotKept();
         List<RadioSummary> IRMServer.ListCandidateMVORadioSummary(int startIndex, int length) => throw NotKept();
@@ -204,7 +197,6 @@ namespace RMServer
         IList<ProfileRadioInfoSummary> IRMServer.ListProfileRadioInfo(Guid? groupUUID, int startIndex, int count) => throw NotKept();
         IList<APXDataProfileSummary> IRMServer.ListProfilesByRadio(Guid radioId) => throw NotKept();
         IList<QueryGroup> IRMServer.ListQueryGroups() => throw NotKept();
-        IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummary(Guid? groupUuid, int startIndex, int count, int featureType) => throw NotKept();
         IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummaryByCMSC(Guid? groupUuid, int startIndex, int count, int featureType) => throw NotKept();
         IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummaryByCMSCFeature(Guid? groupUuid, int startIndex, int count, int featureType) => throw NotKept();
         IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummaryByFeature(Guid? groupUuid, int startIndex, int count, int featureType) => throw NotKept();
@@ -231,10 +223,8 @@ namespace RMServer
         CFSUpdateResult IRMServer.RecoverRadioFeatures(Guid radioId, List<RadioFeatureRequest> features, byte[] targetFlashCode, byte[] capacityResponse) => throw NotKept();
         void IRMServer.RefreshSessionTimer(string templateID) => throw NotKept();
         CFSUpdateResult IRMServer.RegisterLicenseToCMSC(Guid radioUuid, List<RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid) => throw NotKept();
-        CFSUpdateResult IRMServer.RegisterLicenseToRadio(Guid radioUuid, List<RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid) => throw NotKept();
         RadioSummary IRMServer.Reset(Guid radioUuid, int? RadioID, int? CAI, string password, LinkType? linkType, ValidateEntitySet validateEntitySet) => throw NotKept();
         CFSUpdateResult IRMServer.RestoreLicenseToCMSC(Guid radioUuid, List<RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid) => throw NotKept();
-        void IRMServer.RestoreRadioFeatures(Guid radioId, List<RadioFeatureRequest> features) => throw NotKept();
         SaveResultForPerConfiguration IRMServer.SaveForPerConfiguration(SaveDataForPerConfiguration saveData) => throw NotKept();
         void IRMServer.SaveMigrationTemplateSelctions(List<Guid> abandonedTemplateUuidList) => throw NotKept();
         Guid IRMServer.SaveNewTemplateForUpgrade(Template temp) => throw NotKept();
@@ -252,7 +242,6 @@ namespace RMServer
         void IRMServer.UpdateMigrationStatus(MigrationStatus status) => throw NotKept();
         PackageSummary IRMServer.UpdatePackage(PackageSummary summary, PackageColumns column) => throw NotKept();
         QueryGroup IRMServer.UpdateQueryGroup(QueryGroup queryGroup) => throw NotKept();
-        void IRMServer.UpdateRadioFeatureComments(Guid radioFeatureUuid, string comments) => throw NotKept();
         TemplateSummary IRMServer.UpgradeAPXTemplateLanguagePack(Guid batchJobContainerUuid, EntitySummary templateInfo, Guid LPGuid, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList) => throw NotKept();
         RadioSummary IRMServer.UpgradeRadio(UpgradeRadioBatchJobParameter parameter) => throw NotKept();
         RadioSummary IRMServer.QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet) => throw NotKept();

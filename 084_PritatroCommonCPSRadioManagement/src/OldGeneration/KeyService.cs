@@ -93,7 +93,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Server
     /// <summary>
     /// The RM server as the older key screens reach it.
     /// </summary>
-    public interface IServerAccessor
+    public partial interface IServerAccessor
     {
         void AddKeyRecord(MatrixKey key);
 

@@ -16,7 +16,10 @@ namespace DataVirtualization
         Sort,
         Deselect,
         FromPrevoius,
-        SecondaryRefresh
+        SecondaryRefresh,
+        PredicateType,
+        Search,
+        MenuClick
     }
 
     public class PageLoadedEventArgs : EventArgs
