@@ -12,6 +12,9 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Events;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.MasterDetailJob;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
+using Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -21,8 +24,8 @@ using OldServerAccessor = Pritatro.CommonCPS.RadioManagement.Infrastructure.Serv
 namespace Tests
 {
     /// <summary>
-    /// The older job screen (131) as MEF joins it, loading the job containers that the server
-    /// stand-in, started in-process, keeps.
+    /// The older job screen (131) and licence list (092) as MEF joins them, loading the job
+    /// containers and radio licences that the server stand-in, started in-process, keeps.
     /// </summary>
     public class RadioManagementOldScreensTests
     {
@@ -73,6 +76,43 @@ namespace Tests
             Assert.Equal("SN-1", detail.SN);
             Assert.Equal(JobStatus.Scheduled, detail.JobStatus);
             Assert.Equal("DetailJob", shown);
+        }
+        [Fact]
+        public void PcrRadioLicenseListLoadsTheLicensesRegisteredToTheServersRadiosAndKeepsACommentEdited()
+        {
+            UserConfig.Settings.ServerAddress = "127.0.0.1";
+            UserConfig.Settings.ServerPort = RadioManagementLocalServiceTests.Host("127.0.0.1");
+            UserConfig.Settings.Save();
+            RuntimeInfo.WorkingUserName = "admin";
+            RuntimeInfo.WorkingSecurePassword = RadioManagementServerLinkTests.Secure("secret");
+            Pritatro.CommonCPS.RadioManagement.SharedServices.IServerAccessor accessor = ServerAccessor.GetInstance();
+            Assert.True(accessor.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            KeyServerAccessor oldAccessor = new KeyServerAccessor(accessor);
+            RadioSummary radio = accessor.AddRadio(new Radio { SerialNumber = "PCR-7", ModelNumber = "M27QPR9JA7AN" });
+            oldAccessor.SubmitRadioFeatures(radio.Uuid, new List<RadioFeatureRequest> { new RadioFeatureRequest(3, FeatureStatus.Active), new RadioFeatureRequest(5, FeatureStatus.Free) }, null, LicenseFrom.PhysicalProgrammingCable, null);
+
+            CompositionContainer container = new CompositionContainer(new TypeCatalog(typeof(PCRRadioLicenseService), typeof(PCRRadioLicenseProvider), typeof(PCRRadioLicenseContext),
+                typeof(PCRRadioLicenseViewModel), typeof(PCRValidationService), typeof(SystemDialogService)));
+            EventAggregator events = new EventAggregator();
+            container.ComposeExportedValue<IEventAggregator>(events);
+            container.ComposeExportedValue<IRegionManager>(new RegionManager());
+            container.ComposeExportedValue<OldServerAccessor>(oldAccessor);
+            container.ComposeExportedValue(CommandProxy.GetInstance());
+            IPCRRadioLicenseViewModel viewModel = container.GetExportedValue<IPCRRadioLicenseViewModel>();
+            IPCRRadioLicenseContext context = (IPCRRadioLicenseContext)viewModel.Context;
+
+            RuntimeInfo.ActiveMainModule = MainModuleNames.RadioLicense;
+            events.GetEvent<ActiveMainModuleChangedEvent>().Publish(MainModuleNames.RadioLicense);
+            List<PCRRadioLicense> licenses = context.ItemsSource.Where(l => l.SerialNumber == "PCR-7").ToList();
+            Assert.Equal(new[] { "Active", "Free" }, licenses.Select(l => l.FeatureStatus));
+            Assert.All(licenses, l => Assert.Equal(radio.Uuid, l.DeviceUuid));
+
+            PCRRadioLicense edited = licenses[1];
+            viewModel.EnterEditMode(new object[] { edited });
+            edited.Comments = "spare radio";
+            viewModel.ExitEditMode(edited, "Comments");
+            events.GetEvent<ActiveMainModuleChangedEvent>().Publish(MainModuleNames.RadioLicense);
+            Assert.Equal("spare radio", context.ItemsSource.Single(l => l.RadioLicenseUuid == edited.RadioLicenseUuid).Comments);
         }
     }
 }

@@ -2,7 +2,6 @@
 {
     using System.ComponentModel.Composition;
     using Infrastructure;
-    using Infrastructure.Core;
     using Infrastructure.ItemsProvider;
     using Infrastructure.Models;
     using Infrastructure.Services;

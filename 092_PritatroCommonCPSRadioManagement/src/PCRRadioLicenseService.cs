@@ -14,7 +14,10 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Utility;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
+using Pritatro.CommonCPS.ResourceRepository;
+using CommonExceptionHelper = Pritatro.CommonCPS.RadioManagement.CommonBase.Utility.CommonExceptionHelper;
+using RMCExportInterface = Pritatro.CommonCPS.RadioManagement.SharedServices.RMCExportInterface;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
@@ -208,10 +211,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
                     // failed, queued, started or cancelled job; any other radio is skipped with a
                     // message.
                     if (!(radio.RadioStatus != RadioStatus.Normal &&
-                        (radio.Job == null || (radio.Job.JobStatus != JobStatus.Failed &&
-                                                radio.Job.JobStatus != JobStatus.Queued &&
-                                                radio.Job.JobStatus != JobStatus.Started &&
-                                                radio.Job.JobStatus != JobStatus.Cancelled))))
+                        (radio.LastJob == null || (radio.LastJob.JobStatus != JobStatus.Failed &&
+                                                radio.LastJob.JobStatus != JobStatus.Queued &&
+                                                radio.LastJob.JobStatus != JobStatus.InProgress &&
+                                                radio.LastJob.JobStatus != JobStatus.Cancelled))))
                     {
                         string message = string.Format(Resources.License_Restore_CheckRadioStatus, feature.Key);
                         // While radios remain, the user may skip this one and carry on. On the
@@ -252,7 +255,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
                     worker.ReportProgress((int)((step - 1) * unitPercentage + 0.9 * unitPercentage), workerProgressMsg);
                     // The features are restored only after the template upgrade succeeds, because
                     // a thrown exception skips this call.
-                    ServerAccessor.RestoreRadioFeatures(radio.DeviceUuid, feature.Value);
+                    ServerAccessor.RestoreRadioFeatures(radio.Uuid, feature.Value);
 
                     workerProgressMsg = string.Format(Resources.License_Restore_Completed, feature.Key);
                     worker.ReportProgress((int)(step * unitPercentage), workerProgressMsg);
@@ -324,17 +327,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
                 try
                 {
                     byte[] bin = ServerAccessor.GetFileContent(existTemp.FileUuid);
-                    existTemp.File = ServerAccessor.GetFile(existTemp.FileUuid);
+                    existTemp.RMFile = ServerAccessor.GetFile(existTemp.FileUuid);
                     // The existing template bytes are written to a local temp file, because the
                     // upgrade utility works from the file URL and not from memory.
-                    existTemp.File.Url = tempTemplatePath1 = WriteFile(bin);
+                    existTemp.RMFile.Url = tempTemplatePath1 = WriteFile(bin);
                     radio.WorkingCodeplug.Template = existTemp;
                     //get upgraded template software
                     generatedSoftware = Utility.UpgradeFeaturesForPcrRadio(radio, featureRequestList);
-                    tempTemplatePath2 = generatedSoftware.File.Url;
+                    tempTemplatePath2 = generatedSoftware.RMFile.Url;
 
                     //Read bytes from template file
-                    bytes = File.ReadAllBytes(generatedSoftware.File.Url);
+                    bytes = File.ReadAllBytes(generatedSoftware.RMFile.Url);
                 }
                 finally
                 {
@@ -361,8 +364,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
                     generatedSoftware.Name = Utility.GetDefaultTemplateName(templateName, true, false);
                 }
 
-                generatedSoftware.File = file;
-                generatedSoftware.FileUuid = file.FileUuid;
+                generatedSoftware.RMFile = file;
+                generatedSoftware.FileUuid = file.Uuid;
                 newTemplate = ServerAccessor.AddTemplate(generatedSoftware);
 
                 // The UUID is cleared so the codeplug is tied to the new template object on
@@ -377,11 +380,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
             catch(CommonException)
             {
                 //delete newTemplate if it has been created
-                if (newTemplate != null && !string.IsNullOrEmpty(newTemplate.SoftwareUuid))
+                if (newTemplate != null && newTemplate.Uuid != Guid.Empty)
                 {
                     // The new template is removed so that a failed codeplug update leaves no
                     // orphaned template on the server.
-                    ServerAccessor.DeleteTemplate(newTemplate.SoftwareUuid);
+                    ServerAccessor.DeleteTemplate(newTemplate.Uuid);
                 }
 
                 //Pass the exception out
@@ -390,9 +393,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
             catch (Exception ex)
             {
                 //delete newTemplate if it has been created
-                if (newTemplate != null && !string.IsNullOrEmpty(newTemplate.SoftwareUuid))
+                if (newTemplate != null && newTemplate.Uuid != Guid.Empty)
                 {
-                    ServerAccessor.DeleteTemplate(newTemplate.SoftwareUuid);
+                    ServerAccessor.DeleteTemplate(newTemplate.Uuid);
                 }
 
                 // Errors that are not CommonException are wrapped as CommonException, so

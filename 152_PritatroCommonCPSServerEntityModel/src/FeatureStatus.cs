@@ -22,7 +22,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         ASTROActive,
         PendingActive,
         Registered,
-        ScheduledActivation
+        ScheduledActivation,
+        // A PCR radio's licence states (092).
+        Disabled,
+        Free,
+        Active
     }
 
     /// <summary>

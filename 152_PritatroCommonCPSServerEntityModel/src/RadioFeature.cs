@@ -33,7 +33,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public enum LicenseFrom
     {
         ByCFS,
-        FromRadioOrWeb
+        FromRadioOrWeb,
+        // A PCR licence assigned to a radio on the programming cable (091).
+        PhysicalProgrammingCable
     }
 
     /// <summary>

@@ -536,6 +536,14 @@ namespace Infragistics.Windows.DataPresenter
 
     public partial class DataPresenterBase
     {
+        /// <summary>
+        /// The rows of a presenter that has no data source.
+        /// </summary>
+        public ItemCollection DataItems
+        {
+            get { return Items; }
+        }
+
         public partial class SelectedItemHolder : IEnumerable<object>
         {
             private readonly SelectedRecordCollection records = new SelectedRecordCollection();

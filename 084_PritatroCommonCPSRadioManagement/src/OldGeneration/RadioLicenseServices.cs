@@ -267,12 +267,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Services
 
         protected abstract string SetTemplateName(string oldTemplateName);
     }
-}
 
-namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Utility
-{
     /// <summary>
-    /// The template work of the older licence screens.
+    /// The template work of the older licence screens (in the services' namespace, where the
+    /// current screens, whose Utility is another, don't see it).
     /// </summary>
     public static class Utility
     {

@@ -19,6 +19,8 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         NotInCluster,
         NotOnFile,
         ReadOnly,
+        // The older PCR licence screen (092)
+        Normal,
         UnKnown = Unknown,
     }
 
