@@ -5,21 +5,18 @@ using System.IO;
 using System.Linq;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.Common.CustomException;
-using Pritatro.Common.Logging;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Constants;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Exceptions;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services.EsnReader;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Utility;
-using Pritatro.CommonCPS.Server.CommonSoftwareLicense.Entity.RadioSoftwareLicense;
 using Pritatro.CommonCPS.Server.EntityModel;
-using Pritatro.CommonCPS.RadioManagement.ServerProxy;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using PcrEID = Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter.PcrRadioSoftwareLicense;
 using Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter;
-using Pritatro.CommonCPS.RMC.ResourceRepository;
-using Pritatro.CommonCPS.RadioManagement.Infrastructure.Client;
+using Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense.Services;
+using Pritatro.CommonCPS.ResourceRepository;
+using RMCExportInterface = Pritatro.CommonCPS.RadioManagement.SharedServices.RMCExportInterface;
 
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
 {
@@ -46,7 +43,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                                   SerialNumber = summary.SerialNumber,
                                   ModelNumber = summary.ModelNumber,
                                   FirmwareVersion = string.IsNullOrEmpty(summary.FirmwareVersion) ? string.Empty : summary.FirmwareVersion,
-                                  DeviceUuid = summary.DeviceUuid
+                                  DeviceUuid = summary.Uuid
                               };
             return license;
         }
@@ -94,7 +91,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                 var temp = theEIDDetail;
                 license = new PcrEID
                               {
-                                  AID = temp.AcitvationID,
+                                  AID = temp.ActivationID,
                                   Name = temp.FeatureNameTag,
 
                               };
@@ -138,17 +135,17 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                     template = ServerAccessor.GetTemplate(radio.WorkingCodeplug.TemplateUuid);
                     radio.WorkingCodeplug.Template = template;
                 }
-                template.File = ServerAccessor.GetFile(template.FileUuid);
+                template.RMFile = ServerAccessor.GetFile(template.FileUuid);
                 var fileContent = ServerAccessor.GetFileContent(template.FileUuid);
                 //write to disk first
-                radio.WorkingCodeplug.Template.File.Url = tempBinaryPath = WriteFile(fileContent);
+                radio.WorkingCodeplug.Template.RMFile.Url = tempBinaryPath = WriteFile(fileContent);
 
                 //then update file to the correct version
                 var upgradedTemplate = Utility.UpgradeFeaturesForPcrRadio(radio, requestList);
                 // Captured before reading so the finally block deletes the upgraded output as well
                 // as the input copy, even when ReadAllBytes throws.
-                tempFirmwarePath = upgradedTemplate.File.Url;
-                newTemplateContent = File.ReadAllBytes(upgradedTemplate.File.Url);
+                tempFirmwarePath = upgradedTemplate.RMFile.Url;
+                newTemplateContent = File.ReadAllBytes(upgradedTemplate.RMFile.Url);
             }
             finally
             {
@@ -201,7 +198,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
 
         protected override void UpdateLicenseToRMServer(Radio radio, List<RadioFeatureRequest> requestList, byte[] capacityResponse)
         {
-            ServerAccessor.SubmitRadioFeatures(radio.DeviceUuid, requestList, null, LicenseFrom.PhysicalProgrammingCable, capacityResponse);
+            ServerAccessor.SubmitRadioFeatures(radio.Uuid, requestList, null, LicenseFrom.PhysicalProgrammingCable, capacityResponse);
         }
 
         /// <summary>
@@ -222,16 +219,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
             // The as-cast yields null for a summary that isn't a MatrixRadioSummary, and the
             // initializer below dereferences it without a check, so callers must pass Matrix
             // summaries.
-            MatrixRadioSummary matrixRadioSummary = radioSummary as MatrixRadioSummary;
+            PCRRadioSummary matrixRadioSummary = radioSummary as PCRRadioSummary;
             PCRDevice device = new PCRDevice(null)
             {
                 ProductFamily = (ProductFamily?)(radioSummary.ProductFamily ?? null),
                 AccessoryIP = matrixRadioSummary.AccessoryIP,
                 CodeplugVersion = radioSummary.CodeplugVersion,
-                DeviceID = radioSummary.DeviceUuid,
+                DeviceID = radioSummary.Uuid,
                 Comments = radioSummary.Comments,
                 FirmwareVersion = radioSummary.FirmwareVersion,
-                JobName = radioSummary.JobName,
+                JobName = radioSummary.LastJobName,
                 ModelNumber = radioSummary.ModelNumber,
                 RadioAlias = radioSummary.RadioAlias,
                 RadioStatus = (RadioStatus)radioSummary.RadioStatus,
@@ -239,8 +236,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                 SerialNumber = radioSummary.SerialNumber,
                 TemplateName = radioSummary.TemplateName,
                 WorkingCodeplugUUID = radioSummary.WorkingCodeplugUuid,
-                RadioId = string.IsNullOrEmpty(radioSummary.WorkingCodeplugUuid) ? matrixRadioSummary.PlanningRadioId : matrixRadioSummary.RadioId,
-                CAI = string.IsNullOrEmpty(radioSummary.WorkingCodeplugUuid) ? matrixRadioSummary.PlanningCAI : matrixRadioSummary.CAI,
+                RadioId = radioSummary.WorkingCodeplugUuid == null ? matrixRadioSummary.PlanningRadioId : matrixRadioSummary.RadioId,
+                CAI = radioSummary.WorkingCodeplugUuid == null ? matrixRadioSummary.PlanningCAI : matrixRadioSummary.CAI,
                 CurentDeviceGroup = ParseGroupInfo(matrixRadioSummary),
             };
 
@@ -248,7 +245,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
             // both refer to the same object.
             if (radioSummary.ChangeIndicator != null)
             {
-                device.ChangeIndicator = (bool)matrixRadioSummary.ChangeIndicator;
+                device.ChangeIndicator = (int)matrixRadioSummary.ChangeIndicator;
             }
 
             if (radioSummary.CruncherStatus != null)
@@ -281,11 +278,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                     var parseResult = RMCExportInterface.GetInstance().ParsePcrCFSXmlString(xmlCFS);
                     if (parseResult.PcrCFSTable != null)
                     {
-                        pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Services.RMCExportToCPS.PcrCFSItem>(parseResult.PcrCFSTable);
+                        pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Infrastructure.Services.RMCExportToCPS.PcrCFSItem>(parseResult.PcrCFSTable);
                     }
                     else
                     {
-                        pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Services.RMCExportToCPS.PcrCFSItem>();
+                        pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Infrastructure.Services.RMCExportToCPS.PcrCFSItem>();
                     }
                     pcrDevice.LicensedFeaturesSummary = parseResult.AvailableCount.ToString();
                 }
@@ -293,7 +290,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                 {
                     // Every path leaves LicensedFeatureList non-null, so bindings never see a null
                     // collection.
-                    pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Services.RMCExportToCPS.PcrCFSItem>();
+                    pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Infrastructure.Services.RMCExportToCPS.PcrCFSItem>();
                     // For these three codes the exception text itself is shown; any other code is
                     // mapped to a message looked up by its error code.
                     if (ex.ErrorCode == CommonErrorCode.LicenseHasNoContent || ex.ErrorCode == CommonErrorCode.NoPcrLicense
@@ -312,7 +309,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
             {
                 // An empty or missing CFS means the radio carries no license data, shown as not
                 // applicable rather than as an error.
-                pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Services.RMCExportToCPS.PcrCFSItem>();
+                pcrDevice.LicensedFeatureList = new System.Collections.ObjectModel.ObservableCollection<Infrastructure.Services.RMCExportToCPS.PcrCFSItem>();
                 pcrDevice.LicensedFeaturesSummary = Resources.Not_Applicable;
             }
         }
@@ -324,7 +321,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
         public DeviceGroup ParseGroupInfo(Pritatro.CommonCPS.Server.EntityModel.RadioSummary radio)
         {
             DeviceGroup deviceGroup = null;
-            if (!string.IsNullOrEmpty(radio.GroupUuid))
+            if (radio.GroupUuid != null)
             {
                 deviceGroup = new DeviceGroup(null);
                 deviceGroup.Name = radio.GroupName;

@@ -9,6 +9,7 @@ using Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense.ViewModel
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
+using RMCExportInterface = Pritatro.CommonCPS.RadioManagement.SharedServices.RMCExportInterface;
 
 namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
 {

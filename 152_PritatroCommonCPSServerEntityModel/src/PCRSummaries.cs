@@ -63,6 +63,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public int? RadioId { get; set; }
 
+        /// <summary>
+        /// The ID and CAI planned for a radio that has no working codeplug yet (the older licence
+        /// screen, 091, shows them then).
+        /// </summary>
+        public int? PlanningRadioId { get; set; }
+
+        public int? PlanningCAI { get; set; }
+
         public string SubscriberIP { get; set; }
 
         public int? SubscriberPort { get; set; }

@@ -82,7 +82,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Models
 
         public RadioStatus RadioStatus { get; set; }
 
-        public bool ChangeIndicator { get; set; }
+        public int ChangeIndicator { get; set; }
 
         public CruncherStatus CruncherStatus { get; set; }
 
@@ -134,13 +134,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Models
     }
 
     /// <summary>
-    /// A firmware package a radio's codeplug can be moved to.
+    /// A firmware package a radio's codeplug can be moved to (PCR radios list none).
     /// </summary>
     public class Software
     {
-        public Guid SoftwareUuid { get; set; }
-
-        public string Version { get; set; }
     }
 }
 
