@@ -14,6 +14,8 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure.Server;
 using Pritatro.CommonCPS.RadioManagement.MasterDetailJob;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Models;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure.Services;
+using Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense;
+using Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense.ViewModels;
 using Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
@@ -24,8 +26,8 @@ using OldServerAccessor = Pritatro.CommonCPS.RadioManagement.Infrastructure.Serv
 namespace Tests
 {
     /// <summary>
-    /// The older job screen (131) and licence list (092) as MEF joins them, loading the job
-    /// containers and radio licences that the server stand-in, started in-process, keeps.
+    /// The older job screen (131) and licence screens (091, 092) as MEF joins them, against the
+    /// server stand-in started in-process and the licence server stand-in.
     /// </summary>
     public class RadioManagementOldScreensTests
     {
@@ -88,7 +90,7 @@ namespace Tests
             Pritatro.CommonCPS.RadioManagement.SharedServices.IServerAccessor accessor = ServerAccessor.GetInstance();
             Assert.True(accessor.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             KeyServerAccessor oldAccessor = new KeyServerAccessor(accessor);
-            RadioSummary radio = accessor.AddRadio(new Radio { SerialNumber = "PCR-7", ModelNumber = "M27QPR9JA7AN" });
+            RadioSummary radio = accessor.AddRadio(new APXRadio { SerialNumber = "SN-7", ModelNumber = "H98UCF9PW6AN" });
             oldAccessor.SubmitRadioFeatures(radio.Uuid, new List<RadioFeatureRequest> { new RadioFeatureRequest(3, FeatureStatus.Active), new RadioFeatureRequest(5, FeatureStatus.Free) }, null, LicenseFrom.PhysicalProgrammingCable, null);
 
             CompositionContainer container = new CompositionContainer(new TypeCatalog(typeof(PCRRadioLicenseService), typeof(PCRRadioLicenseProvider), typeof(PCRRadioLicenseContext),
@@ -103,7 +105,7 @@ namespace Tests
 
             RuntimeInfo.ActiveMainModule = MainModuleNames.RadioLicense;
             events.GetEvent<ActiveMainModuleChangedEvent>().Publish(MainModuleNames.RadioLicense);
-            List<PCRRadioLicense> licenses = context.ItemsSource.Where(l => l.SerialNumber == "PCR-7").ToList();
+            List<PCRRadioLicense> licenses = context.ItemsSource.Where(l => l.SerialNumber == "SN-7").ToList();
             Assert.Equal(new[] { "Active", "Free" }, licenses.Select(l => l.FeatureStatus));
             Assert.All(licenses, l => Assert.Equal(radio.Uuid, l.DeviceUuid));
 
@@ -113,6 +115,40 @@ namespace Tests
             viewModel.ExitEditMode(edited, "Comments");
             events.GetEvent<ActiveMainModuleChangedEvent>().Publish(MainModuleNames.RadioLicense);
             Assert.Equal("spare radio", context.ItemsSource.Single(l => l.RadioLicenseUuid == edited.RadioLicenseUuid).Comments);
+        }
+        [Fact]
+        public void PcrLicenseAssignmentTellsTheViewOfAnEntitlementIdTheLicenseServerRefuses()
+        {
+            CompositionContainer container = new CompositionContainer(new TypeCatalog(typeof(PCRManageRadioLicenseService), typeof(PCRManageRadioLicenseProvider), typeof(PCRManageRadioLicenseContext),
+                typeof(PCRManageRadioLicenseViewModel), typeof(PCRValidationService), typeof(PCRRadioLicenseService)));
+            EventAggregator events = new EventAggregator();
+            DialogsShown dialogs = new DialogsShown();
+            container.ComposeExportedValue<IEventAggregator>(events);
+            container.ComposeExportedValue<IRegionManager>(new RegionManager());
+            container.ComposeExportedValue<OldServerAccessor>(new KeyServerAccessor(ServerAccessor.GetInstance()));
+            container.ComposeExportedValue(CommandProxy.GetInstance());
+            container.ComposeExportedValue<ISystemDialogService>(dialogs);
+            container.ComposeExportedValue<IPCRRadioLicenseRecoverService>(dialogs);
+            IPCRManageRadioLicenseViewModel viewModel = container.GetExportedValue<IPCRManageRadioLicenseViewModel>();
+            IPCRManageRadioLicenseContext context = (IPCRManageRadioLicenseContext)viewModel.Context;
+            string refused = null;
+            events.GetEvent<ValidateEIDFailedEvent>().Subscribe(eid => refused = eid);
+
+            context.EID = " EID-0001 ";
+            viewModel.Query();
+            Assert.Equal("EID-0001", refused);
+            Assert.Empty(context.EIDDetailList);
+            Assert.Empty(context.AvailableDeviceList);
+            Assert.Single(dialogs.Notifications);
+        }
+
+        private class DialogsShown : ISystemDialogService, IPCRRadioLicenseRecoverService
+        {
+            public List<string> Notifications { get; } = new List<string>();
+
+            public bool ShowConfirmation(string content, string title) => false;
+
+            public void ShowNotification(string content, string title) => Notifications.Add(content);
         }
     }
 }

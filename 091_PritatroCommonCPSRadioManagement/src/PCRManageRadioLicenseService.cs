@@ -216,8 +216,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
         #region Convert to Model
         public override DeviceBase ConvertRadioSummaryToDevice(Pritatro.CommonCPS.Server.EntityModel.RadioSummary radioSummary)
         {
-            // The as-cast yields null for a summary that isn't a MatrixRadioSummary, and the
-            // initializer below dereferences it without a check, so callers must pass Matrix
+            // The as-cast yields null for a summary that isn't a PCRRadioSummary, and the
+            // initializer below dereferences it without a check, so callers must pass PCR
             // summaries.
             PCRRadioSummary matrixRadioSummary = radioSummary as PCRRadioSummary;
             PCRDevice device = new PCRDevice(null)
@@ -241,7 +241,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRManageRadioLicense
                 CurentDeviceGroup = ParseGroupInfo(matrixRadioSummary),
             };
 
-            // The null check is on the base summary but the value is read from the Matrix summary;
+            // The null check is on the base summary but the value is read from the PCR summary;
             // both refer to the same object.
             if (radioSummary.ChangeIndicator != null)
             {

@@ -208,7 +208,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
                 {
                     Radio radio = ServerAccessor.GetRadioBySerialNumber(feature.Key);
                     // Work goes ahead only when the radio status is not Normal and it has no
-                    // failed, queued, started or cancelled job; any other radio is skipped with a
+                    // failed, queued, in-progress or cancelled job; any other radio is skipped with a
                     // message.
                     if (!(radio.RadioStatus != RadioStatus.Normal &&
                         (radio.LastJob == null || (radio.LastJob.JobStatus != JobStatus.Failed &&

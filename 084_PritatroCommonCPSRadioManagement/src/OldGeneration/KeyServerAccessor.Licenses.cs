@@ -98,8 +98,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Server
             return templateUuid.HasValue ? serverAccessor.GetTemplate(templateUuid.Value, true) : null;
         }
 
+        /// <summary>
+        /// Kept as a new template, under a new Uuid.
+        /// </summary>
         public Template AddTemplate(Template template)
         {
+            template.Uuid = Guid.Empty;
             return serverAccessor.GetTemplate(serverAccessor.SaveTemplate(template, new ValidateEntitySet()).Uuid, true);
         }
 

@@ -215,7 +215,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Services
 
             Template template = radio.WorkingCodeplug.Template;
             RMFile file = ServerAccessor.AddFileContent(newTemplateContent);
-            template.Uuid = Guid.Empty;
             template.Name = SetTemplateName(template.Name);
             template.RMFile = file;
             template.FileUuid = file.Uuid;
