@@ -329,6 +329,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
 
         void Query();
 
+        void ClearAll();
+
         void AddDevices();
 
         void RemoveDevices();
@@ -355,8 +357,32 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
             : base(context, eventAggregator, regionManager, service)
         {
             eventAggregator.GetEvent<ActiveMainModuleChangedEvent>().Subscribe(ActiveMainModuleChanged);
+            QueryCommand = new DelegateCommand(Query);
+            ClearAllCommand = new DelegateCommand(ClearAll);
+            AddCommand = new DelegateCommand(AddDevices);
+            RemoveCommand = new DelegateCommand(RemoveDevices);
+            AddAllCommand = new DelegateCommand(AddAllDevices);
+            RemoveAllCommand = new DelegateCommand(RemoveAllDevices);
+            SubmitCommand = new DelegateCommand(Submit);
             context.AvailableDeviceList.PageLoaded += (sender, e) => eventAggregator.GetEvent<PostPagedRadioLicenseAvailableDevicesLoadedEvent>().Publish(e.PageLoadedReason);
         }
+
+        /// <summary>
+        /// The view's buttons.
+        /// </summary>
+        public DelegateCommand QueryCommand { get; private set; }
+
+        public DelegateCommand ClearAllCommand { get; private set; }
+
+        public DelegateCommand AddCommand { get; private set; }
+
+        public DelegateCommand RemoveCommand { get; private set; }
+
+        public DelegateCommand AddAllCommand { get; private set; }
+
+        public DelegateCommand RemoveAllCommand { get; private set; }
+
+        public DelegateCommand SubmitCommand { get; private set; }
 
         private IManageRadioLicenseContext<TDetail, TLicense> LicenseContext
         {
@@ -375,10 +401,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
 
         private void ActiveMainModuleChanged(string activeMainModule)
         {
-            if (activeMainModule != MainModuleNames.ManageRadioLicense)
+            if (activeMainModule == MainModuleNames.ManageRadioLicense)
             {
-                return;
+                ClearAll();
             }
+        }
+
+        /// <summary>
+        /// Starts again: no entitlement ID, licence, or radio.
+        /// </summary>
+        public void ClearAll()
+        {
+            LicenseContext.EID = null;
             LicenseContext.EIDDetailList.Clear();
             LicenseContext.SelectedDeviceList.Clear();
             LicenseContext.HighlightedAvailableDeviceList.Clear();
