@@ -39,7 +39,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRRadioLicense
             // A new PCRRadioLicense is used so that the snapshot does not share state with the row
             // being edited.
             this.oldValue = new PCRRadioLicense();            
-            this.oldValue.Copy(ArgArray[0] as RadioLicenseBase);
+            this.oldValue.CopyFrom(ArgArray[0] as RadioLicenseBase);
         }
         #endregion DoEnterEditMode
     }

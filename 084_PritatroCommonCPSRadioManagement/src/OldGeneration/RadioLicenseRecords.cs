@@ -23,17 +23,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Models
             get { return comments; }
             set { comments = value; RaisePropertyChanged("Comments"); }
         }
-
-        /// <summary>
-        /// Takes every value of the other licence, its comments and kept summary included.
-        /// </summary>
-        public virtual void Copy(RadioLicenseBase other)
-        {
-            CopyFrom(other);
-            RawData = other.RawData;
-            RadioLicenseUuid = other.RadioLicenseUuid;
-            Comments = other.Comments;
-        }
     }
 
     public class PCRRadioLicense : RadioLicenseBase

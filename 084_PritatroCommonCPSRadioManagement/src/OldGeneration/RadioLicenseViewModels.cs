@@ -238,7 +238,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
             {
                 if (oldValue != null)
                 {
-                    record.Copy(oldValue);
+                    record.CopyFrom(oldValue);
                 }
                 LicenseService.DialogService.ShowNotification(error, Resources.Validator_MessageBox_Caption);
             }
