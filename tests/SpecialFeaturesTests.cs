@@ -15,8 +15,16 @@ using SpecialFeatures.VoiceAnnouncements.List;
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
+using Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu;
+using Pritatro.Common.Communication.Pba;
+using Pritatro.Common.CustomException;
+using SpecialFeatures.RadioLanguagePack;
 using ZalraTia;
 using SpecialFeatures.Flashport.FlashRadio;
+using SpecialFeatures.Comms;
+using SpecialFeatures.Security;
+using KeyType = ASK.Interface.KeyType;
+using CommonASK;
 using SpecialFeatures.UCL.CallListUpdate;
 using Xunit;
 
@@ -201,6 +209,82 @@ namespace Tests
             Assert.Equal(ACPMotVoiceAnnouncementFileClass.LoadFromFile(mva).VoiceDurationMS, added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration());
             Assert.NotEqual(0u, added.General.VoiceAnnouncementFileHashcode_A24563.Value);
             Assert.Equal(added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration(), list.CumulativeMax);
+        }
+
+        [Fact]
+        public void RadioWriteIsRefusedWithoutTheOwnersKeyOrWithASpecialKeyNotAttached()
+        {
+            // A codeplug with ASK protection (QA01648) that drops the ASK requirement of a radio
+            // whose owner is system 0x1A1: the write needs that system's key.
+            FeatureManager.NewDocument(typeof(RadioInformation).Assembly);
+            RadioInformation info = (RadioInformation)FeatureManager.GetFeature(FeatureID.RadioInformation)[0];
+            string model = info.General.RadInfoGeneralModelNumber_A8539Value;
+            ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, model);
+            info.Labtool.RadInfoLabtoolQA01648ASKEnable_A37150Value = true;
+            string flashcode = null;
+            FlashcodeGenerator.CalculateFlashcode(ref flashcode, model);
+            info.FLASHport.RadInfoFLASHportFLASHcode_A8132Value = flashcode;
+            RadioWide wide = (RadioWide)FeatureManager.GetFeature(FeatureID.RadioWide)[0];
+            wide.General.RadWideGeneralASKRequired_A37152Value = false;
+            wide.General.RadWideGeneralOwnerAdvancedKeyType_A38663Value = 0;
+            wide.General.RadWideGeneralOwnerSystemID_A37153Value = 0x1A1;
+            RadioSecurityData radio = new RadioSecurityData(ProtectionOption.HARDWARE, 0, 0x1A1, 0, true, false, false);
+            RadioManagementLocalServiceTests.UiThreadHere();
+            System.Windows.Application.Current.Properties["CommandLineCPS"] = false;
+            SystemKeyHelper.SetTestMode(true);
+            try
+            {
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                string message;
+                Assert.False(RadioAccessValidator.RadioWriteSecurityCheck(COMMS_OP.USB_READ_WRITE, radio, null, null, out message));
+                Assert.Equal(AppResources.Permission_Denied_Incompatible_RaCp_SK_Protection + AppResources.Advanced_System_key_of_the_Radio_Owner_System_ID_must_be_loaded_and_attached, message);
+
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(KeyType.SPECIAL_KEY, 7) }, false, false);
+                Assert.False(RadioAccessValidator.RadioWriteSecurityCheck(COMMS_OP.USB_READ_WRITE, radio, null, null, out message));
+                Assert.Equal(AppResources.Permission_Denied_Attach_FTR_DEPOT_Key, message);
+
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(KeyType.SYSTEM_KEY, 0x1A1) }, false, false);
+                Assert.True(RadioAccessValidator.RadioWriteSecurityCheck(COMMS_OP.USB_READ_WRITE, radio, null, null, out message));
+                Assert.Null(message);
+            }
+            finally
+            {
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                SystemKeyHelper.SetTestMode(false);
+            }
+        }
+
+        [Fact]
+        public void LanguagePackWrittenWithTheCodeplugIsTheNewestTheRadioFirmwareTakes()
+        {
+            // The codeplug's display language names the pack files; the last of them (by name) whose
+            // compatible version the radio's firmware reaches goes with the write, and a firmware that
+            // no pack fits is told to upgrade.
+            FeatureManager.NewDocument(typeof(DisplayAndMenu).Assembly);
+            ((DisplayAndMenu)FeatureManager.GetFeature(FeatureId.DisplayAndMenu)[0]).Advanced.DispMenuAdvancedLanguageSelection_A8386Value = (int)LanguageIndex.Spanish;
+            string folder = LanguagePackHelper.LanguagePackFolderPath;
+            Directory.CreateDirectory(folder);
+            try
+            {
+                foreach (string release in new[] { "08", "10" })
+                {
+                    File.WriteAllText(Path.Combine(folder, "Spanish_R" + release + ".lpk"), "<lpack><idtag><id>es-es</id><compatibleVersion>" + int.Parse(release) + ".0.0</compatibleVersion><compatibleReleaseTagVersion>R" + release + ".00.00</compatibleReleaseTagVersion></idtag></lpack>");
+                }
+                string stat = null;
+                Assert.True(LanguagePackHelper.IsFirmwareLPCompatible("R09.01.00", ref stat, (int)LanguageIndex.Spanish, true));
+
+                LanguagePackData data = LanguagePackHelper.BuildWriteLanguageData("R09.01.00", false);
+                Assert.Equal(Path.Combine(folder, "Spanish_R08.lpk"), ((AstroFilePackInfo)data.LanguagePacks.Single()).sourceFilePath);
+
+                File.Delete(Path.Combine(folder, "Spanish_R08.lpk"));
+                CommonException refused = Assert.Throws<CommonException>(() => LanguagePackHelper.BuildWriteLanguageData("R09.01.00", false));
+                Assert.Equal(AppResources.LP_Radio_display_Language_Not_Supported_Upgrade_FW, refused.Message);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
     }
 }

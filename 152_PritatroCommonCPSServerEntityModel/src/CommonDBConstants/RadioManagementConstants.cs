@@ -154,12 +154,17 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         PCII,
         Subscriber,
         Direct,
+        // The trunked system kinds 142's access validator tells apart
+        Astro,
+        Astro25,
+        AnalogTrunking,
     }
 
     public enum AppLicenseType
     {
         None,
-        Software
+        Software,
+        RDLocalization
     }
 
     /// <summary>
