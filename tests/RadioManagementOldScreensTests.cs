@@ -21,6 +21,7 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
+using OldPCRValidationService = Pritatro.CommonCPS.RadioManagement.Infrastructure.Services.PCRValidationService;
 using OldServerAccessor = Pritatro.CommonCPS.RadioManagement.Infrastructure.Server.IServerAccessor;
 
 namespace Tests
@@ -94,7 +95,7 @@ namespace Tests
             oldAccessor.SubmitRadioFeatures(radio.Uuid, new List<RadioFeatureRequest> { new RadioFeatureRequest(3, FeatureStatus.Active), new RadioFeatureRequest(5, FeatureStatus.Free) }, null, LicenseFrom.PhysicalProgrammingCable, null);
 
             CompositionContainer container = new CompositionContainer(new TypeCatalog(typeof(PCRRadioLicenseService), typeof(PCRRadioLicenseProvider), typeof(PCRRadioLicenseContext),
-                typeof(PCRRadioLicenseViewModel), typeof(PCRValidationService), typeof(SystemDialogService)));
+                typeof(PCRRadioLicenseViewModel), typeof(OldPCRValidationService), typeof(SystemDialogService)));
             EventAggregator events = new EventAggregator();
             container.ComposeExportedValue<IEventAggregator>(events);
             container.ComposeExportedValue<IRegionManager>(new RegionManager());
@@ -120,7 +121,7 @@ namespace Tests
         public void PcrLicenseAssignmentTellsTheViewOfAnEntitlementIdTheLicenseServerRefuses()
         {
             CompositionContainer container = new CompositionContainer(new TypeCatalog(typeof(PCRManageRadioLicenseService), typeof(PCRManageRadioLicenseProvider), typeof(PCRManageRadioLicenseContext),
-                typeof(PCRManageRadioLicenseViewModel), typeof(PCRValidationService), typeof(PCRRadioLicenseService)));
+                typeof(PCRManageRadioLicenseViewModel), typeof(OldPCRValidationService), typeof(PCRRadioLicenseService)));
             EventAggregator events = new EventAggregator();
             DialogsShown dialogs = new DialogsShown();
             container.ComposeExportedValue<IEventAggregator>(events);
