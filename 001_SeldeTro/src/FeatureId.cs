@@ -100,6 +100,15 @@ namespace SeldeTro
     /// <summary>
     /// Feature ids read through these names
     /// </summary>
+    public static class CoreFeatureIDs
+    {
+        public const int F_2045_RADIO_WIDE_FEATURE = 2045;
+        public const int F_2049_RADIO_INFORMATION_FEATURE = 2049;
+    }
+
+    /// <summary>
+    /// Feature ids read through these names
+    /// </summary>
     public static class AcgFeatureID
     {
         public const int SecureWide = 2021;
