@@ -24,4 +24,19 @@ namespace CommonUtility
             return BitConverter.ToString(hash, 0, length).Replace("-", string.Empty);
         }
     }
+
+    /// <summary>
+    /// The key of a radio that asks for none by identity: one whose codeplug holds no read/write
+    /// password keeps its default key, the codeplug's default (32 zero digits).
+    /// </summary>
+    public static class TlsPskUtility
+    {
+        public const string DefaultPsk = "00000000000000000000000000000000";
+
+        public static bool TryGetDefaultPsk(string pskId, out string psk)
+        {
+            psk = string.IsNullOrEmpty(pskId) ? DefaultPsk : null;
+            return psk != null;
+        }
+    }
 }

@@ -43,6 +43,8 @@ namespace SpecialFeatures.Comms
 
         bool? SwitchCodeplug(int codeplugIndex);
 
+        bool? DeleteCodeplug(int codeplugIndex);
+
         bool? ValidateCodeplugIndex(int codeplugIndex);
 
         bool APRadioReset(RadioParams currentRadioParams);

@@ -225,6 +225,12 @@ namespace SpecialFeatures.Comms
             return null;
         }
 
+        /// <summary>The radio holds one codeplug: there is none to delete.</summary>
+        public bool? DeleteCodeplug(int codeplugIndex)
+        {
+            return null;
+        }
+
         public bool? ValidateCodeplugIndex(int codeplugIndex)
         {
             return null;

@@ -1,4 +1,5 @@
 using Pritatro.Acp.PackUnpack.Ish;
+using Codeplug = BL.Compile.Core.Ish.Codeplug;
 namespace SpecialFeatures.MultiCodeplug
 {
     public delegate Codeplug GenerateCodeplugDelegate(string modelNumber, string flashCode);
