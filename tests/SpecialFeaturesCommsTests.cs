@@ -7,9 +7,12 @@ using AcpBusinessLayer;
 using CommonResources;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
+using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using RadioStandIn;
 using SeldeTro;
 using SpecialFeatures.Comms;
+using SpecialFeatures.ReadWritePassword;
+using SpecialFeatures.ReadWriteTlsPsk;
 using Xunit;
 
 namespace Tests
@@ -178,6 +181,34 @@ namespace Tests
                 Assert.True(comms.BlockRadioWrite(COMMS_OP.USB_READ_WRITE, null));
             }
             Assert.Contains(index == 20 ? AppResources.The_radio_being_written_to_is_INHIBITED : AppResources.PCI_Compatibility_Error_For_Clone_Write_Radio, status);
+        }
+
+        /// <summary>
+        /// The TLS key the codeplug takes from its read/write password, as a flash upgrade sets
+        /// it from the encrypted password it holds, is the one the password dialog sets from the
+        /// password typed; the dialog's "disable all" puts the default key back.
+        /// </summary>
+        [Fact]
+        public void CodeplugPasswordGivesTheTlsKeyOfTheTypedPassword()
+        {
+            NewCodeplug();
+            RadioWide radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
+            string defaultKey = radioWide.General.RadWideGeneralTlsPsk_44841Value;
+            radioWide.Labtool.RadWideLabtoolRadioPassword_A8837.SetValue(new ReadWriteUtil().encryptMesg("radio1"));
+            ReadWriteTlsPskHelper.SetTlsPskFromCodeplugPassword();
+            Assert.Equal(defaultKey, radioWide.General.RadWideGeneralTlsPsk_44841Value);
+
+            radioWide.Labtool.RadWideLabtoolRadioWritePasswordEnable_A8889.SetValue(true);
+            ReadWriteTlsPskHelper.SetTlsPskFromCodeplugPassword();
+            string codeplugKey = radioWide.General.RadWideGeneralTlsPsk_44841Value;
+            Assert.NotEqual(defaultKey, codeplugKey);
+            Assert.Equal(32, codeplugKey.Length);
+
+            ReadWriteTlsPskHelper helper = new ReadWriteTlsPskHelper();
+            helper.ResetTlsPskFields();
+            Assert.Equal(defaultKey, radioWide.General.RadWideGeneralTlsPsk_44841Value);
+            helper.SetTlsPskHashInCodeplug("radio1");
+            Assert.Equal(codeplugKey, radioWide.General.RadWideGeneralTlsPsk_44841Value);
         }
 
         public void Dispose()
