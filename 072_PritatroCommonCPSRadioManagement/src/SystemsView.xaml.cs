@@ -6,6 +6,7 @@ using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Infragistics.Windows.DataPresenter;
+using FieldCollection = Infragistics.Windows.DataPresenter.FieldCollection;
 using Pritatro.CommonCPS.RadioManagement.Controls;
 
 namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem

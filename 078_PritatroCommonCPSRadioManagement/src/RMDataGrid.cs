@@ -302,6 +302,45 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                                         typeof(RMDataGrid),
                                         new FrameworkPropertyMetadata(false));
 
+        /// <summary>
+        /// SelectedPropName Dependency Property: the items' bool property that follows whether their record is selected
+        /// </summary>
+        public static readonly DependencyProperty SelectedPropNameProperty =
+            DependencyProperty.Register("SelectedPropName", typeof(string), typeof(RMDataGrid));
+
+        /// <summary>
+        /// FixedFieldItemsSource Dependency Property: the names of the fields that stay shown
+        /// </summary>
+        public static readonly DependencyProperty FixedFieldItemsSourceProperty =
+            DependencyProperty.Register("FixedFieldItemsSource", typeof(System.Collections.IEnumerable), typeof(RMDataGrid));
+
+        /// <summary>
+        /// ColumnContextMenuItemsSource Dependency Property: the names of the fields that the column menu shows or hides
+        /// </summary>
+        public static readonly DependencyProperty ColumnContextMenuItemsSourceProperty =
+            DependencyProperty.Register("ColumnContextMenuItemsSource", typeof(System.Collections.IEnumerable), typeof(RMDataGrid));
+
+        /// <summary>
+        /// GridViewMenuItemsSource Dependency Property: the items of the grid's context menu
+        /// </summary>
+        public static readonly DependencyProperty GridViewMenuItemsSourceProperty =
+            DependencyProperty.Register("GridViewMenuItemsSource",
+                                        typeof(System.Collections.IEnumerable),
+                                        typeof(RMDataGrid),
+                                        new FrameworkPropertyMetadata(null, (d, e) => ((RMDataGrid)d).ContextMenu = e.NewValue == null ? null : new ContextMenu { ItemsSource = (System.Collections.IEnumerable)e.NewValue }));
+
+        /// <summary>
+        /// FieldLayoutsViewSource Dependency Property: the name of the column source of the grid's field layouts
+        /// </summary>
+        public static readonly DependencyProperty FieldLayoutsViewSourceProperty =
+            DependencyProperty.Register("FieldLayoutsViewSource", typeof(string), typeof(RMDataGrid));
+
+        /// <summary>
+        /// GridViewType Dependency Property: the kind of rows the grid shows
+        /// </summary>
+        public static readonly DependencyProperty GridViewTypeProperty =
+            DependencyProperty.Register("GridViewType", typeof(string), typeof(RMDataGrid));
+
         #endregion
 
         #endregion
@@ -341,6 +380,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             this.FieldChooserOpening += this.RMDataGrid_FieldChooserOpening;
             this.ExecutingCommand += this.RMDataGrid_ExecutingCommand;
             this.Loaded += this.RMDataGrid_Loaded;
+            this.SelectedItemsChanged += this.RMDataGrid_SelectedItemsChanged;
+            this.PreviewMouseRightButtonUp += this.RMDataGrid_PreviewMouseRightButtonUp;
             // The behavior is attached in code, so every instance gets it without any markup.
             RmDataGridBehavior rmDataGridBehavior = new RmDataGridBehavior();
             Interaction.GetBehaviors(this).Add(rmDataGridBehavior);
@@ -411,8 +452,67 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             }
         }
 
+        /// <summary>
+        /// Sets the SelectedPropName property of each record's item to whether the record is selected.
+        /// </summary>
+        private void RMDataGrid_SelectedItemsChanged(object sender, SelectedItemsChangedEventArgs e)
+        {
+            if (string.IsNullOrEmpty(this.SelectedPropName))
+            {
+                return;
+            }
+
+            foreach (DataRecord record in this.Records.OfType<DataRecord>())
+            {
+                PropertyInfo property = record.DataItem?.GetType().GetProperty(this.SelectedPropName);
+                if (property != null && property.CanWrite && property.PropertyType == typeof(bool))
+                {
+                    property.SetValue(record.DataItem, record.IsSelected, null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A right click on a column label opens the column menu: a check for each field that
+        /// ColumnContextMenuItemsSource names, which shows or hides it.
+        /// </summary>
+        private void RMDataGrid_PreviewMouseRightButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            var label = Utilities.GetAncestorFromType(e.OriginalSource as DependencyObject, typeof(LabelPresenter), true) as LabelPresenter;
+            if (label == null || this.ColumnContextMenuItemsSource == null || this.FieldLayouts.Count == 0)
+            {
+                return;
+            }
+
+            ContextMenu menu = new ContextMenu();
+            foreach (object name in this.ColumnContextMenuItemsSource)
+            {
+                Field field = this.FieldLayouts[0].Fields[name.ToString()];
+                if (field != null)
+                {
+                    MenuItem item = new MenuItem { Header = field.Label ?? field.Name, IsCheckable = true, IsChecked = field.Visibility == Visibility.Visible };
+                    item.Click += (s, a) => field.Visibility = item.IsChecked ? Visibility.Visible : Visibility.Collapsed;
+                    menu.Items.Add(item);
+                }
+            }
+
+            label.ContextMenu = menu;
+            menu.IsOpen = true;
+            e.Handled = true;
+        }
+
         private void RMDataGrid_FieldChooserOpening(object sender, FieldChooserOpeningEventArgs e)
         {
+            // The fixed fields stay shown, so the chooser does not offer them.
+            foreach (object name in this.FixedFieldItemsSource ?? new object[0])
+            {
+                Field field = this.FieldLayouts.Count == 0 ? null : this.FieldLayouts[0].Fields[name.ToString()];
+                if (field != null)
+                {
+                    field.Settings.AllowHiding = AllowFieldHiding.Never;
+                }
+            }
+
             e.ToolWindow.Title = RmResources.RMC_Title_FieldChooser;
             e.ToolWindow.FlowDirection = Thread.CurrentThread.CurrentUICulture.TextInfo.IsRightToLeft ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
             // The window opens 15 pixels below and 5 to the right of the pointer, in screen
@@ -1090,6 +1190,60 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         {
             get => (bool)this.GetValue(IsLoadingItemsFromViewCacheProperty);
             set => this.SetValue(IsLoadingItemsFromViewCacheProperty, value);
+        }
+
+        /// <summary>
+        /// Gets or sets the items' bool property that follows whether their record is selected.
+        /// </summary>
+        public string SelectedPropName
+        {
+            get => (string)this.GetValue(SelectedPropNameProperty);
+            set => this.SetValue(SelectedPropNameProperty, value);
+        }
+
+        /// <summary>
+        /// Gets or sets the names of the fields that stay shown.
+        /// </summary>
+        public System.Collections.IEnumerable FixedFieldItemsSource
+        {
+            get => (System.Collections.IEnumerable)this.GetValue(FixedFieldItemsSourceProperty);
+            set => this.SetValue(FixedFieldItemsSourceProperty, value);
+        }
+
+        /// <summary>
+        /// Gets or sets the names of the fields that the column menu shows or hides.
+        /// </summary>
+        public System.Collections.IEnumerable ColumnContextMenuItemsSource
+        {
+            get => (System.Collections.IEnumerable)this.GetValue(ColumnContextMenuItemsSourceProperty);
+            set => this.SetValue(ColumnContextMenuItemsSourceProperty, value);
+        }
+
+        /// <summary>
+        /// Gets or sets the items of the grid's context menu.
+        /// </summary>
+        public System.Collections.IEnumerable GridViewMenuItemsSource
+        {
+            get => (System.Collections.IEnumerable)this.GetValue(GridViewMenuItemsSourceProperty);
+            set => this.SetValue(GridViewMenuItemsSourceProperty, value);
+        }
+
+        /// <summary>
+        /// Gets or sets the name of the column source of the grid's field layouts.
+        /// </summary>
+        public string FieldLayoutsViewSource
+        {
+            get => (string)this.GetValue(FieldLayoutsViewSourceProperty);
+            set => this.SetValue(FieldLayoutsViewSourceProperty, value);
+        }
+
+        /// <summary>
+        /// Gets or sets the kind of rows the grid shows.
+        /// </summary>
+        public string GridViewType
+        {
+            get => (string)this.GetValue(GridViewTypeProperty);
+            set => this.SetValue(GridViewTypeProperty, value);
         }
 
         #endregion

@@ -95,6 +95,21 @@ namespace Infragistics.Windows.DataPresenter
                 cell.SetValue(CellValuePresenter.FieldProperty, field);
                 cell.SetBinding(CellValuePresenter.ValueProperty, field.CellBinding());
                 cell.SetBinding(CellValuePresenter.RecordProperty, new Binding());
+                // A template field draws its display template over the record's item, an image
+                // field its value as an image.
+                TemplateField templateField = field as TemplateField;
+                if (templateField != null && templateField.DisplayTemplate != null)
+                {
+                    cell.SetBinding(ContentControl.ContentProperty, new Binding());
+                    cell.SetValue(ContentControl.ContentTemplateProperty, templateField.DisplayTemplate);
+                }
+                else if (field is ImageField)
+                {
+                    FrameworkElementFactory image = new FrameworkElementFactory(typeof(Image));
+                    image.SetBinding(Image.SourceProperty, new Binding());
+                    cell.SetBinding(ContentControl.ContentProperty, field.CellBinding());
+                    cell.SetValue(ContentControl.ContentTemplateProperty, new DataTemplate { VisualTree = image });
+                }
                 Style cellStyle = field.Settings.CellValuePresenterStyle ?? FieldSettings.CellValuePresenterStyle;
                 if (cellStyle != null)
                 {
@@ -224,6 +239,7 @@ namespace Infragistics.Windows.DataPresenter
 
         public string Label { get; set; }
 
+        [TypeConverter(typeof(LengthConverter))]
         public double Width { get; set; }
 
         /// <summary>
@@ -261,6 +277,30 @@ namespace Infragistics.Windows.DataPresenter
             get { return bindingPath; }
             set { bindingPath = value; }
         }
+    }
+
+    /// <summary>
+    /// A column whose cells draw <see cref="DisplayTemplate"/> over the record's item.
+    /// </summary>
+    public class TemplateField : Field
+    {
+        public DataTemplate DisplayTemplate { get; set; }
+    }
+
+    /// <summary>
+    /// A column whose cells draw their value as an image.
+    /// </summary>
+    public class ImageField : Field
+    {
+        /// <summary>
+        /// The column version whose selection the value holds.
+        /// </summary>
+        public string ValueContainsSelectedColumnVersion { get; set; }
+
+        /// <summary>
+        /// Whether a copy to the clipboard leaves the column out.
+        /// </summary>
+        public bool ClipboardSkipColumn { get; set; }
     }
 
     /// <summary>

@@ -122,6 +122,21 @@ namespace Infragistics.Windows.DataPresenter
         public bool IsScrollTipField { get; set; }
 
         /// <summary>
+        /// The field's name, as the template and image fields give it.
+        /// </summary>
+        public string Key
+        {
+            get { return Name; }
+            set { Name = value; }
+        }
+
+        public bool? AllowRecordFiltering { get; set; }
+
+        public double CellMinWidth { get; set; }
+
+        public double CellMinHeight { get; set; }
+
+        /// <summary>
         /// The layout, as an object: records, cells and fields load under Mono.
         /// </summary>
         internal object OwnerLayout;
@@ -191,6 +206,8 @@ namespace Infragistics.Windows.DataPresenter
         public string ParentFieldLayoutKey { get; set; }
 
         public string ParentFieldName { get; set; }
+
+        public string Description { get; set; }
     }
 
     public struct FieldPosition
