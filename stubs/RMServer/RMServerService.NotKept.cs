@@ -88,7 +88,6 @@ namespace RMServer
         int IRMServer.GetAPXOtarProfilesCount(Guid? groupUuid, bool flag) => throw NotKept();
         IList<APXOtarProfileInfoDTO> IRMServer.GetAPXOtarProfilesInfo(Guid? groupUUID, int startIndex, int count) => throw NotKept();
         int IRMServer.GetAPXOtarProfilesInfoCount(Guid? groupUuid) => throw NotKept();
-        int IRMServer.GetAPXRadioSystemsCount(Guid? groupUuid) => throw NotKept();
         List<ASTROFirmware> IRMServer.GetAstroAmpFirmwares(AstroAmpFirmwareQuery query) => throw NotKept();
         int IRMServer.GetAvailableCMSCForPurchaseCount(Guid? groupUUID, RadioFeatureFilter filter, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
         int IRMServer.GetAvailableRadioForPurchaseCount(Guid? groupUUID, RadioFeatureFilter filter, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
@@ -174,7 +173,6 @@ namespace RMServer
         bool IRMServer.IsFirmwareVersionModified(List<string> radioSerialNumbers) => throw NotKept();
         bool IRMServer.IsSessionOutOfTime(string templateID) => throw NotKept();
         IList<APXDataProfileSummary> IRMServer.ListAPXDataProfiles(Guid? groupUUID, int startIndex, int count, bool flag) => throw NotKept();
-        IList<APXSystemInfoSummary> IRMServer.ListAPXRadioSystems(Guid? groupUUID, int startIndex, int count) => throw NotKept();
         List<ASTROPackage> IRMServer.ListASTROPackagesByCompatibleVersion(string compatibleVersion) => throw NotKept();
         List<ASTROPackage> IRMServer.ListASTROPackagesByTargetModelVersion(PackageType packageType, string targetModel, string packageVersion, bool isFreon, bool isEqual) => throw NotKept();
         IList<APXRadioSystemSummary> IRMServer.ListAllDuplicateRadioSystems(Guid? groupUUID, int startIndex, int count, bool flag, ProductFamily productFamily) => throw NotKept();
