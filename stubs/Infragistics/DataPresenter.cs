@@ -110,6 +110,10 @@ namespace Infragistics.Windows.DataPresenter
                     cell.SetBinding(ContentControl.ContentProperty, field.CellBinding());
                     cell.SetValue(ContentControl.ContentTemplateProperty, new DataTemplate { VisualTree = image });
                 }
+                if (field.CellMinHeight > 0)
+                {
+                    cell.SetValue(FrameworkElement.MinHeightProperty, field.CellMinHeight);
+                }
                 Style cellStyle = field.Settings.CellValuePresenterStyle ?? FieldSettings.CellValuePresenterStyle;
                 if (cellStyle != null)
                 {
@@ -125,6 +129,10 @@ namespace Infragistics.Windows.DataPresenter
                 if (!double.IsNaN(field.Width))
                 {
                     column.Width = field.Width;
+                }
+                if (field.CellMinWidth > 0)
+                {
+                    column.MinWidth = field.CellMinWidth;
                 }
                 Columns.Add(column);
             }
