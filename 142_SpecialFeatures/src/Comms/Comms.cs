@@ -498,7 +498,7 @@ namespace SpecialFeatures.Comms
             {
                 UpdateStatus(0.0, AppResources.LP_Begin_Language_Pack_Update);
 
-                LanguagePackData languageData = LanguagePackHelper.BuildWriteLanguageData(m_readRadioParams.HostVersion, toWriteAll: false);
+                LanguagePackData languageData = LanguagePackHelper.BuildWriteLanguageData(m_readRadioParams.HostVersion, false);
 
                 languageData.ModelType = isPortablePro ? ModelType.MODEL_PRO82xx : ModelType.MODEL_ALL;
 
@@ -2064,7 +2064,7 @@ namespace SpecialFeatures.Comms
                             {
                                 RadioParams para = new RadioParams
                                 {
-                                    Family = ProductFamily.I4Cplus,
+                                    Family = ProductFamily.ASTRO,
                                     ConnectionInfo = new ConnectionInfo
                                     {
                                         ConnectionType = ConnectionType.USB,
@@ -2172,7 +2172,7 @@ namespace SpecialFeatures.Comms
 
                                                 RadioParams para = new RadioParams
                                                 {
-                                                    Family = ProductFamily.I4Cplus,
+                                                    Family = ProductFamily.ASTRO,
                                                     ConnectionInfo = new ConnectionInfo
                                                     {
                                                         UniqueAddress = RadioPrescenceResult.DeviceIPAddress,
@@ -2239,7 +2239,7 @@ namespace SpecialFeatures.Comms
                                 {
                                     RadioParams para = new RadioParams
                                     {
-                                        Family = ProductFamily.I4Cplus,
+                                        Family = ProductFamily.ASTRO,
                                         ConnectionInfo = new ConnectionInfo
                                         {
                                             ConnectionType = ConnectionType.BluetoothPAN,
@@ -2285,7 +2285,7 @@ namespace SpecialFeatures.Comms
                                     {
                                         RadioParams para = new RadioParams
                                         {
-                                            Family = ProductFamily.I4Cplus,
+                                            Family = ProductFamily.ASTRO,
                                             ConnectionInfo = new ConnectionInfo
                                             {
                                                 UniqueAddress = HeadlessAddr,
