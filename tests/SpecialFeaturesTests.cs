@@ -25,7 +25,7 @@ using SpecialFeatures.Comms;
 using SpecialFeatures.Security;
 using KeyType = ASK.Interface.KeyType;
 using CommonASK;
-using SpecialFeatures.UCL.CallListUpdate;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Xunit;
 
 namespace Tests

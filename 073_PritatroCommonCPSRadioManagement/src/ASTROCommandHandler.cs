@@ -93,6 +93,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             get { return new EditAstroSystemCommand(); }
         }
 
+        public override ICommandImplementation SaveSettingsForImportFromConsoleCommand
+        {
+            get { return new SaveSettingsForImportFromConsoleCommand(); }
+        }
+
         public override ICommandImplementation SaveASTROOTARProfileCommand
         {
             get { return new EditASTROOTARProfileCommand(); }

@@ -415,7 +415,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public ICommandImplementation ImportEmbeddedWhiteListCommand => new ImportEmbeddedWhiteListCommand();
         public ICommandImplementation ImportFileToSAC => new ImportFileToSACCommand();
         public ICommandImplementation ImportFileToTGSA => new ImportFileToTGSACommand();
-        public ICommandImplementation ImportFromConsoleCommand => new NullCommand();
+        public ICommandImplementation ImportFromConsoleCommand => new ImportFromConsoleCommand();
         public ICommandImplementation InsertQueryConditionCommand => new InsertQueryConditionCommand();
         public ICommandImplementation InvalidResetFieldCommand => new InvalidResetFieldCommand();
         public ICommandImplementation MoveQueryCommand => new MoveQueryCommand();

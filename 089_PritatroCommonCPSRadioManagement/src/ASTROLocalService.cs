@@ -2,8 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using BL.Core.Interface;
 using ASK.Interface;
 using CommonASK;
 using Pritatro.Common.CustomException;
@@ -27,6 +31,129 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool IsConventionalOnly(string modelNumber, string flashCode)
         {
             return ASTRO.ConfigurationEditor.SpecialOperations.ASTROOperationsFactory.GetASTROOperationsInstance().IsConventionalOnly(modelNumber, flashCode);
+        }
+
+        public IList<APXSystemInfoSummary> GetTrunkingSystemInfo(IBLDocument document, ref bool isTypeII, ref bool isAstro25)
+        {
+            IList<APXSystemInfoSummary> systems = new List<APXSystemInfoSummary>();
+            IRecSet astro25Systems = document.Root.GetRecSetOfTopLevel("ASTRO25TrunkingSystem");
+            IRecSet typeIISystems = document.Root.GetRecSetOfTopLevel("CommonTypeIITrunkingSystem");
+            foreach (IRecord system in astro25Systems ?? Enumerable.Empty<IRecord>())
+            {
+                systems.Add(new APXSystemInfoSummary
+                {
+                    SystemName = system.GetField("SetName").GetFieldValue() as string,
+                    SystemId = ((IIntegerField)system.GetField("TrkSysGeneralSystemID_A9239")).Value,
+                    WacnId = ((IIntegerField)system.GetField("TrkSysGeneralHomeWACNID_A8205")).Value,
+                    SystemType = (int)AstroSystemType.ASTRO25
+                });
+            }
+            foreach (IRecord system in typeIISystems ?? Enumerable.Empty<IRecord>())
+            {
+                systems.Add(new APXSystemInfoSummary
+                {
+                    SystemName = system.GetField("SetName").GetFieldValue() as string,
+                    SystemId = ((IIntegerField)system.GetField("TrkSysGeneralSystemID_A9239")).Value,
+                    SystemType = (int)AstroSystemType.TRUNKING
+                });
+            }
+            isAstro25 = isAstro25 && systems.Any(s => s.SystemType == (int)AstroSystemType.ASTRO25);
+            isTypeII = isTypeII && systems.Any(s => s.SystemType == (int)AstroSystemType.TRUNKING);
+            return systems;
+        }
+
+        /// <summary>
+        /// A unit ID already listed under the chosen system renames its contact; a new one adds a
+        /// contact with that ID and puts it on the call list. With DeleteExtraIds, the system's IDs
+        /// the console no longer lists are deleted. A unit ID that is not a number is skipped and
+        /// named in the message.
+        /// </summary>
+        public void ImportFromConsole(IBLDocument document, NameValueCollection unitIdAndAliasList, SettingsForImportFromConsoleContext context, out string exceptionMessage)
+        {
+            exceptionMessage = string.Empty;
+            if (unitIdAndAliasList == null)
+            {
+                return;
+            }
+            bool astro25 = context.ASTRO25;
+            string idListName = astro25 ? "ASTRO25TrunkingIDList" : "TypeIITrunkingIDList";
+            string individualIdName = astro25 ? "UclAstro25Trk_IndividualID_A00013" : "UclT2Trk_IndividualID_A00019";
+            string systemIdName = astro25 ? "UclAstro25Trk_HomeSystemID_A00012" : "UclT2Trk_SystemID_A00018";
+            int systemId, wacnId = 0;
+            if (!int.TryParse(context.SystemId, NumberStyles.None, CultureInfo.InvariantCulture, out systemId) ||
+                (astro25 && !int.TryParse(context.WacnId, NumberStyles.None, CultureInfo.InvariantCulture, out wacnId)))
+            {
+                exceptionMessage = string.Format(CultureInfo.CurrentCulture, Resources.RMC_ImportFromConsole_InvalidSystem, context.SystemId, context.WacnId);
+                return;
+            }
+
+            IRecSet contacts = document.Root.GetRecSetOfTopLevel("Contact");
+            IRecSet callList = document.Root.GetRecSetOfTopLevel("UnifiedCallList")[0].GetRecSetFromSelf("UnifiedCallListItem");
+            // The IDs the configuration already lists under the chosen system.
+            Dictionary<int, IRecord> knownIds = new Dictionary<int, IRecord>();
+            foreach (IRecord contact in contacts)
+            {
+                foreach (IRecord id in contact.GetRecSetFromSelf(idListName))
+                {
+                    if (((IIntegerField)id.GetField(systemIdName)).Value == systemId &&
+                        (!astro25 || ((IIntegerField)id.GetField("UclAstro25Trk_WACNID_A00011")).Value == wacnId))
+                    {
+                        knownIds[((IIntegerField)id.GetField(individualIdName)).Value] = id;
+                    }
+                }
+            }
+
+            StringBuilder skipped = new StringBuilder();
+            HashSet<int> imported = new HashSet<int>();
+            int added = 0, updated = 0, deleted = 0;
+            document.BeginAction();
+            try
+            {
+                foreach (string unitIdText in unitIdAndAliasList.AllKeys)
+                {
+                    int unitId;
+                    if (!int.TryParse(unitIdText.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out unitId))
+                    {
+                        skipped.AppendLine().AppendFormat(CultureInfo.CurrentCulture, Resources.RMC_ImportFromConsole_InvalidUnitId, unitIdText);
+                        continue;
+                    }
+                    // A unit ID listed twice takes its first alias.
+                    string alias = unitIdAndAliasList.GetValues(unitIdText)[0];
+                    imported.Add(unitId);
+                    IRecord known;
+                    if (knownIds.TryGetValue(unitId, out known))
+                    {
+                        ((IStrField)((IRecord)known.Parent.Parent).GetField("UclGen_ContactAlias_A00009")).Value = alias;
+                        updated++;
+                        continue;
+                    }
+                    IRecord contact = ((IRecSetOperation)contacts).AppendRecordWiChildSet();
+                    ((IStrField)contact.GetField("UclGen_ContactAlias_A00009")).Value = alias;
+                    IRecord id = ((IRecSetOperation)contact.GetRecSetFromSelf(idListName)).AppendRecordWiChildSet();
+                    ((IIntegerField)id.GetField(individualIdName)).Value = unitId;
+                    ((IIntegerField)id.GetField(systemIdName)).Value = systemId;
+                    if (astro25)
+                    {
+                        ((IIntegerField)id.GetField("UclAstro25Trk_WACNID_A00011")).Value = wacnId;
+                    }
+                    IRecord item = ((IRecSetOperation)callList).AppendRecordWiChildSet();
+                    ((IRefField)item.GetField("UclContactAlias_A00001")).Value = contact.UUID;
+                    added++;
+                }
+                if (context.DeleteExtraIds)
+                {
+                    foreach (KeyValuePair<int, IRecord> known in knownIds.Where(k => !imported.Contains(k.Key)))
+                    {
+                        ((IRecSetOperation)known.Value.Parent).DelRecord(known.Value);
+                        deleted++;
+                    }
+                }
+            }
+            finally
+            {
+                document.EndAction();
+            }
+            exceptionMessage = string.Format(CultureInfo.CurrentCulture, Resources.RMC_ImportFromConsole_Result, added, updated, deleted) + skipped;
         }
 
         public override ObservableCollection<AstroSystem> GetASTROSystems(string groupID)

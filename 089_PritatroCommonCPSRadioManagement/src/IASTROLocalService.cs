@@ -29,6 +29,18 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         bool IsConventionalOnly(string modelNumber, string flashCode);
 
         /// <summary>
+        /// The configuration's ASTRO 25 and Type II trunking systems, for the console import;
+        /// isTypeII and isAstro25 are cleared when it has no system of that kind.
+        /// </summary>
+        IList<APXSystemInfoSummary> GetTrunkingSystemInfo(BL.Core.Interface.IBLDocument document, ref bool isTypeII, ref bool isAstro25);
+
+        /// <summary>
+        /// Imports a console's unit IDs and aliases into the configuration's call list, under the
+        /// system the context names; the counts and the lines skipped come back in exceptionMessage.
+        /// </summary>
+        void ImportFromConsole(BL.Core.Interface.IBLDocument document, System.Collections.Specialized.NameValueCollection unitIdAndAliasList, SettingsForImportFromConsoleContext context, out string exceptionMessage);
+
+        /// <summary>
         /// The system keys the server keeps.
         /// </summary>
         ObservableCollection<ASTROSystemKey> ListSystemKeys();

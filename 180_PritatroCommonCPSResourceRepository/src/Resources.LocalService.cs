@@ -93,6 +93,9 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_DVRS_File_Version_Not_Allowed = "DVRS File Version Not Allowed.";
         public const string RMC_EndDateFollowStartDate = "End Date Follow Start Date";
         public const string RMC_EndDateTimeFollowStartDateTime = "End Date Time Follow Start Date Time";
+        public const string RMC_ImportFromConsole_InvalidSystem = "The system ID {0} or WACN ID {1} is not a number; nothing was imported.";
+        public const string RMC_ImportFromConsole_InvalidUnitId = "Unit ID {0} is not a number; its line was skipped.";
+        public const string RMC_ImportFromConsole_Result = "{0} contacts added, {1} updated, {2} IDs deleted.";
         public const string RMC_InvalidTimeInTimeZone = "Invalid Time In Time Zone";
         public const string RMC_LDT_OldNewPasswordNotCompare = "LDT Old New Password Not Compare";
         public const string RMC_LDT_OldPasswordInputError = "LDT Old Password Input Error.";

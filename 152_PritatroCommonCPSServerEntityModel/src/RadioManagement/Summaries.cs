@@ -317,6 +317,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public int? SystemId { get; set; }
 
         /// <summary>
+        /// The home WACN ID of an ASTRO 25 system.
+        /// </summary>
+        public int? WacnId { get; set; }
+
+        /// <summary>
         /// The <see cref="EntityModel.AstroSystemType"/> as its number.
         /// </summary>
         public int? SystemType { get; set; }

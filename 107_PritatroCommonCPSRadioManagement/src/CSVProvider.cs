@@ -6,15 +6,17 @@ using System.Text;
 using System.Configuration;
 using System.IO;
 using System.Data;
+using System.Globalization;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.Common.CustomException;
 using CommonResources;
 
-namespace SpecialFeatures.UCL.CallListUpdate
+namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     /// <summary>
     /// implementation of ICSVProvider to get UnitId and Alias from csv file.
     /// </summary>
-    class CSVProvider : ICSVProvider
+    public class CSVProvider : ICSVProvider
     {
         #region single instance
         /// <summary>
@@ -39,6 +41,33 @@ namespace SpecialFeatures.UCL.CallListUpdate
             return singleInstance;
         }
         #endregion single instance
+
+        /// <summary>
+        /// Lists the configuration's trunking systems for the console import's settings dialog:
+        /// "4-name-system ID-WACN ID" for an ASTRO 25 system and "2-name-system ID" for a Type II
+        /// one (IDs in decimal), the form the dialog splits on '-'. The short "4-name"/"2-name"
+        /// entries go to sysTypeAndSysName, and the first system's IDs start the dialog.
+        /// </summary>
+        static public IList<string> ParseTrunkSystemInfo(IList<APXSystemInfoSummary> trunkSystemInfo, ref string tSysIdDec,
+                                                         ref string wacnIdDec, ref IList<string> sysTypeAndSysName)
+        {
+            IList<string> allSysTypeAndSysName = new List<string>();
+            foreach (APXSystemInfoSummary system in trunkSystemInfo)
+            {
+                bool astro25 = system.SystemType == (int)AstroSystemType.ASTRO25;
+                string systemId = system.SystemId.GetValueOrDefault().ToString(CultureInfo.InvariantCulture);
+                string wacnId = system.WacnId.GetValueOrDefault().ToString(CultureInfo.InvariantCulture);
+                string type = astro25 ? "4" : "2";
+                allSysTypeAndSysName.Add(type + "-" + system.SystemName + "-" + systemId + (astro25 ? "-" + wacnId : string.Empty));
+                sysTypeAndSysName.Add(type + "-" + system.SystemName);
+                if (tSysIdDec == null)
+                {
+                    tSysIdDec = systemId;
+                    wacnIdDec = astro25 ? wacnId : null;
+                }
+            }
+            return allSysTypeAndSysName;
+        }
 
         char delimiter = ',';
 

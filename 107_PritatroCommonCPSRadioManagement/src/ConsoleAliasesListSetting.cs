@@ -7,7 +7,7 @@ using System.Configuration;
 using Pritatro.Common.CustomException;
 using CommonResources;
 
-namespace SpecialFeatures.UCL.CallListUpdate
+namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
     /// <summary>
     /// this defines the struct of the setting for ConsoleAliasesList in app.config
@@ -26,7 +26,7 @@ namespace SpecialFeatures.UCL.CallListUpdate
     /// <summary>
     /// implement IConfigurationSectionHandler for explaining xml about ConsoleAliasesList setting
     /// </summary>
-    sealed class ConsoleAliasesListSettingsSectionHandler : IConfigurationSectionHandler
+    public sealed class ConsoleAliasesListSettingsSectionHandler : IConfigurationSectionHandler
     {
         /// <summary>
         /// Returns a list of ConsoleAliasesListSetting, one entry per setting element, in file

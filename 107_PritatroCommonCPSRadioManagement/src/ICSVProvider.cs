@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Collections.Specialized;
 
-namespace SpecialFeatures.UCL.CallListUpdate
+namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 {
-    internal interface ICSVProvider
+    public interface ICSVProvider
     {
         IDictionary<string, string> getUnitIdAndAliasDict();
         IDictionary<string, string> getUnitIdAndSortedAliasDict();
