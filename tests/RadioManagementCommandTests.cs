@@ -5,6 +5,8 @@ using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using BL.Constructor.Service;
+using BL.Core.Interface;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using Microsoft.Practices.Prism.Events;
@@ -147,6 +149,59 @@ namespace Tests
 
             Assert.All(radios, r => Assert.Equal(template.Uuid, ServerAccessor.GetInstance().GetRadioSummary(r.ID.Value).TemplateUuid));
             Assert.Equal(2, ServerAccessor.GetInstance().GetTemplateSummary(template.Uuid).RadioReferencedCount);
+        }
+
+        // A console's call list CSV saved from the import's settings dialog goes into an ASTRO
+        // configuration's call list under its ASTRO 25 system: a unit ID listed already renames its
+        // contact, a new one adds a contact on the list, and the line whose unit ID is no number is
+        // reported.
+        [Fact]
+        public void AConsoleCallListIsImportedIntoTheConfigurationsCallList()
+        {
+            Connected();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            string result = null;
+            TestInteraction.Set(new Dictionary<string, Func<object[], object>> { { "ShowImportFromConsoleResult", a => result = (string)a[0] } });
+            IBLDocument doc = BLLoaderFactory.Instance(PACType.ASTRO).GenerateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo(), false);
+            Func<IRecSet, IRecord> append = set => ((IRecSetOperation)set).AppendRecordWiChildSet();
+            Action<IRecord, string, int> set = (record, field, value) => ((IIntegerField)record.GetField(field)).Value = value;
+            doc.BeginAction();
+            IRecord system = append(doc.Root.GetRecSetOfTopLevel("ASTRO25TrunkingSystem"));
+            set(system, "TrkSysGeneralSystemID_A9239", 0x2A1);
+            set(system, "TrkSysGeneralHomeWACNID_A8205", 0xBEE00);
+            IRecord listed = append(doc.Root.GetRecSetOfTopLevel("Contact"));
+            ((IStrField)listed.GetField("UclGen_ContactAlias_A00009")).Value = "Old";
+            IRecord listedId = append(listed.GetRecSetFromSelf("ASTRO25TrunkingIDList"));
+            set(listedId, "UclAstro25Trk_IndividualID_A00013", 1003);
+            set(listedId, "UclAstro25Trk_HomeSystemID_A00012", 0x2A1);
+            set(listedId, "UclAstro25Trk_WACNID_A00011", 0xBEE00);
+            doc.EndAction();
+
+            // The dialog's context as the import fills it from the configuration's systems.
+            bool typeII = true, astro25 = true;
+            string systemId = null, wacnId = null;
+            IList<string> names = new List<string>();
+            var context = new SettingsForImportFromConsoleContext { Document = doc, ASTRO25 = true };
+            context.AllSysTypeAndSysName = CSVProvider.ParseTrunkSystemInfo(((IASTROLocalService)LocalServiceProxy.GetInstance().LocalService).GetTrunkingSystemInfo(doc, ref typeII, ref astro25), ref systemId, ref wacnId, ref names);
+            context.SysTypeAndSysName = names;
+            Assert.True(astro25);
+            Assert.False(typeII);
+            Assert.Equal("4-" + system.GetField("SetName").GetFieldValue() + "-673-781824", context.AllSysTypeAndSysName.Single());
+            context.SystemId = systemId;
+            context.WacnId = wacnId;
+            context.FilePath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+            File.WriteAllText(context.FilePath, "Unit ID,Alias\n1001,Dispatch\n10x2,Car 7\n1003,Supervisor\n");
+
+            Assert.True(handler.SaveSettingsForImportFromConsoleCommand.CanExecute(context));
+            handler.SaveSettingsForImportFromConsoleCommand.Execute(context);
+
+            IRecSet contacts = doc.Root.GetRecSetOfTopLevel("Contact");
+            Assert.Equal(new[] { "Supervisor", "Dispatch" }, contacts.Cast<IRecord>().Select(c => c.GetField("UclGen_ContactAlias_A00009").GetFieldValue()));
+            IRecord added = contacts.Cast<IRecord>().Last();
+            Assert.Equal(1001, ((IIntegerField)added.GetRecSetFromSelf("ASTRO25TrunkingIDList")[0].GetField("UclAstro25Trk_IndividualID_A00013")).Value);
+            Assert.Contains(doc.Root.GetRecSetOfTopLevel("UnifiedCallList")[0].GetRecSetFromSelf("UnifiedCallListItem").Cast<IRecord>(), item => ((IRefField)item.GetField("UclContactAlias_A00001")).Value == added.UUID);
+            Assert.Contains("1 contacts added, 1 updated", result);
+            Assert.Contains("10x2", result);
         }
 
         // Runs the test under the PCR product (MOTOTRBO), whose local service and service container
