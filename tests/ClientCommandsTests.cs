@@ -179,7 +179,9 @@ namespace Tests
 
             public bool Fails() { return false; }
 
-            public void Hangs() { Thread.Sleep(3000); }
+            // Far past its 300 ms timeout: the timeout's timer runs on the thread pool, which the
+            // other tests running at the same time may keep busy for seconds.
+            public void Hangs() { Thread.Sleep(30000); }
         }
 
         [Fact]
