@@ -723,6 +723,8 @@ namespace Pritatro.Common.CustomException
         ExtractingBuildFailed,
         FailToDownloadTemplate,
         FileNotExist,
+        // 142's CXF converter window: the file or the converter is missing, or the conversion failed
+        FILE_AE_OPEN_ERROR,
         FIRM_Not_Find,
         Import_DeleteCharNotSupported,
         Import_NotValidFile,

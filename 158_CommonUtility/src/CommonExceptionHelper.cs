@@ -1,3 +1,4 @@
+using System;
 using Pritatro.Common.CustomException;
 
 namespace CommonUtility
@@ -10,6 +11,11 @@ namespace CommonUtility
         public static CommonException CreateDirectMessageCommonException(string message)
         {
             return new CommonException(message);
+        }
+
+        public static CommonException CreateCommonException(CommonErrorCode errorCode, string message, Exception innerException)
+        {
+            return new CommonException(errorCode, message, innerException);
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Security.Permissions;
 using System.Text;
 using System.Windows;
 using AcpUI.Common;
+using CommonUtility;
 using CommonResources;
 using Pritatro.Common.CustomException;
 using RalroMex.RadioCentral.CodeplugExchangeLibrary.Extensions;

@@ -36,11 +36,11 @@ namespace SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList
 
                 if (decodeAndEncode)
                 {
-                    task.AddTask(new UndoRedo.ModifyDataTask<Int32>(ssaListSelection.SiteSelectableAlertListConfigurationType_A42058, (Int32)SiteSelectableAlertList42697.new_cpsSiteSelectableAlertListConfigurationType_A42058.DecodeAndEncode));
+                    task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(ssaListSelection.SiteSelectableAlertListConfigurationType_A42058, (Int32)SiteSelectableAlertList42697.new_cpsSiteSelectableAlertListConfigurationType_A42058.DecodeAndEncode));
                 }
                 else
                 {
-                    task.AddTask(new UndoRedo.ModifyDataTask<Int32>(ssaListSelection.SiteSelectableAlertListConfigurationType_A42058, (Int32)SiteSelectableAlertList42697.new_cpsSiteSelectableAlertListConfigurationType_A42058.DecodeOnly));
+                    task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(ssaListSelection.SiteSelectableAlertListConfigurationType_A42058, (Int32)SiteSelectableAlertList42697.new_cpsSiteSelectableAlertListConfigurationType_A42058.DecodeOnly));
                 }
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using SeldeTro;
 using SpecialFeatures;
-using SeldeTro.PathHelper;
 using AcpBusinessLayer;
 using System.Collections.Generic;
 using CommonResources;
