@@ -12,6 +12,9 @@ using SeldeTro;
 using SpecialFeatures.AcpReportManagerLib;
 using SpecialFeatures.CodeplugCreation.Fixup;
 using SpecialFeatures.VoiceAnnouncements.List;
+using SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList;
+using AcpBusinessLayer.UndoRedo;
+using SeldeTro.UndoRedo;
 using Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
@@ -209,6 +212,25 @@ namespace Tests
             Assert.Equal(ACPMotVoiceAnnouncementFileClass.LoadFromFile(mva).VoiceDurationMS, added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration());
             Assert.NotEqual(0u, added.General.VoiceAnnouncementFileHashcode_A24563.Value);
             Assert.Equal(added.General.VoiceFileDataInfo_A21213Value.getVoiceFileDuration(), list.CumulativeMax);
+        }
+
+        [Fact]
+        public void SiteSelectableAlertListEncodesOnceAnAlertIsSubscriberEncodable()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly, typeof(SiteSelectableAlertListRecset).Assembly);
+            SiteSelectableAlertList41985 list = ((SiteSelectableAlertList)FeatureManager.GetFeature(FeatureManager.Ids.SiteSelectableAlertList)[0]).SiteSelectableAlertList41985;
+            SiteSelectableAlertTableInnerRecset alerts = (SiteSelectableAlertTableInnerRecset)list.EmbeddedRecset;
+            alerts.AddRecord(alerts.CreateDefaultRecord());
+            alerts.AddRecord(alerts.CreateDefaultRecord());
+            int decodeOnly = (int)SiteSelectableAlertList42697.new_cpsSiteSelectableAlertListConfigurationType_A42058.DecodeOnly;
+            Assert.Equal(decodeOnly, list.SiteSelectableAlertListConfigurationType_A42058.Value);
+
+            ContainerTask change = new ContainerTask("encodable");
+            change.AddTask(new ModifyDataTask<bool>(((SiteSelectableAlertTableInner)alerts[1]).SiteSelectableAlertTableInnerSection.VASSASubscriberEncodable_A41992, true));
+            Assert.Equal((int)SiteSelectableAlertList42697.new_cpsSiteSelectableAlertListConfigurationType_A42058.DecodeAndEncode, list.SiteSelectableAlertListConfigurationType_A42058.Value);
+
+            change.Undo();
+            Assert.Equal(decodeOnly, list.SiteSelectableAlertListConfigurationType_A42058.Value);
         }
 
         [Fact]

@@ -345,6 +345,8 @@ namespace SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList
 		//Setting up the Dependency Logic
 		public override void SetupDependencies()
 		{
+			// The flag's value setter (the list's configuration type) runs when the flag changes.
+			vASSASubscriberEncodable_A41992.AddDependentObject(vASSASubscriberEncodable_A41992);
 		}
 
 
