@@ -13,17 +13,22 @@ namespace Tests
     public class EditorPagesTests
     {
         /// <summary>
-        /// The editor opens a feature's page from its UIPagePath ("AllFeatures;Component\dir\X.xaml"),
-        /// so every path that the features of a new codeplug name must stand among the compiled
-        /// pages (the BAML resources of AllFeatures, named by their escaped lower-case paths).
+        /// The editor opens a feature's page from its UIPagePath ("AllFeatures;Component\dir\X.xaml",
+        /// "SpecialFeatures;Component/dir/X.xaml"), so every path that the features of a new codeplug
+        /// name must stand among the pages compiled into the assembly it names (its BAML resources,
+        /// named by their escaped lower-case paths).
         /// </summary>
-        [Fact]
-        public void EveryFeaturePageIsCompiledIntoAllFeatures()
+        [Theory]
+        [InlineData("AllFeatures")]
+        [InlineData("SpecialFeatures")]
+        public void EveryFeaturePageIsCompiledIntoItsAssembly(string assemblyName)
         {
             string folder = Path.GetDirectoryName(typeof(EditorPagesTests).Assembly.Location);
             Assembly allFeatures = Assembly.LoadFrom(Path.Combine(folder, "AllFeatures.dll"));
+            Assembly specialFeatures = Assembly.LoadFrom(Path.Combine(folder, "SpecialFeatures.dll"));
+            Assembly pagesAssembly = assemblyName == "AllFeatures" ? allFeatures : specialFeatures;
             HashSet<string> pages = new HashSet<string>();
-            using (Stream stream = allFeatures.GetManifestResourceStream("AllFeatures.g.resources"))
+            using (Stream stream = pagesAssembly.GetManifestResourceStream(assemblyName + ".g.resources"))
             using (ResourceReader reader = new ResourceReader(stream))
             {
                 foreach (DictionaryEntry entry in reader)
@@ -32,7 +37,7 @@ namespace Tests
                 }
             }
 
-            Document doc = FeatureManager.NewDocument(allFeatures);
+            Document doc = FeatureManager.NewDocument(allFeatures, specialFeatures);
             List<string> paths = new List<string>();
             foreach (IAcpRecordset recset in doc.Features)
             {
@@ -43,19 +48,19 @@ namespace Tests
                 }
             }
 
-            const string prefix = "AllFeatures;Component\\";
+            string prefix = assemblyName + ";Component";
             List<string> missing = paths
                 .Where(p => p != null && p.StartsWith(prefix))
                 .Distinct()
-                .Where(p => !pages.Contains(BamlName(p.Substring(prefix.Length))))
+                .Where(p => !pages.Contains(BamlName(p.Substring(prefix.Length + 1))))
                 .ToList();
             Assert.Contains(paths, p => p != null && p.StartsWith(prefix));
-            Assert.Empty(missing);
+            Assert.True(missing.Count == 0, string.Join(Environment.NewLine, missing));
         }
 
         private static string BamlName(string pagePath)
         {
-            string[] parts = pagePath.ToLowerInvariant().Split('\\');
+            string[] parts = pagePath.ToLowerInvariant().Split('\\', '/');
             parts[parts.Length - 1] = Path.ChangeExtension(parts[parts.Length - 1], ".baml");
             return string.Join("/", parts.Select(Uri.EscapeDataString));
         }

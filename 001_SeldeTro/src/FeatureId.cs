@@ -16,6 +16,8 @@ namespace SeldeTro
         public const int ZoneChannelAssignment = 2051;
         public const int SCANLIST = 2057;
         public const int TrunkingSystem = 2064;
+        public const int UCLCONTACT = 2200;
+        public const int UCLMDCCALLHOTLIST = 2212;
     }
 
     /// <summary>

@@ -36,6 +36,11 @@ namespace AcpUI
         public int HelpId { get; set; }
 
         /// <summary>
+        /// The id of the feature the page shows.
+        /// </summary>
+        public int PageFeatureId { get; set; }
+
+        /// <summary>
         /// The toolbar of the page's own recordset.
         /// </summary>
         public IAcpRecNavToolbar MyBaseRecNavToolbar { get; set; }

@@ -271,7 +271,8 @@ namespace Pritatro.MackinawCPS
 
         /// <summary>
         /// The pack path of a feature's page ("AllFeatures;Component\dir\X.xaml" becomes
-        /// "/AllFeatures;component/dir/X.xaml"): the recordset's own page, else its first record's.
+        /// "/AllFeatures;component/dir/X.xaml", and so SpecialFeatures' pages, whose paths may
+        /// use "/"): the recordset's own page, else its first record's.
         /// </summary>
         private static string PagePath(IAcpRecordset recset)
         {
@@ -280,12 +281,15 @@ namespace Pritatro.MackinawCPS
             {
                 path = recset[0].UIPagePath;
             }
-            const string prefix = "AllFeatures;Component\\";
-            if (path == null || !path.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+            foreach (string assembly in new[] { "AllFeatures", "SpecialFeatures" })
             {
-                return null;
+                string prefix = assembly + ";Component";
+                if (path != null && path.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && path.Length > prefix.Length)
+                {
+                    return "/" + assembly + ";component/" + path.Substring(prefix.Length + 1).Replace('\\', '/');
+                }
             }
-            return "/AllFeatures;component/" + path.Substring(prefix.Length).Replace('\\', '/');
+            return null;
         }
     }
 }

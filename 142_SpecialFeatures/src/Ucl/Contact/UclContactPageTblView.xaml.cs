@@ -142,6 +142,21 @@ namespace SpecialFeatures.Ucl.Contact
         }
 
         /// <summary>
+        /// A row's fly-in button opens that row's contact in its form.
+        /// </summary>
+        private void OnUclContactFlyInClick(object sender, RoutedEventArgs e)
+        {
+            object item = ((FrameworkElement)sender).DataContext;
+            Infragistics.Windows.DataPresenter.DataRecord row = item as Infragistics.Windows.DataPresenter.DataRecord;
+            UclContact record = (row != null ? row.DataItem : item) as UclContact;
+            if (record != null)
+            {
+                this.currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(this.RecNavToolbarPageUclContact.MyRecordsetDataSource);
+                SwitchToFormView(record);
+            }
+        }
+
+        /// <summary>
         /// Handles a switch to the recordset's form (page) view.
         /// </summary>
         /// <param name="record">The record to be displayed.</param>

@@ -3,7 +3,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using AcpBusinessLayer;
-using CommonLib;
 using SeldeTro;
 using AlteNex;
 using AcpUI;

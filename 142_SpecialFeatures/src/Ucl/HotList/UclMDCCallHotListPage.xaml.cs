@@ -2,7 +2,6 @@ using SpecialFeatures.Ucl.Contact;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
 using Infragistics.Windows.Editors;
-using Infragistics.Windows.Helpers;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -8,18 +8,11 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using AcpFileHandlerLib;
 using AcpUI;
-using AcpUI.Common.Theme.TreeView;
-using AcpUI.DataValidation;
 using AcpUILib; 
-using AcpUI.Views;
 using AcpUI.Common;
-using AcpUI.Multilingual;
 
 using CommonResources;
 using SpecialFeatures.Ucl.UclWide;
-using SpecialFeatures.Comparator.CodeplugComparator;
-using SpecialFeatures.Sba;
-using SpecialFeatures.EmergencyCallAlertFactory;
 using SpecialFeatures.Ucl;
 
 namespace SpecialFeatures.Ucl.UclWide

@@ -7,11 +7,7 @@ using AcpUI;
 using AcpUILib;
 using CommonResources;
 using AcpUI.Common;
-using SeldeTro.Controls;
-using Autofac;
 using SeldeTro;
-using AcpWpfRibbon.RibbonControl;
-using SeldeTro.VAFile;
 
 namespace SpecialFeatures.VoiceAnnouncements.List
 {
