@@ -15,6 +15,20 @@ namespace System.Windows.Controls
     public class Slider : Control
     {
     }
+
+    // 142's serial number rule derives from it; WCF's configuration reads every type of the
+    // assemblies the tests load.
+    public abstract class ValidationRule
+    {
+        public abstract ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo);
+    }
+
+    public class ValidationResult
+    {
+        public ValidationResult(bool isValid, object errorContent)
+        {
+        }
+    }
 }
 
 namespace System.Windows.Documents
