@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
+using System.IO.Compression;
 using System.Threading;
 using CommonResources;
 using ASTRO.Utility.Flashport;
@@ -113,6 +114,53 @@ namespace Tests
                 Assert.Contains("Q806", options);
                 Assert.DoesNotContain("H37", options);
                 Assert.Contains("QA00583", FlashcodeTable.GetOrderedOptionsFromFLASHCode(used, table));
+            }
+        }
+
+        [Fact]
+        public void SingleFirmwarePackageGivesEachModelItsBundleAndIsRefusedWithoutOne()
+        {
+            // A combined firmware package: its msi-metadata names the four bundles it holds.
+            var random = new Random(7);
+            var bundles = new Dictionary<string, byte[]>();
+            foreach (string name in new[] { "next.zip", "aloha.zip", "refresh.zip", "apx.bbf" })
+            {
+                var bytes = new byte[4096];
+                random.NextBytes(bytes);
+                bundles[name] = bytes;
+            }
+            string metadata = "msi_target_device=apx_all\nmsi-post-build-incremental = R30.01.00\n"
+                + "msi_amp_sdm660_64=next.zip\nmsi_aloha_32go=aloha.zip\nmsi_apxnext=refresh.zip\nmsi_apx_cps=apx.bbf\n";
+            string package = Path.Combine(dir, "all.zip");
+            WriteZip(package, metadata, bundles);
+
+            Dictionary<string, string> table = SingleFirmwareHelper.ValidateSingleFirmwareSupportFile(package);
+            Assert.Equal("R30.01.00", table["msi-post-build-incremental"]);
+            Assert.Equal(bundles["refresh.zip"], File.ReadAllBytes(SingleFirmwareHelper.ExtractFirmwareForDevice(package, "H55TGT9PW8BN")));
+            Assert.Equal(bundles["aloha.zip"], File.ReadAllBytes(SingleFirmwareHelper.ExtractFirmwareForDevice(package, "H35UCT9PW8AN")));
+            SingleFirmwareHelper.CleanTempFiles();
+
+            string missing = Path.Combine(dir, "missing.zip");
+            bundles.Remove("apx.bbf");
+            WriteZip(missing, metadata, bundles);
+            Assert.Throws<ArgumentException>(() => SingleFirmwareHelper.ValidateSingleFirmwareSupportFile(missing));
+        }
+
+        private static void WriteZip(string path, string metadata, Dictionary<string, byte[]> entries)
+        {
+            using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
+            {
+                using (var writer = new StreamWriter(zip.CreateEntry("msi-metadata", CompressionLevel.NoCompression).Open()))
+                {
+                    writer.Write(metadata);
+                }
+                foreach (var entry in entries)
+                {
+                    using (Stream stream = zip.CreateEntry(entry.Key, CompressionLevel.NoCompression).Open())
+                    {
+                        stream.Write(entry.Value, 0, entry.Value.Length);
+                    }
+                }
             }
         }
 

@@ -885,6 +885,10 @@ namespace Pritatro.Common.CustomException
         NoPcrLicense,
         LicenseCorrupted,
         InvalidCriteria,
+        // An APX Next firmware package whose metadata misses what its OTA package type needs, or
+        // whose target device is another.
+        ApxNextMetadataDecodeFileFailed,
+        ApxNextInvalidMetadataFileTargetDevice,
         None = NoError,
         Success = NoError,
         NOERROR = NoError

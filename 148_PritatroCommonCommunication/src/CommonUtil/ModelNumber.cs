@@ -1,4 +1,5 @@
 using System;
+using Pritatro.CommonCPS.RadioManagement.SharedServices.RadioNext;
 
 namespace Pritatro.Common.Communication.CommonUtil
 {
@@ -13,6 +14,36 @@ namespace Pritatro.Common.Communication.CommonUtil
         public static bool IsAmp(this string modelNumber)
         {
             return !string.IsNullOrEmpty(modelNumber) && modelNumber.Trim().StartsWith("AMP", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Whether TargetModelMap maps the model number to the APX Next target model.
+        /// </summary>
+        public static bool IsNext(string modelNumber)
+        {
+            return TargetModel(modelNumber) == Consts.AmpTargetModel;
+        }
+
+        /// <summary>
+        /// Whether TargetModelMap maps the model number to the APX Next refresh target model.
+        /// </summary>
+        public static bool IsNextRefresh(string modelNumber)
+        {
+            return TargetModel(modelNumber) == Consts.NextRefreshTargetModel;
+        }
+
+        /// <summary>
+        /// Whether TargetModelMap maps the model number to the Aloha target model.
+        /// </summary>
+        public static bool IsAloha(string modelNumber)
+        {
+            return TargetModel(modelNumber) == Consts.AlohaTargetModel;
+        }
+
+        private static string TargetModel(string modelNumber)
+        {
+            string targetModel;
+            return modelNumber != null && TargetModelMap.ModelNumber.TryGetValue(modelNumber, out targetModel) ? targetModel : null;
         }
     }
 

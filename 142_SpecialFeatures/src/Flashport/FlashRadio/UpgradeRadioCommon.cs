@@ -1,4 +1,4 @@
-using Pritatro.CommonCPS.UI;
+using Pritatro.CommonCPS.RadioManagement.Controls;
 using System;
 using System.Collections.Concurrent;
 using System.Runtime.Serialization;

@@ -1,11 +1,5 @@
-using Pritatro.CommonCPS.UI.Utility;
 using SpecialFeatures.Comms.Util;
-using SpecialFeatures.Flashport.FlashRadio.Resources;
-using SpecialFeatures.Model_Configuration;
 using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Xml;
 
 namespace SpecialFeatures.Flashport.FlashRadio
 {
@@ -13,12 +7,8 @@ namespace SpecialFeatures.Flashport.FlashRadio
     /// This class provides utility functions that validate application specific business logic while
     /// performing radio firmware upgradation operation.
     /// </summary>
-    public class UpgradeRadioValidator
+    public partial class UpgradeRadioValidator
     {
-	#region Fields
-        private static Dictionary<string, string> _allSupportedFirmwareVersions;
-        #endregion Fields
-
         #region Methods
 
         /// <summary>
@@ -61,18 +51,6 @@ namespace SpecialFeatures.Flashport.FlashRadio
         /// <param name="modelNumber">Radio model number</param>
         /// <param name="fwVersionFromFile">Firmware version</param>
         /// <returns>true if the firmware version is supported by the radio; otherwise false.</returns>
-        public static bool IsFirmwareVersionSupportedByRadio(string modelNumber, string fwVersionFromFile)
-        {
-            if (AllSupportedFirmwareVersions.TryGetValue(modelNumber, out string finalVersion))
-            {
-                int finalVersionInt = GetMajorVersion(finalVersion);
-                int fwVersionFromFileInt = GetMajorVersion(fwVersionFromFile);
-
-                return finalVersionInt >= fwVersionFromFileInt;
-            }
-            return true;
-        }
-
         private static int GetMajorVersion(string version)
         {
             if(!int.TryParse(version.Substring(1, 2), out int versionNr))
@@ -94,55 +72,6 @@ namespace SpecialFeatures.Flashport.FlashRadio
             if (!BigCodeplugHelper.ValidateCodeplugSize(cpSize, isFreon, expandedVATTSPCI))
             {
                 throw new UpgradeRadioException(CommonResources.AppResources.Codeplug_Exceeds_Size_Limit_On_Write);
-            }
-        }
-
-        public static Dictionary<string, string> AllSupportedFirmwareVersions
-        {
-            get 
-            {
-                if (_allSupportedFirmwareVersions != null)
-                    return _allSupportedFirmwareVersions;
-
-                _allSupportedFirmwareVersions = new Dictionary<string, string>();
-
-                var mtf = new ModelTiering("H97TGD9PW1AN",
-                                        ModelTiering.ActionTypes.NONE, ModelTiering.TargetTypes.NONE, false);
-
-                if (File.Exists(mtf.MTFPath))
-                {
-                    var xDoc = new XmlDocument();
-                    var acpXML = new AcpCryptoLib.AcpXMLEncryptDecrypt();
-                    xDoc = acpXML.DecryptXMLFile(mtf.MTFPath);
-
-                    var nl = xDoc.SelectNodes("/root/ModelTieringFile/SupportedHOptions");
-
-                    foreach (var node in nl)
-                    {
-                        XmlNode childNodeLvl1 = (XmlNode)node;
-
-                        foreach (var child in childNodeLvl1.ChildNodes)
-                        {
-                            XmlNode childNodeLvl2 = (XmlNode)child;
-
-                            var evalNodeList = childNodeLvl2.SelectNodes("Models/Model");
-
-                            foreach (XmlNode evalNode in evalNodeList)
-                            {
-                                string model = evalNode.Attributes["name"]?.Value;
-                                string finalFWVersion = evalNode.Attributes["final_fw_version"]?.Value;
-                                if (string.IsNullOrEmpty(model) || string.IsNullOrEmpty(finalFWVersion))
-                                    continue;
-
-                                _allSupportedFirmwareVersions[model] = finalFWVersion;
-                            }
-                        }
-
-                    }
-                }
-
-
-                return _allSupportedFirmwareVersions;
             }
         }
 

@@ -1,4 +1,5 @@
-using CommonUtility;
+using Pritatro.CommonCPS.RadioManagement.CommonBase.Utility;
+using CommonUtility.FirmwareUtility;
 
 using Pritatro.Common.CustomException;
 
@@ -20,7 +21,7 @@ namespace SpecialFeatures.Flashport.FlashRadio.ApxNext
         /// </summary>
         /// <param name="metadataFile">File that contains the metadata information</param>
         /// <exception cref="CommonException">if the metadata file does not contain the necessary information</exception>
-        public static void VerifyMetadataFileContent(FirmwareUtility.AmpMetadataFile metadataFile)
+        public static void VerifyMetadataFileContent(AmpMetadataFile metadataFile)
         {
             VerifyOtaPackage(metadataFile);
         }
@@ -34,7 +35,7 @@ namespace SpecialFeatures.Flashport.FlashRadio.ApxNext
         /// if the target device from the file is not present
         /// if the target device does not match with the given target device code
         /// </exception>
-        public static void VerifyAllowedTargetDevice(FirmwareUtility.AmpMetadataFile metadataFile, string targetDeviceCode)
+        public static void VerifyAllowedTargetDevice(AmpMetadataFile metadataFile, string targetDeviceCode)
         {
             // Ensure target device is present
             if (metadataFile == null || string.IsNullOrEmpty(metadataFile.TargetDevice))
@@ -66,7 +67,7 @@ namespace SpecialFeatures.Flashport.FlashRadio.ApxNext
             }
         }
 
-        public static bool VerifyIsTargetDevice(FirmwareUtility.AmpMetadataFile metadataFile, string targetDeviceCode)
+        public static bool VerifyIsTargetDevice(AmpMetadataFile metadataFile, string targetDeviceCode)
         {
             if (metadataFile == null || string.IsNullOrEmpty(metadataFile.TargetDevice))
             {
@@ -101,7 +102,7 @@ namespace SpecialFeatures.Flashport.FlashRadio.ApxNext
         /// </summary>
         /// <param name="metadataFile">File that contains the metadata information to verify</param>
         /// <exception cref="CommonException">if any of the mandatory files are missing</exception>
-        private static void VerifyOtaPackage(FirmwareUtility.AmpMetadataFile metadataFile)
+        private static void VerifyOtaPackage(AmpMetadataFile metadataFile)
         {
             // Ensure ota package type is present
             if (string.IsNullOrEmpty(metadataFile.OtaPackage))
