@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 
-using AcpASKLib;
+using CommonASK;
 using AcpSecurityLib;
 
 namespace SpecialFeatures.Flashport.FlashRadio
