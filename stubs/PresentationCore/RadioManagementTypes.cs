@@ -170,3 +170,53 @@ namespace System.Windows.Media
     {
     }
 }
+
+// The WPF types that the fields and properties of the other assemblies the tests load name.
+namespace System.Windows
+{
+    public enum FlowDirection
+    {
+        LeftToRight,
+        RightToLeft
+    }
+}
+
+namespace System.Windows.Input
+{
+    public enum InputType
+    {
+        Keyboard,
+        Mouse,
+        Stylus,
+        Hid,
+        Text,
+        Command
+    }
+
+    public class KeyGesture
+    {
+    }
+
+    public class MouseGesture
+    {
+    }
+
+    public class RoutedUICommand : RoutedCommand
+    {
+    }
+}
+
+namespace System.Windows.Media
+{
+    public struct Color
+    {
+    }
+
+    public sealed class Pen
+    {
+    }
+
+    public sealed class TranslateTransform
+    {
+    }
+}

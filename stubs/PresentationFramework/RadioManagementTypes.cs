@@ -261,3 +261,76 @@ namespace System.Windows.Controls.Primitives
     {
     }
 }
+
+// The WPF types that the fields, bases and properties of the other assemblies the tests load name
+// (their pages and controls; WCF's configuration reads every type of every assembly loaded).
+namespace System.Windows.Controls
+{
+    public class ListView : ListBox
+    {
+    }
+
+    public class Frame : ContentControl
+    {
+    }
+
+    public class FlowDocumentReader : Control
+    {
+    }
+
+    public class HeaderedItemsControl : ItemsControl
+    {
+    }
+
+    public class Viewbox : FrameworkElement
+    {
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public interface IScrollInfo
+    {
+    }
+
+    public class Popup : FrameworkElement
+    {
+    }
+
+    public class RepeatButton : Control
+    {
+    }
+}
+
+namespace System.Windows.Documents
+{
+    public class Paragraph : FrameworkContentElement
+    {
+    }
+}
+
+namespace System.Windows.Shapes
+{
+    public abstract class Shape : FrameworkElement
+    {
+    }
+
+    public sealed class Ellipse : Shape
+    {
+    }
+
+    public sealed class Path : Shape
+    {
+    }
+
+    public sealed class Rectangle : Shape
+    {
+    }
+}
+
+namespace Microsoft.Win32
+{
+    public abstract class FileDialog
+    {
+    }
+}
