@@ -15,6 +15,20 @@ namespace System.Windows.Controls
     public class Slider : Control
     {
     }
+
+    // 142's serial number rule derives from it; WCF's configuration reads every type of the
+    // assemblies the tests load.
+    public abstract class ValidationRule
+    {
+        public abstract ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo);
+    }
+
+    public class ValidationResult
+    {
+        public ValidationResult(bool isValid, object errorContent)
+        {
+        }
+    }
 }
 
 namespace System.Windows.Documents
@@ -244,6 +258,79 @@ namespace System.Windows.Controls
 namespace System.Windows.Controls.Primitives
 {
     public class UniformGrid : Panel
+    {
+    }
+}
+
+// The WPF types that the fields, bases and properties of the other assemblies the tests load name
+// (their pages and controls; WCF's configuration reads every type of every assembly loaded).
+namespace System.Windows.Controls
+{
+    public class ListView : ListBox
+    {
+    }
+
+    public class Frame : ContentControl
+    {
+    }
+
+    public class FlowDocumentReader : Control
+    {
+    }
+
+    public class HeaderedItemsControl : ItemsControl
+    {
+    }
+
+    public class Viewbox : FrameworkElement
+    {
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public interface IScrollInfo
+    {
+    }
+
+    public class Popup : FrameworkElement
+    {
+    }
+
+    public class RepeatButton : Control
+    {
+    }
+}
+
+namespace System.Windows.Documents
+{
+    public class Paragraph : FrameworkContentElement
+    {
+    }
+}
+
+namespace System.Windows.Shapes
+{
+    public abstract class Shape : FrameworkElement
+    {
+    }
+
+    public sealed class Ellipse : Shape
+    {
+    }
+
+    public sealed class Path : Shape
+    {
+    }
+
+    public sealed class Rectangle : Shape
+    {
+    }
+}
+
+namespace Microsoft.Win32
+{
+    public abstract class FileDialog
     {
     }
 }
