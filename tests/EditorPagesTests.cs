@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
+using AcpBusinessLayer;
 using SeldeTro;
 using Xunit;
 
@@ -45,6 +46,11 @@ namespace Tests
                 for (int i = 0; i < recset.Count; i++)
                 {
                     paths.Add(recset[i].UIPagePath);
+                }
+                if (recset.Count == 0 && recset is Recordset)
+                {
+                    // A list a new codeplug leaves empty: the page its records would name.
+                    paths.Add(((Recordset)recset).CreateDefaultRecord().UIPagePath);
                 }
             }
 
