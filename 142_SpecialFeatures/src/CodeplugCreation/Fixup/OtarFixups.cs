@@ -5,17 +5,10 @@ using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
-using Pritatro.MackinawCPS.CoreFeatures.InterRFSSRouting;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.CoreFeatures.Revert;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
-using Pritatro.MackinawCPS.CoreFeatures.SecureMultikey;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using Pritatro.MackinawCPS.FeatureSourceLayer.Sector;
-using Pritatro.MackinawCPS.PresentationLayer.Presentation;
-using Pritatro.MackinawCPS.PresentationLayer.Presentation.Constraint;
-using Pritatro.MackinawCPS.PresentationLayer.Presentation.Field;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {

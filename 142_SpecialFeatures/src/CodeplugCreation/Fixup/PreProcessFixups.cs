@@ -8,7 +8,6 @@ using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
 
-using CommonError;
 
 using CommonResources;
 
@@ -17,6 +16,7 @@ using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
+    using Features = Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
     /// <summary>
     /// Adjustments applied before import. SkipValueSetter is left true on exit from
     /// PreProcessRadioWideFixup.

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using AcpBusinessLayer;
 using SeldeTro;
-using CommonLib;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalAliasLists;

@@ -4,7 +4,6 @@ using System.Xml;
 
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
-using AcpBusinessLayer.Wizards;
 
 using SeldeTro;
 using SeldeTro.UndoRedo;
@@ -13,12 +12,8 @@ using AcpUI;
 
 using AcpUILib;
 
-using AcpWpfEditors;
 
-using CommonLib.DLR;
 using CommonResources;
-using EntityModel;
-using EntityModel.Features;
 
 using Pritatro.MackinawCPS.CoreFeatures;
 

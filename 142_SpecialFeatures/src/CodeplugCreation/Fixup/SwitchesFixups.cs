@@ -1,6 +1,5 @@
 using AcpBusinessLayer;
 using SeldeTro;
-using AlteNex.Tracing;
 using CommonResources;
 using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;

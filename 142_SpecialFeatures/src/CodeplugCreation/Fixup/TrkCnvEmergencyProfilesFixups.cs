@@ -3,7 +3,6 @@ using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles;
 using System.Linq;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles;
-using Pritatro.MackinawCPS.SpecialFeatures.CpsServices;
 using System;
 using CommonResources;
 

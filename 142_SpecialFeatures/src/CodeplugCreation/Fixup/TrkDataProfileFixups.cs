@@ -2,13 +2,10 @@ using System;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using Common.UtilLib;
 using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using CommonResources;
-using Common.UtilLib.XmlUtil;
-using Pritatro.MackinawCPS.CoreFeatures.CommonServices;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {

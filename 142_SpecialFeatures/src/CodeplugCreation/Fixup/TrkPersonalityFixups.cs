@@ -1,9 +1,7 @@
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.Assembler;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using Pritatro.MackinawCPS.SpecialFeatures.MackinawCpsEdit;
 using System;
 using System.Linq;
 using CommonResources;

@@ -1,7 +1,5 @@
 using AcpBusinessLayer;
 using SeldeTro;
-using Common.UtilLib;
-using Encaten.DiagnosticServices;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
 using System;
@@ -9,11 +7,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
-using XmlPortFilter;
 using CommonResources;
-using Common.UtilLib.XmlUtil;
-using Common.UtilLib.Security;
-using Pritatro.MackinawCPS.CoreFeatures.CommonServices;
 using ConstraintHelper;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup

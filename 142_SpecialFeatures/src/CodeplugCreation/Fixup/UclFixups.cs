@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using AcpBusinessLayer;
 using SeldeTro;
 using SpecialFeatures.Ucl.Contact;
-using SpecialFeatures.Ucl.OtherCallListProperties;
-using SpecialFeatures.Ucl.OtherCallListProperties.CommonCallListProperties;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
