@@ -32,6 +32,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int TrunkingSystem = 2064;
         public const int TrunkingPersonality = 2072;
         public const int TRKPERSONALITYUCRSID = TrunkingPersonality;
+        public const int ConventionalEmergencyProfiles = 2075;
         public const int TrunkingEmergencyProfiles = 2076;
         public const int MenuItems = 2088;
         public const int ControlHeadO3 = 2127;
@@ -48,8 +49,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int ConventionalSwitches = 10087;
         public const int TrunkingSwitches = 10088;
         public const int RadioWideFeatures = 10105;
+        public const int RadioInformationTracking = 10109;
         public const int CONVENTIONAL_SYS_GEN = 10118;
         public const int CON_SYS_FEATS_SECTION = 10119;
+        public const int TrunkingSystemOneTouch = 10165;
         public const int NON_PICK_SCAN_LIST_A = 10131;
         public const int SCAN_LIST_RS_A = 10132;
         public const int CNV_PER_CHNL_OPTIONS_A = 10149;

@@ -9,6 +9,7 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using Pritatro.MackinawCPS.CoreFeatures.SecureWide;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -28,7 +29,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                                                                       AcgResources.ID_RADIOINHIBITVIAASTROOTAR));
         if (fieldNode != null)
         {
-          var destSyncMode = ((SecureWide)FeatureManager.GetFeature(FeatureClassDefs.SECURE_WIDE)[0]).ASTROOTAR.
+          var destSyncMode = ((SecureWide)FeatureManager.GetFeature(FeatureIDs.SecureWide)[0]).ASTROOTAR.
             SecWideASTROOTARRadioInhibitviaASTROOTAR_A8834;
 
           bool radioInhibitViaAstroOtarValue;
@@ -58,10 +59,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     /// </summary>
     private static void SyncImportOldRadioInhibitViaAstroOtar()
     {
-      var destSyncMode = ((SecureWide)FeatureManager.GetFeature(FeatureClassDefs.SECURE_WIDE)[0]).ASTROOTAR.
+      var destSyncMode = ((SecureWide)FeatureManager.GetFeature(FeatureIDs.SecureWide)[0]).ASTROOTAR.
         SecWideASTROOTARRadioInhibitviaASTROOTAR_A8834;
 
-      foreach (SecureKMFProfile otar in FeatureManager.GetFeature(FeatureClassDefs.SECURE_KMF_PROFILE))
+      foreach (SecureKMFProfile otar in FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile))
       {
         // Profiles with an independent key list keep their own setting.
         if (!otar.General.SecKmfProfGenIndependentKeyList_43597)
@@ -189,7 +190,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
       // A missing or non-numeric radio ID leaves every profile unchanged.
       if (!int.TryParse(otarIndividualRadioIdNode.InnerText, out otarIndividualRadioId)) return;
 
-      var secureKmfProfileRecset = FeatureManager.GetFeature(FeatureClassDefs.SECURE_KMF_PROFILE) as SecureKMFProfileRecset;
+      var secureKmfProfileRecset = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile) as SecureKMFProfileRecset;
       if (secureKmfProfileRecset == null) return;
 
       // Records are copied into a list before the loop, so setting values does not iterate the

@@ -3,6 +3,7 @@ using SeldeTro;
 using Common;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -15,7 +16,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     public static void FixPassword() //apt to fix any incorrect passwords
     {
 
-      var radioWideFeature = ((RadioWide)FeatureManager.GetFeature(FeatureClassDefs.RADIO_WIDE)[0]);
+      var radioWideFeature = ((RadioWide)FeatureManager.GetFeature(FeatureIDs.RadioWide)[0]);
       radioWideFeature.UserInformationAndPasswords.RadWideUserInformationandPINPassword_41303.CalculateValidity();
       // An invalid PIN password is reset to its default only when the field is statically hidden;
       // visible invalid values are kept.
@@ -26,7 +27,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         radioWideFeature.UserInformationAndPasswords.RadWideUserInformationandPINPassword_41303.CalculateValidity();
       }
 
-      var dataWideFeature = ((DataWide)FeatureManager.GetFeature(FeatureClassDefs.DATA_WIDE)[0]);
+      var dataWideFeature = ((DataWide)FeatureManager.GetFeature(FeatureIDs.DataWide)[0]);
       var configuredNetworksListInnerRecSet = dataWideFeature.WIFI.EmbeddedRecset as ConfiguredNetworksListInnerRecset;
       // Assumes the cast succeeds; a different recset type gives null and this line throws.
       if (configuredNetworksListInnerRecSet.HiddenStatic)
@@ -62,11 +63,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
       if (AppInfoManager.AppMode == ApplicationMode.Comparison)
       {
         // In comparison mode the comparator document is fixed up, not the active one.
-        recset = AppInfoManager.ComparatorDocument.GetFeature(FeatureClassDefs.RADIO_WIDE);
+        recset = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.RadioWide);
       }
       else
       {
-        recset = FeatureManager.GetFeature(FeatureClassDefs.RADIO_WIDE);
+        recset = FeatureManager.GetFeature(FeatureIDs.RadioWide);
       }
 
       if (recset != null && recset.Count > 0)

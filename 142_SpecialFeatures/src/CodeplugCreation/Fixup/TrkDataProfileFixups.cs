@@ -6,6 +6,7 @@ using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using CommonResources;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -20,7 +21,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void DataProfileTrunkingGroupIDFixup(System.Version codeplugVersion)
         {
-            IAcpRecordset dataProfileRecordset = FeatureManager.GetFeature((int)RecordIdEnum.DATAPROFILES_ID) as IAcpRecordset;
+            IAcpRecordset dataProfileRecordset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as IAcpRecordset;
             if (dataProfileRecordset != null)
             {
                 for (int i = 0; i < dataProfileRecordset.Count; i++)

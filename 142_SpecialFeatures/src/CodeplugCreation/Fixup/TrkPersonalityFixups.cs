@@ -5,6 +5,7 @@ using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
 using System;
 using System.Linq;
 using CommonResources;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -18,7 +19,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void FixupSystemProtocolType()
         {
-            IAcpRecordset tpRecordset = FeatureManager.GetFeature((int)RecordIdEnum.TRUNKINGPERSONALITY_ID);
+            IAcpRecordset tpRecordset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality);
 
             if (tpRecordset != null)
             {
@@ -43,9 +44,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             TrunkingPersonalityRecset trkPerRecSet = null;
             if (AppInfoManager.AppMode == ApplicationMode.CPS)
-                trkPerRecSet = FeatureManager.GetFeature((int)RecordIdEnum.TRUNKINGPERSONALITY_ID) as TrunkingPersonalityRecset;
+                trkPerRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
             else
-                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature((int)RecordIdEnum.TRUNKINGPERSONALITY_ID) as TrunkingPersonalityRecset;
+                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
 
             foreach (TrunkingPersonality trkPer in trkPerRecSet.Cast<TrunkingPersonality>())
             {
@@ -75,9 +76,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             TrunkingPersonalityRecset trkPerRecSet = null;
             if (AppInfoManager.AppMode == ApplicationMode.CPS)
-                trkPerRecSet = FeatureManager.GetFeature((int)RecordIdEnum.TRUNKINGPERSONALITY_ID) as TrunkingPersonalityRecset;
+                trkPerRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
             else
-                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature((int)RecordIdEnum.TRUNKINGPERSONALITY_ID) as TrunkingPersonalityRecset;
+                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
 
             foreach (TrunkingPersonality trkPer in trkPerRecSet.Cast<TrunkingPersonality>())
             {
@@ -91,7 +92,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SynchronizePointerValuesForTrunkingPersonality()
         {
-            var trkPerRecSet = FeatureManager.GetFeature((int)RecordIdEnum.TRUNKINGPERSONALITY_ID) as TrunkingPersonalityRecset;
+            var trkPerRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
 
             foreach (TrunkingPersonality trkPer in trkPerRecSet.Cast<TrunkingPersonality>())
             {

@@ -2,6 +2,7 @@ using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -19,7 +20,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // The first record of the radio information feature is cast; if it is not
             // RadioInformation the cast yields null and the member access below throws.
-            var radioInfoRecset = FeatureManager.GetFeature(RadioInformationRecset.FeatureId)[0] as RadioInformation;
+            var radioInfoRecset = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation;
 
             string value = radioInfoRecset.General.RadInfoGeneralCodeplugVersion_A7683_UIValue;
             // Characters 1 and 2 of the codeplug version text are compared with "26"; the length
@@ -27,7 +28,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // is skipped.
             if (value.Length >= 3 && value.Substring(1, 2) == "26" && radioInfoRecset.Labtool.RadInfoLabtoolQA09028ViQi_VoiceControlValue)
             {
-                IAcpRecordset zoneChannelAssignmentRecset = FeatureManager.GetFeature(ZoneChannelAssignmentRecset.FeatureId);
+                IAcpRecordset zoneChannelAssignmentRecset = FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS);
                 // A null recordset makes the lifted comparison false, so the loop simply does not
                 // run.
                 for (int zoneCount = 0; zoneCount < zoneChannelAssignmentRecset?.Count; zoneCount++)

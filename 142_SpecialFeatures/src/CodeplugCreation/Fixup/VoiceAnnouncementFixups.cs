@@ -10,6 +10,7 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 using SpecialFeatures.VoiceAnnouncements.List;
 using SpecialFeatures.VoiceAnnouncements.Wide;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -95,7 +96,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             VoiceAnnouncementListRecSet vaRecSet = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) as VoiceAnnouncementListRecSet;
 
             // Null when radio information or its version string is missing.
-            int? codeplugVersion = UtilityMack.GetCodeplugMajorVersionFormString((FeatureManager.GetFeature(AcpFeatureId.RadioInformationId)[0] as RadioInformation)?.General?.RadInfoGeneralCodeplugVersion_A7683.Value);
+            int? codeplugVersion = UtilityMack.GetCodeplugMajorVersionFormString((FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation)?.General?.RadInfoGeneralCodeplugVersion_A7683.Value);
             // For example, major version 38 adds the five files, while 39 or a null version adds
             // none.
             if (codeplugVersion.HasValue && (codeplugVersion < 39) && UtilityMack.IsNFPARadio)
@@ -198,7 +199,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         private static void UpdateZoneChannelAssignments(VoiceAnnouncementListRecSet vaRecSet)
         {            
             // Without the zone/channel feature, the records stay but nothing references them.
-            if (!(FeatureManager.GetFeature(AcpFeatureId.ZoneChannelAssignmentId) is ZoneChannelAssignmentRecset zoneChannelRecset))
+            if (!(FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS) is ZoneChannelAssignmentRecset zoneChannelRecset))
             {
                 return;
             }

@@ -6,6 +6,7 @@ using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -17,7 +18,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void RefreshDynChannelName()
         {
             // Runs only when the radio reports dynamic zone scan capability.
-            if (FeatureManager.GetFeature(AcpFeatureId.RadioWideId)[0] is RadioWide radioWideFeat && radioWideFeat.Labtool.RadWideLabtoolDynamicZoneScanCapability_42749.Value)
+            if (FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] is RadioWide radioWideFeat && radioWideFeat.Labtool.RadWideLabtoolDynamicZoneScanCapability_42749.Value)
             { 
                 IAcpRecordset recSet;
 
@@ -25,11 +26,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 // the feature manager.
                 if (AppInfoManager.AppMode == ApplicationMode.Comparator)
                 {
-                    recSet = AppInfoManager.ComparatorDocument.GetFeature(AcpFeatureId.ZoneChannelAssignmentId);
+                    recSet = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.ZONEASSIGNMENTRS);
                 }
                 else
                 {
-                    recSet = FeatureManager.GetFeature(AcpFeatureId.ZoneChannelAssignmentId);
+                    recSet = FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS);
                 }
 
                 if (recSet is ZoneChannelAssignmentRecset recset)
@@ -67,7 +68,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void FixRSISiteNumber()
         {
-            var recSet = FeatureManager.GetFeature(AcpFeatureId.ZoneChannelAssignmentId);
+            var recSet = FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS);
             for (int i = 0; i < recSet.Count; i++)
             {
                 ZoneChannelAssignment currentChannel = recSet[i] as ZoneChannelAssignment;
@@ -100,7 +101,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // Any exception is ignored, so the toolbars may be left partly refreshed.
             try
             {
-                if (FeatureManager.GetFeature(AcpFeatureId.ZoneChannelAssignmentId) is ZoneChannelAssignmentRecset zoneChannelRecset)
+                if (FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS) is ZoneChannelAssignmentRecset zoneChannelRecset)
                 {
                     foreach (ZoneChannelAssignment zoneChannel in zoneChannelRecset.Cast<ZoneChannelAssignment>())
                     {
@@ -127,7 +128,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void TriggerConstraintsDependentOnAppMode()
         {
-            ZoneChannelAssignmentRecset zoneChanAssignRecset = FeatureManager.GetFeature(AcpFeatureId.ZoneChannelAssignmentId) as ZoneChannelAssignmentRecset;
+            ZoneChannelAssignmentRecset zoneChanAssignRecset = FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS) as ZoneChannelAssignmentRecset;
             
             if (zoneChanAssignRecset != null)
             {
@@ -139,7 +140,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     zone.ZnChanCfgZoneZoneCloningEnable_43119.CalculateEditability();
                 }
             }
-            RadioWide radioWide = FeatureManager.GetFeature(AcpFeatureId.RadioWideId) as RadioWide;
+            RadioWide radioWide = FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWide;
             if (radioWide != null)
             {
                 radioWide.Features.RadWideFeaturesZoneCloneEnable_43130.CalculateEditability();
