@@ -201,7 +201,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         var otarIndividualRadioIdField = otarProfile.ASTROOTARInformation.SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285;
         // Written only where the field allows data transfer and the profile does not use an
         // independent key list.
-        if (otarIndividualRadioIdField.AllowsDataTransfer() && !otarProfile.General.SecKmfProfGenIndependentKeyList_43597.Value)
+        if (!otarIndividualRadioIdField.BlockDataTransfer && !otarProfile.General.SecKmfProfGenIndependentKeyList_43597.Value)
         {
           otarIndividualRadioIdField.Value = otarIndividualRadioId;
         }

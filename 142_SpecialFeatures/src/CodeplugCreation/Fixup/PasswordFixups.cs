@@ -99,7 +99,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
           var newRadioWidePassword = pinPart1 + pinPart2;
 
-          newRadioWidePasswordEncrypted = AESCryptoUtil.AESEncryptWithDefKey(newRadioWidePassword);
+          newRadioWidePasswordEncrypted = Pritatro.CommonCPS.Common.CommonUtility.AESCryptoUtil.AESEncryptWithDefKey(newRadioWidePassword);
         }
 
 

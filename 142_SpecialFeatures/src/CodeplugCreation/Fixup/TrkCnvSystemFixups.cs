@@ -34,8 +34,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 {
                     int tms = record.Features.DataProfFeaturesTextMessagingService_A9372.Value;
                     // Validity is only recalculated for a non-zero, visible TMS value that fails
-                    // ValidateTMSField. Zero and hidden values are left as they are.
-                    if (tms != 0 && record.Features.DataProfFeaturesTextMessagingService_A9372.Visible && !ConventionalSystemConstraints.ValidateTMSField(record, record.Features, tms))
+                    // the field's IsIndexValid rule. Zero and hidden values are left as they are.
+                    if (tms != 0 && record.Features.DataProfFeaturesTextMessagingService_A9372.Visible && !record.Features.DataProfFeaturesTextMessagingService_A9372.IsIndexValid(record.Features, tms))
                     {
                         //The following codes are copied from constraint codes
                         record.Features.DataProfFeaturesTextMessagingService_A9372.CalculateValidity();
