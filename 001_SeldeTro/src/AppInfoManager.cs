@@ -75,7 +75,7 @@ namespace SeldeTro
 
         public static string AppVersion { get; set; }
 
-        public static string ProducerVersion { get; set; }
+        public static int ProducerVersion { get; set; }
 
         /// <summary>
         /// Language the reports are written in

@@ -42,6 +42,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int SmartKeyFob = 4130;
         public const int DVRSWIDE = 4142;
         public const int EnhancedDataPortList = 4148;
+        public const int URLTable = 4237;
 
         // Sections
         public const int SecureWideFeatures = 10046;

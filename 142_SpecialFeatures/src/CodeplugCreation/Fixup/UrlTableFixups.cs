@@ -10,6 +10,7 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using CommonResources;
 using System.Linq;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -25,7 +26,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void URLTableFixup()
         {
-            var urlTableRecset = FeatureManager.GetFeature(URLTableRecset.FeatureId) as URLTableRecset;
+            var urlTableRecset = FeatureManager.GetFeature(FeatureIDs.URLTable) as URLTableRecset;
             // Constraints are re-run on each existing record; an empty or missing table is left
             // alone.
             if (urlTableRecset != null && urlTableRecset.Count > 0)
@@ -54,7 +55,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 XmlNode urlTableSection = urlTableProducerRecset.SelectNodes(string.Format("//Section[@Name='{0}']", AcgResources.ID_URL_TABLE))[0];
                 XmlNodeList urlProduceNodes = urlTableSection.SelectNodes(string.Format("//Field[@Name='{0}']", AcgResources.ID_BOOKMARK_URL));
                 XmlNodeList nameProduceNodes = urlTableSection.SelectNodes(string.Format("//Field[@Name='{0}']", AcgResources.ID_BOOKMARK_NAME));
-                var urlTableRecs = SeldeTro.FeatureManager.GetFeature(URLTableRecset.FeatureId) as URLTableRecset;
+                var urlTableRecs = SeldeTro.FeatureManager.GetFeature(FeatureIDs.URLTable) as URLTableRecset;
                 if (urlTableRecs != null)
                 {
                     // Consumer records beyond the producer count are queued for deletion, e.g. 16
@@ -85,20 +86,20 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void DnDFixUpForURLTable(Dictionary<string, object> producerData, ContainerTask task)
         {
             // Feature ids are converted to strings to match the keys of producerData.
-            bool producerHasDataWide = producerData.ContainsKey(FeatureDataWide.FeatureId.ToString());
-            bool producerHasRadioInfo = producerData.ContainsKey(FeatureRadioInformation.FeatureId.ToString());
+            bool producerHasDataWide = producerData.ContainsKey(FeatureIDs.DataWide.ToString());
+            bool producerHasRadioInfo = producerData.ContainsKey(FeatureIDs.RadioInformation.ToString());
 
             // Only if footprint version supports DataWide
             // Only if producer has DataWide and consumer does not
             // Not applicable for trunking producer
             if (SeldeTro.AppInfoManager.ProducerVersion >= 35 && producerHasDataWide && !producerHasRadioInfo)
             {
-                producerData.TryGetValue(FeatureURLTable.FeatureId.ToString(CultureInfo.InvariantCulture), out object objValue);
+                producerData.TryGetValue(FeatureIDs.URLTable.ToString(CultureInfo.InvariantCulture), out object objValue);
                 var produceURLTable = objValue as URLTableRecset;
 
                 if (produceURLTable != null && task != null)
                 {
-                    var urlTableRecs = SeldeTro.FeatureManager.GetFeature(URLTableRecset.FeatureId) as URLTableRecset;
+                    var urlTableRecs = SeldeTro.FeatureManager.GetFeature(FeatureIDs.URLTable) as URLTableRecset;
                     if (urlTableRecs != null)
                     {
                         // Extra consumer records are removed the same way as on import, and the
