@@ -11,6 +11,7 @@ using System.Linq;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
+    using Features = Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
     /// <summary>
     /// Applies zone-cloning permissions and list limits to a codeplug, either directly or queued as
     /// undoable tasks on a container task.
@@ -224,7 +225,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 }
             }
 
-            var convPersFeat = FeatureManager.GetFeature(2059);
+            var convPersFeat = (Recordset)FeatureManager.GetFeature(2059);
             // Each clone-enabled zone reserves 16 personalities. With 3 such zones the minimum is
             // 1 + 3*16 = 49; if 2 are dynamic the maximum drops by 32.
             int minVal = 1 + _ActualAllocatedDynamicZones * 16;
@@ -465,7 +466,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
                 if (Task != null)
                 {
-                    Task.AddTask(new ChangeMinTask(FeatureManager.GetFeature(2059), maxVal));
+                    Task.AddTask(new ChangeMinTask((Recordset)FeatureManager.GetFeature(2059), maxVal));
                 }
                 else
                 {
