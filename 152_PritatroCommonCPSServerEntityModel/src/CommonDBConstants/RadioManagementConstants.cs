@@ -158,6 +158,10 @@ namespace Pritatro.CommonCPS.Server.CommonDBConstants
         Astro,
         Astro25,
         AnalogTrunking,
+        // The conventional system kinds whose radio id the server values fixup writes
+        Control,
+        Data,
+        Mdc,
     }
 
     public enum AppLicenseType
