@@ -34,4 +34,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         TRUNKED_II = 2,
         TRUNKED_I = -1,
     }
+
+    public enum pbtSystemTypeEnum
+    {
+        CNET = -1,
+    }
 }
