@@ -19,7 +19,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // A missing feature or a recordset that is not UclContactRecset leaves the call lists
             // untouched.
-            var uclContactRecset = FeatureManager.GetFeature(UclContactRecset.FeatureId) as UclContactRecset;
+            var uclContactRecset = FeatureManager.GetFeature(FeaturesEnum.UclContact_FeatureId) as UclContactRecset;
             if (uclContactRecset != null && (uclContactRecset).Count != 0)
             {
                 for (int i = 0; i < (uclContactRecset).Count; i++)
@@ -59,7 +59,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // The direct cast throws if the feature is missing or of another type, unlike the
             // null-tolerant lookups elsewhere in this file.
-            foreach (var node in (UclContactRecset)FeatureManager.GetFeature(UclContactRecset.FeatureId))
+            foreach (var node in (UclContactRecset)FeatureManager.GetFeature(FeaturesEnum.UclContact_FeatureId))
             {
                 foreach (var recset in node.EmbeddedRecordsets)
                 {
@@ -67,21 +67,21 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     {
                         // Recordsets whose parent section matches none of the four call list types
                         // are passed over without action.
-                        if (recset.ParentSection.FeatureSectionId == FeatureUclCallListTrunking.FeatureSectionId)
+                        if (recset.ParentSection.FeatureSectionId == FeaturesEnum.UclContact_TrunkingCallList)
                         {
-                            ((TrunkingCallListCallListSection)propNode[FeatureUclCallListTrunking.TrkCallListCallListSectionId]).ResolveReferenceAfterUnpack();
+                            ((TrunkingCallListCallListSection)propNode[FeaturesEnum.TrunkingCallListCallList_SectionID]).ResolveReferenceAfterUnpack();
                         }
-                        else if (recset.ParentSection.FeatureSectionId == FeatureUclCallListTrunkingT2.FeatureSectionId)
+                        else if (recset.ParentSection.FeatureSectionId == FeaturesEnum.UclContact_TrunkingT2CallList)
                         {
-                            ((TrunkingT2CallListCallListSection)propNode[FeatureUclCallListTrunkingT2.TrkT2CallListCallListSectionId]).ResolveReferenceAfterUnpack();
+                            ((TrunkingT2CallListCallListSection)propNode[FeaturesEnum.TrunkingT2CallListCallList_SectionID]).ResolveReferenceAfterUnpack();
                         }
-                        else if (recset.ParentSection.FeatureSectionId == FeatureUclCallListAstro.FeatureSectionId)
+                        else if (recset.ParentSection.FeatureSectionId == FeaturesEnum.UclContact_TemplateAstroContact)
                         {
-                            ((AstroCallListCallListSection)propNode[FeatureUclCallListAstro.AstroCallListCallListSectionId]).ResolveReferenceAfterUnpack();
+                            ((AstroCallListCallListSection)propNode[FeaturesEnum.AstroCallListCallList_SectionID]).ResolveReferenceAfterUnpack();
                         }
-                        else if (recset.ParentSection.FeatureSectionId == FeatureUclCallListMdc.FeatureSectionId)
+                        else if (recset.ParentSection.FeatureSectionId == FeaturesEnum.UclContact_MDCCallList)
                         {
-                            ((MDCCallListCallListSection)propNode[FeatureUclCallListMdc.MDCCallListCallListSectionId]).ResolveReferenceAfterUnpack();
+                            ((MDCCallListCallListSection)propNode[FeaturesEnum.MDCCallListCallList_SectionID]).ResolveReferenceAfterUnpack();
                         }
                     }
                 }

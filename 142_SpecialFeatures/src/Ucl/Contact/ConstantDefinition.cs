@@ -17,8 +17,8 @@ namespace SpecialFeatures.Ucl.Contact
     }
 
     /// <summary>
-    /// Ids of the contact feature, its ASTRO conventional call list section and that section's
-    /// list, as the ASTRO call list reads them (the other call lists name their ids in place)
+    /// Ids of the contact feature, its call list sections and those sections' lists, as the ASTRO
+    /// call list and the call list fixup read them (the call lists name their own ids in place)
     /// </summary>
     internal static class FeaturesEnum
     {
@@ -26,5 +26,11 @@ namespace SpecialFeatures.Ucl.Contact
         public const int UclContact_TemplateAstroContact = 10403;
         public const int AstroCallList_RecSetId = 2202;
         public const int AstroCallListCallList_SectionID = 10404;
+        public const int UclContact_TrunkingCallList = 10401;
+        public const int TrunkingCallListCallList_SectionID = 10402;
+        public const int UclContact_MDCCallList = 10405;
+        public const int MDCCallListCallList_SectionID = 10406;
+        public const int UclContact_TrunkingT2CallList = 10411;
+        public const int TrunkingT2CallListCallList_SectionID = 10412;
     }
 }
