@@ -51,6 +51,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int TrunkingSwitches = 10088;
         public const int RadioWideFeatures = 10105;
         public const int RadioInformationTracking = 10109;
+        public const int ZoneChannelListInner = 10115;
         public const int CONVENTIONAL_SYS_GEN = 10118;
         public const int CON_SYS_FEATS_SECTION = 10119;
         public const int TrunkingSystemOneTouch = 10165;

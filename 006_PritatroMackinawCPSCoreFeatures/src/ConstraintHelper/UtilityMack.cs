@@ -327,6 +327,20 @@ namespace ConstraintHelper
             return RadioInformationRecord().FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
         }
 
+        /// <summary>
+        /// The major number of a codeplug version: the two digits after its letter ("R38.00.00"
+        /// gives 38). Null for a missing version, or one whose digits there are no number.
+        /// </summary>
+        public static int? GetCodeplugMajorVersionFormString(string codeplugVersion)
+        {
+            int major;
+            if (codeplugVersion == null || codeplugVersion.Length < 3 || !int.TryParse(codeplugVersion.Substring(1, 2), out major))
+            {
+                return null;
+            }
+            return major;
+        }
+
         private static bool IsVHFBandCode(int bandCode)
         {
             return bandCode == 0x02 || bandCode == 0x03;

@@ -33,7 +33,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void VoiceAnnouncementListFixup()
         {
-            if (FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) is VoiceAnnouncementListRecSet list && list.Count > 0)
+            if (FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) is VoiceAnnouncementListRecSet list && list.Count > 0)
             {
                 foreach (VoiceAnnouncementList vaListRec in list.Cast<VoiceAnnouncementList>())
                 {
@@ -46,7 +46,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // Recalculates the file-name validity of every record. Records whose General section
             // is null are skipped.
-            if (FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) is IAcpRecordset list)
+            if (FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) is IAcpRecordset list)
             {
                 for (int i = 0; i < list.Count; i++)
                 {
@@ -64,7 +64,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             try
             {
-                if (FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) is VoiceAnnouncementListRecSet vaRecSet)
+                if (FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) is VoiceAnnouncementListRecSet vaRecSet)
                 {
                     // The zone and channel records go in first. Later the zone and channel
                     // references point at fixed indexes 1 and 2, and a failed check here clears
@@ -92,8 +92,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             Dictionary<string, AcpRecRefField> additionalVoiceAnnouncementFilesAdded = new Dictionary<string, AcpRecRefField>();
 
-            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementWideId)[0] as VoiceAnnouncementWide;
-            VoiceAnnouncementListRecSet vaRecSet = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) as VoiceAnnouncementListRecSet;
+            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(Parameter.VOICEANNOUNCEMENTWIDE)[0] as VoiceAnnouncementWide;
+            VoiceAnnouncementListRecSet vaRecSet = FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) as VoiceAnnouncementListRecSet;
 
             // Null when radio information or its version string is missing.
             int? codeplugVersion = UtilityMack.GetCodeplugMajorVersionFormString((FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation)?.General?.RadInfoGeneralCodeplugVersion_A7683.Value);
@@ -142,7 +142,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     {
                         // An invalid record is dropped, and the field keeps its previous
                         // reference.
-                        vaRecSet.RemoveAt(vaListSection.Position);
+                        vaRecSet.RemoveRecordAt(vaListSection.Position);
                     }
 
                     continue;
@@ -217,7 +217,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         private static void SetVoiceAnnouncementsForNfpaModels(VoiceAnnouncementListRecSet vaRecSet)
         {
-            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementWideId)[0] as VoiceAnnouncementWide;
+            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(Parameter.VOICEANNOUNCEMENTWIDE)[0] as VoiceAnnouncementWide;
 
             foreach (KeyValuePair<string, AcpRecRefField> pair in new Dictionary<string, AcpRecRefField>
             {
@@ -250,7 +250,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     }
                     else
                     {
-                        vaRecSet.RemoveAt(vaListSection.Position);
+                        vaRecSet.RemoveRecordAt(vaListSection.Position);
                     }
                 }
                 else
@@ -286,7 +286,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             record.VoiceAnnouncementEncodeType_A22264.SetValue((int)vaFileData.compressionType);
             // The stored hash is taken from the file struct.
-            record.VoiceAnnouncementFileHashcode_A24563.SetValue(vaFileData.GetHashCode());
+            record.VoiceAnnouncementFileHashcode_A24563.SetValue(vaFileData.hashcode);
             record.VoiceFileDataInfo_A21213.SetValue(vaFileData);
             // The name is set last, after data, encoding and hash. For example, "C:\x\zoneone.mva"
             // gives "zoneone".
@@ -359,7 +359,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 foreach (var section in channels.EmbeddedRecset[i].FeatureSectionsCollection)
                 {
                     // Only visible channel-list inner sections are refreshed.
-                    if (section.HasVisibleObjects && section.FeatureSectionId == FeatureSectionId.ChannelsChannelListInnerId)
+                    if (section.HasVisibleObjects && section.FeatureSectionId == FeatureIDs.ZoneChannelListInner)
                     {
                         RefreshChannelAnnouncement(section, vaRecSet);
                     }
