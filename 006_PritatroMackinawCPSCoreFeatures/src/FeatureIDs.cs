@@ -45,6 +45,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int URLTable = 4237;
 
         // Sections
+        public const int SecureWideEncryptionKeyListInner = 10041;
+        public const int SecureWideASTROOTAR = 10042;
         public const int SecureWideFeatures = 10046;
         public const int RadioErgonomicsWideAdvanced = 10075;
         public const int ConventionalSwitches = 10087;
@@ -59,6 +61,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int SCAN_LIST_RS_A = 10132;
         public const int CNV_PER_CHNL_OPTIONS_A = 10149;
         public const int SECURE = 10644;
+        public const int SecureKMFProfileHardwareEncryptionIndependentKeyList = 10881;
     }
 
     /// <summary>

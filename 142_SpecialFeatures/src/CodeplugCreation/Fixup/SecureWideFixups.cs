@@ -5,6 +5,8 @@ using System.Threading.Tasks;
 using AcpBusinessLayer;
 using SeldeTro;
 using SeldeTro.UndoRedo;
+using AcpBusinessLayer.UndoRedo;
+using Pritatro.MackinawCPS.CoreFeatures;
 using CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
@@ -20,10 +22,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     {
         public static void SyncRadioInhibitViaAstroOtar()
         {
-            AcpField<bool> RadioInhibitViaAstroOtar = (FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide).ASTROOTAR.SecWideASTROOTARRadioInhibitviaASTROOTAR_A8834;
+            AcpField<bool> RadioInhibitViaAstroOtar = (FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide).ASTROOTAR.SecWideASTROOTARRadioInhibitviaASTROOTAR_A8834;
             // The first profile that shares the key list and has a valid inhibit value decides the
             // SecureWide setting; later profiles are ignored.
-            foreach (SecureKMFProfile profile in FeatureManager.GetFeature(FeatureID.SECUREKMFPROFILE) as SecureKMFProfileRecset)
+            foreach (SecureKMFProfile profile in FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile) as SecureKMFProfileRecset)
             {
                 if (!profile.General.SecKmfProfGenIndependentKeyList_43597.Value && profile.ASTROOTARInformation.SecKmfProfRadioInhibitViaASTROOTAR_43690.Valid)
                 {
@@ -39,7 +41,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void ResetASTROOTARRadioID()
         {
-            ASTROOTAR exRecord = FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0][FeatureID.SECUREWIDE_ASTROOTAR]
+            ASTROOTAR exRecord = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0][FeatureIDs.SecureWideASTROOTAR]
                                 as ASTROOTAR;
 
             if (exRecord != null)
@@ -56,10 +58,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SetOtarId()
         {
-            IAcpRecordset mRecords = FeatureManager.GetFeature(FeatureID.SECUREKMFPROFILE);
+            IAcpRecordset mRecords = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile);
             if (mRecords != null && mRecords.Count != 0)
             {
-                SecureWide secureWide = FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+                SecureWide secureWide = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
                 foreach (SecureKMFProfile record in mRecords as SecureKMFProfileRecset)
                 {
                     // Only the first profile that shares the key list supplies the radio ID; when
@@ -77,13 +79,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SetOtarIdForDocumentOperation()
         {
-            IAcpRecordset pRec = FeatureManager.GetFeature(FeatureID.SECUREKMFPROFILE);
+            IAcpRecordset pRec = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile);
             if (pRec != null && pRec.Count != 0)
             {
                 // Starts at 1 but is replaced by the field's default whenever a SecureWide record
                 // exists.
                 int otarID = 1;
-                IAcpRecordset sRec = FeatureManager.GetFeature(FeatureID.SECUREWIDE);
+                IAcpRecordset sRec = FeatureManager.GetFeature(FeatureIDs.SecureWide);
                 SecureWide secureWide = null;
                 if (sRec != null && sRec.Count != 0)
                 {
@@ -109,7 +111,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SetEncryptionKeylist()
         {
-            IAcpRecordset array = FeatureManager.GetFeature(FeatureID.SECUREWIDE);
+            IAcpRecordset array = FeatureManager.GetFeature(FeatureIDs.SecureWide);
             if (array != null && array.Count != 0)
             {
                 SecureWide secureWide = array[0] as SecureWide;
@@ -160,7 +162,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 return;
             }
 
-            var secWide = doc.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+            var secWide = doc.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
             // The Features tab value is the source and the General value is overwritten to match
             // it, only when the two differ.
             if (secWide != null && secWide.Features.SecWideInfiniteUKEKRetention_A41551.Value != secWide.General.SecWideInfiniteUKEKRetention_A41551.Value)
@@ -177,7 +179,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 return;
             }
 
-            var secWide = doc.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+            var secWide = doc.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
             // The Multikey value is the source; General is overwritten to match it only when they
             // differ.
             if (secWide != null && secWide.Multikey.SecWideMultikeyUserSelectable_A9604.Value != secWide.General.SecWideMultikeyUserSelectable_A9604.Value)
@@ -193,7 +195,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 return;
             }
 
-            var secWide = doc.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+            var secWide = doc.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
             // The Multikey value is the source; General is overwritten to match it only when they
             // differ.
             if (secWide != null && secWide.Multikey.SecWideMultikeyErasePreviousOnUserChange_A8373.Value != secWide.General.SecWideMultikeyErasePreviousOnUserChange_A8373.Value)
@@ -204,7 +206,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         private static bool VersionSupportsMultiOTAR(Document doc)
         {
-            var radInfo = doc.GetFeature(FeatureID.RADIOINFORMATION)[0] as RadioInformation;
+            var radInfo = doc.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation;
             if (radInfo != null)
             {
                 string codeplugVersionStr = radInfo.General.RadInfoGeneralCodeplugVersion_A7683_UIValue;
@@ -226,9 +228,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void SyncAstroOtarInhibit(ASTROOTAR astroOtarRec=null)
         {
             // With no record passed in, the current SecureWide record is the source.
-            ASTROOTAR secWideAstroOTAR = astroOtarRec ?? (FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide).ASTROOTAR;
+            ASTROOTAR secWideAstroOTAR = astroOtarRec ?? (FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide).ASTROOTAR;
 
-            foreach (SecureKMFProfile profile in FeatureManager.GetFeature(FeatureID.SECUREKMFPROFILE) as SecureKMFProfileRecset)
+            foreach (SecureKMFProfile profile in FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile) as SecureKMFProfileRecset)
             {
                 // Profiles with an independent key list keep their own inhibit value.
                 if (!profile.General.SecKmfProfGenIndependentKeyList_43597.Value)
@@ -240,7 +242,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void HideADPKeyData()
         {
-            IAcpRecordset sRec = FeatureManager.GetFeature(FeatureID.SECUREWIDE);
+            IAcpRecordset sRec = FeatureManager.GetFeature(FeatureIDs.SecureWide);
             if (sRec != null && sRec.Count != 0)
             {
                 SecureWide secureWide = sRec[0] as SecureWide;
@@ -260,7 +262,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 }
             }
 
-            IAcpRecordset secKMFProfileRec = FeatureManager.GetFeature(FeatureID.SECUREKMFPROFILE);
+            IAcpRecordset secKMFProfileRec = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile);
             if (secKMFProfileRec != null && secKMFProfileRec.Count != 0)
             {
                 for (int i = 0; i < secKMFProfileRec.Count; i++)
@@ -283,12 +285,12 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void FixUpSecureHardwareEncryptionIndependentKeyList()
         {
-            SecureKMFProfileRecset pKmfRec = FeatureManager.GetFeature(FeatureID.SECUREKMFPROFILE) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset pKmfRec = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfile) as SecureKMFProfileRecset;
             if (pKmfRec != null)
             {
                 for (int i = 0; i < pKmfRec.Count; i++)
                 {
-                    SecureHardwareEncryptionIndependentKeyListInnerRecset innerRec = pKmfRec[i][FeatureID.SECUREKMFPROFILE_SECUREHARDWAREENCRYPTIONINDKYLIST].EmbeddedRecset as SecureHardwareEncryptionIndependentKeyListInnerRecset;
+                    SecureHardwareEncryptionIndependentKeyListInnerRecset innerRec = pKmfRec[i][FeatureIDs.SecureKMFProfileHardwareEncryptionIndependentKeyList].EmbeddedRecset as SecureHardwareEncryptionIndependentKeyListInnerRecset;
                     // A profile with an empty independent key list gets one default record, so
                     // each list holds at least one entry afterwards.
                     if (innerRec != null && innerRec.Count == 0)
@@ -304,14 +306,14 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // The two characters after the first character of the codeplug version are parsed as
             // an integer; a shorter or non-numeric version string makes int.Parse or Substring
             // throw.
-            int version = int.Parse(((FeatureManager.GetFeature(FeatureID.RADIOINFORMATION) as RadioInformationRecset)[0] as RadioInformation).General.RadInfoGeneralCodeplugVersion_A7683.Value.Substring(1, 2));
+            int version = int.Parse(((FeatureManager.GetFeature(FeatureIDs.RadioInformation) as RadioInformationRecset)[0] as RadioInformation).General.RadInfoGeneralCodeplugVersion_A7683.Value.Substring(1, 2));
             // Only codeplug versions below 8 are checked.
             if (version >= 8)
             {
                 return;
             }
 
-            SecureWide secureWide = FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+            SecureWide secureWide = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
             //if its not software keys then exit
             if (secureWide.General.SecWideGeneralSecureOperation_A9067.Value != 3)
             {
@@ -324,7 +326,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 foreach (EncryptionKeyListInner node in encryptionRec)
                 {
-                    var adpField = (node[FeatureID.SECUREWIDE_ENCRYPTIONKEYLIST_SECUREWIDEMULTIKEYLIST] as EncryptionKeyListInnerSection).SecWideMultikeyListSelectableADPKeyData_A9106;
+                    var adpField = (node[FeatureIDs.SecureWideEncryptionKeyListInner] as EncryptionKeyListInnerSection).SecWideMultikeyListSelectableADPKeyData_A9106;
                     long k;
                     // Key data that does not parse as hexadecimal is marked invalid, except values
                     // containing the run of asterisks, which are left as they are.
@@ -352,14 +354,14 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (secureWideNode != null)
             {
                 var secureWide =
-                    FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+                    FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
 
                 var secWideFeat = ExtractNode(secureWideNode, AcgResources.ID_FEATURES, AcgResources.ID_INFINITEUKEKRETENTION);
                 var userSel = ExtractNode(secureWideNode, AcgResources.ID_MULTIKEY, AcgResources.ID_KEYSETUSERSELECTABLE);
                 var eraseChoice = ExtractNode(secureWideNode, AcgResources.ID_MULTIKEY, AcgResources.ID_KEYSETERASEPREVIOUSONUSERCHANGE);
 
                 //Only new codeplugs will need to extract the State field
-                if (pbaFieldNode == null && secureWide.General.SecWideGeneralOTAROperation_43700.AllowsDataTransfer())
+                if (pbaFieldNode == null && secureWide.General.SecWideGeneralOTAROperation_43700.BlockDataTransfer == false)
                 {
                     var enableSelectionList = secureWide.General.SecWideGeneralOTAROperation_43700;
                     var otarEnable = secureWideNode.SelectSingleNode($".//Field[@Name='{AcgResources.ID_OTARENABLE}']");
@@ -367,40 +369,40 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     var mdcEnable = secureWideNode.SelectSingleNode($".//Field[@Name='{AcgResources.ID_MDCOTARENABLE}']");
                     // Any missing flag, or OTAR disabled, gives Disabled. After that the first
                     // flag that is off picks the state, checked in this order: ASTRO off gives
-                    // ASTROEnabled, MDC off gives MDCEnabled, and all three on give BothEnabled.
+                    // MDC Only, MDC off gives ASTRO Only, and all three on give ASTRO/MDC.
                     // bool.Parse throws on text that is not true or false.
                     if (otarEnable == null || astroEnable == null || mdcEnable == null || !bool.Parse(otarEnable.InnerText))
                     {
-                        enableSelectionList.Value = (int)SecureOTAREnable.Disabled;
+                        enableSelectionList.Value = SecWideGeneralOTAROperation_43700_Lov.Disabled;
                     }
                     else if (!bool.Parse(astroEnable.InnerText))
                     {
-                        enableSelectionList.Value = (int)SecureOTAREnable.ASTROEnabled;
+                        enableSelectionList.Value = SecWideGeneralOTAROperation_43700_Lov.MDCOnly;
                     }
                     else if (!bool.Parse(mdcEnable.InnerText))
                     {
-                        enableSelectionList.Value = (int)SecureOTAREnable.MDCEnabled;
+                        enableSelectionList.Value = SecWideGeneralOTAROperation_43700_Lov.ASTROOnly;
                     }
                     else
                     {
-                        enableSelectionList.Value = (int)SecureOTAREnable.BothEnabled;
+                        enableSelectionList.Value = SecWideGeneralOTAROperation_43700_Lov.ASTROMDC;
                     }
                 }
 
                 //Infinite UKEK Retention moved in 2.14/3.0/3.1/3.2 and 5.0 importing
-                if (secWideFeat != null && bool.TryParse(secWideFeat.InnerText, out bool invalUKEKRet) && secureWide.General.SecWideInfiniteUKEKRetention_A41551.AllowsDataTransfer())
+                if (secWideFeat != null && bool.TryParse(secWideFeat.InnerText, out bool invalUKEKRet) && secureWide.General.SecWideInfiniteUKEKRetention_A41551.BlockDataTransfer == false)
                 {
                     secureWide.General.SecWideInfiniteUKEKRetention_A41551.Value = invalUKEKRet;
                 }
 
                 //KeySetErasePreviousOnChange moved in 2.14/3.0/3.1/3.2 and 5.0 importing
-                if (eraseChoice != null && bool.TryParse(eraseChoice.InnerText, out bool invalKeySetPrevChangeErase) && secureWide.General.SecWideMultikeyErasePreviousOnUserChange_A8373.AllowsDataTransfer())
+                if (eraseChoice != null && bool.TryParse(eraseChoice.InnerText, out bool invalKeySetPrevChangeErase) && secureWide.General.SecWideMultikeyErasePreviousOnUserChange_A8373.BlockDataTransfer == false)
                 {
                     secureWide.General.SecWideMultikeyErasePreviousOnUserChange_A8373.Value = invalKeySetPrevChangeErase;
                 }
 
                 //KeySet User Selectable moved in 2.14/3.0/3.1/3.2 and 5.0 importing
-                if (userSel != null && bool.TryParse(userSel.InnerText, out bool invalKeysetUserSel) && secureWide.General.SecWideMultikeyUserSelectable_A9604.AllowsDataTransfer())
+                if (userSel != null && bool.TryParse(userSel.InnerText, out bool invalKeysetUserSel) && secureWide.General.SecWideMultikeyUserSelectable_A9604.BlockDataTransfer == false)
                 {
                     secureWide.General.SecWideMultikeyUserSelectable_A9604.Value = invalKeysetUserSel;
                 }
@@ -441,10 +443,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 //Everything is null except for the new default items.  We must read in the current data and create
                 //proper OTAR operation
-                var newSecWideRec = FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+                var newSecWideRec = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
                 var newOTARState = newSecWideRec.General.SecWideGeneralOTAROperation_43700;
 
-                if (newOTARState.AllowsDataTransfer())
+                if (newOTARState.BlockDataTransfer == false)
                 {
                     bool otarEnable = secureWide.General.SecWideGeneralOTAREnable_A7966.Value;
                     bool astroEnable = secureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value;
@@ -454,19 +456,19 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     // same flags.
                     if (!otarEnable)
                     {
-                        newOTARState.Value = (int)SecureOTAREnable.Disabled;
+                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.Disabled;
                     }
                     else if (!astroEnable)
                     {
-                        newOTARState.Value = (int)SecureOTAREnable.ASTROEnabled;
+                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.ASTROOnly;
                     }
                     else if(!mdcEnable)
                     {
-                        newOTARState.Value = (int)SecureOTAREnable.MDCEnabled;
+                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.MDCOnly;
                     }
                     else
                     {
-                        newOTARState.Value = (int)SecureOTAREnable.BothEnabled;
+                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.ASTROMDC;
                     }
                 }
 
@@ -501,14 +503,14 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (recordsets != null)
             {
                 object obj;
-                recordsets.TryGetValue(FeatureID.SECUREWIDE.ToString(CultureInfo.InvariantCulture), out obj);
+                recordsets.TryGetValue(FeatureIDs.SecureWide.ToString(CultureInfo.InvariantCulture), out obj);
                 SecureWideRecset recordset = obj as SecureWideRecset;
                 // ADP is enabled only when both the incoming record and the current record use
                 // software keys and the ADP field is visible; the change goes through a task so it
                 // can be undone.
                 if (recordset != null && IsSecureOperationinSecureWideSetAsSoftware(recordset[0] as SecureWide))
                 {
-                    SecureWide readSecureWide = FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+                    SecureWide readSecureWide = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
                     if (IsFieldSecureWideADPAlgorithmEnableVisibleInUI(readSecureWide) && IsSecureOperationinSecureWideSetAsSoftware(readSecureWide))
                     {
                         Task.AddTask(new ModifyDataTask<bool>(readSecureWide.General.SecureWideADPAlgorithmEnable_43200, true));
@@ -519,7 +521,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         private static bool IsSecureOperationinSecureWideSetAsSoftware(SecureWide secureWide)
         {
-            return secureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)SecureOperation.SoftwareKeys;
+            return secureWide.General.SecWideGeneralSecureOperation_A9067.Value == SecWideGeneralSecureOperation_A9067_Lov.Software;
         }
 
         private static bool IsFieldSecureWideADPAlgorithmEnableVisibleInUI(SecureWide secureWide)
@@ -530,22 +532,22 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void RefreshAESFields()
         {
-            string radioCodeplugVersionNumberStr = (FeatureManager.GetFeature(FeatureID.RADIOINFORMATION)[0] as RadioInformation).General.RadInfoGeneralCodeplugVersion_A7683.Value;
+            string radioCodeplugVersionNumberStr = (FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation).General.RadInfoGeneralCodeplugVersion_A7683.Value;
 
             // The version must be longer than 3 characters before its two-digit part is parsed.
             if (radioCodeplugVersionNumberStr != null && radioCodeplugVersionNumberStr.Length > 3)
             {
                 int radioCodeplugVersionNumber = int.Parse(radioCodeplugVersionNumberStr.Substring(1, 2));
                 // Below codeplug version 16, software-key codeplugs get ADP turned on and the
-                // keyloading source set to Software.
+                // keyloading source set to the encryption key list (the software keys' source).
                 if (radioCodeplugVersionNumber < 16)
                 {
-                    SecureWide secureWide = FeatureManager.GetFeature(FeatureID.SECUREWIDE)[0] as SecureWide;
+                    SecureWide secureWide = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide;
 
-                    if ((secureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)SecureOperation.SoftwareKeys))
+                    if ((secureWide.General.SecWideGeneralSecureOperation_A9067.Value == SecWideGeneralSecureOperation_A9067_Lov.Software))
                     {
                         secureWide.General.SecureWideADPAlgorithmEnable_43200.SetValue(true);
-                        secureWide.General.SecureWideKeyloadingSource_43204.SetValue((int)SecureWideKeyLoadingSource.Software);
+                        secureWide.General.SecureWideKeyloadingSource_43204.SetValue(SecureWideKeyloadingSource_43204_Lov.EncryptionKeyList);
                     }
                 }
             }
