@@ -48,19 +48,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int SecureWideEncryptionKeyListInner = 10041;
         public const int SecureWideASTROOTAR = 10042;
         public const int SecureWideFeatures = 10046;
+        public const int ConventionalWideFeatures = 10057;
         public const int RadioErgonomicsWideAdvanced = 10075;
         public const int ConventionalSwitches = 10087;
         public const int TrunkingSwitches = 10088;
+        public const int RadioWideLabtool = 10093;
+        public const int RadioWideDigitalAudioOptions = 10101;
+        public const int RadioWideUserInformationAndPasswords = 10102;
         public const int RadioWideFeatures = 10105;
         public const int RadioInformationTracking = 10109;
         public const int ZoneChannelListInner = 10115;
         public const int CONVENTIONAL_SYS_GEN = 10118;
         public const int CON_SYS_FEATS_SECTION = 10119;
-        public const int TrunkingSystemOneTouch = 10165;
         public const int NON_PICK_SCAN_LIST_A = 10131;
         public const int SCAN_LIST_RS_A = 10132;
         public const int CNV_PER_CHNL_OPTIONS_A = 10149;
+        public const int TrunkingSystemOneTouch = 10165;
         public const int SECURE = 10644;
+        public const int RadioWideTPS = 10749;
         public const int SecureKMFProfileHardwareEncryptionIndependentKeyList = 10881;
     }
 

@@ -26,7 +26,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 	/// <summary>
 	/// Contains fix up implementation which perform additional operations on the RadioWide Feature
 	/// </summary>
-	public class RadioWideFixups
+	public partial class RadioWideFixups
 	{
 		public static void FixUpSetNFPACompliantToTrueIfNFPARadio(Version codeplugVersion)
 		{
@@ -52,7 +52,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 		public static void FixUpUnlockPasswordUNKNOWNValueToEmptyString()
 		{
-			var userInformationAndPasswords = (((FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE) as RadioWideRecset)[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION] as UserInformationAndPasswords);
+			var userInformationAndPasswords = (((FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE) as RadioWideRecset)[0])[FeatureIDs.RadioWideUserInformationAndPasswords] as UserInformationAndPasswords);
 			var value = userInformationAndPasswords?.RadWideUserInformationandPasswordsUnlockPassword_A8690Value;
 			// Both "UNKNOWN!" and "UNKNOWN!!!" are treated as placeholders and cleared to empty.
 			if (value != null && (value == "UNKNOWN!" || value == "UNKNOWN!!!"))
@@ -70,7 +70,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 		public static void ModifySoftIDUserNameForCompare()
 		{
 			var recset = FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE) as RadioWideRecset;
-			var softIDUserNameField = (((recset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169;
+			var softIDUserNameField = (((recset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169;
 			string value = softIDUserNameField.Value;
 			// In compare mode trailing spaces are stripped from both documents so padding alone
 			// does not show as a difference; otherwise the name is padded back out.
@@ -79,18 +79,18 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 				// The check on recset comes after recset[0] was already used, so a null or empty
 				// recset has thrown before this point.
 				if (value.Length > value.TrimEnd().Length && recset != null && recset.Count >= 1)
-					(((recset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169.SetValue(value.TrimEnd());
+					(((recset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169.SetValue(value.TrimEnd());
 
 				var opRadioWideRecset = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE) as RadioWideRecset;
-				var opValue = (((opRadioWideRecset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169.Value;
+				var opValue = (((opRadioWideRecset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169.Value;
 				if (opValue.Length > opValue.TrimEnd().Length)
 				{
-					(((opRadioWideRecset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169.SetValue(opValue.TrimEnd());
+					(((opRadioWideRecset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169.SetValue(opValue.TrimEnd());
 				}
 			}
 			else
 			{
-				var displayTextSizeField = (((recset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453;
+				var displayTextSizeField = (((recset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453;
 				string newValue = Convert.ToString(value).TrimEnd();
 				int currentLength = newValue.Length;
 				// Padding to the display size, e.g. "BOB" with size 8 becomes "BOB" plus 5 spaces;
@@ -110,7 +110,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 		public static void ResetEmergencyAlarmRetryRateDefaultValue(Version codeplugVersion)
 		{
-			var tpsRecord = (((FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE) as RadioWideRecset)[0])[AcgResources.RADIOWIDE_RECORD_TPS] as TPS);
+			var tpsRecord = (((FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE) as RadioWideRecset)[0])[FeatureIDs.RadioWideTPS] as TPS);
 
 			if (tpsRecord != null)
 			{
@@ -123,8 +123,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 		public static void SetAudioConfigurationLevelToBasic()
 		{
 			var recset = FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE);
-			var labtool = ((recset[0])[AcgResources.RADIOWIDE_RECORD_LABTOOL] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Labtool);
-			var digitalAodio = ((recset[0])[AcgResources.RADIOWIDE_RECORD_DIGITAL_AUDIO_OPTIONS] as DigitalAudioOptions);
+			var labtool = ((recset[0])[FeatureIDs.RadioWideLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Labtool);
+			var digitalAodio = ((recset[0])[FeatureIDs.RadioWideDigitalAudioOptions] as DigitalAudioOptions);
 
 			// Without Labtool audio enhancement, the audio configuration level is forced back to
 			// Basic.
@@ -179,7 +179,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 		public static void ComparatorFixUpForRadWideBluetoothPairingType(SeldeTro.Document doc)
 		{
-			if (doc != null && doc.CodeplugVersion.Major < 34)
+			if (doc != null && ConstraintHelper.UtilityMack.GetCodeplugMajorVersionFormString((doc.GetFeature(FeatureIDConstants.RADIOINFO_FEATURE)[0] as RadioInformation)?.General?.RadInfoGeneralCodeplugVersion_A7683.Value) < 34)
 			{
 				RadioWide rw = (doc.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE)[0] as RadioWide);
 				if (rw != null && rw.Bluetooth != null && rw.Bluetooth.RadWideBluetoothBluetoothPairingType_A37036 != null)
@@ -241,10 +241,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 		{
 			Dictionary<string, int> bluetoothPairingTypeConfiguraionValues = new Dictionary<string, int>()
 			{
-				{ AcgResources.ID_NONE, (int)BluetoothPairingTypeConfigurations.None },
-				{ AcgResources.ID_STANDARD, (int)BluetoothPairingTypeConfigurations.Standard },
-				{ AcgResources.ID_LFMPP, (int)BluetoothPairingTypeConfigurations.LFMPP },
-				{ AcgResources.ID_LFMPPSTANDARD, (int)BluetoothPairingTypeConfigurations.LFMPPStandard }
+				{ AcgResources.ID_NONE, RadWideBluetoothBluetoothPairingType_A37036_Lov.None },
+				{ AcgResources.ID_STANDARD, RadWideBluetoothBluetoothPairingType_A37036_Lov.Standard },
+				{ AcgResources.ID_LFMPP, RadWideBluetoothBluetoothPairingType_A37036_Lov.LFMPP },
+				{ AcgResources.ID_LFMPPSTANDARD, RadWideBluetoothBluetoothPairingType_A37036_Lov.LFMPPStandard }
 			};
 
 			// Text not matching any of the four known identifiers is ignored and leaves the fields
@@ -258,12 +258,12 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 		private static bool IsStandartPairingValueChecked(int? externalBluetoothPairingTypeValue)
 		{
-			return externalBluetoothPairingTypeValue == (int)BluetoothPairingTypeConfigurations.Standard || externalBluetoothPairingTypeValue == (int)BluetoothPairingTypeConfigurations.LFMPPStandard;
+			return externalBluetoothPairingTypeValue == RadWideBluetoothBluetoothPairingType_A37036_Lov.Standard || externalBluetoothPairingTypeValue == RadWideBluetoothBluetoothPairingType_A37036_Lov.LFMPPStandard;
 		}
 
 		private static bool IsLfmppPairingValueChecked(int? externalBluetoothPairingTypeValue)
 		{
-			return externalBluetoothPairingTypeValue == (int)BluetoothPairingTypeConfigurations.LFMPP || externalBluetoothPairingTypeValue == (int)BluetoothPairingTypeConfigurations.LFMPPStandard;
+			return externalBluetoothPairingTypeValue == RadWideBluetoothBluetoothPairingType_A37036_Lov.LFMPP || externalBluetoothPairingTypeValue == RadWideBluetoothBluetoothPairingType_A37036_Lov.LFMPPStandard;
 		}
 
 		private static void FixUpSetValuesForPairingTypeRegardingModels()
@@ -313,14 +313,14 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 			if (recset == null || recset.Count < 1)
 				return;
 
-			UserInformationAndPasswords userInformationAndPasswords = ((recset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords;
+			UserInformationAndPasswords userInformationAndPasswords = ((recset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords;
 			ConventionalWideRecset recordset = FeatureManager.GetFeature(FeatureIDConstants.CONVENTIONAL_WIDE_FEATURE) as ConventionalWideRecset;
 			if (recordset == null || recordset.Count < 1)
 				return;
 
 			// A Soft ID feature that is enabled forces a display size of 8, otherwise 20; the name
 			// is then re-padded to the new size.
-			if (((recordset[0])[AcgResources.CONVENTIONAL_WIDE_RECORD_FEATURES] as Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.Features).CnvWideFeaturesSoftIDFeature_A9168.Value)
+			if (((recordset[0])[FeatureIDs.ConventionalWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.Features).CnvWideFeaturesSoftIDFeature_A9168.Value)
 			{
 				if (userInformationAndPasswords.RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453.Value != 8)
 					userInformationAndPasswords.RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453.SetValue(8);
@@ -331,9 +331,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 					userInformationAndPasswords.RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453.SetValue(20);
 			}
 
-			var softIDUserNameField = (((recset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169;
+			var softIDUserNameField = (((recset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsername_A9169;
 			string value = softIDUserNameField.Value;
-			var displayTextSizeField = (((recset[0])[AcgResources.RADIOWIDE_RECORD_USER_INFORMATION]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453;
+			var displayTextSizeField = (((recset[0])[FeatureIDs.RadioWideUserInformationAndPasswords]) as UserInformationAndPasswords).RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453;
 			string newValue = Convert.ToString(value).TrimEnd();
 			int currentLength = newValue.Length;
 			int expectedLength = displayTextSizeField.Value;
@@ -347,65 +347,6 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 			}
 			softIDUserNameField.SetValue(newValue);
 		}
-
-		public static void TriggerMuteToneRefresh()
-		{
-			RadioWide radioWide;
-			// In Palette mode the active document is used, otherwise the comparator document.
-			if (AppInfoManager.AppMode == ApplicationMode.Palette)
-			{
-				radioWide = (FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE)[0] as RadioWide);
-			}
-			else
-			{
-				var recordset = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE);
-				radioWide = (recordset[0] as RadioWide);
-			}
-
-			if (radioWide == null || radioWide.AlertTones == null)
-				return;
-
-			RadioWide rw = radioWide;
-			var alertTones = rw.AlertTones;
-			var currentMuteTone = alertTones.RadProfAlertTonesMuteTonesOperation_A8562;
-			var newMuteTone = alertTones.RadProfAlertTonesNewMuteTonesOperation_A42149;
-			var enhancedMuteTone = alertTones.RadProfAlertTonesEnhancedMuteTonesOperation_A42150;
-
-			if (currentMuteTone == null || newMuteTone == null || enhancedMuteTone == null)
-				return;
-
-			// When no new mute tone is set, the old and enhanced fields are derived from the
-			// current tone; otherwise the new tone drives the old field.
-			if (newMuteTone.Value == (int)NewMuteTones.None)
-			{
-				switch (currentMuteTone.Value)
-				{
-					case (int)MuteTones.Disabled:
-						enhancedMuteTone.SetValue((int)EnhancedMuteTones.Disabled);
-						break;
-					case (int)MuteTones.Conv_RF_Link_Loss_Alert:
-						enhancedMuteTone.SetValue((int)EnhancedMuteTones.Conv_RF_Link_Loss_Alert);
-						break;
-					case (int)MuteTones.ConvandTrunkedRF_RF_Link_Loss_Alerts:
-						enhancedMuteTone.SetValue((int)EnhancedMuteTones.Conv_and_Trunked_RF_Link_Loss_Alerts);
-						// Only this case also writes the new field, so new, old and enhanced all
-						// agree on Conv and Trunked.
-						newMuteTone.SetValue((int)NewMuteTones.Conv_and_Trunked_RF_Link_Loss_Alerts_New);
-						break;
-				}
-			}
-			else if (newMuteTone.Value == (int)NewMuteTones.Trunked_RF_Link_Loss_Alerts)
-			{
-				currentMuteTone.SetValue((int)MuteTones.Disabled);
-				enhancedMuteTone.SetValue((int)EnhancedMuteTones.Trunked_RF_Link_Loss_Alerts);
-			}
-			else if (newMuteTone.Value == (int)NewMuteTones.Conv_and_Trunked_RF_Link_Loss_Alerts_New)
-			{
-				currentMuteTone.SetValue((int)MuteTones.ConvandTrunkedRF_RF_Link_Loss_Alerts);
-				enhancedMuteTone.SetValue((int)EnhancedMuteTones.Conv_and_Trunked_RF_Link_Loss_Alerts);
-			}
-		}
-
 		public static void ResetOOBEField()
 		{
 			if (FeatureManager.GetFeature(FeatureIDConstants.RADIOWIDEFEATURE)[0] is RadioWide radioWide)
@@ -438,10 +379,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 				return;
 
 			// Clamps standby chirp into the range one to twenty, e.g. 0 becomes one.
-			if (radProfAlertTonesStandbyChirpsec.Value < (int)AlertToneStandbyChirpsec.one)
-				radProfAlertTonesStandbyChirpsec.Value = (int)AlertToneStandbyChirpsec.one;
-			if (radProfAlertTonesStandbyChirpsec.Value > (int)AlertToneStandbyChirpsec.twenty)
-				radProfAlertTonesStandbyChirpsec.Value = (int)AlertToneStandbyChirpsec.twenty;
+			if (radProfAlertTonesStandbyChirpsec.Value < 1)
+				radProfAlertTonesStandbyChirpsec.Value = 1;
+			if (radProfAlertTonesStandbyChirpsec.Value > 20)
+				radProfAlertTonesStandbyChirpsec.Value = 20;
 		}
 	}
 }
