@@ -45,6 +45,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures
         public const int URLTable = 4237;
 
         // Sections
+        public const int ShepherdsProductIndependentNonProgrammableButton = 10031;
         public const int SecureWideEncryptionKeyListInner = 10041;
         public const int SecureWideASTROOTAR = 10042;
         public const int SecureWideFeatures = 10046;

@@ -6,6 +6,7 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.Shepherds;
 using Pritatro.MackinawCPS.CoreFeatures.Switches;
+using Pritatro.MackinawCPS.CoreFeatures;
 using System;
 using System.Linq;
 using System.Windows;
@@ -17,7 +18,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     /// older codeplugs can be written to a radio. Each method reads and writes the current features
     /// through FeatureManager.
     /// </summary>
-    public class SwitchesFixups
+    public partial class SwitchesFixups
     {
         #region SwitchHardKeyValueFixup
 
@@ -268,25 +269,6 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         /// <summary>
         /// This fixup is required when programming a radio using new CPS for backward compatibility
-        /// when binary is prior to multi functional switch changes and advance switches added into MFK Table of Switches feature.
-        /// </summary>
-        public static void SynO2O7MFK()
-        {
-            IAcpRecordset switches = FeatureManager.GetFeature(FeatureEnum.SWITCHES);
-            if (switches != null)
-            {
-                // The first switches record and its knob recordset are cast without checks, so any
-                // mismatch throws here.
-                foreach (var item in (((switches[0] as Switches).MultiFunctionKnob.EmbeddedRecset as MFKAssignmentControlInnerRecset).Cast<MFKAssignmentControlInner>()))
-                {
-                    // Sync O2 and O7 MFK Assignment.
-                    ControlHeadFixups.UpdateO2O7MFKAssignment(item.MFKAssignmentControlInnerSection.SwitchMFKAssignmentControlName_A38529.Value, item.MFKAssignmentControlInnerSection.RadErgoControlSwitchsMFKFeatureAssignment_A38514.Value);
-                }
-            }
-        }
-
-        /// <summary>
-        /// This fixup is required when programming a radio using new CPS for backward compatibility
         /// when binary is prior to multi functional switch changes and SPO added into switches feature.
         /// </summary>
         public static void SoftPowerOffFixUp()
@@ -399,7 +381,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 ShepherdsRecset shepherdsRecset = FeatureManager.GetFeature(FeatureEnum.SHEPHERDS) as ShepherdsRecset;
                 // The shepherds recordset is indexed without a null check.
-                SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset nonProgButton = shepherdsRecset[0][FeatureEnum.CFG_PRODUCTINDEPENDENT_PARAMETER].EmbeddedRecset as SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset;
+                SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset nonProgButton = shepherdsRecset[0][FeatureIDs.ShepherdsProductIndependentNonProgrammableButton].EmbeddedRecset as SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset;
                 if (nonProgButton != null)
                 {
                     // Records are padded up to 26, and only then are entries 25 and 26 (indexes 24
