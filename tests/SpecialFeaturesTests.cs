@@ -185,6 +185,26 @@ namespace Tests
         }
 
         [Fact]
+        public void FixupTurnsOnAdpOfSoftwareKeysOnlyBelowCodeplugVersion16()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            var info = (RadioInformation)FeatureManager.GetFeature(2049)[0];
+            var secure = (Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide)FeatureManager.GetFeature(2021)[0];
+            secure.General.SecWideGeneralSecureOperation_A9067.SetValue(3);
+            secure.General.SecureWideADPAlgorithmEnable_43200.SetValue(false);
+            secure.General.SecureWideKeyloadingSource_43204.SetValue(1);
+
+            info.General.RadInfoGeneralCodeplugVersion_A7683.SetValue("R16.00.00");
+            SecureWideFixups.RefreshAESFields();
+            Assert.False(secure.General.SecureWideADPAlgorithmEnable_43200.Value);
+
+            info.General.RadInfoGeneralCodeplugVersion_A7683.SetValue("R15.00.00");
+            SecureWideFixups.RefreshAESFields();
+            Assert.True(secure.General.SecureWideADPAlgorithmEnable_43200.Value);
+            Assert.Equal(0, secure.General.SecureWideKeyloadingSource_43204.Value);
+        }
+
+        [Fact]
         public void WavCompressedByZalraTiaIsImportedIntoTheVoiceAnnouncementList()
         {
             string wav = Path.Combine(dir, "Welcome.wav"), mva = Path.Combine(dir, "Welcome.mva");
