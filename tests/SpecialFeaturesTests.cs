@@ -163,6 +163,26 @@ namespace Tests
             // Codeplug fixups and the voice-announcement list, on a new codeplug of AllFeatures and SpecialFeatures
 
         [Fact]
+        public void FixupTurnsOnAdpOfSoftwareKeysOnlyBelowCodeplugVersion16()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            var info = (RadioInformation)FeatureManager.GetFeature(2049)[0];
+            var secure = (Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide)FeatureManager.GetFeature(2021)[0];
+            secure.General.SecWideGeneralSecureOperation_A9067.SetValue(3);
+            secure.General.SecureWideADPAlgorithmEnable_43200.SetValue(false);
+            secure.General.SecureWideKeyloadingSource_43204.SetValue(1);
+
+            info.General.RadInfoGeneralCodeplugVersion_A7683.SetValue("R16.00.00");
+            SecureWideFixups.RefreshAESFields();
+            Assert.False(secure.General.SecureWideADPAlgorithmEnable_43200.Value);
+
+            info.General.RadInfoGeneralCodeplugVersion_A7683.SetValue("R15.00.00");
+            SecureWideFixups.RefreshAESFields();
+            Assert.True(secure.General.SecureWideADPAlgorithmEnable_43200.Value);
+            Assert.Equal(0, secure.General.SecureWideKeyloadingSource_43204.Value);
+        }
+
+        [Fact]
         public void FixupNumbersTheToneAliasesOnlyOfAnOlderCodeplugVersion()
         {
             FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
@@ -182,26 +202,6 @@ namespace Tests
             ToneSignalingFixups.ToneSignalingListToneAliasFixup(new Version(13, 2));
             Assert.Equal("Tone Alias 1", tones[0].AstroAlertingToneTableInnerSection.RadErgoAstroAlertingToneTableToneAliasText_42533.Value);
             Assert.Equal("Tone Alias " + tones.Count, tones.Last().AstroAlertingToneTableInnerSection.RadErgoAstroAlertingToneTableToneAliasText_42533.Value);
-        }
-
-        [Fact]
-        public void FixupTurnsOnAdpOfSoftwareKeysOnlyBelowCodeplugVersion16()
-        {
-            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
-            var info = (RadioInformation)FeatureManager.GetFeature(2049)[0];
-            var secure = (Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide)FeatureManager.GetFeature(2021)[0];
-            secure.General.SecWideGeneralSecureOperation_A9067.SetValue(3);
-            secure.General.SecureWideADPAlgorithmEnable_43200.SetValue(false);
-            secure.General.SecureWideKeyloadingSource_43204.SetValue(1);
-
-            info.General.RadInfoGeneralCodeplugVersion_A7683.SetValue("R16.00.00");
-            SecureWideFixups.RefreshAESFields();
-            Assert.False(secure.General.SecureWideADPAlgorithmEnable_43200.Value);
-
-            info.General.RadInfoGeneralCodeplugVersion_A7683.SetValue("R15.00.00");
-            SecureWideFixups.RefreshAESFields();
-            Assert.True(secure.General.SecureWideADPAlgorithmEnable_43200.Value);
-            Assert.Equal(0, secure.General.SecureWideKeyloadingSource_43204.Value);
         }
 
         [Fact]
