@@ -2,13 +2,11 @@ using System;
 
 using AcpBusinessLayer;
 using SeldeTro;
-using Common.UtilLib;
 using ConstraintHelper;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using CommonResources;
-using Common.UtilLib.XmlUtil;
-using Pritatro.MackinawCPS.CoreFeatures.CommonServices;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -23,7 +21,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void DataProfileTrunkingGroupIDFixup(System.Version codeplugVersion)
         {
-            IAcpRecordset dataProfileRecordset = FeatureManager.GetFeature((int)RecordIdEnum.DATAPROFILES_ID) as IAcpRecordset;
+            IAcpRecordset dataProfileRecordset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as IAcpRecordset;
             if (dataProfileRecordset != null)
             {
                 for (int i = 0; i < dataProfileRecordset.Count; i++)

@@ -10,6 +10,7 @@ using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 using SpecialFeatures.VoiceAnnouncements.List;
 using SpecialFeatures.VoiceAnnouncements.Wide;
+using Pritatro.MackinawCPS.CoreFeatures;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -32,7 +33,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void VoiceAnnouncementListFixup()
         {
-            if (FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) is VoiceAnnouncementListRecSet list && list.Count > 0)
+            if (FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) is VoiceAnnouncementListRecSet list && list.Count > 0)
             {
                 foreach (VoiceAnnouncementList vaListRec in list.Cast<VoiceAnnouncementList>())
                 {
@@ -45,7 +46,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // Recalculates the file-name validity of every record. Records whose General section
             // is null are skipped.
-            if (FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) is IAcpRecordset list)
+            if (FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) is IAcpRecordset list)
             {
                 for (int i = 0; i < list.Count; i++)
                 {
@@ -63,7 +64,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             try
             {
-                if (FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) is VoiceAnnouncementListRecSet vaRecSet)
+                if (FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) is VoiceAnnouncementListRecSet vaRecSet)
                 {
                     // The zone and channel records go in first. Later the zone and channel
                     // references point at fixed indexes 1 and 2, and a failed check here clears
@@ -91,11 +92,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             Dictionary<string, AcpRecRefField> additionalVoiceAnnouncementFilesAdded = new Dictionary<string, AcpRecRefField>();
 
-            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementWideId)[0] as VoiceAnnouncementWide;
-            VoiceAnnouncementListRecSet vaRecSet = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementListId) as VoiceAnnouncementListRecSet;
+            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(Parameter.VOICEANNOUNCEMENTWIDE)[0] as VoiceAnnouncementWide;
+            VoiceAnnouncementListRecSet vaRecSet = FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList) as VoiceAnnouncementListRecSet;
 
             // Null when radio information or its version string is missing.
-            int? codeplugVersion = UtilityMack.GetCodeplugMajorVersionFormString((FeatureManager.GetFeature(AcpFeatureId.RadioInformationId)[0] as RadioInformation)?.General?.RadInfoGeneralCodeplugVersion_A7683.Value);
+            int? codeplugVersion = UtilityMack.GetCodeplugMajorVersionFormString((FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation)?.General?.RadInfoGeneralCodeplugVersion_A7683.Value);
             // For example, major version 38 adds the five files, while 39 or a null version adds
             // none.
             if (codeplugVersion.HasValue && (codeplugVersion < 39) && UtilityMack.IsNFPARadio)
@@ -141,7 +142,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     {
                         // An invalid record is dropped, and the field keeps its previous
                         // reference.
-                        vaRecSet.RemoveAt(vaListSection.Position);
+                        vaRecSet.RemoveRecordAt(vaListSection.Position);
                     }
 
                     continue;
@@ -198,7 +199,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         private static void UpdateZoneChannelAssignments(VoiceAnnouncementListRecSet vaRecSet)
         {            
             // Without the zone/channel feature, the records stay but nothing references them.
-            if (!(FeatureManager.GetFeature(AcpFeatureId.ZoneChannelAssignmentId) is ZoneChannelAssignmentRecset zoneChannelRecset))
+            if (!(FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS) is ZoneChannelAssignmentRecset zoneChannelRecset))
             {
                 return;
             }
@@ -216,7 +217,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         private static void SetVoiceAnnouncementsForNfpaModels(VoiceAnnouncementListRecSet vaRecSet)
         {
-            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(AcpFeatureId.VoiceAnnouncementWideId)[0] as VoiceAnnouncementWide;
+            VoiceAnnouncementWide vaFeature = FeatureManager.GetFeature(Parameter.VOICEANNOUNCEMENTWIDE)[0] as VoiceAnnouncementWide;
 
             foreach (KeyValuePair<string, AcpRecRefField> pair in new Dictionary<string, AcpRecRefField>
             {
@@ -249,7 +250,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     }
                     else
                     {
-                        vaRecSet.RemoveAt(vaListSection.Position);
+                        vaRecSet.RemoveRecordAt(vaListSection.Position);
                     }
                 }
                 else
@@ -285,7 +286,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             record.VoiceAnnouncementEncodeType_A22264.SetValue((int)vaFileData.compressionType);
             // The stored hash is taken from the file struct.
-            record.VoiceAnnouncementFileHashcode_A24563.SetValue(vaFileData.GetHashCode());
+            record.VoiceAnnouncementFileHashcode_A24563.SetValue(vaFileData.hashcode);
             record.VoiceFileDataInfo_A21213.SetValue(vaFileData);
             // The name is set last, after data, encoding and hash. For example, "C:\x\zoneone.mva"
             // gives "zoneone".
@@ -358,7 +359,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 foreach (var section in channels.EmbeddedRecset[i].FeatureSectionsCollection)
                 {
                     // Only visible channel-list inner sections are refreshed.
-                    if (section.HasVisibleObjects && section.FeatureSectionId == FeatureSectionId.ChannelsChannelListInnerId)
+                    if (section.HasVisibleObjects && section.FeatureSectionId == FeatureIDs.ZoneChannelListInner)
                     {
                         RefreshChannelAnnouncement(section, vaRecSet);
                     }
