@@ -2,25 +2,21 @@ using System.Linq;
 using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
-using SpecialFeatures.Common;
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 using SeldeTro.UndoRedo;
-using AcpModelTieringUILib;
 using AcpUI;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using SpecialFeatures.CommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using Pritatro.MackinawCPS.CoreFeatures;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
-using Pritatro.MackinawCPS.CoreFeatures.GPS;
 using System;
 using AcpUITTS;
 using ConventionalWide = Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
-    public class CnvSystemFixups
+    public partial class CnvSystemFixups
     {
         /// <summary>
         /// <para> 
@@ -67,17 +63,6 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         pConvSys.Features.CnvSysFeaturesEmergencyAckEn_A41546.SetValue(false);
                     }
                 }
-            }
-        }
-
-        public static void LimitedPatienceTimeFixup()
-        {
-            ConventionalWideRecset pCnvWideRecSet = FeatureManager.GetFeature(2024) as ConventionalWideRecset;
-            // Only the first conventional wide record is checked; a value of none is marked
-            // invalid so the user must choose a real time.
-            if (((ConventionalWide.ConventionalWide)pCnvWideRecSet[0]).ASTROData.CnvWideASTRODataTxLimitedPatienceSec_A9544.Value == (int)CnvWideASTRODataTxLimitedPatienceSecData.CnvWideASTRODataTxLimitedPatienceSec.none)
-            {
-                ((ConventionalWide.ConventionalWide)pCnvWideRecSet[0]).ASTROData.CnvWideASTRODataTxLimitedPatienceSec_A9544.Valid = false;
             }
         }
     }

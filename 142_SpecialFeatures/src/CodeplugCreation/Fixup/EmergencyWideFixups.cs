@@ -9,7 +9,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // The cast and [0] are not guarded, so a missing EmergencyWide throws here; only the
             // ManDown section is null-checked.
-            ManDown manDownFeature = (FeatureManager.GetFeature(EmergencyWideRecset.CommonLink.Type) as EmergencyWideRecset)[0][EmergencyWideFID.ManDown] as ManDown;
+            ManDown manDownFeature = (FeatureManager.GetFeature(FeatureID.EMERGENCYWIDE) as EmergencyWideRecset)[0][FeatureID.MAN_DOWN_FEATURE] as ManDown;
             if (manDownFeature != null)
             {
                 // Motionless sensitivity is reset to 1 whenever ManDown exists, whatever value was

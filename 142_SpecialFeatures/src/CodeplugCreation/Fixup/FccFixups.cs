@@ -3,7 +3,6 @@ using System.Linq;
 using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
-using Pritatro.MackinawCPS.Constants;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -25,11 +24,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // In comparator mode the comparator document is patched rather than the live one.
             if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
-                recordset = AppInfoManager.ComparatorDocument.GetFeature(Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide.CommonLink.Type);
+                recordset = AppInfoManager.ComparatorDocument.GetFeature(FeatureID.RADIOWIDE);
             }
             else
             {
-                recordset = FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide.CommonLink.Type);
+                recordset = FeatureManager.GetFeature(FeatureID.RADIOWIDE);
             }
 
             if (recordset != null)
@@ -38,14 +37,14 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
                 bool isSectionCreated = false;
 
-                FCCNarrowBandingFrequencySplit fccNarrowBandingFrequencySplitFeatureSection = radiowideFeatureNode[RadioWideFID.FCCNarrowBandingFrequencySplit] as FCCNarrowBandingFrequencySplit;
+                FCCNarrowBandingFrequencySplit fccNarrowBandingFrequencySplitFeatureSection = radiowideFeatureNode[10636] as FCCNarrowBandingFrequencySplit;
 
                 if (fccNarrowBandingFrequencySplitFeatureSection == null)
                 {
                     // Older layouts may lack this section, so it is created and then read back
                     // through the indexer.
                     radiowideFeatureNode.AddFeatureSection(new FCCNarrowBandingFrequencySplit(radiowideFeatureNode));
-                    fccNarrowBandingFrequencySplitFeatureSection = radiowideFeatureNode[RadioWideFID.FCCNarrowBandingFrequencySplit] as FCCNarrowBandingFrequencySplit;
+                    fccNarrowBandingFrequencySplitFeatureSection = radiowideFeatureNode[10636] as FCCNarrowBandingFrequencySplit;
                     isSectionCreated = true;
                 }
 

@@ -1,8 +1,6 @@
 using SeldeTro;
 using AcpBusinessLayer;
 using Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence;
-using CommonError;
-using CommonLib;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -14,7 +12,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void CalculateMcGeofenceVisibility()
         {
             // If the list is empty, exit
-            IAcpRecordset recset = FeatureManager.GetFeature(MissionCriticalGeofenceConstants.FeatureId);
+            IAcpRecordset recset = FeatureManager.GetFeature(4174);
             // An empty or missing recordset skips the refresh entirely.
             if (recset != null && recset.Count > 0)
             {

@@ -13,7 +13,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
   {
     public static void UnpackMplListRecordsFixUp()
     {
-      IAcpRecordset featureRecSet = FeatureManager.GetFeature(FeatureClassDefs.MPL_CONFIGURATION);
+      IAcpRecordset featureRecSet = FeatureManager.GetFeature(2078);
       if (featureRecSet != null)
       {
         // Only one or two configurations are handled; any other count leaves the list and its
@@ -45,7 +45,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     /// </summary>
     public static void UnpackMplListRecordsFixUpForDocumentOperation()
     {
-      IAcpRecordset featureRecSet = FeatureManager.GetFeature(FeatureClassDefs.MPL_CONFIGURATION);
+      IAcpRecordset featureRecSet = FeatureManager.GetFeature(2078);
 
       if (featureRecSet != null && featureRecSet.Count != 0)
       {
@@ -72,13 +72,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     public static void MPLCloneFixUp()
     {
       var containerTask = new ContainerTask("Update MPL Clone");
-      var mplConfigRecSet = FeatureManager.GetFeature(FeatureClassDefs.MPL_CONFIGURATION) as MPLConfigurationRecset;
+      var mplConfigRecSet = FeatureManager.GetFeature(2078) as MPLConfigurationRecset;
       // Runs only when exactly one configuration exists, so a clone is never added twice.
       if (mplConfigRecSet != null && mplConfigRecSet.Count > 0 && mplConfigRecSet.Count < 2)
       {
         // Assumes the radio-wide feature has at least one record; a missing record throws here
         // rather than skipping.
-        var radioWideFeature = FeatureManager.GetFeature(FeatureClassDefs.RADIO_WIDE)[0][FeatureIds.RADWIDEFEAT_ADV_FEATURES] as Features;
+        var radioWideFeature = FeatureManager.GetFeature(FeatureIds.RADIOWIDE)[0][FeatureIds.RADWIDEFEAT_ADV_FEATURES] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
         if (radioWideFeature.RadWideFeaturesZoneCloneEnable_43130 != null &&
             radioWideFeature.RadWideFeaturesZoneCloneEnable_43130.Value)
         {
