@@ -1,13 +1,10 @@
 using System;
 using System.Linq;
-using SpecialFeatures.Common;
 using AcpBusinessLayer;
 using SeldeTro;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using SeldeTro.UndoRedo;
-using AcpModelTieringUILib;
 using AcpUI;
-using SpecialFeatures.CommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 using Pritatro.MackinawCPS.CoreFeatures.VirtualPartnerAlert;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;

@@ -5,12 +5,8 @@ using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using SeldeTro.UndoRedo;
 using AlteNex;
-using BinarySerializer;
-using CommonError;
-using CommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.DataWide;
 using Pritatro.MackinawCPS.CoreFeatures.EmergencyWide;
-using Pritatro.MackinawCPS.CoreFeatures.EncryptionWide;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -29,14 +25,14 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // For Aloha Radio, initial code plug read should treat the non visible field as if Checked
             // regardless of what is actually on the codeplug.
             //TASK 00843002: Make LTE_HW_Enable Checkbox default to True
-            if (ConstraintHelper.UtilityMack.IsAPXNEXT)
+            if (ConstraintHelper.UtilityMack.IsAPXNextOrAloha)
             {
                 // Only fix and save this for clone reading or import data.
                 if (codeplugVersion.Major < 33)
                 {
                     // This assumes DataWide always has a first record; if the recordset is
                     // missing, the indexer fails before the null check runs.
-                    DataWide datraWideFeature = FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide.CommonLink.Type)[0] as DataWide;
+                    DataWide datraWideFeature = FeatureManager.GetFeature(FeatureId.DataWide)[0] as DataWide;
                     // The checkbox is forced on only when the field exists in this DataWide
                     // layout.
                     if (datraWideFeature?.LTE.DataWideLTEHWEnable != null)
@@ -57,7 +53,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             if (ConstraintHelper.UtilityMack.IsAlohaRadio && codeplugVersion.Major < 33)
             {
-                DataWide datraWideFeature = FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide.CommonLink.Type)[0] as DataWide;
+                DataWide datraWideFeature = FeatureManager.GetFeature(FeatureId.DataWide)[0] as DataWide;
                 if (datraWideFeature?.LTE.DataWideLTEDisablementEnable != null)
                 {
                     datraWideFeature.LTE.DataWideLTEDisablementEnable.Value = true;
@@ -76,12 +72,12 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 // The list is also topped up when isUpgradeNext is set, even on codeplugs at
                 // version 35 or above.
-                IAcpRecordset dataWideSection = FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide.CommonLink.Type);
+                IAcpRecordset dataWideSection = FeatureManager.GetFeature(FeatureId.DataWide);
                 if (dataWideSection != null)
                 {
                     // This index assumes DataWide has at least one record once the recordset
                     // itself is non-null.
-                    BookmarkQuickAccessListInnerRecset quickAccessList = dataWideSection[0][DataWideFID.BookmarkQuickAccess].EmbeddedRecset as BookmarkQuickAccessListInnerRecset;
+                    BookmarkQuickAccessListInnerRecset quickAccessList = dataWideSection[0][10910].EmbeddedRecset as BookmarkQuickAccessListInnerRecset;
 
                     if (quickAccessList != null)
                     {
@@ -103,7 +99,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void RefreshURLTable()
         {
-            ((URLTableRecset)FeatureManager.GetFeature(FeatureID.URLTable))?.Refresh();
+            ((URLTableRecset)FeatureManager.GetFeature(4237))?.Refresh();
         }
 
         /// <summary>
@@ -119,10 +115,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
             // Passwords are cleared only when the Wi-Fi section is part of the current
             // drag-and-drop or import.
-            if (AppInfoManager.DndAndImportSection.Contains(typeof(Pritatro.MackinawCPS.CoreFeatures.DataWide.WIFI)))
+            if (AppInfoManager.DndAndImportSection is Pritatro.MackinawCPS.CoreFeatures.DataWide.WIFI)
             {
                 // Get the datawide Feature
-                Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide datawide = FeatureManager.GetFeature((int)Constants.FID.DataWide)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide;
+                Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide datawide = FeatureManager.GetFeature(FeatureId.DataWide)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide;
                 if (datawide == null)
                 {
                     return;
