@@ -6,25 +6,23 @@ using AcpUI;
 using Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalWide;
 using Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
-using Pritatro.MackinawCPS.CoreFeatures.HalfConventionalPersonality;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ScanList;
-using SpecialFeatures.CodeplugCreation.UTS;
-using SpecialFeatures.CommonLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem;
 using ConventionalPersonality = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using ScanList = Pritatro.MackinawCPS.CoreFeatures.ScanList;
+using UserSelectablePLMPLEnhance = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
     /// <summary>
     /// Fixups for conventional personality records, run after a version import or a drag-and-drop.
     /// </summary>
-    public class CnvPersonalityFixups
+    public partial class CnvPersonalityFixups
     {
         /// <summary>
         /// An internal method created to Handle the CnvPersonality Talkgroup List Fixup upon version importing.
@@ -92,7 +90,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                                 if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value == (int)UserSelectablePLMPLEnhance.Disabled
                                     && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.Value == true)
                                 {
-                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.Interop);
+                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.All);
                                 }
                             }
                         }
@@ -349,7 +347,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                                 if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value == (int)UserSelectablePLMPLEnhance.Disabled 
                                     && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.Value == true )
                                 {
-                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.Interop);
+                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.All);
                                 }
                                 else if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value != (int)UserSelectablePLMPLEnhance.Disabled
                                     && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.Value == false)
@@ -415,30 +413,6 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 pConvPersonalityRecordset = AppInfoManager.ComparatorDocument.GetFeature(2059);
             }
             SetCnvPersonalityFrequenciesInner(pConvPersonalityRecordset);
-        }
-
-        /// <summary>
-        /// An internal method created to Handle the CnvPersonality One Touch Fixup upon version importing.
-        /// </summary>
-        public static void CnvPerOneTouchFixUp()
-        {
-            IAcpRecordset pMConvPersonalityFeature = SeldeTro.FeatureManager.GetFeature(2059);
-            if (pMConvPersonalityFeature != null && pMConvPersonalityFeature.Count != 0)
-            {
-                foreach (ConventionalPersonality.ConventionalPersonality pMConvPersonality in ((Recordset)pMConvPersonalityFeature).Cast<ConventionalPersonality.ConventionalPersonality>())
-                {
-                    foreach (OneTouchInner oneTouchInner in ((FeatureNode)pMConvPersonality)[10145].EmbeddedRecset as OneTouchInnerRecset)
-                    {
-                        // Only entries holding the undefined value are replaced with the field's
-                        // default; defined choices are kept.
-                        if ((int)((OneTouchInnerSection)((FeatureNode)oneTouchInner)[10146]).CnvPerOneTouchFeature_A19662.Value == (int)CnvPerOneTouchFeatureData.CnvPerOneTouchFeature.undefined)
-                        {
-                            OneTouchInnerSection oneTouch = (OneTouchInnerSection)((FeatureNode)oneTouchInner)[10146];
-                            oneTouch.CnvPerOneTouchFeature_A19662.SetValue(oneTouch.CnvPerOneTouchFeature_A19662.DefaultValue);
-                        }
-                    }
-                }
-            }
         }
     }
 }

@@ -7,8 +7,6 @@ using CommonUtility;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
 using AcpBusinessLayer;
-using CodePlug;
-using CodePlug.WishLists;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
 using Pritatro.MackinawCPS.CoreFeatures.Buttons;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
@@ -18,15 +16,11 @@ using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5;
 using Pritatro.MackinawCPS.CoreFeatures.DEK;
-using Pritatro.MackinawCPS.CoreFeatures.Display;
-using Pritatro.MackinawCPS.CoreFeatures.InCarSpeaker;
 using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
-using Pritatro.MackinawCPS.CoreFeatures.Microphone;
 using Pritatro.MackinawCPS.CoreFeatures.Keypad;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.Shepherds;
-using CpsFeaturesOrganizedByView.Common;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
