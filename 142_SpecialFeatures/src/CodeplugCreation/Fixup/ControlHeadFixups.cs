@@ -1,24 +1,32 @@
 using AcpBusinessLayer;
 using SeldeTro;
+using SeldeTro.ConstraintHelpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using CommonResources = Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
+using Pritatro.MackinawCPS.CoreFeatures.Keys;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
+using FeatureID = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;
+using Pritatro.MackinawCPS.CommonError;
 using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
+using Pritatro.MackinawCPS.CoreFeatures.Advanced;
 using Pritatro.MackinawCPS.CoreFeatures.Shepherds;
+using Pritatro.MackinawCPS.RR.Common;
 using Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob;
 using Pritatro.MackinawCPS.CoreFeatures.Keypad;
 using Pritatro.MackinawCPS.CoreFeatures.DEK;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5;
 using Pritatro.MackinawCPS.CoreFeatures.Buttons;
+using Pritatro.MackinawCPS.Common.CommonFix;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
