@@ -30,6 +30,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
         public const int TextMessage = 160;
         public const int TransmitPowerLevel = 42;
         public const int MuteSiteSelectableAlert = 262;
+        // Actions the list does not hold, which the mobile fixups look for: outside the list, so
+        // that the field never equals them
+        public const int Mute_Scan = -1;
+        public const int Toggle_Mute_Scan = -2;
     }
 
     public static class RadioErgoConfigACActionType_A42871_Lov

@@ -21,6 +21,8 @@ using Pritatro.MackinawCPS.CoreFeatures.Keypad;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.Shepherds;
+using ActionIdList = Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.RadioErgoConfigACActionID_A36590_Lov;
+using ProductModels = ASTRO.RadioFeatures.Consts.ProductModelId;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -29,9 +31,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         #region PowerLevel
         public static void TxPowerTableInitForMobile()
         {
-            IAcpRecordset recset = FeatureManager.GetFeature(FeatureNumbers.Information);
+            IAcpRecordset recset = FeatureManager.GetFeature(2049);
             Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset txPowerLevel = null;
-            txPowerLevel = FeatureManager.GetFeature(FeatureNumbers.RadioWideNumber)[0][FeatureTypes.TransmitPowerLevelsList].EmbeddedRecset
+            txPowerLevel = FeatureManager.GetFeature(2045)[0][10103].EmbeddedRecset
                         as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset;
 
             // The fill runs only when the table has fewer than 18 rows. A full table is left
@@ -50,7 +52,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 // Row 0's maximum and minimum act as a signature that picks which power set the
                 // new rows get. The first two branches match on those values before any labtool
                 // band check.
-                TxPowerLevelsByFrequencyRangeInnerSection defaultTxLevel = txPowerLevel[0][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow]
+                TxPowerLevelsByFrequencyRangeInnerSection defaultTxLevel = txPowerLevel[0][10104]
                         as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                 // Only rows 10 to 17 get defaults. Rows added below index 10 keep the values from
                 // CreateDefaultRecord.
@@ -58,11 +60,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 {
                     if (i >= temp)
                     {
-                        Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection = txPowerLevel[i][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow]
+                        Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection = txPowerLevel[i][10104]
                              as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                         if (refSection != null)
                         {
-                            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool labtool = recset[0][FeatureTypes.LabtoolNumber] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
+                            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool labtool = recset[0][10107] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
                             if (labtool != null)
                             {
                                 switch (i)
@@ -317,7 +319,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             try
             {
                 Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation recsetInformation =
-                    FeatureManager.GetFeature(FeatureNumbers.Information)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+                    FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
                 int productModelID = recsetInformation.Labtool.RadInfoLabtoolProductModelIdentifier_A37178.Value;
                 // For these model IDs, the minimum of rows 10 to 13 is lowered to 30000 after the
                 // per-branch defaults, so this overrides the minimum set above.
@@ -325,16 +327,16 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     productModelID == 17 || productModelID == 22)
                 {
                     Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection1 =
-                        txPowerLevel[10][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
+                        txPowerLevel[10][10104] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     refSection1.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.SetValue(30000);
                     Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection2 =
-                        txPowerLevel[11][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
+                        txPowerLevel[11][10104] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     refSection2.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.SetValue(30000);
                     Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection3 =
-                        txPowerLevel[12][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
+                        txPowerLevel[12][10104] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     refSection3.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.SetValue(30000);
                     Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection4 =
-                        txPowerLevel[13][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
+                        txPowerLevel[13][10104] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     refSection4.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.SetValue(30000);
 
                 }
@@ -345,7 +347,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 
             // This check runs outside the try, so it is not protected by the catch above.
-            if (((FeatureManager.GetFeature(FeatureNumbers.Information)[0]) as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation).Labtool.RadInfoLabtoolProductModelIdentifier_A37178.Value == (int)ProductModels.APX8500)
+            if (((FeatureManager.GetFeature(2049)[0]) as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation).Labtool.RadInfoLabtoolProductModelIdentifier_A37178.Value == (int)ProductModels.APX8500)
                 UpdatePowerLevelMinimumForAPX8500();
         }
 
@@ -366,22 +368,22 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         private static void UpdatePowerLevelMinimumForAPX8500()
         {
-            IAcpRecordset recset = FeatureManager.GetFeature(FeatureNumbers.RadioWideNumber);
-            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset powerLevelRecSet = recset[0][FeatureTypes.TransmitPowerLevelsList].EmbeddedRecset
+            IAcpRecordset recset = FeatureManager.GetFeature(2045);
+            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset powerLevelRecSet = recset[0][10103].EmbeddedRecset
                                     as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset;
             for (int i = 0; i < powerLevelRecSet.Count; i++)
             {
-                Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection section = powerLevelRecSet[i][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow]
+                Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection section = powerLevelRecSet[i][10104]
                     as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                 if (section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value != 33010) // 33010=VHF[136-174MHz]:H5+21dB
                     section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value = 30000; // 30000=VHF[136-174MHz]:L1+7.7dB(5W)
             }
-            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerRecset powerLevelRecSet1 = recset[0][FeatureTypes.TransmitPowerLevelsNewBandRecordSet].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerRecset powerLevelRecSet1 = recset[0][10761].EmbeddedRecset
                        as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerRecset;
 
             for (int i = 0; i < powerLevelRecSet1.Count; i++)
             {
-                Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerSection section = powerLevelRecSet1[i][FeatureTypes.TransmitPowerLevelsNewBandRow]
+                Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerSection section = powerLevelRecSet1[i][10762]
                     as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerSection;
                 if (section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A41858.Value != 33010) // 33010=VHF[136-174MHz]:H5+21dB
                     section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A41858.Value = 30000; // 30000=VHF[136-174MHz]:L1+7.7dB(5W)
@@ -391,15 +393,15 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void TxPowerNewTableInitForMobile()
         {
             #region Preparing
-            IAcpRecordset recset = FeatureManager.GetFeature(FeatureNumbers.RadioWideNumber);
-            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset txPowerLevel = recset[0][FeatureTypes.TransmitPowerLevelsList].EmbeddedRecset
+            IAcpRecordset recset = FeatureManager.GetFeature(2045);
+            Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset txPowerLevel = recset[0][10103].EmbeddedRecset
                         as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerRecset;
             // Tables with fewer than 16 rows are left alone, so a table that has not been through
             // TxPowerTableInitForMobile is never copied to the new band plan.
             if (txPowerLevel.Count < 16) // Already ACG 7.17 data
                 return;
             Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerRecset txPowerLevelNew =
-                recset[0][FeatureTypes.TransmitPowerLevelsNewBandRecordSet].EmbeddedRecset
+                recset[0][10761].EmbeddedRecset
                  as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerRecset;
 
             // Filling only happens when the new table has fewer than 19 rows, so a table that is
@@ -425,7 +427,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 for (int i = 0; i < 19; i++)
                 {
                     Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerSection newSec =
-                          txPowerLevelNew[i][FeatureTypes.TransmitPowerLevelsNewBandRow]
+                          txPowerLevelNew[i][10762]
                            as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeNewBandPlanInnerSection;
 
                     Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection oldSec;
@@ -434,17 +436,17 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     // values from old row 10.
                     if (i < 9)
                     {
-                        oldSec = txPowerLevel[i][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow]
+                        oldSec = txPowerLevel[i][10104]
                             as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     }
                     else if (i == 9)
                     {
-                        oldSec = txPowerLevel[7][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow]
+                        oldSec = txPowerLevel[7][10104]
                             as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     }
                     else
                     {
-                        oldSec = txPowerLevel[i - 1][FeatureTypes.TransmitPowerLevelsTxPowerLevelRow]
+                        oldSec = txPowerLevel[i - 1][10104]
                             as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;
                     }
 
@@ -481,7 +483,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             // XO9 Sync BCO
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset recsetControlHeadO9
-                    = FeatureManager.GetFeature(FeatureNumbers.ControlHeadO9Number) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset;
+                    = FeatureManager.GetFeature(4003) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset;
             SyncO9DirectMessage(recsetControlHeadO9);
             SyncO9DataButtons(recsetControlHeadO9);
             SyncO9ActionConsolidationBco(isWindowMain, recsetControlHeadO9);
@@ -497,7 +499,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // Pull Direct Mode BCO
             Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset recsetDek
-                     = FeatureManager.GetFeature(FeatureNumbers.DEK) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
+                     = FeatureManager.GetFeature(2129) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
 
             var generalInformation = recsetDek[0][10232] as Pritatro.MackinawCPS.CoreFeatures.DEK.General;
             // With no DEK boxes configured, the DEK buttons are not touched.
@@ -506,11 +508,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             Pritatro.MackinawCPS.CoreFeatures.DEK.DEKButtonInnerRecset dekButtonInnerRecset = recsetDek[0][10232].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKButtonInnerRecset;
-            Pritatro.MackinawCPS.CoreFeatures.DEK.DirectMessageListInnerRecset directMessageInnerRecSet = recsetDek[0][FeatureTypes.DirectMessageListNumber].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.DEK.DirectMessageListInnerRecset directMessageInnerRecSet = recsetDek[0][10229].EmbeddedRecset
                    as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectMessageListInnerRecset;
-            Pritatro.MackinawCPS.CoreFeatures.DEK.DirectStatusBCOListInnerRecset directStatusInnerRecSet = recsetDek[0][FeatureTypes.DirectStatusBcoListNumber].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.DEK.DirectStatusBCOListInnerRecset directStatusInnerRecSet = recsetDek[0][10219].EmbeddedRecset
                    as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectStatusBCOListInnerRecset;
-            Pritatro.MackinawCPS.CoreFeatures.DEK.DirectModeBCOListInnerRecset directModeInnerRecSet = recsetDek[0][FeatureTypes.DirectModeBcoListNumber].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.DEK.DirectModeBCOListInnerRecset directModeInnerRecSet = recsetDek[0][10220].EmbeddedRecset
                      as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectModeBCOListInnerRecset;
 
             // Sync BCO from Direct Message List to DEK Button Features
@@ -589,11 +591,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         private static void SyncO9DirectMode(Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset recsetControlHeadO9)
         {
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButtonListInnerRecset toplevelBcoButtonRecset =
-                recsetControlHeadO9[0][FeatureTypes.ChO9TopFunctionButtonBcoListTypeNumber].EmbeddedRecset
+                recsetControlHeadO9[0][10616].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButtonListInnerRecset;
 
             Pritatro.MackinawCPS.CoreFeatures.DEK.DirectModeBCOListInnerRecset directModeListInnerRecSet =
-                ((FeatureManager.GetFeature(FeatureNumbers.DEK) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset)[0][FeatureTypes.DirectModeBcoListNumber].EmbeddedRecset
+                ((FeatureManager.GetFeature(2129) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset)[0][10220].EmbeddedRecset
                                 as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectModeBCOListInnerRecset);
             int directModeBcoCount = directModeListInnerRecSet.Count;
             for (int i = 0; i < directModeBcoCount; i++)
@@ -626,13 +628,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         private static void SyncO9DataButtons(Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset recsetControlHeadO9)
         {
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9InnerRecset sideButtonRecSet =
-                                 (recsetControlHeadO9[0][FeatureTypes.ChO9SideButtonsTypeNumber].EmbeddedRecset
+                                 (recsetControlHeadO9[0][10626].EmbeddedRecset
                                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9InnerRecset);
-            Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset o9DataButtonInnerRecset = recsetControlHeadO9[0][FeatureTypes.ChO9DataButtonBcoListNumberType].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset o9DataButtonInnerRecset = recsetControlHeadO9[0][10611].EmbeddedRecset
                                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset;
-            Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5InnerRecset recsetO5 = FeatureManager.GetFeature(FeatureNumbers.ControlHeadO5Number)[0][FeatureTypes.ChO5ButtonBcoListNumberType].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5InnerRecset recsetO5 = FeatureManager.GetFeature(2130)[0][10227].EmbeddedRecset
                             as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.O5InnerRecset;
-            Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerRecset recsetDataButton = FeatureManager.GetFeature(FeatureNumbers.ButtonsNumber)[0][10089].EmbeddedRecset
+            Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerRecset recsetDataButton = FeatureManager.GetFeature(2042)[0][10089].EmbeddedRecset
                             as Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerRecset;
 
             var emergencyFeatureButton = sideButtonRecSet[0] as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9Inner;
@@ -654,12 +656,12 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         private static void SyncO9DirectMessage(Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset recsetControlHeadO9)
         {
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButtonListInnerRecset toplevelBcoButtonRecset =
-                recsetControlHeadO9[0][FeatureTypes.ChO9TopFunctionButtonBcoListTypeNumber].EmbeddedRecset
+                recsetControlHeadO9[0][10616].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButtonListInnerRecset;
             Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset recsetDek
-                    = FeatureManager.GetFeature(FeatureNumbers.DEK) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
+                    = FeatureManager.GetFeature(2129) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
             Pritatro.MackinawCPS.CoreFeatures.DEK.DirectMessageListInnerRecset directMessageListInnerRecSet =
-               recsetDek[0][FeatureTypes.DirectMessageListNumber].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectMessageListInnerRecset;
+               recsetDek[0][10229].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectMessageListInnerRecset;
 
             int directMessageBcoCount = directMessageListInnerRecSet.Count;
             for (int i = 0; i < directMessageBcoCount; i++)
@@ -680,7 +682,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 }
             }
             Pritatro.MackinawCPS.CoreFeatures.DEK.DirectStatusBCOListInnerRecset directStatusListInnerRecSet =
-            recsetDek[0][FeatureTypes.DirectStatusBcoListNumber].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectStatusBCOListInnerRecset;
+            recsetDek[0][10219].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.DEK.DirectStatusBCOListInnerRecset;
 
             directMessageBcoCount = directStatusListInnerRecSet.Count;
             for (int i = 0; i < directMessageBcoCount; i++)
@@ -709,7 +711,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // Action consolidate BCO
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ConsolidatedActionBCOListInnerRecset recsetAc =
-                        recsetControlHeadO9[0][FeatureTypes.ChO9AcBcoListNumberType].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ConsolidatedActionBCOListInnerRecset;
+                        recsetControlHeadO9[0][10622].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ConsolidatedActionBCOListInnerRecset;
             // Duplicates are found by comparing BCO UIValue text.
             List<string> existList = new List<string>();
             List<FeatureNode> removeList = new List<FeatureNode>();
@@ -732,13 +734,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 new AcpBusinessLayer.UndoRedo.DeleteRecordTask(row).Do();
             }
 
-            var topLevelButtonRecset = recsetControlHeadO9[0][FeatureTypes.ChO9TopFunctionButtonBcoListTypeNumber].EmbeddedRecset
+            var topLevelButtonRecset = recsetControlHeadO9[0][10616].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButtonListInnerRecset;
-            var chO9BottomBcoRecordSet = recsetControlHeadO9[0][FeatureTypes.ChO9BottomFunctionButtonBcoListTypeNumber].EmbeddedRecset
+            var chO9BottomBcoRecordSet = recsetControlHeadO9[0][10618].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.BottomFunctionProgrammableButtonInnerRecset;
             // Only the first E5 bottom function button row is synced.
             var chE5PersonaE5BottomBCO
-                = ((FeatureManager.GetFeature(FeatureNumbers.ControlHeadE5) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)[0][FeatureTypes.ControlHeadE5BottomFunctionButtonBcoListTypeNumber].EmbeddedRecset
+                = ((FeatureManager.GetFeature(4236) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)[0][10903].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.E5BottomFunctionButtonInnerRecset)[0]
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.E5BottomFunctionButtonInner;
 
@@ -810,7 +812,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // Relay Pattern BCO
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.RelayPatternBCOListListInnerRecset recsetLb
-                = recsetControlHeadO9[0][FeatureTypes.ChO9LbBcoListNumberType].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.RelayPatternBCOListListInnerRecset;
+                = recsetControlHeadO9[0][10620].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.RelayPatternBCOListListInnerRecset;
             List<string> existList = new List<string>();
             List<FeatureNode> removeList = new List<FeatureNode>();
             foreach (RelayPatternBCOListListInner row in recsetLb)
@@ -830,16 +832,16 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 new AcpBusinessLayer.UndoRedo.DeleteRecordTask(row).Do();
             }
 
-            var topLevelButtonRecset = recsetControlHeadO9[0][FeatureTypes.ChO9TopFunctionButtonBcoListTypeNumber].EmbeddedRecset
+            var topLevelButtonRecset = recsetControlHeadO9[0][10616].EmbeddedRecset
                      as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.TopFunctionProgrammableButtonListInnerRecset;
-            var chO9BottomBcoRecordSet = recsetControlHeadO9[0][FeatureTypes.ChO9BottomFunctionButtonBcoListTypeNumber].EmbeddedRecset
+            var chO9BottomBcoRecordSet = recsetControlHeadO9[0][10618].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.BottomFunctionProgrammableButtonInnerRecset;
-            var directionalPatternBcoRecordSet = recsetControlHeadO9[0][FeatureTypes.ChO9RelayPatternBcoListNumberType].EmbeddedRecset
+            var directionalPatternBcoRecordSet = recsetControlHeadO9[0][10609].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.DirectionalButtonsListInnerRecset;
-            var keypadBcoRecordSet = ((FeatureManager.GetFeature(FeatureNumbers.KeypadFeatureNumber) as Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset)[0][FeatureTypes.KeypadButtonBcoListTypeNumber].EmbeddedRecset
+            var keypadBcoRecordSet = ((FeatureManager.GetFeature(4109) as Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset)[0][10710].EmbeddedRecset
                     as Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadButtonInnerRecset);
             var chE5PersonaE5BottomBCO
-                        = ((FeatureManager.GetFeature(FeatureNumbers.ControlHeadE5) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)[0][FeatureTypes.ControlHeadE5BottomFunctionButtonBcoListTypeNumber].EmbeddedRecset
+                        = ((FeatureManager.GetFeature(4236) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)[0][10903].EmbeddedRecset
                             as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.E5BottomFunctionButtonInnerRecset)[0]
                             as Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.E5BottomFunctionButtonInner;
             //Sync with BCO Addr lists in the "Programmable Source Bin"
@@ -940,7 +942,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // Radio with the first one will trigger this action. SecondaryPressYesNo is no use for this action.
             // It is a feature bug for X02. To fix the issue, when more than one mute scan toggle item exist, set action consolidation index item not editable and zero.
             Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.ActionConsolidationRecset actionConsolidationRecset =
-                        FeatureManager.GetFeature(FeatureNumbers.ActionConsolidation5_9Number) as Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.ActionConsolidationRecset;
+                        FeatureManager.GetFeature(4008) as Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.ActionConsolidationRecset;
 
             foreach (ActionConsolidation acFeature in actionConsolidationRecset)
             {
@@ -956,7 +958,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         int toggledMuteScanCount = 0;
                         foreach (IAcpFeatureNode node in acRecord)
                         {
-                            ConsolidatedActionsInnerSection section = node[FeatureTypes.SectionIndex] as ConsolidatedActionsInnerSection;
+                            ConsolidatedActionsInnerSection section = node[10614] as ConsolidatedActionsInnerSection;
                             // M5M 6.0 No need send MuteScan item to radio when SecondaryPressYesNo changed.
                             if (section.RadioErgoConfigACActionID_A36590.Value == (int)ActionIdList.Mute_Scan)
                             {
@@ -992,8 +994,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region D02 Data button
             {
                 Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3Recset CHO3recordSet =
-                    FeatureManager.GetFeature(FeatureNumbers.ControlHeadO3Number) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3Recset;
-                Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset CHO3DButtonRecordSet = CHO3recordSet[0][FeatureTypes.ChO3DataButtonBcoListTypeNumber].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset;
+                    FeatureManager.GetFeature(2127) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3Recset;
+                Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset CHO3DButtonRecordSet = CHO3recordSet[0][10234].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset;
                 if (CHO3DButtonRecordSet != null)
                 {
                     foreach (Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInner CHO3DDataButtonInner in CHO3DButtonRecordSet)
@@ -1010,8 +1012,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region O7 Data button
             {
                 Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7Recset CHO7recordSet =
-                    FeatureManager.GetFeature(FeatureNumbers.ControlHeadO7Number) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7Recset;
-                O7DataButtonInnerRecset CHO7DButtonRecordSet = CHO7recordSet[0][FeatureTypes.O7ChDataButtonListNumber].EmbeddedRecset as O7DataButtonInnerRecset;
+                    FeatureManager.GetFeature(4114) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7Recset;
+                O7DataButtonInnerRecset CHO7DButtonRecordSet = CHO7recordSet[0][10717].EmbeddedRecset as O7DataButtonInnerRecset;
                 if (CHO7DButtonRecordSet != null)
                 {
                     foreach (O7DataButtonInner CHO7DataButtonInner in CHO7DButtonRecordSet)
@@ -1028,10 +1030,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             // Need to recalculate applicable for BCO related index
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset O9recordSet =
-                FeatureManager.GetFeature(FeatureNumbers.ControlHeadO9Number) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset;
+                FeatureManager.GetFeature(4003) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9Recset;
 
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ResponseSelectorListInnerRecset O9PursuitList =
-                O9recordSet[0][FeatureTypes.O9PursuitListNumberType].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ResponseSelectorListInnerRecset;
+                O9recordSet[0][10624].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ResponseSelectorListInnerRecset;
 
             if (O9PursuitList != null)
             {
@@ -1044,7 +1046,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
 
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset O9DataButtonList =
-                O9recordSet[0][FeatureTypes.ChO9DataButtonBcoListNumberType].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset;
+                O9recordSet[0][10611].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset;
             if (O9DataButtonList != null)
             {
                 foreach (O9DataButtonInner O9DataButtonInner in O9DataButtonList)
@@ -1059,7 +1061,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region Keypad Mic and Accessories Data button
             {
                 Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset kmRecordSet =
-                    FeatureManager.GetFeature(FeatureNumbers.KeypadMicAndAccessoriesNumber) as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset;
+                    FeatureManager.GetFeature(2128) as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset;
                 Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset kmdataButtonRecordSet = kmRecordSet[0][10228].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
                 if (kmdataButtonRecordSet != null)
                 {
@@ -1087,7 +1089,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // This defaults to false when the radio-wide record or the labtool field is absent.
             bool IsEmergencyAccess = false;
             Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWideRecset =
-                FeatureManager.GetFeature(FeatureNumbers.RadioWideNumber)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
+                FeatureManager.GetFeature(2045)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
             if (null != radioWideRecset && null != radioWideRecset.Labtool.RadWideLabtoolMFKEmergencyAccess_A42216)
             {
                 IsEmergencyAccess = radioWideRecset.Labtool.RadWideLabtoolMFKEmergencyAccess_A42216.Value;
@@ -1099,10 +1101,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             AcpListField O2MFKButtonPress = null;
             AcpListField O7MFKButtonPress = null;
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ControlHeadO2Recset recO2ControlHeadO2 =
-                FeatureManager.GetFeature(FeatureNumbers.ControlHeadO2Number) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ControlHeadO2Recset;
+                FeatureManager.GetFeature(4115) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ControlHeadO2Recset;
             if (null != recO2ControlHeadO2 && null != recO2ControlHeadO2[0])
             {
-                O2MultiFunctionKnob O2MFKnobSection = recO2ControlHeadO2[0][FeatureTypes.MultiFunctionKnob] as O2MultiFunctionKnob;
+                O2MultiFunctionKnob O2MFKnobSection = recO2ControlHeadO2[0][10721] as O2MultiFunctionKnob;
                 if (null != O2MFKnobSection)
                 {
                     O2MFKButtonPress = O2MFKnobSection.RadErgoControlO2MFKButtonPress_A42217;
@@ -1111,10 +1113,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             // Listen to Control Head O7
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7Recset recO7ControlHeadO7 =
-                FeatureManager.GetFeature(FeatureNumbers.ControlHeadO7Number) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7Recset;
+                FeatureManager.GetFeature(4114) as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7Recset;
             if (null != recO7ControlHeadO7 && null != recO7ControlHeadO7[0])
             {
-                O7MultiFunctionKnob O7MFKnobSection = recO7ControlHeadO7[0][FeatureTypes.O7MultiFunctionKnob] as O7MultiFunctionKnob;
+                O7MultiFunctionKnob O7MFKnobSection = recO7ControlHeadO7[0][10718] as O7MultiFunctionKnob;
                 if (null != O7MFKnobSection)
                 {
                     O7MFKButtonPress = O7MFKnobSection.RadErgoControlO7MFKButtonPress_A42218;
@@ -1125,11 +1127,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             //2. RadioBCO = 11; Feature = 216; RadioBCO = 91; Feature = 215
 
             Pritatro.MackinawCPS.CoreFeatures.Shepherds.ShepherdsRecset recShepherds =
-            FeatureManager.GetFeature(FeatureNumbers.ShepherdsFeatureNumber) as Pritatro.MackinawCPS.CoreFeatures.Shepherds.ShepherdsRecset;
+            FeatureManager.GetFeature(2013) as Pritatro.MackinawCPS.CoreFeatures.Shepherds.ShepherdsRecset;
             if (null != recShepherds && null != recShepherds[0])
             {
                 SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset ButtonPressRecSet =
-                         recShepherds[0][FeatureTypes.IndependentNonProgrambuttonList].EmbeddedRecset as SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset;
+                         recShepherds[0][10031].EmbeddedRecset as SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset;
                 if (null != ButtonPressRecSet)
                 {
                     // Rows 34 and 35 are filled only when padding happened, so existing rows at
@@ -1141,7 +1143,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             ButtonPressRecSet.AddRecord(ButtonPressRecSet.CreateDefaultRecord());
                         }
                         SignalIndependentProductIndependentNonProgrammableButtonListInnerSection section =
-                            ButtonPressRecSet[34][FeatureTypes.BtnPressRow] as SignalIndependentProductIndependentNonProgrammableButtonListInnerSection;
+                            ButtonPressRecSet[34][10032] as SignalIndependentProductIndependentNonProgrammableButtonListInnerSection;
                         if (null != section)
                         {
                             // Row 34 is BCO 11 with feature 216. Row 35 is BCO 91 with feature 31
@@ -1149,7 +1151,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             section.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(11);
                             section.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(216);
                         }
-                        section = ButtonPressRecSet[35][FeatureTypes.BtnPressRow] as SignalIndependentProductIndependentNonProgrammableButtonListInnerSection;
+                        section = ButtonPressRecSet[35][10032] as SignalIndependentProductIndependentNonProgrammableButtonListInnerSection;
                         if (null != section)
                         {
                             section.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(91);
@@ -1170,7 +1172,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         foreach (IAcpFeatureNode record in ButtonPressRecSet)
                         {
                             SignalIndependentProductIndependentNonProgrammableButtonListInnerSection section =
-                                record[FeatureTypes.BtnPressRow] as SignalIndependentProductIndependentNonProgrammableButtonListInnerSection;
+                                record[10032] as SignalIndependentProductIndependentNonProgrammableButtonListInnerSection;
                             if (section.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.Value == 91)
                             {
                                 if (section.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.Value == 31)
@@ -1215,7 +1217,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             bool apx8500 = ConstraintHelper.UtilityMack.ProductModelId.Equals("APX8500");
 
             Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWideRecset =
-                FeatureManager.GetFeature(FeatureNumbers.RadioWideNumber)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
+                FeatureManager.GetFeature(2045)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
 
             if (radioWideRecset != null && ConstraintHelper.UtilityMack.IsMobile() && !apx8500)
             {
