@@ -5,13 +5,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
     // outside the list (negative), so that the field never equals it.
 
     /// <summary>DataProfGeneralDataProfileType_A21320: Conventional, Trunking, Broadband Only, Conventional Broadband, Trunking Broadband</summary>
-    public enum EnumStringDataProfilesDataProfilesGeneralDataProfileType { Conventional = 0, Trunked = 1, EnhancedData = 2, MobileDataRouter = 3, TrunkedMobileDataRouter = 4 }
+    public enum EnumStringDataProfilesDataProfilesGeneralDataProfileType { Conventional = 0, Trunked = 1, EnhancedData = 2, MobileDataRouter = 3, TrunkedMobileDataRouter = 4, CAS = -1, IP_Simplex = -2, IP_Duplex = -3, Analog = -4 }
 
     /// <summary>DataProfGeneralPacketDataMode_A8689: FNE, Repeated, Direct</summary>
-    public enum EnumStringDataProfilesDataProfilesGeneralPacketDataMode { FNE = 0, Router = -1, Transparent = -2 }
+    public enum EnumStringDataProfilesDataProfilesGeneralPacketDataMode { FNE = 0, Router = -1, Transparent = -2, Off = -3 }
 
     /// <summary>DataProfFeaturesARSMode_A7465 (sparse): Disabled 0, Server 1, Non Server 3, Enhanced Server 5</summary>
-    public enum EnumStringDataProfilesDataProfilesFeaturesARSMode { AutomaticRegServer = 1, NonServerErrReport = 3, LocatorandMAP = -1 }
+    public enum EnumStringDataProfilesDataProfilesFeaturesARSMode { Off = 0, AutomaticRegServer = 1, NonServerErrReport = 3, LocatorandMAP = -1, TX2RX2 = -2 }
 
     /// <summary>DatProFeaturesPADMode_A20536: Disabled, Continuous, Sentence, Immediate</summary>
     public enum EnumStringDataProfilesDataProfilesFeaturesPADMode { Sentence = 2, RadioManager = -1, Raw = -2 }

@@ -3,11 +3,11 @@ using System.Linq;
 using AcpBusinessLayer;
 using SeldeTro;
 using AlteNex;
-using BinarySerializer;
-using CommonError;
-using CommonLib;
 using Pritatro.MackinawCPS.CoreFeatures.DataProfiles;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
+using DataProfType = Pritatro.MackinawCPS.CoreFeatures.DataProfiles.EnumStringDataProfilesDataProfilesGeneralDataProfileType;
+using PacketData = Pritatro.MackinawCPS.CoreFeatures.DataProfiles.EnumStringDataProfilesDataProfilesGeneralPacketDataMode;
+using ARSMode = Pritatro.MackinawCPS.CoreFeatures.DataProfiles.EnumStringDataProfilesDataProfilesFeaturesARSMode;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
@@ -32,22 +32,22 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (AppInfoManager.AppMode == ApplicationMode.Normal)
             {
                 // get the DataProfiles feature
-                dataprofrecset = FeatureManager.GetFeature((int)Constants.FID.DataProfiles) as DataProfilesRecset;
+                dataprofrecset = FeatureManager.GetFeature(FeatureIds.DATAPROFILES) as DataProfilesRecset;
                 // get radio info
-                radioInfo = FeatureManager.GetFeature((int)Constants.FID.RadioInformation)[0] as RadioInformation;
+                radioInfo = FeatureManager.GetFeature(FeatureID.RadioInformation)[0] as RadioInformation;
                 // get the DataWide
-                datawide = FeatureManager.GetFeature((int)Constants.FID.DataWide)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide;
+                datawide = FeatureManager.GetFeature(FeatureIds.DATAWIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide;
             }
             else
             {
                 // get the DataProfiles feature            
-                dataprofrecset = AppInfoManager.ComparatorDocument.GetFeature((int)Constants.FID.DataProfiles) as DataProfilesRecset;
+                dataprofrecset = AppInfoManager.ComparatorDocument.GetFeature(FeatureIds.DATAPROFILES) as DataProfilesRecset;
 
                 // get radio info
-                radioInfo = AppInfoManager.ComparatorDocument.GetFeature((int)Constants.FID.RadioInformation)[0] as RadioInformation;
+                radioInfo = AppInfoManager.ComparatorDocument.GetFeature(FeatureID.RadioInformation)[0] as RadioInformation;
 
                 // get the DataWide
-                datawide = AppInfoManager.ComparatorDocument.GetFeature((int)Constants.FID.DataWide)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide;
+                datawide = AppInfoManager.ComparatorDocument.GetFeature(FeatureIds.DATAWIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide;
 
             }
 
@@ -76,9 +76,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     if (dataprofiles.LTE.DataProfLTEEnabled_A42075.Value)
                     {
                         // If LTE is enabled, then the condition is checked
-                        if ((DataProfType)dataprofiles.General.DataProfGeneralDataProfileType_A21320 == DataProfType.CAS ||
-                            (DataProfType)dataprofiles.General.DataProfGeneralDataProfileType_A21320 == DataProfType.IP_Simplex ||
-                            (DataProfType)dataprofiles.General.DataProfGeneralDataProfileType_A21320 == DataProfType.IP_Duplex)
+                        if ((DataProfType)dataprofiles.General.DataProfGeneralDataProfileType_A21320.Value == DataProfType.CAS ||
+                            (DataProfType)dataprofiles.General.DataProfGeneralDataProfileType_A21320.Value == DataProfType.IP_Simplex ||
+                            (DataProfType)dataprofiles.General.DataProfGeneralDataProfileType_A21320.Value == DataProfType.IP_Duplex)
                         {
                             // If LTE is enabled and record is of type CAS or IP_Simplex or IP_Duplex,
                             // 0 is set for selected broad band interface of DataProfiles at 42858
@@ -102,7 +102,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             //  code added to resolve MTS MAIN 00827442, Fix only if unpacking a codeplug that was created with code version 8 or below
             // Only fix and save this for clone reading or import data.
             // code placed here to resolve APXNext 00297280
-            DataProfilesRecset dataProfileFeature = FeatureManager.GetFeature(DataProfiles.CommonLink.Type) as DataProfilesRecset;
+            DataProfilesRecset dataProfileFeature = FeatureManager.GetFeature(FeatureIds.DATAPROFILES) as DataProfilesRecset;
 
             // Lynx MR0.19/Pinto2 00868666 (fix R01.12.00 Ver. 00827442) Should set data profile ARS mode like R01.11.01 -> FY23.7
             // Set Data Profile ARS mode to off only if the below four conditions are true
