@@ -1,36 +1,38 @@
 using AcpBusinessLayer;
 using SeldeTro;
-using SeldeTro.ConstraintHelpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CommonResources = Pritatro.MackinawCPS.CommonResources;
 using Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation;
-using Pritatro.MackinawCPS.CoreFeatures.Keys;
 using Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using Pritatro.MackinawCPS.CoreFeatures.RadioInformation;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2;
-using FeatureID = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7;
-using Pritatro.MackinawCPS.CommonError;
 using Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories;
-using Pritatro.MackinawCPS.CoreFeatures.Advanced;
 using Pritatro.MackinawCPS.CoreFeatures.Shepherds;
-using Pritatro.MackinawCPS.RR.Common;
 using Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob;
 using Pritatro.MackinawCPS.CoreFeatures.Keypad;
 using Pritatro.MackinawCPS.CoreFeatures.DEK;
 using Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5;
 using Pritatro.MackinawCPS.CoreFeatures.Buttons;
-using Pritatro.MackinawCPS.Common.CommonFix;
+using O9ControlHeadRecord = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.ControlHeadO9;
+using O2ControlHeadMFKRecord = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.ControlHeadO2;
+using O7ControlHeadMFKRecord = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.ControlHeadO7;
+using O3ControlHeadRecord = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3;
+using O5CONTROLHEADRecord = Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.ControlHeadO5;
+using E5CONTROLHEADRecord = Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5;
+using ShepherdsRecord = Pritatro.MackinawCPS.CoreFeatures.Shepherds.Shepherds;
+using KeypadRecord = Pritatro.MackinawCPS.CoreFeatures.Keypad.Keypad;
+using SmartKeyFobRecord = Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob.SmartKeyFob;
+using DEKRecord = Pritatro.MackinawCPS.CoreFeatures.DEK.DEK;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
-    public class ControlHeadFixups
+    public partial class ControlHeadFixups
     {
         #region 02/03/04 Control head fixup
         public static void O2MFKTableInit()
@@ -67,7 +69,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O7MFKTableInit()
         {
             // Find Radio Wide O7 MFK
-            ControlHeadO7Recset o7feature = (ControlHeadO7Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7);
+            ControlHeadO7Recset o7feature = (ControlHeadO7Recset)FeatureManager.GetFeature(4114);
 
             if (o7feature != null)
             {
@@ -120,7 +122,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void O3NavigationControlsTableInit()
         {
-            ControlHeadO3Recset o3feature = (ControlHeadO3Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID);
+            ControlHeadO3Recset o3feature = (ControlHeadO3Recset)FeatureManager.GetFeature(2127);
 
             if (o3feature != null)
             {
@@ -145,7 +147,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void O5NavigationControlsTableInit()
         {
-            ControlHeadO5Recset o5feature = (ControlHeadO5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.FeatureID.CONTROLHEADO5_FEATURE_ID);
+            ControlHeadO5Recset o5feature = (ControlHeadO5Recset)FeatureManager.GetFeature(2130);
             if (o5feature != null)
             {
                 O5NavigationControlsTableInnerRecset navigationsTableRecset = (O5NavigationControlsTableInnerRecset)((O5CONTROLHEADRecord)o5feature[0])[10735].EmbeddedRecset;
@@ -169,7 +171,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void E5NavigationControlsTableInit()
         {
-            ControlHeadE5Recset oE5Feature = (ControlHeadE5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.FeatureID.CONTROLHEADE5_FEATURE_ID);
+            ControlHeadE5Recset oE5Feature = (ControlHeadE5Recset)FeatureManager.GetFeature(4236);
             if (oE5Feature != null)
             {
                 E5NavigationControlsTableInnerRecset navigationsTableRecset = (E5NavigationControlsTableInnerRecset)((E5CONTROLHEADRecord)oE5Feature[0])[10896].EmbeddedRecset;
@@ -193,7 +195,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void O7NavigationControlsTableInit()
         {
-            ControlHeadO7Recset o7feature = (ControlHeadO7Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7);
+            ControlHeadO7Recset o7feature = (ControlHeadO7Recset)FeatureManager.GetFeature(4114);
 
             if (o7feature != null)
             {
@@ -220,7 +222,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O9NavigationControlsTableInit()
         {
             #region O9NavigationControlsTable(id:10731) fixup
-            ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+            ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
 
             if (o9Feature != null)
             {
@@ -245,44 +247,16 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #endregion
         }
 
-        /// <summary>
-        /// Control Navigation fixup
-        /// </summary>
-        public static void KMANavigationControlsTableInit()
-        {
-            KeypadMicAndAccessoriesRecset kmaRecSet = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES);
-
-            if (kmaRecSet != null)
-            {
-                KMANavigationControlsTableInnerRecset navigationControlsTable = (KMANavigationControlsTableInnerRecset)((KeypadMicAndAccessories)kmaRecSet[0])[10753].EmbeddedRecset;
-                if (navigationControlsTable != null && navigationControlsTable.Count < 2)
-                {
-                    while (navigationControlsTable.Count < 2)
-                    {
-                        navigationControlsTable.AddRecord(navigationControlsTable.CreateDefaultRecord());
-                    }
-
-                    KMANavigationControlsTableInner kmaSec1 = navigationControlsTable[1] as KMANavigationControlsTableInner;
-                    if (kmaSec1 != null)
-                    {
-                        KMANavigationControlsTableInnerSection kmaRecSec1 = kmaSec1.KMANavigationControlsTableInnerSection;
-                        kmaRecSec1.RadErgoControlKMAUpDownButton_41760.SetValue(144);
-                        kmaRecSec1.RadErgoControlKMANaviControlName_41759.SetValue(CommonResources.AppResources.Down_Button);
-                    }
-                }
-            }
-        }
-
         public static void KMButtonConventionalFeatureFixup()
         {
-            ((KMButtonInner)((KeypadMicAndAccessories)((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES))[0]).General.EmbeddedRecset[0]).KMButtonInnerSection.RadErgoCfgKMConventionalKMButtonFeature_A19646.CalculateValidity();
+            ((KMButtonInner)((KeypadMicAndAccessories)((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(2128))[0]).General.EmbeddedRecset[0]).KMButtonInnerSection.RadErgoCfgKMConventionalKMButtonFeature_A19646.CalculateValidity();
         }
 
         public static void ValidateE5EmergencyOrangeButton()
         {
             E5InnerRecset e5ContrlListRecSet = null;
 
-            ControlHeadE5Recset oE5Feature = (ControlHeadE5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.FeatureID.CONTROLHEADE5_FEATURE_ID);
+            ControlHeadE5Recset oE5Feature = (ControlHeadE5Recset)FeatureManager.GetFeature(4236);
             if (oE5Feature != null)
             {
                 e5ContrlListRecSet = (E5InnerRecset)((E5CONTROLHEADRecord)oE5Feature[0])[10902].EmbeddedRecset;
@@ -305,13 +279,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 // The version is taken from the two characters after the first one of the codeplug
                 // version string. For example, "X09..." gives 9 and skips this fixup. A string
                 // shorter than 3 characters throws.
-                var codeplugVersion = int.Parse(((string)((RadioInformation)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioInformation.FeatureID.RADIOINFORMATION)[0]).General.RadInfoGeneralCodeplugVersion_A7683).Substring(1, 2));
+                var codeplugVersion = int.Parse(((string)((RadioInformation)FeatureManager.GetFeature(2049)[0]).General.RadInfoGeneralCodeplugVersion_A7683).Substring(1, 2));
                 if (codeplugVersion >= 9)
                 {
                     return;
                 }
 
-                IAcpRecordset lightbarRecSet = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioWide.FeatureID.RADIOWIDE);
+                IAcpRecordset lightbarRecSet = FeatureManager.GetFeature(2045);
                 if (lightbarRecSet != null)
                 {
                     LightbarPattern lightbarPattern = lightbarRecSet[0][10604] as LightbarPattern;
@@ -321,7 +295,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     if (lightbarPattern != null && !lightbarPattern.RadWideUniversalRelayControllerEquipped_A37191.Value)
                     {
                         // Directional buttons
-                        var table = (DirectionalButtonsListInnerRecset)((ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID))[0][10609].EmbeddedRecset;
+                        var table = (DirectionalButtonsListInnerRecset)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0][10609].EmbeddedRecset;
 
                         var dir1 = (DirectionalButtonsListInner)table[0];
                         dir1.DirectionalButtonsListInnerSection.RadErgCtrlHeadO9DirLightBarFeature_A36597.SetValue(38);
@@ -354,8 +328,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     {
                         return;
                     }
-                    cpgshepherds = (ShepherdsRecset)AppInfoManager.ComparatorDocument.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS);
-                    cpgCtrlHead = (ControlHeadO9Recset)AppInfoManager.ComparatorDocument.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+                    cpgshepherds = (ShepherdsRecset)AppInfoManager.ComparatorDocument.GetFeature(2013);
+                    cpgCtrlHead = (ControlHeadO9Recset)AppInfoManager.ComparatorDocument.GetFeature(4003);
                 }
                 else
                 {
@@ -363,8 +337,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     {
                         return;
                     }
-                    cpgshepherds = (ShepherdsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS);
-                    cpgCtrlHead = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+                    cpgshepherds = (ShepherdsRecset)FeatureManager.GetFeature(2013);
+                    cpgCtrlHead = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
                     // Siren shepherd values are repaired before they are copied below. In
                     // comparator mode this step is skipped and the comparator document is read as
                     // it is.
@@ -408,11 +382,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // operation is 2.
             if (codeplugVersion.Major < 9)
             {
-                var PASiren = ((RadioErgonomicsWideRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.FeatureID.RADIOERGONOMICSWIDE))[0][10225] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.PASiren;
+                var PASiren = ((RadioErgonomicsWideRecset)FeatureManager.GetFeature(2033))[0][10225] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.PASiren;
                 if (PASiren.RadErgoWidePASirenSirenOperation_A9139.Value == 2)
                 {
 
-                    var shepherdsSrButtons = (SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset)((ShepherdsRecord)((ShepherdsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS))[0])[10031].EmbeddedRecset;
+                    var shepherdsSrButtons = (SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset)((ShepherdsRecord)((ShepherdsRecset)FeatureManager.GetFeature(2013))[0])[10031].EmbeddedRecset;
 
                     // Rows 24 and 27 keep their value when HiLo airhorn tones are on. Rows 25, 26
                     // and 28 are always rewritten in this branch.
@@ -436,7 +410,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         { 
             // Fixed slots 24 to 33 of the non-programmable button table get a BCO and feature pair
             // each. O9TableInit pads this table to 34 rows so the indexes exist.
-            var shepherdRows = (SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset)((ShepherdsRecord)((ShepherdsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS))[0])[10031].EmbeddedRecset;
+            var shepherdRows = (SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset)((ShepherdsRecord)((ShepherdsRecset)FeatureManager.GetFeature(2013))[0])[10031].EmbeddedRecset;
             var shepherdSrPAAirhorn = (SignalIndependentProductIndependentNonProgrammableButtonListInner)shepherdRows[24];
             shepherdSrPAAirhorn.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.Value = 117;
             shepherdSrPAAirhorn.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.Value =  38;//Feature : No Feature Programmable
@@ -479,7 +453,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             shepherdsAESEncryption.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.Value = 90;
             shepherdsAESEncryption.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.Value = 198;//Feature : O9_AES_ENCRYPTION_KEY_Switch Status
  
-            PASiren PASiren = ((RadioErgonomicsWideRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.FeatureID.RADIOERGONOMICSWIDE))[0][10225] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.PASiren;
+            PASiren PASiren = ((RadioErgonomicsWideRecset)FeatureManager.GetFeature(2033))[0][10225] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.PASiren;
             // Turning HiLo airhorn tones on here means FixupSirenButtons later leaves shepherd
             // rows 24 and 27 as written above.
             PASiren.RadErgoWidePASirenHiLoAirhornTones_A8200.Value = true;
@@ -505,8 +479,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 return;
             }
-            var e5BottomButtonSec = (((E5BottomFunctionButtonInnerRecset)((ControlHeadE5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.FeatureID.CONTROLHEADE5_FEATURE_ID))?[0][10903].EmbeddedRecset)?[0] as E5BottomFunctionButtonInner)?.E5BottomFunctionButtonInnerSection;
-            var o9Ctrlhead = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+            var e5BottomButtonSec = (((E5BottomFunctionButtonInnerRecset)((ControlHeadE5Recset)FeatureManager.GetFeature(4236))?[0][10903].EmbeddedRecset)?[0] as E5BottomFunctionButtonInner)?.E5BottomFunctionButtonInnerSection;
+            var o9Ctrlhead = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
             var e5BottomButton = e5BottomButtonSec?.E5BottomFunctionButtonBCO_43757;
             var o9BCORecordSet = o9Ctrlhead?[0][10628].EmbeddedRecset as BottomFunctionButtonBCOListInnerRecset;
             // Either table missing means there is nothing to map. The E5 lookup above is
@@ -530,7 +504,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SetControlHeadAliasList()
         {
-            RadioErgonomicsWide wideFeature = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.FeatureID.RADIOERGONOMICSWIDE)[0] as RadioErgonomicsWide;
+            RadioErgonomicsWide wideFeature = FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide;
             if (wideFeature != null)
             {
                 ControlHeadAliasListInnerRecset controlHeadAliasList = wideFeature.ControlHead.EmbeddedRecset as ControlHeadAliasListInnerRecset;
@@ -583,9 +557,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void AssignValuesFromTrkCnvSystemsToRadioErgo()
         {
-            var trunkingConvSystemRecset = ((ButtonsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Buttons.FeatureID.BUTTONS))[0][10089].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerRecset;
-            var O3ControlHeadRecset = ((ControlHeadO3Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID))[0][10234].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset;
-            var keyPadMicRecSet = ((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES))[0][10228].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
+            var trunkingConvSystemRecset = ((ButtonsRecset)FeatureManager.GetFeature(2042))[0][10089].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerRecset;
+            var O3ControlHeadRecset = ((ControlHeadO3Recset)FeatureManager.GetFeature(2127))[0][10234].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset;
+            var keyPadMicRecSet = ((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(2128))[0][10228].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
 
             var trkConvRecord = trunkingConvSystemRecset[0][10090] as Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerSection;
             var O3DatatButtonRecord = O3ControlHeadRecset[0][10212] as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerSection;
@@ -600,13 +574,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void FixupKeyButton()
         {
-            var radioErgoFeature = FeatureManager.GetFeature((int) Pritatro.MackinawCPS.CoreFeatures.Keypad.FeatureID.KEYPAD_FEATUREID);
+            var radioErgoFeature = FeatureManager.GetFeature(4109);
             if (radioErgoFeature == null || radioErgoFeature.Count == 0)
             {
                 return;
             }
             var radioErgoKeypadRecSet = (KeypadButtonInnerRecset)((KeypadRecord)((KeypadRecset)radioErgoFeature)[0])[10710].EmbeddedRecset;
-            var shepherdFeatureObject = FeatureManager.GetFeature((int) Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS);
+            var shepherdFeatureObject = FeatureManager.GetFeature(2013);
             var shepherdRecSet =
                 (SignalIndependentProductIndependentProgrammableButtonListInnerRecset)
                 ((ShepherdsRecord) ((ShepherdsRecset) shepherdFeatureObject)[0])[10029].EmbeddedRecset;
@@ -638,7 +612,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             var o5ControlHeadFeature =
                 (ControlHeadO5Recset)
                     FeatureManager.GetFeature(
-                        (int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.FeatureID.CONTROLHEADO5_FEATURE_ID);
+                        2130);
             if (o5ControlHeadFeature == null)
             {
                 return;
@@ -669,7 +643,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         static private void UpdateE5EmergencyButton(int newValue)
         {
-            var e5ControlHeadFeature = (ControlHeadE5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.FeatureID.CONTROLHEADE5_FEATURE_ID);
+            var e5ControlHeadFeature = (ControlHeadE5Recset)FeatureManager.GetFeature(4236);
             if (e5ControlHeadFeature == null)
             {
                 return;
@@ -686,7 +660,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         static private void Update07EmergencyButton(int newValue)
         {
             var o7ControlHeadFeature =
-                (ControlHeadO7Recset) FeatureManager.GetFeature((int) Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7);
+                (ControlHeadO7Recset) FeatureManager.GetFeature(4114);
             if (o7ControlHeadFeature == null)
             {
                 return;
@@ -704,7 +678,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             var o2ControlHeadFeature =
                 (ControlHeadO2Recset)
-                    FeatureManager.GetFeature((int) Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID.CONTROLHEADO2);
+                    FeatureManager.GetFeature(4115);
             if (o2ControlHeadFeature == null)
             {
                 return;
@@ -721,7 +695,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         #region O2/O7 MFK Assignment
         internal static void UpdateO2O7MFKAssignment(string name, int curConfigureFeature)
         {
-            var o7RecordSet = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7);
+            var o7RecordSet = FeatureManager.GetFeature(4114);
 
             if (o7RecordSet != null)
             {
@@ -747,11 +721,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // table above is always read from the open document.
             if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
-                o2RecordSet = AppInfoManager.ComparatorDocument.GetFeature((int) Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID.CONTROLHEADO2);
+                o2RecordSet = AppInfoManager.ComparatorDocument.GetFeature(4115);
             }
             else
             {
-                o2RecordSet = FeatureManager.GetFeature((int) Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID.CONTROLHEADO2);
+                o2RecordSet = FeatureManager.GetFeature(4115);
             }
 
             if (o2RecordSet != null)
@@ -782,7 +756,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void SyncDataButton()
         {
             // 01.Data Tab
-            var trunkingConvSystemRecordSet = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Buttons.FeatureID.BUTTONS) as Pritatro.MackinawCPS.CoreFeatures.Buttons.ButtonsRecset;
+            var trunkingConvSystemRecordSet = FeatureManager.GetFeature(2042) as Pritatro.MackinawCPS.CoreFeatures.Buttons.ButtonsRecset;
             // Each missing feature stops the sync before any values are written, but a missing O7
             // head is checked only after the O3 and KMA rows are written.
             if (trunkingConvSystemRecordSet == null)
@@ -793,7 +767,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 = trunkingConvSystemRecordSet[0][10089].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.Buttons.DataButtonInnerRecset;
 
             // 02.Data Tab
-            var O3ControlHeadRecordSet = ((ControlHeadO3Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID));
+            var O3ControlHeadRecordSet = ((ControlHeadO3Recset)FeatureManager.GetFeature(2127));
             if (O3ControlHeadRecordSet == null)
             {
                 return;
@@ -802,7 +776,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 
             // 03.Data Tab
-            var keyPadMicRecordSet = ((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES));
+            var keyPadMicRecordSet = ((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(2128));
             if (keyPadMicRecordSet == null)
             {
                 return;
@@ -821,7 +795,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
 
             // 03.Data Tab 07
-            var O7ControlRecordSet = ((ControlHeadO7Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7));
+            var O7ControlRecordSet = ((ControlHeadO7Recset)FeatureManager.GetFeature(4114));
             if (O7ControlRecordSet == null)
             {
                 return;
@@ -847,7 +821,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             int O7UpKeyBCO = 135;
             int O7DownKeyBCO = 136;
 
-            var shepherdsRecset = (ShepherdsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS);
+            var shepherdsRecset = (ShepherdsRecset)FeatureManager.GetFeature(2013);
 
             if(shepherdsRecset != null)
             {
@@ -861,7 +835,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         int newValue = ((SignalIndependentProductIndependentNonProgrammableButtonListInnerSection)shepherds[10032]).RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.Value;
 
                         // O2NavigationControls
-                        var o2NavigationControls = (O2NavigationControlsTableInnerRecset)((O2ControlHeadMFKRecord)((ControlHeadO2Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID.CONTROLHEADO2))[0])[10722].EmbeddedRecset;
+                        var o2NavigationControls = (O2NavigationControlsTableInnerRecset)((O2ControlHeadMFKRecord)((ControlHeadO2Recset)FeatureManager.GetFeature(4115))[0])[10722].EmbeddedRecset;
                         int row = 0;
                         foreach (var o2 in o2NavigationControls)
                         {
@@ -881,7 +855,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // O3NavigationControls
-                        var o3NavigationControls = (O3NavigationControlsTableInnerRecset)((O3ControlHeadRecord)((ControlHeadO3Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID))[0])[10732].EmbeddedRecset;
+                        var o3NavigationControls = (O3NavigationControlsTableInnerRecset)((O3ControlHeadRecord)((ControlHeadO3Recset)FeatureManager.GetFeature(2127))[0])[10732].EmbeddedRecset;
                         row = 0;
                         foreach (var o3 in o3NavigationControls)
                         {
@@ -896,7 +870,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // O7NavigationControls
-                        var o7NavigationControls = (O7NavigationControlsTableInnerRecset)((O7ControlHeadMFKRecord)((ControlHeadO7Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7))[0])[10727].EmbeddedRecset;
+                        var o7NavigationControls = (O7NavigationControlsTableInnerRecset)((O7ControlHeadMFKRecord)((ControlHeadO7Recset)FeatureManager.GetFeature(4114))[0])[10727].EmbeddedRecset;
                         row = 0;
                         foreach (var o7 in o7NavigationControls)
                         {
@@ -911,7 +885,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // O5NavigationControls
-                        var o5NavigationControls = (O5NavigationControlsTableInnerRecset)((O5CONTROLHEADRecord)((ControlHeadO5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.FeatureID.CONTROLHEADO5_FEATURE_ID))[0])[10735].EmbeddedRecset;
+                        var o5NavigationControls = (O5NavigationControlsTableInnerRecset)((O5CONTROLHEADRecord)((ControlHeadO5Recset)FeatureManager.GetFeature(2130))[0])[10735].EmbeddedRecset;
                         row = 0;
                         foreach (var o5 in o5NavigationControls)
                         {
@@ -926,7 +900,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // KMANavigationControls
-                        var kmaNavigationControls = (KMANavigationControlsTableInnerRecset)((KeypadMicAndAccessories)((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES))[0])[10753].EmbeddedRecset;
+                        var kmaNavigationControls = (KMANavigationControlsTableInnerRecset)((KeypadMicAndAccessories)((KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(2128))[0])[10753].EmbeddedRecset;
                         row = 0;
                         foreach (var kma in kmaNavigationControls)
                         {
@@ -941,7 +915,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // O9NavigationControls
-                        var o9NavigationControls = (O9NavigationControlsTableInnerRecset)((O9ControlHeadRecord)((ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID))[0])[10731].EmbeddedRecset;
+                        var o9NavigationControls = (O9NavigationControlsTableInnerRecset)((O9ControlHeadRecord)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0])[10731].EmbeddedRecset;
                         row = 0;
                         foreach (var o9 in o9NavigationControls)
                         {
@@ -956,7 +930,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // E5NavigationControls
-                        var e5NavigationControls = (E5NavigationControlsTableInnerRecset)((ControlHeadE5Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.FeatureID.CONTROLHEADE5_FEATURE_ID))[0][10896].EmbeddedRecset;
+                        var e5NavigationControls = (E5NavigationControlsTableInnerRecset)((ControlHeadE5Recset)FeatureManager.GetFeature(4236))[0][10896].EmbeddedRecset;
                         row = 0;
                         foreach (var e5 in e5NavigationControls)
                         {
@@ -981,7 +955,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void ConsolidatedActionBCOTableInit()
         {
             ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature(
-                (int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+                4003);
 
             if (o9Feature != null)
             {
@@ -1011,25 +985,25 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         internal static void SyncO9ACBCODataButtonIndexToOtherDataButtonIndex(AcpListField srcField)
         {
             Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset kmaDatabuttonRecset = null;
-            KeypadMicAndAccessoriesRecset kmaRecset = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES) as KeypadMicAndAccessoriesRecset;
+            KeypadMicAndAccessoriesRecset kmaRecset = FeatureManager.GetFeature(2128) as KeypadMicAndAccessoriesRecset;
             if(kmaRecset!= null)
             {
                 kmaDatabuttonRecset = kmaRecset[0][10228].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset; 
             }
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset o3DatabuttonRecset = null;
-            ControlHeadO3Recset o3Recset = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID) as ControlHeadO3Recset;
+            ControlHeadO3Recset o3Recset = FeatureManager.GetFeature(2127) as ControlHeadO3Recset;
             if(o3Recset!= null)
             {
                 o3DatabuttonRecset = o3Recset[0][10234].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.DataButtonInnerRecset;
             }
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerRecset o7DatabuttonRecset = null;
-            ControlHeadO7Recset o7Recset = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7) as ControlHeadO7Recset;
+            ControlHeadO7Recset o7Recset = FeatureManager.GetFeature(4114) as ControlHeadO7Recset;
             if(o7Recset!= null)
             {
                 o7DatabuttonRecset = o7Recset[0][10717].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerRecset;
             }
             Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset o9DatabuttonRecset = null;
-            ControlHeadO9Recset o9Recset = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID) as ControlHeadO9Recset;
+            ControlHeadO9Recset o9Recset = FeatureManager.GetFeature(4003) as ControlHeadO9Recset;
             if(o9Recset!= null)
             {
                 o9DatabuttonRecset = o9Recset[0][10611].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.O9DataButtonInnerRecset;
@@ -1127,7 +1101,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SmartKeyFobTableInit(string myModelNumber)
         {
-            SmartKeyFobRecset smartkeyfobRecset = (SmartKeyFobRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob.FeatureID.SMARTKEYFOB);
+            SmartKeyFobRecset smartkeyfobRecset = (SmartKeyFobRecset)FeatureManager.GetFeature(4130);
             if (smartkeyfobRecset != null && smartkeyfobRecset.Count > 0)
             {
                 SmartKeyFobButtonTableInnerRecset smartkeyfobTableRecset = (SmartKeyFobButtonTableInnerRecset)((SmartKeyFobRecord)smartkeyfobRecset[0])[10747].EmbeddedRecset;
@@ -1157,7 +1131,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 
                 int[] trkButtonFeatures = new int[] { 87, 88, 64, 65, 211, 35 };
                 // The labtool flags decide the reduced layout below.
-                var labtool = ((RadioInformation)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioInformation.FeatureID.RADIOINFORMATION)[0]).Labtool;
+                var labtool = ((RadioInformation)FeatureManager.GetFeature(2049)[0]).Labtool;
 
                 bool showDisplay = labtool.RadInfoLabtoolFrontDisplayFullKeypad_A23985.Value;
                 bool enhancedZoneBank = labtool.RadInfoLabtoolQA01768EnhancedZoneBank_A37209.Value;
@@ -1212,7 +1186,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void KeypadRecsetAndTableInit(bool isDocumentOperation = false)
         {
             #region Keypad(id:4109) fixup
-            IAcpRecordset keypadFeature = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Keypad.FeatureID.KEYPAD_FEATUREID);
+            IAcpRecordset keypadFeature = FeatureManager.GetFeature(4109);
             if(keypadFeature!= null)
             {
                 bool needProgress = false;
@@ -1276,7 +1250,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             #region LightBar Pattern
             // CFG_GENERAL_LIGHTBAR_PATTERN
-            IAcpRecordset lightbarRecSet = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioWide.FeatureID.RADIOWIDE);
+            IAcpRecordset lightbarRecSet = FeatureManager.GetFeature(2045);
             if(lightbarRecSet!= null)
             {
                 // The relock timer table needs at least 3 rows.
@@ -1291,7 +1265,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
             
 
-            ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+            ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
             #endregion
 
             #region Bottom(function BCO)
@@ -1476,7 +1450,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             #region O9(Siren)
             // 3.6  SIREN/HANDSET --> Siren Speaker
-            var shepherdsRecset = (ShepherdsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS);
+            var shepherdsRecset = (ShepherdsRecset)FeatureManager.GetFeature(2013);
 
             if (shepherdsRecset != null)
             {
@@ -1570,7 +1544,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #endregion
 
 
-            ControlHeadO9Recset o9Recset = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+            ControlHeadO9Recset o9Recset = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
             if (o9Recset != null)
             {
                 // 3.2	CFG_CONTROLHEAD_MAINTAINNECK_TOPFUNCTIONBCOLIST
@@ -1666,7 +1640,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void ShepherdsInitForFob()
         {
             #region CFG_GLOBAL_SHEPHERD_VALUES
-            ShepherdsRecset shepherds = (ShepherdsRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Shepherds.FeatureID.SHEPHERDS);
+            ShepherdsRecset shepherds = (ShepherdsRecset)FeatureManager.GetFeature(2013);
             
             if(shepherds != null && shepherds.Count > 0)
             {
@@ -1724,8 +1698,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void AddO9DefaultDirLightBar()
         {
-            var dirLight = (AcpBusinessLayer.Recordset)((DirectionalButtonsListInnerRecset)((ControlHeadO9Recset)FeatureManager.GetFeature((int)
-                Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID))[0][10609].EmbeddedRecset);
+            var dirLight = (AcpBusinessLayer.Recordset)((DirectionalButtonsListInnerRecset)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0][10609].EmbeddedRecset);
             ((DirectionalButtonsListInner)dirLight[0]).DirectionalButtonsListInnerSection.RadErgCtrlHeadO9DirLightBarIndex_A36601.UIValue = CommonResources.AppResources.Pattern_1;
             ((DirectionalButtonsListInner)dirLight[1]).DirectionalButtonsListInnerSection.RadErgCtrlHeadO9DirLightBarIndex_A36601.UIValue = CommonResources.AppResources.Pattern_2;
             ((DirectionalButtonsListInner)dirLight[2]).DirectionalButtonsListInnerSection.RadErgCtrlHeadO9DirLightBarIndex_A36601.UIValue = CommonResources.AppResources.Pattern_3;
@@ -1749,7 +1722,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     string indexName = singlePair.Value;
                     // Each keypad BCO name is matched by display text in both the relay pattern
                     // table and the keypad table. Matching rows get the paired pattern index.
-                    foreach (var relay in (RelayPatternBCOListListInnerRecset)((O9ControlHeadRecord)((ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID))[0])[10620].EmbeddedRecset)
+                    foreach (var relay in (RelayPatternBCOListListInnerRecset)((O9ControlHeadRecord)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0])[10620].EmbeddedRecset)
                     {
                         if (buttonName == ((RelayPatternBCOListListInner)relay).RelayPatternBCOListListInnerSection.RdEgoO9DirLtbarPatternBcoListBco_A36661.UIValue)
                         {
@@ -1757,7 +1730,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
                     }
 
-                    foreach (var keyPad in (KeypadButtonInnerRecset)((KeypadRecord)((KeypadRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Keypad.FeatureID.KEYPAD_FEATUREID))[0])[10710].EmbeddedRecset)
+                    foreach (var keyPad in (KeypadButtonInnerRecset)((KeypadRecord)((KeypadRecset)FeatureManager.GetFeature(4109))[0])[10710].EmbeddedRecset)
                     {
                         if (buttonName == ((KeypadButtonInner)keyPad).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadBCO_A41070.UIValue)
 
@@ -1775,7 +1748,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SetALLOFFRecord4PursuitButton()
         {
-            ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+            ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
 
             if (o9Feature != null)
             {
@@ -1802,7 +1775,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             try
             {
-                ActionConsolidationRecset acRecSet = (ActionConsolidationRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.FeatureID.ACTIONCONSOLIDATION);
+                ActionConsolidationRecset acRecSet = (ActionConsolidationRecset)FeatureManager.GetFeature(4008);
                 // The second record (index 1) is the one reset, so fewer than two records leaves
                 // everything untouched.
                 if (acRecSet != null && acRecSet.Count >= 2)
@@ -1831,7 +1804,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 if (AppInfoManager.InvalidFieldsReport.HasFields)
                 {
-                    ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+                    ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
                     if (o9Feature != null)
                     {
                         responseSelectorList = (ResponseSelectorListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10624].EmbeddedRecset;
@@ -1855,7 +1828,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             {
                                 // A value of 0 lets the report drop the field.
                                 recref.SetValue(0);//set the value 0, and it will be able to unregister in report
-                                AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport(recref);
+                                AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport((IAcpField)recref);
                             }
                         }
                     }
@@ -1867,8 +1840,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 {
                     #region Portable feature in CPS Mobile 02-DATA Tab
                     Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3Recset o3ControlHeadFeature =
-                   (Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3Recset)FeatureManager.GetFeature((int)
-                   Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID);
+                   (Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.ControlHeadO3Recset)FeatureManager.GetFeature(2127);
 
                     if (o3ControlHeadFeature != null)
                     {
@@ -1910,7 +1882,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                                 break;
                             }
                             index.ResetToDefault();
-                            AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport(index);
+                            AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport((IAcpField)index);
                         }
                     }
                     #endregion
@@ -1926,7 +1898,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             if (index.HiddenStatic && !index.Valid)
                             {
                                 index.ResetToDefault();
-                                AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport(index);
+                                AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport((IAcpField)index);
                             }
                         }
                     }
@@ -1945,12 +1917,12 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         private static void UnregisterDefaultProfileFromInvalidFieldReport()
         {
-            var wideFeature = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.FeatureID.RADIOERGONOMICSWIDE)[0] as RadioErgonomicsWide;
+            var wideFeature = FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide;
             AcpRecRefField field = wideFeature?.LogicalProfileConfiguration?.RadErgoWideLogicalProfileConfigurationDefaultProfile_A43136;
             if (field != null && field.HiddenStatic && !field.Valid)
             {
                 field.ResetToDefault();
-                AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport(field);
+                AppInfoManager.InvalidFieldsReport.UnregisterFieldInReport((IAcpField)field);
             }
         }
 
@@ -1964,17 +1936,17 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 if (ConstraintHelper.UtilityMack.IsMobile())
                 {
-                    RadioWide radioWide = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioWide.FeatureID.RADIOWIDE)[0] as RadioWide;
+                    RadioWide radioWide = FeatureManager.GetFeature(2045)[0] as RadioWide;
                     //Dual Radio and Trunking for Dual Repeater Mobile
                     if (radioWide != null && radioWide.DualRadio.RadWideDualRadioSelection_A42236 != null && radioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != 0)
                     {
-                        ControlHeadO7Recset o7Recset = (ControlHeadO7Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7);
+                        ControlHeadO7Recset o7Recset = (ControlHeadO7Recset)FeatureManager.GetFeature(4114);
                         if (o7Recset != null)
                         {
                             o7DatabuttonRecset = o7Recset[0][10717].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerRecset;
                         }
 
-                        KeypadMicAndAccessoriesRecset kmaRecset = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES);
+                        KeypadMicAndAccessoriesRecset kmaRecset = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(2128);
                         if (kmaRecset != null)
                         {
                             kmaButtonRecset = kmaRecset[0][10231].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KMButtonInnerRecset;
@@ -2084,11 +2056,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             List<AcpListField> resetFieldList = new List<AcpListField>();
 
-            RadioWide radioWide = FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.RadioWide.FeatureID.RADIOWIDE)[0] as RadioWide;
+            RadioWide radioWide = FeatureManager.GetFeature(2045)[0] as RadioWide;
             //Dual Radio and Trunking for Dual Repeater Mobile
             if (radioWide != null && radioWide.DualRadio.RadWideDualRadioSelection_A42236 != null && radioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != 0)
             {
-                ControlHeadO9Recset o9Recset = (ControlHeadO9Recset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID);
+                ControlHeadO9Recset o9Recset = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
                 if (o9Recset != null)
                 {
                     topFunctionButtonList = (TopFunctionProgrammableButtonListInnerRecset)((O9ControlHeadRecord)o9Recset[0])[10616].EmbeddedRecset;
@@ -2188,7 +2160,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void SmartKeyFobsTableInit_For_CustomViewInit(SeldeTro.Document document)
         {
-            SmartKeyFobRecset smartkeyfobRecset = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob.FeatureID.SMARTKEYFOB) as SmartKeyFobRecset;
+            SmartKeyFobRecset smartkeyfobRecset = document.GetFeature(4130) as SmartKeyFobRecset;
             if (smartkeyfobRecset != null)
             {
                 SmartKeyFobButtonTableInnerRecset smartkeyfobTableRecset = (SmartKeyFobButtonTableInnerRecset)((SmartKeyFobRecord)smartkeyfobRecset[0])[10747].EmbeddedRecset;
@@ -2204,7 +2176,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void KeypadMicAndAccessoriesTableInit_For_CustomViewInit(SeldeTro.Document document)
         {
-            KeypadMicAndAccessoriesRecset kmaRecSet = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES) as KeypadMicAndAccessoriesRecset;
+            KeypadMicAndAccessoriesRecset kmaRecSet = document.GetFeature(2128) as KeypadMicAndAccessoriesRecset;
             if (kmaRecSet != null)
             {
                 Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KMButtonInnerRecset kmaButtonTableRecset = kmaRecSet[0][10231].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KMButtonInnerRecset;
@@ -2218,7 +2190,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
 
             #region Control head navigation fix up
-            KeypadMicAndAccessoriesRecset kmaRecSet1 = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES) as KeypadMicAndAccessoriesRecset;
+            KeypadMicAndAccessoriesRecset kmaRecSet1 = document.GetFeature(2128) as KeypadMicAndAccessoriesRecset;
 
             if (kmaRecSet1 != null)
             {
@@ -2234,7 +2206,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #endregion
 
             //Control head data button
-            KeypadMicAndAccessoriesRecset kmaRecSet3 = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES) as KeypadMicAndAccessoriesRecset;
+            KeypadMicAndAccessoriesRecset kmaRecSet3 = document.GetFeature(2128) as KeypadMicAndAccessoriesRecset;
 
             if (kmaRecSet3 != null)
             {
@@ -2253,7 +2225,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void KeypadTableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region Keypad(id:4109) fixup
-            Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset keypadFeature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.Keypad.FeatureID.KEYPAD_FEATUREID) as Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset;
+            Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset keypadFeature = document.GetFeature(4109) as Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset;
             if (keypadFeature != null)
             {
                 KeypadButtonInnerRecset keypadButtonRecset = (KeypadButtonInnerRecset)((KeypadRecord)keypadFeature[0])[10710].EmbeddedRecset;
@@ -2271,7 +2243,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void DEKTableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region DEK fixup
-            Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset dekFeature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.DEK.FeatureID.DATAENDTONENORMAL) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
+            Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset dekFeature = document.GetFeature(2129) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
             if (dekFeature != null)
             {
                 DEKButtonInnerRecset dekButtonRecset = (DEKButtonInnerRecset)((DEKRecord)dekFeature[0])[10232].EmbeddedRecset;
@@ -2290,7 +2262,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void KMATableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region Control head navigation fix up
-            Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset kmaRecSet = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES) as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset;
+            Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset kmaRecSet = document.GetFeature(2128) as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KeypadMicAndAccessoriesRecset;
 
             if (kmaRecSet != null)
             {
@@ -2308,7 +2280,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O9TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region CFG_CONTROLHEAD_MAINTAINNECK_BBCONSOLEBOTTOMPROGRAMMABLELIST ---> ControlHeads MO Bottom: Programmable Row Setup
-            ControlHeadO9Recset o9Feature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID) as ControlHeadO9Recset;
+            ControlHeadO9Recset o9Feature = document.GetFeature(4003) as ControlHeadO9Recset;
             if (o9Feature != null)
             {
                 // CFG_CONTROLHEAD_MAINTAINNECK_BBCONSOLEBOTTOMPROGRAMMABLELIST ---> ControlHeads MO Bottom:  Programmable Row Setup
@@ -2337,7 +2309,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
             #endregion
 
-            ControlHeadO9Recset cpgO9feature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.FeatureID.CONTROLHEADO9_FEATURE_ID) as ControlHeadO9Recset;
+            ControlHeadO9Recset cpgO9feature = document.GetFeature(4003) as ControlHeadO9Recset;
 
             #region CFG_CONTROLHEAD_MAINTAINNECK_TOPFUNCTIONBCOLIST
             if (cpgO9feature != null)
@@ -2399,7 +2371,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void E5TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             // Unlike the other initialisers, this cast chain has no feature null check.
-            var navigationsTableRecset = (E5NavigationControlsTableInnerRecset)((E5CONTROLHEADRecord)((Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.FeatureID.CONTROLHEADE5_FEATURE_ID))[0])[10896].EmbeddedRecset;
+            var navigationsTableRecset = (E5NavigationControlsTableInnerRecset)((E5CONTROLHEADRecord)((Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)document.GetFeature(4236))[0])[10896].EmbeddedRecset;
             if (navigationsTableRecset != null && navigationsTableRecset.Count < 2)
             {
                 while (navigationsTableRecset.Count < 2)
@@ -2412,7 +2384,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O3TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region 02 Control Head CFG Configuration for custom view
-            ControlHeadO3Recset o3ControlHeadFeature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3.FeatureID.CONTROLHEADO3_FEATURE_ID) as ControlHeadO3Recset;
+            ControlHeadO3Recset o3ControlHeadFeature = document.GetFeature(2127) as ControlHeadO3Recset;
             if (o3ControlHeadFeature != null)
             {
                 var hhbuttonFunctionRecset = (O3HHCHButtonInnerRecset)((O3ControlHeadRecord)o3ControlHeadFeature[0])[10235].EmbeddedRecset;
@@ -2439,7 +2411,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O5TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region 02 Control Head CFG Configuration for custom view
-            ControlHeadO5Recset o5ControlHeadFeature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5.FeatureID.CONTROLHEADO5_FEATURE_ID) as ControlHeadO5Recset;
+            ControlHeadO5Recset o5ControlHeadFeature = document.GetFeature(2130) as ControlHeadO5Recset;
             if (o5ControlHeadFeature != null)
             {
                 var navigationsTableRecset = (O5NavigationControlsTableInnerRecset)((O5CONTROLHEADRecord)o5ControlHeadFeature[0])[10735].EmbeddedRecset;
@@ -2457,7 +2429,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O2TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region 02 Control Head CFG Configuration for custom view
-            ControlHeadO2Recset o2ControlHeadFeature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2.FeatureID.CONTROLHEADO2) as ControlHeadO2Recset;
+            ControlHeadO2Recset o2ControlHeadFeature = document.GetFeature(4115) as ControlHeadO2Recset;
 
             if (o2ControlHeadFeature != null)
             {
@@ -2484,7 +2456,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O7TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             #region 04 Control Head CFG Configuration for custom view
-            ControlHeadO7Recset o7ControlHeadFeature = document.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.FeatureID.CONTROLHEADO7) as ControlHeadO7Recset;
+            ControlHeadO7Recset o7ControlHeadFeature = document.GetFeature(4114) as ControlHeadO7Recset;
 
             if (o7ControlHeadFeature != null)
             {
@@ -2507,23 +2479,6 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     }
                 }
             }
-            #endregion
-        }
-        /// <summary>
-        /// Each initialiser here checks its own feature, so the order does not matter.
-        /// </summary>
-        public static void BulkControlHeadInit()
-        {
-            #region 02 Control Head
-            ControlHeadFixups.O2MFKTableInit();
-            ControlHeadFixups.O7MFKTableInit();
-            ControlHeadFixups.O2NavigationControlsTableInit();
-            ControlHeadFixups.O3NavigationControlsTableInit();
-            ControlHeadFixups.O5NavigationControlsTableInit();
-            ControlHeadFixups.E5NavigationControlsTableInit();
-            ControlHeadFixups.O7NavigationControlsTableInit();
-            ControlHeadFixups.O9NavigationControlsTableInit();
-            ControlHeadFixups.KMANavigationControlsTableInit();
             #endregion
         }
 
