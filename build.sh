@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 
 need=()
 command -v mono >/dev/null 2>&1 || need+=(mono-devel)
-command -v xvfb-run >/dev/null 2>&1 || need+=(xvfb xauth)
+command -v Xvfb >/dev/null 2>&1 || need+=(xvfb xauth)
 command -v gcc >/dev/null 2>&1 || need+=(gcc libc6-dev)
 [ -e /usr/include/speex/speex_resampler.h ] || need+=(libspeexdsp-dev)
 [ -e /usr/include/opencore-amrnb/interf_enc.h ] || need+=(libopencore-amrnb-dev)
@@ -36,5 +36,11 @@ cp stubs/user32/QuareTix.exe.config bin/
 
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
-# A display number of its own: another X server on the machine may hold :99.
-xvfb-run -a -n $((RANDOM % 4000 + 100)) mono "$runner" bin/Tests.dll -noshadow "$@"
+# An X server of the tests' own: Xvfb takes a free display and writes its number once it
+# accepts connections.
+display="$(mktemp)"
+Xvfb -displayfd 3 -nolisten tcp -screen 0 1280x1024x24 3>"$display" 2>/dev/null &
+xvfb=$!
+trap 'kill $xvfb 2>/dev/null; rm -f "$display"' EXIT
+while [ ! -s "$display" ]; do kill -0 $xvfb; sleep 0.1; done
+DISPLAY=":$(cat "$display")" mono "$runner" bin/Tests.dll -noshadow "$@"
