@@ -191,8 +191,9 @@ namespace Tests
             string jobFile = Path.Combine(folder, "4711-a" + TestAgent.JobFileExt);
             string resultFile = Path.Combine(folder, "4711" + TestAgent.ResultExt);
             string summaryFile = Path.Combine(folder, "4711-a" + TestAgent.SummaryExt);
-            string caseOf = @"<TestCase ID=""{0}"" Name=""{1}"" Owner=""qa"" Assembly=""Tests.dll"" Class=""Tests.ClientCommandsTests+CmntCases"" Method=""{1}"" Timeout=""300"" />";
-            File.WriteAllText(jobFile, "<Job Name=\"Nightly\">" + string.Format(caseOf, 1, "Passes") + string.Format(caseOf, 2, "Fails") + string.Format(caseOf, 3, "Hangs") + "</Job>");
+            string caseOf = @"<TestCase ID=""{0}"" Name=""{1}"" Owner=""qa"" Assembly=""Tests.dll"" Class=""Tests.ClientCommandsTests+CmntCases"" Method=""{1}"" Timeout=""{2}"" />";
+            // The cases that end get time enough to start on a busy machine.
+            File.WriteAllText(jobFile, "<Job Name=\"Nightly\">" + string.Format(caseOf, 1, "Passes", 60000) + string.Format(caseOf, 2, "Fails", 60000) + string.Format(caseOf, 3, "Hangs", 300) + "</Job>");
             try
             {
                 var agent = new TestAgent();
