@@ -460,11 +460,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     }
                     else if (!astroEnable)
                     {
-                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.ASTROOnly;
+                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.MDCOnly;
                     }
                     else if(!mdcEnable)
                     {
-                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.MDCOnly;
+                        newOTARState.Value = SecWideGeneralOTAROperation_43700_Lov.ASTROOnly;
                     }
                     else
                     {
