@@ -13,8 +13,6 @@ using System.Windows;
 
 namespace SpecialFeatures.CodeplugCreation.Fixup
 {
-    // Not built: the O2 and O7 knob assignment is synced through ControlHeadFixups, which stays
-    // out of the build (README).
     public partial class SwitchesFixups
     {
         /// <summary>
