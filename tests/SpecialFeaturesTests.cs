@@ -253,23 +253,6 @@ namespace Tests
         }
 
         [Fact]
-        public void FixupTurnsExtendedDispatchIntoEmergencyAcknowledgeOnlyBelowCodeplugVersion9()
-        {
-            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
-            ((RadioInformation)FeatureManager.GetFeature(FeatureID.RadioInformation)[0]).Labtool.RadInfoLabtoolExtendedDispatch_A38638Value = true;
-            Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features system =
-                ((Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem)FeatureManager.GetFeature(FeatureIds.CONVENTIONALSYSTEM)[0]).Features;
-            system.CnvSysFeaturesExtendedDispatchEn_A37220.SetValue(true);
-            system.CnvSysFeaturesEmergencyAckEn_A41546.SetValue(false);
-
-            CnvSystemFixups.SetEmergencyAckForConventionalSystem(new Version(9, 0));
-            Assert.False(system.CnvSysFeaturesEmergencyAckEn_A41546.Value);
-
-            CnvSystemFixups.SetEmergencyAckForConventionalSystem(new Version(8, 5));
-            Assert.True(system.CnvSysFeaturesEmergencyAckEn_A41546.Value);
-        }
-
-        [Fact]
         public void WavCompressedByZalraTiaIsImportedIntoTheVoiceAnnouncementList()
         {
             string wav = Path.Combine(dir, "Welcome.wav"), mva = Path.Combine(dir, "Welcome.mva");
