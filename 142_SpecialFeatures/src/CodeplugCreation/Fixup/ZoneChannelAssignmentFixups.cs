@@ -140,7 +140,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     zone.ZnChanCfgZoneZoneCloningEnable_43119.CalculateEditability();
                 }
             }
-            RadioWide radioWide = FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWide;
+            RadioWide radioWide = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide;
             if (radioWide != null)
             {
                 radioWide.Features.RadWideFeaturesZoneCloneEnable_43130.CalculateEditability();
