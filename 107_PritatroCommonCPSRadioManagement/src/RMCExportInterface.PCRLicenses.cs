@@ -116,9 +116,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Services.RMCExportTo
     /// </summary>
     public class PcrCFSItem
     {
-        public string FeatureName { get; set; }
-
-        public string Status { get; set; }
     }
 
     /// <summary>
