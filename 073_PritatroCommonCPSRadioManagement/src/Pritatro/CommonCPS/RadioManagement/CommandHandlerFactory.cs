@@ -24,9 +24,9 @@ namespace Pritatro.CommonCPS.RadioManagement
         public static CommandHandler GetCommandHandlerInstance
         {
             // The handler of the running product family, as the local service proxy picks its
-            // service (TELTERA, Denali for converged radios, else ASTRO); each get asks the
-            // container again, and the types are registered without a lifetime, so each call
-            // yields a new instance.
+            // service (TELTERA, Denali for converged radios, PCR for MOTOTRBO, else ASTRO); each
+            // get asks the container again, and the types are registered without a lifetime, so
+            // each call yields a new instance.
             get
             {
                 switch (RuntimeInfo.ProductFamily)
@@ -35,6 +35,8 @@ namespace Pritatro.CommonCPS.RadioManagement
                         return InstanceResolver.Resolve<TELTERACommandHandler>();
                     case ProductFamily.Converged:
                         return InstanceResolver.Resolve<DenaliCommandHandler>();
+                    case ProductFamily.MOTOTRBO:
+                        return InstanceResolver.Resolve<PCRCommandHandler>();
                     default:
                         return InstanceResolver.Resolve<ASTROCommandHandler>();
                 }
