@@ -13,7 +13,6 @@ namespace SpecialFeatures.MultiCodeplug
     /// </summary>
     public class MultiCodeplugViewModel : INotifyPropertyChanged
     {
-        private readonly UninitializeCodeplugDelegate _uninitializeCodeplug;
         private readonly InitializeMultiCodeplugDelegate _initializeMultiCodeplug;
         private string _status;
 
@@ -21,7 +20,6 @@ namespace SpecialFeatures.MultiCodeplug
 
         public MultiCodeplugViewModel(GenerateCodeplugDelegate generateCodeplug, UninitializeCodeplugDelegate uninitializeCodeplug, InitializeMultiCodeplugDelegate initializeMultiCodeplug)
         {
-            _uninitializeCodeplug = uninitializeCodeplug;
             _initializeMultiCodeplug = initializeMultiCodeplug;
 
             ReadCodeplugsCommand = new RelayCommand(ReadCodeplugsExecute);
