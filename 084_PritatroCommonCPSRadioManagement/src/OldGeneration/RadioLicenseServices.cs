@@ -84,14 +84,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Services
             IPCRValidationService validationService, ISystemDialogService dialogService)
             : base(eventAggregator, serverAccessor)
         {
-            PacIdentifier = pacIdentifier;
-            ValidationService = validationService;
             DialogService = dialogService;
         }
-
-        public string PacIdentifier { get; private set; }
-
-        protected IPCRValidationService ValidationService { get; private set; }
 
         public ISystemDialogService DialogService { get; private set; }
 
@@ -133,8 +127,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Services
         IList<TLicense> GetAvailableDevices(List<TDetail> selectedEIDDetails, int startIndex, int count);
 
         void SubmitLicenseAssignment(List<TDetail> selectedEIDDetails, TLicense device);
-
-        Dictionary<string, int> CombineFeatureCount(IList<TDetail> EIDDetailList);
     }
 
     /// <summary>
@@ -152,22 +144,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Services
             IPCRRadioLicenseRecoverService recoverService, IRadioLicenseService radioLicenseService)
             : base(eventAggregator, serverAccessor)
         {
-            PacIdentifier = pacIdentifier;
-            ValidationService = validationService;
             DialogService = dialogService;
-            RecoverService = recoverService;
-            RadioLicenseService = radioLicenseService;
         }
 
-        public string PacIdentifier { get; private set; }
-
-        protected IPCRValidationService ValidationService { get; private set; }
-
         public ISystemDialogService DialogService { get; private set; }
-
-        protected IPCRRadioLicenseRecoverService RecoverService { get; private set; }
-
-        protected IRadioLicenseService RadioLicenseService { get; private set; }
 
         public List<TDetail> GetEIDDetailList(string EID)
         {

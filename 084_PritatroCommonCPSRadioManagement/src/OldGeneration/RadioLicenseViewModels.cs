@@ -136,8 +136,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
         void EnterEditMode(object[] argArray);
 
         void ExitEditMode(RadioLicenseBase record, string editedFieldName);
-
-        void RestoreDevices();
     }
 
     /// <summary>
@@ -204,15 +202,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
                 IEnumerable<T> records = LicenseContext.SelectedItems.Count > 0 ? (IEnumerable<T>)LicenseContext.SelectedItems : LicenseContext.ItemsSource;
                 handler(this, new PrintArgs<RadioLicenseBase>(records.Cast<RadioLicenseBase>().ToList()));
             }
-        }
-
-        /// <summary>
-        /// Asks the view to write the selected licences (all listed when none is) to the file.
-        /// </summary>
-        public void Export(ExportArgs<RadioLicenseBase> args)
-        {
-            args.ExportRecord = args.ExportRecord ?? LicenseContext.ItemsSource.Cast<RadioLicenseBase>().ToList();
-            ExportFileEvtHandler?.Invoke(this, args);
         }
 
         public void EnterEditMode(object[] argArray)
@@ -328,18 +317,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
         IContext Context { get; }
 
         void Query();
-
-        void ClearAll();
-
-        void AddDevices();
-
-        void RemoveDevices();
-
-        void AddAllDevices();
-
-        void RemoveAllDevices();
-
-        void Submit();
     }
 
     /// <summary>
