@@ -186,11 +186,7 @@ namespace System.Windows.Input
     public enum InputType
     {
         Keyboard,
-        Mouse,
-        Stylus,
-        Hid,
-        Text,
-        Command
+        Mouse
     }
 
     public class KeyGesture
