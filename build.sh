@@ -37,9 +37,11 @@ cp stubs/user32/QuareTix.exe.config bin/
 export MONO_IOMAP=all
 runner="$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -n 1)"
 # An X server of the tests' own: Xvfb takes a free display and writes its number once it
-# accepts connections.
+# accepts connections. No reset when its last client leaves: a client that connects during
+# a reset (the tests start X programs while their own process may hold no connection) can
+# be dropped, and the tests' process then has no display.
 display="$(mktemp)"
-Xvfb -displayfd 3 -nolisten tcp -screen 0 1280x1024x24 3>"$display" 2>/dev/null &
+Xvfb -displayfd 3 -nolisten tcp -noreset -screen 0 1280x1024x24 3>"$display" 2>/dev/null &
 xvfb=$!
 trap 'kill $xvfb 2>/dev/null; rm -f "$display"' EXIT
 while [ ! -s "$display" ]; do kill -0 $xvfb; sleep 0.1; done
