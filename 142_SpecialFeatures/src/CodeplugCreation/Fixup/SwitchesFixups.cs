@@ -18,7 +18,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
     /// older codeplugs can be written to a radio. Each method reads and writes the current features
     /// through FeatureManager.
     /// </summary>
-    public partial class SwitchesFixups
+    public class SwitchesFixups
     {
         #region SwitchHardKeyValueFixup
 
@@ -263,6 +263,25 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             radErgoWideFeature.Advanced.RadErgoWideAdvancedLogicalSwitch2_A7756.SetValue(2);
                         }
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// This fixup is required when programming a radio using new CPS for backward compatibility
+        /// when binary is prior to multi functional switch changes and advance switches added into MFK Table of Switches feature.
+        /// </summary>
+        public static void SynO2O7MFK()
+        {
+            IAcpRecordset switches = FeatureManager.GetFeature(FeatureEnum.SWITCHES);
+            if (switches != null)
+            {
+                // The first switches record and its knob recordset are cast without checks, so any
+                // mismatch throws here.
+                foreach (var item in (((switches[0] as Switches).MultiFunctionKnob.EmbeddedRecset as MFKAssignmentControlInnerRecset).Cast<MFKAssignmentControlInner>()))
+                {
+                    // Sync O2 and O7 MFK Assignment.
+                    ControlHeadFixups.UpdateO2O7MFKAssignment(item.MFKAssignmentControlInnerSection.SwitchMFKAssignmentControlName_A38529.Value, item.MFKAssignmentControlInnerSection.RadErgoControlSwitchsMFKFeatureAssignment_A38514.Value);
                 }
             }
         }
