@@ -11,7 +11,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void KMANavigationControlsTableInit()
         {
-            KeypadMicAndAccessoriesRecset kmaRecSet = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(2128);
+            KeypadMicAndAccessoriesRecset kmaRecSet = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.FeatureID.KEYPADMICANDACCESSORIES);
 
             if (kmaRecSet != null)
             {
