@@ -17,6 +17,12 @@ namespace SpecialFeatures.Flashport.FlashRadio
 
         #region Methods
 
+        /// <summary>
+        /// Determines whether(true) or not(false) the firmware version is supported by the radio.
+        /// </summary>
+        /// <param name="modelNumber">Radio model number</param>
+        /// <param name="fwVersionFromFile">Firmware version</param>
+        /// <returns>true if the firmware version is supported by the radio; otherwise false.</returns>
         public static bool IsFirmwareVersionSupportedByRadio(string modelNumber, string fwVersionFromFile)
         {
             if (AllSupportedFirmwareVersions.TryGetValue(modelNumber, out string finalVersion))

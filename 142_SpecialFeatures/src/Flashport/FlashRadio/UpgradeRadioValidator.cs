@@ -45,12 +45,6 @@ namespace SpecialFeatures.Flashport.FlashRadio
             return isCpsVersionLower;
         }
 
-        /// <summary>
-        /// Determines whether(true) or not(false) the firmware version is supported by the radio.
-        /// </summary>
-        /// <param name="modelNumber">Radio model number</param>
-        /// <param name="fwVersionFromFile">Firmware version</param>
-        /// <returns>true if the firmware version is supported by the radio; otherwise false.</returns>
         private static int GetMajorVersion(string version)
         {
             if(!int.TryParse(version.Substring(1, 2), out int versionNr))
