@@ -19,22 +19,24 @@ namespace Tests
         /// name must stand among the pages compiled into the assembly it names (its BAML resources,
         /// named by their escaped lower-case paths).
         /// </summary>
-        [Theory]
-        [InlineData("AllFeatures")]
-        [InlineData("SpecialFeatures")]
-        public void EveryFeaturePageIsCompiledIntoItsAssembly(string assemblyName)
+        [Fact]
+        public void EveryFeaturePageIsCompiledIntoItsAssembly()
         {
             string folder = Path.GetDirectoryName(typeof(EditorPagesTests).Assembly.Location);
             Assembly allFeatures = Assembly.LoadFrom(Path.Combine(folder, "AllFeatures.dll"));
             Assembly specialFeatures = Assembly.LoadFrom(Path.Combine(folder, "SpecialFeatures.dll"));
-            Assembly pagesAssembly = assemblyName == "AllFeatures" ? allFeatures : specialFeatures;
+            string[] prefixes = { "AllFeatures;Component", "SpecialFeatures;Component" };
             HashSet<string> pages = new HashSet<string>();
-            using (Stream stream = pagesAssembly.GetManifestResourceStream(assemblyName + ".g.resources"))
-            using (ResourceReader reader = new ResourceReader(stream))
+            foreach (Assembly pagesAssembly in new[] { allFeatures, specialFeatures })
             {
-                foreach (DictionaryEntry entry in reader)
+                string assemblyName = pagesAssembly.GetName().Name;
+                using (Stream stream = pagesAssembly.GetManifestResourceStream(assemblyName + ".g.resources"))
+                using (ResourceReader reader = new ResourceReader(stream))
                 {
-                    pages.Add((string)entry.Key);
+                    foreach (DictionaryEntry entry in reader)
+                    {
+                        pages.Add(assemblyName + ";" + (string)entry.Key);
+                    }
                 }
             }
 
@@ -54,21 +56,27 @@ namespace Tests
                 }
             }
 
-            string prefix = assemblyName + ";Component";
             List<string> missing = paths
-                .Where(p => p != null && p.StartsWith(prefix))
+                .Where(p => p != null && prefixes.Any(prefix => p.StartsWith(prefix)))
                 .Distinct()
-                .Where(p => !pages.Contains(BamlName(p.Substring(prefix.Length + 1))))
+                .Where(p => !pages.Contains(BamlName(p)))
                 .ToList();
-            Assert.Contains(paths, p => p != null && p.StartsWith(prefix));
+            foreach (string prefix in prefixes)
+            {
+                Assert.Contains(paths, p => p != null && p.StartsWith(prefix));
+            }
             Assert.True(missing.Count == 0, string.Join(Environment.NewLine, missing));
         }
 
+        /// <summary>
+        /// "Assembly;Component\dir\X.xaml" as "Assembly;dir/x.baml".
+        /// </summary>
         private static string BamlName(string pagePath)
         {
-            string[] parts = pagePath.ToLowerInvariant().Split('\\', '/');
+            string assemblyName = pagePath.Substring(0, pagePath.IndexOf(';'));
+            string[] parts = pagePath.Substring(assemblyName.Length + ";Component".Length + 1).ToLowerInvariant().Split('\\', '/');
             parts[parts.Length - 1] = Path.ChangeExtension(parts[parts.Length - 1], ".baml");
-            return string.Join("/", parts.Select(Uri.EscapeDataString));
+            return assemblyName + ";" + string.Join("/", parts.Select(Uri.EscapeDataString));
         }
     }
 }
