@@ -660,7 +660,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public System.Collections.Generic.List<ASTROPackage> GetASTROPackagesByCompatibleVersion
           (PackageType packageType, string compatibleVersion)
         {
-            return ServerAccessor.GetInstance(true, false).ListASTROPackagesByCompatibleVersion(packageType, compatibleVersion);
+            return ServerAccessor.GetInstance(true, false).ListASTROPackagesByCompatibleVersion(PackageType.ASTROVA, compatibleVersion);
         }
 
         public Package AnalysisPackageInfo(string filePath)
