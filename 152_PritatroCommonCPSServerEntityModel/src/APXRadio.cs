@@ -106,7 +106,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public int? HomeSystemId { get; set; }
 
-        public bool RadioInhibitedTrunking { get; set; }
+        public bool? RadioInhibitedTrunking { get; set; }
 
         public int? OwnerAdvKeyType { get; set; }
 
@@ -130,7 +130,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public bool OtarEnable { get; set; }
 
-        public bool AstroOtarEnable { get; set; }
+        public bool? AstroOtarEnable { get; set; }
 
         public bool RadioAliasEnable { get; set; }
 

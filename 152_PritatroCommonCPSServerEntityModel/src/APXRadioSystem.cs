@@ -14,6 +14,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public int? SystemId { get; set; }
 
-        public bool ShuffeledBandPlan { get; set; }
+        public bool? ShuffeledBandPlan { get; set; }
     }
 }

@@ -203,7 +203,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (serverCodeplug.OwnerAdvKeyType != null) radioWide.General.RadWideGeneralOwnerAdvancedKeyType_A38663.Value = serverCodeplug.OwnerAdvKeyType.Value;
             if (serverCodeplug.HomeSystemId != null) radioWide.General.RadWideGeneralOwnerSystemID_A37153.Value = serverCodeplug.HomeSystemId.Value;
             if (serverCodeplug.OwnerWacnId != null) radioWide.General.RadWideGeneralOwnerWACNID_A38656.Value = serverCodeplug.OwnerWacnId.Value;
-            if (serverCodeplug.RadioInhibitedTrunking != null) radioWide.Labtool.TrunkingRadioInhibited_A19483.Value = serverCodeplug.RadioInhibitedTrunking;
+            if (serverCodeplug.RadioInhibitedTrunking != null) radioWide.Labtool.TrunkingRadioInhibited_A19483.Value = serverCodeplug.RadioInhibitedTrunking.Value;
             // A null or empty PIN leaves the current PIN in place rather than blanking it.
             if (!String.IsNullOrEmpty(serverCodeplug.UserPIN))
             {
@@ -228,7 +228,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
             // AstroOtarEnable is read through .Value without a null check, so the server record
             // must always carry this flag.
-            secureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value = serverCodeplug.AstroOtarEnable;
+            secureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value = serverCodeplug.AstroOtarEnable.Value;
 
             // Server data profiles are sorted by OrderId. When there are none, the array stays
             // empty and the matching loop below changes nothing.
@@ -335,7 +335,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             {
                                 trunkingSystem.General.TrkSysGeneralUnitID_A12651.Value = apxTrunk.RadioId.Value;
                             }
-                            trunkingSystem.TypeIIChannelSetup.TrkSysTypeIIChannelSetupShuffledBandPlan_A9128.Value = apxTrunk.ShuffeledBandPlan;
+                            trunkingSystem.TypeIIChannelSetup.TrkSysTypeIIChannelSetupShuffledBandPlan_A9128.Value = apxTrunk.ShuffeledBandPlan.Value;
                             break;
                         }
                     }
