@@ -116,11 +116,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             // manager.
             if (AppInfoManager.AppMode == ApplicationMode.MPC)
             {
-                this.DataContext = AppInfoManager.DefaultDocument.GetFeature((long)AcpFeatureIDs.FID_ControlHeadE5);
+                this.DataContext = AppInfoManager.DefaultDocument.GetFeature((int)AcpFeatureIDs.FID_ControlHeadE5);
             }
             else
             {
-                this.DataContext = FeatureManager.GetFeature((long)AcpFeatureIDs.FID_ControlHeadE5);
+                this.DataContext = FeatureManager.GetFeature((int)AcpFeatureIDs.FID_ControlHeadE5);
             }            
             
             // Only CPS mode compares against a second configuration. Other modes clear all three
@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                     // first record whose entry under that key holds an embedded recordset. If any
                     // link is null, that toolbar keeps its current secondary source, and the other
                     // two keys are still checked on their own.
-                    IAcpRecordset secondaryRecordset = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature((long)4236);
+                    IAcpRecordset secondaryRecordset = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature((int)4236);
                     if (secondaryRecordset != null && secondaryRecordset[0] != null && secondaryRecordset[0][10902] != null && secondaryRecordset[0][10902].EmbeddedRecset != null)
                     {
                         this.RecNavToolbarExpanderControlHeadE5E5.MySecondaryRecordsetDataSource = secondaryRecordset[0][10902].EmbeddedRecset;
