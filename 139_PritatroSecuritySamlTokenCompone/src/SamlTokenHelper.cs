@@ -89,10 +89,13 @@ namespace Pritatro.Security.SamlTokenComponent
             private readonly string userName;
             private readonly SecureString password;
 
+            // The password is copied: the caller clears its own once it has signed in, and every
+            // later request of the channel carries it again.
             public CredentialsBehavior(string userName, SecureString password)
             {
                 this.userName = userName ?? string.Empty;
-                this.password = password;
+                this.password = password?.Copy();
+                this.password?.MakeReadOnly();
             }
 
             public object BeforeSendRequest(ref Message request, IClientChannel channel)
