@@ -7,7 +7,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
     /// <summary>
     /// Interaction logic for DetailsView.xaml
     /// </summary>
-    [ViewExport(RegionName = "RadioMainRegion")]
+    [ViewExport("R_DetailsView", RegionName = "RadioMainRegion")]
     public partial class DetailsView : UserControl
     {
         #region Construct

@@ -11,7 +11,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
     /// <summary>
     /// Interaction logic for ReportsView.xaml
     /// </summary>
-    [ViewExport(RegionName = "RadioMainRegion")]
+    [ViewExport("R_ReportsView", RegionName = "RadioMainRegion")]
     public partial class ReportsView : UserControl
     {
         #region Constructor

@@ -15,7 +15,7 @@ using Pritatro.CommonCPS.RadioManagement.LocalService;
 
 namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
 {
-    [ViewExport(RegionName = "RadioLicenseMainRegion")]
+    [ViewExport("RL_FeaturesDetailsView", RegionName = "RadioLicenseMainRegion")]
     public partial class FeaturesDetailsView : UserControl
     {
         public FeaturesDetailsView()

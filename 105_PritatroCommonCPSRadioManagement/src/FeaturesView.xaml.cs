@@ -4,7 +4,7 @@ using System.Windows.Controls;
 
 namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
 {
-    [ViewExport(RegionName = "RadioLicenseMainRegion")]
+    [ViewExport("RL_FeaturesView", RegionName = "RadioLicenseMainRegion")]
     public partial class FeaturesView : UserControl
     {
         public FeaturesView()

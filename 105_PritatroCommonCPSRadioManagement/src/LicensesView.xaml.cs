@@ -13,7 +13,7 @@ using System;
 
 namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
 {
-    [ViewExport(RegionName = "RadioLicenseMainRegion")]
+    [ViewExport("RL_LicensesView", RegionName = "RadioLicenseMainRegion")]
     public partial class LicensesView : UserControl
     {
         [ImportingConstructor]

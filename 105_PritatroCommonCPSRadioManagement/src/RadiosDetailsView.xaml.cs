@@ -5,7 +5,7 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 
 namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
 {
-    [ViewExport(RegionName = "RadioLicenseMainRegion")]
+    [ViewExport("RL_RadiosDetailsView", RegionName = "RadioLicenseMainRegion")]
     public partial class RadiosDetailsView : UserControl
     {
         public RadiosDetailsView()

@@ -5,7 +5,7 @@ using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 
 namespace Pritatro.CommonCPS.RadioManagement.RadioLicense
 {
-    [ViewExport(RegionName = "RadioLicenseMainRegion")]
+    [ViewExport("RL_RadiosView", RegionName = "RadioLicenseMainRegion")]
     public partial class RadiosView : UserControl
     {
         public RadiosView()
