@@ -42,5 +42,6 @@ namespace BL.Core.Interface
         ConfigurationMode = Config,
         TeleportMode = SetMode,
         TELEPORTMODE = SetMode,
+        CPS = Config,
     }
 }

@@ -55,6 +55,8 @@ namespace BL.Core.Interface
     Varying = TopLevel,
     TOP_LEVEL_LIST = TopLevel,
     ContainerSet = Contain,
-    RecordSet = TopLevel
+    RecordSet = TopLevel,
+    Multiple = TopLevel,
+    MultipleSubset = SpecificEmbedded
     }
 }

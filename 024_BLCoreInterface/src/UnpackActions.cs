@@ -48,6 +48,13 @@ namespace BL.Core.Interface
         /// (a set opened on its own, a structure) enters edit mode too.
         /// </summary>
         [EnumMember]
-        RemoveWeakFieldGroup = None
+        RemoveWeakFieldGroup = None,
+
+        /// <summary>
+        /// The full actions without setting the MVO dynamic fields: the tiered out fields are
+        /// reset.
+        /// </summary>
+        [EnumMember]
+        NoPackMVO = ResetWeakTypeUnknownFields
     }
 }

@@ -40,5 +40,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         PCR500,
         ProSTAR,
         SPS,
+        // The PACs the BL test client's commands name (037): the standard and customer PACs, the
+        // set pools, a test PAC. No handler configuration names them.
+        Standard,
+        Glycerol,
+        AutoCPS,
+        CUSTOMER_PAC,
+        CUSTOMER_RADIO,
+        Radio,
+        General,
+        TestASTRO,
     }
 }

@@ -191,6 +191,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         AdaptixAdvisor = VCL | Zumo,
         // The RadioNorth client, whose start (080) names its own components; two bits that no
         // other family holds together.
-        RadioNorth = Pronto | R4
+        RadioNorth = Pronto | R4,
+        // The families the BL test client's commands name (037): the ASTRO subscriber and the APX
+        // under their other names; the PCR lines (the CPS PAC's), each with RADIUS_PCR's bit and
+        // another that no other family holds together with it.
+        ASTROSubscriber = ASTRO25Subscriber,
+        Apx = APX,
+        TaitanCDM = RADIUS_PCR | Gp,
+        XTSCDM = RADIUS_PCR | GSS,
+        TaitanCDMAConv = RADIUS_PCR | LCR,
+        XTSCDMAConv = RADIUS_PCR | RADIOIDENTITYMODELOPTION,
+        AnalogConventional = RADIUS_PCR | CEN,
+        Professional7PlusRadio = RADIUS_PCR | DMR
     }
 }
