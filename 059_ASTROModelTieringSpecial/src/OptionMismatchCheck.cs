@@ -38,7 +38,7 @@ namespace ASTRO.ModelTiering.Special
                     string optionName = optionNames.FirstOrDefault(name => WithOption(options, name, () => HoldsRecords(mte, record.RecSet.Name, count)));
                     if (optionName != null)
                     {
-                        needed.OptionsList.Add(new OptionDesItem(optionName, GetOptionID(optionName), ProductFamily.ASTRO) { Visible = true });
+                        needed.OptionsList.Add(new OptionDesItem(optionName, GetOptionID(optionName), ProductFamily.ASTRO) { Visible = true, OptionStatus = OptionStatusEnum.Enable });
                     }
                 }
 

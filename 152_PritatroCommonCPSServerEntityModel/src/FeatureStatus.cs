@@ -7,7 +7,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     {
         Locked,
         LockedNoLicense,
-        Unlocked
+        Unlocked,
+        // An option that a configuration's records need (their minimum options).
+        Enable
     }
 
     /// <summary>

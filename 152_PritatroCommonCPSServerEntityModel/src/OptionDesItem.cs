@@ -35,5 +35,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// False for an option the radio has but does not use.
         /// </summary>
         public bool IsActive { get; set; }
+
+        public OptionStatusEnum OptionStatus { get; set; }
     }
 }

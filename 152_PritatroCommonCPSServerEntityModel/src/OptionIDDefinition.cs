@@ -45,4 +45,16 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             get { return (ASTRO_OptionIDs)this.OptionInt; }
         }
     }
+
+    /// <summary>
+    /// The ID of a PCR option: the PCR line numbers no options, so its ID is its code.
+    /// </summary>
+    [Serializable]
+    public class PCR_OptionIDDefinition : OptionIDDefinition
+    {
+        public string OptionID
+        {
+            get { return this.ResourceID; }
+        }
+    }
 }
