@@ -1,13 +1,14 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 namespace Pritatro.CommonCPS.CommonContract
 {
     /// <summary>
     /// Turns objects that the server keeps as text into strings and back: XML, zipped (gzip)
-    /// and written as base64 for the zip forms.
+    /// and written as base64 for the zip forms; or writes them into an XML file.
     /// </summary>
     public static class Serializer
     {
@@ -26,6 +27,17 @@ namespace Pritatro.CommonCPS.CommonContract
                 }
 
                 return Convert.ToBase64String(zipped.ToArray());
+            }
+        }
+
+        /// <summary>
+        /// Writes the object into the file (replaced) with the data contract serializer.
+        /// </summary>
+        public static void Serialize_DataContract_ToXMLFile(object obj, string path)
+        {
+            using (FileStream file = File.Create(path))
+            {
+                new DataContractSerializer(obj.GetType()).WriteObject(file, obj);
             }
         }
 

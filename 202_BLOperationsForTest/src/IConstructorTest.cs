@@ -12,5 +12,9 @@ namespace BL.OperationsForTest
         IBLDocument ApplyMVO2Configuration(IBLDocument doc, MVOEntry mvo);
 
         List<HOption> GetAvailableOptions(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region);
+
+        IBLDocument GetBlankBusinessModel(ProductFamily productFamily);
+
+        IDictionary<string, string> GetSetFulStructure(PACType pacType);
     }
 }

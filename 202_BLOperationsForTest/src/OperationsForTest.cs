@@ -21,7 +21,7 @@ namespace BL.OperationsForTest
     /// The operations the test client's commands call: those of BL.Operations, and documents built,
     /// filled, compiled and reopened for tests.
     /// </summary>
-    public class OperationsForTest : Operations.Operations, ICompileForTest, IConstructorTest, IEditForTest
+    public class OperationsForTest : Operations.Operations, ICompileForTest, IConstructorTest, IEditForTest, IConsMonitor
     {
         /// <summary>
         /// The default configuration with a default radio record, the MVO applied with the given
@@ -52,6 +52,38 @@ namespace BL.OperationsForTest
         public IBLDocument GetBusinessModelOfConfigurationSet(PACType pacType, string setName)
         {
             return BLOperationInternalUtilitiy.CreateDefStructureOfSet(setName, pacType);
+        }
+
+        /// <summary>
+        /// An empty document of the family, in construct mode.
+        /// </summary>
+        public IBLDocument GetBlankBusinessModel(ProductFamily productFamily)
+        {
+            return BLOperationInternalUtilitiy.GetBlankBusinessModel(productFamily);
+        }
+
+        /// <summary>
+        /// Each set of the PAC with its path from its top set ("Zones/Channels"); a copy, which the
+        /// caller may change.
+        /// </summary>
+        public IDictionary<string, string> GetSetFulStructure(PACType pacType)
+        {
+            return new Dictionary<string, string>(BLOperationInternalUtilitiy.GetSetFullPath(pacType));
+        }
+
+        public IList<ConsMethodInfo> RetrievePerSetDepMethodInfo(PACType pacType, string setName)
+        {
+            return BLOperationInternalUtilitiy.RetrievePerSetDepMethodInfo(pacType, setName);
+        }
+
+        public IList<string> RetrieveSplitLogicData(PACType pacType, string setName)
+        {
+            return BLOperationInternalUtilitiy.RetrieveSplitLogicData(pacType, setName);
+        }
+
+        public KeyValuePair<Radio, Codeplug> GenerateDefaultEMRadioByMVO(SelectMVOArguments selectMVOArguments, ProductFamily productFamily)
+        {
+            return RadioData_Operations.SingleInstance.GenerateDefaultEMRadioByMVO(selectMVOArguments, productFamily);
         }
 
         public List<HOption> GetAvailableOptions(ProductFamily productFamily, BLVersion version, string modelNumber, RegionName region)

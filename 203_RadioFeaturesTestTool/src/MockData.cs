@@ -21,5 +21,24 @@ namespace RadioFeatures.TestTool
             MVOEntry entry = mvo ?? DataMocker.MockMVObyVersion(productFamily, BLOperationInternalUtilitiy.GetSupportedVersions(productFamily).Max());
             return RadioData_Operations.SingleInstance.BLDocumentToEMRadio(BLOperationsForTest_Factory.SingleInstance.CreateDefaultFullDocument(productFamily, entry, ActionTypes.TransferData));
         }
+
+        /// <summary>
+        /// The selection a user makes for a new radio of the family: the mock MVO of its newest
+        /// supported version, with every option the model can take.
+        /// </summary>
+        public static SelectMVOArguments MockASelectMVOArgument(ProductFamily productFamily)
+        {
+            MVOEntry entry = DataMocker.MockMVObyVersion(productFamily, BLOperationInternalUtilitiy.GetSupportedVersions(productFamily).Max());
+            OptionsCollection options = new OptionsCollection();
+            options.OptionsList.AddRange(entry.Options.Select(option => new OptionDesItem(option.OptionTag, new OptionIDDefinition(option.OptionID, -1), productFamily)));
+            return new SelectMVOArguments
+            {
+                CurrentProductFamily = productFamily,
+                ProductIdentifier = entry.ProductIdentifier,
+                ModelNumber = entry.ModelNumber,
+                Version = entry.Version.ToString(),
+                Options = options
+            };
+        }
     }
 }
