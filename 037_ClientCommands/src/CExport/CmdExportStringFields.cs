@@ -4,9 +4,7 @@ using System.Diagnostics;
 using System.Text;
 
 using BL.Core.Interface;
-using BL.DataHandlerFactory;
 using BL.OperationsForTest;
-using CommonLib;
 using Client.Controller;
 using Pritatro.CommonCPS.Server.EntityModel; 
 using Microsoft.Win32;

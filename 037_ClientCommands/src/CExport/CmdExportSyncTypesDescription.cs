@@ -7,7 +7,6 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using Pritatro.CommonCPS.CommonContract;
 using System.IO;
-using Pritatro.CommonCPS.WPF.UI.CommonWindows;
 using System.Windows.Forms;
 
 namespace Client.Commands.CExport
