@@ -52,6 +52,13 @@ namespace Tests
             return groupItem.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == label);
         }
 
+        // The records the shell's tree shows under the set.
+        private static string[] TreeRecords(ShellForm shell, IRecSet set)
+        {
+            TreeNode setNode = shell.Controls.OfType<TreeView>().Single().Nodes.Cast<TreeNode>().Single(node => node.Tag == set);
+            return setNode.Nodes.Cast<TreeNode>().Select(node => ((IRecord)node.Tag).UUID).ToArray();
+        }
+
         // An ASTRO configuration of the model's MVO (which its image carries) whose radio is
         // killed.
         private static IBLDocument AstroDocument()
@@ -169,6 +176,29 @@ namespace Tests
                     Assert.Equal("AddMore10Records: done", shell.StatusText);
                     // Ten more were asked for; the ASTRO model tiering allows four zones.
                     Assert.Equal(4, zones.TotalNum);
+                    Assert.Equal(zones.Select(zone => zone.UUID), TreeRecords(shell, zones));
+                }
+            });
+        }
+
+        [Fact]
+        public void TreeShowsAMovedRecordWhereItNowIs()
+        {
+            IBLDocument doc = AstroDocument();
+            IRecSet zones = doc.Root.GetRecSetOfTopLevel("Zones");
+            IRecord second = zones[1];
+            OnUiThread(() =>
+            {
+                using (ShellForm shell = StartShell())
+                {
+                    shell.ReloadUIPerInputDoc(doc);
+                    shell.JumpToSelectedField((IField)second["ZnChanCfgZoneZoneName_A9724"]);
+
+                    MenuItem(shell, "BEdit", "MoveUpRecord").PerformClick();
+
+                    Assert.Same(second, zones[0]);
+                    Assert.Equal(zones.Select(zone => zone.UUID), TreeRecords(shell, zones));
+                    Assert.Same(second, shell.CurSelectedRecord);
                 }
             });
         }

@@ -73,6 +73,9 @@ namespace Client
             try
             {
                 command.CommandAction.Execute(null);
+                // The commands change the document without telling the tree, as the client's
+                // own views bound to it would need no telling.
+                SelectLeftViewNodeChangedByNavView();
                 status.Text = command.CommandLabel + ": done";
             }
             catch (Exception ex)
@@ -160,11 +163,20 @@ namespace Client
             AddRecords(node, (IRecSet)set);
         }
 
+        /// <summary>
+        /// Shows the document's sets as they now are, with the node selected before (its set,
+        /// when the record is gone) selected again.
+        /// </summary>
         public void SelectLeftViewNodeChangedByNavView()
         {
-            if (tree.SelectedNode != null)
+            object selected = tree.SelectedNode == null ? null : tree.SelectedNode.Tag;
+            IRecSet recSet = CurSelectedRecSet;
+            RefreshUIPerDocChange();
+            TreeNode node = Find(tree.Nodes, selected as INode) ?? Find(tree.Nodes, recSet);
+            if (node != null)
             {
-                tree.SelectedNode.EnsureVisible();
+                tree.SelectedNode = node;
+                node.EnsureVisible();
             }
         }
 
