@@ -15,8 +15,10 @@ using Client.Commands.AFile;
 using Client.Commands.CExport;
 using Client.Commands.CompileTest;
 using CMNTestManager;
+using DB.DataAdapter;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
+using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 
 namespace Tests
 {
@@ -201,6 +203,41 @@ namespace Tests
                     Assert.Same(second, shell.CurSelectedRecord);
                 }
             });
+        }
+
+        [Fact]
+        public void SaveBackStoresTheEditOfAnOpenedPba()
+        {
+            string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
+            string dbFile = Path.Combine(Path.GetDirectoryName(typeof(DataAccessService).Assembly.Location), "XMLDB", PACType.ASTRO + ".xml");
+            try
+            {
+                new CmdCompile2PBA().Compile(AstroDocument(), pbaFile);
+                IBLDocument doc = CmdOpenPBA.OpenPBA(pbaFile, ProductFamily.ASTRO);
+                IRecord radioWide = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
+                // Opening made the virtual model and option records, which the save creates.
+                Assert.True(BLOperationsForTest_Factory.SingleInstance.TrySetFieldValueByStringValue((IField)radioWide["RadWideRadioKilled_A41559"], "False"));
+                OnUiThread(() =>
+                {
+                    using (ShellForm shell = StartShell())
+                    {
+                        shell.ReloadUIPerInputDoc(doc);
+
+                        MenuItem(shell, "AFile", "SaveBack").PerformClick();
+                        Assert.Equal("SaveBack: done", shell.StatusText);
+                        MenuItem(shell, "BEdit", "Clean").PerformClick();
+                        Assert.Equal("Clean: done", shell.StatusText);
+                    }
+                });
+
+                Record stored = DataAccessService.Instance(PACType.ASTRO).RetriveOneSet("RadioWide", false).ChildNodesList.Cast<Record>().Single(record => record.UUID == radioWide.UUID);
+                Assert.Equal("False", ((Field)stored.ChildNodesList.Single(field => field.Name == "RadWideRadioKilled_A41559")).Value);
+            }
+            finally
+            {
+                File.Delete(pbaFile);
+                File.Delete(dbFile);
+            }
         }
 
         public class CmntCases

@@ -347,7 +347,8 @@ namespace BL.DBNodeOperation
 
         /// <summary>
         /// The list runs from the nearest parent up to the top-level record. It is empty when the
-        /// record is null, virtual or radio-specific. A top-level record returns only itself.
+        /// record is null, virtual or radio-specific. A top-level record, or one whose set is under
+        /// the root (a configuration record), returns only itself.
         /// </summary>
         private static List<IRecord> GetAncestorRecord(IRecord record)
         {
@@ -357,7 +358,7 @@ namespace BL.DBNodeOperation
                 return recordList;
             }
 
-            else if (record.RecSet.RecSetType == SetType.TOPLEVEL)
+            else if (record.RecSet.RecSetType == SetType.TOPLEVEL || record.Parent.Parent.IsTheRootNode())
             {
                 recordList.Add(record);
                 return recordList;

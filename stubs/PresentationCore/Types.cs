@@ -9,3 +9,23 @@ namespace System.Windows.Media.Animation
     {
     }
 }
+
+// UI.Lib's SaveFieldWithFocus (207), which the BL test client's save and clean commands call first,
+// asks for the element with keyboard focus: under Mono no WPF element shows, so none has it.
+namespace System.Windows
+{
+    public interface IInputElement
+    {
+    }
+}
+
+namespace System.Windows.Input
+{
+    public static class Keyboard
+    {
+        public static IInputElement FocusedElement
+        {
+            get { return null; }
+        }
+    }
+}

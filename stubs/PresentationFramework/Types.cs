@@ -11,6 +11,11 @@ namespace System.Windows
     // The behaviours' trigger actions (084) act on it.
     public class FrameworkElement : UIElement
     {
+        // UI.Lib's SaveFieldWithFocus (207) names it for the focused text box, which Mono never has.
+        public Data.BindingExpression GetBindingExpression(DependencyProperty dp)
+        {
+            throw new NotSupportedException("WPF does not run under Mono");
+        }
     }
 
     public struct GridLength
@@ -130,6 +135,7 @@ namespace System.Windows.Controls
 
     public class TextBox : Control
     {
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBox));
     }
 
     // The Infragistics stand-in's menu item and pane tab derive from these.
@@ -178,6 +184,19 @@ namespace System.Windows.Markup
 
 namespace System.Windows.Data
 {
+    // The binding of the focused text box in UI.Lib's SaveFieldWithFocus (207).
+    public abstract class BindingExpressionBase
+    {
+        public virtual void UpdateSource()
+        {
+            throw new NotSupportedException("WPF does not run under Mono");
+        }
+    }
+
+    public sealed class BindingExpression : BindingExpressionBase
+    {
+    }
+
     // The converters of the grid add-ons (035, 078) carry it; WCF's configuration reads the
     // attributes of every loaded type.
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
