@@ -61,6 +61,23 @@ namespace Tests
             return setNode.Nodes.Cast<TreeNode>().Select(node => ((IRecord)node.Tag).UUID).ToArray();
         }
 
+        // Answers the next file dialog with the file, as a user typing its name would.
+        private static void AnswerFileDialog(string file)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    dialog.Controls.OfType<Button>().Single(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
         // An ASTRO configuration of the model's MVO (which its image carries) whose radio is
         // killed.
         private static IBLDocument AstroDocument()
@@ -237,6 +254,34 @@ namespace Tests
             {
                 File.Delete(pbaFile);
                 File.Delete(dbFile);
+            }
+        }
+
+        [Fact]
+        public void ExportedDBNodeFileLoadsAsTheDocument()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            try
+            {
+                OnUiThread(() =>
+                {
+                    using (ShellForm shell = StartShell())
+                    {
+                        shell.ReloadUIPerInputDoc(AstroDocument());
+                        AnswerFileDialog(file);
+                        MenuItem(shell, "CExport", "ExportDBNode").PerformClick();
+
+                        AnswerFileDialog(file);
+                        MenuItem(shell, "DocTest", "LoadDBNodeFile").PerformClick();
+
+                        Assert.Equal("LoadDBNodeFile: done", shell.StatusText);
+                        Assert.Equal(true, shell.BLDocument.Root.GetRecSetOfTopLevel("RadioWide")[0]["RadWideRadioKilled_A41559"].GetFieldValue());
+                    }
+                });
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 

@@ -45,8 +45,8 @@ namespace BL.Constructor.Service
                Core.IRecSet defAnchorSet= _document.Root.GetRecSetByAbsOrRelPath(setName);
 
                // Without a supplied model entry, a default one is made from the product line of
-               // the document that owns the anchor set.
-               Pritatro.CommonCPS.Server.EntityModel.MVOEntry tempMVO = _mvo ?? new Pritatro.CommonCPS.Server.EntityModel.MVOEntry { Productfamily = defAnchorSet.Document.ProductLine };
+               // the document that owns the anchor set and the model number its records hold.
+               Pritatro.CommonCPS.Server.EntityModel.MVOEntry tempMVO = _mvo ?? new Pritatro.CommonCPS.Server.EntityModel.MVOEntry { Productfamily = defAnchorSet.Document.ProductLine, ModelNumber = (_nodeData.BFSNodeByNodeName("RadInfoGeneralModelNumber_A8539") as EntityModel.Field)?.Value };
 
                 new BLLoaderUtility(curPac).AppendDependSets(setName, _document, tempMVO, ActionTypes.AsEditor);
 
