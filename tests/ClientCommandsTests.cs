@@ -15,8 +15,10 @@ using Client.Commands.AFile;
 using Client.Commands.CExport;
 using Client.Commands.CompileTest;
 using CMNTestManager;
+using DB.DataAdapter;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
+using Record = Pritatro.CommonCPS.Server.EntityModel.Record;
 
 namespace Tests
 {
@@ -50,6 +52,30 @@ namespace Tests
         {
             var groupItem = (ToolStripMenuItem)shell.Menu.Items.Cast<ToolStripItem>().Single(item => item.Text == group);
             return groupItem.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == label);
+        }
+
+        // The records the shell's tree shows under the set.
+        private static string[] TreeRecords(ShellForm shell, IRecSet set)
+        {
+            TreeNode setNode = shell.Controls.OfType<TreeView>().Single().Nodes.Cast<TreeNode>().Single(node => node.Tag == set);
+            return setNode.Nodes.Cast<TreeNode>().Select(node => ((IRecord)node.Tag).UUID).ToArray();
+        }
+
+        // Answers the next file dialog with the file, as a user typing its name would.
+        private static void AnswerFileDialog(string file)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    dialog.Controls.OfType<Button>().Single(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+                }
+            };
+            timer.Start();
         }
 
         // An ASTRO configuration of the model's MVO (which its image carries) whose radio is
@@ -169,8 +195,94 @@ namespace Tests
                     Assert.Equal("AddMore10Records: done", shell.StatusText);
                     // Ten more were asked for; the ASTRO model tiering allows four zones.
                     Assert.Equal(4, zones.TotalNum);
+                    Assert.Equal(zones.Select(zone => zone.UUID), TreeRecords(shell, zones));
                 }
             });
+        }
+
+        [Fact]
+        public void TreeShowsAMovedRecordWhereItNowIs()
+        {
+            IBLDocument doc = AstroDocument();
+            IRecSet zones = doc.Root.GetRecSetOfTopLevel("Zones");
+            IRecord second = zones[1];
+            OnUiThread(() =>
+            {
+                using (ShellForm shell = StartShell())
+                {
+                    shell.ReloadUIPerInputDoc(doc);
+                    shell.JumpToSelectedField((IField)second["ZnChanCfgZoneZoneName_A9724"]);
+
+                    MenuItem(shell, "BEdit", "MoveUpRecord").PerformClick();
+
+                    Assert.Same(second, zones[0]);
+                    Assert.Equal(zones.Select(zone => zone.UUID), TreeRecords(shell, zones));
+                    Assert.Same(second, shell.CurSelectedRecord);
+                }
+            });
+        }
+
+        [Fact]
+        public void SaveBackStoresTheEditOfAnOpenedPba()
+        {
+            string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
+            string dbFile = Path.Combine(Path.GetDirectoryName(typeof(DataAccessService).Assembly.Location), "XMLDB", PACType.ASTRO + ".xml");
+            try
+            {
+                new CmdCompile2PBA().Compile(AstroDocument(), pbaFile);
+                IBLDocument doc = CmdOpenPBA.OpenPBA(pbaFile, ProductFamily.ASTRO);
+                IRecord radioWide = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
+                // Opening made the virtual model and option records, which the save creates.
+                Assert.True(BLOperationsForTest_Factory.SingleInstance.TrySetFieldValueByStringValue((IField)radioWide["RadWideRadioKilled_A41559"], "False"));
+                OnUiThread(() =>
+                {
+                    using (ShellForm shell = StartShell())
+                    {
+                        shell.ReloadUIPerInputDoc(doc);
+
+                        MenuItem(shell, "AFile", "SaveBack").PerformClick();
+                        Assert.Equal("SaveBack: done", shell.StatusText);
+                        MenuItem(shell, "BEdit", "Clean").PerformClick();
+                        Assert.Equal("Clean: done", shell.StatusText);
+                    }
+                });
+
+                Record stored = DataAccessService.Instance(PACType.ASTRO).RetriveOneSet("RadioWide", false).ChildNodesList.Cast<Record>().Single(record => record.UUID == radioWide.UUID);
+                Assert.Equal("False", ((Field)stored.ChildNodesList.Single(field => field.Name == "RadWideRadioKilled_A41559")).Value);
+            }
+            finally
+            {
+                File.Delete(pbaFile);
+                File.Delete(dbFile);
+            }
+        }
+
+        [Fact]
+        public void ExportedDBNodeFileLoadsAsTheDocument()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            try
+            {
+                OnUiThread(() =>
+                {
+                    using (ShellForm shell = StartShell())
+                    {
+                        shell.ReloadUIPerInputDoc(AstroDocument());
+                        AnswerFileDialog(file);
+                        MenuItem(shell, "CExport", "ExportDBNode").PerformClick();
+
+                        AnswerFileDialog(file);
+                        MenuItem(shell, "DocTest", "LoadDBNodeFile").PerformClick();
+
+                        Assert.Equal("LoadDBNodeFile: done", shell.StatusText);
+                        Assert.Equal(true, shell.BLDocument.Root.GetRecSetOfTopLevel("RadioWide")[0]["RadWideRadioKilled_A41559"].GetFieldValue());
+                    }
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         public class CmntCases
