@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using BL.Constructor.Interface;
+using BL.RFHooks;
 using EntityModel = Pritatro.CommonCPS.Server.EntityModel;
 
 namespace BL.Constructor.Service
@@ -46,7 +47,7 @@ namespace BL.Constructor.Service
 
                // Without a supplied model entry, a default one is made from the product line of
                // the document that owns the anchor set and the model number its records hold.
-               Pritatro.CommonCPS.Server.EntityModel.MVOEntry tempMVO = _mvo ?? new Pritatro.CommonCPS.Server.EntityModel.MVOEntry { Productfamily = defAnchorSet.Document.ProductLine, ModelNumber = (_nodeData.BFSNodeByNodeName("RadInfoGeneralModelNumber_A8539") as EntityModel.Field)?.Value };
+               Pritatro.CommonCPS.Server.EntityModel.MVOEntry tempMVO = _mvo ?? new Pritatro.CommonCPS.Server.EntityModel.MVOEntry { Productfamily = defAnchorSet.Document.ProductLine, ModelNumber = (_nodeData.BFSNodeByNodeName(RFHandlerFactory.Instance().GetCompileManager(curPac).GetModelNumberFieldName(defAnchorSet.Document.ProductLine)) as EntityModel.Field)?.Value };
 
                 new BLLoaderUtility(curPac).AppendDependSets(setName, _document, tempMVO, ActionTypes.AsEditor);
 
