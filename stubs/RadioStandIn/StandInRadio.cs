@@ -7,6 +7,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using BL.Compile.Core.Ish;
 
 namespace RadioStandIn
 {
@@ -76,14 +77,15 @@ namespace RadioStandIn
 
         /// <summary>
         /// The ISH items by partition, type and id (a key of partition &lt;&lt; 32 | type &lt;&lt; 16 | id);
-        /// the tuning frequency table is one of them.
+        /// the tuning frequency table is one of them. Those of the codeplug partitions end in
+        /// the CRC-16 of their data, as the editor writes them.
         /// </summary>
         private readonly SortedDictionary<long, byte[]> items = new SortedDictionary<long, byte[]>
         {
             { Key(0x99, 0x1772, 0), frequencyTable },
-            { Key(0xD4, 901, 0), new byte[26] },
-            { Key(0xD4, 903, 0), new byte[] { 0, 0, 0x02, 0, 0, 0, 0, 0 } },
-            { Key(0xD0, 1026, 0), new byte[265] },
+            { Key(0xD4, 901, 0), WithCrc(new byte[26]) },
+            { Key(0xD4, 903, 0), WithCrc(new byte[] { 0, 0, 0x02, 0, 0, 0, 0, 0 }) },
+            { Key(0xD0, 1026, 0), WithCrc(new byte[265]) },
         };
 
         private bool testMode;
@@ -349,6 +351,17 @@ namespace RadioStandIn
             AddValues(reply, new[] { (ushort)part.Length, offset, (ushort)types.Count });
             AddValues(reply, part);
             return Ok;
+        }
+
+        /// <summary>The data followed by its CRC-16 (013's), big-endian.</summary>
+        private static byte[] WithCrc(byte[] data)
+        {
+            short crc = new Crc16Generator().Compute(data, 0, data.Length);
+            byte[] item = new byte[data.Length + 2];
+            data.CopyTo(item, 0);
+            item[data.Length] = (byte)(crc >> 8);
+            item[data.Length + 1] = (byte)crc;
+            return item;
         }
 
         private static long Key(byte partition, ushort type, ushort id)
