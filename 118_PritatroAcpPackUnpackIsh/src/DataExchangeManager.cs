@@ -972,7 +972,11 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			// The order is fixed. UCL data is deferred until every partition has been walked,
 			// because its lists and composite can come from different partitions. Reference
 			// resolution runs last because it reads itemsToNodes, which the UCL steps also fill.
-			DoUclUnpackExchange(partitions);
+			// A radio that CPS never wrote holds no UCL backup, and its codeplug keeps its lists.
+			if (uclTypes.ContainsKey(UclType.ConfigurationComposite))
+			{
+				DoUclUnpackExchange(partitions);
+			}
 
             DoUnresolvedReferencesExchanges();
         }
@@ -1355,8 +1359,8 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			uclHeadItemReferenceField = null;
 			uclTailItemReferenceField = null;
 
-			// Only the first deferred configuration composite type is used. This needs at least
-			// one to have been deferred, or the dictionary lookup throws KeyNotFoundException.
+			// Only the first deferred configuration composite type is used (DoExchange comes here
+			// only when one was deferred).
 			CompositeType ishType = (CompositeType)uclTypes[UclType.ConfigurationComposite][0];
 			CompositeItem ishCompositeItem = (CompositeItem)uclComposites[ishType];
 			DataAreaExchange uclConfigurationDataAreaExchange = GetIshTypeExchange(ishType)[DataAreaType.Composite];
