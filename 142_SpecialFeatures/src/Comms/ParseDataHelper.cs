@@ -211,8 +211,9 @@ namespace SpecialFeatures.Comms
         /// <summary>
         /// The radio's security data: the protection option its flashcode enables, its owner key
         /// and system, ASK required and write protected (its radio configuration), conventional
-        /// only when it holds no trunking system, and its trunking systems by ASK required. Null
-        /// when the radio holds no radio configuration or feature descriptor block.
+        /// only when its flashcode enables no trunking (as Radio Management tells it), and its
+        /// trunking systems by ASK required. Null when the radio holds no radio configuration or
+        /// feature descriptor block.
         /// </summary>
         internal static RadioSecurityData GetRadioSecurityData(RadioParams radioPara, PbaObject pba)
         {
@@ -222,7 +223,8 @@ namespace SpecialFeatures.Comms
             {
                 return null;
             }
-            ProtectionOption protection = RadioAccessValidator.GetProtectionOption(radioPara.ModelNumber, GetRadioFlashcodeFromFBD(fdb), false);
+            string flashcode = GetRadioFlashcodeFromFBD(fdb);
+            ProtectionOption protection = RadioAccessValidator.GetProtectionOption(radioPara.ModelNumber, flashcode, false);
             Dictionary<string, int> askOn = new Dictionary<string, int>();
             Dictionary<string, int> askOff = new Dictionary<string, int>();
             foreach (KeyValuePair<IshHeader, IshItem> system in Items(pba, ItemType.TrunkingSystemShuffledTableall))
@@ -232,7 +234,7 @@ namespace SpecialFeatures.Comms
             }
             return new RadioSecurityData(protection, Number(config, OwnerKeyTypeIndex, 1), Number(config, OwnerSystemIndex, 2),
                 Number(config, OwnerWacnIndex, 3), Bit(config, AskRequiredIndex, AskRequiredBit), Bit(config, KilledIndex, WriteProtectedBit),
-                askOn.Count + askOff.Count == 0, askOn, askOff);
+                RadioAccessValidator.IsConvOnly(radioPara.ModelNumber, flashcode), askOn, askOff);
         }
 
         /// <summary>The radio's Type II trunking systems, and whether each uses the shuffled band plan.</summary>
