@@ -121,27 +121,33 @@ namespace Tests
             Assert.False(tone.CnvSysGeneralQc2Code_A42234.Valid);
         }
 
+        /// <summary>
+        /// Records added and deleted as a page's toolbar does it: each add (of one or more) and
+        /// delete is one step that the editor's Undo takes back; none is added beyond Max.
+        /// </summary>
         [Fact]
-        public void RecordsAreAddedAndDeletedAndNoneBeyondTheRecordsetsMax()
+        public void RecordsAreAddedAndDeletedAsUndoableStepsAndNoneBeyondTheRecordsetsMax()
         {
             NewCodeplug();
+            UndoManager.Reset();
             Zones.ZoneChannelAssignmentRecset zones = (Zones.ZoneChannelAssignmentRecset)FeatureManager.GetFeature(2051);
 
-            AddRecordTask add = new AddRecordTask(zones.CreateDefaultRecord());
-            add.Do();
-            Assert.True(add.Added);
-            Assert.Equal(2, zones.Count);
+            Assert.Equal(2, zones.AddRecorded(2));
+            Assert.Equal(3, zones.Count);
             Zones.ZoneChannelAssignment added = (Zones.ZoneChannelAssignment)zones[1];
             Assert.Equal(1, added.Channels.EmbeddedRecset.Count);
 
-            new DeleteRecordTask(added).Do();
+            zones.DeleteRecorded(added);
+            Assert.Equal(2, zones.Count);
+            UndoManager.Undo();
+            Assert.Same(added, zones[1]);
+            UndoManager.Undo();
             Assert.Equal(1, zones.Count);
+            Assert.False(UndoManager.CanUndo);
 
-            zones.Max = 1;
-            AddRecordTask refused = new AddRecordTask(zones.CreateDefaultRecord());
-            refused.Do();
-            Assert.False(refused.Added);
-            Assert.Equal(1, zones.Count);
+            zones.Max = 2;
+            Assert.Equal(1, zones.AddRecorded(3));
+            Assert.Equal(2, zones.Count);
         }
 
         [Fact]

@@ -697,6 +697,43 @@ namespace AcpBusinessLayer
             }
         }
 
+        /// <summary>
+        /// Adds default records, at most count and none beyond Max, as a page's toolbar adds them:
+        /// the undo manager records them as one step, as it records a field's edit
+        /// </summary>
+        /// <returns>The records added</returns>
+        public int AddRecorded(int count)
+        {
+            ContainerTask adds = new ContainerTask(UIName);
+            int added = 0;
+            while (added < count)
+            {
+                UndoRedo.AddRecordTask add = new UndoRedo.AddRecordTask(this);
+                adds.AddTask(add);
+                if (!add.Added)
+                {
+                    break;
+                }
+                added++;
+            }
+            if (added > 0)
+            {
+                UndoManager.AddTask(adds);
+            }
+            return added;
+        }
+
+        /// <summary>
+        /// Deletes a record, as a page's toolbar deletes it: the undo manager records it, as it
+        /// records a field's edit
+        /// </summary>
+        public void DeleteRecorded(FeatureNode record)
+        {
+            UndoRedo.DeleteRecordTask delete = new UndoRedo.DeleteRecordTask(record);
+            delete.Do();
+            UndoManager.AddTask(delete);
+        }
+
         public void MoveRecord(int oldIndex, int newIndex)
         {
             FeatureNode record = records[oldIndex];

@@ -10,7 +10,6 @@ namespace AcpUI
     using System.Windows.Data;
     using System.Windows.Input;
     using AcpBusinessLayer;
-    using AcpBusinessLayer.UndoRedo;
     using AcpUI.Common;
     using SeldeTro;
 
@@ -19,7 +18,7 @@ namespace AcpUI
     /// certificates, DVRS files): its add-files button asks for the files (the page's picker,
     /// SelectVAFileDialog, else the open-file dialog), hands them to the page (MultiAddClick,
     /// VoiceAnnFiles) and adds one record for each while the voice data loads, so the recordset
-    /// fills each record from its file.
+    /// fills each record from its file (the adds are one step of the editor's Undo).
     /// </summary>
     public class AcpVoiceAnnRecNavToolBar : AcpRecNavToolbar
     {
@@ -77,15 +76,7 @@ namespace AcpUI
             AppInfoManager.LoadingVoiceData = true;
             try
             {
-                foreach (string file in files)
-                {
-                    AddRecordTask task = new AddRecordTask(recset.CreateDefaultRecord());
-                    task.Do();
-                    if (!task.Added)
-                    {
-                        break;
-                    }
-                }
+                recset.AddRecorded(files.Count);
             }
             finally
             {

@@ -7,16 +7,15 @@ namespace AcpUI
     using System.Windows.Controls;
     using System.Windows.Data;
     using AcpBusinessLayer;
-    using AcpBusinessLayer.UndoRedo;
     using AcpUILib;
     using Infragistics.Windows.DataPresenter;
     using SeldeTro;
 
     /// <summary>
     /// The record-navigation toolbar of a recordset: moves the current record (first, previous,
-    /// next, last), adds and deletes records through the undo tasks, and switches the page between
-    /// its table and its form (ModeClick). Its data context is the recordset; child toolbars of
-    /// embedded recordsets follow the current record.
+    /// next, last), adds and deletes records (each a step of the editor's Undo), and switches the
+    /// page between its table and its form (ModeClick). Its data context is the recordset; child
+    /// toolbars of embedded recordsets follow the current record.
     /// </summary>
     public class AcpRecNavToolbar : ToolBar, IAcpRecNavToolbar
     {
@@ -200,16 +199,15 @@ namespace AcpUI
             Recordset recset = MyRecordsetDataSource as Recordset;
             if (recset != null)
             {
-                AddRecordTask task = new AddRecordTask(recset.CreateDefaultRecord());
-                task.Do();
+                recset.AddRecorded(1);
                 View.Refresh();
                 View.MoveCurrentToLast();
             }
         }
 
         /// <summary>
-        /// Adds the number of default records the count box gives, each through its undo task;
-        /// the code's own limit (Max) stops it.
+        /// Adds the number of default records the count box gives, as one step of the editor's
+        /// Undo; the code's own limit (Max) stops it.
         /// </summary>
         private void AddMultipleRecords()
         {
@@ -221,16 +219,7 @@ namespace AcpUI
             {
                 return;
             }
-            for (int i = 0; i < count; i++)
-            {
-                AddRecordTask task = new AddRecordTask(recset.CreateDefaultRecord());
-                task.Do();
-                if (!task.Added)
-                {
-                    break;
-                }
-                AddMultQty++;
-            }
+            AddMultQty = recset.AddRecorded(count);
             RecordTypeToAdd = AddMultQty > 0 ? 1 : 0;
             View.Refresh();
             View.MoveCurrentToLast();
@@ -241,7 +230,7 @@ namespace AcpUI
             FeatureNode record = View.CurrentItem as FeatureNode;
             if (record != null)
             {
-                new DeleteRecordTask(record).Do();
+                ((Recordset)record.Parent).DeleteRecorded(record);
                 View.Refresh();
             }
         }
