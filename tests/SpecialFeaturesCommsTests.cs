@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Windows;
 using AcpBusinessLayer;
 using CommonResources;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
+using Pritatro.MackinawCPS;
 using Pritatro.MackinawCPS.CoreFeatures.RadioWide;
 using RadioStandIn;
 using SeldeTro;
@@ -14,14 +13,16 @@ using SpecialFeatures.Comms;
 using SpecialFeatures.ReadWritePassword;
 using SpecialFeatures.ReadWriteTlsPsk;
 using Xunit;
+using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
+using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
 namespace Tests
 {
     /// <summary>
-    /// The codeplug written through the device proxies that the editor opens, and read back: to
-    /// the radio (its stand-in, on the address of its settings) and to the file of an offline
-    /// session; and the open codeplug packed, checked against the radio and written to it through
-    /// Comms, as the editor writes it, and read back into a new codeplug.
+    /// The editor's jobs, through its start (App: its session, New, Open/Save of a file,
+    /// Read/Write of the radio, its stand-in on the address of its settings); the checks of a
+    /// radio before the open codeplug is written to it through Comms; and the device proxies that
+    /// the editor opens.
     /// </summary>
     public class SpecialFeaturesCommsTests : IDisposable
     {
@@ -42,7 +43,7 @@ namespace Tests
             DeviceManagerSingleTon.Instance.RadioAddress = radio.Address;
             DeviceManagerSingleTon.Instance.RadioPort = radio.Port;
             System.IO.File.Delete(deviceFile);
-            Comms.UpdateStatus += status.Add;
+            new App().Begin(status.Add);
         }
 
         private sealed class StatusLines : List<string>
@@ -54,35 +55,77 @@ namespace Tests
         }
 
         /// <summary>
-        /// The editor's session: run interactively, in the program's version, on a new codeplug of
-        /// the radio (its model and serial number, as one read from it has; its encrypted passwords
-        /// set as the password dialogs set them: the tree's defaults are no hex digits to pack).
+        /// The fields a user edits on the pages of a codeplug: the first zone's first channel's
+        /// alias, the first conventional personality's Rx and Tx frequencies.
         /// </summary>
-        private static void NewCodeplug()
+        private static AcpFieldBase[] EditedFields()
         {
-            if (Application.Current == null || !Application.Current.CheckAccess())
+            Zones.ZoneChannelAssignment zone = (Zones.ZoneChannelAssignment)FeatureManager.GetFeature(2051)[0];
+            Cnv.FrequencyOptionsInnerSection frequencies = ((Cnv.FrequencyOptionsInner)((Cnv.ConventionalPersonality)FeatureManager.GetFeature(2059)[0]).FrequencyOptions.EmbeddedRecset[0]).FrequencyOptionsInnerSection;
+            return new AcpFieldBase[]
             {
-                new Application();
+                ((Zones.ChannelAssignmentListInner)zone.Channels.EmbeddedRecset[0]).ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelName_A7659,
+                frequencies.CnvPerConventionalChannelOptionsRxFrequency_A8911,
+                frequencies.CnvPerConventionalChannelOptionsTxFrequency_A9414,
+            };
+        }
+
+        private static string[] Shown()
+        {
+            return EditedFields().Select(field => field.UIValue).ToArray();
+        }
+
+        /// <summary>Edits the fields as their pages set them; the values then shown.</summary>
+        private static string[] Edit()
+        {
+            string[] values = { "Dispatch 2", "170225000", "161215000" };
+            AcpFieldBase[] fields = EditedFields();
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i].UIValue = values[i];
             }
-            Application.Current.Properties["CommandLineCPS"] = false;
-            AppInfoManager.AppVersion = "R12.00.07";
-            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
-            AppInfoManager.DefaultDocument = doc;
-            ((AcpField<string>)Field(2045, 10093, AcgResources.ID_ENCRYPTEDPINPASSWORD)).Value = new string('A', 96);
-            ((AcpFieldX<string, string>)Field(2028, 10849, AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMPASSWORD)).UIValue = "modem";
-            Pritatro.MackinawCPS.CoreFeatures.RadioInformation.General general = ((Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation)FeatureManager.GetFeature(FeatureId.RadioInformation)[0]).General;
-            general.RadInfoGeneralModelNumber_A8539Value = RadioModel;
-            general.RadInfoGeneralSerialNumber_A9122Value = "478CTA0012";
+            return Shown();
         }
 
-        private static IAcpField Field(int featureId, int sectionId, string caption)
+        [Fact]
+        public void NewCodeplugEditedIsSavedAndOpenedAgainWithItsEdits()
         {
-            return FeatureManager.GetFeature(featureId)[0][sectionId][caption];
+            App.NewDocument();
+            string[] edits = Edit();
+            App.Write(deviceFile);
+
+            App.NewDocument();
+            Assert.NotEqual(edits, Shown());
+            App.Read(deviceFile);
+            Assert.Equal(edits, Shown());
         }
 
-        private static AcpField<bool> FlipDisplay()
+        /// <summary>
+        /// The radio's codeplug, read, is the radio's (its model and serial number): it is written
+        /// back, and again once edited, and read again with its edits.
+        /// </summary>
+        [Fact]
+        public void RadioCodeplugEditedIsWrittenBackAndReadAgainWithItsEdits()
         {
-            return (AcpField<bool>)Field(2045, 10093, AcgResources.ID_FLIPDISPLAYOPTION);
+            App.Read(null);
+            App.Write(null);
+            App.Read(null);
+            string[] edits = Edit();
+            App.Write(null);
+            Assert.Contains(AppResources.Writing_radio_codeplug_completed, status);
+
+            App.NewDocument();
+            App.Read(null);
+            Assert.Equal(edits, Shown());
+        }
+
+        /// <summary>A new codeplug is of another model than the radio, which is not written.</summary>
+        [Fact]
+        public void NewCodeplugIsNotWrittenToARadioOfAnotherModel()
+        {
+            App.NewDocument();
+            Assert.Throws<System.IO.IOException>(() => App.Write(null));
+            Assert.Contains(AppResources.Invalid_radio_model_number, status);
         }
 
         /// <summary>
@@ -100,7 +143,7 @@ namespace Tests
         [Fact]
         public void CodeplugTooBigForTheRadioIsRefusedAndTheRadioOfTheExpandedCapacityTakesIt()
         {
-            NewCodeplug();
+            App.Read(null);
             Dictionary<IshHeader, byte[]> before;
             using (IDeviceProxy proxy = Connect())
             {
@@ -134,39 +177,18 @@ namespace Tests
             Assert.DoesNotContain(AppResources.Codeplug_Exceeds_Size_Limit_On_Write, status);
         }
 
-        [Fact]
-        public void CodeplugWrittenThroughCommsIsReadBackIntoANewCodeplug()
-        {
-            NewCodeplug();
-            FlipDisplay().Value = !FlipDisplay().Value;
-            bool changed = FlipDisplay().Value;
-            using (Comms comms = new Comms())
-            {
-                Assert.True(Write(comms));
-            }
-
-            NewCodeplug();
-            Assert.NotEqual(changed, FlipDisplay().Value);
-            using (Comms comms = new Comms())
-            {
-                IshItemCollection read = comms.ReadRadio(COMMS_OP.USB_READ_WRITE, null);
-                Assert.NotNull(read);
-                Assert.True(comms.UnpackFromRadio(read) > 0);
-            }
-            Assert.Equal(changed, FlipDisplay().Value);
-        }
-
         /// <summary>
-        /// The radio's own items block the write: an inhibited radio (its radio configuration,
-        /// byte 20, bit 4), and one without a capability the codeplug uses (audio enhancement:
-        /// byte 2, bit 1 of its capability bits).
+        /// The radio's own items block the write of its codeplug: an inhibited radio (its radio
+        /// configuration, byte 20, bit 4), and one without a capability the codeplug uses (audio
+        /// enhancement, its audio configuration level 1: byte 2, bit 1 of its capability bits).
         /// </summary>
         [Theory]
         [InlineData(0xD0, 1026, 20, 0x10)]
         [InlineData(0xD4, 903, 2, 0x02)]
         public void RadioWhoseItemsForbidTheCodeplugIsNotWritten(byte partition, ushort type, int index, byte bit)
         {
-            NewCodeplug();
+            App.Read(null);
+            ((RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0]).DigitalAudioOptions.RadWideAudioConfigurationLevel_42740.SetValue(1);
             IshHeader header = new IshHeader(partition, type, 0);
             using (IDeviceProxy proxy = Connect())
             {
@@ -191,7 +213,7 @@ namespace Tests
         [Fact]
         public void CodeplugPasswordGivesTheTlsKeyOfTheTypedPassword()
         {
-            NewCodeplug();
+            App.NewDocument();
             RadioWide radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
             string defaultKey = radioWide.General.RadWideGeneralTlsPsk_44841Value;
             radioWide.Labtool.RadWideLabtoolRadioPassword_A8837.SetValue(new ReadWriteUtil().encryptMesg("radio1"));
@@ -244,50 +266,6 @@ namespace Tests
         private static Dictionary<IshHeader, byte[]> Blocks(PbaObject pba)
         {
             return pba.GetCodeplugInIshItemCollection().ToDictionary(p => p.Key, p => p.Value.Data);
-        }
-
-        [Fact]
-        public void WrittenCodeplugIsReadBack()
-        {
-            WriteAndReadBack();
-        }
-
-        [Fact]
-        public void WrittenCodeplugIsReadBackFromTheFileOfAnOfflineSession()
-        {
-            DeviceManagerSingleTon.Instance.DeviceFile = deviceFile;
-
-            WriteAndReadBack();
-
-            Assert.True(System.IO.File.Exists(deviceFile));
-        }
-
-        private static void WriteAndReadBack()
-        {
-            // A block longer than one message travels in parts.
-            PbaObject codeplug = Codeplug(
-                Tuple.Create((byte)0xD0, (ushort)0x0F21, (ushort)0, Bytes(138, 1)),
-                Tuple.Create((byte)0xD0, (ushort)0x0E5A, (ushort)3, Bytes(2500, 2)),
-                Tuple.Create((byte)0xD4, (ushort)0x0E5A, (ushort)1, Bytes(11, 3)));
-            using (IDeviceProxy proxy = Connect())
-            {
-                Assert.True(proxy.Write(null, codeplug));
-            }
-
-            PbaObject read;
-            using (IDeviceProxy proxy = Connect())
-            {
-                read = proxy.Read(null, null);
-            }
-
-            Dictionary<IshHeader, byte[]> written = Blocks(codeplug);
-            Dictionary<IshHeader, byte[]> readBack = Blocks(read);
-            // The radio holds its own items (its feature descriptor block ...) beside those written.
-            Assert.Subset(new HashSet<IshHeader>(readBack.Keys), new HashSet<IshHeader>(written.Keys));
-            foreach (IshHeader header in written.Keys)
-            {
-                Assert.Equal(written[header], readBack[header]);
-            }
         }
 
         [Fact]

@@ -29,7 +29,8 @@ namespace Pritatro.MackinawCPS
     /// anew with the values they give. Open and Read unpack a saved codeplug file or the radio's
     /// codeplug into a new codeplug and show it; Save and Write pack the open codeplug into a file
     /// or the radio, through the device proxy of the file (an offline session) or through Comms to
-    /// the radio at the address of the settings (RadioAddress, RadioPort).
+    /// the radio at the address of the settings (RadioAddress, RadioPort). The bottom line also
+    /// shows the status lines of the radio's read and write.
     /// </summary>
     public partial class App : Application
     {
@@ -48,14 +49,13 @@ namespace Pritatro.MackinawCPS
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
-            // The editor runs interactively; the radio read/write and its access checks read this.
-            Properties["CommandLineCPS"] = false;
+            TextBlock fieldInfo = new TextBlock();
+            Begin((n, line) => fieldInfo.Text = line);
             WpfResx.Apply(Resources);
 
             features = new ListBox { DisplayMemberPath = "UIName", MinWidth = 200 };
             page = new Frame { NavigationUIVisibility = System.Windows.Navigation.NavigationUIVisibility.Hidden };
             Show(NewDocument());
-            TextBlock fieldInfo = new TextBlock();
             features.SelectionChanged += (s, a) =>
             {
                 IAcpRecordset recset = features.SelectedItem as IAcpRecordset;
@@ -79,7 +79,7 @@ namespace Pritatro.MackinawCPS
                 OpenFileDialog dialog = new OpenFileDialog { Filter = CodeplugFiles };
                 if (dialog.ShowDialog() == true)
                 {
-                    Read(dialog.FileName);
+                    Run("Read", () => Show(Read(dialog.FileName)));
                 }
             };
             save.Click += (s, a) =>
@@ -87,11 +87,11 @@ namespace Pritatro.MackinawCPS
                 SaveFileDialog dialog = new SaveFileDialog { Filter = CodeplugFiles };
                 if (dialog.ShowDialog() == true)
                 {
-                    Write(dialog.FileName);
+                    Run("Write", () => Write(dialog.FileName));
                 }
             };
-            read.Click += (s, a) => Read(null);
-            write.Click += (s, a) => Write(null);
+            read.Click += (s, a) => Run("Read", () => Show(Read(null)));
+            write.Click += (s, a) => Run("Write", () => Write(null));
             ToolBar edit = new ToolBar();
             edit.Items.Add(open);
             edit.Items.Add(save);
@@ -133,11 +133,17 @@ namespace Pritatro.MackinawCPS
         }
 
         /// <summary>
-        /// A new codeplug of AllFeatures' and SpecialFeatures' features, the active document.
+        /// A new codeplug of AllFeatures' and SpecialFeatures' features, the active and default
+        /// document. Its encrypted PIN and modem passwords hold no password, as 142's codeplug
+        /// creation clears them (their defaults are no value the layouts can pack).
         /// </summary>
-        private static Document NewDocument()
+        internal static Document NewDocument()
         {
-            return FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
+            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
+            AppInfoManager.DefaultDocument = doc;
+            ((CoreFeatures.RadioWide.RadioWide)FeatureManager.GetFeature(FeatureIDs.RadioWide)[0]).Labtool.RadWideLabtoolEncryptedPINPassword_A41702.SetValue(null);
+            ((CoreFeatures.DataWide.DataWide)FeatureManager.GetFeature(FeatureIDs.DataWide)[0]).ExternalDataModem.DataWideDataModemPassword_A42848.SetValue(null);
+            return doc;
         }
 
         /// <summary>
@@ -146,10 +152,37 @@ namespace Pritatro.MackinawCPS
         private void Show(Document doc)
         {
             FeatureManager.ActiveDocument = doc;
-            AppInfoManager.DefaultDocument = doc;
             UndoManager.Reset();
             features.ItemsSource = doc.Features;
             page.Content = null;
+        }
+
+        /// <summary>
+        /// The editor's session: it runs interactively (the radio read/write and its access checks
+        /// read this), in the program's version (a write to the radio checks it against the
+        /// radio's codeplug version and records it there); Comms' status lines go to the status
+        /// line.
+        /// </summary>
+        internal void Begin(Comms.DisplayUpdateStatus statusLine)
+        {
+            Properties["CommandLineCPS"] = false;
+            AppInfoManager.AppVersion = typeof(App).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+            Comms.UpdateStatus += statusLine;
+        }
+
+        /// <summary>
+        /// Runs a job of the toolbar; a failure is shown in a message box titled by the job.
+        /// </summary>
+        private static void Run(string job, Action run)
+        {
+            try
+            {
+                run();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, job);
+            }
         }
 
         /// <summary>
@@ -171,9 +204,9 @@ namespace Pritatro.MackinawCPS
 
         /// <summary>
         /// Reads the codeplug of the file, or of the radio when there is none, and unpacks it into
-        /// a new codeplug, which is shown; the open one stays when the read fails.
+        /// a new codeplug, which it returns; the open one stays when the read fails.
         /// </summary>
-        private void Read(string deviceFile)
+        internal static Document Read(string deviceFile)
         {
             Document open = FeatureManager.ActiveDocument;
             try
@@ -191,9 +224,11 @@ namespace Pritatro.MackinawCPS
                         }
                         Document radioDoc = NewDocument();
                         comms.UnpackFromRadio(read);
-                        Show(radioDoc);
+                        // The codeplug is the radio's: its model, serial number and versions, which
+                        // a write checks against the radio.
+                        comms.SetCodeplugVersions(comms.m_readRadioParams);
+                        return radioDoc;
                     }
-                    return;
                 }
                 PbaObject pba;
                 using (IDeviceProxy proxy = Connect(deviceFile))
@@ -214,12 +249,13 @@ namespace Pritatro.MackinawCPS
                 }
                 Document doc = NewDocument();
                 new PackUnpackExecutor().Unpack(partitions, ModelNumber());
-                Show(doc);
+                return doc;
             }
-            catch (Exception ex)
+            catch
             {
                 FeatureManager.ActiveDocument = open;
-                MessageBox.Show(ex.Message, "Read");
+                AppInfoManager.DefaultDocument = open;
+                throw;
             }
         }
 
@@ -227,45 +263,38 @@ namespace Pritatro.MackinawCPS
         /// Packs the open codeplug and writes it into the file, or into the radio when there is
         /// none (the radio then has this program as its last-programmed source).
         /// </summary>
-        private static void Write(string deviceFile)
+        internal static void Write(string deviceFile)
         {
-            try
+            if (deviceFile == null)
             {
-                if (deviceFile == null)
+                // The radio is written through Comms, which checks the radio (its access, its
+                // capabilities, the codeplug's size against its capacity) before it writes.
+                DeviceManagerSingleTon.Instance.DeviceFile = null;
+                using (Comms comms = new Comms())
                 {
-                    // The radio is written through Comms, which checks the radio (its access, its
-                    // capabilities, the codeplug's size against its capacity) before it writes.
-                    DeviceManagerSingleTon.Instance.DeviceFile = null;
-                    using (Comms comms = new Comms())
+                    (IshItemCollection codeplug, long packedSize) = comms.PackToCodeplug(ModelNumber());
+                    if (comms.BlockRadioWrite(COMMS_OP.USB_READ_WRITE, null) || !comms.WriteRadio(codeplug, packedSize, COMMS_OP.USB_READ_WRITE, null))
                     {
-                        (IshItemCollection codeplug, long packedSize) = comms.PackToCodeplug(ModelNumber());
-                        if (comms.BlockRadioWrite(COMMS_OP.USB_READ_WRITE, null) || !comms.WriteRadio(codeplug, packedSize, COMMS_OP.USB_READ_WRITE, null))
-                        {
-                            throw new IOException("The radio was not written.");
-                        }
-                    }
-                    return;
-                }
-                PackUnpackExecutor executor = new PackUnpackExecutor();
-                executor.PrePackHandler();
-                Dictionary<int, MemoryStream> images = new Dictionary<int, MemoryStream>();
-                foreach (Partition partition in executor.Pack(ModelNumber(), deviceFile == null, true).Partitions)
-                {
-                    images.Add(Array.IndexOf(ImagePartitions, partition.PartitionType), new MemoryStream(partition.Image.ToArray()));
-                }
-                PbaObject pba = new PbaObject();
-                pba.SetCodeplug(new CodeplugFormatConverter().Convert(images));
-                using (IDeviceProxy proxy = Connect(deviceFile))
-                {
-                    if (!proxy.Write(null, pba))
-                    {
-                        throw new IOException("The codeplug could not be written: " + deviceFile);
+                        throw new IOException("The radio was not written.");
                     }
                 }
+                return;
             }
-            catch (Exception ex)
+            PackUnpackExecutor executor = new PackUnpackExecutor();
+            executor.PrePackHandler();
+            Dictionary<int, MemoryStream> images = new Dictionary<int, MemoryStream>();
+            foreach (Partition partition in executor.Pack(ModelNumber(), deviceFile == null, true).Partitions)
             {
-                MessageBox.Show(ex.Message, "Write");
+                images.Add(Array.IndexOf(ImagePartitions, partition.PartitionType), new MemoryStream(partition.Image.ToArray()));
+            }
+            PbaObject pba = new PbaObject();
+            pba.SetCodeplug(new CodeplugFormatConverter().Convert(images));
+            using (IDeviceProxy proxy = Connect(deviceFile))
+            {
+                if (!proxy.Write(null, pba))
+                {
+                    throw new IOException("The codeplug could not be written: " + deviceFile);
+                }
             }
         }
 

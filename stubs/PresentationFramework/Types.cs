@@ -39,6 +39,11 @@ namespace System.Windows
         public Collections.IDictionary Properties { get; } = new Collections.Hashtable();
     }
 
+    // The editor's start (219) takes it in its OnStartup; its tests run the start's jobs under Mono.
+    public class StartupEventArgs : EventArgs
+    {
+    }
+
     public class Window : Controls.ContentControl
     {
         public bool? ShowDialog()
