@@ -63,6 +63,15 @@ namespace RMServer
             }
         }
 
+        public int GetQueryCount(Guid? querygGroupUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.queries.Count(q => q.QueryGroupUuid == querygGroupUuid);
+            }
+        }
+
         public IList<QuerySummary> GetQuerySummaries(int startIndex, int length, Guid? queryGroupId)
         {
             this.SignIn();

@@ -1,6 +1,6 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the feature licences that
-// clients register to its radios, listed with their radios' serial and model numbers, and the
-// files that clients upload in pieces, each kept under a new UUID.
+// clients register to its radios, listed with their radios' serial and model numbers (each, per
+// feature or per radio), and the files that clients upload in pieces, each kept under a new UUID.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -61,6 +61,57 @@ namespace RMServer
                 return this.FeaturesOf(groupUuid).Skip(startIndex).Take(count).ToList();
             }
         }
+
+        /// <summary>
+        /// One row per feature, with the number of the group's radios that hold it.
+        /// </summary>
+        private List<RadioFeatureSummary> FeatureRows(Guid? groupUuid)
+        {
+            return this.FeaturesOf(groupUuid).GroupBy(f => f.FeatureName).Select(g => new RadioFeatureSummary
+            {
+                Uuid = g.First().Uuid,
+                FeatureName = g.Key,
+                ModelNumber = g.First().ModelNumber,
+                ReferenceCount = g.Select(f => f.DeviceUuid).Distinct().Count()
+            }).ToList();
+        }
+
+        /// <summary>
+        /// One row per radio of the group that holds licences, with their number and the radio's
+        /// flash code.
+        /// </summary>
+        private List<RadioFeatureSummary> RadioRows(Guid? groupUuid)
+        {
+            return this.FeaturesOf(groupUuid).GroupBy(f => f.DeviceUuid).Select(g => new RadioFeatureSummary
+            {
+                Uuid = g.Key,
+                DeviceUuid = g.Key,
+                SerialNumber = g.First().SerialNumber,
+                ModelNumber = g.First().ModelNumber,
+                RadioAlias = g.First().RadioAlias,
+                FlashCode = (this.radioEntities[g.Key].WorkingCodeplug as APXCodeplug)?.AstroPurchasedFlashCode,
+                ReferenceCount = g.Count()
+            }).ToList();
+        }
+
+        int IRMServer.GetRadioFeatureSummaryByFeatureCount(Guid? groupUuid, int featureType) => this.Kept(() => this.FeatureRows(groupUuid).Count);
+
+        IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummaryByFeature(Guid? groupUuid, int startIndex, int count, int featureType)
+            => this.Kept(() => Page(this.FeatureRows(groupUuid), startIndex, count));
+
+        int IRMServer.GetRadioFeatureSummaryByRadioCount(Guid? groupUuid, int featureType) => this.Kept(() => this.RadioRows(groupUuid).Count);
+
+        IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummaryByRadio(Guid? groupUuid, int startIndex, int count, int featureType)
+            => this.Kept(() => Page(this.RadioRows(groupUuid), startIndex, count));
+
+        int IRMServer.GetRadioFeatureDetailsByFeatureCount(Guid? groupUuid, int featureName, int featureType)
+            => this.Kept(() => this.FeaturesOf(groupUuid).Count(f => f.FeatureName == featureName));
+
+        List<RadioFeatureSummary> IRMServer.GetRadioFeatureDetailsByFeature(Guid? groupUuid, int startIndex, int count, int featureName, int featureType)
+            => this.Kept(() => Page(this.FeaturesOf(groupUuid).Where(f => f.FeatureName == featureName), startIndex, count));
+
+        IList<RadioFeatureSummary> IRMServer.GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType)
+            => this.Kept(() => this.FeaturesOf(null).Where(f => f.DeviceUuid == radioUuid).ToList());
 
         void IRMServer.UpdateRadioFeatureComments(Guid radioFeatureUuid, string comments)
         {

@@ -1,9 +1,10 @@
 // Stand-in for the Radio Management server (a server that commands radios, which can't be had
 // here): its session service, beside the service-management service of the discovery server
 // stand-in on the same port, with the same users. It signs users in by the name and password each
-// message carries, keeps in memory the groups, radios and jobs that clients add, answers counts and
-// pages from them, lists the system keys uploaded to the service-management service, and tells
-// the sessions that asked for events of each change. It sends no job to a radio.
+// message carries, keeps in memory the groups, radios (each in the group it is added to) and jobs
+// that clients add, answers counts and pages from them, lists the system keys uploaded to the
+// service-management service, and tells the sessions that asked for events of each change. It
+// sends no job to a radio.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -204,6 +205,7 @@ namespace RMServer
                 {
                     throw Fault(CommonErrorCode.ExchangeData_Failure, "A radio with serial number " + newRadio.SerialNumber + " is already kept.");
                 }
+                this.PutInGroup(summary, newRadio.GroupUuid);
                 this.radios.Add(summary);
                 newRadio.Uuid = summary.Uuid;
                 // A radio added by hand has not been read yet.
@@ -215,13 +217,18 @@ namespace RMServer
         }
 
         /// <summary>
-        /// The radios of a group (of its sub-groups too when asked), all radios when none is given.
+        /// The radios of a group (of its sub-groups too when asked), all radios when none is given,
+        /// the radios in no group for the empty UUID (the client's Unassigned).
         /// </summary>
         private IEnumerable<RadioSummary> RadiosOf(Guid? groupUuid, bool includeSubGroups)
         {
             if (!groupUuid.HasValue)
             {
                 return this.radios;
+            }
+            if (groupUuid == Guid.Empty)
+            {
+                return this.radios.Where(r => !r.GroupUuid.HasValue);
             }
             HashSet<Guid?> groupIds = new HashSet<Guid?> { groupUuid };
             for (int count = 0; includeSubGroups && count != groupIds.Count;)
