@@ -1,3 +1,4 @@
+using Microsoft.Practices.ServiceLocation;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using System.Diagnostics.CodeAnalysis;
@@ -12,9 +13,21 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
     {
         #region Construct
 
+        /// <summary>
+        /// The shell's group pane shows the groups of the radio list, the view model that MEF shares
+        /// with the radio view: its groups, chosen group, rename, update and refresh. It is taken
+        /// when the pane is first shown, after the shell has connected, as the radio view takes it.
+        /// </summary>
         public GroupsView()
         {
             InitializeComponent();
+            Loaded += (s, e) =>
+            {
+                if (!(DataContext is RadiosViewModel))
+                {
+                    DataContext = ServiceLocator.Current.GetInstance<RadiosViewModel>();
+                }
+            };
         }
 
         #endregion
