@@ -116,17 +116,36 @@ namespace Pritatro.MackinawCPS
         }
 
         /// <summary>
-        /// Starts the Radio Management client in a window of the editor's, the content control
-        /// that hosts its shell (the shell closes that window when asked to); the open one is
-        /// brought forward.
+        /// Starts the Radio Management client in a window of the editor's: its shell, under a row
+        /// of buttons that does the host's part for the client's commands (CommandProxy), one for
+        /// each command that takes no parameter of its own, enabled as the command says. The
+        /// window closes when the shell asks to; the open one is brought forward.
         /// </summary>
         private void LaunchRadioManagement()
         {
             if (radioManagementWindow == null)
             {
-                radioManagementWindow = new Window { Title = "Radio Management", Owner = MainWindow, Width = 1200, Height = 800 };
-                radioManagementWindow.Closed += (s, a) => radioManagementWindow = null;
-                RadioManagementBootstrapper.Launch(radioManagementWindow, null);
+                Window window = new Window { Title = "Radio Management", Owner = MainWindow, Width = 1200, Height = 800 };
+                radioManagementWindow = window;
+                window.Closed += (s, a) => radioManagementWindow = null;
+                WrapPanel commands = new WrapPanel();
+                ContentControl shell = new ContentControl();
+                DockPanel.SetDock(commands, Dock.Top);
+                window.Content = new DockPanel { Children = { commands, shell } };
+                RadioManagementBootstrapper.Launch(shell, null);
+                Pritatro.CommonCPS.RadioManagement.Infrastructure.CommandProxy proxy = Pritatro.CommonCPS.RadioManagement.Infrastructure.CommandProxy.GetInstance();
+                foreach (PropertyInfo property in proxy.GetType().GetProperties())
+                {
+                    if (property.CanRead && (property.PropertyType == typeof(Microsoft.Practices.Prism.Commands.DelegateCommand) || property.PropertyType == typeof(Microsoft.Practices.Prism.Commands.DelegateCommand<object>)))
+                    {
+                        commands.Children.Add(new Button { Content = property.Name.Replace("Command", string.Empty), Command = (System.Windows.Input.ICommand)property.GetValue(proxy) });
+                    }
+                }
+                // The shell closes the window it is the content of; here a control of the window
+                // holds it.
+                Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<Microsoft.Practices.Prism.Events.IEventAggregator>()
+                    .GetEvent<Pritatro.CommonCPS.RadioManagement.Events.CloseRadioManagementRequestedEvent>()
+                    .Subscribe(o => window.Close(), Microsoft.Practices.Prism.Events.ThreadOption.PublisherThread, true, null);
             }
             radioManagementWindow.Show();
             radioManagementWindow.Activate();
