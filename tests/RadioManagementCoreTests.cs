@@ -19,7 +19,7 @@ namespace Tests
     /// </summary>
     public class RadioManagementCoreTests
     {
-        private class CatalogBootstrapper : RadioManagementBootstrapper
+        internal class CatalogBootstrapper : RadioManagementBootstrapper
         {
             public CatalogBootstrapper()
                 : base(null)
