@@ -29,7 +29,7 @@ namespace Tests
     /// </summary>
     public class RadioManagementCoreTests
     {
-        private class CatalogBootstrapper : RadioManagementBootstrapper
+        internal class CatalogBootstrapper : RadioManagementBootstrapper
         {
             public CatalogBootstrapper()
                 : base(null)
