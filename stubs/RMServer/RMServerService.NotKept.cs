@@ -193,8 +193,6 @@ namespace RMServer
         RadioSummary IRMServer.UpgradeRadio(UpgradeRadioBatchJobParameter parameter) => throw NotKept();
         RadioSummary IRMServer.QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet) => throw NotKept();
         RadioSummary IRMServer.UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet) => throw NotKept();
-        IList<RadioManagementLicenseInfo> IRMServer.GetRadioManagementFeature() => throw NotKept();
-        List<ApplicationFeatureSummary> IRMServer.ListApplicationFeatureSummaries() => throw NotKept();
         void IRMServer.EnableFeature_Radio(string radioID, byte[] capabilityResponse) => throw NotKept();
         ApplicationFeatureSummary IRMServer.UpdateApplicationFeatureComments(string featureName, string comment, ValidateEntitySet entitySet) => throw NotKept();
     }

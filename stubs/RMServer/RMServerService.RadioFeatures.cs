@@ -94,6 +94,14 @@ namespace RMServer
             }).ToList();
         }
 
+        /// <summary>
+        /// The application licences and their summaries: only the licence server grants them, and
+        /// it refuses every request, so the stand-in holds none.
+        /// </summary>
+        IList<RadioManagementLicenseInfo> IRMServer.GetRadioManagementFeature() => this.Kept(() => new List<RadioManagementLicenseInfo>());
+
+        List<ApplicationFeatureSummary> IRMServer.ListApplicationFeatureSummaries() => this.Kept(() => new List<ApplicationFeatureSummary>());
+
         int IRMServer.GetRadioFeatureSummaryByFeatureCount(Guid? groupUuid, int featureType) => this.Kept(() => this.FeatureRows(groupUuid).Count);
 
         IList<RadioFeatureSummary> IRMServer.ListRadioFeatureSummaryByFeature(Guid? groupUuid, int startIndex, int count, int featureType)
