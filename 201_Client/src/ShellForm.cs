@@ -73,8 +73,8 @@ namespace Client
             try
             {
                 command.CommandAction.Execute(null);
-                // The commands change the document without telling the tree, as the client's
-                // own views bound to it would need no telling.
+                // Some commands (AddMore10Records) change the document without telling the tree,
+                // as the client's own views bound to it would need no telling.
                 SelectLeftViewNodeChangedByNavView();
                 status.Text = command.CommandLabel + ": done";
             }

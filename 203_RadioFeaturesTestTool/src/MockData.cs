@@ -29,15 +29,13 @@ namespace RadioFeatures.TestTool
         public static SelectMVOArguments MockASelectMVOArgument(ProductFamily productFamily)
         {
             MVOEntry entry = DataMocker.MockMVObyVersion(productFamily, BLOperationInternalUtilitiy.GetSupportedVersions(productFamily).Max());
-            OptionsCollection options = new OptionsCollection();
-            options.OptionsList.AddRange(entry.Options.Select(option => new OptionDesItem(option.OptionTag, new OptionIDDefinition(option.OptionID, -1), productFamily)));
             return new SelectMVOArguments
             {
                 CurrentProductFamily = productFamily,
                 ProductIdentifier = entry.ProductIdentifier,
                 ModelNumber = entry.ModelNumber,
                 Version = entry.Version.ToString(),
-                Options = options
+                Options = MVOProvider.SingleInstance.GetAvailableOptionsCollection(entry)
             };
         }
     }

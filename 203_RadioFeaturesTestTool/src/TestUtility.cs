@@ -42,18 +42,13 @@ namespace RadioFeatures.TestTool
         }
 
         /// <summary>
-        /// Sets the field's value (StrValue) or another property from its text; an internal value
-        /// is stored as it is, without undo or the rules.
+        /// Sets the field's value (StrValue) from its text; an internal value is stored as it is,
+        /// without undo or the rules.
         /// </summary>
         public static void SetFieldValue(string path, string property, string value, bool internalValue)
         {
             IField field = TestingDocument.Root.GetField(path);
-            if (property != "StrValue")
-            {
-                var info = field.GetType().GetProperty(property);
-                info.SetValue(field, Convert.ChangeType(value, info.PropertyType, CultureInfo.InvariantCulture), null);
-            }
-            else if (internalValue)
+            if (internalValue)
             {
                 field.SetFieldInternalValue(value);
             }
