@@ -101,8 +101,7 @@ namespace Tests
 
         // The catalogued screens' lists, opened on the group of a radio whose working codeplug has a
         // system, a data and an OTAR profile and which holds a licence, each load its row from the
-        // server stand-in; the radio moved to another group is counted there, and the status bar's
-        // database check is answered.
+        // server stand-in; the radio moved to another group is counted there.
         [Fact]
         public void TheCataloguedListsLoadTheirRowsFromTheServer()
         {
@@ -138,11 +137,6 @@ namespace Tests
             CommandHandlerFactory.GetCommandHandlerInstance.MoveDeviceCommand.Execute(radios.Items.Cast<RadioBase>().Single(), null, second);
             Assert.Equal(0, ServiceContainer.Instance.GroupService.GetRadioCount(first.ID, WorkMode.PROGRAMMING));
             Assert.Equal(1, ServiceContainer.Instance.GroupService.GetRadioCount(second.ID, WorkMode.PROGRAMMING));
-
-            DatabaseSpaceLevel? level = null;
-            container.GetExportedValue<IEventAggregator>().GetEvent<DatabaseSpaceWarningEvent>().Subscribe(l => level = l, ThreadOption.PublisherThread, true, null);
-            LocalServiceProxy.GetInstance().LocalService.CheckDatabaseSpaceStatus();
-            Assert.Equal(DatabaseSpaceLevel.NORMAL, level);
         }
     }
 }

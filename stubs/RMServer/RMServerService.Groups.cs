@@ -1,7 +1,6 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the changes to its groups (a
 // rename or a new parent, checked against the time stamp the client read; a deletion with its
-// sub-groups), the moves of its radios between groups, the jobs of a radio and the level of the
-// space its store takes.
+// sub-groups), the moves of its radios between groups and the level of the space its store takes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -120,29 +119,6 @@ namespace RMServer
         RadioSummary IRMServer.MoveDevicesBatchOp(Guid batchJobContainerUuid, Guid? groupUuidTo, Guid radioUuid, ValidateEntitySet entitySet)
         {
             return ((IRMServer)this).MoveDevice(groupUuidTo, radioUuid, entitySet);
-        }
-
-        private IEnumerable<ReadWriteJob> JobsOf(Guid deviceID)
-        {
-            return this.jobs.Where(j => j.Radio.Uuid == deviceID);
-        }
-
-        List<ReadWriteJob> IRMServer.ListJobsByDeviceUuid(Guid deviceID, int startIndex, int count)
-        {
-            this.SignIn();
-            lock (this.syncRoot)
-            {
-                return this.JobsOf(deviceID).Skip(startIndex).Take(count).ToList();
-            }
-        }
-
-        int IRMServer.GetDeviceRWJobsCount(Guid deviceUuid)
-        {
-            this.SignIn();
-            lock (this.syncRoot)
-            {
-                return this.JobsOf(deviceUuid).Count();
-            }
         }
 
         /// <summary>

@@ -89,6 +89,7 @@ namespace RMServer
         DBNode IRMServer.GetDBRecords(List<Guid> uuidList, bool recursive) => throw NotKept();
         List<KeyValuePair<Guid, byte[]>> IRMServer.GetDBRecordsTimeStamp(List<Guid> TopRecords_Uuids) => throw NotKept();
         DatabaseSizeSummary IRMServer.GetDatabaseSizeSummary() => throw NotKept();
+        int IRMServer.GetDeviceRWJobsCount(Guid deviceUuid) => throw NotKept();
         List<JobStatistic> IRMServer.GetJobStatistics(List<Guid> jobUuid) => throw NotKept();
         JobSummaryViewEntity IRMServer.GetJobSummary(Guid jobUuid) => throw NotKept();
         JobContainerSummary IRMServer.GetLastJbcSummary(bool? isRwJob) => throw NotKept();
@@ -148,6 +149,7 @@ namespace RMServer
         List<RecordSummary> IRMServer.ListDBRecordSummaryByParentAndChildType(List<Guid> parent, string navigationFieldName, int startIndex, int pageSize) => throw NotKept();
         List<string> IRMServer.ListFeatureMatchedRadios(Guid? groupUUID, RadioFeatureFilter filter, string text, List<string> selectedSerialNumbers) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListIPProgramSystems(int startIndex, int length) => throw NotKept();
+        List<ReadWriteJob> IRMServer.ListJobsByDeviceUuid(Guid deviceID, int startIndex, int count) => throw NotKept();
         List<string> IRMServer.ListLanguagePackNames(LanguagePackFamily? languagePackFamily) => throw NotKept();
         IList<ConfigurationViewSummary> IRMServer.ListMatchedConfigurations(ProductFamily? fm, FilterParameter_OfListCompatibleConfiguration filterParameter, int startIndex, int pageSize) => throw NotKept();
         IList<TemplateSummary> IRMServer.ListMatchedTemplate(List<Guid> radioUUIDList, int startIndex, int count) => throw NotKept();

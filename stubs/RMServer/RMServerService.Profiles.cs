@@ -91,19 +91,14 @@ namespace RMServer
 
         private static APXOtarProfileDTO OtarProfileDTO(KeyValuePair<APXRadio, APXOtarProfile> row)
         {
-            return new APXOtarProfileDTO
-            {
-                Uuid = row.Value.Uuid,
-                Timestamp = row.Value.Timestamp,
-                OtarProfileUuid = row.Value.Uuid,
-                OtarProfileName = row.Value.Profile,
-                IndependentList = row.Value.IndependentList,
-                OtarId = row.Value.OtarID,
-                RadioUuid = row.Key.Uuid,
-                SerialNumber = row.Key.SerialNumber,
-                RadioAlias = row.Key.WorkingCodeplug.RadioAlias,
-                TemplateName = row.Key.WorkingCodeplug.Template?.Name
-            };
+            APXOtarProfileDTO dto = row.Value.ToDto();
+            dto.Uuid = row.Value.Uuid;
+            dto.Timestamp = row.Value.Timestamp;
+            dto.RadioUuid = row.Key.Uuid;
+            dto.SerialNumber = row.Key.SerialNumber;
+            dto.RadioAlias = row.Key.WorkingCodeplug.RadioAlias;
+            dto.TemplateName = row.Key.WorkingCodeplug.Template?.Name;
+            return dto;
         }
 
         /// <summary>

@@ -230,12 +230,7 @@ namespace RMServer
             {
                 return this.radios.Where(r => !r.GroupUuid.HasValue);
             }
-            HashSet<Guid?> groupIds = new HashSet<Guid?> { groupUuid };
-            for (int count = 0; includeSubGroups && count != groupIds.Count;)
-            {
-                count = groupIds.Count;
-                groupIds.UnionWith(this.groups.Where(g => groupIds.Contains(g.ParentGroupUuid)).Select(g => (Guid?)g.Uuid));
-            }
+            HashSet<Guid?> groupIds = new HashSet<Guid?>(includeSubGroups ? this.GroupAndSubGroups(groupUuid.Value).Select(g => (Guid?)g) : new[] { groupUuid });
             return this.radios.Where(r => groupIds.Contains(r.GroupUuid));
         }
 
