@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
@@ -14,17 +13,14 @@ using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 namespace Tests
 {
     /// <summary>
-    /// The codeplug editor's business objects, through a new codeplug of AllFeatures' features as
-    /// the editor's start (219) makes it: FeatureManager.NewDocument, the default document, the
-    /// features' own rules, undo tasks and string tables.
+    /// The codeplug editor's business objects, through a new codeplug as the editor's start (219)
+    /// makes it: the features' own rules, undo tasks and string tables.
     /// </summary>
     public class EditorCoreTests
     {
         private static Document NewCodeplug()
         {
-            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"));
-            AppInfoManager.DefaultDocument = doc;
-            return doc;
+            return Pritatro.MackinawCPS.App.NewDocument();
         }
 
         private static Zones.ZoneChannelAssignment FirstZone()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using AcpBusinessLayer;
 using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Exceptions;
@@ -21,18 +20,12 @@ namespace Tests
         private const string Model = "H51UCF9PW6AN";
 
         /// <summary>
-        /// A new codeplug of AllFeatures' and SpecialFeatures' features (the layouts exchange the
-        /// unified call list's and the voice announcements' fields), its two encrypted passwords
-        /// set: their defaults in the tree are placeholders for values it hides, which are no hex digits to pack; they are set as the
-        /// password dialogs set them.
+        /// A new codeplug as the editor's start makes it (the layouts exchange the unified call
+        /// list's and the voice announcements' fields of SpecialFeatures too).
         /// </summary>
         private static Document NewCodeplug()
         {
-            Document doc = FeatureManager.NewDocument(Assembly.Load("AllFeatures"), Assembly.Load("SpecialFeatures"));
-            AppInfoManager.DefaultDocument = doc;
-            ((AcpField<string>)Field(2045, 0, 10093, AcgResources.ID_ENCRYPTEDPINPASSWORD)).Value = new string('A', 96);
-            ((AcpFieldX<string, string>)Field(2028, 0, 10849, AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMPASSWORD)).UIValue = "modem";
-            return doc;
+            return Pritatro.MackinawCPS.App.NewDocument();
         }
 
         /// <summary>

@@ -93,6 +93,7 @@ namespace Tests
             App.NewDocument();
             string[] edits = Edit();
             App.Write(deviceFile);
+            Assert.True(System.IO.File.Exists(deviceFile));
 
             App.NewDocument();
             Assert.NotEqual(edits, Shown());
@@ -114,7 +115,6 @@ namespace Tests
             App.Write(null);
             Assert.Contains(AppResources.Writing_radio_codeplug_completed, status);
 
-            App.NewDocument();
             App.Read(null);
             Assert.Equal(edits, Shown());
         }
@@ -197,11 +197,7 @@ namespace Tests
                 proxy.Write(null, Codeplug(Tuple.Create(partition, type, (ushort)0, data)));
             }
 
-            using (Comms comms = new Comms())
-            {
-                comms.PackToCodeplug(RadioModel);
-                Assert.True(comms.BlockRadioWrite(COMMS_OP.USB_READ_WRITE, null));
-            }
+            Assert.Throws<System.IO.IOException>(() => App.Write(null));
             Assert.Contains(index == 20 ? AppResources.The_radio_being_written_to_is_INHIBITED : AppResources.PCI_Compatibility_Error_For_Clone_Write_Radio, status);
         }
 

@@ -118,8 +118,8 @@ namespace Pritatro.MackinawCPS
         /// <summary>
         /// Starts the Radio Management client in a window of the editor's: its shell, under a row
         /// of buttons that does the host's part for the client's commands (CommandProxy), one for
-        /// each command that takes no parameter of its own, enabled as the command says. The
-        /// window closes when the shell asks to; the open one is brought forward.
+        /// each command that takes no parameter of its own, enabled as the command says. The open
+        /// one is brought forward.
         /// </summary>
         private void LaunchRadioManagement()
         {
@@ -141,11 +141,6 @@ namespace Pritatro.MackinawCPS
                         commands.Children.Add(new Button { Content = property.Name.Replace("Command", string.Empty), Command = (System.Windows.Input.ICommand)property.GetValue(proxy) });
                     }
                 }
-                // The shell closes the window it is the content of; here a control of the window
-                // holds it.
-                Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<Microsoft.Practices.Prism.Events.IEventAggregator>()
-                    .GetEvent<Pritatro.CommonCPS.RadioManagement.Events.CloseRadioManagementRequestedEvent>()
-                    .Subscribe(o => window.Close(), Microsoft.Practices.Prism.Events.ThreadOption.PublisherThread, true, null);
             }
             radioManagementWindow.Show();
             radioManagementWindow.Activate();
@@ -153,8 +148,8 @@ namespace Pritatro.MackinawCPS
 
         /// <summary>
         /// A new codeplug of AllFeatures' and SpecialFeatures' features, the active and default
-        /// document. Its encrypted PIN and modem passwords hold no password, as 142's codeplug
-        /// creation clears them (their defaults are no value the layouts can pack).
+        /// document. Its encrypted PIN and modem passwords hold no password (their defaults in the
+        /// tree are no value the layouts can pack).
         /// </summary>
         internal static Document NewDocument()
         {
@@ -302,7 +297,7 @@ namespace Pritatro.MackinawCPS
             PackUnpackExecutor executor = new PackUnpackExecutor();
             executor.PrePackHandler();
             Dictionary<int, MemoryStream> images = new Dictionary<int, MemoryStream>();
-            foreach (Partition partition in executor.Pack(ModelNumber(), deviceFile == null, true).Partitions)
+            foreach (Partition partition in executor.Pack(ModelNumber(), false, true).Partitions)
             {
                 images.Add(Array.IndexOf(ImagePartitions, partition.PartitionType), new MemoryStream(partition.Image.ToArray()));
             }
