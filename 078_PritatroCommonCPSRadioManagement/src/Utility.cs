@@ -18,7 +18,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <summary>
         /// Gets the parameters for DataGrid EditModeEnding event.
         /// </summary>
-        internal static object[] GetParametersForDataGridEditModeEndingEvent(EditModeEndingEventArgs e)
+        public static object[] GetParametersForDataGridEditModeEndingEvent(EditModeEndingEventArgs e)
         {
             // Returns null when the cell data did not change, so the caller can skip the update.
             if (!e.Cell.IsDataChanged)
