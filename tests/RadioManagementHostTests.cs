@@ -33,7 +33,7 @@ namespace Tests
     /// </summary>
     public class RadioManagementHostTests
     {
-        private static CompositionContainer Hosted()
+        internal static CompositionContainer Hosted()
         {
             RadioManagementLocalServiceTests.UiThreadHere();
             CompositionContainer container = new RadioManagementCoreTests.CatalogBootstrapper().Compose();
