@@ -9,8 +9,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 {
     /// <summary>
     /// Where the client's screens hand the errors they catch: the error is logged and its message
-    /// (a CommonException's by its error code) returned for the screen to show, or shown at once
-    /// in a notification.
+    /// (a CommonException's by its error code, or its own where the code has no text) returned for
+    /// the screen to show, or shown at once in a notification.
     /// </summary>
     public static class ExceptionHandler
     {
@@ -18,7 +18,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         {
             CommonException commonException = exception as CommonException;
             string message = commonException != null
-                ? ResourceHelper.GetCommonErrorMessageByID(commonException.ErrorCode.ToString())
+                ? Resources.ResourceManager.GetString(commonException.ErrorCode.ToString(), Resources.Culture) ?? exception.Message
                 : exception.Message;
             if (writeLog)
             {
