@@ -44,7 +44,8 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase
                     this[culture.NativeName] = culture.Name;
                 }
             }
-            this.DefaultRMCLanguage = ConfigurationManager.AppSettings[LanguageKey];
+            ExeConfigurationFileMap upgradeConfig = new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(folder, UpgradeConfigFileName) };
+            this.DefaultRMCLanguage = ConfigurationManager.OpenMappedExeConfiguration(upgradeConfig, ConfigurationUserLevel.None).AppSettings.Settings[LanguageKey]?.Value;
         }
 
         public static AppLanguage GetInstance()
@@ -53,7 +54,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase
         }
 
         /// <summary>
-        /// The culture name the program's configuration chooses; null when it chooses none.
+        /// The culture name chosen last (kept in the upgrade configuration); null when none was.
         /// </summary>
         public string DefaultRMCLanguage { get; private set; }
 

@@ -29,12 +29,13 @@ namespace Pritatro.CommonCPS.ResourceRepository {
         
         /// <summary>
         ///   Overrides the current thread's CurrentUICulture property for all
-        ///   resource lookups using this strongly typed resource class.
+        ///   resource lookups using this strongly typed resource class; where none was set, the
+        ///   culture the program runs in.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Globalization.CultureInfo Culture {
             get {
-                return resourceCulture;
+                return resourceCulture ?? global::System.Globalization.CultureInfo.CurrentUICulture;
             }
             set {
                 resourceCulture = value;
