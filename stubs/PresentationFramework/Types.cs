@@ -236,7 +236,8 @@ namespace System.Windows.Data
     }
 
     // The view over a collection, which the Radio Management client's view cache view (147)
-    // derives from; the server's events reach the cache behind the active view through it.
+    // derives from; the server's events reach the cache behind the active view through it, and
+    // the search (073's FilterCommand) shows only the rows its filter keeps.
     public class CollectionView : ComponentModel.ICollectionView
     {
         public CollectionView(Collections.IEnumerable collection)
@@ -252,15 +253,17 @@ namespace System.Windows.Data
 
         public event ComponentModel.CurrentChangingEventHandler CurrentChanging;
 
-        public Collections.IEnumerator GetEnumerator() => this.SourceCollection.GetEnumerator();
+        public Collections.IEnumerator GetEnumerator() => this.Filter == null
+            ? this.SourceCollection.GetEnumerator()
+            : Linq.Enumerable.Where(Linq.Enumerable.Cast<object>(this.SourceCollection), item => this.Filter(item)).GetEnumerator();
 
         public bool Contains(object item) => throw new NotSupportedException();
 
         public Globalization.CultureInfo Culture { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
 
-        public Predicate<object> Filter { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
+        public Predicate<object> Filter { get; set; }
 
-        public bool CanFilter => false;
+        public bool CanFilter => true;
 
         public bool CanGroup => false;
 
