@@ -45,7 +45,7 @@ namespace Tests
             return container;
         }
 
-        private static RadiosViewModel OpenRadioList()
+        internal static RadiosViewModel OpenRadioList()
         {
             // Navigation makes the radio module the active one before it shows the list.
             RuntimeInfo.ActiveMainModule = ModuleNames.Radio;
