@@ -175,13 +175,14 @@ namespace Pritatro.MackinawCPS
         /// The editor's session: it runs interactively (the radio read/write and its access checks
         /// read this), in the program's version (a write to the radio checks it against the
         /// radio's codeplug version and records it there); Comms' status lines go to the status
-        /// line.
+        /// line; the editor answers the Radio Management client's requests.
         /// </summary>
         internal void Begin(Comms.DisplayUpdateStatus statusLine)
         {
             Properties["CommandLineCPS"] = false;
             AppInfoManager.AppVersion = typeof(App).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
             Comms.UpdateStatus += statusLine;
+            RegisterRadioManagementHandlers();
         }
 
         /// <summary>
