@@ -1,5 +1,14 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
+using ASK.Interface;
+using ASTRO.SpecialFeatures;
+using ASTRO.Utility.Flashport;
+using CommonASK;
 using CommonUtility;
+using FlashcodeDecoder = Pritatro.Common.CommonLib.FlashcodeDecoder;
+using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
@@ -7,6 +16,8 @@ using RMCBLL;
 using RMCBLL.Interfaces;
 using SeldeTro;
 using SpecialFeatures.Flashport.FlashRadio;
+using SpecialFeatures.RadioLanguagePack;
+using SpecialFeatures.Security;
 
 namespace Pritatro.MackinawCPS
 {
@@ -30,6 +41,33 @@ namespace Pritatro.MackinawCPS
             radioManagementHandlersRegistered = true;
             RMCExportInterface client = RMCExportInterface.GetInstance();
             client.AnalysisPackageEvtHandler += AnalysisPackage;
+            client.LanguagePackInfosEvtHandler += (s, e) => e.LanguagePacks = Directory.GetFiles(LanguagePackHelper.LanguagePackFolderPath, LanguagePackHelper.LanguagePackSearchPattern).Select(path => (Package)LanguagePackHelper.ParseLanguagePackage(path)).ToList();
+            client.ExportDeviceEvtHandler += (s, e) => File.WriteAllBytes(e.FilePathName, e.FileContent);
+            client.EditTemplateEvtHandler += (s, e) =>
+            {
+                string file = Path.GetTempFileName();
+                File.WriteAllBytes(file, e.FileContent);
+                Current.Dispatcher.Invoke(() => ((App)Current).Show(Read(file)));
+            };
+            client.AstroWritingCheckEvtHandler += AstroWritingCheck;
+            client.AstroASKRequirementEditingCheckEvtHandler += (s, e) => Check(RMCRadioAccessValidator.AstroASKRequirementEventHandler(e.Codeplug, e.TargetModelNumber, out string status), status);
+            client.ASTROIndividualIdEditingCheckEvtHandler += (s, e) => Check(RMCRadioAccessValidator.AstroIndividualIdEditingEventHandler(e.ASTRORadioSystem, e.CodeplugObject, out string status, e.TargetModelNumber), status);
+            client.AstroCheckIsConvOnlyEvtHandler += (s, e) => e.IsEnable = RMCRadioAccessValidator.AstrCheckIsConvOnlyEvtHandler(e.Flashcode, e.Modelnumber);
+            client.AstroCheckHoptionEnableEvtHandler += (s, e) => e.IsEnable = RMCRadioAccessValidator.AstroHoptionEnableEventHandler(e.Flashcode, e.Hoption, e.Modelnumber);
+            client.AstroDecodeFlashCodeEvtHandler += (s, e) => e.DecodeFlashCode = FlashcodeFormatter.FormatFlashcodeString(e.FlashCode, e.FlashCode.Length);
+            client.AstroEncodeFlashCodeEvtHandler += (s, e) => e.EncodeFlashCode = Encode(e.FlashCode);
+            client.AstroParseFlashCodeEvtHandler += (s, e) => e.FeatureTagNameList = ASTROSpecialFeatures.Instance.GetASTROOptionsCollection(e.ModelNumber, e.FlashCode).OptionsList.ToDictionary(option => option.OptionID.OptionInt, option => option.OptionTag);
+            client.PopulateRadioFeaturesFromCodeplugEvtHandler += (s, e) => e.featuresRequest = Features(e.AstroPurchasedFlashCode, e.ModelNumber);
+            client.PopulateRadioFeaturesFromFlashCodeEvtHandler += (s, e) => e.RadioFeaturesRequest = Features(e.FlashCode, e.ModelNumber);
+            client.AstroDecodeLangageIndexToLpIDEvtHandler += (s, e) => e.LanguagePackageID = LanguagePackHelper.GetAstroLanugagePackID(e.LanguageIndex);
+            client.AstroUpgradeWithLanugagePackIsSupportedCheckEvtHandler += (s, e) => e.IsSupported = LanguagePackHelper.IsRadioUpgradeHostGreaterThan_7_12(e.RadioFirmwareVersion, e.CVNFirmwareVersion);
+            client.AstroLanguagePackCompatibleCheckEvtHandler += (s, e) => e.IsCompatible = LanguagePackHelper.IsFirmwareLPCompatible(e.FirmwareVersion, e.LanguageIndex);
+            client.IsFreonEvtHandler += (s, e) => e.IsFreon = RMCBLLFactory.Get_FeatureOperations_SingleInstance().IsFreon(ProductFamily.ASTRO, e.ModelNumber);
+            client.AstroGetLoadedSysKeysEvtHandler += (s, e) => e.LoadedSysKeys = SystemKeyHelper.LoadedASKs();
+            client.GetLicensedFeatureNameHandler += (s, e) => e.LocalizedFeatureName = client.ParseFeatureCode(e.FeatureNameTag, null);
+            // No code in the tree knows the last firmware versions of the models out of their
+            // maintenance: none, as the callers take it when the host adds nothing.
+            client.AstroFinalFWSupportedVersionsEvtHandler += (s, e) => e.FinalFWVersions = new Dictionary<string, string>();
         }
 
         /// <summary>
@@ -51,6 +89,58 @@ namespace Pritatro.MackinawCPS
             {
                 firmware.IsCompatible = !UpgradeRadioValidator.IsCPSVersionLowerThanFirmwareUpgradeVersion(firmware.PackageVersion, AppInfoManager.AppVersion);
             }
+        }
+
+        /// <summary>
+        /// A write job's check of the radio's access (142's validator of Radio Management): the
+        /// system keys it attached and whether it changed the working codeplug go back to the job.
+        /// </summary>
+        private static void AstroWritingCheck(object sender, AstroWritingEventArgs e)
+        {
+            Collection<SystemKeyData> attachedASKs = e.AttachedASKs == null ? null : new Collection<SystemKeyData>(e.AttachedASKs.Cast<SystemKeyData>().ToList());
+            bool? isSpecialKeyAttached = e.IsSpecialKeyAttached;
+            bool valid = RMCRadioAccessValidator.AstroWritingEventHandler(e.Device, e.TransportPreference, out bool updated, out string status, e.IsBatch, e.IsWritingProtect, e.IsRestoreJob, ref attachedASKs, ref isSpecialKeyAttached);
+            e.AttachedASKs = attachedASKs == null ? null : new Collection<ISystemKeyData>(attachedASKs.Cast<ISystemKeyData>().ToList());
+            e.IsSpecialKeyAttached = isSpecialKeyAttached;
+            e.IsUpdated = updated;
+            Check(valid, status);
+        }
+
+        /// <summary>
+        /// A check the validator refused is refused to the client by its message.
+        /// </summary>
+        private static void Check(bool valid, string status)
+        {
+            if (!valid)
+            {
+                throw new CommonException(status);
+            }
+        }
+
+        /// <summary>
+        /// The bytes of a flash code (a 15-character one or an expanded one).
+        /// </summary>
+        private static byte[] Encode(string flashCode)
+        {
+            byte[] bytes = new byte[0];
+            if (flashCode.Length <= 15)
+            {
+                new FlashcodeDecoder().Decode(flashCode, ref bytes);
+            }
+            else
+            {
+                new FlashcodeDecoder().DecodeExpandedFlashcode(flashCode, ref bytes);
+            }
+            return bytes;
+        }
+
+        /// <summary>
+        /// The features that the flash code turns on for the model, each active.
+        /// </summary>
+        private static List<RadioFeatureRequest> Features(byte[] flashCode, string modelNumber)
+        {
+            return ASTROSpecialFeatures.Instance.GetASTROOptionsCollection(modelNumber, FlashcodeFormatter.FormatFlashcodeString(flashCode, flashCode.Length)).OptionsList
+                .Select(option => new RadioFeatureRequest(option.OptionID.OptionInt, FeatureStatus.ASTROActive)).ToList();
         }
     }
 }
