@@ -3,7 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using CommonUtility;
+using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.MackinawCPS;
 using Xunit;
@@ -16,6 +18,8 @@ namespace Tests
     /// </summary>
     public class EditorRadioManagementHostTests : IDisposable
     {
+        private const string PortableModel = "H91TGD9PW6AN";
+
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
         public EditorRadioManagementHostTests()
@@ -51,6 +55,40 @@ namespace Tests
             Assert.Equal("R12.00.01", firmware.PackageVersion);
             Assert.Equal(path, firmware.RMFile.Url);
             Assert.True(firmware.IsCompatible);
+        }
+
+        /// <summary>
+        /// The radio list: a radio's purchased flash code (its bytes, as the server keeps them) is
+        /// shown decoded, with the features it turns on (OTAP, ASK) as the radio's licences.
+        /// </summary>
+        [Fact]
+        public void FlashCodeIsDecodedForTheRadioList()
+        {
+            ASTRORadioSummary summary = new ASTRORadioSummary
+            {
+                ModelNumber = PortableModel,
+                SerialNumber = "481CSN0001",
+                AstroPurchasedFlashCode = new byte[] { 8, 0, 0, 0, 8, 0, 0, 0, 0, 0, 0, 0 }
+            };
+
+            ASTRORadio radio = (ASTRORadio)summary.ToUiModel(false);
+
+            Assert.Equal("800080-000000-6-000000-000000", radio.AstroPurchasedFlashCode);
+            Assert.Equal(new[] { "G996", "QA01648" }, radio.LicensedFeatureList.Select(license => license.FeatureName).OrderBy(name => name));
+        }
+
+        /// <summary>
+        /// Radio License > Register: a key is asked for a radio where the licence's target flash
+        /// code turns ASK (QA01648) on and its source flash code does not (073
+        /// SubmitLicenseAssignmentCommand asks the radio service, as the local service does).
+        /// </summary>
+        [Fact]
+        public void RadioLicenceAsksForItsAskWhereTheFlashCodeTurnsAskOn()
+        {
+            IASTRORadioService radios = (IASTRORadioService)ServiceContainer.Instance.RadioService;
+
+            Assert.True(radios.AstroCheckAskEnable("800080-000000-6", PortableModel));
+            Assert.False(radios.AstroCheckAskEnable("800000-000000-3", PortableModel));
         }
     }
 }
