@@ -96,7 +96,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     [Serializable]
     [System.Runtime.Serialization.KnownType(typeof(TELTERAHomeSet))]
-    public partial class Package
+    [System.Runtime.Serialization.KnownType(typeof(ASTROFirmware))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROLanguagePack))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROVoiceAnnouncement))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROCACertificates))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTRODVRSFiles))]
+    public partial class Package : IEntity
     {
         public Guid Uuid { get; set; } = Guid.NewGuid();
 

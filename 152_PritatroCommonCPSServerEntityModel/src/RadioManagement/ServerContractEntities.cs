@@ -331,6 +331,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(APXRadioFeatureFilter))]
+    [System.Runtime.Serialization.KnownType(typeof(MatrixRadioFeatureFilter))]
     public partial class RadioFeatureFilter
     {
     }

@@ -24,6 +24,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
     [Serializable]
     [System.Runtime.Serialization.KnownType(typeof(TELTERAHomeSetPackageSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROFirmwareSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROLanguagePackSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROVoiceAnnouncementSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROCACertificatesSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTRODVRSFilesSummary))]
     public class PackageSummary : SummaryBase
     {
         public Guid? FileUuid { get; set; }
