@@ -142,7 +142,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
         /// <summary>
         /// Returns false only for a null path; any other problem throws a CommonException or lets
-        /// the certificate or file-reading exception through.
+        /// the file-reading exception through.
         /// </summary>
         private bool ValidateCertificateFile(string file)
         {
@@ -152,13 +152,20 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             }
 
             //We use "using" so that certificate file is released.
-            X509Certificate2 cert = new X509Certificate2();
+            X509Certificate2 cert;
+            try
+            {
+                // The file is read by the constructor (a certificate made empty and imported into
+                // is refused where certificates are immutable, as under Mono); a file that is no
+                // certificate fails as an invalid format, before the text and size checks run.
+                cert = new X509Certificate2(file);
+            }
+            catch (System.Security.Cryptography.CryptographicException ex)
+            {
+                throw new CommonException(CommonErrorCode.CertificateInvalidFormat, " " + Resources.RMC_Certificate_Invalid_Format + " " + string.Format(CultureInfo.CurrentCulture, Resources.RMC_PM_File0, file), ex);
+            }
             using (cert)
             {
-                // Import throws if the file cannot be read as a certificate, before the text and
-                // size checks run.
-                cert.Import(file);
-
                 //Let's verify imported file has a certificate.
                 if (!File.ReadAllText(file).Contains("BEGIN CERTIFICATE") && !File.ReadAllText(file).Contains("END CERTIFICATE"))
                 {
