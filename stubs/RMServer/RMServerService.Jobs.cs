@@ -40,7 +40,7 @@ namespace RMServer
                 }
                 container.ItemsCount = jobs.Count;
                 container.FinishedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Completed);
-                container.FailedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Failed);
+                container.FailedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Failed) + this.batchJobs.Count(j => j.JobContainerUuid == container.Uuid && j.JobStatus == JobStatus.Failed);
                 yield return container;
             }
         }
@@ -91,7 +91,8 @@ namespace RMServer
             this.SignIn();
             lock (this.syncRoot)
             {
-                return this.jobs.Any(j => j.JobContainer.Uuid == jobContainerUuid && j.JobStatus == JobStatus.Failed);
+                return this.jobs.Any(j => j.JobContainer.Uuid == jobContainerUuid && j.JobStatus == JobStatus.Failed)
+                    || this.batchJobs.Any(j => j.JobContainerUuid == jobContainerUuid && j.JobStatus == JobStatus.Failed);
             }
         }
 

@@ -27,7 +27,6 @@ namespace RMServer
         }
 
         MigrationStatus IRMServer.AbortMigration() => throw NotKept();
-        BatchOperationJob IRMServer.AddBatchJob(BatchOperationJob job) => throw NotKept();
         List<BatchOperationJob> IRMServer.AddBatchJobs(List<BatchOperationJob> jobs) => throw NotKept();
         Configuration IRMServer.AddConfiguration(Configuration configration) => throw NotKept();
         RecordSummary IRMServer.AddDBRecord(DBNode dbNode) => throw NotKept();
@@ -51,7 +50,6 @@ namespace RMServer
         ConfigurationViewSummary IRMServer.CopyConfiguration(CopyConfigurationBatchJobParameter param) => throw NotKept();
         SendDeviceRequest IRMServer.CreateRadioActivationRequest_CLL(string hostID, string computerName, string AID, int count) => throw NotKept();
         Radio IRMServer.CreateTempRadioForCompare(Radio radio) => throw NotKept();
-        bool IRMServer.DeleteBatchPackage(Guid batchJobContainerUuid, EntitySummary packageUuid, ValidateEntitySet entitySetList) => throw NotKept();
         bool IRMServer.DeleteConfiguation(DeleteConfigurationBatchJobParameter parameter) => throw NotKept();
         bool IRMServer.DeleteConfiguationInJob(DeleteConfigurationBatchJobParameter parameter) => throw NotKept();
         bool IRMServer.DeleteDBRecordEx(DeleteRecordBatchJobParameter parameter) => throw NotKept();
@@ -63,7 +61,6 @@ namespace RMServer
         RadioSummary IRMServer.DiscardCodeplugChanges(DiscardCPChangesBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.EditConfigurationSmmary(Guid configUuid, IList<KeyValuePair<ConfigurationFieldType, object>> fieldValues, ValidateEntitySet set) => throw NotKept();
         QuerySummary IRMServer.EditDataMiningQuery(Guid queryID, IList<KeyValuePair<DatamingQuerySummaryFieldType, object>> fieldValues, ValidateEntitySet entitySet) => throw NotKept();
-        TemplateSummary IRMServer.EditTemplateFields(Guid templateUuid, IList<KeyValuePair<TemplateFieldType, object>> fieldValues, ValidateEntitySet entitySet) => throw NotKept();
         void IRMServer.EnableFeature(FeatureRequestObject referenceReq, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableFeature_CLL(FeatureResponseObject referenceReq, string hostID, byte[] capabilityResponse) => throw NotKept();
         void IRMServer.EnableJobStatistic() => throw NotKept();
@@ -122,13 +119,10 @@ namespace RMServer
         List<string> IRMServer.GetUserPermissions() => throw NotKept();
         int IRMServer.GetWaitCount(string templateID) => throw NotKept();
         Guid? IRMServer.GetWorkingConfigurationId(Guid radioId) => throw NotKept();
-        PackageSummary IRMServer.ImportBatchAstroFirmware(ImportPackageBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportBatchConfiguration(ImportConfigurationBatchJobParameter parameter) => throw NotKept();
-        PackageSummary IRMServer.ImportBatchPackage(ImportPackageBatchJobParameter para) => throw NotKept();
         RadioSummary IRMServer.ImportBatchRadio(ImportRadioBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportCFGFromTemplate(ImportCFGFromTemplateOpJobParameter parameter) => throw NotKept();
         Package IRMServer.ImportPackage(Package packageReq) => throw NotKept();
-        TemplateSummary IRMServer.ImportTemplate(Guid batchJobContainerUuid, Template temp) => throw NotKept();
         Template IRMServer.ImportTemplateAndUpdateLP(Template temp, string lpIDUpgradeTo, string currentFWVersion, bool? isPortable) => throw NotKept();
         bool IRMServer.IsFirmwareVersionModified(List<string> radioSerialNumbers) => throw NotKept();
         bool IRMServer.IsSessionOutOfTime(string templateID) => throw NotKept();
@@ -166,7 +160,6 @@ namespace RMServer
         Radio IRMServer.MigrateTemplateDataToRadio(MigrateTemplateDataToRadioParameter parameter) => throw NotKept();
         QuerySummary IRMServer.MoveDataminingQuery(Guid queryUuid, Guid? groupUuidTo, ValidateEntitySet entitySet) => throw NotKept();
         QuerySummary IRMServer.MoveQuerysBatchOp(MoveQuerysBatchJobParameter queryBatchJobParameter) => throw NotKept();
-        Package IRMServer.PackageExist(Package software) => throw NotKept();
         RMFile IRMServer.PrepareProvisioningTable(Guid radioUuid) => throw NotKept();
         RadioSummary IRMServer.RadioIdentityTransfer(Guid radioUuid, List<KeyValuePair<Guid, IList<KeyValuePair<int, object>>>> transferRadioIdentityRecords, ValidateEntitySet entitySet) => throw NotKept();
         CFSUpdateResult IRMServer.RecoverCMSCFeatures(Guid radioId, List<RadioFeatureRequest> features, string hostID, byte[] targetFlashCode, byte[] capacityResponse) => throw NotKept();
@@ -189,7 +182,6 @@ namespace RMServer
         RadioSummary IRMServer.UpdateCodeplugPassword(PasswordInfo pwdInfo, ValidateEntitySet set) => throw NotKept();
         Dictionary<RadioSummary, CommonErrorCode> IRMServer.UpdateLanguagePackOnRadios(List<Guid> radioUuids) => throw NotKept();
         void IRMServer.UpdateMigrationStatus(MigrationStatus status) => throw NotKept();
-        PackageSummary IRMServer.UpdatePackage(PackageSummary summary, PackageColumns column) => throw NotKept();
         QueryGroup IRMServer.UpdateQueryGroup(QueryGroup queryGroup) => throw NotKept();
         TemplateSummary IRMServer.UpgradeAPXTemplateLanguagePack(Guid batchJobContainerUuid, EntitySummary templateInfo, Guid LPGuid, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList) => throw NotKept();
         RadioSummary IRMServer.UpgradeRadio(UpgradeRadioBatchJobParameter parameter) => throw NotKept();

@@ -1,7 +1,7 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the passwords of the TELTERA
 // devices, kept in memory as clients add, change and delete them, and their home sets as clients add
-// them. Their other packages and the applications a radio has are not kept (see
-// RMServerService.NotKept.cs).
+// them (kept with the packages, see RMServerService.Packages.cs). Their other packages and the
+// applications a radio has are not kept (see RMServerService.NotKept.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -67,10 +67,8 @@ namespace RMServer
             }
         }
 
-        private readonly List<TELTERAHomeSet> telteraHomeSets = new List<TELTERAHomeSet>();
-
         /// <summary>
-        /// Keeps a home set under a new ID; other TELTERA packages are not kept.
+        /// Keeps a home set among the packages under a new ID; other TELTERA packages are not kept.
         /// </summary>
         public Package AddTELTERAPackage(Package package)
         {
@@ -83,7 +81,7 @@ namespace RMServer
             lock (this.syncRoot)
             {
                 homeSet.Uuid = Guid.NewGuid();
-                this.telteraHomeSets.Add(homeSet);
+                this.packages[homeSet.Uuid] = homeSet;
             }
             return homeSet;
         }
@@ -96,7 +94,7 @@ namespace RMServer
         {
             lock (this.syncRoot)
             {
-                return this.telteraHomeSets.Select(h => (PackageSummary)new TELTERAHomeSetPackageSummary
+                return this.packages.Values.OfType<TELTERAHomeSet>().Select(h => (PackageSummary)new TELTERAHomeSetPackageSummary
                 {
                     Uuid = h.Uuid,
                     PackageName = h.PackageName,

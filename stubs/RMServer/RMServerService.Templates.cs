@@ -1,5 +1,6 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the templates that clients
-// save, by UUID, and the radios they are applied to, whose working codeplug then names the template.
+// save or import, by UUID, with the name and comments the template grid edits, and the radios they
+// are applied to, whose working codeplug then names the template.
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -13,6 +14,7 @@ namespace RMServer
     public partial class RMServerService
     {
         private readonly Dictionary<Guid, Template> templates = new Dictionary<Guid, Template>();
+        private readonly Dictionary<Guid, string> templateComments = new Dictionary<Guid, string>();
 
         private TemplateSummary SummaryOf(Template template)
         {
@@ -21,6 +23,7 @@ namespace RMServer
             summary.Uuid = template.Uuid;
             summary.Timestamp = template.Timestamp;
             summary.Name = template.Name;
+            summary.Comment = this.templateComments.TryGetValue(template.Uuid, out string comment) ? comment : null;
             summary.ModelNumber = template.ModelNumber;
             summary.ProductFamily = template.ProductFamily;
             summary.CodeplugVersion = template.CodeplugVersion;
@@ -48,6 +51,47 @@ namespace RMServer
             }
             this.Raise(typeof(TemplateSummary).Name, ChangeAction.Insert, temp.Uuid);
             return this.GetTemplateSummary(temp.Uuid);
+        }
+
+        /// <summary>
+        /// An imported template is kept as a saved one.
+        /// </summary>
+        public TemplateSummary ImportTemplate(Guid batchJobContainerUuid, Template temp)
+        {
+            return this.SaveTemplate(temp, null);
+        }
+
+        /// <summary>
+        /// The name and comments that the template grid saves, with a new time stamp; a field it
+        /// keeps no value for is refused by name.
+        /// </summary>
+        public TemplateSummary EditTemplateFields(Guid templateUuid, IList<KeyValuePair<TemplateFieldType, object>> fieldValues, ValidateEntitySet entitySet)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                if (!this.templates.TryGetValue(templateUuid, out Template template))
+                {
+                    throw Fault(CommonErrorCode.ExpectedTemplateWithExistedTemplateUuid, "No template " + templateUuid + " is kept.");
+                }
+                foreach (KeyValuePair<TemplateFieldType, object> field in fieldValues)
+                {
+                    switch (field.Key)
+                    {
+                        case TemplateFieldType.Name:
+                            template.Name = (string)field.Value;
+                            break;
+                        case TemplateFieldType.Comments:
+                            this.templateComments[templateUuid] = (string)field.Value;
+                            break;
+                        default:
+                            throw NotKeptField(field.Key);
+                    }
+                }
+                template.Timestamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
+            }
+            this.Raise(typeof(TemplateSummary).Name, ChangeAction.Update, templateUuid);
+            return this.GetTemplateSummary(templateUuid);
         }
 
         public Template GetTemplate(Guid templateUuid, bool isDeep)
@@ -84,23 +128,6 @@ namespace RMServer
             {
                 return this.templates.Values.Skip(startIndex).Take(pageSize).Select(this.SummaryOf).ToList();
             }
-        }
-
-        /// <summary>
-        /// The stand-in keeps the TELTERA home sets alone of the packages (no language packs, DVRS
-        /// files, certificates).
-        /// </summary>
-        public List<PackageSummary> ListPackageSummary(int startIndex, int length, PackageType type, int? region, string modelFilter)
-        {
-            this.SignIn();
-            List<PackageSummary> kept = type == PackageType.TELTERAHomeSet ? this.TELTERAHomeSetSummaries() : new List<PackageSummary>();
-            return kept.Skip(startIndex).Take(length).ToList();
-        }
-
-        public int GetPackagesCount(PackageType packageType, int? pairGroupRegion)
-        {
-            this.SignIn();
-            return packageType == PackageType.TELTERAHomeSet ? this.TELTERAHomeSetSummaries().Count : 0;
         }
 
         public IList<Radio> GetRadioList(IList<Guid> radioIdList, bool isDeep)
