@@ -86,9 +86,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// Where a package's file is kept.
     /// </summary>
     [Serializable]
-    public partial class RMFile
+    public partial class RMFile : IEntity
     {
         public string Url { get; set; }
+
+        public byte[] Timestamp { get; set; }
     }
 
     /// <summary>
