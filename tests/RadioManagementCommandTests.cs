@@ -35,7 +35,7 @@ namespace Tests
     public class RadioManagementCommandTests
     {
         // Answers the dialogs a job asks for by name; every other member returns its default.
-        class TestInteraction : RealProxy
+        internal class TestInteraction : RealProxy
         {
             readonly Dictionary<string, Func<object[], object>> answers;
             public readonly List<string> Asked = new List<string>();

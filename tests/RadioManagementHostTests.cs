@@ -33,7 +33,7 @@ namespace Tests
     /// </summary>
     public class RadioManagementHostTests
     {
-        private static CompositionContainer Hosted()
+        internal static CompositionContainer Hosted()
         {
             RadioManagementLocalServiceTests.UiThreadHere();
             CompositionContainer container = new RadioManagementCoreTests.CatalogBootstrapper().Compose();
@@ -54,7 +54,7 @@ namespace Tests
             return list;
         }
 
-        private static int Rows(object viewModel)
+        internal static int Rows(object viewModel)
         {
             ICollectionView items = (ICollectionView)viewModel.GetType().GetProperty("Items").GetValue(viewModel);
             return items == null ? -1 : items.Cast<object>().Count();
