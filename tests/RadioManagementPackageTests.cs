@@ -64,8 +64,11 @@ namespace Tests
 
         // Firmware > Import takes the files of the folder chosen: a firmware file is kept and listed
         // with the firmware (not with the voice announcements), a file that is no firmware is a
-        // failed item of the batch; Delete removes the firmware chosen. The batches tell the list's
-        // grid (the active data context, which no view sets here), so the list is opened again.
+        // failed item of the batch; Delete removes the firmware chosen. The screen is made the
+        // active module, as navigation does, and its list opened after the import: the batches
+        // tell the list's grid (the active data context, which no view sets here), and Mono's
+        // client channel mixes up the replies of calls made at once (the list's load and the
+        // batch's).
         [Fact]
         public void FirmwareIsImportedListedUnderItsKindAndDeleted()
         {
@@ -83,8 +86,6 @@ namespace Tests
             });
             FirmwareList list = container.GetExportedValue<FirmwareList>();
             RuntimeInfo.ActiveMainModule = ModuleNames.Firmware;
-            list.OnNavigatedTo(new NavigationContext(new Uri("FirmwareMainView", UriKind.Relative)));
-
             Assert.True(CommandProxy.GetInstance().PrepareImportFirmwaresCommand.CanExecute());
             CommandProxy.GetInstance().PrepareImportFirmwaresCommand.Execute();
             Assert.Equal(JobContainerStatus.Failed, Finished().Status);
@@ -103,7 +104,8 @@ namespace Tests
 
         // Voice Announcements > Import takes the files chosen: a sound file is kept and listed with
         // the voice announcements (not with the firmware), a file that is none is a failed item;
-        // Delete removes the announcement chosen. The list is opened again, as for firmware.
+        // Delete removes the announcement chosen. The list is opened after the import, as for
+        // firmware.
         [Fact]
         public void AVoiceAnnouncementIsImportedListedUnderItsKindAndDeleted()
         {
@@ -116,8 +118,6 @@ namespace Tests
             });
             VoiceAnnouncementList list = container.GetExportedValue<VoiceAnnouncementList>();
             RuntimeInfo.ActiveMainModule = ModuleNames.VoiceAnnouncement;
-            list.OnNavigatedTo(new NavigationContext(new Uri("VoiceAnnouncementMainView", UriKind.Relative)));
-
             Assert.True(CommandProxy.GetInstance().PrepareImportVoiceAnnouncementsCommand.CanExecute());
             CommandProxy.GetInstance().PrepareImportVoiceAnnouncementsCommand.Execute();
             Assert.Equal(JobContainerStatus.Failed, Finished().Status);
@@ -222,7 +222,7 @@ namespace Tests
 
             container.GetExportedValue<Pritatro.CommonCPS.RadioManagement.RadioLicense.FeaturesViewModel>().PrepareRegisterRadioLicenseDialogCommand.Execute();
             RegisterRadioLicenseContext context = dialog.RegistRadioLicenseContext;
-            ASTROEIDDetail entitlement = new ASTROEIDDetail { EntitlementID = "EID-1", ActivationID = "AID-1", SourceModelNumber = "H98UCF9PW6AN", SourceFlashcode = "0000", TargetFlashcode = "0001" };
+            ASTROEIDDetail entitlement = new ASTROEIDDetail { EntitlementID = "EID-1", ActivationID = "AID-1", SourceModelNumber = "H98UCF9PW6AN", SourceFlashcode = "800000-000000-3", TargetFlashcode = "800080-000000-6" };
             context.EIDDetails.Add(entitlement);
             entitlement.IsSelected = true;
             LocalServiceProxy.GetInstance().LocalService.GetAvailableDevices(context.AvailableDevices, context.SelectedGroup.ID, new List<EIDDetail> { entitlement }, 0);
