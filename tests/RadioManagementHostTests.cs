@@ -54,7 +54,7 @@ namespace Tests
             return list;
         }
 
-        private static int Rows(object viewModel)
+        internal static int Rows(object viewModel)
         {
             ICollectionView items = (ICollectionView)viewModel.GetType().GetProperty("Items").GetValue(viewModel);
             return items == null ? -1 : items.Cast<object>().Count();

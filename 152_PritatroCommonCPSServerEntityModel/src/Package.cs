@@ -86,9 +86,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// Where a package's file is kept.
     /// </summary>
     [Serializable]
-    public partial class RMFile
+    public partial class RMFile : IEntity
     {
         public string Url { get; set; }
+
+        public byte[] Timestamp { get; set; }
     }
 
     /// <summary>
@@ -96,7 +98,12 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     [Serializable]
     [System.Runtime.Serialization.KnownType(typeof(TELTERAHomeSet))]
-    public partial class Package
+    [System.Runtime.Serialization.KnownType(typeof(ASTROFirmware))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROLanguagePack))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROVoiceAnnouncement))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROCACertificates))]
+    [System.Runtime.Serialization.KnownType(typeof(ASTRODVRSFiles))]
+    public partial class Package : IEntity
     {
         public Guid Uuid { get; set; } = Guid.NewGuid();
 
