@@ -271,7 +271,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public ValidateFieldType Type { get; set; }
 
-        public List<ValidatedField> ValidateEntityList { get; set; }
+        public List<ValidatedField> ValidateEntityList { get; set; } = new List<ValidatedField>();
     }
 
     public partial class IPProgramSystem
