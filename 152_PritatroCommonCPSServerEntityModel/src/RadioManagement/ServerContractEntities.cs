@@ -276,6 +276,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(ASTROPasswordInfo))]
+    [System.Runtime.Serialization.KnownType(typeof(PCRPasswordInfo))]
     public class PasswordInfo
     {
         /// <summary>
