@@ -57,6 +57,22 @@ namespace CommonUtility
                 if (apxCodeplug != null)
                 {
                     summary.CFS = apxCodeplug.CFS;
+                    APXRadioSummary apxSummary = summary as APXRadioSummary;
+                    if (apxSummary != null)
+                    {
+                        apxSummary.PeerIP = apxCodeplug.PeerIP;
+                        apxSummary.SubscriberIP = apxCodeplug.SubscriberIP;
+                        apxSummary.BluetoothDUNPeerIP = apxCodeplug.BluetoothDUNPeerIP;
+                        apxSummary.BluetoothDUNSubscriberIP = apxCodeplug.BluetoothDUNSubscriberIP;
+                    }
+                    ASTRORadioSummary astroSummary = summary as ASTRORadioSummary;
+                    if (astroSummary != null)
+                    {
+                        astroSummary.ForeignIP = (radio as APXRadio)?.ForeignIP;
+                        astroSummary.LocServerIPAddress = apxCodeplug.LocationServerIPAddress;
+                        astroSummary.PeerIP_Link2 = apxCodeplug.PeerIP_A41818;
+                        astroSummary.SubscriberIP_Link2 = apxCodeplug.SubscriberIP_A41819;
+                    }
                 }
             }
 
