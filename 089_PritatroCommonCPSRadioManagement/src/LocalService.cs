@@ -364,10 +364,22 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         #endregion
 
         #region Device detail (by id)
+        /// <summary>
+        /// The radio with its jobs: read at once, or loaded by their view cache in the background.
+        /// </summary>
         public RadioDetails GetRadioDetails(Guid id, bool loadJobsSynchronously = true)
         {
             Radio radio = ServerAccessor.GetInstance().GetRadio(id, true);
-            return radio == null ? null : new RadioDetails(radio);
+            if (radio == null)
+            {
+                return null;
+            }
+            List<HistoricalJob> jobs = new List<HistoricalJob>();
+            if (loadJobsSynchronously)
+            {
+                LocalServiceUtility.ProcessGroup(new HistoricalJobsProvider(id), jobs);
+            }
+            return new RadioDetails(radio) { HistoricalJobs = loadJobsSynchronously ? new ObservableCollection<HistoricalJob>(jobs) : new HistoricalJobViewCache(id) };
         }
 
         public RadioDetails GetRadioDetailsBySerialNumber(string serialNumber)
