@@ -1,10 +1,13 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the job containers that
-// clients add, with the read and write jobs scheduled in them, listed in the order they came.
+// clients add, with the read and write jobs scheduled in them, listed in the order they came; a
+// radio's jobs, cancelled or completed from the radio list.
 using System;
 using System.Collections.Generic;
+using System.Data.Linq;
 using System.Linq;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.RMServerContract;
 
 namespace RMServer
 {
@@ -103,5 +106,42 @@ namespace RMServer
                 return this.jobs.FirstOrDefault(j => j.Uuid == jobUuid);
             }
         }
+
+        private IEnumerable<ReadWriteJob> JobsOf(Guid deviceID)
+        {
+            return this.jobs.Where(j => j.Radio.Uuid == deviceID);
+        }
+
+        List<ReadWriteJob> IRMServer.ListJobsByDeviceUuid(Guid deviceID, int startIndex, int count) => this.Kept(() => Page(this.JobsOf(deviceID), startIndex, count));
+
+        int IRMServer.GetDeviceRWJobsCount(Guid deviceUuid) => this.Kept(() => this.JobsOf(deviceUuid).Count());
+
+        /// <summary>
+        /// The radio's scheduled jobs end with the status given, and its summary shows no job.
+        /// </summary>
+        private RadioSummary EndJobs(Guid radioUuid, JobStatus status)
+        {
+            this.SignIn();
+            RadioSummary radio;
+            List<ReadWriteJob> ended;
+            lock (this.syncRoot)
+            {
+                radio = this.SummaryOf(radioUuid);
+                ended = this.JobsOf(radioUuid).Where(j => j.JobStatus == JobStatus.Scheduled).ToList();
+                ended.ForEach(j => j.JobStatus = status);
+                radio.JobType = null;
+                radio.JobStatus = null;
+            }
+            this.Raise(typeof(ReadWriteJob).Name, ChangeAction.Update, ended.Select(j => j.Uuid).ToArray());
+            this.Raise(typeof(RadioSummary).Name, ChangeAction.Update, radioUuid);
+            return radio;
+        }
+
+        /// <summary>
+        /// The job's summary names the radio whose jobs are cancelled.
+        /// </summary>
+        RadioSummary IRMServer.CancelJob(CancelJobBatchJobParameter para) => this.EndJobs(para.Job.Uuid, JobStatus.Cancelled);
+
+        RadioSummary IRMServer.CompleteJob(CompleteJobBatchJobParameter para) => this.EndJobs(para.Job.Uuid, JobStatus.Completed);
     }
 }

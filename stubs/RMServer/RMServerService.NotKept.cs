@@ -42,10 +42,8 @@ namespace RMServer
         MigrationEstimatedData IRMServer.CalculateMigrationTimeAndSize() => throw NotKept();
         void IRMServer.CancelBatchJobContainerByUser(Guid batchJobContainerUuid) => throw NotKept();
         void IRMServer.CancelFeatureRequest(FeatureRequestObject referenceRequest) => throw NotKept();
-        RadioSummary IRMServer.CancelJob(CancelJobBatchJobParameter para) => throw NotKept();
         CFSUpdateResult IRMServer.CfsUpgradeRadio(CfsUpgradeRadioBatchJobParameter cfsUpgradeRadioBatchJobParameter) => throw NotKept();
         void IRMServer.ClearLegacyData() => throw NotKept();
-        RadioSummary IRMServer.CompleteJob(CompleteJobBatchJobParameter para) => throw NotKept();
         ConvertRadioFromCModeToTModeResult IRMServer.ConvertRadioFromCModeToTMode(ConvertRadioFromCModeToTModeOpJobParameter parameter) => throw NotKept();
         RadioConvertionResult IRMServer.ConvertRadioFromTModeToCMode(RadioConvertionOpJobParameter parameter) => throw NotKept();
         ConfigurationViewSummary IRMServer.CopyConfiguration(CopyConfigurationBatchJobParameter param) => throw NotKept();
@@ -60,7 +58,6 @@ namespace RMServer
         void IRMServer.DeleteJobContainer(DeleteJobContainerBatchJobParameter batchJobParameter) => throw NotKept();
         void IRMServer.DeleteQueryGroup(QueryGroup queryGroup, bool flag) => throw NotKept();
         RadioSummary IRMServer.DiscardCodeplugAndRadioFeatureChanges(DiscardCPRFChangesBatchJobParameter para) => throw NotKept();
-        RadioSummary IRMServer.DiscardCodeplugChanges(DiscardCPChangesBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.EditConfigurationSmmary(Guid configUuid, IList<KeyValuePair<ConfigurationFieldType, object>> fieldValues, ValidateEntitySet set) => throw NotKept();
         QuerySummary IRMServer.EditDataMiningQuery(Guid queryID, IList<KeyValuePair<DatamingQuerySummaryFieldType, object>> fieldValues, ValidateEntitySet entitySet) => throw NotKept();
         TemplateSummary IRMServer.EditTemplateFields(Guid templateUuid, IList<KeyValuePair<TemplateFieldType, object>> fieldValues, ValidateEntitySet entitySet) => throw NotKept();
@@ -89,7 +86,6 @@ namespace RMServer
         DBNode IRMServer.GetDBRecords(List<Guid> uuidList, bool recursive) => throw NotKept();
         List<KeyValuePair<Guid, byte[]>> IRMServer.GetDBRecordsTimeStamp(List<Guid> TopRecords_Uuids) => throw NotKept();
         DatabaseSizeSummary IRMServer.GetDatabaseSizeSummary() => throw NotKept();
-        int IRMServer.GetDeviceRWJobsCount(Guid deviceUuid) => throw NotKept();
         List<JobStatistic> IRMServer.GetJobStatistics(List<Guid> jobUuid) => throw NotKept();
         JobSummaryViewEntity IRMServer.GetJobSummary(Guid jobUuid) => throw NotKept();
         JobContainerSummary IRMServer.GetLastJbcSummary(bool? isRwJob) => throw NotKept();
@@ -125,7 +121,6 @@ namespace RMServer
         PackageSummary IRMServer.ImportBatchAstroFirmware(ImportPackageBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportBatchConfiguration(ImportConfigurationBatchJobParameter parameter) => throw NotKept();
         PackageSummary IRMServer.ImportBatchPackage(ImportPackageBatchJobParameter para) => throw NotKept();
-        RadioSummary IRMServer.ImportBatchRadio(ImportRadioBatchJobParameter para) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportCFGFromTemplate(ImportCFGFromTemplateOpJobParameter parameter) => throw NotKept();
         Package IRMServer.ImportPackage(Package packageReq) => throw NotKept();
         TemplateSummary IRMServer.ImportTemplate(Guid batchJobContainerUuid, Template temp) => throw NotKept();
@@ -149,7 +144,6 @@ namespace RMServer
         List<RecordSummary> IRMServer.ListDBRecordSummaryByParentAndChildType(List<Guid> parent, string navigationFieldName, int startIndex, int pageSize) => throw NotKept();
         List<string> IRMServer.ListFeatureMatchedRadios(Guid? groupUUID, RadioFeatureFilter filter, string text, List<string> selectedSerialNumbers) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListIPProgramSystems(int startIndex, int length) => throw NotKept();
-        List<ReadWriteJob> IRMServer.ListJobsByDeviceUuid(Guid deviceID, int startIndex, int count) => throw NotKept();
         List<string> IRMServer.ListLanguagePackNames(LanguagePackFamily? languagePackFamily) => throw NotKept();
         IList<ConfigurationViewSummary> IRMServer.ListMatchedConfigurations(ProductFamily? fm, FilterParameter_OfListCompatibleConfiguration filterParameter, int startIndex, int pageSize) => throw NotKept();
         IList<TemplateSummary> IRMServer.ListMatchedTemplate(List<Guid> radioUUIDList, int startIndex, int count) => throw NotKept();
@@ -173,7 +167,6 @@ namespace RMServer
         CFSUpdateResult IRMServer.RecoverRadioFeatures(Guid radioId, List<RadioFeatureRequest> features, byte[] targetFlashCode, byte[] capacityResponse) => throw NotKept();
         void IRMServer.RefreshSessionTimer(string templateID) => throw NotKept();
         CFSUpdateResult IRMServer.RegisterLicenseToCMSC(Guid radioUuid, List<RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid) => throw NotKept();
-        RadioSummary IRMServer.Reset(Guid radioUuid, int? RadioID, int? CAI, string password, LinkType? linkType, ValidateEntitySet validateEntitySet) => throw NotKept();
         CFSUpdateResult IRMServer.RestoreLicenseToCMSC(Guid radioUuid, List<RadioFeature> featureList, bool isSubmit, byte[] response, Guid batchJobContainerUuid) => throw NotKept();
         SaveResultForPerConfiguration IRMServer.SaveForPerConfiguration(SaveDataForPerConfiguration saveData) => throw NotKept();
         void IRMServer.SaveMigrationTemplateSelctions(List<Guid> abandonedTemplateUuidList) => throw NotKept();
@@ -186,7 +179,6 @@ namespace RMServer
         void IRMServer.TransferArchiveFileById(Guid achiveUuid) => throw NotKept();
         void IRMServer.TurnOffMigration(string rmVersion) => throw NotKept();
         void IRMServer.UpdateAppLicenseComments(string comments) => throw NotKept();
-        RadioSummary IRMServer.UpdateCodeplugPassword(PasswordInfo pwdInfo, ValidateEntitySet set) => throw NotKept();
         Dictionary<RadioSummary, CommonErrorCode> IRMServer.UpdateLanguagePackOnRadios(List<Guid> radioUuids) => throw NotKept();
         void IRMServer.UpdateMigrationStatus(MigrationStatus status) => throw NotKept();
         PackageSummary IRMServer.UpdatePackage(PackageSummary summary, PackageColumns column) => throw NotKept();

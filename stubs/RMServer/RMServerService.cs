@@ -190,9 +190,6 @@ namespace RMServer
             // An APX radio is listed with the summary of its family.
             RadioSummary summary = newRadio is APXRadio ? new ASTRORadioSummary() : new RadioSummary();
             summary.Uuid = Guid.NewGuid();
-            summary.SerialNumber = newRadio.SerialNumber;
-            summary.ModelNumber = newRadio.ModelNumber;
-            summary.ProductFamily = newRadio.ProductFamily;
             // The radios it keeps are digital radios, which every client but an IP site's lists.
             summary.WorkMode = WorkMode.Digital;
             if (newRadio is APXRadio)
@@ -210,6 +207,7 @@ namespace RMServer
                 newRadio.Uuid = summary.Uuid;
                 // A radio added by hand has not been read yet.
                 newRadio.RadioStatus = newRadio.RadioStatus ?? RadioStatus.None;
+                Summarize(summary, newRadio);
                 this.radioEntities[summary.Uuid] = newRadio;
             }
             this.Raise(typeof(RadioSummary).Name, ChangeAction.Insert, summary.Uuid);
