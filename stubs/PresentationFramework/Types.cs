@@ -55,6 +55,13 @@ namespace System.Windows
         {
             throw new NotSupportedException("WPF does not run under Mono");
         }
+
+        // The Radio Management client's dialogs (084's PopoupViewModelBase) close the window they
+        // were shown in, which under Mono is none.
+        public void Close()
+        {
+            throw new NotSupportedException("WPF does not run under Mono");
+        }
     }
 }
 
