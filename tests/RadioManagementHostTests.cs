@@ -33,7 +33,7 @@ namespace Tests
     /// </summary>
     public class RadioManagementHostTests
     {
-        private static CompositionContainer Hosted()
+        internal static CompositionContainer Hosted()
         {
             RadioManagementLocalServiceTests.UiThreadHere();
             CompositionContainer container = new RadioManagementCoreTests.CatalogBootstrapper().Compose();
@@ -45,7 +45,7 @@ namespace Tests
             return container;
         }
 
-        private static RadiosViewModel OpenRadioList()
+        internal static RadiosViewModel OpenRadioList()
         {
             // Navigation makes the radio module the active one before it shows the list.
             RuntimeInfo.ActiveMainModule = ModuleNames.Radio;
