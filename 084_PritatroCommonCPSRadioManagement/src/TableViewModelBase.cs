@@ -5,6 +5,7 @@ using System.Windows.Input;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
+using Pritatro.CommonCPS.RadioManagement.Global;
 
 namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 {
@@ -43,6 +44,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
                 {
                     items = value;
                     RaisePropertyChanged(() => Items);
+                }
+                // The rows shown are the active list: the search filters them, the print takes
+                // them and the server's changes reach their cache (ViewCacheNotifier).
+                if (value != null)
+                {
+                    RuntimeInfo.ActiveDataContext = value;
                 }
             }
         }

@@ -1558,11 +1558,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
                         // Group() is passed as the first constructor argument.
                         Groups = new ConcurrentObserverCollection<Group>(new Group(), ServiceContainer.Instance.GroupService.GetGroupsTree());
                         break;
-                    case "Items":
-                        // The shown rows are the active list: the search box filters them, and
-                        // the server's radio changes reach their cache.
-                        RuntimeInfo.ActiveDataContext = Items;
-                        break;
                
                 }
 
