@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_PM_ImportFirmware = "Import Firmware";
         public const string RMC_PM_ImportResult = "Import Result";
         public const string RMC_PM_ImportTTSFiles = "Import TTS Files";
-        public const string RMC_PM_UpgradeFileFilter = "Firmware Packages (*.zip)|*.zip";
+        public const string RMC_PM_UpgradeFileFilter = "Firmware Packages (*.cvn;*.bbf)|*.cvn;*.bbf";
         public const string RMC_Remove_NonShareableSetConfirmation = "The set is not shareable and will be removed. Do you want to continue?";
         public const string RMC_Title_AddSets = "Add Sets";
         public const string RMC_Title_AssignSets = "Assign Sets";

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Pritatro.Common.LogUtility;
 
 namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
@@ -32,12 +33,12 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Utility
         }
 
         /// <summary>
-        /// Adds the paths of the firmware packages (*.zip) in the folder and its subfolders to
-        /// <paramref name="fileNames"/>.
+        /// Adds the paths of the firmware packages (*.cvn, *.bbf) in the folder and its subfolders
+        /// to <paramref name="fileNames"/>.
         /// </summary>
         public static void SearchFolderForFWFiles(DirectoryInfo folder, List<string> fileNames)
         {
-            foreach (FileInfo file in folder.GetFiles("*.zip", SearchOption.AllDirectories))
+            foreach (FileInfo file in folder.GetFiles("*.cvn", SearchOption.AllDirectories).Concat(folder.GetFiles("*.bbf", SearchOption.AllDirectories)))
             {
                 fileNames.Add(file.FullName);
             }
