@@ -135,10 +135,15 @@ namespace Pritatro.MackinawCPS
         }
 
         /// <summary>
-        /// The features that the flash code turns on for the model, each active.
+        /// The features that the flash code turns on for the model, each active; none without a
+        /// flash code (a template saved with none).
         /// </summary>
         private static List<RadioFeatureRequest> Features(byte[] flashCode, string modelNumber)
         {
+            if (flashCode == null)
+            {
+                return new List<RadioFeatureRequest>();
+            }
             return ASTROSpecialFeatures.Instance.GetASTROOptionsCollection(modelNumber, FlashcodeFormatter.FormatFlashcodeString(flashCode, flashCode.Length)).OptionsList
                 .Select(option => new RadioFeatureRequest(option.OptionID.OptionInt, FeatureStatus.ASTROActive)).ToList();
         }
