@@ -23,6 +23,7 @@ using Xunit;
 using FirmwareList = Pritatro.CommonCPS.RadioManagement.Firmware.MainViewModel;
 using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 using VoiceAnnouncementList = Pritatro.CommonCPS.RadioManagement.VoiceAnnouncement.MainViewModel;
+using CertificateList = Pritatro.CommonCPS.RadioManagement.CACertificates.MainViewModel;
 
 namespace Tests
 {
@@ -134,11 +135,12 @@ namespace Tests
             Assert.Equal(0, ServerAccessor.GetInstance().GetPackagesCount(PackageType.VOICE_ANNOUNCEMENT, null));
         }
 
-        // CA certificates > Import checks each file before the analysis: a PEM certificate passes
-        // under Mono (where a certificate is made from its file, not imported into), and a file
-        // that is no certificate is refused as an invalid format, a failed item of the batch.
+        // CA certificates > Import takes the files chosen: a PEM certificate passes the check under
+        // Mono (where a certificate is made from its file, not imported into) and is kept and
+        // listed with the CA certificates; a file that is no certificate is refused as an invalid
+        // format, a failed item of the batch.
         [Fact]
-        public void TheCertificateImportPassesACertificateAndRefusesAnotherFile()
+        public void ACertificateIsImportedAndAnotherFileRefused()
         {
             const string certificate = "-----BEGIN CERTIFICATE-----\n" +
                 "MIIBdzCCAR2gAwIBAgIUUjIYd63v4ZkW97KsVQ09MU4OKN4wCgYIKoZIzj0EAwIw\n" +
@@ -150,11 +152,19 @@ namespace Tests
                 "MAMBAf8wCgYIKoZIzj0EAwIDSAAwRQIhAKr2nAfKjIk520n7BcryVo4HX3zumfzV\n" +
                 "5xZL2rG+HSGdAiBcq1uvBi+XgwmjeOBmDGt+sIxR+NdPJZa8B3BZ1t3yMQ==\n" +
                 "-----END CERTIFICATE-----\n";
-            ImportCACertificatesPackageBatchOp import = new ImportCACertificatesPackageBatchOp(new List<string>());
+            CompositionContainer container = RadioManagementHostTests.Hosted();
+            string[] files = { File("ca.pem", Encoding.ASCII.GetBytes(certificate)), File("ca.txt", Encoding.ASCII.GetBytes("no certificate")) };
+            RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>> { { "ShowOpenFileDialogForImportCACertificateFiles", a => files } });
+            CertificateList list = container.GetExportedValue<CertificateList>();
+            RuntimeInfo.ActiveMainModule = ModuleNames.CACertificates;
+            Assert.True(CommandProxy.GetInstance().PrepareImportCACertificatesCommand.CanExecute());
+            CommandProxy.GetInstance().PrepareImportCACertificatesCommand.Execute();
+            IBatchOp import = Finished();
 
-            Assert.True(import.ValidateCertificates(File("ca.pem", Encoding.ASCII.GetBytes(certificate))));
-            CommonException refused = Assert.Throws<CommonException>(() => import.ValidateCertificates(File("ca.txt", Encoding.ASCII.GetBytes("no certificate"))));
-            Assert.Equal(CommonErrorCode.CertificateInvalidFormat, refused.ErrorCode);
+            Assert.Equal(JobContainerStatus.Failed, import.Status);
+            list.OnNavigatedTo(new NavigationContext(new Uri("CACertificatesMainView", UriKind.Relative)));
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => RadioManagementHostTests.Rows(list) == 1));
+            Assert.Equal("ca.pem", list.Items.Cast<CACertificates>().Single().Name);
         }
 
         // The home set list's New opens its dialog, whose name the user types; the home set made on

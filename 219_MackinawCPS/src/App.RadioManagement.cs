@@ -72,8 +72,10 @@ namespace Pritatro.MackinawCPS
 
         /// <summary>
         /// The package of an imported file, through RMCBLL's analysis (028, 029's processors). The
-        /// request names no package type: a voice announcement is told by its extension, any other
-        /// file is read as firmware, whose packages say whether this program can take them.
+        /// request names no package type: a voice announcement is told by its extension, a DVRS
+        /// file and a CA certificate by the text their imports check them for (no processor reads
+        /// either: the package is the file), any other file is read as firmware, whose packages say
+        /// whether this program can take them.
         /// </summary>
         private static void AnalysisPackage(object sender, AnalysisPackageEventArgs e)
         {
@@ -82,6 +84,14 @@ namespace Pritatro.MackinawCPS
             if (LPVAUtitity.IsSupportedVAExtension(e.filePath))
             {
                 e.PackageInfo = operations.AnalysisPackageInfo(file, PACType.APX, PackageType.VA);
+                return;
+            }
+            string text = File.ReadAllText(e.filePath);
+            if (text.StartsWith("DCD") || text.Contains("BEGIN CERTIFICATE"))
+            {
+                e.PackageInfo = text.StartsWith("DCD") ? (Package)new ASTRODVRSFiles() : new ASTROCACertificates();
+                e.PackageInfo.PackageName = file.pkgFile.Name;
+                e.PackageInfo.RMFile = new RMFile { Url = e.filePath };
                 return;
             }
             e.AstroFWPackageInfos = operations.AnalysisListPackageInfo(file, PACType.APX, PackageType.Firmware);
