@@ -3,7 +3,7 @@
 // members they set and call, built on the plain WPF DataGrid. Each field of the first field layout
 // becomes a column; a cell shows a CellValuePresenter that holds the record and the field's value
 // (the record's property named by the field's BindingPath or Name) and is drawn by the field's
-// CellValuePresenterStyle.
+// CellValuePresenterStyle; a cell drawn by none is edited in a text editor (XamTextEditor).
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -14,6 +14,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Markup;
 using Infragistics.Windows.Controls;
+using Infragistics.Windows.Editors;
 
 [assembly: XmlnsDefinition("http://infragistics.com/DataPresenter", "Infragistics.Windows.DataPresenter")]
 
@@ -125,6 +126,18 @@ namespace Infragistics.Windows.DataPresenter
                     CellTemplate = new DataTemplate { VisualTree = cell },
                     IsReadOnly = (field.AllowEdit ?? field.Settings.AllowEdit ?? FieldSettings.AllowEdit) == false
                 };
+                // A cell that no style, template or image draws is edited in a text editor over
+                // the item's property: the editor holds the text typed until the edit ends, when
+                // EditModeEnding hands it on.
+                if (cellStyle == null && !(field is TemplateField) && !(field is ImageField))
+                {
+                    FrameworkElementFactory text = new FrameworkElementFactory(typeof(TextBox));
+                    text.SetBinding(TextBox.TextProperty, new Binding("Value") { RelativeSource = RelativeSource.TemplatedParent, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+                    FrameworkElementFactory editor = new FrameworkElementFactory(typeof(XamTextEditor));
+                    editor.SetValue(Control.TemplateProperty, new ControlTemplate(typeof(XamTextEditor)) { VisualTree = text });
+                    editor.SetBinding(ValueEditor.ValueProperty, new Binding(field.BindingPath ?? field.Name) { Mode = BindingMode.OneWay });
+                    column.CellEditingTemplate = new DataTemplate { VisualTree = editor };
+                }
                 BindingOperations.SetBinding(column, DataGridColumn.VisibilityProperty, new Binding("Visibility") { Source = field });
                 if (!double.IsNaN(field.Width))
                 {

@@ -1,14 +1,17 @@
 // Part of the Infragistics WPF v12.1 stand-in (see DataPresenter.cs): the data presenter's editing,
 // record and command events, raised from the plain WPF DataGrid's own: a cell edit that ends raises
-// EditModeEnding (AcceptChanges false puts the old value back) and then EditModeEnded; a row that
-// is made raises InitializeRecord; a change of the selected row raises RecordActivating (Cancel
-// keeps the row before); a copy raises ExecutingCommand (Cancel stops the grid's own copy).
+// EditModeEnding with the cell's editor, the cell marked changed when the value typed differs from
+// its own; the cell then takes that value (AcceptChanges false puts the old one back) and
+// EditModeEnded follows; a row that is made raises InitializeRecord; a change of the selected row
+// raises RecordActivating (Cancel keeps the row before); a copy raises ExecutingCommand (Cancel
+// stops the grid's own copy).
 using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Infragistics.Windows.DataPresenter.Events;
+using Infragistics.Windows.Editors;
 using Infragistics.Windows.Selection;
 
 namespace Infragistics.Windows.DataPresenter
@@ -67,7 +70,12 @@ namespace Infragistics.Windows.DataPresenter
             DataRecord record = Records.FromDataItem(e.Row.Item);
             int column = Columns.IndexOf(e.Column);
             Cell cell = record == null || column < 0 || column >= record.Cells.Count ? null : record.Cells[column];
-            EditModeEndingEventArgs ending = new EditModeEndingEventArgs(cell, null, e.EditAction == DataGridEditAction.Commit);
+            ValueEditor editor = Utilities.GetDescendantFromType<ValueEditor>(e.EditingElement, true, null);
+            if (cell != null && editor != null)
+            {
+                editor.Value = cell.EndEdit(editor.Value, e.EditAction == DataGridEditAction.Commit);
+            }
+            EditModeEndingEventArgs ending = new EditModeEndingEventArgs(cell, editor, e.EditAction == DataGridEditAction.Commit);
             OnEditModeEnding(ending);
             if (ending.Cancel)
             {
@@ -78,6 +86,10 @@ namespace Infragistics.Windows.DataPresenter
             {
                 e.Cancel = true;
                 Dispatcher.BeginInvoke(new Action(() => CancelEdit(DataGridEditingUnit.Cell)));
+            }
+            else if (cell != null && cell.IsDataChanged)
+            {
+                cell.Value = editor.Value;
             }
             Dispatcher.BeginInvoke(new Action(() => OnEditModeEnded(new EditModeEndedEventArgs(cell, ending.AcceptChanges))));
         }

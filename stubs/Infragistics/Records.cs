@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Controls;
 using Infragistics.Windows.Controls;
@@ -178,6 +179,20 @@ namespace Infragistics.Windows.DataPresenter
                     presenter.ActiveCell = this;
                 }
             }
+        }
+
+        /// <summary>
+        /// The value typed in the cell's editor as the item's property takes it (text that is no
+        /// value of the property's type leaves the cell's own); a committed edit marks the cell
+        /// changed when that value differs from the cell's.
+        /// </summary>
+        internal object EndEdit(object typed, bool commit)
+        {
+            PropertyInfo property = GetProperty();
+            TypeConverter converter = property == null || !(typed is string) ? null : TypeDescriptor.GetConverter(property.PropertyType);
+            object value = converter == null || !converter.CanConvertFrom(typeof(string)) ? typed : converter.IsValid(typed) ? converter.ConvertFrom(typed) : Value;
+            IsDataChanged = commit && !Equals(value, Value);
+            return value;
         }
 
         private PropertyInfo GetProperty()
