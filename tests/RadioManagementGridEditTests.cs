@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.Linq;
+using System.Reflection;
 using Infragistics.Windows.DataPresenter;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.ASTRODataProfile;
@@ -56,10 +57,15 @@ namespace Tests
             return new DataRecordCollection(null, list.Items, new FieldCollection { new Field { Name = "SubscriberIP" } });
         }
 
-        // An IP typed into a row's cell: the grid's EditModeEnding runs the joined command with what
-        // Controls.Utility.GetParametersForDataGridEditModeEndingEvent makes of it, { the cell's
-        // record's data item, the field's name, the editor's value }. Under Mono no editor (a WPF
-        // control) can be made, so that parameter is built here from the stand-in's cell.
+        // An IP typed into a row's cell and the edit committed. The stand-in's grid ends the edit in
+        // its CellEditEnding (a WPF DataGrid's, which does not run under Mono): it hands the value
+        // its cell's editor holds to the cell (Cell.EndEdit, which loads under Mono and is driven
+        // here), which marks itself changed when the value differs, then raises EditModeEnding with
+        // that editor; 084's DataGridEditModeEnding runs the joined command with what
+        // Controls.Utility.GetParametersForDataGridEditModeEndingEvent makes of it: { the cell's
+        // record's data item, the field's name, the editor's value }, none when the cell is not
+        // marked changed. The editor (a WPF control) cannot be made under Mono, so that parameter
+        // is built here as the helper builds it.
         [Fact]
         public void AnIPTypedIntoTheDataProfileGridIsSavedOnTheServer()
         {
@@ -67,7 +73,8 @@ namespace Tests
             RadioDataProfilesViewModel list = OpenDataProfiles(serial);
             Cell cell = Records(list)[0].Cells["SubscriberIP"];
 
-            list.SaveItemCommand.Execute(new object[] { cell.Record.DataItem, cell.Field.Name, "10.0.0.9" });
+            object typed = typeof(Cell).GetMethod("EndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new object[] { "10.0.0.9", true });
+            list.SaveItemCommand.Execute(cell.IsDataChanged ? new object[] { cell.Record.DataItem, cell.Field.Name, typed } : null);
 
             Assert.Equal("10.0.0.9", StoredSubscriberIP(serial));
         }
