@@ -65,10 +65,22 @@ namespace Tests
         }
 
         // Runs the UI thread's dispatcher until the condition holds or twenty seconds pass (a view
-        // cache takes its changes every half second, after three seconds).
+        // cache takes its changes every half second, after three seconds). A condition that reads
+        // a list while its cache's loader adds to it is asked again.
         internal static bool PumpUntil(Func<bool> done)
         {
-            for (int i = 0; i < 400 && !done(); i++)
+            Func<bool> holds = () =>
+            {
+                try
+                {
+                    return done();
+                }
+                catch (InvalidOperationException)
+                {
+                    return false;
+                }
+            };
+            for (int i = 0; i < 400 && !holds(); i++)
             {
                 DispatcherFrame frame = new DispatcherFrame();
                 Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, (Action)(() => frame.Continue = false));
