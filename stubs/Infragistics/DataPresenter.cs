@@ -1,8 +1,9 @@
 // Stand-in for the Infragistics WPF controls v12.1 (InfragisticsWPF4 assemblies, not served): the
 // data presenter grid that the editor pages and the Radio Management views declare in XAML, with the
 // members they set and call, built on the plain WPF DataGrid. Each field of the first field layout
-// becomes a column; a cell shows a CellValuePresenter that holds the record and the field's value
-// (the record's property named by the field's BindingPath or Name) and is drawn by the field's
+// becomes a column (a presenter that declares none has one for each property of its items); a
+// cell shows a CellValuePresenter that holds the record and the field's value (the record's
+// property named by the field's BindingPath or Name) and is drawn by the field's
 // CellValuePresenterStyle; a cell drawn by none is edited in a text editor (XamTextEditor).
 using System;
 using System.Collections;
@@ -209,6 +210,20 @@ namespace Infragistics.Windows.DataPresenter
                 }
                 return null;
             }
+        }
+
+        /// <summary>
+        /// The fields generated for items of a type: one for each of its public readable
+        /// properties, named by it.
+        /// </summary>
+        internal void Generate(Type itemType)
+        {
+            BeginUpdate();
+            foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(itemType))
+            {
+                Add(new Field(property.Name));
+            }
+            EndUpdate();
         }
 
         protected override void InsertItem(int index, Field item)

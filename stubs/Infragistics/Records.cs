@@ -332,9 +332,21 @@ namespace Infragistics.Windows.DataPresenter
             }
         }
 
+        /// <summary>
+        /// A presenter that declares no field (no layout, or a layout without fields) has the
+        /// fields generated for its first item's type, unless its layout settings turn that off.
+        /// </summary>
         protected override void OnItemsChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
             base.OnItemsChanged(e);
+            if ((DefaultFieldLayout == null || DefaultFieldLayout.Fields.Count == 0) && FieldLayoutSettings.AutoGenerateFields != false && Items.Count > 0)
+            {
+                if (DefaultFieldLayout == null)
+                {
+                    FieldLayouts.Add(new FieldLayout());
+                }
+                DefaultFieldLayout.Fields.Generate(Items[0].GetType());
+            }
             records = null;
             selectedItems.Cells.Clear();
             OnRecordsChanged(e);
