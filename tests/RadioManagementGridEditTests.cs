@@ -57,6 +57,18 @@ namespace Tests
             return new DataRecordCollection(null, list.Items, new FieldCollection { new Field { Name = "SubscriberIP" } });
         }
 
+        // The records of the view's grid, which declares no field. The presenter (a WPF DataGrid)
+        // is not made under Mono (its constructor sets the DataGrid's AutoGenerateColumns, which
+        // Mono's stand-in lacks); when its items change (OnItemsChanged, a DataGrid override) it
+        // adds a layout and generates its fields for its first item's type, then makes its records
+        // over the items with them. That is followed here on the layout (FieldLayout loads).
+        private static DataRecordCollection GeneratedRecords(RadioDataProfilesViewModel list)
+        {
+            FieldLayout layout = new FieldLayout();
+            typeof(FieldCollection).GetMethod("Generate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout.Fields, new object[] { list.Items.Cast<object>().First().GetType() });
+            return new DataRecordCollection(null, list.Items, layout.Fields);
+        }
+
         // An IP typed into a row's cell and the edit committed. The stand-in's grid ends the edit in
         // its CellEditEnding (a WPF DataGrid's, which does not run under Mono): it hands the value
         // its cell's editor holds to the cell (Cell.EndEdit, which loads under Mono and is driven
@@ -71,7 +83,7 @@ namespace Tests
         {
             string serial = "SN-G" + Guid.NewGuid().ToString("N").Substring(0, 6);
             RadioDataProfilesViewModel list = OpenDataProfiles(serial);
-            Cell cell = Records(list)[0].Cells["SubscriberIP"];
+            Cell cell = GeneratedRecords(list)[0].Cells["SubscriberIP"];
 
             object typed = typeof(Cell).GetMethod("EndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new object[] { "10.0.0.9", true });
             list.SaveItemCommand.Execute(cell.IsDataChanged ? new object[] { cell.Record.DataItem, cell.Field.Name, typed } : null);
