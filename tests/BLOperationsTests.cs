@@ -141,8 +141,8 @@ namespace Tests
         public void RadioBecomesADocumentAndGoesBackWithItsValues()
         {
             IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("QA01648"), ProductFamily.ASTRO);
-            IField firmware = (IField)((INodeSet)doc.CurRadio)["RadioFirmwareVersion"];
-            Assert.Equal("481CSN0001", ((IField)((INodeSet)doc.CurRadio)["RadioSerialNumber"]).GetFieldValue());
+            IField firmware = (IField)((INodeSet)doc.CurRadio)["RadInfoGeneralFirmwareVersion_A8124"];
+            Assert.Equal("481CSN0001", ((IField)((INodeSet)doc.CurRadio)["RadInfoGeneralSerialNumber_A9122"]).GetFieldValue());
             Assert.Equal("R02.10.00", firmware.GetFieldValue());
             // The radio's option is on in the document's virtual options.
             Assert.Equal(true, VirtualOption(doc, "RadInfoLabtoolQA01648ASKEnable_A37150"));
@@ -166,9 +166,12 @@ namespace Tests
 
             Assert.Equal("800080-000000-6", VirtualOption(flashed, "RadInfoFLASHportFLASHcode_A8132"));
             Assert.Equal(true, VirtualOption(flashed, "RadInfoLabtoolQA01648ASKEnable_A37150"));
-            // The radio that goes back to the server counts the flash.
-            MultipleFieldsXML extended = MultipleFieldsXML.DeserializeFromXML(((APXCodeplug)RadioData_Operations.SingleInstance.BLDocumentToEMRadio(flashed).Value).ExtendedFields);
-            Assert.Equal("1", extended.GetValue("RadInfoFLASHportNumberofTimesFlashed_A8581"));
+            // The radio that goes back to the server counts the flash, and keeps the new flash
+            // code (its bytes) with the options it turns on (CFS).
+            APXCodeplug back = (APXCodeplug)RadioData_Operations.SingleInstance.BLDocumentToEMRadio(flashed).Value;
+            Assert.Equal("1", MultipleFieldsXML.DeserializeFromXML(back.ExtendedFields).GetValue("RadInfoFLASHportNumberofTimesFlashed_A8581"));
+            Assert.Equal(new byte[] { 8, 0, 0, 0, 8, 0, 0, 0, 0, 0, 0, 0 }, back.AstroPurchasedFlashCode);
+            Assert.Equal(new[] { "G996", "QA01648" }, OptionsCollection.DeserializeFromXML(back.CFS).OptionsList.Select(option => option.OptionTag).OrderBy(tag => tag));
         }
 
         [Fact]
