@@ -207,6 +207,8 @@ namespace BL.Operations {
 
             sw.Start();
             resultOfImportPba.UnpackedDoc = BLOperationInternalUtilitiy.CreateStructureOfRadioAndConfiguration(productFamily, mvoEntry, true);
+            // The radio read or imported: its record, which the unpack fills (055, the radio application record).
+            resultOfImportPba.UnpackedDoc.RadioSet.AppendRecordWoChildSet();
             sw.Stop();
             Console.WriteLine("[CreateStructureOfRadioAndConfiguration] takes " + sw.LastData);
             log.Debug("[CreateStructureOfRadioAndConfiguration] takes " + sw.LastData);

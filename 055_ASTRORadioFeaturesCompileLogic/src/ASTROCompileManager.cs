@@ -55,6 +55,15 @@ namespace ASTRO.RadioFeatures.CompileLogic
             return Partitions.Where(partition => partition.Value == partValue).Select(partition => (int)partition.Key).DefaultIfEmpty(-1).First();
         }
 
+        /// <summary>
+        /// The radio's serial number may stay invalid after an unpack: the image of a configuration
+        /// that no radio was read into (a template) holds none.
+        /// </summary>
+        public override List<string> GetEditableFieldList(ProductFamily productFamily)
+        {
+            return new List<string> { "RadInfoGeneralSerialNumber_A9122" };
+        }
+
         public override CPLayout_Standard GetCPLayoutStdByProductFamilty(ProductFamily productFamily)
         {
             return CPLayout_Standard.CPLStd_V2_LEGACY_ISH;

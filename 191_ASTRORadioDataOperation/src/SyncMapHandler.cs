@@ -26,4 +26,16 @@ namespace ASTRO.RadioDataOperation
             this.CurrentPAC = PACType.ASTRO;
         }
     }
+
+    /// <summary>
+    /// The sync data of a top record of a set the ASTRO sync map names, by its items of the data
+    /// usage asked (the virtual sets' items only convert the radio, so a configuration takes none).
+    /// </summary>
+    public class RecordSyncHandler : Base_RecordSyncHandler
+    {
+        public RecordSyncHandler(MapOfOneTypeOfRecset thisMapOfRecSet)
+            : base(thisMapOfRecSet)
+        {
+        }
+    }
 }

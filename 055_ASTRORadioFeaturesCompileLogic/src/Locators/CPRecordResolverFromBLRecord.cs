@@ -28,8 +28,11 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
 
         /// <summary>
         /// The model and the flashcode of its options fill the radio application record, from which
-        /// the compile manager reads an image's model and flashcode.
+        /// the compile manager reads an image's model and flashcode, with the radio's serial number
+        /// and secure partition version.
         /// </summary>
+        [CPStructureResolver("Radios", ProductFamily.ASTRO)]
+        [CPStructureResolver("ExtendedFields", ProductFamily.ASTRO)]
         [CPStructureResolver("VirtualRadioModel", ProductFamily.ASTRO)]
         [CPStructureResolver("VirtualRadioOptions", ProductFamily.ASTRO)]
         public static List<CPRecordDescriptor> FindMappedCPStructureForBLRecord_RadioInfo(IRecord blRec, ICPDocument cpDoc)

@@ -12,13 +12,29 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
     public static class BLRecsetResolverFromCPListEntry
     {
         /// <summary>
-        /// The radio application record fills no BL record: the model and flashcode it holds make
-        /// the image's MVO, which the unpack applies to the virtual model and option records.
+        /// The radio application record fills the radio record (its serial number) and its extended
+        /// fields (the secure partition version); the model and flashcode it holds make the image's
+        /// MVO, which the unpack applies to the virtual model and option records. The radio's
+        /// device information and the configuration's language and voice announcement records,
+        /// which no block fills, start with it, as the import reads them (058).
         /// </summary>
         [BLRecsetResolver("RAD_APP_INFO_CDA", true, ProductFamily.ASTRO, "")]
         public static List<BLRecordDescriptor> FindMappedBLRecsetForCPRecord_RadioInfo(ICPRecord cpRec, IBLDocument blDoc)
         {
-            return new List<BLRecordDescriptor>();
+            List<BLRecordDescriptor> records = new List<BLRecordDescriptor>
+            {
+                new BLRecordDescriptor { RecsetPath = "/Configs[0]/Language[0]/LanguageList", Index = 0 },
+                new BLRecordDescriptor { RecsetPath = "/Configs[0]/VoiceAnnouncementWide", Index = 0 }
+            };
+            // Only a radio's read or import (028 ParsePBA) starts with a radio record to fill; a
+            // configuration reopened from its image has none.
+            if (blDoc.CurRadio != null)
+            {
+                records.Add(new BLRecordDescriptor { RecsetPath = "/Radios", Index = 0 });
+                records.Add(new BLRecordDescriptor { RecsetPath = "/Radios[0]/ExtendedFields", Index = 0 });
+                records.Add(new BLRecordDescriptor { RecsetPath = "/Radios[0]/DeviceInfo", Index = 0 });
+            }
+            return records;
         }
 
         /// <summary>
