@@ -1,11 +1,20 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using BL.OperationsForTest;
+using Client.Commands.AFile;
 using CommonUtility;
+using Pritatro.CommonCPS.RadioManagement;
+using Pritatro.CommonCPS.RadioManagement.BatchOp;
+using Pritatro.CommonCPS.RadioManagement.Command;
+using Pritatro.CommonCPS.RadioManagement.Global;
+using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
+using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.MackinawCPS;
 using Xunit;
@@ -55,6 +64,37 @@ namespace Tests
             Assert.Equal("R12.00.01", firmware.PackageVersion);
             Assert.Equal(path, firmware.RMFile.Url);
             Assert.True(firmware.IsCompatible);
+        }
+
+        /// <summary>
+        /// Template > Import: a template file (the tree's compile of an ASTRO configuration, which no
+        /// radio was read into) is imported through RMCBLL into the template of its codeplug, which
+        /// the server keeps with its model and purchased flash code. The import dialog's OK runs the
+        /// command handler's import command (the dialog is WPF).
+        /// </summary>
+        [Fact]
+        public void TemplateFileIsImportedIntoItsTemplate()
+        {
+            RadioManagementHostTests.Hosted().GetExportedValue<Pritatro.CommonCPS.RadioManagement.Template.MainViewModel>();
+            string path = Path.Combine(folder, "Patrol.pba");
+            new CmdCompile2PBA().Compile(BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo()), path);
+            RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowOpenFileDialogForImportTemplates", a => new[] { path } },
+                { "ShowImportTemplatesDialog", a => CommandHandlerFactory.GetCommandHandlerInstance.ImportTemplatesCommand.Execute(a[0]) },
+            });
+            RuntimeInfo.ActiveMainModule = ModuleNames.Template;
+
+            Assert.True(CommandProxy.GetInstance().PrepareImportTemplatesCommand.CanExecute());
+            CommandProxy.GetInstance().PrepareImportTemplatesCommand.Execute();
+            ImportTemplateBatchOp import = (ImportTemplateBatchOp)BatchOpManager.Instance.BatchOpList.Last();
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => import.Completed));
+
+            Assert.True(JobContainerStatus.Complete == import.Status, import.Error + import.InitializationError);
+            Assert.Equal(PortableModel, import.ImportedTemplate.ModelNumber);
+            APXTemplate kept = (APXTemplate)ServerAccessor.GetInstance().GetTemplate(import.ImportedTemplate.Uuid);
+            // The configuration's one option (G996) is what the kept flash code turns on.
+            Assert.Equal("800000-000000-3-000000-000000", RadioFeatureOperationFactory.GetInstance().AstroDecodeFlashCode(kept.AstroPurchasedFlashCode));
         }
 
         /// <summary>

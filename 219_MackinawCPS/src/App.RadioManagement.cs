@@ -8,6 +8,8 @@ using ASTRO.Utility.Flashport;
 using CommonASK;
 using CommonUtility;
 using FlashcodeDecoder = Pritatro.Common.CommonLib.FlashcodeDecoder;
+using Pritatro.Common.Communication.CommonUtil;
+using Pritatro.Common.Communication.Pba;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.EntityModel;
@@ -42,6 +44,8 @@ namespace Pritatro.MackinawCPS
             RMCExportInterface client = RMCExportInterface.GetInstance();
             client.AnalysisPackageEvtHandler += AnalysisPackage;
             client.LanguagePackInfosEvtHandler += (s, e) => e.LanguagePacks = Directory.GetFiles(LanguagePackHelper.LanguagePackFolderPath, LanguagePackHelper.LanguagePackSearchPattern).Select(path => (Package)LanguagePackHelper.ParseLanguagePackage(path)).ToList();
+            client.ImportDeviceEvtHandler += (s, e) => e.ImportingRadio = ImportPBA(e);
+            client.ImportTemplateEvtHandler += (s, e) => e.ImportingTemplate = Template(ImportPBA(e));
             client.ExportDeviceEvtHandler += (s, e) => File.WriteAllBytes(e.FilePathName, e.FileContent);
             client.EditTemplateEvtHandler += (s, e) =>
             {
@@ -99,6 +103,31 @@ namespace Pritatro.MackinawCPS
             {
                 firmware.IsCompatible = !UpgradeRadioValidator.IsCPSVersionLowerThanFirmwareUpgradeVersion(firmware.PackageVersion, AppInfoManager.AppVersion);
             }
+        }
+
+        /// <summary>
+        /// The radio of an imported image (028's compile of a radio's or a configuration's codeplug),
+        /// through RMCBLL's import: its working codeplug, which holds the configuration column.
+        /// </summary>
+        private static Radio ImportPBA(OpenFileEventArgs e)
+        {
+            DeviceInfo device = new AstroDeviceInfo { Family = ProductFamilyConverter.ToFENSALIXProduectFamily(ProductFamily.ASTRO) };
+            ResultOfImportPBA result = RMCBLLFactory.Get_FeatureOperations_SingleInstance().ImportPBA(PbaObject.DeserializeFrom(e.FilePath), device, new ImportParameter { Password = e.Password, IsPasswordRequired = !e.IgnorePassword });
+            Radio radio = result.EMRadio.Key;
+            radio.WorkingCodeplug = result.EMRadio.Value;
+            radio.WorkingCodeplug.Configuration = result.ConfigColumn;
+            return radio;
+        }
+
+        /// <summary>
+        /// The template of an imported radio's working codeplug: its model, family, versions,
+        /// purchased flash code and whether it enables DVRS hardware (not where the codeplug says
+        /// nothing of it), which the template screens read.
+        /// </summary>
+        private static APXTemplate Template(Radio radio)
+        {
+            APXCodeplug codeplug = (APXCodeplug)radio.WorkingCodeplug;
+            return new APXTemplate { ModelNumber = radio.ModelNumber, ProductFamily = radio.ProductFamily, FirmwareVersion = codeplug.FirmwareVersion, CodeplugVersion = codeplug.CodeplugVersion, AstroPurchasedFlashCode = codeplug.AstroPurchasedFlashCode, DVRSHardwareEnable = codeplug.DVRSHardwareEnable ?? false };
         }
 
         /// <summary>

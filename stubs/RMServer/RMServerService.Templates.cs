@@ -19,7 +19,7 @@ namespace RMServer
         private TemplateSummary SummaryOf(Template template)
         {
             // An APX template is listed with the summary of its family.
-            TemplateSummary summary = template is APXTemplate apx ? new APXTemplateSummary { LanguageIndex = apx.LanguageIndex } : new TemplateSummary();
+            TemplateSummary summary = template is APXTemplate apx ? new APXTemplateSummary { LanguageIndex = apx.LanguageIndex, DVRSHardwareEnable = apx.DVRSHardwareEnable } : new TemplateSummary();
             summary.Uuid = template.Uuid;
             summary.Timestamp = template.Timestamp;
             summary.Name = template.Name;
