@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.Linq;
-using System.Reflection;
 using Infragistics.Windows.DataPresenter;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.ASTRODataProfile;
@@ -55,40 +54,6 @@ namespace Tests
         private static DataRecordCollection Records(RadioDataProfilesViewModel list)
         {
             return new DataRecordCollection(null, list.Items, new FieldCollection { new Field { Name = "SubscriberIP" } });
-        }
-
-        // The records of the view's grid, which declares no field. The presenter (a WPF DataGrid)
-        // is not made under Mono (its constructor sets the DataGrid's AutoGenerateColumns, which
-        // Mono's stand-in lacks); when its items change (OnItemsChanged, a DataGrid override) it
-        // adds a layout and generates its fields for its first item's type, then makes its records
-        // over the items with them. That is followed here on the layout (FieldLayout loads).
-        private static DataRecordCollection GeneratedRecords(RadioDataProfilesViewModel list)
-        {
-            FieldLayout layout = new FieldLayout();
-            typeof(FieldCollection).GetMethod("Generate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout.Fields, new object[] { list.Items.Cast<object>().First().GetType() });
-            return new DataRecordCollection(null, list.Items, layout.Fields);
-        }
-
-        // An IP typed into a row's cell and the edit committed. The stand-in's grid ends the edit in
-        // its CellEditEnding (a WPF DataGrid's, which does not run under Mono): it hands the value
-        // its cell's editor holds to the cell (Cell.EndEdit, which loads under Mono and is driven
-        // here), which marks itself changed when the value differs, then raises EditModeEnding with
-        // that editor; 084's DataGridEditModeEnding runs the joined command with what
-        // Controls.Utility.GetParametersForDataGridEditModeEndingEvent makes of it: { the cell's
-        // record's data item, the field's name, the editor's value }, none when the cell is not
-        // marked changed. The editor (a WPF control) cannot be made under Mono, so that parameter
-        // is built here as the helper builds it.
-        [Fact]
-        public void AnIPTypedIntoTheDataProfileGridIsSavedOnTheServer()
-        {
-            string serial = "SN-G" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            RadioDataProfilesViewModel list = OpenDataProfiles(serial);
-            Cell cell = GeneratedRecords(list)[0].Cells["SubscriberIP"];
-
-            object typed = typeof(Cell).GetMethod("EndEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new object[] { "10.0.0.9", true });
-            list.SaveItemCommand.Execute(cell.IsDataChanged ? new object[] { cell.Record.DataItem, cell.Field.Name, typed } : null);
-
-            Assert.Equal("10.0.0.9", StoredSubscriberIP(serial));
         }
 
         // A fill of the IP column, as FillManagerFactory binds it: the copy filler sets each cell

@@ -79,7 +79,7 @@ namespace Tests
             Encoding.UTF8.GetBytes("apx_portable_omap").CopyTo(data, 24);
             Encoding.UTF8.GetBytes("R12.00.00").CopyTo(data, 88);
             new Crc32().ComputeHash(data, 0, 596).CopyTo(data, 596);
-            string[] files = { File("portable.bbf", data), File("notes.bbf", Encoding.UTF8.GetBytes("no firmware")) };
+            string[] files = { File("notes.bbf", Encoding.UTF8.GetBytes("no firmware")), File("portable.bbf", data) };
             RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>>
             {
                 { "ShowFolderBrowserDialogForImportAstroFWs", a => files },
@@ -111,7 +111,7 @@ namespace Tests
         public void AVoiceAnnouncementIsImportedListedUnderItsKindAndDeleted()
         {
             CompositionContainer container = RadioManagementHostTests.Hosted();
-            string[] files = { File("Alert.wav", Encoding.ASCII.GetBytes("RIFF....WAVE")), File("notes.txt", Encoding.ASCII.GetBytes("no sound")) };
+            string[] files = { File("notes.txt", Encoding.ASCII.GetBytes("no sound")), File("Alert.wav", Encoding.ASCII.GetBytes("RIFF....WAVE")) };
             RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>>
             {
                 { "ShowOpenFileDialogForImportVAFiles", a => files },
@@ -153,7 +153,7 @@ namespace Tests
                 "5xZL2rG+HSGdAiBcq1uvBi+XgwmjeOBmDGt+sIxR+NdPJZa8B3BZ1t3yMQ==\n" +
                 "-----END CERTIFICATE-----\n";
             CompositionContainer container = RadioManagementHostTests.Hosted();
-            string[] files = { File("ca.pem", Encoding.ASCII.GetBytes(certificate)), File("ca.txt", Encoding.ASCII.GetBytes("no certificate")) };
+            string[] files = { File("ca.txt", Encoding.ASCII.GetBytes("no certificate")), File("ca.pem", Encoding.ASCII.GetBytes(certificate)) };
             RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>> { { "ShowOpenFileDialogForImportCACertificateFiles", a => files } });
             CertificateList list = container.GetExportedValue<CertificateList>();
             RuntimeInfo.ActiveMainModule = ModuleNames.CACertificates;
@@ -167,11 +167,9 @@ namespace Tests
             Assert.Equal("ca.pem", list.Items.Cast<CACertificates>().Single().Name);
         }
 
-        // The home set list's New opens its dialog, whose name the user types; the home set made on
-        // the server shows in the list. The TELTERA program starts with the TELTERA command
-        // handler, which the service proxy makes on first use. The dialog's OK runs the handler's
-        // new home set command and closes its window (Window.Close, which Mono's stand-in lacks),
-        // so its command is run as OK runs it.
+        // The home set list's New opens its dialog, whose name the user types and OKs; the home set
+        // made on the server shows in the list. The TELTERA program starts with the TELTERA command
+        // handler, which the service proxy makes on first use.
         [Fact]
         public void AHomeSetMadeFromTheListIsListed()
         {
@@ -196,7 +194,7 @@ namespace Tests
                 string name = "Patrol " + Guid.NewGuid().ToString("N").Substring(0, 6);
                 dialog.NewTELTERAHomeSetContext.PBBUIHomeSet.Name = name;
                 Assert.True(dialog.NewTELTERAHomeSetCommand.CanExecute());
-                ((TELTERADenaliCommonCommandHandler)ServiceProxy.GetInstance().CommandHandler).TELTERANewHomeSetCommand.Execute(dialog.NewTELTERAHomeSetContext);
+                dialog.NewTELTERAHomeSetCommand.Execute();
 
                 Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => list.Items != null && list.Items.Cast<PBBUIHomeSet>().Any(h => h.Name == name)), "home set not listed");
             }
@@ -208,14 +206,11 @@ namespace Tests
             }
         }
 
-        // Register licence's dialog opens on the group last chosen; checking an entitlement (the
+        // Register licence's dialog opens on the group last chosen; with an entitlement checked (the
         // licence server stand-in refuses every query, so the entitlement is the one a query would
-        // have listed) looks up the radios it can go to: the group's two radios. The check's
-        // handler (FieldCheckChanged, under a WaitCursor: Mouse.OverrideCursor) and its filter
-        // command (FilterAvailableDevicesCommand, which asks the user through the application's
-        // dispatcher: Dispatcher.Invoke(Action)) use WPF members Mono's stand-ins lack, so their
-        // step for a first entitlement checked is followed: the local service fills the dialog's
-        // available radios for the checked entitlement and the dialog's group.
+        // have listed; the check's own handler runs under a WaitCursor, Mouse.OverrideCursor, which
+        // Mono's stand-ins lack), choosing the group looks up the radios the entitlement can go to:
+        // the group's two radios.
         [Fact]
         public void TheLicenceDialogsRadioLookupListsTheGroupsRadios()
         {
@@ -235,7 +230,7 @@ namespace Tests
             ASTROEIDDetail entitlement = new ASTROEIDDetail { EntitlementID = "EID-1", ActivationID = "AID-1", SourceModelNumber = "H98UCF9PW6AN", SourceFlashcode = "800000-000000-3", TargetFlashcode = "800080-000000-6" };
             context.EIDDetails.Add(entitlement);
             entitlement.IsSelected = true;
-            LocalServiceProxy.GetInstance().LocalService.GetAvailableDevices(context.AvailableDevices, context.SelectedGroup.ID, new List<EIDDetail> { entitlement }, 0);
+            dialog.SelectedGroupChangedCommad.Execute(context.SelectedGroup);
 
             Assert.Equal(new[] { "SN-L1", "SN-L2" }, context.AvailableDevices.Select(r => r.SerialNumber).OrderBy(s => s));
         }

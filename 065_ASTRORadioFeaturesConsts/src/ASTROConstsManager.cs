@@ -1,7 +1,4 @@
-using System.Collections.Generic;
-using System.Linq;
-using BL.Constructor.Interface;
-using BL.RFHooks;
+using Common.RadioFeatures.Consts;
 
 namespace ASTRO.RadioFeatures.Consts
 {
@@ -9,23 +6,7 @@ namespace ASTRO.RadioFeatures.Consts
     /// The ASTRO lists of values: the ASTRO.RadioFeatures.Consts lists of this assembly, which
     /// RFHandlerFactory hands out as the ASTRO const manager.
     /// </summary>
-    public class ASTROConstsManager : ConstManager
+    public class ASTROConstsManager : CommonConstsManager
     {
-        static string ConstAssemblyPath = typeof(ASTROConstsManager).Assembly.Location;
-
-        public override Dictionary<string, List<KeyValuePair<T, ChoiceDesc>>> LoadLovDic<T>()
-        {
-            HashSet<string> astroLovs = new HashSet<string>(typeof(ASTROConstsManager).Assembly.GetTypes()
-                .Where(t => t.Namespace == typeof(ASTROConstsManager).Namespace).Select(t => t.Name));
-            return GetLovDicFromAssembly<T>(ConstAssemblyPath).Where(lov => astroLovs.Contains(lov.Key)).ToDictionary(lov => lov.Key, lov => lov.Value);
-        }
-
-        protected override string ConstAssemblyFilePath
-        {
-            get
-            {
-                return ConstAssemblyPath;
-            }
-        }
     }
 }

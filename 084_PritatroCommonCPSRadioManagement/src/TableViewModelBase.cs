@@ -85,6 +85,19 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         }
 
         /// <summary>
+        /// A list come back to, with the rows it kept while a detail view was shown, is the active
+        /// list again.
+        /// </summary>
+        public override void OnNavigatedTo(NavigationContext navigationContext)
+        {
+            base.OnNavigatedTo(navigationContext);
+            if (Items != null)
+            {
+                RuntimeInfo.ActiveDataContext = Items;
+            }
+        }
+
+        /// <summary>
         /// Unless it leaves for a detail view, the list lets its rows go: coming back reloads them.
         /// </summary>
         public override void OnNavigatedFrom(NavigationContext navigationContext)

@@ -43,7 +43,8 @@ namespace Pritatro.MackinawCPS
             radioManagementHandlersRegistered = true;
             RMCExportInterface client = RMCExportInterface.GetInstance();
             client.AnalysisPackageEvtHandler += AnalysisPackage;
-            client.LanguagePackInfosEvtHandler += (s, e) => e.LanguagePacks = Directory.GetFiles(LanguagePackHelper.LanguagePackFolderPath, LanguagePackHelper.LanguagePackSearchPattern).Select(path => (Package)LanguagePackHelper.ParseLanguagePackage(path)).ToList();
+            // No packs where the folder was never made.
+            client.LanguagePackInfosEvtHandler += (s, e) => e.LanguagePacks = Directory.Exists(LanguagePackHelper.LanguagePackFolderPath) ? Directory.GetFiles(LanguagePackHelper.LanguagePackFolderPath, LanguagePackHelper.LanguagePackSearchPattern).Select(path => (Package)LanguagePackHelper.ParseLanguagePackage(path)).ToList() : new List<Package>();
             client.ImportDeviceEvtHandler += (s, e) => e.ImportingRadio = ImportPBA(e);
             client.ImportTemplateEvtHandler += (s, e) => e.ImportingTemplate = Template(ImportPBA(e));
             client.ExportDeviceEvtHandler += (s, e) => File.WriteAllBytes(e.FilePathName, e.FileContent);
@@ -52,6 +53,7 @@ namespace Pritatro.MackinawCPS
                 string file = Path.GetTempFileName();
                 File.WriteAllBytes(file, e.FileContent);
                 Current.Dispatcher.Invoke(() => ((App)Current).Show(Read(file)));
+                File.Delete(file);
             };
             client.AstroWritingCheckEvtHandler += AstroWritingCheck;
             client.AstroASKRequirementEditingCheckEvtHandler += (s, e) => Check(RMCRadioAccessValidator.AstroASKRequirementEventHandler(e.Codeplug, e.TargetModelNumber, out string status), status);
@@ -77,9 +79,10 @@ namespace Pritatro.MackinawCPS
         /// <summary>
         /// The package of an imported file, through RMCBLL's analysis (028, 029's processors). The
         /// request names no package type: a voice announcement is told by its extension, a DVRS
-        /// file and a CA certificate by the text their imports check them for (no processor reads
-        /// either: the package is the file), any other file is read as firmware, whose packages say
-        /// whether this program can take them.
+        /// file and a CA certificate by the text their imports check them for (no processor of 029
+        /// reads either, and 142's DVRS file reader, DVRSFilesHelper, is out of the build: the
+        /// package is the file), a firmware bundle and any other file are read as firmware, whose
+        /// packages say whether this program can take them.
         /// </summary>
         private static void AnalysisPackage(object sender, AnalysisPackageEventArgs e)
         {
@@ -90,7 +93,7 @@ namespace Pritatro.MackinawCPS
                 e.PackageInfo = operations.AnalysisPackageInfo(file, PACType.APX, PackageType.VA);
                 return;
             }
-            string text = File.ReadAllText(e.filePath);
+            string text = BundleNameUtility.IsCVNFile(e.filePath) || BundleNameUtility.IsBBFFile(e.filePath) ? string.Empty : File.ReadAllText(e.filePath);
             if (text.StartsWith("DCD") || text.Contains("BEGIN CERTIFICATE"))
             {
                 e.PackageInfo = text.StartsWith("DCD") ? (Package)new ASTRODVRSFiles() : new ASTROCACertificates();

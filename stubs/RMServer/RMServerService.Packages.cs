@@ -116,6 +116,7 @@ namespace RMServer
                 switch (column)
                 {
                     case PackageColumns.Name:
+                    case PackageColumns.None:
                         package.PackageName = summary.PackageName;
                         package.Comment = summary.Comment;
                         break;

@@ -98,6 +98,8 @@ namespace RMServer
                 {
                     Uuid = h.Uuid,
                     PackageName = h.PackageName,
+                    Comment = h.Comment,
+                    Timestamp = h.Timestamp,
                     PackageVersion = h.PackageVersion,
                     FileUuid = h.FileUuid,
                     CreatedDate = h.CreatedDate,

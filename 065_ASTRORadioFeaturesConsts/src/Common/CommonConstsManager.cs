@@ -8,7 +8,8 @@ namespace Common.RadioFeatures.Consts
     /// <summary>
     /// The lists of values every PAC shares: the Common.RadioFeatures.Consts lists of this
     /// assembly, which RFHandlerFactory hands out as the COMMON const manager. A PAC's own list of
-    /// the same name wins over these.
+    /// the same name wins over these. A PAC's manager derived from it takes the lists of its own
+    /// namespace.
     /// </summary>
     public class CommonConstsManager : ConstManager
     {
@@ -17,7 +18,7 @@ namespace Common.RadioFeatures.Consts
         public override Dictionary<string, List<KeyValuePair<T, ChoiceDesc>>> LoadLovDic<T>()
         {
             HashSet<string> commonLovs = new HashSet<string>(typeof(CommonConstsManager).Assembly.GetTypes()
-                .Where(t => t.Namespace == typeof(CommonConstsManager).Namespace).Select(t => t.Name));
+                .Where(t => t.Namespace == GetType().Namespace).Select(t => t.Name));
             return GetLovDicFromAssembly<T>(ConstAssemblyPath).Where(lov => commonLovs.Contains(lov.Key)).ToDictionary(lov => lov.Key, lov => lov.Value);
         }
 
