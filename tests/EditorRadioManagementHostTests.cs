@@ -67,6 +67,36 @@ namespace Tests
         }
 
         /// <summary>
+        /// DVRS Files > Import: a DVRS file is analysed into its package with the hash code that the
+        /// template list matches a template's DVRS files by, its version, type and time stamp.
+        /// </summary>
+        [Fact]
+        public void DvrsFileIsAnalysedIntoItsPackage()
+        {
+            // The header: the part number's place (64), version 2 and type 1 at 0x12, the time stamp
+            // at 0x2C and the hash code at 0x3C; the VRX part number and VHF band after it.
+            byte[] data = new byte[128];
+            Encoding.ASCII.GetBytes("DCD").CopyTo(data, 0);
+            data[0x10] = 64;
+            data[0x12] = 2;
+            data[0x13] = 1;
+            Encoding.ASCII.GetBytes("20261214-101500").CopyTo(data, 0x2C);
+            BitConverter.GetBytes(0x1234ABCDu).CopyTo(data, 0x3C);
+            data[64] = 1;
+            Encoding.ASCII.GetBytes("7V087X01").CopyTo(data, 85);
+            string path = Path.Combine(folder, "vrx.dcd");
+            File.WriteAllBytes(path, data);
+
+            ASTRODVRSFiles package = (ASTRODVRSFiles)RadioFeatureOperationFactory.GetInstance().AnalysisPackageInfo(path);
+
+            Assert.Equal(0x1234ABCD, package.DVRSFileHash);
+            Assert.Equal("2", package.PackageVersion);
+            Assert.Equal("VRX VHF", package.DVRType);
+            Assert.Equal(new DateTime(2026, 12, 14, 10, 15, 0), package.DVRSTimestamp);
+            Assert.Equal(path, package.RMFile.Url);
+        }
+
+        /// <summary>
         /// Template > Import: a template file (the tree's compile of an ASTRO configuration, which no
         /// radio was read into) is imported through RMCBLL into the template of its codeplug, which
         /// the server keeps with its model and purchased flash code. The import dialog's OK runs the

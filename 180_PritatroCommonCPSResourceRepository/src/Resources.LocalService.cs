@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
     /// </summary>
     public partial class Resources
     {
+        public const string AnaysisPackageFailed = "The package of the file could not be analysed.";
         public const string BlueToothDunSubIP_NoSame_LocationServerIPAddress = "Bluetooth Dun Sub IP must differ from Location Server IP Address.";
         public const string BluetoothDUNPeerIP_NoSame_BluetoothPANNetworkBaseAddress = "Bluetooth DUN Peer IP must differ from Bluetooth PAN Network Base Address.";
         public const string BluetoothDUNPeerIP_NoSame_PeerIP = "Bluetooth DUN Peer IP must differ from Peer IP.";
@@ -90,6 +91,9 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_AppLicenseView_Status_Purchase = "App License View Status Purchase";
         public const string RMC_BluetoothDUNPeerIP = "Bluetooth DUN Peer IP";
         public const string RMC_BluetoothDUNSubscriberIP = "Bluetooth DUN Subscriber IP";
+        public const string RMC_DVRS_File_Hashcode_Extration_Failed = "Invalid DVRS file: its hash code is not found.";
+        public const string RMC_DVRS_File_Invalid_File_Type = "Invalid DVRS file: its file type is not valid.";
+        public const string RMC_DVRS_File_Parsing_Hardware_Part_Number_Failed = "Invalid DVRS file: its DVRS type is not found.";
         public const string RMC_DVRS_File_Version_Not_Allowed = "DVRS File Version Not Allowed.";
         public const string RMC_EndDateFollowStartDate = "End Date Follow Start Date";
         public const string RMC_EndDateTimeFollowStartDateTime = "End Date Time Follow Start Date Time";

@@ -17,6 +17,7 @@ using Pritatro.CommonCPS.Server.EntityModel.GenericModel;
 using RMCBLL;
 using RMCBLL.Interfaces;
 using SeldeTro;
+using SpecialFeatures.DVRSFiles;
 using SpecialFeatures.Flashport.FlashRadio;
 using SpecialFeatures.RadioLanguagePack;
 using SpecialFeatures.Security;
@@ -79,10 +80,10 @@ namespace Pritatro.MackinawCPS
         /// <summary>
         /// The package of an imported file, through RMCBLL's analysis (028, 029's processors). The
         /// request names no package type: a voice announcement is told by its extension, a DVRS
-        /// file and a CA certificate by the text their imports check them for (no processor of 029
-        /// reads either, and 142's DVRS file reader, DVRSFilesHelper, is out of the build: the
-        /// package is the file), a firmware bundle and any other file are read as firmware, whose
-        /// packages say whether this program can take them.
+        /// file and a CA certificate by the text their imports check them for (a DVRS file is read
+        /// by 142's DVRSFilesHelper; no processor reads a certificate: its package is the file), a
+        /// firmware bundle and any other file are read as firmware, whose packages say whether this
+        /// program can take them.
         /// </summary>
         private static void AnalysisPackage(object sender, AnalysisPackageEventArgs e)
         {
@@ -94,9 +95,14 @@ namespace Pritatro.MackinawCPS
                 return;
             }
             string text = BundleNameUtility.IsCVNFile(e.filePath) || BundleNameUtility.IsBBFFile(e.filePath) ? string.Empty : File.ReadAllText(e.filePath);
-            if (text.StartsWith("DCD") || text.Contains("BEGIN CERTIFICATE"))
+            if (text.StartsWith("DCD"))
             {
-                e.PackageInfo = text.StartsWith("DCD") ? (Package)new ASTRODVRSFiles() : new ASTROCACertificates();
+                e.PackageInfo = DVRSFilesHelper.AnalysisDVRSFilePackageInfo(e.filePath);
+                return;
+            }
+            if (text.Contains("BEGIN CERTIFICATE"))
+            {
+                e.PackageInfo = new ASTROCACertificates();
                 e.PackageInfo.PackageName = file.pkgFile.Name;
                 e.PackageInfo.RMFile = new RMFile { Url = e.filePath };
                 return;
