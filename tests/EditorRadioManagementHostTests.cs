@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using BL.Core.Interface;
 using BL.OperationsForTest;
+using BL.RadioDataHandler.Interface.DataContract;
 using Client.Commands.AFile;
 using CommonUtility;
 using Pritatro.CommonCPS.RadioManagement;
@@ -18,6 +20,8 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.MackinawCPS;
 using Xunit;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
+using RadiosViewModel = Pritatro.CommonCPS.RadioManagement.Radio.RadiosViewModel;
 
 namespace Tests
 {
@@ -95,6 +99,42 @@ namespace Tests
             APXTemplate kept = (APXTemplate)ServerAccessor.GetInstance().GetTemplate(import.ImportedTemplate.Uuid);
             // The configuration's one option (G996) is what the kept flash code turns on.
             Assert.Equal("800000-000000-3-000000-000000", RadioFeatureOperationFactory.GetInstance().AstroDecodeFlashCode(kept.AstroPurchasedFlashCode));
+        }
+
+        /// <summary>
+        /// Radio > Import: a radio's image (the tree's compile of an ASTRO configuration with the
+        /// radio record its serial number is written from) is imported through RMCBLL into the group
+        /// chosen, and the server keeps the radio with its serial and model number. The import
+        /// dialog's OK runs the command handler's import command (the dialog is WPF).
+        /// </summary>
+        [Fact]
+        public void RadioArchiveIsImportedIntoItsGroup()
+        {
+            RadioManagementHostTests.Hosted();
+            Group group = ServiceContainer.Instance.GroupService.AddGroup(null);
+            RadiosViewModel list = RadioManagementHostTests.OpenRadioList();
+            list.SelectedNavigationItem = list.Groups.Single(g => g.ID == group.ID);
+            string path = Path.Combine(folder, "481CSN0002.pba");
+            IBLDocument doc = BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo());
+            BLOperationsForTest_Factory.SingleInstance.AppendDefaultRadioRecord2Configuration(doc, new MVOArgs { MvoEntry = BLCompileConstructorTests.AstroMvo() });
+            ((IStrField)doc.RadioSet[0].GetField("RadInfoGeneralSerialNumber_A9122")).Value = "481CSN0002";
+            new CmdCompile2PBA().Compile(doc, path);
+            RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowOpenFileDialogForImportRadios", a => new[] { path } },
+                { "ShowImportRadiosDialog", a => CommandHandlerFactory.GetCommandHandlerInstance.ImportRadiosCommand.Execute(a[0]) },
+            });
+
+            CommandProxy.GetInstance().PrepareImportRadiosCommand.Execute();
+            ImportArchiveBatchOp import = (ImportArchiveBatchOp)BatchOpManager.Instance.BatchOpList.Last();
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => import.Completed));
+
+            Assert.True(JobContainerStatus.Complete == import.Status, import.Error + import.InitializationError);
+            Radio kept = ServerAccessor.GetInstance().GetRadioByDeviceID("481CSN0002", true);
+            Assert.Equal(PortableModel, kept.ModelNumber);
+            Assert.Equal(group.ID, kept.GroupUuid);
+            // The working codeplug is the image's: its one option (G996) in the flash code.
+            Assert.Equal("800000-000000-3-000000-000000", RadioFeatureOperationFactory.GetInstance().AstroDecodeFlashCode(((APXCodeplug)kept.WorkingCodeplug).AstroPurchasedFlashCode));
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// A codeplug kept on the Radio Management server.
     /// </summary>
     [System.Runtime.Serialization.KnownType(typeof(APXCodeplug))]
+    [System.Runtime.Serialization.KnownType(typeof(DenaliCodeplug))]
     public partial class Codeplug : IEntity
     {
         /// <summary>

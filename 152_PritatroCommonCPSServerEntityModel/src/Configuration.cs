@@ -3,6 +3,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// A configuration kept on the Radio Management server.
     /// </summary>
+    [System.Runtime.Serialization.KnownType(typeof(APXConfiguration))]
     public partial class Configuration
     {
         public string Name { get; set; }

@@ -7,6 +7,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// in its place.
     /// </summary>
     [System.Runtime.Serialization.KnownType(typeof(APXRadio))]
+    [System.Runtime.Serialization.KnownType(typeof(DenaliRadio))]
     public partial class Radio : IEntity
     {
         /// <summary>

@@ -110,7 +110,8 @@ namespace Pritatro.MackinawCPS
 
         /// <summary>
         /// The radio of an imported image (028's compile of a radio's or a configuration's codeplug),
-        /// through RMCBLL's import: its working codeplug, which holds the configuration column.
+        /// through RMCBLL's import: its working codeplug, which holds the configuration column and
+        /// the template of the codeplug (whose packages a radio's import uploads).
         /// </summary>
         private static Radio ImportPBA(OpenFileEventArgs e)
         {
@@ -119,6 +120,7 @@ namespace Pritatro.MackinawCPS
             Radio radio = result.EMRadio.Key;
             radio.WorkingCodeplug = result.EMRadio.Value;
             radio.WorkingCodeplug.Configuration = result.ConfigColumn;
+            radio.WorkingCodeplug.Template = Template(radio);
             return radio;
         }
 
