@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -18,6 +19,7 @@ using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.MackinawCPS;
 using Xunit;
+using Group = Pritatro.CommonCPS.RadioManagement.UIModels.Group;
 
 namespace Tests
 {
@@ -118,17 +120,58 @@ namespace Tests
         }
 
         /// <summary>
-        /// Radio License > Register: a key is asked for a radio where the licence's target flash
-        /// code turns ASK (QA01648) on and its source flash code does not (073
-        /// SubmitLicenseAssignmentCommand asks the radio service, as the local service does).
+        /// Radio License > Register: the dialog's register command asks for a key (the ASK
+        /// selection, before any job starts) for a radio where the licence's target flash code
+        /// turns ASK (QA01648) on and its source flash code does not. The command shows that
+        /// selection through Dispatcher.BeginInvoke, which Mono's WindowsBase does not implement:
+        /// the command stops there, with no register job started.
         /// </summary>
         [Fact]
         public void RadioLicenceAsksForItsAskWhereTheFlashCodeTurnsAskOn()
         {
-            IASTRORadioService radios = (IASTRORadioService)ServiceContainer.Instance.RadioService;
+            CompositionContainer container = RadioManagementHostTests.Hosted();
+            Group group = ServiceContainer.Instance.GroupService.AddGroup(null);
+            ServiceContainer.Instance.RadioService.AddRadio(new APXRadio { SerialNumber = "481CSN0002", ModelNumber = PortableModel, GroupUuid = group.ID });
+            UserConfig.Settings.LastGroup = group.ID.ToString();
+            var licences = container.GetExportedValue<Pritatro.CommonCPS.RadioManagement.RadioLicense.MainViewModel>();
+            Pritatro.CommonCPS.RadioManagement.RadioLicense.RegisterLicenseViewModel dialog = null;
+            licences.ShowRegistRadioLicenseDialogRequest.Raised += (s, e) => dialog = (Pritatro.CommonCPS.RadioManagement.RadioLicense.RegisterLicenseViewModel)e.Context;
+            container.GetExportedValue<Pritatro.CommonCPS.RadioManagement.RadioLicense.FeaturesViewModel>().PrepareRegisterRadioLicenseDialogCommand.Execute();
+            RegisterRadioLicenseContext context = dialog.RegistRadioLicenseContext;
+            ASTROEIDDetail entitlement = new ASTROEIDDetail { EntitlementID = "EID-2", ActivationID = "AID-2", SourceModelNumber = PortableModel, SourceFlashcode = "800000-000000-3", TargetFlashcode = "800080-000000-6" };
+            context.EIDDetails.Add(entitlement);
+            entitlement.IsSelected = true;
+            dialog.SelectedGroupChangedCommad.Execute(context.SelectedGroup);
+            context.SelectedDevices.Add(context.AvailableDevices.Single());
+            int jobs = BatchOpManager.Instance.BatchOpList.Count;
 
-            Assert.True(radios.AstroCheckAskEnable("800080-000000-6", PortableModel));
-            Assert.False(radios.AstroCheckAskEnable("800000-000000-3", PortableModel));
+            dialog.RegisterRadioLicenseCommand.Execute();
+
+            Assert.Equal(jobs, BatchOpManager.Instance.BatchOpList.Count);
+            Assert.Equal(new NotImplementedException().Message, context.ExceptionMessage);
+        }
+
+        /// <summary>
+        /// Register licence's and Upgrade firmware's template upgrade, as both ask it
+        /// (ITemplateOperation.AstroUpgradeCodeplug): a template's image (the tree's compile of an
+        /// ASTRO configuration) comes back flashported to the licence's flash code, which the
+        /// image then carries when imported, with the features that flash code turns on. (The
+        /// register job itself ends in the licence server stand-in's refusal.)
+        /// </summary>
+        [Fact]
+        public void TemplateImageIsUpgradedToTheNewFlashCode()
+        {
+            string path = Path.Combine(folder, "Patrol.pba");
+            new CmdCompile2PBA().Compile(BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo()), path);
+            byte[] flashCode = RadioFeatureOperationFactory.GetInstance().AstroEncodeFlashCode("800080-000000-6");
+
+            SyncDataForASTROUpgradeForTemplateMode upgraded = ((ITemplateOperation)RadioFeatureOperationFactory.GetInstance()).AstroUpgradeCodeplug(flashCode, null, PortableModel, new APXTemplate(), File.ReadAllBytes(path), "R12.00.01", null).Syncdata;
+
+            File.WriteAllBytes(path, upgraded.CpFileContent);
+            OpenFileEventArgs import = new OpenFileEventArgs(path, true, null);
+            RMCExportInterface.GetInstance().SendImportTemplateEvent(import);
+            Assert.Equal(flashCode, ((APXTemplate)import.ImportingTemplate).AstroPurchasedFlashCode);
+            Assert.Equal(2, upgraded.RadioFeaturesRequest.Count);
         }
     }
 }

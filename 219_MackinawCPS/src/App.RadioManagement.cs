@@ -5,6 +5,9 @@ using System.Linq;
 using ASK.Interface;
 using ASTRO.SpecialFeatures;
 using ASTRO.Utility.Flashport;
+using BL.Core.Interface;
+using BL.Operations;
+using BL.Operations.Interfaces;
 using CommonASK;
 using CommonUtility;
 using FlashcodeDecoder = Pritatro.Common.CommonLib.FlashcodeDecoder;
@@ -68,6 +71,7 @@ namespace Pritatro.MackinawCPS
             client.AstroDecodeLangageIndexToLpIDEvtHandler += (s, e) => e.LanguagePackageID = LanguagePackHelper.GetAstroLanugagePackID(e.LanguageIndex);
             client.AstroUpgradeWithLanugagePackIsSupportedCheckEvtHandler += (s, e) => e.IsSupported = LanguagePackHelper.IsRadioUpgradeHostGreaterThan_7_12(e.RadioFirmwareVersion, e.CVNFirmwareVersion);
             client.AstroLanguagePackCompatibleCheckEvtHandler += (s, e) => e.IsCompatible = LanguagePackHelper.IsFirmwareLPCompatible(e.FirmwareVersion, e.LanguageIndex);
+            client.AstroUpgradeCodeplugEvtHandler += (s, e) => UpgradeCodeplug(e.Syncdata);
             client.IsFreonEvtHandler += (s, e) => e.IsFreon = RMCBLLFactory.Get_FeatureOperations_SingleInstance().IsFreon(ProductFamily.ASTRO, e.ModelNumber);
             client.AstroGetLoadedSysKeysEvtHandler += (s, e) => e.LoadedSysKeys = SystemKeyHelper.LoadedASKs();
             client.GetLicensedFeatureNameHandler += (s, e) => e.LocalizedFeatureName = client.ParseFeatureCode(e.FeatureNameTag, null);
@@ -120,6 +124,26 @@ namespace Pritatro.MackinawCPS
             radio.WorkingCodeplug = result.EMRadio.Value;
             radio.WorkingCodeplug.Configuration = result.ConfigColumn;
             return radio;
+        }
+
+        /// <summary>
+        /// Register licence's and Upgrade firmware's template upgrade: the template's image (028's
+        /// compile, as Template > Import keeps it) read into its document (028's read of an image,
+        /// which starts it with a radio record), flashported (056) to the new flash code and
+        /// compiled back without that radio (a template's image holds none, nor its serial number),
+        /// with the features the new flash code turns on for the model.
+        /// </summary>
+        private static void UpgradeCodeplug(SyncDataForASTROUpgradeForTemplateMode data)
+        {
+            DeviceInfo device = new AstroDeviceInfo { Family = ProductFamilyConverter.ToFENSALIXProduectFamily(ProductFamily.ASTRO) };
+            IBLDocument doc = CompileIntegration.SingleInstance.ReadRadio(PbaObject.DeserializeFromBytes(data.CpFileContent, false), device, null, null).UnpackedDoc;
+            doc = ASTROSpecialFeatures.Instance.Flashport(doc, data.ModelNumber, FlashcodeFormatter.FormatFlashcodeString(data.FlashCode, data.FlashCode.Length), doc.CodeplugVersion, data.Firmware);
+            doc.RadioSet.DelRecord(doc.CurRadio);
+            string file = Path.GetTempFileName();
+            ((ICompileOperation)OperationFactory.Instance).Compile(doc).Serialize(file);
+            data.CpFileContent = File.ReadAllBytes(file);
+            File.Delete(file);
+            data.RadioFeaturesRequest = Features(data.FlashCode, data.ModelNumber);
         }
 
         /// <summary>
