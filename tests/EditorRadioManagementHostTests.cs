@@ -152,26 +152,34 @@ namespace Tests
         }
 
         /// <summary>
-        /// Register licence's and Upgrade firmware's template upgrade, as both ask it
-        /// (ITemplateOperation.AstroUpgradeCodeplug): a template's image (the tree's compile of an
-        /// ASTRO configuration) comes back flashported to the licence's flash code, which the
-        /// image then carries when imported, with the features that flash code turns on. (The
-        /// register job itself ends in the licence server stand-in's refusal.)
+        /// Upgrade firmware's template upgrade, which the upgrade job asks of each radio
+        /// (GetSyncDataForUpgrade; Register licence asks the editor's AstroUpgradeCodeplug the same
+        /// way): the image of the radio's template (the tree's compile of an ASTRO configuration)
+        /// is flashported to the flash code asked and kept by the server as the radio's new
+        /// template, whose image carries that flash code. (The radio screen's firmware list offers
+        /// no package: no code answers AstroUpgradeFWVerCompatibleCheck.)
         /// </summary>
         [Fact]
-        public void TemplateImageIsUpgradedToTheNewFlashCode()
+        public void UpgradeFirmwareKeepsTheRadiosTemplateUpgradedToItsFlashCode()
         {
+            RadioManagementHostTests.Hosted();
             string path = Path.Combine(folder, "Patrol.pba");
             new CmdCompile2PBA().Compile(BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo()), path);
+            RMFile file = ServerAccessor.GetInstance().AddFile(path, FileType.Template);
+            TemplateSummary template = ServerAccessor.GetInstance().SaveTemplate(new APXTemplate { ModelNumber = PortableModel, FileUuid = file.Uuid }, null);
+            Group group = ServiceContainer.Instance.GroupService.AddGroup(null);
+            ServiceContainer.Instance.RadioService.AddRadio(new APXRadio { SerialNumber = "481CSN0003", ModelNumber = PortableModel, GroupUuid = group.ID, CurrentCodeplug = new APXCodeplug { FirmwareVersion = "R12.00.01" }, WorkingCodeplug = new APXCodeplug { TemplateUuid = template.Uuid } });
+            Radio radio = ServerAccessor.GetInstance().GetRadioByDeviceID("481CSN0003", true);
             byte[] flashCode = RadioFeatureOperationFactory.GetInstance().AstroEncodeFlashCode("800080-000000-6");
 
-            SyncDataForASTROUpgradeForTemplateMode upgraded = ((ITemplateOperation)RadioFeatureOperationFactory.GetInstance()).AstroUpgradeCodeplug(flashCode, null, PortableModel, new APXTemplate(), File.ReadAllBytes(path), "R12.00.01", null).Syncdata;
+            ((IASTRORadioService)ServiceContainer.Instance.RadioService).GetSyncDataForUpgrade(radio, new ASTROFirmware { PackageVersion = "R13.00.00", SoftwareVersion = "R13.00.00" }, flashCode, null, new List<Guid>(), 1, true, null, out ASTROSyncData sync);
 
-            File.WriteAllBytes(path, upgraded.CpFileContent);
+            Template kept = ServerAccessor.GetInstance().GetTemplate(((SyncDataForASTROUpgradeForTemplateMode)sync).TargetTemplate.Uuid);
+            Assert.Equal("R13.00.00", kept.FirmwareVersion);
+            File.WriteAllBytes(path, ServerAccessor.GetInstance().GetFileContent(kept.FileUuid.Value));
             OpenFileEventArgs import = new OpenFileEventArgs(path, true, null);
             RMCExportInterface.GetInstance().SendImportTemplateEvent(import);
             Assert.Equal(flashCode, ((APXTemplate)import.ImportingTemplate).AstroPurchasedFlashCode);
-            Assert.Equal(2, upgraded.RadioFeaturesRequest.Count);
         }
     }
 }

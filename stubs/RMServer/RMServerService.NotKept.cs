@@ -118,7 +118,6 @@ namespace RMServer
         ConfigurationViewSummary IRMServer.ImportBatchConfiguration(ImportConfigurationBatchJobParameter parameter) => throw NotKept();
         ConfigurationViewSummary IRMServer.ImportCFGFromTemplate(ImportCFGFromTemplateOpJobParameter parameter) => throw NotKept();
         Package IRMServer.ImportPackage(Package packageReq) => throw NotKept();
-        Template IRMServer.ImportTemplateAndUpdateLP(Template temp, string lpIDUpgradeTo, string currentFWVersion, bool? isPortable) => throw NotKept();
         bool IRMServer.IsFirmwareVersionModified(List<string> radioSerialNumbers) => throw NotKept();
         bool IRMServer.IsSessionOutOfTime(string templateID) => throw NotKept();
         List<ASTROPackage> IRMServer.ListASTROPackagesByCompatibleVersion(string compatibleVersion) => throw NotKept();

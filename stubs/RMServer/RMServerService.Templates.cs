@@ -8,6 +8,7 @@ using System.Linq;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.CommonCPS.Server.RMServerContract;
 
 namespace RMServer
 {
@@ -59,6 +60,24 @@ namespace RMServer
         public TemplateSummary ImportTemplate(Guid batchJobContainerUuid, Template temp)
         {
             return this.SaveTemplate(temp, null);
+        }
+
+        /// <summary>
+        /// A template a firmware upgrade made is kept as a saved one; an APX template named a
+        /// language pack ID to upgrade to takes the kept pack of that ID with the highest version.
+        /// </summary>
+        Template IRMServer.ImportTemplateAndUpdateLP(Template temp, string lpIDUpgradeTo, string currentFWVersion, bool? isPortable)
+        {
+            if (temp is APXTemplate apx && !string.IsNullOrEmpty(lpIDUpgradeTo))
+            {
+                lock (this.syncRoot)
+                {
+                    apx.ASTROLanguagePack = this.packages.Values.OfType<ASTROLanguagePack>().Where(p => p.LpID == lpIDUpgradeTo).OrderBy(p => p.PackageVersion).LastOrDefault() ?? apx.ASTROLanguagePack;
+                    apx.LanguagePackUuid = apx.ASTROLanguagePack?.Uuid ?? apx.LanguagePackUuid;
+                }
+            }
+            this.SaveTemplate(temp, null);
+            return this.GetTemplate(temp.Uuid, true);
         }
 
         /// <summary>
