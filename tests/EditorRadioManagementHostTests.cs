@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -188,17 +189,66 @@ namespace Tests
         }
 
         /// <summary>
-        /// Radio License > Register: a key is asked for a radio where the licence's target flash
-        /// code turns ASK (QA01648) on and its source flash code does not (073
-        /// SubmitLicenseAssignmentCommand asks the radio service, as the local service does).
+        /// Radio License > Register: the dialog's register command asks for a key (the ASK
+        /// selection, before any job starts) for a radio where the licence's target flash code
+        /// turns ASK (QA01648) on and its source flash code does not. The command shows that
+        /// selection through Dispatcher.BeginInvoke, which Mono's WindowsBase does not implement:
+        /// the command stops there, with no register job started.
         /// </summary>
         [Fact]
         public void RadioLicenceAsksForItsAskWhereTheFlashCodeTurnsAskOn()
         {
-            IASTRORadioService radios = (IASTRORadioService)ServiceContainer.Instance.RadioService;
+            CompositionContainer container = RadioManagementHostTests.Hosted();
+            Group group = ServiceContainer.Instance.GroupService.AddGroup(null);
+            ServiceContainer.Instance.RadioService.AddRadio(new APXRadio { SerialNumber = "481CSN0002", ModelNumber = PortableModel, GroupUuid = group.ID });
+            UserConfig.Settings.LastGroup = group.ID.ToString();
+            var licences = container.GetExportedValue<Pritatro.CommonCPS.RadioManagement.RadioLicense.MainViewModel>();
+            Pritatro.CommonCPS.RadioManagement.RadioLicense.RegisterLicenseViewModel dialog = null;
+            licences.ShowRegistRadioLicenseDialogRequest.Raised += (s, e) => dialog = (Pritatro.CommonCPS.RadioManagement.RadioLicense.RegisterLicenseViewModel)e.Context;
+            container.GetExportedValue<Pritatro.CommonCPS.RadioManagement.RadioLicense.FeaturesViewModel>().PrepareRegisterRadioLicenseDialogCommand.Execute();
+            RegisterRadioLicenseContext context = dialog.RegistRadioLicenseContext;
+            ASTROEIDDetail entitlement = new ASTROEIDDetail { EntitlementID = "EID-2", ActivationID = "AID-2", SourceModelNumber = PortableModel, SourceFlashcode = "800000-000000-3", TargetFlashcode = "800080-000000-6" };
+            context.EIDDetails.Add(entitlement);
+            entitlement.IsSelected = true;
+            dialog.SelectedGroupChangedCommad.Execute(context.SelectedGroup);
+            context.SelectedDevices.Add(context.AvailableDevices.Single());
+            int jobs = BatchOpManager.Instance.BatchOpList.Count;
 
-            Assert.True(radios.AstroCheckAskEnable("800080-000000-6", PortableModel));
-            Assert.False(radios.AstroCheckAskEnable("800000-000000-3", PortableModel));
+            dialog.RegisterRadioLicenseCommand.Execute();
+
+            Assert.Equal(jobs, BatchOpManager.Instance.BatchOpList.Count);
+            Assert.Equal(new NotImplementedException().Message, context.ExceptionMessage);
+        }
+
+        /// <summary>
+        /// Upgrade firmware's template upgrade, which the upgrade job asks of each radio
+        /// (GetSyncDataForUpgrade; Register licence asks the editor's AstroUpgradeCodeplug the same
+        /// way): the image of the radio's template (the tree's compile of an ASTRO configuration)
+        /// is flashported to the flash code asked and kept by the server as the radio's new
+        /// template, whose image carries that flash code. (The radio screen's firmware list offers
+        /// no package: no code answers AstroUpgradeFWVerCompatibleCheck.)
+        /// </summary>
+        [Fact]
+        public void UpgradeFirmwareKeepsTheRadiosTemplateUpgradedToItsFlashCode()
+        {
+            RadioManagementHostTests.Hosted();
+            string path = Path.Combine(folder, "Patrol.pba");
+            new CmdCompile2PBA().Compile(BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo()), path);
+            RMFile file = ServerAccessor.GetInstance().AddFile(path, FileType.Template);
+            TemplateSummary template = ServerAccessor.GetInstance().SaveTemplate(new APXTemplate { ModelNumber = PortableModel, FileUuid = file.Uuid }, null);
+            Group group = ServiceContainer.Instance.GroupService.AddGroup(null);
+            ServiceContainer.Instance.RadioService.AddRadio(new APXRadio { SerialNumber = "481CSN0003", ModelNumber = PortableModel, GroupUuid = group.ID, CurrentCodeplug = new APXCodeplug { FirmwareVersion = "R12.00.01" }, WorkingCodeplug = new APXCodeplug { TemplateUuid = template.Uuid } });
+            Radio radio = ServerAccessor.GetInstance().GetRadioByDeviceID("481CSN0003", true);
+            byte[] flashCode = RadioFeatureOperationFactory.GetInstance().AstroEncodeFlashCode("800080-000000-6");
+
+            ((IASTRORadioService)ServiceContainer.Instance.RadioService).GetSyncDataForUpgrade(radio, new ASTROFirmware { PackageVersion = "R13.00.00", SoftwareVersion = "R13.00.00" }, flashCode, null, new List<Guid>(), 1, true, null, out ASTROSyncData sync);
+
+            Template kept = ServerAccessor.GetInstance().GetTemplate(((SyncDataForASTROUpgradeForTemplateMode)sync).TargetTemplate.Uuid);
+            Assert.Equal("R13.00.00", kept.FirmwareVersion);
+            File.WriteAllBytes(path, ServerAccessor.GetInstance().GetFileContent(kept.FileUuid.Value));
+            OpenFileEventArgs import = new OpenFileEventArgs(path, true, null);
+            RMCExportInterface.GetInstance().SendImportTemplateEvent(import);
+            Assert.Equal(flashCode, ((APXTemplate)import.ImportingTemplate).AstroPurchasedFlashCode);
         }
     }
 }
