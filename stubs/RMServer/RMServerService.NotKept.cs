@@ -92,7 +92,6 @@ namespace RMServer
         int IRMServer.GetMatchedConfigurationCount(ProductFamily? fm, FilterParameter_OfListCompatibleConfiguration filterParameter) => throw NotKept();
         long IRMServer.GetMatchedTemplateCount(List<Guid> radioUUIDList) => throw NotKept();
         MigrationInfo IRMServer.GetMigrationInfo() => throw NotKept();
-        Package IRMServer.GetPackage(Guid packageUuid) => throw NotKept();
         QueryGroup IRMServer.GetQueryGroup(Guid queryGroupUuid) => throw NotKept();
         int IRMServer.GetRadioFeatureSummaryByCMSCCount(Guid? groupUuid, int featureType) => throw NotKept();
         int IRMServer.GetRadioFeatureSummaryByCMSCFeatureCount(Guid? groupUuid, int featureType) => throw NotKept();
@@ -121,7 +120,6 @@ namespace RMServer
         bool IRMServer.IsFirmwareVersionModified(List<string> radioSerialNumbers) => throw NotKept();
         bool IRMServer.IsSessionOutOfTime(string templateID) => throw NotKept();
         List<ASTROPackage> IRMServer.ListASTROPackagesByCompatibleVersion(string compatibleVersion) => throw NotKept();
-        List<ASTROPackage> IRMServer.ListASTROPackagesByTargetModelVersion(PackageType packageType, string targetModel, string packageVersion, bool isFreon, bool isEqual) => throw NotKept();
         IList<APXRadioSystemSummary> IRMServer.ListAllDuplicateRadioSystems(Guid? groupUUID, int startIndex, int count, bool flag, ProductFamily productFamily) => throw NotKept();
         IList<IPProgramSystem> IRMServer.ListAllIPProgramSystems() => throw NotKept();
         List<RadioSummary> IRMServer.ListAvailableCMSCForPurchase(Guid? groupUUID, RadioFeatureFilter filter, int startIndex, int count, List<string> selectedSerialNumbers, int featureType) => throw NotKept();
@@ -175,7 +173,6 @@ namespace RMServer
         void IRMServer.UpdateMigrationStatus(MigrationStatus status) => throw NotKept();
         QueryGroup IRMServer.UpdateQueryGroup(QueryGroup queryGroup) => throw NotKept();
         TemplateSummary IRMServer.UpgradeAPXTemplateLanguagePack(Guid batchJobContainerUuid, EntitySummary templateInfo, Guid LPGuid, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList) => throw NotKept();
-        RadioSummary IRMServer.UpgradeRadio(UpgradeRadioBatchJobParameter parameter) => throw NotKept();
         RadioSummary IRMServer.QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet) => throw NotKept();
         RadioSummary IRMServer.UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet) => throw NotKept();
         void IRMServer.EnableFeature_Radio(string radioID, byte[] capabilityResponse) => throw NotKept();

@@ -2,12 +2,14 @@
 // import (firmware, language packs, voice announcements, CA certificates, DVRS files) and the TELTERA
 // home sets, kept by UUID with a new time stamp each; a package of the same kind, name and version
 // is replaced under its UUID. Each kind is listed alone; packages are renamed, commented and
-// deleted. It also keeps the batch jobs that record a batch operation's failed items.
+// deleted; the firmware a radio model can be upgraded with is listed. It also keeps the batch jobs
+// that record a batch operation's failed items.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.ConvertorExtensions;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.RMServerContract;
@@ -63,13 +65,47 @@ namespace RMServer
         }
 
         /// <summary>
-        /// Keeps each firmware of a bundle; the answer is the one that sums up the bundle.
+        /// Keeps each firmware of a bundle, the one that sums it up with the bundle's sections;
+        /// the answer is that one.
         /// </summary>
         public PackageSummary ImportBatchAstroFirmware(ImportPackageBatchJobParameter para)
         {
             this.SignIn();
+            List<ASTROFirmware> firmwares = para.Packages.Cast<ASTROFirmware>().ToList();
+            firmwares.ForEach(f => f.SubFirmwares = f.IsVirtualSummaryFirmware ? firmwares.Where(s => s.IsSubFirmware).ToList() : new List<ASTROFirmware>());
             List<PackageSummary> kept = para.Packages.Select(this.Keep).ToList();
             return kept[Math.Max(0, para.Packages.FindIndex(p => ((ASTROFirmware)p).IsVirtualSummaryFirmware))];
+        }
+
+        public Package GetPackage(Guid packageUuid)
+        {
+            this.SignIn();
+            lock (this.syncRoot)
+            {
+                return this.packages.TryGetValue(packageUuid, out Package package) ? package : null;
+            }
+        }
+
+        /// <summary>
+        /// The firmware packages a radio model can be upgraded with (the ASTRO firmware list and
+        /// the summary firmware that Register licence looks for alike; a bundle's sections only
+        /// through the package that sums it up): those for the model's target model as the client
+        /// maps it (107's FirmwareUtility), or with a section for it; for a Freon model those for
+        /// Freon, for the others those not for Freon alone; at a version above the one given, or
+        /// at it too when isEqual.
+        /// </summary>
+        public List<ASTROPackage> ListASTROPackagesByTargetModelVersion(PackageType packageType, string targetModel, string packageVersion, bool isFreon, bool isEqual)
+        {
+            this.SignIn();
+            string target = FirmwareUtility.GetTargetModel(targetModel);
+            Version version = FirmwareUtility.ConvertFirmwareVersion(packageVersion);
+            lock (this.syncRoot)
+            {
+                return this.packages.Values.OfType<ASTROFirmware>().Where(f => !f.IsSubFirmware
+                    && (f.TargetModel == target || f.SubFirmwares.Any(s => s.TargetModel == target))
+                    && (isFreon ? f.IsFreonFirmwareUpgradeFile : !f.IsFreonFirmwareUpgradeFile || f.IsOMAPFirmwareUpgradeFile)
+                    && FirmwareUtility.ConvertFirmwareVersion(f.PackageVersion).CompareTo(version) >= (isEqual ? 0 : 1)).Cast<ASTROPackage>().ToList();
+            }
         }
 
         /// <summary>

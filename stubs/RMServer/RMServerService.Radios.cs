@@ -1,7 +1,7 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): what the radio list does to the
 // radios it keeps: their identifiers reset, their codeplug password changed, their working
-// codeplug's changes discarded, and radio archives imported. A radio's summary takes its columns
-// from the radio as kept, through 158's radio summary converter.
+// codeplug's changes discarded, their firmware upgraded, and radio archives imported. A radio's
+// summary takes its columns from the radio as kept, through 158's radio summary converter.
 using System;
 using System.Data.Linq;
 using CommonUtility;
@@ -98,6 +98,29 @@ namespace RMServer
                     radio.WorkingCodeplug.ChangeIndicator = null;
                 }
             });
+        }
+
+        /// <summary>
+        /// A firmware upgrade is kept for the radio to take: its working codeplug names the upgraded
+        /// template, the firmware version and bundle and the flash code, and an upgrade job is
+        /// scheduled for it in the batch's container.
+        /// </summary>
+        RadioSummary IRMServer.UpgradeRadio(UpgradeRadioBatchJobParameter parameter)
+        {
+            APXRadioUpgradeRequest request = (APXRadioUpgradeRequest)parameter.Request;
+            Template template = this.GetTemplate(request.TemplateUuid, true) ?? throw Fault(CommonErrorCode.ExpectedTemplateWithExistedTemplateUuid, "No template " + request.TemplateUuid + " is kept.");
+            this.ChangeRadio(request.RadioUuid, (radio, summary) =>
+            {
+                APXCodeplug codeplug = (APXCodeplug)radio.WorkingCodeplug;
+                codeplug.TemplateUuid = template.Uuid;
+                codeplug.Template = template;
+                codeplug.FirmwareVersion = request.FirmwareVersion;
+                codeplug.BBFBundleVersion = request.BBFBundleVersion;
+                codeplug.AstroPurchasedFlashCode = request.Flashcode;
+                codeplug.Timestamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
+            });
+            this.AddReadWriteJob(parameter.BatchJobContainerUuid, null, new JobRequest { RadioUuid = request.RadioUuid, JobType = JobType.Upgrade }, null);
+            return this.GetRadioSumary(request.RadioUuid);
         }
 
         /// <summary>

@@ -63,6 +63,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(APXRadioUpgradeRequest))]
     public partial class RadioUpgradeRequest
     {
     }
