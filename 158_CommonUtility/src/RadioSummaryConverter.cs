@@ -68,6 +68,7 @@ namespace CommonUtility
                     ASTRORadioSummary astroSummary = summary as ASTRORadioSummary;
                     if (astroSummary != null)
                     {
+                        astroSummary.AstroPurchasedFlashCode = apxCodeplug.AstroPurchasedFlashCode;
                         astroSummary.ForeignIP = (radio as APXRadio)?.ForeignIP;
                         astroSummary.LocServerIPAddress = apxCodeplug.LocationServerIPAddress;
                         astroSummary.PeerIP_Link2 = apxCodeplug.PeerIP_A41818;
