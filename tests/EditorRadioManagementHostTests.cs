@@ -12,6 +12,7 @@ using CommonUtility;
 using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.Command;
+using Pritatro.CommonCPS.RadioManagement.Core;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
@@ -221,30 +222,56 @@ namespace Tests
         }
 
         /// <summary>
-        /// Upgrade firmware's template upgrade, which the upgrade job asks of each radio
-        /// (GetSyncDataForUpgrade; Register licence asks the editor's AstroUpgradeCodeplug the same
-        /// way): the image of the radio's template (the tree's compile of an ASTRO configuration)
-        /// is flashported to the flash code asked and kept by the server as the radio's new
-        /// template, whose image carries that flash code. (The radio screen's firmware list offers
-        /// no package: no code answers AstroUpgradeFWVerCompatibleCheck.)
+        /// Upgrade firmware, from the radio list: the firmware list for the radio chosen offers the
+        /// firmware package imported through the client's package service (a component package for
+        /// disc_por, the target model the client maps the radio's model to, above the radio's
+        /// firmware, which this program (R12) can take), and the dialog's OK starts the upgrade job
+        /// with it. The job's sync step keeps the radio's template (the tree's compile of an ASTRO
+        /// configuration) flashported to the radio's purchased flash code, and the server keeps the
+        /// radio's upgrade: its working codeplug names that template and the new firmware, with an
+        /// upgrade job scheduled.
         /// </summary>
         [Fact]
-        public void UpgradeFirmwareKeepsTheRadiosTemplateUpgradedToItsFlashCode()
+        public void UpgradeFirmwareKeepsTheRadiosUpgradeWithItsTemplateUpgradedToItsFlashCode()
         {
-            RadioManagementHostTests.Hosted();
+            RadioManagementHostTests.Hosted().GetExportedValue<RadioManagementControlViewModel>().HandleConnectResults();
             string path = Path.Combine(folder, "Patrol.pba");
             new CmdCompile2PBA().Compile(BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo()), path);
             RMFile file = ServerAccessor.GetInstance().AddFile(path, FileType.Template);
-            TemplateSummary template = ServerAccessor.GetInstance().SaveTemplate(new APXTemplate { ModelNumber = PortableModel, FileUuid = file.Uuid }, null);
-            Group group = ServiceContainer.Instance.GroupService.AddGroup(null);
-            ServiceContainer.Instance.RadioService.AddRadio(new APXRadio { SerialNumber = "481CSN0003", ModelNumber = PortableModel, GroupUuid = group.ID, CurrentCodeplug = new APXCodeplug { FirmwareVersion = "R12.00.01" }, WorkingCodeplug = new APXCodeplug { TemplateUuid = template.Uuid } });
-            Radio radio = ServerAccessor.GetInstance().GetRadioByDeviceID("481CSN0003", true);
+            TemplateSummary template = ServerAccessor.GetInstance().SaveTemplate(new APXTemplate { Name = "Patrol", ModelNumber = PortableModel, FileUuid = file.Uuid }, null);
             byte[] flashCode = RadioFeatureOperationFactory.GetInstance().AstroEncodeFlashCode("800080-000000-6");
+            ((IASTROFirmwarePackageService)ServiceContainer.Instance.PackageManagementService).CheckAndImportBatchAstroFirmware(Guid.NewGuid(), new List<ASTROFirmware> { new ASTROFirmware { PackageName = "host.cvn", PackageVersion = "R12.00.01", SoftwareVersion = "R12.00.01", TargetModel = "disc_por" } }, "Import", out bool overwrite);
+            RadiosViewModel list = RadioManagementHostTests.OpenRadioList();
+            ServiceContainer.Instance.RadioService.AddRadio(new APXRadio { SerialNumber = "481CSN0003", ModelNumber = PortableModel, CurrentCodeplug = new APXCodeplug { FirmwareVersion = "R11.00.00" }, WorkingCodeplug = new APXCodeplug { FirmwareVersion = "R11.00.00", TemplateUuid = template.Uuid, Template = ServerAccessor.GetInstance().GetTemplate(template.Uuid), UpgradeAbility = true, AstroPurchasedFlashCode = flashCode } });
+            Func<RadioBase> row = () => list.Items?.Cast<RadioBase>().SingleOrDefault(r => r.SerialNumber == "481CSN0003");
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => row() != null));
+            list.SelectedItems.Add(row());
+            SelectFirmwareContext offered = null;
+            RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                // The dialog's OK (AstroUpgradeCommand) names Dispatcher.Invoke(Action), which Mono's
+                // WindowsBase lacks, so it can't load: its job is started here as it starts it (no
+                // radio's language pack reset, the latest codeplug version).
+                { "ShowSelectFirmwareDialog", a =>
+                    {
+                        offered = (SelectFirmwareContext)a[0];
+                        BatchOpManager.Instance.Run(new ASTROUpgradeFirmwareBatchOp(offered.Radios, new List<Guid>(), offered.SelectedFirmware, offered.MaxCodeplugVersion));
+                        return null;
+                    }
+                },
+            });
 
-            ((IASTRORadioService)ServiceContainer.Instance.RadioService).GetSyncDataForUpgrade(radio, new ASTROFirmware { PackageVersion = "R13.00.00", SoftwareVersion = "R13.00.00" }, flashCode, null, new List<Guid>(), 1, true, null, out ASTROSyncData sync);
+            CommandProxy.GetInstance().PrepareSelectFirmwareCommand.Execute();
+            ASTROUpgradeFirmwareBatchOp upgrade = (ASTROUpgradeFirmwareBatchOp)BatchOpManager.Instance.BatchOpList.Last();
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => upgrade.Completed));
 
-            Template kept = ServerAccessor.GetInstance().GetTemplate(((SyncDataForASTROUpgradeForTemplateMode)sync).TargetTemplate.Uuid);
-            Assert.Equal("R13.00.00", kept.FirmwareVersion);
+            Assert.Equal("host.cvn", offered.Firmwares.Single().Name);
+            Assert.True(JobContainerStatus.Complete == upgrade.Status, upgrade.Error + upgrade.InitializationError);
+            Radio radio = ServerAccessor.GetInstance().GetRadioByDeviceID("481CSN0003", true);
+            Assert.Equal(JobType.Upgrade, ServerAccessor.GetInstance().GetRadioSummary(radio.Uuid).JobType);
+            Assert.Equal("R12.00.01", radio.WorkingCodeplug.FirmwareVersion);
+            Template kept = ServerAccessor.GetInstance().GetTemplate(radio.WorkingCodeplug.TemplateUuid.Value);
+            Assert.Equal("R12.00.01", kept.FirmwareVersion);
             File.WriteAllBytes(path, ServerAccessor.GetInstance().GetFileContent(kept.FileUuid.Value));
             OpenFileEventArgs import = new OpenFileEventArgs(path, true, null);
             RMCExportInterface.GetInstance().SendImportTemplateEvent(import);

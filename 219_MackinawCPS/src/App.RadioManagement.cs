@@ -72,6 +72,7 @@ namespace Pritatro.MackinawCPS
             client.AstroDecodeLangageIndexToLpIDEvtHandler += (s, e) => e.LanguagePackageID = LanguagePackHelper.GetAstroLanugagePackID(e.LanguageIndex);
             client.AstroUpgradeWithLanugagePackIsSupportedCheckEvtHandler += (s, e) => e.IsSupported = LanguagePackHelper.IsRadioUpgradeHostGreaterThan_7_12(e.RadioFirmwareVersion, e.CVNFirmwareVersion);
             client.AstroLanguagePackCompatibleCheckEvtHandler += (s, e) => e.IsCompatible = LanguagePackHelper.IsFirmwareLPCompatible(e.FirmwareVersion, e.LanguageIndex);
+            client.AstroUpgradeFWVerCompatibleCheckEvtHandler += (s, e) => e.IsCompatible = !UpgradeRadioValidator.IsCPSVersionLowerThanFirmwareUpgradeVersion(e.CVNHostVersion, AppInfoManager.AppVersion);
             client.AstroUpgradeCodeplugEvtHandler += (s, e) => UpgradeCodeplug(e.Syncdata);
             client.IsFreonEvtHandler += (s, e) => e.IsFreon = RMCBLLFactory.Get_FeatureOperations_SingleInstance().IsFreon(ProductFamily.ASTRO, e.ModelNumber);
             client.AstroGetLoadedSysKeysEvtHandler += (s, e) => e.LoadedSysKeys = SystemKeyHelper.LoadedASKs();
