@@ -6,6 +6,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Text;
+using System.Threading;
 
 namespace Pritatro.Security.SamlTokenComponent
 {
@@ -88,6 +89,8 @@ namespace Pritatro.Security.SamlTokenComponent
         {
             private readonly string userName;
             private readonly SecureString password;
+            private readonly object sendOrder = new object();
+            private Message lastRequest;
 
             // The password is copied: the caller clears its own once it has signed in, and every
             // later request of the channel carries it again.
@@ -102,6 +105,16 @@ namespace Pritatro.Security.SamlTokenComponent
             {
                 request.Headers.Add(MessageHeader.CreateHeader(UserNameHeader, HeaderNamespace, this.userName));
                 request.Headers.Add(MessageHeader.CreateHeader(PasswordHeader, HeaderNamespace, this.PlainPassword()));
+                // Mono's duplex channel hands the replies to the waiting calls in the order they
+                // queued for them, which each does just before its send: a request goes out only
+                // once the one before it was written, so the two orders agree.
+                Message previous;
+                lock (this.sendOrder)
+                {
+                    previous = this.lastRequest;
+                    this.lastRequest = request;
+                }
+                SpinWait.SpinUntil(() => previous == null || previous.State != MessageState.Created, TimeSpan.FromSeconds(10));
                 return null;
             }
 
