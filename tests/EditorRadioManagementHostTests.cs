@@ -9,6 +9,7 @@ using BL.OperationsForTest;
 using BL.RadioDataHandler.Interface.DataContract;
 using Client.Commands.AFile;
 using CommonUtility;
+using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.Command;
@@ -74,7 +75,8 @@ namespace Tests
 
         /// <summary>
         /// DVRS Files > Import: a DVRS file is analysed into its package with the hash code that the
-        /// template list matches a template's DVRS files by, its version, type and time stamp.
+        /// template list matches a template's DVRS files by, its version, type and time stamp; an
+        /// old version is refused.
         /// </summary>
         [Fact]
         public void DvrsFileIsAnalysedIntoItsPackage()
@@ -100,6 +102,10 @@ namespace Tests
             Assert.Equal("VRX VHF", package.DVRType);
             Assert.Equal(new DateTime(2026, 12, 14, 10, 15, 0), package.DVRSTimestamp);
             Assert.Equal(path, package.RMFile.Url);
+            // A file of version 1 is refused by its version.
+            data[0x12] = 1;
+            File.WriteAllBytes(path, data);
+            Assert.Equal(CommonErrorCode.RMC_DVRS_File_Version_Not_Allowed, Assert.Throws<CommonException>(() => RadioFeatureOperationFactory.GetInstance().AnalysisPackageInfo(path)).ErrorCode);
         }
 
         /// <summary>
