@@ -1,4 +1,8 @@
 using System;
+using System.Reflection;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.ServiceModel;
@@ -6,7 +10,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Text;
-using System.Threading;
 
 namespace Pritatro.Security.SamlTokenComponent
 {
@@ -55,7 +58,7 @@ namespace Pritatro.Security.SamlTokenComponent
         public static DuplexChannelFactory<T> CreateClientChannelEx<T>(string clientToken, string authMethod, InstanceContext callback, string address, int port,
             string svcType, string pac, string userName, SecureString password, bool activating)
         {
-            DuplexChannelFactory<T> factory = new DuplexChannelFactory<T>(callback, CreateBinding(), new EndpointAddress(CreateAddress(address, port, svcType)));
+            DuplexChannelFactory<T> factory = new OneCallAtATimeFactory<T>(callback, CreateBinding(), new EndpointAddress(CreateAddress(address, port, svcType)));
             factory.Endpoint.Behaviors.Add(new CredentialsBehavior(userName, password));
             return factory;
         }
@@ -83,14 +86,80 @@ namespace Pritatro.Security.SamlTokenComponent
         }
 
         /// <summary>
+        /// A duplex channel factory whose channels make one call of their contract at a time: Mono's
+        /// duplex channel hands the replies to the waiting calls in the order they queued for them,
+        /// which each does apart from its send, so two calls at once (a list's loader and a
+        /// command) could take each other's replies.
+        /// </summary>
+        private class OneCallAtATimeFactory<T> : DuplexChannelFactory<T>
+        {
+            public OneCallAtATimeFactory(InstanceContext callback, Binding binding, EndpointAddress address)
+                : base(callback, binding, address)
+            {
+            }
+
+            public override T CreateChannel(InstanceContext callbackInstance, EndpointAddress address, Uri via)
+            {
+                return (T)new CallGate(base.CreateChannel(callbackInstance, address, via), typeof(T)).GetTransparentProxy();
+            }
+        }
+
+        /// <summary>
+        /// Passes the calls on to a channel, those of its contract one at a time.
+        /// </summary>
+        private class CallGate : RealProxy, IRemotingTypeInfo
+        {
+            private readonly object channel;
+            private readonly Type contract;
+
+            public CallGate(object channel, Type contract)
+                : base(contract)
+            {
+                this.channel = channel;
+                this.contract = contract;
+            }
+
+            public string TypeName { get; set; }
+
+            public bool CanCastTo(Type fromType, object o)
+            {
+                return fromType.IsInstanceOfType(this.channel);
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                object[] args = call.Args;
+                try
+                {
+                    object result;
+                    if (call.MethodBase.DeclaringType.IsAssignableFrom(this.contract))
+                    {
+                        lock (this)
+                        {
+                            result = call.MethodBase.Invoke(this.channel, args);
+                        }
+                    }
+                    else
+                    {
+                        result = call.MethodBase.Invoke(this.channel, args);
+                    }
+                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    return new ReturnMessage(ex.InnerException, call);
+                }
+            }
+        }
+
+        /// <summary>
         /// Puts the user's name and password into each request of a channel.
         /// </summary>
         private class CredentialsBehavior : IEndpointBehavior, IClientMessageInspector
         {
             private readonly string userName;
             private readonly SecureString password;
-            private readonly object sendOrder = new object();
-            private Message lastRequest;
 
             // The password is copied: the caller clears its own once it has signed in, and every
             // later request of the channel carries it again.
@@ -105,16 +174,6 @@ namespace Pritatro.Security.SamlTokenComponent
             {
                 request.Headers.Add(MessageHeader.CreateHeader(UserNameHeader, HeaderNamespace, this.userName));
                 request.Headers.Add(MessageHeader.CreateHeader(PasswordHeader, HeaderNamespace, this.PlainPassword()));
-                // Mono's duplex channel hands the replies to the waiting calls in the order they
-                // queued for them, which each does just before its send: a request goes out only
-                // once the one before it was written, so the two orders agree.
-                Message previous;
-                lock (this.sendOrder)
-                {
-                    previous = this.lastRequest;
-                    this.lastRequest = request;
-                }
-                SpinWait.SpinUntil(() => previous == null || previous.State != MessageState.Created, TimeSpan.FromSeconds(10));
                 return null;
             }
 
