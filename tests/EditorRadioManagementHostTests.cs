@@ -140,6 +140,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// Template > Import of several files: a file the editor can't read (a text file, first) is
+        /// one failed item of the batch, and the two templates after it are still imported.
+        /// </summary>
+        [Fact]
+        public void AFileThatIsNoTemplateFailsAloneInItsBatch()
+        {
+            RadioManagementHostTests.Hosted().GetExportedValue<Pritatro.CommonCPS.RadioManagement.Template.MainViewModel>();
+            string notes = Path.Combine(folder, "notes.pba");
+            File.WriteAllText(notes, "no template");
+            string[] files = { notes, Path.Combine(folder, "North.pba"), Path.Combine(folder, "South.pba") };
+            new CmdCompile2PBA().Compile(BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo()), files[1]);
+            File.Copy(files[1], files[2]);
+            RadioManagementCommandTests.TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+            {
+                { "ShowOpenFileDialogForImportTemplates", a => files },
+                { "ShowImportTemplatesDialog", a => CommandHandlerFactory.GetCommandHandlerInstance.ImportTemplatesCommand.Execute(a[0]) },
+            });
+            RuntimeInfo.ActiveMainModule = ModuleNames.Template;
+            int templates = ServerAccessor.GetInstance().GetTemplateCount();
+
+            CommandProxy.GetInstance().PrepareImportTemplatesCommand.Execute();
+            ImportTemplateBatchOp import = (ImportTemplateBatchOp)BatchOpManager.Instance.BatchOpList.Last();
+            Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => import.Completed));
+
+            Assert.Equal(JobContainerStatus.Failed, import.Status);
+            Assert.Equal(templates + 2, ServerAccessor.GetInstance().GetTemplateCount());
+        }
+
+        /// <summary>
         /// Radio > Import: a radio's image (the tree's compile of an ASTRO configuration with the
         /// radio record its serial number is written from) is imported through RMCBLL into the group
         /// chosen, and the server keeps the radio with its serial and model number. The import

@@ -320,7 +320,7 @@ namespace Pritatro.CommonCPS.ResourceRepository
         public const string RMC_OutsideInt32 = "Outside Int 32: {0}";
         public const string RMC_PCRScanListEdit_Selected = "PCR Scan List Edit Selected";
         public const string RMC_PM_AddApps = "PM Add Apps";
-        public const string RMC_PM_File0 = "PM File 0";
+        public const string RMC_PM_File0 = "File {0}";
         public const string RMC_PM_PBBAPKApplicationFilter = "PM PBBAPK Application Filter";
         public const string RMC_QueryInvalidvalueField = "Query Invalidvalue Field";
         public const string RMC_QueryNotComplete = "Query Not Complete";

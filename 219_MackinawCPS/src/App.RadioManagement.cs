@@ -122,12 +122,22 @@ namespace Pritatro.MackinawCPS
         /// <summary>
         /// The radio of an imported image (028's compile of a radio's or a configuration's codeplug),
         /// through RMCBLL's import: its working codeplug, which holds the configuration column and
-        /// the template of the codeplug (whose packages a radio's import uploads).
+        /// the template of the codeplug (whose packages a radio's import uploads). A file that is no
+        /// image is refused, so that the batch counts it as one failed item.
         /// </summary>
         private static Radio ImportPBA(OpenFileEventArgs e)
         {
             DeviceInfo device = new AstroDeviceInfo { Family = ProductFamilyConverter.ToFENSALIXProduectFamily(ProductFamily.ASTRO) };
-            ResultOfImportPBA result = RMCBLLFactory.Get_FeatureOperations_SingleInstance().ImportPBA(PbaObject.DeserializeFrom(e.FilePath), device, new ImportParameter { Password = e.Password, IsPasswordRequired = !e.IgnorePassword });
+            PbaObject pba;
+            try
+            {
+                pba = PbaObject.DeserializeFrom(e.FilePath);
+            }
+            catch (System.InvalidOperationException exception)
+            {
+                throw new CommonException(CommonErrorCode.InvalidFile, exception.Message, exception);
+            }
+            ResultOfImportPBA result = RMCBLLFactory.Get_FeatureOperations_SingleInstance().ImportPBA(pba, device, new ImportParameter { Password = e.Password, IsPasswordRequired = !e.IgnorePassword });
             Radio radio = result.EMRadio.Key;
             radio.WorkingCodeplug = result.EMRadio.Value;
             radio.WorkingCodeplug.Configuration = result.ConfigColumn;
