@@ -1,6 +1,6 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): the job containers that
-// clients add, with the read and write jobs scheduled in them, listed in the order they came; a
-// radio's jobs, cancelled or completed from the radio list.
+// clients add, with the jobs scheduled in them and the jobs of their batch operation, listed in
+// the order they came; a radio's jobs, cancelled or completed from the radio list.
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -29,6 +29,17 @@ namespace RMServer
         }
 
         /// <summary>
+        /// The jobs of a container as listed: the jobs scheduled in it, then its batch operation's.
+        /// </summary>
+        private IEnumerable<JobSummaryViewEntity> JobsIn(Guid jbcUuid)
+        {
+            return this.jobs.Where(j => j.JobContainer.Uuid == jbcUuid)
+                .Select(j => new JobSummaryViewEntity { Uuid = j.Uuid, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, CruncherStatus = j.CruncherStatus, JobType = j.JobContainer.JobType, ErrorCode = j.ErrorCode })
+                .Concat(this.batchJobs.Where(j => j.JobContainerUuid == jbcUuid)
+                .Select(j => new JobSummaryViewEntity { Name = j.JobDescription, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, JobType = j.JobType, Parameters = j.Parameters, ErrorCode = j.ErrorCode, ErrorMessage = j.ErrorMessage, WarningMessage = j.WarningMessage }));
+        }
+
+        /// <summary>
         /// The containers with their jobs counted; a read/write container holds read or write
         /// jobs, and null asks for every container.
         /// </summary>
@@ -36,14 +47,14 @@ namespace RMServer
         {
             foreach (BatchOperationJobContainer container in this.jobContainers)
             {
-                List<ReadWriteJob> jobs = this.jobs.Where(j => j.JobContainer.Uuid == container.Uuid).ToList();
-                if (isRwJob.HasValue && isRwJob.Value != jobs.Any())
+                List<JobSummaryViewEntity> jobs = this.JobsIn(container.Uuid).ToList();
+                if (isRwJob.HasValue && isRwJob.Value != this.jobs.Any(j => j.JobContainer.Uuid == container.Uuid))
                 {
                     continue;
                 }
                 container.ItemsCount = jobs.Count;
                 container.FinishedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Completed);
-                container.FailedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Failed) + this.batchJobs.Count(j => j.JobContainerUuid == container.Uuid && j.JobStatus == JobStatus.Failed);
+                container.FailedJobsCount = jobs.Count(j => j.JobStatus == JobStatus.Failed);
                 yield return container;
             }
         }
@@ -83,9 +94,7 @@ namespace RMServer
             this.SignIn();
             lock (this.syncRoot)
             {
-                return this.jobs.Where(j => j.JobContainer.Uuid == jbcUuid).Skip(pageNumber).Take(pageSize)
-                    .Select(j => new JobSummaryViewEntity { Uuid = j.Uuid, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, CruncherStatus = j.CruncherStatus, ErrorCode = j.ErrorCode })
-                    .ToList();
+                return this.JobsIn(jbcUuid).Skip(pageNumber).Take(pageSize).ToList();
             }
         }
 

@@ -36,7 +36,9 @@ namespace RMServer
         }
 
         /// <summary>
-        /// Keeps a new template, or a changed one under its UUID, with a new time stamp.
+        /// Keeps a new template, or a changed one under its UUID, with a new time stamp; one the
+        /// client leaves unnamed (an import) is named from its base name, as base name-number when
+        /// a kept template has that name.
         /// </summary>
         public TemplateSummary SaveTemplate(Template temp, ValidateEntitySet entitySet)
         {
@@ -46,6 +48,14 @@ namespace RMServer
                 if (temp.Uuid == Guid.Empty)
                 {
                     temp.Uuid = Guid.NewGuid();
+                }
+                if (string.IsNullOrEmpty(temp.Name))
+                {
+                    temp.Name = temp.TemplateBaseName;
+                    for (int n = 1; this.templates.Values.Any(t => t.Uuid != temp.Uuid && string.Equals(t.Name, temp.Name, StringComparison.OrdinalIgnoreCase)); n++)
+                    {
+                        temp.Name = temp.TemplateBaseName + "-" + n;
+                    }
                 }
                 temp.Timestamp = BitConverter.GetBytes(DateTime.UtcNow.Ticks);
                 this.templates[temp.Uuid] = temp;

@@ -315,7 +315,8 @@ namespace RMServer
         }
 
         /// <summary>
-        /// Schedules a job of a radio in a job container; the radio's summary shows the job.
+        /// Schedules a job of a radio in a job container, under the container's name with the job's
+        /// type; the radio's summary shows the job.
         /// </summary>
         public ReadWriteJob AddReadWriteJob(Guid batchJobContainerUuid, Guid? readWriteJobContainerUuid, JobRequest jr, ValidateEntitySet validSet)
         {
@@ -334,7 +335,7 @@ namespace RMServer
                 {
                     Uuid = Guid.NewGuid(),
                     Radio = new Radio { Uuid = radio.Uuid, SerialNumber = radio.SerialNumber, ModelNumber = radio.ModelNumber },
-                    JobContainer = new JobContainerSummary { Uuid = batchJobContainerUuid },
+                    JobContainer = new JobContainerSummary { Uuid = batchJobContainerUuid, JobName = this.jobContainers.FirstOrDefault(c => c.Uuid == batchJobContainerUuid)?.JobName, JobType = jr.JobType },
                     CreatedDate = DateTime.Now,
                     JobStatus = JobStatus.Scheduled
                 };
@@ -350,7 +351,7 @@ namespace RMServer
             this.SignIn();
             lock (this.syncRoot)
             {
-                return this.jobs.Count(j => j.JobContainer.Uuid == jbcUuid);
+                return this.JobsIn(jbcUuid).Count();
             }
         }
 
