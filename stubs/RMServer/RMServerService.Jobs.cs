@@ -29,14 +29,15 @@ namespace RMServer
         }
 
         /// <summary>
-        /// The jobs of a container as listed: the jobs scheduled in it, then its batch operation's.
+        /// The jobs of a container as listed: the jobs scheduled in it (with their radio), then its
+        /// batch operation's, as the view summaries of their kind that the Job module shows.
         /// </summary>
         private IEnumerable<JobSummaryViewEntity> JobsIn(Guid jbcUuid)
         {
             return this.jobs.Where(j => j.JobContainer.Uuid == jbcUuid)
-                .Select(j => new JobSummaryViewEntity { Uuid = j.Uuid, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, CruncherStatus = j.CruncherStatus, JobType = j.JobContainer.JobType, ErrorCode = j.ErrorCode })
+                .Select(j => (JobSummaryViewEntity)new ReadWriteJobViewSummary { Uuid = j.Uuid, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, CruncherStatus = j.CruncherStatus, JobType = j.JobContainer.JobType, ErrorCode = j.ErrorCode, SerialNumber = j.Radio.SerialNumber, ModelNumber = j.Radio.ModelNumber })
                 .Concat(this.batchJobs.Where(j => j.JobContainerUuid == jbcUuid)
-                .Select(j => new JobSummaryViewEntity { Name = j.JobDescription, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, JobType = j.JobType, Parameters = j.Parameters, ErrorCode = j.ErrorCode, ErrorMessage = j.ErrorMessage, WarningMessage = j.WarningMessage }));
+                .Select(j => new BatchOpJobViewSummary { Name = j.JobDescription, JobContainerSummaryUUID = jbcUuid, JobStatus = j.JobStatus, JobType = j.JobType, Parameters = j.Parameters, ErrorCode = j.ErrorCode, ErrorMessage = j.ErrorMessage, WarningMessage = j.WarningMessage }));
         }
 
         /// <summary>

@@ -678,6 +678,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     }
 
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(ReadWriteJobViewSummary))]
+    [System.Runtime.Serialization.KnownType(typeof(BatchOpJobViewSummary))]
     public class JobSummaryViewEntity : SummaryBase
     {
         public string Name { get; set; }
