@@ -37,6 +37,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             Dictionary<KeyAccessLevelType, string> accessLevelDic = new Dictionary<KeyAccessLevelType, string>();
             accessLevelDic.Add(KeyAccessLevelType.Limit, Resources.ASTRO_ASKAccess_LIMITED_ACC);
             accessLevelDic.Add(KeyAccessLevelType.Unlimit, Resources.ASTRO_ASKAccess_UNLM_ACC);
+            accessLevelDic.Add(KeyAccessLevelType.TimedWriteAccess, Resources.ASTRO_ASKAccess_UNLM_ACC);
 
             var tempIndexList = SystemKeyHelper.GetSystemKeyList();
             // The header is laid out with tab stops to line up with the padded columns that
@@ -55,7 +56,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 string kSN = key.iBtnSerialNum;
                 // Shorter access level labels get extra tabs so the write protect column stays
                 // aligned across rows.
-                if (key.AccessLevelType == KeyAccessLevelType.Unlimit) { kAccessLevel += "\t"; }
+                if (key.AccessLevelType == KeyAccessLevelType.Unlimit || key.AccessLevelType == KeyAccessLevelType.TimedWriteAccess) { kAccessLevel += "\t"; }
                 if (key.AccessLevelType == KeyAccessLevelType.Limit) { kAccessLevel += "\t\t"; }
                 // A serial number equal to the None ID gets one extra tab for the same alignment
                 // reason.

@@ -45,7 +45,8 @@ namespace ASK.Interface
     {
         Limit,
         Unlimit,
-        ForeverWriteAccess,
+        // 107's names of an unlimited key that never expires (Unlimit) or has an expiry date.
+        ForeverWriteAccess = Unlimit,
         TimedWriteAccess,
         RW,
         Read,

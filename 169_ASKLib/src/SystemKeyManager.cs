@@ -128,12 +128,12 @@ namespace ASKLib
 
         public bool IsAnyUnLimitedASKLoaded()
         {
-            return this.keys.Any(item => item.Source != KeySource.LegacySoftware && item.AccessLevelType == KeyAccessLevelType.Unlimit);
+            return this.keys.Any(item => item.Source != KeySource.LegacySoftware && item.Record.IsUnlimited);
         }
 
         public bool IsUnLimitedASKLoaded(int systemId, KeyType keyType, bool bSearchWriteProtectOnly)
         {
-            return this.Find(systemId, keyType, true).Any(item => item.AccessLevelType == KeyAccessLevelType.Unlimit
+            return this.Find(systemId, keyType, true).Any(item => item.Record.IsUnlimited
                 && (!bSearchWriteProtectOnly || item.WriteProtectEnabled));
         }
 
@@ -144,7 +144,7 @@ namespace ASKLib
 
         public bool IsFieldEditable(AccessElementIDType id, KeyType type, int sysId, bool bAskOnly)
         {
-            return this.Find(sysId, type, bAskOnly).Any(item => item.AccessLevelType == KeyAccessLevelType.Unlimit || item.Record.IsGranted(id));
+            return this.Find(sysId, type, bAskOnly).Any(item => item.Record.IsUnlimited || item.Record.IsGranted(id));
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace ASKLib
 
         public bool IsRangeValueValid(AccessElementIDType id, KeyType type, int sysId, int value, bool bAskOnly)
         {
-            return this.Find(sysId, type, bAskOnly).Any(item => item.AccessLevelType == KeyAccessLevelType.Unlimit
+            return this.Find(sysId, type, bAskOnly).Any(item => item.Record.IsUnlimited
                 || (item.Record.IsGranted(id) && (item.Record.LimitedDataRecordNum == 0 || value <= item.Record.LimitedDataRecordNum)));
         }
 
@@ -229,7 +229,7 @@ namespace ASKLib
 
             public KeyAccessLevelType AccessLevelType
             {
-                get { return this.Record.IsUnlimited ? KeyAccessLevelType.Unlimit : KeyAccessLevelType.Limit; }
+                get { return this.Record.IsUnlimited ? (this.Permission.NeverExpires ? KeyAccessLevelType.ForeverWriteAccess : KeyAccessLevelType.TimedWriteAccess) : KeyAccessLevelType.Limit; }
             }
 
             public string iBtnSerialNum

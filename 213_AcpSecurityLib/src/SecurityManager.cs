@@ -84,7 +84,8 @@ namespace AcpSecurityLib
 
         private static ObservableCollection<SystemKeyData> ToSystemKeyData(IEnumerable<ISystemKeyData> keys)
         {
-            return new ObservableCollection<SystemKeyData>(keys.Select(key => new SystemKeyData(key.AccessLevelType, key.iBtnSerialNum,
+            // 142 reads an unlimited key that expires as Unlimited too.
+            return new ObservableCollection<SystemKeyData>(keys.Select(key => new SystemKeyData(key.AccessLevelType == KeyAccessLevelType.TimedWriteAccess ? KeyAccessLevelType.Unlimited : key.AccessLevelType, key.iBtnSerialNum,
                 key.OtapEnabled, key.Source, key.SystemID, key.Type, null, key.WriteProtectEnabled,
                 SystemKeyManager.GetInstance().GetAccessRecord(key))));
         }
