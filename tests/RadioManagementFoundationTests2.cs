@@ -21,7 +21,7 @@ namespace Tests
     public class RadioManagementFoundationTests2
     {
         // An RSA key written as the encrypted PEM that the home set signing reads as privkey.pem.
-        private static AsymmetricCipherKeyPair WritePemKey(string file, string password)
+        internal static AsymmetricCipherKeyPair WritePemKey(string file, string password)
         {
             var generator = new RsaKeyPairGenerator();
             generator.Init(new KeyGenerationParameters(new SecureRandom(), 1024));

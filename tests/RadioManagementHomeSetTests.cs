@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.IO;
 using System.Linq;
+using Microsoft.Practices.Prism.MefExtensions;
 using Microsoft.Practices.Prism.Events;
 using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Microsoft.Practices.Prism.Regions;
+using Microsoft.Practices.ServiceLocation;
 using Pritatro.CommonCPS.RadioManagement.Infrastructure;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor;
@@ -90,6 +95,68 @@ namespace Tests
             finally
             {
                 RuntimeInfo.ProductFamily = family;
+                handler.SetValue(ServiceProxy.GetInstance(), null);
+            }
+        }
+
+        // A new home set gets two panels from Add Panel and loses the first chosen to Delete Panel;
+        // saved, it is listed again with its activity set and opens with the panel kept.
+        [Fact]
+        public void PanelsAddedAndDeletedInTheEditorAreSavedAndOpenAgain()
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            System.Reflection.FieldInfo handler = typeof(ServiceProxy).GetField("commandHandler", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
+            handler.SetValue(ServiceProxy.GetInstance(), null);
+            string directory = Environment.CurrentDirectory;
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            try
+            {
+                // The event aggregator the bootstrapper exports through the service locator.
+                var aggregator = new EventAggregator();
+                var container = new CompositionContainer();
+                container.ComposeExportedValue<IEventAggregator>(aggregator);
+                ServiceLocator.SetLocatorProvider(() => new MefServiceLocatorAdapter(container));
+                RadioManagementLocalServiceTests.UiThreadHere();
+                RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+                IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)local).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                string name = "Patrol " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                local.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "0 Panels, 0 Widgets", Activities = "0 Panels, 0 Widgets" });
+                var list = new Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet.MainViewModel(aggregator);
+                var editor = new MainViewModel(aggregator);
+                Func<PBBUIHomeSet> shown = () => list.Items == null ? null : list.Items.Cast<PBBUIHomeSet>().FirstOrDefault(h => h.Name == name);
+                Action open = () =>
+                {
+                    list.OnNavigatedTo(new NavigationContext(new Uri("TELTERAHomeSetMainView", UriKind.Relative)));
+                    Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => shown() != null), "home set not listed");
+                    aggregator.GetEvent<ReloadHomeSetRequestedEvent>().Publish(new object[] { shown().ActivitySetName, shown() });
+                };
+                open();
+
+                editor.AddPanelCommand.Execute();
+                ActivityBase first = editor.SelectedItem;
+                editor.AddPanelCommand.Execute();
+                aggregator.GetEvent<ActivityItemSelectedEvent>().Publish(first);
+                editor.DeletePanelCommand.Execute();
+                Assert.False(editor.DeletePanelCommand.CanExecute());
+                // The signing reads privkey.pem from the working folder.
+                Environment.CurrentDirectory = folder;
+                RadioManagementFoundationTests2.WritePemKey("privkey.pem", "PRIVATE_KEY_PASSWORD");
+                Assert.True(editor.SaveCommand.CanExecute());
+                editor.SaveCommand.Execute();
+                Environment.CurrentDirectory = directory;
+
+                open();
+                Assert.Equal(new[] { "Panel 2/1" }, editor.CurrentActivitySet.HomeLayout.LstHLPanel.Select(p => p.Name + "/" + p.pagenum));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = directory;
+                Directory.Delete(folder, true);
+                RuntimeInfo.ProductFamily = family;
+                LocalServiceProxy.GetInstance().UpdateLocalService();
                 handler.SetValue(ServiceProxy.GetInstance(), null);
             }
         }

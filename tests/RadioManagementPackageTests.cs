@@ -208,9 +208,8 @@ namespace Tests
 
         // Register licence's dialog opens on the group last chosen; with an entitlement checked (the
         // licence server stand-in refuses every query, so the entitlement is the one a query would
-        // have listed; the check's own handler runs under a WaitCursor, Mouse.OverrideCursor, which
-        // Mono's stand-ins lack), choosing the group looks up the radios the entitlement can go to:
-        // the group's two radios.
+        // have listed), choosing the group looks up the radios the entitlement can go to: the
+        // group's two radios.
         [Fact]
         public void TheLicenceDialogsRadioLookupListsTheGroupsRadios()
         {

@@ -99,6 +99,90 @@ namespace Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib
          };
       }
 
+      /// <summary>
+      /// The activity set a home set's scxml file holds, as the home set editor writes it: the
+      /// home layout's panels, one activity per state with its transitions, and the events.
+      /// </summary>
+      public ActivitySet GetActivitySet( XElement root )
+      {
+         XElement layout = root.Element("homelayout") ?? new XElement("homelayout");
+         XElement eventset = root.Element("eventset");
+         return new ActivitySet
+         {
+            Name = (string)root.Attribute("name"),
+            Description = (string)root.Attribute("description"),
+            HomeLayout = new HomeLayout
+            {
+               Name = (string)layout.Attribute("name"),
+               LstHLPanel = layout.Elements("screen").Select(screen => GetScreen(new HLPanel
+               {
+                  height = (string)screen.Attribute("height"),
+                  pagenum = (string)screen.Attribute("pagenum")
+               }, screen)).ToList()
+            },
+            Activities = new Activities
+            {
+               Initial = (string)root.Attribute("initial"),
+               LstActivity = root.Elements("state").Select(state => GetScreen(new Activity
+               {
+                  state_id = (string)state.Attribute("id"),
+                  screen_locked = (string)state.Element("screen").Attribute("locked"),
+                  screen_focused = (string)state.Element("screen").Attribute("focused"),
+                  screen_show = (string)state.Element("screen").Attribute("show"),
+                  screen_priority = (string)state.Element("screen").Attribute("priority"),
+                  Transitions = state.Elements("transition").Select(transition => new Transition
+                  {
+                     _Event = (string)transition.Attribute("event"),
+                     Target = (string)transition.Attribute("target")
+                  }).ToList()
+               }, state.Element("screen"))).ToList()
+            },
+            Eventsets = eventset == null ? null : new Eventset { Contents = eventset.Value }
+         };
+      }
+
+      /// <summary>
+      /// A panel's name, description and widgets, from its screen: a "mapwidget" is a map, an
+      /// "appwidget" a shortcut, web page or application by the attributes it has.
+      /// </summary>
+      private T GetScreen<T>( T panel, XElement screen ) where T : ActivityBase
+      {
+         panel.Name = (string)screen.Attribute("name");
+         panel.Description = (string)screen.Attribute("description");
+         panel.Widgets = screen.Elements().Select(element =>
+         {
+            WidgetBase widget;
+            MapItemType mapType;
+            if ( element.Name == "mapwidget" )
+            {
+               Enum.TryParse((string)element.Attribute("maptype"), out mapType);
+               widget = new MapWidget { MapType = mapType };
+            }
+            else if ( element.Attribute("shortcut") != null )
+            {
+               widget = new ShortcutWidget { ShortcutName = (string)element.Attribute("shortcut"), PackageName = (string)element.Attribute("packname") };
+            }
+            else if ( element.Attribute("url") != null )
+            {
+               widget = new WebKitWidget { Url = (string)element.Attribute("url") };
+            }
+            else
+            {
+               widget = new AppWidget { ClassName = (string)element.Attribute("classname"), PackageName = (string)element.Attribute("packname") };
+            }
+            WidgetItemType type;
+            Enum.TryParse((string)element.Attribute("type"), out type);
+            widget.Name = (string)element.Attribute("name");
+            widget.WidgetItemType = type;
+            widget.X = (int?)element.Attribute("x") ?? 0;
+            widget.Y = (int?)element.Attribute("y") ?? 0;
+            widget.SpanX = (int?)element.Attribute("spanx") ?? 0;
+            widget.SpanY = (int?)element.Attribute("spany") ?? 0;
+            return widget;
+         }).ToList();
+         return panel;
+      }
+
       public string GetPackageNameByWidgetItemTypeAndSize( WidgetItemType itemType, int XSpan, int YSpan )
       {
          switch ( itemType )

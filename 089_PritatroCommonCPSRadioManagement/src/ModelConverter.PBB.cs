@@ -1,5 +1,10 @@
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Xml.Linq;
+using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
+using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.EntityModel;
 
@@ -26,9 +31,21 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             return rawData.Select(p => new PBBUIPackage(p as TELTERAPackageSummary)).ToList();
         }
 
+        /// <summary>
+        /// A home set kept with its file carries the activity set of the archive's scxml.
+        /// </summary>
         public static PBBUIHomeSet ToUiModel(this TELTERAHomeSetPackageSummary rawData)
         {
-            return new PBBUIHomeSet(rawData);
+            PBBUIHomeSet homeSet = new PBBUIHomeSet(rawData);
+            if (rawData.FileUuid.HasValue)
+            {
+                using (ZipArchive archive = new ZipArchive(new MemoryStream(ServerAccessor.GetInstance().GetFileContent(rawData.FileUuid.Value))))
+                using (Stream scxml = archive.GetEntry("mhxconf/default.scxml").Open())
+                {
+                    homeSet.ActivitySetForPreview = new ScxmlParser().GetActivitySet(XElement.Load(scxml));
+                }
+            }
+            return homeSet;
         }
 
         public static IEnumerable<PBBUIHomeSet> ToPBBUIHomeSet(this IEnumerable<PackageSummary> rawData)

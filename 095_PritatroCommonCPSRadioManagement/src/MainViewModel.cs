@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
+using System.Globalization;
 using Force.DeepCloner;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
@@ -36,6 +37,8 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
             SaveAsCommand = new DelegateCommand(SaveAs, CanSaveAs);
             DiscardCommand = new DelegateCommand(Discard, CanDiscard);
             CloseCommand = new DelegateCommand(Close);
+            AddPanelCommand = new DelegateCommand(AddPanel, CanAddPanel);
+            DeletePanelCommand = new DelegateCommand(DeletePanel, CanDeletePanel);
             ShowSaveAsHomeSetDialogRequest = new InteractionRequest<SaveAsHomeSetViewModel>();
             ShowSaveHomeSetConfirmationDialogRequest = new InteractionRequest<SaveHomeSetConfirmationViewModel>();
             ShowCloseHomeSetEditorConfirmationDialogRequest = new InteractionRequest<CloseHomeSetEditorConfirmationViewModel>();
@@ -45,8 +48,8 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
             EventAggregator.GetEvent<GoToHomeSetRequestedEvent>().Subscribe(OnGoToHomeSetRequested);
             EventAggregator.GetEvent<ActiveMainModuleChangingEvent>().Subscribe(OnActiveMainModuleChanging);
             // The designer's item edits are committed when another item is chosen, so the
-            // commands that depend on changes are asked again then.
-            EventAggregator.GetEvent<ActivityItemSelectedEvent>().Subscribe(item => RaiseCommandsCanExecuteChanged());
+            // commands that depend on changes, or on the item chosen, are asked again then.
+            EventAggregator.GetEvent<ActivityItemSelectedEvent>().Subscribe(OnActivityItemSelected);
             EventAggregator.GetEvent<ShowSaveAsHomeSetDialogRequestedEvent>().Subscribe(OnShowSaveAsHomeSetDialogRequested);
             EventAggregator.GetEvent<ShowSaveHomeSetConfirmationDialogRequestedEvent>().Subscribe(OnShowSaveHomeSetConfirmationDialogRequested);
             EventAggregator.GetEvent<ShowCloseHomeSetEditorConfirmationDialogRequestedEvent>().Subscribe(OnShowCloseHomeSetEditorConfirmationDialogRequested);
@@ -66,6 +69,11 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
 
         public PBBUIHomeSet SelectHomeSet { get; private set; }
 
+        /// <summary>
+        /// The item chosen in the designer, which the list editor edits.
+        /// </summary>
+        public ActivityBase SelectedItem { get; private set; }
+
         public DelegateCommand SaveCommand { get; private set; }
 
         public DelegateCommand SaveAsCommand { get; private set; }
@@ -73,6 +81,10 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
         public DelegateCommand DiscardCommand { get; private set; }
 
         public DelegateCommand CloseCommand { get; private set; }
+
+        public DelegateCommand AddPanelCommand { get; private set; }
+
+        public DelegateCommand DeletePanelCommand { get; private set; }
 
         public InteractionRequest<SaveAsHomeSetViewModel> ShowSaveAsHomeSetDialogRequest { get; private set; }
 
@@ -132,7 +144,16 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
             PrimaryActivitySet = primaryActivitySet;
             CurrentActivitySet = primaryActivitySet == null ? null : primaryActivitySet.DeepClone();
             RaisePropertyChanged(() => CurrentActivitySet);
+            ShowItems();
+            EventAggregator.GetEvent<ActivityItemSelectedEvent>().Publish(null);
+            RaiseCommandsCanExecuteChanged();
+        }
 
+        /// <summary>
+        /// Hands the edited set's panels and activities to the designer's diagram and tree.
+        /// </summary>
+        private void ShowItems()
+        {
             if (CurrentActivitySet != null)
             {
                 ObservableCollection<ActivityBase> panels = new ObservableCollection<ActivityBase>();
@@ -161,8 +182,11 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
                 EventAggregator.GetEvent<InitItemsEvent>().Publish(panels);
                 EventAggregator.GetEvent<ActivitiesInitItemsEvent>().Publish(new object[] { activities, initial });
             }
+        }
 
-            EventAggregator.GetEvent<ActivityItemSelectedEvent>().Publish(null);
+        private void OnActivityItemSelected(object item)
+        {
+            SelectedItem = item as ActivityBase;
             RaiseCommandsCanExecuteChanged();
         }
 
@@ -197,6 +221,47 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
             SaveCommand.RaiseCanExecuteChanged();
             SaveAsCommand.RaiseCanExecuteChanged();
             DiscardCommand.RaiseCanExecuteChanged();
+            AddPanelCommand.RaiseCanExecuteChanged();
+            DeletePanelCommand.RaiseCanExecuteChanged();
+        }
+
+        private bool CanAddPanel()
+        {
+            return CurrentActivitySet != null;
+        }
+
+        /// <summary>
+        /// Adds a panel after the home layout's last, numbered by its page, with the height of
+        /// the home layout's panel setting; the list editor then edits it.
+        /// </summary>
+        private void AddPanel()
+        {
+            List<HLPanel> panels = CurrentActivitySet.HomeLayout.LstHLPanel;
+            string page = (panels.Count + 1).ToString(CultureInfo.InvariantCulture);
+            HLPanel panel = new HLPanel { Name = "Panel " + page, pagenum = page, height = WidgetsConstant.WD.homelayout[0].Height };
+            panels.Add(panel);
+            ShowItems();
+            EventAggregator.GetEvent<ActivityItemSelectedEvent>().Publish(panel);
+        }
+
+        private bool CanDeletePanel()
+        {
+            return CurrentActivitySet != null && CurrentActivitySet.HomeLayout.LstHLPanel.Contains(SelectedItem as HLPanel);
+        }
+
+        /// <summary>
+        /// Removes the panel chosen; the panels after it move up a page.
+        /// </summary>
+        private void DeletePanel()
+        {
+            List<HLPanel> panels = CurrentActivitySet.HomeLayout.LstHLPanel;
+            panels.Remove((HLPanel)SelectedItem);
+            for (int i = 0; i < panels.Count; i++)
+            {
+                panels[i].pagenum = (i + 1).ToString(CultureInfo.InvariantCulture);
+            }
+            ShowItems();
+            EventAggregator.GetEvent<ActivityItemSelectedEvent>().Publish(null);
         }
 
         private bool CanSave()

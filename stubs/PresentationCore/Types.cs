@@ -29,3 +29,18 @@ namespace System.Windows.Input
         }
     }
 }
+
+// The home set editor's save (005's HomeSetUiService) shows the wait cursor until the dispatcher is
+// idle: under Mono no WPF element shows, so the cursor set is only kept.
+namespace System.Windows.Input
+{
+    public static class Mouse
+    {
+        public static Cursor OverrideCursor { get; set; }
+    }
+
+    public static class Cursors
+    {
+        public static Cursor Wait { get; } = new Cursor();
+    }
+}

@@ -328,3 +328,31 @@ namespace System.Windows.Documents
     {
     }
 }
+
+// The home set editor's save command (073) tells of a set it refuses in a message box; Mono loads
+// the types when it compiles the command, even for a save that shows none.
+namespace System.Windows
+{
+    public enum MessageBoxButton
+    {
+        OK
+    }
+
+    public enum MessageBoxResult
+    {
+        None
+    }
+
+    public static class MessageBox
+    {
+        public static MessageBoxResult Show(string messageBoxText, string caption)
+        {
+            throw new NotSupportedException("WPF does not run under Mono");
+        }
+
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button)
+        {
+            throw new NotSupportedException("WPF does not run under Mono");
+        }
+    }
+}

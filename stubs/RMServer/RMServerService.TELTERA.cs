@@ -88,7 +88,7 @@ namespace RMServer
 
         /// <summary>
         /// The home sets kept, as the package lists read them; their activity set has the home
-        /// set's name.
+        /// set's name, their file is the package's (the one a save links to it).
         /// </summary>
         private List<PackageSummary> TELTERAHomeSetSummaries()
         {
@@ -101,7 +101,7 @@ namespace RMServer
                     Comment = h.Comment,
                     Timestamp = h.Timestamp,
                     PackageVersion = h.PackageVersion,
-                    FileUuid = h.FileUuid,
+                    FileUuid = ((Package)h).FileUuid,
                     CreatedDate = h.CreatedDate,
                     ModifiedDate = h.ModifiedDate,
                     ActivitySetName = h.PackageName,
