@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Security;
 using System.ServiceModel;
 using System.Threading;
+using System.Threading.Tasks;
 using Pritatro.Common.CustomException;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -188,6 +189,28 @@ namespace Tests
             IServerAccessor accessor = this.ConnectedAccessor();
             Assert.False(accessor.Connect("127.0.0.1", this.port, "127.0.0.1", "UserName", null, "admin", Secure("guess")));
             Assert.NotEqual(ConnectionFailureReasonID.None, RuntimeInfo.ConnectionFailureReason);
+        }
+
+        // A new user's refused sign-ins and password changes leave no connection open: the
+        // stand-in under Mono takes ten at once, and a password change past them waited for ever.
+        [Fact]
+        public void PasswordChangeAfterAPauseFinishes()
+        {
+            IServerAccessor accessor = this.ConnectedAccessor();
+            for (int i = 0; i < 9; i++)
+            {
+                Assert.False(accessor.Connect("127.0.0.1", this.port, "127.0.0.1", "UserName", null, "admin", Secure("guess")));
+            }
+            Func<string, string, int> changePassword = (oldPassword, newPassword) =>
+            {
+                Task<int> change = Task.Run(() => accessor.ChangePassword(oldPassword, newPassword, "{8442AEE9-C610-4FEB-8577-2977C98C6DE2}", "UserName",
+                    "127.0.0.1", this.port, "RMDiscoveryServer", "admin", Secure(oldPassword), true));
+                Assert.True(change.Wait(TimeSpan.FromSeconds(20)), "The password change got no answer.");
+                return change.Result;
+            };
+            Assert.Equal(0, changePassword("secret", "renewed"));
+            Thread.Sleep(3000);
+            Assert.Equal(0, changePassword("renewed", "secret"));
         }
     }
 }

@@ -276,6 +276,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 // Delete all auto update outdated files
                 AutoUpdateHelper.DeleteAutoUpdateOutdatedFiles(UserConfig.Settings.OffsetHoursToDelete);
 
+                IRMServer newRMServer = null;
                 try
                 {
                     // A fresh RMCInfo is built on every attempt, but clientId is kept for the life
@@ -309,7 +310,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     duplexChannelFactory = SamlTokenHelper.CreateClientChannelEx<IRMServer>(CLIENT_TOKEN, authMethod, instanceContext, address, port, "RMServer", "ASTRO", userName, password, false);
                     log.Performance("Discover Service", "End Connect: Discover");
                     log.Performance("IRMServer", "Begin Connect: IRMServer");
-                    IRMServer newRMServer = duplexChannelFactory.CreateChannel();
+                    newRMServer = duplexChannelFactory.CreateChannel();
                     // OpenSession is the call that does the real round trip, so authentication and
                     // compatibility faults usually surface here and not when the channel is
                     // created.
@@ -507,6 +508,12 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 }
                 finally
                 {
+                    // A session that did not open is closed: its connection stays open otherwise,
+                    // and the server takes only so many at once.
+                    if (newRMServer != null && newRMServer != rmServer)
+                    {
+                        ((ICommunicationObject)newRMServer).Abort();
+                    }
                     RuntimeInfo.IsConnecting = false;
                 }
             }
@@ -558,6 +565,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             catch
             {
                 throw new CommonException(CommonErrorCode.RMDiscoverInvalidChangePassword);
+            }
+            finally
+            {
+                ((ICommunicationObject)rmServiceManagement).Abort();
             }
 
             return result;
