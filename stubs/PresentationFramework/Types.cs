@@ -340,7 +340,6 @@ namespace System.Windows
 
     public enum MessageBoxResult
     {
-        None
     }
 
     public static class MessageBox
