@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.Linq;
 using System.Threading;
+using ASK.Interface;
+using CommonASK;
 using Microsoft.Practices.Prism.Regions;
 using Pritatro.CommonCPS.RadioManagement.BatchOp;
 using Pritatro.CommonCPS.RadioManagement.Core;
@@ -11,12 +14,14 @@ using Pritatro.CommonCPS.RadioManagement.SharedServices;
 using Pritatro.CommonCPS.RadioManagement.UIModels;
 using Pritatro.CommonCPS.Server.CommonDBConstants;
 using Pritatro.CommonCPS.Server.EntityModel;
+using Pritatro.MackinawCPS;
 using Xunit;
 using DetailsViewModel = Pritatro.CommonCPS.RadioManagement.Radio.DetailsViewModel;
 using ModifyCodeplugPasswordViewModel = Pritatro.CommonCPS.RadioManagement.Radio.ModifyCodeplugPasswordViewModel;
 using RadiosViewModel = Pritatro.CommonCPS.RadioManagement.Radio.RadiosViewModel;
 using ResetIdentifiersViewModel = Pritatro.CommonCPS.RadioManagement.Radio.ResetIdentifiersViewModel;
 using ScheduleJobViewModel = Pritatro.CommonCPS.RadioManagement.Radio.ScheduleJobViewModel;
+using UpdateRadioDataViewModel = Pritatro.CommonCPS.RadioManagement.Radio.UpdateRadioDataViewModel;
 
 namespace Tests
 {
@@ -165,6 +170,50 @@ namespace Tests
             RunBatch(dialog.ScheduleJobCommand.Execute);
 
             Assert.Equal(JobStatus.Scheduled, ServerAccessor.GetInstance().GetRadioSummary(radio).JobStatus);
+        }
+
+        // Update Radio Data on two ASK trunking radios whose working codeplugs name system 200 as
+        // their owner, as a radio read names it, with an unlimited key and the owner's key (read
+        // level, of the key type 116 takes an owner key type of 0 for) loaded: the list offers
+        // it, and the update to system 100's standard key with write protection is kept on the
+        // stand-in, with a write job scheduled for each radio.
+        [Fact]
+        public void TwoASKRadiosAreUpdatedToAnotherOwnerSystem()
+        {
+            App.RegisterRadioManagementHandlers();
+            SystemKeyHelper.SetTestMode(true);
+            try
+            {
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(KeyType.LocalKey, 100) }, false, false);
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>((KeyType)0, 200) }, false, false, KeyAccessLevelType.Read);
+                SignedIn();
+                RadiosViewModel list = RadioManagementHostTests.OpenRadioList();
+                byte[] flashCode = RadioFeatureOperationFactory.GetInstance().AstroEncodeFlashCode("800088-000000-8");
+                Guid[] radios = new[] { "490C000006", "490C000007" }.Select(serial => Chosen(list, new APXRadio { SerialNumber = serial, ModelNumber = "H91TGD9PW6AN",
+                    WorkingCodeplug = new APXCodeplug { AstroPurchasedFlashCode = flashCode, OwnerAdvKeyType = 0, HomeSystemId = 200, AskRequired = false, DisableWriteProtect = false } }).ID.Value).ToArray();
+                UpdateRadioDataViewModel dialog = null;
+                list.ShowUpdateRadioDataDialogRequest.Raised += (s, e) => dialog = (UpdateRadioDataViewModel)e.Context;
+
+                Assert.True(CommandProxy.GetInstance().PrepareUpdateRadioDataCommand.CanExecute());
+                CommandProxy.GetInstance().PrepareUpdateRadioDataCommand.Execute();
+                dialog.UpdateRadioContext.SelectedkeyType = KeyType.Standard;
+                dialog.UpdateRadioContext.SelectSystemKeyData = dialog.UpdateRadioContext.AllSystemKeys.Single(k => k.SystemID == 100);
+                dialog.UpdateRadioContext.WriteProtect = true;
+                Assert.True(dialog.UpdateRadioDataCommand.CanExecute());
+                RunBatch(dialog.UpdateRadioDataCommand.Execute);
+
+                foreach (Guid radio in radios)
+                {
+                    ASTRORadioSummary summary = (ASTRORadioSummary)ServerAccessor.GetInstance().GetRadioSummary(radio);
+                    Assert.Equal(new object[] { 0, 100, true, true, JobStatus.Scheduled }, new object[] { summary.OwnerAdvKeyType, summary.OwnerSystemId, summary.DisableWriteProtect, summary.AskRequired, summary.JobStatus });
+                }
+            }
+            finally
+            {
+                SystemKeyHelper.DeleteAllKeysForTestcase();
+                SystemKeyHelper.SetTestMode(false);
+            }
         }
     }
 }

@@ -73,6 +73,10 @@ namespace CommonUtility
                         astroSummary.LocServerIPAddress = apxCodeplug.LocationServerIPAddress;
                         astroSummary.PeerIP_Link2 = apxCodeplug.PeerIP_A41818;
                         astroSummary.SubscriberIP_Link2 = apxCodeplug.SubscriberIP_A41819;
+                        astroSummary.OwnerAdvKeyType = apxCodeplug.OwnerAdvKeyType;
+                        astroSummary.OwnerSystemId = apxCodeplug.OwnerAdvKeyType == 0 ? apxCodeplug.HomeSystemId : apxCodeplug.OwnerAdvKeyType == 1 ? apxCodeplug.OwnerWacnId : null;
+                        astroSummary.AskRequired = apxCodeplug.AskRequired;
+                        astroSummary.DisableWriteProtect = apxCodeplug.DisableWriteProtect;
                     }
                 }
             }

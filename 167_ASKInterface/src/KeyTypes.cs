@@ -49,8 +49,9 @@ namespace ASK.Interface
         ForeverWriteAccess = Unlimit,
         TimedWriteAccess,
         RW,
-        Read,
         Basic,
+        // 107's name of a limited key, which reads radios only.
+        Read = Limit,
         // 142's names: a key whose access record grants every element (Base, Unlimited) or not (None).
         None = Limit,
         Base = Unlimit,

@@ -173,7 +173,6 @@ namespace RMServer
         void IRMServer.UpdateMigrationStatus(MigrationStatus status) => throw NotKept();
         QueryGroup IRMServer.UpdateQueryGroup(QueryGroup queryGroup) => throw NotKept();
         TemplateSummary IRMServer.UpgradeAPXTemplateLanguagePack(Guid batchJobContainerUuid, EntitySummary templateInfo, Guid LPGuid, List<EntitySummary> entitySummaryList, List<ValidateEntitySet> validateSetList) => throw NotKept();
-        RadioSummary IRMServer.QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet) => throw NotKept();
         RadioSummary IRMServer.UpgradeRadioCodeplugVersion(Guid batchJobContainerUuid, Guid radioUuid, Pritatro.CommonCPS.Server.GenericModel.ResultOfUpgradeCPVersion upgradeResult, string serialNumber, ValidateEntitySet entitySet) => throw NotKept();
         void IRMServer.EnableFeature_Radio(string radioID, byte[] capabilityResponse) => throw NotKept();
         ApplicationFeatureSummary IRMServer.UpdateApplicationFeatureComments(string featureName, string comment, ValidateEntitySet entitySet) => throw NotKept();

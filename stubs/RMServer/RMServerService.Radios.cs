@@ -1,7 +1,8 @@
 // Stand-in for the Radio Management server (see RMServerService.cs): what the radio list does to the
 // radios it keeps: their identifiers reset, their codeplug password changed, their working
-// codeplug's changes discarded, their firmware upgraded, and radio archives imported. A radio's
-// summary takes its columns from the radio as kept, through 158's radio summary converter.
+// codeplug's changes discarded, their firmware upgraded, their owner system updated, and radio
+// archives imported. A radio's summary takes its columns from the radio as kept, through 158's
+// radio summary converter.
 using System;
 using System.Data.Linq;
 using CommonUtility;
@@ -121,6 +122,33 @@ namespace RMServer
             });
             this.AddReadWriteJob(parameter.BatchJobContainerUuid, null, new JobRequest { RadioUuid = request.RadioUuid, JobType = JobType.Upgrade }, null);
             return this.GetRadioSumary(request.RadioUuid);
+        }
+
+        /// <summary>
+        /// Update Radio Data is kept for the radio to take: its working codeplug names the owner
+        /// system of the key type given (owner key type 0 with the home system ID for a standard
+        /// key, 1 with the owner WACN ID for another), its write protection and ASK requirement,
+        /// and a write job is scheduled for it in the batch's container.
+        /// </summary>
+        RadioSummary IRMServer.QueryAndUpdateRadio(Guid batchJobContainerUuid, Guid radioUuid, int keyType, int systemOwnerKeyId, bool writeProtected, bool askRequired, ValidateEntitySet entitySet)
+        {
+            this.ChangeRadio(radioUuid, (radio, summary) =>
+            {
+                APXCodeplug codeplug = (APXCodeplug)radio.WorkingCodeplug;
+                codeplug.OwnerAdvKeyType = keyType == (int)ASK.Interface.KeyType.Standard ? 0 : 1;
+                if (codeplug.OwnerAdvKeyType == 0)
+                {
+                    codeplug.HomeSystemId = systemOwnerKeyId;
+                }
+                else
+                {
+                    codeplug.OwnerWacnId = systemOwnerKeyId;
+                }
+                codeplug.DisableWriteProtect = writeProtected;
+                codeplug.AskRequired = askRequired;
+            });
+            this.AddReadWriteJob(batchJobContainerUuid, null, new JobRequest { RadioUuid = radioUuid, JobType = JobType.Write }, null);
+            return this.GetRadioSumary(radioUuid);
         }
 
         /// <summary>
