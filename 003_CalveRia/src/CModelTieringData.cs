@@ -771,6 +771,7 @@ namespace CalveRia
                         {
                             throw new Exception("Field record node with no children nodes.");
                         }
+                        bool bDefaultValueRecordFound = false;
                         foreach(XmlNode xml_nd_Aux3 in xml_nd_Aux2.ChildNodes)
                         {
                             // The name is tested before the node type. Whitespace and comment
@@ -782,24 +783,27 @@ namespace CalveRia
                                 {
                                     try
                                     {
-                                        if (EvaluateOptions(xml_nd_Aux3.Attributes["option"].Value.ToString()))
+                                        if (bDefaultValueRecordFound.Equals(false) && EvaluateOptions(xml_nd_Aux3.Attributes["option"].Value.ToString()))
                                         {
                                             if (xml_nd_Aux3.Attributes["value"].Value == null || xml_nd_Aux3.Attributes["value"].Value.Trim().Length == 0)
                                             {
                                                 throw new Exception("DefaultValueRecord value attribute empty.");
                                             }
-                                            // Dictionary.Add throws ArgumentException when record
-                                            // N is already a key. That happens when two records
-                                            // share a number, or when an EmbeddedRecord earlier in
-                                            // this record already stored a value and created the
-                                            // entry.
-                                            this.m_DefaultValuesPerRecords.Add(iRecordID, new Dictionary<int, string>());
+                                            // The outer entry may already exist when an
+                                            // EmbeddedRecord earlier in this record stored a
+                                            // value. Adding key 0 throws ArgumentException when
+                                            // two records share a number.
+                                            if (this.m_DefaultValuesPerRecords.ContainsKey(iRecordID).Equals(false))
+                                            {
+                                                this.m_DefaultValuesPerRecords.Add(iRecordID, new Dictionary<int, string>());
+                                            }
                                             this.m_DefaultValuesPerRecords[iRecordID].Add(0, xml_nd_Aux3.Attributes["value"].Value.ToString());
-                                            // Leaves the loop over this record's children, not
-                                            // just this DefaultValueRecord. Children after the
-                                            // first DefaultValueRecord that holds, embedded
-                                            // records included, are not read.
-                                            break;        
+                                            // Only the first DefaultValueRecord that holds is
+                                            // used; later ones are not evaluated. The scan goes on
+                                            // with the record's remaining children, embedded
+                                            // records included.
+                                            bDefaultValueRecordFound = true;
+                                            continue;        
                                         }
                                     }
                                     catch (Exception xc) 
