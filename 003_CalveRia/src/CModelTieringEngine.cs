@@ -537,13 +537,13 @@ namespace CalveRia
                     //It also exists in {(ALPHAMAV):((ALPHAMAVPUB)||(ALPHAMAVSUB))} which is its reference to itself, skipping this iteration, we move to the next
                     if (Regex.IsMatch(aliasMap.Value, pattern, RegexOptions.None, regexTimeout))
                     {
-                        // The replacement is a plain string Replace, not the whole-word regex, so
-                        // every occurrence of the key text is wrapped, including occurrences
-                        // inside longer names. Replacements build on the running expandedAliasMaps
+                        // The replacement uses the same whole-word pattern, so only whole
+                        // occurrences of the key are wrapped, not text inside longer names.
+                        // Replacements build on the running expandedAliasMaps
                         // value, and aliasMaps is the unexpanded source, so each pass expands only
                         // one level of nesting. Example: with A = "B||C" and B = "D", A becomes
                         // "(D)||C".
-                        expandedAliasMaps[aliasMap.Key] = expandedAliasMaps[aliasMap.Key].Replace(aliasMapItem.Key, "(" + aliasMapItem.Value + ")");
+                        expandedAliasMaps[aliasMap.Key] = Regex.Replace(expandedAliasMaps[aliasMap.Key], pattern, m => "(" + aliasMapItem.Value + ")", RegexOptions.None, regexTimeout);
                     }
                 }
             }
