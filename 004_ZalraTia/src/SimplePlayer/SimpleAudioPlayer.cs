@@ -91,7 +91,7 @@ namespace ZalraTia.SimplePlayer
             {
 
                 //Determine file type
-                BinaryReader br = new BinaryReader(new FileStream(filename, FileMode.Open));
+                BinaryReader br = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read));
                 // 19 bytes is the length of the longest signature, "PRITATRO VOICE FILE". A
                 // shorter file gives fewer bytes, and the type check then returns unknown.
                 signature = br.ReadBytes(19);
