@@ -271,7 +271,7 @@ namespace ZalraTia
             {
                 try
                 {
-                    br = new BinaryReader(new FileStream(filename, FileMode.Open));
+                    br = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
                     //signature
                     byte[] signature = new byte[ACPMotVoiceAnnouncementFileClass.FileSignature.Length]; ;
                     br.Read(signature, 0, ACPMotVoiceAnnouncementFileClass.FileSignature.Length);
