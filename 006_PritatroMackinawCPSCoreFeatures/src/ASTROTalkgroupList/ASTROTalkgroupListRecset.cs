@@ -179,7 +179,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             {
                 var conPersonality = featureNode as ConventionalPersonality.ConventionalPersonality;
                 // A null reference here means the channel pointed at the list just removed.
-                if (conPersonality.ASTROTalkgroup.CnvPerASTROTalkgroupOptionsTalkgroupList_A9283.ReferencedNode==null)
+                if (conPersonality.General.CnvPerGeneralTalkgroupTextList_A19822.ReferencedNode==null)
                 {
                     ASTROTalkgroupListRecset textTalkgroupListRecset = FeatureManager.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset) as ASTROTalkgroupListRecset;
                     if (textTalkgroupListRecset != null)
