@@ -130,6 +130,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 this.currentCollection.MoveCurrentToFirst();
             }
             record = (ASTROTalkgroupList)this.currentCollection.CurrentItem;
+            if (record == null)
+            {
+                return;
+            }
 
             // Switch to the form view.
             SwitchToFormView(record);

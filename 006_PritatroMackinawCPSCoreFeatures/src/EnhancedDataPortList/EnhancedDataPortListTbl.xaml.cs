@@ -150,6 +150,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
             // The cast requires the recordset to hold EnhancedDataPortList records; any other type
             // throws here.
             inner = (EnhancedDataPortList)this.currentCollection.CurrentItem;
+            if (inner == null)
+            {
+                return;
+            }
 
             // Fire the page navigation to focused object
             SwitchToFormView(inner);

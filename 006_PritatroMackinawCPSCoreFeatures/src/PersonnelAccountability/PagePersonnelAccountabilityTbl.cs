@@ -99,8 +99,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
 
         /// <summary>
         /// Switches to the form page for the current record. If none is current, the first is
-        /// chosen. With an empty list the record stays null, and SwitchToFormView then throws on
-        /// record.UIPagePath.
+        /// chosen. With an empty list the record stays null, and there is no form page to open.
         /// </summary>
         private void OnModeClick(object sender, System.Windows.RoutedEventArgs e)
         {
@@ -116,6 +115,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
             }
 
             currentRecord = (PersonnelAccountability)currentCollection.CurrentItem;
+            if (currentRecord == null)
+            {
+                return;
+            }
 
             SwitchToFormView(currentRecord);
         }

@@ -97,12 +97,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                     (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(
                         this.RecNavToolbarPageToneSignalingList.MyRecordsetDataSource);
             // With no current row, the first row is selected; on an empty list CurrentItem stays
-            // null and the navigation below then has no record to use.
+            // null and there is no record to open.
             if (currentCollection.CurrentItem == null)
             {
                 currentCollection.MoveCurrentToFirst();
             }
             record = (ToneSignalingList)currentCollection.CurrentItem;
+            if (record == null)
+            {
+                return;
+            }
             SwitchToFormView(record);
         }
         /// <summary>

@@ -132,12 +132,16 @@ namespace SpecialFeatures.Ucl.Contact
             // page loaded.
             this.currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(source);
             // With no current item, the form view opens on the first record. If the recordset is
-            // empty, CurrentItem stays null, and SwitchToFormView then fails on record.UIPagePath.
+            // empty, CurrentItem stays null, and there is no record to open.
             if (currentCollection.CurrentItem == null)
             {
                 currentCollection.MoveCurrentToFirst();
             }
             selected_record = (UclContact)currentCollection.CurrentItem;
+            if (selected_record == null)
+            {
+                return;
+            }
             SwitchToFormView(selected_record);
         }
 

@@ -150,6 +150,10 @@ namespace SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList
 
                 // The cast assumes that every item in the view is a SiteSelectableAlertList.
                 record = (SiteSelectableAlertList)currentCollection.CurrentItem;
+              if (record == null)
+              {
+                  return;
+              }
               SwitchToFormView(record);
           }
 
