@@ -273,7 +273,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             // Default key list: the embedded recordset of child 10040 in the first record of
             // feature 2021. It is returned unchanged whenever any check below fails, so a row with
             // no usable KMF profile reference offers this list.
-            IAcpRecordset talkgrpKeyListRecSet = this.GetFeature(2021)[0][10040].EmbeddedRecset;
+            IAcpRecordset talkgrpKeyListRecSet = this.GetFeature(2021)?[0][10040].EmbeddedRecset;
             // Each link of the parent chain is checked before the parent section is indexed. A row
             // not yet attached to a recordset keeps the default list instead of failing on the
             // lookup.
