@@ -267,6 +267,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation {
             radioErgoConfigACActionType_A42871.AddDependentObject(radioErgoConfigAC3rdPartyNotification_A41510);
             radioErgoConfigACActionType_A42871.AddDependentObject(radioErgoConfigAC3rdPartyNotificationErrorStategy_A41516);
             radioErgoConfigAC3rdPartyNotification_A41510.AddDependentObject(radioErgoConfigAC3rdPartyNotificationErrorStategy_A41516);
+            radioErgoConfigACActionType_A42871.AddDependentObject(radioErgoConfigACAlertVisualResponse_A42878);
         }
         /// <summary>
         /// Returns null when the selected relay pattern is not a lightbar pattern inner section,
