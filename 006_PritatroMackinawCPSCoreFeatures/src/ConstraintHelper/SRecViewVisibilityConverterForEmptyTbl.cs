@@ -50,7 +50,7 @@ namespace ConstraintHelper
             }
             // Values[3] true suppresses the fallback, so the result stays false unless the
             // empty-table rule already set it.
-            if (isMandatory == false && !bool.Parse(values[3].ToString()))
+            if (isMandatory == false && (values[3] == DependencyProperty.UnsetValue || !bool.Parse(values[3].ToString())))
             {
                 for (int index = 4; index < values.Length; index++)
                 {
