@@ -698,6 +698,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
 
                 // get the recset of CHO9 DirectionalButtonsList which will be used in following code
                 ControlHeadO9Recset o9 = (FeatureManager.GetFeature(4003) as ControlHeadO9Recset);
+                if (o9 == null)
+                {
+                    return true;
+                }
                 // Vii.aab: The Mode Button for the selected bottom button function shall not be programmable concurrently with the same BCO selected for top function buttons 
                 // the recset of o9 TopFunctionProgrammableButtonList
                 foreach (IAcpFeatureNode row in ((o9[0][10616].EmbeddedRecset) as TopFunctionProgrammableButtonListInnerRecset))
