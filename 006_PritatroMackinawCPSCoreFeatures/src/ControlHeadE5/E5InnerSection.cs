@@ -44,7 +44,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             // The BCO field is hidden and skipped in comparisons, so changes to it do not show up
             // as user-visible differences. 148 is passed as the first argument to the sparse
             // converter field.
-            cHE5EmergencyButtonBCO_43767 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexCHE5EmergencyButtonBCO_43767LovStrs, LOVs.CHE5EmergencyButtonBCO_43767LovStrs), this, "CHE5EmergencyButtonBCO_43767", AcgResources.ID_BCO, LOVs.CHE5EmergencyButtonBCO_43767LovStrs) { IgnoreOnCompare = true, DifferentiatedUserView = DifferentiatedUserViewType.Hidden, DataTransferOrder = -1};
+            cHE5EmergencyButtonBCO_43767 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexCHE5EmergencyButtonBCO_43767LovStrs, LOVs.idCHE5EmergencyButtonBCO_43767LovStrs), this, "CHE5EmergencyButtonBCO_43767", AcgResources.ID_BCO, LOVs.CHE5EmergencyButtonBCO_43767LovStrs) { IgnoreOnCompare = true, DifferentiatedUserView = DifferentiatedUserViewType.Hidden, DataTransferOrder = -1};
             // Only the feature field is given a data transfer position (17) inside this section.
             // The extra true argument sets it apart from the BCO field constructor.
             cHE5EmergencyButtonFeature_43768 = new AcpSparseLOVField(31, new ConstraintHelper.SparseConverter(LOVs.indexCHE5EmergencyButtonFeature_43768LovStrs, LOVs.idCHE5EmergencyButtonFeature_43768LovStrs), this, "CHE5EmergencyButtonFeature_43768", AcgResources.ID_FEATURE, true, LOVs.CHE5EmergencyButtonFeature_43768LovStrs) { DifferentiatedUserView = DifferentiatedUserViewType.None, DataTransferOrder = 17};
@@ -74,7 +74,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                     if (producerFields.Contains("CHE5EmergencyButtonBCO_43767"))
                     {
                         // This rebuild passes the id table as the converter's second array,
-                        // whereas Init passes the string table for the BCO field.
+                        // as Init does for the BCO field.
                         cHE5EmergencyButtonBCO_43767 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexCHE5EmergencyButtonBCO_43767LovStrs, LOVs.idCHE5EmergencyButtonBCO_43767LovStrs), this, "CHE5EmergencyButtonBCO_43767", AcgResources.ID_BCO, LOVs.CHE5EmergencyButtonBCO_43767LovStrs) { IgnoreOnCompare = true, DifferentiatedUserView = DifferentiatedUserViewType.Hidden, DataTransferOrder = -1};
                     }
                     if (producerFields.Contains("CHE5EmergencyButtonFeature_43768"))
