@@ -259,7 +259,7 @@ RecNavToolbarExpanderControlHeadO2O2NavigationControlsTable.MySecondaryRecordset
 
         private void UnRegistCallInForO2GraphicSupportDnDAndImpExp()
         {
-            if (false == this.isLoaded)
+            if (true == this.isLoaded)
             {
                 SeldeTro.AppInfoManager.AppInfoHelper.PropertyChanged -= OnAppInfoPropertyChanged;
             }
