@@ -405,8 +405,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
                         index = TopFunctionProgrammableButtonListRec.TopFunctionProgrammableButtonListInnerSection.O9CHCnvTopFunctionButtonStsMsgIndex_A36781.Value;
 
                         // The status/message index is 1-based: index 3 maps to record 2. Values
-                        // outside 1..Count are skipped here, whereas
-                        // ConValueSetIfTopButtomStxOrMsgIndexChanged stops entirely on them.
+                        // outside 1..Count are skipped here, as in
+                        // ConValueSetIfTopButtomStxOrMsgIndexChanged.
                         if (index < 1 || index > directStatusRecord.Count)
                         {
                             continue;
@@ -641,12 +641,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
                         {
                             index = TopFunctionProgrammableButtonListRec.TopFunctionProgrammableButtonListInnerSection.O9CHCnvTopFunctionButtonStsMsgIndex_A36781.Value;
 
-                            // Any out-of-range index returns at once. The column has already been
-                            // cleared, buttons after this one are not refilled, and the trunking
-                            // mirror at the end is skipped.
+                            // Any out-of-range index is skipped, so the remaining buttons are
+                            // still refilled and the trunking mirror at the end still runs.
                             if (index < 1 || index > directStatusRecord.Count)
                             {
-                                return;
+                                continue;
                             }
                             DirectStatusBCOListInnerSection DirectStatusBCOListRec = ((DirectStatusBCOListInner)directStatusRecord[index - 1]).DirectStatusBCOListInnerSection;
                             task.AddTask(new ModifyDataTask<int>(DirectStatusBCOListRec.DEKDirectStatusBCO_A9196, TopFunctionProgrammableButtonListRec.TopFunctionProgrammableButtonListInnerSection.CnvTopFunctionButtonBCO_A36628.Value));
@@ -660,7 +659,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 
                             if (index < 1 || index > directStatusRecord.Count)
                             {
-                                return;
+                                continue;
                             }
                             DirectStatusBCOListInnerSection DirectStatusBCOListRec = ((DirectStatusBCOListInner)directStatusRecord[index - 1]).DirectStatusBCOListInnerSection;
                             task.AddTask(new ModifyDataTask<int>(DirectStatusBCOListRec.DEKDirectStatusBCO_A9196, DEKRadioSharedPart2SectionAlloc.DEKButtonInnerSection.DEKButtonBCO_A21352.Value));
@@ -682,7 +681,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
                             index = TopFunctionProgrammableButtonListRec.TopFunctionProgrammableButtonListInnerSection.O9CHCnvTopFunctionButtonStsMsgIndex_A36781.Value;
                             if (index < 1 || index > directMsgRecord.Count)
                             {
-                                return;
+                                continue;
                             }
                             DirectMessageListInnerSection DirectMessageListRec = ((DirectMessageListInner)directMsgRecord[index - 1]).DirectMessageListInnerSection;
                             task.AddTask(new ModifyDataTask<int>(DirectMessageListRec.DEKDirectMessageBCO_A8506, TopFunctionProgrammableButtonListRec.TopFunctionProgrammableButtonListInnerSection.CnvTopFunctionButtonBCO_A36628.Value));
@@ -695,7 +694,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
                             index = DEKRadioSharedPart2SectionAlloc.DEKButtonInnerSection.DEKButtonIndex_A22570.Value;
                             if (index < 1 || index > directMsgRecord.Count)
                             {
-                                return;
+                                continue;
                             }
                             DirectMessageListInnerSection DirectMessageListRec = ((DirectMessageListInner)directMsgRecord[index - 1]).DirectMessageListInnerSection;
                             task.AddTask(new ModifyDataTask<int>(DirectMessageListRec.DEKDirectMessageBCO_A8506, DEKRadioSharedPart2SectionAlloc.DEKButtonInnerSection.DEKButtonBCO_A21352.Value));
