@@ -475,10 +475,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 			// Swath 2 : CR : Emergency Alarm Profile Programming CR
 			// Detail: Randomsetting to CnvEmerProfGeneralSilentAlarm will cause CnvEmerProfGeneralDisableEmergencyCallIndications randomsetting.
 			this.cnvEmerProfGeneralDisableEmergencyCallIndications.AddDependentObject(this.cnvEmerProfGeneralUnmuteOption);
-			// Silent alarm drives both the disable-indications field and the unmute field. The
-			// disable-indications field also drives the unmute field, so a change can reach the
-			// unmute field by two paths.
+			// Silent alarm drives the disable-indications field, the unmute field and the display
+			// control. The disable-indications field also drives the unmute field, so a change can
+			// reach the unmute field by two paths.
 			this.cnvEmerProfGeneralSilentAlarm.AddDependentObject(this.cnvEmerProfGeneralDisableEmergencyCallIndications);
+			this.cnvEmerProfGeneralSilentAlarm.AddDependentObject(this.cnvEmerProfEmergencyDisplayControl);
 			this.cnvEmerProfGeneralSilentAlarm.AddDependentObject(this.cnvEmerProfGeneralUnmuteOption); 
 			// Radio-wide settings also affect whether call indications can be disabled.
 			RefRadioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.AddDependentObject(this.cnvEmerProfGeneralDisableEmergencyCallIndications);
