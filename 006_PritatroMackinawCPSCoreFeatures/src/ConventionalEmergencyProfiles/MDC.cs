@@ -132,16 +132,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
                 }
                 if ( producerFields.Contains("CnvEmerProfMDCRxBaseTimesec_A8999"))
                 {
-                    // Unlike Init(), this creates the time field without min 10, max 120 and step
-                    // 10, so the range comes from whatever defaults the field type has.
-                    cnvEmerProfMDCRxBaseTimesec_A8999 = new AcpRangeField < int, string >(10, new UnpackAndPackRangeTextBoxSpinnerFields(), this, "CnvEmerProfMDCRxBaseTimesec_A8999", AcgResources.ID_EMERGENCYREMOTEMONITORRXBASETIMESEC);
+                    // As in Init(), this creates the time field with min 10, max 120 and step
+                    // 10.
+                    cnvEmerProfMDCRxBaseTimesec_A8999 = new AcpRangeField < int, string >(10, new UnpackAndPackRangeTextBoxSpinnerFields(), this, "CnvEmerProfMDCRxBaseTimesec_A8999", AcgResources.ID_EMERGENCYREMOTEMONITORRXBASETIMESEC, 10,120,10);
                     cnvEmerProfMDCRxBaseTimesec_A8999.DifferentiatedUserView = DifferentiatedUserViewType.Labtool;
                     cnvEmerProfMDCRxBaseTimesec_A8999.DataTransferOrder = 12;
                     cnvEmerProfMDCRxBaseTimesec_A8999.ShowHexValue = false;
                 }
                 if ( producerFields.Contains("CnvEmerProfMDCTxBaseTimeSec_A9514"))
                 {
-                    cnvEmerProfMDCTxBaseTimeSec_A9514 = new AcpRangeField < int, string >(10, new UnpackAndPackRangeTextBoxSpinnerFields(), this, "CnvEmerProfMDCTxBaseTimeSec_A9514", AcgResources.ID_EMERGENCYREMOTEMONITORTXBASETIMESEC);
+                    cnvEmerProfMDCTxBaseTimeSec_A9514 = new AcpRangeField < int, string >(10, new UnpackAndPackRangeTextBoxSpinnerFields(), this, "CnvEmerProfMDCTxBaseTimeSec_A9514", AcgResources.ID_EMERGENCYREMOTEMONITORTXBASETIMESEC, 10,120,10);
                     cnvEmerProfMDCTxBaseTimeSec_A9514.DifferentiatedUserView = DifferentiatedUserViewType.Labtool;
                     cnvEmerProfMDCTxBaseTimeSec_A9514.DataTransferOrder = 14;
                     cnvEmerProfMDCTxBaseTimeSec_A9514.ShowHexValue = false;
