@@ -139,8 +139,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
                 }
                 currentRecord = (ConventionalEmergencyProfiles)this.currentCollection.CurrentItem;
 
-                // currentRecord can be null when the list is empty, and SwitchToFormView then
-                // fails when it reads UIPagePath.
+                // currentRecord can be null when the list is empty; there is then no form view
+                // to open.
+                if (currentRecord == null)
+                {
+                    return;
+                }
                 SwitchToFormView(currentRecord);
             }
 
