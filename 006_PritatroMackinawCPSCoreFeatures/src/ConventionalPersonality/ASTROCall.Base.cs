@@ -235,9 +235,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 				}
 				if (producerFields.Contains("CnvPerASTROCallRemoteMonitorTxRxTime")) 
 				{
-					// This constructor call passes no min, max or step arguments, unlike the one
+					// This constructor call passes the same min, max and step arguments as the one
 					// in the parameterless Init.
-					cnvPerASTROCallRemoteMonitorTxRxTime = new AcpBusinessLayer.AcpRangeField<int, string>(10, new global::Features.Converters.UnpackAndPackRangeTextBoxSpinnerFields(), this, "CnvPerASTROCallRemoteMonitorTxRxTime", CommonResources.AcgResources.ID_RemoteMonitorTxRxTimer);
+					cnvPerASTROCallRemoteMonitorTxRxTime = new AcpBusinessLayer.AcpRangeField<int, string>(10, new global::Features.Converters.UnpackAndPackRangeTextBoxSpinnerFields(), this, "CnvPerASTROCallRemoteMonitorTxRxTime", CommonResources.AcgResources.ID_RemoteMonitorTxRxTimer, 10, 120, 5);
 					cnvPerASTROCallRemoteMonitorTxRxTime.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Configuration;
 					cnvPerASTROCallRemoteMonitorTxRxTime.DataTransferOrder = 118;
 					cnvPerASTROCallRemoteMonitorTxRxTime.ShowHexValue = false;
