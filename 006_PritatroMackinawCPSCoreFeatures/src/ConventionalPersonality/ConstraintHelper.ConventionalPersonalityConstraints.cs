@@ -445,9 +445,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 }
             }
 
-            // QCII appears in the method name but is not tested. Only MDC and DTMF are accepted.
+            // MDC, QCII and DTMF signaling types are accepted.
             return cp.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)ConstraintHelper.UtilityMack.CnvPersonality.RxVoiceSignalType.ASTRO && 
                 (cp.Signaling.CnvPerSignalingSignalingType_A9129.Value == (int)ConstraintHelper.UtilityMack.CnvPersonality.SignalingType.MDC || 
+                cp.Signaling.CnvPerSignalingSignalingType_A9129.Value == CnvPerSignalingSignalingType_A9129_Lov.QuikCallII || 
                 cp.Signaling.CnvPerSignalingSignalingType_A9129.Value == (int)ConstraintHelper.UtilityMack.CnvPersonality.SignalingType.DTMF);
         }
 
