@@ -230,7 +230,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     {
                         index--;
                     }
-                    system = signallingRecrefField.RefRecset[index] as Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem;
+                    if (index < signallingRecrefField.RefRecset.Count)
+                    {
+                        system = signallingRecrefField.RefRecset[index] as Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem;
+                    }
                 }
                 if (system != null)
                 {
