@@ -407,9 +407,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             foreach (ScanList.ScanList n in rec1)
             {
                 ScanList.ScanListInnerRecset rec2 = n.ScanListMembers.EmbeddedRecset as ScanList.ScanListInnerRecset;
-                // The method returns true as soon as any scan list has no members, which skips the
-                // remaining lists and the final RSI check below.
-                if (rec2 == null || rec2.Count < 1) return true;
+                // A scan list with no members is skipped, and the remaining lists and the final
+                // RSI check below still run.
+                if (rec2 == null || rec2.Count < 1) continue;
                 foreach (ScanList.ScanListInner n1 in rec2)
                 {
                     n1.ScanListInnerSection.ScanLstScanListChannel_A7620.CallConstraints();
