@@ -496,10 +496,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             }
             else
             {
-                // In this branch the field is assigned directly instead of through the container
-                // task, so the change is not recorded in the task. ASTRO OTAR then simply follows
-                // whether a KMF profile index above 0 is chosen.
-                isASTROOTARRef.Value = (KmfIndex.Value > 0);
+                // In this branch the field is also set through the container task. ASTRO OTAR then
+                // simply follows whether a KMF profile index above 0 is chosen.
+                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<bool>(isASTROOTARRef, (KmfIndex.Value > 0)));
             }
         }
 
