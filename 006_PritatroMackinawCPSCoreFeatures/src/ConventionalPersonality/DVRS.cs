@@ -173,8 +173,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		{
 			SeldeTro.IAcpRecordset recset = null;
 			// The default key source is the wide key list, taken from record 10040 of the first
-			// instance of feature 2021. It is replaced only when every check below passes.
-			recset = GetFeature(2021)[0][10040].EmbeddedRecset;
+			// instance of feature 2021. It stays null when this section has no container document.
+			// It is replaced only when every check below passes.
+			recset = GetFeature(2021)?[0][10040].EmbeddedRecset;
 			// The profile lookup runs only when this section sits in a full parent chain. If the
 			// chain is incomplete, the wide list is returned unchanged.
 			if (this.ParentRecset != null && this.ParentRecset.ParentSection != null && this.ParentRecset.ParentSection.Parent != null)
