@@ -370,8 +370,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
                 if (producerFields.Contains("CnvPerFeaturesRSSIDisplayTimer_42786"))
                 {
-                    // This construction passes no 1 and 255 arguments, unlike the one in Init().
-                    this.cnvPerFeaturesRSSIDisplayTimer_42786 = new AcpSimpleRangeField(15, this, "CnvPerFeaturesRSSIDisplayTimer_42786", CommonResources.AcgResources.ID_RSSIDISPLAYTIMERSEC, null, null, 0, 1);
+                    // This construction passes the same 1 and 255 range as the one in Init().
+                    this.cnvPerFeaturesRSSIDisplayTimer_42786 = new AcpSimpleRangeField(15, this, "CnvPerFeaturesRSSIDisplayTimer_42786", CommonResources.AcgResources.ID_RSSIDISPLAYTIMERSEC, 1, 255, null, null, 0, 1);
                     this.cnvPerFeaturesRSSIDisplayTimer_42786.DifferentiatedUserView = DifferentiatedUserViewType.NonLabTool;
                     this.cnvPerFeaturesRSSIDisplayTimer_42786.DataTransferOrder = 204;
                     this.cnvPerFeaturesRSSIDisplayTimer_42786.ShowHexValue = false;
@@ -562,8 +562,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             conventionalPersonality.Signaling.CnvPerSignalingASTROSystem_A7498.AddDependentObject(this.cnvPerFeatureRFModem_42485);
             this.cnvPerFeaturesTxVoiceType_A9573.AddDependentObject(this.cnvPerFeaturesOTARadioAliasType_42784);
             conventionalPersonality.Signaling.CnvPerSignalingASTROSystem_A7498.AddDependentObject(this.cnvPerFeaturesOTARadioAliasType_42784);
-            // Only the timer is registered against the RSSI display flag here.
+            // The timer and the location are registered against the RSSI display flag here.
             this.cnvPerFeaturesConvetionalRSSIDisplay_42785.AddDependentObject(this.cnvPerFeaturesRSSIDisplayTimer_42786);
+            this.cnvPerFeaturesConvetionalRSSIDisplay_42785.AddDependentObject(this.cnvPerFeaturesRSSIDisplayLocation);
             conventionalPersonality.Signaling.CnvPerSignalingASTROSystem_A7498.AddDependentObject(this.cnvPerFeaturesOTARadioAliasUpdateEnable_A43059);
             conventionalPersonality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.AddDependentObject(this.cnvPerFeaturesOTARadioAliasUpdateEnable_A43059);
             // Chained dependency: Tx voice type refreshes alias type, which in turn refreshes
