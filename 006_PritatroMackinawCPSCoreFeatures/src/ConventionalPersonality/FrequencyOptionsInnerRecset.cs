@@ -168,6 +168,10 @@ protected  override void OnFinishedMoveRecord(IAcpFeatureNode record,IAcpFeature
 
 		private void SetRemoteMonitorFreqOptionIfNull()
 		    {
+			if (this.ParentSection == null)
+			{
+				return;
+			}
 			// Assumes the personality holds an ASTROCall section with id 10141; otherwise this
 			// throws.
 			AcpRecRefField freqOption =  (((this.ParentSection.Parent[10141] as ASTROCall)).CnvPerASTROCallRemotemonitorfrequencyoption as AcpRecRefField);
