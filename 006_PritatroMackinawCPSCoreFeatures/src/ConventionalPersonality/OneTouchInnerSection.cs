@@ -88,7 +88,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 				}
 				if (producerFields.Contains("CnvPerOneTouchIndex_A19663"))
 				{
-			        cnvPerOneTouchIndex_A19663 = new AcpSimpleRangeField ( 1, this, "CnvPerOneTouchIndex_A19663", AcgResources.ID_INDEX, null, null, 0, 1 );
+			        cnvPerOneTouchIndex_A19663 = new AcpSimpleRangeField ( 1, this, "CnvPerOneTouchIndex_A19663", AcgResources.ID_INDEX, 1, 100, null, null, 0, 1 );
 					cnvPerOneTouchIndex_A19663.DifferentiatedUserView = DifferentiatedUserViewType.WholeRowRemove;
 					cnvPerOneTouchIndex_A19663.DataTransferOrder = 122;
 					cnvPerOneTouchIndex_A19663.ShowHexValue = false;
