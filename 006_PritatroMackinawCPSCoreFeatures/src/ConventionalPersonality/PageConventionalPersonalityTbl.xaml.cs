@@ -95,6 +95,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 currentCollection.MoveCurrentToFirst();
             }
             record = (ConventionalPersonality)currentCollection.CurrentItem;
+            if (record == null)
+            {
+                return;
+            }
             SwitchToFormView(record);
         }
 
