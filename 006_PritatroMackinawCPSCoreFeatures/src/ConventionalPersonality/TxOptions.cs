@@ -129,7 +129,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 				{
 					// Rebuilds the time-out timer with default 4 for a dropped value. Keep its
 					// other settings in step with the same field in Init().
-					this.cnvPerTxOptionsTimeOutTimersec_A9378 = new AcpSimpleRangeField(4, this, "CnvPerTxOptionsTimeOutTimersec_A9378", CommonResources.AcgResources.ID_TIMEOUTTIMERSEC , CommonResources.AcgResources.ID_INFINITE, null, 0, 15);
+					this.cnvPerTxOptionsTimeOutTimersec_A9378 = new AcpSimpleRangeField(4, this, "CnvPerTxOptionsTimeOutTimersec_A9378", CommonResources.AcgResources.ID_TIMEOUTTIMERSEC, 0, 31 , CommonResources.AcgResources.ID_INFINITE, null, 0, 15);
 					this.cnvPerTxOptionsTimeOutTimersec_A9378.DifferentiatedUserView = DifferentiatedUserViewType.NotVisible;
 					this.cnvPerTxOptionsTimeOutTimersec_A9378.DataTransferOrder = 91;
 					this.cnvPerTxOptionsTimeOutTimersec_A9378.ShowHexValue = false;
