@@ -467,8 +467,11 @@ cnvSysFeatureDynRegroupEn_A40146.AddDependentObject( cnvSysFeatureDynRegroupChan
 			conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject( cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445 );
 			conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject( cnvSysDVRSPhase2SysCompatibility_43000 );
 			conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject( cnvSysDVRSPreferTalkaroundInNoComms_44810 );
+			cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.AddDependentObject( cnvSysDVRSPreferTalkaroundInNoComms_44810 );
 			conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject( cnvSysDVRSDVRSyncNACMatching_44811 );
 			conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject( cnvSysTalkaroundAudioModes_44812 );
+			cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.AddDependentObject( cnvSysTalkaroundAudioModes_44812 );
+			cnvSysDVRSPhase2SysCompatibility_43000.AddDependentObject( cnvSysTalkaroundAudioModes_44812 );
 		}
 
 		#region Public Features
