@@ -110,7 +110,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             if (currentCollection.CurrentItem == null)
                 currentCollection.MoveCurrentToFirst();
             rec = currentCollection.CurrentItem as ConventionalSystem;
-            SwitchToFormView(rec);
+            if (rec != null)
+                SwitchToFormView(rec);
         }
         private void SwitchToFormView(ConventionalSystem record)
         {
