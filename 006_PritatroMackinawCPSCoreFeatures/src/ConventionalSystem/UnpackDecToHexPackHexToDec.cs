@@ -36,9 +36,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         /// <returns>value format that store in Data.</returns>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // The return value of TryParse is ignored, so non-hex text is stored as 0 and is not
-            // rejected. The text is parsed as hex without a "0x" prefix, so "FF" becomes 255.
-            int.TryParse((string)value, System.Globalization.NumberStyles.HexNumber, CultureInfo.InvariantCulture, out int temp);
+            // Non-hex text, or an empty field, raises an error rather than storing 0.
+            // The text is parsed as hex without a "0x" prefix, so "FF" becomes 255.
+            if (!int.TryParse((string)value, System.Globalization.NumberStyles.HexNumber, CultureInfo.InvariantCulture, out int temp))
+            {
+                throw new FormatException();
+            }
             return temp;
         }
     }

@@ -21,11 +21,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             int num;
-            // The parse result is not checked. Text that is not hex, or is too large for an int,
-            // leaves num at 0.
-            Int32.TryParse((string) value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out num);
-            // A failed parse therefore returns 0 rather than an error, so an invalid entry shows
-            // up as 0 in the field.
+            // Text that is not hex, or is too large for an int, raises an error rather than
+            // storing 0.
+            if (!Int32.TryParse((string) value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out num))
+            {
+                throw new FormatException();
+            }
             return num;
         }
     }
