@@ -450,12 +450,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
             {
                 csZone = fieldZone.RefRecset[index - 1] as Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignment;
             }
-            // Zones without an RSI section are left visible.
-            if (csZone != null && csZone.RSI != null)
+            // Zones without an RSI section are checked only for being dynamic.
+            if (csZone != null)
             {
                 // A zone is hidden if it is dynamic or its RSI mode is anything other than
                 // Current.
-                if (csZone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value || csZone.RSI.ZoneChannelAssignmentRSIMode_A41831.Value != ZoneChannelAssignmentRSIMode.Current_0)
+                if (csZone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value || (csZone.RSI != null && csZone.RSI.ZoneChannelAssignmentRSIMode_A41831.Value != ZoneChannelAssignmentRSIMode.Current_0))
                 {
                     show = false;
                 }

@@ -187,16 +187,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
             if (zoneChannelAssignment != null)
             {
-                if (zoneChannelAssignment.RSI != null)
+                // A zone is rejected if it is a dynamic zone or if its RSI mode is anything other
+                // than RSI. A zone without an RSI section is checked only for being dynamic.
+                if ((bool)zoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257 == true || (zoneChannelAssignment.RSI != null && (int)zoneChannelAssignment.RSI.ZoneChannelAssignmentRSIMode_A41831 != (int)ZoneChannelAssignmentRSIModes.ZoneChannelAssignmentRSIMode_RSI))
                 {
-                    // A zone is only rejected when it has an RSI section. It is rejected if it is
-                    // a dynamic zone or if its RSI mode is anything other than RSI. Zones without
-                    // an RSI section always pass.
-                    if ((bool)zoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257 == true || (int)zoneChannelAssignment.RSI.ZoneChannelAssignmentRSIMode_A41831 != (int)ZoneChannelAssignmentRSIModes.ZoneChannelAssignmentRSIMode_RSI)
-                    {
-                        isValid = false;
-                    }
-
+                    isValid = false;
                 }
 
             }

@@ -98,11 +98,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
                 zc = CnvWide_ZoneChannelAssignment.RefRecset[index - 1] as Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignment;
             }
             // A zone is rejected when it is dynamic or its RSI mode is non-zero; with no RSI
-            // record, only the missing record skips the check.
-            if (zc != null && zc.RSI != null)
+            // record, only the dynamic test applies.
+            if (zc != null)
             {
                 if (zc.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value
-                    || zc.RSI.ZoneChannelAssignmentRSIMode_A41831.Value != 0)
+                    || (zc.RSI != null && zc.RSI.ZoneChannelAssignmentRSIMode_A41831.Value != 0))
                 {
                     validZone = false;
                 }
@@ -196,7 +196,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
                         }
                     }
                 }
-                return result;
+                return enabled || result;
             }
 
             // With no personality recset, only the radio-wide flag decides.
@@ -274,9 +274,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
                 return false;
             }
 
-            // Index 0 falls back to the first list entry, so the conventional-type check still
-            // runs on the list contents.
-            ChannelAssignmentListInner cal = (index > 0 ? item.RefRecset[index - 1] : item.RefRecset[0]) as ChannelAssignmentListInner;
+            // Index 0 selects no channel, so the conventional-type check is skipped for it.
+            ChannelAssignmentListInner cal = (index > 0 ? item.RefRecset[index - 1] : null) as ChannelAssignmentListInner;
             if (cal != null && features.CnvWideFeaturesRadioInhibitRevertZone.ParentNode != null)
             {
                 // Channel type 0 is conventional, and such a channel cannot be the revert target.

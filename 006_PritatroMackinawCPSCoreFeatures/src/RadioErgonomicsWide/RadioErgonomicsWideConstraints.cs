@@ -1034,10 +1034,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 			if (field != null) { ZCA_Zone = field.RefRecset[index - 1] as ZoneChannelAssignment.ZoneChannelAssignment; }
 
 			// A zone is rejected when it is dynamic or its RSI mode is not 0. A zone with no RSI
-			// section is accepted.
-			if (ZCA_Zone != null && ZCA_Zone.RSI != null)
+			// section is checked only for being dynamic.
+			if (ZCA_Zone != null)
 			{
-				if (ZCA_Zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value || ZCA_Zone.RSI.ZoneChannelAssignmentRSIMode_A41831.Value != 0)
+				if (ZCA_Zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value || (ZCA_Zone.RSI != null && ZCA_Zone.RSI.ZoneChannelAssignmentRSIMode_A41831.Value != 0))
 				{
 					IsNormorOneZone = false;
 				}
