@@ -52,9 +52,11 @@ public sealed class UnpackDecToHexPackHexToDecStr4: IValueConverter
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             Int32 dbValue;
-            // TryParse's result is ignored, so text that is not hex, or is empty, yields 0 rather
-            // than an error.
-            System.Int32.TryParse((string)value, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out dbValue);       
+            // Text that is not hex, or is empty, raises an error rather than yielding 0.
+            if (!System.Int32.TryParse((string)value, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out dbValue))
+            {
+               throw new FormatException();
+            }
             return dbValue;
         }
 }
