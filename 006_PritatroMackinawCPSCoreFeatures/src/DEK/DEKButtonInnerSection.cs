@@ -178,9 +178,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                 }
                 if (producerFields.Contains("DEKButtonIndex_A22570"))
                 {
-                   // Here the index field is built without the 1..16 range and step arguments that
+                   // Here the index field is built with the same 1..16 range and step arguments that
                    // Init() passes.
-                   dEKButtonIndex_A22570 = new AcpRangeField<int, int>(1, null, this, "DEKButtonIndex_A22570", AcgResources.ID_INDEX);
+                   dEKButtonIndex_A22570 = new AcpRangeField<int, int>(1, null, this, "DEKButtonIndex_A22570", AcgResources.ID_INDEX, 1, 16, 1);
                    dEKButtonIndex_A22570.DifferentiatedUserView = DifferentiatedUserViewType.None;
                    dEKButtonIndex_A22570.DataTransferOrder = 17;
                    dEKButtonIndex_A22570.ValidateAcrossRecset = true;
