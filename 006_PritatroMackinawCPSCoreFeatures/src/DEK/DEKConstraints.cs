@@ -498,12 +498,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 						if ( child.TopFunctionProgrammableButtonListInnerSection.O9CHCnvTopFunctionButtonFeature_A36629.Value == 75 )
 						{
 							int stsIndex = child.TopFunctionProgrammableButtonListInnerSection.O9CHCnvTopFunctionButtonStsMsgIndex_A36781.Value;
-							// An out-of-range index ends the whole method here. Any reset or
-							// rewrite tasks already added stay in the task, and the remaining
-							// buttons are not rewritten.
+							// An out-of-range index skips only this button. The remaining
+							// buttons are still rewritten.
 							if ( stsIndex < 1 || stsIndex > _directStatusBCORecset.Count )
 							{
-								return;
+								continue;
 							}
 							DirectStatusBCOListInnerSection tgtSection = ( _directStatusBCORecset[stsIndex - 1] as DirectStatusBCOListInner ).DirectStatusBCOListInnerSection;
 							task.AddTask( new ModifyDataTask<int>( tgtSection.DEKDirectStatusBCO_A9196, child.TopFunctionProgrammableButtonListInnerSection.CnvTopFunctionButtonBCO_A36628.Value ) );
@@ -518,7 +517,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 							int stsIndex = child.DEKButtonInnerSection.DEKButtonIndex_A22570.Value;
 							if ( stsIndex < 1 || stsIndex > _directStatusBCORecset.Count )
 							{
-								return;
+								continue;
 							}
 							DirectStatusBCOListInnerSection tgtSection = ( _directStatusBCORecset[stsIndex - 1] as DirectStatusBCOListInner ).DirectStatusBCOListInnerSection;
 							task.AddTask( new ModifyDataTask<int>( tgtSection.DEKDirectStatusBCO_A9196, child.DEKButtonInnerSection.DEKButtonBCO_A21352.Value ) );
@@ -543,7 +542,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 							int msgIndex = child.TopFunctionProgrammableButtonListInnerSection.O9CHCnvTopFunctionButtonStsMsgIndex_A36781.Value;
 							if ( msgIndex < 1 || msgIndex > _directMessageRecset.Count )
 							{
-								return;
+								continue;
 							}
 							DirectMessageListInnerSection tgtSection = ( _directMessageRecset[msgIndex - 1] as DirectMessageListInner ).DirectMessageListInnerSection;
 							task.AddTask( new ModifyDataTask<int>( tgtSection.DEKDirectMessageBCO_A8506, child.TopFunctionProgrammableButtonListInnerSection.CnvTopFunctionButtonBCO_A36628.Value ) );
@@ -558,7 +557,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 							int msgIndex = child.DEKButtonInnerSection.DEKButtonIndex_A22570.Value;
 							if ( msgIndex < 1 || msgIndex > _directMessageRecset.Count )
 							{
-								return;
+								continue;
 							}
 							DirectMessageListInnerSection tgtSection = ( _directMessageRecset[msgIndex - 1] as DirectMessageListInner ).DirectMessageListInnerSection;
 							task.AddTask( new ModifyDataTask<int>( tgtSection.DEKDirectMessageBCO_A8506, child.DEKButtonInnerSection.DEKButtonBCO_A21352.Value ) );
