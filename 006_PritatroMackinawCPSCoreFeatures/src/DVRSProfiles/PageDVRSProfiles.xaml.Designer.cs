@@ -111,7 +111,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSProfiles
             }
 
             this.RecNavToolbarPageDVRSProfiles.DataContext = (IAcpRecordset)this.DataContext;
-            if (AppInfoManager.AppMode == ApplicationMode.CPS)
+            if (null != AppInfoManager.ComparatorDocument)
             {
                 var comparisonDoc = AppInfoManager.ComparatorDocument.GetFeature(4143);
                 if (null != comparisonDoc)
