@@ -101,11 +101,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSProfiles
             if (currentCollection.CurrentItem == null)
             {
                 // If no row is selected, the form opens on the first record. On an empty set
-                // CurrentItem stays null and SwitchToFormView then fails on record.UIPagePath.
+                // CurrentItem stays null and there is no record to open.
                 currentCollection.MoveCurrentToFirst();
             }
 
             record = (DVRSProfiles)currentCollection.CurrentItem;
+
+            if (record == null)
+            {
+                return;
+            }
 
             SwitchToFormView(record);
         }
