@@ -220,7 +220,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                     profiles.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfileType_A21320.VZWMDC450Data ||
                     profiles.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfileType_A21320.VZWMCData900)
                 {
-                    if (profiles.LTE.DataProfBroadbandSource_A42858.Value == (int)DataProfBroadbandSource_203_A42858.LTE_NETWORK)
+                    if (profiles.LTE != null && profiles.LTE.DataProfBroadbandSource_A42858.Value == (int)DataProfBroadbandSource_203_A42858.LTE_NETWORK)
                     {
                         CalFlag = true;
                         break;
