@@ -128,6 +128,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             dataProfile = (DataProfiles)currentCollection.CurrentItem;
 
+            if (dataProfile == null)
+            {
+                return;
+            }
+
             SwitchToFormView(dataProfile);
         }
 
