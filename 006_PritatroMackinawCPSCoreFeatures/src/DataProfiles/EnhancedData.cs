@@ -141,11 +141,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 					this.allowEnhancedDataToBeSentOnClassicDataChannel_42014.DifferentiatedUserView = DifferentiatedUserViewType.Optional;
 					this.allowEnhancedDataToBeSentOnClassicDataChannel_42014.DataTransferOrder = 51;
 				}
-				// This rebuild passes no 5..120 bounds, unlike Init(). The range then depends on
-				// the AcpSimpleRangeField constructor defaults.
+				// This rebuild passes the same 5..120 bounds as Init().
 				if(producerFields.Contains("QueueDwellTimerSec_42015"))
 				{
-					this.queueDwellTimerSec_42015 = new AcpSimpleRangeField(15, this, "QueueDwellTimerSec_42015", AcgResources.ID_ENHANCEDDATAQUEUEDWELLTIMERSEC);
+					this.queueDwellTimerSec_42015 = new AcpSimpleRangeField(15, this, "QueueDwellTimerSec_42015", AcgResources.ID_ENHANCEDDATAQUEUEDWELLTIMERSEC, 5, 120);
 					this.queueDwellTimerSec_42015.DifferentiatedUserView = DifferentiatedUserViewType.Optional;
 					this.queueDwellTimerSec_42015.DataTransferOrder = 52;
 					this.queueDwellTimerSec_42015.ShowHexValue = false;
