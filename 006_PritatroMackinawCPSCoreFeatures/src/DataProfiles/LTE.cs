@@ -116,9 +116,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 }
                 if (producerFields.Contains("DataProfLTEBackupPTTGatewayPort_A43618"))
                 {
-                    // In this rebuild the port defaults to 443 and uses the overload without the
-                    // 1..65535 bounds, unlike Init().
-                    this.dataProfLTEBackupPTTGatewayPort_A43618 = new AcpSimpleRangeField(443, this, "DataProfLTEBackupPTTGatewayPort_A43618", AcgResources.ID_BACKUPPTTGATEWAYTLSPORTNUMBER, null, null, 0, 1);
+                    // In this rebuild the port defaults to 49665 with the 1..65535 bounds, as in
+                    // Init().
+                    this.dataProfLTEBackupPTTGatewayPort_A43618 = new AcpSimpleRangeField(49665, this, "DataProfLTEBackupPTTGatewayPort_A43618", AcgResources.ID_BACKUPPTTGATEWAYTLSPORTNUMBER, 1, 65535, null, null, 0, 1);
                     this.dataProfLTEBackupPTTGatewayPort_A43618.DifferentiatedUserView = DifferentiatedUserViewType.Hidden;
                     this.dataProfLTEBackupPTTGatewayPort_A43618.DataTransferOrder = 79;
                     this.dataProfLTEBackupPTTGatewayPort_A43618.ShowHexValue = false;
