@@ -99,10 +99,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 // rebuilt.
                 if (producerFields.Contains("DataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475"))
                 {
-                    // Unlike Init(), this constructor call passes no 0 and 255 arguments, so the
-                    // range limits of a field rebuilt during a drop are whatever this overload
-                    // sets, not the 0 to 255 given in Init().
-                    this.dataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475 = new AcpSimpleRangeField(2, this, "DataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475", AcgResources.ID_TRUNKINGARSDEREGISTRATIONDELAYTIMER, null, null, 0, 1);
+                    // As in Init(), this constructor call passes the 0 and 255 arguments, so a
+                    // field rebuilt during a drop keeps the same range limits.
+                    this.dataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475 = new AcpSimpleRangeField(2, this, "DataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475", AcgResources.ID_TRUNKINGARSDEREGISTRATIONDELAYTIMER, 0, 255, null, null, 0, 1);
                     this.dataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.CSS_CPS;
                     this.dataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475.DataTransferOrder = -1;
                     this.dataProfLabtoolDATA_PROFTrunkingARSDeregistrationDelayTimer_A9475.ShowHexValue = false;
@@ -117,9 +116,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 }
                 if (producerFields.Contains("DataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991"))
                 {
-                    // Uses the same reduced overload as the trunking timer, so the conventional
-                    // timer loses the explicit 0 to 255 range when it is rebuilt here.
-                    this.dataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991 = new AcpSimpleRangeField(2, this, "DataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991", AcgResources.ID_CONVENTIONALARSDEREGISTRATIONDELAYTIMER, null, null, 0, 1);
+                    // Uses the same overload as the trunking timer, so the conventional timer
+                    // keeps the explicit 0 to 255 range when it is rebuilt here.
+                    this.dataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991 = new AcpSimpleRangeField(2, this, "DataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991", AcgResources.ID_CONVENTIONALARSDEREGISTRATIONDELAYTIMER, 0, 255, null, null, 0, 1);
                     this.dataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.CSS_CPS;
                     this.dataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991.DataTransferOrder = -1;
                     this.dataProfLabtoolDATA_PROFConventionalARSDeregistrationDelayTimer_A20991.ShowHexValue = false;
