@@ -314,6 +314,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // sources below.
             DataProfiles dataProfiles = base.Parent as DataProfiles;
             ((RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130 as AcpFieldBase)).AddDependentObject(dataProfNLSEncGatewayAddr_A36412);
+            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSKeySele_A36410);
+            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSEncGatewayAddr_A36412);
+            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSAllowRxClrPackData_A36414);
+            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSKMFProfSele_A36419);
             ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
             ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
             ((RefSecureWide.General.SecureWideAESAlgorithmEnable_43201 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
