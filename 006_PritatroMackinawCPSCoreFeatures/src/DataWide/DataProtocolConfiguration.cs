@@ -1651,7 +1651,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 // The radio information feature is looked up by the number 2049, and the first
                 // entry is taken. The "as" cast gives null when that entry is not a
                 // RadioInformation, so callers that dereference the result fail at that point.
-                return SeldeTro.FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+                return this.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
             }
         }
 
