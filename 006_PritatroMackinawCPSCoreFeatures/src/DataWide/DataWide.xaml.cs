@@ -529,7 +529,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         }
         private void UnRegistCallInForSupportDnD()
         {
-            if (isLoaded == false)
+            if (isLoaded == true)
             {
                 (FeatureManager.GetFeature(4237) as URLTableRecset)?.UnSubscribeFromPropertyChangedEvent(this.OnAppInfoPropertyChanged);
                 AppInfoManager.AppInfoHelper.PropertyChanged -= new PropertyChangedEventHandler(this.OnAppInfoPropertyChanged);
