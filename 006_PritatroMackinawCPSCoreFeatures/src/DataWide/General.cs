@@ -311,9 +311,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 
                 if (producerFields.Contains("DataWideLTEAPCOAvalancheTime_A42204"))
                 {
-                    // This call passes no 0 and 3600 arguments, unlike the Init() construction of
+                    // This call passes the same 0 and 3600 arguments as the Init() construction of
                     // the same field.
-                    dataWideLTEAPCOAvalancheTime_A42204 = new AcpBusinessLayer.AcpSimpleRangeField(180, this, "DataWideLTEAPCOAvalancheTime_A42204", CommonResources.AcgResources.ID_APCOAVALANCHETIMESEC, CommonResources.AcgResources.ID_DISABLED, null);//** Attrib "Start_Value" missing: DataWideLTEAPCOAvalancheTime_A42204_StartValue
+                    dataWideLTEAPCOAvalancheTime_A42204 = new AcpBusinessLayer.AcpSimpleRangeField(180, this, "DataWideLTEAPCOAvalancheTime_A42204", CommonResources.AcgResources.ID_APCOAVALANCHETIMESEC, 0, 3600, CommonResources.AcgResources.ID_DISABLED, null);//** Attrib "Start_Value" missing: DataWideLTEAPCOAvalancheTime_A42204_StartValue
                     dataWideLTEAPCOAvalancheTime_A42204.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Advanced;
                     dataWideLTEAPCOAvalancheTime_A42204.DataTransferOrder = 56;//** Attrib "Write order" missing: DataWideLTEAPCOAvalancheTime_A42204
                     dataWideLTEAPCOAvalancheTime_A42204.ShowHexValue = false;
@@ -335,9 +335,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 
                 if (producerFields.Contains("DataWideGeneralBroadbandCheckbackTime_A42862"))
                 {
-                    // This call passes no 0 and 3600 arguments, unlike the Init() construction of
+                    // This call passes the same 0 and 3600 arguments as the Init() construction of
                     // the same field.
-                    dataWideGeneralBroadbandCheckbackTime_A42862 = new AcpBusinessLayer.AcpSimpleRangeField(180, this, "DataWideGeneralBroadbandCheckbackTime_A42862", CommonResources.AcgResources.ID_BROADBANDCHECKBACKTIMESEC, CommonResources.AcgResources.ID_DISABLED, null, 0, 1, LegacyTitles.DataWideGeneralBroadbandCheckbackTime_A42862LegacyTitles);//** Attrib "Start_Value" missing: DataWideGeneralBroadbandCheckbackTime_A42862_StartValue
+                    dataWideGeneralBroadbandCheckbackTime_A42862 = new AcpBusinessLayer.AcpSimpleRangeField(180, this, "DataWideGeneralBroadbandCheckbackTime_A42862", CommonResources.AcgResources.ID_BROADBANDCHECKBACKTIMESEC, 0, 3600, CommonResources.AcgResources.ID_DISABLED, null, 0, 1, LegacyTitles.DataWideGeneralBroadbandCheckbackTime_A42862LegacyTitles);//** Attrib "Start_Value" missing: DataWideGeneralBroadbandCheckbackTime_A42862_StartValue
                     dataWideGeneralBroadbandCheckbackTime_A42862.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Advanced;
                     dataWideGeneralBroadbandCheckbackTime_A42862.DataTransferOrder = 77;//** Attrib "Write order" missing: DataWideGeneralBroadbandCheckbackTime_A42862
                     dataWideGeneralBroadbandCheckbackTime_A42862.ShowHexValue = false;
