@@ -1177,7 +1177,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             UpdateDisplay();
 
             // subscribe any other listeners needed
-            Loaded += new RoutedEventHandler(OnPageLoaded);
+            OnPageLoaded(sender, e);
             Unloaded += new RoutedEventHandler(OnPageUnloaded);
 
             // set Check Boxes for Data Wide GENERAL SNMPTraps
