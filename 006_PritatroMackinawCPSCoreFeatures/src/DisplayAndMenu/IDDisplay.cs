@@ -685,13 +685,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
                     }
                     if (producerFields.Contains("DispMenuIDDisplayEndOfVoiceTimerSec_A7973"))
                     {
-                        // Unlike the main Init, this call passes no explicit min or max, so the
-                        // range is not pinned to 0..7 on this path.
+                        // As in the main Init, this call passes an explicit min and max, so the
+                        // range is pinned to 0..7 on this path.
                         this.dispMenuIDDisplayEndOfVoiceTimerSec_A7973 = new AcpSimpleRangeField(
                             0,
                             this,
                             "DispMenuIDDisplayEndOfVoiceTimerSec_A7973",
                             AcgResources.ID_ENDOFVOICETIMERSEC,
+                            0,
+                            7,
                             null,
                             null,
                             0,
@@ -714,12 +716,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
                     }
                     if (producerFields.Contains("PrefixIDTextSize_A22465"))
                     {
-                        // As with the timer, no 1..6 range is passed here, unlike the main Init.
+                        // As with the timer, the 1..6 range is passed here, as in the main Init.
                         this.prefixIDTextSize_A22465 = new AcpSimpleRangeField(
                             4,
                             this,
                             "PrefixIDTextSize_A22465",
                             AcgResources.ID_PREFIXIDTEXTSIZE,
+                            1,
+                            6,
                             null,
                             null,
                             0,
