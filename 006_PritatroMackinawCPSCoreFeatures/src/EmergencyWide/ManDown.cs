@@ -125,10 +125,9 @@ public class ManDown : FeatureSection
 
             if (producerFields.Contains("EmerWideManDownPreAlertTimer_A40003"))
             {
-                // The timers are rebuilt here with the constructor overload that takes no explicit
-                // lower and upper bound. The 5 to 120 and 1 to 120 ranges passed in the
-                // parameterless Init do not appear here.
-                emerWideManDownPreAlertTimer_A40003 = new AcpSimpleRangeField(10, this, "EmerWideManDownPreAlertTimer_A40003", AcgResources.ID_PREALERTTIMERSEC, null, null, 0, 1);
+                // The timers are rebuilt here with the same 5 to 120 and 1 to 120 ranges passed in
+                // the parameterless Init.
+                emerWideManDownPreAlertTimer_A40003 = new AcpSimpleRangeField(10, this, "EmerWideManDownPreAlertTimer_A40003", AcgResources.ID_PREALERTTIMERSEC, 5, 120, null, null, 0, 1);
                 emerWideManDownPreAlertTimer_A40003.DifferentiatedUserView = DifferentiatedUserViewType.Integrated;
                 emerWideManDownPreAlertTimer_A40003.DataTransferOrder = 10;
                 emerWideManDownPreAlertTimer_A40003.ShowHexValue = false;
@@ -136,7 +135,7 @@ public class ManDown : FeatureSection
 
             if (producerFields.Contains("EmerWideManDownPostAlertTimer_A40004"))
             {
-                emerWideManDownPostAlertTimer_A40004 = new AcpSimpleRangeField(30, this, "EmerWideManDownPostAlertTimer_A40004", AcgResources.ID_POSTALERTTIMERSEC, null, null, 0, 1);
+                emerWideManDownPostAlertTimer_A40004 = new AcpSimpleRangeField(30, this, "EmerWideManDownPostAlertTimer_A40004", AcgResources.ID_POSTALERTTIMERSEC, 1, 120, null, null, 0, 1);
                 emerWideManDownPostAlertTimer_A40004.DifferentiatedUserView = DifferentiatedUserViewType.Integrated;
                 emerWideManDownPostAlertTimer_A40004.DataTransferOrder = 11;
                 emerWideManDownPostAlertTimer_A40004.ShowHexValue = false;
