@@ -95,10 +95,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
             {
                 if (producerFields.Contains("EmerWideGeneralChannelDelaysec_A7657"))
                 {
-                    // This uses a different AcpSimpleRangeField constructor overload from Init():
-                    // the 0 and 7 arguments are not passed here. The other settings repeat Init()
+                    // This uses the same AcpSimpleRangeField constructor overload as Init(),
+                    // with the 0 and 7 bounds. The other settings repeat Init()
                     // exactly, so keep the two methods in step when editing either one.
-                    emerWideGeneralChannelDelaysec_A7657 = new AcpSimpleRangeField(2, this, "EmerWideGeneralChannelDelaysec_A7657", AcgResources.ID_CHANNELDELAYSEC, null, null, 0, 1);
+                    emerWideGeneralChannelDelaysec_A7657 = new AcpSimpleRangeField(2, this, "EmerWideGeneralChannelDelaysec_A7657", AcgResources.ID_CHANNELDELAYSEC, 0, 7, null, null, 0, 1);
                     emerWideGeneralChannelDelaysec_A7657.DifferentiatedUserView = DifferentiatedUserViewType.Typical;
                     emerWideGeneralChannelDelaysec_A7657.DataTransferOrder = 3;
                     emerWideGeneralChannelDelaysec_A7657.ShowHexValue = false;
