@@ -49,10 +49,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
             {
                 string s1 = long_field.Value.Substring(0, 4);
                 string s2 = long_field.Value.Substring(4, 4);
-                // Convert.ToInt16 with base 16 reads "FFFF" as -1, and it throws on non-hex
-                // characters instead of returning false.
-                Int16 min = Convert.ToInt16(s1, 16);
-                Int16 max = Convert.ToInt16(s2, 16);
+                // Convert.ToInt16 with base 16 reads "FFFF" as -1, and non-hex characters
+                // make the rule return false.
+                Int16 min, max;
+                try
+                {
+                    min = Convert.ToInt16(s1, 16);
+                    max = Convert.ToInt16(s2, 16);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
                 if (min >= -23040 && min <= 0 &&
                         max >= -23040 && max <= 0 &&
                         min <= max)
@@ -72,8 +80,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
             {
                 string s1 = long_field.Value.Substring(0, 4);
                 string s2 = long_field.Value.Substring(4, 4);
-                Int16 min = Convert.ToInt16(s1, 16);
-                Int16 max = Convert.ToInt16(s2, 16);
+                Int16 min, max;
+                try
+                {
+                    min = Convert.ToInt16(s1, 16);
+                    max = Convert.ToInt16(s2, 16);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
                 if (min >= 0 && min <= 32767 &&
                         max >= 0 && max <= 32767 &&
                         min >= max)
@@ -93,8 +109,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
             {
                 string s1 = long_field.Value.Substring(0, 2);
                 string s2 = long_field.Value.Substring(2, 2);
-                Int16 min = Convert.ToInt16(s1, 16);
-                Int16 max = Convert.ToInt16(s2, 16);
+                Int16 min, max;
+                try
+                {
+                    min = Convert.ToInt16(s1, 16);
+                    max = Convert.ToInt16(s2, 16);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
                 if (min >= 0 && max <= 10 &&
                         min >= 0 && max <= 10 &&
                         min <= max)

@@ -64,11 +64,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
             {
                 string lower = temp.Value.Substring(0, 4);
                 string upper = temp.Value.Substring(4, 4);
-                // Convert.ToInt16 with base 16 reads "8000" to "FFFF" as negative and throws
-                // FormatException on non-hex digits, so bad text throws rather than returning
-                // false.
-                short lowerbound = Convert.ToInt16(lower, 16);
-                short upperbound = Convert.ToInt16(upper, 16);
+                // Convert.ToInt16 with base 16 reads "8000" to "FFFF" as negative, and non-hex
+                // digits make the rule return false.
+                short lowerbound, upperbound;
+                try
+                {
+                    lowerbound = Convert.ToInt16(lower, 16);
+                    upperbound = Convert.ToInt16(upper, 16);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
 
                 // Both bounds lie in -23040..0 and the lower must not exceed the upper.
                 if (lowerbound >= -23040 && lowerbound <= 0 && upperbound >= -23040 && upperbound <= 0 && lowerbound <= upperbound)
@@ -95,8 +102,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
                 // the second.
                 string lower = temp.Value.Substring(0, 4);
                 string upper = temp.Value.Substring(4, 4);
-                short lowerbound = Convert.ToInt16(lower, 16);
-                short upperbound = Convert.ToInt16(upper, 16);
+                short lowerbound, upperbound;
+                try
+                {
+                    lowerbound = Convert.ToInt16(lower, 16);
+                    upperbound = Convert.ToInt16(upper, 16);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
 
                 // Any non-negative short is at most 32767, so the upper checks always hold; e.g.
                 // "7FFF0100" passes.
@@ -123,8 +138,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
             {
                 string lower = temp.Value.Substring(0, 2);
                 string upper = temp.Value.Substring(2, 2);
-                short lowerbound = Convert.ToInt16(lower, 16);
-                short upperbound = Convert.ToInt16(upper, 16);
+                short lowerbound, upperbound;
+                try
+                {
+                    lowerbound = Convert.ToInt16(lower, 16);
+                    upperbound = Convert.ToInt16(upper, 16);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
 
                 // Each operand appears twice, so only lowerbound >= 0 and upperbound <= 10 are
                 // tested, plus lower <= upper; the upper bound is never checked against 0 and the
