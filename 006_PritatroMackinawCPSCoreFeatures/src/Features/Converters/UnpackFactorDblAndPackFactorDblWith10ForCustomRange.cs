@@ -20,9 +20,9 @@ namespace Features.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             char separator = ' ';
-            // The parse uses the current culture, so it runs before the separator is found and
-            // throws on text it cannot read.
-            double uiValue = double.Parse(value.ToString());
+            // The parse reads either '.' or ',' as the decimal separator, so it runs before the
+            // separator is found and throws on text it cannot read.
+            double uiValue = double.Parse(value.ToString().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
             if (value.ToString().Contains("."))
             {
                 separator = '.';
