@@ -184,6 +184,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.GlobalNoiseReductionList
             record = (GlobalNoiseReductionList)currentCollection.CurrentItem;
 
             // A null record here fails inside SwitchToFormView when it reads UIPagePath.
+            if (record == null)
+            {
+                return;
+            }
             SwitchToFormView(record);
         }
 
