@@ -136,6 +136,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
                 currentCollection.MoveCurrentToFirst();
             }
             record = (InternalMicNoiseReductionProfile)currentCollection.CurrentItem;
+            if (record == null)
+            {
+                return;
+            }
             SwitchToFormView(record);
         }
 
