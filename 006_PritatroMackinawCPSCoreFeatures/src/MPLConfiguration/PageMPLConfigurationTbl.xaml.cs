@@ -104,6 +104,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
                 currentCollection.MoveCurrentToFirst();
 
             rec = (MPLConfiguration)currentCollection.CurrentItem;
+            if (rec == null)
+                return;
             SwitchToFormView(rec);
         }
 
