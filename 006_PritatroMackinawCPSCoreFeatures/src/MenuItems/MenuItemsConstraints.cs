@@ -40,7 +40,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MenuItems
                 {
                     // The result so far is passed in and comes back unchanged when no personality
                     // has an ASTRO call section.
-                    result = MenuItemValidityBasedOnTacticalServiceOperation(result, item);
+                    result &= MenuItemValidityBasedOnTacticalServiceOperation(result, item);
                 }
                 else if (item.ItemName == AcgResources.ID_TMS)
                 {
