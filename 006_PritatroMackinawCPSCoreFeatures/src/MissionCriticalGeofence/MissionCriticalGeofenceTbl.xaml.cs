@@ -49,10 +49,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
             RecNavToolbarPageMissionCriticalGeofence.MyDataPresenter = MissionCriticalGeofenceList;
             MyBaseRecNavToolbar = RecNavToolbarPageMissionCriticalGeofence;
 
-            // In Default mode a comparator document is expected to be loaded; its copy of feature
+            // In Comparator mode a comparator document is expected to be loaded; its copy of feature
             // 4174 becomes the toolbar's secondary recordset. In any other mode the secondary
             // source is cleared.
-            if (AppInfoManager.AppMode == ApplicationMode.Default)
+            if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
                 var inputObj = AppInfoManager.ComparatorDocument.GetFeature(4174);
                 ((IAcpRecNavToolbar)RecNavToolbarPageMissionCriticalGeofence).MySecondaryRecordsetDataSource = (IAcpRecordset)inputObj;
@@ -101,12 +101,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
             // page loaded.
             currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
             // With no current row, the first one is picked. On an empty recordset CurrentItem
-            // stays null, and SwitchToFormView then fails when it reads UIPagePath.
+            // stays null, and there is no record to open.
             if (currentCollection.CurrentItem == null)
             {
                 currentCollection.MoveCurrentToFirst();
             }
             clickObj = (MissionCriticalGeofence)currentCollection.CurrentItem;
+            if (clickObj == null)
+            {
+                return;
+            }
             
             SwitchToFormView(clickObj);
         }
