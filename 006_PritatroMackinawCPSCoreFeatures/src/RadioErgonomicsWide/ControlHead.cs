@@ -222,9 +222,9 @@ null,
                 }
                 if (producerFields.Contains("RadErgoWideControlHeadIntercomTimeoutTimersec_A8297"))
                 {
-                    // This rebuild passes a different argument list from the one in Init.
+                    // This rebuild passes the same argument list as the one in Init.
                     radErgoWideControlHeadIntercomTimeoutTimersec_A8297 = new AcpSimpleRangeField(0, this,
-                        "RadErgoWideControlHeadIntercomTimeoutTimersec_A8297", AcgResources.ID_INTERCOMTIMEOUTTIMERSEC, AcgResources.ID_DISABLED
+                        "RadErgoWideControlHeadIntercomTimeoutTimersec_A8297", AcgResources.ID_INTERCOMTIMEOUTTIMERSEC, 0, 12, AcgResources.ID_DISABLED
            , null
            , 0
            , 10);
@@ -416,7 +416,8 @@ radErgoWideControlHeadAggregateCableLength_A38456.IsApplicable = RadioErgonomics
             radErgoWideControlHeadMultipleControlHeadStyle_A8561.AddDependentObject(radErgoWideControlHeadMulCHTxAudioRouting_A38459);
             RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.AddDependentObject(radErgoWideControlHeadMulCHTxAudioRouting_A38459);
 
-            // No dependency is registered from the block-darkest-dim-level field.
+            // A dependency is registered from the block-darkest-dim-level field.
+            radioErgoWideControlHeadBlockDarkestDimLevel.AddDependentObject(radErgoWideControlHeadPowerUpBrightness);
             RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.AddDependentObject(radErgoWideControlHeadPowerUpBrightness);
         }
 
