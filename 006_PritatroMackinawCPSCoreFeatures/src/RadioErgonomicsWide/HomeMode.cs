@@ -121,9 +121,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
                         
                                     
                              // The channel field rebuilt on the drop path starts at 1 like the
-                             // other, but this constructor call passes no minimum, maximum or
-                             // step.
-                             this.homeModeChannel = new AcpRangeField<int, string>(1, new UnpackAndPackRangeTextBoxSpinnerFields(), this, "HomeModeChannel", CommonResources.AcgResources.ID_CHANNEL);
+                             // other, with the same minimum, maximum and step.
+                             this.homeModeChannel = new AcpRangeField<int, string>(1, new UnpackAndPackRangeTextBoxSpinnerFields(), this, "HomeModeChannel", CommonResources.AcgResources.ID_CHANNEL, 1, 625, 1);
                             this.homeModeChannel.DifferentiatedUserView = DifferentiatedUserViewType.Complete;
                             this.homeModeChannel.DataTransferOrder = 3;
                             this.homeModeChannel.ShowHexValue = false;
@@ -178,10 +177,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 
         public override void SetupDependencies()
         {
-            // The zone is registered as a dependent of both the switch and the channel, so a
-            // change to either field causes the zone to be re-evaluated.
+            // The zone is registered as a dependent of the switch, and the channel as a dependent
+            // of the zone, so a change to either field causes the field after it to be re-evaluated.
             this.radErgoWideHomeModeHomeModeSelection_A8202.AddDependentObject(this.radErgoWideHomeModeZone_A9691);
-            this.homeModeChannel.AddDependentObject(this.radErgoWideHomeModeZone_A9691);
+            this.radErgoWideHomeModeZone_A9691.AddDependentObject(this.homeModeChannel);
                       
 
              // The home mode switch depends on the NFPA-compliant setting of the radio-wide
