@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				{
 					// Rebuilds the delay with default 7 and the same order and display settings as
 					// in Init.
-					radErgoWideHornandLightsExternalAlarmDelaysec_A7984 = new AcpSimpleRangeField((int)7, this, "RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, null, null, 0, 1);
+					radErgoWideHornandLightsExternalAlarmDelaysec_A7984 = new AcpSimpleRangeField((int)7, this, "RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, (int)0, (int)15, null, null, 0, 1);
 					radErgoWideHornandLightsExternalAlarmDelaysec_A7984.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsExternalAlarmDelaysec_A7984.DataTransferOrder = 29;
 					radErgoWideHornandLightsExternalAlarmDelaysec_A7984.ShowHexValue = false;
@@ -146,7 +146,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				{
 					// Rebuilds the horn duration with default 4 and the ID_INFINITE label, keeping
 					// transfer position 32.
-					radErgoWideHornandLightsHornDurationsec_A8207 = new AcpSimpleRangeField((int)4, this, "RadErgoWideHornandLightsHornDurationsec_A8207", AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, AcgResources.ID_INFINITE, null, 0, 1);
+					radErgoWideHornandLightsHornDurationsec_A8207 = new AcpSimpleRangeField((int)4, this, "RadErgoWideHornandLightsHornDurationsec_A8207", AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, (int)0, (int)255, AcgResources.ID_INFINITE, null, 0, 1);
 					radErgoWideHornandLightsHornDurationsec_A8207.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsHornDurationsec_A8207.DataTransferOrder = 32;
 					radErgoWideHornandLightsHornDurationsec_A8207.ShowHexValue = false;
@@ -155,7 +155,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				{
 					// Rebuilds the light duration with default 60 and the ID_INFINITE label,
 					// keeping transfer position 33.
-					radErgoWideHornandLightsLightDurationsec_A8430 = new AcpSimpleRangeField((int)60, this, "RadErgoWideHornandLightsLightDurationsec_A8430", AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, AcgResources.ID_INFINITE, null, 0, 1);
+					radErgoWideHornandLightsLightDurationsec_A8430 = new AcpSimpleRangeField((int)60, this, "RadErgoWideHornandLightsLightDurationsec_A8430", AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, (int)0, (int)255, AcgResources.ID_INFINITE, null, 0, 1);
 					radErgoWideHornandLightsLightDurationsec_A8430.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsLightDurationsec_A8430.DataTransferOrder = 33;
 					radErgoWideHornandLightsLightDurationsec_A8430.ShowHexValue = false;
