@@ -129,9 +129,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
             {
                if (producerFields.Contains("RadErgoWidePASirenDefaultPAVolumeLevel_A7812"))
                {
-                  // Rebuilt with default 11 and the same display and transfer settings as Init(),
-                  // but with a different argument list.
-                  radErgoWidePASirenDefaultPAVolumeLevel_A7812 = new AcpSimpleRangeField(11, this, "RadErgoWidePASirenDefaultPAVolumeLevel_A7812",AcgResources.ID_PUBLICADDRESSDEFAULTPAVOLUMELEVEL, null, null, 0, 1);
+                  // Rebuilt with default 11 and the same range, display and transfer settings as
+                  // Init().
+                  radErgoWidePASirenDefaultPAVolumeLevel_A7812 = new AcpSimpleRangeField(11, this, "RadErgoWidePASirenDefaultPAVolumeLevel_A7812",AcgResources.ID_PUBLICADDRESSDEFAULTPAVOLUMELEVEL, 0, 15, null, null, 0, 1);
                   radErgoWidePASirenDefaultPAVolumeLevel_A7812.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PROGRAMMINGVIEW;
                   radErgoWidePASirenDefaultPAVolumeLevel_A7812.DataTransferOrder = 13;
                   radErgoWidePASirenDefaultPAVolumeLevel_A7812.ShowHexValue = false;
