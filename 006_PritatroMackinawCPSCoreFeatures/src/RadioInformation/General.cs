@@ -308,9 +308,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation {
 
                 if (producerFields.Contains("RadInfoGeneralMaximumChannels_A11479"))
                 {
-                    // This rebuild passes different constructor arguments than Init does for the
+                    // This rebuild passes the same constructor arguments as Init does for the
                     // same field.
-                    this.radInfoGeneralMaximumChannels_A11479 = new AcpSimpleRangeField(96, this, "RadInfoGeneralMaximumChannels_A11479", global::CommonResources.AcgResources.ID_MAXIMUMCHANNELS, (string)null, (string)null, 0, 1);
+                    this.radInfoGeneralMaximumChannels_A11479 = new AcpSimpleRangeField(96, this, "RadInfoGeneralMaximumChannels_A11479", global::CommonResources.AcgResources.ID_MAXIMUMCHANNELS, 0, 2147483646, (string)null, (string)null, 0, 1);
                     ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
                     ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).DataTransferOrder = -1;
                     this.radInfoGeneralMaximumChannels_A11479.ShowHexValue = false;
