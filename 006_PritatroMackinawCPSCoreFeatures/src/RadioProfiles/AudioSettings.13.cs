@@ -578,7 +578,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             get
             {
                 // Label text for the internal group setting.
-                return this.gainSensitivityGroupSettingRadio_42608.UIName;
+                return this.receiveAGCGroupSettingInternal_42615.UIName;
             }
         }
 
