@@ -125,6 +125,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             }
 
             selected = (RadioProfiles)currentCollection.CurrentItem;
+            if (selected == null)
+            {
+                return;
+            }
             SwitchToFormView(selected);
             
         }
