@@ -369,7 +369,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
 			IAcpFeatureNode GCAIFeatureNode = RadioVIPInnerSection.RadVipOutputFeature_A20947.Parent.Parent;
 			int nodeIndex = (GCAIFeatureNode.Parent as Recordset).IndexOf(GCAIFeatureNode);
 			//code added for fixing Rule 49570
-			if(nodeIndex == 3 && (self is RadioVIPInnerSection) && index != 38 &&  RadioVIPInnerSection.RadVipOutputFeature_A20947.Value != 0)
+			if(nodeIndex == 4 && (self is RadioVIPInnerSection) && index != 38 &&  RadioVIPInnerSection.RadVipOutputFeature_A20947.Value != 0)
 				return false;
 
 			// Unlike the GCAI check, this check for input 27 does not scan the DEK VIP inputs.
