@@ -235,7 +235,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         if (producerFields.Contains("RadProfAlertTonesStandbyChirpsec_A9179"))
         { 
            // Rebuilt with the default 2 and ShowHexValue false, as in Init.
-           radProfAlertTonesStandbyChirpsec_A9179 = new AcpSimpleRangeField( 2, this, "RadProfAlertTonesStandbyChirpsec_A9179" , ID_LOWBATTERYSTANDBYCHIRPSEC, ID_DISABLED           , null , 0, 30 );
+           radProfAlertTonesStandbyChirpsec_A9179 = new AcpSimpleRangeField( 2, this, "RadProfAlertTonesStandbyChirpsec_A9179" , ID_LOWBATTERYSTANDBYCHIRPSEC, (int) 0 , (int) 31 , ID_DISABLED           , null , 0, 30 );
            radProfAlertTonesStandbyChirpsec_A9179.DifferentiatedUserView = DifferentiatedUserViewType.View2;
            radProfAlertTonesStandbyChirpsec_A9179.DataTransferOrder = 93 ;	
            radProfAlertTonesStandbyChirpsec_A9179.ShowHexValue = false;
