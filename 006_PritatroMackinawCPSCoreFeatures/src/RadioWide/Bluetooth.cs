@@ -305,15 +305,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 }
                 if (producerFields.Contains("RadWideBluetoothStandardPairing"))
                 {
-                    // This rebuild uses a default of true.
-                    this.radWideBluetoothStandardPairing = new AcpBusinessLayer.AcpField< Boolean>(true, this, "RadWideBluetoothStandardPairing",  CommonResources.AcgResources.ID_BLUETOOTH_STANDARD_PAIRING);
+                    // This rebuild uses a default of false.
+                    this.radWideBluetoothStandardPairing = new AcpBusinessLayer.AcpField< Boolean>(false, this, "RadWideBluetoothStandardPairing",  CommonResources.AcgResources.ID_BLUETOOTH_STANDARD_PAIRING);
                     this.radWideBluetoothStandardPairing.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Visible;
                     this.radWideBluetoothStandardPairing.DataTransferOrder = 237;
                 }
                 if (producerFields.Contains("RadWideBluetoothSecureMPPTouchPairing"))
                 {
-                    // This rebuild uses a default of false.
-                    this.radWideBluetoothSecureMPPTouchPairing = new AcpBusinessLayer.AcpField< Boolean>(false, this, "RadWideBluetoothSecureMPPTouchPairing",  CommonResources.AcgResources.ID_BLUETOOTH_SECURE_MPP_PAIRING);
+                    // This rebuild uses a default of true.
+                    this.radWideBluetoothSecureMPPTouchPairing = new AcpBusinessLayer.AcpField< Boolean>(true, this, "RadWideBluetoothSecureMPPTouchPairing",  CommonResources.AcgResources.ID_BLUETOOTH_SECURE_MPP_PAIRING);
                     this.radWideBluetoothSecureMPPTouchPairing.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Visible;
                     this.radWideBluetoothSecureMPPTouchPairing.DataTransferOrder = 238;
                 }
@@ -419,6 +419,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // below then fail.
             RadioWide parentRW = this.Parent as RadioWide;
             this.radWideBluetoothBluetoothEnable_A37028.AddDependentObject(this.radWideBluetoothBluetoothTones_A37035);
+            this.radWideBluetoothBluetoothEnable_A37028.AddDependentObject(this.radWideBluetoothBluetoothRSMLED_A37039);
+            this.radWideBluetoothBluetoothEnable_A37028.AddDependentObject(this.radWideBluetoothLegacyBluetoothPINPairing);
             this.radWideBluetoothBluetoothEnable_A37028.AddDependentObject(this.radWideBluetoothBluetoothPairingType_A37036);
             this.radWideBluetoothBluetoothEnable_A37028.AddDependentObject(this.radWideStandardNFCTouchPairing_A44928);
             this.radWideBluetoothBluetoothEnable_A37028.AddDependentObject(this.radWideSecureNFCTouchPairing_A44931);
