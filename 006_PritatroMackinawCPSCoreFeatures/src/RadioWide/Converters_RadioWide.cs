@@ -26,11 +26,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             double retValInDBM;
             int retValInRadioUnits = 0;
-            if (double.TryParse((string)value, out retValInDBM))
+            if (double.TryParse((string)value, out retValInDBM) && retValInDBM > 0)
             {
                 // This is the inverse of Convert, so "1.00" gives 10000 * log10(1000) = 30000.
-                // Text that does not parse gives 0, and zero or negative watts make the logarithm
-                // non-finite before the int cast.
+                // Text that does not parse gives 0, as do zero or negative watts, which have no
+                // finite logarithm.
                 retValInRadioUnits = (int)Math.Round((10000 * Math.Log10(retValInDBM * 1000)));
             }
 
