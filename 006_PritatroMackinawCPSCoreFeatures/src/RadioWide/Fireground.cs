@@ -141,9 +141,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 }
                 if(producerFields.Contains("RadWideTPSFiregroundPeriodicUpdateTimer_A33467"))
                 {
-                    // This rebuild passes a different argument list from the one in Init(). Check
+                    // This rebuild passes the same argument list as the one in Init(). Check
                     // both whenever the timer's construction is edited.
-                    this.radWideTPSFiregroundPeriodicUpdateTimer_A33467 = new AcpSimpleRangeField(0,this, "RadWideTPSFiregroundPeriodicUpdateTimer_A33467",AcgResources.ID_CONVENTIONALCONFIGURATIONPERIODICUPDATETIMERMIN, AcgResources.ID_DISABLED, null, 0, 1,LegacyTitles.RadWideTPSFiregroundPeriodicUpdateTimer_A33467LegacyTitles);
+                    this.radWideTPSFiregroundPeriodicUpdateTimer_A33467 = new AcpSimpleRangeField(0,this, "RadWideTPSFiregroundPeriodicUpdateTimer_A33467",AcgResources.ID_CONVENTIONALCONFIGURATIONPERIODICUPDATETIMERMIN, 0, 20, AcgResources.ID_DISABLED, null, 0, 1,LegacyTitles.RadWideTPSFiregroundPeriodicUpdateTimer_A33467LegacyTitles);
                     this.radWideTPSFiregroundPeriodicUpdateTimer_A33467.DifferentiatedUserView = DifferentiatedUserViewType.OEM;
                     this.radWideTPSFiregroundPeriodicUpdateTimer_A33467.DataTransferOrder = 88;
                     this.radWideTPSFiregroundPeriodicUpdateTimer_A33467.ShowHexValue = false;
