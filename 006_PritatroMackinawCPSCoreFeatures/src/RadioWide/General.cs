@@ -202,18 +202,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 }
                 if (producerFields.Contains("RadWideGeneralOwnerSystemID_A37153"))
                 {
-                    // This rebuild passes no minimum or maximum, unlike the one in Init(). It
-                    // therefore relies on whatever range the shorter constructor gives.
-                    radWideGeneralOwnerSystemID_A37153 = new AcpBusinessLayer.AcpSimpleRangeField(0, this, "RadWideGeneralOwnerSystemID_A37153", CommonResources.AcgResources.ID_OWNERSYSTEMID, null, null);
+                    // This rebuild passes the same 0 to 65535 range as the one in Init().
+                    radWideGeneralOwnerSystemID_A37153 = new AcpBusinessLayer.AcpSimpleRangeField(0, this, "RadWideGeneralOwnerSystemID_A37153", CommonResources.AcgResources.ID_OWNERSYSTEMID, 0, 65535, null, null);
                     radWideGeneralOwnerSystemID_A37153.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PRG;
                     radWideGeneralOwnerSystemID_A37153.DataTransferOrder =  157;
                     radWideGeneralOwnerSystemID_A37153.ShowHexValue = true;
                 }
                 if (producerFields.Contains("RadWideGeneralOwnerWACNID_A38656"))
                 {
-                    // Like the owner system ID above, this rebuild omits the 0 to 1048574 range
+                    // Like the owner system ID above, this rebuild passes the 0 to 1048574 range
                     // set in Init().
-                    radWideGeneralOwnerWACNID_A38656 = new AcpBusinessLayer.AcpSimpleRangeField(0, this, "RadWideGeneralOwnerWACNID_A38656", CommonResources.AcgResources.ID_OWNERWACNID, null, null);
+                    radWideGeneralOwnerWACNID_A38656 = new AcpBusinessLayer.AcpSimpleRangeField(0, this, "RadWideGeneralOwnerWACNID_A38656", CommonResources.AcgResources.ID_OWNERWACNID, 0, 1048574, null, null);
                     radWideGeneralOwnerWACNID_A38656.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.PRG;
                     radWideGeneralOwnerWACNID_A38656.DataTransferOrder =  158;
                     radWideGeneralOwnerWACNID_A38656.ShowHexValue = true;
@@ -319,10 +318,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         //----------------------------------------------------------------------
         public override void SetupDependencies()
         {
-            // Registers the WACN ID as a dependent of the key type. A change of key type then
-            // re-evaluates the WACN ID's visibility. The owner system ID has no such registration
-            // here, although its visibility also follows the key type.
+            // Registers the WACN ID and the owner system ID as dependents of the key type. A
+            // change of key type then re-evaluates the visibility of both.
             radWideGeneralOwnerAdvancedKeyType_A38663.AddDependentObject(radWideGeneralOwnerWACNID_A38656);
+            radWideGeneralOwnerAdvancedKeyType_A38663.AddDependentObject(radWideGeneralOwnerSystemID_A37153);
         }
 
         //--------------------------------------------------------------
