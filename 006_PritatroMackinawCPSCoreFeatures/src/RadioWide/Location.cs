@@ -452,6 +452,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             radWideLocationLocationEnable_A8448.AddDependentObject (radWideSmartMappingServerAssistedLocation);
             radWideLocationLocationEnable_A8448.AddDependentObject (radWideReverseGeocodedLocationDisplayFormat);
             radWideLocationLocationEnable_A8448.AddDependentObject (radCfgLocationReporting);
+            radWideLocationLocationEnable_A8448.AddDependentObject (radWideDisplaySixFigureUTM);
+            radWideLocationDisplayPeerLocation_42433.AddDependentObject (radWideDisplaySixFigureUTM);
         }
 
         #endregion //Methods
