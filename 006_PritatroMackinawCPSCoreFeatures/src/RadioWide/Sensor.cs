@@ -72,10 +72,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             if (AppInfoManager.DropOperation && producerFields != null)
             {if (producerFields.Contains("SensorEventDisableTimer_43198"))
                 {
-                    // This overload passes no 1 to 60 range, so a field rebuilt here does not
-                    // carry the limits set in Init(). The default 6 and the trailing arguments are
+                    // The 1 to 60 range, the default 6 and the trailing arguments are
                     // the same as in Init().
-                    sensorEventDisableTimer_43198 = new AcpSimpleRangeField(6, this, "SensorEventDisableTimer_43198", AcgResources.ID_SENSOREVENTDISABLETIMERSEC, null, null, 0x0, 5);
+                    sensorEventDisableTimer_43198 = new AcpSimpleRangeField(6, this, "SensorEventDisableTimer_43198", AcgResources.ID_SENSOREVENTDISABLETIMERSEC, 1, 60, null, null, 0x0, 5);
                     this.sensorEventDisableTimer_43198.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.OnlyForTrusted;
                     this.sensorEventDisableTimer_43198.DataTransferOrder = 300;
                     this.sensorEventDisableTimer_43198.ShowHexValue = false;
