@@ -116,10 +116,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             currentCollection = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(RecNavToolbarPageScanList.MyRecordsetDataSource);
             
             // With no current item, the first record is selected. If the collection is empty,
-            // CurrentItem stays null and SwitchToFormView fails when it reads record.UIPagePath.
+            // CurrentItem stays null and no navigation takes place.
             if (currentCollection.CurrentItem == null)
                 currentCollection.MoveCurrentToFirst();
             record = (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList)(currentCollection.CurrentItem);
+            if (record == null)
+                return;
             SwitchToFormView(record);
         }
         #endregion
