@@ -165,12 +165,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
           object currentRecset = this.RecNavToolbarPageSecureKMFProfile.MyRecordsetDataSource;
           currentCollection = (CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(currentRecset);
             // When no record is current, the first record is selected. With an empty table
-            // CurrentItem stays null, and record.UIPagePath then throws.
+            // CurrentItem stays null, and the view is not switched.
             if (currentCollection.CurrentItem == null)
             {
               currentCollection.MoveCurrentToFirst();
             }
             currentRecord = (SecureKMFProfile)currentCollection.CurrentItem;
+            if (currentRecord == null)
+            {
+              return;
+            }
 
             SwitchToFormView(currentRecord);
         }
