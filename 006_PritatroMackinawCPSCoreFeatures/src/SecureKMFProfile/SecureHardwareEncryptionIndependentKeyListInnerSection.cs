@@ -103,8 +103,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
              // string changes in one place but not the other, that field is silently not rebuilt.
              if (producerFields.Contains("SecProfIndependMultikeyListCKR_43594")) 
                             {
-				// This constructor call passes no 0 and 4095 arguments, unlike the call in Init.
-				this.secProfIndependMultikeyListCKR_43594 = new AcpSimpleRangeField(1, this, "SecProfIndependMultikeyListCKR_43594", AcgResources.ID_CKRP, AcgResources.ID_BLANK, (string)null, 0, 1);
+				// This constructor call passes the same 0 and 4095 bounds as the call in Init.
+				this.secProfIndependMultikeyListCKR_43594 = new AcpSimpleRangeField(1, this, "SecProfIndependMultikeyListCKR_43594", AcgResources.ID_CKRP, 0, 4095, AcgResources.ID_BLANK, (string)null, 0, 1);
 				this.secProfIndependMultikeyListCKR_43594.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SuperUser;
 				this.secProfIndependMultikeyListCKR_43594.DataTransferOrder = 33;
 				this.secProfIndependMultikeyListCKR_43594.ValidateAcrossRecset = true;                
