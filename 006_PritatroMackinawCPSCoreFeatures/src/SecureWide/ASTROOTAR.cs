@@ -90,7 +90,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
                 {
                     // This rebuild sets the same DataTransferOrder, view and hex setting as the
                     // one in Init(). Keep the two in step when changing either.
-                    secWideASTROOTARIndividualASTROOTARRadioID_A8284 = new AcpSimpleRangeField(1, this, "SecWideASTROOTARIndividualASTROOTARRadioID_A8284", AcgResources.ID_INDIVIDUALASTROOTARRADIOID, null, null, 0, 1);			
+                    secWideASTROOTARIndividualASTROOTARRadioID_A8284 = new AcpSimpleRangeField(1, this, "SecWideASTROOTARIndividualASTROOTARRadioID_A8284", AcgResources.ID_INDIVIDUALASTROOTARRADIOID, 0, 9999999, null, null, 0, 1);			
 				    this.secWideASTROOTARIndividualASTROOTARRadioID_A8284.DifferentiatedUserView =  DifferentiatedUserViewType.DoesNotApply;
 				    this.secWideASTROOTARIndividualASTROOTARRadioID_A8284.DataTransferOrder = 33;
 				    this.secWideASTROOTARIndividualASTROOTARRadioID_A8284.ShowHexValue = false;
