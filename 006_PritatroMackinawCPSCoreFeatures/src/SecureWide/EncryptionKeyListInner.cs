@@ -321,6 +321,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
                         // afterward. The constraint's changes go into a separate task that is not
                         // recorded as a user action.
                         bool markForUndo = UndoManager.MarkForUndo;
+                        UndoManager.StopUndoRedo();
                         ContainerTask undoTask = new ContainerTask("");
                         // Only the first record is passed in. The constraint is given the section
                         // of record 0 and recomputes the index map and slot values from there.
