@@ -257,6 +257,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             mainFeature.General.SecureWideKeyloadingSource_43204.AddDependentObject(this.secWideMultikeyListSelectableADPKeyID_A9107);
             mainFeature.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(this.secWideMultikeyListSelectableADPKeyData_A9106);
             mainFeature.General.SecureWideKeyloadingSource_43204.AddDependentObject(this.secWideMultikeyListSelectableADPKeyData_A9106);
+            mainFeature.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(this.provisionHardwareCryptoModule);
+            mainFeature.General.SecureWideKeyloadingSource_43204.AddDependentObject(this.provisionHardwareCryptoModule);
+            mainFeature.General.SecureWideADPAlgorithmEnable_43200.AddDependentObject(this.provisionHardwareCryptoModule);
         }
         #endregion
 
