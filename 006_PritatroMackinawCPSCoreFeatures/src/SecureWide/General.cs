@@ -315,7 +315,7 @@ SecWideGeneralSecureOperation_A9067.AddDependentObject(this.secWideGeneralOTAROp
 // writes made in the change handlers.
 secWideGeneralOTAROperation_43700.AddDependentObject(this.secWideGeneralOTAREnable_A7966);
 secWideGeneralOTAROperation_43700.AddDependentObject(parent.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496);
-secWideGeneralOTAROperation_43700.AddDependentObject(parent.MDCOTAR.SecWideMDCOTAREnable_A7967);
+secWideGeneralOTAROperation_43700.AddDependentObject(parent.MDCOTAR.SecWideMDCOTARMDCOTAREnable_A8488);
 secWideGeneralOTAREnable_A7966.AddDependentObject(this.secWideGeneralOTAROperation_43700);
         }
 
