@@ -604,12 +604,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             // padded up to it.
             if (tmpEncryptionKeyListSelectableADPKeyDataLength < (int)SecureWideConstants.ADPKeyvalidation.DESADP)
             {
-                // With length 0 and a null value, the PadLeft call would fail; the guard above
-                // only protects the length read.
+                // With length 0, a null value is padded as an empty string.
                 if (tmpEncryptionKeyListSelectableADPKeyDataLength == 0)
                 {
                     task.AddTask(new ModifyDataTask<string>(tmpEncryptionKeyListSelectableADPKeyDataListItem,
-                        tmpEncryptionKeyListSelectableADPKeyDataListItem.Value.PadLeft((int)SecureWideConstants.ADPKeyvalidation.DESADP, '*')));
+                        (tmpEncryptionKeyListSelectableADPKeyDataListItem.Value ?? string.Empty).PadLeft((int)SecureWideConstants.ADPKeyvalidation.DESADP, '*')));
                 }
                 else if (tmpEncryptionKeyListSelectableADPKeyDataListItem.Value.Equals(AdpUnEnteredValue))
                 {
