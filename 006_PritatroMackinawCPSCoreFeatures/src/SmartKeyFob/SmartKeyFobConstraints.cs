@@ -461,6 +461,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                         flag = false;
                     }
                     break;
+                case 210:
+                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 210)
+                    {
+                        flag = false;
+                    }
+                    break;
                 case 236:
                     if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 236)
                     {
