@@ -29,15 +29,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                 //Covert 600.00 to 600, 600.10 to 600.1
                 double value;
                 System.Globalization.NumberStyles style = System.Globalization.NumberStyles.Number;
-                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
 
-                // The text is parsed with the UI culture and Number style, which allows group
-                // separators. If the parse fails, the entered text is left unchanged.
+                // The text is parsed and written back with the current culture, the one the
+                // field's converter formats it with; Number style allows group separators. If
+                // the parse fails, the entered text is left unchanged.
                 if (double.TryParse(section.RadErgoAstroAlertingToneTableTone2Freq.UIValue, style, culture, out value))
                 {
                     // Converting through a double drops trailing zeros. For example, "600.00"
                     // becomes 600 and is shown as "600", and "600.10" becomes "600.1".
-                    section.RadErgoAstroAlertingToneTableTone2Freq.UIValue = value.ToString();
+                    section.RadErgoAstroAlertingToneTableTone2Freq.UIValue = value.ToString(culture);
                 }
             }
         }
