@@ -123,6 +123,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                 {
                     ((IAcpRecNavToolbar)RecNavToolbarPageToneSignalingList).MySecondaryRecordsetDataSource = (IAcpRecordset)objComparator;
                 }
+                else
+                {
+                    ((IAcpRecNavToolbar)RecNavToolbarPageToneSignalingList).MySecondaryRecordsetDataSource = null;
+                }
             }
             else
             {
