@@ -3606,6 +3606,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
       trkEmerProfGeneralSilentAlarm.AddDependentObject(trkEmerProfGeneralEmergencyCallReceive);
       trkEmerProfGeneralSilentAlarm.AddDependentObject(trkEmerProfGeneralDisableEmergencyCallIndications);
       trkEmerProfGeneralSilentAlarm.AddDependentObject(trkEmerProfGeneralUnmuteOption);
+      trkEmerProfGeneralSilentAlarm.AddDependentObject(trkEmerProfEmergencyDisplayControl);
       // The two radio-wide TPS settings feed only the disable-call-indications field. Through that
       // field's own dependency, they also reach the unmute option.
       RefRadioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.AddDependentObject(trkEmerProfGeneralDisableEmergencyCallIndications);
