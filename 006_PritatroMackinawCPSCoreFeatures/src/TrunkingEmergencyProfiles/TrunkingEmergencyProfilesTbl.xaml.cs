@@ -102,13 +102,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
             TrunkingEmergencyProfiles selectedRecord = null;
             currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(RecNavToolbarPageTrunkingEmergencyProfiles.MyRecordsetDataSource);
             // With no current item, the first record is chosen. If the recordset is empty,
-            // CurrentItem stays null and SwitchToFormView gets a null record.
+            // CurrentItem stays null and the form view is not opened.
             if (currentCollection.CurrentItem == null)
             {
                 currentCollection.MoveCurrentToFirst();
             }
 
             selectedRecord = ((TrunkingEmergencyProfiles)currentCollection.CurrentItem);
+            if (selectedRecord == null)
+            {
+                return;
+            }
             SwitchToFormView(selectedRecord);
         }
 
