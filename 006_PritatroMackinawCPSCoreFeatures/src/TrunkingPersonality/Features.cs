@@ -227,11 +227,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                     this.trkPerFeatureDTMFMicEn_A42482.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Advanced;
                     this.trkPerFeatureDTMFMicEn_A42482.DataTransferOrder = 0x11d;
                 }
-                // This rebuild uses a constructor overload without the explicit 1..255 bounds that
-                // Init passes.
+                // This rebuild passes the same explicit 1..255 bounds that Init passes.
                 if (producerFields.Contains("TrkPerFeaturesPriorityDispatchTimeOutTimersec_43598"))
                 {
-                    this.trkPerFeaturesPriorityDispatchTimeOutTimersec_43598 = new AcpSimpleRangeField(5, this, "TrkPerFeaturesPriorityDispatchTimeOutTimersec_43598", CommonResources.AcgResources.ID_PRIORITYDISPATCHTIMEOUTTIMER, (string) null, (string) null, 0, 1);
+                    this.trkPerFeaturesPriorityDispatchTimeOutTimersec_43598 = new AcpSimpleRangeField(5, this, "TrkPerFeaturesPriorityDispatchTimeOutTimersec_43598", CommonResources.AcgResources.ID_PRIORITYDISPATCHTIMEOUTTIMER, 1, 0xff, null, null, 0, 1);
                     this.trkPerFeaturesPriorityDispatchTimeOutTimersec_43598.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Advanced;
                     this.trkPerFeaturesPriorityDispatchTimeOutTimersec_43598.DataTransferOrder = 0x47;
                     this.trkPerFeaturesPriorityDispatchTimeOutTimersec_43598.ShowHexValue = false;
