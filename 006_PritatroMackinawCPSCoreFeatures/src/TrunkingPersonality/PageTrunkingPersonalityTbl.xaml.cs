@@ -99,6 +99,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				currentCollection.MoveCurrentToFirst();
 
 			record = (TrunkingPersonality)currentCollection.CurrentItem;
+			if (record == null)
+				return;
 
 			SwitchToFormView(record);
 		}
