@@ -279,11 +279,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// Get the KMF Profile Node
 			var trunkingPersonalitySystemRef = trunkingPersonality?.General?.TrkPerGeneralSystem_A9237?.ReferencedNode as TrunkingSystem.TrunkingSystem;
 			var kmfProfileRef = trunkingPersonalitySystemRef?.SecureMultikey?.TrkSysSecureMultikeyKMFProfileIndex_A8382;
-			// Only the first talkgroup row is updated. Other rows keep whatever recset they
-			// already hold.
-			var talkgroupInner = trunkingPersonality?.Talkgroup?.EmbeddedRecset?[0] as TalkgroupInner;
+			// Every talkgroup row is updated with the same recset.
+			var talkgroupRecset = trunkingPersonality?.Talkgroup?.EmbeddedRecset as Recordset;
 			var kmfProfileNode = kmfProfileRef?.ReferencedNode as SecureKMFProfile.SecureKMFProfile;
-			var targetTalkgroupKeySelectField = talkgroupInner?.TalkgroupInnerSection?.TrkPerTalkgroupKeySelect_A8365;
 
 			var encryptionKeyRecset = FeatureManager.GetFeature(FeatureKeys.SecureWide)[0][SecureWideSections.ENCRYPTION_KEY_LIST]?.EmbeddedRecset;
 
@@ -299,7 +297,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				encryptionKeyRecset = independentKeyListFlagValue ? kmfProfileNode.SecureHardwareEncryptionIndependentKeyList.EmbeddedRecset : kmfProfileNode.General?.RefSecureWide.EncryptionKeyList.EmbeddedRecset;
 			}
 
-			targetTalkgroupKeySelectField.SetRecset(encryptionKeyRecset);
+			foreach (FeatureNode talkgroupNode in talkgroupRecset)
+			{
+				var talkgroupInner = talkgroupNode as TalkgroupInner;
+				var targetTalkgroupKeySelectField = talkgroupInner?.TalkgroupInnerSection?.TrkPerTalkgroupKeySelect_A8365;
+				targetTalkgroupKeySelectField.SetRecset(encryptionKeyRecset);
+			}
 		}
 
 		/// <summary>
