@@ -130,12 +130,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                     foreach(IAcpFeatureNode featureNode in trkPerGeneralSystem.ReferencedNode[10167].EmbeddedRecset as Recordset)
                     {
                         // Tx must be an enabled channel range entry, lie within its start and end
-                        // inclusive, and sit a whole number of spacing steps above the start. If a
-                        // spacing of 0 reaches the modulo, it throws DivideByZeroException.
+                        // inclusive, and sit a whole number of spacing steps above the start. With
+                        // a spacing of 0, the step test is skipped to avoid dividing by zero.
                         if(((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value) && (txFrequencyInHz >= (((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value)*5) &&
                             (txFrequencyInHz <= (((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value)*5) &&
+                        ((((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) == 0) ||
                         (((txFrequencyInHz - (((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value)*5)) %
-                            (((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value)*5))) == 0)))
+                            (((featureNode[10168] as TrunkingSystem.ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value)*5))) == 0))))
                         {
                             return true;
                         }
@@ -176,8 +177,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
                              foreach(IAcpFeatureNode featureNode1 in trkPerGeneralSystem.ReferencedNode[10160].EmbeddedRecset as Recordset)
                              {
-                                // Only channel ID rows whose identifier-enable flag is false are
-                                // examined; enabled rows are skipped entirely.
+                                // Only enabled channel ID rows are examined. The identifier-enable
+                                // flag is stored inverted, so an enabled row holds false.
                                 if (false == (featureNode1[10161] as TrunkingSystem.ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value)
                                 {
                                     // Each channel ID covers 4096 channels, numbered 0 to 4095, so

@@ -119,13 +119,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 					// A frequency is on a channel when it lies within an enabled range, with both
 					// ends inclusive, and sits a whole number of spacings above the start.
 					// Example: start 851000000, spacing 25000, 851050000 passes and 851060000
-					// fails. The spacing must be nonzero or the modulo throws.
+					// fails. With a spacing of 0 only the range test is applied.
 					foreach (IAcpFeatureNode rSection in (Recordset)System.ReferencedNode[(int)TrunkingSystemIDs.ChannelRangesMHz].EmbeddedRecset)
 					{
 						if (((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value 						
 							&& tempTxSecFreq >= ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568).Value * 5
 							&& tempTxSecFreq <= ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529).Value * 5
-							&& ((tempTxSecFreq - ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568).Value * 5) % (((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520).Value * 5)) == 0)
+							&& (((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value == 0 || ((tempTxSecFreq - ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568).Value * 5) % (((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520).Value * 5)) == 0))
 						{								
 							return true;
 						}
