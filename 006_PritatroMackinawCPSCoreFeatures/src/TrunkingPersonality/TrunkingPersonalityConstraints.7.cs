@@ -278,11 +278,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                         {
                             // Both limits are inclusive, and the frequency must sit on a spacing
                             // step from the start. For example, with start 1000 and spacing 25
-                            // after scaling, 1050 passes and 1060 fails. A zero spacing would
-                            // throw here, because the modulo has no zero guard.
+                            // after scaling, 1050 passes and 1060 fails. With a zero spacing,
+                            // only the range test is applied.
                             if (secondarytxfreq >= ((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5)
                                && secondarytxfreq <= ((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value * 5)
-                               && ((secondarytxfreq - ((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5)) % (((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value * 5)) == 0))
+                               && ((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value == 0
+                               || (secondarytxfreq - ((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5)) % (((ChannelId[(int)ChannelRangesMHzInnerSection.TrunkingSystemType2ChannelListFPPInnerSectionIndex.OBTChannelAssignmentListTxEnable] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value * 5)) == 0))
                             {
                                 return true;
                             }
@@ -321,7 +322,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                             Recordset channelranges = systemrecpointermainfe.ReferencedNode[TrunkingSystemSections.TRK_SYS_ASTRO25_CH_INFO_RX].EmbeddedRecset as Recordset;
                             foreach (IAcpFeatureNode ChannelId in channelranges)
                             {
-                                // Only identifiers whose enable flag is false are checked.
+                                // Only enabled identifiers are checked; the enable flag is stored
+                                // inverted, so an enabled identifier holds false.
                                 if ((ChannelId[(int)ASTRO25ChannelIDInnerSection.TrunkingSystemType3ChannelIDFPPInnerSectionIndex.ASTRO25Identifier] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value == false)
                                 {
                                     // The zero test prevents a modulo by zero. With zero spacing,
