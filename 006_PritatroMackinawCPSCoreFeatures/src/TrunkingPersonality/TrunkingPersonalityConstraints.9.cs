@@ -449,8 +449,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                 }
                 else if (systemType.Value == 7) // IP site conn
                 {
-                    isSysIDEditable = trkSystem.General.TrkSysGeneralCoverageType_A7782.Value == 5
-                                   || trkSystem.General.TrkSysGeneralCoverageType_A7782.Value == 6
+                    isSysIDEditable = (trkSystem.General.TrkSysGeneralCoverageType_A7782.Value == 5
+                                   || trkSystem.General.TrkSysGeneralCoverageType_A7782.Value == 6)
                                    && (wildCard.Value == 0 || wildCard.Value == 1 || wildCard.Value == 2);
                 }
 
