@@ -103,6 +103,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 				if (producerFields.Contains("TrkSysOneTouchIndex_A8618"))
 				{
 					trkSysOneTouchIndex_A8618 = new AcpSimpleRangeField(1, this, "TrkSysOneTouchIndex_A8618", CommonResources.AcgResources.ID_INDEX,
+						1, 100,
 						null, null,
 						0, 1
 						);
