@@ -143,6 +143,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 record = (TrunkingSystem)this.currentCollection.CurrentItem; 
             }
 
+            if (record == null)
+            {
+                return;
+            }
+
             this.SwitchToFormView(record);
         }
 
