@@ -64,10 +64,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Tts
                     {
                         // The voice file loader reads from a path, so the buffer is written out to
                         // a temporary file first.
+                        AcpVoiceFileStruct vcData;
+                        try
+                        {
                         File.WriteAllBytes(tempFilePath, ttsAudio.AudioBuffer);
 
                         ACPMotVoiceAnnouncementFileClass vcFile = ZalraTia.ACPMotVoiceAnnouncementFileClass.LoadFromFile(tempFilePath);
-                        AcpVoiceFileStruct vcData = AcpVoiceFileStruct.Parse(Convert.ToBase64String(vcFile.VoiceData, 0, vcFile.VoiceData.Length));
+                        vcData = AcpVoiceFileStruct.Parse(Convert.ToBase64String(vcFile.VoiceData, 0, vcFile.VoiceData.Length));
+                        }
+                        finally
+                        {
+                            File.Delete(tempFilePath);
+                        }
 
                         if (vcData.getVoiceFileDuration() > TTS_MAX_DURATION_MS)
                         {
