@@ -321,6 +321,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 			zoneChannelAssignmentRSIMode_A41831.AddDependentObject(MainComparatorDTLSPortNumber_43798);
 			zoneChannelAssignmentRSIMode_A41831.AddDependentObject(AlternateComparatorDTLSPortNumber_43801);
 			zoneChannelAssignmentRSIMode_A41831.AddDependentObject(ComparatorChannelNumber_43800);
+			ZoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject(mainComparatorHostname_43796);
+			ZoneChannelAssignment.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.AddDependentObject(mainComparatorHostname_43796);
+			ZoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject(alternateComparatorHostname_43797);
+			ZoneChannelAssignment.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.AddDependentObject(alternateComparatorHostname_43797);
+			ZoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject(mainComparatorDTLSPortNumber_43798);
+			ZoneChannelAssignment.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.AddDependentObject(mainComparatorDTLSPortNumber_43798);
+			ZoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject(alternateComparatorDTLSPortNumber_43801);
+			ZoneChannelAssignment.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.AddDependentObject(alternateComparatorDTLSPortNumber_43801);
+			ZoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.AddDependentObject(comparatorChannelNumber_43800);
+			ZoneChannelAssignment.FPPProtection.ZnChanCfgFPPProtectionFPPEnable_A19562.AddDependentObject(comparatorChannelNumber_43800);
 			// The visibility of every field in this section reads the dynamic zone and FPP
 			// settings, which is why each field gets its own pair of registrations for those two
 			// sources.
