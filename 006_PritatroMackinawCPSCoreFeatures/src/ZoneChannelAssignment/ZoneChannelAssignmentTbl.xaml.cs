@@ -98,6 +98,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 				this.currentCollection.MoveCurrentToFirst();
 			}
 			currZoneChannel = (ZoneChannelAssignment)this.currentCollection.CurrentItem;
+			if (currZoneChannel == null)
+			{
+				return;
+			}
 			this.SwitchToFormView(currZoneChannel);
 		}
 	
