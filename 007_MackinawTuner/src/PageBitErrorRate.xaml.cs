@@ -149,11 +149,11 @@ namespace MackinawTuner
                 }
             }
 
+            isSuccess = winMain.TunMgr.EnterTestMode();
             if (isSuccess)
             {
                 InitialValues();
 
-                isSuccess = winMain.TunMgr.EnterTestMode();
                 // The null checks keep a repeated Init from attaching the spinner handlers twice,
                 // which would step two frames per click.
                 if (upClickEventHandler == null)
@@ -659,7 +659,7 @@ namespace MackinawTuner
         public void OnKillfocusBerIntTime(object sender, RoutedEventArgs e)
         {
             UiNumericTextBoxSpinner spinner = (UiNumericTextBoxSpinner)sender;
-            Regex regex = new Regex("^[0-9]+(.[0-9]*)$");
+            Regex regex = new Regex("^[0-9]+(\\.[0-9]*)?$");
             if (!regex.IsMatch(spinner.SpinsUiNumericTextBoxMember.Text))
             {
                 MessageBox.Show("Please enter a valid Int Time value.", "WARNING", MessageBoxButton.OK, MessageBoxImage.Exclamation);
@@ -780,8 +780,8 @@ namespace MackinawTuner
                 else
                 {
                     m_IntTime -= 0.72f;
-                    if (m_IntTime <= IntTimeMinVal - 0.72f)
-                        m_IntTime = IntTimeMaxVal;
+                    if (m_IntTime < IntTimeMinVal)
+                        m_IntTime = (int)(IntTimeMaxVal * 1000f) / 720 * 720 / 1000f;
                 }
                 m_NoFrames = (int)(m_IntTime * 1000d + 0.5) / 720;
                 if (m_IntTime == IntTimeMaxVal)
@@ -977,7 +977,7 @@ namespace MackinawTuner
         public void OnKillfocusRxFreq(object sender, RoutedEventArgs e)
         {
             double prevFreq = rxFreq;
-            Regex regex = new Regex("^[1-9][0-9]*[0-9]*(.[0-9]*)$");
+            Regex regex = new Regex("^[1-9][0-9]*[0-9]*(\\.[0-9]*)?$");
             if (!regex.IsMatch(RxFrequency.Text))
             {
                 MessageBox.Show("Please enter a valid frequency value.", "WARNING", MessageBoxButton.OK, MessageBoxImage.Exclamation);
@@ -1255,6 +1255,7 @@ namespace MackinawTuner
                                     File.AppendAllText(strLogFile, "\t");
                                     File.AppendAllText(strLogFile, m_BitErrorPercentage);
                                     File.AppendAllText(strLogFile, Environment.NewLine);
+                                    BerParagraph = new Paragraph();
                                     BerParagraph.Inlines.Add(new Run(maxTagNumber.ToString()));
                                     BerParagraph.Inlines.Add(new Run("\t"));
                                     BerParagraph.Inlines.Add(new Run(m_NoOfBitError));
