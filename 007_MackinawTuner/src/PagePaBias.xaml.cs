@@ -576,12 +576,15 @@ namespace MackinawTuner
                         SftPotArray[1] = valueHolder;
                     }
 
-                    SftValue1.Content = SftPotArray[0].ToString();
-                    SftValue2.Content = SftPotArray[1].ToString();
+                    if (bRet == true)
+                    {
+                        SftValue1.Content = SftPotArray[0].ToString();
+                        SftValue2.Content = SftPotArray[1].ToString();
 
-                    winMain.TunMgr.Radio.SetValuesToList(nPABiasNo, 0, ref SftPotArray);
+                        winMain.TunMgr.Radio.SetValuesToList(nPABiasNo, 0, ref SftPotArray);
 
-                    winMain.IsValueChanged = false;
+                        winMain.IsValueChanged = false;
+                    }
 
                 }
                 //End of if (sender == ButtonProgramAll)
@@ -759,7 +762,6 @@ namespace MackinawTuner
                     {
                         if (winMain.PttTimeOut.IsChecked == true)
                         {
-                            TimeinSec++;
                             if (TimeinSec == 60)
                             {
                                 BiasToggleOff();
