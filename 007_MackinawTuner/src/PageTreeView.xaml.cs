@@ -106,6 +106,7 @@ namespace MackinawTuner
             // Clearing removes the items, but the node fields still hold them, so CreateTreeNode
             // reuses those instances.
             treeView1.Items.Clear();
+            TreeNodeSoftpotDic.Clear();
             TreeViewItem root = new TreeViewItem();
             root.Header = radio.SerialNumber;
             treeView1.Items.Add(root);
@@ -203,6 +204,7 @@ namespace MackinawTuner
                 // same change here. Otherwise the group becomes a clickable feature.
                 if ((string)treeNode.Header != "Transmitter Alignments" && (string)treeNode.Header != "Performance Testing" && (string)treeNode.Header != "Receiver Alignments")//Do not generate mouse click event for node header
                 {
+                    treeNode.MouseLeftButtonUp -= new MouseButtonEventHandler(OnMouseClick);
                     treeNode.MouseLeftButtonUp += new MouseButtonEventHandler(OnMouseClick);
                 }
             }
@@ -331,6 +333,7 @@ namespace MackinawTuner
                 }
                 if ((string)treeNode.Header != "Transmitter Alignments" && (string)treeNode.Header != "Performance Testing" && (string)treeNode.Header != "Receiver Alignments")//Do not generate mouse click event for node header
                 {
+                    treeNode.MouseLeftButtonUp -= new MouseButtonEventHandler(OnMouseClick);
                     treeNode.MouseLeftButtonUp += new MouseButtonEventHandler(OnMouseClick);
                 }
             }
