@@ -435,7 +435,11 @@ namespace MackinawTuner
                     }
                     this.ButtonAutoTune.IsEnabled = false;
                 }
-                // Runs whatever progResult is.
+                else
+                {
+                    return;
+                }
+                // Runs only when progResult is true.
                 winMain.TunMgr.Radio.SetValuesToList(winMain.SoftpotType, winMain.SubSoftpotType, ref PageTuning.sftPotArray);
                 if (winMain.SoftpotType == SoftpotPower)
                 {
@@ -456,7 +460,7 @@ namespace MackinawTuner
                 }
                 {
                     // Bounded by both lengths so neither array is overrun. The row labels and the
-                    // changed flag update whatever progResult is.
+                    // changed flag update only after programming succeeds.
                     for (int i = 0; (i < PageTuning.sftptRows.Length) && (i < PageTuning.sftPotArray.Length); i++)
                     {
                         PageTuning.sftptRows[i].Content = PageTuning.sftPotArray[i].ToString();
