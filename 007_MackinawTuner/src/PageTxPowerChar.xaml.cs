@@ -172,7 +172,14 @@ namespace MackinawTuner
 
         public void OnClose(Object sender, RoutedEventArgs e)
         {
-            didValuesChange = IsValueChanged();
+            try
+            {
+                didValuesChange = IsValueChanged();
+            }
+            catch (FormatException)
+            {
+                didValuesChange = (winMain.ReminderOn.IsChecked == true);
+            }
             try
             {
                 // Unprogrammed edits and a change flagged elsewhere both ask for confirmation when
@@ -453,6 +460,17 @@ namespace MackinawTuner
                     else if (pwrValue2 < MIN_VAL)
                     {
                         pwrValue2 = 0;
+                    }
+
+                    // Power 1 must be above zero, because CalculateKcpMcp takes its logarithm.
+                    if (pwrValue1 <= MIN_VAL)
+                    {
+                        str1 = "Inconsistent power values! For frequency of ";
+                        str2 = "MHz, the value in the left column is out of range. Please re-measure power 1 value. ";
+                        outputString = string.Format("{0} {1} {2}", str1, freqValue, str2);
+                        MessageBox.Show(outputString, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+                        rtnResult = false;
+                        break;
                     }
 
                     // Power 1 must be strictly below power 2, because equal values would make the
