@@ -422,6 +422,9 @@ namespace MackinawTuner
                             MINVALUE = winMain.TunMgr.freqList7800PorT[0];
                             MAXVALUE = winMain.TunMgr.freqList7800PorT[winMain.TunMgr.freqList7800PorT.Count - 1];
                         }
+
+                        this.minValueBand1 = MINVALUE * 200000.0;
+                        this.maxValueBand1 = MAXVALUE * 200000.0;
                     }
                 }
 
@@ -480,6 +483,9 @@ namespace MackinawTuner
                             MINVALUE = winMain.TunMgr.freqList7800MobT[0];
                             MAXVALUE = winMain.TunMgr.freqList7800MobT[winMain.TunMgr.freqList7800MobT.Count - 1];
                         }
+
+                        this.minValueBand1 = MINVALUE * 200000.0;
+                        this.maxValueBand1 = MAXVALUE * 200000.0;
                     }
                 }
             }
