@@ -30,6 +30,7 @@ namespace MackinawTuner
             timer1.Enabled = true;
             timer1.Interval = 1000;
             timer1.Tick += timeEventHandler;          
+            this.Closed += (s, args) => { timer1.Stop(); timer1.Tick -= timeEventHandler; timer1.Dispose(); };
         }
 
         /// <summary>
