@@ -67,8 +67,9 @@ namespace MackinawTuner
             // Wired to the text box's KeyDown in the XAML, so the sender is that text box.
             TextBox SpinSlidersUiNumericTextBox = sender as TextBox;
 
-            // The key check runs only while the box is editable.
-            if (!SpinSlidersUiNumericTextBox.IsReadOnly)
+            // The key check runs on every key, so a digit or Backspace makes the box editable again.
+            // A box the page locked (its slider disabled, as PageTuning does for limits) stays read-only.
+            if (SpinSlidersUiNumericTextBox != null && NumericTxtBoxSlider.IsEnabled)
             {
                 // Only the digits 0-9, from the top row or the keypad, and Backspace keep the box
                 // editable; any other key sets it read-only.
@@ -380,9 +381,11 @@ namespace MackinawTuner
         /// <param name="e"></param>
         public void OnClickUp(object sender, RoutedEventArgs e)
         {
-            // The text must parse as an int, or Convert throws. For example, with text 9, Step 1
+            // Text that does not parse as an int falls back to the slider's value. For example, with text 9, Step 1
             // and Max 10, one click gives 10, and further clicks stay at 10.
-            int val = Convert.ToInt32(SpinSlidersUiNumericTextBoxMember.Text);
+            int val;
+            if (!int.TryParse(SpinSlidersUiNumericTextBoxMember.Text, out val))
+                val = (int)NumericTxtBoxSlider.Value;
             val = val + Step;
             // Only the upper limit is checked here.
             if (val > Max)
@@ -401,7 +404,9 @@ namespace MackinawTuner
         public void OnClickDown(object sender, RoutedEventArgs e)
         {
             // For example, with text 0, Step 1 and Min 0, the result -1 is clamped back to 0.
-            int val = Convert.ToInt32(SpinSlidersUiNumericTextBoxMember.Text);
+            int val;
+            if (!int.TryParse(SpinSlidersUiNumericTextBoxMember.Text, out val))
+                val = (int)NumericTxtBoxSlider.Value;
             val = val - Step;
             if (val < Min)
             {
