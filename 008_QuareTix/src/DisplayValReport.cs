@@ -273,7 +273,7 @@ namespace QuareTix
                     }
                     catch
                     {
-
+                        selectString = "FieldID = '" + myID + "' and (RecordNumber = '" + curRecNum + "') and CPName = '" + filterCP + "'";
                     }
                 }
 
@@ -341,9 +341,8 @@ namespace QuareTix
                 }
                 else if (myChildNode != null && myChildNode != "")
                 {
-                    // Drops the trailing "->" or the last two characters; this assumes loc is at
-                    // least two characters long.
-                    loc = loc.Remove(loc.Length - 2);
+                    // Drops the trailing "->" or a single trailing space separator.
+                    loc = loc.EndsWith("->") ? loc.Remove(loc.Length - 2) : (loc.EndsWith(" ") ? loc.Remove(loc.Length - 1) : loc);
                 }
 
                 if ((recNum != 0) && myParentNode.Contains("Trunking") && first != null)
@@ -396,9 +395,9 @@ namespace QuareTix
                 { //Special case because have different menu on APX/IW
                     if (myID == "19742" || myID == "19546" || myID == "19544" || myID == "19640")
                     {
-                        // The comparison with "" checks object identity, not string content, so it
-                        // holds for almost any stored value.
-                        if ((temp.Length > 0) && (temp[0]["APXValue"] != (object)"") && specNum == 0)
+                        // The comparison with "" checks the stored text, so an empty value adds no
+                        // row.
+                        if ((temp.Length > 0) && (temp[0]["APXValue"].ToString() != "") && specNum == 0)
                         {
                             DataRow row1 = MyTable.NewRow();
                             row1["FieldName"] = myTitle;
