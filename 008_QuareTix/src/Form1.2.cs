@@ -112,6 +112,7 @@ namespace QuareTix
             double ipAddressCount = 0;
             bool[] existIP = new bool[54];
             bool dataProfileCheck = false;
+            bool dvrsRecordEnable = false;
             // Every "csv" in the file name is replaced, not only the extension.
             CPname = adv3[adv3.Length - 1].Replace("csv", "cpg");
             string[] saveDTMFCodes = new string[44];
@@ -137,6 +138,7 @@ namespace QuareTix
             do
             {
                 string featureName = "";
+                code_line = "";
                 // Record count
                 lineCount++;
 
@@ -258,12 +260,12 @@ namespace QuareTix
                                         plusPart = oneOut.Split(' ');
                                         // The record text is split on spaces; its first word
                                         // becomes the quoted record index and its third word, when
-                                        // there is more than one word, becomes lastRec[2].
+                                        // there are at least three words, becomes lastRec[2].
                                         // lastRec[2] is later parsed as a count for the result
                                         // array width and the system loops.
                                         lastRec[1] = "\"" + plusPart[0] + "\"";
 
-                                        if (plusPart.Length > 1)
+                                        if (plusPart.Length > 2)
                                         {
                                             lastRec[2] = plusPart[2];
                                         }
@@ -271,6 +273,7 @@ namespace QuareTix
                                         // The packet data flag belongs to one record, so it is
                                         // cleared for every new record.
                                         dataProfileCheck = false;
+                                        dvrsRecordEnable = false;
 
                                         break;
 
@@ -428,6 +431,7 @@ namespace QuareTix
                                                 if (code_line.Contains("ASTRO System") && code_line.Contains("DVRS Operation Enable") && code_line.Contains("True"))
                                                 {
                                                     DVRS_Enable = true;
+                                                    dvrsRecordEnable = true;
                                                 }
 
                                                 // DVRS_Enable is cleared at the end of every field
@@ -452,7 +456,7 @@ namespace QuareTix
                                                 }
 
                                                 // DVRS alert on a trunking site
-                                                if (code_line.Contains("ASTRO System") && code_line.Contains("DVRS Alert Site Trunking") && DVRS_Enable == true && code_line.Contains("True"))
+                                                if (code_line.Contains("ASTRO System") && code_line.Contains("DVRS Alert Site Trunking") && dvrsRecordEnable == true && code_line.Contains("True"))
                                                 {
                                                     DVRS_Alert = true;
                                                 }
@@ -500,20 +504,23 @@ namespace QuareTix
                                                 if (savedFieldNames[fieldIndex].Contains("Channel Name"))
                                                 {
                                                     // The zone index is the quoted record number; the
-                                                    // array grows by only one slot per call, so it keeps
-                                                    // up only when zones arrive in order.
+                                                    // array grows to fit the zone index.
                                                     int zoneIndex = int.Parse(lastRec[1].Split('"')[1]);
 
                                                     if (myChannelPerZone.Length < zoneIndex + 1)
                                                     {
-                                                        Array.Resize(ref myChannelPerZone, myChannelPerZone.Length + 1);
+                                                        Array.Resize(ref myChannelPerZone, zoneIndex + 1);
                                                     }
 
                                                     try
                                                     {
-                                                        // A slot that is still null is never counted up;
+                                                        // A slot that is still null starts from zero;
                                                         // parse errors are swallowed so a bad count does not
                                                         // stop the conversion.
+                                                        if (myChannelPerZone[zoneIndex] == null)
+                                                        {
+                                                            myChannelPerZone[zoneIndex] = "0";
+                                                        }
                                                         if (myChannelPerZone[zoneIndex] != null)
                                                         {
                                                             myChannelPerZone[zoneIndex] = (int.Parse(myChannelPerZone[zoneIndex]) + 1).ToString();
