@@ -432,7 +432,10 @@ namespace QuareTix
                                         if (Array.IndexOf(personalityBuffer, personalityBuffer.ToString()) < 0)
                                         {
                                             for (var SpecialcaseASTROTag = 1; SpecialcaseASTROTag <= linkCount; SpecialcaseASTROTag++)
+                                            {
                                                 NEWFILENAME = "13160\t" + (TrunkPersonalityID + SpecialCaseASTRO) + "outof" + tot_Num_UCL + "\t" + WhatTable + "\t" + LongName + "\t" + APXTable + "\t" + fieldTable + "\t" + fieldName + "\t" + shortName + "\t" + TRKDecAppNum + "\t" + ReadWriteMptyDefD;
+                                                MACK_FORM1.WriteLine(NEWFILENAME);
+                                            }
                                         }
 
                                         if (checkListBuffer == null)
@@ -507,7 +510,7 @@ namespace QuareTix
                                     {
                                         foreach (var str in UCLBuffer)
                                         {
-                                            NEWFILENAME = fieldID + "\t" + uclNum + "outof" + tot_Num_UCL + "\t" + WhatTable + "\t" + LongName + "\t" + APXTable + "\t" + fieldTable + "\t" + fieldName + "\t" + shortName + "\t" + str + "\t" + ReadWriteMptyDefD;
+                                            NEWFILENAME = fieldID + "\t" + uclNum + "outof" + (tot_Num_UCL - 1) + "\t" + WhatTable + "\t" + LongName + "\t" + APXTable + "\t" + fieldTable + "\t" + fieldName + "\t" + shortName + "\t" + str + "\t" + ReadWriteMptyDefD;
                                             MACK_FORM1.WriteLine(NEWFILENAME);
                                             uclNum = uclNum + 1;
                                         }
