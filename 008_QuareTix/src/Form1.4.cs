@@ -106,7 +106,7 @@ namespace QuareTix
                         // "IDDB_978622230".
                         records_to_skip = Convert.ToInt16(IDDBname.Substring(IDDBname.IndexOf("@") + 1)); // get the second number of the record after @:  example IDDB_978622230@1
                         IDDBname = IDDBname.Substring(0, IDDBname.IndexOf("@")); // get everything before the @: example IDDB_978622230
-                        if (!IDDBname.Contains("_+_"))
+                        if (!IDDBname.Contains("_+_") && !IDDBname.Contains("_Xx_"))
                         {
                             IDDBname = "IDDB_" + IDDBname;
                         }
@@ -372,7 +372,7 @@ namespace QuareTix
                         // A plain value only matches when the record number passed in by the
                         // caller equals records_to_skip. This is because this layout has no record
                         // column of its own.
-                        if (ignore_feature && tempstring[2].Replace(" ","") == toPatrValue && tempstring.Length < 7 && records_to_skip == Convert.ToInt16(currentNumberOfRecord ))
+                        if (ignore_feature && tempstring[2].Replace(" ","") == toPatrValue && tempstring.Length < 7 && records_to_skip == (currentNumberOfRecord == "Default" ? 1 : Convert.ToInt16(currentNumberOfRecord )))
                         {
                             countediddposition = 66;
                             myFeatureName = tempstring[0];
