@@ -483,6 +483,8 @@ namespace QuareTix
                 rightValue = IDDBtoPatrValue(fields[position + 2], ref file_name, ref totalNumberOfRecords, currentNumberOfRecord, ref scratchValue, ref mySectionName, ref myFeatureName, false, out listValues, iddbTag + "_2");
                 // Record numbering for the report restarts when the current item differs from the
                 // previous one. This check does not depend on the buffer name.
+                if (recordIndex >= previousItems.Length)
+                  Array.Resize(ref previousItems, recordIndex + 1);
                 previousItems[recordIndex] = currentItem;
                 if (recordIndex > 0 && previousItems[recordIndex - 1] != previousItems[recordIndex])
                 {
@@ -590,9 +592,16 @@ namespace QuareTix
                   }
                 }
                 // Only false/false reaches this point. Any mix that was not handled above, such as
-                // a non-boolean value, leaves the pass running without output.
+                // a non-boolean value, ends this record without output.
                 if ((!leftValue.Contains("alse") && !leftValue.Contains("FALSE")) || (!rightValue.Contains("alse") && !rightValue.Contains("FALSE")))
+                {
+                  if (position < fields.Length)
+                  {
+                    position = fields.Length;
+                    recordIndex++;
+                  }
                   continue;
+                }
                 // False/false takes the value at position+3.
                 if (hasForEach)
                 {
@@ -1181,9 +1190,12 @@ namespace QuareTix
                                   IDDBtoPatrValue("STRING_ASTRO_SYS_PATH_ASTRO_CNV_TLKGRP_ALS_+_ASTRO Talkgroup List", ref file_name, ref totalNumberOfRecords, listIndex, ref scratchValue, ref mySectionName, ref myFeatureName, true, out listValues, "dumy");
                                   if (talkgroupIndex == "Default")
                                     talkgroupIndex = "1";
-                                  talkgroupName = listValues[Convert.ToInt16(talkgroupIndex) - 1].Trim();
-                                  AddNewRow("9281", (talkgroupNumber + 1).ToString(), totalNumberOfRecords, "RECREF_CNV_PER_PATH_ASTRO_CNV_TLK_GRP_VCT_INDEX", "Conventional Configuration", "Conventional Personality", "", "Frequency Options", "ASTRO Talkgroup ID", talkgroupName, "Frequency Options", MyTable);
-                                  DisplayValReport.AddNewRow(iddbTag, (recordIndex + 1).ToString() + "/" + (channelIndex + 1).ToString(), nodePath, optionValue, (recordIndex + 1).ToString() + "/" + (channelIndex + 1).ToString(), "", "", "", "", "", "", "", DisplayValReport.ConverReport, CPname);
+                                  if (listValues != null)
+                                  {
+                                    talkgroupName = listValues[Convert.ToInt16(talkgroupIndex) - 1].Trim();
+                                    AddNewRow("9281", (talkgroupNumber + 1).ToString(), totalNumberOfRecords, "RECREF_CNV_PER_PATH_ASTRO_CNV_TLK_GRP_VCT_INDEX", "Conventional Configuration", "Conventional Personality", "", "Frequency Options", "ASTRO Talkgroup ID", talkgroupName, "Frequency Options", MyTable);
+                                    DisplayValReport.AddNewRow(iddbTag, (recordIndex + 1).ToString() + "/" + (channelIndex + 1).ToString(), nodePath, optionValue, (recordIndex + 1).ToString() + "/" + (channelIndex + 1).ToString(), "", "", "", "", "", "", "", DisplayValReport.ConverReport, CPname);
+                                  }
                                 }
                                 talkgroupNumber++;
                               }
