@@ -598,6 +598,10 @@ namespace QuareTix
                         // 4 the mode, 6 the field name and 8 the value.
                         value = reconstracted.Split('\"');
                     }
+                    else
+                    {
+                        value = new string[] { string.Empty };
+                    }
 
                     if ((value[0] == "Conventional Personality") && (value[4] == "ASTRO") && (value[6] == "ASTRO System"))
                     {
@@ -936,6 +940,18 @@ namespace QuareTix
                         // dialog class) or the codeplug window of the expected type appears.
                         while (WindowHandle == 0)
                         {
+                            if (!t.IsBusy)
+                            {
+                                try
+                                {
+                                    if (p.HasExited)
+                                        break;
+                                }
+                                catch (InvalidOperationException)
+                                {
+                                    break;
+                                }
+                            }
                             if (lastCPType == "Port")
                             {
                                 if (!useDepot)
@@ -1042,6 +1058,7 @@ namespace QuareTix
                         + "The \"Show Introduction Screen on Startup\" is NOT checked under\n"
                         + "View->Options..->Advanced Options tab", "Error Message");
                     buff = "-1";
+                    return;
                 }
             }
 
@@ -1195,10 +1212,12 @@ namespace QuareTix
                 }
             }
             // The registry Path value is split on ';' and the second part is used as the install
-            // folder. A value with no ';' throws here, and if both lookups failed holder is null.
+            // folder. A value with no ';', or a null holder when both lookups failed, gives null.
+            if (holder == null)
+                return null;
             HolderInput = holder.Split(';');
 
-            return HolderInput[1];
+            return HolderInput.Length > 1 ? HolderInput[1] : null;
         }
 
         /// <summary>
