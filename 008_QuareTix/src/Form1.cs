@@ -501,9 +501,12 @@ namespace QuareTix {
 
                             String[] xmlFile_Directory = (xmlCreation.Location(xmlDirectory)).Split('¬');
                             xmlPath = xmlFile_Directory;
-                            CodeplugLocationButton.Enabled = false;
-                            StartConversionButton.Enabled = false;
-                            XMLLocationButton.Enabled = false;
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                CodeplugLocationButton.Enabled = false;
+                                StartConversionButton.Enabled = false;
+                                XMLLocationButton.Enabled = false;
+                            });
                             // The "XML" prefix on the state lets the receiver tell the output path
                             // apart from a file name.
                             backgroundWorker1.ReportProgress(35, "XML" + xmlPath[0]);
@@ -583,10 +586,14 @@ namespace QuareTix {
             catch (Exception f)
             {
                 // This matches the exact exception text. Any other exception, or the same one with
-                // a localized message, ends the conversion with no message.
+                // a localized message, ends the conversion and shows its own message.
                 if (f.Message == "Input string was not in a correct format.")
                 {
                     System.Windows.Forms.MessageBox.Show("    Please set the value of:\n\n \"Print grayed out fields\" to \"cheked\" in \n\n ASTRO 25 Portable/Mobile CPS \n \"View \" -> \" Options... \" and try again ! ");
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show(f.Message);
                 }
 
             }
