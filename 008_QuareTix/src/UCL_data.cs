@@ -477,8 +477,8 @@ namespace QuareTix
                 panda = RID;
                 if (EggCookNTime != 0)
                 {
-                    // Only the first character is kept as the call list ID to compare.
-                    panda = RID.Substring(0, 1);
+                    // The text before the " , n" copy number is kept as the call list ID to compare.
+                    panda = RID.Split(',')[0].Trim();
                 }
                 if (systype == "ASTRO" || systype == "MDC")
                 {
