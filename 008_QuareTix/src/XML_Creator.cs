@@ -587,7 +587,7 @@ namespace QuareTix
                 if (callIdCount > 0 && !inSection)
                 {
                     DuppedCallIds(callIds, ref duppedCallIds);
-                    if (duppedCallIds != null)
+                    if (duppedCallIds != null && duppedCallIds.Length > 0)
                     {
                         foreach (string callId in duppedCallIds)
                         {
@@ -608,7 +608,8 @@ namespace QuareTix
                 if (myOutLine == "</Section>")
                 {
                     inSection = false;
-                    callIds = new string[5];
+                    if (callIdCount == 0)
+                        callIds = new string[5];
                     duppedCallIds = null;
                 }
             }
@@ -1373,15 +1374,15 @@ namespace QuareTix
             ModifyValue("index", "zone_ch");
 
             //Making some changes to make this be an imported file, not a CP file
-            Resize(ref myOutput);
-            Resize(ref myOutput);
+            Array.Resize(ref myOutput, myOutput.Length + 1);
+            Array.Resize(ref myOutput, myOutput.Length + 1);
             // Makes room for the import wrapper. Lines 1 to 3 become the document root, the
             // version and the original root tag.
             PrepareForRecord(ref myOutput, 3);
             myOutput[1] = "<import_export_doc>";
             myOutput[2] = "<Version>1</Version>";
             myOutput[3] = "<Root ExportedAllFeatures=\"True\" ConverterGenerated=\"True\">";
-            Resize(ref myOutput);
+            Array.Resize(ref myOutput, myOutput.Length + 1);
 
             myOutput[myOutput.Length - 1] = "</import_export_doc>";
 
