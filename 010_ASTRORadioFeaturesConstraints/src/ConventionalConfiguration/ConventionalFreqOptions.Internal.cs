@@ -343,9 +343,9 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
         }
 
         /// <summary>
-        /// In the 15.00.00 variant, unlike the pre-15 rule, the User Selectable setting is not
-        /// consulted at all. Talkaround PL fields depend only on Direct Talkaround and the TA
-        /// squelch type being PL.
+        /// In the 15.00.00 variant, Talkaround PL fields depend on Direct Talkaround, the TA
+        /// squelch type being PL, and the User Selectable list being DISABLED or RX, matching
+        /// the talkaround DPL rule.
         /// </summary>
         [ProductCPVersion(Version = "15.00.00")]
         [HostNode("Applicable", "CnvPerConventionalChannelOptionsTAPLCode_A9261")]
@@ -357,8 +357,13 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             IBoolField elementCnvPerConventionalChannelOptionsDirectTalkaroundA9255 = self.GetSibling("CnvPerConventionalChannelOptionsDirectTalkaround_A9255") as IBoolField;
             IListField elementCnvPerConventionalChannelOptionsTASquelchTypeA9265 = self.GetSibling("CnvPerConventionalChannelOptionsTASquelchType_A9265") as IListField;
 
+            IListField elementCnvPerConventionalChannelOptionsUserSelectablePLMPLA9606 = self.GetSibling("CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029") as IListField;
+
             return elementCnvPerConventionalChannelOptionsDirectTalkaroundA9255.Value
-                        && elementCnvPerConventionalChannelOptionsTASquelchTypeA9265.Value == CnvPerConventionalChannelOptionsTASquelchType_A9265_Lov.ID_PL.Key;
+                        && elementCnvPerConventionalChannelOptionsTASquelchTypeA9265.Value == CnvPerConventionalChannelOptionsTASquelchType_A9265_Lov.ID_PL.Key
+                        && (elementCnvPerConventionalChannelOptionsUserSelectablePLMPLA9606.Value ==
+                CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov.ID_DISABLED.Key || elementCnvPerConventionalChannelOptionsUserSelectablePLMPLA9606.Value ==
+                CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov.ID_RX.Key);
         }
 
         [HostNode("PassiveValueSetter", "CnvPerConventionalChannelOptionsTAPLFreq_A9264")]
