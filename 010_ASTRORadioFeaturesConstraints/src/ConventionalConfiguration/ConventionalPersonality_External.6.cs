@@ -36,7 +36,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                                           && ((value == Consts.CnvPerNonASTROCallCallAlertRxTx_A7588_Lov.ID_DECODE.Key && eField.Value == Consts.CnvPerNonASTROCallSelectiveCallRxTx_A9116_Lov.ID_DISABLED.Key) || (value == Consts.CnvPerNonASTROCallCallAlertRxTx_A7588_Lov.ID_DISABLED.Key));
                 // Signalling types other than MDC and QCII fail both rules, so any non-Disabled
                 // value is rejected for them once a system is selected.
-                if (! (mdcPIRFabled || quickCallIIRFabled))
+                if (! (mdcPIRFabled || quickCallIIRFabled || value == Consts.CnvPerNonASTROCallCallAlertRxTx_A7588_Lov.ID_DISABLED.Key))
                 {
                     self.SendInvalidError(CommonErrors.NonAstroSeleCallNotDecOrNonAstroCallAlertNotDecOrMDCSigNotDvrsViaCallAlert_8567);
                     return false;
