@@ -159,8 +159,8 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
         }
 
         /// <summary>
-        /// The systemType argument is ignored. The current sibling value is read instead, so the
-        /// result follows the stored system type, not the candidate type being checked.
+        /// Kept only for ASTRO. The systemType argument is tested, so the result follows the
+        /// candidate type being checked, not the stored system type.
         /// </summary>
         [HostNode("WeakTypeTieredOut", "AstTlkgrpLstGeneralSystemWideTalkgroupHangTimesec_A9279")]
         [HostNode("WeakTypeTieredOut", "CnvSysFeaturesCAIDataRegistration_A7585")]
@@ -168,8 +168,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
         public static bool ConSystemTypeIsAstro(INode self, string systemType)
         {
 
-            IListField refSystemType = self.GetSibling("CnvSysGeneralSystemType_A13262") as IListField;
-            return refSystemType.Value != CnvSysGeneralSystemType_A13262_Lov.ID_ASTRO.Key;
+            return systemType != CnvSysGeneralSystemType_A13262_Lov.ID_ASTRO.Key;
         }
 
         /// <summary>
