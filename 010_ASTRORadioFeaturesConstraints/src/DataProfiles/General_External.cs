@@ -276,9 +276,12 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 			IListField dpGenPeerIpAssignType = dpFeatRec.GetField(DATAWIDEGENERALPEERIPADDRESSASSIGNMENTTYPE_A22263.NAME) as IListField;
 			IListField dpGenBTUNAssignType = dpFeatRec.GetField(DATAPROFILESGENERALBTDUNPEERIPADDRESSASSIGNMENTTYPE_A41128.NAME) as IListField;
             
-            // Index 0 throws on an empty DataWide set before the null check runs, so the check
-            // covers only a null first record.
-            IRecord dpWideFeatRec = self.GetRecSetOfTopLevel("DataWide")[0];
+            // The DataWide set is optional, so an absent or empty set or a null first record
+            // leaves every value untouched.
+            var dpWideRecSet = self.GetRecSetOfTopLevel("DataWide");
+            if (dpWideRecSet == null)
+            return;
+            IRecord dpWideFeatRec = dpWideRecSet[0];
             if (dpWideFeatRec == null)
             return;
 
