@@ -340,9 +340,10 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
             IListField bTDUNPeerAddressAssignTypeField = self.GetSibling("DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128") as IListField;
             IListField sysTypeField = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
             SharedSystemType_A21320 systemType = ConvertToSharedSystemType(sysTypeField.Value);
-            // The assignment type passed to the shared rule is always Dynamic here; the field read
-            // on the line above is not consulted in this version.
-            BluetoothDunPeerIpAssignmentType bTDUNPeerAddressAssignTypeUIEditValue = BluetoothDunPeerIpAssignmentType.Dynamic;
+            // The field's assignment type is passed to the shared rule: Static is the
+            // predetermined type that makes the address applicable.
+            BluetoothDunPeerIpAssignmentType bTDUNPeerAddressAssignTypeUIEditValue = bTDUNPeerAddressAssignTypeField.Value == DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128_Lov.ID_STATIC.Key
+                ? BluetoothDunPeerIpAssignmentType.Static : BluetoothDunPeerIpAssignmentType.Dynamic;
             return SharedConstrains.ConDataProBTDUNPeerIPAddressesIsApplicable_Internal_A41127(systemType,
                     autoGenIpAddrEnableField.Value,
                     bTDUNPeerAddressAssignTypeUIEditValue,
