@@ -182,7 +182,7 @@ namespace ASTRO.RadioFeatures.Constraints.FCCExceptionHandler
                             // Converts the decimal string to an int scaled by 1000000, e.g.
                             // "851.0125" becomes 851012500; the cast truncates any remaining
                             // fraction.
-                            ConstraintUtility.ConventionalExceptionPointList.Add((int)(double.Parse(item, CultureInfo.InvariantCulture) * 1000000));
+                            ConstraintUtility.ConventionalExceptionPointList.Add((int)(decimal.Parse(item, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture) * 1000000));
                         }
                     }
                     else if (bs is RangeSection)
@@ -191,7 +191,7 @@ namespace ASTRO.RadioFeatures.Constraints.FCCExceptionHandler
                         {
                             // Both range ends use the same scaling and invariant-culture parsing,
                             // so a comma decimal separator is not accepted.
-                            ConstraintUtility.ConventionalExceptionRangeList.Add(new ConstraintUtility.FCCExceptionRange((int)(double.Parse(range.RangeStart, CultureInfo.InvariantCulture) * 1000000), (int)(double.Parse(range.RangeEnd,CultureInfo.InvariantCulture) * 1000000)));
+                            ConstraintUtility.ConventionalExceptionRangeList.Add(new ConstraintUtility.FCCExceptionRange((int)(decimal.Parse(range.RangeStart, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture) * 1000000), (int)(decimal.Parse(range.RangeEnd, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture) * 1000000)));
                         }
                     }
                 }
@@ -210,7 +210,7 @@ namespace ASTRO.RadioFeatures.Constraints.FCCExceptionHandler
                     {
                         foreach (FreqRange range in (bs as RangeSection).RangesList)
                         {
-                            ConstraintUtility.TrunkingExceptionRangeList.Add(new ConstraintUtility.FCCExceptionRange((int)(double.Parse(range.RangeStart ,CultureInfo.InvariantCulture)* 1000000), (int)(double.Parse(range.RangeEnd,CultureInfo.InvariantCulture) * 1000000)));
+                            ConstraintUtility.TrunkingExceptionRangeList.Add(new ConstraintUtility.FCCExceptionRange((int)(decimal.Parse(range.RangeStart, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture) * 1000000), (int)(decimal.Parse(range.RangeEnd, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture) * 1000000)));
                         }
                     }
                 }
