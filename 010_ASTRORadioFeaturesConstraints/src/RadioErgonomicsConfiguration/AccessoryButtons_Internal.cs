@@ -117,7 +117,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration {
                        btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_CHANNELUP.Key              ||  
                        btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_CHANNELDOWN.Key            || 
                        btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_VOLUMEUP.Key               || 
-                       btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_VOLUMEDOWN.Key
+                       btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_VOLUMEDOWN.Key             ||
+                       btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_BLUETOOTHDISCOVERABLEONOFF.Key ||
+                       btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value == RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_BLUETOOTHINQUIRYONOFF.Key
                        ) {
                 // If Trunking still holds one of the mirrored features, we set the Trunking to Unprogrammed
                 btnPortableTkSub0Lst3Sel_Orange_Trk_Field.Value = RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_UNPROGRAMMED.Key;
