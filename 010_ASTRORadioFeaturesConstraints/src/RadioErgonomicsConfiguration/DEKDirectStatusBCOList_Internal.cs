@@ -26,10 +26,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecord upper = self.GetIntraTopSetRecord("MobileControl");
             IRecSet O9TopFunctionButtonRecSet = upper.GetChild("O9TopFunctionProgrammableButton") as IRecSet;
             IRecSet DEKButtonRecSet = upper.GetChild("DEKButton") as IRecSet;
-            // Clears this field once per record in the set before refilling it.
+            // Clears this field in every record of the set before refilling it.
             foreach (IRecord b in x0)
             {
-                (self as IListField).Value = DEKDirectStatusBCO_A9196_Lov.ID_NULL.Key;
+                (b.GetField("DEKDirectStatusBCO_A9196") as IListField).Value = DEKDirectStatusBCO_A9196_Lov.ID_NULL.Key;
             }
             int recNum = 0;
 
