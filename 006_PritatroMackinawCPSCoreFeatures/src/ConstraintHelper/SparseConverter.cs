@@ -69,14 +69,15 @@ using SeldeTro;
            if (Array.IndexOf<int>(dbValue, val) != -1)
            {
                // With no culture the labels cached at construction are used; otherwise the
-               // resource is looked up again in the given culture.
+               // resource is looked up again in the given culture, and an id with no resource
+               // (such as "5.00") is shown as its cached label.
                if (culture == null)
                {
                    return uiValue[Array.IndexOf<int>(dbValue, val)];
                }
                else
                {
-                   return AcgResources.ResourceManager.GetString(resIds[Array.IndexOf<int>(dbValue, val)], culture);
+                   return AcgResources.ResourceManager.GetString(resIds[Array.IndexOf<int>(dbValue, val)], culture) ?? uiValue[Array.IndexOf<int>(dbValue, val)];
                }
            }
            else
