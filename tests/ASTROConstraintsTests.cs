@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using ASTRO.RadioFeatures.Constraints.FCCExceptionHandler;
+using ASTRO.RadioFeatures.Constraints.Utility;
 using BL.Core;
 using BL.Core.ConstraintsBuilder;
 using BL.Core.Interface;
@@ -91,6 +95,27 @@ namespace Tests
             Assert.Equal(CPSErrorCodes.StatusNumberOutOfRange, number.InvalidError.MsgCode);
             number.Value = 8;
             Assert.True(number.UIValid);
+        }
+
+        [Fact]
+        public void FccExceptionPointMatchesItsExactFrequency()
+        {
+            // A conventional exception point of 512.05 MHz is 512050000 Hz, which a double scaled
+            // by a million truncated to 512049999. AcpCryptoLib's stand-in reads the file as XML.
+            string file = AppDomain.CurrentDomain.BaseDirectory + @"\msiapxfel.cps";
+            File.WriteAllText(file, "<Root><Section BandType=\"UHF\" FreqType=\"Point\"><Point>512.05</Point></Section>"
+                + "<Feature FeatureType=\"Conventional\"><List IncludeType=\"UHF\" /></Feature></Root>");
+            try
+            {
+                FCCExceptionHandler.Instance.InitExceptionList();
+                Assert.True(ConstraintUtility.FreqValueIsFCCExceptionPoints(512050000));
+            }
+            finally
+            {
+                File.Delete(file);
+                ConstraintUtility.ConventionalExceptionPointList = null;
+                ConstraintUtility.ConventionalExceptionRangeList = null;
+            }
         }
     }
 }

@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using AcpBusinessLayer;
 using AcpBusinessLayer.UndoRedo;
 using SeldeTro;
@@ -6,8 +8,10 @@ using SeldeTro.UndoRedo;
 using Xunit;
 using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
 using Ergonomics = Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
+using ExtMic = Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile;
 using Kmf = Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
 using RadioWide = Pritatro.MackinawCPS.CoreFeatures.RadioWide;
+using Tones = Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList;
 using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
 
 namespace Tests
@@ -238,6 +242,52 @@ namespace Tests
             Assert.False(zoneCloning.Value);
             off.Undo();
             Assert.True(zoneCloning.Value);
+        }
+
+        [Fact]
+        public void NoiseBoundsWithACharacterThatIsNotHexAreInvalid()
+        {
+            NewCodeplug();
+            AcpField<string> bounds = ((ExtMic.ExternalMicNoiseReductionProfile)FeatureManager.GetFeature(2087)[0]).General.ExtMicNsRdGenACCESSORYAUTONOISEBOUNDSDBQ8_42686;
+            Change(bounds, "A600FF00");
+            Assert.True(bounds.Valid);
+            Change(bounds, "A60GFF00");
+            Assert.False(bounds.Valid);
+            Change(bounds, "-600FF00");
+            Assert.False(bounds.Valid);
+        }
+
+        /// <summary>
+        /// Tone frequencies are stored in tenths of a hertz and shown in the current culture: a
+        /// dot typed where it groups thousands, and the tone list's rewrite of its second tone
+        /// under another UI culture, keep the tenths.
+        /// </summary>
+        [Fact]
+        public void ToneFrequenciesKeepTheirTenthsInOtherCultures()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+            NewCodeplug();
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                AcpCustomRangeField frequency = FirstTone().CnvSysGeneralQc2Freq_A42232;
+                frequency.UIValue = "300.0";
+                Assert.Equal(3000, frequency.Value);
+
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+                Tones.ToneSignalingList list = (Tones.ToneSignalingList)FeatureManager.GetFeature(4156)[0];
+                Tones.AstroAlertingToneTableInnerSection tone = ((Tones.AstroAlertingToneTableInner)list.AstroAlertingToneListExpander.EmbeddedRecset[0]).AstroAlertingToneTableInnerSection;
+                tone.RadErgoAstroAlertingToneTableTone2Freq.Value = 6005;
+                Change(list.AstroAlertingToneListExpander.RadErgoAstroAlertingToneListType_A43068, Tones.RadErgoAstroAlertingToneListType_A43068_Lov.Singletone);
+                Assert.Equal(6005, tone.RadErgoAstroAlertingToneTableTone2Freq.Value);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = uiCulture;
+            }
         }
     }
 }

@@ -144,6 +144,35 @@ Member ID=2001
             Directory.Delete(output, true);
         }
 
+        [Fact]
+        public void ACodeplugWhoseLastLinesArePersonalitiesOfADuplicatedSiteConverts()
+        {
+            string input = NewFolder(), output = NewFolder();
+            // Two personalities on one system, one with terminal data: the site is duplicated, and
+            // the working file ends on a personality line.
+            string sites = WriteCodeplug(input, "sites.cpg", @"ASTRO 25 Portable Codeplug
+[Radio Wide/General]
+Radio Alias=Unit 7
+Backlight=Auto
+[ASTRO System 1/General]
+System Name=North
+[Conventional Personality 1/ASTRO]
+ASTRO System=1
+Terminal Data=True
+[Conventional Personality 2/ASTRO]
+ASTRO System=1
+Terminal Data=False
+");
+
+            using (QuareTixWindow window = new QuareTixWindow())
+            {
+                window.Convert("Portable", false, output, sites);
+                Assert.Single(Directory.GetFiles(output, "sites*.xml"));
+            }
+            Directory.Delete(input, true);
+            Directory.Delete(output, true);
+        }
+
         static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
