@@ -81,15 +81,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
                 string s1 = long_field.Value.Substring(0, 4);
                 string s2 = long_field.Value.Substring(4, 4);
                 Int16 min, max;
-                try
-                {
-                    min = Convert.ToInt16(s1, 16);
-                    max = Convert.ToInt16(s2, 16);
-                }
-                catch (Exception)
-                {
+                if (!Int16.TryParse(s1, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out min)
+                    || !Int16.TryParse(s2, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out max))
                     return false;
-                }
                 if (min >= 0 && min <= 32767 &&
                         max >= 0 && max <= 32767 &&
                         min >= max)
@@ -110,15 +104,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
                 string s1 = long_field.Value.Substring(0, 2);
                 string s2 = long_field.Value.Substring(2, 2);
                 Int16 min, max;
-                try
-                {
-                    min = Convert.ToInt16(s1, 16);
-                    max = Convert.ToInt16(s2, 16);
-                }
-                catch (Exception)
-                {
+                if (!Int16.TryParse(s1, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out min)
+                    || !Int16.TryParse(s2, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out max))
                     return false;
-                }
                 if (min >= 0 && max <= 10 &&
                         min >= 0 && max <= 10 &&
                         min <= max)

@@ -64,18 +64,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
             {
                 string lower = temp.Value.Substring(0, 4);
                 string upper = temp.Value.Substring(4, 4);
-                // Convert.ToInt16 with base 16 reads "8000" to "FFFF" as negative, and non-hex
+                // Read as 16-bit hex, "8000" to "FFFF" are negative, and non-hex
                 // digits make the rule return false.
                 short lowerbound, upperbound;
-                try
-                {
-                    lowerbound = Convert.ToInt16(lower, 16);
-                    upperbound = Convert.ToInt16(upper, 16);
-                }
-                catch (Exception)
-                {
+                if (!short.TryParse(lower, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out lowerbound)
+                    || !short.TryParse(upper, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out upperbound))
                     return false;
-                }
 
                 // Both bounds lie in -23040..0 and the lower must not exceed the upper.
                 if (lowerbound >= -23040 && lowerbound <= 0 && upperbound >= -23040 && upperbound <= 0 && lowerbound <= upperbound)
@@ -103,15 +97,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
                 string lower = temp.Value.Substring(0, 4);
                 string upper = temp.Value.Substring(4, 4);
                 short lowerbound, upperbound;
-                try
-                {
-                    lowerbound = Convert.ToInt16(lower, 16);
-                    upperbound = Convert.ToInt16(upper, 16);
-                }
-                catch (Exception)
-                {
+                if (!short.TryParse(lower, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out lowerbound)
+                    || !short.TryParse(upper, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out upperbound))
                     return false;
-                }
 
                 // Any non-negative short is at most 32767, so the upper checks always hold; e.g.
                 // "7FFF0100" passes.
@@ -139,15 +127,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
                 string lower = temp.Value.Substring(0, 2);
                 string upper = temp.Value.Substring(2, 2);
                 short lowerbound, upperbound;
-                try
-                {
-                    lowerbound = Convert.ToInt16(lower, 16);
-                    upperbound = Convert.ToInt16(upper, 16);
-                }
-                catch (Exception)
-                {
+                if (!short.TryParse(lower, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out lowerbound)
+                    || !short.TryParse(upper, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out upperbound))
                     return false;
-                }
 
                 // Each operand appears twice, so only lowerbound >= 0 and upperbound <= 10 are
                 // tested, plus lower <= upper; the upper bound is never checked against 0 and the
