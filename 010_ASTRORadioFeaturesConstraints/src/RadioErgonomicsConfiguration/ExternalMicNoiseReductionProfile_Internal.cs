@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using BL.Core.Interface;
 
@@ -46,12 +47,12 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // with the first no greater than the second.
                 string left = field.Value.Substring(0, 4);
                 string right = field.Value.Substring(4, 4);
-                // Convert.ToInt16 throws on characters that are not hex, and this code does not
-                // catch that.
-                short l = Convert.ToInt16(left, 16);
-                short r = Convert.ToInt16(right, 16);
+                // A value with characters that are not hex is reported as invalid.
+                short l, r;
 
-                if (l >= -23040 && l <= 0 && r >= -23040 && r <= 0 && l <= r)
+                if (short.TryParse(left, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out l) &&
+                    short.TryParse(right, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out r) &&
+                    l >= -23040 && l <= 0 && r >= -23040 && r <= 0 && l <= r)
                 {
                     return true;
                 }
@@ -78,10 +79,11 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // 8000 and above, and the first must be no smaller than the second.
                 string left = field.Value.Substring(0, 4);
                 string right = field.Value.Substring(4, 4);
-                short l = Convert.ToInt16(left, 16);
-                short r = Convert.ToInt16(right, 16);
+                short l, r;
 
-                if (l >= 0 && l <= 32767 && r >= 0 && r <= 32767 && l >= r)
+                if (short.TryParse(left, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out l) &&
+                    short.TryParse(right, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out r) &&
+                    l >= 0 && l <= 32767 && r >= 0 && r <= 32767 && l >= r)
                 {
                     return true;
                 }
@@ -108,10 +110,11 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // must be between 0 and 10, with the first no greater than the second.
                 string left = field.Value.Substring(0, 2);
                 string right = field.Value.Substring(2, 2);
-                short l = Convert.ToInt16(left, 16);
-                short r = Convert.ToInt16(right, 16);
+                short l, r;
 
-                if (l >= 0 && l <= 10 && r >= 0 && r <= 10 && l <= r)
+                if (short.TryParse(left, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out l) &&
+                    short.TryParse(right, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out r) &&
+                    l >= 0 && l <= 10 && r >= 0 && r <= 10 && l <= r)
                 {
                     return true;
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using BL.Core.Interface;
 using BL.Utility;
@@ -43,10 +44,12 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // must be no greater than the second.
                 string left = field.Value.Substring(0, 4);
                 string right = field.Value.Substring(4, 4);
-                short l = Convert.ToInt16(left, 16);
-                short r = Convert.ToInt16(right, 16);
+                // A value with characters that are not hex is reported as invalid.
+                short l, r;
 
-                if (l >= -23040 && l <= 0 && r >= -23040 && r <= 0 && l <= r)
+                if (short.TryParse(left, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out l) &&
+                    short.TryParse(right, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out r) &&
+                    l >= -23040 && l <= 0 && r >= -23040 && r <= 0 && l <= r)
                 {
                     return true;
                 }
@@ -73,10 +76,12 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // rules out hex 8000 and above, and the first must be no smaller than the second.
                 string left = field.Value.Substring(0, 4);
                 string right = field.Value.Substring(4, 4);
-                short l = Convert.ToInt16(left, 16);
-                short r = Convert.ToInt16(right, 16);
+                // A value with characters that are not hex is reported as invalid.
+                short l, r;
 
-                if (l >= 0 && l <= 32767 && r >= 0 && r <= 32767 && l >= r)
+                if (short.TryParse(left, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out l) &&
+                    short.TryParse(right, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out r) &&
+                    l >= 0 && l <= 32767 && r >= 0 && r <= 32767 && l >= r)
                 {
                     return true;
                 }
@@ -102,10 +107,12 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // must be between 0 and 10, and the first must be no greater than the second.
                 string left = field.Value.Substring(0, 2);
                 string right = field.Value.Substring(2, 2);
-                short l = Convert.ToInt16(left, 16);
-                short r = Convert.ToInt16(right, 16);
+                // A value with characters that are not hex is reported as invalid.
+                short l, r;
 
-                if (l >= 0 && l <= 10 && r >= 0 && r <= 10 && l <= r)
+                if (short.TryParse(left, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out l) &&
+                    short.TryParse(right, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out r) &&
+                    l >= 0 && l <= 10 && r >= 0 && r <= 10 && l <= r)
                 {
                     return true;
                 }
