@@ -126,7 +126,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecSet recSet = self.GetRecSetFromSelf("Coordinates");
             // Editable unless exactly two points exist, matching the setter that derives the value
             // in that case.
-            if (recSet.Count() == 2)
+            if (recSet != null && recSet.Count() == 2)
             {
                 return false;
             }
