@@ -341,8 +341,13 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 
             if (selectedButtonType == CHO9BottomFunctionButtonFeature_A36664_Lov.ID_ACTIONCONSOLIDATION.Key)
             {
-                // Here refRecord is used without a null check, unlike the older rule, which tests
-                // it for null. This applies only when action consolidation is selected.
+                // As in the older rule, a missing referenced record raises the "index is needed"
+                // error. This applies only when action consolidation is selected.
+                if (refRecord == null)
+                {
+                    self.SendInvalidError(CPSErrorCodes.VFP_134796428_Error1); //Index is needed
+                    return false;
+                }
                 IListField actionTypeField = refRecord.GetField(RadioErgoConfigACGenericActionTypeDefinition.RadioErgoConfigACActionType_A42871.Name) as IListField;
                 if (actionTypeField.Value != RadioErgoConfigACActionType_A42871_Lov.ID_CONTROL.Key)
                 {
