@@ -30,6 +30,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecSet TopO9BtnRecordSet = (MobileControlRec.GetChild("O9TopFunctionProgrammableButton")) as IRecSet;
             // Every matching top button overwrites the index, so if two buttons share the BCO, the
             // last one in record order wins.
+            if (TopO9BtnRecordSet != null)
             foreach (IRecord TopO9BtnRecord in TopO9BtnRecordSet)
             {
                 IListField O9TopFunctionBtnFeature = TopO9BtnRecord.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
@@ -47,6 +48,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             // Bottom buttons are scanned after top buttons, so a bottom match overrides a top
             // match for the same BCO.
             IRecSet BottomO9BtnRecordSet = (MobileControlRec.GetChild("O9BottomFunctionProgrammableButton")) as IRecSet;
+            if (BottomO9BtnRecordSet != null)
             foreach (IRecord BottomO9BtnRecord in BottomO9BtnRecordSet)
             {
                 IListField O9BottomFunctionBtnFeature = BottomO9BtnRecord.GetField("CHO9BottomFunctionButtonFeature_A36664") as IListField;
