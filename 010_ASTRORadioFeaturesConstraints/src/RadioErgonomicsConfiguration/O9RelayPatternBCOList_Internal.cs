@@ -69,7 +69,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         var idxLast = node.TotalNum - 1;
                         var newRecRelayPattBCOList = node[idxLast];
                         var recRelayPattBCOListBCOFld = newRecRelayPattBCOList.GetField("RdEgoO9DirLtbarPatternBcoListBco_A36661") as IListField;
+                        var recRelayPattBCOListIndexFld = newRecRelayPattBCOList.GetField("RdEgoO9DirLtbarPatternBcoListIndex_A36707") as IRefField;
                         recRelayPattBCOListBCOFld.Value = bcoFldOPath.Value;
+                        recRelayPattBCOListIndexFld.Value = relayPattBCOListIndexFldOPath.Value;
                     }
                 }
                 else
