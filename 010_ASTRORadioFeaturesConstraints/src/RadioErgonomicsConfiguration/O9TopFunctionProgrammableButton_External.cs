@@ -325,7 +325,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
     public static bool ConIsDynamicZoneValidInO9TopButtonTrkZone( INode self, IRecord record )
     {
       // {[(PROTECTED REGION ID(O9TopFunctionProgrammableButton_External_ConIsDynamicZoneValidInO9TopButtonTrkZone_9030170328770325) ENABLED START)]
-    	if (@record == null || record.RecNum < 0 || record.RecNum > self.RecSet.TotalNum)
+    	if (@record == null || record.RecNum < 0)
     	{
     		return true;
     	}
