@@ -63,9 +63,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         public static void ConSyncTrkTopButtonLabel1WithCnvTopButtonLabel1inO9(INode self) 
         {
             IStrField CnvTopButtonLabel1 = self.GetSibling("CHO9CnvTopFunctionButtonLabelLine1_A36626") as IStrField;            
-            // Reads Length without a null check, so the conventional label must hold a value when
-            // this runs.
-            if (CnvTopButtonLabel1.Value.Length > 6)
+            // An empty (null) conventional label is copied as it is.
+            if (CnvTopButtonLabel1.Value != null && CnvTopButtonLabel1.Value.Length > 6)
             {
                 (self as IStrField).Value = CnvTopButtonLabel1.Value.Substring(0, 6) ;
             }
@@ -103,7 +102,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         public static void ConSyncTrkTopButtonLabel2WithCnvTopButtonLabel2inO9(INode self) 
         {
             IStrField CnvTopButtonLabel2 = self.GetSibling("CHO9CnvTopFunctionButtonLabelLine2_A36627") as IStrField;            
-            if (CnvTopButtonLabel2.Value.Length > 6)
+            if (CnvTopButtonLabel2.Value != null && CnvTopButtonLabel2.Value.Length > 6)
             {
                 (self as IStrField).Value = CnvTopButtonLabel2.Value.Substring(0, 6) ;
             }
