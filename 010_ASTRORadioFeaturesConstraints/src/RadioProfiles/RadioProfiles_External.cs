@@ -603,6 +603,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioProfiles
         }
 
         [HostNode("Editable", "AudioEqualizationGroupSettingAccessory_42605")]
+        [ReferSet("VirtualRadioModel", Optional = true)]
         [ReferSet("RadioWide")]
         public static bool conIsAudioConfigurationLevelEnhancedOrAPX3000_External(INode self)
         {
@@ -616,8 +617,21 @@ namespace ASTRO.RadioFeatures.Constraints.RadioProfiles
             IRecord rec = radioWideRecSet[0];
             IListField wideAudioCongifLevel = rec.GetField("RadWideAudioConfigurationLevel_42740") as IListField;
 
-            // The accessory equalization group is editable only at Enhanced level.
-            return (wideAudioCongifLevel.Value == RadWideAudioConfigurationLevel_42740_Lov.ID_ENHANCED.Key);
+            IRecord radioIdRecord = self.GetRadioIdentityModelOptionRecord("VirtualRadioModel");
+            bool useDefauktVal = false;
+
+            if (null != radioIdRecord)
+            {
+                int productModelIdentifierVal = (radioIdRecord.GetField("RadInfoLabtoolProductModelIdentifier_A37178") as IIntegerField).Value;
+                if (productModelIdentifierVal == 13)
+                {
+                    useDefauktVal = true;
+                }
+            }
+
+            // The accessory equalization group is editable at Enhanced level, or for a model whose
+            // identifier is 13.
+            return (wideAudioCongifLevel.Value == RadWideAudioConfigurationLevel_42740_Lov.ID_ENHANCED.Key) || useDefauktVal;
         }
 
         [HostNode("Editable", "SecurenetHighFrequencyBandAccessory_42660")]
