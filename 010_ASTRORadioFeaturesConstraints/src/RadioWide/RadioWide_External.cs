@@ -875,9 +875,16 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             IStrField ip = self as IStrField;
 
-            // IPAddress.Parse throws FormatException on an empty or badly formed address.
+            // An empty or badly formed address is reported with the address error code of
+            // RadioWide_Internal.ConBluetoothPANNetworkBaseAddressValidity, not a conflict code.
             // GetAddressBytes gives 4 bytes for IPv4.
-            byte[] byteIP = IPAddress.Parse(ip.Value).GetAddressBytes();
+            IPAddress parsedIP;
+            if (!IPAddress.TryParse(ip.Value, out parsedIP))
+            {
+                self.SendInvalidError(CPSErrorCodes.RadWideBluetoothPANNetworkBaseAddressInvalidVersionId);
+                return false;
+            }
+            byte[] byteIP = parsedIP.GetAddressBytes();
 
             IRecord dataWide = self.GetRecSetOfTopLevel("DataWide")[0];
             // This check passes only DataWide. The profile and radio checks are done by the
@@ -906,7 +913,13 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             IStrField ip = self as IStrField;
 
-            byte[] byteIP = IPAddress.Parse(ip.Value).GetAddressBytes();
+            IPAddress parsedIP;
+            if (!IPAddress.TryParse(ip.Value, out parsedIP))
+            {
+                self.SendInvalidError(CPSErrorCodes.RadWideBluetoothPANNetworkBaseAddressInvalidVersionId);
+                return false;
+            }
+            byte[] byteIP = parsedIP.GetAddressBytes();
 
             IRecSet dataProfiles = self.GetRecSetOfTopLevel("DataProfiles");
             IRecord radio = self.Document.CurRadio;
@@ -1018,7 +1031,13 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
         {
             IStrField ip = self as IStrField;
 
-            byte[] byteIP = IPAddress.Parse(ip.Value).GetAddressBytes();
+            IPAddress parsedIP;
+            if (!IPAddress.TryParse(ip.Value, out parsedIP))
+            {
+                self.SendInvalidError(CPSErrorCodes.RadWideBluetoothPANNetworkBaseAddressInvalidVersionId);
+                return false;
+            }
+            byte[] byteIP = parsedIP.GetAddressBytes();
 
             IRecord radio = self.Document.CurRadio;
             // Only the current radio is passed here, which covers the Trunking System ID.
