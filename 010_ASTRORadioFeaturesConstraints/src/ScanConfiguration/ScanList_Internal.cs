@@ -178,7 +178,7 @@ namespace ASTRO.RadioFeatures.Constraints.ScanConfiguration
                 IRefField zNode = record.GetField("ScanLstScanListZone_A9718") as IRefField;
 
                 Boolean isPriority1TypeApplicable = (priority1TypeNode.Value == ScanLstGeneralPriority1Type_A8745_Lov.ID_FIXED.Key || priority1TypeNode.Value == ScanLstGeneralPriority1Type_A8745_Lov.ID_OPERATORSELECT.Key);
-                Boolean isPriority2TypeApplicable = (priority2TypeNode.Value == ScanLstGeneralPriority2Type_A8748_Lov.ID_FIXED.Key || priority2TypeNode.Value == ScanLstGeneralPriority2Type_A8748_Lov.ID_OPERATORSELECT.Key);
+                Boolean isPriority2TypeApplicable = IsPriority2TypeApplicable(self) && (priority2TypeNode.Value == ScanLstGeneralPriority2Type_A8748_Lov.ID_FIXED.Key || priority2TypeNode.Value == ScanLstGeneralPriority2Type_A8748_Lov.ID_OPERATORSELECT.Key);
                 // Despite the name, this is true when priority member 2 holds a real record, which
                 // is the precondition for the same-record check below.
                 Boolean ispriority2MemberPrepend = priority2MemberNode.IsValuePrepend == false;
