@@ -1883,7 +1883,8 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
                 selectedRxBand = ConstraintUtility.GetRxBand(collFrequency.Value, self, virtualOption);
 
                 channelConvPerSelRecord = GetConvPer(self.RecSet[i]);
-                rxOnlyTemp = channelConvPerSelRecord.GetField("CnvPerRxOptionsReceiveOnlyPersonality_A8916") as IBoolField;
+                rxOnlyTemp = channelConvPerSelRecord == null ? null
+                    : channelConvPerSelRecord.GetField("CnvPerRxOptionsReceiveOnlyPersonality_A8916") as IBoolField;
 
                 // A member whose receive-only flag is false must have Rx and Tx in one band to
                 // count as the reference. Any other member is taken as the reference on its Rx
@@ -2170,7 +2171,8 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
                 // A mixed personality counts once for each of its frequency options, and every
                 // other personality counts as 1. For example, if others add up to 22 and this
                 // personality has 9 options, the total is 31, which is over the 30-member cap.
-                if (total + GetConvPerFreqOptions(channelConvPerSelRecord).Count() > 30)
+                convPerFreOptions = GetConvPerFreqOptions(channelConvPerSelRecord);
+                if (total + (convPerFreOptions == null ? 0 : convPerFreOptions.Count()) > 30)
                 {
                     self.SendInvalidError(CPSErrorCodes.ScanMemberListMaxChanMemberErrorID);
                     return false;
@@ -2266,7 +2268,8 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
                         return false;
                     }
 
-                    if (total + GetConvPerFreqOptions(channelConvPerSelRecord).Count() > 30)
+                    convPerFreOptions = GetConvPerFreqOptions(channelConvPerSelRecord);
+                    if (total + (convPerFreOptions == null ? 0 : convPerFreOptions.Count()) > 30)
                     {
                         self.SendInvalidError(CPSErrorCodes.ScanMemberListMaxChanMemberErrorID);
                         return false;
