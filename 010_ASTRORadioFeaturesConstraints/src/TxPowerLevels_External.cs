@@ -171,12 +171,15 @@ namespace ASTRO.RadioFeatures.Constraints
             IBoolField ignoreUHFRange1PrimaryBand = virtualRadioOptionsRecord.GetChild(VirtualRadioOptions.ELEMENTNAME_RADINFOLABTOOLQA00571UHFRANGE1) as IBoolField;
             IBoolField ignoreUHFRange2PrimaryBand = virtualRadioOptionsRecord.GetChild(VirtualRadioOptions.ELEMENTNAME_RADINFOLABTOOLQA00572UHFRANGE2) as IBoolField;
 
+            IRecord virtualRadioModelRecord = self.GetRadioIdentityModelOptionRecord(VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
+            bool Freon = UtilityMack.IsFreon(virtualRadioModelRecord);
+
             // 7800Mhz
             IListField sevenEightHundredLab = virtualRadioOptionsRecord.GetChild(VirtualRadioOptions.ELEMENTNAME_RADINFOLABTOOLQA00569_7800MHZ) as IListField;
             // The 7800MHZ option turns on both 700 and 800, so a radio with it set passes the row
             // 1 to 9 check and the row 10 check alike.
-            bool the700Mhz = sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key;
-            bool the800Mhz = sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key;
+            bool the700Mhz = Freon && (sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key);
+            bool the800Mhz = Freon && (sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || sevenEightHundredLab.Value == RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key);
             IBoolField enable900Mhz = virtualRadioOptionsRecord.GetChild(VirtualRadioOptions.ELEMENTNAME_RADINFOLABTOOL900MHZENABLE) as IBoolField;
 
             IBoolField hasATC = radioWide.GetField(Consts.RadioWide.FIELDID_RADINFOFREQUENCYRANGES8900MHZUSEDINCODEPLUG) as IBoolField;
@@ -184,9 +187,6 @@ namespace ASTRO.RadioFeatures.Constraints
             // 7/800 MHz flag has700Mhz.
             IBoolField has700Mhz_777 = radioWide.GetChild(Consts.RadioWide.ELEMENTNAME_RADINFOFREQUENCYRANGES700MHZUSEDINCODEPLUG) as IBoolField;
             IBoolField has800Mhz = radioWide.GetChild(Consts.RadioWide.ELEMENTNAME_RADINFOFREQUENCYRANGES800MHZUSEDINCODEPLUG) as IBoolField;
-
-            IRecord virtualRadioModelRecord = self.GetRadioIdentityModelOptionRecord(VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
-            bool Freon = UtilityMack.IsFreon(virtualRadioModelRecord);
 
             // The outer gate splits by model: Freon needs 700 or 800 from the lab-tool option or
             // from the usage flags, and non-Freon keeps the earlier band-list test. Open frequency

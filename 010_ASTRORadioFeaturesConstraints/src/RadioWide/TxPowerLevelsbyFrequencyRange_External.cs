@@ -327,11 +327,11 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IListField Mode7800 = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField; 
             // The 700 MHz row is enabled when the 7800 mode list is set to 700 MHz alone or to the
             // combined 7/800 MHz value.
-            Boolean isOnlyFourRange700 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange700 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
                 
             // The 800 MHz row is enabled for the 800 MHz value or the combined value, so the
             // combined setting turns on both rows.
-            Boolean isOnlyFourRange800 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange800 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
             IBoolField uhf900Freon = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
             // This used-in-codeplug flag is tested with the 800 MHz row and with the 900 MHz row
             // for models where IsFreon is false.
@@ -541,8 +541,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IBoolField uhfr1FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00571UHFRange1_A42594) as IBoolField;
             IBoolField uhfr2FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00572UHFRange2_A42595) as IBoolField;
             IListField Mode7800 = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField ;
-            Boolean isOnlyFourRange700 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
-            Boolean isOnlyFourRange800 = ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange700 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
+            Boolean isOnlyFourRange800 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
             IBoolField uhf900Freon = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
             IBoolField uhf900DupFreonEn = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRanges8900MHzUsedinCodeplug_A42502) as IBoolField;
             IBoolField rdInfo700Used = ((INode)radioWideRecord).GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
