@@ -56,7 +56,7 @@ namespace BL.Compile.Definitions.CPElement
 
         public override ICPFieldContainer Previous()
         {
-            if (Index == 0)
+            if (Index <= 0)
                 return null;
 
             return (Parent as ICPRecord).CPListEntries[Index - 1];
