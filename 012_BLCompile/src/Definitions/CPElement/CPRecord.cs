@@ -116,9 +116,9 @@ namespace BL.Compile.Definitions.CPElement
                     {
                         if (record == this)
                             break;
-                        // The values are compared as objects with ==, so boxed values match only
-                        // when they are the same instance.
-                        if (record.IdentifierField.CPValue == this.IdentifierField.CPValue)
+                        // The values are compared with object.Equals, so boxed values match when
+                        // their values are equal.
+                        if (object.Equals(record.IdentifierField.CPValue, this.IdentifierField.CPValue))
                         {
                             ++idx;
                         }
@@ -227,7 +227,7 @@ namespace BL.Compile.Definitions.CPElement
 
         public override ICPFieldContainer Previous()
         {
-            if (Index == 0)
+            if (Index <= 0)
                 return null;
 
             return (Parent as ICPBlockType).CPRecords[Index - 1];
