@@ -23,26 +23,28 @@ namespace BL.Compile.Definitions.RFHandler
         public IRFHandlerService GetRFHandlerService(ProductFamily productFamily)
         {
             IRFHandlerService rfHandlerService = null;
-            // The first check is made without the lock, so the lock is taken only for families not
-            // yet cached. The check is repeated inside the lock so that two threads cannot both
-            // add the same family. The unlocked read can overlap a write from another thread.
-            if (_dictRFHandlerService.Keys.Contains(productFamily) == false)
+            // Every read and write of the dictionary is made under the lock. The check is repeated
+            // inside the inner lock so that two threads cannot both add the same family.
+            lock (myLock)
             {
-                lock (myLock)
+                if (_dictRFHandlerService.Keys.Contains(productFamily) == false)
                 {
-                    if (_dictRFHandlerService.Keys.Contains(productFamily) == false)
+                    lock (myLock)
                     {
-                        rfHandlerService = AddRFHandlerService(productFamily);
-                    }
-                    else
-                    {
-                        rfHandlerService = _dictRFHandlerService[productFamily];
+                        if (_dictRFHandlerService.Keys.Contains(productFamily) == false)
+                        {
+                            rfHandlerService = AddRFHandlerService(productFamily);
+                        }
+                        else
+                        {
+                            rfHandlerService = _dictRFHandlerService[productFamily];
+                        }
                     }
                 }
-            }
-            else
-            {
-                rfHandlerService = _dictRFHandlerService[productFamily];
+                else
+                {
+                    rfHandlerService = _dictRFHandlerService[productFamily];
+                }
             }
             return rfHandlerService;
         }
