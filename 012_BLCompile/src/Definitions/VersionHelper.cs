@@ -136,8 +136,8 @@ namespace BL.Compile.Definitions
             }
 
             // The earlier version's start has had its tag and range removed, so this check runs on
-            // a version with no '-'.
-            if (IsRangeVersion(sourceStart.ToString()))// "R1.1-R1.2i"
+            // that version's original string.
+            if (IsRangeVersion(start1 <= start2 ? version1 : version2))// "R1.1-R1.2i"
             {
                 return targetStart < sourceEnd;
             }
