@@ -61,11 +61,8 @@ namespace BL.Compile.Core.Encodings
 				// give three chars, "234".
 				nibbleByte = GetNibble( bytes[byteIndex], Nibble.Right );
 
-				// This first nibble is checked as decimal whatever BchDecode says.
-				if( nibbleByte > 9 )
-				{
-					throw new EncoderFallbackException();
-				}
+				// This first nibble is checked by the same rule as the others.
+				Validate( nibbleByte );
 
 				charCount += 1;
 				byteIndex += 1;
