@@ -52,6 +52,11 @@ namespace BL.Compile.Core.Ish.Collections
 
         public void Clear()
         {
+            foreach (Partition item in this.items.Values)
+            {
+                item.Parent = null;
+            }
+
             this.items.Clear();
         }
 
