@@ -80,6 +80,20 @@ namespace BL.Compile.Core.Ish.Collections
 
         public void Clear()
         {
+            foreach (CompositeLayout layout in this.compositeLayouts.Values)
+            {
+                foreach (IshType ishType in layout.IshTypes)
+                {
+                    ishType.Partition = null;
+                }
+            }
+            foreach (ListLayout layout in this.headerListLayouts.Values)
+            {
+                foreach (IshType ishType in layout.IshTypes)
+                {
+                    ishType.Partition = null;
+                }
+            }
             this.compositeLayouts.Clear();
             this.headerListLayouts.Clear();
             this.listletListLayouts.Clear();
