@@ -145,7 +145,7 @@ namespace BL.Compile.Core.Ish
             buffer[13] = (byte)(flags >> 8);
             buffer[14] = (byte)(flags >> 16);
             buffer[15] = (byte)(flags >> 24);
-            if (bigEndian && value != 0)
+            if (bigEndian)
             {
                 Array.Reverse(buffer, 0, 16);
             }
@@ -166,7 +166,7 @@ namespace BL.Compile.Core.Ish
             buffer[5] = (byte)(tmpValue >> 0x28);
             buffer[6] = (byte)(tmpValue >> 0x30);
             buffer[7] = (byte)(tmpValue >> 0x38);
-            if (bigEndian && value != 0)
+            if (bigEndian)
             {
                 Array.Reverse(buffer, 0, 8);
             }
@@ -238,7 +238,7 @@ namespace BL.Compile.Core.Ish
             buffer[1] = (byte)(num >> 8);
             buffer[2] = (byte)(num >> 16);
             buffer[3] = (byte)(num >> 24);
-            if (bigEndian && value != 0)
+            if (bigEndian)
             {
                 Array.Reverse(buffer, 0, 4);
             }
