@@ -298,10 +298,10 @@ namespace BL.Compile.Core.Ish.Collections
             {
                 return 
                     this.siComposites.Count + 
-                    this.miComposites.Count + 
+                    this.miComposites.Values.Sum(l => l.Count) + 
                     this.siListHeaders.Count + 
-                    this.miListHeaders.Count + 
-                    this.miListListlets.Count;
+                    this.miListHeaders.Values.Sum(l => l.Count) + 
+                    this.miListListlets.Values.Sum(l => l.Count);
             }
         }
 
@@ -495,7 +495,7 @@ namespace BL.Compile.Core.Ish.Collections
         {
             get
             {
-                return this.siComposites.Count + this.miComposites.Count;
+                return this.siComposites.Count + this.miComposites.Values.Sum(l => l.Count);
             }
         }
 
@@ -616,7 +616,7 @@ namespace BL.Compile.Core.Ish.Collections
         {
             get
             {
-                return this.siListHeaders.Count + this.miListHeaders.Count;
+                return this.siListHeaders.Count + this.miListHeaders.Values.Sum(l => l.Count);
             }
         }
 
@@ -713,7 +713,7 @@ namespace BL.Compile.Core.Ish.Collections
         {
             get
             {
-                return this.miListListlets.Count;
+                return this.miListListlets.Values.Sum(l => l.Count);
             }
         }
 
@@ -965,9 +965,8 @@ namespace BL.Compile.Core.Ish.Collections
             {
                 if (this.siComposites.ContainsKey(ishType.Value))
                 {
-                    // The whole single-instance value collection is returned, and it is a live
-                    // view of the dictionary, not a copy.
-                    return this.siComposites.Values;
+                    // A new list holding the one item stored under the type is returned.
+                    return new List<CompositeItem> { this.siComposites[ishType.Value] };
                 }
             }
             else
@@ -1105,7 +1104,7 @@ namespace BL.Compile.Core.Ish.Collections
             {
                 if (this.siListHeaders.ContainsKey(ishType.Value))
                 {
-                    return this.siListHeaders.Values;
+                    return new List<ListHeaderItem> { this.siListHeaders[ishType.Value] };
                 }
             }
             else
