@@ -93,7 +93,7 @@ namespace BL.Compile.Core.Ish.Layouts
 
             if (typeCode == TypeCode.Int64 || typeCode == TypeCode.UInt64)
             {
-                this.size = bitSize / 8;
+                this.size = (bitSize + 7) / 8;
             }
 
                 this.mask = new IntMask(bitOffset, bitSize);
@@ -331,6 +331,23 @@ namespace BL.Compile.Core.Ish.Layouts
             ioProvider.Writer.BaseStream.Position = dataAreaBaseOffset + layout.Offset;
             uint val = Convert.ToUInt32(value, CultureInfo.InvariantCulture);
             logHelper.LogIntegerField(ioProvider.Logger, layout.Name, ioProvider.Writer.BaseStream.Position, val);
+            if (layout.Mask != null)
+            {
+                uint apply = layout.Mask.Apply(val, MaskApplication.Pack);
+                long diff = ioProvider.Writer.BaseStream.Length - ioProvider.Writer.BaseStream.Position;
+                if (diff < layout.Size)
+                {
+                    ioProvider.Writer.BaseStream.SetLength(ioProvider.Writer.BaseStream.Position + layout.Size);
+                    val = apply;
+                }
+                else
+                {
+                    uint current = ioProvider.Reader.ReadUInt32(layout.Size);
+                    ioProvider.Reader.BaseStream.Position -= layout.Size;
+                    val = current | apply;
+                }
+            }
+
             ioProvider.Writer.Write(val, layout.Size);
         }
 
