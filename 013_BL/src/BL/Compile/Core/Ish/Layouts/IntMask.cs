@@ -98,7 +98,7 @@ namespace BL.Compile.Core.Ish.Layouts
             shift = bitOffset - bitSize + 1;
             Debug.Assert(shift >= 0);
 
-            uint mask = ((uint)(1 << bitSize)) - 1;
+            uint mask = bitSize >= 32 ? uint.MaxValue : ((uint)(1 << bitSize)) - 1;
             return (int)(mask << shift);
         }
 
