@@ -468,9 +468,9 @@ namespace BL.Compile.Core.Ish.Layouts
 
 				// Process the high nibble, then the low nibble of each byte.
 				int numNibblesIterator = 2;
-				// Each byte yields two characters, high nibble first, so a field returns up to 2 *
-				// Size characters.
-				while (numNibblesIterator > 0)
+				// Each byte yields two characters, high nibble first, and a field returns at most
+				// StringLength characters.
+				while (numNibblesIterator > 0 && stringBuilder.Length < layout.StringLength)
 				{
 					// get first 4 bits
 					if (numNibblesIterator == 2)
