@@ -360,7 +360,7 @@ namespace BL.Compile.Core.Ish.Loggers
         public void WriteStartStructure(string name, long offset, int size, string type)
         {
             // A structure opens only inside ItemData, and an area only inside a Structure.
-            WriteStartElement("Structure", null, offset, this.WriteEndStructure, WriteState.Structure, WriteState.ItemData);
+            WriteStartElement("Structure", name, offset, this.WriteEndStructure, WriteState.Structure, WriteState.ItemData);
             writer.WriteStartAttribute("size");
             writer.WriteValue(size);
             writer.WriteEndAttribute();
