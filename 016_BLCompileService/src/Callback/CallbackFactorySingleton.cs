@@ -30,8 +30,10 @@ namespace BL.Compile.Service.Callback
         internal ICallbackFactory GetCallbackFacotry(ProductFamily productFamily, string CPVersion)
         {
             ICallbackFactory callbackFactory = null;
-            // Double-checked lookup: the lock is taken only on a miss and the key is rechecked
-            // inside it. Reads outside the lock touch a Dictionary another thread may be writing.
+            // Lookup and insert both run under the lock, so no thread reads the Dictionary
+            // while another writes it; the key is rechecked inside the inner lock.
+            lock (myLock)
+            {
             if (!_callbackFactoryByPAC.Keys.Contains(productFamily))
             {
                 lock (myLock)
@@ -50,6 +52,7 @@ namespace BL.Compile.Service.Callback
             else
             {
                 callbackFactory = _callbackFactoryByPAC[productFamily];
+            }
             }
             return callbackFactory;
         }
