@@ -332,11 +332,15 @@ namespace BL.Compile.Service
             }
 
             // When unpacking, the version comes from the source PBA and replaces any version taken
-            // from the BL document. The resolver maps, however, were already built with the
-            // earlier version, since ProductFamily is not assigned again after this point.
+            // from the BL document. If a family was already assigned, it is assigned again so the
+            // resolver maps are rebuilt with this version.
             if (CompileActivity == CompileActivity.Unpacking)
             {
                 this.CPLayoutVersion = CompileUtility.GetPbaCPVersion(sourcePBA);
+                if (productFamily.HasValue || inputBLDoc != null)
+                {
+                    this.ProductFamily = this.productFamily;
+                }
             }
 
             // The CP document is created last, so it uses the final family and version. With no BL
