@@ -98,7 +98,7 @@ namespace BL.Compile.Service
                                 lengthWithoutChkSum -= 2;
                             }
 
-                            if (startIndex < lengthWithoutChkSum)
+                            if (startIndex < lengthWithoutChkSum && startIndex + tmpLength <= ishItem.Value.Data.Length)
                             {
                                 byte[] target = new byte[tmpLength];
 
