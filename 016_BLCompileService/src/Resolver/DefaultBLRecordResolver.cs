@@ -171,9 +171,8 @@ namespace BL.Compile.Service.Resolver
                             {
                                 desc.EntryIndex = recIndex;
                             }
-                            // Returns at once, so descriptors after this one in the list are left
-                            // incomplete and the override below is skipped.
-                            return;
+                            // Moves on to the next descriptor, so the override below is skipped.
+                            continue;
                         }
                         else
                         {
