@@ -189,7 +189,7 @@ namespace BL.Constructor.Attribute
                 }
                 else
                 {
-                    results.Add(xitem.RecsetName, xitem.DependSetsList);
+                    results.Add(xitem.RecsetName, xitem.DependSetsList?.ToList());
                 }
             }
 
@@ -221,7 +221,7 @@ namespace BL.Constructor.Attribute
                 }
                 else
                 {
-                    results.Add(xitem.RecsetName, xitem.MutexSetsList);
+                    results.Add(xitem.RecsetName, xitem.MutexSetsList?.ToList());
                 }
             }
 
