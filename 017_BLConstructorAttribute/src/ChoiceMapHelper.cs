@@ -138,9 +138,14 @@ namespace BL.Constructor.Attribute
             }
 
             Dictionary<string, List<KeyValuePair<T, ChoiceDesc>>> tmpbsetDic = null;
-            // The outer check avoids taking the lock once a pac is loaded. The inner check stops a
-            // second thread from loading it again.
-            if (!_choiceCache.ContainsKey(curPac))
+            // The outer check is also made under the lock, so no read overlaps an Add. The inner
+            // check stops a second thread from loading it again.
+            bool isCached;
+            lock (lockObj)
+            {
+                isCached = _choiceCache.ContainsKey(curPac);
+            }
+            if (!isCached)
             {
                 lock (lockObj)
                 {
@@ -169,7 +174,10 @@ namespace BL.Constructor.Attribute
             }
             else
             {
-                tmpbsetDic = _choiceCache[curPac];
+                lock (lockObj)
+                {
+                    tmpbsetDic = _choiceCache[curPac];
+                }
             }
 
             // An unknown name is logged and answered with an empty list, not an exception.
