@@ -187,7 +187,10 @@ namespace BL.Constructor.ModelTiering
                 // and find nothing to read.
                 ms.Position = 0;
 
-                return (Field)serializer.ReadObject(ms);
+                var clone = (Field)serializer.ReadObject(ms);
+                clone._name = obj._name;
+                clone.NameHashCode = obj.NameHashCode;
+                return clone;
             }
         }
 
