@@ -173,10 +173,14 @@ namespace BL.Constructor.ModelTiering.Engine
             // Version-style symbols take priority over the alias table even when an alias key of
             // the same name exists.
             string versionAlias = CheckSymbolIsVersionAlias(symbol) ? symbol : expandAlias[symbol];
-            // Strips every non-digit, e.g. "GE11.01" gives "1101"; taking four characters throws
-            // if fewer than four digits remain.
+            // Strips every non-digit, e.g. "GE11.01" gives "1101"; a version-style symbol with
+            // fewer than four digits gives the no-match marker.
             string realVersion = pattern.Replace(versionAlias, string.Empty);
-            string majorMinorVer = realVersion.Substring(0, 4);
+            if (realVersion.Length < 4 && CheckSymbolIsVersionAlias(versionAlias))
+            {
+                return new List<string> {string.Empty};
+            }
+            string majorMinorVer = realVersion.Length >= 4 ? realVersion.Substring(0, 4) : realVersion;
 
             // Must be tested before "G", because "GE..." also starts with "G".
             if (versionAlias.StartsWith("GE",StringComparison.OrdinalIgnoreCase))
