@@ -32,9 +32,9 @@ namespace BL.Constructor.Service
             
             for (int i = set.TotalNum; i < set.MaxNum; i++)
             {
-                // Example: count 3, MaxPoolNum 5, TotalNum 2 means i=2 and i=3 add records, while
-                // i=4 stops because 7 > 5.
-                if (count + i > set.MaxPoolNum)
+                // Example: count 3, MaxPoolNum 5, TotalNum 1 means i=1 adds a record, while
+                // i=2 stops because 5 >= 5.
+                if (count + i >= set.MaxPoolNum)
                 {
                     return;
                 }
