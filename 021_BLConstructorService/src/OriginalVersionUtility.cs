@@ -71,9 +71,8 @@ namespace BL.Constructor.Service
                     continue;
                 }
 
-                // The comparison is ordinal on strings, not numeric: "10.0" sorts before "9.0", so
-                // multi-digit parts can pick the wrong minimum.
-                if (string.IsNullOrEmpty(minVersion) || string.Compare(minVersion, version, StringComparison.Ordinal) > 0)
+                // The comparison is numeric per version part, so "9.0" sorts before "10.0".
+                if (string.IsNullOrEmpty(minVersion) || new BLVersion(version) < new BLVersion(minVersion))
                 {
                     minVersion = version;
                 }
