@@ -19,8 +19,8 @@ namespace BL.Constructor.Service
         {
             get
             {
-                // The lock is static, so it is shared by every instance, and only the
-                // check-and-add is guarded. The read that follows it is not locked.
+                // The lock is static, so it is shared by every instance, and both the
+                // check-and-add and the read that follows it are guarded.
                 lock (lockObj)
                 {
                     if (!base.ContainsKey(key))
@@ -31,16 +31,19 @@ namespace BL.Constructor.Service
                         base.Add(key, node);//every time cannot find structure, we create from here
                         return node;
                     }
-                }
 
-                DBNode target = null;
-                base.TryGetValue(key, out target);
-                return target;
+                    DBNode target = null;
+                    base.TryGetValue(key, out target);
+                    return target;
+                }
             }
 
             set
             {
-                base[key] = value;
+                lock (lockObj)
+                {
+                    base[key] = value;
+                }
             }
         }
 
