@@ -19,24 +19,19 @@ namespace BL.Constructor.Service
                 return MVOHandlerFactory.Instance(BL.Utility.Extension.Convert(productFamily)).GetMaxSupportedVersion(productFamily);
             }
 
-            // Double-checked lookup: the unlocked read avoids the lock once a family is cached,
-            // and the check inside the lock stops two threads adding the same key.
-            if (!MaxSupporttedVersion.ContainsKey(productFamily))
+            // Every read of the dictionary holds the lock, so no lookup runs while another
+            // thread adds a family.
+            lock (lockObj)
             {
-                lock (lockObj)
+                if (!MaxSupporttedVersion.ContainsKey(productFamily))
                 {
-                    if (!MaxSupporttedVersion.ContainsKey(productFamily))
-                    {
-                        BLVersion maxVersion = MVOHandlerFactory.Instance(BL.Utility.Extension.Convert(productFamily)).GetMaxSupportedVersion(productFamily);
-                        MaxSupporttedVersion.Add(productFamily, maxVersion);
-                        return maxVersion;
-                    }
-
-                    return MaxSupporttedVersion[productFamily];
+                    BLVersion maxVersion = MVOHandlerFactory.Instance(BL.Utility.Extension.Convert(productFamily)).GetMaxSupportedVersion(productFamily);
+                    MaxSupporttedVersion.Add(productFamily, maxVersion);
+                    return maxVersion;
                 }
-            }
 
-            return MaxSupporttedVersion[productFamily];
+                return MaxSupporttedVersion[productFamily];
+            }
         }
     }
 }
