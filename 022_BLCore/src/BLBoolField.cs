@@ -55,7 +55,7 @@ namespace BL.Core
                 // one.
                 if (targetObject is IRefField)
                 {
-                    if (newValue.ToString().IsUnqiueRecordIdentifier())
+                    if (newValue != null && newValue.ToString().IsUnqiueRecordIdentifier())
                     {
                         BLRefField rf = (targetObject as BLRefField);
 
