@@ -121,9 +121,9 @@ namespace BL.Core
         public virtual IField Make()
         {
             Type fieldType = GetType();
-            // CreateInstance is given only the short type name, not the namespace-qualified one.
+            // CreateInstance is given the namespace-qualified type name.
             // If the name does not resolve, the result is null.
-            return fieldType.Assembly.CreateInstance(fieldType.Name) as IField;
+            return fieldType.Assembly.CreateInstance(fieldType.FullName) as IField;
         }
 
         /// <summary>
