@@ -859,7 +859,7 @@ namespace BL.Core
             }
 
             int recNum = Convert.ToInt32(name, CultureInfo.InvariantCulture);
-            if (recNum > 0 && recNum < recArray.Count)
+            if (recNum >= 0 && recNum < recArray.Count)
             {
                 return recArray[recNum];
             }
