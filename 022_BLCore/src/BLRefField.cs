@@ -78,7 +78,7 @@ namespace BL.Core
                 // The empty-type check runs before the single-type shortcut, so a UUID with no
                 // remembered type throws even when only one type exists.
                 if (AvaiRefSetTypeLstOriginal.Count == 1)
-                    return AvaiRefSetTypeLst[0];
+                    return AvaiRefSetTypeLstOriginal[0];
 
                 return _curRefSetType;
             }
@@ -1698,6 +1698,8 @@ namespace BL.Core
                 if (string.IsNullOrEmpty(Value))
                 {
                     this.InternalValue = BLElementsConst.NoValidSelection.Key;
+
+                    selRecord = null;
 
                     _curRefSetType = string.Empty;
 
