@@ -307,9 +307,12 @@ namespace BL.Core
 
             set
             {
-                // Assigning any value, including false, sets the sub type to LocalizationField,
-                // replacing the previous sub type.
-                this._blStringFieldConstData._subType = SubTypeOfStrField.LocalizationField;
+                // Assigning true sets the sub type to LocalizationField, replacing the previous
+                // sub type.
+                if (value)
+                {
+                    this._blStringFieldConstData._subType = SubTypeOfStrField.LocalizationField;
+                }
             }
         }
 
@@ -325,8 +328,11 @@ namespace BL.Core
 
             set
             {
-                // Assigning any value sets the sub type to IpAddrField.
-                this._blStringFieldConstData._subType = SubTypeOfStrField.IpAddrField;
+                // Assigning true sets the sub type to IpAddrField.
+                if (value)
+                {
+                    this._blStringFieldConstData._subType = SubTypeOfStrField.IpAddrField;
+                }
             }
         }
 
@@ -342,8 +348,11 @@ namespace BL.Core
 
             set
             {
-                // Assigning any value sets the sub type to GeneralStringField.
-                this._blStringFieldConstData._subType = SubTypeOfStrField.GeneralStringField;
+                // Assigning true sets the sub type to GeneralStringField.
+                if (value)
+                {
+                    this._blStringFieldConstData._subType = SubTypeOfStrField.GeneralStringField;
+                }
             }
         }
 
