@@ -204,16 +204,22 @@ namespace BL.Core
 			return state.IsPendingChecking();
 		}
         /// <summary>
-        /// A call made during a running check is silently ignored. Without try/finally, an
-        /// exception leaves isChecking true and later calls do nothing.
+        /// A call made during a running check is silently ignored. The flag is cleared even if
+        /// a check throws.
         /// </summary>
         public void CheckConstraints()
         {
             if (!isChecking)
             {
                 isChecking = true;
-                state.CheckConstraints();
-                isChecking = false;
+                try
+                {
+                    state.CheckConstraints();
+                }
+                finally
+                {
+                    isChecking = false;
+                }
             }
         }
 
