@@ -17,37 +17,37 @@ namespace BL.Core
         /// Single-bit values that can be combined. None is zero and sets no bit. AddFromZero marks
         /// adds to a set that was empty.
         /// </summary>
-        [DataMember]
+        [EnumMember]
         None = 0x00000000,
         /// <summary>
         /// 添加记录
         /// </summary>
-        [DataMember]
+        [EnumMember]
         Add = 0x00000001,
         /// <summary>
         /// 集合从空集初始添加记录
         /// </summary>
-        [DataMember]
+        [EnumMember]
         AddFromZero = 0x00000002,
         /// <summary>
         /// 删除记录
         /// </summary>
-        [DataMember]
+        [EnumMember]
         Del = 0x00000004,
         /// <summary>
         /// 记录位置顺序变化
         /// </summary>
-        [DataMember]
+        [EnumMember]
         ChangeOrder = 0x00000008,
         /// <summary>
         /// 构造添加外部添加记录
         /// </summary>
-        [DataMember]
+        [EnumMember]
         InnerAdd = 0x00000010,
         /// <summary>
         /// 构造添加外部删除记录
         /// </summary>
-        [DataMember]
+        [EnumMember]
         InnerDel = 0x00000020,
         #endregion
     };
