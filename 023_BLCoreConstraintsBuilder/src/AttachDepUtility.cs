@@ -159,7 +159,7 @@ namespace BL.Core.ConstraintsBuilder
             {
                 //ignore out upgrade version
                 if (methodCons[i].Value.LstReleaseVersion == null || 
-                    string.Compare(methodCons[i].Value.LstReleaseVersion.ReleaseVersion, curReleaseVersion,true, CultureInfo.InvariantCulture) > 0)
+                    CompareReleaseVersion(methodCons[i].Value.LstReleaseVersion.ReleaseVersion, curReleaseVersion) > 0)
                     continue;
                 if (compatableRaeseVersion == null)
                 {
@@ -168,8 +168,7 @@ namespace BL.Core.ConstraintsBuilder
                 else
                 {
                     //compare upper bound release, at less, get the upgardable lastest
-                    if (string.Compare(methodCons[i].Value.LstReleaseVersion.ReleaseVersion, compatableRaeseVersion, 
-                        true, CultureInfo.InvariantCulture) > 0)
+                    if (CompareReleaseVersion(methodCons[i].Value.LstReleaseVersion.ReleaseVersion, compatableRaeseVersion) > 0)
                     {
                         compatableRaeseVersion = methodCons[i].Value.LstReleaseVersion.ReleaseVersion;
                     }
@@ -181,6 +180,29 @@ namespace BL.Core.ConstraintsBuilder
             }
                
             return compatableRaeseVersion;
+        }
+
+        // Compares dot-separated versions such as "R2.10.0" component by component, after the
+        // leading "R", numerically where both parts are numbers.
+        private static int CompareReleaseVersion(string a, string b)
+        {
+            if (a == null || b == null)
+                return string.Compare(a, b, true, CultureInfo.InvariantCulture);
+            var pa = a.TrimStart('R', 'r').Split('.');
+            var pb = b.TrimStart('R', 'r').Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                var ca = i < pa.Length ? pa[i] : "0";
+                var cb = i < pb.Length ? pb[i] : "0";
+                int na, nb;
+                int r = int.TryParse(ca, NumberStyles.Integer, CultureInfo.InvariantCulture, out na) &&
+                        int.TryParse(cb, NumberStyles.Integer, CultureInfo.InvariantCulture, out nb)
+                    ? na.CompareTo(nb)
+                    : string.Compare(ca, cb, true, CultureInfo.InvariantCulture);
+                if (r != 0)
+                    return r;
+            }
+            return 0;
         }
 
         /// <summary>
