@@ -128,10 +128,10 @@ namespace BL.Core.Interface
 
             // Runs after the Set promotion, so a rule promoted to IntraTopSet is never checked
             // here; only rules declared CrossSet can become CrossMVOSet.
-            if (this.ConstraintLevel == ConstraintLevel.CrossSet)
+            if (this.ConstraintLevel == ConstraintLevel.CrossSet && this.LstDepSets != null)
             {
-                // This local shadows the property, and the query reads the property, so a CrossSet
-                // rule built with a null dependency list throws when Any() runs.
+                // This local shadows the property, and the query reads the property; a CrossSet
+                // rule built with a null dependency list stays CrossSet.
                 var LstDepSets = from item in this.LstDepSets
                                  where (item == "VirtualRadioModel" || item == "VirtualRadioOptions" || item == "Radios")
                                  select item;
