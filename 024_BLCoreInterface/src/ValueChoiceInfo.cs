@@ -56,7 +56,7 @@ namespace BL.Core.Interface
 		
 		public override int GetHashCode()
 		{
-			return base.GetHashCode() ;
+			return (this.Name == null ? 0 : this.Name.GetHashCode()) ^ this.Visibility.GetHashCode();
 		}
 	}
 }
