@@ -41,8 +41,8 @@ namespace BL.Core.Service
         }
         private void FindChanged(INode node)
         {
-            // Nodes missing from the backup are skipped here, so the else branch below never runs.
-            if (this.backUpData.ContainsKey(node) == false)
+            // Nodes missing from the backup are skipped here, unless they are record sets compared with property filter info.
+            if (this.backUpData.ContainsKey(node) == false && !(comparePropInfo != null && node is IRecSet))
                 return;
             // Radio-specific nodes count only when the current configuration allows them.
             if (node.IsRadioSpecific)
