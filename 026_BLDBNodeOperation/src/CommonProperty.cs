@@ -57,17 +57,18 @@ namespace BL.DBNodeOperation
             Type myType = typeof(Record);
             PropertyInfo[] props = myType.GetProperties();
 
-            // Assigned before it is filled, so a reader skipping the outer null check can see a
-            // partly built dictionary.
-            setCommonProperty = new Dictionary<string, string>();
+            // Filled in a local and published only once complete, so a reader skipping the outer
+            // null check never sees a partly built dictionary.
+            Dictionary<string, string> result = new Dictionary<string, string>();
             foreach (PropertyInfo info in props)
             {
                 CreateBLFieldAttribute att = (CreateBLFieldAttribute)Attribute.GetCustomAttribute(info, typeof(CreateBLFieldAttribute));
                 if (att != null && att.CreateBLField)
                 {
-                    setCommonProperty.Add(info.Name, ConvertDBFieldType(info.PropertyType));
+                    result.Add(info.Name, ConvertDBFieldType(info.PropertyType));
                 }
             }
+            Volatile.Write(ref setCommonProperty, result);
         }
 
         /// <summary>
