@@ -91,10 +91,9 @@ namespace BL.DBUpgrade
             {
                 throw new CommonException(CommonErrorCode.IndexOverflow);
             }
-            else if (index == 0)
+            else if (index == 0 && (this.InnerNode.ChildNodesList == null || this.InnerNode.ChildNodesList.Count == 0))
             {
-                // Index 0 goes through AddChild while Childs gets the node at position 0, so the
-                // two lists can end up in different orders here.
+                // A node with no children yet goes through AddChild, so its child list is set up.
                 this.InnerNode.AddChild(treeNode.InnerNode);
             }
             else
