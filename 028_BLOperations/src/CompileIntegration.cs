@@ -40,7 +40,9 @@ namespace BL.Operations {
                 // document still exists. The document is disposed only after this step.
                 cmdLogicMgr.UpdateCodeplugVersion(result.EMRadio.Key, result.EMRadio.Value, deviceInfo);
 
-                ((IDisposable)result.UnpackedDoc).Dispose();
+                if (result.UnpackedDoc != null) {
+                    ((IDisposable)result.UnpackedDoc).Dispose();
+                }
                 return result;
             }
             catch (Exception ex) {
@@ -521,8 +523,8 @@ namespace BL.Operations {
 
                 var originalValue = field.GetFieldValue();
 
-                // This compares object references, not values.
-                if (originalValue == defValue) {
+                // This compares values, not object references.
+                if (object.Equals(originalValue, defValue)) {
                     result = ResetFieldResult.AlreadyDefaultValue;
                 }
                 else {
@@ -530,7 +532,7 @@ namespace BL.Operations {
 
                     // Success is reported only if the value read back differs from the original.
                     // If SetFieldValue leaves it unchanged, the result stays Unsuccessfully.
-                    if (originalValue != field.GetFieldValue()) {
+                    if (!object.Equals(originalValue, field.GetFieldValue())) {
                         result = ResetFieldResult.Successfully;
                     }
                 }
