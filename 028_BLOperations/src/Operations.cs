@@ -75,7 +75,15 @@ namespace BL.Operations
             // Dependent sets are loaded into the document before the change log is generated, so
             // references into them can resolve.
             var doc = this.OpenConfigurationSetWithForceLoad(pacType, set);
-            var result = this.GenerateSaveDataForDBUpgrade(pacType, doc);
+            BLEditSaveDataArg result;
+            try
+            {
+                result = this.GenerateSaveDataForDBUpgrade(pacType, doc);
+            }
+            finally
+            {
+                doc.Dispose();
+            }
 
             dbUpgrade.ProcessDBUpgradeSaveData(result, preFinalizeData);
 
@@ -1058,6 +1066,7 @@ namespace BL.Operations
                 }
                 int totalNumNeedAppend = 0;
                 IRecSet noUseRecSet = null;
+                Dictionary<IRecSet, int> appendCountPerSet = new Dictionary<IRecSet, int>();
                 List<IRefField> refFields = ListAllReferField(record);
                 foreach (IRefField item in refFields)
                 {
@@ -1065,6 +1074,9 @@ namespace BL.Operations
                     {
                         totalNumNeedAppend++;
                         noUseRecSet = item.SelRecord.RecSet;
+                        int setCount;
+                        appendCountPerSet.TryGetValue(noUseRecSet, out setCount);
+                        appendCountPerSet[noUseRecSet] = setCount + 1;
 
                         if (noUseRecSet.IsWeakTypeTable)
                         {
@@ -1084,11 +1096,14 @@ namespace BL.Operations
                         }
                     }
                 }
-                // Total capacity is checked only against the last force-load set seen. For
-                // example, two force-load references check CanAppendRecords(2) on that set.
-                if (noUseRecSet != null && totalNumNeedAppend != 0 && !noUseRecSet.CanAppendRecords(totalNumNeedAppend))
+                // Capacity is checked per force-load set against the number of records it must
+                // take. For example, two references into one set check CanAppendRecords(2) on it.
+                foreach (KeyValuePair<IRecSet, int> setCountPair in appendCountPerSet)
                 {
-                    return false;
+                    if (!setCountPair.Key.CanAppendRecords(setCountPair.Value))
+                    {
+                        return false;
+                    }
                 }
                 #endregion
                 return true;
@@ -1970,8 +1985,15 @@ namespace BL.Operations
         public SyncData GetSyncDataFromConfiguration(Configuration config, DataUsageEnum dataUsageOption)
         {
             IBLDocument docOfconfig = this.OpenConfiguration(config);
-            SyncData result = RadioDataTransporter.CreateInstance(docOfconfig.ProductLine.Convert()).GetSyncDataFromConfiguration(docOfconfig, dataUsageOption);
-            return result;
+            try
+            {
+                SyncData result = RadioDataTransporter.CreateInstance(docOfconfig.ProductLine.Convert()).GetSyncDataFromConfiguration(docOfconfig, dataUsageOption);
+                return result;
+            }
+            finally
+            {
+                docOfconfig.Dispose();
+            }
         }
 
         public Configuration GetConfigColumn_SyncDataUpdated(IBLDocument doc, DataUsageEnum dataUsageOption)
