@@ -38,9 +38,11 @@ namespace BL.Operations
         /// </summary>
         private KeyValuePair<Radio, Codeplug> _GenerateDefaultEMRadioByMVO(MVOEntry mvoEntry, ProductFamily productFamily)
         {
-            IBLDocument document = this.CreateDefaultFullDocument(productFamily, mvoEntry);
-            KeyValuePair<Radio, Codeplug> pair = this.BLDocumentToEMRadio(document);
-            return pair;
+            using (IBLDocument document = this.CreateDefaultFullDocument(productFamily, mvoEntry))
+            {
+                KeyValuePair<Radio, Codeplug> pair = this.BLDocumentToEMRadio(document);
+                return pair;
+            }
         }
 
         public KeyValuePair<Radio, Codeplug> BLDocumentToEMRadio(IBLDocument docWithConfigAndRadio)
