@@ -29,6 +29,11 @@ namespace BL.Operations.Utility
 
                 foreach (Record r in rs)
                 {
+                    MapGuidForRecord(r, guidMapDic);
+                }
+
+                foreach (Record r in rs)
+                {
                     ReplaceGuidForRecord(r, guidMapDic);
                 }
             }
@@ -39,6 +44,33 @@ namespace BL.Operations.Utility
             }
 
             return guidMapDic;
+        }
+
+        /// <summary>
+        /// Assign new guids for the record and all records under it, without changing them.
+        /// </summary>
+        /// <param name="record">Record to map</param>
+        /// <param name="guidMapDic">Guid map</param>
+        private static void MapGuidForRecord(Record record, ConcurrentDictionary<Guid, Guid> guidMapDic)
+        {
+            if (record != null)
+            {
+                guidMapDic.GetOrAdd(Guid.Parse(record.UUID), UuidOP.NewSqeuentialGuid());
+
+                if (record.ChildNodesList != null)
+                {
+                    foreach (DBNode recSet in record.ChildNodesList.Where(child => child is RefSet))
+                    {
+                        if (recSet.ChildNodesList != null)
+                        {
+                            foreach (DBNode r in recSet.ChildNodesList.Where(child => child is Record))
+                            {
+                                MapGuidForRecord(r as Record, guidMapDic);
+                            }
+                        }
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -75,9 +107,8 @@ namespace BL.Operations.Utility
                         }
                     }
                     
-                    // A reference is rewritten only if its target was mapped by the time this
-                    // record's children finished; a target outside the subtree, or one renamed
-                    // later in the walk, keeps its old UUID.
+                    // A reference is rewritten only if its target was mapped before the walk
+                    // began; a target outside the walked records keeps its old UUID.
                     foreach (DBNode dbRefField in dbRefFields)
                     {
                         var dbr = dbRefField as DBRefField;
