@@ -156,7 +156,7 @@ namespace BL.PackageProcessor.PCR
         private void InitWithVoiceData(byte[] voiceData)
         {
             this.voiceData = voiceData;
-            mvaHeader.dataOffset = (uint)(mvaHeader.headerOffset + (uint)Marshal.SizeOf<uint>(this.headerCRC32));
+            mvaHeader.dataOffset = (uint)(mvaHeader.headerOffset + mvaHeader.headerLength + (uint)Marshal.SizeOf<uint>(this.headerCRC32));
             mvaHeader.dataLength = (uint)(startData.Length + this.voiceData.Length);
         }
 
