@@ -30,10 +30,10 @@ namespace BL.RFHooks
         public void Serialize(string xmlFilePath)
         {
             XmlSerializer xs = new XmlSerializer(this.GetType());
-            // A path with no directory part gives null from GetDirectoryName, and
-            // Directory.Exists(null) returns false, so CreateDirectory throws
-            // ArgumentNullException.
-            if (!Directory.Exists(Path.GetDirectoryName(xmlFilePath)))
+            // A path with no directory part gives no directory from GetDirectoryName,
+            // so nothing is created and the file is written relative to the current
+            // directory.
+            if (!string.IsNullOrEmpty(Path.GetDirectoryName(xmlFilePath)) && !Directory.Exists(Path.GetDirectoryName(xmlFilePath)))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(xmlFilePath));
             }
