@@ -117,14 +117,17 @@ namespace BL.RFHooks
             where T : class, IRFHandler
         {
             T rfmanager = null;
-            // The cache key is pac + name, matching configName exactly and case-sensitively.
-            if (!_rfConfiguratorMap.ContainsKey(pac + name))
+            lock (lockObj)
             {
-                AddRFHandlerFactory(name, pac);
+                // The cache key is pac + name, matching configName exactly and case-sensitively.
+                if (!_rfConfiguratorMap.ContainsKey(pac + name))
+                {
+                    AddRFHandlerFactory(name, pac);
+                }
+                // Throws KeyNotFoundException when no configuration entry matched. Yields null when
+                // the cached handler is not a T.
+                rfmanager = _rfConfiguratorMap[pac + name] as T;
             }
-            // Throws KeyNotFoundException when no configuration entry matched. Yields null when
-            // the cached handler is not a T.
-            rfmanager = _rfConfiguratorMap[pac + name] as T;
             return rfmanager;
         }
 
