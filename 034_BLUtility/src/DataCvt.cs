@@ -197,7 +197,7 @@ namespace BL.Utility
 
             // Left-pads with '0' up to the requested length. A longer result is never truncated.
             // Example: 10 with length 4 gives "000A".
-            for (int index1 = 0; index1 < length - sbReturn.ToString().Length; index1++)
+            for (int index1 = sbReturn.Length; index1 < length; index1++)
             {
                 sbReturn.Insert(0, CHAR_0);
             }
