@@ -66,7 +66,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeSelect
 
             foreach (T child in theChildren)
             {
-                if (VisualTreeHelper.GetChild(child, 0) is U)
+                if (VisualTreeHelper.GetChildrenCount(child) > 0 && VisualTreeHelper.GetChild(child, 0) is U)
                 {
                     return child;
                 }
