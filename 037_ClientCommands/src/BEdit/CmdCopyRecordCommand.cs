@@ -21,12 +21,6 @@ namespace Client.Commands.BEdit
             }
 
             IRecord curRec = PureUIControllerSingleTon.Instance.CurSelectedRecord;
-            // A record in a shareable container set cannot be copied through this command.
-            if (curRec != null && curRec.RecSet.RecSetType == SetType.ContainerSet && curRec.RecSet.IsShareableSet)
-            {
-                return false;
-            }
-
             if (curRec != null && BLOperationsForTest_Factory.SingleInstance.CanMakeCopyAndAppendSet(curRec, true))
             {
                 return true;
