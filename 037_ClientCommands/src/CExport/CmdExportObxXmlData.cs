@@ -204,8 +204,8 @@ namespace Client.Commands.CExport
             }
             if (set.RecSetType == SetType.TOP_LEVEL_LIST)
             {
-                // Flushes the previous top-level set's buffer. The last set is flushed by no call
-                // in this class, so its data stays only in Result.
+                // Flushes the previous top-level set's buffer. Each top-level set is also written
+                // when it closes, so the last set reaches a file too.
                 if (!string.IsNullOrEmpty(_lastSetType))
                 {
                     ObsXmLUtility.WriteToFile(_lastSetType, this.topSetLog.ToString());
@@ -223,6 +223,10 @@ namespace Client.Commands.CExport
         {
             this.topSetLog.Append("</Table>");
             this.topSetLog.AppendLine();
+            if (set.RecSetType == SetType.TOP_LEVEL_LIST)
+            {
+                ObsXmLUtility.WriteToFile(set.Name, this.topSetLog.ToString());
+            }
         }
        
     }
