@@ -37,7 +37,7 @@ namespace Client.Commands.CExport {
 
 
         public bool CanAction() {
-            return true;
+            return PureUIControllerSingleTon.Instance.BLDocument != null;
         }
     }
 
