@@ -3,7 +3,7 @@ using Client.Controller;
 namespace Client.Commands.CExport
 {
     /// <summary>
-    /// XML export. CanAction is always true, so DoAction relies on a document already being loaded.
+    /// XML export of the loaded document; CanAction is false while none is loaded.
     /// </summary>
     public class CmdExportXmlData : IMenuCommand
     {
@@ -16,7 +16,7 @@ namespace Client.Commands.CExport
 
         public bool CanAction()
         {
-            return true;
+            return PureUIControllerSingleTon.Instance.BLDocument != null;
         }
     }
 }
