@@ -85,6 +85,8 @@ namespace Client.Commands.CompileTest
             this.TestPBAPath = pbaPath;
             this.isAutoTest = isAutoTest;
             this._validator = validator;
+            _compareRawData = null;
+            _correctFieldsInDocument = null;
         }
 
         public CmdCompileCompareTestOnPBA(string pbaPath, bool isAutoTest, ProductFamily productFamily, bool checkInvalidField, ValidateUnpackDocument validator, CompareRawData compareRawData = null, CorrectFieldsInDocument correctFieldsInDocument = null)
@@ -147,9 +149,12 @@ namespace Client.Commands.CompileTest
                 }
                 else
                 {
-                    // A failed deserialization only warns here. Opening the archive below still
-                    // runs and throws if it yields nothing.
-                    System.Windows.Forms.MessageBox.Show("Deserialize PBA failed.");
+                    // A failed deserialization warns in interactive runs and then stops the test.
+                    if (!isAutoTest)
+                    {
+                        System.Windows.Forms.MessageBox.Show("Deserialize PBA failed.");
+                    }
+                    throw new Exception("Deserialize PBA failed.");
                 }
 
                 unpackDocFirst = CmdOpenPBA.OpenPBA(this.TestPBAPath, this.productFamily);
