@@ -31,8 +31,8 @@ namespace Client.Commands.CompileTest
         }
 
         /// <summary>
-        /// LoadXml needs one root element and escaped text, so this throws if the visit did not
-        /// start at a root node or a value holds XML markup characters.
+        /// LoadXml needs one root element, so this throws if the visit did not
+        /// start at a root node.
         /// </summary>
         public void ToXML(string path)
         {
@@ -76,8 +76,8 @@ namespace Client.Commands.CompileTest
             }
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, 
-                "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", ((INode)a).Name,
-                    strValue,
+                "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", System.Security.SecurityElement.Escape(((INode)a).Name),
+                    System.Security.SecurityElement.Escape(strValue),
                     fieldType);
 
             // Only key fields are written, and the SetName key field is left out.
@@ -93,7 +93,7 @@ namespace Client.Commands.CompileTest
             string nodeType = "Root";
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
-                ((INode)set).Name, nodeType);
+                System.Security.SecurityElement.Escape(((INode)set).Name), nodeType);
             sb.Append(str);
             sb.AppendLine();
         }
@@ -126,7 +126,7 @@ namespace Client.Commands.CompileTest
             string nodeType = "RecSet";
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
-                ((INode)set).Name, nodeType);
+                System.Security.SecurityElement.Escape(((INode)set).Name), nodeType);
             sb.Append(str);
             sb.AppendLine();
         }
