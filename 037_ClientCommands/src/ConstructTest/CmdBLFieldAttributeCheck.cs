@@ -49,7 +49,7 @@ namespace Client.Commands.ConstructTest
 
         public bool CanAction()
         {
-            return true;
+            return PureUIControllerSingleTon.Instance.BLDocument != null;
         }
     }
 
