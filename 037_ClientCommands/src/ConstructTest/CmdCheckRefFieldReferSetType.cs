@@ -57,7 +57,7 @@ namespace Client.Commands.ConstructTest
         /// <returns>true if the command can be executed</returns>
         public bool CanAction()
         {
-            return true;
+            return PureUIControllerSingleTon.Instance.BLDocument != null;
         }
     }
 
