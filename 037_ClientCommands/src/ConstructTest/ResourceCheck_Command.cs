@@ -64,9 +64,9 @@ namespace Client.Commands.ConstructTest
             List<string> allErrorNames = errorCodeName.ToList();
             List<string> resultNoUsed = new List<string>();
 
-            // Loads the set if needed but does not walk parent cultures, so only keys of the
-            // current culture's own set are compared.
-            ResourceSet set = RFErrorResources.ResourceManager.GetResourceSet(CultureInfo.CurrentCulture, true, false);
+            // Loads the set if needed and falls back to the parent cultures, so the neutral set
+            // is compared when the current culture has none of its own.
+            ResourceSet set = RFErrorResources.ResourceManager.GetResourceSet(CultureInfo.CurrentCulture, true, true);
             foreach (DictionaryEntry item in set)
             {
                 // Comparison is exact and case-sensitive against the enum names.
