@@ -47,9 +47,9 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
         private static bool CommonMethodForRxTxEndFreqIsValid(INode self, int TxRxFlag)
         {
             IListField ListField = ((INodePath)((INodePath)self).GetIntraTopSetRecord("CommonTypeIIFixedNetworkEquipment")).GetField("TrkSysGeneralTypeIIFrequencyBand_A12491") as IListField;
-            // Only the 700/800 MHz and 900 MHz bands get this check. Every other band value passes
-            // at once, which is the reverse of the start-frequency helper.
-            if (ListField.Value != CommonTrkSysGeneralTypeIIFrequencyBand_A12491_Lov.ID_P_700800MHZ.Key && ListField.Value != CommonTrkSysGeneralTypeIIFrequencyBand_A12491_Lov.ID_P_900MHZ.Key)
+            // The 700/800 MHz and 900 MHz bands skip this check and pass at once, as in the
+            // start-frequency helper.
+            if (ListField.Value == CommonTrkSysGeneralTypeIIFrequencyBand_A12491_Lov.ID_P_700800MHZ.Key || ListField.Value == CommonTrkSysGeneralTypeIIFrequencyBand_A12491_Lov.ID_P_900MHZ.Key)
             {
                 return true;
             }
