@@ -108,9 +108,16 @@ namespace Pritatro.CommonCPS.RadioManagement.CommonBase.Comparers
                 return false;
             }
 
-            // More than sixteen hex digits overflow Int64 and throw; sixteen digits with a high
-            // bit set give a negative value.
-            value = Convert.ToInt64(literal, 16);
+            // More than sixteen hex digits overflow Int64 and are not treated as hex; sixteen digits
+            // with a high bit set give a negative value.
+            try
+            {
+                value = Convert.ToInt64(literal, 16);
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
 
             return true;
         }
