@@ -136,11 +136,11 @@ namespace DB.DataAdapter
             Dictionary<string, object> fieldsValue = new Dictionary<string, object>();
             List<string> uuids = new List<string>() { configUUID };
             DBNode configStub = RetriveOneSetRecords("Configs", uuids, false);
-            // currentUUID is not reset between keys, so a later path starts from the record
-            // reached by the previous path.
-            string currentUUID = configUUID;
             foreach (KeyValuePair<string, List<string>> pair in virtualFields)
             {
+                // Each path starts from the config record.
+                string currentUUID = configUUID;
+                string parentSetName = "Configs";
                 string[] setNames = pair.Key.Split('/');
 
                 foreach (string setName in setNames)
@@ -152,9 +152,10 @@ namespace DB.DataAdapter
                     }
                     else
                     {
-                        DBNode tempNode = RetrieveRecordsFromOneSet(setName, pair.Key, currentUUID, false);
+                        DBNode tempNode = RetrieveRecordsFromOneSet(setName, parentSetName, currentUUID, false);
                         // Takes the first child only and throws if the lookup returned no records.
                         currentUUID = (tempNode.ChildNodesList[0] as Record).UUID;
+                        parentSetName = setName;
                     }
                 }
                 DBNode configStubPool = RetriveOneSetRecords(setNames[setNames.Length - 1], new List<string> { currentUUID }, false);
