@@ -30,9 +30,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         public override void UnPack(IField dlField)
         {
             var binField = this.ConvertTo<IBinaryField>(dlField);
-            // Unpack reads the bytes of the DeviceMgmtSeamlessUpdateRmPsk field on the first
-            // DeviceMgmt record, not this field's own CP value.
-            var bitLv = binField.GetRecSetOfTopLevel("DeviceMgmt")[0].GetField("DeviceMgmtSeamlessUpdateRmPsk");
+            // Unpack reads the bytes of this field's own CP value.
+            var bitLv = dlField;
             ByteArrayValue val = bitLv.CPValue as ByteArrayValue;
             binField.BinValue = val.Data.ToArray();
         }
