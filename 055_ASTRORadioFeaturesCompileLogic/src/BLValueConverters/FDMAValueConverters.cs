@@ -237,7 +237,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                 // Matching uses object Equals on the raw CP values, so both the WACN ID and the
                 // system ID must be equal in value and in boxed type; an Int32 and an Int64
                 // holding the same number do not match.
-                if (wacnIdField.CPValue.Equals(fneWacnIdField.CPValue) && homeSystemIdField.CPValue.Equals(fneSystemIdField.CPValue))
+                if (object.Equals(wacnIdField.CPValue, fneWacnIdField.CPValue) && object.Equals(homeSystemIdField.CPValue, fneSystemIdField.CPValue))
                 {
                     systemAliasField.Value = trunkingSystem.UUID;
                     return;
