@@ -29,7 +29,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         {
             IRefField field = ConvertTo<IRefField>(dlField);
             ReferenceValue temp = (dlField.GetSibling("UclAstroCnvHotList_CallID_A00044") as IRefField).CPValue as ReferenceValue;
-            if (temp.ReferRecord != null)
+            if (temp != null && temp.ReferRecord != null)
             {
                 IList<IRefField> unifedCallRecList = (temp.ReferRecord.Parent.Parent as IRecord).ListAllReferFieldsInSet("UnifiedCallListItem");
                 if (unifedCallRecList.Any())
