@@ -479,11 +479,10 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
                         IRecSet trunkingSwitchTableRecSet = portableControlRecSet[0].GetChild(FieldIDConstraints.TrunkingSwitchTableRecSet) as IRecSet;
 
                         // | Conventional Switch Table
-                        if ((conventionalSwitchesTableRecSet != null) && (conventionalSwitchesTableRecSet.TotalNum > 0))
+                        if ((conventionalSwitchesTableRecSet != null) && (conventionalSwitchesTableRecSet.TotalNum > 3))
                         {
                             // Positions 1 and 2 come from table row 0. Positions 3 to 5 come from
-                            // row 3, so the conventional table needs at least four rows even
-                            // though only a count above zero is checked.
+                            // row 3, so the conventional table needs at least four rows.
                             IRecord rightPosition1 = conventionalSwitchesTableRecSet[0];
                             IListField recConventionalSwitchesPosition1 = switchesrecord.GetField("SwitchConventionalSwitchesPosition1_A7734") as IListField;
                             IListField recConventionalSwitchesPosition2 = switchesrecord.GetField("SwitchConventionalSwitchesPosition2_A7735") as IListField;
@@ -503,7 +502,11 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
                             recConventionalSwitchesPosition4.Value = recConventionalSwitchesPosition4.ValueChoiceMap.FindStringValueByCPValue(featureConventionalSwitchTablePosition2Feature.ValueChoiceMap.FindCPValueByStringValue(featureConventionalSwitchTablePosition2Feature.Value));
                             recConventionalSwitchesPosition5.Value = recConventionalSwitchesPosition5.ValueChoiceMap.FindStringValueByCPValue(featureConventionalSwitchTablePosition3Feature.ValueChoiceMap.FindCPValueByStringValue(featureConventionalSwitchTablePosition3Feature.Value));
 
-                            // | Trunking Switch Table
+                        }
+
+                        // | Trunking Switch Table
+                        if ((trunkingSwitchTableRecSet != null) && (trunkingSwitchTableRecSet.TotalNum > 3))
+                        {
                             IRecord trunkingPosition1 = trunkingSwitchTableRecSet[0];
                             IListField recTrunkingSwitchesPosition1 = switchesrecord.GetField("SwitchTrunkingSwitchesPosition1_A9466") as IListField;
                             IListField recTrunkingSwitchesPosition2 = switchesrecord.GetField("SwitchTrunkingSwitchesPosition2_A9467") as IListField;
