@@ -337,6 +337,11 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators {
             if (recIndex > 0)
             {
                 ICPRecord prevFGTGRec = (cpRec.Parent as ICPBlockType)[recIndex - 1];
+                // A previous record with no list entries is never resolved, so tag it here to keep the chain.
+                if (prevFGTGRec.Tag == null)
+                {
+                    GetFNETgStartPos_Enhancement(blockName, currentRefTrkSysCPValue, prevFGTGRec);
+                }
                 if (prevFGTGRec.Tag != null)
                 {
                     Dictionary<string, Dictionary<string, int>> fGTGRecDicts = prevFGTGRec.Tag as Dictionary<string, Dictionary<string, int>>;
