@@ -204,7 +204,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
         {
             AstroDeviceInfo astroDeviceInfo = deviceInfo as AstroDeviceInfo;
             ASTROFirmware astroFirmware = (codeplug as APXCodeplug).ASTROFirmware;
-            string guid = astroFirmware?.FileUuid.Value.ToString();
+            string guid = astroFirmware?.FileUuid?.ToString();
 
             if (string.IsNullOrEmpty(guid))
             {
