@@ -315,6 +315,7 @@ namespace ASTRO.ModelTiering.Special
             string sourceCPGVersion = "R05";
             string sourceCPGVersion2 = "R06";
             string sourceCPGVersion3 = "R11";
+            string sourceCPGVersion4 = "R17";
             bool farEarlier = false;
             bool earlier = false;
             bool other = false;
@@ -326,6 +327,7 @@ namespace ASTRO.ModelTiering.Special
                     sourceCPGVersion = m_strVersion;
                     sourceCPGVersion2 = m_strVersion;
                     sourceCPGVersion3 = m_strVersion;
+                    sourceCPGVersion4 = m_strVersion;
                 }
 
                 // Takes characters 1 and 2 as the major number, so "R05" gives 5. For CPCompare
@@ -334,17 +336,18 @@ namespace ASTRO.ModelTiering.Special
                 int value = sourceCPGVersion.Substring(1, 2).TryParseEx<int>();
                 int value2 = sourceCPGVersion2.Substring(1, 2).TryParseEx<int>();
                 int value3 = sourceCPGVersion3.Substring(1, 2).TryParseEx<int>();
+                int value4 = sourceCPGVersion4.Substring(1, 2).TryParseEx<int>();
 
                 farEarlier = value < 5;
                 earlier = value2 < 6;
-                // The same flag feeds both the LT_11 and the LT_17 keys, so LT_17 follows the test
-                // against 11.
+                // The LT_11 key follows the test against 11, and the LT_17 key is tested against 17;
+                // like the others, it is false unless a compared source version is below it.
                 other = value3 < 11;
 
                 optList.Add("SOURCE_CPG_VERSION_LT_5", farEarlier);
                 optList.Add("SOURCE_CPG_VERSION_LT_6", earlier);
                 optList.Add("SOURCE_CPG_VERSION_LT_11", other);
-                optList.Add("SOURCE_CPG_VERSION_LT_17", other);
+                optList.Add("SOURCE_CPG_VERSION_LT_17", value4 < 17);
             }
             catch
             {
