@@ -73,9 +73,13 @@ namespace ASTRO.ModelTiering.Special
         private static CModelTieringEngine GetMTEObjForModelVersion(string modelNumber, BLVersion blVersion)
         {
             var version = blVersion == null ? string.Empty : blVersion + string.Empty;
-            // A null modelNumber makes this initializer throw, because a dictionary key cannot be
+            // A null modelNumber is not added, because a dictionary key cannot be
             // null.
-            Dictionary<string, bool> additionalInputs = new Dictionary<string, bool> { { modelNumber, true } };
+            Dictionary<string, bool> additionalInputs = new Dictionary<string, bool>();
+            if (modelNumber != null)
+            {
+                additionalInputs.Add(modelNumber, true);
+            }
             CModelTieringEngine mteObj = null;
 
             mteObj = new CModelTieringEngine(PACType.ASTRO, true, additionalInputs, version);
