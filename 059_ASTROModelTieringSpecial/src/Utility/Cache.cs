@@ -18,11 +18,14 @@ namespace ASTRO.ModelTiering.Special.Utility
         /// </summary>
         public static bool IsFronModel(string modelNumber)
         {
-            // Reading without the lock can overlap a write by another thread; Dictionary does not
-            // allow that.
-            if (IsFronModelCache.ContainsKey(modelNumber))
+            // Read under the lock: a read without it could overlap a write by another thread, and
+            // Dictionary does not allow that.
+            lock (lockObj)
             {
-                return IsFronModelCache[modelNumber];
+                if (IsFronModelCache.ContainsKey(modelNumber))
+                {
+                    return IsFronModelCache[modelNumber];
+                }
             }
 
             lock (lockObj)
