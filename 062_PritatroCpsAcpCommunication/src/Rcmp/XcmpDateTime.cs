@@ -166,8 +166,12 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
             ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
-            // Fields are read at fixed positions without a length check, so a reply shorter than
-            // 19 bytes past offset throws. Byte 3 is the first field after the basic header.
+            // Fields are read at fixed positions only when the reply holds all 19 bytes past
+            // offset. Byte 3 is the first field after the basic header.
+            if (length < 19)
+            {
+                return;
+            }
             this.m_Function = buffer[offset + 3];
             this.m_PeriodicUpdateTime = buffer[offset + 4];
             this.m_TimeSource = buffer[offset + 5];
