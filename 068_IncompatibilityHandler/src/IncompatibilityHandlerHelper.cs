@@ -238,6 +238,10 @@ namespace IncompatibilityHandler
                     AutoUpdateHelper.StartCpsInstallation(executablePath, autoUpgradeFile.CommandLineArguments);
                     Utility.LogInfoToFilenEvent("RMC autoupdate has been started and the current RMC will quit now.", LoggingLevel.VERBOSE);
                 }
+                else
+                {
+                    return;
+                }
 
                 UserConfig.Settings.ServerAddress = RuntimeInfo.ServerAddress;
                 UserConfig.Settings.ServerPort = RuntimeInfo.ServerPort;
