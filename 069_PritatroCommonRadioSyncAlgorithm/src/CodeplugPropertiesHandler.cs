@@ -24,6 +24,10 @@ namespace Pritatro.Common.RadioSyncAlgorithm.RecordToConfigurationHandler
                 codeplugProperties = new Dictionary<string, object>();
                 dataSource.Add(record.TargetEntityType, codeplugProperties);
             }
+            if (record.FieldItems == null)
+            {
+                return;
+            }
             foreach (SyncData_FieldItem item in record.FieldItems)
             {
                 codeplugProperties[item.FieldID] = item.FieldValue;
