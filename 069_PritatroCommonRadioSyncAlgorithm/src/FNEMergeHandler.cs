@@ -26,6 +26,7 @@ namespace Pritatro.Common.RadioSyncAlgorithm.RecordToConfigurationHandler
                     // Before the record's fields are copied, the parent UUID is stored on the
                     // system as a string.
                     currentRadioSystem.RefTrueRecordUUID_FNE = parentUuid.ToString();
+                    if (record.FieldItems != null)
                     foreach (SyncData_FieldItem item in record.FieldItems)
                     {
                         accesor.SetValue(currentRadioSystem, item.FieldID, item.FieldValue);
