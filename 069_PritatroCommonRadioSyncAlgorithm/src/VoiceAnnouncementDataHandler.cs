@@ -27,9 +27,12 @@ namespace Pritatro.Common.RadioSyncAlgorithm.RecordToConfigurationHandler
                         foreach (SyncData_FieldItem tmp in tmps)
                         {
                             List<SyncData_FieldItem> langs = tmp.FieldValue as List<SyncData_FieldItem>;
-                            foreach (SyncData_FieldItem lang in langs)
+                            if (langs != null)
                             {
-                                currentVoiceList.Add(lang.FieldValue.ToString());
+                                foreach (SyncData_FieldItem lang in langs)
+                                {
+                                    currentVoiceList.Add(lang.FieldValue.ToString());
+                                }
                             }
                         }
 
