@@ -28,8 +28,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             if (null == mpcrSACSelSiteCtx)
                 return null;
 
-            List<PCRSACSelSite> updatedSelSites = null;
-            // With all rows checked, updatedSelSites stays null and the foreach below throws.
+            List<PCRSACSelSite> updatedSelSites = new List<PCRSACSelSite>();
+            // With all rows checked, updatedSelSites stays empty.
             if (blnCheckAllRow)
             {
             }
@@ -48,9 +48,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             string errorMsg = string.Empty;
             IPCRUIValidaionService validationService = UIValidateService as IPCRUIValidaionService;
-            // Whenever the validation service is available this throws with an empty message, so
-            // null is returned only when the service is absent.
-            if (validationService != null)
+            // Throws only when validation has produced an error message; otherwise null is returned.
+            if (validationService != null && !string.IsNullOrEmpty(errorMsg))
             {
                 throw new Pritatro.Common.CustomException.CommonException(Pritatro.Common.CustomException.CommonErrorCode.GeneralInvalidData, errorMsg);
             }
