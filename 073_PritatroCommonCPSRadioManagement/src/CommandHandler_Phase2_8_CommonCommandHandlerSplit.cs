@@ -727,8 +727,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 keyFields = PreloadFieldsHandler.GetPreloadAliasFieldName(set.SetType);
             }
-            // When there are zero or several key fields, the identity comes from the set's
-            // UISetType.
+            // When there are zero or several key fields, the identity comes from the set's name
+            // if embedded set names are shown, otherwise from its UISetType.
             if (keyFields.Count == 1)
             {
                 var keyFieldData = set.BLRecord.GetField(keyFields[0].Key);
@@ -741,9 +741,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 if (RfGuiPathHandler.IsShowingEmbeddedSetName(set.SetType))
                 {
+                    identityString = set.Name;
                 }
-                identityString = set.Name;
-                identityString = set.UISetType;
+                else
+                {
+                    identityString = set.UISetType;
+                }
             }
             return identityString;
         }
