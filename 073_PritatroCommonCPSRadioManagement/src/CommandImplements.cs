@@ -314,9 +314,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     }
 
                     // When no CommonException is found, or the message is empty, this falls back
-                    // to the text for the downgrade-unsupported code.
+                    // to the text for the system error code.
                     if (string.IsNullOrEmpty(errorMsg))
-                        errorMsg = ResourceHelper.GetCommonErrorMessageByID(CommonErrorCode.CPS_MIGRATE_FAILED_DOWNGRADE_UNSUPPORTED.ToString(), null);
+                        errorMsg = ResourceHelper.GetCommonErrorMessageByID(CommonErrorCode.System_Error.ToString(), null);
 
                     jobContainer.UnhandledExceptionMsg = errorMsg;
                     LogManager.GetLogger("RMC_Logger").Error("BatchOp unhandled exception: " + jobContainer.ContainerName + "\n" + e.Error.ToString());
