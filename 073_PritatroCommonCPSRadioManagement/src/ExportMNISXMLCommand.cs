@@ -25,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public override bool CanExecute(params object[] paras)
         {
             ICollection radios = paras[0] as ICollection;
-            IList<RUI.RadioBase> devices = radios.Cast<RUI.RadioBase>().ToList();
+            IList<RUI.RadioBase> devices = radios == null ? null : radios.Cast<RUI.RadioBase>().ToList();
 
             // Enabled only for a single radio that is in sync, is allowed to export its codeplug,
             // and is in the MNIS product family.
