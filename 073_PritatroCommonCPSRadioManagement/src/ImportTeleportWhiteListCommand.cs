@@ -72,7 +72,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 setCategory.Refresh();
                 // Sets[0] is notified even though the new sets were appended; this runs once after
                 // all files.
-                SetEditorUpdateNotifier.OnSavedSet(setCategory.Sets[0]);
+                if (setCategory.Sets.Any())
+                    SetEditorUpdateNotifier.OnSavedSet(setCategory.Sets[0]);
             }
 
             // Unlike the config command, invalid entries are summed over all files and shown once;
