@@ -73,6 +73,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     ObservableCollection<SetCategory> topSetCategories = configuration.TopSetCategories;
                     // Null if the configuration has no top set category with this name.
                     SetCategory singleTopSet = topSetCategories.Where(k => k.Name == topSetType).FirstOrDefault();
+                    if (singleTopSet == null)
+                    {
+                        return returnValue;
+                    }
 
                     //if top set category's has max instance num and is a single instance one, display confirm dialog
                     if (ConfigEditorUtility.IsSetCategorySingleInstanceAndReachedMaxNum(singleTopSet))
