@@ -89,16 +89,16 @@ namespace Pritatro.CommonCPS.RadioManagement
                     }
                     finally
                     {
+                        // Set in finally so WaitOne below cannot block forever if ParseAPKFile
+                        // throws, and before the rate reaches 100 so the event is not yet disposed.
+                        resetEvent.Set();
+
                         // Forcing the rate to 100 lets the progress dialog close even when parsing
                         // throws part way.
                         if (progressContext != null && !progressContext.IsCancelled && progressContext.Rate < 100)
                         {
                             progressContext.Rate = 100;
                         }
-
-                        // Set in finally so WaitOne below cannot block forever if ParseAPKFile
-                        // throws.
-                        resetEvent.Set();
                     }
                 };
 
@@ -120,7 +120,7 @@ namespace Pritatro.CommonCPS.RadioManagement
                 InteractionFactory.GetInstance().ShowProgressDialog(progressContext);
 
                 // If the dialog closed before the worker finished, wait for it; if the rate
-                // already hit 100 the event is or will be set, so skipping the wait is harmless.
+                // already hit 100 the event is already set, so skipping the wait is harmless.
                 if (progressContext.Rate < 100)
                 {
                     resetEvent.WaitOne();
@@ -236,13 +236,20 @@ namespace Pritatro.CommonCPS.RadioManagement
         /// <param name="e">eventArgs</param>
         void HandleAddWhiteListRunWorkerArgs(RunWorkerCompletedEventArgs e)
         {
-            // Only CommonException is expected; any other error type makes ex null and the next
-            // line throws. The dialog is raised through the dispatcher because this handler may
+            // CommonException is expected; any other error type is shown with its own message.
+            // The dialog is raised through the dispatcher because this handler may
             // not run on the UI thread.
             if (e.Error != null && null != Application.Current)
             {
                 var ex = e.Error as CommonException;
-                if (null != ex.CommonExceptionData && null != ex.CommonExceptionData.Paramters && ex.CommonExceptionData.Paramters.Length > 0)
+                if (null == ex)
+                {
+                    Application.Current.Dispatcher.BeginInvoke((Action)(() =>
+                    {
+                        InteractionFactory.GetInstance().ShowNotificationDialog(Resources.RMC_TELTERA_Add_WhiteList_Error + " " + e.Error.Message, Resources.Validator_MessageBox_Caption);
+                    }));
+                }
+                else if (null != ex.CommonExceptionData && null != ex.CommonExceptionData.Paramters && ex.CommonExceptionData.Paramters.Length > 0)
                 {
                     Application.Current.Dispatcher.BeginInvoke((Action)(() =>
                     {
