@@ -67,6 +67,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 // The list is filled only when at least one entitlement is checked. With none
                 // checked, AvailableDevices keeps whatever it held before.
+                lisenceContext.AvailableListBoxSelectedItems.Clear();
+                lisenceContext.AvailableDevices.Clear();
                 LocalService.GetAvailableDevices(lisenceContext.AvailableDevices, lisenceContext.SelectedGroup.ID, filteredOrderInfos, featureType);
             }
             // The warning appears only when entitlements are checked and no radio fits them.

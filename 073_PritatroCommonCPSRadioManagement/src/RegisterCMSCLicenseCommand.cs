@@ -293,6 +293,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 // Without a checked EID the service is not called and the available list stays as
                 // it is.
+                context.AvailableListBoxSelectedItems.Clear();
+                context.AvailableDevices.Clear();
                 this.LocalService.GetAvailableCMSCDevices(context.AvailableDevices, context.SelectedGroup.ID, selectedEIDs, radiosMaxCount);
             }
 
