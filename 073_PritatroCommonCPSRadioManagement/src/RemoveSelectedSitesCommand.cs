@@ -26,14 +26,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             if (context == null)
                 return null;
 
-            List<PCRSACSelSite> selectedSites =  null;
+            List<PCRSACSelSite> selectedSites =  new List<PCRSACSelSite>();
             foreach (PCRSACSelSite site in selectedSites)
             {
             }
             var items = context.PCRSACSiteSelectionPlans;
             string message = string.Empty;
 
-            if (UIValidateService is IPCRUIValidaionService)
+            if (UIValidateService is IPCRUIValidaionService && !string.IsNullOrEmpty(message))
             {
                 throw new CommonException(Pritatro.Common.CustomException.CommonErrorCode.RangeOutOfUpperBound, message);
             }
