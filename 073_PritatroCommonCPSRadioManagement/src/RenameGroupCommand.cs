@@ -23,6 +23,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 return false;
             }
             string newName = paras[1] as string;
+            string oldName = group.Name;
 
             try
             {
@@ -44,8 +45,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 group.Timestamp = groupSvc.UpdatedGroup(group);
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                group.Name = oldName;
+                Interaction.ShowNotificationDialog(ex.Message,
+                    Pritatro.CommonCPS.ResourceRepository.Resources.Validator_MessageBox_Caption);
                 return false;
             }
         }
