@@ -157,7 +157,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 // Raises a property change so the bound views re-read the set after a partial
                 // reset. Note that set can still be null if the failure happened before it was
                 // assigned.
-                set.RaisePropertyChanged();
+                if (set != null)
+                {
+                    set.RaisePropertyChanged();
+                }
+
                 CommonException commonException = ex as CommonException;
                 if (commonException != null)
                 {
