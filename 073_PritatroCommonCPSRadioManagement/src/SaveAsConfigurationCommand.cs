@@ -37,6 +37,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             var context = paras[0] as SaveAsConfigurationContext;
             var newConfigurationID = Guid.Empty;
+            Exception saveError = null;
 
             // The event lets the calling thread wait until the save has finished when the progress
             // dialog closes before the worker does.
@@ -63,9 +64,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         context.Configuration.BLDocument.SetDocumentClean();
                         progressContext.Rate = 90;
 
-                        // Stays Guid.Empty if the save throws, and the batch apply below still
-                        // reads it.
+                        // Stays Guid.Empty if the save throws; the batch apply below is then
+                        // skipped.
                         newConfigurationID = saveResult.NewConfigurationUuid;
+                    }
+                    catch (Exception error)
+                    {
+                        saveError = error;
+                        throw;
                     }
                     finally
                     {
@@ -139,9 +145,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     resetEvent.WaitOne();
                 }
 
-                // The batch apply runs whatever ExceptionMessage holds; the return value below
-                // reports only whether a save error was recorded.
-                if (context.SelectedRadios.Count > 0)
+                // The batch apply runs only when the save succeeded; the return value below
+                // reports whether a save error was recorded.
+                if (saveError == null && context.SelectedRadios.Count > 0)
                 {
                     var newConfiguration = ModelConverter.ToUiModel(ServerAccessor.GetInstance(true).GetConfigurationSummaryById(newConfigurationID));
 
@@ -153,8 +159,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 }
             }
 
-            // True when no error message was set.
-            return string.IsNullOrEmpty(context.ExceptionMessage);
+            // True when the save did not throw and no error message was set.
+            return saveError == null && string.IsNullOrEmpty(context.ExceptionMessage);
         }
 
     }
