@@ -88,6 +88,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     writer.WriteLine("CommonException:" + exception.Message);
                     writer.WriteLine("TargetSite: " + exception.TargetSite);
                     writer.Close();
+                    Pritatro.CommonCPS.RadioManagement.InteractionHelper.InteractionFactory.GetInstance().ShowNotificationDialog(exception.Message, Resources.RMC_ImportCsv_Errors);
                     return null;
                 }
                 catch (Exception exception2)
@@ -97,6 +98,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     writer.WriteLine(exception2.TargetSite);
                     writer.WriteLine("return null");
                     writer.Close();
+                    Pritatro.CommonCPS.RadioManagement.InteractionHelper.InteractionFactory.GetInstance().ShowNotificationDialog(exception2.Message, Resources.RMC_ImportCsv_Errors);
                     return null;
                 }
             }
