@@ -181,10 +181,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             // Example: {"qr":[{"wifi":{..},"locale":"en","timezone":"tz"}]} becomes
             // {"qr":[{"wifi":{..}},{"locale":"en"},{"timezone":"tz"}]}. This needs wifi to be
-            // serialized first and to end at the first "},", and timezone to follow the last
+            // serialized first, and timezone to follow the last
             // comma.
-            serializedResult = serializedResult.Insert(serializedResult.IndexOf("},") + 2, "{");
-            serializedResult = serializedResult.Insert(serializedResult.IndexOf("},"), "}");
+            int wifiEnd = @"{""qr"":[{""wifi"":".Length + serializer.Serialize(data.wifi).Length;
+            serializedResult = serializedResult.Insert(wifiEnd + 1, "{");
+            serializedResult = serializedResult.Insert(wifiEnd, "}");
             serializedResult = serializedResult.Insert(serializedResult.LastIndexOf(',') + 1, "{");
             serializedResult = serializedResult.Insert(serializedResult.LastIndexOf(','), "}");
 
