@@ -68,12 +68,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 }
             }
             // Log retrieval is offered only when every selected radio is one of these four models.
-            // Each item is cast without a null check, so every radio here must be a
-            // TELTERADenaliUIDevice.
-            if (radios.Where(m => (m as TELTERADenaliUIDevice).ProductIdentifier == "LEX L10i"
-                                                    || (m as TELTERADenaliUIDevice).ProductIdentifier == "LEX L10ig"
-                                                    || (m as TELTERADenaliUIDevice).ProductIdentifier == "LEX M20"
-                                                    || (m as TELTERADenaliUIDevice).ProductIdentifier == "TML M30").Count() == radios.Count)
+            // A radio that is not a TELTERADenaliUIDevice does not count as one of these
+            // models.
+            if (radios.Where(m => (m as TELTERADenaliUIDevice)?.ProductIdentifier == "LEX L10i"
+                                                    || (m as TELTERADenaliUIDevice)?.ProductIdentifier == "LEX L10ig"
+                                                    || (m as TELTERADenaliUIDevice)?.ProductIdentifier == "LEX M20"
+                                                    || (m as TELTERADenaliUIDevice)?.ProductIdentifier == "TML M30").Count() == radios.Count)
             {
                 context.RetrieveLogFilesEnabled = true;
             }
