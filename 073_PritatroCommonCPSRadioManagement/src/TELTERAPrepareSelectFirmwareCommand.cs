@@ -55,10 +55,15 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             }
 
-            // If no Denali device was selected, the previous model number is kept.
+            // If no Denali device was selected, no model is known and the command is disabled.
             if (modelList != null && modelList.Count > 0)
             {
                 selectedModelNumber = modelList[0];
+            }
+            else
+            {
+                selectedModelNumber = null;
+                return false;
             }
             return true;
         }
