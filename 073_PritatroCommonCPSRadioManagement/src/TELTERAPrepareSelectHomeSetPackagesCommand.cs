@@ -31,16 +31,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             foreach (RadioBase device in selectedDevices)
             {
                 TELTERADenaliUIDevice radio = device as TELTERADenaliUIDevice;
-                // Each radio is cast without a null check, so every selected device must be a
-                // TELTERADenaliUIDevice. Any excluded model ends the loop and disables the command.
-                if (radio.ProductIdentifier == "LEX755" || radio.ProductIdentifier == "LEX M20" || radio.ProductIdentifier == "TML M30"
+                // Model checks apply only to TELTERADenaliUIDevice entries; other devices skip them.
+                // Any excluded model ends the loop and disables the command.
+                if (radio != null && (radio.ProductIdentifier == "LEX755" || radio.ProductIdentifier == "LEX M20" || radio.ProductIdentifier == "TML M30"
                || radio.ProductIdentifier == "Si300"
-               || radio.ProductIdentifier == "Si500")
+               || radio.ProductIdentifier == "Si500"))
                 {
                     isVersion22Device = false;
                     break;
                 }
-                if (radio.ProductIdentifier == "LRX L30" && device.RadioStatus == RadioStatus.Unknown)
+                if (radio != null && radio.ProductIdentifier == "LRX L30" && device.RadioStatus == RadioStatus.Unknown)
                 {
                     return false;
                 }
