@@ -449,6 +449,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
