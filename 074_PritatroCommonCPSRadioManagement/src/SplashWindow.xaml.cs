@@ -17,11 +17,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
             get { return this._loadingInfo; }
             set
             {
-                // Null and the current instance are ignored. The canvas DataContext is not rebound
-                // here, so it keeps showing the instance set in the constructor.
+                // Null and the current instance are ignored. The canvas DataContext is rebound
+                // here, so it shows the newly assigned instance.
                 if (value != null && value != this._loadingInfo)
                 {
                     this._loadingInfo = value;
+                    this.splashCanvas.DataContext = this._loadingInfo;
                 }
             }
         }
