@@ -105,6 +105,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     }
                     finally
                     {
+                        // Signalled in every outcome, so the wait below cannot block forever once
+                        // the worker has started.
+                        resetEvent.Set();
                         // Rate is forced to 100 in the finally block so the progress dialog can
                         // close even when parsing throws.
                         if (this.progressContext != null && !this.progressContext.IsCancelled)
@@ -114,9 +117,6 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                                 this.progressContext.Rate = 100;
                             }
                         }
-                        // Signalled in every outcome, so the wait below cannot block forever once
-                        // the worker has started.
-                        resetEvent.Set();
                     }
                 };
                 // The progress context must exist before RunWorkerAsync, since the worker writes
