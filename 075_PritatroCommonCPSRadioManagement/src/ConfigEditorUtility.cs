@@ -1631,7 +1631,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     if (isIndividualPath)
                     {
                         var embeddedSetOriaType1st = partNames[partNames.Length - 1];
-                        var containedPath = currentRefSetPath.Replace(embeddedSetOriaType1st, "");
+                        var containedPath = currentRefSetPath.Substring(0, currentRefSetPath.LastIndexOf(embeddedSetOriaType1st, StringComparison.Ordinal));
                         var root = containedPath.TrimEnd(new char[] { '/' });
                         // With no containing path left, the embedded set is searched from the root
                         // record set. Only the first record set found by name is used.
