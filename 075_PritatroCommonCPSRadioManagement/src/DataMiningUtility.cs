@@ -1061,13 +1061,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     var filedBaseScale = seletcedNodeToUpdate.FieldBindingNumberScale;
                     INumericField numericField = fieldBase.Node as INumericField;
+                    bool containsSelected = false;
 
                     if (numericField.IsCustomRange)
                     {
                         // For a custom-range field, a selected label is first mapped to its
-                        // numeric key. The scale-specific parsing below still parses valueUI and
-                        // overwrites this result.
-                        bool containsSelected = seletcedNodeToUpdate.ValueChoiceMap.ContainsValue(valueUI);
+                        // numeric key. That key is then parsed instead of valueUI, and the
+                        // scale-specific parsing below is skipped.
+                        containsSelected = seletcedNodeToUpdate.ValueChoiceMap.ContainsValue(valueUI);
 
                         if (containsSelected)
                         {
@@ -1075,7 +1076,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             valueDB = item.Key;
                         }
                     }
-                    if (!string.IsNullOrEmpty(filedBaseScale))
+                    if (containsSelected)
+                    {
+                        valueDB = fieldBase.Node is IDecimalField ? ParseDecimal(valueDB, out errorStr) : ParseInteger(valueDB, out errorStr);
+                    }
+                    else if (!string.IsNullOrEmpty(filedBaseScale))
                     {
 
                         // Exact scale names are tested before the combined "Contains" forms, so a
