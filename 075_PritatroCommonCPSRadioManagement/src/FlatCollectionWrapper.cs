@@ -340,6 +340,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     {
                         curSetIdx++;
                         curParentSet = flatCollection[newStartFlatIdx].ParentSet;
+                        if (curSetIdx == newSetIndex) break;
                     }
                 }
             }
@@ -665,6 +666,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         // Rows were rebuilt while still hidden, so row 0 is swapped for a
                         // placeholder again; hidenSetChanged is false because the listener already
                         // sees a placeholder.
+                        if (!(this[0] is NullSet))
+                        {
+                            hidenSet = this[0];
+                        }
                         this.Items[0] = new NullSet();
                         hidenSetChanged = false;
                     }
