@@ -118,7 +118,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 new KeyValuePair<String, List<KeyValuePair<String, Boolean>>>(
                     "DigitalCalls",
                     new List<KeyValuePair<String, Boolean>> {
-                        new KeyValuePair<String, Boolean>("DU_CALLLSTID", false)
+                        new KeyValuePair<String, Boolean>("DU_CALLLSTID", false),
+                        new KeyValuePair<String, Boolean>("DU_CALLTYPE", false)
                 }),
 
                 new KeyValuePair<String, List<KeyValuePair<String, Boolean>>>(
@@ -221,8 +222,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     builtText = builtText + "-" + RFResources.ResourceManager.GetString(callTypeCplusValueStr);
                     break;
                 case "DigitalCalls":
-                    // DU_CALLTYPE is not in the DigitalCalls field list requested by FetchItems,
-                    // so it is present in fieldList only if the server returns it anyway.
+                    // DU_CALLTYPE is in the DigitalCalls field list requested by FetchItems,
+                    // so it is present in fieldList.
                     var callTypeDigitalValueStr = fieldList.Where(rc => rc.Name == "DU_CALLTYPE").Select(rc => rc.Value).First();
                     builtText = builtText + "-" + RFResources.ResourceManager.GetString(callTypeDigitalValueStr);
                     break;
