@@ -80,8 +80,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         private void UnzipKMZ(string mapFileFullPath)
         {
             string appDataDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-            // Every entry in the archive is extracted to this single fixed path, so the file left
-            // there at the end is the last entry in the archive.
+            // The first KML entry in the archive is extracted to this single fixed path; other
+            // entries such as images and icons are skipped.
             string tempKmlFileFullPath = Path.Combine(appDataDirectory, @"Pritatro\Temp.kml");
 
             try
@@ -92,6 +92,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     {
                         foreach (var file in zip.Entries)
                         {
+                            if (!file.FullName.EndsWith(".kml", StringComparison.OrdinalIgnoreCase))
+                            {
+                                continue;
+                            }
+
                             // ExtractToFile without an overwrite flag throws if the target exists,
                             // so any earlier temp file is removed before each entry is written.
                             if (File.Exists(tempKmlFileFullPath))
@@ -100,11 +105,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             }
 
                             file.ExtractToFile(tempKmlFileFullPath);
+                            break;
                         }
                     }
                 }
 
-                // An archive with no entries leaves no temp file, and in that case nothing is
+                // An archive with no KML entry leaves no temp file, and in that case nothing is
                 // parsed or imported.
                 if (File.Exists(tempKmlFileFullPath))
                 {
