@@ -130,7 +130,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 if (this.ShowHexEditor == true)
                 {
                     editorMode += "ShowHexEditor";
-                    if (this.ShowDecimalEditor == null)
+                    if (this.ShowDecimalEditor == null && this.ShowOctEditor != true)
                     {
                         editorMode += ",";
                         editorMode += "ShowDecimalEditor";
