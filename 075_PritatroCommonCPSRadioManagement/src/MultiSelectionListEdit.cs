@@ -467,7 +467,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             List<ListFieldItem> itemList = new List<ListFieldItem>();
             foreach (ListFieldItem item in targetItmes)
             {
-                if (this.CanMoveItemToSelectedList(item))
+                if (availableNum > 0 && this.CanMoveItemToSelectedList(item))
                 {
                     itemList.Add(item);
                     availableNum = availableNum - 1;
