@@ -124,13 +124,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             else
             {
                 bool blApplicable = BlApplicable;
+                var selectedItem = SelectedItem;
                 foreach (var item in items)
                 {
                     var blStringValue = item.BLStrValue;
 
                     // The selected item keeps its validity flag, so the current value is not
                     // marked invalid here.
-                    if (SelectedItem != item)
+                    if (selectedItem != item)
                     {
                         // When the field is not applicable, every item counts as valid.
                         item.IsValid = !blApplicable
@@ -185,6 +186,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 bool blApplicable = BlApplicable;
                 items.Clear();
+                _sorted = false;
                 //build all items;
                 for (int i = 0; i < blChoices.Count; i++)
                 {
@@ -266,9 +268,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                                 break;
                             }
                         }
-                        // If a choice has no item, j equals items.Count and Move is given an index
-                        // outside the list.
-                        items.Move(j, i);
+                        // If a choice has no item, j equals items.Count and the choice is skipped.
+                        if (j < items.Count)
+                        {
+                            items.Move(j, i);
+                        }
                     }
                 }
             }
