@@ -445,6 +445,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             }
                         }
                     }
+                    if (currField == null)
+                    {
+                        // Both references are affiliations, and each toggle clears one of them.
+                        this.SetEachAffiliation(item);
+                        currField = referSetsInCurrentSet[0];
+                    }
                     switch (currField.Name)
                     {
                         case KFirstPriorityFieldName:
