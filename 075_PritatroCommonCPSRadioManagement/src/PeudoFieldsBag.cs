@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 if (this._nextRefFieldNameList != null)
                 {
                     // Walks the chain one name at a time, each step starting from the previous
-                    // result. If a step returns null, the next step restarts from RefField.
+                    // result. If a step returns null, the walk stops there.
                     for (int i = 0; i < this._nextRefFieldNameList.Count; i++)
                     {
                         IRefField fi = this.RefField;
@@ -56,6 +56,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         }
                         string nextReferFieldName = this._nextRefFieldNameList[i];
                         nextReferField = this.GetRefField(fi, nextReferFieldName);
+                        if (nextReferField == null)
+                        {
+                            break;
+                        }
                     }
                 }
                 // With no chain, or a chain ending in null, the fields come from RefField itself.
