@@ -247,7 +247,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             || field.FieldName == ConfigEditorConst.SetLastModifiedDate)
                         && !isDisplaySetName)
                     {
-                        return;
+                        continue;
                     }
 
                     if (IsMatch(field.UiLable, keyword))
