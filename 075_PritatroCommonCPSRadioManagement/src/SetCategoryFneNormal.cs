@@ -102,9 +102,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         {
             AddFneContext context = new AddFneContext();
 
-            // Adds when no top-level record set exists or it is still under its limit; otherwise
+            // Adds when the top-level record set exists and is still under its limit; otherwise
             // the FNE count limit error is thrown.
-            if (RecSet == null || RecSet.GetRecSetOfTopLevel(setType) == null ||
+            if (RecSet != null && RecSet.GetRecSetOfTopLevel(setType) != null &&
                 RMCBLL.RMCBLLFactory.Get_EditorOperations_SingleInstance().CanAddOneRecord(RecSet.GetRecSetOfTopLevel(setType)))
             {
                 IRecSet topRecSet = RecSet.GetRecSetOfTopLevel(setType);
