@@ -66,7 +66,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             catch (Exception)
             {
-                if (ActiveSet != null && ActiveSet.BLRecord != null)
+                if (ActiveSet != null && ActiveSet != oldSet && ActiveSet.BLRecord != null)
                 {
                     // On failure, the new record's document is disposed before the old active set
                     // is restored.
