@@ -154,10 +154,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     for (int recordIndex = 0; recordIndex < actualAddSetsNum; recordIndex++)
                     {
                         int trkPerIndex = RecSet.TotalNum - actualAddSetsNum + recordIndex;
-                        // Both indexes are computed on RecSet's total, which assumes the top-level
-                        // set's new records sit at the same positions as in RecSet.
-                        int trkSysIndex = RecSet.TotalNum - actualAddSetsNum + recordIndex;
-                        if ((trkPerIndex >= 0 && trkPerIndex < RecSet.TotalNum) && (trkSysIndex >= 0 && trkSysIndex < RecSet.TotalNum))
+                        // Each index is computed on its own set's total, so the new records of
+                        // both sets pair up by position among the last N records.
+                        int trkSysIndex = forceloadRecSet.TotalNum - actualAddSetsNum + recordIndex;
+                        if ((trkPerIndex >= 0 && trkPerIndex < RecSet.TotalNum) && (trkSysIndex >= 0 && trkSysIndex < forceloadRecSet.TotalNum))
                         {
                             refField = ((RecSet[trkPerIndex] as INodeSet)[refFieldName]) as IRefField;
                             refFieldValue = forceloadRecSet[trkSysIndex].UUID;
