@@ -47,9 +47,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             catch (Exception ex)
             {
-                // ActiveSet may still be the backup if the base add failed early. In that case the
-                // backup's document is the one disposed.
-                if (ActiveSet != null && ActiveSet.BLRecord != null)
+                // ActiveSet may still be the backup if the base add failed early. In that case
+                // nothing is disposed.
+                if (ActiveSet != null && !ReferenceEquals(ActiveSet, backup) && ActiveSet.BLRecord != null)
                 {
                     ActiveSet.BLRecord.Document.Dispose();
                 }
