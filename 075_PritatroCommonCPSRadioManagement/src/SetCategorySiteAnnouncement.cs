@@ -48,8 +48,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
                 catch
                 {
-                    // Any failure in appending is reported as a CommonException, which the outer
-                    // catch rethrows without undoing.
+                    // Any failure in appending undoes all operations, including the removal above,
+                    // and is reported as a CommonException, which the outer catch rethrows.
+                    (RecSet as IField).Document.UndoAllOperations();
                     throw new CommonException(CommonErrorCode.ErrorAppendMultiRecords, UIName);
                 }
                 finally
