@@ -480,8 +480,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
             }
             this.Refresh();
-            // Selects the last set. When the set list is empty, Last throws.
-            this.ActiveSet = this.Sets.Last();
+            // Selects the last set, or none when the set list is empty.
+            this.ActiveSet = this.Sets.LastOrDefault();
             return numberOfSetsToAdd;
         }
 

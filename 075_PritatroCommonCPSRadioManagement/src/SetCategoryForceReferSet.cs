@@ -192,7 +192,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 }
             }
             Refresh();
-            ActiveSet = Sets.Last();
+            ActiveSet = Sets.LastOrDefault();
             return actualAddSetsNum;
         }
 

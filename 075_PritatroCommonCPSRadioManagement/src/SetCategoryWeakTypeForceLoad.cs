@@ -277,7 +277,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             // Refresh clears the current selection, so the last set, the newest one, is made
             // active.
             this.Refresh();
-            this.ActiveSet = this.Sets.Last();
+            this.ActiveSet = this.Sets.LastOrDefault();
             return addNumber;
         }
 
