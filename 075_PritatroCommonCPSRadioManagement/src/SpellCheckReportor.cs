@@ -160,7 +160,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             // call returns false.
             InteractionFactory.GetInstance().NotifyOutputPaneBackgroundWork(new KeyValuePair<DockPanelNames, OutputPaneBackgroundWorkStatus>(DockPanelNames.SpellView, OutputPaneBackgroundWorkStatus.Start));
 
-            if (_runingsStatus == RunningStatus.InProgress)
+            if (_runingsStatus == RunningStatus.InProgress || (_backgroundSpellCheckTask != null && !_backgroundSpellCheckTask.IsCompleted))
             {
                 return false;
             }
@@ -185,7 +185,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         //method to replace clone documemnt
         public bool BatchSpellCheck(Configuration config, IBLDocument cloneBLDoc)
         {
-            if (_runingsStatus == RunningStatus.InProgress)
+            if (_runingsStatus == RunningStatus.InProgress || (_backgroundSpellCheckTask != null && !_backgroundSpellCheckTask.IsCompleted))
             {
                 return false;
             }
