@@ -120,8 +120,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
                 (set.Fields["CP_TXFREQ"] as RangeField).Value = (set.Fields["CP_RXFREQ"] as RangeField).Value + offset;
 
-                // Each pair copies Rx to Tx; note that the first source key is "CP_XSQCHTY".
-                CopyListField(set.Fields["CP_TXSQCHTY"], set.Fields["CP_XSQCHTY"]);
+                // Each pair copies Rx to Tx.
+                CopyListField(set.Fields["CP_TXSQCHTY"], set.Fields["CP_RXSQCHTY"]);
                 CopyListField(set.Fields["CP_TXDPLCDINDEX"], set.Fields["CP_RXDPLCDINDEX"]);
                 CopyListField(set.Fields["CP_TXTDPLCD"], set.Fields["CP_RXDPLCD"]);
                 CopyListField(set.Fields["CP_TXDPLINV"], set.Fields["CP_RXDPLINV"]);
