@@ -156,8 +156,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         {
             Bitmap retBitmap = null;
             // If the static constructor failed or the metadata stream was null, this dictionary
-            // was never created and this lookup throws.
-            if (_fieldNameToIconMappingDict.ContainsKey(recordSetName))
+            // was never created and no icon is returned.
+            if (_fieldNameToIconMappingDict != null && _fieldNameToIconMappingDict.ContainsKey(recordSetName))
             {
                List<KeyValuePair<string, string>> fieldNameToIconResID = _fieldNameToIconMappingDict[recordSetName];               
                // FirstOrDefault on a missing value gives a default pair whose Value is null, so no
