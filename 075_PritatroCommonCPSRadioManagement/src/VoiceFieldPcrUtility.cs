@@ -126,8 +126,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     foreach (var emptyVaName in missingVaList)
                     {                        
-                        // Names that match no package stay missing; a package whose name matches
-                        // several missing names is added once per match.
+                        // Names that match no package stay missing; each missing name is listed
+                        // once, so a package is added at most once.
                         if (IsVaFileMatchFormattedLabel(package.PackageName, emptyVaName))
                         {
                             addVAContext.SelectedVAs.Add((VoiceAnnouncement)ModelConverter.ToUiModel(package));
@@ -162,7 +162,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         break;
                     }
                 }
-                if (!isMatch)
+                if (!isMatch && !missingVaList.Contains(formatedLabel))
                 {
                     missingVaList.Add(formatedLabel);
                 }
