@@ -114,10 +114,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         private void LoadImage()
         {
             var buf = PCRSpecialFeatures.Instance.GetWelcomeBitmap(this.Field);
-            // An empty or missing bitmap keeps the previous _image, so the old picture stays
-            // cached.
+            // An empty or missing bitmap clears the cached _image.
             if (buf == null || buf.Length == 0)
+            {
+                this._image = null;
                 return;
+            }
 
             var img = new BitmapImage();
             img.BeginInit();
