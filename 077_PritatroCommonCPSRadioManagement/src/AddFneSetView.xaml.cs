@@ -130,6 +130,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             // open on failure instead of closing.
             try
             {
+                this.ServiceProxy.CommandHandler.AddOneSet.Execute(new object[] { this.AddSetContext });
                 ((AddSetsContext)this.AddSetContext).SetCategory = ((AddSetsContext)this.AddSetContext).OriginalSetCategory;
                 ((AddSetsContext)this.AddSetContext).SetCategory.Refresh();
                 ((AddSetsContext)this.AddSetContext).SetCategory.ActiveSet = ((AddSetsContext)this.AddSetContext).SetCategory.Sets.Last();
