@@ -688,7 +688,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                 {
                     // An expanded embedded category is shown through its parent's fields, so the
                     // parent becomes active instead.
-                    if (configuration.ActiveSetCategory.IsExpandEmbeddedSet)
+                    if (ancestialSetCategory.IsExpandEmbeddedSet)
                     {
                         //Ancestial set category is the expanded one, and its parent is target
                         configuration.ActiveSetCategory = ancestialSetCategory.ParentSetCategory;
