@@ -89,5 +89,17 @@ namespace Tests
             Assert.Equal(128, ((string)PackThenUnpack("ConfiguredNetworksList", "StringField", "DataWideWiFiNetworkEncryptedNetworkPassword_42517", "wifi-secret")).Length);
             Assert.NotEqual("radio1", PackThenUnpack("RadioWide", "StringField", "RadWideLabtoolRadioPassword_A8837", "radio1"));
         }
+
+        [Fact]
+        public void ACodeplugIdUnpacksTheBytesItWasPackedWith()
+        {
+            // The enterprise Wi-Fi codeplug ID packs a new GUID and reads back its own bytes.
+            IField id = Field("DeviceMgmt", "BinaryField", "DeviceMgmtEnterpriseWifiCodeplugId");
+            IBLValueConverter converter = Converter("DeviceMgmt", "DeviceMgmtEnterpriseWifiCodeplugId");
+            converter.Pack(id);
+            byte[] packed = ((ByteArrayValue)id.CPValue).Data.ToArray();
+            converter.UnPack(id);
+            Assert.Equal(packed, ((IBinaryField)id).BinValue);
+        }
     }
 }

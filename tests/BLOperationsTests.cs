@@ -198,5 +198,31 @@ namespace Tests
             Assert.Equal(CommonErrorCode.GetAstroHOption_FromModelNumberAndAnSp02FlashCodeError, refused.ErrorCode);
             Assert.IsType<ArgumentNullException>(refused.InnerException);
         }
+
+        [Fact]
+        public void SetsCopiedFromAnotherConfigurationKeepTheirReferencesToEachOther()
+        {
+            // A channel of one copied set refers to a personality of a set copied after it; the
+            // copy gives both new UUIDs, and the reference follows its target.
+            Record personality = new Record { UUID = Guid.NewGuid().ToString() };
+            DBRefField reference = new DBRefField { Name = "Personality", Value = personality.UUID };
+            Record channel = new Record { UUID = Guid.NewGuid().ToString() };
+            channel.AddChild(reference);
+            RefSet channels = new RefSet { Name = "Channels" };
+            channels.AddChild(channel);
+            RefSet personalities = new RefSet { Name = "Personalities" };
+            personalities.AddChild(personality);
+            Record configuration = new Record { UUID = Guid.NewGuid().ToString() };
+            configuration.AddChild(channels);
+            configuration.AddChild(personalities);
+            DBNode copied = new DBNode("Configuration");
+            copied.AddChild(configuration);
+            string oldUuid = personality.UUID;
+
+            BL.Operations.Utility.DBNodeUuidReplaceUtility.ReplaceGuid(copied);
+
+            Assert.NotEqual(oldUuid, personality.UUID);
+            Assert.Equal(personality.UUID, reference.Value);
+        }
     }
 }
