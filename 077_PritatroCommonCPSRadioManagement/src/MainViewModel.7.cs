@@ -355,11 +355,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 
                 // Top-level categories sync the top set category tree. Nested categories sync the
                 // tree to the top-level set that owns them.
-                if (configuration.ActiveSetCategory.IsTopSet)
+                if (configuration.ActiveSetCategory != null && configuration.ActiveSetCategory.IsTopSet)
                 {
                     EventAggregator.GetEvent<UpdateActiveNodeForTopSetCategoryTreeViewRequestedEvent>().Publish(configuration.ActiveSetCategory);
                 }
-                if (!configuration.ActiveSetCategory.IsTopSet)
+                if (configuration.ActiveSetCategory != null && !configuration.ActiveSetCategory.IsTopSet)
                 {
                     // This assumes the top-level set's parent is a SetCategory. If it is not,
                     // curSetCategory is null.
@@ -378,7 +378,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                         this.EventAggregator.GetEvent<UpdateActiveNodeForSetTreeViewRequestedEvent>().Publish(parent);
                     }
                 }
-                else if(configuration.ActiveSetCategory.ActiveSet != null)
+                else if(configuration.ActiveSetCategory != null && configuration.ActiveSetCategory.ActiveSet != null)
                 {
                     EventAggregator.GetEvent<UpdateActiveNodeForSetTreeViewRequestedEvent>().Publish(configuration.ActiveSetCategory.ActiveSet);
                 }
@@ -387,7 +387,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                 // there is no active category.
                 UpdatePathSections();
 
-                // The handlers below need a category. The tree updates above already dereference
+                // The handlers below need a category. The tree updates above skip a missing
                 // ActiveSetCategory.
                 if (configuration.ActiveSetCategory == null)
                 {
