@@ -114,6 +114,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                 // separated by a CRLF.
                 this.SaveAsConfigurationContext.ExceptionMessage = string.Format(CultureInfo.CurrentCulture, "{0}\r\n{1}",
                         ExceptionHandler.Receive(ex), Resources.RMC_Views_SaveAsConfiguration_ExportConfiguration);
+                this.EventAggregator.GetEvent<ShowSaveAsConfigurationDialogRequestedEvent>().Publish(this.SaveAsConfigurationContext);
             }
         }
 
