@@ -78,6 +78,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls.Behaviors
         {
             base.OnDetaching();
             AssociatedObject.LayoutUpdated -= AssociatedObject_LayoutUpdated;
+            var fieldChooserButton = UiHelper.FindChildByName<Button>(AssociatedObject, "fieldChooserButton");
+            if (fieldChooserButton != null)
+                fieldChooserButton.Click -= FieldChooserButton_Click;
         }
 
         #endregion
