@@ -73,6 +73,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         protected override void OnClosed(EventArgs e)
         {
             base.OnClosed(e);
+            this.timer.Stop();
             Helpers.InterceptMouse.UninstallMouseHook();
         }
 
