@@ -58,6 +58,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             }
             else if (item is CollectionField)
             {
+                return this.GridFieldTemplate;
             }
             else if (item is ListField)
             {
