@@ -13,7 +13,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     {
         /// <summary>
         /// Text is a slash-separated path. Each non-null change rebuilds the breadcrumb from
-        /// Hierarchy and Command as they stand at that moment.
+        /// Hierarchy, Command and ChooseCommand as they stand at that moment.
         /// </summary>
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(PathContainer),
                                     new FrameworkPropertyMetadata(null, new PropertyChangedCallback(PathContainer.SetText)));
@@ -112,7 +112,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                     // Keys are single segment names, not full paths, so two segments with the same
                     // name show the same choices.
                     arrow.Choices = pathControl.Hierarchy[path];
-                    arrow.Command = pathControl.Command;
+                    arrow.Command = pathControl.ChooseCommand;
                 }
                 pathControl.pc.Children.Add(arrow);
             }
@@ -129,9 +129,6 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             {
                 return;
             }
-
-            PathContainer pathControl = (PathContainer)sender;
-            pathControl.Hierarchy = (Dictionary<string, List<string>>)e.NewValue;
         }
 
         /// <summary>
@@ -174,7 +171,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             }
 
             var uc = sender as PathContainer;
-            uc.Command = (System.Windows.Input.ICommand)e.NewValue;
+            var command = (System.Windows.Input.ICommand)e.NewValue;
             if (uc.pc.Children == null)
             {
                 return;
@@ -186,7 +183,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 var pathSelector = tbObject as PathSelector;
                 if (pathSelector != null)
                 {
-                    pathSelector.Command = uc.Command;
+                    pathSelector.Command = command;
                 }
             }
 
@@ -206,7 +203,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             }
 
             var uc = sender as PathContainer;
-            uc.Command = (System.Windows.Input.ICommand)e.NewValue;
+            var chooseCommand = (System.Windows.Input.ICommand)e.NewValue;
             if (uc.pc.Children == null)
             {
                 return;
@@ -216,7 +213,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 var arrowSelector = tbObject as ArrowSelector;
                 if (arrowSelector != null)
                 {
-                    arrowSelector.Command = uc.Command;
+                    arrowSelector.Command = chooseCommand;
                 }
             }
         }
