@@ -32,19 +32,24 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
     {
         #region constructors
 
-        public RMConfigurationList()
+        static RMConfigurationList()
         {
             // Inject event handlers to intercept the events.
-            // Register before InitializeComponent() to optimize performance,
+            // Registered once per type, before any instance runs InitializeComponent(),
             // because event binding (done in RMConfigurationList.xaml) happens in InitializeComponent() call.
             // http://msdn.microsoft.com/en-us/library/system.windows.eventmanager.registerclasshandler.aspx
-            EventManager.RegisterClassHandler( typeof( DataRecordPresenter ), FrameworkElement.ContextMenuOpeningEvent, new ContextMenuEventHandler( OnContextMenuOpening ) );
+            EventManager.RegisterClassHandler( typeof( DataRecordPresenter ), FrameworkElement.ContextMenuOpeningEvent, new ContextMenuEventHandler( OnClassContextMenuOpening ) );
             // Class handlers fire for every RecordSelector in the process, so OnMouseDoubleClick
             // must filter by owning grid.
-            EventManager.RegisterClassHandler( typeof( RecordSelector ), MouseDoubleClickEvent, new MouseButtonEventHandler( OnMouseDoubleClick ) );
+            EventManager.RegisterClassHandler( typeof( RecordSelector ), MouseDoubleClickEvent, new MouseButtonEventHandler( OnClassMouseDoubleClick ) );
+        }
 
-            // The class handlers above must be registered before this call, which wires the events
-            // declared in the XAML.
+        public RMConfigurationList()
+        {
+            this.SetValue( SelectedConfigurationsProperty, new ObservableCollection<Configuration>() );
+
+            // The class handlers are registered in the static constructor, before this call, which
+            // wires the events declared in the XAML.
             InitializeComponent();
 
             // Don't bind directly with ItemsSelected
@@ -53,6 +58,34 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             this.dgrConfigurations.SelectedItems.Records.CollectionChanged += new NotifyCollectionChangedEventHandler( Records_CollectionChanged );
         }
         #endregion // constructors
+
+        private static RMConfigurationList FindOwner( object sender )
+        {
+            var current = sender as DependencyObject;
+            while( ( current != null ) && !( current is RMConfigurationList ) )
+            {
+                current = System.Windows.Media.VisualTreeHelper.GetParent( current );
+            }
+            return current as RMConfigurationList;
+        }
+
+        private static void OnClassContextMenuOpening( object sender, ContextMenuEventArgs e )
+        {
+            var owner = FindOwner( sender );
+            if( owner != null )
+            {
+                owner.OnContextMenuOpening( sender, e );
+            }
+        }
+
+        private static void OnClassMouseDoubleClick( object sender, MouseButtonEventArgs e )
+        {
+            var owner = FindOwner( sender );
+            if( owner != null )
+            {
+                owner.OnMouseDoubleClick( sender, e );
+            }
+        }
 
         #region Configurations
 
@@ -74,8 +107,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         #region SelectedConfigurations
 
         /// <summary>
-        /// The default collection instance is shared by every RMConfigurationList that never sets
-        /// this property, so one list's selection shows up in all of them.
+        /// Each RMConfigurationList gets its own collection in its constructor, so lists that never
+        /// set this property do not share a selection.
         /// </summary>
         public static readonly DependencyProperty SelectedConfigurationsProperty =
             DependencyProperty.Register( "SelectedConfigurations",
