@@ -1043,7 +1043,26 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <param name="e">DependencyPropertyChangedEventArgs</param>
         private static void AddCommandPropertyChangedCallback(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
-            (sender as RMDataGrid).InputBindings.Add(new KeyBinding((ICommand)e.NewValue, Key.N, ModifierKeys.Control));
+            ReplaceKeyBinding(sender as RMDataGrid, e.OldValue, e.NewValue, Key.N, ModifierKeys.Control);
+        }
+
+        /// <summary>
+        /// Removes the key binding of the old command and binds the new one, if any.
+        /// </summary>
+        private static void ReplaceKeyBinding(RMDataGrid grid, object oldCommand, object newCommand, Key key, ModifierKeys modifiers)
+        {
+            var stale = grid.InputBindings.OfType<KeyBinding>()
+                .Where(b => ReferenceEquals(b.Command, oldCommand) && b.Key == key && b.Modifiers == modifiers)
+                .ToList();
+            foreach (var binding in stale)
+            {
+                grid.InputBindings.Remove(binding);
+            }
+
+            if (newCommand != null)
+            {
+                grid.InputBindings.Add(new KeyBinding((ICommand)newCommand, key, modifiers));
+            }
         }
 
         /// <summary>
@@ -1065,8 +1084,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             var grid = sender as RMDataGrid;
             // The Delete key invokes DeleteCommand directly. ApplicationCommands.Delete raised
             // from elsewhere reaches it through the command binding below.
-            grid.InputBindings.Add(new KeyBinding((ICommand)e.NewValue, new KeyGesture(Key.Delete, ModifierKeys.None)));
-            grid.CommandBindings.Add(new CommandBinding(ApplicationCommands.Delete, grid.DeleteCommandExecuted, grid.DeleteCommandCanExecuteRequested));
+            ReplaceKeyBinding(grid, e.OldValue, e.NewValue, Key.Delete, ModifierKeys.None);
+            if (!grid.CommandBindings.OfType<CommandBinding>().Any(b => b.Command == ApplicationCommands.Delete))
+            {
+                grid.CommandBindings.Add(new CommandBinding(ApplicationCommands.Delete, grid.DeleteCommandExecuted, grid.DeleteCommandCanExecuteRequested));
+            }
         }
 
         /// <summary>
@@ -1085,7 +1107,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <param name="e">DependencyPropertyChangedEventArgs</param>
         private static void EditCommandPropertyChangedCallback(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
-            (sender as RMDataGrid).InputBindings.Add(new KeyBinding((ICommand)e.NewValue, Key.E, ModifierKeys.Control));
+            ReplaceKeyBinding(sender as RMDataGrid, e.OldValue, e.NewValue, Key.E, ModifierKeys.Control);
         }
 
         /// <summary>
@@ -1112,12 +1134,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// </summary>
         private static void ExportCommandPropertyChangedCallback(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
-            if (e.NewValue == null)
-            {
-                return;
-            }
-
-            (sender as RMDataGrid).InputBindings.Add(new KeyBinding((ICommand)e.NewValue, Key.X, ModifierKeys.Shift | ModifierKeys.Control));
+            ReplaceKeyBinding(sender as RMDataGrid, e.OldValue, e.NewValue, Key.X, ModifierKeys.Shift | ModifierKeys.Control);
         }
 
         /// <summary>
