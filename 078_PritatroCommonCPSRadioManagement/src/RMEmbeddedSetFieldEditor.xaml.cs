@@ -395,8 +395,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             // args. This keeps it equal to the grid's selection, including selections made by
             // cell.
             this.EmbeddedSetCategory.SelectedSets.Clear();
-            // Each time the grid selection changes, this adds another subscription to the Sets
+            // Each time the grid selection changes, this re-attaches the handler to the Sets
             // collection; removing the handler first keeps it to one per instance.
+            this.EmbeddedSetCategory.Sets.CollectionChanged -= Sets_CollectionChanged1;
             this.EmbeddedSetCategory.Sets.CollectionChanged += Sets_CollectionChanged1;
             this.EmbeddedSetCategory.SelectedSets.AddRange(dgrSets.SelectedItems.GetDataItemsFromSelectedCellsOrRecords<Set>());
             var activeRecord = dgrSets.ActiveDataItem as Set;
