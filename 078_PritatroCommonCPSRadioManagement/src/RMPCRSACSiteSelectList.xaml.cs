@@ -79,7 +79,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             if (siteSelection == null || siteSelection.ID == null)
             {
                 //unselect all sites in the data grid
-                foreach (var selectedRecord in siteSelectionList.dgrSelectedSiteSelection.SelectedItems.Records)
+                foreach (var selectedRecord in siteSelectionList.dgrSelectedSiteSelection.SelectedItems.Records.ToList())
                 {
                     selectedRecord.IsSelected = false;
                 }

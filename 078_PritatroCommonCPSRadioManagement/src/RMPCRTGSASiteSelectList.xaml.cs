@@ -52,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             if ((null == siteSelection) || !siteSelection.ID.HasValue)
             {
                 //clear all selected items
-                foreach (var item in parentUIControl.dgrSelectedSiteSelection.SelectedItems.Records)
+                foreach (var item in parentUIControl.dgrSelectedSiteSelection.SelectedItems.Records.ToList())
                     item.IsSelected = false;
             }
             else

@@ -55,7 +55,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             if ((queryGroup == null) || !queryGroup.ID.HasValue)
             {
                 //清空其它选中的Record
-                foreach (var record in qgList.dgrGroups.SelectedItems.Records)
+                foreach (var record in qgList.dgrGroups.SelectedItems.Records.ToList())
                 {
                     record.IsSelected = false;
                 }
