@@ -21,12 +21,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 new FrameworkPropertyMetadata(true));
 
         /// <summary>
-        /// The default collection instance is shared by every RMRadioDetail that never sets
-        /// SelectedJobs, so their selections land in the same list.
+        /// Each RMRadioDetail that never sets SelectedJobs gets its own collection instance,
+        /// assigned in the constructor.
         /// </summary>
         public static readonly DependencyProperty SelectedJobsProperty =
             DependencyProperty.Register("SelectedJobs", typeof(ObservableCollection<HistoricalJob>), typeof(RMRadioDetail),
-                new PropertyMetadata(new ObservableCollection<HistoricalJob>()));
+                new PropertyMetadata(null));
 
         /// <summary>
         /// Gets or sets whether allow do operation.
@@ -56,6 +56,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// </summary>
         public RMRadioDetail()
         {
+            SetCurrentValue(SelectedJobsProperty, new ObservableCollection<HistoricalJob>());
             InitializeComponent();
             dgrDetails.SelectedItems.Records.CollectionChanged += Records_CollectionChanged;
         }

@@ -801,6 +801,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
 
         public RMSetPresenter()
         {
+            this.SetCurrentValue(SelectedSetsProperty, new ObservableCollection<Set>());
             InitializeComponent();
 
             this.ShowFieldIdCommmand = new DelegateCommand(RMSetPresenter.ShowFieldId);
