@@ -263,6 +263,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             if (IsSearchTimerEnabled)
             {
                 // Elapsed is attached only if the timer is enabled when the box loads.
+                _typingDelaytimer.Elapsed -= Timer_Elapsed;
                 _typingDelaytimer.Elapsed += Timer_Elapsed;
             }
 
@@ -271,6 +272,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             _magnifierButton = GetTemplateChild("MagnifierImage") as Button;
             if (null != _clearSearchTermButton)
             {
+                _clearSearchTermButton.Click -= ClearSearchTermButton_Click;
                 _clearSearchTermButton.Click += ClearSearchTermButton_Click;
             }
             if (_textBox == null) return;
@@ -283,8 +285,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             {
                 InitializeSearchCache();
             }
+            _textBox.TextChanged -= TextBox_TextChanged;
             _textBox.TextChanged += TextBox_TextChanged;
 
+            DataObject.RemovePastingHandler(_textBox, OnPaste);
             DataObject.AddPastingHandler(_textBox, OnPaste);
         }
 
