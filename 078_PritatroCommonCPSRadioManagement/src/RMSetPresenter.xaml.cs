@@ -138,6 +138,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         Dictionary<string, Field> fieldDicForTopSetEditing = new Dictionary<string, Field>();
         private Dictionary<SetCategory, IEnumerable<string>> visibleFieldListDict = new Dictionary<SetCategory, IEnumerable<string>>();
         private Dictionary<SetCategory, List<Field>> setCategoryFieldCache = new Dictionary<SetCategory, List<Field>>();
+        private Dictionary<SetCategory, Dictionary<string, Field>> setCategoryFieldDicCache = new Dictionary<SetCategory, Dictionary<string, Field>>();
 
         private SetCategory currentSetCategoryForTopSetEditing = null;
         private bool isUsingGlueWindowForscwSetEditorContent = false;
@@ -1124,6 +1125,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             this.fieldDicForTopSetEditing.Clear();
             this.visibleFieldListDict.Clear();
             this.setCategoryFieldCache.Clear();
+            this.setCategoryFieldDicCache.Clear();
         }
 
         private void RMSetPresenter_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -1601,6 +1603,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             if (setCategoryFieldCache.ContainsKey(this.currentSetCategoryForTopSetEditing))
             {
                 sortedFields = setCategoryFieldCache[this.currentSetCategoryForTopSetEditing];
+                this.fieldDicForTopSetEditing = setCategoryFieldDicCache[this.currentSetCategoryForTopSetEditing];
             }
             else
             {
@@ -1671,10 +1674,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 sortedFields.Add(new Field("Comments", ResourceRepository.Resources.RMC_Model_Set_Comments));
 
                 // The cache is filled before the field dictionary, so a repeat call for the same
-                // category takes the cached branch and leaves the dictionary alone.
+                // category takes the cached branch and reuses that category's dictionary.
                 setCategoryFieldCache.Add(this.currentSetCategoryForTopSetEditing, sortedFields);
 
+                this.fieldDicForTopSetEditing = new Dictionary<string, Field>();
                 CreateFieldCacheForTopsetEditing(mapping);
+                setCategoryFieldDicCache[this.currentSetCategoryForTopSetEditing] = this.fieldDicForTopSetEditing;
             }
 
 
