@@ -60,6 +60,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             // below: DropDownTree, Popup, EditModeTextBox and ToggleButtonContentMode.
             DefaultStyleKeyProperty.OverrideMetadata(typeof(RMTreeComboEditor), new FrameworkPropertyMetadata(typeof(RMTreeComboEditor)));
         }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RMTreeComboEditor"/> class.
+        /// </summary>
+        public RMTreeComboEditor()
+        {
+            this.SetValue(NodeLayoutsProperty, new NodeLayoutCollection());
+        }
         #endregion
 
         #region " Properties "
@@ -92,8 +100,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         {
             get
             {
-                // The default NodeLayoutCollection comes from the metadata, so one instance is
-                // shared by every editor that does not set its own.
+                // Each editor sets its own NodeLayoutCollection in its constructor, so instances
+                // do not share one.
                 return (NodeLayoutCollection)this.GetValue(NodeLayoutsProperty);
             }
 
@@ -294,7 +302,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         /// <param name="e">NodeSelectionEventArgs</param>
         private void DropDownTree_SelectedNodesCollectionChanged(object sender, NodeSelectionEventArgs e)
         {
-            if (((XamDataTree)sender).SelectionSettings.SelectedNodes[0] == null)
+            if (((XamDataTree)sender).SelectionSettings.SelectedNodes.Count == 0 || ((XamDataTree)sender).SelectionSettings.SelectedNodes[0] == null)
             {
                 return;
             }
