@@ -32,7 +32,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             if (disposed)
                 return;
 
-            Mouse.OverrideCursor = _previousCursor;
+            if (disposing)
+                Mouse.OverrideCursor = _previousCursor;
 
             disposed = true;
         }
