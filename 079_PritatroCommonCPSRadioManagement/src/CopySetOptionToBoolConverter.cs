@@ -34,8 +34,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
         /// <returns>convert back CopyAndAssignSetOption from True and false</returns>
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // The bool is not inspected: unchecking a button also returns that button's option, so
-            // the binding's source depends on which button raises the update last.
+            // An unchecked button writes nothing back, so only the newly checked button sets the
+            // option.
+            if (value is bool && !(bool)value)
+            {
+                return Binding.DoNothing;
+            }
             switch ((string)parameter)
             {
                 case "Copy":

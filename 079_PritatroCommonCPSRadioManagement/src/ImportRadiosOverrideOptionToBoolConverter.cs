@@ -49,8 +49,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
         /// <returns>object</returns>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // value is not read, so the option named by parameter is returned whether the button
-            // became checked or unchecked. An unknown parameter returns null.
+            // When the button becomes unchecked nothing is written back; otherwise the option
+            // named by parameter is returned. An unknown parameter returns null.
+            if (value is bool && !(bool)value)
+            {
+                return Binding.DoNothing;
+            }
             switch ((string)parameter)
             {
                 case "Overwrite_Always":

@@ -32,8 +32,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
         /// <returns>convert back SaveAsSetOption from True and false</returns>
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // The bool is not inspected: unchecking a button also returns that button's option; a
-            // non-string parameter throws and an unknown name returns null.
+            // An unchecked button writes nothing back; a non-string parameter throws and an
+            // unknown name returns null.
+            if (value is bool && !(bool)value)
+            {
+                return Binding.DoNothing;
+            }
             switch ((string)parameter)
             {
                 case "Save":
