@@ -20,6 +20,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
+            if (value is bool && !(bool)value)
+            {
+                return Binding.DoNothing;
+            }
+
             switch ((string)parameter)
             {
                 case "Discard" : return LeaveQueryEditorOption.NoSave;
