@@ -26,10 +26,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
         }
 
         /// <summary>
-        /// The value is never read; the parameter alone picks the job type.
+        /// An unchecked button changes nothing; otherwise the parameter picks the job type.
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
+            if (!(value is bool) || !(bool)value)
+                return Binding.DoNothing;
             switch ((string)parameter)
             {
                 case "Read":
