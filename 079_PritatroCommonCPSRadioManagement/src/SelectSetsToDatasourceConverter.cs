@@ -71,6 +71,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
                                         }
                                     }));
                             break;
+                        case NotifyCollectionChangedAction.Remove:
+                        case NotifyCollectionChangedAction.Replace:
                         case NotifyCollectionChangedAction.Reset:
                             Application.Current.Dispatcher.Invoke(new Action(
                                     () =>
