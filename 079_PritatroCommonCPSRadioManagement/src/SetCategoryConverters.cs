@@ -225,13 +225,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
                 return null;
             }
 
-            if (values[0] == null)
+            if (values[0] == null || values[0] == DependencyProperty.UnsetValue)
             {
                 return null;
             }
 
-            // values[0] must be a boxed bool; an unset value passes the null check and fails this
-            // cast.
+            // values[0] must be a boxed bool; an unset value is turned away by the check above.
             bool showFullName = (bool)values[0];
             String nodeName = values[1] as String;
             Set set = values[2] as Set;
