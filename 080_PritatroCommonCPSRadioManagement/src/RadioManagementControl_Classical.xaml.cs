@@ -17,6 +17,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
         /// </summary>
         public RadioManagementControl_Classical()
         {
+            InitializeComponent();
         }
     }
 }
