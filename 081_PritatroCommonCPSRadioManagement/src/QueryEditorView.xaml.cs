@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Media;
 
 namespace Pritatro.CommonCPS.RadioManagement.DataMining
 {
@@ -19,12 +20,30 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
     /// </summary>
     public partial class QueryEditorView : UserControl
     {
+        static QueryEditorView()
+        {
+            // This class handler fires for every DataRecordPresenter in the application, not just
+            // these grids. That is why OnMouseDoubleClick checks which grid owns the record.
+            EventManager.RegisterClassHandler(typeof(DataRecordPresenter), Control.MouseDoubleClickEvent, new MouseButtonEventHandler(OnAnyRecordDoubleClick));
+        }
+
         public QueryEditorView()
         {
             InitializeComponent();
-            // This class handler fires for every DataRecordPresenter in the application, not just
-            // these grids. That is why OnMouseDoubleClick checks which grid owns the record.
-            EventManager.RegisterClassHandler(typeof(DataRecordPresenter), Control.MouseDoubleClickEvent, new MouseButtonEventHandler(OnMouseDoubleClick));
+        }
+
+        private static void OnAnyRecordDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+            DependencyObject current = ((DataRecordPresenter)sender).DataPresenter;
+            while (current != null && !(current is QueryEditorView))
+            {
+                current = VisualTreeHelper.GetParent(current);
+            }
+            QueryEditorView view = current as QueryEditorView;
+            if (view != null)
+            {
+                view.OnMouseDoubleClick(sender, e);
+            }
         }
 
         private void OnMouseDoubleClick(object sender, MouseButtonEventArgs e)
