@@ -385,7 +385,8 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
             if (e.PropertyName == "QueryEditorContext")
             {
                 // A new context can change every command's answer, so all commands that depend on
-                // the context are re-queried. AddQueryConditionCommand is not refreshed here.
+                // the context are re-queried. AddQueryConditionCommand is refreshed here as well.
+                AddQueryConditionCommand.RaiseCanExecuteChanged();
                 SaveQueryCommand.RaiseCanExecuteChanged();
                 DeleteQueryConditionCommand.RaiseCanExecuteChanged();
                 GroupQueryConditionCommand.RaiseCanExecuteChanged();
