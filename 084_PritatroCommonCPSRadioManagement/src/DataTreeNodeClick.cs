@@ -121,10 +121,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
                         if (xamNode.IsExpanded == true)
                         {
                             // Skips children whose controls are collapsed or hidden; a child whose
-                            // Control is null would throw here.
+                            // Control is null is skipped too.
                             for (int i = 0; i < xamNode.Nodes.Count; i++)
                             {
-                                if (xamNode.Nodes[i].Control.Visibility == Visibility.Visible)
+                                if (xamNode.Nodes[i].Control != null && xamNode.Nodes[i].Control.Visibility == Visibility.Visible)
                                 {
                                     nextXamNode = xamNode.Nodes[i];
                                     break;
@@ -192,7 +192,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 
                 if ((nextXamNode != null) && (nextFocusNode != null))
                 {
-                    nextXamNode.Control.Focus();
+                    if (nextXamNode.Control != null)
+                    {
+                        nextXamNode.Control.Focus();
+                    }
 
                     // Parameter order is current node first, then target node.
                     var nodeParameters = new List<TreeViewNode>();
