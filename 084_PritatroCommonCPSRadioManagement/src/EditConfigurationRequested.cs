@@ -34,18 +34,20 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 
         private static void OnSetCommandCallback(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs e)
         {
-            // Unlike the tree behaviors, every change of Command creates and attaches a new
-            // behavior, so each set adds one more EditRequested handler.
+            // Like the tree behaviors, the first set of Command creates and attaches a behavior;
+            // later sets only update its command.
             var configurationList = (RMConfigurationList)dependencyObject;
 
-            var behavior = new EditConfigurationRequestedCommandBehavior(configurationList)
-                               {
-                                   Command = e.NewValue as ICommand
-                               };
+            var behavior = configurationList.GetValue(EditConfigurationRequestedCommandBehaviorProperty) as EditConfigurationRequestedCommandBehavior;
+            if (behavior == null)
+            {
+                behavior = new EditConfigurationRequestedCommandBehavior(configurationList);
 
-            // The newest behavior replaces the stored one, but earlier behaviors stay subscribed
-            // to the list and keep running their commands.
-            configurationList.SetValue(EditConfigurationRequestedCommandBehaviorProperty, behavior);
+                // The behavior is stored so that later sets reuse it.
+                configurationList.SetValue(EditConfigurationRequestedCommandBehaviorProperty, behavior);
+            }
+
+            behavior.Command = e.NewValue as ICommand;
         }
     }
 
