@@ -39,9 +39,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         {
             // Any element other than a XamDataGrid gives a null target here.
             XamDataGrid element = dependencyObject as XamDataGrid;
-            GridSortByColumnBehavior behavior = new GridSortByColumnBehavior(element);
-
-            element.SetValue(GridSortByColumnBehaviorrProperty, behavior);
+            GridSortByColumnBehavior behavior = element.GetValue(GridSortByColumnBehaviorrProperty) as GridSortByColumnBehavior;
+            if (behavior == null)
+            {
+                behavior = new GridSortByColumnBehavior(element);
+                element.SetValue(GridSortByColumnBehaviorrProperty, behavior);
+            }
             behavior.Command = e.NewValue as ICommand;
         }
     }
