@@ -28,7 +28,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
             // Attaching to anything but a ListBox throws InvalidCastException here.
             ListBox listBox = (ListBox)dependencyObject;
             ListBoxSelectionChangedCommandBehavior behavior =
-                new ListBoxSelectionChangedCommandBehavior(listBox) { Command = e.NewValue as ICommand };
+                listBox.GetValue(ListBoxSelectionChangedCommandBehavior) as ListBoxSelectionChangedCommandBehavior;
+            if (behavior != null)
+            {
+                behavior.Command = e.NewValue as ICommand;
+                return;
+            }
+
+            behavior = new ListBoxSelectionChangedCommandBehavior(listBox) { Command = e.NewValue as ICommand };
             listBox.SetValue(ListBoxSelectionChangedCommandBehavior, behavior);
         }
 
