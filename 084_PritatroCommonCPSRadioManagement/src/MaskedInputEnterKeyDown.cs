@@ -27,7 +27,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
             // Attaching to any other element type throws InvalidCastException here.
             RMMaskedInput maskedInput = (RMMaskedInput)dependencyObject;
             MaskedInputEnterKeyDownCommandBehavior behavior =
-                new MaskedInputEnterKeyDownCommandBehavior(maskedInput) { Command = e.NewValue as ICommand };
+                maskedInput.GetValue(MaskedInputEnterKeyDownCommandBehaviorProperty) as MaskedInputEnterKeyDownCommandBehavior;
+            if (behavior == null)
+            {
+                behavior = new MaskedInputEnterKeyDownCommandBehavior(maskedInput);
+            }
+            behavior.Command = e.NewValue as ICommand;
 
             // Keeps the behavior on the control. The property is private, so XAML cannot set it.
             maskedInput.SetValue(MaskedInputEnterKeyDownCommandBehaviorProperty, behavior);
