@@ -28,18 +28,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
             // One behavior per tree is kept in a private attached property, so setting Command
             // again does not hook the tree's events a second time.
             var behavior = dataTree.GetValue(DataTreeActiveNodeChangingCommandBehaviorProperty) as DataTreeActiveNodeChangingCommandBehavior;
-            // Only the first command set is wired; later values of Command leave the existing
-            // behavior and its command unchanged.
+            // Only the first command set is wired; later values of Command update the existing
+            // behavior's command.
             if (behavior == null)
             {
-                behavior = new DataTreeActiveNodeChangingCommandBehavior(dataTree)
-                {
-                    Command = e.NewValue as ICommand
-                };
+                behavior = new DataTreeActiveNodeChangingCommandBehavior(dataTree);
 
                 // add the behavior if it's not there
                 dataTree.SetValue(DataTreeActiveNodeChangingCommandBehaviorProperty, behavior);
             }
+            behavior.Command = e.NewValue as ICommand;
         }
 
         public static ICommand GetCommand(RMDataTree dataTree)

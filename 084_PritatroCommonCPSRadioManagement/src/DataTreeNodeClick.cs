@@ -27,18 +27,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         {
             var dataTree = (RMDataTree)dependencyObject;
             // As with the active-node behavior, only the first Command value creates and wires a
-            // behavior.
+            // behavior; later values update its command.
             var behavior = dataTree.GetValue(DataTreeNodeClickCommandBehaviorProperty) as DataTreeNodeClickCommandBehavior;
             if (behavior == null)
             {
-                behavior = new DataTreeNodeClickCommandBehavior(dataTree)
-                {
-                    Command = e.NewValue as ICommand
-                };
+                behavior = new DataTreeNodeClickCommandBehavior(dataTree);
 
                 // add the behavior if it's not there
                 dataTree.SetValue(DataTreeNodeClickCommandBehaviorProperty, behavior);
             }
+            behavior.Command = e.NewValue as ICommand;
         }
 
         public static ICommand GetCommand(RMDataTree dataTree)

@@ -38,8 +38,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 
         /// <summary>
         /// Attaches the behavior the first time a Command is set on a tree, and never again after
-        /// that. Changing the Command property later does not reach the behavior that was created
-        /// first, because the behavior holds its own copy of the command.
+        /// that. Changing the Command property later updates the command held by the behavior
+        /// that was created first.
         /// </summary>
         private static void OnSetCommandCallback(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs e)
         {            
@@ -48,9 +48,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
             
             // Checking for an existing behavior keeps the event handlers from being wired up twice
             // on the same tree.
-            if (dataTree.GetValue(TreeNodeClickCommandBehaviorProperty) is TreeNodeClickCommandBehavior == false)
+            var behavior = dataTree.GetValue(TreeNodeClickCommandBehaviorProperty) as TreeNodeClickCommandBehavior;
+            if (behavior != null)
             {
-                var behavior = new TreeNodeClickCommandBehavior(dataTree);
+                behavior.Command = e.NewValue as ICommand;
+            }
+            else
+            {
+                behavior = new TreeNodeClickCommandBehavior(dataTree);
                 
                 behavior.Command = e.NewValue as ICommand;
                
