@@ -84,7 +84,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // The firmware list is capped by the highest codeplug version that was set on the
             // context just above, so the codeplug versions must be set first.
             var firmwares = astroService.GetAvailableFirmwares(family, items, context.MaxCodeplugVersion, false);
-            var queriedFirmwares = astroService.FilterUpgradableFirmwares(firmwares, items, true);
+            var queriedFirmwares = astroService.FilterUpgradableFirmwares(firmwares ?? Enumerable.Empty<Firmware>(), items, true);
             if (queriedFirmwares.Any())
             {
                 astroService.SetFirmwareContext(context, queriedFirmwares);

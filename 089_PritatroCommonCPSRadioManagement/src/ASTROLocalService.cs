@@ -312,10 +312,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             Dictionary<Guid, AstroDataProfile> addedProfiles = new Dictionary<Guid, AstroDataProfile>();
             foreach (APXDataProfileSummary dp in dataProfileSummaries)
             {
-                // Unlike the system refresh, a duplicate profile uuid here makes Dictionary.Add
-                // throw.
+                // As in the system refresh, a repeated profile uuid keeps only its first summary.
                 APXDataProfile addedProfile = checkoutCodeplug.APXDataProfiles.Where(rc => rc.Name == dp.ProfileName).FirstOrDefault();
-                if (addedProfile != null)
+                if (addedProfile != null && !addedProfiles.ContainsKey(addedProfile.Uuid))
                 {
                     addedProfiles.Add(addedProfile.Uuid, ModelConverter.ToUiModel(dp, true));
                 }
@@ -579,11 +578,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             List<string> availableCodeplugVersions = GetAvailableCodeplugVersions(productFamily, radios);
             SetCodeplugVersions(firmwareContext, availableCodeplugVersions);
 
-            // This can be null when no minimum firmware version is found, and the foreach in
-            // FilterUpgradableFirmwares then throws.
+            // This can be null when no minimum firmware version is found, and is then treated as
+            // an empty list.
             IEnumerable<Firmware> availableFWs = GetAvailableFirmwares(productFamily, radios, firmwareContext.MaxCodeplugVersion, true);
             
-            List<Firmware> filteredFWs = FilterUpgradableFirmwares(availableFWs, radios, false);
+            List<Firmware> filteredFWs = FilterUpgradableFirmwares(availableFWs ?? Enumerable.Empty<Firmware>(), radios, false);
             if (filteredFWs.Any())
             {
                 SetFirmwareContext(firmwareContext, filteredFWs);
@@ -771,14 +770,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             selectFirmwareContext.Radios = new ObservableCollection<RadioBase> { radio };
             bool equalFirmwareVersionValid = IsEqualVersionValid(new List<ASTRORadio> { radio });
 
-            // Indexing the first character throws on an empty version string. The stripped strings
-            // stay empty unless a prefix letter is present, so two unprefixed versions compare as
-            // equal empty strings.
+            // Indexing the first character throws on an empty version string. A version without a
+            // prefix letter is compared as is.
             char firstCharOfSelectedRadioVersion = radio.FirmwareVersion[0];
-            string stripSelectedRadioFirmwareVersion = string.Empty;
+            string stripSelectedRadioFirmwareVersion = radio.FirmwareVersion;
 
             char firstCharOfSelectedFirmware = selectFirmwareContext.SelectedFirmware.Version[0];
-            string stripSelectedFirmwareVersion = string.Empty;
+            string stripSelectedFirmwareVersion = selectFirmwareContext.SelectedFirmware.Version;
 
             if (!Char.IsDigit(firstCharOfSelectedRadioVersion))
             {
