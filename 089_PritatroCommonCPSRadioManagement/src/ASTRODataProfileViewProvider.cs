@@ -20,8 +20,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         }
 
         /// <summary>
-        /// Each call makes one server request for the page, then adds the subgroup results through
-        /// a provider built for each subgroup.
+        /// Each call makes one server request for the page; the first page also adds the subgroup
+        /// results through a provider built for each subgroup.
         /// </summary>
         public IList<AstroDataProfile> FetchRange(int startIndex, int length, out int milliseconds)
         {
@@ -34,7 +34,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 result.AddRange(profiles.Select(x => ModelConverter.ToUiModel(x)));
                 // The page is filled before subgroup processing, so subgroup items come after this
                 // group's own items.
-                LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ASTRODataProfileViewProvider(subgroupId));
+                if (startIndex == 0)
+                {
+                    LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ASTRODataProfileViewProvider(subgroupId));
+                }
             }
 
             stopWatch.Stop();

@@ -32,7 +32,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 list.AddRange(aPXOtarProfilesInfo.Select((Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects.APXOtarProfileInfoDTO x) => ModelConverter.ToUiModel(x)));
                 // Only when subgroup rows were added does the list need merging, so a group with
                 // no subgroups skips the pass.
-                if (LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileInfoViewProvider(subgroupId)))
+                if (startIndex == 0 && LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileInfoViewProvider(subgroupId)))
                 {
                     // Subgroups can return the same profile again, so duplicates are folded into
                     // one row before display.

@@ -32,7 +32,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             list.AddRange(aPXOtarProfileRadiosInfo.Select((Pritatro.CommonCPS.Server.EntityModel.DataTransferObjects.APXOtarProfileRadioInfoDTO x) => ModelConverter.ToUiModel(x)));
             // Subgroup rows are appended as they come; no merge runs here, so the same radio and
             // profile may show more than once.
-            LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileRadioInfoViewProvider(subgroupId));
+            if (startIndex == 0)
+            {
+                LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileRadioInfoViewProvider(subgroupId));
+            }
             stopwatch.Stop();
             milliseconds = (int)stopwatch.ElapsedMilliseconds;
             return list;

@@ -44,7 +44,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 RadioCache.Instance.Add(item.Uuid, item);
             }
             // Subgroup providers reuse the same profile so each subgroup filters on it too.
-            LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileToRadioViewProvider(subgroupId, profileInfo));
+            if (startIndex == 0)
+            {
+                LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileToRadioViewProvider(subgroupId, profileInfo));
+            }
             stopwatch.Stop();
             milliseconds = (int)stopwatch.ElapsedMilliseconds;
             return list;

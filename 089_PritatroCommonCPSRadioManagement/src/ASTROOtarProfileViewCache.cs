@@ -43,7 +43,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     RadioCache.Instance.Add(item.Uuid, item);
                 }
                 // Subgroup rows are appended as they come, with no merge.
-                LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileViewProvider(subgroupId));
+                if (startIndex == 0)
+                {
+                    LocalServiceUtility.ProcessSubgroups(groupId, list, (System.Nullable<Guid> subgroupId) => new ASTROOtarProfileViewProvider(subgroupId));
+                }
             }
             stopwatch.Stop();
             milliseconds = (int)stopwatch.ElapsedMilliseconds;

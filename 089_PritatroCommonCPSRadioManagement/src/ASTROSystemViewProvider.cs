@@ -28,9 +28,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 IList<APXRadioSystemSummary> summaries = Pritatro.CommonCPS.RadioManagement.SharedServices.ServerAccessor.GetInstance().ListAllRadioSystems(groupId, startIndex, length);
                 radios.AddRange(summaries.Select(x => ModelConverter.ToUiModel(x)));
 
-                // Subgroup rows are added after the group's own rows, using a provider built for
-                // each subgroup.
-                LocalServiceUtility.ProcessSubgroups(groupId, radios, subgroupId => new ASTROSystemViewProvider(subgroupId));
+                // Subgroup rows are added once, after the group's own rows on the first page, using a
+                // provider built for each subgroup.
+                if (startIndex == 0)
+                {
+                    LocalServiceUtility.ProcessSubgroups(groupId, radios, subgroupId => new ASTROSystemViewProvider(subgroupId));
+                }
             }
             st.Stop();
             milliseconds = (int)st.ElapsedMilliseconds;

@@ -35,7 +35,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 result.AddRange(profileInfo.Select(x => ModelConverter.ToUiModel(x)));
                 // The merge runs only when ProcessSubgroups reports true; otherwise duplicate
                 // names from subgroups stay as separate rows.
-                var merge = LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ProfileInfoViewProvider(subgroupId));
+                var merge = startIndex == 0 && LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ProfileInfoViewProvider(subgroupId));
                 if (merge)
                 {
                     MergeCollection(result);

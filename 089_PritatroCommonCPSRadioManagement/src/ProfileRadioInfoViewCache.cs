@@ -34,7 +34,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             result.AddRange(radioCounts.Select(x => ModelConverter.ToUiModel(x)));
             // The provider factory passes on only the subgroup id, so each subgroup is fetched
             // with the same paging logic.
-            LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ProfileRadioInfoViewProvider(subgroupId));
+            if (startIndex == 0)
+            {
+                LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ProfileRadioInfoViewProvider(subgroupId));
+            }
             stopWatch.Stop();
             milliseconds = (int)stopWatch.ElapsedMilliseconds;
             return result;

@@ -30,7 +30,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             result.AddRange(profiles.Select(x => ModelConverter.ToUiModel(x)));
             // Each subgroup provider reuses the same profileInfo, so subgroup results are filtered
             // to the same profile.
-            LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ProfileToRadioViewProvider(subgroupId, this.profileInfo));
+            if (startIndex == 0)
+            {
+                LocalServiceUtility.ProcessSubgroups(this.groupId, result, subgroupId => new ProfileToRadioViewProvider(subgroupId, this.profileInfo));
+            }
 
             stopWatch.Stop();
             milliseconds = (int)stopWatch.ElapsedMilliseconds;

@@ -57,7 +57,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 // Options cached for earlier radios are dropped on each page load.
                 AvailableOptionsCache.Instance.Clear();
                 // Subgroup radios are handled through new providers that share this work mode.
-                LocalServiceUtility.ProcessSubgroups(_group, result, (subgroup) => { return new RadioProvider(subgroup, _radioWorkMode); });
+                if (startIndex == 0)
+                {
+                    LocalServiceUtility.ProcessSubgroups(_group, result, (subgroup) => { return new RadioProvider(subgroup, _radioWorkMode); });
+                }
             }
 
 			stopWatch.Stop();

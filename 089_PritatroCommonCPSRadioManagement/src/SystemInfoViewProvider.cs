@@ -29,7 +29,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
             // Merging runs only when subgroup rows were added, since only then can the same system
             // appear more than once.
-            if (LocalServiceUtility.ProcessSubgroups(groupId, radios, subgroupId => new SystemInfoViewProvider(subgroupId)))
+            if (startIndex == 0 && LocalServiceUtility.ProcessSubgroups(groupId, radios, subgroupId => new SystemInfoViewProvider(subgroupId)))
             {
                 MergeCollection(radios);
             }

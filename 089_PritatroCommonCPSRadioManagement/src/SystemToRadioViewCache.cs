@@ -46,7 +46,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             convertedSystems.AddRange(RawSystems.Select(x => (ModelConverter.ToUiModel(x, true))));
 
             // Subgroup providers keep the same system and change only the group id.
-            LocalServiceUtility.ProcessSubgroups(groupId, convertedSystems, subgroupId => new SystemToRadioViewProvider(subgroupId, sysInfo));
+            if (startIndex == 0)
+            {
+                LocalServiceUtility.ProcessSubgroups(groupId, convertedSystems, subgroupId => new SystemToRadioViewProvider(subgroupId, sysInfo));
+            }
             stopWatch.Stop();
             milliseconds = (int)stopWatch.ElapsedMilliseconds;
             return convertedSystems;
