@@ -737,7 +737,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 // Error for Bluetooth Friendly Name
                 if (astroDevice.IsBluetoothFriendlyNameEditable && !ValidateDeviceBluetoothFriendlyName(astroDevice.BluetoothFriendlyName, out error))
                 {
-                    astroDevice.OtarIDError = error;
+                    astroDevice.BluetoothFriendlyNameError = error;
                 }
                 
                 // The subnet cross-check runs last, and only when both addresses are present and
