@@ -259,7 +259,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
             // The profile is matched by Uuid in the working codeplug; a stale timestamp rejects
             // the edit as a concurrent update.
-            if (!Utility.CompareTimeStamp(((APXCodeplug)validateRadio.WorkingCodeplug).APXDataProfiles.Where(p => p.Uuid.Equals(newDataProfile.AstroDataProfileID)).FirstOrDefault().Timestamp, newDataProfile.DataProfileTimestamp))
+            var workingDataProfile = ((APXCodeplug)validateRadio.WorkingCodeplug).APXDataProfiles.Where(p => p.Uuid.Equals(newDataProfile.AstroDataProfileID)).FirstOrDefault();
+            if (workingDataProfile == null || !Utility.CompareTimeStamp(workingDataProfile.Timestamp, newDataProfile.DataProfileTimestamp))
             {
                 throw new CommonException(CommonErrorCode.ASTRO_DBUpdateFailException);
             }
