@@ -54,9 +54,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public int GetTotalCount()
         {
-            // The count passes 0 rather than featureType, so with a nonzero feature type the total
-            // may differ from what FetchRange returns.
-            return ServerAccessor.GetInstance().GetCMSCRadioFeatureCount(groupID, 0);
+            // The count uses the same featureType as FetchRange so the total matches the fetched pages.
+            return ServerAccessor.GetInstance().GetCMSCRadioFeatureCount(groupID, featureType);
         }
 
         public void SetValidator(RadioLicenseBase item)

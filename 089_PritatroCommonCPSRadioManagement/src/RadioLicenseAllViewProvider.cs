@@ -47,9 +47,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public int GetTotalCount()
         {
-            // The count is filtered by group only, not by featureType, so it can differ from what
-            // the pages add up to.
-            return ServerAccessor.GetInstance().GetRadioFeatureCount(groupID);
+            // The count uses the same featureType as FetchRange so the total matches the pages.
+            return ServerAccessor.GetInstance().GetRadioFeatureCount(groupID, featureType);
         }
 
         public void SetValidator(RadioLicenseBase item)
