@@ -262,7 +262,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 IKeyValidationService keyService = ServiceContainer.Instance.ValidationService as IKeyValidationService;
                 PCRKeyData keys = ServiceContainer.Instance.DeviceOperation.GetPCRKeys(radio);
                 ValidatePrivacyKey(keys.PrivacyKeys, keyService);
-                ValidateRASKey(keys.RASKeys, keyService, (ProductFamily)matrixRadio.ProductFamily.Value);
+                // A radio without a family is checked as None, which has no family RAS rule.
+                ValidateRASKey(keys.RASKeys, keyService, (ProductFamily)matrixRadio.ProductFamily.GetValueOrDefault());
                 ValidateSymmetricKey(keys.SymmetricKeys, keyService);
 
                 //Update PCR keys
