@@ -398,9 +398,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             bool res = true;
             error = string.Empty;
-            bool autoCorrect = true;
+            bool autoCorrect = false;
 
-            // The corrected IP goes only into the local copy; the caller's string is not updated.
+            // The caller's string is not updated, so out-of-range segments are rejected, not corrected.
             res = SharedUtility.Utility.IsIPValid(false, ref MasterIP, autoCorrect);
 
             if (!res)
@@ -452,7 +452,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             bool res = true;
             error = string.Empty;
-            bool autoCorrect = true;
+            bool autoCorrect = false;
             
             res = SharedUtility.Utility.IsIPValid(false, ref DMR3ControllerIP, autoCorrect);
 
@@ -679,9 +679,23 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             bool res = true;
             error = string.Empty;
-            // Non-numeric input throws instead of returning an error. Null converts to 0 and
-            // passes.
-            int id = System.Convert.ToInt32(ID, CultureInfo.CurrentCulture);
+            // Non-numeric or overflowing input is reported as a range error. Null converts to 0
+            // and passes.
+            int id;
+            try
+            {
+                id = System.Convert.ToInt32(ID, CultureInfo.CurrentCulture);
+            }
+            catch (FormatException)
+            {
+                error = ResourceRepository.Resources.RedundancyGroupId_RangeError;
+                return false;
+            }
+            catch (OverflowException)
+            {
+                error = ResourceRepository.Resources.RedundancyGroupId_RangeError;
+                return false;
+            }
             if (id < 0 || id > 1)
             {
                 error = ResourceRepository.Resources.RedundancyGroupId_RangeError;
@@ -733,15 +747,16 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 if (uiModel.ProductFamily != null && uiModel.RadioId != null && uiModel.CAI != null
                     && (!string.IsNullOrWhiteSpace(uiModel.SubscriberIP)))
                 {
-                    // error can still hold the alias message from the previous check here. That
-                    // would make ValidateRadioID_CAI_IP return false straight away.
+                    // error is cleared here so the alias message from the previous check does not
+                    // make ValidateRadioID_CAI_IP return false straight away.
+                    error = string.Empty;
                     if (!ValidateRadioID_CAI_IP(uiModel, ref error))
                     {
-                        // Dictionary.Add throws if the key exists. "CAI", "RadioId" and
-                        // "SubscriberIP" can be added again by the checks below.
-                        errorList.Add("RadioId", error);
-                        errorList.Add("CAI", error);
-                        errorList.Add("SubscriberIP", error);
+                        // The indexer is used because "CAI", "RadioId" and
+                        // "SubscriberIP" can be set again by the checks below.
+                        errorList["RadioId"] = error;
+                        errorList["CAI"] = error;
+                        errorList["SubscriberIP"] = error;
                     }
                 }
 
@@ -751,20 +766,20 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     && 1024 != (int)uiModel.ProductFamily.Value))
                     && !ValidateCAI(uiModel.CAI, out error))
                 {
-                    errorList.Add("CAI", error);
+                    errorList["CAI"] = error;
                 }
 
                 if ((uiModel.ProductFamily == null || (512 != (int)uiModel.ProductFamily.Value
                     && 1024 != (int)uiModel.ProductFamily.Value))
                     && !ValidateRadioID(uiModel.RadioId, out error))
                 {
-                    errorList.Add("RadioId", error);
+                    errorList["RadioId"] = error;
                 }
 
                 if ((uiModel.ProductFamily == null || 512 != (int)uiModel.ProductFamily.Value)
                     && !ValidateRadioIP(uiModel, out error, false))
                 {
-                    errorList.Add("SubscriberIP", error);
+                    errorList["SubscriberIP"] = error;
                 }
             }
 
