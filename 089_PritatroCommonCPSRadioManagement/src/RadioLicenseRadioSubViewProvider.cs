@@ -19,9 +19,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             radioID = radioUuid;
             featureType = fType;
-            // The count is taken once, here, across all feature types, and never refreshed, so
-            // GetTotalCount can go stale and can exceed the filtered list.
-            result = ServerAccessor.GetInstance().GetRadioFeatureDetailsByRadio(radioID, (int)FeatureType.ALL);
+            // The count is first taken here for the same feature type as the fetched page, and is
+            // refreshed on each fetch of the first page.
+            result = ServerAccessor.GetInstance().GetRadioFeatureDetailsByRadio(radioID, featureType);
         }
 
         public IList<RadioLicenseBase> FetchRange(int startIndex, int length, out int milliseconds)
@@ -43,8 +43,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             System.Diagnostics.Stopwatch stopwatch = new System.Diagnostics.Stopwatch();
             stopwatch.Start();
 
-            // Fetched again with featureType, so this list can be shorter than the cached count.
+            // Fetched again with featureType, and the cached count is refreshed from it.
             var radioFeaturesForRadioSummary = ServerAccessor.GetInstance().GetRadioFeatureDetailsByRadio(radioID, featureType);
+            result = radioFeaturesForRadioSummary;
 
             List<RadioLicenseBase> rList = new List<RadioLicenseBase>();
             foreach (var dr in radioFeaturesForRadioSummary)
