@@ -81,7 +81,15 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 			}
 			else if (_groupId.HasValue)
 			{
-				result = items.Where(rc => rc.CurentGroupID == _groupId).ToList();
+				if (LocalServiceUtility.ViewMode == GroupViewModes.ViewWithSubGroup)
+				{
+					var subgroups = LocalServiceUtility.GetSubgroupList(_groupId.Value).Select(s => s.Uuid).ToList();
+					result = items.Where(rc => rc.CurentGroupID.HasValue && subgroups.Contains(rc.CurentGroupID.Value)).ToList();
+				}
+				else
+				{
+					result = items.Where(rc => rc.CurentGroupID == _groupId).ToList();
+				}
 			}
 
 	        base.NotifyAddItems(result);
