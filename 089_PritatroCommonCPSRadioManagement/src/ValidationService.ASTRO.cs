@@ -645,10 +645,10 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                             if ( apxIndependentOtarProfile != null )
                             {
                                 var uiOtarProfile = ModelConverter.ToUiModel( apxIndependentOtarProfile, radio );
-                                if ( !ValidateWhenEditOTARProfilesCross( uiOtarProfile, radioBase, "OtarID", true, out error ) )
+                                if ( !ValidateWhenEditOTARProfilesCross( uiOtarProfile, radioBase, "OtarID", true, out error ) && !tempErrorList.ContainsKey( "OtarID" ) )
                                 {
-                                    // This uses Add, so if "OtarID" was already recorded from the
-                                    // device-level OtarIDError, this line throws.
+                                    // If "OtarID" was already recorded from the device-level
+                                    // OtarIDError, that entry is kept.
                                     tempErrorList.Add( "OtarID", error );
                                 }
                             }
@@ -682,9 +682,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 // The message written here is the errorOTARProfiles argument itself. The only
                 // caller shown passes string.Empty, so the key "OtarID" is recorded with an empty
-                // message. Dictionary.Add throws if "OtarID" is already present, for example from
-                // the device-level OtarIDError check earlier in ValidateAllRadioFields.
-                tempErrorList.Add( "OtarID", errorOTARProfiles );
+                // message. If "OtarID" is already present, for example from the device-level
+                // OtarIDError check earlier in ValidateAllRadioFields, that entry is kept.
+                if ( !tempErrorList.ContainsKey( "OtarID" ) )
+                {
+                    tempErrorList.Add( "OtarID", errorOTARProfiles );
+                }
                 isSucceed = false;
             }
             return isSucceed;
