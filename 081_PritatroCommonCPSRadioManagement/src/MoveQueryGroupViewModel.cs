@@ -32,9 +32,10 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
             catch (Exception ex)
             {
                 this.MoveQueryContext.ExceptionMessage = ExceptionHandler.Receive(ex);
+                return;
             }
-            // Runs whether the batch move succeeds or throws, so the dialog always closes; a
-            // failure is only visible through ExceptionMessage set just above.
+            // Runs only when the batch move does not throw, so a failure stays on screen through
+            // ExceptionMessage set just above.
             this.CloseCommand.Execute();
         }
         private bool CanMoveQuery()

@@ -31,10 +31,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             catch (System.Exception exception)
             {
                 MoveDeviceContext.ExceptionMessage = ExceptionHandler.Receive(exception, false);
+                return;
             }
 
-            // The dialog closes whether or not the move threw, so an error message set above is
-            // not left on screen in this dialog.
+            // The dialog closes only when the move did not throw, so an error message set above
+            // stays on screen in this dialog.
             CloseCommand.Execute();
         }
 
