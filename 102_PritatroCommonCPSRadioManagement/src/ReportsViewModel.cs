@@ -54,6 +54,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
         private string subfolder;
         private string tempReport = string.Empty;
         private string htmlContent;
+        private List<ReportType> loadedReportTypes;
 
         static ReportsViewModel()
         {
@@ -218,9 +219,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
                 // bytes.
                 var mhtDoc = MailMHTMLHelper.GetMHTML(htmlContent);
 
-                // OpenOrCreate does not truncate, so saving over a larger existing file leaves its
-                // old trailing bytes after the new content.
-                using (var fs = new FileStream(saveFileDialog.FileName, FileMode.OpenOrCreate, FileAccess.Write))
+                // Create truncates an existing file, so no old trailing bytes remain after the new
+                // content.
+                using (var fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write))
                 {
                     fs.Write(mhtDoc, 0, mhtDoc.Length);
                 }
@@ -256,10 +257,21 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
                 radioDetails = ServiceProxy.ConfigEditorService.LoadConfigurationWithDefaultSetByRadioId(radioID);
                 // Report types are built on a worker thread while the config report document is
                 // built here; Join waits for both before the configuration is disposed in finally.
-                Thread thread = new Thread(() => LoadReportTypes(radioDetails));
+                Exception workerError = null;
+                Thread thread = new Thread(() =>
+                {
+                    try { LoadReportTypes(radioDetails); }
+                    catch (Exception e) { workerError = e; }
+                });
                 thread.Start();
                 configDoc = ConfigEditorServiceFactory.Instance.BuildConfigReportDocument(radioDetails);
                 thread.Join();
+                if (workerError != null)
+                {
+                    configDoc = null;
+                    throw workerError;
+                }
+                ReportTypeSelections = new CollectionView(loadedReportTypes);
             }
             catch (CommonException ex)
             {
@@ -358,7 +370,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             }
             
             // Return types sorted by name
-            ReportTypeSelections = new CollectionView(types.OrderBy(o => o.Name).ToList());
+            loadedReportTypes = types.OrderBy(o => o.Name).ToList();
         }
 
         /// <summary>
