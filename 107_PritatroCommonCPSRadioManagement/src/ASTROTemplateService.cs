@@ -156,9 +156,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             var APXDataProfiles = ServiceUtility.XMLToEntityCollections<APXDataProfile>(source.DataProfiles);//All the settings needed to copy;
             int orderId = 1;
 
-            // Unlike CloneRadioSystem, there is no null check on the parsed collection here, so a
-            // template without data profiles makes this loop throw.
-            foreach (APXDataProfile profile in APXDataProfiles)
+            // A template without data profiles yields an empty result.
+            foreach (APXDataProfile profile in APXDataProfiles ?? Enumerable.Empty<APXDataProfile>())
             {
                 if (isApply && target.APXDataProfiles != null)
                 {
@@ -642,9 +641,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             bool ret = false;
             // Returns false, without validating, when the template has no codeplugs or the target
-            // has no enable flash code. Otherwise compatibility failures surface as exceptions
+            // is null or has no enable flash code. Otherwise compatibility failures surface as exceptions
             // from ValidateAstroCompatibility, and the result is true.
-            if (source.Codeplugs != null && target.AstroEnableFlashCode != null)
+            if (source.Codeplugs != null && target != null && target.AstroEnableFlashCode != null)
             {
                 ((ITemplateOperation)RadioFeatureOperationFactory.GetInstance()).ValidateAstroCompatibility(target, source, modelNumber);
                 ret = true;
