@@ -285,7 +285,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                         peerIP.Trim().Equals("0.0.0.0") ||
                         peerIP.Trim().Equals("255.255.255.255"))
                         error = Resources.ProfilePeerIP_NotProperFormat;
-                    else if (peerIP.Trim().Equals(SubscriberIP.Trim()))
+                    else if (peerIP.Trim().Equals(SubscriberIP?.Trim()))
                         error = Resources.ProfileSubIP_NoSame_ProfilePeerIP;
                     else if (peerIP.Trim().Equals(apx.SubscriberIP))
                         error = Resources.SubIP_NoSame_ProfilePeerIP;
