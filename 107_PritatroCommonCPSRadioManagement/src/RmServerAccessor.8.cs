@@ -60,14 +60,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         }
 
         /// <summary>
-        /// generateForPreSharedKeys is accepted but never passed on, so both values send the same
-        /// request.
+        /// generateForPreSharedKeys is passed on to the server with the set type list.
         /// </summary>
         public IList<KeyValuePair<string, IList<string>>> GenerateDefaultSetName(IList<KeyValuePair<string, int>> setTypeList, bool generateForPreSharedKeys = false)
         {
             try
             {
-                return RMServer.GenerateDefaultSetName(setTypeList);
+                return RMServer.GenerateDefaultSetName(setTypeList, generateForPreSharedKeys);
             }
             catch (Exception ex)
             {
