@@ -353,7 +353,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     bool islpSupperted = SharedUtility.AutomaticUpgradeLPUtility.ValidateLanguagePackForApplyTemplateToRadio(apxRawTemplate, crntFirmwareVer);
 
                     //validate operation [CPS_Flash_Upgrade]
-                    if ((rawRadio.WorkingCodeplug.ChangeIndicator & 2) != 0)
+                    if (null != rawRadio.WorkingCodeplug && (rawRadio.WorkingCodeplug.ChangeIndicator & 2) != 0)
                     {
                         if (!islpSupperted)
                         {
