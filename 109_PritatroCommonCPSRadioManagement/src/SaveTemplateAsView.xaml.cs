@@ -4,6 +4,7 @@ using Microsoft.Practices.Prism.Commands;
 using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 
 namespace Pritatro.CommonCPS.RadioManagement.Template
 {
@@ -48,9 +49,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             // Clearing the active record makes the ValueChanged handler ignore the cell values set
             // below, so the header is not recomputed row by row while they are applied.
             dgrRadios.ActiveRecord = null;
-            // A three-state box cycles to null after true. Null is taken as true, so the loop
-            // always applies a definite value to every row.
-            var isChecked = (sender as CheckBox).IsChecked.GetValueOrDefault(true);
+            // A three-state box cycles to null after true. Null is taken as false and shown as
+            // such, so the loop always applies a definite value to every row.
+            var isChecked = (sender as CheckBox).IsChecked.GetValueOrDefault(false);
+            (sender as CheckBox).SetCurrentValue(ToggleButton.IsCheckedProperty, isChecked);
 
             foreach (var record in dgrRadios.Records)
             {
