@@ -282,6 +282,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                             break;
                         }
                     case "LinkType":
+                    case "LinkTypes":
                         {
                             if (!Validate(this.LinkTypesError))
                             {
