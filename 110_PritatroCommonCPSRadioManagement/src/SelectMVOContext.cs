@@ -51,8 +51,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         private string flashCode;
         /// <summary>
-        /// These option lists start empty, not null, so the SelectedVersion getter can read Count
-        /// until a null list is assigned. regionItems starts null.
+        /// These option lists start empty, not null. regionItems starts null.
         /// </summary>
         private ObservableCollection<ProductFamily> productFamilyList = new ObservableCollection<ProductFamily>();
         private ObservableCollection<string> versionList = new ObservableCollection<string>();
@@ -174,15 +173,8 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                // Ignores the stored version and always returns the last entry of
-                // AvailableVersions, or an empty string when the list is empty. For example,
-                // {"1.0","1.1","2.0"} yields "2.0" whatever was set. The stored value only decides
-                // whether a change is raised.
-                if (this.AvailableVersions.Count > 0)
-                {
-                    return this.AvailableVersions[this.AvailableVersions.Count - 1];
-                }
-                return string.Empty;
+                // Returns the stored version selection.
+                return version;
             }
             set
             {
