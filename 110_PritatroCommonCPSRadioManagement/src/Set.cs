@@ -529,6 +529,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 if (value != _isNeedUpdateInvalids)
                 {
+                    _isNeedUpdateInvalids = value;
                     if (!IsLoading)
                     {
                         RaisePropertyChanged(() => this.IsNeedUpdateInvalids);
