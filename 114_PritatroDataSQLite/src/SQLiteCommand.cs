@@ -72,13 +72,13 @@ namespace Pritatro.Data.SQLite
         }
 
         /// <summary>
-        /// The interface view takes and returns the library types; assigning our wrapper here
-        /// converts nothing, so the library sees an object that is not its own connection type.
+        /// The interface view takes and returns the library types; a wrapper connection assigned
+        /// here is converted to the library connection it wraps.
         /// </summary>
         System.Data.IDbConnection System.Data.IDbCommand.Connection
         {
             get => SQLiteDllLoader.PropagateSQLiteException(() => ((System.Data.IDbCommand)wrapped).Connection);
-            set => SQLiteDllLoader.PropagateSQLiteException(() => ((System.Data.IDbCommand)wrapped).Connection = value);
+            set => SQLiteDllLoader.PropagateSQLiteException(() => ((System.Data.IDbCommand)wrapped).Connection = value is SQLiteConnection connection ? (System.Data.SQLite.SQLiteConnection)connection : value);
         }
         public System.Data.IDbTransaction Transaction
         {
