@@ -148,17 +148,17 @@ namespace Pritatro.Data.SQLite
         }
 
         /// <summary>
-        /// Only wrapper elements already in the array are gathered, and the provider then copies
-        /// its parameters into that new temporary array; the array passed in is never written to.
+        /// The provider copies its parameters into a temporary array, and each one is then written
+        /// as a wrapper into the array passed in, starting at index.
         /// </summary>
         public void CopyTo(Array array, int index)
         {
-            List<System.Data.SQLite.SQLiteParameter> parameters = new List<System.Data.SQLite.SQLiteParameter>();
-            foreach (var parameter in array)
+            System.Data.SQLite.SQLiteParameter[] parameters = new System.Data.SQLite.SQLiteParameter[wrapped.Count];
+            wrapped.CopyTo(parameters, 0);
+            for (int i = 0; i < parameters.Length; i++)
             {
-                if (parameter is SQLiteParameter) parameters.Add(((SQLiteParameter)parameter).wrapped);
+                array.SetValue((SQLiteParameter)parameters[i], index + i);
             }
-            wrapped.CopyTo(parameters.ToArray(), index);
         }
 
         /// <summary>
