@@ -58,6 +58,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             byte[] encodedFlashCode = null;
             ASTROSyncData astroData = null;
             IList<Guid> successUpgradeRadios = new List<Guid>();
+            bool upgradeCleanedUp = false;
 
             try
             {
@@ -296,7 +297,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         throw new CommonException(RMCErrorCode.ModifyRMHasConflict);
                     }
 
-                    // A null summary is only logged here. No credit is taken for it.
+                    // A null summary gets a failure job. No credit is taken for it.
                     var radioSummary = radioSharedService.UpgradeASTRORadioBatch(JobContainerGuid, radioFromServer, astroData, keyInfo, Cross712Radios);
                     if (radioSummary != null)
                     {
@@ -322,6 +323,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             // Cleanup runs here with the radios upgraded so far, before the
                             // exception leaves this radio's try block.
                             radioSharedService.CleanForUpgrade(successUpgradeRadios, Cross712Radios, astroData);
+                            upgradeCleanedUp = true;
                             // A CommonException is rethrown unchanged so its own error code
                             // reaches the failure job. Any other exception becomes a cloud-read
                             // error.
@@ -335,6 +337,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     else
                     {
                         LogManager.GetLogger(CommonBase.LoggerName.RMCLoggerName).Error("Server return null: UpgradeASTRORadioBatch");
+                        throw new CommonException(RMCErrorCode.ReadCloudDataFromMCCErrorCode);
                     }
                     // Radios added here are the ones cleanup treats as upgraded.
                     successUpgradeRadios.Add(radioSummary.Uuid);
@@ -357,6 +360,10 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
                     var failureJob = BatchOpUtility.CreateFailureJob(this.JobContainerGuid, radio.SerialNumber, ex.ErrorCode, paras);
                     radioSharedService.AddBatchOperationJob(failureJob);
+                    if (upgradeCleanedUp)
+                    {
+                        return;
+                    }
 
                     count++;
                     ReportProgress(count);
