@@ -184,8 +184,8 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                                 new BatchOperationJob
                                 {
                                     JobDescription = string.Format(CultureInfo.CurrentCulture, Resources.RMC_RadioID_record_not_found,
-                                        record.Fields[(int)CsvFieldIndex.SystemType], record.Fields[(int)CsvFieldIndex.SystemSubType],
-                                        record.Fields[(int)CsvFieldIndex.SystemName], record.Fields[(int)CsvFieldIndex.SystemId]),
+                                        FieldOrEmpty(record, CsvFieldIndex.SystemType), FieldOrEmpty(record, CsvFieldIndex.SystemSubType),
+                                        FieldOrEmpty(record, CsvFieldIndex.SystemName), FieldOrEmpty(record, CsvFieldIndex.SystemId)),
                                     ErrorCode = (int)newException.ErrorCode,
                                     ErrorMessage = newException.Message,
                                     JobStatus = JobStatus.Failed,
@@ -230,8 +230,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         var apxRadio = ServiceContainer.Instance.RadioService.GetRadio(record.RadioUuid.Value);
 
                         // The cache list is built again for each edited system. With no ASTRO
-                        // system view open, the plain exception aborts the commit, and the failure
-                        // jobs for the batch are never stored.
+                        // system view open, there is no view to update and the system is skipped.
                         List<ASTROSystemViewCache> cacheList = GetCacheList();
                         if (cacheList.Count > 0)
                         {
@@ -280,7 +279,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         }
                         else
                         {
-                            throw new Exception();
+                            continue;
                         }
                     }
                 }
@@ -318,6 +317,11 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 }
             }
             return result;
+        }
+
+        private static string FieldOrEmpty(CsvRecord record, CsvFieldIndex index)
+        {
+            return record?.Fields?.ElementAtOrDefault((int)index) ?? string.Empty;
         }
 
         private static List<ASTROSystemViewCache> GetCacheList()
