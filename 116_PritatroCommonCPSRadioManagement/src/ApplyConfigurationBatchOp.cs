@@ -69,6 +69,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
         protected override void OnDoWork(System.ComponentModel.DoWorkEventArgs e)
         {
             var successCount = 0;
+            var anyApplied = false;
 
             // A null summary means the selected configuration is not on the server. In that case
             // every radio is logged with Configuration_NotFound and nothing is applied.
@@ -183,6 +184,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
                     //apply configuration
                     var kv = ServiceContainer.Instance.ConfigurationService.ApplyConfiguration(this.JobContainerGuid, this.SelectedConfiguration.ToEntity(), radioSummary);
+                    anyApplied = true;
 
                     //notify changed info
                     if (sourceConfigurationGUID != Guid.Empty)
@@ -238,7 +240,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
             // The legacy configuration is deleted only after every radio has been handled. A
             // cancellation returns before this point, so the configuration is kept in that case.
-            if(this.LegacyConfiguration != null)
+            if(this.LegacyConfiguration != null && anyApplied)
             {
                 try
                 {
