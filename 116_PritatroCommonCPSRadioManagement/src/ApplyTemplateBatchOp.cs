@@ -175,6 +175,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 catch (CommonException exception)
                 {
                     var job = new BatchOperationJob();
+                    job.JobStatus = JobStatus.Failed;
                     job.ErrorCode = (int)exception.ErrorCode;
                     job.ErrorMessage = exception.Message;
                     if (exception.CommonExceptionData != null)

@@ -70,6 +70,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     {
                         JobDescription = string.Format(CultureInfo.CurrentCulture, "Apply Template '{0}' to radio '{1}'", info.TemplateName, info.SerialNumber)
                     };
+                    job.JobStatus = JobStatus.Failed;
                     job.ErrorCode = (int)ex.ErrorCode;
                     job.ErrorMessage = ex.Message;
                     job.JobContainerUuid = JobContainerGuid;
