@@ -234,8 +234,9 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             }
                         }
                     }
-                    catch (CommonException cex)
+                    catch (Exception ex)
                     {
+                        CommonException cex = ex as CommonException ?? new CommonException(CommonErrorCode.UnknownError);
                         string[] paramList = null;
                         if (cex.CommonExceptionData != null)
                         {
