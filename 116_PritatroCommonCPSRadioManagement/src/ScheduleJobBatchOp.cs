@@ -213,8 +213,11 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             Guid? jobContainerGuid = null;
             BatchOperationJob failureJob = null;
             Logger.Log("Schedule job begin.", null, LogLevel.Info);
+            JobType batchJobType = this.JobType;
             foreach ( RadioBase device in this.SelectedItems)
             {
+                // Each radio starts from the batch-wide job type.
+                this.JobType = batchJobType;
                 // Cancellation is checked before each radio. Jobs already scheduled for earlier
                 // radios stay on the server.
                 if (this.CancellationPending)
@@ -369,9 +372,8 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     this.Transport, this.IsWriteProtected,
                     this.ReadyJobtOption != ImportOption.None,
                     out updatedCP, out supportedConnections, out newJobType);
-                    // JobType is an instance property, so the corrected type returned by
-                    // validation is kept and used for every later radio in the batch, not just
-                    // this one.
+                    // The corrected type returned by validation applies to this radio's request
+                    // only; the loop restores the batch-wide type before the next radio.
                     this.JobType = newJobType;
                 }
                 else
