@@ -162,6 +162,16 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         };
                         ServiceContainer.Instance.RadioService.AddBatchOperationJob(bop);
                     }
+                    catch (IOException ioe)
+                    {
+                        ServiceContainer.Instance.RadioService.AddBatchOperationJob(new BatchOperationJob
+                        {
+                            JobDescription = Resources.RMC_TELTERA_HomeSetExporting,
+                            ErrorMessage = ioe.Message,
+                            JobStatus = JobStatus.Error,
+                            JobContainerUuid = this.JobContainerGuid
+                        });
+                    }
                     
                     // Send back progress
                     successCount++;
