@@ -61,8 +61,8 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             { PropertyHelper.GetPropertyName(() => _uiRec.ReceiveStunRevive), PropertyHelper.GetPropertyName(() => _sacRec.ReceiveStunRevive) },
             { PropertyHelper.GetPropertyName(() => _uiRec.VoiceInterruptTX), PropertyHelper.GetPropertyName(() => _sacRec.VoiceInterruptTX) },
             { PropertyHelper.GetPropertyName(() => _uiRec.RadioCheckTX), PropertyHelper.GetPropertyName(() => _sacRec.RadioCheckTX) },
-            { PropertyHelper.GetPropertyName(() => _uiRec.StatusCall), PropertyHelper.GetPropertyName(() => _sacRec.SystemAllCallTx) },
-            { PropertyHelper.GetPropertyName(() => _uiRec.SystemAllCallTx), PropertyHelper.GetPropertyName(() => _sacRec.StatusCall) },
+            { PropertyHelper.GetPropertyName(() => _uiRec.StatusCall), PropertyHelper.GetPropertyName(() => _sacRec.StatusCall) },
+            { PropertyHelper.GetPropertyName(() => _uiRec.SystemAllCallTx), PropertyHelper.GetPropertyName(() => _sacRec.SystemAllCallTx) },
             { PropertyHelper.GetPropertyName(() => _uiRec.KillRX), PropertyHelper.GetPropertyName(() => _sacRec.KillRX) },
             { PropertyHelper.GetPropertyName(() => _uiRec.KillTx), PropertyHelper.GetPropertyName(() => _sacRec.KillTx) },
             { PropertyHelper.GetPropertyName(() => _uiRec.UserDomainID), PropertyHelper.GetPropertyName(() => _sacRec.UserDomainID) }
@@ -135,6 +135,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     // apply and compare.
                     SACRecordSummary existingRecord = GetExistingRecord(req, svc);
                     UpdateRequestWithExistingData(req, existingRecord);
+                    recordData = req.RecordData;
 
                     PCRSACSiteSelection siteSel = siteSelectionList.FirstOrDefault(s => s.ID == recordData.SACSiteSelUuid);
                     PCRSACSelSite teleSite = siteList.FirstOrDefault(s => s.SiteUuid == recordData.TelephoneGatewayUuid);
