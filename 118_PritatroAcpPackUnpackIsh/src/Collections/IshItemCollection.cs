@@ -691,12 +691,12 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
             if (ishType == null)
                 throw new ArgumentNullException("ishType");
 
-            // For a single-instance type the whole single-instance value collection is returned,
-            // covering every single-instance composite type, not just this one.
+            // For a single-instance type a new collection holding the one item of this type is
+            // returned.
             if (ishType.IsSingleInstance)
             {
                 if (this.siComposites.ContainsKey(ishType.Value))
-                    return this.siComposites.Values;
+                    return new List<CompositeItem> { this.siComposites[ishType.Value] };
             }
             else
             {
@@ -796,10 +796,10 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
 
             if (ishType.IsSingleInstance)
             {
-                // As with composites, returns every single-instance list header when the type is
+                // As with composites, returns the one list header of this type when the type is
                 // present.
                 if (this.siListHeaders.ContainsKey(ishType.Value))
-                    return this.siListHeaders.Values;
+                    return new List<ListHeaderItem> { this.siListHeaders[ishType.Value] };
             }
             else
             {
