@@ -279,18 +279,21 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
             if (layout == null)
                 throw new ArgumentNullException("layout");
 
+            // Every type is checked before any is given this partition, so a failed add claims
+            // nothing.
             foreach (IshType ishType in layout.IshTypes)
                 {
-                // Types checked before the throw have already been given this partition, and they
-                // keep it when the add fails.
                 if (ishType.Partition != null)
                     throw new ArgumentException("layout");
-
-                ishType.Partition = this.partition;
                 }
 
-            // Dictionary.Add throws on a duplicate composite value, and by this point the types
-            // already belong to this partition.
+            // A duplicate composite value throws here, before the types are claimed.
+            if (this.compositeLayouts.ContainsKey(layout.CompositeType.Value))
+                throw new ArgumentException("layout");
+
+            foreach (IshType ishType in layout.IshTypes)
+                ishType.Partition = this.partition;
+
             this.compositeLayouts.Add(layout.CompositeType.Value, layout);
             }
 
@@ -387,19 +390,25 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
             if (layout == null)
                 throw new ArgumentNullException("layout");
 
+            // Every type is checked before any is given this partition, so a failed add claims
+            // nothing.
             foreach (IshType ishType in layout.IshTypes)
                 {
                 if (ishType.Partition != null)
                     throw new ArgumentException("layout");
-
-                ishType.Partition = this.partition;
                 }
 
-            // A duplicate header value throws here, before the listlet map is touched.
+            // A duplicate header or listlet value throws here, before any type is claimed or map
+            // touched.
+            if (this.headerListLayouts.ContainsKey(layout.HeaderType.Value) ||
+                (layout.ListletType != null && this.listletListLayouts.ContainsKey(layout.ListletType.Value)))
+                throw new ArgumentException("layout");
+
+            foreach (IshType ishType in layout.IshTypes)
+                ishType.Partition = this.partition;
+
             this.headerListLayouts.Add(layout.HeaderType.Value, layout);
 
-            // A duplicate listlet value throws here, after the header entry is stored, so the
-            // header entry stays in place.
             if (layout.ListletType != null)
                 this.listletListLayouts.Add(layout.ListletType.Value, layout);
             }

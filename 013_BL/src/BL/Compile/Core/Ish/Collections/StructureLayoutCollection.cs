@@ -359,17 +359,24 @@ namespace BL.Compile.Core.Ish.Collections
                 throw new ArgumentNullException("layout");
             }
 
-            // Every type of the layout is bound to this partition before the key is inserted, so a
-            // duplicate CompositeType.Value makes Dictionary.Add throw after those types already
-            // point at this partition.
+            // Every type and the composite value are checked before any type is bound to this
+            // partition, so a failed add binds nothing.
             foreach (IshType ishType in layout.IshTypes)
             {
-                // A type already bound to a partition, this one or another, is rejected; types
-                // bound by earlier iterations of this loop stay bound when this throws.
+                // A type already bound to a partition, this one or another, is rejected.
                 if (ishType.Partition != null)
                 {
                     throw new ArgumentException("layout");
                 }
+            }
+
+            if (this.compositeLayouts.ContainsKey(layout.CompositeType.Value))
+            {
+                throw new ArgumentException("layout");
+            }
+
+            foreach (IshType ishType in layout.IshTypes)
+            {
                 ishType.Partition = this.partition;
             }
 
@@ -503,19 +510,28 @@ namespace BL.Compile.Core.Ish.Collections
                 throw new ArgumentNullException("layout");
             }
 
-            // Same binding rule as for composite layouts: a type already owned by any partition is
-            // rejected, and types bound earlier in the loop keep their partition if this throws.
+            // Same binding rule as for composite layouts: a type already owned by any partition, or
+            // a header or listlet number already present, is rejected before any type is bound or
+            // map touched.
             foreach (IshType ishType in layout.IshTypes)
             {
                 if (ishType.Partition != null)
                 {
                     throw new ArgumentException("layout");
                 }
+            }
+
+            if (this.headerListLayouts.ContainsKey(layout.HeaderType.Value) ||
+                (layout.ListletType != null && this.listletListLayouts.ContainsKey(layout.ListletType.Value)))
+            {
+                throw new ArgumentException("layout");
+            }
+
+            foreach (IshType ishType in layout.IshTypes)
+            {
                 ishType.Partition = this.partition;
             }
 
-            // The header key is inserted before the listlet key; if the listlet number is already
-            // present, the header entry stays and the two maps disagree.
             this.headerListLayouts.Add(layout.HeaderType.Value, layout);
             // A list layout without a listlet type is reachable only through its header number.
             if (layout.ListletType != null)
