@@ -1677,6 +1677,11 @@ namespace Pritatro.Acp.PackUnpack.Ish
             {
                 item = (IListNode)list[i];
 
+                if (item.Count == 0)
+                {
+                    continue;
+                }
+
                 if ((item.Entries.UnpackedData.Count / item.Count) > listLayout.ListEntryLayout.FieldLayouts.Count)
                 {
                     throw new InvalidDataException();
