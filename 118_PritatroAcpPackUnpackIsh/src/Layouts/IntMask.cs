@@ -63,7 +63,7 @@ namespace Pritatro.Acp.PackUnpack.Ish.Layouts
 
             // For offset 7 and size 5, the mask is (2^5 - 1) << 3 = 0x1F << 3 = 0xF8, the binary
             // 11111000 shown above.
-            return ((1 << bitSize) - 1) << shift;
+            return (int)((uint.MaxValue >> (32 - bitSize)) << shift);
         }
 
         /// <summary>
