@@ -337,8 +337,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
             }
 
             // close the actual stream
-            System.IDisposable disposer = (System.IDisposable)this;
-            disposer.Dispose();
+            this.binaryReader.Close();
 
             // set its Closed state
             this.readState = ReadState.Closed;
