@@ -70,10 +70,8 @@ namespace Pritatro.Acp.PackUnpack.Encodings
 			if(this.startNibble == Nibble.Lower)
 			{
 				value = this.GetNibble(bytes[byteIndex], Nibble.Lower);
-				// This first half-byte is limited to 0-9 even when hex digits are allowed, unlike
-				// Validate in the loop.
-				if(value > 9)
-					throw new System.Text.EncoderFallbackException();
+				// This first half-byte is checked by Validate, like the ones in the loop.
+				this.Validate(value);
 				charCount++;
 				byteIndex++;
 			}
@@ -241,11 +239,15 @@ namespace Pritatro.Acp.PackUnpack.Encodings
 			int	byteCount = 0;
 			bool	isUpper = true;
 
-			// Characters are counted as if the first one starts an upper half-byte, independent of
-			// StartNibble.
+			// A leading Lower character takes a whole byte, then pairing starts on an upper half-byte.
 			for(int charIndex = index; charIndex < index + count; charIndex++)
 			{
 				this.Validate(chars[charIndex]);
+				if(this.startNibble == Nibble.Lower && charIndex == index)
+				{
+					byteCount++;
+					continue;
+				}
 				if(isUpper)
 					byteCount++;
 				isUpper = !isUpper;
