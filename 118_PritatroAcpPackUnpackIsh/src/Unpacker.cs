@@ -179,9 +179,8 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
             byte[] b = reader.ReadBytes(2);
             char[] c = new char[1];
-            // Two bytes are decoded as one UTF-16 little-endian unit, whatever the reader's byte
-            // order.
-            Encoding.Unicode.GetDecoder().GetChars(b, 0, b.Length, c, 0);
+            // Two bytes are decoded as one UTF-16 unit in the reader's byte order.
+            (reader.BigEndian ? Encoding.BigEndianUnicode : Encoding.Unicode).GetDecoder().GetChars(b, 0, b.Length, c, 0);
             return c[0];
         }
 
