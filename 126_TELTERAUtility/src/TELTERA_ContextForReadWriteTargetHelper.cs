@@ -402,7 +402,7 @@ namespace TELTERA.Utility
 						foreach (IRecord wifiItem in wifiSet)
 						{
 							IField wifiSSID = wifiItem.GetField("TELTERAWiFiSSID");
-							string str = string.Format(CultureInfo.InvariantCulture, ssidFormat, (wifiSSID as IStrField).Value, i.ToString(CultureInfo.InvariantCulture));
+							string str = string.Format(CultureInfo.InvariantCulture, ssidFormat, System.Security.SecurityElement.Escape((wifiSSID as IStrField).Value), i.ToString(CultureInfo.InvariantCulture));
 							xml.AppendLine(str);
 
 							IField wifiEncryption = wifiItem.GetField("TELTERAWiFiEncryption");
@@ -418,7 +418,7 @@ namespace TELTERA.Utility
 							string pwd = notConfig;
 							if ((wifiEncryption as IListField).Value == TELTERAWiFiEncryption_Lov.ID_TELTERAWifiEncryption_Lov_WPAWPA2PSK.Key)
 							{
-								pwd = (wifiPwd as IStrField).Value;
+								pwd = System.Security.SecurityElement.Escape((wifiPwd as IStrField).Value);
 							}
 							str = string.Format(CultureInfo.InvariantCulture, pskFormat, pwd, i.ToString(CultureInfo.InvariantCulture));
 							xml.AppendLine(str);
@@ -426,7 +426,7 @@ namespace TELTERA.Utility
 							pwd = notConfig;
 							if ((wifiEncryption as IListField).Value == TELTERAWiFiEncryption_Lov.ID_TELTERAWifiEncryption_Lov_WEP.Key)
 							{
-								pwd = (wifiPwd as IStrField).Value;
+								pwd = System.Security.SecurityElement.Escape((wifiPwd as IStrField).Value);
 							}
 							str = string.Format(CultureInfo.InvariantCulture, wepFormat, pwd, i.ToString(CultureInfo.InvariantCulture));
 							xml.AppendLine(str);
