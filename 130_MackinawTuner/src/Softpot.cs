@@ -236,9 +236,9 @@ namespace Tuner2Lib
                     int tempindex = 0;
                     if (sftFreqConsistency == 1)
                     {
-                        // The loop bound tests sftLengthIndex, not tempindex, so an all-zero
-                        // SftArray steps tempindex past the end and throws.
-                        while ((sftLengthIndex < this.SftArray.Length) && (this.SftArray[tempindex] == 0))
+                        // The loop stops at the last slot, so an all-zero SftArray pairs the
+                        // frequency with the last (zero) value.
+                        while ((tempindex < this.SftArray.Length - 1) && (this.SftArray[tempindex] == 0))
                         {
                             tempindex++;
                         }
@@ -282,7 +282,8 @@ namespace Tuner2Lib
                     else
                     {
                         this.hasSameFreq = true;
-                        this.FreqSftpt.Add(this.FreqArray[freqLengthIndex] + 7, this.SftArray[freqLengthIndex]);
+                        if (this.FreqSftpt.ContainsKey(this.FreqArray[freqLengthIndex] + 7) == false)
+                            this.FreqSftpt.Add(this.FreqArray[freqLengthIndex] + 7, this.SftArray[freqLengthIndex]);
                     }
                     this.tempFreqList.Add(this.FreqArray[freqLengthIndex]);
                     this.tempSoftpotList.Add(this.SftArray[freqLengthIndex]);
