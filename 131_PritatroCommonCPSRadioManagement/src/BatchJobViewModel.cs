@@ -292,8 +292,13 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             {
                 LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.ERROR);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.ERROR);
+                lock (obj)
+                {
+                    synchronizationPool.Clear();
+                }
             }
             finally
             {

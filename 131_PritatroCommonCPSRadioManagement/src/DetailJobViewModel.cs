@@ -211,7 +211,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
                         }
                     }
 
-                    // The whole queue is dropped after one pass; if an exception stops the loop,
+                    // The whole queue is dropped after one pass; if a CommonException stops the loop,
                     // the remaining events stay queued for the next tick.
                     this.synchronizationPool.Clear();
                 }
@@ -220,8 +220,13 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             {
                 LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.Error);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.Error);
+                lock (obj)
+                {
+                    this.synchronizationPool.Clear();
+                }
             }
             finally
             {
