@@ -136,8 +136,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
 
             var dataRecordPresenter = FindVisualParent<DataRecordPresenter>(uiElement);
 
-            // If the mouse right-clicks on an edit element or if it hits a header, do nothing (and return).
-            if (uiElement.IsInputMethodEnabled && dataRecordPresenter != null && dataRecordPresenter.DataRecord != null)
+            // A right-click inside a selected data row keeps the current selection, so the row menu acts on it.
+            if (dataRecordPresenter != null && dataRecordPresenter.DataRecord != null && dataRecordPresenter.DataRecord.IsSelected)
             {
                 return;
             }

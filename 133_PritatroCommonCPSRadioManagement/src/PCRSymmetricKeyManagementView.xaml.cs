@@ -112,9 +112,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
 
             DataRecordPresenter record = FindVisualParent<DataRecordPresenter>(originalSource);
 
-            // A right-click on an element inside a data row keeps the current selection so the row
-            // menu acts on it.
-            if (originalSource.IsInputMethodEnabled && record != null && record.DataRecord != null)
+            // A right-click on an element inside a selected data row keeps the current selection so
+            // the row menu acts on it.
+            if (record != null && record.DataRecord != null && record.DataRecord.IsSelected)
             {
                 //Show the Row context menu, don't change selection
                 return;
