@@ -54,7 +54,21 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
             // SettingsChanged, or reloads will be silently skipped.
             if (Global.RuntimeInfo.ActiveMainModule != "PCRPrivacyKeyManagement") return;
             //Hot refresh
-            (Context as IPCRPrivacyKeyManagementContext).LoadData();
+            try
+            {
+                (Context as IPCRPrivacyKeyManagementContext).LoadData();
+            }
+            catch (Pritatro.Common.CustomException.CommonException exception)
+            {
+                Pritatro.Common.LogUtility.LogManager.GetLogger("RMC_Logger").WriteEventEntry(exception, Pritatro.Common.LogUtility.LoggingLevel.Error);
+                this.confirmationInteractionRequest.Raise(
+                           new Notification
+                           {
+                               Content = Resources.Load_Privacy_key_Data_From_Server_Failed
+                                              + " " + exception.Message,
+                               Title = Resources.Validator_MessageBox_Caption
+                           });
+            }
         }
         /// <summary>
         /// The interaction request for the add key dialog.

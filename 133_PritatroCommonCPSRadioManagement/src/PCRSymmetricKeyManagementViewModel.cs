@@ -50,7 +50,21 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
             if (Global.RuntimeInfo.ActiveMainModule != "PCRSymmetricKeyManagement")
                 return;
 
-            (Context as IPCRSymmetricKeyManagementContext).LoadData();
+            try
+            {
+                (Context as IPCRSymmetricKeyManagementContext).LoadData();
+            }
+            catch (Pritatro.Common.CustomException.CommonException ex)
+            {
+                LogManager.GetLogger("RMC_Logger").WriteEventEntry(ex, LoggingLevel.Error);
+                this.confirmationInteractionRequest.Raise(
+                    new Notification
+                    {
+                        Content = Resources.Load_Symmetric_key_Data_From_Server_Failed + " " + ex.Message,
+                        Title = Resources.Validator_MessageBox_Caption,
+                    }
+                    );
+            }
         }
         
         #endregion event
