@@ -345,11 +345,10 @@ namespace Hebrew_Pack
         private string GetApxCPSInstallLocation(string version)
         {
             const string STR_CPS_UNINSTALL_REGISTRY = "ApxFamilyCPS";            
-            // version must be at least three characters. Two characters are taken starting two
-            // past the first space in DisplayName. Version "6.1" gives ".1", which matches a
-            // DisplayName beginning "<prefix> 6.1". The character right after the space is not
-            // compared.
-            string versionKey = version.Substring(1, 2);
+            // version must be at least three characters. Its first three characters are compared
+            // with the three characters right after the first space in DisplayName. Version "6.1"
+            // matches a DisplayName beginning "<prefix> 6.1".
+            string versionKey = version.Substring(0, 3);
             string installLocation = null;
             RegistryKey hklm = null;
             RegistryKey productKey = null;
@@ -370,7 +369,7 @@ namespace Hebrew_Pack
                             int dotIndex = regApplicationTitle.IndexOf(" ");
                             if (-1 != dotIndex)
                             {
-                                if (versionKey == regApplicationTitle.Substring(dotIndex + 2, 2))
+                                if (versionKey == regApplicationTitle.Substring(dotIndex + 1, 3))
                                 {
                                     installLocation = (string)productKey.GetValue("InstallLocation");
                                     break;
@@ -411,7 +410,7 @@ namespace Hebrew_Pack
         private bool IsApxCPSInstalled(string version)
         {
             const string STR_CPS_UNINSTALL_REGISTRY = "ApxFamilyCPS";
-            string versionKey = version.Substring(1, 2);
+            string versionKey = version.Substring(0, 3);
             bool retflag = false;
             RegistryKey hklm = null;
             RegistryKey productKey = null;
@@ -432,7 +431,7 @@ namespace Hebrew_Pack
                             int dotIndex = regApplicationTitle.IndexOf(" ");
                             if (-1 != dotIndex)
                             {
-                                if (versionKey == regApplicationTitle.Substring(dotIndex + 2, 2))
+                                if (versionKey == regApplicationTitle.Substring(dotIndex + 1, 3))
                                 {
                                     retflag = true;
                                     break;
