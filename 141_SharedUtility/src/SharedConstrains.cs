@@ -1913,7 +1913,7 @@ namespace SharedUtility
             bool? NATEnable_A38866, bool? PacketDataMode_A8689EqualFNE)
         {
             return DataProfileType_A21320EqualConventional == true && autoGenerateIPAddress_A19320 == false &&
-                bluetoothBluetoothEnable_A37028 == true && BTDUNPeerIPAddressAssignmentType_A41128EqualDynamic == true &&
+                bluetoothBluetoothEnable_A37028 == true && BTDUNPeerIPAddressAssignmentType_A41128EqualDynamic == false &&
                 (NATEnable_A38866 != true || PacketDataMode_A8689EqualFNE != true);
         }
 
