@@ -1722,9 +1722,14 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                             break;
                         }
 
-                        // Convert.ToInt32 throws FormatException for non-digits; the caller must
-                        // catch it. The next segment reuses index1 after any truncation above.
-                        int scopeParam = Convert.ToInt32(pScope, NumberFormatInfo.InvariantInfo);
+                        // Non-digits return false. The next segment reuses index1 after any
+                        // truncation above.
+                        int scopeParam;
+                        if (!int.TryParse(pScope, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out scopeParam))
+                        {
+                            res = false;
+                            break;
+                        }
 
                         // the first segment of the ip must less than or equal 223
                         if (i == 0)
@@ -1826,8 +1831,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                         }
 
                         // Parsing happens before zero-stripping, so "007" reads as 7. The last
-                        // octet must be 1..253.
-                        int scopeParam = Convert.ToInt32(pScope, NumberFormatInfo.InvariantInfo);
+                        // octet must be 1..253. Non-digits return false.
+                        int scopeParam;
+                        if (!int.TryParse(pScope, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out scopeParam))
+                        {
+                            res = false;
+                            break;
+                        }
 
                         // Truncate '0'
                         if (pScope.StartsWith("0", StringComparison.CurrentCulture) && pScope.Length > 0)

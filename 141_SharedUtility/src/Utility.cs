@@ -237,8 +237,13 @@ namespace SharedUtility
                         }
 
                         // segmentIP still holds the unstripped text, which parses to the same
-                        // number; non-digits throw FormatException rather than returning false.
-                        num = Convert.ToInt32(segmentIP, NumberFormatInfo.InvariantInfo);
+                        // number; non-digits return false.
+                        if (!int.TryParse(segmentIP, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out num))
+                        {
+                            result = false;
+                            break;
+                        }
+
                         if (count == 0)
                         {
                             if (num > 223)
@@ -339,8 +344,12 @@ namespace SharedUtility
                         }
 
                         // Parsed before the zeros are stripped, so "007" gives 7; text after the
-                        // last dot may contain a fourth dot, which makes the parse throw.
-                        num = Convert.ToInt32(segmentIP, NumberFormatInfo.InvariantInfo);
+                        // last dot may contain a fourth dot, which makes the parse fail.
+                        if (!int.TryParse(segmentIP, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out num))
+                        {
+                            result = false;
+                            break;
+                        }
                         if (segmentIP.StartsWith("0", StringComparison.Ordinal) && segmentIP.Length > 0)
                         {
                             string temp = segmentIP.TrimStart(c);
