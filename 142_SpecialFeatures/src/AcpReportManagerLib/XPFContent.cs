@@ -34,18 +34,19 @@ namespace SpecialFeatures.AcpReportManagerLib
             try
             {
                 // Opened read-only and uncompressed. A missing or unreadable file throws to the
-                // caller after the finally block runs.
+                // caller after the catch block runs.
                 xpsDoc = new XpsDocument(documentName, FileAccess.Read, CompressionOption.NotCompressed);
 
                 fixedDocReader = xpsDoc.GetFixedDocumentSequence();
             }
-            finally
+            catch
             {
                 if (xpsDoc != null)
                 {
-                    // Runs in every case, including when reading the sequence throws.
+                    // Runs only when opening or reading the sequence throws.
                     xpsDoc.Close();
                 }
+                throw;
             }
             return fixedDocReader;
         }
