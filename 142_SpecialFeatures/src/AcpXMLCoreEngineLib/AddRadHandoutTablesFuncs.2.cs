@@ -932,24 +932,24 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                             }
                         }
                         uIFields.UIFieldName = ((PortableButtonInner)portableBtnInnSec).PortableButtonInnerSection.BtnPortableButtonName_A22558.UIName.ToString();
-                        // The button name value is in the thread culture. It is matched against
+                        // The button name value is in the UI culture. It is matched against
                         // resource strings fetched in that same culture, then replaced by the same
                         // resource in the report culture. A name that matches none of them gets
                         // the generic portable button label.
                         string btnData = ((PortableButtonInner)portableBtnInnSec).PortableButtonInnerSection.BtnPortableButtonName_A22558_UIValue.ToString();
-                        if (btnData == CommonResources.AcgResources.ResourceManager.GetString("ID_TOPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (btnData == CommonResources.AcgResources.ResourceManager.GetString("ID_TOPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_TOPBUTTON", culture);
                         }
-                        else if (btnData == CommonResources.AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (btnData == CommonResources.AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", culture);  
                         }
-                        else if (btnData == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (btnData == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", culture);
                         }
-                        else if (btnData == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (btnData == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", culture);
                         }
@@ -1080,55 +1080,55 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                             }
                         }
                         uIFields.UIFieldName = ((KeypadButtonInner)keypadBtnHeading).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069.UIName.ToString();
-                        // The key name is compared in the thread culture and relabelled in the
+                        // The key name is compared in the UI culture and relabelled in the
                         // report culture. Keys 0 to 9, star and pound keep their own names;
                         // everything else falls to the numbered label.
                         string keyData = ((KeypadButtonInner)keypadBtnHeading).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069_UIValue.ToString();
-                        if (keyData == CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentCulture))
+                        if (keyData == CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("One1_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Star_Id", culture);
                         }
-                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keyData == CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", culture);
                         }
@@ -1209,11 +1209,11 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         }
                         uIFields.UIFieldName = (portableSideUpDownare[ButtonsAndControlIds.PortableSideUpDownArrowButtonInnerSection] as PortableSideUpDownArrowButtonInnerSection).BtnSideArrowButtonName_A41567.UIName.ToString();
                         string upDown = (portableSideUpDownare[ButtonsAndControlIds.PortableSideUpDownArrowButtonInnerSection] as PortableSideUpDownArrowButtonInnerSection).BtnSideArrowButtonName_A41567_UIValue.ToString();
-                        if (upDown == CommonResources.AcgResources.ResourceManager.GetString("ID_UPARROW", Thread.CurrentThread.CurrentCulture))
+                        if (upDown == CommonResources.AcgResources.ResourceManager.GetString("ID_UPARROW", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_UPARROW", culture);
                         }
-                        else if (upDown == CommonResources.AcgResources.ResourceManager.GetString("ID_DOWNARROW", Thread.CurrentThread.CurrentCulture))
+                        else if (upDown == CommonResources.AcgResources.ResourceManager.GetString("ID_DOWNARROW", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_DOWNARROW", culture);
                         }
@@ -1275,29 +1275,29 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         }
                         uIFields.UIFieldName = ((SmartKeyFobButtonTableInner)smartKeyFobBtnHeading).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobButtonName_A41573.UIName.ToString();
                         string smartKeyFobData = ((SmartKeyFobButtonTableInner)smartKeyFobBtnHeading).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobButtonName_A41573_UIValue.ToString();
-                        // The fob button name is matched in the thread culture and relabelled in
+                        // The fob button name is matched in the UI culture and relabelled in
                         // the report culture.
-                        if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Lock_up", Thread.CurrentThread.CurrentCulture))
+                        if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Lock_up", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Lock_up", culture);
                         }
-                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Lock_down", Thread.CurrentThread.CurrentCulture))
+                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Lock_down", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Lock_down", culture);
                         }
-                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Unlock_up", Thread.CurrentThread.CurrentCulture))
+                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Unlock_up", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Unlock_up", culture);
                         }
-                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Unlock_down", Thread.CurrentThread.CurrentCulture))
+                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Unlock_down", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Unlock_down", culture);
                         }
-                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Unlock_trunk", Thread.CurrentThread.CurrentCulture))
+                        else if (smartKeyFobData == CommonResources.MTFResources.ResourceManager.GetString("Unlock_trunk", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Unlock_trunk", culture);
                         }
-                        else if (smartKeyFobData == CommonResources.AcgResources.ResourceManager.GetString("ID_ALARM", Thread.CurrentThread.CurrentCulture))
+                        else if (smartKeyFobData == CommonResources.AcgResources.ResourceManager.GetString("ID_ALARM", Thread.CurrentThread.CurrentUICulture))
                         {
                             uIFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_ALARM", culture);
                         }

@@ -381,20 +381,20 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
 
                         field.UIFieldName = ((AcpFieldBase)((KMButtonInner)UIItem).KMButtonInnerSection.RadErgoCfgKMButtonName_A22561).UIName;
                         // The displayed button name is in the UI culture. It is compared against
-                        // each resource in the thread culture to find out which button this is,
+                        // each resource in the UI culture to find out which button this is,
                         // and the matching resource is then reloaded in the report culture.
                         string uiName = ((KMButtonInner)UIItem).KMButtonInnerSection.RadErgoCfgKMButtonName_A22561_UIValue.ToString();
 
-                        if (uiName == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (uiName == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", culture1);
                         }
 
-                        else if (uiName == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", culture1);
                         }
-                        else if (uiName == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", culture1);
                         }
@@ -449,9 +449,9 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         string uiName = uiItem.O2UpDownButtonName_A41277_UIValue.ToString();
                         // A name that matches neither the up nor the down resource leaves
                         // UIFieldDes unset for that field.
-                        if (uiName == AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (uiName == AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentUICulture))
                             field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_UPBUTTON", culture1);
-                        else if (uiName == AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentUICulture))
                             field.UIFieldDes = AppResources.ResourceManager.GetString("Down_Button", culture1);
                         recset.UIFields.Add(field);
                     }
@@ -615,51 +615,51 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         string uiName = ((KeypadButtonInner)UIItem).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069_UIValue.ToString();
                         // Keypad names are matched in the UI culture and described in the report
                         // culture, the same way as the side buttons.
-                        if (uiName == AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentCulture))
+                        if (uiName == AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ZERO0", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("One1_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Two2_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Three3_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Four4_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Five5_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Six6_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Seven7_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Eight8_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Nine9_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("Star_Id", culture1);
                         }
-                        else if (uiName == MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (uiName == MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             field.UIFieldDes = MTFResources.ResourceManager.GetString("PoundHash_Id", culture1);
                         }

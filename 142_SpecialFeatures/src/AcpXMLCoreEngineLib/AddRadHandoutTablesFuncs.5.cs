@@ -376,21 +376,21 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
 
             CHJUIFields.UIFieldName = ((KMButtonInner)KMCHJNode).KMButtonInnerSection.RadErgoCfgKMButtonName_A22561.UIName.ToString();
             // The stored UI value is text in the application's culture. It is matched against the
-            // resource read with the current thread culture, and then the same resource is fetched
+            // resource read with the current UI culture, and then the same resource is fetched
             // in the report culture. If the application and report languages differ, the
             // description therefore still comes out in the report language.
             String SideButtons = ((KMButtonInner)KMCHJNode).KMButtonInnerSection.RadErgoCfgKMButtonName_A22561_UIValue.ToString();
-            if (SideButtons == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", System.Threading.Thread.CurrentThread.CurrentCulture))
+            if (SideButtons == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", System.Threading.Thread.CurrentThread.CurrentUICulture))
             {
               CHJUIFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", CJCultInfo);
             }
             else
-              if (SideButtons == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", System.Threading.Thread.CurrentThread.CurrentCulture))
+              if (SideButtons == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", System.Threading.Thread.CurrentThread.CurrentUICulture))
               {
                 CHJUIFields.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", CJCultInfo);
               }
               else
-                if (SideButtons == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", System.Threading.Thread.CurrentThread.CurrentCulture))
+                if (SideButtons == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", System.Threading.Thread.CurrentThread.CurrentUICulture))
                 {
                   CHJUIFields.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", CJCultInfo);
                 }
@@ -477,13 +477,13 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
             String onData = ZZCHJLectureSection.O7UpDownButtonName_A41292_UIValue.ToString();
             // Only the up and down labels are recognized. Any other name leaves the field without
             // a description.
-            if (onData == AcgResources.ResourceManager.GetString("ID_UPBUTTON", System.Threading.Thread.CurrentThread.CurrentCulture))
+            if (onData == AcgResources.ResourceManager.GetString("ID_UPBUTTON", System.Threading.Thread.CurrentThread.CurrentUICulture))
             {
               CHJUIFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_UPBUTTON", CJCultInfo);
 
             }
             else
-              if (onData == AppResources.ResourceManager.GetString("Down_Button", System.Threading.Thread.CurrentThread.CurrentCulture))
+              if (onData == AppResources.ResourceManager.GetString("Down_Button", System.Threading.Thread.CurrentThread.CurrentUICulture))
               {
                 CHJUIFields.UIFieldDes = AppResources.ResourceManager.GetString("Down_Button", CJCultInfo);
               }
@@ -647,62 +647,62 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
               String buttonN = ((KeypadButtonInner)KBINode).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069_UIValue.ToString();
               // Digit, star and pound names are matched in the application culture and then
               // written in the report culture, as with the side buttons.
-              if (buttonN == AcgResources.ResourceManager.GetString("ID_ZERO0", System.Threading.Thread.CurrentThread.CurrentCulture))
+              if (buttonN == AcgResources.ResourceManager.GetString("ID_ZERO0", System.Threading.Thread.CurrentThread.CurrentUICulture))
               {
                 CHJUIFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ZERO0", CJCultInfo);
               }
               else
-                if (buttonN == MTFResources.ResourceManager.GetString("One1_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                if (buttonN == MTFResources.ResourceManager.GetString("One1_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                 {
                   CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("One1_Id", CJCultInfo);
                 }
                 else
-                  if (buttonN == MTFResources.ResourceManager.GetString("Two2_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                  if (buttonN == MTFResources.ResourceManager.GetString("Two2_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                   {
                     CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Two2_Id", CJCultInfo);
                   }
                   else
-                    if (buttonN == MTFResources.ResourceManager.GetString("Three3_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                    if (buttonN == MTFResources.ResourceManager.GetString("Three3_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                     {
                       CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Three3_Id", CJCultInfo);
                     }
                     else
-                      if (buttonN == MTFResources.ResourceManager.GetString("Four4_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                      if (buttonN == MTFResources.ResourceManager.GetString("Four4_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                       {
                         CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Four4_Id", CJCultInfo);
                       }
                       else
-                        if (buttonN == MTFResources.ResourceManager.GetString("Five5_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (buttonN == MTFResources.ResourceManager.GetString("Five5_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                         {
                           CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Five5_Id", CJCultInfo);
                         }
                         else
-                          if (buttonN == MTFResources.ResourceManager.GetString("Six6_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                          if (buttonN == MTFResources.ResourceManager.GetString("Six6_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                           {
                             CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Six6_Id", CJCultInfo);
                           }
                           else
-                            if (buttonN == MTFResources.ResourceManager.GetString("Seven7_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                            if (buttonN == MTFResources.ResourceManager.GetString("Seven7_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             {
                               CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Seven7_Id", CJCultInfo);
                             }
                             else
-                              if (buttonN == MTFResources.ResourceManager.GetString("Eight8_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                              if (buttonN == MTFResources.ResourceManager.GetString("Eight8_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                               {
                                 CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Eight8_Id", CJCultInfo);
                               }
                               else
-                                if (buttonN == MTFResources.ResourceManager.GetString("Nine9_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                                if (buttonN == MTFResources.ResourceManager.GetString("Nine9_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                                 {
                                   CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Nine9_Id", CJCultInfo);
                                 }
                                 else
-                                  if (buttonN == MTFResources.ResourceManager.GetString("Star_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                                  if (buttonN == MTFResources.ResourceManager.GetString("Star_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                                   {
                                     CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Star_Id", CJCultInfo);
                                   }
                                   else
-                                    if (buttonN == MTFResources.ResourceManager.GetString("PoundHash_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                                    if (buttonN == MTFResources.ResourceManager.GetString("PoundHash_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                                     {
                                       CHJUIFields.UIFieldDes = MTFResources.ResourceManager.GetString("PoundHash_Id", CJCultInfo);
                                     }

@@ -293,18 +293,18 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         UIFields.UIFieldName = ((AcpFieldBase)((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KMButtonInner)KMInner).KMButtonInnerSection.RadErgoCfgKMButtonName_A22561).UIName.ToString();
                         string kmButtonNameResource = ((Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KMButtonInner)KMInner).KMButtonInnerSection.RadErgoCfgKMButtonName_A22561_UIValue.ToString();
                         // The stored button name is in the UI culture, so it is compared against
-                        // the resource text in the current culture. The matching key is then
+                        // the resource text in the UI culture. The matching key is then
                         // looked up again in the report culture. The top button comes from
                         // AcgResources and the other keys from AppResources.
-                        if (kmButtonNameResource == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (kmButtonNameResource == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", uiCulture);
                         }
-                        else if (kmButtonNameResource == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (kmButtonNameResource == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", uiCulture);
                         }
-                        else if (kmButtonNameResource == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (kmButtonNameResource == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", uiCulture);
                         }
@@ -364,11 +364,11 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         string naviButtonName = _NavInnerSection.RadErgoControlO5NaviControlName_A41378_UIValue.ToString();
                         // Only the up and down names are matched. Any other navigation control
                         // keeps whatever UIFieldDes value a new _UIFields starts with.
-                        if (naviButtonName == AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (naviButtonName == AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_UPBUTTON", uiCulture);
                         }
-                        else if (naviButtonName == AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentCulture))
+                        else if (naviButtonName == AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = AppResources.ResourceManager.GetString("Down_Button", uiCulture);
                         }
@@ -551,55 +551,55 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
 
                         UIFields.UIFieldName = ((AcpFieldBase)((Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadButtonInner)KP7Inner).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069).UIName.ToString();
                         string keypadButtonname = ((Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadButtonInner)KP7Inner).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069_UIValue.ToString();
-                        // The key name is compared in the current culture and then re-read in the
+                        // The key name is compared in the UI culture and then re-read in the
                         // report culture. Zero comes from AcgResources and the other keys from
                         // MTFResources, so changing a resource class here changes which names
                         // match.
-                        if (keypadButtonname == AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentCulture))
+                        if (keypadButtonname == AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ZERO0", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("One1_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Two2_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Three3_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Four4_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Five5_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Six6_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Seven7_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Eight8_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Nine9_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("Star_Id", uiCulture);
                         }
-                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (keypadButtonname == MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             UIFields.UIFieldDes = MTFResources.ResourceManager.GetString("PoundHash_Id", uiCulture);
                         }

@@ -21,7 +21,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
             _table table = new _table();
             var reports = new AcpReports();
             // The report language can differ from the application's UI language. Every resource
-            // lookup passed `cl` produces report text. Lookups passed the current thread culture
+            // lookup passed `cl` produces report text. Lookups passed the current UI culture
             // reproduce what the UI layer already rendered, so they are used only to recognise UI
             // strings before those are re-localized.
             CultureInfo cl = new CultureInfo(SeldeTro.AppInfoManager.ReportsLangSelection);
@@ -137,7 +137,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         // angle brackets. The same bracketed form is built here so the comparison
                         // matches. A match is replaced by the report-language word without
                         // brackets, for example "<Unassigned>" becomes the bare translated word.
-                        string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentCulture);
+                        string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentUICulture);
                         unassigned = "<" + unassigned + ">";
                         if (sPursuitKnobIndexID == unassigned)
                         {
@@ -212,18 +212,18 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         // localized button label chosen below.
                         uiFields.UIFieldName = bcO903_ResponseSelectorListRecordSection.CHO9PursuitKnobMode_A36683.UIName.ToString();
                         var type = bcO903_ResponseSelectorListRecordSection.CHO9PursuitKnobMode_A36683_UIValue.ToString();
-                        // The mode UI value is already localized to the thread culture. It is
+                        // The mode UI value is already localized to the UI culture. It is
                         // matched against each known mode in that culture and then re-fetched in
                         // the report culture. The lookups mix AcgResources and AppResources per
                         // key, so a key must stay in the resource set it is read from here. An
                         // unmatched value falls back to the generic mode label.
-                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_MODE0", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_MODE0", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_MODE0", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("ID_MODE1", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("ID_MODE1", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_MODE1", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("ID_MODE2", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("ID_MODE2", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_MODE2", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("ID_MODE3", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("ID_MODE3", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_MODE3", cl);
                         else
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_MODE", cl);
@@ -256,7 +256,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                             Convert(DirectionalButtonsFeature, null, null, cl);
 
                         string sDirectionalButtonsIndexID = bcO904_DirectionalButtonsListRecordSection.RadErgCtrlHeadO9DirLightBarIndex_A36601_UIValue;
-                        string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentCulture);
+                        string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentUICulture);
                         unassigned = "<" + unassigned + ">";
                         if (sDirectionalButtonsIndexID == unassigned)
                         {
@@ -295,11 +295,11 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         var name = bcO904_DirectionalButtonsListRecordSection.RadErgCtrlHeadO9DirLightBarName_A36558_UIValue.ToString();
                         // An unmatched direction name falls back to the generic
                         // directional-buttons label.
-                        if (name == CommonResources.AppResources.ResourceManager.GetString("ID_TOPCENTER", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (name == CommonResources.AppResources.ResourceManager.GetString("ID_TOPCENTER", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_TOPCENTER", cl);
-                        else if (name == CommonResources.AcgResources.ResourceManager.GetString("ID_LEFT", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.AcgResources.ResourceManager.GetString("ID_LEFT", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_LEFT", cl);
-                        else if (name == CommonResources.AppResources.ResourceManager.GetString("ID_RIGHT", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.AppResources.ResourceManager.GetString("ID_RIGHT", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_RIGHT", cl);
                         else
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_DIRECTIONALBUTTONS", cl);
@@ -369,7 +369,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                                 // The "unassigned" check is repeated for each direction. Any
                                 // change to how unassigned is detected must be made in both
                                 // branches.
-                                string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentCulture);
+                                string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentUICulture);
                                 unassigned = "<" + unassigned + ">";
                                 string templateParamUIValue = bcO970_BottomButtonsListRecordSection.CHO9BottomFunctionButtonIndex_A36665_UIValue.ToString();
                                 if (templateParamUIValue == unassigned)
@@ -391,7 +391,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         {
                             if (bcO970_BottomButtonsListRecordSection.CHO9BottomFunctionButtonIndex_A36665_Applicable)
                             {
-                                string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentCulture);
+                                string unassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", System.Threading.Thread.CurrentThread.CurrentUICulture);
                                 unassigned = "<" + unassigned + ">";
                                 string templateParamUIValue = bcO970_BottomButtonsListRecordSection.CHO9BottomFunctionButtonIndex_A36665_UIValue.ToString();
                                 if (templateParamUIValue == unassigned)
@@ -419,15 +419,15 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         // An unmatched bottom button name falls back to the generic bottom-button
                         // label. P1 is read from AcgResources, while P2 to P5 come from
                         // AppResources.
-                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_P1", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_P1", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_P1", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P2_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P2_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("P2_Id", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P3_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P3_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("P3_Id", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P4_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P4_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("P4_Id", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P5_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("P5_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("P5_Id", cl);
                         else
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("Bottom_Button_ID", cl);
@@ -479,9 +479,9 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         var type = bcBcNavigationControlsRecordSection.RadErgoControlO9NaviControlName_A41370_UIValue.ToString();
                         // Only the up and down buttons are mapped. Any other name leaves
                         // UIFieldDes unset.
-                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_UPBUTTON", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_UPBUTTON", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_UPBUTTON", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("Down_Button", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("Down_Button", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("Down_Button", cl);
                         recSet.UIFields.Add(uiFields);
                     }
@@ -646,32 +646,32 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         var keypadButtonInner = (KeypadButtonInner)keypadButtonRecord;
                         uiFields.UIFieldName = keypadButtonInner.KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069.UIName.ToString();
                         var name = keypadButtonInner.KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadButtonName_A41069_UIValue.ToString();
-                        // Digit and symbol names are compared in the thread culture and re-fetched
+                        // Digit and symbol names are compared in the UI culture and re-fetched
                         // in the report culture. The keys are spread across AcgResources and
                         // MTFResources, and each must be read from the set named here.
-                        if (name == CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (name == CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("One1_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("One1_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("One1_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Star_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("Star_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Star_Id", cl);
-                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (name == CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", cl);
                         else
                         {
@@ -735,17 +735,17 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         var type = bcO9108_PASirenButtonsListRecordSection.CHO9PASirenButtonsName_A41537_UIValue.ToString();
                         // Siren names with no matching key leave UIFieldDes unset for that row,
                         // because there is no fallback branch.
-                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", cl);
-                        else if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", cl);
-                        else if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENWAIL", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENWAIL", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENWAIL", cl);
-                        else if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENYELP", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENYELP", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_SIRENYELP", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("O9_Siren_Hilo", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("O9_Siren_Hilo", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("O9_Siren_Hilo", cl);
-                        else if (type == CommonResources.AppResources.ResourceManager.GetString("O9_Siren_PA", System.Threading.Thread.CurrentThread.CurrentCulture))
+                        else if (type == CommonResources.AppResources.ResourceManager.GetString("O9_Siren_PA", System.Threading.Thread.CurrentThread.CurrentUICulture))
                             uiFields.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("O9_Siren_PA", cl);
                         recSet.UIFields.Add(uiFields);
                     }

@@ -119,7 +119,7 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                         // The UI value is rendered in the thread's UI culture, so the unassigned
                         // marker must be looked up in that culture to match. The report text is
                         // then taken from ci.
-                        string frnUnassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentCulture);
+                        string frnUnassigned = CommonResources.AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentUICulture);
                         frnUnassigned = "<" + frnUnassigned + ">"; // The value with ">" "<" is from resource under another language, use it for comparing. 
                         string ItemMidNo = _innersectionBottomButton.E5BottomFunctionButtonIndex_43759_UIValue;
                         if (ItemMidNo == frnUnassigned)
@@ -147,7 +147,7 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     // The name is matched against the UI-culture text and, on a match, the
                     // description is set from the ci text. When nothing matches, the description
                     // stays empty and the fallback below fills it.
-                    AddUiFieldDescByCondition(ref rptFields, BottomButtonName, AcgResources.ResourceManager.GetString("ID_P", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_P", ci));
+                    AddUiFieldDescByCondition(ref rptFields, BottomButtonName, AcgResources.ResourceManager.GetString("ID_P", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_P", ci));
 
                     if (string.IsNullOrEmpty(rptFields.UIFieldDes))
                     {
@@ -193,9 +193,9 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     // side-button label, so at most the matching label sets the description.
                     // AcgResources and AppResources hold different keys, so the resource class
                     // used for each label matters.
-                    AddUiFieldDescByCondition(ref rptFields, KMButtonName, AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", ci));                    
-                    AddUiFieldDescByCondition(ref rptFields, KMButtonName, AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", ci));
-                    AddUiFieldDescByCondition(ref rptFields, KMButtonName, AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", ci));
+                    AddUiFieldDescByCondition(ref rptFields, KMButtonName, AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", ci));                    
+                    AddUiFieldDescByCondition(ref rptFields, KMButtonName, AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", ci));
+                    AddUiFieldDescByCondition(ref rptFields, KMButtonName, AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", ci));
 
 
                     // Used when the name matches none of the three side-button labels.
@@ -238,8 +238,8 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     // as the field name.
                     string NavigationControlName = _innersectionNavigationControl.E5UpDownButtonName_43753_UIValue.ToString();
 
-                    AddUiFieldDescByCondition(ref rptFields, NavigationControlName, AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_UPBUTTON", ci));
-                    AddUiFieldDescByCondition(ref rptFields, NavigationControlName, AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("Down_Button", ci));
+                    AddUiFieldDescByCondition(ref rptFields, NavigationControlName, AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_UPBUTTON", ci));
+                    AddUiFieldDescByCondition(ref rptFields, NavigationControlName, AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("Down_Button", ci));
                                         
                     rptRec.UIFields.Add(rptFields);
                 }

@@ -492,24 +492,24 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                 rptFields.UIFieldName = ((Pritatro.MackinawCPS.CoreFeatures.Buttons.PortableButtonInner)portable).PortableButtonInnerSection.BtnPortableButtonName_A22558.UIName.ToString();
                 string btnUiValueShow = ((Pritatro.MackinawCPS.CoreFeatures.Buttons.PortableButtonInner)portable).PortableButtonInnerSection.BtnPortableButtonName_A22558_UIValue.ToString();
 
-                // Each label is fetched twice. It is fetched in the current thread culture to
+                // Each label is fetched twice. It is fetched in the current UI culture to
                 // match against the button's UI value, and in the report culture ci for the
                 // printed description. The button value is therefore expected in the UI language,
                 // while the report may be printed in another.
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_TOPBUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_TOPBUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_TOPBUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_TOPBUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", ci));
                 // These two labels come from AppResources while their neighbours come from
                 // AcgResources. Moving them changes which resource set must contain the key.
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture), desStr: AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentCulture), desStr: AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_SPEAKERGRILLEBUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_SPEAKERGRILLEBUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P1BUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_P1BUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P2BUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_P2BUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P3BUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_P3BUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P4BUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_P4BUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P5BUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_P5BUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P6BUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_P6BUTTON", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_NOTIFICATIONBUTTON", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_NOTIFICATIONBUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_SPEAKERGRILLEBUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_SPEAKERGRILLEBUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P1BUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_P1BUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P2BUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_P2BUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P3BUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_P3BUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P4BUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_P4BUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P5BUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_P5BUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_P6BUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_P6BUTTON", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_NOTIFICATIONBUTTON", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_NOTIFICATIONBUTTON", ci));
                 // This last call passes a null match string, which appears to act as the catch-all
                 // description. Unlike the side and fob buttons it is not guarded by an
                 // empty-description check, so its effect on already matched rows depends on
@@ -626,8 +626,8 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                 string btnUiValueShow = (side[10746] as Pritatro.MackinawCPS.CoreFeatures.Buttons.PortableSideUpDownArrowButtonInnerSection).
                     BtnSideArrowButtonName_A41567_UIValue.ToString();
 
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_UPARROW", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_UPARROW", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_DOWNARROW", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_DOWNARROW", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_UPARROW", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_UPARROW", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_DOWNARROW", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_DOWNARROW", ci));
 
                 // The numbered fallback is applied only when neither arrow name matched. index
                 // grows only for unmatched rows, so the first unnamed button gets suffix 1 even if
@@ -681,12 +681,12 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
 
                 // The fob names are matched against MTFResources labels, apart from the alarm
                 // label, which comes from AcgResources.
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Lock_up", Thread.CurrentThread.CurrentCulture), desStr: MTFResources.ResourceManager.GetString("Lock_up", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Lock_down", Thread.CurrentThread.CurrentCulture), desStr: MTFResources.ResourceManager.GetString("Lock_down", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Unlock_up", Thread.CurrentThread.CurrentCulture), desStr: MTFResources.ResourceManager.GetString("Unlock_up", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Unlock_down", Thread.CurrentThread.CurrentCulture), desStr: MTFResources.ResourceManager.GetString("Unlock_down", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Unlock_trunk", Thread.CurrentThread.CurrentCulture), desStr: MTFResources.ResourceManager.GetString("Unlock_trunk", ci));
-                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_ALARM", Thread.CurrentThread.CurrentCulture), desStr: AcgResources.ResourceManager.GetString("ID_ALARM", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Lock_up", Thread.CurrentThread.CurrentUICulture), desStr: MTFResources.ResourceManager.GetString("Lock_up", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Lock_down", Thread.CurrentThread.CurrentUICulture), desStr: MTFResources.ResourceManager.GetString("Lock_down", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Unlock_up", Thread.CurrentThread.CurrentUICulture), desStr: MTFResources.ResourceManager.GetString("Unlock_up", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Unlock_down", Thread.CurrentThread.CurrentUICulture), desStr: MTFResources.ResourceManager.GetString("Unlock_down", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: MTFResources.ResourceManager.GetString("Unlock_trunk", Thread.CurrentThread.CurrentUICulture), desStr: MTFResources.ResourceManager.GetString("Unlock_trunk", ci));
+                AddUiFieldDescByCondition(ref rptFields, buttonStr: btnUiValueShow, acgIdStr: AcgResources.ResourceManager.GetString("ID_ALARM", Thread.CurrentThread.CurrentUICulture), desStr: AcgResources.ResourceManager.GetString("ID_ALARM", ci));
 
                 // Same rule as the side buttons: only fobs whose name matched none of the known
                 // labels get a numbered description. The counter is local, so numbering restarts

@@ -73,10 +73,10 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     var respselectorIndx = rsInner.CHO9PursuitKnobIndex_A36685Value;
                     var respSelectorAction = rsInner.CHO9PursuitKnobAction_A36684.Converter.Convert(respSelectorPursuitMode, null, null, ci);
                     var respselectorIndxUIVal = rsInner.CHO9PursuitKnobIndex_A36685_UIValue;
-                    // The unassigned marker is built from the current thread culture, because the
+                    // The unassigned marker is built from the current UI culture, because the
                     // UI value holds it in that culture. It is then replaced with the same text in
                     // the report culture ci, without the angle brackets.
-                    string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentCulture);
+                    string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentUICulture);
                     unAssignedMesg = "<" + unAssignedMesg + ">";
                     if (respselectorIndxUIVal == unAssignedMesg)
                     {
@@ -90,10 +90,10 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     // Each AddUiFieldDescByCondition compares the mode name, which is in the UI
                     // culture, with one known label and writes the label in the report culture. If
                     // none of them match, the generic "ID_MODE" text is used below.
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AcgResources.ResourceManager.GetString("ID_MODE0", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_MODE0", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_MODE1", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_MODE1", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_MODE2", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_MODE2", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_MODE3", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_MODE3", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AcgResources.ResourceManager.GetString("ID_MODE0", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_MODE0", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_MODE1", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_MODE1", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_MODE2", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_MODE2", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_MODE3", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_MODE3", ci));
                     if (string.IsNullOrEmpty(rptFields.UIFieldDes))
                     {
                         rptFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_MODE", ci);
@@ -118,7 +118,7 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     var directionalButtonIndex = dbInner.RadErgCtrlHeadO9DirLightBarIndex_A36601Value;
                     var convDirectionalButtonFeature = dbInner.RadErgCtrlHeadO9DirLightBarFeature_A36597.Converter.Convert(directionalButtonFeature, null, null, ci);
                     var directionalButtonIndexUIVal = dbInner.RadErgCtrlHeadO9DirLightBarIndex_A36601_UIValue;
-                    string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentCulture);
+                    string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentUICulture);
                     unAssignedMesg = "<" + unAssignedMesg + ">";
                     if (directionalButtonIndexUIVal == unAssignedMesg)
                     {
@@ -127,9 +127,9 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     AddMultiValueByRTL(null, null, directionalButtonIndexUIVal.ToString(), convDirectionalButtonFeature.ToString(), ref rptFields);
                     rptFields.UIFieldName = dbInner.RadErgCtrlHeadO9DirLightBarName_A36558.UIName.ToString();
                     string selectorModes = dbInner.RadErgCtrlHeadO9DirLightBarName_A36558_UIValue.ToString();
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_TOPCENTER", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_TOPCENTER", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AcgResources.ResourceManager.GetString("ID_LEFT", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_LEFT", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_RIGHT", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("ID_RIGHT", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_TOPCENTER", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_TOPCENTER", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AcgResources.ResourceManager.GetString("ID_LEFT", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_LEFT", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("ID_RIGHT", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("ID_RIGHT", ci));
                     if (string.IsNullOrEmpty(rptFields.UIFieldDes))
                     {
                         rptFields.UIFieldDes = AcgResources.ResourceManager.GetString("ID_DIRECTIONALBUTTONS", ci);
@@ -186,7 +186,7 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                         AddFieldValue(ref rptFields, ConvbottomButtonFeature.ToString());
                         if (btmInner.CHO9BottomFunctionButtonIndex_A36665_Applicable)
                         {
-                            string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentCulture);
+                            string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentUICulture);
                             unAssignedMesg = "<" + unAssignedMesg + ">";
                             string bottomBtnIndex = btmInner.CHO9BottomFunctionButtonIndex_A36665_UIValue.ToString();
                             if (bottomBtnIndex == unAssignedMesg)
@@ -210,7 +210,7 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     {
                         if (btmInner.CHO9BottomFunctionButtonIndex_A36665_Applicable)
                         {
-                            string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentCulture);
+                            string unAssignedMesg = AcgResources.ResourceManager.GetString("ID_UNASSIGNED", Thread.CurrentThread.CurrentUICulture);
                             unAssignedMesg = "<" + unAssignedMesg + ">";
                             string bottomBtnIndex = btmInner.CHO9BottomFunctionButtonIndex_A36665_UIValue.ToString();
                             if (bottomBtnIndex == unAssignedMesg)
@@ -232,11 +232,11 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     }
                     rptFields.UIFieldName = btmInner.CHO9BottomFunctionButtonName_A36657.UIName.ToString();
                     string selectorModes = btmInner.CHO9BottomFunctionButtonName_A36657_UIValue.ToString();
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AcgResources.ResourceManager.GetString("ID_P1", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_P1", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P2_Id", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("P2_Id", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P3_Id", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("P3_Id", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P4_Id", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("P4_Id", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P5_Id", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("P5_Id", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AcgResources.ResourceManager.GetString("ID_P1", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_P1", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P2_Id", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("P2_Id", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P3_Id", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("P3_Id", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P4_Id", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("P4_Id", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorModes, AppResources.ResourceManager.GetString("P5_Id", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("P5_Id", ci));
                     if (string.IsNullOrEmpty(rptFields.UIFieldDes))
                     {
                         rptFields.UIFieldDes = AppResources.ResourceManager.GetString("Bottom_Button_ID", ci);
@@ -264,8 +264,8 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     AddMultiValueByRTL(!refTrunking.Parent.HiddenStatic, null, navControlFeature.ToString(), navControlFeature.ToString(), ref rptFields);
                     rptFields.UIFieldName = navidHSM.RadErgoControlO9NaviControlName_A41370.UIName.ToString();
                     string selectorHeaderModes = navidHSM.RadErgoControlO9NaviControlName_A41370_UIValue.ToString();
-                    AddUiFieldDescByCondition(ref rptFields, selectorHeaderModes, AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_UPBUTTON", ci));
-                    AddUiFieldDescByCondition(ref rptFields, selectorHeaderModes, AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("Down_Button", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorHeaderModes, AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_UPBUTTON", ci));
+                    AddUiFieldDescByCondition(ref rptFields, selectorHeaderModes, AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("Down_Button", ci));
                     rptRec.UIFields.Add(rptFields);
                 }
                 reportTable.RecSet.Add(rptRec);
@@ -366,12 +366,12 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     }
                     rptFields.UIFieldName = pASirenButtonsInnerIndx.CHO9PASirenButtonsName_A41537.UIName;
                     var pASirenButtonsSelector = pASirenButtonsInnerIndx.CHO9PASirenButtonsName_A41537_UIValue.ToString();
-                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", ci));
-                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", ci));
-                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENWAIL", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_SIRENWAIL", ci));
-                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENYELP", Thread.CurrentThread.CurrentCulture), AcgResources.ResourceManager.GetString("ID_SIRENYELP", ci));
-                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AppResources.ResourceManager.GetString("O9_Siren_Hilo", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("O9_Siren_Hilo", ci));
-                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AppResources.ResourceManager.GetString("O9_Siren_PA", Thread.CurrentThread.CurrentCulture), AppResources.ResourceManager.GetString("O9_Siren_PA", ci));
+                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_SIRENAIRHORN", ci));
+                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_SIRENMANUAL", ci));
+                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENWAIL", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_SIRENWAIL", ci));
+                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AcgResources.ResourceManager.GetString("ID_SIRENYELP", Thread.CurrentThread.CurrentUICulture), AcgResources.ResourceManager.GetString("ID_SIRENYELP", ci));
+                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AppResources.ResourceManager.GetString("O9_Siren_Hilo", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("O9_Siren_Hilo", ci));
+                    AddUiFieldDescByCondition(ref rptFields, pASirenButtonsSelector, AppResources.ResourceManager.GetString("O9_Siren_PA", Thread.CurrentThread.CurrentUICulture), AppResources.ResourceManager.GetString("O9_Siren_PA", ci));
                     rptRec.UIFields.Add(rptFields);
                 }
                 reportTable.RecSet.Add(rptRec);
