@@ -171,27 +171,27 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         uiField.UIFieldName = ((O3HHCHButtonInner)item).O3HHCHButtonInnerSection.CntrlHeadO3HHCHButtonName_A22523.UIName.ToString();
                         var currButtonName = ((O3HHCHButtonInner)item).O3HHCHButtonInnerSection.CntrlHeadO3HHCHButtonName_A22523_UIValue.ToString();
                         // The stored name is in the current UI culture, so it is matched against
-                        // resources looked up in CurrentCulture. The description is then taken in
+                        // resources looked up in CurrentUICulture. The description is then taken in
                         // the report culture. Note that some keys are looked up in AcgResources
                         // and some in AppResources, so both resource sets must hold the matching
                         // keys.
-                        if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_TOPRIGHTBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_TOPRIGHTBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_TOPRIGHTBUTTON", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("ID_TOPMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("ID_TOPMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_TOPMIDDLEBUTTON", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", myCIintl);
                         }
@@ -252,11 +252,11 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         var currButtonName = aNaviControl.RadErgoControlO3NaviControlName_A41374_UIValue.ToString();
                         // Only the up and down controls get a description. Any other name leaves
                         // UIFieldDes unset.
-                        if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentCulture))
+                        if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_UPBUTTON", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AppResources.ResourceManager.GetString("Down_Button", myCIintl);
                         }
@@ -422,51 +422,51 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         // Names for digits, star and pound are matched in the UI culture and then
                         // re-read in the report culture. Several of these come from MTFResources,
                         // so those keys must exist there as well.
-                        if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentCulture))
+                        if (currButtonName == CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.AcgResources.ResourceManager.GetString("ID_ZERO0", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("One1_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Two2_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Three3_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Four4_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Five5_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Six6_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Seven7_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Eight8_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Nine9_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("Star_Id", myCIintl);
                         }
-                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentCulture))
+                        else if (currButtonName == CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentUICulture))
                         {
                             uiField.UIFieldDes = CommonResources.MTFResources.ResourceManager.GetString("PoundHash_Id", myCIintl);
                         }
