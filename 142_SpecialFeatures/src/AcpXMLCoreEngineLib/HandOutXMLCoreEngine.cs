@@ -763,9 +763,9 @@ namespace SpecialFeatures.ACPXMLCoreEngineLib
                     AddPortableButton(ref rptTable);
                 }
 
-                // refDataButton is not checked for null here. It is assumed to have been found in
-                // the constructor.
-                if (refDataButton.HasVisibleObjects)
+                // refDataButton stays null when the constructor did not find the data button
+                // table, so the record is skipped then.
+                if (refDataButton != null && refDataButton.HasVisibleObjects)
                 {
                     AddDataButton(ref rptTable);
                 }
