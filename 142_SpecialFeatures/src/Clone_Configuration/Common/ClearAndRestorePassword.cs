@@ -60,11 +60,15 @@ namespace SpecialFeatures.Clone_Configuration.Common
         /// </summary>
         public void RestorePasswordsAndForgot(Func<string, string> encryptionMethodAction, int trimPassword = -1)
         {
-            // Dequeues once per node in enumeration order. This pairs each value with the node it
-            // was taken from.
+            // Dequeues once per node that has the field, in enumeration order. This pairs each value
+            // with the node it was taken from.
             foreach (var node in _recordSet)
             {
                 var field = node.AllFields.FirstOrDefault(fl => (fl.Name == _fieldName)) as AcpFieldX<string, string>;
+                if (field == null)
+                {
+                    continue;
+                }
 
                 var savedPassword = _remembredPasswords.Dequeue();
                 if (!(string.IsNullOrEmpty(savedPassword)))
@@ -74,7 +78,7 @@ namespace SpecialFeatures.Clone_Configuration.Common
 
                 // A value of zero or less, including the default -1, leaves the restored value at
                 // full length.
-                if (trimPassword > 0)
+                if (trimPassword > 0 && savedPassword != null && savedPassword.Length > trimPassword)
                 {
                     savedPassword = savedPassword.Substring(0, trimPassword);
                 }
