@@ -1979,7 +1979,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             // matches the conventional key.
                             if (twoKey.HiddenStatic)
                             {
-                                if (twoKey.Value == 228 || onKey.Value == 140)
+                                if (twoKey.Value == 228 || twoKey.Value == 140)
                                 {
                                     if (onKey.Value != twoKey.Value)
                                     {
