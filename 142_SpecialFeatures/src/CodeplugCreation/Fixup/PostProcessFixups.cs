@@ -132,10 +132,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             var channel = channels[j] as ChannelAssignmentListInner;
                             if (channel != null)
                             {
-                                // Channel j of zone i points at personality i*16+j. For example,
-                                // zone 1, slot 3 uses personality 19. There must be enough
+                                // Channel j of the n-th cloned zone (from 0) points at personality
+                                // n*16+j. For example, cloned zone 1, slot 3 uses personality 19. There must be enough
                                 // personalities for every cloned slot, or the indexer fails.
-                                int globalchannelIndex = (i * 16) + j;
+                                int globalchannelIndex = ((firstNonZoneCloneEnabledZoneIndex - 1) * 16) + j;
 
                                 Task?.AddTask(new ModifyRecRefDataTask(channel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsPersonality_A8698, CPFeature[globalchannelIndex].ReferenceKey));
                             }
