@@ -37,10 +37,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 AppInfoManager.SkipValueSetter = false;
                 bool XmlContainsZoneCloneEnableZones = XmlContainsZoneCloneEnabledZones(doc);
 
-                // Clone enable is cleared on every zone only when neither the XML nor the current
-                // data has a cloned zone. Since no zone has it set, the loop normally changes
-                // nothing.
-                if (!XmlContainsZoneCloneEnableZones && !ContainsZoneAssignementsWithZoneCloneEnabled())
+                // Clone enable is cleared on every zone when the XML has no cloned zone but the
+                // current data does.
+                if (!XmlContainsZoneCloneEnableZones && ContainsZoneAssignementsWithZoneCloneEnabled())
                 {
                     var feature = FeatureManager.GetFeature(2051) as ZoneChannelAssignmentRecset;
                     // Zones are walked from last to first, so value setters that change the list
