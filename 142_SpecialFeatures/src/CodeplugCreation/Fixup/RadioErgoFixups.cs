@@ -202,9 +202,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 var iDDisplayTable = ((displayMenu[0] as DisplayAndMenu).IDDisplay as FeatureSection).EmbeddedRecset as IDDisplayTableInnerRecset;
                 if (iDDisplayTable != null && iDDisplayTable.Count > 2)
                 {
-                    // Walks from index 2 to the end, so the first two rows are always kept; a
+                    // Walks from the end down to index 2, so the first two rows are always kept; a
                     // table of two rows or fewer is left as it is.
-                    for (int i = 2; i < iDDisplayTable.Count; i++)
+                    for (int i = iDDisplayTable.Count - 1; i >= 2; i--)
                     {
                         new AcpBusinessLayer.UndoRedo.DeleteRecordTask(iDDisplayTable[i] as IDDisplayTableInner).Do();
                         
