@@ -206,9 +206,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 {
                     ConventionalSwitchTableInner conventionalTable = switchesFeature.ConventionalSwitchTable.EmbeddedRecset[0] as ConventionalSwitchTableInner;
                     geneartalFeature.Features.SwitchConventionalSwitchesPosition1_A12643.SetValue(conventionalTable.ConventionalSwitchTableInnerSection.SwitchConventionalSwitchTablePosition1Feature_A19655.Value);
-                    // The guard counts the trunking table's records even though the conventional
-                    // table's row 2 is read next. Index 2 needs at least three records.
-                    if (isMobile && switchesFeature.TrunkingSwitchTable.EmbeddedRecset.Count >= 3)
+                    // The guard counts the conventional table's records because its row 2 is read
+                    // next. Index 2 needs at least three records.
+                    if (isMobile && switchesFeature.ConventionalSwitchTable.EmbeddedRecset.Count >= 3)
                     {
                         conventionalTable = switchesFeature.ConventionalSwitchTable.EmbeddedRecset[2] as ConventionalSwitchTableInner;
                         // Only three patterns of row 2 set the logical switch: 42/38/38 gives 0,
