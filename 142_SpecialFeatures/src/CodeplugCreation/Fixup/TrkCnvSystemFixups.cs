@@ -49,6 +49,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             // For every trunking record, validity is always recalculated, whatever the codeplug
             // version.
+            if (trkRecSet != null)
             foreach (TrunkingSystem record in trkRecSet.Cast<TrunkingSystem>())
             {
                 //These constraint in this function is copied from DataProfFeaturesTextMessagingService_A9373_changed () in constraint file
