@@ -58,14 +58,13 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 var urlTableRecs = SeldeTro.FeatureManager.GetFeature(FeatureIDs.URLTable) as URLTableRecset;
                 if (urlTableRecs != null)
                 {
-                    // Consumer records beyond the producer count are queued for deletion, e.g. 16
-                    // local records and 10 produced gives deletes for indices 10 to 15.
+                    // Consumer records beyond the producer count are deleted, e.g. 16 local
+                    // records and 10 produced gives deletes for indices 10 to 15.
                     CheckAndDeleteRedundantEntries(task, urlProduceNodes.Count, urlTableRecs);
 
                     int recIndex = 0;
-                    // Every consumer record, including those queued for deletion, is overwritten
-                    // by index, so the producer must supply at least as many URL and name fields
-                    // as there are records.
+                    // The surplus consumer records are gone, so every record left is overwritten
+                    // by the producer fields at its index.
                     foreach (URLTableInner urlTableInner in urlTableRecs.Cast<URLTableInner>())
                     {
                         // The bookmark URL is stored in base64 and decoded into a writable stream
@@ -128,7 +127,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // Nothing is deleted when the producer has as many records as the consumer or more.
             if (producerCount < urlTable.Count)
             {
-                for (int i = producerCount; i < urlTable.Count; i++)
+                // AddTask deletes at once, so the records are taken from the last one down.
+                for (int i = urlTable.Count - 1; i >= producerCount; i--)
                 {
                     task.AddTask(new DeleteRecordTask(urlTable[i] as URLTableInner));
                 }
