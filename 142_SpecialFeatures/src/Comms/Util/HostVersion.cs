@@ -45,9 +45,10 @@ namespace SpecialFeatures.Comms.Util
 
 		public int CompareTo(object obj)
 		{
-			// The argument is reparsed from its text, so any object whose string looks like a
-			// version compares; unparsable text sorts this instance first.
-			var version = Parse(obj.ToString());
+			// A HostVersion argument is used as is; any other argument is reparsed from its text, so
+			// any object whose string looks like a version compares; unparsable text sorts this
+			// instance first.
+			var version = obj is HostVersion other ? other : Parse(obj.ToString());
 			if (version.Equals(new HostVersion()))
 			{
 				return -1;
