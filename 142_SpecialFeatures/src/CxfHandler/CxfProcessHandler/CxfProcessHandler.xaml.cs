@@ -99,6 +99,8 @@ namespace SpecialFeatures.CxfHandler.CxfProcessHandler
                 // go through Dispatcher.Invoke to reach the window's thread.
                 _cpProcess = PrepareProcess();
                 _cpProcess.Start();
+                _cpProcess.BeginOutputReadLine();
+                _cpProcess.BeginErrorReadLine();
                 _cpProcess.WaitForExit();
 
                 if (_cpProcess.ExitCode == 0)
