@@ -34,8 +34,7 @@ namespace SpecialFeatures.DVRSXML
         private XmlDocument xmlDoc;
         /// <summary>
         /// This is set only after the hash, language and time have all been filled in. If an
-        /// exception occurs partway through, a document built earlier in a previous call can still
-        /// be exported.
+        /// exception occurs partway through, it stays false and nothing is exported.
         /// </summary>
         private bool xmlDocGen = false;
 
@@ -55,6 +54,7 @@ namespace SpecialFeatures.DVRSXML
             {
                 // A new document on every call, so repeated hashing never appends a second root
                 // element.
+                xmlDocGen = false;
                 xmlDoc = new XmlDocument();
 
                 //Create an XML declaration. 
@@ -922,7 +922,7 @@ namespace SpecialFeatures.DVRSXML
                     {
                         txUHF1IsOverlap = true;
                     }
-                    else if (UtilityMack.IsUHF2RxFrequency(txFrequency) && UtilityMack.IsUHF2Supported())
+                    else if (UtilityMack.IsUHF2TxFrequency(txFrequency) && UtilityMack.IsUHF2Supported())
                     {
                         txUHF2IsOverlap = true;
                     }
