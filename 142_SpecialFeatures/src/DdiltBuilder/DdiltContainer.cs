@@ -155,7 +155,7 @@ namespace SpecialFeatures.DdiltBuilder
                 m_SecGroupLength--;
             }
             // Calculate the size
-            m_Size += m_CodeplugGroupLength * 2 * 2;
+            m_Size = m_CodeplugGroupLength * 2 * 2;
             m_Size += m_LifeTimeMaxLength * 2;
             m_Size += m_SecGroupLength * 2 * 2;
             m_Size += PublicPropertySize;
