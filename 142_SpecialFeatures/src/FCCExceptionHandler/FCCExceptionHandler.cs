@@ -202,14 +202,14 @@ namespace SpecialFeatures.FCCExceptionHandler {
 						foreach (string point in (convKeyValue as PointSection).PointsList) {
 							// Config values are in MHz; "150.5" becomes 150500000 Hz. The int
 							// result limits values to about 2147 MHz.
-							UtilityMack.ConventionalExceptionPointList.Add((int)(double.Parse(point, ci) * 1e6));
+							UtilityMack.ConventionalExceptionPointList.Add((int)Math.Round(double.Parse(point, ci) * 1e6));
 						}
 
 					}
 					else if (convKeyValue is RangeSection) {
 						foreach (FreqRange r in (convKeyValue as RangeSection).RangesList) {
 							UtilityMack.ConventionalExceptionRangeList.Add(
-								new UtilityMack.FCCExceptionRange((int)(double.Parse(r.RangeStart, ci) * 1e6), (int)(double.Parse(r.RangeEnd, ci) * 1e6)));
+								new UtilityMack.FCCExceptionRange((int)Math.Round(double.Parse(r.RangeStart, ci) * 1e6), (int)Math.Round(double.Parse(r.RangeEnd, ci) * 1e6)));
 						}
 					}
 				}
@@ -225,7 +225,7 @@ namespace SpecialFeatures.FCCExceptionHandler {
 					if (convKeyValue is RangeSection) {
 						foreach (FreqRange r in (convKeyValue as RangeSection).RangesList) {
 							UtilityMack.TrunkingExceptionRangeList.Add(
-								new UtilityMack.FCCExceptionRange((int)(double.Parse(r.RangeStart, ci) * 1e6), (int)(double.Parse(r.RangeEnd, ci) * 1e6)));
+								new UtilityMack.FCCExceptionRange((int)Math.Round(double.Parse(r.RangeStart, ci) * 1e6), (int)Math.Round(double.Parse(r.RangeEnd, ci) * 1e6)));
 						}
 					}
 				}
