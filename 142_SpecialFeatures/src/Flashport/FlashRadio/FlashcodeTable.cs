@@ -110,6 +110,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
             // This is set only on a cache miss or an override, so a cache hit leaves the upgrade
             // override armed for the next call.
             isFirstIteration = false;
+            fcode = new Flashcode(m_ordered);
 
 
             #region SECOND_BYTE
