@@ -49,7 +49,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
         }
 
         /// <summary>
-        /// This method checks whether the pci fields have been set to true.
+        /// This method checks whether the pci fields have been set to their listed values.
         /// </summary>
         public static bool CheckPCIFieldsValue(string modelNumber, string upgradeFileVersion, string flashcode = "")
         {
@@ -65,9 +65,8 @@ namespace SpecialFeatures.Flashport.FlashRadio
             {
                 foreach (KeyValuePair<string, bool> fieldDetail in listPciField)
                 {
-                    // Every listed field is checked against true, whatever value the list pairs
-                    // with it.
-                    var temp = FindAndcheckPCIFieldValue(fieldDetail.Key, true);
+                    // Every listed field is checked against the value the list pairs with it.
+                    var temp = FindAndcheckPCIFieldValue(fieldDetail.Key, fieldDetail.Value);
                     if (!temp)
                     {
                         return false;
