@@ -1304,7 +1304,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
             {
                 int HostVersion = Int32.Parse(this.RadioHostVersion.Substring(1, 2));
                 int FileVersion = Int32.Parse(this.FileHostVersion.Substring(1, 2));
-                int Version15 = 13; //R15.x.xx Radio host version
+                int Version15 = 15; //R15.x.xx Radio host version
                 string upgradingModel = modelNumber.Substring(0, 3);
                 string portableModel = "H59";
 
