@@ -1250,10 +1250,8 @@ CommonResources.AcgResources.ID_P_2455};
                         IAcpRecordset mplComp = ((MPLConfiguration)mplItem)?.MPLList.EmbeddedRecset;
                         if(mplComp != null)
                         {
-                            // Only the first inner MPL entry of each configuration is checked.
-                            // Later entries in the same list are never examined.
-                            var mplconf  = ((MPLListInnerRecset) mplComp)[0] as MPLListInner;
-                            if(mplconf != null)
+                            // Every inner MPL entry of each configuration is checked.
+                            foreach (MPLListInner mplconf in ((MPLListInnerRecset) mplComp).OfType<MPLListInner>())
                             {
                                 if (System.Linq.Enumerable.Contains(values,  mplconf.MPLListInnerSection.MplCfgMPLListRxPLCode_A9026_UIValue) ||
                                         System.Linq.Enumerable.Contains(values, mplconf.MPLListInnerSection.MplCfgMPLListTAPLCode_A9262_UIValue) ||
