@@ -90,7 +90,7 @@ namespace SpecialFeatures.Ucl.Contact
             {
                 if (producerFields.Contains("UclAstroCnv_SystemAlias_A00022"))
                 {
-                    uclAstroCnv_SystemAlias_A00022 = new AcpRecRefField(this, "UclAstroCnv_SystemAlias_A00022", AppResources.System_Name, new String[] { AppResources.Unassigned_ID, AppResources.Unassigned_ID }, new int[] { 0, 0xFFFF }, true, false);
+                    uclAstroCnv_SystemAlias_A00022 = new AcpRecRefField(this, "UclAstroCnv_SystemAlias_A00022", AppResources.System_Name, new String[] { AppResources.Unassigned_ID, AppResources.Customized_Id }, new int[] { 0, 0xFFFF }, true, false);
                     uclAstroCnv_SystemAlias_A00022.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     uclAstroCnv_SystemAlias_A00022.DataTransferOrder = 1;
                     uclAstroCnv_SystemAlias_A00022.KeyNameField = true;
