@@ -65,7 +65,8 @@ namespace SpecialFeatures.Ucl.HotList
 					{
 						uclAstroCnvHotList_ContactAlias_A00043.UIValue = value;
 					}
-					else if (uclAstroCnvHotList_ContactAlias_A00043.RefRecset.KeysToNode[value].KeyField.IsReferenced)
+					else if (!uclAstroCnvHotList_ContactAlias_A00043.RefRecset.KeysToNode.ContainsKey(value) ||
+						uclAstroCnvHotList_ContactAlias_A00043.RefRecset.KeysToNode[value].KeyField.IsReferenced)
 					{
 						uclAstroCnvHotList_ContactAlias_A00043.UIValue = value;
 					}

@@ -96,9 +96,10 @@ namespace SpecialFeatures.Ucl.HotList
                     else
                     {
                          // At the limit, only a contact whose key is already referenced may be
-                         // picked, so the count of hot-listed contacts cannot grow; the value must
-                         // be a key present in KeysToNode.
-                         if ( uclMDCCnvHotList_ContactAlias_A00046.RefRecset.KeysToNode[ value ].KeyField.IsReferenced )
+                         // picked, so the count of hot-listed contacts cannot grow; a value that
+                         // is no contact key (the unassigned entry) adds no contact and is taken.
+                         if ( !uclMDCCnvHotList_ContactAlias_A00046.RefRecset.KeysToNode.ContainsKey( value ) ||
+                              uclMDCCnvHotList_ContactAlias_A00046.RefRecset.KeysToNode[ value ].KeyField.IsReferenced )
                          {
                              uclMDCCnvHotList_ContactAlias_A00046.UIValue = value; 
                          }

@@ -49,8 +49,10 @@ namespace SpecialFeatures.Ucl.HotList
                     }
                     else
                     {
-                        // The lookup by UI text has no guard against a missing key.
-                        if(uclT2TrkHotList_ContactAlias_A00040.RefRecset.KeysToNode[value].KeyField.IsReferenced)
+                        // A value with no matching key (such as the unassigned entry) adds no
+                        // contact, so it is taken as well.
+                        if(!uclT2TrkHotList_ContactAlias_A00040.RefRecset.KeysToNode.ContainsKey(value) ||
+                           uclT2TrkHotList_ContactAlias_A00040.RefRecset.KeysToNode[value].KeyField.IsReferenced)
                         {
                           uclT2TrkHotList_ContactAlias_A00040.UIValue = value;
                         }
