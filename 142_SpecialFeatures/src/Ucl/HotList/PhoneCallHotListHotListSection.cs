@@ -86,9 +86,11 @@ namespace SpecialFeatures.Ucl.HotList
                     {
                         uclPhoneHotList_ContactAlias_A00049.UIValue = value;
                     }
-                    else if (uclPhoneHotList_ContactAlias_A00049.RefRecset.KeysToNode[value].KeyField.IsReferenced)
+                    else if (value == CommonResources.AppResources.Unassigned_ID
+                        || !uclPhoneHotList_ContactAlias_A00049.RefRecset.KeysToNode.ContainsKey(value)
+                        || uclPhoneHotList_ContactAlias_A00049.RefRecset.KeysToNode[value].KeyField.IsReferenced)
                     {
-                        //If the UIValue is hotlisted already, set value irrespective of maximum contact hotlisted limit.
+                        //If the UIValue is unassigned, not a contact key, or hotlisted already, set value irrespective of maximum contact hotlisted limit.
                         uclPhoneHotList_ContactAlias_A00049.UIValue = value;
                     }
                     else
