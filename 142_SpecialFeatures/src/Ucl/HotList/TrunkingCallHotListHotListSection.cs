@@ -57,9 +57,10 @@ namespace SpecialFeatures.Ucl.HotList
                     {
                         // At the limit, a contact that is already referenced elsewhere may still
                         // be picked, because it does not add to the count. KeysToNode is indexed
-                        // by the UI text, so a value with no matching key reaches the indexer
-                        // unguarded.
-                        if(uclAstro25TrkHotList_ContactAlias_A00037.RefRecset.KeysToNode[value].KeyField.IsReferenced)
+                        // by the UI text; a value with no matching key (such as the unassigned
+                        // entry) adds no contact, so it is passed to the field as well.
+                        if(!uclAstro25TrkHotList_ContactAlias_A00037.RefRecset.KeysToNode.ContainsKey(value) ||
+                           uclAstro25TrkHotList_ContactAlias_A00037.RefRecset.KeysToNode[value].KeyField.IsReferenced)
                         {
                           uclAstro25TrkHotList_ContactAlias_A00037.UIValue = value;
                         }
