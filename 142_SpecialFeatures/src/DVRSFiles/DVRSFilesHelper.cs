@@ -86,7 +86,7 @@ namespace SpecialFeatures.DVRSFiles
             }
             catch (Exception)
             {
-                CommonExceptionHelper.CreateDirectMessageCommonException(Resources.AnaysisPackageFailed);
+                throw CommonExceptionHelper.CreateDirectMessageCommonException(Resources.AnaysisPackageFailed);
             }
             return null;
         }

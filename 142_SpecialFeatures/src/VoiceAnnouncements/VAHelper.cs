@@ -134,9 +134,9 @@ namespace SpecialFeatures.VoiceAnnouncements
         {
             try
             {
-                // The extension check is case-sensitive, so a name ending in ".WAV" goes straight
-                // to parsing with no conversion.
-                if (filePath.EndsWith(VAHelper.EXTENTIONWAV))
+                // The extension check ignores case, so a name ending in ".WAV" is converted as
+                // well.
+                if (filePath.EndsWith(VAHelper.EXTENTIONWAV, StringComparison.OrdinalIgnoreCase))
                 {
                     filePath = VAHelper.ConvertMVA(filePath);
                 }
@@ -148,7 +148,7 @@ namespace SpecialFeatures.VoiceAnnouncements
             }
             catch (Exception)
             {
-                CommonExceptionHelper.CreateDirectMessageCommonException(Resources.AnaysisPackageFailed);
+                throw CommonExceptionHelper.CreateDirectMessageCommonException(Resources.AnaysisPackageFailed);
             }
             return null;
         }
