@@ -173,9 +173,14 @@ namespace TTSBridge
             // Length in bytes of the UTF-16 copy, e.g. "hello" is 5 chars, 10 bytes.
             inText.cntTextLength = new UIntPtr((uint)(synthesize.Length * 2));
 
-            ve_ttsProcessText2Speech(this.ttsInstance, ref inText);
+            UInt32 resultCode = ve_ttsProcessText2Speech(this.ttsInstance, ref inText);
 
             Marshal.FreeCoTaskMem(inText.szInText);
+
+            if (resultCode != 0)
+            {
+                throw new VocalizerException("Failed to synthesize text", resultCode);
+            }
         }
 
 
