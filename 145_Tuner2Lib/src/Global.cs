@@ -232,15 +232,15 @@ namespace Tuner2Lib
             return str;
         }
         /// <summary>
-        /// This is the inverse of ConvertFreqVal. Both the cast and the division truncate toward
-        /// zero, so any remainder below one 5 Hz step is dropped. Example: 150.000007 MHz gives
+        /// This is the inverse of ConvertFreqVal. The product is rounded to the nearest hertz and the
+        /// division truncates toward zero, so any remainder below one 5 Hz step is dropped. Example: 150.000007 MHz gives
         /// 150,000,007 / 5 = 30,000,001.
         /// </summary>
         public static long ConvertToChan(double freq)
         {
             long chan = 0;
             long baseFreq = 5;
-            chan = (long)(freq * 1000000);
+            chan = (long)Math.Round(freq * 1000000);
             chan = chan / baseFreq;
             return chan;
         }
