@@ -275,7 +275,7 @@ namespace Tuner2Lib
                     int sftptArrayIndex = 0;
                     if (validCount == 1)
                     {
-                        for (; index < SftArray.Length && SftArray[sftptArrayIndex] == 0; sftptArrayIndex++)
+                        for (; sftptArrayIndex < SftArray.Length - 1 && SftArray[sftptArrayIndex] == 0; sftptArrayIndex++)
                         { }
                         FreqSftpt.Add(FreqArray[index], SftArray[sftptArrayIndex]);
                     }
