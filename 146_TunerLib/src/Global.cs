@@ -272,8 +272,8 @@ namespace TunerLib
         }
 
         /// <summary>
-        /// Inverse of ConvertFreqVal: MHz to Hz, then divided by the 5 Hz step. Both the cast and
-        /// the division truncate, so 150.0000072 gives 30000001.
+        /// Inverse of ConvertFreqVal: MHz to Hz, then divided by the 5 Hz step. The Hz value is
+        /// rounded to the nearest Hz and the division truncates, so 150.0000072 gives 30000001.
         /// </summary>
         public static long ConvertToChan(double freq)
         {
@@ -281,7 +281,7 @@ namespace TunerLib
             long stepSize = 5;
 
             // Convert from MHz to Hz
-            chan = (long)(freq * 1000000);
+            chan = (long)Math.Round(freq * 1000000);
 
             // Divide by channel step size
             chan = chan / stepSize;
