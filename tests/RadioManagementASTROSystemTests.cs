@@ -41,5 +41,14 @@ namespace Tests
             Assert.Equal(new[] { "1A2 North 2", "2B3 South 1" },
                 module.Items.Cast<ASTROSystemInfo>().Select(s => s.SystemId + " " + s.SystemName + " " + s.RadioCount).OrderBy(s => s));
         }
+
+        // A template saved without data profiles gives the radio none when it is applied, rather
+        // than failing the whole assignment.
+        [Fact]
+        public void ATemplateWithoutDataProfilesClonesNone()
+        {
+            ASTROTemplateService templates = new ASTROTemplateService(null, null);
+            Assert.Empty(templates.CloneDataProfile(new APXTemplate(), new APXCodeplug()));
+        }
     }
 }

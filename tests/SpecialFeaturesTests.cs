@@ -302,6 +302,39 @@ namespace Tests
         }
 
         [Fact]
+        public void DroppedUrlTableWithFewerBookmarksLeavesOnlyTheProducersRecords()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            var consumer = (Pritatro.MackinawCPS.CoreFeatures.DataWide.URLTableRecset)FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.FeatureIDs.URLTable);
+            while (consumer.Count < 5)
+            {
+                consumer.AddRecord(consumer.CreateDefaultRecord());
+            }
+            Assert.Equal(5, consumer.Count);
+            var producer = new Pritatro.MackinawCPS.CoreFeatures.DataWide.URLTableRecset();
+            producer.AddRecord(producer.CreateDefaultRecord());
+            producer.AddRecord(producer.CreateDefaultRecord());
+
+            int producerVersion = AppInfoManager.ProducerVersion;
+            try
+            {
+                AppInfoManager.ProducerVersion = 35;
+                var producerData = new Dictionary<string, object>
+                {
+                    { Pritatro.MackinawCPS.CoreFeatures.FeatureIDs.DataWide.ToString(), null },
+                    { Pritatro.MackinawCPS.CoreFeatures.FeatureIDs.URLTable.ToString(), producer },
+                };
+                UrlTableFixups.DnDFixUpForURLTable(producerData, new ContainerTask("drop"));
+            }
+            finally
+            {
+                AppInfoManager.ProducerVersion = producerVersion;
+            }
+
+            Assert.Equal(2, consumer.Count);
+        }
+
+        [Fact]
         public void RadioWriteIsRefusedWithoutTheOwnersKeyOrWithASpecialKeyNotAttached()
         {
             // A codeplug with ASK protection (QA01648) that drops the ASK requirement of a radio

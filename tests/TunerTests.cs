@@ -44,6 +44,15 @@ namespace Tests
             return typeof(TuningManager).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tuner, args);
         }
 
+        // 519.925 MHz, a receive frequency of the tuner's UHF range 2 lists, is 519924999.99999994 Hz
+        // in floating point; its channel is the 5 Hz step of 519925000 Hz, and it converts back.
+        [Fact]
+        public void FrequencyConvertsToItsChannelAndBack()
+        {
+            Assert.Equal(103985000L, Tuner2Lib.Global.ConvertToChan(519.925));
+            Assert.Equal(519.925, Tuner2Lib.Global.ConvertFreqVal(Tuner2Lib.Global.ConvertToChan(519.925)));
+        }
+
         [Fact]
         public void OpenPortAndReadRadioInfo()
         {
