@@ -27,18 +27,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         {
             var dataTree = (RMDataTree)dependencyObject;
             // As with the active-node behavior, only the first Command value creates and wires a
-            // behavior.
+            // behavior; later values update its command.
             var behavior = dataTree.GetValue(DataTreeNodeClickCommandBehaviorProperty) as DataTreeNodeClickCommandBehavior;
             if (behavior == null)
             {
-                behavior = new DataTreeNodeClickCommandBehavior(dataTree)
-                {
-                    Command = e.NewValue as ICommand
-                };
+                behavior = new DataTreeNodeClickCommandBehavior(dataTree);
 
                 // add the behavior if it's not there
                 dataTree.SetValue(DataTreeNodeClickCommandBehaviorProperty, behavior);
             }
+            behavior.Command = e.NewValue as ICommand;
         }
 
         public static ICommand GetCommand(RMDataTree dataTree)
@@ -121,10 +119,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
                         if (xamNode.IsExpanded == true)
                         {
                             // Skips children whose controls are collapsed or hidden; a child whose
-                            // Control is null would throw here.
+                            // Control is null is skipped too.
                             for (int i = 0; i < xamNode.Nodes.Count; i++)
                             {
-                                if (xamNode.Nodes[i].Control.Visibility == Visibility.Visible)
+                                if (xamNode.Nodes[i].Control != null && xamNode.Nodes[i].Control.Visibility == Visibility.Visible)
                                 {
                                     nextXamNode = xamNode.Nodes[i];
                                     break;
@@ -192,7 +190,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
 
                 if ((nextXamNode != null) && (nextFocusNode != null))
                 {
-                    nextXamNode.Control.Focus();
+                    if (nextXamNode.Control != null)
+                    {
+                        nextXamNode.Control.Focus();
+                    }
 
                     // Parameter order is current node first, then target node.
                     var nodeParameters = new List<TreeViewNode>();
