@@ -59,19 +59,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         }
         #endregion // constructors
 
-        private static RMConfigurationList FindOwner( object sender )
-        {
-            var current = sender as DependencyObject;
-            while( ( current != null ) && !( current is RMConfigurationList ) )
-            {
-                current = System.Windows.Media.VisualTreeHelper.GetParent( current );
-            }
-            return current as RMConfigurationList;
-        }
-
         private static void OnClassContextMenuOpening( object sender, ContextMenuEventArgs e )
         {
-            var owner = FindOwner( sender );
+            var owner = UtilityLocal.FindParent<RMConfigurationList>( sender as DependencyObject );
             if( owner != null )
             {
                 owner.OnContextMenuOpening( sender, e );
@@ -80,7 +70,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
 
         private static void OnClassMouseDoubleClick( object sender, MouseButtonEventArgs e )
         {
-            var owner = FindOwner( sender );
+            var owner = UtilityLocal.FindParent<RMConfigurationList>( sender as DependencyObject );
             if( owner != null )
             {
                 owner.OnMouseDoubleClick( sender, e );

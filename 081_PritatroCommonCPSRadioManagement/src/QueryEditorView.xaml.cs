@@ -11,7 +11,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Media;
 
 namespace Pritatro.CommonCPS.RadioManagement.DataMining
 {
@@ -34,12 +33,7 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
 
         private static void OnAnyRecordDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            DependencyObject current = ((DataRecordPresenter)sender).DataPresenter;
-            while (current != null && !(current is QueryEditorView))
-            {
-                current = VisualTreeHelper.GetParent(current);
-            }
-            QueryEditorView view = current as QueryEditorView;
+            QueryEditorView view = Pritatro.CommonCPS.RadioManagement.Controls.Utility.FindVisualParent<QueryEditorView>(((DataRecordPresenter)sender).DataPresenter);
             if (view != null)
             {
                 view.OnMouseDoubleClick(sender, e);
