@@ -694,20 +694,23 @@ namespace Tuner2Lib
         //in the corresponding Softpot object.
         public void SetValuesToList(int sftPotType, int sftPotSubType, ref long[] sftArray)
         {
-            Softpot sftpotS = new Softpot();
+            Softpot sftpotS = null;
             // This new list is discarded at once. The loop walks MainList itself, so changing
             // MainList during the loop would throw.
             IList<Softpot> sftList = new List<Softpot>();
             sftList = this.MainList;
             foreach(Softpot sft in sftList)
             {
-                sftpotS = sft;
                 if (sftPotType == sft.SftPotType && (sftPotType != 1 || sftPotSubType == sft.SftPotSubType))
                 {
+                    sftpotS = sft;
                     break;
                 }
             }
-            sftpotS.SetSoftPotValues(ref sftArray);            
+            if (sftpotS != null)
+            {
+                sftpotS.SetSoftPotValues(ref sftArray);
+            }
         }
 
         public bool IsFromFile

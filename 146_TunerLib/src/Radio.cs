@@ -618,23 +618,25 @@ namespace TunerLib {
         /// subtype must match as well, since several power levels share one type.
         /// </summary>
         public void SetValuesToList(int sftPotType, int sftPotSubType, ref long[] sftArray) {
-            Softpot sftPot = new Softpot();
+            Softpot sftPot = null;
             List<Softpot> tempList = new List<Softpot>();
             tempList = MainList;
-            // If nothing matches, sftPot is left pointing at the last element in the list, and
-            // that element receives the values. With an empty list the values go into a new
-            // Softpot that is never added to MainList.
+            // If nothing matches, sftPot stays null and no Softpot receives the values.
             foreach(Softpot s in tempList) {
-                sftPot = s;
                 if(sftPotType == s.SftPotType) {
                     if(sftPotType == (int)SoftpotType.TX_PWR) {
                         if(sftPotSubType == s.SftPotSubType) {
+                            sftPot = s;
                             break;
                         }
                     } else {
+                        sftPot = s;
                         break;
                     }
                 }
+            }
+            if(sftPot == null) {
+                return;
             }
             // Copies sftArray.Length entries, so sftArray must be no longer than the target's
             // 80-entry SftArray.
