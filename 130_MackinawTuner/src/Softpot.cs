@@ -219,9 +219,8 @@ namespace Tuner2Lib
             this.sortedFreqList.Clear();
             this.sortedSftpotList.Clear();
             int sftFreqConsistency = 0;
-            // Counts leading nonzero frequencies; zero ends the table. If all 80 entries are
-            // nonzero the index runs past the end and throws IndexOutOfRangeException.
-            while (this.FreqArray[sftFreqConsistency] != 0)
+            // Counts leading nonzero frequencies; zero or the end of the array ends the table.
+            while (sftFreqConsistency < this.FreqArray.Length && this.FreqArray[sftFreqConsistency] != 0)
             {
                 sftFreqConsistency++;
             }
@@ -230,7 +229,7 @@ namespace Tuner2Lib
             // no pairs.
             if (this.sftPotType == 11)
             {
-                while (this.FreqArray[sftLengthIndex] != 0)
+                while (sftLengthIndex < this.FreqArray.Length && this.FreqArray[sftLengthIndex] != 0)
                 {
                     this.sortedFreqList.Add(this.FreqArray[sftLengthIndex]);
                     int tempindex = 0;
@@ -253,7 +252,7 @@ namespace Tuner2Lib
             }
             else if (this.sftPotType == 15)
             {
-                while (this.FreqArray[sftLengthIndex] != 0)
+                while (sftLengthIndex < this.FreqArray.Length && this.FreqArray[sftLengthIndex] != 0)
                 {
                     this.sortedFreqList.Add(this.FreqArray[sftLengthIndex]);
                     sftLengthIndex++;
@@ -272,7 +271,7 @@ namespace Tuner2Lib
             {
                 // Default path pairs FreqArray[i] with SftArray[i] and keeps both in input order
                 // in the temp lists.
-                while (this.FreqArray[freqLengthIndex] != 0)
+                while (freqLengthIndex < this.FreqArray.Length && this.FreqArray[freqLengthIndex] != 0)
                 {
                     this.sortedFreqList.Add(this.FreqArray[freqLengthIndex]);
                     if (this.FreqSftpt.ContainsKey(this.FreqArray[freqLengthIndex]) == false)

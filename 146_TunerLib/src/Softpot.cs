@@ -173,7 +173,7 @@ namespace TunerLib {
             FreqSftpt.Clear();
             sortedFreqList.Clear();
             sortedSftpotList.Clear();
-            while(freqArray[i]!=0) {
+            while(i<freqArray.Length && freqArray[i]!=0) {
                 sortedFreqList.Add(freqArray[i]);
                 // Dictionary.Add throws ArgumentException when the same frequency appears twice.
                 FreqSftpt.Add(freqArray[i],sftArray[i]);
