@@ -149,7 +149,7 @@ namespace TunerLib
         public const string PA_BIAS_3_DESCRIPTION = "PA Bias 3";
         public const string PA_BIAS_4_DESCRIPTION = "PA Bias 4";
         public const string RX_FRONT_2_DESCRIPTION = "Rx Front End Filter 2";
-        public const string RX_FRONT_3_DESCRIPTION = "Rx Front End Filter 2";
+        public const string RX_FRONT_3_DESCRIPTION = "Rx Front End Filter 3";
         public const string POWER_DET_DESCRIPTION = "Power Detection Calibration";
         public const string POWER_DET_PT_DESCRIPTION = "Power Detection Calibration Point";
         public const string TX_PWR_CHAR_PT_DESCRIPTION = "Tx Power Characterization Point";
