@@ -159,6 +159,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
                     {
                         return;
                     }
+                    if (LoadingState == (int)LoadingStates.Pause || LoadingState == (int)LoadingStates.Paused)
+                    {
+                        if (LoadingState == (int)LoadingStates.Pause)
+                        {
+                            LoadingState = (int)LoadingStates.Paused;
+                        }
+                        Thread.Sleep(50);
+                        continue;
+                    }
 
                     // The memory guard runs only in a 32-bit process. Private memory is checked
                     // against a fixed threshold. A forced collection is tried once, and if usage
@@ -275,6 +284,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
         private void Refresh()
         {
             StopDownloading();
+            _cancellationTokenSourceIntSource.Cancel();
+            _backgroundDownloadingTask.Wait();
             _loadingQueue = new ConcurrentBag<T>();
             _verifiedLoadingQueue = new ConcurrentBag<T>();
             lock (_dicRecords)
@@ -602,11 +613,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
                 //very poor network, little increase
                 if (currentTimeCost > maxMillSecondsPerPage)
                 {
-                    // Speed is in items per second, and it is always at least 1, so this division
-                    // cannot be by zero. For example, with 500 items in 12000 ms the speed is 41,
-                    // so the page becomes 10000 / 41 = 243. The page is kept at no fewer than 100
-                    // items.
-                    _pageSize = maxMillSecondsPerPage / Speed;
+                    // Speed is in items per second, so the page becomes the number of items that
+                    // fits in the maximum. For example, with 500 items in 12000 ms the speed is 41,
+                    // so the page becomes 41 * 10000 / 1000 = 410. The page is kept at no fewer
+                    // than 100 items.
+                    _pageSize = Speed * maxMillSecondsPerPage / 1000;
                     if (_pageSize < 100)
                     {
                         _pageSize = 100;
@@ -680,8 +691,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
             {
                 return _loadingState;
             }
-            // Setting Cancelled also cancels the download token. Pause does not stop the loop in
-            // the shown code.
+            // Setting Cancelled also cancels the download token. Pause is honoured by the download
+            // loop, which then reports Paused.
             private set
             {
                 _loadingState = value;
