@@ -165,6 +165,23 @@ namespace Tests
             tuner.SeqMgr.ClosePort();
         }
 
+        // The PA bias page stores its values in the softpot of its type; for a type the radio
+        // lacks, no other softpot's values change.
+        [Fact]
+        public void ValuesForASoftpotTypeTheRadioLacksChangeNoOtherSoftpot()
+        {
+            Tuner2Lib.Radio tunedRadio = new Tuner2Lib.Radio();
+            long[] sftArray = { 75, 0 };
+            Tuner2Lib.Softpot paBias1 = new Tuner2Lib.Softpot();
+            paBias1.SftPotType = 9;
+            paBias1.SetSoftPotValues(ref sftArray);
+            tunedRadio.MainList.Add(paBias1);
+
+            long[] paBias2 = { 60, 0 };
+            tunedRadio.SetValuesToList(10, 0, ref paBias2);
+            Assert.Equal(75, paBias1.SftArray[0]);
+        }
+
         // The print's Tx power characterization table (WindowMain.ReadTxCharList) takes the K and
         // M values of the type 7 softpot's frequencies from the radio's TxCharKValArray and
         // TxCharMValArray, which the read fills.
