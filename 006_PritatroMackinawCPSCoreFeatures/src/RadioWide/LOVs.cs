@@ -85,33 +85,33 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public static string[] RadWideGeneralTimeFormat_A9377LovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_P_12HR, AcgResources.ID_P_24HR };
         // RadWideLabtoolControlHeadSelection_A7723: the entries and values of RadWideLabtoolControlHeadSelection_A7723_Lov (RadWideLabtoolControlHeadSelection_A7723_Lov.cs).
         public static string[] RadWideLabtoolControlHeadSelection_A7723LovStrs = new string[] { AcgResources.ID_W3, AcgResources.ID_W4, AcgResources.ID_W5, AcgResources.ID_W7, AcgResources.ID_W9, AcgResources.ID_O5, AcgResources.ID_O3, AcgResources.ID_O9, AcgResources.ID_MX, AcgResources.ID_M5, AcgResources.ID_O2, AcgResources.ID_O7, AcgResources.ID_E5 };
-        // RadWideLabtoolDisplayType_A7887: the entries and values of RadWideLabtoolDisplayType_A7887_Lov (RadioWide.2.cs).
+        // RadWideLabtoolDisplayType_A7887: the entries and values of RadWideLabtoolDisplayType_A7887_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideLabtoolDisplayType_A7887LovStrs = new string[] { AcgResources.ID_NODISPLAY, AcgResources.ID_P_5LINES14CHARS, AcgResources.ID_P_1LINE8CHARS, AcgResources.ID_P_3LINES14CHARS, AcgResources.ID_P_4LINES14CHARS, AcgResources.ID_P_2LINES8CHARS, AcgResources.ID_P_7LINES14CHARS, AcgResources.ID_P_8LINES14CHARS };
         public static int[] indexRadWideLabtoolDisplayType_A7887LovStrs = new int[] { 0, 1, 3, 8, 9, 10, 14, 15 };
         public static string[] idRadWideLabtoolDisplayType_A7887LovStrs = new string[] { "ID_NODISPLAY", "ID_P_5LINES14CHARS", "ID_P_1LINE8CHARS", "ID_P_3LINES14CHARS", "ID_P_4LINES14CHARS", "ID_P_2LINES8CHARS", "ID_P_7LINES14CHARS", "ID_P_8LINES14CHARS" };
-        // RadWideLocationDistanceUnit_A13080: the entries and values of RadWideLocationDistanceUnit_A13080_Lov (RadioWide.2.cs).
+        // RadWideLocationDistanceUnit_A13080: the entries and values of RadWideLocationDistanceUnit_A13080_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideLocationDistanceUnit_A13080LovStrs = new string[] { AcgResources.ID_KILOMETERS, AcgResources.ID_MILES };
-        // RadWideLocationGpsMode_A22627: the entries and values of RadWideLocationGpsMode_A22627_Lov (RadioWide.2.cs).
+        // RadWideLocationGpsMode_A22627: the entries and values of RadWideLocationGpsMode_A22627_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideLocationGpsMode_A22627LovStrs = new string[] { AcgResources.ID_POWERSAVE, AcgResources.ID_CONTINUOUS };
-        // RadWideOutOfRangeToneSelection_A42450: the entries and values of RadWideOutOfRangeToneSelection_A42450_Lov (RadioWide.2.cs).
+        // RadWideOutOfRangeToneSelection_A42450: the entries and values of RadWideOutOfRangeToneSelection_A42450_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideOutOfRangeToneSelection_A42450LovStrs = new string[] { AcgResources.ID_OORTONE1, AcgResources.ID_OORTONE2 };
-        // RadWideTPSEmergencyPTTTransmission_A41544: the entries and values of RadWideTPSEmergencyPTTTransmission_A41544_Lov (RadioWide.2.cs).
+        // RadWideTPSEmergencyPTTTransmission_A41544: the entries and values of RadWideTPSEmergencyPTTTransmission_A41544_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideTPSEmergencyPTTTransmission_A41544LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
         public static int[] indexRadWideTPSEmergencyPTTTransmission_A41544LovStrs = new int[] { 0, 2, 1, 3 };
         public static string[] idRadWideTPSEmergencyPTTTransmission_A41544LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
-        // RadWideTPSFiregroundEmergencyPTTTransmission_A33203: the entries and values of RadWideTPSFiregroundEmergencyPTTTransmission_A33203_Lov (RadioWide.2.cs).
+        // RadWideTPSFiregroundEmergencyPTTTransmission_A33203: the entries and values of RadWideTPSFiregroundEmergencyPTTTransmission_A33203_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideTPSFiregroundEmergencyPTTTransmission_A33203LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
         public static int[] indexRadWideTPSFiregroundEmergencyPTTTransmission_A33203LovStrs = new int[] { 0, 2, 1, 3 };
         public static string[] idRadWideTPSFiregroundEmergencyPTTTransmission_A33203LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
-        // RadWideTPSFiregroundEvacuationAcknowledgement_A33216: the entries and values of RadWideTPSFiregroundEvacuationAcknowledgement_A33216_Lov (RadioWide.2.cs).
+        // RadWideTPSFiregroundEvacuationAcknowledgement_A33216: the entries and values of RadWideTPSFiregroundEvacuationAcknowledgement_A33216_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideTPSFiregroundEvacuationAcknowledgement_A33216LovStrs = new string[] { AcgResources.ID_DISABLED, AcgResources.ID_MANUAL };
-        // RadWideTPSPTTTransmission_A41545: the entries and values of RadWideTPSPTTTransmission_A41545_Lov (RadioWide.2.cs).
+        // RadWideTPSPTTTransmission_A41545: the entries and values of RadWideTPSPTTTransmission_A41545_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideTPSPTTTransmission_A41545LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_LEADINGEDGE, AcgResources.ID_TRAILINGEDGE, AcgResources.ID_BOTH };
         public static int[] indexRadWideTPSPTTTransmission_A41545LovStrs = new int[] { 0, 2, 1, 3 };
         public static string[] idRadWideTPSPTTTransmission_A41545LovStrs = new string[] { "ID_NONE", "ID_LEADINGEDGE", "ID_TRAILINGEDGE", "ID_BOTH" };
-        // RadWideTalkProhibitToneSelection_A42416: the entries and values of RadWideTalkProhibitToneSelection_A42416_Lov (RadioWide.2.cs).
+        // RadWideTalkProhibitToneSelection_A42416: the entries and values of RadWideTalkProhibitToneSelection_A42416_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideTalkProhibitToneSelection_A42416LovStrs = new string[] { AcgResources.ID_TPTONE1, AcgResources.ID_TPTONE2 };
-        // RadioErgoConfigACMissionCriticalGeofenceMode_42918: the entries and values of RadioErgoConfigACMissionCriticalGeofenceMode_42918_Lov (RadioWide.2.cs).
+        // RadioErgoConfigACMissionCriticalGeofenceMode_42918: the entries and values of RadioErgoConfigACMissionCriticalGeofenceMode_42918_Lov (RadioWide.LovConstants.cs).
         public static string[] RadioErgoConfigACMissionCriticalGeofenceMode_42918LovStrs = new string[] { AcgResources.ID_AUTOMATIC, AcgResources.ID_MANUAL, AcgResources.ID_USERDEFINED };
         // RadCfgLocationReporting: the entries and values of RadCfgLocationReporting_Lov (RadCfgLocationReporting_Lov.cs).
         public static string[] RadCfgLocationReportingLovStrs = new string[] { AcgResources.ID_LMRONLY, AcgResources.ID_BROADBANDONLY, AcgResources.ID_BROADBANDPREFERRED };
@@ -119,13 +119,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public static string[] RadProfAlertTonesRotaryAlert_A8983LovStrs = new string[] { AcgResources.ID_NONE, AcgResources.ID_ELECSTOP, AcgResources.ID_ROLLOVERALERT };
         // RadWideDualRadioTalkgroupMuteOption_A42290: the entries and values of RadWideDualRadioTalkgroupMuteOption_A42290_Lov (RadWideDualRadioTalkgroupMuteOption_A42290_Lov.cs).
         public static string[] RadWideDualRadioTalkgroupMuteOption_A42290LovStrs = new string[] { AcgResources.ID_NEVERMUTE, AcgResources.ID_ALWAYSMUTE, AcgResources.ID_UPONPRIMARYRADIOUNMUTING };
-        // RadWideLocationDisplayFormat_A41561: the entries and values of RadWideLocationDisplayFormat_A41561_Lov (RadioWide.2.cs).
+        // RadWideLocationDisplayFormat_A41561: the entries and values of RadWideLocationDisplayFormat_A41561_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideLocationDisplayFormat_A41561LovStrs = new string[] { AcgResources.ID_DDM, AcgResources.ID_MGRS, AcgResources.ID_DD, AcgResources.ID_DMS, AcgResources.ID_UTM, AcgResources.ID_MRSO_Kertau, AcgResources.ID_MRSO_GDM2000, AcgResources.ID_BRSO_Timbalai_Sabah, AcgResources.ID_BRSO_Timbalai_Sarawak, AcgResources.ID_BRSO_GDM2000 };
         public static int[] indexRadWideLocationDisplayFormat_A41561LovStrs = new int[] { 0, 1, 2, 3, 4, 6, 7, 8, 9, 10 };
         public static string[] idRadWideLocationDisplayFormat_A41561LovStrs = new string[] { "ID_DDM", "ID_MGRS", "ID_DD", "ID_DMS", "ID_UTM", "ID_MRSO_Kertau", "ID_MRSO_GDM2000", "ID_BRSO_Timbalai_Sabah", "ID_BRSO_Timbalai_Sarawak", "ID_BRSO_GDM2000" };
-        // RadWideNumberOfTxPowerLevels: the entries and values of RadWideNumberOfTxPowerLevels_Lov (RadioWide.2.cs).
+        // RadWideNumberOfTxPowerLevels: the entries and values of RadWideNumberOfTxPowerLevels_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideNumberOfTxPowerLevelsLovStrs = new string[] { AcgResources.ID_P_2POWERLEVELS, AcgResources.ID_P_4POWERLEVELS };
-        // RadWideTPSAudibleEmergencyBeaconRouting_A41972: the entries and values of RadWideTPSAudibleEmergencyBeaconRouting_A41972_Lov (RadioWide.2.cs).
+        // RadWideTPSAudibleEmergencyBeaconRouting_A41972: the entries and values of RadWideTPSAudibleEmergencyBeaconRouting_A41972_Lov (RadioWide.LovConstants.cs).
         public static string[] RadWideTPSAudibleEmergencyBeaconRouting_A41972LovStrs = new string[] { AcgResources.ID_EXTERNALSPEAKER, AcgResources.ID_INTERNALSPEAKERONLY, AcgResources.ID_ALLSPEAKERS };
     }
 }
