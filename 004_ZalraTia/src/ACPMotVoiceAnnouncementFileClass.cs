@@ -228,7 +228,7 @@ namespace ZalraTia
 
                     //check the CRC data at the end of the data with what the header says and then to
                     //what we calculate.
-                    uint checksum = (uint)br.ReadUInt32();
+                    uint checksum = br.ReadUInt32();
                     if (checksum != _pritatro.crc32)
                         throw new MotVoiceFileException("CRC stored at the end of the Data is not the same as the one found in the header", MotVoiceAnnouncmentFileExceptionCodes.MALFORMED_VOICE_FILE);
 
@@ -291,8 +291,8 @@ namespace ZalraTia
                         dataLength = br.ReadInt32();
                         br.ReadInt32(); //ignoring header version
                         compressionType = (MotVoiceFileCompressionCode)br.ReadByte();
-                        compressionParameter = (int)br.ReadInt32();
-                        crc32 = (uint)br.ReadUInt32();
+                        compressionParameter = br.ReadInt32();
+                        crc32 = br.ReadUInt32();
 
                         info = new ACPMotVoiceAnnouncementInfo(filename, compressionType, compressionParameter, dataLength, crc32);
                     }
@@ -360,27 +360,27 @@ namespace ZalraTia
                     headerOffsetPosition = (int)w.BaseStream.Position;
                     // Placeholders for header offset, header length and data offset. They are
                     // patched below once the positions are known.
-                    w.Write((int)0);
-                    w.Write((int)0);
-                    w.Write((int)0);
-                    w.Write((int)compressedDataLength);
+                    w.Write(0);
+                    w.Write(0);
+                    w.Write(0);
+                    w.Write(compressedDataLength);
                     //Header Data begins
                     headerDataPosition = (int)w.BaseStream.Position;
-                    w.Write((int)1);	//voiceAnnouncementInfo.headerVersion;
+                    w.Write(1);	//voiceAnnouncementInfo.headerVersion;
                     w.Write((byte)compressionType);
-                    w.Write((int)compressionParam);
+                    w.Write(compressionParam);
                     checksumPosition = (int)w.BaseStream.Position;
-                    w.Write((int)0);
+                    w.Write(0);
                     //Pcm Data begins
                     dataEndPosition = (int)w.BaseStream.Position;
-                    w.Write((byte[])compressedData, 0, compressedDataLength);
+                    w.Write(compressedData, 0, compressedDataLength);
                     w.Write(crc32);
                     // Patch values for this layout: header offset 27, header length 40 - 27 = 13,
                     // data offset 40.
                     w.Seek(headerOffsetPosition, SeekOrigin.Begin);
-                    w.Write((int)headerDataPosition);
-                    w.Write((int)(dataEndPosition - headerDataPosition));
-                    w.Write((int)dataEndPosition);
+                    w.Write(headerDataPosition);
+                    w.Write(dataEndPosition - headerDataPosition);
+                    w.Write(dataEndPosition);
                     // Also fills the header copy of the CRC, which must equal the trailer for
                     // LoadFromStream to accept the file.
                     w.Seek(checksumPosition, SeekOrigin.Begin);

@@ -324,7 +324,7 @@ namespace ZalraTia
             totalRead = 0;
             // The copy stops at the first short read. The RIFF size is then left as its
             // placeholder 0.
-            while (((long)totalRead) < PcmFileSize)
+            while (totalRead < PcmFileSize)
             {
                 toRead = ((int)PcmFileSize - totalRead);
                 if (toRead > buffer.Length)
