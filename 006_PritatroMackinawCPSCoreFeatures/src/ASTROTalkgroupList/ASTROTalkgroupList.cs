@@ -75,13 +75,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             if (AppInfoManager.AppMode == ApplicationMode.EditCheckMode)
             {
                 // codeplug check mode
-                record = AppInfoManager.DefaultDocument.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset)[0];
+                record = AppInfoManager.DefaultDocument.GetFeature(FeatureEnum.ASTROTalkgroupListRecset)[0];
             }
 
             else
             {
                 //edit mode or comparator mode
-                record = FeatureManager.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset)[0];
+                record = FeatureManager.GetFeature(FeatureEnum.ASTROTalkgroupListRecset)[0];
             }
 
             return record;

@@ -58,7 +58,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
         {
             // Default source is the secure-wide encryption key list, taken from record 0 of the
             // reference recordset.
-            IAcpRecordset hwKeyList = FeatureManager.GetFeature((int)FeatureEnum.SecureWideReferenceRecset)[0][(int)SecureWideEmbeddedRecset.EncryptionKeyList].EmbeddedRecset;
+            IAcpRecordset hwKeyList = FeatureManager.GetFeature(FeatureEnum.SecureWideReferenceRecset)[0][(int)SecureWideEmbeddedRecset.EncryptionKeyList].EmbeddedRecset;
 
             if (kmfProfile != null)
             {
@@ -69,7 +69,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 // set and OTAR is on; otherwise keys come from the profile's secure-wide list.
                 hwKeyList = (profileGeneral.SecKmfProfGenIndependentKeyList_43597.Applicable &&
                     profileGeneral.SecKmfProfGenIndependentKeyList_43597.Value &&
-                                   kmfProfileIndexApplicable) ? (IAcpRecordset)(kmfProfile.SecureHardwareEncryptionIndependentKeyList.EmbeddedRecset) : (IAcpRecordset)(secureWide.EncryptionKeyList.EmbeddedRecset);
+                                   kmfProfileIndexApplicable) ? kmfProfile.SecureHardwareEncryptionIndependentKeyList.EmbeddedRecset : secureWide.EncryptionKeyList.EmbeddedRecset;
             }
 
             foreach (FeatureNode node in talkgroupList.EmbeddedRecset as TalkgroupTableInnerRecset)
@@ -132,7 +132,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
         {
             // Assumes the channel recordset exists; unlike the removal code there is no null
             // check.
-            IAcpRecordset cnvRecset = FeatureManager.GetFeature((int)FeatureEnum.CnvPerConventionalChannelRecset);
+            IAcpRecordset cnvRecset = FeatureManager.GetFeature(FeatureEnum.CnvPerConventionalChannelRecset);
             for (int i = 0; i < cnvRecset.Count; i++)
             {
                 (cnvRecset[i][(int)ConventionalChannelEmbeddedRecsetEnum.Signaling] as ConventionalPersonality.Signaling).CnvPerSignalingASTRORxUnmuteRule_A9042.CalculateApplicability();

@@ -169,7 +169,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
         {
             // Bails out early when there are no conventional channels, so a deleted list with no
             // users costs nothing.
-            IAcpRecordset conPersonalityRecset = FeatureManager.GetFeature((int)FeatureEnum.CnvPerConventionalChannelRecset);
+            IAcpRecordset conPersonalityRecset = FeatureManager.GetFeature(FeatureEnum.CnvPerConventionalChannelRecset);
             if (conPersonalityRecset == null || conPersonalityRecset.Count == 0)
             {
                 return;
@@ -181,7 +181,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 // A null reference here means the channel pointed at the list just removed.
                 if (conPersonality.General.CnvPerGeneralTalkgroupTextList_A19822.ReferencedNode==null)
                 {
-                    ASTROTalkgroupListRecset textTalkgroupListRecset = FeatureManager.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset) as ASTROTalkgroupListRecset;
+                    ASTROTalkgroupListRecset textTalkgroupListRecset = FeatureManager.GetFeature(FeatureEnum.ASTROTalkgroupListRecset) as ASTROTalkgroupListRecset;
                     if (textTalkgroupListRecset != null)
                     {
                         // Falls back to the first remaining list; index 0 is read without a count
@@ -210,7 +210,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             if (ContainerDoc != null && ContainerDoc.IsOpen && ContainerDoc.DocType != DocumentType.ComparatorDocument)
             {
                 ASTROTalkgroupList currentRecord = record as ASTROTalkgroupList;
-                IAcpRecordset networkPersonalityRecset = FeatureManager.GetFeature((int) FeatureEnum.CnvPerConventionalChannelRecset);
+                IAcpRecordset networkPersonalityRecset = FeatureManager.GetFeature(FeatureEnum.CnvPerConventionalChannelRecset);
                 if (networkPersonalityRecset == null || networkPersonalityRecset.Count == 0)
                 {
                     return;

@@ -48,12 +48,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             if (AppInfoManager.AppMode == ApplicationMode.EditCheckMode)
             {
                 // codeplug check mode
-                this.DataContext = AppInfoManager.DefaultDocument.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset);
+                this.DataContext = AppInfoManager.DefaultDocument.GetFeature(FeatureEnum.ASTROTalkgroupListRecset);
             }
             else
             {
                 //edit mode or comparator mode
-                this.DataContext = FeatureManager.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset);
+                this.DataContext = FeatureManager.GetFeature(FeatureEnum.ASTROTalkgroupListRecset);
             }
             ASTROTalkgroupListList.DataSource = (System.Collections.IEnumerable)DataContext;
             RecNavToolbarPageASTROTalkgroupList.DataContext = DataContext;
@@ -65,7 +65,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             // linger.
             if (AppInfoManager.AppMode == ApplicationMode.ComparatorMode)
             {
-                object record = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureEnum.ASTROTalkgroupListRecset);
+                object record = AppInfoManager.ComparatorDocument.GetFeature(FeatureEnum.ASTROTalkgroupListRecset);
                 RecNavToolbarPageASTROTalkgroupList.MySecondaryRecordsetDataSource = (IAcpRecordset)record;
 
             }

@@ -48,7 +48,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
         {
             //Assign any AcpAttributes that may exist for this Section (for all UIs, i.e. context)
             this.astTlkgrpLstTalkgroupListKeySelectReference_A8366 = new AcpRecRefField(
-                (FeatureSection)
                 this, "AstTlkgrpLstTalkgroupListKeySelectReference_A8366", CommonResources.AcgResources.ID_KEYSELECT
                 , null //Display Format
                 , null //Pick List Filters
@@ -63,7 +62,6 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             // The alias is a key field with column width 14. Its value is passed through the
             // trimming setter below only when set through the Value property.
             this.astTlkgrpLstTalkgroupListTalkgroupAliasText_A9278 = new AcpKeyField(
-                (FeatureSection)
                 this, "AstTlkgrpLstTalkgroupListTalkgroupAliasText_A9278", CommonResources.AcgResources.ID_TALKGROUPALIASTEXT
                 , 14); //Column Width
             this.astTlkgrpLstTalkgroupListTalkgroupAliasText_A9278.DifferentiatedUserView = DifferentiatedUserViewType.ProductUI;
@@ -73,7 +71,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             // for example 4660 shows as 1234 and 65535 as FFFF.
             this.astTlkgrpLstTalkgroupListTalkgroupID_A9282 = new AcpSimpleRangeField(
                 (int) SeldeTro.CellDataFormat.KeyField
-                , (FeatureSection)
+                ,
                 this, "AstTlkgrpLstTalkgroupListTalkgroupID_A9282", CommonResources.AcgResources.ID_TALKGROUPID
                 , 0 //Min
                 , 65535 //Max
@@ -88,7 +86,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             this.astTlkgrpLstTalkgroupListTalkgroupID_A9282.EvaluateRecRefs = true;
             this.astTlkgrpLstTalkgroupListTalkgroupID_A9282.ShowHexValue = true;
             this.astTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654 = new AcpListField(0 //int show_combo
-                                                                                  , (FeatureSection)
+                                                                                  ,
                                                                                   this, "AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654", CommonResources.AcgResources.ID_VOICESECURECLEARSTRAPPING
                                                                                   , LOVs.AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654LovStrs); //lovstrs
             this.astTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654.DifferentiatedUserView = DifferentiatedUserViewType.ProductUI;
@@ -97,7 +95,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             // FFE.
             this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162 = new AcpCustomRangeField(
                 0
-                , (FeatureSection)
+                ,
                 this, "AstTlkgrpLstTalkgroupListDVRSSystemID_A40162", CommonResources.AcgResources.ID_TGSYSTEMID
                 , 0 //min value
                 , 4094 //max value
@@ -111,14 +109,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.DataTransferOrder = -1;
             // Value 0 is given its own label (Home ID) instead of plain 0. It still lies inside
             // the 0 to 4094 range and stays selectable.
-            this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.AddCustomValue((int) 0, (string)CommonResources.AcgResources.ID_HOMEID);
+            this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.AddCustomValue(0, CommonResources.AcgResources.ID_HOMEID);
             this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.ShowHexValue = true;
             this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.ShowLeadingZeros= true;
             // WACN ID range 0 to 1048574. In hex the maximum is FFFFE, so leading zeros pad values
             // to five hex digits, for example 255 shows as 000FF.
             this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163 = new AcpCustomRangeField(
                 0
-                , (FeatureSection)
+                ,
                 this, "AstTlkgrpLstTalkgroupListDVRSWACNID_A40163", CommonResources.AcgResources.ID_TGWACNID
                 , 0 //min value
                 , 1048574 //max value
@@ -129,7 +127,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.DifferentiatedUserView = DifferentiatedUserViewType.FieldOperatorUI;
             this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.DataTransferOrder = -1;
             // As with System ID, 0 is labelled Home ID instead of showing a numeric WACN.
-            this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.AddCustomValue((int) 0, (string)CommonResources.AcgResources.ID_HOMEID);
+            this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.AddCustomValue(0, CommonResources.AcgResources.ID_HOMEID);
             this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.ShowHexValue = true;
             this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.ShowLeadingZeros= true;
             // Section metadata is the same as in the import overload, so both initialisation paths
@@ -165,7 +163,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                         // constraints were attached to. Those links must be set up again on the
                         // new instance.
                         this.astTlkgrpLstTalkgroupListKeySelectReference_A8366 = new AcpRecRefField(
-                            (FeatureSection)this, "AstTlkgrpLstTalkgroupListKeySelectReference_A8366", CommonResources.AcgResources.ID_KEYSELECT
+                            this, "AstTlkgrpLstTalkgroupListKeySelectReference_A8366", CommonResources.AcgResources.ID_KEYSELECT
                             , null //Display Format
                             , null //Pick List Filters
                             , true //Bool inList
@@ -177,7 +175,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
 
                     if (producerFields.Contains("AstTlkgrpLstTalkgroupListTalkgroupAliasText_A9278"))
                     {
-                        this.astTlkgrpLstTalkgroupListTalkgroupAliasText_A9278 = new AcpKeyField((FeatureSection)this, "AstTlkgrpLstTalkgroupListTalkgroupAliasText_A9278", CommonResources.AcgResources.ID_TALKGROUPALIASTEXT
+                        this.astTlkgrpLstTalkgroupListTalkgroupAliasText_A9278 = new AcpKeyField(this, "AstTlkgrpLstTalkgroupListTalkgroupAliasText_A9278", CommonResources.AcgResources.ID_TALKGROUPALIASTEXT
                             ,14); //Column Width
 	                    this.astTlkgrpLstTalkgroupListTalkgroupAliasText_A9278.DifferentiatedUserView = DifferentiatedUserViewType.ProductUI;
                         this.astTlkgrpLstTalkgroupListTalkgroupAliasText_A9278.DataTransferOrder = 6;
@@ -190,7 +188,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                         // given in Init().
                         this.astTlkgrpLstTalkgroupListTalkgroupID_A9282 = new AcpSimpleRangeField(
                             (int) SeldeTro.CellDataFormat.KeyField
-                            , (FeatureSection)this, "AstTlkgrpLstTalkgroupListTalkgroupID_A9282", CommonResources.AcgResources.ID_TALKGROUPID
+                            , this, "AstTlkgrpLstTalkgroupListTalkgroupID_A9282", CommonResources.AcgResources.ID_TALKGROUPID
                             , null //Display Format
                             , null //Pick List Filters
                             , 0 //Order
@@ -204,7 +202,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                     if (producerFields.Contains("AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654"))
                     {
                         this.astTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654 = new AcpListField(0 //int show_combo
-                                                                                              , (FeatureSection)this, "AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654", CommonResources.AcgResources.ID_VOICESECURECLEARSTRAPPING
+                                                                                              , this, "AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654", CommonResources.AcgResources.ID_VOICESECURECLEARSTRAPPING
                                                                                               , LOVs.AstTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654LovStrs); //lovstrs
 	                    this.astTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654.DifferentiatedUserView = DifferentiatedUserViewType.ProductUI;
                         this.astTlkgrpLstTalkgroupListVoiceSecureClearStrapping_A9654.DataTransferOrder = 3;
@@ -216,14 +214,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                         // value 0 is still added below so that it keeps its Home ID label.
                         this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162 = new AcpCustomRangeField(
                             0
-                            , (FeatureSection)
+                            ,
                             this, "AstTlkgrpLstTalkgroupListDVRSSystemID_A40162", CommonResources.AcgResources.ID_TGSYSTEMID
                             , null //display format
                             , null //pick list filters
                             );
 	                    this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.DifferentiatedUserView = DifferentiatedUserViewType.FieldOperatorUI;
                         this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.DataTransferOrder = -1;
-                        this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.AddCustomValue((int) 0, (string)CommonResources.AcgResources.ID_HOMEID);
+                        this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.AddCustomValue(0, CommonResources.AcgResources.ID_HOMEID);
                         this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.ShowHexValue = true;
                         this.astTlkgrpLstTalkgroupListDVRSSystemID_A40162.ShowLeadingZeros= true;
                     }
@@ -232,14 +230,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                     {
                         this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163 = new AcpCustomRangeField(
                             0
-                            , (FeatureSection)
+                            ,
                             this, "AstTlkgrpLstTalkgroupListDVRSWACNID_A40163", CommonResources.AcgResources.ID_TGWACNID
                             , null //display format
                             , null //pick list filters
                             );
 	                    this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.DifferentiatedUserView = DifferentiatedUserViewType.FieldOperatorUI;
                         this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.DataTransferOrder = -1;
-                        this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.AddCustomValue((int) 0, (string)CommonResources.AcgResources.ID_HOMEID);
+                        this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.AddCustomValue(0, CommonResources.AcgResources.ID_HOMEID);
                         this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.ShowHexValue = true;
                         this.astTlkgrpLstTalkgroupListDVRSWACNID_A40163.ShowLeadingZeros= true;
                     }

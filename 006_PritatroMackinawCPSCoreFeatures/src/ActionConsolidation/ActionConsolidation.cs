@@ -143,11 +143,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
 
             if (AppInfoManager.AppMode == ApplicationMode.DRT)
             {
-                _actionconsolidation = (IAcpFeatureNode)AppInfoManager.DefaultDocument.GetFeature(4008)[0];
+                _actionconsolidation = AppInfoManager.DefaultDocument.GetFeature(4008)[0];
             }
             else
             {
-                _actionconsolidation = (IAcpFeatureNode)FeatureManager.GetFeature(4008)[0];
+                _actionconsolidation = FeatureManager.GetFeature(4008)[0];
             }
 
             return _actionconsolidation;

@@ -61,7 +61,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation {
             // start at 1.
             this.radioErgoConfigACGeneralActionAllowed_A36579.DataTransferOrder = -1;
             radioErgoConfigACGeneralActionAllowed_A36579.EvaluateRecRefs = true;
-            radioErgoConfigACName_A36581 = new AcpKeyField( this, "RadioErgoConfigACName_A36581", CommonResources.AcgResources.ID_CONSOLIDATEDACTIONNAME, (Int16)14);
+            radioErgoConfigACName_A36581 = new AcpKeyField( this, "RadioErgoConfigACName_A36581", CommonResources.AcgResources.ID_CONSOLIDATEDACTIONNAME, 14);
             radioErgoConfigACName_A36581.DifferentiatedUserView = DifferentiatedUserViewType.Normal;
             this.radioErgoConfigACName_A36581.DataTransferOrder = 2;
             radioErgoConfigACName_A36581.EvaluateRecRefs = true;
@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation {
                     radioErgoConfigACGeneralActionAllowed_A36579.EvaluateRecRefs = true;
                 }
                 if (producerFields.Contains("RadioErgoConfigACName_A36581")) {
-                    radioErgoConfigACName_A36581 = new AcpKeyField( this, "RadioErgoConfigACName_A36581", CommonResources.AcgResources.ID_CONSOLIDATEDACTIONNAME, (Int16)14);
+                    radioErgoConfigACName_A36581 = new AcpKeyField( this, "RadioErgoConfigACName_A36581", CommonResources.AcgResources.ID_CONSOLIDATEDACTIONNAME, 14);
                     radioErgoConfigACName_A36581.DifferentiatedUserView = DifferentiatedUserViewType.Normal;
                     this.radioErgoConfigACName_A36581.DataTransferOrder = 2;
                     radioErgoConfigACName_A36581.EvaluateRecRefs = true;

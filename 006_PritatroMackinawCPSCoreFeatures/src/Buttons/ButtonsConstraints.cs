@@ -50,13 +50,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			// buttons do not touch the RSM.
 			if (((Recordset)(portableButtonInnerNode.Parent)).IndexOf(portableButtonInnerNode) == 0)//Index 0 is Orange Button
 			{
-				RSMButtonInner rsmButInner = (FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0] as RemoteSpeakerMic).General.EmbeddedRecset[0] as RSMButtonInner;
+				RSMButtonInner rsmButInner = (FeatureManager.GetFeature(FeatureIDs.RemoteSpeakerMic)[0] as RemoteSpeakerMic).General.EmbeddedRecset[0] as RSMButtonInner;
 				task.AddTask(new ModifyDataTask<int>(rsmButInner.RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742, radioSection.BtnTrunkingPortableButtonFeature_A19546.Value));
 			}
 
-			//also re-calculate the validity of Radio Wide's User Selectable Location setting
-			((AcpFieldBase)(FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605).CalculateApplicability();
-			((AcpFieldBase)(FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605).CalculateValidity();
+            //also re-calculate the validity of Radio Wide's User Selectable Location setting
+            (FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605.CalculateApplicability();
+            (FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605.CalculateValidity();
 
 		}
 
@@ -76,17 +76,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var switchTrunkingSwitchesPosition4 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
 			var switchTrunkingSwitchesPosition5 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
-			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
-			bool isBluetooth = (labtool != null) && (bool)labtool.RadInfoLabtoolBluetooth_A37042.Value;
+			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature(FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
+			var labtool = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
+			bool isBluetooth = (labtool != null) && labtool.RadInfoLabtoolBluetooth_A37042.Value;
 			bool isValid = true;
 
-			var radioErgWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
-			var trunkingEmergencyProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
-			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
-			var switchesSection = FeatureManager.GetFeature((int)FeatureIDs.Switches)[0] as Switches;
-			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
-			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
+			var radioErgWideSection = FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
+			var trunkingEmergencyProfilesRecset = FeatureManager.GetFeature(FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
+			var RSMButtonInnerRecset = FeatureManager.GetFeature(FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
+			var switchesSection = FeatureManager.GetFeature(FeatureIDs.Switches)[0] as Switches;
+			var radioWide = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
+			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature(FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
 
 			switch (index)
 			{
@@ -101,7 +101,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 						isValid = (switchConventionalSwitchesPosition1.Value != 33) && (switchConventionalSwitchesPosition2.Value != 33) && (switchConventionalSwitchesPosition3.Value != 33) && (switchConventionalSwitchesPosition4.Value != 33) && (switchConventionalSwitchesPosition5.Value != 33) &&
 								 (switchTrunkingSwitchesPosition1.Value != 33) && (switchTrunkingSwitchesPosition2.Value != 33) && (switchTrunkingSwitchesPosition3.Value != 33) && (switchTrunkingSwitchesPosition4.Value != 33) && (switchTrunkingSwitchesPosition5.Value != 33);
 
-						var radioMenu = FeatureManager.GetFeature((int)FeatureIDs.MenuItems);
+						var radioMenu = FeatureManager.GetFeature(FeatureIDs.MenuItems);
 						if (isValid && radioMenu != null && radioMenu.Count != 0 && !ConstraintHelper.UtilityMack.IsMobile())
 						{
 							var radioMenuToEnableScan = radioMenu[0] as MenuItems;
@@ -417,7 +417,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 						var voiceControlValue = radioSection.RefRadioWide.Features.RadWideFeaturesVoiceControlPriorityValue;
 						var IsVoiceControlNotDisabled = LOVs.RadWideFeaturesVoiceControlPriorityLovStrs[voiceControlValue] != CommonResources.AcgResources.ID_DISABLED;
 						bool IsPointerNeeded = radioSection.BtnTrunkingPortableTrunkingBCO_A19545.Value != 96;
-						var radioInformation = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+						var radioInformation = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
 						// With the basic voice control labtool flag set, the BCO 96 limit is
 						// lifted and only the priority setting matters.
 						if ((bool)radioInformation.Labtool.RadInfoLabtoolQA08715VoiceControlBasic)
@@ -451,8 +451,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 					}
 					break;
 			}
-			((IAcpConstraints)FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset).CalculateValidity();
-			((IAcpConstraints)FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset).CalculateValidity();
+            FeatureManager.GetFeature(FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset.CalculateValidity();
+            FeatureManager.GetFeature(FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset.CalculateValidity();
 			return isValid;
 		}
 
@@ -464,7 +464,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			IAcpFeatureNode portableButtonInnerNode = radioSection.BtnGeneralConventionalFeature_A19544.Parent.Parent;
 			int buttonIndex = (portableButtonInnerNode.Parent as Recordset).IndexOf(portableButtonInnerNode);
 
-			var switchesRecset = FeatureManager.GetFeature((int)FeatureIDs.Switches) as SwitchesRecset;
+			var switchesRecset = FeatureManager.GetFeature(FeatureIDs.Switches) as SwitchesRecset;
 			var rotaryControlRecset = switchesRecset[0][(int)SectionID.RotaryControl].EmbeddedRecset as RotaryControlInnerRecset;
 			var conventionalSwitchTableRecset = switchesRecset[0][(int)SectionID.ConventionalSwitchTable].EmbeddedRecset as ConventionalSwitchTableInnerRecset;
 			var trunkingSwitchTableRecset = switchesRecset[0][(int)SectionID.TrunkingSwitchTable].EmbeddedRecset as TrunkingSwitchTableInnerRecset;
@@ -477,7 +477,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var switchTrunkingSwitchesPosition4 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
 			var switchTrunkingSwitchesPosition5 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-			RSMButtonInner rsmButInner = (FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0] as RemoteSpeakerMic).General.EmbeddedRecset[0] as RSMButtonInner;
+			RSMButtonInner rsmButInner = (FeatureManager.GetFeature(FeatureIDs.RemoteSpeakerMic)[0] as RemoteSpeakerMic).General.EmbeddedRecset[0] as RSMButtonInner;
 
 			if (buttonIndex == 0)//Index 0 is Orange Button
 			{
@@ -552,9 +552,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				(((IAcpFeatureNode)rotaryControl)[(int)SectionID.Switches_RotaryControl] as RotaryControlInnerSection).SwitchGeneralRotaryControl_A8984.CalculateValidity();
 			}
 
-			//also re-calculate the validity of Radio Wide's User Selectable Location setting
-			((AcpFieldBase)(FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605).CalculateApplicability();
-			((AcpFieldBase)(FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605).CalculateValidity();
+            //also re-calculate the validity of Radio Wide's User Selectable Location setting
+            (FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605.CalculateApplicability();
+            (FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide).Location.RadWideLocationUserSelectableLocationEnable_A9605.CalculateValidity();
 		}
 
 		//the trunking feature can not be edited while it follows the conventional feature
@@ -584,16 +584,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 			var switchTrunkingSwitchesPosition5 = radioSection.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
 			IAcpFeatureNode portableButtonInnerNode = radioSection.BtnGeneralConventionalFeature_A19544.Parent.Parent;
-			var radioMenu = FeatureManager.GetFeature((int)FeatureIDs.MenuItems);
+			var radioMenu = FeatureManager.GetFeature(FeatureIDs.MenuItems);
 			int buttonIndex = (portableButtonInnerNode.Parent as Recordset).IndexOf(portableButtonInnerNode);
-			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature((int)FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
-			var radioErgWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
-			var RSMButtonInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
-			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature((int)FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
-			var labtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
-			var radioWide = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
-			bool isBluetooth = (labtool != null) && (bool)labtool.RadInfoLabtoolBluetooth_A37042.Value;
-			var switchesSection = FeatureManager.GetFeature((int)FeatureIDs.Switches)[0] as Switches;
+			var manDownTrigger = (((EmergencyWide.EmergencyWideRecset)FeatureManager.GetFeature(FeatureIDs.EmergencyWide))[0][(int)SectionID.ManDownTrigger] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
+			var radioErgWideSection = FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0] as RadioErgonomicsWide;
+			var RSMButtonInnerRecset = FeatureManager.GetFeature(FeatureIDs.RemoteSpeakerMic)[0][(int)SectionID.RSMButtons].EmbeddedRecset;
+			var SmartKeyFobButtonTableInnerRecset = FeatureManager.GetFeature(FeatureIDs.SmartKeyFob)[0][(int)SectionID.SmartKeyFobButtons].EmbeddedRecset;
+			var labtool = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0][(int)SectionID.RadioInformationLabtool] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.Labtool;
+			var radioWide = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0][(int)SectionID.RadioWideFeatures] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
+			bool isBluetooth = (labtool != null) && labtool.RadInfoLabtoolBluetooth_A37042.Value;
+			var switchesSection = FeatureManager.GetFeature(FeatureIDs.Switches)[0] as Switches;
 			bool isValid = true;
 
 			switch (index)
@@ -755,7 +755,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 						var voiceControlValue = radioSection.RefRadioWide.Features.RadWideFeaturesVoiceControlPriorityValue;
 						var IsVoiceControlNotDisabled = LOVs.RadWideFeaturesVoiceControlPriorityLovStrs[voiceControlValue] != CommonResources.AcgResources.ID_DISABLED;
 						bool IsPointerNeeded = radioSection.BtnGeneralConventionalBCO_A19543.Value != 96;
-						var radioInformation = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
+						var radioInformation = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation;
 						if ((bool)radioInformation.Labtool.RadInfoLabtoolQA08715VoiceControlBasic)
 						{
 							isValid = IsVoiceControlNotDisabled;
@@ -820,7 +820,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 					isValid = ValidityBasedOnTacticalServiceOperation();
 					break;
 			}
-			((RSMButtonInner)(FeatureManager.GetFeature((int)FeatureIDs.RemoteSpeakerMic)[0] as RemoteSpeakerMic).General.EmbeddedRecset[0]).RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.CalculateValidityAcrossRecset();
+			((RSMButtonInner)(FeatureManager.GetFeature(FeatureIDs.RemoteSpeakerMic)[0] as RemoteSpeakerMic).General.EmbeddedRecset[0]).RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.CalculateValidityAcrossRecset();
 			(SmartKeyFobButtonTableInnerRecset[0] as SmartKeyFobButtonTableInner).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobConventionalFeature_A41574.CalculateValidityAcrossRecset();
 			// Switch position 3 can be locked by the emergency linking, so its editability is
 			// refreshed after each validation.
@@ -831,7 +831,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 		public static bool ValidityBasedOnTacticalServiceOperation()
 		{
 			bool retCode = true;
-			var conPer = FeatureManager.GetFeature((int)FeatureIDs.ConventionalPersonality) as ConventionalPersonalityRecset;
+			var conPer = FeatureManager.GetFeature(FeatureIDs.ConventionalPersonality) as ConventionalPersonalityRecset;
 
 			if (conPer != null)
 			{
@@ -931,31 +931,31 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				return;
 			}
 
-			var keypadMicAndAccessories = FeatureManager.GetFeature((int)FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
+			var keypadMicAndAccessories = FeatureManager.GetFeature(FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
 			if (keypadMicAndAccessories != null)
 			{
 				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
 			}
 
-			var features = FeatureManager.GetFeature((int)FeatureIDs.Buttons) as ButtonsRecset;
+			var features = FeatureManager.GetFeature(FeatureIDs.Buttons) as ButtonsRecset;
 			if (features != null)
 			{
 				rsmSwitches = features[0][(int)SectionID.ButtonsButton].EmbeddedRecset as DataButtonInnerRecset;
 			}
 
-			var ch03Button = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO3) as O3.ControlHeadO3Recset;
+			var ch03Button = FeatureManager.GetFeature(FeatureIDs.ControlHeadO3) as O3.ControlHeadO3Recset;
 			if (ch03Button != null)
 			{
 				ch03Buttons = ch03Button[0][(int)SectionID.CntrlHeadO3DataButton].EmbeddedRecset as O3.DataButtonInnerRecset;
 			}
 
-			var ch07Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO7) as O7.ControlHeadO7Recset;
+			var ch07Buts = FeatureManager.GetFeature(FeatureIDs.ControlHeadO7) as O7.ControlHeadO7Recset;
 			if (ch07Buts != null)
 			{
 				ch07Buttons = ch07Buts[0][(int)SectionID.RadErgCtrlHeadO7DataButton].EmbeddedRecset as O7.O7DataButtonInnerRecset;
 			}
 
-			var ch09Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO9) as O9.ControlHeadO9Recset;
+			var ch09Buts = FeatureManager.GetFeature(FeatureIDs.ControlHeadO9) as O9.ControlHeadO9Recset;
 			if (ch09Buts != null)
 			{
 				ch09Buttons = ch09Buts[0][(int)SectionID.RadErgCtrlHeadO9Button].EmbeddedRecset as O9.O9DataButtonInnerRecset;
@@ -1033,7 +1033,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.BcoConstraintHelper.UpdateActionConsolidationBco(task, ch09Buts, index, 134, recRef, 227);
 			}
 
-			radioWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide;
+			radioWideSection = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide;
 			if ((index != 227) && (index != 140))
 			{
 				if (index != 228 || radioWideSection.DualRadio.RadWideDualRadioSelection_A42236.Value == 0)
@@ -1166,31 +1166,31 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				return;
 			}
 
-			var keypadMicAndAccessories = FeatureManager.GetFeature((int)FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
+			var keypadMicAndAccessories = FeatureManager.GetFeature(FeatureIDs.KeypadMicAndAccessories) as KeypadMicAndAccessoriesRecset;
 			if (keypadMicAndAccessories != null)
 			{
 				kmMicAndAccessoriesRecset = keypadMicAndAccessories[0][(int)SectionID.DataButtons].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.DataButtonInnerRecset;
 			}
 
-			var features = FeatureManager.GetFeature((int)FeatureIDs.Buttons) as ButtonsRecset;
+			var features = FeatureManager.GetFeature(FeatureIDs.Buttons) as ButtonsRecset;
 			if (features != null)
 			{
 				rsmSwitches = features[0][(int)SectionID.ButtonsButton].EmbeddedRecset as DataButtonInnerRecset;
 			}
 
-			var ch03Button = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO3) as O3.ControlHeadO3Recset;
+			var ch03Button = FeatureManager.GetFeature(FeatureIDs.ControlHeadO3) as O3.ControlHeadO3Recset;
 			if (ch03Button != null)
 			{
 				ch03Buttons = ch03Button[0][(int)SectionID.CntrlHeadO3DataButton].EmbeddedRecset as O3.DataButtonInnerRecset;
 			}
 
-			var ch07Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO7) as O7.ControlHeadO7Recset;
+			var ch07Buts = FeatureManager.GetFeature(FeatureIDs.ControlHeadO7) as O7.ControlHeadO7Recset;
 			if (ch07Buts != null)
 			{
 				ch07Buttons = ch07Buts[0][(int)SectionID.RadErgCtrlHeadO7DataButton].EmbeddedRecset as O7.O7DataButtonInnerRecset;
 			}
 
-			var ch09Buts = FeatureManager.GetFeature((int)FeatureIDs.ControlHeadO9) as O9.ControlHeadO9Recset;
+			var ch09Buts = FeatureManager.GetFeature(FeatureIDs.ControlHeadO9) as O9.ControlHeadO9Recset;
 			if (ch09Buts != null)
 			{
 				ch09Buttons = ch09Buts[0][(int)SectionID.RadErgCtrlHeadO9Button].EmbeddedRecset as O9.O9DataButtonInnerRecset;
@@ -1261,7 +1261,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9.BcoConstraintHelper.UpdateActionConsolidationBco(task, ch09Buts, index, 134, recRef, 227);
 			}
 
-			radioWideSection = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide;
+			radioWideSection = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide;
 			// ConSyncTrkDataBtnFeature has no hidden-field check. The conventional copies only
 			// follow the trunking value for 227, 140, or 228 with a non-zero dual radio selection.
 			if ((index != 227) && (index != 140))
@@ -1350,7 +1350,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 				default: break;
 			}
 
-			var rw = FeatureManager.GetFeature((int)FeatureIDs.RadioWide)[0] as RadioWide;
+			var rw = FeatureManager.GetFeature(FeatureIDs.RadioWide)[0] as RadioWide;
 			if (switchFeature != null)
 			{
 				// When this section's conventional feature is 227 or 140, the trunking list

@@ -1254,13 +1254,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
             // The first constructor argument is the same for both busy-channel fields. The sparse
             // converter maps between list positions and stored ids, using the index and id tables
             // from LOVs.
-            btnGeneralConventionalBCO_A19543 = new AcpSparseLOVField(148, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexBtnGeneralConventionalBCO_A19543LovStrs, LOVs.idBtnGeneralConventionalBCO_A19543LovStrs), this, "BtnGeneralConventionalBCO_A19543", AcgResources.ID_CONVENTIONALBCO, LOVs.BtnGeneralConventionalBCO_A19543LovStrs);
+            btnGeneralConventionalBCO_A19543 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexBtnGeneralConventionalBCO_A19543LovStrs, LOVs.idBtnGeneralConventionalBCO_A19543LovStrs), this, "BtnGeneralConventionalBCO_A19543", AcgResources.ID_CONVENTIONALBCO, LOVs.BtnGeneralConventionalBCO_A19543LovStrs);
             btnGeneralConventionalBCO_A19543.DifferentiatedUserView = DifferentiatedUserViewType.Master;
             // Both busy-channel fields, and the name field, use transfer order -1. The feature
             // fields use 2 and 3, the key uses 4, and the press times use 33 and 34.
             btnGeneralConventionalBCO_A19543.DataTransferOrder = -1;
 
-            btnTrunkingPortableTrunkingBCO_A19545 = new AcpSparseLOVField(148, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexBtnTrunkingPortableTrunkingBCO_A19545LovStrs, LOVs.idBtnTrunkingPortableTrunkingBCO_A19545LovStrs), this, "BtnTrunkingPortableTrunkingBCO_A19545", AcgResources.ID_TRUNKINGBCO, LOVs.BtnTrunkingPortableTrunkingBCO_A19545LovStrs);
+            btnTrunkingPortableTrunkingBCO_A19545 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexBtnTrunkingPortableTrunkingBCO_A19545LovStrs, LOVs.idBtnTrunkingPortableTrunkingBCO_A19545LovStrs), this, "BtnTrunkingPortableTrunkingBCO_A19545", AcgResources.ID_TRUNKINGBCO, LOVs.BtnTrunkingPortableTrunkingBCO_A19545LovStrs);
             btnTrunkingPortableTrunkingBCO_A19545.DifferentiatedUserView = DifferentiatedUserViewType.Master;
             btnTrunkingPortableTrunkingBCO_A19545.DataTransferOrder = -1;
 
@@ -1279,14 +1279,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
             // The two feature fields use ZoneBankSparseConverter instead of the plain sparse
             // converter used for the busy-channel lists. ValidateAcrossRecset is also set in
             // SetConstraints.
-            btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
+            btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
             btnGeneralConventionalFeature_A19544.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
             btnGeneralConventionalFeature_A19544.DataTransferOrder = 2;
             // The feature choice is checked against the other button records in the recordset, not
             // only within this record.
             btnGeneralConventionalFeature_A19544.ValidateAcrossRecset=true;
 
-            btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
+            btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
             btnTrunkingPortableButtonFeature_A19546.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
             btnTrunkingPortableButtonFeature_A19546.DataTransferOrder = 3;
             btnTrunkingPortableButtonFeature_A19546.ValidateAcrossRecset = true;
@@ -1334,7 +1334,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
             {
                 if (producerFields.Contains("BtnGeneralConventionalBCO_A19543"))
                 {
-                    btnGeneralConventionalBCO_A19543 = new AcpSparseLOVField(148, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexBtnGeneralConventionalBCO_A19543LovStrs, LOVs.idBtnGeneralConventionalBCO_A19543LovStrs), this, "BtnGeneralConventionalBCO_A19543", AcgResources.ID_CONVENTIONALBCO, LOVs.BtnGeneralConventionalBCO_A19543LovStrs);
+                    btnGeneralConventionalBCO_A19543 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexBtnGeneralConventionalBCO_A19543LovStrs, LOVs.idBtnGeneralConventionalBCO_A19543LovStrs), this, "BtnGeneralConventionalBCO_A19543", AcgResources.ID_CONVENTIONALBCO, LOVs.BtnGeneralConventionalBCO_A19543LovStrs);
                     btnGeneralConventionalBCO_A19543.DifferentiatedUserView = DifferentiatedUserViewType.Master;
                     btnGeneralConventionalBCO_A19543.DataTransferOrder = -1;
 
@@ -1342,7 +1342,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 
                 if (producerFields.Contains("BtnTrunkingPortableTrunkingBCO_A19545"))
                 {
-                    btnTrunkingPortableTrunkingBCO_A19545 = new AcpSparseLOVField(148, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexBtnTrunkingPortableTrunkingBCO_A19545LovStrs, LOVs.idBtnTrunkingPortableTrunkingBCO_A19545LovStrs), this, "BtnTrunkingPortableTrunkingBCO_A19545", AcgResources.ID_TRUNKINGBCO, LOVs.BtnTrunkingPortableTrunkingBCO_A19545LovStrs);
+                    btnTrunkingPortableTrunkingBCO_A19545 = new AcpSparseLOVField(148, new ConstraintHelper.SparseConverter(LOVs.indexBtnTrunkingPortableTrunkingBCO_A19545LovStrs, LOVs.idBtnTrunkingPortableTrunkingBCO_A19545LovStrs), this, "BtnTrunkingPortableTrunkingBCO_A19545", AcgResources.ID_TRUNKINGBCO, LOVs.BtnTrunkingPortableTrunkingBCO_A19545LovStrs);
                     btnTrunkingPortableTrunkingBCO_A19545.DifferentiatedUserView = DifferentiatedUserViewType.Master;
                     btnTrunkingPortableTrunkingBCO_A19545.DataTransferOrder = -1;
 
@@ -1366,7 +1366,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 
                 if (producerFields.Contains("BtnGeneralConventionalFeature_A19544"))
                 {
-                    btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
+                    btnGeneralConventionalFeature_A19544 = new AcpSparseLOVField(24, new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnGeneralConventionalFeature_A19544LovStrs, LOVs.idBtnGeneralConventionalFeature_A19544LovStrs), this, "BtnGeneralConventionalFeature_A19544", AcgResources.ID_CONVENTIONALFEATURE, true, LOVs.BtnGeneralConventionalFeature_A19544LovStrs);
                     btnGeneralConventionalFeature_A19544.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
                     btnGeneralConventionalFeature_A19544.DataTransferOrder = 2;
                     btnGeneralConventionalFeature_A19544.ValidateAcrossRecset=true;
@@ -1375,7 +1375,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 
                 if (producerFields.Contains("BtnTrunkingPortableButtonFeature_A19546"))
                 {
-                    btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, (IValueConverter)new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
+                    btnTrunkingPortableButtonFeature_A19546 = new AcpSparseLOVField(38, new global::Features.Converters.ZoneBankSparseConverter(LOVs.indexBtnTrunkingPortableButtonFeature_A19546LovStrs, LOVs.idBtnTrunkingPortableButtonFeature_A19546LovStrs), this, "BtnTrunkingPortableButtonFeature_A19546", AcgResources.ID_TRUNKINGFEATURE, true, LOVs.BtnTrunkingPortableButtonFeature_A19546LovStrs);
                     btnTrunkingPortableButtonFeature_A19546.DifferentiatedUserView = DifferentiatedUserViewType.CPS;
                     btnTrunkingPortableButtonFeature_A19546.DataTransferOrder = 3;
                     btnTrunkingPortableButtonFeature_A19546.ValidateAcrossRecset = true;

@@ -19,8 +19,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
             // The recordset is linked both ways: the section holds it as its embedded recordset
             // and the recordset points back to this section as its parent, so each can reach the
             // other.
-            this.EmbeddedRecset = (IAcpRecordset)innerRecset;
-            innerRecset.ParentSection = (IAcpFeatureSection)this;
+            this.EmbeddedRecset = innerRecset;
+            innerRecset.ParentSection = this;
             Init();
         }
 

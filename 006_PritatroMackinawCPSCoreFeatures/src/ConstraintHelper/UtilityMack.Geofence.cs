@@ -29,7 +29,7 @@ namespace ConstraintHelper
             {
                 return;
             }
-            Microsoft.Win32.FileDialog dialog = import ? (Microsoft.Win32.FileDialog)new Microsoft.Win32.OpenFileDialog() : new Microsoft.Win32.SaveFileDialog { FileName = aliasName };
+            Microsoft.Win32.FileDialog dialog = import ? new Microsoft.Win32.OpenFileDialog() : new Microsoft.Win32.SaveFileDialog { FileName = aliasName };
             dialog.Filter = "Geofence map (*.txt)|*.txt|All files (*.*)|*.*";
             if (dialog.ShowDialog() != true)
             {

@@ -46,7 +46,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                     // The row at index 1 is the step-up row, whose value is derived from the down
                     // row, so it is reported as not applicable; any other row, or a recordset with
                     // one row, is applicable.
-                    if ((factoryRecordset.Count > 1) && ((object)factoryRecordset[1] == (object)self.Parent))
+                    if ((factoryRecordset.Count > 1) && (factoryRecordset[1] == self.Parent))
                     {
                         return false;
                     }
@@ -76,7 +76,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                 // Reference comparison is used because only the parent node's position in the
                 // recordset is known; row 1 is the step-up row and any other row is treated as
                 // step-down.
-                if ((object)factoryRecordset[1] == (object)self.Parent)// we don't know what index self is. We only know parent feature node index is 1
+                if (factoryRecordset[1] == self.Parent)// we don't know what index self is. We only know parent feature node index is 1
                 {
                     stepUp = true;
                 }
@@ -97,8 +97,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                         // The step-down row changed, so the step-up row (index 1) is set to one
                         // above it; 38 has no successor and is copied as is. Example: down 37
                         // gives up 38, down 38 gives up 38.
-                        AcpListField UpfieldValue = (((factoryRecordset[1] as E5NavigationControlsTableInner).E5NavigationControlsTableInnerSection) as
-                            E5NavigationControlsTableInnerSection).RadErgoControlE5UpDownButton_43752;
+                        AcpListField UpfieldValue = (factoryRecordset[1] as E5NavigationControlsTableInner).E5NavigationControlsTableInnerSection.RadErgoControlE5UpDownButton_43752;
                         task.AddTask(new ModifyDataTask<int>(UpfieldValue, newVal));
                     }
                     else
@@ -111,8 +110,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                         }
                         // The step-up row changed, so the step-down row (index 0) is set to one
                         // below it; 38 is again copied unchanged. Example: up 40 gives down 39.
-                        AcpListField UpfieldValue = (((factoryRecordset[0] as E5NavigationControlsTableInner).E5NavigationControlsTableInnerSection) as
-                            E5NavigationControlsTableInnerSection).RadErgoControlE5UpDownButton_43752;
+                        AcpListField UpfieldValue = (factoryRecordset[0] as E5NavigationControlsTableInner).E5NavigationControlsTableInnerSection.RadErgoControlE5UpDownButton_43752;
                         task.AddTask(new ModifyDataTask<int>(UpfieldValue, oldVal));
                     }
                 }
@@ -242,7 +240,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                 AcpListField chO9FeatureField = tgtObject.CHO9BottomFunctionButtonFeature_A36664; // if so Sync
                 if ((chO9FeatureField.Value != TargetField.Value))
                 {
-                    task.AddTask(new ModifyDataTask<int>(chO9FeatureField, (int)TargetField.Value));
+                    task.AddTask(new ModifyDataTask<int>(chO9FeatureField, TargetField.Value));
                     // Value 206 makes the O9 index field point at the action consolidation
                     // recordset, so its choices match the new feature before validity is
                     // recomputed.
@@ -280,7 +278,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             {
                 if (itemInRecset.BottomFunctionButtonBCOListInnerSection.CHO9BottomFunctionButtonBCO_A36827.Value == BCOField.Value)
                 {
-                    task.AddTask(new ModifyDataTask<int>(itemInRecset.BottomFunctionButtonBCOListInnerSection.CHO9BottomFunctionButtonFeature_A36826, (int)TargetField.Value));
+                    task.AddTask(new ModifyDataTask<int>(itemInRecset.BottomFunctionButtonBCOListInnerSection.CHO9BottomFunctionButtonFeature_A36826, TargetField.Value));
                     break;
                 }
             }
@@ -521,7 +519,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             }
             // The matching BCO list depends on the feature: 206 updates the consolidation list,
             // 207 the relay pattern list, others none.
-            if ((int)TargetField.Value == 206) //AC Action consolidation ID
+            if (TargetField.Value == 206) //AC Action consolidation ID
             {
                 ConsolidatedActionBCOListInnerRecset tgtRecSet = o9[0][10622].EmbeddedRecset as ConsolidatedActionBCOListInnerRecset;
                 foreach (ConsolidatedActionBCOListInner itemInRecset in tgtRecSet)
@@ -533,7 +531,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                     }
                 }
             }
-            else if ((int)TargetField.Value == 207) //Relay Pattern BCOs
+            else if (TargetField.Value == 207) //Relay Pattern BCOs
             {
                 RelayPatternBCOListListInnerRecset tgtRecSet = o9[0][10620].EmbeddedRecset as RelayPatternBCOListListInnerRecset;
                 foreach (RelayPatternBCOListListInner itemInRecset in tgtRecSet)
@@ -625,18 +623,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                 case 134://PTT
                     foreach (IAcpFeatureNode itemValue in RadioVIPFeatureFeature)
                     {
-                        if ((((itemValue as IAcpFeatureNode)[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 10 ||
-                            (((itemValue as IAcpFeatureNode)[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 11 ||
-                            (((itemValue as IAcpFeatureNode)[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 12)
+                        if (((itemValue[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 10 ||
+                            ((itemValue[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 11 ||
+                            ((itemValue[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 12)
                         {
                             return true;
                         }
                     }
                     foreach (IAcpFeatureNode itemValue in DEKVIPFeatureFeature)
                     {
-                        if ((((itemValue as IAcpFeatureNode)[10206] as DEKVIPInnerSection).DEKVIPOutputFeature_A21346).Value == 10 ||
-                            (((itemValue as IAcpFeatureNode)[10206] as DEKVIPInnerSection).DEKVIPOutputFeature_A21346).Value == 11 ||
-                            (((itemValue as IAcpFeatureNode)[10206] as DEKVIPInnerSection).DEKVIPOutputFeature_A21346).Value == 12)
+                        if (((itemValue[10206] as DEKVIPInnerSection).DEKVIPOutputFeature_A21346).Value == 10 ||
+                            ((itemValue[10206] as DEKVIPInnerSection).DEKVIPOutputFeature_A21346).Value == 11 ||
+                            ((itemValue[10206] as DEKVIPInnerSection).DEKVIPOutputFeature_A21346).Value == 12)
                         {
                             return true;
                         }

@@ -41,7 +41,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                 _recordset = this.RecNavToolbarExpanderControlHeadE5E5.MyRecordsetDataSource;
                 if (_recordset != null)
                 {
-                    ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset) as ICollectionView;
+                    ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset);
                     // A toolbar gets its presenter only when it already has a recordset; with no
                     // data source it stays without one.
                     this.RecNavToolbarExpanderControlHeadE5E5.MyDataPresenter = this.ExpanderControlHeadE5E5;
@@ -50,14 +50,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                 _recordset = this.RecNavToolbarExpanderControlHeadE5BottomFunctionProgrammableButtonTable.MyRecordsetDataSource;
                 if (_recordset != null)
                 {
-                    ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset) as ICollectionView;
+                    ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset);
                     this.RecNavToolbarExpanderControlHeadE5BottomFunctionProgrammableButtonTable.MyDataPresenter = this.ExpanderControlHeadE5E5BottomFunctionProgrammableButton_43755;
                 }
 
                 _recordset = this.RecNavToolbarExpanderControlHeadE5E5NavigationControlsTable.MyRecordsetDataSource;
                 if (_recordset != null)
                 {
-                    ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset) as ICollectionView;
+                    ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset);
                     this.RecNavToolbarExpanderControlHeadE5E5NavigationControlsTable.MyDataPresenter = this.ExpanderControlHeadE5E5NavigationControlsTable;
                 }
 
@@ -116,11 +116,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             // manager.
             if (AppInfoManager.AppMode == ApplicationMode.MPC)
             {
-                this.DataContext = AppInfoManager.DefaultDocument.GetFeature((int)AcpFeatureIDs.FID_ControlHeadE5);
+                this.DataContext = AppInfoManager.DefaultDocument.GetFeature(AcpFeatureIDs.FID_ControlHeadE5);
             }
             else
             {
-                this.DataContext = FeatureManager.GetFeature((int)AcpFeatureIDs.FID_ControlHeadE5);
+                this.DataContext = FeatureManager.GetFeature(AcpFeatureIDs.FID_ControlHeadE5);
             }            
             
             // Only CPS mode compares against a second configuration. Other modes clear all three
@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                     // first record whose entry under that key holds an embedded recordset. If any
                     // link is null, that toolbar keeps its current secondary source, and the other
                     // two keys are still checked on their own.
-                    IAcpRecordset secondaryRecordset = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature((int)4236);
+                    IAcpRecordset secondaryRecordset = AppInfoManager.ComparatorDocument.GetFeature(4236);
                     if (secondaryRecordset != null && secondaryRecordset[0] != null && secondaryRecordset[0][10902] != null && secondaryRecordset[0][10902].EmbeddedRecset != null)
                     {
                         this.RecNavToolbarExpanderControlHeadE5E5.MySecondaryRecordsetDataSource = secondaryRecordset[0][10902].EmbeddedRecset;
@@ -177,7 +177,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                        _recordset = this.RecNavToolbarExpanderControlHeadE5E5.MyRecordsetDataSource;
                        if (_recordset != null)
                        {
-                           ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset) as ICollectionView;
+                           ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset);
                            // The list must hold E5Inner items, or this cast throws.
                            E5Inner currentItem = (E5Inner)cv.CurrentItem;
                            cv.MoveCurrentTo(currentItem);
@@ -198,7 +198,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                        _recordset = this.RecNavToolbarExpanderControlHeadE5BottomFunctionProgrammableButtonTable.MyRecordsetDataSource;
                        if (_recordset != null)
                        {
-                           ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset) as ICollectionView;
+                           ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset);
                            // The list must hold E5BottomFunctionButtonInner items, or this cast
                            // throws.
                            E5BottomFunctionButtonInner currentItem = (E5BottomFunctionButtonInner)cv.CurrentItem;
@@ -220,7 +220,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                        _recordset = this.RecNavToolbarExpanderControlHeadE5E5NavigationControlsTable.MyRecordsetDataSource;
                        if (_recordset != null)
                        {
-                           ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset) as ICollectionView;
+                           ICollectionView cv = CollectionViewSource.GetDefaultView(_recordset);
                            // The list must hold E5NavigationControlsTableInner items, or this cast
                            // throws.
                            E5NavigationControlsTableInner currentItem = (E5NavigationControlsTableInner)cv.CurrentItem;

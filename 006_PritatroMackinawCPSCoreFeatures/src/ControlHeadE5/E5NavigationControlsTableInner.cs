@@ -34,7 +34,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
             FeatureName = "Navigation Controls";
             UIName = AcgResources.ID_NAVIGATIONCONTROLS;
 			// The section must be added here, because the accessor above finds it only by Id.
-			E5NavigationControlsTableInnerSection E5NavigationControlsTableInnerSection = new E5NavigationControlsTableInnerSection((FeatureNode)this);
+			E5NavigationControlsTableInnerSection E5NavigationControlsTableInnerSection = new E5NavigationControlsTableInnerSection(this);
 			AddFeatureSection(E5NavigationControlsTableInnerSection);
         }
 

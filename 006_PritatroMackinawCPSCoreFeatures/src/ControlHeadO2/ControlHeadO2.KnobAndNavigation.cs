@@ -149,48 +149,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 
         public bool O2MFKAssignmentControlName_A41274_Applicable
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Applicable; }
-            set { ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Applicable = value; }
+            get { return o2MFKAssignmentControlName_A41274.Applicable; }
+            set { o2MFKAssignmentControlName_A41274.Applicable = value; }
         }
 
         public bool O2MFKAssignmentControlName_A41274_Valid
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Valid; }
-            set { ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Valid = value; }
+            get { return o2MFKAssignmentControlName_A41274.Valid; }
+            set { o2MFKAssignmentControlName_A41274.Valid = value; }
         }
 
         public bool O2MFKAssignmentControlName_A41274_Visible
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Visible; }
-            set { ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Visible = value; }
+            get { return o2MFKAssignmentControlName_A41274.Visible; }
+            set { o2MFKAssignmentControlName_A41274.Visible = value; }
         }
 
         public bool O2MFKAssignmentControlName_A41274_Editable
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Editable; }
-            set { ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).Editable = value; }
+            get { return o2MFKAssignmentControlName_A41274.Editable; }
+            set { o2MFKAssignmentControlName_A41274.Editable = value; }
         }
 
         internal string O2MFKAssignmentControlName_A41274_UILabel
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).UIName; }
+            get { return o2MFKAssignmentControlName_A41274.UIName; }
         }
 
         internal bool O2MFKAssignmentControlName_A41274_HiddenStatic
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).HiddenStatic; }
-            set { ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).HiddenStatic = value; }
+            get { return o2MFKAssignmentControlName_A41274.HiddenStatic; }
+            set { o2MFKAssignmentControlName_A41274.HiddenStatic = value; }
         }
 
         internal bool O2MFKAssignmentControlName_A41274_HiddenDynamic
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).HiddenDynamic; }
-            set { ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274).HiddenDynamic = value; }
+            get { return o2MFKAssignmentControlName_A41274.HiddenDynamic; }
+            set { o2MFKAssignmentControlName_A41274.HiddenDynamic = value; }
         }
 
         public bool O2MFKAssignmentControlName_A41274_HasDiffs
         {
-            get { return ((AcpFieldBase)this.o2MFKAssignmentControlName_A41274)._HasDiffs; }
+            get { return o2MFKAssignmentControlName_A41274._HasDiffs; }
         }
 
         // RadErgoControlO2MFKFeatureAssignment_A41275
@@ -213,48 +213,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 
         public bool RadErgoControlO2MFKFeatureAssignment_A41275_Applicable
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Applicable; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Applicable = value; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.Applicable; }
+            set { radErgoControlO2MFKFeatureAssignment_A41275.Applicable = value; }
         }
 
         public bool RadErgoControlO2MFKFeatureAssignment_A41275_Valid
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Valid; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Valid = value; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.Valid; }
+            set { radErgoControlO2MFKFeatureAssignment_A41275.Valid = value; }
         }
 
         public bool RadErgoControlO2MFKFeatureAssignment_A41275_Visible
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Visible; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Visible = value; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.Visible; }
+            set { radErgoControlO2MFKFeatureAssignment_A41275.Visible = value; }
         }
 
         public bool RadErgoControlO2MFKFeatureAssignment_A41275_Editable
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Editable; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).Editable = value; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.Editable; }
+            set { radErgoControlO2MFKFeatureAssignment_A41275.Editable = value; }
         }
 
         internal string RadErgoControlO2MFKFeatureAssignment_A41275_UILabel
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).UIName; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.UIName; }
         }
 
         internal bool RadErgoControlO2MFKFeatureAssignment_A41275_HiddenStatic
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).HiddenStatic; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).HiddenStatic = value; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.HiddenStatic; }
+            set { radErgoControlO2MFKFeatureAssignment_A41275.HiddenStatic = value; }
         }
 
         internal bool RadErgoControlO2MFKFeatureAssignment_A41275_HiddenDynamic
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).HiddenDynamic; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275).HiddenDynamic = value; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275.HiddenDynamic; }
+            set { radErgoControlO2MFKFeatureAssignment_A41275.HiddenDynamic = value; }
         }
 
         public bool RadErgoControlO2MFKFeatureAssignment_A41275_HasDiffs
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKFeatureAssignment_A41275)._HasDiffs; }
+            get { return radErgoControlO2MFKFeatureAssignment_A41275._HasDiffs; }
         }
 
         public RadioWide.RadioWide RefRadioWide
@@ -395,48 +395,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 
         public bool RadErgoControlO2MFKButtonPress_A42217_Applicable
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Applicable; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Applicable = value; }
+            get { return radErgoControlO2MFKButtonPress_A42217.Applicable; }
+            set { radErgoControlO2MFKButtonPress_A42217.Applicable = value; }
         }
 
         public bool RadErgoControlO2MFKButtonPress_A42217_Valid
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Valid; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Valid = value; }
+            get { return radErgoControlO2MFKButtonPress_A42217.Valid; }
+            set { radErgoControlO2MFKButtonPress_A42217.Valid = value; }
         }
 
         public bool RadErgoControlO2MFKButtonPress_A42217_Visible
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Visible; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Visible = value; }
+            get { return radErgoControlO2MFKButtonPress_A42217.Visible; }
+            set { radErgoControlO2MFKButtonPress_A42217.Visible = value; }
         }
 
         public bool RadErgoControlO2MFKButtonPress_A42217_Editable
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Editable; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).Editable = value; }
+            get { return radErgoControlO2MFKButtonPress_A42217.Editable; }
+            set { radErgoControlO2MFKButtonPress_A42217.Editable = value; }
         }
 
         internal string RadErgoControlO2MFKButtonPress_A42217_UILabel
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).UIName; }
+            get { return radErgoControlO2MFKButtonPress_A42217.UIName; }
         }
 
         internal bool RadErgoControlO2MFKButtonPress_A42217_HiddenStatic
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).HiddenStatic; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).HiddenStatic = value; }
+            get { return radErgoControlO2MFKButtonPress_A42217.HiddenStatic; }
+            set { radErgoControlO2MFKButtonPress_A42217.HiddenStatic = value; }
         }
 
         internal bool RadErgoControlO2MFKButtonPress_A42217_HiddenDynamic
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).HiddenDynamic; }
-            set { ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217).HiddenDynamic = value; }
+            get { return radErgoControlO2MFKButtonPress_A42217.HiddenDynamic; }
+            set { radErgoControlO2MFKButtonPress_A42217.HiddenDynamic = value; }
         }
 
         public bool RadErgoControlO2MFKButtonPress_A42217_HasDiffs
         {
-            get { return ((AcpFieldBase)this.radErgoControlO2MFKButtonPress_A42217)._HasDiffs; }
+            get { return radErgoControlO2MFKButtonPress_A42217._HasDiffs; }
         }
 
         public RadioWide.RadioWide RefRadioWide

@@ -155,7 +155,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
             O2MFKAssignmentControlInnerSection sec = (self as O2MFKAssignmentControlInnerSection);
             Int32 valueToChange = sec.RadErgoControlO2MFKFeatureAssignment_A41275Value;
             // Copies the O2 knob assignment to the switches knob entry with the same control name.
-            foreach (CoreFeatures.Switches.MFKAssignmentControlInner mfkBtn in (((SeldeTro.FeatureManager.GetFeature((System.Int32)2038) as Pritatro.MackinawCPS.CoreFeatures.Switches.SwitchesRecset)[(System.Int32)0] as Pritatro.MackinawCPS.CoreFeatures.Switches.Switches).MultiFunctionKnob.EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.Switches.MFKAssignmentControlInnerRecset))
+            foreach (CoreFeatures.Switches.MFKAssignmentControlInner mfkBtn in (((SeldeTro.FeatureManager.GetFeature(2038) as Pritatro.MackinawCPS.CoreFeatures.Switches.SwitchesRecset)[0] as Pritatro.MackinawCPS.CoreFeatures.Switches.Switches).MultiFunctionKnob.EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.Switches.MFKAssignmentControlInnerRecset))
             {
                 if (mfkBtn.MFKAssignmentControlInnerSection.SwitchMFKAssignmentControlName_A38529Value == sec.O2MFKAssignmentControlName_A41274Value)
                 {

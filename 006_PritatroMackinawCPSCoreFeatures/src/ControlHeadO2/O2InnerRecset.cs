@@ -19,9 +19,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2
 		/// </summary>
 		public static int _MaxPool = int.MaxValue;
 		
-		public static int _Max = (int)5000;
+		public static int _Max = 5000;
 		
-		public static int _Min = (int)1;
+		public static int _Min = 1;
 		
 		public int _DynMax;
 		

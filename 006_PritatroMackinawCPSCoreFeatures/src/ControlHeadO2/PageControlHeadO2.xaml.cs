@@ -119,7 +119,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO2 {
             // detail records
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.Demo)
             {
-                SeldeTro.IAcpRecordset comparatorRecordset = (SeldeTro.IAcpRecordset)SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(4115);
+                SeldeTro.IAcpRecordset comparatorRecordset = SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(4115);
 
                 if (null != comparatorRecordset &&
                     null != comparatorRecordset[0] &&

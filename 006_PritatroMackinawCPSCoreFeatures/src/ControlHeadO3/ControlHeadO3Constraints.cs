@@ -51,13 +51,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 case (int)CHO3Features.O3_Multi_ControlHead_Show_A5584:
                     // "Show" applies only while multiple control heads are enabled and the style
                     // is 0.
-                    returnValue = multipleCH.Value && ((AcpField<int>)multipleCHStyle).Value == 0;
+                    returnValue = multipleCH.Value && multipleCHStyle.Value == 0;
                     break;
                 case (int)CHO3Features.O3_Multi_ControlHead_Hide_A5588:
                     // "Hide" applies with style 1 under multiple control heads, or whenever
                     // multiple control heads are off. With multiple heads on, style 0 and style 1
                     // make Show and Hide mutually exclusive.
-                    returnValue = (((AcpField<int>)multipleCHStyle).Value == 1 && multipleCH.Value) || !multipleCH.Value;
+                    returnValue = (multipleCHStyle.Value == 1 && multipleCH.Value) || !multipleCH.Value;
                     break;
                 case (int)CHO3Features.FeaturelessRX_Channel_Tone_Unmute_A5204:
                     returnValue = false;
@@ -65,7 +65,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                     // exit control is set to latch. With no profiles the result stays false.
                     foreach (FeatureNode emergencyProfiles in trunkingEmergencyProfilesRecset)
                     {
-                        if (((AcpField<int>)((TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)emergencyProfiles).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341).Value == (int)StatesConfiguration.EmergencyExitLatch)
+                        if (((TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)emergencyProfiles).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341.Value == (int)StatesConfiguration.EmergencyExitLatch)
                         {
                             returnValue = true;
                         }
@@ -73,21 +73,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
                     // Even with a latching profile, the feature is allowed only while the trunking
                     // button is set to remote transmit. Both conditions must hold.
-                    if (((AcpField<int>)(section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749)).Value != (int)ControlHeadO3BcoListEntriesTrunking.RemoteTransmit)
+                    if (section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Value != (int)ControlHeadO3BcoListEntriesTrunking.RemoteTransmit)
                     {
                         returnValue = false;
                     }
                 
                     break;
                 case (int)CHO3Features.Emergency_Wide_Impact_Detection_A4336:
-                    returnValue = ((AcpField<int>)emergencyWide.EmergencyWideImpactDetection.EmerWideImpactDetectionConfigLevel_A43384).Value != 0;
+                    returnValue = emergencyWide.EmergencyWideImpactDetection.EmerWideImpactDetectionConfigLevel_A43384.Value != 0;
                     break;
                 case (int)CHO3Features.FeaturelessTX_Trunking_Control_A5206:
                     // Trunking control is allowed only for the remote emergency mute, remote
                     // transmit and remote emergency button choices.
-                    returnValue = (((AcpField<int>)section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value == (int)ControlHeadO3BcoListEntriesTrunking.RemoteEmergencyMute)
-                                        || (((AcpField<int>)section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value == (int)ControlHeadO3BcoListEntriesTrunking.RemoteTransmit)
-                                        || (((AcpField<int>)section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value == (int)ControlHeadO3BcoListEntriesTrunking.RemoteEmergency);
+                    returnValue = (section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Value == (int)ControlHeadO3BcoListEntriesTrunking.RemoteEmergencyMute)
+                                        || (section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Value == (int)ControlHeadO3BcoListEntriesTrunking.RemoteTransmit)
+                                        || (section.CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Value == (int)ControlHeadO3BcoListEntriesTrunking.RemoteEmergency);
                     break;
                 case (int)CHO3Features.Show_Hide_Station_Mode_A5208:
                 case (int)CHO3Features.Show_Hide_RX_Ignore_A5210:
@@ -114,7 +114,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             int downButtonConfigedFeatureValue;
             bool isUpButton = false;
 
-            IAcpRecordset parentRecset = self.ParentRecset as IAcpRecordset;
+            IAcpRecordset parentRecset = self.ParentRecset;
             // The pairing below needs both rows. With fewer than two rows there is no partner to
             // write to, so nothing is queued.
             if (parentRecset == null || parentRecset.Count < 2)
@@ -137,7 +137,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 // the value one higher. For example, 10 on row 0 puts 11 on row 1.
                 if (!isUpButton)
                 {
-                    upButtonConfigedFeatureValue = ((AcpField<int>)navigationSection.RadErgoControlO3NaviControlFeature_A41375).Value;
+                    upButtonConfigedFeatureValue = navigationSection.RadErgoControlO3NaviControlFeature_A41375.Value;
                     downButtonConfigedFeatureValue = upButtonConfigedFeatureValue + 1;                      /*For down buttons the next value of corresponsing up button is selected*/
                     // Channel unmute is a single entry that serves both directions. Adding 1 here
                     // would land on an unrelated list entry, so both rows keep the same value.
@@ -153,7 +153,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 {
                     // The caller is row 1. The partner value is one lower: 11 on row 1 puts 10 on
                     // row 0. The unmute entry is again kept the same on both rows.
-                    downButtonConfigedFeatureValue = ((AcpField<int>)navigationSection.RadErgoControlO3NaviControlFeature_A41375).Value;
+                    downButtonConfigedFeatureValue = navigationSection.RadErgoControlO3NaviControlFeature_A41375.Value;
                     upButtonConfigedFeatureValue = downButtonConfigedFeatureValue - 1;                      /*For up buttons the value of previous button i.e. down button is selected*/
                     if (downButtonConfigedFeatureValue == (int)ControlHeadO3BcoListEntriesTrunking.UpDnChanUnmute)
                     {
@@ -252,31 +252,31 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // field, so the CRM sync below receives a null reference for O2.
             switch (self.FeatureSectionId)
             {
-                case (int)ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
+                case ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
                     DataButtonInnerSection cHDataButtonInnerSection = self as DataButtonInnerSection;
                     convFeatureValue = cHDataButtonInnerSection.CntrlHeadO3ConventionalO3DatatButtonFeature_A22595.Value;
                     convConFeatureIndex = cHDataButtonInnerSection.CHO3DataButtonConvIndex_A41419;
                     trkFeature = cHDataButtonInnerSection.CntrlHeadO3TrunkingO3DatatButtonFeature_A22597;
                     break;
-                case (int)ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
+                case ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
                     O7DataButtonInnerSection O7DataButtonInnerSection = self as O7DataButtonInnerSection;
                     convFeatureValue = O7DataButtonInnerSection.RadErgCtrlHeadO7DataButtonCnvFeature_A41299.Value;
                     convConFeatureIndex = O7DataButtonInnerSection.CHO7DataButtonConvIndex_A41417;
                     trkFeature = O7DataButtonInnerSection.RadErgCtrlHeadO7DataButtonTrkFeature_A41297;
                     break;
-                case (int)ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
+                case ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
                     O9DataButtonInnerSection O9DataButtonInnerSection = self as O9DataButtonInnerSection;
                     convFeatureValue = O9DataButtonInnerSection.RadErgCtrlHeadO9DataButtonCnvFeature_A36528.Value;
                     convConFeatureIndex = O9DataButtonInnerSection.CHO9DataButtonConvIndex_A41414;
                     trkFeature = O9DataButtonInnerSection.RadErgCtrlHeadO9DataButtonTrkFeature_A36526;
                     break;
-                case (int)KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
+                case KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
                     KeypadMicAndAccessories.DataButtonInnerSection KMMultiFunctionKeyPadDataButtonInnerSection = self as KeypadMicAndAccessories.DataButtonInnerSection;
                     convFeatureValue = KMMultiFunctionKeyPadDataButtonInnerSection.RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value;
                     convConFeatureIndex = KMMultiFunctionKeyPadDataButtonInnerSection.RadErgoCfgKMConventionalKMDatatButtonIndex_A41423;
                     trkFeature = KMMultiFunctionKeyPadDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605;
                     break;
-                case (int)ControlHeadO2Section.CHO2DataButtonConvFeature:
+                case ControlHeadO2Section.CHO2DataButtonConvFeature:
                     Buttons.DataButtonInnerSection o2DataButtonInnerSection = self as Buttons.DataButtonInnerSection;
                     convFeatureValue = o2DataButtonInnerSection.BtnConventionalButtonDatatButtonFeature_A22610.Value;
                     trkFeature = o2DataButtonInnerSection.BtnTrunkingButtonDatatButtonFeature_A22608;
@@ -341,7 +341,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnConventionalButtonDatatButtonFeature_A22610).Value)
+                    if (convFeatureValue != ((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnConventionalButtonDatatButtonFeature_A22610.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature])).BtnConventionalButtonDatatButtonFeature_A22610, convFeatureValue));
                         break;
@@ -353,7 +353,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603).Value)
+                    if (convFeatureValue != ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature])).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603, convFeatureValue));
                         break;
@@ -365,7 +365,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595).Value)
+                    if (convFeatureValue != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature])).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595, convFeatureValue));
                         break;
@@ -377,7 +377,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonCnvFeature_A41299).Value)
+                    if (convFeatureValue != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonCnvFeature_A41299.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature])).RadErgCtrlHeadO7DataButtonCnvFeature_A41299, convFeatureValue));
                         break;
@@ -389,7 +389,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonCnvFeature_A36528).Value)
+                    if (convFeatureValue != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonCnvFeature_A36528.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature])).RadErgCtrlHeadO9DataButtonCnvFeature_A36528, convFeatureValue));
                         break;
@@ -424,7 +424,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnTrunkingButtonDatatButtonFeature_A22608).Value)
+                    if (convFeatureValue != ((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnTrunkingButtonDatatButtonFeature_A22608.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature])).BtnTrunkingButtonDatatButtonFeature_A22608, convFeatureValue));
                         break;
@@ -436,7 +436,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605).Value)
+                    if (convFeatureValue != ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature])).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605, convFeatureValue));
                         break;
@@ -448,7 +448,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597).Value)
+                    if (convFeatureValue != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature])).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597, convFeatureValue));
                         break;
@@ -460,7 +460,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonTrkFeature_A41297).Value)
+                    if (convFeatureValue != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonTrkFeature_A41297.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature])).RadErgCtrlHeadO7DataButtonTrkFeature_A41297, convFeatureValue));
                         break;
@@ -472,7 +472,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
-                    if (convFeatureValue != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonTrkFeature_A36526).Value)
+                    if (convFeatureValue != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonTrkFeature_A36526.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature])).RadErgCtrlHeadO9DataButtonTrkFeature_A36526, convFeatureValue));
                         // This is the last table, so returning here ends the method just as a
@@ -499,27 +499,27 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // read from the calling head or keypad mic and spread to every data button table.
             switch (self.FeatureSectionId)
             {
-                case (int)ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
+                case ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
                     DataButtonInnerSection DataButtonInnerSection = self as DataButtonInnerSection;
                     trkfeat = DataButtonInnerSection.CntrlHeadO3TrunkingO3DatatButtonFeature_A22597.Value;
                     trkFeatureIndex = DataButtonInnerSection.CHO3DataButtonTrkIndex_A41420;
                     break;
-                case (int)ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
+                case ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
                     O7DataButtonInnerSection O7DataButtonInnerSection = self as O7DataButtonInnerSection;
                     trkfeat = O7DataButtonInnerSection.RadErgCtrlHeadO7DataButtonTrkFeature_A41297.Value;
                     trkFeatureIndex = O7DataButtonInnerSection.CHO7DataButtonTrkIndex_A41418;
                     break;
-                case (int)ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
+                case ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
                     O9DataButtonInnerSection O9DataButtonInnerSection = self as O9DataButtonInnerSection;
                     trkfeat = O9DataButtonInnerSection.RadErgCtrlHeadO9DataButtonTrkFeature_A36526.Value;
                     trkFeatureIndex = O9DataButtonInnerSection.CHO9DataButtonTrkIndex_A41416;
                     break;
-                case (int)KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
+                case KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
                     KeypadMicAndAccessories.DataButtonInnerSection KMMultiFunctionKeyPadDataButtonInnerSection = self as KeypadMicAndAccessories.DataButtonInnerSection;
                     trkfeat = KMMultiFunctionKeyPadDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value;
                     trkFeatureIndex = KMMultiFunctionKeyPadDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424;
                     break;
-                case (int)ControlHeadO2Section.CHO2DataButtonConvFeature:
+                case ControlHeadO2Section.CHO2DataButtonConvFeature:
                     Buttons.DataButtonInnerSection o2DataButtonInnerSection = self as Buttons.DataButtonInnerSection;
                     trkfeat = o2DataButtonInnerSection.BtnTrunkingButtonDatatButtonFeature_A22608.Value;
                     break;
@@ -580,7 +580,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnTrunkingButtonDatatButtonFeature_A22608).Value)
+                    if (trkfeat != ((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnTrunkingButtonDatatButtonFeature_A22608.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature])).BtnTrunkingButtonDatatButtonFeature_A22608, trkfeat));
                         break;
@@ -592,7 +592,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605).Value)
+                    if (trkfeat != ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature])).RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605, trkfeat));
                         break;
@@ -604,7 +604,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597).Value)
+                    if (trkfeat != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature])).CntrlHeadO3TrunkingO3DatatButtonFeature_A22597, trkfeat));
                         break;
@@ -616,7 +616,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonTrkFeature_A41297).Value)
+                    if (trkfeat != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonTrkFeature_A41297.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature])).RadErgCtrlHeadO7DataButtonTrkFeature_A41297, trkfeat));
                         break;
@@ -628,7 +628,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonTrkFeature_A36526).Value)
+                    if (trkfeat != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonTrkFeature_A36526.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature])).RadErgCtrlHeadO9DataButtonTrkFeature_A36526, trkfeat));
                         break;
@@ -658,7 +658,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o2DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnConventionalButtonDatatButtonFeature_A22610).Value)
+                    if (trkfeat != ((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature]).BtnConventionalButtonDatatButtonFeature_A22610.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((Buttons.DataButtonInnerSection)node[ControlHeadButtonsSection.DEC_O2ButtonDataButtonConvFeature])).BtnConventionalButtonDatatButtonFeature_A22610, trkfeat));
                         break;
@@ -670,7 +670,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in kmDataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603).Value)
+                    if (trkfeat != ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature])).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603, trkfeat));
                         break;
@@ -682,7 +682,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595).Value)
+                    if (trkfeat != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature])).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595, trkfeat));
                         break;
@@ -694,7 +694,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonCnvFeature_A41299).Value)
+                    if (trkfeat != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).RadErgCtrlHeadO7DataButtonCnvFeature_A41299.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature])).RadErgCtrlHeadO7DataButtonCnvFeature_A41299, trkfeat));
                         break;
@@ -706,7 +706,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
-                    if (trkfeat != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonCnvFeature_A36528).Value)
+                    if (trkfeat != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).RadErgCtrlHeadO9DataButtonCnvFeature_A36528.Value)
                     {
                         task.AddTask(new ModifyDataTask<int>((((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature])).RadErgCtrlHeadO9DataButtonCnvFeature_A36528, trkfeat));
                         break;
@@ -725,7 +725,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // Row 1 of the navigation table is the row whose selection is derived from row 0, so
             // only the other row is allowed to drive the value set. The cast assumes the caller
             // sits inside a recordset; a null ParentRecset would throw here.
-            var o3Recordset = self.ParentRecset as IAcpRecordset;
+            var o3Recordset = self.ParentRecset;
             if (o3Recordset[1] == self.Parent)
             {
                 return false;
@@ -789,27 +789,27 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // the end is skipped.
             switch (self.FeatureSectionId)
             {
-                case (int)ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
+                case ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
                     DataButtonInnerSection dataButtonInnerField = self as DataButtonInnerSection;
                     recRefField = dataButtonInnerField.CHO3DataButtonConvIndex_A41419;
                     selectField = dataButtonInnerField.CntrlHeadO3ConventionalO3DatatButtonFeature_A22595;
                     break;
-                case (int)ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
+                case ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
                     O7DataButtonInnerSection o7DataButtonInnerField = self as O7DataButtonInnerSection;
                     recRefField = o7DataButtonInnerField.CHO7DataButtonConvIndex_A41417;
                     selectField = o7DataButtonInnerField.RadErgCtrlHeadO7DataButtonCnvFeature_A41299;
                     break;
-                case (int)ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
+                case ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
                     O9DataButtonInnerSection O9DataButtonInnerSection = self as O9DataButtonInnerSection;
                     recRefField = O9DataButtonInnerSection.CHO9DataButtonConvIndex_A41414;
                     selectField = O9DataButtonInnerSection.RadErgCtrlHeadO9DataButtonCnvFeature_A36528;
                     break;
-                case (int)KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
+                case KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
                     KeypadMicAndAccessories.DataButtonInnerSection KMMultiDataButtonInnerSection = self as KeypadMicAndAccessories.DataButtonInnerSection;
                     recRefField = KMMultiDataButtonInnerSection.RadErgoCfgKMConventionalKMDatatButtonIndex_A41423;
                     selectField = KMMultiDataButtonInnerSection.RadErgoCfgKMConventionalKMDatatButtonFeature_A22603;
                     break;
-                case (int)CHO9Section.CHO9ActionConsolidationConsolidatedActionBCOList:
+                case CHO9Section.CHO9ActionConsolidationConsolidatedActionBCOList:
                     ConsolidatedActionBCOListInnerSection consolidatedActionBCOListInnerSection = self as ConsolidatedActionBCOListInnerSection;
                     if ((int)ConfigAllianceHh2O2Features.RemoteControlO9Bitmap == consolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListBco_A36666.Value)
                     {
@@ -872,13 +872,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                     // Value is compared, but UIValue is written, because the record reference task
                     // takes the displayed form of the reference.
                     if (recRefField.Value !=
-                        ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423).Value)
+                        ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424).Value)
+                    if (recRefField.Value != ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424, recRefField.UIValue));
                         isModified = true;
@@ -900,13 +900,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 isModified = false;
                 foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
-                    if (recRefField.Value != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419).Value)
+                    if (recRefField.Value != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonTrkIndex_A41420).Value)
+                    if (recRefField.Value != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonTrkIndex_A41420.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonTrkIndex_A41420, recRefField.UIValue));
                         isModified = true;
@@ -924,13 +924,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 isModified = false;
                 foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417).Value)
+                    if (recRefField.Value != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonTrkIndex_A41418).Value)
+                    if (recRefField.Value != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonTrkIndex_A41418.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonTrkIndex_A41418, recRefField.UIValue));
                         isModified = true;
@@ -948,13 +948,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 isModified = false;
                 foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414).Value)
+                    if (recRefField.Value != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonTrkIndex_A41416).Value)
+                    if (recRefField.Value != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonTrkIndex_A41416.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonTrkIndex_A41416, recRefField.UIValue));
                         isModified = true;
@@ -977,9 +977,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                     // if its index differs, and the loop stops either way.
                     foreach (ConsolidatedActionBCOListInner action in controlHeadO9Recset[0][ControlHeadO9Section.ConsolidatedActionsListTable].EmbeddedRecset as ConsolidatedActionBCOListInnerRecset)
                     {
-                        if (((AcpListField)action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListBco_A36666).Value == (int)ConfigAllianceHh2O2Features.RemoteControlO9Bitmap)
+                        if (action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListBco_A36666.Value == (int)ConfigAllianceHh2O2Features.RemoteControlO9Bitmap)
                         {
-                            if (recRefField.Value == ((AcpListField)action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListIndex_A36668).Value)
+                            if (recRefField.Value == action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListIndex_A36668.Value)
                             {
                                 break;
                             }
@@ -1010,22 +1010,22 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // this method.
             switch (self.FeatureSectionId)
             {
-                case (int)ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
+                case ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
                     DataButtonInnerSection dataButtonInnerField = self as DataButtonInnerSection;
                     recRefField = dataButtonInnerField.CHO3DataButtonTrkIndex_A41420;
                     selectField = dataButtonInnerField.CntrlHeadO3TrunkingO3DatatButtonFeature_A22597;
                     break;
-                case (int)ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
+                case ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
                     O7DataButtonInnerSection o7DataButtonInnerField = self as O7DataButtonInnerSection;
                     recRefField = o7DataButtonInnerField.CHO7DataButtonTrkIndex_A41418;
                     selectField = o7DataButtonInnerField.RadErgCtrlHeadO7DataButtonTrkFeature_A41297;
                     break;
-                case (int)ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
+                case ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
                     O9DataButtonInnerSection O9DataButtonInnerSection = self as O9DataButtonInnerSection;
                     recRefField = O9DataButtonInnerSection.CHO9DataButtonTrkIndex_A41416;
                     selectField = O9DataButtonInnerSection.RadErgCtrlHeadO9DataButtonTrkFeature_A36526;
                     break;
-                case (int)KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
+                case KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
                     KeypadMicAndAccessories.DataButtonInnerSection KMMultiDataButtonInnerSection = self as KeypadMicAndAccessories.DataButtonInnerSection;
                     recRefField = KMMultiDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424;
                     selectField = KMMultiDataButtonInnerSection.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605;
@@ -1078,13 +1078,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 foreach (FeatureNode node in KMMultiDataButtonInnerRecset)
                 {
                     if (recRefField.Value !=
-                        ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423).Value)
+                        ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMConventionalKMDatatButtonIndex_A41423, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424).Value)
+                    if (recRefField.Value != ((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((KeypadMicAndAccessories.DataButtonInnerSection)node[KeypadMicAndAccessoriesSection.DEC_KMButtonDataButtonConvFeature]).RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424, recRefField.UIValue));
                         isModified = true;
@@ -1102,13 +1102,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 isModified = false;
                 foreach (FeatureNode node in o3DataButtonInnerRecset)
                 {
-                    if (recRefField.Value != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419).Value)
+                    if (recRefField.Value != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonConvIndex_A41419, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonTrkIndex_A41420).Value)
+                    if (recRefField.Value != ((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonTrkIndex_A41420.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((DataButtonInnerSection)node[ControlHeadO3Section.DEC_CntrlHeadO3ConventionalDataButtonFeature]).CHO3DataButtonTrkIndex_A41420, recRefField.UIValue));
                         isModified = true;
@@ -1126,13 +1126,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 isModified = false;
                 foreach (FeatureNode node in o7DataButtonInnerRecset)
                 {
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417).Value)
+                    if (recRefField.Value != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonConvIndex_A41417, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonTrkIndex_A41418).Value)
+                    if (recRefField.Value != ((O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonTrkIndex_A41418.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO7.O7DataButtonInnerSection)node[ControlHeadO7Section.DEC_RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature]).CHO7DataButtonTrkIndex_A41418, recRefField.UIValue));
                         isModified = true;
@@ -1150,13 +1150,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                 isModified = false;
                 foreach (FeatureNode node in o9DataButtonInnerRecset)
                 {
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414).Value)
+                    if (recRefField.Value != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonConvIndex_A41414, recRefField.UIValue));
                         isModified = true;
                     }
 
-                    if (recRefField.Value != ((AcpListField)((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonTrkIndex_A41416).Value)
+                    if (recRefField.Value != ((O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonTrkIndex_A41416.Value)
                     {
                         task.AddTask(new ModifyRecRefDataTask(((ControlHeadO9.O9DataButtonInnerSection)node[ControlHeadO9Section.DEC_RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature]).CHO9DataButtonTrkIndex_A41416, recRefField.UIValue));
                         isModified = true;
@@ -1176,9 +1176,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 foreach (ConsolidatedActionBCOListInner action in controlHeadO9Recset[0][ControlHeadO9Section.ConsolidatedActionsListTable].EmbeddedRecset as ConsolidatedActionBCOListInnerRecset)
                 {
-                    if (((AcpListField)action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListBco_A36666).Value == (int)ConfigAllianceHh2O2Features.RemoteControlO9Bitmap)
+                    if (action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListBco_A36666.Value == (int)ConfigAllianceHh2O2Features.RemoteControlO9Bitmap)
                     {
-                        if (recRefField.Value == ((AcpListField)action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListIndex_A36668).Value)
+                        if (recRefField.Value == action.ConsolidatedActionBCOListInnerSection.RadErgoControlO9ACBCOListIndex_A36668.Value)
                         {
                             break;
                         }
@@ -1222,15 +1222,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                     // This needs an action of type action consolidation with general actions
                     // allowed, and a dual tone or dual combined howl siren. Anything else makes
                     // the entry invalid.
-                    if (((AcpListField)(((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACActionType_A42871)).Value == (int)ActionConsolidationType.ActionConsolidation &&
-                        ((AcpField<bool>)(((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACGeneralActionAllowed_A36579)).Value == true)
+                    if (((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACActionType_A42871.Value == (int)ActionConsolidationType.ActionConsolidation &&
+                        ((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACGeneralActionAllowed_A36579.Value == true)
                     {
-                        if (((AcpListField)(((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACSirenType_A36584)).Value == (int)ActionConsolidationSirenType.DualTone ||
-                            ((AcpListField)(((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACSirenType_A36584)).Value == (int)ActionConsolidationSirenType.DualCombinedHowl)
+                        if (((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACSirenType_A36584.Value == (int)ActionConsolidationSirenType.DualTone ||
+                            ((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACSirenType_A36584.Value == (int)ActionConsolidationSirenType.DualCombinedHowl)
                         {
                             // The relay pattern is also 1-based, and 0 or less means no pattern,
                             // which makes the entry invalid.
-                            if (((AcpListField)(((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACRelayPattern_A36582)).Value <= 0)
+                            if (((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACRelayPattern_A36582.Value <= 0)
                             {
                                 applicable = false;
                             }
@@ -1238,7 +1238,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                             {
                                 // This converts the pattern to a 0-based row of the radio-wide
                                 // lightbar pattern table. For example, pattern 1 reads row 0.
-                                int index1 = ((AcpListField)(((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACRelayPattern_A36582)).Value - 1;
+                                int index1 = ((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACRelayPattern_A36582.Value - 1;
                                 bool isReverseLighting = false;
                                 RadioWideRecset radioWideRecset = SeldeTro.FeatureManager.GetFeature(Feature.RadioWide) as RadioWideRecset;
                                 if (radioWideRecset != null)
@@ -1305,16 +1305,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             AcpListField convButtonFeature = null;
             switch (self.FeatureSectionId)
             {
-                case (int)ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
+                case ControlHeadO3Section.CntrlHeadO3ConventionalDataButtonFeature:
                     convButtonFeature = (self as DataButtonInnerSection).CntrlHeadO3ConventionalO3DatatButtonFeature_A22595;
                     break;
-                case (int)ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
+                case ControlHeadO7Section.RadErgoCfgCtrlHeadO7DataButtonLookUpCnvFeature:
                     convButtonFeature = (self as O7DataButtonInnerSection).RadErgCtrlHeadO7DataButtonCnvFeature_A41299;
                     break;
-                case (int)ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
+                case ControlHeadO9Section.RadErgoCfgCtrlHeadO9DataButtonLookUpCnvFeature:
                     convButtonFeature = (self as O9DataButtonInnerSection).RadErgCtrlHeadO9DataButtonCnvFeature_A36528;
                     break;
-                case (int)KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
+                case KeypadMicAndAccessoriesSection.KMButtonDataButtonConvFeature:
                     convButtonFeature = (self as KeypadMicAndAccessories.DataButtonInnerSection).RadErgoCfgKMConventionalKMDatatButtonFeature_A22603;
                     break;
             }

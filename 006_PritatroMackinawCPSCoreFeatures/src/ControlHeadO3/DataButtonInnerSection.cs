@@ -197,10 +197,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 		// trunking entries pick from one shared set of records. GetFeature returns null when the
 		// section has no parent recordset or container document. In that case SetRecset receives
 		// null.
-		cHO3DataButtonConvIndex_A41419.SetRecset(GetFeature(4008) as IAcpRecordset);
+		cHO3DataButtonConvIndex_A41419.SetRecset(GetFeature(4008));
 		// This uses the same recordset lookup as the conventional index. If the two ever need
 		// different record sets, the ids have to change separately.
-		cHO3DataButtonTrkIndex_A41420.SetRecset(GetFeature(4008) as IAcpRecordset);
+		cHO3DataButtonTrkIndex_A41420.SetRecset(GetFeature(4008));
         }
 
 

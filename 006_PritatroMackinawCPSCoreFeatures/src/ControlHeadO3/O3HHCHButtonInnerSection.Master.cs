@@ -266,11 +266,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Value;
             }
             set
             {
-                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Value = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Value = value;
             }
         }
         /// <summary>
@@ -281,11 +281,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIValue;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.UIValue;
             }
             set
             {
-                ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIValue = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.UIValue = value;
             }
         }
         public AcpBusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649
@@ -300,102 +300,102 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Applicable = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Applicable = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Valid = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Valid = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Visible = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Visible = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).Editable = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.Editable = value;
             }
         }
         internal string CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).UIName;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.UIName;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenStatic = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649).HiddenDynamic = value;
+                cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649.HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonBCO_A19649_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649)._HasDiffs;
+                return cntrlHeadO3ConventionalO3HHCHButtonBCO_A19649._HasDiffs;
             }
         }
         public int CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650Value
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Value;
             }
             set
             {
-                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Value = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Value = value;
             }
         }
         public string CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_UIValue
         {
             get
             {
-                return ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIValue;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.UIValue;
             }
             set
             {
-                ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIValue = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.UIValue = value;
             }
         }
         public AcpBusinessLayer.AcpListField CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650
@@ -410,102 +410,102 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Applicable = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Applicable = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Valid = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Valid = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Visible = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Visible = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).Editable = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.Editable = value;
             }
         }
         internal string CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).UIName;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.UIName;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenStatic = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650).HiddenDynamic = value;
+                cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650.HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3ConventionalO3HHCHButtonFeature_A19650_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650)._HasDiffs;
+                return cntrlHeadO3ConventionalO3HHCHButtonFeature_A19650._HasDiffs;
             }
         }
         public int CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749Value
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Value;
             }
             set
             {
-                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Value = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Value = value;
             }
         }
         public string CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_UIValue
         {
             get
             {
-                return ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIValue;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.UIValue;
             }
             set
             {
-                ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIValue = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.UIValue = value;
             }
         }
         public AcpBusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749
@@ -520,102 +520,102 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Applicable = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Applicable = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Valid = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Valid = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Visible = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Visible = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).Editable = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.Editable = value;
             }
         }
         internal string CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).UIName;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.UIName;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenStatic = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749).HiddenDynamic = value;
+                cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749.HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonBCO_A19749_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749)._HasDiffs;
+                return cntrlHeadO3TrunkingO3HHCHButtonBCO_A19749._HasDiffs;
             }
         }
         public int CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750Value
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Value;
             }
             set
             {
-                ((AcpBusinessLayer.AcpField<int>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Value = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Value = value;
             }
         }
         public string CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_UIValue
         {
             get
             {
-                return ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIValue;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.UIValue;
             }
             set
             {
-                ((BusinessLayer.AcpFieldX<int, string>)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIValue = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.UIValue = value;
             }
         }
         public AcpBusinessLayer.AcpListField CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750
@@ -630,87 +630,87 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Applicable = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Applicable = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Valid = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Valid = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Visible = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Visible = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).Editable = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.Editable = value;
             }
         }
         internal string CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).UIName;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.UIName;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenStatic = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750).HiddenDynamic = value;
+                cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750.HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3TrunkingO3HHCHButtonFeature_A19750_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750)._HasDiffs;
+                return cntrlHeadO3TrunkingO3HHCHButtonFeature_A19750._HasDiffs;
             }
         }
         public string CntrlHeadO3HHCHButtonKey_A22522Value
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
+                return cntrlHeadO3HHCHButtonKey_A22522.Value;
             }
             // Values that are empty or contain only whitespace are ignored, and the key keeps its
             // previous value. The UIValue setter below writes without this check.
@@ -718,7 +718,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             {
                 if (!String.IsNullOrEmpty(value.Trim()))
                 {
-                    ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
+                    cntrlHeadO3HHCHButtonKey_A22522.Value = value;
                 }
             }
         }
@@ -726,13 +726,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value;
+                return cntrlHeadO3HHCHButtonKey_A22522.Value;
             }
             // Writes straight to the key value with no blank check, unlike
             // CntrlHeadO3HHCHButtonKey_A22522Value.
             set
             {
-                ((AcpBusinessLayer.AcpField<string>)this.cntrlHeadO3HHCHButtonKey_A22522).Value = value;
+                cntrlHeadO3HHCHButtonKey_A22522.Value = value;
             }
         }
         public AcpBusinessLayer.AcpKeyField CntrlHeadO3HHCHButtonKey_A22522
@@ -747,80 +747,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable;
+                return cntrlHeadO3HHCHButtonKey_A22522.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Applicable = value;
+                cntrlHeadO3HHCHButtonKey_A22522.Applicable = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid;
+                return cntrlHeadO3HHCHButtonKey_A22522.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Valid = value;
+                cntrlHeadO3HHCHButtonKey_A22522.Valid = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible;
+                return cntrlHeadO3HHCHButtonKey_A22522.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Visible = value;
+                cntrlHeadO3HHCHButtonKey_A22522.Visible = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable;
+                return cntrlHeadO3HHCHButtonKey_A22522.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).Editable = value;
+                cntrlHeadO3HHCHButtonKey_A22522.Editable = value;
             }
         }
         internal string CntrlHeadO3HHCHButtonKey_A22522_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).UIName;
+                return cntrlHeadO3HHCHButtonKey_A22522.UIName;
             }
         }
         internal bool CntrlHeadO3HHCHButtonKey_A22522_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic;
+                return cntrlHeadO3HHCHButtonKey_A22522.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenStatic = value;
+                cntrlHeadO3HHCHButtonKey_A22522.HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3HHCHButtonKey_A22522_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic;
+                return cntrlHeadO3HHCHButtonKey_A22522.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522).HiddenDynamic = value;
+                cntrlHeadO3HHCHButtonKey_A22522.HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonKey_A22522_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonKey_A22522)._HasDiffs;
+                return cntrlHeadO3HHCHButtonKey_A22522._HasDiffs;
             }
         }
         public string CntrlHeadO3HHCHButtonName_A22523Value
@@ -859,80 +859,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable;
+                return cntrlHeadO3HHCHButtonName_A22523.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Applicable = value;
+                cntrlHeadO3HHCHButtonName_A22523.Applicable = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid;
+                return cntrlHeadO3HHCHButtonName_A22523.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Valid = value;
+                cntrlHeadO3HHCHButtonName_A22523.Valid = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible;
+                return cntrlHeadO3HHCHButtonName_A22523.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Visible = value;
+                cntrlHeadO3HHCHButtonName_A22523.Visible = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable;
+                return cntrlHeadO3HHCHButtonName_A22523.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).Editable = value;
+                cntrlHeadO3HHCHButtonName_A22523.Editable = value;
             }
         }
         internal string CntrlHeadO3HHCHButtonName_A22523_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).UIName;
+                return cntrlHeadO3HHCHButtonName_A22523.UIName;
             }
         }
         internal bool CntrlHeadO3HHCHButtonName_A22523_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic;
+                return cntrlHeadO3HHCHButtonName_A22523.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenStatic = value;
+                cntrlHeadO3HHCHButtonName_A22523.HiddenStatic = value;
             }
         }
         internal bool CntrlHeadO3HHCHButtonName_A22523_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic;
+                return cntrlHeadO3HHCHButtonName_A22523.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523).HiddenDynamic = value;
+                cntrlHeadO3HHCHButtonName_A22523.HiddenDynamic = value;
             }
         }
         public bool CntrlHeadO3HHCHButtonName_A22523_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.cntrlHeadO3HHCHButtonName_A22523)._HasDiffs;
+                return cntrlHeadO3HHCHButtonName_A22523._HasDiffs;
             }
         }
         /// <summary>
@@ -943,22 +943,22 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.Value;
             }
             set
             {
-                ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Value = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.Value = value;
             }
         }
         public string RadErgCtrlHeadO3DataButtonShortKeyPressTime_UIValue
         {
             get
             {
-                return ((BusinessLayer.AcpFieldX<int, string>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIValue;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.UIValue;
             }
             set
             {
-                ((BusinessLayer.AcpFieldX<int, string>)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIValue = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.UIValue = value;
             }
         }
         /// <summary>
@@ -977,80 +977,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Applicable = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.Applicable = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Valid = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.Valid = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Visible = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.Visible = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).Editable = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.Editable = value;
             }
         }
         internal string RadErgCtrlHeadO3DataButtonShortKeyPressTime_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).UIName;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.UIName;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenStatic = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.HiddenStatic = value;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime).HiddenDynamic = value;
+                radErgCtrlHeadO3GeneralShortKeyPressTime.HiddenDynamic = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonShortKeyPressTime_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralShortKeyPressTime)._HasDiffs;
+                return radErgCtrlHeadO3GeneralShortKeyPressTime._HasDiffs;
             }
         }
         /// <summary>
@@ -1060,22 +1060,22 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.Value;
             }
             set
             {
-                ((AcpBusinessLayer.AcpField<int>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Value = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.Value = value;
             }
         }
         public string RadErgCtrlHeadO3DataButtonLongKeyPressTime_UIValue
         {
             get
             {
-                return ((BusinessLayer.AcpFieldX<int, string>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIValue;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.UIValue;
             }
             set
             {
-                ((BusinessLayer.AcpFieldX<int, string>)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIValue = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.UIValue = value;
             }
         }
         public AcpBusinessLayer.AcpCustomRangeField RadErgCtrlHeadO3GeneralLongKeyPressTime
@@ -1090,80 +1090,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.Applicable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Applicable = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.Applicable = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Valid
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.Valid;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Valid = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.Valid = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Visible
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.Visible;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Visible = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.Visible = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_Editable
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.Editable;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).Editable = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.Editable = value;
             }
         }
         internal string RadErgCtrlHeadO3DataButtonLongKeyPressTime_UILabel
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).UIName;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.UIName;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HiddenStatic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.HiddenStatic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenStatic = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.HiddenStatic = value;
             }
         }
         internal bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HiddenDynamic
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime.HiddenDynamic;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime).HiddenDynamic = value;
+                radErgCtrlHeadO3GeneralLongKeyPressTime.HiddenDynamic = value;
             }
         }
         public bool RadErgCtrlHeadO3DataButtonLongKeyPressTime_HasDiffs
         {
             get
             {
-                return ((AcpBusinessLayer.AcpFieldBase)this.radErgCtrlHeadO3GeneralLongKeyPressTime)._HasDiffs;
+                return radErgCtrlHeadO3GeneralLongKeyPressTime._HasDiffs;
             }
         }
         #endregion

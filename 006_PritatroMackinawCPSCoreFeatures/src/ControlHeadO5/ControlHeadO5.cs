@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 
         public override AcpBusinessLayer.FeatureNode CreateDefaultRecord()
 		{
-			return new ControlHeadO5((Recordset) this);
+			return new ControlHeadO5(this);
 		}
 
         internal void SetValues()

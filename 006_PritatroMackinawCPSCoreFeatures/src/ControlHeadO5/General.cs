@@ -20,7 +20,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
             : base(parent)
         {
             innerRecset = new O5InnerRecset();
-            base.EmbeddedRecset = innerRecset as IAcpRecordset;
+            base.EmbeddedRecset = innerRecset;
             innerRecset.ParentSection = this;
             Init();
         }

@@ -52,7 +52,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7
         {
             // DifferentiatedUserView None with DataTransferOrder -1 puts the name in the same
             // order slot as the two hidden BCO lists, apart from the positively ordered fields.
-            radErgCtrlHeadO7DataButtonName_A41296 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_DATABUTTON_1, this, "RadErgCtrlHeadO7DataButtonName_A41296", CommonResources.AcgResources.ID_NAME, (int)100);
+            radErgCtrlHeadO7DataButtonName_A41296 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_DATABUTTON_1, this, "RadErgCtrlHeadO7DataButtonName_A41296", CommonResources.AcgResources.ID_NAME, 100);
             this.radErgCtrlHeadO7DataButtonName_A41296.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.None;
             this.radErgCtrlHeadO7DataButtonName_A41296.DataTransferOrder = -1;
 
@@ -123,7 +123,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7
                     // Rebuilding replaces the field object. Any dependency, constraint or record
                     // set attached to the old object is lost, and SetConstraints,
                     // SetupDependencies and PopulateReferences must run again.
-                    radErgCtrlHeadO7DataButtonName_A41296 = new AcpStringField(CommonResources.AcgResources.ID_DATABUTTON_1, this, "RadErgCtrlHeadO7DataButtonName_A41296", CommonResources.AcgResources.ID_NAME, (int)100);
+                    radErgCtrlHeadO7DataButtonName_A41296 = new AcpStringField(CommonResources.AcgResources.ID_DATABUTTON_1, this, "RadErgCtrlHeadO7DataButtonName_A41296", CommonResources.AcgResources.ID_NAME, 100);
                     this.radErgCtrlHeadO7DataButtonName_A41296.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.None;
                     this.radErgCtrlHeadO7DataButtonName_A41296.DataTransferOrder = -1;
                 }
@@ -207,26 +207,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7
         {
             // The name is fixed at creation from the button's resource label, and this constraint
             // keeps it non-editable.
-            this.radErgCtrlHeadO7DataButtonName_A41296.IsEditable = (SeldeTro.StateConstraint)AcpBusinessLayer.AcpConstraints.AcpAlwaysNonEditable;
+            this.radErgCtrlHeadO7DataButtonName_A41296.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
             
             // IsIndexValid decides which list entries are valid, and ValueSetter runs the sync
             // when the value is set. The two feature lists use separate trunking and conventional
             // constraints.
-            this.radErgCtrlHeadO7DataButtonTrkFeature_A41297.IsIndexValid = (SeldeTro.ListItemStateConstraint)ControlHeadO7Constraints.conDataBtnTrkFeatureValid;
-            this.radErgCtrlHeadO7DataButtonTrkFeature_A41297.ValueSetter = (SeldeTro.ValueSetterConstraint)ControlHeadO7Constraints.ConSyncTrkDataBtnFeature;
+            this.radErgCtrlHeadO7DataButtonTrkFeature_A41297.IsIndexValid = ControlHeadO7Constraints.conDataBtnTrkFeatureValid;
+            this.radErgCtrlHeadO7DataButtonTrkFeature_A41297.ValueSetter = ControlHeadO7Constraints.ConSyncTrkDataBtnFeature;
             
-            this.radErgCtrlHeadO7DataButtonCnvFeature_A41299.IsIndexValid = (SeldeTro.ListItemStateConstraint)ControlHeadO7Constraints.conDataBtnConvFeatureValid;
-            this.radErgCtrlHeadO7DataButtonCnvFeature_A41299.ValueSetter = (SeldeTro.ValueSetterConstraint)ControlHeadO7Constraints.ConSyncCnvDataBtnFeature;
+            this.radErgCtrlHeadO7DataButtonCnvFeature_A41299.IsIndexValid = ControlHeadO7Constraints.conDataBtnConvFeatureValid;
+            this.radErgCtrlHeadO7DataButtonCnvFeature_A41299.ValueSetter = ControlHeadO7Constraints.ConSyncCnvDataBtnFeature;
             
             // Both index fields share one IsIndexValid rule. Their applicability and value setters
             // are separate, so each index can depend on its own feature list.
-            this.cHO7DataButtonConvIndex_A41417.IsApplicable = (SeldeTro.StateConstraint)ControlHeadO7Constraints.ConO7DataButtonConvIndexApplicable;
-            this.cHO7DataButtonConvIndex_A41417.IsIndexValid = (SeldeTro.ListItemStateConstraint)ControlHeadO7Constraints.ConDataButtonIndexValid;
-            this.cHO7DataButtonConvIndex_A41417.ValueSetter = (SeldeTro.ValueSetterConstraint)ControlHeadO7Constraints.ConValueSetIfDataCnvIndexChanged;
+            this.cHO7DataButtonConvIndex_A41417.IsApplicable = ControlHeadO7Constraints.ConO7DataButtonConvIndexApplicable;
+            this.cHO7DataButtonConvIndex_A41417.IsIndexValid = ControlHeadO7Constraints.ConDataButtonIndexValid;
+            this.cHO7DataButtonConvIndex_A41417.ValueSetter = ControlHeadO7Constraints.ConValueSetIfDataCnvIndexChanged;
             
-            this.cHO7DataButtonTrkIndex_A41418.IsApplicable = (SeldeTro.StateConstraint)ControlHeadO7Constraints.ConO7DataButtonTrkIndexApplicable;
-            this.cHO7DataButtonTrkIndex_A41418.IsIndexValid = (SeldeTro.ListItemStateConstraint)ControlHeadO7Constraints.ConDataButtonIndexValid;
-            this.cHO7DataButtonTrkIndex_A41418.ValueSetter = (SeldeTro.ValueSetterConstraint)ControlHeadO7Constraints.ConValueSetIfDataTrkIndexChanged;
+            this.cHO7DataButtonTrkIndex_A41418.IsApplicable = ControlHeadO7Constraints.ConO7DataButtonTrkIndexApplicable;
+            this.cHO7DataButtonTrkIndex_A41418.IsIndexValid = ControlHeadO7Constraints.ConDataButtonIndexValid;
+            this.cHO7DataButtonTrkIndex_A41418.ValueSetter = ControlHeadO7Constraints.ConValueSetIfDataTrkIndexChanged;
         }
 
         /// <summary>

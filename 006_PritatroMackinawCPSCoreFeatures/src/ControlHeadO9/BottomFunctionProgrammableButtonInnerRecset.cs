@@ -107,7 +107,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			// False lets the recordset hold many records, between Min (1) and Max.
 			SingleInstance = false;
 			UIName = AcgResources.ID_BOTTOMFUNCTIONPROGRAMMABLEBUTTON;
-			DataTransferOrder = (int)50;
+			DataTransferOrder = 50;
 		}
 	}
 }

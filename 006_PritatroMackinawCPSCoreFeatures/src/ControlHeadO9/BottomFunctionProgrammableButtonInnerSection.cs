@@ -35,37 +35,37 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			// Name is a string field with a length argument of 100; SetConstraints makes it always
 			// non-editable.
 			cHO9BottomFunctionButtonName_A36657 = new global::AcpBusinessLayer.AcpStringField(AcgResources.ID_P1, this, "CHO9BottomFunctionButtonName_A36657", AcgResources.ID_NAME, 100);
-			cHO9BottomFunctionButtonName_A36657.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
+			cHO9BottomFunctionButtonName_A36657.DifferentiatedUserView = DifferentiatedUserViewType.CModelDisplayOnly;
 			// A DataTransferOrder of -1 is shared by Name and BCO, while Feature and Index take 15
 			// and 16, so Feature comes before Index in transfer.
-			cHO9BottomFunctionButtonName_A36657.DataTransferOrder = (int)-1;
+			cHO9BottomFunctionButtonName_A36657.DataTransferOrder = -1;
 
 
 			// BCO is the only field with IgnoreOnCompare set, so comparisons skip it.
-			cHO9BottomFunctionButtonBCO_A36660 = new global::AcpBusinessLayer.AcpSparseLOVField((int)165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
+			cHO9BottomFunctionButtonBCO_A36660 = new global::AcpBusinessLayer.AcpSparseLOVField(165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
 			cHO9BottomFunctionButtonBCO_A36660.IgnoreOnCompare = true;
-			cHO9BottomFunctionButtonBCO_A36660.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.BModelOnly | SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-			cHO9BottomFunctionButtonBCO_A36660.DataTransferOrder = (int)-1;
+			cHO9BottomFunctionButtonBCO_A36660.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BModelOnly | SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly;
+			cHO9BottomFunctionButtonBCO_A36660.DataTransferOrder = -1;
 
 
 			// The Index holds a record reference; the lone list entry "unassigned" maps to value
 			// 0.
 			cHO9BottomFunctionButtonIndex_A36665 = new global::AcpBusinessLayer.AcpRecRefField(this, "CHO9BottomFunctionButtonIndex_A36665", AcgResources.ID_INDEX, new string[] { AcgResources.ID_UNASSIGNED }, new int[] { 0 }, true, false);
-			cHO9BottomFunctionButtonIndex_A36665.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-			cHO9BottomFunctionButtonIndex_A36665.DataTransferOrder = (int)16;
+			cHO9BottomFunctionButtonIndex_A36665.DifferentiatedUserView = DifferentiatedUserViewType.CModelDisplayOnly;
+			cHO9BottomFunctionButtonIndex_A36665.DataTransferOrder = 16;
 			// Index is checked against the other records in the recordset; SetConstraints sets
 			// this flag again.
 			cHO9BottomFunctionButtonIndex_A36665.ValidateAcrossRecset = true;
 
-			cHO9BottomFunctionButtonFeature_A36664 = new global::AcpBusinessLayer.AcpSparseLOVField((int)38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
-			cHO9BottomFunctionButtonFeature_A36664.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-			cHO9BottomFunctionButtonFeature_A36664.DataTransferOrder = (int)15;
+			cHO9BottomFunctionButtonFeature_A36664 = new global::AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
+			cHO9BottomFunctionButtonFeature_A36664.DifferentiatedUserView = DifferentiatedUserViewType.CModelDisplayOnly;
+			cHO9BottomFunctionButtonFeature_A36664.DataTransferOrder = 15;
 
 
 			FeatureSectionName = "Bottom Function Programmable Button";
-			Id = ((int)10619);
+			Id = 10619;
 			UIName = AcgResources.ID_BOTTOMFUNCTIONPROGRAMMABLEBUTTON;
-			DataTransferOrder = (int)1;
+			DataTransferOrder = 1;
 		}
 
 		/// <summary>
@@ -80,28 +80,28 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 				// field's settings has to be made in both places.
 				if (producerFields.Contains("CHO9BottomFunctionButtonName_A36657")) {
 					cHO9BottomFunctionButtonName_A36657 = new global::AcpBusinessLayer.AcpStringField(AcgResources.ID_P1, this, "CHO9BottomFunctionButtonName_A36657", AcgResources.ID_NAME, 100);
-					cHO9BottomFunctionButtonName_A36657.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-					cHO9BottomFunctionButtonName_A36657.DataTransferOrder = (int)-1;
+					cHO9BottomFunctionButtonName_A36657.DifferentiatedUserView = DifferentiatedUserViewType.CModelDisplayOnly;
+					cHO9BottomFunctionButtonName_A36657.DataTransferOrder = -1;
 
 				}
 				if (producerFields.Contains("CHO9BottomFunctionButtonBCO_A36660")) {
-					cHO9BottomFunctionButtonBCO_A36660 = new global::AcpBusinessLayer.AcpSparseLOVField((int)165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
+					cHO9BottomFunctionButtonBCO_A36660 = new global::AcpBusinessLayer.AcpSparseLOVField(165, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonBCO_A36660LovStrs, LOVs.idCHO9BottomFunctionButtonBCO_A36660LovStrs), this, "CHO9BottomFunctionButtonBCO_A36660", AcgResources.ID_BCO, LOVs.CHO9BottomFunctionButtonBCO_A36660LovStrs);
 					cHO9BottomFunctionButtonBCO_A36660.IgnoreOnCompare = true;
-					cHO9BottomFunctionButtonBCO_A36660.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.BModelOnly | SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-					cHO9BottomFunctionButtonBCO_A36660.DataTransferOrder = (int)-1;
+					cHO9BottomFunctionButtonBCO_A36660.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BModelOnly | SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly;
+					cHO9BottomFunctionButtonBCO_A36660.DataTransferOrder = -1;
 
 				}
 				if (producerFields.Contains("CHO9BottomFunctionButtonIndex_A36665")) {
 					cHO9BottomFunctionButtonIndex_A36665 = new global::AcpBusinessLayer.AcpRecRefField(this, "CHO9BottomFunctionButtonIndex_A36665", AcgResources.ID_INDEX, new string[] { AcgResources.ID_UNASSIGNED }, new int[] { 0 }, true, false);
-					cHO9BottomFunctionButtonIndex_A36665.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-					cHO9BottomFunctionButtonIndex_A36665.DataTransferOrder = (int)16;
+					cHO9BottomFunctionButtonIndex_A36665.DifferentiatedUserView = DifferentiatedUserViewType.CModelDisplayOnly;
+					cHO9BottomFunctionButtonIndex_A36665.DataTransferOrder = 16;
 
 					cHO9BottomFunctionButtonIndex_A36665.ValidateAcrossRecset = true;
 				}
 				if (producerFields.Contains("CHO9BottomFunctionButtonFeature_A36664")) {
-					cHO9BottomFunctionButtonFeature_A36664 = new global::AcpBusinessLayer.AcpSparseLOVField((int)38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
-					cHO9BottomFunctionButtonFeature_A36664.DifferentiatedUserView = (SeldeTro.DifferentiatedUserViewType)(SeldeTro.DifferentiatedUserViewType.CModelDisplayOnly);
-					cHO9BottomFunctionButtonFeature_A36664.DataTransferOrder = (int)15;
+					cHO9BottomFunctionButtonFeature_A36664 = new global::AcpBusinessLayer.AcpSparseLOVField(38, new ConstraintHelper.SparseConverter(LOVs.indexCHO9BottomFunctionButtonFeature_A36664LovStrs, LOVs.idCHO9BottomFunctionButtonFeature_A36664LovStrs), this, "CHO9BottomFunctionButtonFeature_A36664", AcgResources.ID_FEATURE, true, LOVs.CHO9BottomFunctionButtonFeature_A36664LovStrs);
+					cHO9BottomFunctionButtonFeature_A36664.DifferentiatedUserView = DifferentiatedUserViewType.CModelDisplayOnly;
+					cHO9BottomFunctionButtonFeature_A36664.DataTransferOrder = 15;
 
 				}
 			}
@@ -109,9 +109,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			// Section identity values are set whatever the drop state is, and they match those in
 			// Init().
 			FeatureSectionName = "Bottom Function Programmable Button";
-			Id = ((int)10619);
+			Id = 10619;
 			UIName = AcgResources.ID_BOTTOMFUNCTIONPROGRAMMABLEBUTTON;
-			DataTransferOrder = (int)1;
+			DataTransferOrder = 1;
 		}
 
 		/// <summary>
@@ -124,11 +124,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			List<Recordset> listOfReferences = new List<Recordset>();
 			// GetFeature returns null when there is no parent recordset or container document, and
 			// this cast then passes null on.
-			listOfReferences.Add((Recordset)GetFeature((int)4008));
+			listOfReferences.Add((Recordset)GetFeature(4008));
 			currentReferencesTables.Add(AcgResources.ID_ACTIONCONSOLIDATION);
 			// The relay pattern table is the recordset embedded in field 10604 of the first
 			// feature 2045 record; if GetFeature returns null here, indexing it throws.
-			listOfReferences.Add((Recordset)GetFeature((int)2045)[0][(int)10604].EmbeddedRecset);
+			listOfReferences.Add((Recordset)GetFeature(2045)[0][10604].EmbeddedRecset);
 			currentReferencesTables.Add(AcgResources.ID_RELAYPATTERN);
 			((global::AcpBusinessLayer.AcpSparseLOVField)cHO9BottomFunctionButtonFeature_A36664).SetBuddyRecRefField(cHO9BottomFunctionButtonIndex_A36665, listOfReferences, currentReferencesTables);
 		}
@@ -141,21 +141,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 		{
 			// Name is display-only; the other fields take their editability from the standalone
 			// radio system setting.
-			cHO9BottomFunctionButtonName_A36657.IsEditable = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
-			cHO9BottomFunctionButtonIndex_A36665.ValidateAcrossRecset = (bool)true;
-			cHO9BottomFunctionButtonIndex_A36665.IsApplicable = (SeldeTro.StateConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConO9BottomProBtnIndexApplicability;
+			cHO9BottomFunctionButtonName_A36657.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+			cHO9BottomFunctionButtonIndex_A36665.ValidateAcrossRecset = true;
+			cHO9BottomFunctionButtonIndex_A36665.IsApplicable = ControlHeadO9Constraints.ConO9BottomProBtnIndexApplicability;
 			// Index validity depends on the chosen action or relay pattern being unique across the
 			// top button, bottom button and direction light tables.
-			cHO9BottomFunctionButtonIndex_A36665.IsIndexValid = (ListItemStateConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConACorRelayPatternUniqueinTopandBottomandDirLightTBL;
-			cHO9BottomFunctionButtonIndex_A36665.IsEditable = (SeldeTro.StateConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConStandaloneRadioSystemEnableEditable;
+			cHO9BottomFunctionButtonIndex_A36665.IsIndexValid = ControlHeadO9Constraints.ConACorRelayPatternUniqueinTopandBottomandDirLightTBL;
+			cHO9BottomFunctionButtonIndex_A36665.IsEditable = ControlHeadO9Constraints.ConStandaloneRadioSystemEnableEditable;
 			// The value setter runs when Index changes and can rewrite dependent values.
-			cHO9BottomFunctionButtonIndex_A36665.ValueSetter = (SeldeTro.ValueSetterConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConValueSetIfBottomBtnIndexIsChanged;
-			cHO9BottomFunctionButtonFeature_A36664.IsApplicable = (SeldeTro.StateConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConStandaloneRadioSystemEnableApp;
-			cHO9BottomFunctionButtonFeature_A36664.IsIndexValid = (ListItemStateConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConO9BottomProBtnFeatureValidity;
-			cHO9BottomFunctionButtonFeature_A36664.IsEditable = (SeldeTro.StateConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConStandaloneRadioSystemEnableEditable;
+			cHO9BottomFunctionButtonIndex_A36665.ValueSetter = ControlHeadO9Constraints.ConValueSetIfBottomBtnIndexIsChanged;
+			cHO9BottomFunctionButtonFeature_A36664.IsApplicable = ControlHeadO9Constraints.ConStandaloneRadioSystemEnableApp;
+			cHO9BottomFunctionButtonFeature_A36664.IsIndexValid = ControlHeadO9Constraints.ConO9BottomProBtnFeatureValidity;
+			cHO9BottomFunctionButtonFeature_A36664.IsEditable = ControlHeadO9Constraints.ConStandaloneRadioSystemEnableEditable;
 			// The value setter for Feature is keyed to particular feature choices, as its
 			// constraint name shows.
-			cHO9BottomFunctionButtonFeature_A36664.ValueSetter = (SeldeTro.ValueSetterConstraint)CoreFeatures.ControlHeadO9.ControlHeadO9Constraints.ConValueSetIfBottomBtnFeatIsAcOrLb;
+			cHO9BottomFunctionButtonFeature_A36664.ValueSetter = ControlHeadO9Constraints.ConValueSetIfBottomBtnFeatIsAcOrLb;
 
 		}
 
@@ -626,7 +626,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			get {
 				// Radio-wide settings live in the first record of feature 2045; the same feature
 				// supplies the relay pattern table above.
-				return SeldeTro.FeatureManager.GetFeature((int)2045)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
+				return SeldeTro.FeatureManager.GetFeature(2045)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
 			}
 		}
 
@@ -636,7 +636,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			get {
 				// Resolved through FeatureManager at each access rather than through this
 				// section's container document.
-				return SeldeTro.FeatureManager.GetFeature((int)2033)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide;
+				return SeldeTro.FeatureManager.GetFeature(2033)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide.RadioErgonomicsWide;
 			}
 		}
 

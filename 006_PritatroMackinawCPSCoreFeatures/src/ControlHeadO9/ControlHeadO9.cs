@@ -145,11 +145,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
             SeldeTro.IAcpFeatureNode controlHeadO9 = null;
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.Offline)
             {
-                controlHeadO9 = (SeldeTro.IAcpFeatureNode)SeldeTro.AppInfoManager.DefaultDocument.GetFeature(4003)[0];
+                controlHeadO9 = SeldeTro.AppInfoManager.DefaultDocument.GetFeature(4003)[0];
             }
             else
             {
-                controlHeadO9 = (SeldeTro.IAcpFeatureNode)SeldeTro.FeatureManager.GetFeature(4003)[0];
+                controlHeadO9 = SeldeTro.FeatureManager.GetFeature(4003)[0];
             }
             return controlHeadO9;
         }

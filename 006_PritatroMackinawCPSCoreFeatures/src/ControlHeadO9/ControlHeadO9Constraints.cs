@@ -2508,16 +2508,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
                                         if (lightbarRelayInfo != null)
                                         {
                                             var lightbarPatternInnerSection = lightbarRelayInfo.GeneralLightbarPatternInnerSection;
-                                            valid = (int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay1_A36506.Value == 3;
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay2_A36507.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay3_A36508.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay4_A36509.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay5_A36510.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay6_A36511.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay7_A36512.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay8_A36513.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay9_A36515.Value == 3);
-                                            valid = valid && ((int)lightbarPatternInnerSection.RadWideGenLightBarPatternRelay10_A36516.Value == 3);
+                                            valid = lightbarPatternInnerSection.RadWideGenLightBarPatternRelay1_A36506.Value == 3;
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay2_A36507.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay3_A36508.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay4_A36509.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay5_A36510.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay6_A36511.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay7_A36512.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay8_A36513.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay9_A36515.Value == 3);
+                                            valid = valid && (lightbarPatternInnerSection.RadWideGenLightBarPatternRelay10_A36516.Value == 3);
                                         }
                                     }
                                 }

@@ -45,7 +45,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         /// </summary>
         public string RadErgCtrlHeadO9DirLightBarName_A36558Value { get { return radErgCtrlHeadO9DirLightBarName_A36558.Value; } set { radErgCtrlHeadO9DirLightBarName_A36558.Value = value; } }
         public AcpField<string> RadErgCtrlHeadO9DirLightBarName_A36558 { get { return radErgCtrlHeadO9DirLightBarName_A36558; } }
-        public string RadErgCtrlHeadO9DirLightBarName_A36558_UIValue { get { return radErgCtrlHeadO9DirLightBarName_A36558.Value; } set { radErgCtrlHeadO9DirLightBarName_A36558.Value = (string)value; } }
+        public string RadErgCtrlHeadO9DirLightBarName_A36558_UIValue { get { return radErgCtrlHeadO9DirLightBarName_A36558.Value; } set { radErgCtrlHeadO9DirLightBarName_A36558.Value = value; } }
         public bool RadErgCtrlHeadO9DirLightBarName_A36558_Applicable { get { return radErgCtrlHeadO9DirLightBarName_A36558.Applicable; } set { radErgCtrlHeadO9DirLightBarName_A36558.Applicable = value; } }
         public bool RadErgCtrlHeadO9DirLightBarName_A36558_Valid { get { return radErgCtrlHeadO9DirLightBarName_A36558.Valid; } set { radErgCtrlHeadO9DirLightBarName_A36558.Valid = value; } }
         public bool RadErgCtrlHeadO9DirLightBarName_A36558_Visible { get { return radErgCtrlHeadO9DirLightBarName_A36558.Visible; } set { radErgCtrlHeadO9DirLightBarName_A36558.Visible = value; } }
@@ -63,7 +63,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         /// Type: Unsigned int
         /// </summary>
         public int RadErgCtrlHeadO9DirLightBarBCO_A36559Value { get { return radErgCtrlHeadO9DirLightBarBCO_A36559.Value; } set { radErgCtrlHeadO9DirLightBarBCO_A36559.Value = value; } }
-        public string RadErgCtrlHeadO9DirLightBarBCO_A36559_UIValue { get { return radErgCtrlHeadO9DirLightBarBCO_A36559.UIValue; } set { radErgCtrlHeadO9DirLightBarBCO_A36559.UIValue = (string)value; } }
+        public string RadErgCtrlHeadO9DirLightBarBCO_A36559_UIValue { get { return radErgCtrlHeadO9DirLightBarBCO_A36559.UIValue; } set { radErgCtrlHeadO9DirLightBarBCO_A36559.UIValue = value; } }
         public AcpListField RadErgCtrlHeadO9DirLightBarBCO_A36559 { get { return radErgCtrlHeadO9DirLightBarBCO_A36559; } }
         public bool RadErgCtrlHeadO9DirLightBarBCO_A36559_Applicable { get { return radErgCtrlHeadO9DirLightBarBCO_A36559.Applicable; } set { radErgCtrlHeadO9DirLightBarBCO_A36559.Applicable = value; } }
         public bool RadErgCtrlHeadO9DirLightBarBCO_A36559_Valid { get { return radErgCtrlHeadO9DirLightBarBCO_A36559.Valid; } set { radErgCtrlHeadO9DirLightBarBCO_A36559.Valid = value; } }
@@ -82,7 +82,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         /// Type: Unsigned int
         /// </summary>
         public int RadErgCtrlHeadO9DirLightBarFeature_A36597Value { get { return radErgCtrlHeadO9DirLightBarFeature_A36597.Value; } set { radErgCtrlHeadO9DirLightBarFeature_A36597.Value = value; } }
-        public string RadErgCtrlHeadO9DirLightBarFeature_A36597_UIValue { get { return radErgCtrlHeadO9DirLightBarFeature_A36597.UIValue; } set { radErgCtrlHeadO9DirLightBarFeature_A36597.UIValue = (string)value; } }
+        public string RadErgCtrlHeadO9DirLightBarFeature_A36597_UIValue { get { return radErgCtrlHeadO9DirLightBarFeature_A36597.UIValue; } set { radErgCtrlHeadO9DirLightBarFeature_A36597.UIValue = value; } }
         public AcpListField RadErgCtrlHeadO9DirLightBarFeature_A36597 { get { return radErgCtrlHeadO9DirLightBarFeature_A36597; } }
         public bool RadErgCtrlHeadO9DirLightBarFeature_A36597_Applicable { get { return radErgCtrlHeadO9DirLightBarFeature_A36597.Applicable; } set { radErgCtrlHeadO9DirLightBarFeature_A36597.Applicable = value; } }
         public bool RadErgCtrlHeadO9DirLightBarFeature_A36597_Valid { get { return radErgCtrlHeadO9DirLightBarFeature_A36597.Valid; } set { radErgCtrlHeadO9DirLightBarFeature_A36597.Valid = value; } }
@@ -103,7 +103,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         /// Default Value: 0
         /// </summary>
         public int RadErgCtrlHeadO9DirLightBarIndex_A36601Value { get { return radErgCtrlHeadO9DirLightBarIndex_A36601.Value; } set { radErgCtrlHeadO9DirLightBarIndex_A36601.Value = value; } }
-        public string RadErgCtrlHeadO9DirLightBarIndex_A36601_UIValue { get { return radErgCtrlHeadO9DirLightBarIndex_A36601.UIValue; } set { radErgCtrlHeadO9DirLightBarIndex_A36601.UIValue = (string)value; } }
+        public string RadErgCtrlHeadO9DirLightBarIndex_A36601_UIValue { get { return radErgCtrlHeadO9DirLightBarIndex_A36601.UIValue; } set { radErgCtrlHeadO9DirLightBarIndex_A36601.UIValue = value; } }
         public AcpRecRefField RadErgCtrlHeadO9DirLightBarIndex_A36601 { get { return radErgCtrlHeadO9DirLightBarIndex_A36601; } }
         public bool RadErgCtrlHeadO9DirLightBarIndex_A36601_Applicable { get { return radErgCtrlHeadO9DirLightBarIndex_A36601.Applicable; } set { radErgCtrlHeadO9DirLightBarIndex_A36601.Applicable = value; } }
         public bool RadErgCtrlHeadO9DirLightBarIndex_A36601_Valid { get { return radErgCtrlHeadO9DirLightBarIndex_A36601.Valid; } set { radErgCtrlHeadO9DirLightBarIndex_A36601.Valid = value; } }
@@ -132,7 +132,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         /// Type: Integer
         /// </summary>
         public int PGRMBLEO9DiretionShortPressTimeValue { get { return pgrmbleO9DiretionShortPressTime.Value; } set { pgrmbleO9DiretionShortPressTime.Value = value; } }
-        public string PGRMBLEO9DiretionShortPressTime_UIValue { get { return pgrmbleO9DiretionShortPressTime.UIValue; } set { pgrmbleO9DiretionShortPressTime.UIValue = (string)value; } }
+        public string PGRMBLEO9DiretionShortPressTime_UIValue { get { return pgrmbleO9DiretionShortPressTime.UIValue; } set { pgrmbleO9DiretionShortPressTime.UIValue = value; } }
         public AcpSimpleRangeField PGRMBLEO9DiretionShortPressTime { get { return pgrmbleO9DiretionShortPressTime; } }
         internal int PGRMBLEO9DiretionShortPressTimeMin { get { return pgrmbleO9DiretionShortPressTime.Min; } set { pgrmbleO9DiretionShortPressTime.Min = value; } }
         internal int PGRMBLEO9DiretionShortPressTimeMax { get { return pgrmbleO9DiretionShortPressTime.Max; } set { pgrmbleO9DiretionShortPressTime.Max = value; } }
@@ -154,7 +154,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         /// Type: Integer
         /// </summary>
         public int PGRMBLEO9DiretionLongPressTimeValue { get { return pgrmbleO9DiretionLongPressTime.Value; } set { pgrmbleO9DiretionLongPressTime.Value = value; } }
-        public string PGRMBLEO9DiretionLongPressTime_UIValue { get { return pgrmbleO9DiretionLongPressTime.UIValue; } set { pgrmbleO9DiretionLongPressTime.UIValue = (string)value; } }
+        public string PGRMBLEO9DiretionLongPressTime_UIValue { get { return pgrmbleO9DiretionLongPressTime.UIValue; } set { pgrmbleO9DiretionLongPressTime.UIValue = value; } }
         public AcpSimpleRangeField PGRMBLEO9DiretionLongPressTime { get { return pgrmbleO9DiretionLongPressTime; } }
         internal int PGRMBLEO9DiretionLongPressTimeMin { get { return pgrmbleO9DiretionLongPressTime.Min; } set { pgrmbleO9DiretionLongPressTime.Min = value; } }
         internal int PGRMBLEO9DiretionLongPressTimeMax { get { return pgrmbleO9DiretionLongPressTime.Max; } set { pgrmbleO9DiretionLongPressTime.Max = value; } }

@@ -471,11 +471,11 @@ public bool HasDiffs
         {
             // The direct cast throws InvalidCastException if the list field is not an
             // AcpField<int>.
-            return ((AcpField<int>)radErgCtrlHeadO9DataButtonTrkFeature_A36526).Value;
+            return radErgCtrlHeadO9DataButtonTrkFeature_A36526.Value;
         }
         set
         {
-            ((AcpField<int>)radErgCtrlHeadO9DataButtonTrkFeature_A36526).Value = value;
+                radErgCtrlHeadO9DataButtonTrkFeature_A36526.Value = value;
         }
     } // public RadErgCtrlHeadO9DataButtonTrkFeature_A36526
     /// <summary>
@@ -487,11 +487,11 @@ public bool HasDiffs
         {
                 // The UI value is the display text, which the sparse converter maps to and from
                 // the stored int.
-                return ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonTrkFeature_A36526).UIValue;
+                return radErgCtrlHeadO9DataButtonTrkFeature_A36526.UIValue;
         }
         set
         {
-             ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonTrkFeature_A36526).UIValue = value;
+                radErgCtrlHeadO9DataButtonTrkFeature_A36526.UIValue = value;
         }
     } // public RadErgCtrlHeadO9DataButtonTrkFeature_A36526
     /// <summary>
@@ -632,11 +632,11 @@ public bool HasDiffs
     {
         get
         {
-            return ((AcpField<int>)radErgCtrlHeadO9DataButtonTrkBCO_A36527).Value;
+            return radErgCtrlHeadO9DataButtonTrkBCO_A36527.Value;
         }
         set
         {
-            ((AcpField<int>)radErgCtrlHeadO9DataButtonTrkBCO_A36527).Value = value;
+                radErgCtrlHeadO9DataButtonTrkBCO_A36527.Value = value;
         }
     } // public RadErgCtrlHeadO9DataButtonTrkBCO_A36527
     /// <summary>
@@ -646,11 +646,11 @@ public bool HasDiffs
     {
         get
         {
-                return ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonTrkBCO_A36527).UIValue;
+                return radErgCtrlHeadO9DataButtonTrkBCO_A36527.UIValue;
         }
         set
         {
-             ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonTrkBCO_A36527).UIValue = value;
+                radErgCtrlHeadO9DataButtonTrkBCO_A36527.UIValue = value;
         }
     } // public RadErgCtrlHeadO9DataButtonTrkBCO_A36527
     /// <summary>
@@ -791,11 +791,11 @@ public bool HasDiffs
     {
         get
         {
-            return ((AcpField<int>)radErgCtrlHeadO9DataButtonCnvFeature_A36528).Value;
+            return radErgCtrlHeadO9DataButtonCnvFeature_A36528.Value;
         }
         set
         {
-            ((AcpField<int>)radErgCtrlHeadO9DataButtonCnvFeature_A36528).Value = value;
+                radErgCtrlHeadO9DataButtonCnvFeature_A36528.Value = value;
         }
     } // public RadErgCtrlHeadO9DataButtonCnvFeature_A36528
     /// <summary>
@@ -805,11 +805,11 @@ public bool HasDiffs
     {
         get
         {
-                return ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonCnvFeature_A36528).UIValue;
+                return radErgCtrlHeadO9DataButtonCnvFeature_A36528.UIValue;
         }
         set
         {
-             ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonCnvFeature_A36528).UIValue = value;
+                radErgCtrlHeadO9DataButtonCnvFeature_A36528.UIValue = value;
         }
     } // public RadErgCtrlHeadO9DataButtonCnvFeature_A36528
     /// <summary>
@@ -950,11 +950,11 @@ public bool HasDiffs
     {
         get
         {
-            return ((AcpField<int>)radErgCtrlHeadO9DataButtonCnvBCO_A36529).Value;
+            return radErgCtrlHeadO9DataButtonCnvBCO_A36529.Value;
         }
         set
         {
-            ((AcpField<int>)radErgCtrlHeadO9DataButtonCnvBCO_A36529).Value = value;
+                radErgCtrlHeadO9DataButtonCnvBCO_A36529.Value = value;
         }
     } // public RadErgCtrlHeadO9DataButtonCnvBCO_A36529
     /// <summary>
@@ -964,11 +964,11 @@ public bool HasDiffs
     {
         get
         {
-                return ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonCnvBCO_A36529).UIValue;
+                return radErgCtrlHeadO9DataButtonCnvBCO_A36529.UIValue;
         }
         set
         {
-             ((AcpFieldX<int,string>)radErgCtrlHeadO9DataButtonCnvBCO_A36529).UIValue = value;
+                radErgCtrlHeadO9DataButtonCnvBCO_A36529.UIValue = value;
         }
     } // public RadErgCtrlHeadO9DataButtonCnvBCO_A36529
     /// <summary>
@@ -1110,11 +1110,11 @@ public bool HasDiffs
         get
         {
             // The stored value is the referenced record index, and 0 stands for Unassigned.
-            return ((AcpField<int>)cHO9DataButtonConvIndex_A41414).Value;
+            return cHO9DataButtonConvIndex_A41414.Value;
         }
         set
         {
-            ((AcpField<int>)cHO9DataButtonConvIndex_A41414).Value = value;
+                cHO9DataButtonConvIndex_A41414.Value = value;
         }
     } // public CHO9DataButtonConvIndex_A41414
     /// <summary>
@@ -1124,11 +1124,11 @@ public bool HasDiffs
     {
         get
         {
-                return ((AcpFieldX<int,string>)cHO9DataButtonConvIndex_A41414).UIValue;
+                return cHO9DataButtonConvIndex_A41414.UIValue;
         }
         set
         {
-             ((AcpFieldX<int,string>)cHO9DataButtonConvIndex_A41414).UIValue = value;
+                cHO9DataButtonConvIndex_A41414.UIValue = value;
         }
     } // public CHO9DataButtonConvIndex_A41414
     /// <summary>
@@ -1269,11 +1269,11 @@ public bool HasDiffs
     {
         get
         {
-            return ((AcpField<int>)cHO9DataButtonTrkIndex_A41416).Value;
+            return cHO9DataButtonTrkIndex_A41416.Value;
         }
         set
         {
-            ((AcpField<int>)cHO9DataButtonTrkIndex_A41416).Value = value;
+                cHO9DataButtonTrkIndex_A41416.Value = value;
         }
     } // public CHO9DataButtonTrkIndex_A41416
     /// <summary>
@@ -1283,11 +1283,11 @@ public bool HasDiffs
     {
         get
         {
-                return ((AcpFieldX<int,string>)cHO9DataButtonTrkIndex_A41416).UIValue;
+                return cHO9DataButtonTrkIndex_A41416.UIValue;
         }
         set
         {
-             ((AcpFieldX<int,string>)cHO9DataButtonTrkIndex_A41416).UIValue = value;
+                cHO9DataButtonTrkIndex_A41416.UIValue = value;
         }
     } // public CHO9DataButtonTrkIndex_A41416
     /// <summary>

@@ -42,7 +42,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
         {
             // The mode field is a string field that is created with a length argument of 100. Its
             // transfer order of -1 is shared with the secondary and tertiary index fields.
-            cHO9PursuitKnobMode_A36683 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_MODE0, this, "CHO9PursuitKnobMode_A36683", CommonResources.AcgResources.ID_NAME, (System.Int32)100);
+            cHO9PursuitKnobMode_A36683 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_MODE0, this, "CHO9PursuitKnobMode_A36683", CommonResources.AcgResources.ID_NAME, 100);
             cHO9PursuitKnobMode_A36683.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.UnProtected;
             cHO9PursuitKnobMode_A36683.DataTransferOrder = -1;
 
@@ -109,7 +109,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 	                   // change to a field's label, length, view type or transfer order has to be
 	                   // made in both places, or the two initialization paths will produce
 	                   // different sections.
-	                   cHO9PursuitKnobMode_A36683 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_MODE0, this, "CHO9PursuitKnobMode_A36683", CommonResources.AcgResources.ID_NAME, (System.Int32)100);
+	                   cHO9PursuitKnobMode_A36683 = new AcpBusinessLayer.AcpStringField(CommonResources.AcgResources.ID_MODE0, this, "CHO9PursuitKnobMode_A36683", CommonResources.AcgResources.ID_NAME, 100);
 	                  cHO9PursuitKnobMode_A36683.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.UnProtected;
 	                  cHO9PursuitKnobMode_A36683.DataTransferOrder = -1;
 	                }

@@ -48,9 +48,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			
 			// This id is distinct from the 0x2979 of the inner section, so the outer section and
 			// each entry's section can be told apart.
-			this.Id = (int)0x2978;
+			this.Id = 0x2978;
 			this.UIName = CommonResources.AcgResources.ID_TOPFUNCTIONPROGRAMMABLEBUTTON;
-			this.DataTransferOrder = ((int)(2));
+			this.DataTransferOrder = 2;
 		}
 		/// <summary>
 		/// Initializes Properties of the Feature Section.
@@ -61,9 +61,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			// transfer order.
 			this.FeatureSectionName = "Top Function Programmable Button";
 			
-			this.Id = (int)0x2978;
+			this.Id = 0x2978;
 			this.UIName = CommonResources.AcgResources.ID_TOPFUNCTIONPROGRAMMABLEBUTTON;
-			this.DataTransferOrder = ((int)(2));
+			this.DataTransferOrder = 2;
 		}
 		
 		/// <summary>
@@ -271,7 +271,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
 			UIName = CommonResources.AcgResources.ID_TOPFUNCTIONPROGRAMMABLEBUTTON;
 			// The inner recordset's transfer order of 50 is separate from the outer section's
 			// order of 2.
-			DataTransferOrder = ((int)(50));
+			DataTransferOrder = 50;
 		}
 		#endregion
 	

@@ -136,14 +136,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 			this.cnvEmerProfGeneralEnable3_A8171.DataTransferOrder = 8;
 			// Polite retries run from 0 to 15 and default to 5. The default must stay inside that
 			// range.
-			this.cnvEmerProfGeneralPoliteRetries_A8712 = new AcpSimpleRangeField ( (System.Int32)5, this, "CnvEmerProfGeneralPoliteRetries_A8712", AcgResources.ID_POLITERETRIES, (System.Int32)0, (System.Int32)15, null, AcgResources.ID_INFINITE , (System.Int32)0, (System.Int32)1 );
+			this.cnvEmerProfGeneralPoliteRetries_A8712 = new AcpSimpleRangeField (5, this, "CnvEmerProfGeneralPoliteRetries_A8712", AcgResources.ID_POLITERETRIES, 0, 15, null, AcgResources.ID_INFINITE , 0, 1);
 			this.cnvEmerProfGeneralPoliteRetries_A8712.DifferentiatedUserView = DifferentiatedUserViewType.ReadonlyHiddenInDIOnly;
 			this.cnvEmerProfGeneralPoliteRetries_A8712.DataTransferOrder = 11;
 			this.cnvEmerProfGeneralPoliteRetries_A8712.ShowHexValue = false;
 			this.cnvEmerProfGeneralFactor_A9548 = new AcpListField ( 1, this, "CnvEmerProfGeneralFactor_A9548", AcgResources.ID_TXMULTIPLIERFACTOR, LOVs.CnvEmerProfGeneralFactor_A9548LovStrs );
 			this.cnvEmerProfGeneralFactor_A9548.DifferentiatedUserView = DifferentiatedUserViewType.ReadonlyHiddenInDIOnly;
 			this.cnvEmerProfGeneralFactor_A9548.DataTransferOrder = 15;
-			this.cnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418 = new AcpKeyField ( this, "CnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418", AcgResources.ID_EMERGENCYPROFILENAME, (System.Int32)14 );
+			this.cnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418 = new AcpKeyField ( this, "CnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418", AcgResources.ID_EMERGENCYPROFILENAME, 14);
 			this.cnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418.DifferentiatedUserView = DifferentiatedUserViewType.KeyFieldOnly;
 			this.cnvEmerProfGeneralkeyofConventionalEmergencyProfiles_A19418.DataTransferOrder = 16;
 			// A sparse list field. The converter is built from matching index and id tables, so
@@ -153,17 +153,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 			this.conEmerProEmergencyAutoTransmitMode_A22532.DataTransferOrder = 4;
 			// The period runs from 1 to 12 and defaults to 1. Its last argument is 10, while the
 			// other range fields here pass 1.
-			this.cnvEmerProfGeneralTxPeriodsec1_A8212 = new AcpSimpleRangeField ( (System.Int32)1, this, "CnvEmerProfGeneralTxPeriodsec1_A8212", AcgResources.ID_AUTOTRANSMITHOTMICTXPERIODSECOLDFIELD, (System.Int32)1, (System.Int32)12, null, null , (System.Int32)0, (System.Int32)10 );
+			this.cnvEmerProfGeneralTxPeriodsec1_A8212 = new AcpSimpleRangeField (1, this, "CnvEmerProfGeneralTxPeriodsec1_A8212", AcgResources.ID_AUTOTRANSMITHOTMICTXPERIODSECOLDFIELD, 1, 12, null, null , 0, 10);
 			this.cnvEmerProfGeneralTxPeriodsec1_A8212.DifferentiatedUserView = DifferentiatedUserViewType.FullOptionsOnly;
 			this.cnvEmerProfGeneralTxPeriodsec1_A8212.DataTransferOrder = 9;
 			this.cnvEmerProfGeneralTxPeriodsec1_A8212.ShowHexValue = false;
 			// Impolite retries run from 1 to 15 and default to the top value, 15.
-			this.cnvEmerProfGeneralImpoliteRetries_A8242 = new AcpSimpleRangeField ( (System.Int32)15, this, "CnvEmerProfGeneralImpoliteRetries_A8242", AcgResources.ID_IMPOLITERETRIES, (System.Int32)1, (System.Int32)15, null, null , (System.Int32)0, (System.Int32)1 );
+			this.cnvEmerProfGeneralImpoliteRetries_A8242 = new AcpSimpleRangeField (15, this, "CnvEmerProfGeneralImpoliteRetries_A8242", AcgResources.ID_IMPOLITERETRIES, 1, 15, null, null , 0, 1);
 			this.cnvEmerProfGeneralImpoliteRetries_A8242.DifferentiatedUserView = DifferentiatedUserViewType.ReadonlyHiddenInDIOnly;
 			this.cnvEmerProfGeneralImpoliteRetries_A8242.DataTransferOrder = 10;
 			this.cnvEmerProfGeneralImpoliteRetries_A8242.ShowHexValue = false;
 			// The period runs from 1 to 5 and defaults to 1.
-			this.cnvEmerProfGeneralTxPeriodsec2_A9131 = new AcpSimpleRangeField ( (System.Int32)1, this, "CnvEmerProfGeneralTxPeriodsec2_A9131", AcgResources.ID_AUTOTRANSMITSILENTAUDIOTXPERIODSEC, (System.Int32)1, (System.Int32)5, null, null , (System.Int32)0, (System.Int32)1 );
+			this.cnvEmerProfGeneralTxPeriodsec2_A9131 = new AcpSimpleRangeField (1, this, "CnvEmerProfGeneralTxPeriodsec2_A9131", AcgResources.ID_AUTOTRANSMITSILENTAUDIOTXPERIODSEC, 1, 5, null, null , 0, 1);
 			this.cnvEmerProfGeneralTxPeriodsec2_A9131.DifferentiatedUserView = DifferentiatedUserViewType.FullOptionsOnly;
 			this.cnvEmerProfGeneralTxPeriodsec2_A9131.DataTransferOrder = 13;
 			this.cnvEmerProfGeneralTxPeriodsec2_A9131.ShowHexValue = false;
@@ -190,7 +190,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 			this.emergencyExitOnChannelChange_43590.DataTransferOrder = 6;
 			// The period runs from 1 to 120 and defaults to 10. SetConstraints also attaches a
 			// value setter that can change it.
-			this.cnvEmerProfGeneralTxPeriodsec2_A43600 = new AcpSimpleRangeField ( (System.Int32)10, this, "CnvEmerProfGeneralTxPeriodsec2_A43600", AcgResources.ID_AUTOTRANSMITHOTMICTXPERIODSEC, (System.Int32)1, (System.Int32)120, null, null , (System.Int32)0, (System.Int32)1 );
+			this.cnvEmerProfGeneralTxPeriodsec2_A43600 = new AcpSimpleRangeField (10, this, "CnvEmerProfGeneralTxPeriodsec2_A43600", AcgResources.ID_AUTOTRANSMITHOTMICTXPERIODSEC, 1, 120, null, null , 0, 1);
 			this.cnvEmerProfGeneralTxPeriodsec2_A43600.DifferentiatedUserView = DifferentiatedUserViewType.FullOptionsOnly;
 			this.cnvEmerProfGeneralTxPeriodsec2_A43600.DataTransferOrder = 17;
 			this.cnvEmerProfGeneralTxPeriodsec2_A43600.ShowHexValue = false;

@@ -201,10 +201,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalEmergencyProfiles
 var self=Parent as ConventionalEmergencyProfiles;
                 // Registering each field as a dependent of the emergency type makes its
                 // applicability and validity re-evaluate whenever the type changes.
-                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject((IAcpField)cnvEmerProfMDCEnable2_A7924);
-                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject((IAcpField)cnvEmerProfMDCEmergencyPTTIDSidetone_A7946);
-                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject((IAcpField)cnvEmerProfMDCRxBaseTimesec_A8999);
-                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject((IAcpField)cnvEmerProfMDCTxBaseTimeSec_A9514);
+                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject(cnvEmerProfMDCEnable2_A7924);
+                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject(cnvEmerProfMDCEmergencyPTTIDSidetone_A7946);
+                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject(cnvEmerProfMDCRxBaseTimesec_A8999);
+                self.General.CnvEmerProfGeneralEmergencyType_A7960.AddDependentObject(cnvEmerProfMDCTxBaseTimeSec_A9514);
         }
 
         /// <summary>

@@ -12,31 +12,31 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         {
 			// Applicability rules. Each field is offered only when its rule from
 			// ConventionalPersonalityConstraints holds.
-			cnvPerASTROCallASTROCallHotList_A7488.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.conConventionalSignallingIsNotNonAstro);
-			cnvPerASTROCallASTROUnlimitedCalling_A7501.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.ConCnvPerAstroRxSigIsEnaAndCnvPerAstroCaEncIsEnaOrCnvPerAstroBasicScEncIsEna);
-			cnvPerASTROCallAutoSelectiveCallTransmit_A7518.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.conAstroBasicSelCallEncIsEnabled);
-			cnvPerASTROCallCallAlertRxTx_A7586.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.conCnvAstroDVRSActViaCallAlertApp);
+			cnvPerASTROCallASTROCallHotList_A7488.IsApplicable = ConventionalPersonalityConstraints.conConventionalSignallingIsNotNonAstro;
+			cnvPerASTROCallASTROUnlimitedCalling_A7501.IsApplicable = ConventionalPersonalityConstraints.ConCnvPerAstroRxSigIsEnaAndCnvPerAstroCaEncIsEnaOrCnvPerAstroBasicScEncIsEna;
+			cnvPerASTROCallAutoSelectiveCallTransmit_A7518.IsApplicable = ConventionalPersonalityConstraints.conAstroBasicSelCallEncIsEnabled;
+			cnvPerASTROCallCallAlertRxTx_A7586.IsApplicable = ConventionalPersonalityConstraints.conCnvAstroDVRSActViaCallAlertApp;
 			// IsIndexValid checks each list entry separately, so single entries can be invalid
 			// while the field itself stays applicable.
-			cnvPerASTROCallCallAlertRxTx_A7586.IsIndexValid =  (ListItemStateConstraint)(ConventionalPersonalityConstraints.conCnvAstroDVRSActViaCallAlertValid);
-			cnvPerASTROCallInCallUserAlertEnable_A8250.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.conAstroCallAllertIsEncodeORDecodeEncodeANDCnvPerASTROOrWithUnmuteEnable);
-			cnvPerASTROCallSelectiveCallRxTx_A9114.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.conConventionalSignallingIsNotNonAstroAndRSI);
+			cnvPerASTROCallCallAlertRxTx_A7586.IsIndexValid = ConventionalPersonalityConstraints.conCnvAstroDVRSActViaCallAlertValid;
+			cnvPerASTROCallInCallUserAlertEnable_A8250.IsApplicable = ConventionalPersonalityConstraints.conAstroCallAllertIsEncodeORDecodeEncodeANDCnvPerASTROOrWithUnmuteEnable;
+			cnvPerASTROCallSelectiveCallRxTx_A9114.IsApplicable = ConventionalPersonalityConstraints.conConventionalSignallingIsNotNonAstroAndRSI;
 			// Only the selective call field has an editability rule, tied to zone cloning.
-			cnvPerASTROCallSelectiveCallRxTx_A9114.IsEditable =  (StateConstraint)(ConventionalPersonalityConstraints.ConCnvPerFieldsEditabilityByZoneClone);
+			cnvPerASTROCallSelectiveCallRxTx_A9114.IsEditable = ConventionalPersonalityConstraints.ConCnvPerFieldsEditabilityByZoneClone;
 			// Kill and stun share one applicability rule. Each then limits its allowed entries
 			// according to the RX/TX option.
-			cnvPerTacticalInhibitKillOperation_A41553.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.ConTacticalInhibitEnAndTxSignalTypeIsAstro);
-			cnvPerTacticalInhibitKillOperation_A41553.IsIndexValid =  (ListItemStateConstraint)(ConventionalPersonalityConstraints.ConKillEncodeDecodeBasedOnRxTxOption);
-			cnvPerTacticalInhibitStunOperation_A41557.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.ConTacticalInhibitEnAndTxSignalTypeIsAstro);
-			cnvPerTacticalInhibitStunOperation_A41557.IsIndexValid =  (ListItemStateConstraint)(ConventionalPersonalityConstraints.ConStunEncodeDecodeBasedOnRxTxOption);
+			cnvPerTacticalInhibitKillOperation_A41553.IsApplicable = ConventionalPersonalityConstraints.ConTacticalInhibitEnAndTxSignalTypeIsAstro;
+			cnvPerTacticalInhibitKillOperation_A41553.IsIndexValid = ConventionalPersonalityConstraints.ConKillEncodeDecodeBasedOnRxTxOption;
+			cnvPerTacticalInhibitStunOperation_A41557.IsApplicable = ConventionalPersonalityConstraints.ConTacticalInhibitEnAndTxSignalTypeIsAstro;
+			cnvPerTacticalInhibitStunOperation_A41557.IsIndexValid = ConventionalPersonalityConstraints.ConStunEncodeDecodeBasedOnRxTxOption;
 			// Tactical services and uninhibit fields set item validity before applicability,
 			// unlike the fields above.
-			cnvPerASTROCallTacticalServicesOperation.IsIndexValid =  (ListItemStateConstraint)(ConventionalPersonalityConstraints.ConTacticalServicesOperationIsValid);
-			cnvPerASTROCallTacticalServicesOperation.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.ConTacticalServicesOperationIsApplicable);
-			cnvPerASTROCallRadioUninhibitDecodeAction_A9045.IsIndexValid =  (ListItemStateConstraint)(ConventionalPersonalityConstraints.ConRadioUninhibitDecodeActionIsValid);
-			cnvPerASTROCallRadioUninhibitDecodeAction_A9045.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.ConRadioUninhibitDecodeActionIsApplicable);
-			cnvPerASTROCallRemotemonitorfrequencyoption.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.cnvPerASTROCallRemotemonitorfrequencyoptionIsApplicable);
-			cnvPerASTROCallRemoteMonitorTxRxTime.IsApplicable =  (StateConstraint)(ConventionalPersonalityConstraints.cnvPerASTROCallRemoteMonitorTxRxTimeIsApplicable);
+			cnvPerASTROCallTacticalServicesOperation.IsIndexValid = ConventionalPersonalityConstraints.ConTacticalServicesOperationIsValid;
+			cnvPerASTROCallTacticalServicesOperation.IsApplicable = ConventionalPersonalityConstraints.ConTacticalServicesOperationIsApplicable;
+			cnvPerASTROCallRadioUninhibitDecodeAction_A9045.IsIndexValid = ConventionalPersonalityConstraints.ConRadioUninhibitDecodeActionIsValid;
+			cnvPerASTROCallRadioUninhibitDecodeAction_A9045.IsApplicable = ConventionalPersonalityConstraints.ConRadioUninhibitDecodeActionIsApplicable;
+			cnvPerASTROCallRemotemonitorfrequencyoption.IsApplicable = ConventionalPersonalityConstraints.cnvPerASTROCallRemotemonitorfrequencyoptionIsApplicable;
+			cnvPerASTROCallRemoteMonitorTxRxTime.IsApplicable = ConventionalPersonalityConstraints.cnvPerASTROCallRemoteMonitorTxRxTimeIsApplicable;
         }
 		
         /// <summary>

@@ -189,7 +189,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             {
                 // A zone is rejected if it is a dynamic zone or if its RSI mode is anything other
                 // than RSI. A zone without an RSI section is checked only for being dynamic.
-                if ((bool)zoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257 == true || (zoneChannelAssignment.RSI != null && (int)zoneChannelAssignment.RSI.ZoneChannelAssignmentRSIMode_A41831 != (int)ZoneChannelAssignmentRSIModes.ZoneChannelAssignmentRSIMode_RSI))
+                if ((bool)zoneChannelAssignment.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257 == true || (zoneChannelAssignment.RSI != null && (int)zoneChannelAssignment.RSI.ZoneChannelAssignmentRSIMode_A41831 != ZoneChannelAssignmentRSIModes.ZoneChannelAssignmentRSIMode_RSI))
                 {
                     isValid = false;
                 }
@@ -227,7 +227,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             bool conditionReturnFlag = false;
             // Only the Emergency Only revert type can be valid. Every other revert type returns
             // false.
-            if (signaling.CnvPerSignalingRevertType_A8953.Value == (int)RevertType.RevertType_EmergencyOnly) //If the revert type is emergency only
+            if (signaling.CnvPerSignalingRevertType_A8953.Value == RevertType.RevertType_EmergencyOnly) //If the revert type is emergency only
             {
                 // Emergency alarm signalling with Tx voice signalling None takes its emergency
                 // profile from the signalling system. ASTRO Tx takes it from the ASTRO system. In
@@ -236,7 +236,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     && (int)txVoiceSignalTypeField == (int)TxVoiceSignalType.TxVoiceSignalType_None)
                 {
                     ConventionalSystem.ConventionalSystem conventionalSystem = signaling.CnvPerSignalingSystemNumber_A9243.ReferencedNode as ConventionalSystem.ConventionalSystem; //If the emergency profile of the system is not none
-                    if (conventionalSystem != null && (int)conventionalSystem.General.CnvSysGeneralEmergencyProfileSelection_A19421 != (int)EmergencyProfileSelection.EmergencyProfileSelection_None)
+                    if (conventionalSystem != null && (int)conventionalSystem.General.CnvSysGeneralEmergencyProfileSelection_A19421 != EmergencyProfileSelection.EmergencyProfileSelection_None)
                     {
                         conditionReturnFlag = true; //The return flag should also be true
                     }
@@ -244,7 +244,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 else if ((int)txVoiceSignalTypeField == (int)TxVoiceSignalType.TxVoiceSignalType_ASTRO) //If the transmit voice signaling type is ASTRO
                 {
                     ConventionalSystem.ConventionalSystem conventionalSystem = signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;
-                    if (conventionalSystem != null && (int)conventionalSystem.General.CnvSysGeneralEmergencyProfileSelection_A19421 != (int)EmergencyProfileSelection.EmergencyProfileSelection_None)
+                    if (conventionalSystem != null && (int)conventionalSystem.General.CnvSysGeneralEmergencyProfileSelection_A19421 != EmergencyProfileSelection.EmergencyProfileSelection_None)
                     {
                         conditionReturnFlag = true; //The return flag also should be true.
                     }
@@ -274,7 +274,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                   conSysRecord.General.ConvConfigConvSystemFeatRSISys_A41838.Value == true)
                 return false;
 
-            if ((bool)selfViewEntry.RxOptions.CnvPerRxOptionsReceiveOnlyPersonality_A8916.Value)
+            if (selfViewEntry.RxOptions.CnvPerRxOptionsReceiveOnlyPersonality_A8916.Value)
             {
                 return false;
             }
@@ -289,7 +289,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
             // Fireground registration switched off is always valid. The remaining rules only
             // restrict turning it on.
-            if (!(bool)features.CnvPerFeaturesFiregroundRegistration_A33242.Value)
+            if (!features.CnvPerFeaturesFiregroundRegistration_A33242.Value)
             {
                 return true;
             }
@@ -307,18 +307,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             {
                 ConventionalSystem.ConventionalSystem conSys = conSysNode as ConventionalSystem.ConventionalSystem;
 
-                bool isCAIRegistrationOn = (bool)conSys.Features.CnvSysFeaturesCAIDataRegistration_A7585.Value;
+                bool isCAIRegistrationOn = conSys.Features.CnvSysFeaturesCAIDataRegistration_A7585.Value;
                 DataProfiles.DataProfiles dataProf = conSys.General.CnvSysGeneralDataProfileSelection_A13266.ReferencedNode as DataProfiles.DataProfiles;
 
                 if(dataProf != null)
                 {
                     // With a QC1, Phase 1 or GPRS data profile, ARS must also be disabled besides
                     // CAI data registration being off.
-                    if ((int)dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_QC1 ||
-                        (int)dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_Phase1 ||
-                        (int)dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_GPRS)
+                    if (dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_QC1 ||
+                        dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_Phase1 ||
+                        dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_GPRS)
                     {
-                        return !isCAIRegistrationOn && (int)dataProf.Features.DataProfFeaturesARSMode_A7465.Value == (int)DataProfFeaturesARSModes.DataProfFeaturesARSMode_Disabled;
+                        return !isCAIRegistrationOn && dataProf.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModes.DataProfFeaturesARSMode_Disabled;
                     }
                 }
 
@@ -394,8 +394,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 {
                     // A GPRS or Phase 1 data profile on the ASTRO system rejects every incident
                     // signalling type except index 0.
-                    if ((int)dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_GPRS
-                        || (int)dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_Phase1)
+                    if (dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_GPRS
+                        || dataProf.General.DataProfGeneralDataProfileType_A21320.Value == (int)DataProfGeneralDataProfileType.DataProfGeneralDataProfileType_Phase1)
                     {
                         return false;
                     }
@@ -416,8 +416,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                      && (thisPersonalityRec.ASTROCall.CnvPerASTROCallSelectiveCallRxTx_A9114.Value == (int)CnvPerASTROCallSelectiveCallRxTx.CnvPerASTROCallSelectiveCallRxTx_RxOnly
                        || thisPersonalityRec.ASTROCall.CnvPerASTROCallSelectiveCallRxTx_A9114.Value == (int)CnvPerASTROCallSelectiveCallRxTx.CnvPerASTROCallSelectiveCallRxTx_RxAndTx)
                      && (convSys == null || convSys.General.CnvSysGeneralSystemType_A13262.Value != (int)SystemTypeList.General_ASTRO_IP)
-                     && (secureWideSec.General.SecWideGeneralSecureOperation_A9067.Value == (int)SecWideGeneralSecureOperationValues.SecWideGeneralSecureOperation_None
-                         || thisPersonalityRec.Secure.CnvPerSecureSecureClearStrapping1_A9090.Value == (int)CnvPerSecureSecureClearStrapping1Values.CnvPerSecureSecureClearStrapping1_ClearOnly);
+                     && (secureWideSec.General.SecWideGeneralSecureOperation_A9067.Value == SecWideGeneralSecureOperationValues.SecWideGeneralSecureOperation_None
+                         || thisPersonalityRec.Secure.CnvPerSecureSecureClearStrapping1_A9090.Value == CnvPerSecureSecureClearStrapping1Values.CnvPerSecureSecureClearStrapping1_ClearOnly);
             }
 
             if (index == 2)
@@ -437,7 +437,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 return (int)thisPersonalityRec.Phone.CnvPerPhonePhoneOperation_A8703 == (int)CnvPerPhonePhoneOperationValues.CnvPerPhonePhoneOperation_No
                     && thisPersonalityRec.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)RxVoiceSignalType.RxVoiceSignalType_ASTRO
                     && thisPersonalityRec.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574.Value == (int)TxVoiceSignalType.TxVoiceSignalType_ASTRO
-                    && thisPersonalityRec.Features.CnvPerFeaturesTxVoiceType_A9573.Value == (int)CnvPerFeaturesTxVoiceTypeValues.CnvPerFeaturesTxVoiceType_DigitalVoiceAnalogVoice
+                    && thisPersonalityRec.Features.CnvPerFeaturesTxVoiceType_A9573.Value == CnvPerFeaturesTxVoiceTypeValues.CnvPerFeaturesTxVoiceType_DigitalVoiceAnalogVoice
                     && convSys != null
                     && convSys.General.CnvSysGeneralSystemType_A13262.Value == (int)SystemTypeList.General_Cc_PlusDc
                     && thisPersonalityRec.Signaling.CnvPerSignalingSignalingType_A9129.Value == (int)SignalingType.SignalingType_EmergencyAlarms
@@ -459,7 +459,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             var userInformationAndPassword = ((SeldeTro.FeatureManager.GetFeature(2045)
                              as RadioWideRecset)[0][10102]) as UserInformationAndPasswords;
             
-            bool userInfoTacticalInhibitValue = (bool)userInformationAndPassword.RadWideUserInformationAndPasswordsTacticalInhibitEnable_A34405.Value;
+            bool userInfoTacticalInhibitValue = userInformationAndPassword.RadWideUserInformationAndPasswordsTacticalInhibitEnable_A34405.Value;
 
             // Tactical inhibit is never available while the radio-wide tactical inhibit switch is
             // off.
@@ -492,7 +492,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
                 if (dataProfile != null)
                 {
-                    if ((bool)dataProfile.Features.DataProfFeaturesAtakField.Value)
+                    if (dataProfile.Features.DataProfFeaturesAtakField.Value)
                     {
                         return false;
                     }
@@ -533,7 +533,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             }
 
             // Secure operation None radio-wide disables it on every conventional personality.
-            if((int)secure.RefSecureWide.General.SecWideGeneralSecureOperation_A9067 == ((int)SecWideGeneralSecureOperationValues.SecWideGeneralSecureOperation_None))
+            if((int)secure.RefSecureWide.General.SecWideGeneralSecureOperation_A9067 == SecWideGeneralSecureOperationValues.SecWideGeneralSecureOperation_None)
             {
                 return false;
             }
@@ -594,8 +594,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     //If Target IP and Source IP are not Auto Generate, decode is disabled.
                     //If  Auto Generate Source IP is not enabled, the feauture is invalid. Radio cannot generate Source IP of device
                     if (!dataProf.General.DataProfGeneralAutoGenerateIPAddress_A19320.Value
-                        || (bool)dataProf.General.DataProfGeneralAutoGenerateTargetIPAddress_A41697.Value
-                        || (int)dataProf.General.DataProfGeneralPacketDataMode_A8689 != (int)DataProfGeneralPacketDataModes.DataProfGeneralPacketDataMode_PSData)
+                        || dataProf.General.DataProfGeneralAutoGenerateTargetIPAddress_A41697.Value
+                        || (int)dataProf.General.DataProfGeneralPacketDataMode_A8689 != DataProfGeneralPacketDataModes.DataProfGeneralPacketDataMode_PSData)
                     {
                         return false;
                     }
@@ -702,7 +702,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             ConventionalPersonality conPersonality = self.Parent as ConventionalPersonality;
             ASTROCall astroCall = self as ASTROCall;
 
-            if (index == (int)CnvPerASTROCallRadioUninhibitDecodeOption.CnvPerASTROCallRadioUninhibitDecodeOption_RadioUninhibit)
+            if (index == CnvPerASTROCallRadioUninhibitDecodeOption.CnvPerASTROCallRadioUninhibitDecodeOption_RadioUninhibit)
             {
                 // Radio uninhibit is only allowed while radio lock is on. A mandatory password
                 // must also be required, or a non-empty unlock password must be set. Every other
@@ -800,8 +800,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     //If Target IP and Source IP are not Auto Generate, decode is disabled.
                     //If  Auto Generate Source IP is not enabled, the feauture is invalid. Radio cannot generate Source IP of device
                     if (!dataProf.General.DataProfGeneralAutoGenerateIPAddress_A19320.Value
-                        || (bool)dataProf.General.DataProfGeneralAutoGenerateTargetIPAddress_A41697.Value
-                        || (int)dataProf.General.DataProfGeneralPacketDataMode_A8689 != (int)DataProfGeneralPacketDataModes.DataProfGeneralPacketDataMode_PSData)
+                        || dataProf.General.DataProfGeneralAutoGenerateTargetIPAddress_A41697.Value
+                        || (int)dataProf.General.DataProfGeneralPacketDataMode_A8689 != DataProfGeneralPacketDataModes.DataProfGeneralPacketDataMode_PSData)
                     {
                         return false;
                     }
@@ -867,7 +867,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                                     // Channels of other types are always reset, as are
                                     // conventional channels whose personality reference does not
                                     // resolve.
-                                    if (chnLstInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == (int)ZnChanCfgChannelsChannelTypeOptions.ConPersonality)
+                                    if (chnLstInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == ZnChanCfgChannelsChannelTypeOptions.ConPersonality)
                                     {
                                         ConventionalPersonality conPer = relatedPersRefField.ReferencedNode as ConventionalPersonality;
                                         if (conPer != null && (conPer.Features.ConPerFeatureIncidentSignalingType_A41507.Value == (int)ConPerFeatureIncidentSignalingTypeList.ConPerFeatureIncidentSignalingType_UHF2

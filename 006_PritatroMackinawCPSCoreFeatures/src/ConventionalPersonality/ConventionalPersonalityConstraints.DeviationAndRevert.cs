@@ -222,7 +222,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 return false;
             }
 
-            AcpRecRefField field = SignalingSection.CnvPerSignalingRevertChannel_A13267 as AcpRecRefField;
+            AcpRecRefField field = SignalingSection.CnvPerSignalingRevertChannel_A13267;
             Recordset refRecset = field.RefRecset;
             if (refRecset != null)
             {

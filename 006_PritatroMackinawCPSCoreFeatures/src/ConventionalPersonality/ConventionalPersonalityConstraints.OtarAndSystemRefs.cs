@@ -16,8 +16,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
             ConventionalPersonality pers = (ConventionalPersonality)self.Parent;
             AcpRecRefField keyPersonality = pers.Secure.CnvPerSecureKMFProfileIndex_A8381;
-            AcpListField astroRxType = (AcpListField)rxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044;
-            AcpListField astroTxType = (AcpListField)pers.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574;
+            AcpListField astroRxType = rxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044;
+            AcpListField astroTxType = pers.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574;
             // The Tx voice type and the ASTRO OTAR flag follow the Rx voice type. Rx types other
             // than no signaling and ASTRO leave both untouched, but the mobile revalidation at the
             // end still runs.
@@ -61,9 +61,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     IAcpFeatureNode fqNode;
                     foreach (IAcpFeatureNode optionsSection in pers.FrequencyOptions.EmbeddedRecset)
                     {
-                        fqNode = (IAcpFeatureNode)optionsSection;
+                        fqNode = optionsSection;
                         task.AddTask(new ModifyDataTask<bool>
-                            (((FrequencyOptionsInnerSection)fqNode[(int)FeatureIDs.CNV_PER_CHNL_OPTIONS_A]).CnvPerConventionalChannelOptionsDirectTalkaround_A9255, false));
+                            (((FrequencyOptionsInnerSection)fqNode[FeatureIDs.CNV_PER_CHNL_OPTIONS_A]).CnvPerConventionalChannelOptionsDirectTalkaround_A9255, false));
                     }
                 }
             }
@@ -72,11 +72,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // on this personality's signaling, so each one is revalidated after the change.
             if (ConstraintHelper.UtilityMack.IsMobile())
             {
-                ConventionalSystemRecset systemRecset = FeatureManager.GetFeature((int)FeatureIDs.CONVENTIONALSYSTEMRECSET) as ConventionalSystemRecset;
+                ConventionalSystemRecset systemRecset = FeatureManager.GetFeature(FeatureIDs.CONVENTIONALSYSTEMRECSET) as ConventionalSystemRecset;
                 foreach (FeatureNode fnode in systemRecset)
                 {
                     Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem system = fnode as Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem;
-                    Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features systemFeatures = (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features)(system[(int)FeatureIDs.CON_SYS_FEATS_SECTION]);
+                    Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features systemFeatures = (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features)(system[FeatureIDs.CON_SYS_FEATS_SECTION]);
                     systemFeatures.CnvSysFeaturesSelectCallInCallReset_A9102.CalculateValidity();
 
                 }
@@ -94,18 +94,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // The scan list recordsets are revalidated before this reference is checked, because
             // their designated data member depends on the ASTRO system choice. This happens even
             // when the method then returns false.
-            IAcpRecordset recordset = FeatureManager.GetFeature((int)FeatureIDs.CNVSCANLISTRS);
+            IAcpRecordset recordset = FeatureManager.GetFeature(FeatureIDs.CNVSCANLISTRS);
 
             //MACK00027196: TRK-447 RadioCodeplug: CPS write error: "Record 1 Field EmergScnLstGenDesignatedDataMem value does not pass validity check for Scan Lis" Enhanced data not available. Must use original data.
             if (recordset != null)
             {
-                ((IAcpConstraints)recordset).CalculateValidity();
+                recordset.CalculateValidity();
             }
 
             //MACK00025203: TRK-404 Radio Personality: CPS write error: "Record 1 Field DesignatedDataMember value does not pass validity check for Scan List." Enhanced data not available. Must use original data.
-            foreach (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList scanList in (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature((int)FeatureIDs.SCANLISTRS))
+            foreach (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList scanList in (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature(FeatureIDs.SCANLISTRS))
             {
-                Pritatro.MackinawCPS.CoreFeatures.ScanList.General generalSection = (Pritatro.MackinawCPS.CoreFeatures.ScanList.General)scanList[(int)FeatureIDs.NON_PICK_SCAN_LIST_A];
+                Pritatro.MackinawCPS.CoreFeatures.ScanList.General generalSection = (Pritatro.MackinawCPS.CoreFeatures.ScanList.General)scanList[FeatureIDs.NON_PICK_SCAN_LIST_A];
                 generalSection.ScanLstGeneralDesignatedDataMember_A7829.CalculateApplicability();
                 generalSection.ScanLstGeneralDesignatedDataMember_A7829.CalculateValidity();
             }
@@ -135,7 +135,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem system = astroSystem.RefRecset[index - 1] as Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem;
                     if (system != null)
                     {
-                        Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General cnvSysGeneralSection = (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General)system[(int)FeatureIDs.CONVENTIONAL_SYS_GEN];
+                        Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General cnvSysGeneralSection = (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General)system[FeatureIDs.CONVENTIONAL_SYS_GEN];
                         int systemType = cnvSysGeneralSection.CnvSysGeneralSystemType_A13262.Value;
                         if (systemType == (int)ConEnums.CONSYSGENERALSYSTEMTYPE.CONVENTIONAL)
                         {
@@ -146,8 +146,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                                 return false;
                             }
                             //WI100035223: DVRS-444 Codeplug Allows Non-DVR Conventional Personality on DVR Channels in DVRS Disabled
-                            RadioWide.RadioWide RW = FeatureManager.GetFeature((int)FeatureIDs.RADIOWIDERS)[0] as RadioWide.RadioWide;
-                            bool DVRS_HW_Enabled = (FeatureManager.GetFeature((int)FeatureIDs.DVRSWIDE)[0] as DVRSWide.DVRSWide).General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value;
+                            RadioWide.RadioWide RW = FeatureManager.GetFeature(FeatureIDs.RADIOWIDERS)[0] as RadioWide.RadioWide;
+                            bool DVRS_HW_Enabled = (FeatureManager.GetFeature(FeatureIDs.DVRSWIDE)[0] as DVRSWide.DVRSWide).General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value;
                             // This applies only when DVRS hardware is enabled and the radio lacks
                             // DVRS trunking status capability. It rejects a system with status
                             // enabled when the selected DVRS profile generates status on a DVRS
@@ -182,7 +182,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                                 // With OTAR enabled radio-wide, enabled for ASTRO and set on this
                                 // personality, the referenced ASTRO system must carry the same KMF
                                 // profile index as this personality, or the reference is invalid.
-                                return (((Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Secure)system[(int)FeatureIDs.SECURE]).CnvSysSecureKMFProfIndex_A40132.Value ==
+                                return (((Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Secure)system[FeatureIDs.SECURE]).CnvSysSecureKMFProfIndex_A40132.Value ==
                                     pers.Secure.CnvPerSecureKMFProfileIndex_A8381.Value);
                             }
                         }
@@ -238,8 +238,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 if (system != null)
                 {
                     //DVRS-444 Codeplug Allows Non-DVR Conventional Personality on DVR Channels in DVRS Disabled
-                    RadioWide.RadioWide RW = FeatureManager.GetFeature((int)FeatureIDs.RADIOWIDERS)[0] as RadioWide.RadioWide;
-                    bool DVRS_HW_Enabled = (FeatureManager.GetFeature((int)FeatureIDs.DVRSWIDE)[0] as DVRSWide.DVRSWide).General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value;
+                    RadioWide.RadioWide RW = FeatureManager.GetFeature(FeatureIDs.RADIOWIDERS)[0] as RadioWide.RadioWide;
+                    bool DVRS_HW_Enabled = (FeatureManager.GetFeature(FeatureIDs.DVRSWIDE)[0] as DVRSWide.DVRSWide).General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value;
                     // This is the same DVRS status check used for the ASTRO system reference. It
                     // runs before the type match, so a DVRS conflict fails even for a correctly
                     // typed system.
@@ -253,7 +253,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                         }
                     }
                     Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General generalSection =
-                                        (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General)system[(int)FeatureIDs.CONVENTIONAL_SYS_GEN];
+                                        (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.General)system[FeatureIDs.CONVENTIONAL_SYS_GEN];
                     int systemType = generalSection.CnvSysGeneralSystemType_A13262.Value;
                     // The system type must match the signaling type: MDC with MDC, or
                     // SmartNet/SmartZone with SmartNet. Every other pairing fails.
@@ -309,7 +309,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // self sits in an embedded recordset, so the personality is reached through the
             // recordset's parent section and then that section's parent.
             ConventionalPersonality mainFeatureSection = (ConventionalPersonality)self.ParentRecset.ParentSection.Parent;
-            Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignmentRecset recset = (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignmentRecset)FeatureManager.GetFeature((int)FeatureIDs.ZONEASSIGNMENTRS);
+            Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignmentRecset recset = (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignmentRecset)FeatureManager.GetFeature(FeatureIDs.ZONEASSIGNMENTRS);
             // If any zone has cloning enabled and this personality is clonable, the field is
             // disabled whatever the conventional wide direct frequency setting says.
             for (int count = 0; count < recset.Count; count++)
@@ -351,11 +351,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // because the signaling type changed.
             if (ConstraintHelper.UtilityMack.IsMobile())
             {
-                ConventionalSystemRecset systemRecset = FeatureManager.GetFeature((int)FeatureIDs.CONVENTIONALSYSTEMRECSET) as ConventionalSystemRecset;
+                ConventionalSystemRecset systemRecset = FeatureManager.GetFeature(FeatureIDs.CONVENTIONALSYSTEMRECSET) as ConventionalSystemRecset;
                 foreach (FeatureNode fnode in systemRecset)
                 {
                     Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem system = fnode as Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem;
-                    Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features systemFeatures = (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features)(system[(int)FeatureIDs.CON_SYS_FEATS_SECTION]);
+                    Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features systemFeatures = (Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.Features)(system[FeatureIDs.CON_SYS_FEATS_SECTION]);
                     systemFeatures.CnvSysFeaturesSelectCallInCallReset_A9102.CalculateValidity();
 
                 }
@@ -378,7 +378,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             {
                 foreach (IAcpFeatureNode optionsNode in recset)
                 {
-                    FrequencyOptionsInnerSection optionsSection = optionsNode[(int)FeatureIDs.CNV_PER_CHNL_OPTIONS_A] as FrequencyOptionsInnerSection;
+                    FrequencyOptionsInnerSection optionsSection = optionsNode[FeatureIDs.CNV_PER_CHNL_OPTIONS_A] as FrequencyOptionsInnerSection;
                     task.AddTask(new ModifyDataTask<bool>(optionsSection.CnvPerConventionalChannelOptionsDirectTalkaround_A9255, false));
                 }
             }
@@ -483,9 +483,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         {
             // Scan list designated data members are refreshed first, because they depend on this
             // personality's OTAR setting.
-            foreach (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList scanList in (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature((int)FeatureIDs.SCANLISTRS))
+            foreach (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList scanList in (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature(FeatureIDs.SCANLISTRS))
             {
-                Pritatro.MackinawCPS.CoreFeatures.ScanList.General generalSection = (Pritatro.MackinawCPS.CoreFeatures.ScanList.General)scanList[(int)FeatureIDs.NON_PICK_SCAN_LIST_A];
+                Pritatro.MackinawCPS.CoreFeatures.ScanList.General generalSection = (Pritatro.MackinawCPS.CoreFeatures.ScanList.General)scanList[FeatureIDs.NON_PICK_SCAN_LIST_A];
                 generalSection.ScanLstGeneralDesignatedDataMember_A7829.CalculateApplicability();
                 generalSection.ScanLstGeneralDesignatedDataMember_A7829.CalculateValidity();
             }
@@ -575,13 +575,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         /// </summary>
         public static bool conPerConventionalChannelOptionsUserSelectablePLMPLValid(IAcpFeatureSection self)
         {
-            Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset recordset = (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature((int)FeatureIDs.SCANLISTRS);
+            Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset recordset = (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature(FeatureIDs.SCANLISTRS);
 
             foreach (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList scanList in recordset)
             {
                 if (scanList.General.ScanLstGeneralScanType_A9058.Value == (int)DataConstants.SCANLSTGENERALSCANTYPE.PICK_SCAN)
                 {
-                    foreach (IAcpFeatureNode recSection in scanList[(int)FeatureIDs.SCAN_LIST_RS_A].EmbeddedRecset)
+                    foreach (IAcpFeatureNode recSection in scanList[FeatureIDs.SCAN_LIST_RS_A].EmbeddedRecset)
                     {
                         Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner pickScanVals = ((Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner)
                             ((Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInner)recSection).ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode);
@@ -608,7 +608,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
 
             Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonalityRecset trkRecSet =
-           FeatureManager.GetFeature((int)FeatureIDs.TRKPERSONALITYUCRSID) as Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonalityRecset;
+           FeatureManager.GetFeature(FeatureIDs.TRKPERSONALITYUCRSID) as Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonalityRecset;
             if (trkRecSet != null)
             {
                 foreach (FeatureNode trkPers in trkRecSet)
@@ -633,19 +633,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             }
 
 
-            Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset recordset = (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature((int)FeatureIDs.SCANLISTRS);
+            Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset recordset = (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListRecset)FeatureManager.GetFeature(FeatureIDs.SCANLISTRS);
 
             foreach (Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanList scanList in recordset)
             {
                 if (scanList.General.ScanLstGeneralScanType_A9058.Value == (int)DataConstants.SCANLSTGENERALSCANTYPE.PICK_SCAN ||
                     scanList.General.ScanLstGeneralScanType_A9058.Value == (int)DataConstants.SCANLSTGENERALSCANTYPE.NON_PICK_SCAN)
                 {//// only should be run for nonpick and unified mode 
-                    ((Pritatro.MackinawCPS.CoreFeatures.ScanList.General)(scanList[(int)FeatureIDs.NON_PICK_SCAN_LIST_A])).ScanLstGeneralDesignatedVoiceTxMember_A7830.CalculateApplicability();
-                    ((Pritatro.MackinawCPS.CoreFeatures.ScanList.General)(scanList[(int)FeatureIDs.NON_PICK_SCAN_LIST_A])).ScanLstGeneralDesignatedVoiceTxMember_A7830.CalculateValidity();
+                    ((Pritatro.MackinawCPS.CoreFeatures.ScanList.General)(scanList[FeatureIDs.NON_PICK_SCAN_LIST_A])).ScanLstGeneralDesignatedVoiceTxMember_A7830.CalculateApplicability();
+                    ((Pritatro.MackinawCPS.CoreFeatures.ScanList.General)(scanList[FeatureIDs.NON_PICK_SCAN_LIST_A])).ScanLstGeneralDesignatedVoiceTxMember_A7830.CalculateValidity();
                 }
                 if (scanList.General.ScanLstGeneralScanType_A9058.Value == (int)DataConstants.SCANLSTGENERALSCANTYPE.PICK_SCAN)
                 {
-                    foreach (IAcpFeatureNode recSection in scanList[(int)FeatureIDs.SCAN_LIST_RS_A].EmbeddedRecset)
+                    foreach (IAcpFeatureNode recSection in scanList[FeatureIDs.SCAN_LIST_RS_A].EmbeddedRecset)
                     {
                         Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner pickScanVals = ((Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ChannelAssignmentListInner)
                             ((Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInner)recSection).ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode);

@@ -68,11 +68,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             // NOTAVAILABLE), OR the personality's RF modem value is already non-zero. A non-zero
             // RF modem value keeps the field applicable, so an already programmed value stays
             // reachable.
-            return !((cnvPerFeaturesSec.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != (int)RadErgoWideDualRadioSelection.SINGLERADIO ||
+            return !((cnvPerFeaturesSec.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != RadErgoWideDualRadioSelection.SINGLERADIO ||
                     cnvPerFeaturesSec.RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value
                     || parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL)
                     || rSISys) &&
-                cnvPerFeaturesSec.RefRadioWide.Features.RadWideAdvancedRFModem_A8972.Value == (int)RadErgoWideAdvancedRFModem.NOTAVAILABLE ||
+                cnvPerFeaturesSec.RefRadioWide.Features.RadWideAdvancedRFModem_A8972.Value == RadErgoWideAdvancedRFModem.NOTAVAILABLE ||
                 cnvPerFeaturesSec.CnvPerFeatureRFModem_42485.Value != 0;
         }
 
@@ -93,11 +93,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             // Index 0 is always valid. Any other option needs the same blocking conditions to be
             // absent as in ConCnvPerRFModemApp, but without the "already set" escape.
             if (index != 0) {
-                return !((cnvPerFeaturesSec.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != (int)RadErgoWideDualRadioSelection.SINGLERADIO ||
+                return !((cnvPerFeaturesSec.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != RadErgoWideDualRadioSelection.SINGLERADIO ||
                         cnvPerFeaturesSec.RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value
                         || parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL)
                         || rSISys) &&
-                    cnvPerFeaturesSec.RefRadioWide.Features.RadWideAdvancedRFModem_A8972.Value == (int)RadErgoWideAdvancedRFModem.NOTAVAILABLE;
+                    cnvPerFeaturesSec.RefRadioWide.Features.RadWideAdvancedRFModem_A8972.Value == RadErgoWideAdvancedRFModem.NOTAVAILABLE;
             }
             return true;
         }
@@ -146,7 +146,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             // Only tone lists of type NOTFORUSERDECODE can be valid choices. Any other type, or a
             // missing entry, falls through to false.
             if (tSignalingList != null &&
-                   (int)tSignalingList.AstroAlertingToneListExpander.RadErgoAstroAlertingToneListType_A43068.Value == (int)RadErgoAstroAlertingToneListType.NOTFORUSERDECODE) {
+                   tSignalingList.AstroAlertingToneListExpander.RadErgoAstroAlertingToneListType_A43068.Value == (int)RadErgoAstroAlertingToneListType.NOTFORUSERDECODE) {
                 if (parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL
                     && sigSec.CnvPerSignalingSignalingType_A9129.Value == (int)CnvPerSignalingSignaling.ALERTTONE) {
                     return true;
@@ -264,7 +264,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
 
             ScanListRecset scanListRecset = FeatureManager.GetFeature(FeatureId.SCANLIST) as ScanListRecset;
             foreach (ScanList.ScanList scanList in scanListRecset) {
-                if (scanList.General.ScanLstGeneralScanType_A9058.Value == (int)ScanLstGeneralScanTypeIds.FAST_SCAN) {
+                if (scanList.General.ScanLstGeneralScanType_A9058.Value == ScanLstGeneralScanTypeIds.FAST_SCAN) {
                     // Every channel in every fast-scan list is refreshed as a side effect of this
                     // validity check, so a changed PL/MPL setting updates those channels'
                     // visibility, applicability and validity.
@@ -296,7 +296,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             // with radio alias enabled radio-wide and an OTA alias type other than NONE.
             return cnvPerFeaturesSec.RefRadioWide.UserInformationAndPasswords.RadWideUserInformationandPasswordsRadioAliasEnable_A8830.Value == true
                 && parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL
-                && cnvPerFeaturesSec.CnvPerFeaturesOTARadioAliasType_42784.Value != (int)CnvPerFeaturesOTARadioAliasType.NONE
+                && cnvPerFeaturesSec.CnvPerFeaturesOTARadioAliasType_42784.Value != CnvPerFeaturesOTARadioAliasType.NONE
                 && csSystem != null && csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR;
         }
 
@@ -328,7 +328,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
                     if (subDataFeaRecRef2 != null && subDataFeaRecRef2.RefRecset != null && subDataFeaRecRef2.Value != 0) {
                         ToneSignalingList.ToneSignalingList toneSignalingListNode2 = subDataFeaRecRef2.ReferencedNode as ToneSignalingList.ToneSignalingList;
                         if (toneSignalingListNode2 != null) {
-                            returnValue = (int)toneSignalingListNode2.AstroAlertingToneListExpander.RadErgoAstroAlertingToneListType_A43068.Value == (int)RadErgoAstroAlertingToneListType.MANUALDTMF;
+                            returnValue = toneSignalingListNode2.AstroAlertingToneListExpander.RadErgoAstroAlertingToneListType_A43068.Value == (int)RadErgoAstroAlertingToneListType.MANUALDTMF;
                         }
                     }
                     break;
@@ -371,7 +371,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             // 2.
             if (rac.CnvPerRACRepeaterAccess_A8939.Value && !parentObj.RxOptions.CnvPerRxOptionsReceiveOnlyPersonality_A8916.Value
                 && parentObj.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574.Value == (int)CnvPerTxOptionsTxVoiceSignMode.CONVENTIONAL
-                && rac.CnvPerRACAccessType_A7388.Value == (int)CnvPerRACType.MANUAL && rac.CnvPerRACCodeType2_A8817.Value == (int)CnvPerRACCode.SINGLETONE) {
+                && rac.CnvPerRACAccessType_A7388.Value == CnvPerRACType.MANUAL && rac.CnvPerRACCodeType2_A8817.Value == (int)CnvPerRACCode.SINGLETONE) {
                 AcpRecRefField subDataFeaRecRef = rac.CnvPerRACToneSignalingSystem_A9392;
                 if (subDataFeaRecRef != null && subDataFeaRecRef.RefRecset != null && subDataFeaRecRef.Value != 0) {
                     ToneSignalingList.ToneSignalingList toneSignalingListNode = subDataFeaRecRef.ReferencedNode as ToneSignalingList.ToneSignalingList;
@@ -413,13 +413,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
                 }
                 tSignalingList = csp_adjChannels.RefRecset[index] as Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList.ToneSignalingList;
             }
-            if (tSignalingList != null && (int)((Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList.AstroAlertingToneListExpander)
+            if (tSignalingList != null && ((AstroAlertingToneListExpander)
                     tSignalingList[ConstraintHelper.UtilityMack.AstroAlertingToneListExpanderIndex]).RadErgoAstroAlertingToneListType_A43068.Value == (int)RadErgoAstroAlertingToneListType.MANUALDTMF) {
                 return true;
             }
             // An LTR system with non-conventional Rx accepts any selection, even when the tone
             // list is not MANUALDTMF.
-            if (csSystem != null && (int)csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR &&
+            if (csSystem != null && csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR &&
                 parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL) {
                 return true;
             }
@@ -451,7 +451,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             ConventionalSystem.ConventionalSystem csSystem = parentObj.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;
             // The LTR and non-conventional Rx case is accepted before the recset and index checks,
             // so even a negative or INVALID index passes in that case.
-            if (csSystem != null && (int)csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR &&
+            if (csSystem != null && csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR &&
                 parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL) {
                 return true;
             }
@@ -473,7 +473,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             AcpRecRefField csp_adjChannelSingletone = rac.CnvPerRACSingletone_A43073;
             ConventionalPersonality parentObj = self.Parent as ConventionalPersonality;
             ConventionalSystem.ConventionalSystem csSystem = parentObj.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;
-            if (csSystem != null && (int)csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR &&
+            if (csSystem != null && csSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR &&
                  parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL) {
                 return true;
             }
@@ -532,7 +532,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             // Rx-only secure strapping needs a hardware algorithm, or a software one with AES or
             // DES enabled. It also needs a referenced system that is not LTR and a
             // non-conventional Rx mode.
-            if ((sec.CnvPerSecureSecureClearStrapping2_A9091.Value == (int)SecureList.RXONLY &&
+            if ((sec.CnvPerSecureSecureClearStrapping2_A9091.Value == SecureList.RXONLY &&
                 isSecureHardOrySoftAlgoSelected) &&
                 (convSystem != null &&
                 cnvPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)CnvPerRxOptionsRxVoiceSignMode.CONVENTIONAL
@@ -564,8 +564,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
         /// <param name="tmpSecureWide">secure wide object</param>
         /// <returns>returns hard and softwareand algorithm value</returns>
         private static bool IsSecureOperationHardwareOrSoftwareWithAESorDES(SecureWide.SecureWide tmpSecureWide) {
-            return tmpSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)SecureWideSecureOperation.HARDWAREANDALGORITHM ||
-                (tmpSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)SecureWideSecureOperation.SOFTWAREWITHALGORITHM
+            return tmpSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == SecureWideSecureOperation.HARDWAREANDALGORITHM ||
+                (tmpSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == SecureWideSecureOperation.SOFTWAREWITHALGORITHM
                 && (tmpSecureWide.General.SecureWideAESAlgorithmEnable_43201.Value || tmpSecureWide.General.SecureWideDESAlgorithmEnable_43744.Value)
                 );
         }
@@ -651,7 +651,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
 
             bool condition_Personality_Type_is_Multiple = (parentObj.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)CnvPerRxOptionsRxVoiceSignMode.ASTRO && parentObj.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574.Value == (int)CnvPerTxOptionsTxVoiceSignMode.ASTRO);
 
-            bool condition_Incident_Signaling_Type_Present = (parentObj.Features.ConPerFeatureIncidentSignalingType_A41507.Value != (int)ConPerFeatureIncidentSignalingType.NONE);
+            bool condition_Incident_Signaling_Type_Present = (parentObj.Features.ConPerFeatureIncidentSignalingType_A41507.Value != ConPerFeatureIncidentSignalingType.NONE);
             bool personality_Type_Valid_Condition = condition_Personality_Type_is_Multiple
                 || condition_Incident_Signaling_Type_Present;
             return b_EM_ProfileSelect && personality_Type_Valid_Condition;
@@ -667,7 +667,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
             AcpListField rxOptAcpListField = rxOpt.CnvPerRxOptionsRxVoiceSignalType_A9044;
             // Applicable only while the radio-wide multiple-conversation-disable value is true,
             // and never for ASTRO Rx.
-            return (bool)(rxOpt.RefRadioWide.DigitalAudioOptions.RadWideLabtoolMultipleConversationDisable_A19552) && !(((int)rxOptAcpListField.Value == (int)CnvPerRxOptionsRxVoiceSignMode.ASTRO));
+            return (bool)(rxOpt.RefRadioWide.DigitalAudioOptions.RadWideLabtoolMultipleConversationDisable_A19552) && !((rxOptAcpListField.Value == (int)CnvPerRxOptionsRxVoiceSignMode.ASTRO));
         }
 
         /// <summary>
@@ -681,8 +681,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
                 // Requires an LTR system and ASTRO Rx. A null personality or system yields false.
                 ConventionalSystem.ConventionalSystem cnvSys = currentCnvPer?.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem.ConventionalSystem;
                 AcpListField cnvPerRxOptionsRxVoiceSignalType_A9044 = currentCnvPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044;
-                return cnvSys != null && (int)cnvSys.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR && cnvPerRxOptionsRxVoiceSignalType_A9044 != null &&
-                        (int)cnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)CnvPerRxOptionsRxVoiceSignMode.ASTRO;
+                return cnvSys != null && cnvSys.General.CnvSysGeneralSystemType_A13262.Value == (int)CnvSysGeneralSystemType.LTR && cnvPerRxOptionsRxVoiceSignalType_A9044 != null &&
+                        cnvPerRxOptionsRxVoiceSignalType_A9044.Value == (int)CnvPerRxOptionsRxVoiceSignMode.ASTRO;
             }
             return false;
         }

@@ -345,7 +345,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // frequencies are allowed and 900 MHz is used in the codeplug.
             if (((ConstraintHelper.UtilityMack.IsFreonRadio) && (general.RadInfoGeneralPrimaryFrequencyBand900_A42548.Value == true))
               || (((ConstraintHelper.UtilityMack.IsFreonRadio == false)
-              && (labtool.RadInfoLabtoolPrimaryBands_A23987.Value == (int)RadInfoLabtoolRadioBands.Frequency900))
+              && (labtool.RadInfoLabtoolPrimaryBands_A23987.Value == RadInfoLabtoolRadioBands.Frequency900))
               || ((isInvalidFreqAllowed.Value == true) && (isRange900MHzUsedInCodeplug.Value == true))))
             {
 
@@ -354,7 +354,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 // restriction.
                 foreach (AcpBusinessLayer.FeatureNode node in cnvPer.FrequencyOptions.EmbeddedRecset)
                 {
-                    if (((FrequencyOptionsInner)node).FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsTxDevChanSpacing_A23192.Value == (int)CnvPerSpacing.Spacing_12p5KHz)
+                    if (((FrequencyOptionsInner)node).FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsTxDevChanSpacing_A23192.Value == CnvPerSpacing.Spacing_12p5KHz)
                     {
                         standardSpacing = true;
                         break;
@@ -362,7 +362,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 }
                 // A 12.5 kHz row together with receive voice type 0 and secure operation STRAP
                 // rules out every nonzero option.
-                if ((standardSpacing) && (cnvPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == 0) && (secure.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)CnvPerSecureOperation.STRAP) && (index != 0))
+                if ((standardSpacing) && (cnvPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == 0) && (secure.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == CnvPerSecureOperation.STRAP) && (index != 0))
                 {
                     return false;
                 }
@@ -459,7 +459,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             revertChannel.CalculateApplicability();
             revertChannel.CalculateValidity();
             bool includeRevertOption = false;
-            if (signalingNode.CnvPerSignalingRevertType_A8953.Value == (int)CnvPerSignalingRevertType.IncludeRevert)
+            if (signalingNode.CnvPerSignalingRevertType_A8953.Value == CnvPerSignalingRevertType.IncludeRevert)
             {
                 if (signalingNode.CnvPerSignalingSignalingType_A9129.Value == (int)CnvPerSignalingSignalingType.StarDigital && txVoiceSignalType.Value == 0)
                 {

@@ -26,9 +26,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 {
                     foreach (ScanListInner clearTalkGroup in scanList[10132].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInnerRecset)
                     {
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                     }
                 }
             }
@@ -57,9 +57,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 {
                     foreach (ScanListInner clearTalkGroup in scanList[10132].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInnerRecset)
                     {
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                     }
                 }
             }
@@ -83,9 +83,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 {
                     foreach (ScanListInner clearTalkGroup in scanList[10132].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInnerRecset)
                     {
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                     }
                 }
             }
@@ -109,9 +109,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 {
                     foreach (ScanListInner clearTalkGroup in scanList[10132].EmbeddedRecset as Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInnerRecset)
                     {
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
-                        (clearTalkGroup as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
+                        clearTalkGroup.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                     }
                 }
             }

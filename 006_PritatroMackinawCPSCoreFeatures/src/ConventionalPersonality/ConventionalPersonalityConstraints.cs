@@ -420,7 +420,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 }
             }
             return ((ph.CnvPerPhonePhoneOperation_A8703.Value != 0) && (!cnvPer.RxOptions.CnvPerRxOptionsReceiveOnlyPersonality_A8916.Value)
-                && (!(convSystem != null) || (cnvPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == 0) || (!((int)convSystem.General.CnvSysGeneralSystemType_A13262.Value == 2))));
+                && (!(convSystem != null) || (cnvPer.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value == 0) || (!(convSystem.General.CnvSysGeneralSystemType_A13262.Value == 2))));
 
         }
 

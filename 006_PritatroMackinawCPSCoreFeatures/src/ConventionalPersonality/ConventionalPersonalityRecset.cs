@@ -133,7 +133,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             {
                 foreach (ConventionalSystem.ConventionalSystem conSys in conSysFeature)
                 {
-                    ((conSys[10119] as ConventionalSystem.Features).CnvSysFeaturesSelectCallInCallReset_A9102 as AcpFieldBase).CalculateValidity();
+                    (conSys[10119] as ConventionalSystem.Features).CnvSysFeaturesSelectCallInCallReset_A9102.CalculateValidity();
                 }
             }
         }
@@ -191,8 +191,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 {
                     // Skips a zone record if it or its zone or cloning-enable field is null; only
                     // the cloning-enable field's constraints are rerun, not the whole zone record.
-                    if (conSys != null && (conSys as ZoneChannelAssignment.ZoneChannelAssignment).Zone != null && (conSys as ZoneChannelAssignment.ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119 != null)
-                        ((conSys as ZoneChannelAssignment.ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119 as AcpBusinessLayer.AcpFieldBase).CallConstraints();
+                    if (conSys != null && conSys.Zone != null && conSys.Zone.ZnChanCfgZoneZoneCloningEnable_43119 != null)
+                        conSys.Zone.ZnChanCfgZoneZoneCloningEnable_43119.CallConstraints();
                 }
             }
 

@@ -174,7 +174,7 @@ protected  override void OnFinishedMoveRecord(IAcpFeatureNode record,IAcpFeature
 			}
 			// Assumes the personality holds an ASTROCall section with id 10141; otherwise this
 			// throws.
-			AcpRecRefField freqOption =  (((this.ParentSection.Parent[10141] as ASTROCall)).CnvPerASTROCallRemotemonitorfrequencyoption as AcpRecRefField);
+			AcpRecRefField freqOption =  ((ParentSection.Parent[10141] as ASTROCall)).CnvPerASTROCallRemotemonitorfrequencyoption;
 			if(freqOption.HiddenStatic)
 			{
 				// Resets only a hidden, invalid reference, so a visible invalid value is left for

@@ -68,15 +68,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
         /// </summary>
         public Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.ConventionalWide RefConventionalWide
 		 { get
-			 { return ((IAcpRecordset)FeatureManager.GetFeature(2024))[0] as Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.ConventionalWide; } }
+			 { return FeatureManager.GetFeature(2024)[0] as Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.ConventionalWide; } }
 
         public Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation RefRadioInformation
 		 { get
-			 { return ((IAcpRecordset)FeatureManager.GetFeature(2049))[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation; } }
+			 { return FeatureManager.GetFeature(2049)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioInformation.RadioInformation; } }
 
         public Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide RefSecureWide
 		 { get
-			 { return ((IAcpRecordset)FeatureManager.GetFeature(2021))[0] as Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide; } }
+			 { return FeatureManager.GetFeature(2021)[0] as Pritatro.MackinawCPS.CoreFeatures.SecureWide.SecureWide; } }
 
         /// <summary>
         /// Resolves a feature from the document that holds this section rather than from the global

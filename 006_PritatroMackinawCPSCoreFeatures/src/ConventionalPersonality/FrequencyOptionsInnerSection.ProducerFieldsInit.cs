@@ -52,8 +52,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359"))
                 {
                     this.cnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359 = new AcpField<bool>(false, this, "CnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359", CommonResources.AcgResources.ID_ITINERANTCHANNELFREQUENCY);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359).DifferentiatedUserView = DifferentiatedUserViewType.Basic;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359).DataTransferOrder = -1;
+                    cnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
+                    cnvPerConventionalChannelOptionsItinerantChannelFrequency_A8359.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsPLDeviation_A8708"))
@@ -62,7 +62,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // and the id table, and the display strings. All three tables come from LOVs
                     // under the same field suffix and must stay the same length and order, or the
                     // converter maps values to the wrong entries.
-                    this.cnvPerConventionalChannelOptionsPLDeviation_A8708 = new AcpSparseLOVField(2, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsPLDeviation_A8708LovStrs, LOVs.idCnvPerConventionalChannelOptionsPLDeviation_A8708LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsPLDeviation_A8708", CommonResources.AcgResources.ID_PLDEVIATION, LOVs.CnvPerConventionalChannelOptionsPLDeviation_A8708LovStrs);
+                    this.cnvPerConventionalChannelOptionsPLDeviation_A8708 = new AcpSparseLOVField(2, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsPLDeviation_A8708LovStrs, LOVs.idCnvPerConventionalChannelOptionsPLDeviation_A8708LovStrs), this, "CnvPerConventionalChannelOptionsPLDeviation_A8708", CommonResources.AcgResources.ID_PLDEVIATION, LOVs.CnvPerConventionalChannelOptionsPLDeviation_A8708LovStrs);
                     this.cnvPerConventionalChannelOptionsPLDeviation_A8708.DifferentiatedUserView = DifferentiatedUserViewType.SSE;
                     this.cnvPerConventionalChannelOptionsPLDeviation_A8708.DataTransferOrder = 87;
                 }
@@ -72,7 +72,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // The receive PL, PL frequency, DPL code, DPL invert and squelch type fields
                     // are all validated across the record set. A change to one can be flagged
                     // against other records, not only this one.
-                    this.cnvPerConventionalChannelOptionsRxDPLCode_A8908 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsRxDPLCode_A8908", CommonResources.AcgResources.ID_RXTADPLCODE, LOVs.CnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs);
+                    this.cnvPerConventionalChannelOptionsRxDPLCode_A8908 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs), this, "CnvPerConventionalChannelOptionsRxDPLCode_A8908", CommonResources.AcgResources.ID_RXTADPLCODE, LOVs.CnvPerConventionalChannelOptionsRxDPLCode_A8908LovStrs);
                     this.cnvPerConventionalChannelOptionsRxDPLCode_A8908.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     // The receive group uses transfer orders 26 to 29, with squelch type at 17 and
                     // network ID at 35. These numbers set the position of each field in the
@@ -85,9 +85,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsRxDPLInvert_A8909"))
                 {
                     this.cnvPerConventionalChannelOptionsRxDPLInvert_A8909 = new AcpField<bool>(false, this, "CnvPerConventionalChannelOptionsRxDPLInvert_A8909", CommonResources.AcgResources.ID_RXTADPLINVERT);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsRxDPLInvert_A8909).DifferentiatedUserView = DifferentiatedUserViewType.Basic;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsRxDPLInvert_A8909).DataTransferOrder = 29;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsRxDPLInvert_A8909).ValidateAcrossRecset = true;
+                    cnvPerConventionalChannelOptionsRxDPLInvert_A8909.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
+                    cnvPerConventionalChannelOptionsRxDPLInvert_A8909.DataTransferOrder = 29;
+                    cnvPerConventionalChannelOptionsRxDPLInvert_A8909.ValidateAcrossRecset = true;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsRxFrequency_A8911"))
@@ -96,13 +96,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // starts with its talkaround frequency equal to its receive frequency. The
                     // transmit default below is a different value.
                     this.cnvPerConventionalChannelOptionsRxFrequency_A8911 = new AcpFrequencyField(170212500, this, "CnvPerConventionalChannelOptionsRxFrequency_A8911", CommonResources.AcgResources.ID_RXTAFREQUENCYMHZ);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsRxFrequency_A8911).DifferentiatedUserView = DifferentiatedUserViewType.Basic;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsRxFrequency_A8911).DataTransferOrder = 12;
+                    cnvPerConventionalChannelOptionsRxFrequency_A8911.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
+                    cnvPerConventionalChannelOptionsRxFrequency_A8911.DataTransferOrder = 12;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsRxPLCode_A8917"))
                 {
-                    this.cnvPerConventionalChannelOptionsRxPLCode_A8917 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsRxPLCode_A8917", CommonResources.AcgResources.ID_RXTAPLCODE_1, LOVs.CnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs);
+                    this.cnvPerConventionalChannelOptionsRxPLCode_A8917 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs), this, "CnvPerConventionalChannelOptionsRxPLCode_A8917", CommonResources.AcgResources.ID_RXTAPLCODE_1, LOVs.CnvPerConventionalChannelOptionsRxPLCode_A8917LovStrs);
                     this.cnvPerConventionalChannelOptionsRxPLCode_A8917.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsRxPLCode_A8917.DataTransferOrder = 26;
                     this.cnvPerConventionalChannelOptionsRxPLCode_A8917.ValidateAcrossRecset = true;
@@ -110,7 +110,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsRxPLFreq_A8918"))
                 {
-                    this.cnvPerConventionalChannelOptionsRxPLFreq_A8918 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsRxPLFreq_A8918", CommonResources.AcgResources.ID_RXTAPLFREQ, LOVs.CnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs);
+                    this.cnvPerConventionalChannelOptionsRxPLFreq_A8918 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs), this, "CnvPerConventionalChannelOptionsRxPLFreq_A8918", CommonResources.AcgResources.ID_RXTAPLFREQ, LOVs.CnvPerConventionalChannelOptionsRxPLFreq_A8918LovStrs);
                     this.cnvPerConventionalChannelOptionsRxPLFreq_A8918.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsRxPLFreq_A8918.DataTransferOrder = 27;
                     this.cnvPerConventionalChannelOptionsRxPLFreq_A8918.ValidateAcrossRecset = true;
@@ -121,7 +121,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // The squelch type fields default to 0, while the PL and DPL code fields
                     // default to 1. The defaults are list values passed through the sparse
                     // converter, not positions in the display list.
-                    this.cnvPerConventionalChannelOptionsRxSquelchType_A8919 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxSquelchType_A8919LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxSquelchType_A8919LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsRxSquelchType_A8919", CommonResources.AcgResources.ID_RXTASQUELCHTYPE, LOVs.CnvPerConventionalChannelOptionsRxSquelchType_A8919LovStrs);
+                    this.cnvPerConventionalChannelOptionsRxSquelchType_A8919 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsRxSquelchType_A8919LovStrs, LOVs.idCnvPerConventionalChannelOptionsRxSquelchType_A8919LovStrs), this, "CnvPerConventionalChannelOptionsRxSquelchType_A8919", CommonResources.AcgResources.ID_RXTASQUELCHTYPE, LOVs.CnvPerConventionalChannelOptionsRxSquelchType_A8919LovStrs);
                     this.cnvPerConventionalChannelOptionsRxSquelchType_A8919.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsRxSquelchType_A8919.DataTransferOrder = 17;
                     this.cnvPerConventionalChannelOptionsRxSquelchType_A8919.ValidateAcrossRecset = true;
@@ -154,7 +154,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // The direct DPL code, invert and frequency use orders 123 to 125, which sit
                     // apart from the direct PL and squelch orders 38 to 40. None of the direct
                     // fields are validated across the record set.
-                    this.cnvPerConventionalChannelOptionsTADPLCode_A9256 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs, LOVs.idCnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTADPLCode_A9256", CommonResources.AcgResources.ID_DIRECTDPLCODE, LOVs.CnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs);
+                    this.cnvPerConventionalChannelOptionsTADPLCode_A9256 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs, LOVs.idCnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs), this, "CnvPerConventionalChannelOptionsTADPLCode_A9256", CommonResources.AcgResources.ID_DIRECTDPLCODE, LOVs.CnvPerConventionalChannelOptionsTADPLCode_A9256LovStrs);
                     this.cnvPerConventionalChannelOptionsTADPLCode_A9256.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
                     this.cnvPerConventionalChannelOptionsTADPLCode_A9256.DataTransferOrder = 124;
                 }
@@ -162,34 +162,34 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTADPLInvert_A9259"))
                 {
                     this.cnvPerConventionalChannelOptionsTADPLInvert_A9259 = new AcpField<bool>(false, this, "CnvPerConventionalChannelOptionsTADPLInvert_A9259", CommonResources.AcgResources.ID_DIRECTDPLINVERT);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTADPLInvert_A9259).DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTADPLInvert_A9259).DataTransferOrder = 125;
+                    cnvPerConventionalChannelOptionsTADPLInvert_A9259.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
+                    cnvPerConventionalChannelOptionsTADPLInvert_A9259.DataTransferOrder = 125;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTAFrequency_A9260"))
                 {
                     this.cnvPerConventionalChannelOptionsTAFrequency_A9260 = new AcpFrequencyField(170212500, this, "CnvPerConventionalChannelOptionsTAFrequency_A9260", CommonResources.AcgResources.ID_DIRECTFREQUENCYMHZ);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTAFrequency_A9260).DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTAFrequency_A9260).DataTransferOrder = 123;
+                    cnvPerConventionalChannelOptionsTAFrequency_A9260.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
+                    cnvPerConventionalChannelOptionsTAFrequency_A9260.DataTransferOrder = 123;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTAPLCode_A9261"))
                 {
-                    this.cnvPerConventionalChannelOptionsTAPLCode_A9261 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs, LOVs.idCnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTAPLCode_A9261", CommonResources.AcgResources.ID_DIRECTPLCODE, LOVs.CnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs);
+                    this.cnvPerConventionalChannelOptionsTAPLCode_A9261 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs, LOVs.idCnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs), this, "CnvPerConventionalChannelOptionsTAPLCode_A9261", CommonResources.AcgResources.ID_DIRECTPLCODE, LOVs.CnvPerConventionalChannelOptionsTAPLCode_A9261LovStrs);
                     this.cnvPerConventionalChannelOptionsTAPLCode_A9261.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
                     this.cnvPerConventionalChannelOptionsTAPLCode_A9261.DataTransferOrder = 40;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTAPLFreq_A9264"))
                 {
-                    this.cnvPerConventionalChannelOptionsTAPLFreq_A9264 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTAPLFreq_A9264LovStrs, LOVs.idCnvPerConventionalChannelOptionsTAPLFreq_A9264LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTAPLFreq_A9264", CommonResources.AcgResources.ID_DIRECTPLFREQ, LOVs.CnvPerConventionalChannelOptionsTAPLFreq_A9264LovStrs);
+                    this.cnvPerConventionalChannelOptionsTAPLFreq_A9264 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTAPLFreq_A9264LovStrs, LOVs.idCnvPerConventionalChannelOptionsTAPLFreq_A9264LovStrs), this, "CnvPerConventionalChannelOptionsTAPLFreq_A9264", CommonResources.AcgResources.ID_DIRECTPLFREQ, LOVs.CnvPerConventionalChannelOptionsTAPLFreq_A9264LovStrs);
                     this.cnvPerConventionalChannelOptionsTAPLFreq_A9264.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
                     this.cnvPerConventionalChannelOptionsTAPLFreq_A9264.DataTransferOrder = 39;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTASquelchType_A9265"))
                 {
-                    this.cnvPerConventionalChannelOptionsTASquelchType_A9265 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTASquelchType_A9265LovStrs, LOVs.idCnvPerConventionalChannelOptionsTASquelchType_A9265LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTASquelchType_A9265", CommonResources.AcgResources.ID_DIRECTSQUELCHTYPE, LOVs.CnvPerConventionalChannelOptionsTASquelchType_A9265LovStrs);
+                    this.cnvPerConventionalChannelOptionsTASquelchType_A9265 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTASquelchType_A9265LovStrs, LOVs.idCnvPerConventionalChannelOptionsTASquelchType_A9265LovStrs), this, "CnvPerConventionalChannelOptionsTASquelchType_A9265", CommonResources.AcgResources.ID_DIRECTSQUELCHTYPE, LOVs.CnvPerConventionalChannelOptionsTASquelchType_A9265LovStrs);
                     this.cnvPerConventionalChannelOptionsTASquelchType_A9265.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
                     this.cnvPerConventionalChannelOptionsTASquelchType_A9265.DataTransferOrder = 38;
                 }
@@ -208,7 +208,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTxDPLCode_A9409"))
                 {
-                    this.cnvPerConventionalChannelOptionsTxDPLCode_A9409 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTxDPLCode_A9409", CommonResources.AcgResources.ID_TXDPLCODE, LOVs.CnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs);
+                    this.cnvPerConventionalChannelOptionsTxDPLCode_A9409 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs), this, "CnvPerConventionalChannelOptionsTxDPLCode_A9409", CommonResources.AcgResources.ID_TXDPLCODE, LOVs.CnvPerConventionalChannelOptionsTxDPLCode_A9409LovStrs);
                     this.cnvPerConventionalChannelOptionsTxDPLCode_A9409.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsTxDPLCode_A9409.DataTransferOrder = 15;
                     this.cnvPerConventionalChannelOptionsTxDPLCode_A9409.ValidateAcrossRecset = true;
@@ -217,9 +217,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTxDPLInvert_A9410"))
                 {
                     this.cnvPerConventionalChannelOptionsTxDPLInvert_A9410 = new AcpField<bool>(false, this, "CnvPerConventionalChannelOptionsTxDPLInvert_A9410", CommonResources.AcgResources.ID_TXDPLINVERT);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTxDPLInvert_A9410).DifferentiatedUserView = DifferentiatedUserViewType.Basic;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTxDPLInvert_A9410).DataTransferOrder = 16;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTxDPLInvert_A9410).ValidateAcrossRecset = true;
+                    cnvPerConventionalChannelOptionsTxDPLInvert_A9410.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
+                    cnvPerConventionalChannelOptionsTxDPLInvert_A9410.DataTransferOrder = 16;
+                    cnvPerConventionalChannelOptionsTxDPLInvert_A9410.ValidateAcrossRecset = true;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTxFrequency_A9414"))
@@ -227,14 +227,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // The transmit frequency has its own default, unlike the receive and direct
                     // frequencies, and is validated across the record set.
                     this.cnvPerConventionalChannelOptionsTxFrequency_A9414 = new AcpFrequencyField(161202500, this, "CnvPerConventionalChannelOptionsTxFrequency_A9414", CommonResources.AcgResources.ID_TXFREQUENCYMHZ);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTxFrequency_A9414).DifferentiatedUserView = DifferentiatedUserViewType.Basic;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTxFrequency_A9414).DataTransferOrder = 22;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTxFrequency_A9414).ValidateAcrossRecset = true;
+                    cnvPerConventionalChannelOptionsTxFrequency_A9414.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
+                    cnvPerConventionalChannelOptionsTxFrequency_A9414.DataTransferOrder = 22;
+                    cnvPerConventionalChannelOptionsTxFrequency_A9414.ValidateAcrossRecset = true;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTxPLCode_A9418"))
                 {
-                    this.cnvPerConventionalChannelOptionsTxPLCode_A9418 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTxPLCode_A9418", CommonResources.AcgResources.ID_TXPLCODE, LOVs.CnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs);
+                    this.cnvPerConventionalChannelOptionsTxPLCode_A9418 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs), this, "CnvPerConventionalChannelOptionsTxPLCode_A9418", CommonResources.AcgResources.ID_TXPLCODE, LOVs.CnvPerConventionalChannelOptionsTxPLCode_A9418LovStrs);
                     this.cnvPerConventionalChannelOptionsTxPLCode_A9418.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsTxPLCode_A9418.DataTransferOrder = 24;
                     this.cnvPerConventionalChannelOptionsTxPLCode_A9418.ValidateAcrossRecset = true;
@@ -242,7 +242,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTxPLFreq_A9419"))
                 {
-                    this.cnvPerConventionalChannelOptionsTxPLFreq_A9419 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTxPLFreq_A9419", CommonResources.AcgResources.ID_TXPLFREQ, LOVs.CnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs);
+                    this.cnvPerConventionalChannelOptionsTxPLFreq_A9419 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs), this, "CnvPerConventionalChannelOptionsTxPLFreq_A9419", CommonResources.AcgResources.ID_TXPLFREQ, LOVs.CnvPerConventionalChannelOptionsTxPLFreq_A9419LovStrs);
                     this.cnvPerConventionalChannelOptionsTxPLFreq_A9419.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsTxPLFreq_A9419.DataTransferOrder = 25;
                     this.cnvPerConventionalChannelOptionsTxPLFreq_A9419.ValidateAcrossRecset = true;
@@ -250,7 +250,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTxSquelchType_A9426"))
                 {
-                    this.cnvPerConventionalChannelOptionsTxSquelchType_A9426 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxSquelchType_A9426LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxSquelchType_A9426LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTxSquelchType_A9426", CommonResources.AcgResources.ID_TXSQUELCHTYPE, LOVs.CnvPerConventionalChannelOptionsTxSquelchType_A9426LovStrs);
+                    this.cnvPerConventionalChannelOptionsTxSquelchType_A9426 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxSquelchType_A9426LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxSquelchType_A9426LovStrs), this, "CnvPerConventionalChannelOptionsTxSquelchType_A9426", CommonResources.AcgResources.ID_TXSQUELCHTYPE, LOVs.CnvPerConventionalChannelOptionsTxSquelchType_A9426LovStrs);
                     this.cnvPerConventionalChannelOptionsTxSquelchType_A9426.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     // The transmit group uses orders 14 to 16 and 22 to 25, with the network ID at
                     // 23, interleaved with the receive group's 12 and 17. Orders are unique across
@@ -273,9 +273,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // Ignored on compare, so a difference in this flag does not count when two
                     // records are compared.
                     this.cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606 = new AcpField<bool>(false, this, "CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606", CommonResources.AcgResources.ID_USERSELECTABLEPLMPL);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606).IgnoreOnCompare = true;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606).DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606).DataTransferOrder = 13;
+                    cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.IgnoreOnCompare = true;
+                    cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
+                    cnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.DataTransferOrder = 13;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsTalkaround_A19837"))
@@ -283,8 +283,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // The second field with transfer order -1. It uses the SSE view level, like PL
                     // deviation.
                     this.cnvPerConventionalChannelOptionsTalkaround_A19837 = new AcpField<bool>(false, this, "CnvPerConventionalChannelOptionsTalkaround_A19837", CommonResources.AcgResources.ID_TALKAROUND);
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTalkaround_A19837).DifferentiatedUserView = DifferentiatedUserViewType.SSE;
-                    ((AcpFieldBase)this.cnvPerConventionalChannelOptionsTalkaround_A19837).DataTransferOrder = -1;
+                    cnvPerConventionalChannelOptionsTalkaround_A19837.DifferentiatedUserView = DifferentiatedUserViewType.SSE;
+                    cnvPerConventionalChannelOptionsTalkaround_A19837.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("CnvPerConventionalChannelOptionsKeyofConventionalChannelOptions_A20745"))
@@ -301,7 +301,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // This default is far outside the small defaults used by the other list
                     // fields. It must be a value the sparse converter for this field can map, or
                     // the default has no entry in the list.
-                    this.cnvPerConventionalChannelOptionsTxDevChanSpacing_A23192 = new AcpSparseLOVField(25634, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxDevChanSpacing_A23192LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxDevChanSpacing_A23192LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsTxDevChanSpacing_A23192", CommonResources.AcgResources.ID_TXDEVIATIONCHANNELSPACING, LOVs.CnvPerConventionalChannelOptionsTxDevChanSpacing_A23192LovStrs);
+                    this.cnvPerConventionalChannelOptionsTxDevChanSpacing_A23192 = new AcpSparseLOVField(25634, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsTxDevChanSpacing_A23192LovStrs, LOVs.idCnvPerConventionalChannelOptionsTxDevChanSpacing_A23192LovStrs), this, "CnvPerConventionalChannelOptionsTxDevChanSpacing_A23192", CommonResources.AcgResources.ID_TXDEVIATIONCHANNELSPACING, LOVs.CnvPerConventionalChannelOptionsTxDevChanSpacing_A23192LovStrs);
                     this.cnvPerConventionalChannelOptionsTxDevChanSpacing_A23192.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     this.cnvPerConventionalChannelOptionsTxDevChanSpacing_A23192.DataTransferOrder = 58;
                     this.cnvPerConventionalChannelOptionsTxDevChanSpacing_A23192.ValidateAcrossRecset = true;
@@ -320,7 +320,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     // A list form of the user-selectable PL/MPL setting that sits beside the
                     // boolean field of the same kind. It has its own transfer order, 118, and
                     // unlike the boolean it is not ignored on compare.
-                    this.cnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029LovStrs, LOVs.idCnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029LovStrs) as IValueConverter, this, "CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029", CommonResources.AcgResources.ID_USERSELECTABLEPLMPL_1, LOVs.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029LovStrs);
+                    this.cnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029 = new AcpSparseLOVField(0, new SparseConverter(LOVs.indexCnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029LovStrs, LOVs.idCnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029LovStrs), this, "CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029", CommonResources.AcgResources.ID_USERSELECTABLEPLMPL_1, LOVs.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029LovStrs);
                     this.cnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.DifferentiatedUserView = DifferentiatedUserViewType.ExpertA;
                     this.cnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.DataTransferOrder = 118;
                 }

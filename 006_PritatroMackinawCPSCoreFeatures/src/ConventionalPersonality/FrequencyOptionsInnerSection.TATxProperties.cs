@@ -93,7 +93,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public string CnvPerConventionalChannelOptionsTAPLFreq_A9264_UIValue
         {
             get { return this.CnvPerConventionalChannelOptionsTAPLFreq_A9264.UIValue; }
-            set {  this.CnvPerConventionalChannelOptionsTAPLFreq_A9264.UIValue= (string)value; }
+            set {  this.CnvPerConventionalChannelOptionsTAPLFreq_A9264.UIValue= value; }
         }
         /// <summary>
         /// A list field, so Value holds an integer and UIValue holds the text shown for it.
@@ -155,7 +155,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public string CnvPerConventionalChannelOptionsTASquelchType_A9265_UIValue
         {
             get { return this.CnvPerConventionalChannelOptionsTASquelchType_A9265.UIValue; }
-            set {  this.CnvPerConventionalChannelOptionsTASquelchType_A9265.UIValue= (string)value; }
+            set {  this.CnvPerConventionalChannelOptionsTASquelchType_A9265.UIValue= value; }
         }
         public AcpListField CnvPerConventionalChannelOptionsTASquelchType_A9265
         {
@@ -214,7 +214,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public string CnvPerConventionalChannelOptionsASTROTalkgroupID_A9281_UIValue
         {
             get { return this.CnvPerConventionalChannelOptionsASTROTalkgroupID_A9281.UIValue; }
-            set {  this.CnvPerConventionalChannelOptionsASTROTalkgroupID_A9281.UIValue= (string)value; }
+            set {  this.CnvPerConventionalChannelOptionsASTROTalkgroupID_A9281.UIValue= value; }
         }
         /// <summary>
         /// Typed as AcpRecRefField, so code that expects an AcpListField cannot treat this property
@@ -277,7 +277,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public string CnvPerConventionalChannelOptionsTxDPLCode_A9409_UIValue
         {
             get { return this.CnvPerConventionalChannelOptionsTxDPLCode_A9409.UIValue; }
-            set {  this.CnvPerConventionalChannelOptionsTxDPLCode_A9409.UIValue= (string)value; }
+            set {  this.CnvPerConventionalChannelOptionsTxDPLCode_A9409.UIValue= value; }
         }
         public AcpListField CnvPerConventionalChannelOptionsTxDPLCode_A9409
         {
@@ -427,7 +427,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public string CnvPerConventionalChannelOptionsTxFrequency_A9414_UIValue
         {
             get { return this.CnvPerConventionalChannelOptionsTxFrequency_A9414.UIValue; }
-            set {  this.CnvPerConventionalChannelOptionsTxFrequency_A9414.UIValue= (string)value; }
+            set {  this.CnvPerConventionalChannelOptionsTxFrequency_A9414.UIValue= value; }
         }
         public AcpFrequencyField CnvPerConventionalChannelOptionsTxFrequency_A9414
         {
@@ -487,7 +487,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public string CnvPerConventionalChannelOptionsTxPLCode_A9418_UIValue
         {
             get { return this.CnvPerConventionalChannelOptionsTxPLCode_A9418.UIValue; }
-            set {  this.CnvPerConventionalChannelOptionsTxPLCode_A9418.UIValue= (string)value; }
+            set {  this.CnvPerConventionalChannelOptionsTxPLCode_A9418.UIValue= value; }
         }
         public AcpListField CnvPerConventionalChannelOptionsTxPLCode_A9418
         {

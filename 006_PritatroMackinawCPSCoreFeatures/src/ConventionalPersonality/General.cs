@@ -219,11 +219,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality {
         /// </summary>
         public Pritatro.MackinawCPS.CoreFeatures.DVRSWide.DVRSWide RefDVRSWide
 		 { get
-			 { return ((IAcpRecordset)FeatureManager.GetFeature(4142))[0] as Pritatro.MackinawCPS.CoreFeatures.DVRSWide.DVRSWide; } }
+			 { return FeatureManager.GetFeature(4142)[0] as Pritatro.MackinawCPS.CoreFeatures.DVRSWide.DVRSWide; } }
 
         public Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide RefRadioWide
 		 { get
-			 { return ((IAcpRecordset)FeatureManager.GetFeature(2045))[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide; } }
+			 { return FeatureManager.GetFeature(2045)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide; } }
 
         private SeldeTro.IAcpRecordset GetFeature(int id)
         {

@@ -62,12 +62,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // The two null arrays and the true, false flags are passed the same way to both
             // record-reference fields. Any change here should also be made at the matching rebuild
             // in Init(List<string>).
-            cnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474", AcgResources.ID_CONVENTIONALPERSONALITYCHANNELOPTIONSLISTITEMID, (string[])null, (int[])null, true, false);
+            cnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474", AcgResources.ID_CONVENTIONALPERSONALITYCHANNELOPTIONSLISTITEMID, null, null, true, false);
             CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474.DifferentiatedUserView = DifferentiatedUserViewType.GroupGrid;
             CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474.DataTransferOrder = -1;
             // This field's name ends in OneTouchListItemID, but its label resource is the
             // ...ONETOUCHLISTITEMNAMEID entry. The drop path uses the same pairing.
-            cnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630", AcgResources.ID_CONVENTIONALPERSONALITYONETOUCHLISTITEMNAMEID, (string[])null, (int[])null, true, false);
+            cnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630", AcgResources.ID_CONVENTIONALPERSONALITYONETOUCHLISTITEMNAMEID, null, null, true, false);
             CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630.DifferentiatedUserView = DifferentiatedUserViewType.GroupGrid;
             CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630.DataTransferOrder = -1;
             
@@ -111,13 +111,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 }
                 if (producerFields.Contains("CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474"))
                 {
-                    cnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474", AcgResources.ID_CONVENTIONALPERSONALITYCHANNELOPTIONSLISTITEMID, (string[])null, (int[])null, true, false);
+                    cnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474", AcgResources.ID_CONVENTIONALPERSONALITYCHANNELOPTIONSLISTITEMID, null, null, true, false);
                     CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474.DifferentiatedUserView = DifferentiatedUserViewType.GroupGrid;
                     CnvPerLabtoolConventionalPersonalityChannelOptionsListItemID_A20474.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630"))
                 {
-                    cnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630", AcgResources.ID_CONVENTIONALPERSONALITYONETOUCHLISTITEMNAMEID, (string[])null, (int[])null, true, false);
+                    cnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630 = new AcpRecRefField(this, "CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630", AcgResources.ID_CONVENTIONALPERSONALITYONETOUCHLISTITEMNAMEID, null, null, true, false);
                     CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630.DifferentiatedUserView = DifferentiatedUserViewType.GroupGrid;
                     CnvPerLabtoolConventionalPersonalityOneTouchListItemID_A22630.DataTransferOrder = -1;
                 }

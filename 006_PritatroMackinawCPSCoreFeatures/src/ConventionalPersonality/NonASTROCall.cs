@@ -283,8 +283,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		/// </summary>
 		public bool CnvPerNonASTROCallAutoSelectCallTransmit_A7520_UIValue
 		{
-			get { return ((AcpField<bool>)cnvPerNonASTROCallAutoSelectCallTransmit_A7520).Value; }
-			set { ((AcpField<bool>)cnvPerNonASTROCallAutoSelectCallTransmit_A7520).Value = value; }
+			get { return cnvPerNonASTROCallAutoSelectCallTransmit_A7520.Value; }
+			set { cnvPerNonASTROCallAutoSelectCallTransmit_A7520.Value = value; }
 		}
 		public bool CnvPerNonASTROCallAutoSelectCallTransmit_A7520_Applicable
 		{
@@ -328,7 +328,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerNonASTROCallAutoSelectCallTransmit_A7520.HiddenDynamic; }
 			set { cnvPerNonASTROCallAutoSelectCallTransmit_A7520.HiddenDynamic = value; }
 		}
-		public bool CnvPerNonASTROCallAutoSelectCallTransmit_A7520_HasDiffs { get { return ((AcpField<bool>)cnvPerNonASTROCallAutoSelectCallTransmit_A7520)._HasDiffs; } }
+		public bool CnvPerNonASTROCallAutoSelectCallTransmit_A7520_HasDiffs { get { return cnvPerNonASTROCallAutoSelectCallTransmit_A7520._HasDiffs; } }
 
 		public int CnvPerNonASTROCallCallAlertRxTx_A7588Value
 		{
@@ -341,8 +341,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		/// </summary>
 		public string CnvPerNonASTROCallCallAlertRxTx_A7588_UIValue
 		{
-			get { return ((AcpListField)cnvPerNonASTROCallCallAlertRxTx_A7588).UIValue; }
-			set { ((AcpListField)cnvPerNonASTROCallCallAlertRxTx_A7588).UIValue = value; }
+			get { return cnvPerNonASTROCallCallAlertRxTx_A7588.UIValue; }
+			set { cnvPerNonASTROCallCallAlertRxTx_A7588.UIValue = value; }
 		}
 		public AcpListField CnvPerNonASTROCallCallAlertRxTx_A7588 { get { return cnvPerNonASTROCallCallAlertRxTx_A7588; } }
 		public bool CnvPerNonASTROCallCallAlertRxTx_A7588_Applicable
@@ -385,7 +385,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		/// The diff flag of a list field is read through its AcpField&lt;int&gt; view, since its
 		/// value is an int index.
 		/// </summary>
-		public bool CnvPerNonASTROCallCallAlertRxTx_A7588_HasDiffs { get { return ((AcpField<int>)cnvPerNonASTROCallCallAlertRxTx_A7588)._HasDiffs; } }
+		public bool CnvPerNonASTROCallCallAlertRxTx_A7588_HasDiffs { get { return cnvPerNonASTROCallCallAlertRxTx_A7588._HasDiffs; } }
 
 		public bool CnvPerNonASTROCallInCallUserAlertEnable_A8252Value
 		{
@@ -395,8 +395,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		public AcpField<bool> CnvPerNonASTROCallInCallUserAlertEnable_A8252 { get { return cnvPerNonASTROCallInCallUserAlertEnable_A8252; } }
 		public bool CnvPerNonASTROCallInCallUserAlertEnable_A8252_UIValue
 		{
-			get { return ((AcpField<bool>)cnvPerNonASTROCallInCallUserAlertEnable_A8252).Value; }
-			set { ((AcpField<bool>)cnvPerNonASTROCallInCallUserAlertEnable_A8252).Value = value; }
+			get { return cnvPerNonASTROCallInCallUserAlertEnable_A8252.Value; }
+			set { cnvPerNonASTROCallInCallUserAlertEnable_A8252.Value = value; }
 		}
 		public bool CnvPerNonASTROCallInCallUserAlertEnable_A8252_Applicable
 		{
@@ -434,7 +434,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerNonASTROCallInCallUserAlertEnable_A8252.HiddenDynamic; }
 			set { cnvPerNonASTROCallInCallUserAlertEnable_A8252.HiddenDynamic = value; }
 		}
-		public bool CnvPerNonASTROCallInCallUserAlertEnable_A8252_HasDiffs { get { return ((AcpField<bool>)cnvPerNonASTROCallInCallUserAlertEnable_A8252)._HasDiffs; } }
+		public bool CnvPerNonASTROCallInCallUserAlertEnable_A8252_HasDiffs { get { return cnvPerNonASTROCallInCallUserAlertEnable_A8252._HasDiffs; } }
 
 		public int CnvPerNonASTROCallRTTButtonAccess_A8493Value
 		{
@@ -443,8 +443,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		}
 		public string CnvPerNonASTROCallRTTButtonAccess_A8493_UIValue
 		{
-			get { return ((AcpListField)cnvPerNonASTROCallRTTButtonAccess_A8493).UIValue; }
-			set { ((AcpListField)cnvPerNonASTROCallRTTButtonAccess_A8493).UIValue = value; }
+			get { return cnvPerNonASTROCallRTTButtonAccess_A8493.UIValue; }
+			set { cnvPerNonASTROCallRTTButtonAccess_A8493.UIValue = value; }
 		}
 		public AcpListField CnvPerNonASTROCallRTTButtonAccess_A8493 { get { return cnvPerNonASTROCallRTTButtonAccess_A8493; } }
 		public bool CnvPerNonASTROCallRTTButtonAccess_A8493_Applicable
@@ -483,7 +483,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerNonASTROCallRTTButtonAccess_A8493.HiddenDynamic; }
 			set { cnvPerNonASTROCallRTTButtonAccess_A8493.HiddenDynamic = value; }
 		}
-		public bool CnvPerNonASTROCallRTTButtonAccess_A8493_HasDiffs { get { return ((AcpField<int>)cnvPerNonASTROCallRTTButtonAccess_A8493)._HasDiffs; } }
+		public bool CnvPerNonASTROCallRTTButtonAccess_A8493_HasDiffs { get { return cnvPerNonASTROCallRTTButtonAccess_A8493._HasDiffs; } }
 
 		public int CnvPerNonASTROCallSelectiveCallRxTx_A9116Value
 		{
@@ -492,8 +492,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		}
 		public string CnvPerNonASTROCallSelectiveCallRxTx_A9116_UIValue
 		{
-			get { return ((AcpListField)cnvPerNonASTROCallSelectiveCallRxTx_A9116).UIValue; }
-			set { ((AcpListField)cnvPerNonASTROCallSelectiveCallRxTx_A9116).UIValue = value; }
+			get { return cnvPerNonASTROCallSelectiveCallRxTx_A9116.UIValue; }
+			set { cnvPerNonASTROCallSelectiveCallRxTx_A9116.UIValue = value; }
 		}
 		public AcpListField CnvPerNonASTROCallSelectiveCallRxTx_A9116 { get { return cnvPerNonASTROCallSelectiveCallRxTx_A9116; } }
 		public bool CnvPerNonASTROCallSelectiveCallRxTx_A9116_Applicable
@@ -532,7 +532,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerNonASTROCallSelectiveCallRxTx_A9116.HiddenDynamic; }
 			set { cnvPerNonASTROCallSelectiveCallRxTx_A9116.HiddenDynamic = value; }
 		}
-		public bool CnvPerNonASTROCallSelectiveCallRxTx_A9116_HasDiffs { get { return ((AcpField<int>)cnvPerNonASTROCallSelectiveCallRxTx_A9116)._HasDiffs; } }
+		public bool CnvPerNonASTROCallSelectiveCallRxTx_A9116_HasDiffs { get { return cnvPerNonASTROCallSelectiveCallRxTx_A9116._HasDiffs; } }
 
 		public bool CnvPerNonASTROCallUnlimitedCalling_A9597Value
 		{
@@ -542,8 +542,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		public AcpField<bool> CnvPerNonASTROCallUnlimitedCalling_A9597 { get { return cnvPerNonASTROCallUnlimitedCalling_A9597; } }
 		public bool CnvPerNonASTROCallUnlimitedCalling_A9597_UIValue
 		{
-			get { return ((AcpField<bool>)cnvPerNonASTROCallUnlimitedCalling_A9597).Value; }
-			set { ((AcpField<bool>)cnvPerNonASTROCallUnlimitedCalling_A9597).Value = value; }
+			get { return cnvPerNonASTROCallUnlimitedCalling_A9597.Value; }
+			set { cnvPerNonASTROCallUnlimitedCalling_A9597.Value = value; }
 		}
 		public bool CnvPerNonASTROCallUnlimitedCalling_A9597_Applicable
 		{
@@ -581,7 +581,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerNonASTROCallUnlimitedCalling_A9597.HiddenDynamic; }
 			set { cnvPerNonASTROCallUnlimitedCalling_A9597.HiddenDynamic = value; }
 		}
-		public bool CnvPerNonASTROCallUnlimitedCalling_A9597_HasDiffs { get { return ((AcpField<bool>)cnvPerNonASTROCallUnlimitedCalling_A9597)._HasDiffs; } }
+		public bool CnvPerNonASTROCallUnlimitedCalling_A9597_HasDiffs { get { return cnvPerNonASTROCallUnlimitedCalling_A9597._HasDiffs; } }
 
 		public int CnvPerNonASTROCallUnmuteType_A9601Value
 		{
@@ -590,8 +590,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		}
 		public string CnvPerNonASTROCallUnmuteType_A9601_UIValue
 		{
-			get { return ((AcpListField)cnvPerNonASTROCallUnmuteType_A9601).UIValue; }
-			set { ((AcpListField)cnvPerNonASTROCallUnmuteType_A9601).UIValue = value; }
+			get { return cnvPerNonASTROCallUnmuteType_A9601.UIValue; }
+			set { cnvPerNonASTROCallUnmuteType_A9601.UIValue = value; }
 		}
 		public AcpListField CnvPerNonASTROCallUnmuteType_A9601 { get { return cnvPerNonASTROCallUnmuteType_A9601; } }
 		public bool CnvPerNonASTROCallUnmuteType_A9601_Applicable
@@ -630,7 +630,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerNonASTROCallUnmuteType_A9601.HiddenDynamic; }
 			set { cnvPerNonASTROCallUnmuteType_A9601.HiddenDynamic = value; }
 		}
-		public bool CnvPerNonASTROCallUnmuteType_A9601_HasDiffs { get { return ((AcpField<int>)cnvPerNonASTROCallUnmuteType_A9601)._HasDiffs; } }
+		public bool CnvPerNonASTROCallUnmuteType_A9601_HasDiffs { get { return cnvPerNonASTROCallUnmuteType_A9601._HasDiffs; } }
 
 		/// <summary>
 		/// The hot-list value is an int identifying the chosen item. It is meaningful only against
@@ -647,8 +647,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		/// </summary>
 		public string CnvPerLabtoolAnalogHotListItemID_A21918_UIValue
 		{
-			get { return ((AcpRecRefField)cnvPerLabtoolAnalogHotListItemID_A21918).UIValue; }
-			set { ((AcpRecRefField)cnvPerLabtoolAnalogHotListItemID_A21918).UIValue = value; }
+			get { return cnvPerLabtoolAnalogHotListItemID_A21918.UIValue; }
+			set { cnvPerLabtoolAnalogHotListItemID_A21918.UIValue = value; }
 		}
 		public AcpRecRefField CnvPerLabtoolAnalogHotListItemID_A21918 { get { return cnvPerLabtoolAnalogHotListItemID_A21918; } }
 		public bool CnvPerLabtoolAnalogHotListItemID_A21918_Applicable
@@ -687,7 +687,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 			get { return cnvPerLabtoolAnalogHotListItemID_A21918.HiddenDynamic; }
 			set { cnvPerLabtoolAnalogHotListItemID_A21918.HiddenDynamic = value; }
 		}
-		public bool CnvPerLabtoolAnalogHotListItemID_A21918_HasDiffs { get { return ((AcpField<int>)cnvPerLabtoolAnalogHotListItemID_A21918)._HasDiffs; } }
+		public bool CnvPerLabtoolAnalogHotListItemID_A21918_HasDiffs { get { return cnvPerLabtoolAnalogHotListItemID_A21918._HasDiffs; } }
 
 		/// <summary>
 		/// The DVRS-wide feature is looked up again on every access and element 0 is used. Because

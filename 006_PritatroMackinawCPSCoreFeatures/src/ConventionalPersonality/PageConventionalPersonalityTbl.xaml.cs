@@ -41,8 +41,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 DataContext = FeatureManager.GetFeature(2059);
             }
 
-            ((DataPresenterBase)ConventionalPersonalityList).DataSource = (IEnumerable)DataContext;
-            ((FrameworkElement)RecNavToolbarPageConventionalPersonality).DataContext = (IAcpRecordset)DataContext;
+            ConventionalPersonalityList.DataSource = (IEnumerable)DataContext;
+            RecNavToolbarPageConventionalPersonality.DataContext = (IAcpRecordset)DataContext;
             RecNavToolbarPageConventionalPersonality.MyDataPresenter = ConventionalPersonalityList;
             MyBaseRecNavToolbar = RecNavToolbarPageConventionalPersonality;
 
@@ -73,7 +73,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         }
         public override void OnUnloaded(object sender, RoutedEventArgs e)
         {
-            ((FrameworkElement)RecNavToolbarPageConventionalPersonality).DataContext = null;
+            RecNavToolbarPageConventionalPersonality.DataContext = null;
             RecNavToolbarPageConventionalPersonality.MyDataPresenter = null;
             if (isLoaded)
             {

@@ -128,10 +128,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		public override void Init()
 		{
 			cnvPerPhoneAccessTimingTable_A7387	= new AcpRecRefField( this, "CnvPerPhoneAccessTimingTable_A7387" , AcgResources.ID_DTMFTIMINGSELECT , null , null , false , false	);
-			cnvPerPhoneAccessTimingTable_A7387.DifferentiatedUserView = (DifferentiatedUserViewType) 0;
+			cnvPerPhoneAccessTimingTable_A7387.DifferentiatedUserView = 0;
 			cnvPerPhoneAccessTimingTable_A7387.DataTransferOrder=20;
 			cnvPerPhoneAutoAccessCodeSelect_A7503	= new AcpRecRefField( this, "CnvPerPhoneAutoAccessCodeSelect_A7503" , AcgResources.ID_AUTOACCESSCODESELECT , null , null , false , false	);
-			cnvPerPhoneAutoAccessCodeSelect_A7503.DifferentiatedUserView = (DifferentiatedUserViewType) 0;
+			cnvPerPhoneAutoAccessCodeSelect_A7503.DifferentiatedUserView = 0;
 			cnvPerPhoneAutoAccessCodeSelect_A7503.DataTransferOrder=82;
 			cnvPerPhonePhoneOperation_A8703	= new AcpListField( 0 , this, "CnvPerPhonePhoneOperation_A8703" , AcgResources.ID_PHONEOPERATION , 	LOVs.CnvPerPhonePhoneOperation_A8703LovStrs	);
 			cnvPerPhonePhoneOperation_A8703.DifferentiatedUserView = (DifferentiatedUserViewType) 1;
@@ -150,8 +150,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		{
 			if (AppInfoManager.DropOperation && producerFields != null)
 			{
-				if (producerFields.Contains("CnvPerPhoneAccessTimingTable_A7387")) { cnvPerPhoneAccessTimingTable_A7387	= new AcpRecRefField( this, "CnvPerPhoneAccessTimingTable_A7387" , AcgResources.ID_DTMFTIMINGSELECT , null , null , false , false	); cnvPerPhoneAccessTimingTable_A7387.DifferentiatedUserView = (DifferentiatedUserViewType) 0; cnvPerPhoneAccessTimingTable_A7387.DataTransferOrder=20;}
-				if (producerFields.Contains("CnvPerPhoneAutoAccessCodeSelect_A7503")) { cnvPerPhoneAutoAccessCodeSelect_A7503	= new AcpRecRefField( this, "CnvPerPhoneAutoAccessCodeSelect_A7503" , AcgResources.ID_AUTOACCESSCODESELECT , null , null , false , false	); cnvPerPhoneAutoAccessCodeSelect_A7503.DifferentiatedUserView = (DifferentiatedUserViewType) 0; cnvPerPhoneAutoAccessCodeSelect_A7503.DataTransferOrder=82;}
+				if (producerFields.Contains("CnvPerPhoneAccessTimingTable_A7387")) { cnvPerPhoneAccessTimingTable_A7387	= new AcpRecRefField( this, "CnvPerPhoneAccessTimingTable_A7387" , AcgResources.ID_DTMFTIMINGSELECT , null , null , false , false	); cnvPerPhoneAccessTimingTable_A7387.DifferentiatedUserView = 0; cnvPerPhoneAccessTimingTable_A7387.DataTransferOrder=20;}
+				if (producerFields.Contains("CnvPerPhoneAutoAccessCodeSelect_A7503")) { cnvPerPhoneAutoAccessCodeSelect_A7503	= new AcpRecRefField( this, "CnvPerPhoneAutoAccessCodeSelect_A7503" , AcgResources.ID_AUTOACCESSCODESELECT , null , null , false , false	); cnvPerPhoneAutoAccessCodeSelect_A7503.DifferentiatedUserView = 0; cnvPerPhoneAutoAccessCodeSelect_A7503.DataTransferOrder=82;}
 				if (producerFields.Contains("CnvPerPhonePhoneOperation_A8703")) { cnvPerPhonePhoneOperation_A8703	= new AcpListField( 0 , this, "CnvPerPhonePhoneOperation_A8703" , AcgResources.ID_PHONEOPERATION , 	LOVs.CnvPerPhonePhoneOperation_A8703LovStrs	); cnvPerPhonePhoneOperation_A8703.DifferentiatedUserView = (DifferentiatedUserViewType) 1; cnvPerPhonePhoneOperation_A8703.DataTransferOrder=7;}
 			}
 			// Section identity is reset on every path, including when no field was rebuilt.

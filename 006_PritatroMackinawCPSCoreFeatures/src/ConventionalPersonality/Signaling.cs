@@ -660,17 +660,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             // Both system reference fields share the conventional system record set. Record sets
             // must be set before the slave link and before PostPopulateReferences, because the
             // default system assignment resolves against them.
-            this.cnvPerSignalingASTROSystem_A7498.SetRecset(GetFeature((int)FeatureList.ID_CNVSYSTEM_RECSET));
-            this.cnvPerSignalingSystemNumber_A9243.SetRecset(GetFeature((int)FeatureList.ID_CNVSYSTEM_RECSET));
+            this.cnvPerSignalingASTROSystem_A7498.SetRecset(GetFeature(FeatureList.ID_CNVSYSTEM_RECSET));
+            this.cnvPerSignalingSystemNumber_A9243.SetRecset(GetFeature(FeatureList.ID_CNVSYSTEM_RECSET));
             // The zone record set must be in place before AddSlaveField below links the channel to
             // it.
-            this.cnvPerSignalingRevertZone_A13269.SetRecset(GetFeature((int)FeatureList.ID_ZONECHANNELASSIGNMENT_RECSET));
+            this.cnvPerSignalingRevertZone_A13269.SetRecset(GetFeature(FeatureList.ID_ZONECHANNELASSIGNMENT_RECSET));
             // The key record set depends on the personality's Secure section and KMF profile at
             // this moment. A later change of the KMF profile reaches key select only through the
             // dependency registered in SetupDependencies.
             var cnvSysRevertChanRecset = this.GetSecureKeysRecset();
             this.cnvPerSignalingRevertTGKeySel_A40154.SetRecset(cnvSysRevertChanRecset);
-            this.cnvPerFeaturesAstroAlertingToneTable.SetRecset(GetFeature((int)FeatureList.ID_TONESIGANLINGLIST_RECSET));
+            this.cnvPerFeaturesAstroAlertingToneTable.SetRecset(GetFeature(FeatureList.ID_TONESIGANLINGLIST_RECSET));
 
             // 10114 identifies the channel assignment list section inside a zone record, matching
             // the type ChannelAssignmentListInner returned by the revert channel property.
@@ -687,7 +687,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         /// </summary>
         private SeldeTro.IAcpRecordset GetSecureKeysRecset()
         {
-            var revertKeySelectRecset = GetFeature((int)FeatureList.ID_SECUREWIDE_RECSET)[0][10040]
+            var revertKeySelectRecset = GetFeature(FeatureList.ID_SECUREWIDE_RECSET)[0][10040]
                                                .EmbeddedRecset;
             // Without the full parent chain the default secure-wide list is kept.
             if (this.ParentRecset != null && this.ParentRecset.ParentSection != null && this.ParentRecset.ParentSection.Parent != null)
@@ -736,7 +736,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 && this.Parent.Parent.ContainerDoc.DocType != DocumentType.Template
                 && !Permission.Have(Permissions.Clone, this.Parent.Permissions))
             {
-                SeldeTro.IAcpRecordset systems = FeatureManager.GetFeature((int)FeatureList.ID_CNVSYSTEM_RECSET);
+                SeldeTro.IAcpRecordset systems = FeatureManager.GetFeature(FeatureList.ID_CNVSYSTEM_RECSET);
                 // Scans systems in record order, so the first system without the Clone permission
                 // wins.
                 for (int i = 0; i < systems.Count; i++)
@@ -3554,7 +3554,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         {
             // Always reads record 0 of the secure-wide record set. This assumes that record set is
             // non-empty.
-            get { return FeatureManager.GetFeature((int)FeatureList.ID_SECUREWIDE_RECSET)[0] as SecureWide.SecureWide; }
+            get { return FeatureManager.GetFeature(FeatureList.ID_SECUREWIDE_RECSET)[0] as SecureWide.SecureWide; }
         }
 
         /// <summary>
@@ -3563,7 +3563,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         /// </summary>
         public DVRSWide.DVRSWide RefDVRSWide
         {
-            get { return FeatureManager.GetFeature((int)FeatureList.ID_DVRSWIDE_RECSET)[0] as DVRSWide.DVRSWide; }
+            get { return FeatureManager.GetFeature(FeatureList.ID_DVRSWIDE_RECSET)[0] as DVRSWide.DVRSWide; }
         }
 
         /// <summary>
@@ -3572,7 +3572,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         /// </summary>
         public RadioWide.RadioWide RefRadioWide
         {
-            get { return FeatureManager.GetFeature((int)FeatureList.ID_RADIOWIDE_RECSET)[0] as RadioWide.RadioWide; }
+            get { return FeatureManager.GetFeature(FeatureList.ID_RADIOWIDE_RECSET)[0] as RadioWide.RadioWide; }
         }
         /// <summary>
         /// Establishes the one or more references to the feature
@@ -3580,7 +3580,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         /// </summary>
         public RadioInformation.RadioInformation RefRadioInformation
         {
-            get { return FeatureManager.GetFeature((int)FeatureList.ID_RADIOINFORMATIONRECSET)[0] as RadioInformation.RadioInformation; }
+            get { return FeatureManager.GetFeature(FeatureList.ID_RADIOINFORMATIONRECSET)[0] as RadioInformation.RadioInformation; }
         }
         /// <summary>
         /// Establishes the one or more references to the feature
@@ -3590,7 +3590,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         {
             // Always reads record 0 of the conventional systems, not the system referenced by this
             // personality.
-            get { return FeatureManager.GetFeature((int)FeatureList.ID_CNVSYSTEM_RECSET)[0] as ConventionalSystem.ConventionalSystem; }
+            get { return FeatureManager.GetFeature(FeatureList.ID_CNVSYSTEM_RECSET)[0] as ConventionalSystem.ConventionalSystem; }
         }
 
         #region Generic

@@ -187,23 +187,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 		{
 			// Adaptive power applies only when both the receive signal type and the transmit power
 			// level qualify. That is why SetupDependencies makes it depend on both of them.
-			this.cnvPerTxOptionsAdaptivePower_A7405.IsApplicable = (StateConstraint)ConventionalPersonalityConstraints.ConRxSigTypeIsNotNonAstroAndTxPwrLevelHigh;
-			this.cnvPerTxOptionsAdaptivePower_A7405.IsValid = (StateConstraint)ConventionalPersonalityConstraints.ConRSISystemIsDisabledAndAdaptivePower;
-			this.cnvPerTxOptionsReverseBurstTurnOffCode_A8952.IsApplicable = (StateConstraint)ConventionalPersonalityConstraints.conReceiveOnlyIsDisabled;
-			this.cnvPerTxOptionsTimeOutTimersec_A9378.IsApplicable = (StateConstraint)ConventionalPersonalityConstraints.conReceiveOnlyAndRSISysIsDisabled;
+			this.cnvPerTxOptionsAdaptivePower_A7405.IsApplicable = ConventionalPersonalityConstraints.ConRxSigTypeIsNotNonAstroAndTxPwrLevelHigh;
+			this.cnvPerTxOptionsAdaptivePower_A7405.IsValid = ConventionalPersonalityConstraints.ConRSISystemIsDisabledAndAdaptivePower;
+			this.cnvPerTxOptionsReverseBurstTurnOffCode_A8952.IsApplicable = ConventionalPersonalityConstraints.conReceiveOnlyIsDisabled;
+			this.cnvPerTxOptionsTimeOutTimersec_A9378.IsApplicable = ConventionalPersonalityConstraints.conReceiveOnlyAndRSISysIsDisabled;
 			// Validity for the time-out timer is set apart from its range, so a value inside 0 to
 			// 31 can still be flagged invalid.
-			this.cnvPerTxOptionsTimeOutTimersec_A9378.IsValid = (StateConstraint)ConventionalPersonalityConstraints.ConCnvTimeOutTimerValid;
-			this.cnvPerTxOptionsTransmitPreEmphasis_A9411.IsValid = (StateConstraint)ConventionalPersonalityConstraints.ConAnalogFlatAudioIsEnabledAndRxOnlyIsDisabledAndIsMobielOrRxOnlyIsDisabledAndIsPortable;
-			this.cnvPerTxOptionsTransmitPowerLevel_A9420.IsApplicable = (StateConstraint)ConventionalPersonalityConstraints.conReceiveOnlyIsDisabled;
+			this.cnvPerTxOptionsTimeOutTimersec_A9378.IsValid = ConventionalPersonalityConstraints.ConCnvTimeOutTimerValid;
+			this.cnvPerTxOptionsTransmitPreEmphasis_A9411.IsValid = ConventionalPersonalityConstraints.ConAnalogFlatAudioIsEnabledAndRxOnlyIsDisabledAndIsMobielOrRxOnlyIsDisabledAndIsPortable;
+			this.cnvPerTxOptionsTransmitPowerLevel_A9420.IsApplicable = ConventionalPersonalityConstraints.conReceiveOnlyIsDisabled;
 			// IsIndexValid judges each list entry on its own. Here, power levels are checked
 			// against the radio-wide number of transmit power levels, which is why that count is a
 			// dependency.
-			this.cnvPerTxOptionsTransmitPowerLevel_A9420.IsIndexValid = (ListItemStateConstraint)ConventionalPersonalityConstraints.ConIs4PowerLevelEnabled;
+			this.cnvPerTxOptionsTransmitPowerLevel_A9420.IsIndexValid = ConventionalPersonalityConstraints.ConIs4PowerLevelEnabled;
 			// Transmit voice signal type entries are checked per item. Their dependencies below
 			// are the receive signal type, revert channel and ASTRO system settings.
-			this.cnvPerTxOptionsTxVoiceSignalType_A9574.IsIndexValid = (ListItemStateConstraint)ConventionalPersonalityConstraints.ConSetTxSigTypeWithDVRS;
-			this.cnvPerTxOptionsTalkPermitTone.IsApplicable = (StateConstraint)ConventionalPersonalityConstraints.ConTalkPermitToneIsApplicable;
+			this.cnvPerTxOptionsTxVoiceSignalType_A9574.IsIndexValid = ConventionalPersonalityConstraints.ConSetTxSigTypeWithDVRS;
+			this.cnvPerTxOptionsTalkPermitTone.IsApplicable = ConventionalPersonalityConstraints.ConTalkPermitToneIsApplicable;
 		}
 
 		/// <summary>

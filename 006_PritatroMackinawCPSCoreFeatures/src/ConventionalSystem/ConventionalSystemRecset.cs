@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         {
             get
             {
-                return (int)_MaxPool;
+                return _MaxPool;
             }
         }
 
@@ -47,7 +47,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             {
                 //If Auto Expand is off, return the normal max (_Max)
                 if (_DynMax ==-1)
-                    return (int)_Max;
+                    return _Max;
                 else
                     return _DynMax;//else return Dynamic max.
             }
@@ -70,7 +70,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         {
             get
             {
-                return (int)_Min;
+                return _Min;
             }
             // Writes the static _Min, so a change here applies to every instance of this
             // recordset.

@@ -66,126 +66,126 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
 // Talk permit tone defaults to on. DataTransferOrder fixes this field's place in the transfer
 // sequence, so the numbers across the section must not collide.
 cnvSysDVRSTalkPermitTone_A40124 = new AcpField<bool>( true, this, "CnvSysDVRSTalkPermitTone_A40124", AcgResources.ID_TALKPERMITTONE );
-((AcpFieldBase) cnvSysDVRSTalkPermitTone_A40124).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSTalkPermitTone_A40124).DataTransferOrder = 19;
+            cnvSysDVRSTalkPermitTone_A40124.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSTalkPermitTone_A40124.DataTransferOrder = 19;
 // The list starts at index 0 of its value list. The talkaround fields are shown only when this
 // value is not the disabled choice.
-cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125 = new AcpListField( (byte)0, this, "CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125", AcgResources.ID_TAAFTERDVRSNOCOMMUNICATIONATTEMPTS, LOVs.CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125LovStrs );
-((AcpFieldBase) cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125).DataTransferOrder = 46;
+cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125 = new AcpListField(0, this, "CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125", AcgResources.ID_TAAFTERDVRSNOCOMMUNICATIONATTEMPTS, LOVs.CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125LovStrs );
+            cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.DataTransferOrder = 46;
 // Range is 0 to 120 seconds with a default of 0. The Disabled label is passed as the field's
 // special text.
-cnvSysDVRSOutOfDVRSRangeTime_A40127 = new AcpSimpleRangeField( (int)0, this, "CnvSysDVRSOutOfDVRSRangeTime_A40127", AcgResources.ID_OUTOFDVRSRANGETIMESEC, (int)0, (int)120, AcgResources.ID_DISABLED, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSOutOfDVRSRangeTime_A40127).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSOutOfDVRSRangeTime_A40127).DataTransferOrder = 47;
+cnvSysDVRSOutOfDVRSRangeTime_A40127 = new AcpSimpleRangeField(0, this, "CnvSysDVRSOutOfDVRSRangeTime_A40127", AcgResources.ID_OUTOFDVRSRANGETIMESEC, 0, 120, AcgResources.ID_DISABLED, null, 0, 1);
+            cnvSysDVRSOutOfDVRSRangeTime_A40127.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSOutOfDVRSRangeTime_A40127.DataTransferOrder = 47;
 // ShowHexValue is turned off so the range fields show decimal values only; every range field in
 // this section does the same.
 cnvSysDVRSOutOfDVRSRangeTime_A40127.ShowHexValue = false;
 // Range is 0 to 255 with a default of 6.
-cnvSysDVRSRespPendingTime_A40129 = new AcpSimpleRangeField( (int)6, this, "CnvSysDVRSRespPendingTime_A40129", AcgResources.ID_TIMERSRESPONSEPENDINGTIMESEC, (int)0, (int)255, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSRespPendingTime_A40129).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSRespPendingTime_A40129).DataTransferOrder = 58;
+cnvSysDVRSRespPendingTime_A40129 = new AcpSimpleRangeField(6, this, "CnvSysDVRSRespPendingTime_A40129", AcgResources.ID_TIMERSRESPONSEPENDINGTIMESEC, 0, 255, null, null, 0, 1);
+            cnvSysDVRSRespPendingTime_A40129.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+            cnvSysDVRSRespPendingTime_A40129.DataTransferOrder = 58;
 // 0 is shown as Infinite rather than as a plain zero.
 cnvSysDVRSRespPendingTime_A40129.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSRespPendingTime_A40129.ShowHexValue = false;
 // Range is 0 to 63 with a default of 2, and 0 is shown as Infinite. The last two arguments differ
 // from the other seconds fields (0, 15 instead of 0, 1).
-cnvSysDVRSBusyUpdateTime_A40130 = new AcpSimpleRangeField( (int)2, this, "CnvSysDVRSBusyUpdateTime_A40130", AcgResources.ID_TIMERSBUSYUPDATETIMESEC, (int)0, (int)63, null, null, (int)0, (int)15);
-((AcpFieldBase) cnvSysDVRSBusyUpdateTime_A40130).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSBusyUpdateTime_A40130).DataTransferOrder = 56;
+cnvSysDVRSBusyUpdateTime_A40130 = new AcpSimpleRangeField(2, this, "CnvSysDVRSBusyUpdateTime_A40130", AcgResources.ID_TIMERSBUSYUPDATETIMESEC, 0, 63, null, null, 0, 15);
+            cnvSysDVRSBusyUpdateTime_A40130.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+            cnvSysDVRSBusyUpdateTime_A40130.DataTransferOrder = 56;
 // 0 is shown as Infinite here too.
 cnvSysDVRSBusyUpdateTime_A40130.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSBusyUpdateTime_A40130.ShowHexValue = false;
 // Range is 0 to 255 with a default of 30, and the Disabled label is passed. This is a millisecond
 // field, like the others built with the trailing 0, 25 arguments.
-cnvSysDVRSPTTWarningTime_A40131 = new AcpSimpleRangeField( (int)30, this, "CnvSysDVRSPTTWarningTime_A40131", AcgResources.ID_TIMERSPTTWARNINGTIMEMS, (int)0, (int)255, AcgResources.ID_DISABLED, null, (int)0, (int)25);
-((AcpFieldBase) cnvSysDVRSPTTWarningTime_A40131).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSPTTWarningTime_A40131).DataTransferOrder = 55;
+cnvSysDVRSPTTWarningTime_A40131 = new AcpSimpleRangeField(30, this, "CnvSysDVRSPTTWarningTime_A40131", AcgResources.ID_TIMERSPTTWARNINGTIMEMS, 0, 255, AcgResources.ID_DISABLED, null, 0, 25);
+            cnvSysDVRSPTTWarningTime_A40131.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+            cnvSysDVRSPTTWarningTime_A40131.DataTransferOrder = 55;
 cnvSysDVRSPTTWarningTime_A40131.ShowHexValue = false;
 // Range is 0 to 255 with a default of 0. The Immediate label is passed instead of Disabled, so 0
 // reads as no delay.
-cnvSysDVRSForceUnmuteTime_A40138 = new AcpSimpleRangeField( (int)0, this, "CnvSysDVRSForceUnmuteTime_A40138", AcgResources.ID_TIMERSFORCEUNMUTETIMEMS, (int)0, (int)255, AcgResources.ID_IMMEDIATE, null, (int)0, (int)25);
-((AcpFieldBase) cnvSysDVRSForceUnmuteTime_A40138).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSForceUnmuteTime_A40138).DataTransferOrder = 53;
+cnvSysDVRSForceUnmuteTime_A40138 = new AcpSimpleRangeField(0, this, "CnvSysDVRSForceUnmuteTime_A40138", AcgResources.ID_TIMERSFORCEUNMUTETIMEMS, 0, 255, AcgResources.ID_IMMEDIATE, null, 0, 25);
+            cnvSysDVRSForceUnmuteTime_A40138.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+            cnvSysDVRSForceUnmuteTime_A40138.DataTransferOrder = 53;
 cnvSysDVRSForceUnmuteTime_A40138.ShowHexValue = false;
 // The range starts at 61, not 0, and the default is 61. Zero lies outside the range and is
 // reachable only through the custom value added below.
-cnvSysDVRSIndCallMaxTargetRingTime_A40139 = new AcpSimpleRangeField( (int)61, this, "CnvSysDVRSIndCallMaxTargetRingTime_A40139", AcgResources.ID_TIMERSINDIVIDUALCALLMAXTARGETRINGTIMESEC, (int)61, (int)120, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSIndCallMaxTargetRingTime_A40139).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSIndCallMaxTargetRingTime_A40139).DataTransferOrder = 51;
+cnvSysDVRSIndCallMaxTargetRingTime_A40139 = new AcpSimpleRangeField(61, this, "CnvSysDVRSIndCallMaxTargetRingTime_A40139", AcgResources.ID_TIMERSINDIVIDUALCALLMAXTARGETRINGTIMESEC, 61, 120, null, null, 0, 1);
+            cnvSysDVRSIndCallMaxTargetRingTime_A40139.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSIndCallMaxTargetRingTime_A40139.DataTransferOrder = 51;
 // The custom value lets 0 stand for Infinite even though the minimum is 61; removing it would make
 // 0 rejectable.
 cnvSysDVRSIndCallMaxTargetRingTime_A40139.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSIndCallMaxTargetRingTime_A40139.ShowHexValue = false;
 // Range is 0 to 255 with a default of 30; 0 is offered as Infinite.
-cnvSysDVRSPrivateCallMaxInitRingTime_A40140 = new AcpSimpleRangeField( (int)30, this, "CnvSysDVRSPrivateCallMaxInitRingTime_A40140", AcgResources.ID_TIMERSPRIVATECALLMAXINITIALRINGSEC, (int)0, (int)255, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSPrivateCallMaxInitRingTime_A40140).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSPrivateCallMaxInitRingTime_A40140).DataTransferOrder = 52;
+cnvSysDVRSPrivateCallMaxInitRingTime_A40140 = new AcpSimpleRangeField(30, this, "CnvSysDVRSPrivateCallMaxInitRingTime_A40140", AcgResources.ID_TIMERSPRIVATECALLMAXINITIALRINGSEC, 0, 255, null, null, 0, 1);
+            cnvSysDVRSPrivateCallMaxInitRingTime_A40140.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSPrivateCallMaxInitRingTime_A40140.DataTransferOrder = 52;
 cnvSysDVRSPrivateCallMaxInitRingTime_A40140.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSPrivateCallMaxInitRingTime_A40140.ShowHexValue = false;
 // The minimum is 1, so a zero retry time cannot be entered. The range is 1 to 245 with a default
 // of 30.
-cnvSysDVRSAttachRetryTime_A40141 = new AcpSimpleRangeField( (int)30, this, "CnvSysDVRSAttachRetryTime_A40141", AcgResources.ID_FASTRETRYTIMEMS, (int)1, (int)245, null, null, (int)0, (int)25);
-((AcpFieldBase) cnvSysDVRSAttachRetryTime_A40141).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSAttachRetryTime_A40141).DataTransferOrder = 48;
+cnvSysDVRSAttachRetryTime_A40141 = new AcpSimpleRangeField(30, this, "CnvSysDVRSAttachRetryTime_A40141", AcgResources.ID_FASTRETRYTIMEMS, 1, 245, null, null, 0, 25);
+            cnvSysDVRSAttachRetryTime_A40141.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSAttachRetryTime_A40141.DataTransferOrder = 48;
 cnvSysDVRSAttachRetryTime_A40141.ShowHexValue = false;
 // Retry count is 1 to 10 with a default of 4; zero retries is not allowed.
-cnvSysDVRSAttachRetries_A40142 = new AcpSimpleRangeField( (int)4, this, "CnvSysDVRSAttachRetries_A40142", AcgResources.ID_ATTACHMENTRETRIES, (int)1, (int)10, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSAttachRetries_A40142).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSAttachRetries_A40142).DataTransferOrder = 50;
+cnvSysDVRSAttachRetries_A40142 = new AcpSimpleRangeField(4, this, "CnvSysDVRSAttachRetries_A40142", AcgResources.ID_ATTACHMENTRETRIES, 1, 10, null, null, 0, 1);
+            cnvSysDVRSAttachRetries_A40142.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSAttachRetries_A40142.DataTransferOrder = 50;
 cnvSysDVRSAttachRetries_A40142.ShowHexValue = false;
 // Defaults to off.
 cnvSysDVRSEmerBlockInFS_A40143 = new AcpField<bool>( false, this, "CnvSysDVRSEmerBlockInFS_A40143", AcgResources.ID_EMERGENCYBLOCKEDINFAILSOFT_1 );
-((AcpFieldBase) cnvSysDVRSEmerBlockInFS_A40143).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSEmerBlockInFS_A40143).DataTransferOrder = 18;
+            cnvSysDVRSEmerBlockInFS_A40143.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSEmerBlockInFS_A40143.DataTransferOrder = 18;
 // The zone reference lists None (index 0) ahead of the referenced records. EvaluateRecRefs is set
 // on the zone, the channel and the enable field so their references are re-evaluated.
-cnvSysFeatureDynRegroupZone_A40145 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupZone_A40145", AcgResources.ID_DYNAMICREGROUPINGZONE, new string[]{ AcgResources.ID_NONE }, new int[]{ (int) 0 } , true, false );
-((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).DataTransferOrder = 42;
-((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).EvaluateRecRefs = true;
+cnvSysFeatureDynRegroupZone_A40145 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupZone_A40145", AcgResources.ID_DYNAMICREGROUPINGZONE, new string[]{ AcgResources.ID_NONE }, new int[]{ 0 } , true, false );
+            cnvSysFeatureDynRegroupZone_A40145.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysFeatureDynRegroupZone_A40145.DataTransferOrder = 42;
+            cnvSysFeatureDynRegroupZone_A40145.EvaluateRecRefs = true;
 // The channel reference also starts with None at index 0. Its records are tied to the selected
 // zone in PopulateReferences.
-cnvSysFeatureDynRegroupChannel_A40144 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupChannel_A40144", AcgResources.ID_DYNAMICREGROUPINGCHANNEL, new string[]{ AcgResources.ID_NONE }, new int[]{ (int) 0 } , true, false );
-((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).DataTransferOrder = 43;
-((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).EvaluateRecRefs = true;
+cnvSysFeatureDynRegroupChannel_A40144 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupChannel_A40144", AcgResources.ID_DYNAMICREGROUPINGCHANNEL, new string[]{ AcgResources.ID_NONE }, new int[]{ 0 } , true, false );
+            cnvSysFeatureDynRegroupChannel_A40144.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysFeatureDynRegroupChannel_A40144.DataTransferOrder = 43;
+            cnvSysFeatureDynRegroupChannel_A40144.EvaluateRecRefs = true;
 // The enable switch defaults to off. Zone and channel depend on it and are applicable only while
 // it is on.
 cnvSysFeatureDynRegroupEn_A40146 = new AcpField<bool>( false, this, "CnvSysFeatureDynRegroupEn_A40146", AcgResources.ID_DYNAMICREGROUPINGDYNAMICREGROUPINGENABLE );
-((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).DataTransferOrder = 39;
-((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).EvaluateRecRefs = true;
+            cnvSysFeatureDynRegroupEn_A40146.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysFeatureDynRegroupEn_A40146.DataTransferOrder = 39;
+            cnvSysFeatureDynRegroupEn_A40146.EvaluateRecRefs = true;
 // The view level is None, unlike the other fields here, which use programmer view levels.
-cnvSysFeatureCallType_A40147 = new AcpListField( (byte)0, this, "CnvSysFeatureCallType_A40147", AcgResources.ID_CALLTYPE, LOVs.CnvSysFeatureCallType_A40147LovStrs );
-((AcpFieldBase) cnvSysFeatureCallType_A40147).DifferentiatedUserView = DifferentiatedUserViewType.None;
-((AcpFieldBase) cnvSysFeatureCallType_A40147).DataTransferOrder = 86;
+cnvSysFeatureCallType_A40147 = new AcpListField(0, this, "CnvSysFeatureCallType_A40147", AcgResources.ID_CALLTYPE, LOVs.CnvSysFeatureCallType_A40147LovStrs );
+            cnvSysFeatureCallType_A40147.DifferentiatedUserView = DifferentiatedUserViewType.None;
+            cnvSysFeatureCallType_A40147.DataTransferOrder = 86;
 // This field carries the same numeric suffix as the emergency-block field but has its own key
 // string and transfer order.
 cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143 = new AcpField<bool>( false, this, "CnvSysDVRSEndOutOfRangeOnAnalogRx_A40143", AcgResources.ID_ENDOUTOFRANGEONANALOGRX );
-((AcpFieldBase) cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
-((AcpFieldBase) cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143).DataTransferOrder = 81;
+            cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
+            cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143.DataTransferOrder = 81;
 // Defaults to off; it is placed in the core-feature view.
 cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445 = new AcpField<bool>( false, this, "CnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445", AcgResources.ID_BYPASSQUICKKEYVOICECHANNELACCESS );
-((AcpFieldBase) cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
-((AcpFieldBase) cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445).DataTransferOrder = 85;
+            cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
+            cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445.DataTransferOrder = 85;
 // Defaults to on. When it is off, the talkaround audio mode index is not valid.
 cnvSysDVRSPhase2SysCompatibility_43000 = new AcpField<bool>( true, this, "CnvSysDVRSPhase2SysCompatibility_43000", AcgResources.ID_PHASE2SYSTEMCOMPATIBILITY );
-((AcpFieldBase) cnvSysDVRSPhase2SysCompatibility_43000).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSPhase2SysCompatibility_43000).DataTransferOrder = 87;
+            cnvSysDVRSPhase2SysCompatibility_43000.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSPhase2SysCompatibility_43000.DataTransferOrder = 87;
 // Visible only when the talkaround-after-no-comm attempts setting is not disabled.
 cnvSysDVRSPreferTalkaroundInNoComms_44810 = new AcpField<bool>( false, this, "CnvSysDVRSPreferTalkaroundInNoComms_44810", AcgResources.ID_PREFERTALKAROUNDINNOCOMMS );
-((AcpFieldBase) cnvSysDVRSPreferTalkaroundInNoComms_44810).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSPreferTalkaroundInNoComms_44810).DataTransferOrder = 88;
+            cnvSysDVRSPreferTalkaroundInNoComms_44810.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSPreferTalkaroundInNoComms_44810.DataTransferOrder = 88;
 // Defaults to off.
 cnvSysDVRSDVRSyncNACMatching_44811 = new AcpField<bool>( false, this, "CnvSysDVRSDVRSyncNACMatching_44811", AcgResources.ID_DVRSYNCNACMATCHING );
-((AcpFieldBase) cnvSysDVRSDVRSyncNACMatching_44811).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSDVRSyncNACMatching_44811).DataTransferOrder = 89;
+            cnvSysDVRSDVRSyncNACMatching_44811.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysDVRSDVRSyncNACMatching_44811.DataTransferOrder = 89;
 // Visible under the same condition as prefer-talkaround. Its index is valid only when phase 2
 // compatibility is on.
-cnvSysTalkaroundAudioModes_44812 = new AcpListField( (byte)0, this, "CnvSysTalkaroundAudioModes_44812", AcgResources.ID_TALKAROUNDAUDIOMODES, LOVs.CnvSysTalkaroundAudioModes_44812LovStrs );
-((AcpFieldBase) cnvSysTalkaroundAudioModes_44812).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysTalkaroundAudioModes_44812).DataTransferOrder = 90;
+cnvSysTalkaroundAudioModes_44812 = new AcpListField(0, this, "CnvSysTalkaroundAudioModes_44812", AcgResources.ID_TALKAROUNDAUDIOMODES, LOVs.CnvSysTalkaroundAudioModes_44812LovStrs );
+            cnvSysTalkaroundAudioModes_44812.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+            cnvSysTalkaroundAudioModes_44812.DataTransferOrder = 90;
 			// Section identity and transfer order. The second Init overload sets the same four
 			// values, so keep them identical.
 			FeatureSectionName = "DVRS";
@@ -210,157 +210,157 @@ cnvSysTalkaroundAudioModes_44812 = new AcpListField( (byte)0, this, "CnvSysTalka
 				if( producerFields.Contains( "CnvSysDVRSTalkPermitTone_A40124" ) )
 				{
 cnvSysDVRSTalkPermitTone_A40124 = new AcpField<bool>( true, this, "CnvSysDVRSTalkPermitTone_A40124", AcgResources.ID_TALKPERMITTONE );
-((AcpFieldBase) cnvSysDVRSTalkPermitTone_A40124).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSTalkPermitTone_A40124).DataTransferOrder = 19;
+                    cnvSysDVRSTalkPermitTone_A40124.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSTalkPermitTone_A40124.DataTransferOrder = 19;
 				}
 				if( producerFields.Contains( "CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125" ) )
 				{
-cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125 = new AcpListField( (byte)0, this, "CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125", AcgResources.ID_TAAFTERDVRSNOCOMMUNICATIONATTEMPTS, LOVs.CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125LovStrs );
-((AcpFieldBase) cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125).DataTransferOrder = 46;
+cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125 = new AcpListField(0, this, "CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125", AcgResources.ID_TAAFTERDVRSNOCOMMUNICATIONATTEMPTS, LOVs.CnvSysDVRSTAAfterDVRSNoCommAttempts_A40125LovStrs );
+                    cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.DataTransferOrder = 46;
 				}
 				if( producerFields.Contains( "CnvSysDVRSOutOfDVRSRangeTime_A40127" ) )
 				{
 // Unlike Init, this call uses the overload without explicit minimum and maximum arguments.
-cnvSysDVRSOutOfDVRSRangeTime_A40127 = new AcpSimpleRangeField( (int)0, this, "CnvSysDVRSOutOfDVRSRangeTime_A40127", AcgResources.ID_OUTOFDVRSRANGETIMESEC, AcgResources.ID_DISABLED, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSOutOfDVRSRangeTime_A40127).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSOutOfDVRSRangeTime_A40127).DataTransferOrder = 47;
+cnvSysDVRSOutOfDVRSRangeTime_A40127 = new AcpSimpleRangeField(0, this, "CnvSysDVRSOutOfDVRSRangeTime_A40127", AcgResources.ID_OUTOFDVRSRANGETIMESEC, AcgResources.ID_DISABLED, null, 0, 1);
+                    cnvSysDVRSOutOfDVRSRangeTime_A40127.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSOutOfDVRSRangeTime_A40127.DataTransferOrder = 47;
 cnvSysDVRSOutOfDVRSRangeTime_A40127.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSRespPendingTime_A40129" ) )
 				{
 // The custom Infinite value for 0 is added again because the field object is new.
-cnvSysDVRSRespPendingTime_A40129 = new AcpSimpleRangeField( (int)6, this, "CnvSysDVRSRespPendingTime_A40129", AcgResources.ID_TIMERSRESPONSEPENDINGTIMESEC, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSRespPendingTime_A40129).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSRespPendingTime_A40129).DataTransferOrder = 58;
+cnvSysDVRSRespPendingTime_A40129 = new AcpSimpleRangeField(6, this, "CnvSysDVRSRespPendingTime_A40129", AcgResources.ID_TIMERSRESPONSEPENDINGTIMESEC, null, null, 0, 1);
+                    cnvSysDVRSRespPendingTime_A40129.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+                    cnvSysDVRSRespPendingTime_A40129.DataTransferOrder = 58;
 cnvSysDVRSRespPendingTime_A40129.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSRespPendingTime_A40129.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSBusyUpdateTime_A40130" ) )
 				{
 // The custom Infinite value is re-added after rebuilding, as in Init.
-cnvSysDVRSBusyUpdateTime_A40130 = new AcpSimpleRangeField( (int)2, this, "CnvSysDVRSBusyUpdateTime_A40130", AcgResources.ID_TIMERSBUSYUPDATETIMESEC, null, null, (int)0, (int)15);
-((AcpFieldBase) cnvSysDVRSBusyUpdateTime_A40130).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSBusyUpdateTime_A40130).DataTransferOrder = 56;
+cnvSysDVRSBusyUpdateTime_A40130 = new AcpSimpleRangeField(2, this, "CnvSysDVRSBusyUpdateTime_A40130", AcgResources.ID_TIMERSBUSYUPDATETIMESEC, null, null, 0, 15);
+                    cnvSysDVRSBusyUpdateTime_A40130.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+                    cnvSysDVRSBusyUpdateTime_A40130.DataTransferOrder = 56;
 cnvSysDVRSBusyUpdateTime_A40130.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSBusyUpdateTime_A40130.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSPTTWarningTime_A40131" ) )
 				{
-cnvSysDVRSPTTWarningTime_A40131 = new AcpSimpleRangeField( (int)30, this, "CnvSysDVRSPTTWarningTime_A40131", AcgResources.ID_TIMERSPTTWARNINGTIMEMS, AcgResources.ID_DISABLED, null, (int)0, (int)25);
-((AcpFieldBase) cnvSysDVRSPTTWarningTime_A40131).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSPTTWarningTime_A40131).DataTransferOrder = 55;
+cnvSysDVRSPTTWarningTime_A40131 = new AcpSimpleRangeField(30, this, "CnvSysDVRSPTTWarningTime_A40131", AcgResources.ID_TIMERSPTTWARNINGTIMEMS, AcgResources.ID_DISABLED, null, 0, 25);
+                    cnvSysDVRSPTTWarningTime_A40131.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+                    cnvSysDVRSPTTWarningTime_A40131.DataTransferOrder = 55;
 cnvSysDVRSPTTWarningTime_A40131.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSForceUnmuteTime_A40138" ) )
 				{
-cnvSysDVRSForceUnmuteTime_A40138 = new AcpSimpleRangeField( (int)0, this, "CnvSysDVRSForceUnmuteTime_A40138", AcgResources.ID_TIMERSFORCEUNMUTETIMEMS, AcgResources.ID_IMMEDIATE, null, (int)0, (int)25);
-((AcpFieldBase) cnvSysDVRSForceUnmuteTime_A40138).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
-((AcpFieldBase) cnvSysDVRSForceUnmuteTime_A40138).DataTransferOrder = 53;
+cnvSysDVRSForceUnmuteTime_A40138 = new AcpSimpleRangeField(0, this, "CnvSysDVRSForceUnmuteTime_A40138", AcgResources.ID_TIMERSFORCEUNMUTETIMEMS, AcgResources.ID_IMMEDIATE, null, 0, 25);
+                    cnvSysDVRSForceUnmuteTime_A40138.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerAdvanceView;
+                    cnvSysDVRSForceUnmuteTime_A40138.DataTransferOrder = 53;
 cnvSysDVRSForceUnmuteTime_A40138.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSIndCallMaxTargetRingTime_A40139" ) )
 				{
 // The custom 0 value is re-added on the rebuilt field.
-cnvSysDVRSIndCallMaxTargetRingTime_A40139 = new AcpSimpleRangeField( (int)61, this, "CnvSysDVRSIndCallMaxTargetRingTime_A40139", AcgResources.ID_TIMERSINDIVIDUALCALLMAXTARGETRINGTIMESEC, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSIndCallMaxTargetRingTime_A40139).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSIndCallMaxTargetRingTime_A40139).DataTransferOrder = 51;
+cnvSysDVRSIndCallMaxTargetRingTime_A40139 = new AcpSimpleRangeField(61, this, "CnvSysDVRSIndCallMaxTargetRingTime_A40139", AcgResources.ID_TIMERSINDIVIDUALCALLMAXTARGETRINGTIMESEC, null, null, 0, 1);
+                    cnvSysDVRSIndCallMaxTargetRingTime_A40139.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSIndCallMaxTargetRingTime_A40139.DataTransferOrder = 51;
 cnvSysDVRSIndCallMaxTargetRingTime_A40139.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSIndCallMaxTargetRingTime_A40139.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSPrivateCallMaxInitRingTime_A40140" ) )
 				{
-cnvSysDVRSPrivateCallMaxInitRingTime_A40140 = new AcpSimpleRangeField( (int)30, this, "CnvSysDVRSPrivateCallMaxInitRingTime_A40140", AcgResources.ID_TIMERSPRIVATECALLMAXINITIALRINGSEC, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSPrivateCallMaxInitRingTime_A40140).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSPrivateCallMaxInitRingTime_A40140).DataTransferOrder = 52;
+cnvSysDVRSPrivateCallMaxInitRingTime_A40140 = new AcpSimpleRangeField(30, this, "CnvSysDVRSPrivateCallMaxInitRingTime_A40140", AcgResources.ID_TIMERSPRIVATECALLMAXINITIALRINGSEC, null, null, 0, 1);
+                    cnvSysDVRSPrivateCallMaxInitRingTime_A40140.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSPrivateCallMaxInitRingTime_A40140.DataTransferOrder = 52;
 cnvSysDVRSPrivateCallMaxInitRingTime_A40140.AddCustomValue( 0, AcgResources.ID_INFINITE );
 cnvSysDVRSPrivateCallMaxInitRingTime_A40140.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSAttachRetryTime_A40141" ) )
 				{
-cnvSysDVRSAttachRetryTime_A40141 = new AcpSimpleRangeField( (int)30, this, "CnvSysDVRSAttachRetryTime_A40141", AcgResources.ID_FASTRETRYTIMEMS, null, null, (int)0, (int)25);
-((AcpFieldBase) cnvSysDVRSAttachRetryTime_A40141).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSAttachRetryTime_A40141).DataTransferOrder = 48;
+cnvSysDVRSAttachRetryTime_A40141 = new AcpSimpleRangeField(30, this, "CnvSysDVRSAttachRetryTime_A40141", AcgResources.ID_FASTRETRYTIMEMS, null, null, 0, 25);
+                    cnvSysDVRSAttachRetryTime_A40141.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSAttachRetryTime_A40141.DataTransferOrder = 48;
 cnvSysDVRSAttachRetryTime_A40141.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSAttachRetries_A40142" ) )
 				{
-cnvSysDVRSAttachRetries_A40142 = new AcpSimpleRangeField( (int)4, this, "CnvSysDVRSAttachRetries_A40142", AcgResources.ID_ATTACHMENTRETRIES, null, null, (int)0, (int)1);
-((AcpFieldBase) cnvSysDVRSAttachRetries_A40142).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSAttachRetries_A40142).DataTransferOrder = 50;
+cnvSysDVRSAttachRetries_A40142 = new AcpSimpleRangeField(4, this, "CnvSysDVRSAttachRetries_A40142", AcgResources.ID_ATTACHMENTRETRIES, null, null, 0, 1);
+                    cnvSysDVRSAttachRetries_A40142.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSAttachRetries_A40142.DataTransferOrder = 50;
 cnvSysDVRSAttachRetries_A40142.ShowHexValue = false;
 				}
 				if( producerFields.Contains( "CnvSysDVRSEmerBlockInFS_A40143" ) )
 				{
 cnvSysDVRSEmerBlockInFS_A40143 = new AcpField<bool>( false, this, "CnvSysDVRSEmerBlockInFS_A40143", AcgResources.ID_EMERGENCYBLOCKEDINFAILSOFT_1 );
-((AcpFieldBase) cnvSysDVRSEmerBlockInFS_A40143).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSEmerBlockInFS_A40143).DataTransferOrder = 18;
+                    cnvSysDVRSEmerBlockInFS_A40143.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSEmerBlockInFS_A40143.DataTransferOrder = 18;
 				}
 				// Rebuilding the zone or channel creates a new field object, so the slave link and
 				// references made in PopulateReferences and SetupDependencies apply to the old
 				// instance unless those methods run again.
 				if( producerFields.Contains( "CnvSysFeatureDynRegroupZone_A40145" ) )
 				{
-cnvSysFeatureDynRegroupZone_A40145 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupZone_A40145", AcgResources.ID_DYNAMICREGROUPINGZONE, new string[]{ AcgResources.ID_NONE }, new int[]{ (int) 0 } , true, false );
-((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).DataTransferOrder = 42;
-((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).EvaluateRecRefs = true;
+cnvSysFeatureDynRegroupZone_A40145 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupZone_A40145", AcgResources.ID_DYNAMICREGROUPINGZONE, new string[]{ AcgResources.ID_NONE }, new int[]{ 0 } , true, false );
+                    cnvSysFeatureDynRegroupZone_A40145.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysFeatureDynRegroupZone_A40145.DataTransferOrder = 42;
+                    cnvSysFeatureDynRegroupZone_A40145.EvaluateRecRefs = true;
 				}
 				if( producerFields.Contains( "CnvSysFeatureDynRegroupChannel_A40144" ) )
 				{
-cnvSysFeatureDynRegroupChannel_A40144 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupChannel_A40144", AcgResources.ID_DYNAMICREGROUPINGCHANNEL, new string[]{ AcgResources.ID_NONE }, new int[]{ (int) 0 } , true, false );
-((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).DataTransferOrder = 43;
-((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).EvaluateRecRefs = true;
+cnvSysFeatureDynRegroupChannel_A40144 = new AcpRecRefField( this, "CnvSysFeatureDynRegroupChannel_A40144", AcgResources.ID_DYNAMICREGROUPINGCHANNEL, new string[]{ AcgResources.ID_NONE }, new int[]{ 0 } , true, false );
+                    cnvSysFeatureDynRegroupChannel_A40144.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysFeatureDynRegroupChannel_A40144.DataTransferOrder = 43;
+                    cnvSysFeatureDynRegroupChannel_A40144.EvaluateRecRefs = true;
 				}
 				if( producerFields.Contains( "CnvSysFeatureDynRegroupEn_A40146" ) )
 				{
 cnvSysFeatureDynRegroupEn_A40146 = new AcpField<bool>( false, this, "CnvSysFeatureDynRegroupEn_A40146", AcgResources.ID_DYNAMICREGROUPINGDYNAMICREGROUPINGENABLE );
-((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).DataTransferOrder = 39;
-((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).EvaluateRecRefs = true;
+                    cnvSysFeatureDynRegroupEn_A40146.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysFeatureDynRegroupEn_A40146.DataTransferOrder = 39;
+                    cnvSysFeatureDynRegroupEn_A40146.EvaluateRecRefs = true;
 				}
 				if( producerFields.Contains( "CnvSysFeatureCallType_A40147" ) )
 				{
-cnvSysFeatureCallType_A40147 = new AcpListField( (byte)0, this, "CnvSysFeatureCallType_A40147", AcgResources.ID_CALLTYPE, LOVs.CnvSysFeatureCallType_A40147LovStrs );
-((AcpFieldBase) cnvSysFeatureCallType_A40147).DifferentiatedUserView = DifferentiatedUserViewType.None;
-((AcpFieldBase) cnvSysFeatureCallType_A40147).DataTransferOrder = 86;
+cnvSysFeatureCallType_A40147 = new AcpListField(0, this, "CnvSysFeatureCallType_A40147", AcgResources.ID_CALLTYPE, LOVs.CnvSysFeatureCallType_A40147LovStrs );
+                    cnvSysFeatureCallType_A40147.DifferentiatedUserView = DifferentiatedUserViewType.None;
+                    cnvSysFeatureCallType_A40147.DataTransferOrder = 86;
 				}
 				if( producerFields.Contains( "CnvSysDVRSEndOutOfRangeOnAnalogRx_A40143" ) )
 				{
 cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143 = new AcpField<bool>( false, this, "CnvSysDVRSEndOutOfRangeOnAnalogRx_A40143", AcgResources.ID_ENDOUTOFRANGEONANALOGRX );
-((AcpFieldBase) cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
-((AcpFieldBase) cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143).DataTransferOrder = 81;
+                    cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
+                    cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143.DataTransferOrder = 81;
 				}
 				if( producerFields.Contains( "CnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445" ) )
 				{
 cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445 = new AcpField<bool>( false, this, "CnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445", AcgResources.ID_BYPASSQUICKKEYVOICECHANNELACCESS );
-((AcpFieldBase) cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
-((AcpFieldBase) cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445).DataTransferOrder = 85;
+                    cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerCoreFeatureView;
+                    cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445.DataTransferOrder = 85;
 				}
 				if( producerFields.Contains( "CnvSysDVRSPhase2SysCompatibility_43000" ) )
 				{
 cnvSysDVRSPhase2SysCompatibility_43000 = new AcpField<bool>( true, this, "CnvSysDVRSPhase2SysCompatibility_43000", AcgResources.ID_PHASE2SYSTEMCOMPATIBILITY );
-((AcpFieldBase) cnvSysDVRSPhase2SysCompatibility_43000).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSPhase2SysCompatibility_43000).DataTransferOrder = 87;
+                    cnvSysDVRSPhase2SysCompatibility_43000.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSPhase2SysCompatibility_43000.DataTransferOrder = 87;
 				}
 				if( producerFields.Contains( "CnvSysDVRSPreferTalkaroundInNoComms_44810" ) )
 				{
 cnvSysDVRSPreferTalkaroundInNoComms_44810 = new AcpField<bool>( false, this, "CnvSysDVRSPreferTalkaroundInNoComms_44810", AcgResources.ID_PREFERTALKAROUNDINNOCOMMS );
-((AcpFieldBase) cnvSysDVRSPreferTalkaroundInNoComms_44810).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSPreferTalkaroundInNoComms_44810).DataTransferOrder = 88;
+                    cnvSysDVRSPreferTalkaroundInNoComms_44810.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSPreferTalkaroundInNoComms_44810.DataTransferOrder = 88;
 				}
 				if( producerFields.Contains( "CnvSysDVRSDVRSyncNACMatching_44811" ) )
 				{
 cnvSysDVRSDVRSyncNACMatching_44811 = new AcpField<bool>( false, this, "CnvSysDVRSDVRSyncNACMatching_44811", AcgResources.ID_DVRSYNCNACMATCHING );
-((AcpFieldBase) cnvSysDVRSDVRSyncNACMatching_44811).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysDVRSDVRSyncNACMatching_44811).DataTransferOrder = 89;
+                    cnvSysDVRSDVRSyncNACMatching_44811.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysDVRSDVRSyncNACMatching_44811.DataTransferOrder = 89;
 				}
 				if( producerFields.Contains( "CnvSysTalkaroundAudioModes_44812" ) )
 				{
-cnvSysTalkaroundAudioModes_44812 = new AcpListField( (byte)0, this, "CnvSysTalkaroundAudioModes_44812", AcgResources.ID_TALKAROUNDAUDIOMODES, LOVs.CnvSysTalkaroundAudioModes_44812LovStrs );
-((AcpFieldBase) cnvSysTalkaroundAudioModes_44812).DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
-((AcpFieldBase) cnvSysTalkaroundAudioModes_44812).DataTransferOrder = 90;
+cnvSysTalkaroundAudioModes_44812 = new AcpListField(0, this, "CnvSysTalkaroundAudioModes_44812", AcgResources.ID_TALKAROUNDAUDIOMODES, LOVs.CnvSysTalkaroundAudioModes_44812LovStrs );
+                    cnvSysTalkaroundAudioModes_44812.DifferentiatedUserView = DifferentiatedUserViewType.ProgrammerBasicView;
+                    cnvSysTalkaroundAudioModes_44812.DataTransferOrder = 90;
 				}
 			}
 			
@@ -400,32 +400,32 @@ cnvSysTalkaroundAudioModes_44812 = new AcpListField( (byte)0, this, "CnvSysTalka
 		public override void SetConstraints()
 		{
 
-			((AcpFieldBase) cnvSysDVRSTalkPermitTone_A40124).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSOutOfDVRSRangeTime_A40127).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSRespPendingTime_A40129).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSBusyUpdateTime_A40130).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSPTTWarningTime_A40131).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSForceUnmuteTime_A40138).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSIndCallMaxTargetRingTime_A40139).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSPrivateCallMaxInitRingTime_A40140).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSAttachRetryTime_A40141).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSAttachRetries_A40142).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSEmerBlockInFS_A40143).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).IsApplicable = ConventionalSystemConstraints.ConDVRSDynRegrIsEnabled;
-			((AcpListField) cnvSysFeatureDynRegroupZone_A40145).IsIndexValid = ConventionalSystemConstraints.ConDVRSDynRegroupZoneIsValid;
-			((AcpFieldBase) cnvSysFeatureDynRegroupZone_A40145).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).IsApplicable = ConventionalSystemConstraints.ConDVRSDynChlRegrIsEnabled;
-			((AcpListField) cnvSysFeatureDynRegroupChannel_A40144).IsIndexValid = ConventionalSystemConstraints.ConDVRSDynRegroupChannelIsValid;
-			((AcpFieldBase) cnvSysFeatureDynRegroupChannel_A40144).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysFeatureDynRegroupEn_A40146).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysFeatureCallType_A40147).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSPhase2SysCompatibility_43000).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSDVRSyncNACMatching_44811).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
-			((AcpFieldBase) cnvSysDVRSPreferTalkaroundInNoComms_44810).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRSAndTAAttempsNotDisabled;
-			((AcpFieldBase) cnvSysTalkaroundAudioModes_44812).IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRSAndTAAttempsNotDisabled;
+            cnvSysDVRSTalkPermitTone_A40124.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSTAAfterDVRSNoCommAttempts_A40125.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSOutOfDVRSRangeTime_A40127.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSRespPendingTime_A40129.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSBusyUpdateTime_A40130.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSPTTWarningTime_A40131.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSForceUnmuteTime_A40138.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSIndCallMaxTargetRingTime_A40139.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSPrivateCallMaxInitRingTime_A40140.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSAttachRetryTime_A40141.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSAttachRetries_A40142.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSEmerBlockInFS_A40143.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysFeatureDynRegroupZone_A40145.IsApplicable = ConventionalSystemConstraints.ConDVRSDynRegrIsEnabled;
+            cnvSysFeatureDynRegroupZone_A40145.IsIndexValid = ConventionalSystemConstraints.ConDVRSDynRegroupZoneIsValid;
+            cnvSysFeatureDynRegroupZone_A40145.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysFeatureDynRegroupChannel_A40144.IsApplicable = ConventionalSystemConstraints.ConDVRSDynChlRegrIsEnabled;
+            cnvSysFeatureDynRegroupChannel_A40144.IsIndexValid = ConventionalSystemConstraints.ConDVRSDynRegroupChannelIsValid;
+            cnvSysFeatureDynRegroupChannel_A40144.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysFeatureDynRegroupEn_A40146.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysFeatureCallType_A40147.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSEndOutOfRangeOnAnalogRx_A40143.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSBypassQuickKeyVoiceChannelAccess_42445.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSPhase2SysCompatibility_43000.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSDVRSyncNACMatching_44811.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRS;
+            cnvSysDVRSPreferTalkaroundInNoComms_44810.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRSAndTAAttempsNotDisabled;
+            cnvSysTalkaroundAudioModes_44812.IsVisible = ConventionalSystemConstraints.ConSystemTypeIsDVRSAndTAAttempsNotDisabled;
 			// Without this line the audio mode index would not be checked against phase 2
 			// compatibility.
 			cnvSysTalkaroundAudioModes_44812.IsIndexValid = ConventionalSystemConstraints.ConPhase2SystemCompatibilityIsEnabled;

@@ -36,19 +36,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         {
             // The name is excluded from comparisons and has a transfer order of -1, so it takes
             // part only in the editor and not in data transfer.
-            this.cnvSysGeneralQc2Name_A42231 = new AcpStringField(AcgResources.ID_TONEA, (FeatureSection)this, "CnvSysGeneralQc2Name_A42231", AcgResources.ID_NAME, 100);
+            this.cnvSysGeneralQc2Name_A42231 = new AcpStringField(AcgResources.ID_TONEA, this, "CnvSysGeneralQc2Name_A42231", AcgResources.ID_NAME, 100);
             this.cnvSysGeneralQc2Name_A42231.IgnoreOnCompare = true;
-            this.cnvSysGeneralQc2Name_A42231.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            this.cnvSysGeneralQc2Name_A42231.DifferentiatedUserView = 0;
             this.cnvSysGeneralQc2Name_A42231.DataTransferOrder = -1;
             // Frequency allows raw values from 2885 to 30860 in steps of 1. The converter's name
             // suggests a factor of 10 between stored and displayed values, so 2885 would show as
             // 288.5.
-            this.cnvSysGeneralQc2Freq_A42232 = new AcpCustomRangeField(3586, (IValueConverter)new UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), (FeatureSection)this, "CnvSysGeneralQc2Freq_A42232", AcgResources.ID_FREQHZ, 2885, 30860, 1, (string)null, (string)null);
-            this.cnvSysGeneralQc2Freq_A42232.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            this.cnvSysGeneralQc2Freq_A42232 = new AcpCustomRangeField(3586, new UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "CnvSysGeneralQc2Freq_A42232", AcgResources.ID_FREQHZ, 2885, 30860, 1, null, null);
+            this.cnvSysGeneralQc2Freq_A42232.DifferentiatedUserView = 0;
             this.cnvSysGeneralQc2Freq_A42232.DataTransferOrder = 202;
             this.cnvSysGeneralQc2Freq_A42232.ShowHexValue = false;
-            this.cnvSysGeneralQc2Code_A42234 = new AcpListField(10, (FeatureSection)this, "CnvSysGeneralQc2Code_A42234", AcgResources.ID_CODE, LOVs.CnvSysGeneralQc2Code_A42234LovStrs);
-            this.cnvSysGeneralQc2Code_A42234.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            this.cnvSysGeneralQc2Code_A42234 = new AcpListField(10, this, "CnvSysGeneralQc2Code_A42234", AcgResources.ID_CODE, LOVs.CnvSysGeneralQc2Code_A42234LovStrs);
+            this.cnvSysGeneralQc2Code_A42234.DifferentiatedUserView = 0;
             this.cnvSysGeneralQc2Code_A42234.DataTransferOrder = 203;
             this.FeatureSectionName = "Individual ID Tones";
             this.Id = 10783;
@@ -66,24 +66,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             {
                 if (producerFields.Contains("CnvSysGeneralQc2Name_A42231"))
                 {
-                    this.cnvSysGeneralQc2Name_A42231 = new AcpStringField(AcgResources.ID_TONEA, (FeatureSection)this, "CnvSysGeneralQc2Name_A42231", AcgResources.ID_NAME, 100);
+                    this.cnvSysGeneralQc2Name_A42231 = new AcpStringField(AcgResources.ID_TONEA, this, "CnvSysGeneralQc2Name_A42231", AcgResources.ID_NAME, 100);
                     this.cnvSysGeneralQc2Name_A42231.IgnoreOnCompare = true;
-                    this.cnvSysGeneralQc2Name_A42231.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    this.cnvSysGeneralQc2Name_A42231.DifferentiatedUserView = 0;
                     this.cnvSysGeneralQc2Name_A42231.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("CnvSysGeneralQc2Freq_A42232"))
                 {
                     // Unlike Init(), this construction passes no explicit range, so the frequency
                     // bounds come from the field's defaults.
-                    this.cnvSysGeneralQc2Freq_A42232 = new AcpCustomRangeField(3586, (IValueConverter)new UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), (FeatureSection)this, "CnvSysGeneralQc2Freq_A42232", AcgResources.ID_FREQHZ, (string)null, (string)null);
-                    this.cnvSysGeneralQc2Freq_A42232.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    this.cnvSysGeneralQc2Freq_A42232 = new AcpCustomRangeField(3586, new UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "CnvSysGeneralQc2Freq_A42232", AcgResources.ID_FREQHZ, null, null);
+                    this.cnvSysGeneralQc2Freq_A42232.DifferentiatedUserView = 0;
                     this.cnvSysGeneralQc2Freq_A42232.DataTransferOrder = 202;
                     this.cnvSysGeneralQc2Freq_A42232.ShowHexValue = false;
                 }
                 if (producerFields.Contains("CnvSysGeneralQc2Code_A42234"))
                 {
-                    this.cnvSysGeneralQc2Code_A42234 = new AcpListField(10, (FeatureSection)this, "CnvSysGeneralQc2Code_A42234", AcgResources.ID_CODE, LOVs.CnvSysGeneralQc2Code_A42234LovStrs);
-                    this.cnvSysGeneralQc2Code_A42234.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    this.cnvSysGeneralQc2Code_A42234 = new AcpListField(10, this, "CnvSysGeneralQc2Code_A42234", AcgResources.ID_CODE, LOVs.CnvSysGeneralQc2Code_A42234LovStrs);
+                    this.cnvSysGeneralQc2Code_A42234.DifferentiatedUserView = 0;
                     this.cnvSysGeneralQc2Code_A42234.DataTransferOrder = 203;
                 }
             }
@@ -103,23 +103,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             // Name visibility and applicability both depend on the system type, while editing is
             // always blocked; the name only changes through the defaults set when the record is
             // created.
-            this.cnvSysGeneralQc2Name_A42231.IsApplicable = (StateConstraint)ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
-            this.cnvSysGeneralQc2Name_A42231.IsEditable = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
-            this.cnvSysGeneralQc2Name_A42231.IsVisible = (StateConstraint)ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
+            this.cnvSysGeneralQc2Name_A42231.IsApplicable = ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
+            this.cnvSysGeneralQc2Name_A42231.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.cnvSysGeneralQc2Name_A42231.IsVisible = ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
             // Frequency and code become applicable from the call format but visible from the
             // system type, so either can be shown while inactive.
-            this.cnvSysGeneralQc2Freq_A42232.IsApplicable = (StateConstraint)ConventionalSystemConstraints.conCallFormatIncludeCorD;
-            this.cnvSysGeneralQc2Freq_A42232.IsVisible = (StateConstraint)ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
+            this.cnvSysGeneralQc2Freq_A42232.IsApplicable = ConventionalSystemConstraints.conCallFormatIncludeCorD;
+            this.cnvSysGeneralQc2Freq_A42232.IsVisible = ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
             // Each field's value setter pushes its value into the other, keeping frequency and
             // code paired. Changing one updates the other, so the two setters must stay consistent
             // to avoid fighting each other.
-            this.cnvSysGeneralQc2Freq_A42232.ValueSetter = (ValueSetterConstraint)ConventionalSystemConstraints.conSyncFreqtoCode;
-            this.cnvSysGeneralQc2Code_A42234.IsApplicable = (StateConstraint)ConventionalSystemConstraints.conCallFormatIncludeCorD;
+            this.cnvSysGeneralQc2Freq_A42232.ValueSetter = ConventionalSystemConstraints.conSyncFreqtoCode;
+            this.cnvSysGeneralQc2Code_A42234.IsApplicable = ConventionalSystemConstraints.conCallFormatIncludeCorD;
             // Individual code list items are allowed or blocked according to the frequency
             // pairing, limiting which codes can be chosen.
-            this.cnvSysGeneralQc2Code_A42234.IsIndexValid = (ListItemStateConstraint)ConventionalSystemConstraints.conCodeIsNotNoneFreqPair;
-            this.cnvSysGeneralQc2Code_A42234.IsVisible = (StateConstraint)ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
-            this.cnvSysGeneralQc2Code_A42234.ValueSetter = (ValueSetterConstraint)ConventionalSystemConstraints.conSyncCodetoFreq;
+            this.cnvSysGeneralQc2Code_A42234.IsIndexValid = ConventionalSystemConstraints.conCodeIsNotNoneFreqPair;
+            this.cnvSysGeneralQc2Code_A42234.IsVisible = ConventionalSystemConstraints.ConIsVisibleSystemTypeIsQC2ORMDC;
+            this.cnvSysGeneralQc2Code_A42234.ValueSetter = ConventionalSystemConstraints.conSyncCodetoFreq;
         }
         /// <summary>
         /// Registers these fields as dependents so their constraints are re-evaluated when the
@@ -133,13 +133,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
             ConventionalSystem conventionalSystem = this.ParentRecset.ParentSection.Parent as ConventionalSystem;
             // The name depends only on the system type, because its applicability never looks at
             // the call format.
-            conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Name_A42231);
-            conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Freq_A42232);
-            conventionalSystem.QuikCallII.CnvSysGeneralQc2CallFormat_A42230.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Freq_A42232);
-            conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Code_A42234);
-            conventionalSystem.QuikCallII.CnvSysGeneralQc2CallFormat_A42230.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Code_A42234);
-            this.cnvSysGeneralQc2Code_A42234.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Freq_A42232);
-            this.cnvSysGeneralQc2Freq_A42232.AddDependentObject((IAcpField)this.cnvSysGeneralQc2Code_A42234);
+            conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject(cnvSysGeneralQc2Name_A42231);
+            conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject(cnvSysGeneralQc2Freq_A42232);
+            conventionalSystem.QuikCallII.CnvSysGeneralQc2CallFormat_A42230.AddDependentObject(cnvSysGeneralQc2Freq_A42232);
+            conventionalSystem.General.CnvSysGeneralSystemType_A13262.AddDependentObject(cnvSysGeneralQc2Code_A42234);
+            conventionalSystem.QuikCallII.CnvSysGeneralQc2CallFormat_A42230.AddDependentObject(cnvSysGeneralQc2Code_A42234);
+            this.cnvSysGeneralQc2Code_A42234.AddDependentObject(cnvSysGeneralQc2Freq_A42232);
+            this.cnvSysGeneralQc2Freq_A42232.AddDependentObject(cnvSysGeneralQc2Code_A42234);
         }
         public bool HasDiffs
         {
@@ -525,7 +525,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         /// </summary>
         private IAcpRecordset GetFeature(int id)
         {
-            IAcpRecordset acpRecordset = (IAcpRecordset)null;
+            IAcpRecordset acpRecordset = null;
             if (this.ParentRecset != null && this.ParentRecset.ContainerDoc != null)
             {
                 acpRecordset = this.ParentRecset.ContainerDoc.GetFeature(id);

@@ -18,8 +18,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
                 // The embedded recordset must be attached and given this section as its parent
                 // before Init() runs.
                 innerRecset = new IndividualIDTonesInnerRecset();
-                base.EmbeddedRecset = (IAcpRecordset)innerRecset;
-                innerRecset.ParentSection = (IAcpFeatureSection)this;
+                base.EmbeddedRecset = innerRecset;
+                innerRecset.ParentSection = this;
                 Init();
             }
             /// <summary>

@@ -143,11 +143,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
             // With the soft ID feature on, the display length is 8 characters, otherwise 20.
             if (CnWid.CnvWideFeaturesSoftIDFeature_A9168.Value)
             {
-                task.AddTask(new ModifyDataTask<int>((AcpField<int>)RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453, 8));
+                task.AddTask(new ModifyDataTask<int>(RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453, 8));
             }
             else
             {
-                task.AddTask(new ModifyDataTask<int>((AcpField<int>)RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453, 20));
+                task.AddTask(new ModifyDataTask<int>(RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453, 20));
             }
 
             // The record is read again after the size task is queued, so NewSize.Value gives the

@@ -18,7 +18,7 @@ public sealed class UnpackAndpackRangeValueToLogicalIndexForLatchEnTime: IValueC
             lIndex = System.Convert.ToInt32( value );
    
             double dbValue = 0.0;
-            dbValue = 0.0000 + ((double )lIndex * (double )0.5);
+            dbValue = 0.0000 + (lIndex * (double )0.5);
             return dbValue.ToString();
         }
 

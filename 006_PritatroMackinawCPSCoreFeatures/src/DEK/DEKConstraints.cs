@@ -650,7 +650,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             topFunctionButtonRecset.CalculateValidity();
             // Output feature 20 is always valid, before the dual radio and position rules are
             // applied.
-            if ((int)dekVIPIndex.DEKVIPOutputFeature_A21346.Value == 20)
+            if (dekVIPIndex.DEKVIPOutputFeature_A21346.Value == 20)
             {
                 return true;
             }

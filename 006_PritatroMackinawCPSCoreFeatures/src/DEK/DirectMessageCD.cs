@@ -321,7 +321,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
 
            // The sparse converter maps between list indexes and ids drawn from the same LOVs
            // tables, with 0 as the initial value.
-           dEKDirectMessageBCO_A8506 = new AcpSparseLOVField((int)0, new ConstraintHelper.SparseConverter(LOVs.indexDEKDirectMessageBCO_A8506LovStrs, LOVs.idDEKDirectMessageBCO_A8506LovStrs),  this, "DEKDirectMessageBCO_A8506", CommonResources.AcgResources.ID_DIRECTMESSAGEBCO, true, LOVs.DEKDirectMessageBCO_A8506LovStrs ); 
+           dEKDirectMessageBCO_A8506 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexDEKDirectMessageBCO_A8506LovStrs, LOVs.idDEKDirectMessageBCO_A8506LovStrs),  this, "DEKDirectMessageBCO_A8506", CommonResources.AcgResources.ID_DIRECTMESSAGEBCO, true, LOVs.DEKDirectMessageBCO_A8506LovStrs ); 
            dEKDirectMessageBCO_A8506.IgnoreOnCompare = true; 	    	
            dEKDirectMessageBCO_A8506.DifferentiatedUserView = DifferentiatedUserViewType.StorageOnly;
            dEKDirectMessageBCO_A8506.DataTransferOrder = -1;
@@ -351,7 +351,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
                 } 
                   if (producerFields.Contains("DEKDirectMessageBCO_A8506"))
                 {
-                     dEKDirectMessageBCO_A8506 = new AcpSparseLOVField((int)0, new ConstraintHelper.SparseConverter(LOVs.indexDEKDirectMessageBCO_A8506LovStrs, LOVs.idDEKDirectMessageBCO_A8506LovStrs),  this, "DEKDirectMessageBCO_A8506", CommonResources.AcgResources.ID_DIRECTMESSAGEBCO, true, LOVs.DEKDirectMessageBCO_A8506LovStrs ); 
+                     dEKDirectMessageBCO_A8506 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexDEKDirectMessageBCO_A8506LovStrs, LOVs.idDEKDirectMessageBCO_A8506LovStrs),  this, "DEKDirectMessageBCO_A8506", CommonResources.AcgResources.ID_DIRECTMESSAGEBCO, true, LOVs.DEKDirectMessageBCO_A8506LovStrs ); 
                      dEKDirectMessageBCO_A8506.IgnoreOnCompare = true; 	    	
                      dEKDirectMessageBCO_A8506.DifferentiatedUserView = DifferentiatedUserViewType.StorageOnly;
                      dEKDirectMessageBCO_A8506.DataTransferOrder = -1;
@@ -537,11 +537,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             get
             {
-                return (int)dEKDirectMessageBCO_A8506.Value;
+                return dEKDirectMessageBCO_A8506.Value;
             }
             set
             {
-                dEKDirectMessageBCO_A8506.Value = (int)(value);
+                dEKDirectMessageBCO_A8506.Value = value;
 
 
             }
@@ -551,7 +551,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             get
             {
-                return (string)dEKDirectMessageBCO_A8506.UIValue;
+                return dEKDirectMessageBCO_A8506.UIValue;
             }
             set
             {

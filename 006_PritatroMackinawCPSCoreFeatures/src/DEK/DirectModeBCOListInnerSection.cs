@@ -142,10 +142,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
         {
             // Only the zone and channel carry view-based constraints; the list value and key have
             // none set here.
-            this.dEKDirectModeZone_A8538.IsApplicable = (StateConstraint)DEKConstraints.conReturnTrueIfViewSetToLabtool;
-            this.dEKDirectModeZone_A8538.IsEditable = (StateConstraint)DEKConstraints.conReturnTrueIfViewSetToLabtoolEditbl;
-            this.dEKDirectModeChannel_A8535.IsApplicable = (StateConstraint)DEKConstraints.conReturnTrueIfViewSetToLabtool;
-            this.dEKDirectModeChannel_A8535.IsEditable = (StateConstraint)DEKConstraints.conReturnTrueIfViewSetToLabtoolEditbl;
+            this.dEKDirectModeZone_A8538.IsApplicable = DEKConstraints.conReturnTrueIfViewSetToLabtool;
+            this.dEKDirectModeZone_A8538.IsEditable = DEKConstraints.conReturnTrueIfViewSetToLabtoolEditbl;
+            this.dEKDirectModeChannel_A8535.IsApplicable = DEKConstraints.conReturnTrueIfViewSetToLabtool;
+            this.dEKDirectModeChannel_A8535.IsEditable = DEKConstraints.conReturnTrueIfViewSetToLabtoolEditbl;
         }
         
         public override void SetupDependencies()

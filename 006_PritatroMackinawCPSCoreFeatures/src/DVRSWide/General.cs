@@ -64,10 +64,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
             this.radErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.DataTransferOrder = 1;
             // List fields start at index 0 of their LOV string table. Value is that index, and
             // UIValue is the matching display string.
-            this.dVRSWideGeneralVIPCtrlofDVRS_A41798 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "DVRSWideGeneralVIPCtrlofDVRS_A41798", CommonResources.AcgResources.ID_VIPCONTROLOFDVRS, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralVIPCtrlofDVRS_A41798LovStrs);
+            this.dVRSWideGeneralVIPCtrlofDVRS_A41798 = new AcpBusinessLayer.AcpListField(0, this, "DVRSWideGeneralVIPCtrlofDVRS_A41798", CommonResources.AcgResources.ID_VIPCONTROLOFDVRS, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralVIPCtrlofDVRS_A41798LovStrs);
             this.dVRSWideGeneralVIPCtrlofDVRS_A41798.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Both;
             this.dVRSWideGeneralVIPCtrlofDVRS_A41798.DataTransferOrder = 2;
-            this.dVRSWideGeneralInCarMonitor_A41799 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "DVRSWideGeneralInCarMonitor_A41799", CommonResources.AcgResources.ID_INCARMONITOR, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralInCarMonitor_A41799LovStrs);
+            this.dVRSWideGeneralInCarMonitor_A41799 = new AcpBusinessLayer.AcpListField(0, this, "DVRSWideGeneralInCarMonitor_A41799", CommonResources.AcgResources.ID_INCARMONITOR, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralInCarMonitor_A41799LovStrs);
             this.dVRSWideGeneralInCarMonitor_A41799.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Both;
             this.dVRSWideGeneralInCarMonitor_A41799.DataTransferOrder = 3;
             // The sync hash is a 64-bit long with a default of 0. It uses transfer order -1 like
@@ -79,7 +79,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
             // The VR ID is limited to 0 through 16777215, which is 2^24 - 1. That is the largest
             // 24-bit value, shown in hex as FFFFFF, so the hex view never needs more than six
             // digits. Its default is 0.
-            this.dVRSWideLabtoolVrId_A43727 = new AcpBusinessLayer.AcpSimpleRangeField(((int)(0)), this, "DVRSWideLabtoolVrId_A43727", CommonResources.AcgResources.ID_VRID, 0, 16777215, null, null, 0, 1);
+            this.dVRSWideLabtoolVrId_A43727 = new AcpBusinessLayer.AcpSimpleRangeField(0, this, "DVRSWideLabtoolVrId_A43727", CommonResources.AcgResources.ID_VRID, 0, 16777215, null, null, 0, 1);
             // The VR ID is left out of comparisons, so two configurations that differ only in this
             // value are not reported as different.
             this.dVRSWideLabtoolVrId_A43727.IgnoreOnCompare = true;
@@ -127,13 +127,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
                 }
                 if (producerFields.Contains("DVRSWideGeneralVIPCtrlofDVRS_A41798"))
                 {
-                    this.dVRSWideGeneralVIPCtrlofDVRS_A41798 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "DVRSWideGeneralVIPCtrlofDVRS_A41798", CommonResources.AcgResources.ID_VIPCONTROLOFDVRS, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralVIPCtrlofDVRS_A41798LovStrs);
+                    this.dVRSWideGeneralVIPCtrlofDVRS_A41798 = new AcpBusinessLayer.AcpListField(0, this, "DVRSWideGeneralVIPCtrlofDVRS_A41798", CommonResources.AcgResources.ID_VIPCONTROLOFDVRS, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralVIPCtrlofDVRS_A41798LovStrs);
                     this.dVRSWideGeneralVIPCtrlofDVRS_A41798.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Both;
                     this.dVRSWideGeneralVIPCtrlofDVRS_A41798.DataTransferOrder = 2;
                 }
                 if (producerFields.Contains("DVRSWideGeneralInCarMonitor_A41799"))
                 {
-                    this.dVRSWideGeneralInCarMonitor_A41799 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "DVRSWideGeneralInCarMonitor_A41799", CommonResources.AcgResources.ID_INCARMONITOR, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralInCarMonitor_A41799LovStrs);
+                    this.dVRSWideGeneralInCarMonitor_A41799 = new AcpBusinessLayer.AcpListField(0, this, "DVRSWideGeneralInCarMonitor_A41799", CommonResources.AcgResources.ID_INCARMONITOR, Pritatro.MackinawCPS.CoreFeatures.DVRSWide.LOVs.DVRSWideGeneralInCarMonitor_A41799LovStrs);
                     this.dVRSWideGeneralInCarMonitor_A41799.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Both;
                     this.dVRSWideGeneralInCarMonitor_A41799.DataTransferOrder = 3;
                 }
@@ -145,7 +145,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
                 }
                 if (producerFields.Contains("DVRSWideLabtoolVrId_A43727"))
                 {
-                    this.dVRSWideLabtoolVrId_A43727 = new AcpBusinessLayer.AcpSimpleRangeField(((int)(0)), this, "DVRSWideLabtoolVrId_A43727", CommonResources.AcgResources.ID_VRID, 0, 16777215, null, null, 0, 1);
+                    this.dVRSWideLabtoolVrId_A43727 = new AcpBusinessLayer.AcpSimpleRangeField(0, this, "DVRSWideLabtoolVrId_A43727", CommonResources.AcgResources.ID_VRID, 0, 16777215, null, null, 0, 1);
                     this.dVRSWideLabtoolVrId_A43727.IgnoreOnCompare = true;
                     this.dVRSWideLabtoolVrId_A43727.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NoUI;
                     this.dVRSWideLabtoolVrId_A43727.DataTransferOrder = -1;

@@ -37,8 +37,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // ARS Mode counts as server-type for both the automatic registration server choice and
             // the non-server error report choice. Code that keys on "server mode" must treat both
             // values the same way.
-            return (((AcpBusinessLayer.AcpField<int>)tmpField).Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.AutomaticRegServer) 
-                || (((AcpBusinessLayer.AcpField<int>)tmpField).Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.NonServerErrReport);
+            return (tmpField.Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.AutomaticRegServer) 
+                || (tmpField.Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.NonServerErrReport);
         }
         #endregion Validity
 
@@ -56,7 +56,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
             // Conventional and Mobile Data Router are grouped together as the conventional family.
             // Most conventional-only rules in this class accept both values.
-            return ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter;
+            return dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter;
         }
 
         /// <summary>
@@ -75,12 +75,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // type and Packet Data Mode is FNE. Any other index is always valid. Trunked, Trunked
             // Mobile Data Router and Enhanced Data profiles accept the fast speed. A
             // conventional-family type is rejected together with FNE only.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                && ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter
-                && ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
-                && ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                    && ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
-                    || (((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralPacketDataMode_A8689).Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE)))
+            return ((dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                && dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter
+                && dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
+                && ((dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                    && dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                    || (tmpDataProfile.General.DataProfGeneralPacketDataMode_A8689.Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE)))
                 || (index != (int)EnumStringDataProfilesDataProfilesGeneralARSMultiSrcSpd.Fast_18000Bps);
         }
 
@@ -100,8 +100,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Auto-generation is checked first. Manually entered addresses are editable only while
             // it is off.
             return (!general.DataProfGeneralAutoGenerateIPAddress_A19320.Value) &&
-                ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter));
+                ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter));
             
         }
 
@@ -130,8 +130,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             }
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
             // Both trunked variants count as trunking for this rule.
-            return ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter;
+            return dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter;
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             General tmpGeneral = (General)self;
             //If the selection is conventional return true else returns false.
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
-            return ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter;
+            return dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // rows must use conDataProfileTypeTrunking instead.
             DataProfiles dataProfile = (DataProfiles)self.Parent;
             AcpListField dataProfGeneralDataProfileType = dataProfile.General.DataProfGeneralDataProfileType_A21320;
-            return ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter;
+            return dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter;
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Radio Manager is the one PAD mode that turns the PAD settings off. Every other mode
             // enables them.
             Features tmpFeat = (Features)self;
-            return (((AcpBusinessLayer.AcpField<int>)tmpFeat.DatProFeaturesPADMode_A20536).Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager);
+            return (tmpFeat.DatProFeaturesPADMode_A20536.Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager);
         }
 
         /// <summary>
@@ -271,11 +271,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpSimpleRangeField tmpDestinationAddrField = tmpFeat.DatProFeaturesDestinationPort_A20544;
 
             // Ports 1 to 65535 are always valid, whatever the PAD mode.
-            if (((AcpBusinessLayer.AcpField<int>)tmpDestinationAddrField).Value > 0 && ((AcpBusinessLayer.AcpField<int>)tmpDestinationAddrField).Value <= 65535)
+            if (tmpDestinationAddrField.Value > 0 && tmpDestinationAddrField.Value <= 65535)
             {
                 return true;
             }
-            else if (((AcpBusinessLayer.AcpField<int>)tmpDestinationAddrField).Value == 0 && ((AcpBusinessLayer.AcpField<int>)tmpFeat.DatProFeaturesPADMode_A20536).Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager)
+            else if (tmpDestinationAddrField.Value == 0 && tmpFeat.DatProFeaturesPADMode_A20536.Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager)
             {
                 return true;
             }
@@ -317,8 +317,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             Features tmpFeat = (Features)self;
             AcpListField tmpPADModeField = tmpFeat.DatProFeaturesPADMode_A20536;
             // Sentence and Raw are the only PAD modes that use a buffer threshold.
-            return (((AcpBusinessLayer.AcpField<int>)tmpPADModeField).Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence
-                        || ((AcpBusinessLayer.AcpField<int>)tmpPADModeField).Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Raw);
+            return (tmpPADModeField.Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence
+                        || tmpPADModeField.Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Raw);
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField tmpPADModeField = tmpFeat.DatProFeaturesPADMode_A20536;
             // Same test as ConPadModeIsEnabled. It is repeated here so that each field has its own
             // constraint.
-            return (((AcpBusinessLayer.AcpField<int>)tmpPADModeField).Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager);
+            return (tmpPADModeField.Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager);
         }
 
         /// <summary>
@@ -346,8 +346,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField tmpPADModeField = tmpFeat.DatProFeaturesPADMode_A20536;
             // The receive idle timeout follows the same Sentence or Raw rule as the buffer
             // threshold.
-            return (((AcpBusinessLayer.AcpField<int>)tmpPADModeField).Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence
-                        || ((AcpBusinessLayer.AcpField<int>)tmpPADModeField).Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Raw);
+            return (tmpPADModeField.Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence
+                        || tmpPADModeField.Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Raw);
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // This is enforced only in Sentence mode. An escape sequence may be null or empty
             // there. If one is given, its length must be even and at least 2. For example, "1B"
             // passes, and "1B2" (length 3) fails.
-            return (((AcpBusinessLayer.AcpField<int>)padMode).Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence)
+            return (padMode.Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence)
                 || ((escapeSequence.Value == null) || (escapeSequence.Value.Length == 0) || ((escapeSequence.Value.Length >= 2) && (escapeSequence.Value.Length % 2 == 0)));
         }
 
@@ -384,7 +384,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Unlike the escape sequence, the stop sequence is required in Sentence mode. Null and
             // the literal "0" are both rejected. The length must be even and at least 2. For
             // example, "0D0A" passes, but "" and "0D0" fail.
-            return ((((AcpBusinessLayer.AcpField<int>)padMode).Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence)
+            return ((padMode.Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence)
                     || (((stopSequence.Value != null) && (stopSequence.Value != "0")) && ((stopSequence.Value.Length >= 2) && (stopSequence.Value.Length % 2 == 0))));
         }
 
@@ -397,7 +397,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             Features tmpFeat = (Features)self;
             // Applicability follows PAD mode only. The profile type is not checked here.
-            return (((AcpBusinessLayer.AcpField<int>)tmpFeat.DatProFeaturesPADMode_A20536).Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence);
+            return (tmpFeat.DatProFeaturesPADMode_A20536.Value == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence);
         }
 
         /// <summary>
@@ -414,7 +414,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // The start sequence follows the same rule as the stop sequence in Sentence mode. It
             // must be non-null, not "0", and of even length of at least 2. In other PAD modes any
             // value passes.
-            return ((((AcpBusinessLayer.AcpField<int>)padMode).Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence) 
+            return ((padMode.Value != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.Sentence) 
                     || (((startSequence.Value != null) && (startSequence.Value != "0")) && ((startSequence.Value.Length >= 2) && (startSequence.Value.Length % 2 == 0))));
         }
         #endregion DataProfileFeatures
@@ -435,8 +435,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = general.DataProfGeneralDataProfileType_A21320;
 
             return (!general.DataProfGeneralAutoGenerateIPAddress_A19320.Value) &&
-                ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter));
+                ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter));
 
         }
 
@@ -506,11 +506,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Data Router, and its broadband source is the in-radio LTE module.
             foreach (DataProfiles dataProfile in (DataProfilesRecset)FeatureManager.GetFeature(FeatureIdConstants.DATA_PROFILES_RECSET))
             {
-                if (((int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData ||
-                        (int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter ||
-                        (int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
+                if ((dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData ||
+                        dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter ||
+                        dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
                 {
-                    if ((int)dataProfile.LTE.DataProfBroadbandSource_A42858.Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.LTEModuleInRadio)
+                    if (dataProfile.LTE.DataProfBroadbandSource_A42858.Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.LTEModuleInRadio)
                     {
                         isApplicableRadInfoLTEUsed = true;
                         // One matching profile is enough, so the scan stops at the first match.
@@ -609,13 +609,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // assignment. The second is a match with the profile's own subscriber or mobile
             // computer address.
             if ((!tmpGeneral.DataProfGeneralAutoGenerateIPAddress_A19320.Value) && //Manul mode only
-                (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                || ((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                (tmpGeneral.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                || tmpGeneral.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
                 && (!tmpGeneral.DataWideGeneralNATEnable_A38866.Value	//NAT off
                 || tmpGeneral.DataProfGeneralPacketDataMode_A8689.Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE) //Packet mode is not FNE
                  // VersionGT82 - R88072 Subscriber Air Interface IP Validation (Apply for Manual and Paket mode = Router (BT DUN enabled))
                 && ((isBlutoothEnable
-                    && ((((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128).Value == (int)EnumStringDataProfilesDataProfilesPeerIPAddressesBTDUNPeerIPAddressesAssignmentType.Manual
+                    && ((tmpGeneral.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128.Value == (int)EnumStringDataProfilesDataProfilesPeerIPAddressesBTDUNPeerIPAddressesAssignmentType.Manual
                         && tmpGeneral.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220.Value == tmpGeneral.DataProfilesGeneralBTDUNPeerIPAddress_A41127.Value) //VersionGT82
                         || tmpGeneral.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220.Value == tmpGeneral.DataProfilesGeneralBTDUNSUIPAddress_A41126.Value //VersionGT82
                     )
@@ -634,8 +634,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             if ((tmpGeneral.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220.Value == dataWide.General.DataWideGeneralSubscriberIPAddress1_A9222.Value)
                 || (tmpGeneral.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220.Value == dataWide.General.DataWideGeneralPeerIPAddress1_A8524.Value)
                 || (tmpGeneral.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220.Value == 0) //2 : Error
-                || ((((AcpBusinessLayer.AcpField<int>)tmpDataProfile.Features.DataProfFeaturesARSMode_A7465).Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.AutomaticRegServer
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.Features.DataProfFeaturesARSMode_A7465).Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.NonServerErrReport) //When the user chooses a server, the user should choose a FNE specific subscriber IP, else no validation
+                || ((tmpDataProfile.Features.DataProfFeaturesARSMode_A7465.Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.AutomaticRegServer
+                || tmpDataProfile.Features.DataProfFeaturesARSMode_A7465.Value == (int)EnumStringDataProfilesDataProfilesFeaturesARSMode.NonServerErrReport) //When the user chooses a server, the user should choose a FNE specific subscriber IP, else no validation
                     && tmpGeneral.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220.Value == tmpDataProfile.Features.DataProfFeaturesAutomaticRegistrationServerAddress_A7524.Value))
             {
                 return false;
@@ -691,9 +691,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
             // True only for trunked types whose packet data registration version is SNDCP version
             // 2. Any other version or type returns false.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked 
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter) 
-                && ((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataConigurationDataProfilePacketDataRegistrationVersion_A36210).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfilePktDataRegVersion.SNDCPVer2);
+            return ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked 
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter) 
+                && tmpGeneral.DataConigurationDataProfilePacketDataRegistrationVersion_A36210.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfilePktDataRegVersion.SNDCPVer2);
         }
 
         /// <summary>
@@ -717,7 +717,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 {
                     AcpListField fld = conventionalSystem.General.CnvSysGeneralSystemType_A13262;
 
-                    if ((int)fld.Value == (int)EnumStringConventionalSystemCnvSysGeneralSystemType.Trunk)
+                    if (fld.Value == (int)EnumStringConventionalSystemCnvSysGeneralSystemType.Trunk)
                     {
                         // Applicability is computed before validity, because validity may depend
                         // on whether the field applies.
@@ -730,9 +730,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             // The return value does not depend on the refresh loop above. The loop only exists for
             // its side effects.
-            return ((((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked 
-            || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter) 
-            && ((AcpBusinessLayer.AcpField<int>)dacList.DataProfilesDACOperationalMode_A36199).Value == (int)EnumStringDataProfilesDataProfilesDACListDACOperationalMode.ControlledChannelAccess);
+            return ((tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked 
+            || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter) 
+            && dacList.DataProfilesDACOperationalMode_A36199.Value == (int)EnumStringDataProfilesDataProfilesDACListDACOperationalMode.ControlledChannelAccess);
         }
 
         /// <summary>
@@ -772,8 +772,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Secure Clear Strapping applies only to trunked profiles with a secure operation of
             // the kind above.
             bool isApplicable = (
-                ((((AcpBusinessLayer.AcpField<int>)dataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked) //TFS 85261
-                || (((AcpBusinessLayer.AcpField<int>)dataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)) &&
+                ((dataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked) //TFS 85261
+                || (dataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)) &&
                 (isSecureOperationHardwareOrSoftwareWithAES));
 
             return isApplicable;
@@ -796,10 +796,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             // The key selection applies only when Secure Clear Strapping itself would apply and it
             // is set to Enabled.
-            bool isKeyAppVal = (((((AcpBusinessLayer.AcpField<int>)dataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked) //TFS 85261
-                || (((AcpBusinessLayer.AcpField<int>)dataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
+            bool isKeyAppVal = (((dataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked) //TFS 85261
+                || (dataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
                 && (isSecureOperationHardwareOrSoftwareWithAES))
-                && ((AcpBusinessLayer.AcpField<int>)networkLayerSecurity.DataProfNLSSecClrStrp_A36415).Value == (int)EnumStringDataProfilesDataProfilesNetworkLayerSecurityDataProfNLSSecClrStrp.Enabled;
+                && networkLayerSecurity.DataProfNLSSecClrStrp_A36415.Value == (int)EnumStringDataProfilesDataProfilesNetworkLayerSecurityDataProfNLSSecClrStrp.Enabled;
 
             // Setting Key select value.
             AcpRecRefField kmfProfileSelection = networkLayerSecurity.DataProfNLSKMFProfSele_A36419;
@@ -874,13 +874,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             // The address is compared as its decimal text. Two rows match exactly when their
             // stored numbers are equal.
-            string tIPaddr = ((AcpBusinessLayer.AcpField<long>)eidByPassList.DataProfEIDByPassListIPAddr_A36417).Value.ToString();
+            string tIPaddr = eidByPassList.DataProfEIDByPassListIPAddr_A36417.Value.ToString();
 
             // An address of zero is rejected before any range or duplicate test.
             if (tIPaddr == "0")
                return false;
             
-            IPAddress destinationAddress = new IPAddress(((AcpBusinessLayer.AcpField<long>)eidByPassList.DataProfEIDByPassListIPAddr_A36417).Value);
+            IPAddress destinationAddress = new IPAddress(eidByPassList.DataProfEIDByPassListIPAddr_A36417.Value);
             if (!ConstraintHelper.UtilityMack.CheckIPConflictionWithZoneCloneFeature(destinationAddress))
             {
                 return false;
@@ -899,7 +899,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             {
                 EIDBypassListInnerSection eidByPass = node[FeatureIdConstants.DATAPROFILES_EID_BYPASS_LIST_INNER_SECTION] as EIDBypassListInnerSection;
 
-                if ( ( ( AcpField<long> )eidByPass.DataProfEIDByPassListIPAddr_A36417).Value.ToString() == tIPaddr)
+                if (eidByPass.DataProfEIDByPassListIPAddr_A36417.Value.ToString() == tIPaddr)
                 {
                     countOccurance++;
                 }
@@ -923,7 +923,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpRecRefField keySelection = netWorkLayerSecurity.DataProfNLSKeySele_A36410;
 
             // With no key recordset, or a negative KMF selection, no key index can be valid.
-            if (keySelection.RefRecset == null || ((AcpBusinessLayer.AcpField<int>)kmfProfileSelection).Value < 0)
+            if (keySelection.RefRecset == null || kmfProfileSelection.Value < 0)
             {
                 return false;
             }
@@ -936,9 +936,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             // KMF selection values start at 1, so row n of the recordset is at position n - 1. A
             // value of 0 means no profile.
-            if ((kmfProfileSelection.RefRecset != null) && (((AcpBusinessLayer.AcpField<int>)kmfProfileSelection).Value > 0))
+            if ((kmfProfileSelection.RefRecset != null) && (kmfProfileSelection.Value > 0))
             {
-                SecureKMFProfile.SecureKMFProfile kmfProfileNode = kmfProfileSelection.RefRecset[((AcpBusinessLayer.AcpField<int>)kmfProfileSelection).Value - 1] as SecureKMFProfile.SecureKMFProfile;
+                SecureKMFProfile.SecureKMFProfile kmfProfileNode = kmfProfileSelection.RefRecset[kmfProfileSelection.Value - 1] as SecureKMFProfile.SecureKMFProfile;
                 if (kmfProfileNode != null)
                 {
                     SecureKMFProfile.General general = kmfProfileNode.General;
@@ -965,7 +965,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             {
                 // Key indexes also start at 1, so index 1 maps to row 0 of the encryption key
                 // list.
-                FeatureNode keyReferncedNode = keyRecset[index - 1] as FeatureNode;
+                FeatureNode keyReferncedNode = keyRecset[index - 1];
 
                 SecureKMFProfile.SecureHardwareEncryptionKeyReferencesListInnerRecset hardwareRecset = ((SecureKMFProfile.SecureKMFProfile)kmfProfileSelection.ReferencedNode).SecureHardwareEncryptionKeyReferencesList.EmbeddedRecset as SecureKMFProfile.SecureHardwareEncryptionKeyReferencesListInnerRecset;
 
@@ -1028,7 +1028,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             foreach (FeatureNode fn in dacRecset)
             {
                 //If the operational mode is CCA "slot number enhancement on" is not valid.
-                if ( ((AcpField<int>)((DACListInnerSection)fn[FeatureIdConstants.DATAPROFILES_DAC_LIST_INNER_SECTION]).DataProfilesDACOperationalMode_A36199).Value 
+                if (((DACListInnerSection)fn[FeatureIdConstants.DATAPROFILES_DAC_LIST_INNER_SECTION]).DataProfilesDACOperationalMode_A36199.Value 
                     == (int) EnumStringDataProfilesDataProfilesDACListDACOperationalMode.ControlledChannelAccess)
                 {
                     isDACOperationalModeCCA = false;
@@ -1068,7 +1068,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 SecureKMFProfile.SecureKMFProfile kmfProfile = (SecureKMFProfile.SecureKMFProfile)FeatureManager.GetFeature(2055)[index - 1];
                 // A KMF profile whose KMF IP address is still 0 cannot be used for network-layer
                 // security.
-                if ((kmfProfile != null) && ((long)(AcpBusinessLayer.AcpField<long>)kmfProfile.DataTransport.SecKmfProfDataTransportKMFIPAddress_A8375 == 0))
+                if ((kmfProfile != null) && ((long)kmfProfile.DataTransport.SecKmfProfDataTransportKMFIPAddress_A8375 == 0))
                 {
                     return false;
                 }
@@ -1199,7 +1199,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // This row's own position is skipped so that the value is not compared with itself.
             int selfTrkIndex = recordset.IndexOf(self.Parent);
 
-            int userSelectedValue = ((AcpBusinessLayer.AcpField<int>)trunkingGroupIDListInnerSection1.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204).Value;
+            int userSelectedValue = trunkingGroupIDListInnerSection1.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204.Value;
 
             for (int index = 0; index < trunkingGroupIDListInnerSection1.Parent.Parent.Count; ++index)
             {
@@ -1208,7 +1208,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                     TrunkingGroupIDListInner trunkingGroupIDListInner = trunkingGroupIDListInnerSection1.Parent.Parent[index] as TrunkingGroupIDListInner;
                     // Any other row with the same group ID makes this row invalid. With
                     // duplicates, every row that holds the value fails.
-                    if (userSelectedValue == ((AcpBusinessLayer.AcpField<int>)trunkingGroupIDListInner.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204).Value)
+                    if (userSelectedValue == trunkingGroupIDListInner.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204.Value)
                     {
                         return false;
                     }
@@ -1231,8 +1231,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = general.DataProfGeneralDataProfileType_A21320;
 
             return (!general.DataProfGeneralAutoGenerateIPAddress_A19320.Value) &&
-                ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter));
+                ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter));
 
         }
 
@@ -1249,9 +1249,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
             //VersionGT52 code start define
-            if (((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
-                && (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralPacketDataMode_A8689).Value == (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE || (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralPacketDataMode_A8689).Value == (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.Router && (bool)tmpDataProfile.Features.DataProfFeaturesAtakField.Value)))
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
+            if (((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                && (tmpGeneral.DataProfGeneralPacketDataMode_A8689.Value == (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE || (tmpGeneral.DataProfGeneralPacketDataMode_A8689.Value == (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.Router && tmpDataProfile.Features.DataProfFeaturesAtakField.Value)))
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
             //VersionGT52 code end define
             {
                 return true;
@@ -1272,13 +1272,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             if (!general.DataProfGeneralAutoGenerateIPAddress_A19320.Value)
             {
-                if (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                    || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                if (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                    || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
                 {
                     // In manual conventional-family profiles, the field applies unless NAT is on
                     // and the mode is FNE together.
                     return ((!general.DataWideGeneralNATEnable_A38866.Value)
-                        || (((AcpBusinessLayer.AcpField<int>)general.DataProfGeneralPacketDataMode_A8689).Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE));
+                        || (general.DataProfGeneralPacketDataMode_A8689.Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE));
                 }
             }
             return false;
@@ -1297,14 +1297,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             
             General tmpGeneral = (General)self;
             //VersionGT82  R88072 .Enable when profile type is conventional and mac enable is off and packet data mode = router
-            return (((((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional)
-                 || (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter))
+            return (((tmpGeneral.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional)
+                 || (tmpGeneral.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter))
                 && (!tmpGeneral.DataProfGeneralAutoGenerateIPAddress_A19320.Value)
                 && isBlutoothEnable
-                && (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128).Value ==
+                && (tmpGeneral.DataProfilesGeneralBTDUNPeerIPAddressAssignmentType_A41128.Value ==
                                                   (int)EnumStringDataProfilesDataProfilesPeerIPAddressesBTDUNPeerIPAddressesAssignmentType.Manual)
                 && (!tmpGeneral.DataWideGeneralNATEnable_A38866.Value ||
-                          (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralPacketDataMode_A8689).Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE))
+                          (tmpGeneral.DataProfGeneralPacketDataMode_A8689.Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE))
                     );
         }
 
@@ -1478,13 +1478,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // This is the same rule as
             // conDataProfileTypeIsCnvPacketDataModeIsFNEAndAutoGenIpAddrDisabledNATEnableDisabled,
             // with radio-wide Bluetooth also required.
-            if (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                    || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+            if (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                    || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
             {
                 if (!general.DataProfGeneralAutoGenerateIPAddress_A19320.Value && (radioWidde.Bluetooth.RadWideBluetoothBluetoothEnable_A37028.Value))
                 {
                     return ((!general.DataWideGeneralNATEnable_A38866.Value)
-                        || (((AcpBusinessLayer.AcpField<int>)general.DataProfGeneralPacketDataMode_A8689).Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE));
+                        || (general.DataProfGeneralPacketDataMode_A8689.Value != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.FNE));
                 }
             }
             return false;
@@ -1515,8 +1515,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // editing then locks the field.
             if (!general.DataProfGeneralAutoGenerateIPAddress_A19320.Value)
             {
-                if (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                    || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                if (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                    || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
                 {
                     return !(ConstraintHelper.UtilityMack.IsOpenFromRmcOrInCxfEditingMode);
                 }
@@ -1578,9 +1578,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             DataProfiles tmpDataProfile = (DataProfiles)tmpFeatures.Parent;
             // Only conventional-family and Enhanced Data profiles trigger the refresh. Trunked
             // types return true without touching personalities.
-            if (((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
+            if (tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
+                || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
             {
                 // The walk goes through referencing nodes from profile to conventional system to
                 // personality. It re-validates fireground registration, which depends on the ARS
@@ -1621,8 +1621,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             }
             General tmpGeneral = (General)self;
             return ((!tmpGeneral.DataProfGeneralAutoGenerateIPAddress_A19320.Value)
-                && ((((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional)
-            || (((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)));
+                && ((tmpGeneral.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional)
+            || (tmpGeneral.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)));
         }
 
         /// <summary>
@@ -1638,9 +1638,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
             // Enhanced Data applies only to trunked profiles that have a port list other than No
             // Enhanced Data.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
-                && (((AcpBusinessLayer.AcpField<int>)tmpEnhancedData.DatProFeaturesPortListSelection_A42011).Value != (int)EnumStringDataProfilesDataProfilesEnhancedDataDatProFeaturesEnhancedDataPortList.NoEnhancedData));
+            return ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
+                && (tmpEnhancedData.DatProFeaturesPortListSelection_A42011.Value != (int)EnumStringDataProfilesDataProfilesEnhancedDataDatProFeaturesEnhancedDataPortList.NoEnhancedData));
         }
 
         /// <summary>
@@ -1658,9 +1658,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Only index 0 is restricted. It is rejected for trunked profiles whose port list
             // value is above No Enhanced Data. Any other index, or any non-trunked profile,
             // passes.
-            return (((index != 0) || ((((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                && ((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
-                || !(((AcpBusinessLayer.AcpField<int>)tmpDataProfile.EnhancedData.DatProFeaturesPortListSelection_A42011).Value > (int)EnumStringDataProfilesDataProfilesEnhancedDataDatProFeaturesEnhancedDataPortList.NoEnhancedData))));
+            return (((index != 0) || ((tmpGeneral.DataProfGeneralDataProfileType_A21320.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                && tmpGeneral.DataProfGeneralDataProfileType_A21320.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
+                || !(tmpDataProfile.EnhancedData.DatProFeaturesPortListSelection_A42011.Value > (int)EnumStringDataProfilesDataProfilesEnhancedDataDatProFeaturesEnhancedDataPortList.NoEnhancedData))));
         }
 
         /// <summary>
@@ -1718,10 +1718,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
             // Conventional, Mobile Data Router, Trunked and Trunked Mobile Data Router pass.
             // Enhanced Data does not.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
-                || ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked)
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter));
+            return ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                || ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked)
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter));
 
         }
         /// <summary>
@@ -1735,10 +1735,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             DataProfiles tmpDataProfile = (DataProfiles)(self.ParentRecset.ParentSection.Parent);
             // Trunked profiles can edit a row unless an Enhanced Data port list is referenced and
             // the row is in Basic mode.
-            return ((((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
+            return ((tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
                 && (tmpDataProfile.EnhancedData.DatProFeaturesPortListSelection_A42011.ReferencedNode == null 
-                    || ((AcpBusinessLayer.AcpField<int>)dacList.DataProfilesDACOperationalMode_A36199).Value
+                    || dacList.DataProfilesDACOperationalMode_A36199.Value
                     != (int)EnumStringDataProfilesDataProfilesDACListDACOperationalMode.Basic));
         }
 
@@ -1758,14 +1758,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             DataProfiles tmpDataProfile = (DataProfiles)(self.ParentRecset.ParentSection.Parent);
             // For a trunked profile that has an Enhanced Data port list, any selection in rows
             // other than row 0 is marked not valid.
-            bool tmpEdpEnabled = ((((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
+            bool tmpEdpEnabled = ((tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
                 && tmpDataProfile.EnhancedData.DatProFeaturesPortListSelection_A42011.ReferencedNode != null
                 && index != 0);
 
             // Trunked Mobile Data Router profiles reject selections in every row after row 0, even
             // without a port list.
-            bool tmpMbr = (((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter &&
+            bool tmpMbr = (tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter &&
                 index != 0);
 
             // Row 0 is always valid, so its fixed basic mode is never flagged.
@@ -1796,7 +1796,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
                     // Non-talkgroup personalities whose ASTRO system uses this profile have their
                     // LTE-dependent fields re-validated.
-                    if ((int)node.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)EnumStringConventionalPersonalityCnvPerRxOptionsRxVoiceSignalType.Talkgroup &&
+                    if (node.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)EnumStringConventionalPersonalityCnvPerRxOptionsRxVoiceSignalType.Talkgroup &&
                         conventionalSystem != null &&
                         ((DataProfiles)conventionalSystem.General.CnvSysGeneralDataProfileSelection_A13266.ReferencedNode) == self.Parent)
                     {
@@ -1821,7 +1821,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                         // must be Full Tx/Rx, and its designated data member must resolve to a
                         // non-talkgroup conventional channel on this profile.
                         if (node.FrequencyOptions.CnvPerConventionalChannelOptionsInterferenceFreqAllowed_A42257.Value && scanList != null &&
-                            ((AcpBusinessLayer.AcpField<int>)scanList.General.ScanLstGeneralDesignatedDataTxRxType_A21525).Value == (int)EnumStringScanListScanListGeneralDataTxRXType.Full)
+                            scanList.General.ScanLstGeneralDesignatedDataTxRxType_A21525.Value == (int)EnumStringScanListScanListGeneralDataTxRXType.Full)
                         {
 
                             Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInner scanListInner = scanList.General.ScanLstGeneralDesignatedDataMember_A7829.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.ScanList.ScanListInner;
@@ -1834,18 +1834,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                                 // Combined mode members are skipped, because they do not resolve
                                 // to a single channel personality.
                                 if (chanAssignment != null &&
-                                    ((AcpBusinessLayer.AcpField<int>)scanListInner.ScanListInnerSection.ScanLstScanListChannel_A7620).Value != (int)EnumStringScanListScanListMembers.Combined_Mode)
+                                    scanListInner.ScanListInnerSection.ScanLstScanListChannel_A7620.Value != (int)EnumStringScanListScanListMembers.Combined_Mode)
                                 {
                                     Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonality chanAssignPersonality = chanAssignment.ChannelAssignmentListInnerSection.ZnChanCfgChannelsPersonality_A8698.ReferencedNode
                                         as Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonality;
 
                                     if (chanAssignPersonality != null &&
-                                        (int)chanAssignPersonality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)EnumStringConventionalPersonalityCnvPerRxOptionsRxVoiceSignalType.Talkgroup)
+                                        chanAssignPersonality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044.Value != (int)EnumStringConventionalPersonalityCnvPerRxOptionsRxVoiceSignalType.Talkgroup)
                                     {
                                         Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem chanAssignSystem = chanAssignPersonality.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode
                                             as Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem.ConventionalSystem;
 
-                                        if (chanAssignSystem != null && ((AcpBusinessLayer.AcpField<int>)chanAssignSystem.General.CnvSysGeneralSystemType_A13262).Value == (int)EnumStringConventionalSystemCnvSysGeneralSystemType.Conventional
+                                        if (chanAssignSystem != null && chanAssignSystem.General.CnvSysGeneralSystemType_A13262.Value == (int)EnumStringConventionalSystemCnvSysGeneralSystemType.Conventional
                                             && (DataProfiles)chanAssignSystem.General.CnvSysGeneralDataProfileSelection_A13266.ReferencedNode == self.Parent)
                                         {
                                             node.Features.CnvPerLabtoolScanListSelection_A9054.CalculateValidity();
@@ -1866,7 +1866,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                     // Only analog type 3 systems using this profile are re-validated.
                     // ReferencedNode is used without a null check.
                     Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem trunkingSystem = node.General.TrkPerGeneralSystem_A9237.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem;
-                    if ((int)trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)EnumStringTrunkingSystemTrkSysGeneralSystemType.AnalogType3)
+                    if (trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)EnumStringTrunkingSystemTrkSysGeneralSystemType.AnalogType3)
                     {
                         DataProfiles dataProfile = trunkingSystem.General.TrkSysGeneralDataProfileSelection_A19449.ReferencedNode as DataProfiles;
                         if (dataProfile == self.Parent && node.Features.TrkPerFeaturesScanListSelection_A9053.ReferencedNode != null)
@@ -1910,7 +1910,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
                                     if (chanAssignSystem != null && (chanAssignSystem.General.CnvSysGeneralDataProfileSelection_A13266.ReferencedNode as DataProfiles) == self.Parent)
                                     {
-                                        ((AcpField<int>)scanListInner.ScanListInnerSection.ScanLstScanListChannel_A7620).CalculateValidity();
+                                    scanListInner.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                                     }
                                 }
                             }
@@ -1920,9 +1920,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             }
             // LTE fields apply only to Enhanced Data and the two Mobile Data Router types.
-            return (((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
-                || ((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
+            return (tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
+                || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
+                || tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
         }
 
         /// <summary>
@@ -1936,9 +1936,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             DataProfiles tmpDataProfile = (DataProfiles)self.Parent;
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
             //CR-506134: Disables sentence and raw modes for Trunking types. 
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
-                && (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
-                && (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
+            return ((dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
+                && (dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                && (dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
                 || (index == (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager);
         }
 
@@ -1953,8 +1953,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
             // Mobile Data Router and Enhanced Data profiles must have NAT on. The other types are
             // valid whatever the NAT setting.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
-                && (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
+            return ((dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                && (dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
                 || ((bool)tmpGeneral.DataWideGeneralNATEnable_A38866));
         }
 
@@ -1973,10 +1973,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField SecWideGeneralSecureOperation = tmpNetworkLayerSecurityInner.RefSecureWide.General.SecWideGeneralSecureOperation_A9067;
             // VPN clear strapping needs Hardware secure operation. Software with AES is not enough
             // here, unlike the network-layer version.
-            return (((AcpBusinessLayer.AcpField<int>)SecWideGeneralSecureOperation).Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware)
-                && (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
+            return (SecWideGeneralSecureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware)
+                && (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
         }
 
         /// <summary>
@@ -1991,11 +1991,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
             // The VPN gateway applies only with Hardware operation, VPN clear strapping Enabled,
             // and a VPN-capable profile type.
-            return (((int)tmpNetworkLayerSecurityInner.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware)
-                && ((int)tmpNetworkLayerSecurityInner.DataProfVPNSecClrStrp_A42120.Value == (int)EnumStringDataProfilesDataProfilesSecClrType.Enabled)
-                && (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter));
+            return ((tmpNetworkLayerSecurityInner.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware)
+                && (tmpNetworkLayerSecurityInner.DataProfVPNSecClrStrp_A42120.Value == (int)EnumStringDataProfilesDataProfilesSecClrType.Enabled)
+                && (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter));
         }
 
         /*Trusted Clearkey/Tekrevealcheck*/
@@ -2012,13 +2012,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
             bool isSecureOperationHardwareSoftwareWithAes = IsSecureOperationHardwareOrSoftwareWithAES(tmpEIDBypassList.RefSecureWide);
             //VersionGT52 code start define
-            bool isConventional = (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
+            bool isConventional = (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
             bool isEnableNLSClearStrapping = (int)tmpDataProfile.NetworkLayerSecurity.DataProfNLSSecClrStrp_A36415 == (int)EnumStringDataProfilesDataProfilesNetworkLayerSecurityDataProfNLSSecClrStrp.Enabled;
             bool isEnableVPNClearStrapping = (int)tmpDataProfile.NetworkLayerSecurity.DataProfVPNSecClrStrp_A42120 == (int)EnumStringDataProfilesDataProfilesSecClrType.Enabled;
-            bool isConventionalVpn = (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
-                || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
+            bool isConventionalVpn = (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter
+                || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter);
             //VersionGT52 code end define
             return ((isSecureOperationHardwareSoftwareWithAes)
                 //VersionGT52 code start define
@@ -2054,9 +2054,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             foreach (DataProfiles dataProfile in tmpDataProfileRecords)
             {
-                if ((int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData ||
-                        (int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter ||
-                        (int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
+                if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData ||
+                        dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter ||
+                        dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
                 {
                     // LTE operation at radio level is required. With it off, the radio-wide flag
                     // is queued to false.
@@ -2081,11 +2081,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // source to External Modem.
             if (tmpRadioInformation.Labtool.RadInfoLabtoolLTEOperation_A41923.Value)
             {
-                if ((tmpLTE.DataProfLTEEnabled_A42075.Value == true) && (((AcpBusinessLayer.AcpField<int>)tmpLTE.DataProfBroadbandSource_A42858).Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem))
+                if ((tmpLTE.DataProfLTEEnabled_A42075.Value == true) && (tmpLTE.DataProfBroadbandSource_A42858.Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem))
                 {
                     task.AddTask(new ModifyDataTask<int>(tmpLTE.DataProfBroadbandSource_A42858, (int)EnumStringDataProfilesLTEDataProfBroadbandSource.LTEModuleInRadio));
                 }
-                else if ((tmpLTE.DataProfLTEEnabled_A42075.Value == false) && (((AcpBusinessLayer.AcpField<int>)tmpLTE.DataProfBroadbandSource_A42858).Value != (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem))
+                else if ((tmpLTE.DataProfLTEEnabled_A42075.Value == false) && (tmpLTE.DataProfBroadbandSource_A42858.Value != (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem))
                 {
                     task.AddTask(new ModifyDataTask<int>(tmpLTE.DataProfBroadbandSource_A42858, (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem));
 
@@ -2132,9 +2132,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = general.DataProfGeneralDataProfileType_A21320;
             // NAT is shown for conventional-family and Enhanced Data profiles. It is hidden for
             // trunked types.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional)
-                || (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
-                || (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData));
+            return ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional)
+                || (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+                || (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData));
         }
 
         /// <summary>
@@ -2152,7 +2152,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
             // For Enhanced Data profiles, PAD mode is visible only while it is not Radio Manager.
             // Every other type always shows it.
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
+            return ((dataProfGeneralDataProfileType.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData)
                 || ((int)tmpFeat.DatProFeaturesPADMode_A20536 != (int)EnumStringDataProfilesDataProfilesFeaturesPADMode.RadioManager)); //Ridge50Ver1TFS24823.
         }
 
@@ -2242,7 +2242,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             General tmpGeneral = (General)self;
             // Mobile Data Router profiles may not use Router or Transparent packet data mode.
             // Other types accept any mode.
-            return ((((AcpBusinessLayer.AcpField<int>)tmpGeneral.DataProfGeneralDataProfileType_A21320).Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
+            return ((tmpGeneral.DataProfGeneralDataProfileType_A21320.Value != (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter)
                 || ((index != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.Router) && (index != (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.Transparent)));
         }
         #endregion Validation
@@ -2263,7 +2263,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 //Bug Fixed for 382139
                 foreach (TrunkingGroupIDListInner obj in tmpTrunkingGroupIDList)
                 {
-                    AcpSimpleRangeField tmpCallGroupIDField = (AcpSimpleRangeField) (obj.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204);
+                    AcpSimpleRangeField tmpCallGroupIDField = obj.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204;
 
                     // Only applicability is recalculated, for every row. Validity is left to the
                     // field's own constraint.
@@ -2285,8 +2285,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             General tmpGeneral = (General)self;
             AcpListField dataProfGeneralDataProfileType = tmpGeneral.DataProfGeneralDataProfileType_A21320;
             // True only for trunked types with Rx voice interrupts data on.
-            return (((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked)
-                || (((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
+            return (((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked)
+                || (dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter))
                 && 
                 tmpGeneral.TrkSysLabtoolRxVoiceInterruptsData_A9043.Value);      
         }
@@ -2350,12 +2350,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 // This is the reverse of conDataProfileLTEValueSetter. Here the source drives LTE
                 // Enabled: External Modem clears it, and the in-radio module sets it. The two
                 // together keep both fields matched whichever one is edited.
-                if ((((AcpBusinessLayer.AcpField<int>)tmpLTE.DataProfBroadbandSource_A42858).Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem) &&
+                if ((tmpLTE.DataProfBroadbandSource_A42858.Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.ExternalModem) &&
                         (tmpLTE.DataProfLTEEnabled_A42075.Value == true))
                 {
                     task.AddTask(new ModifyDataTask<bool>(tmpLTE.DataProfLTEEnabled_A42075, false));
                 }
-                else if ((((AcpBusinessLayer.AcpField<int>)tmpLTE.DataProfBroadbandSource_A42858).Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.LTEModuleInRadio)
+                else if ((tmpLTE.DataProfBroadbandSource_A42858.Value == (int)EnumStringDataProfilesLTEDataProfBroadbandSource.LTEModuleInRadio)
                             && (tmpLTE.DataProfLTEEnabled_A42075.Value == false))
                 {
                     task.AddTask(new ModifyDataTask<bool>(tmpLTE.DataProfLTEEnabled_A42075, true));
@@ -2367,9 +2367,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 // queued above are not applied yet, so this profile counts with its old value.
                 foreach (DataProfiles dataProfile in tmpDataProfileRecords)
                 {
-                    if ((int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData ||
-                            (int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter ||
-                            (int)dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
+                    if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.EnhancedData ||
+                            dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.MobileDataRouter ||
+                            dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter)
                     {
                         if ((tmpRadioInformation.Labtool.RadInfoLabtoolLTEOperation_A41923.Value) &&
                                 (dataProfile.LTE.DataProfLTEEnabled_A42075.Value))
@@ -2399,8 +2399,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             DataProfiles tmpDataProfile = (DataProfiles)self.Parent;
             AcpListField dataProfGeneralDataProfileType = tmpDataProfile.General.DataProfGeneralDataProfileType_A21320;
-            return ((((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
-               || ((AcpBusinessLayer.AcpField<int>)dataProfGeneralDataProfileType).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter));
+            return ((dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Trunked
+               || dataProfGeneralDataProfileType.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.TrunkedMobileDataRouter));
         }
 
         /// <summary>
@@ -2413,7 +2413,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             EnhancedData tmpEnhancedData = (EnhancedData)self;
             // Applies whenever a port list is chosen. The profile type is handled by the
             // visibility constraint.
-            return (((AcpBusinessLayer.AcpField<int>)tmpEnhancedData.DatProFeaturesPortListSelection_A42011).Value != (int)EnumStringDataProfilesDataProfilesEnhancedDataDatProFeaturesEnhancedDataPortList.NoEnhancedData);
+            return (tmpEnhancedData.DatProFeaturesPortListSelection_A42011.Value != (int)EnumStringDataProfilesDataProfilesEnhancedDataDatProFeaturesEnhancedDataPortList.NoEnhancedData);
         }
 
         /// <summary>
@@ -2541,7 +2541,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             foreach (FeatureNode fn in (Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonalityRecset)FeatureManager.GetFeature(FeatureIdConstants.TRUNKINGPERSONALITY_TRUNKINGPERSONALITY_RECSET))
             {
                Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem conSilk = (Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem)((Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonality)fn).General.TrkPerGeneralSystem_A9237.ReferencedNode;                
-                if (((AcpField<int>)conSilk.General.TrkSysGeneralSystemType_A9252).Value == (int)EnumStringTrunkingSystemTrkSysGeneralSystemType.AnalogType3 && (DataProfiles)conSilk.General.TrkSysGeneralDataProfileSelection_A19449.ReferencedNode == tmpDataProfile)
+                if (conSilk.General.TrkSysGeneralSystemType_A9252.Value == (int)EnumStringTrunkingSystemTrkSysGeneralSystemType.AnalogType3 && (DataProfiles)conSilk.General.TrkSysGeneralDataProfileSelection_A19449.ReferencedNode == tmpDataProfile)
                 {
                    ((Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality.TrunkingPersonality)fn).Features.TrkPerFeatureBackupPTTOperation_A43628.CalculateValidity();                   
                 }
@@ -2575,8 +2575,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Like the AES helper, but DES with Software also counts.
             AcpListField secureOperation = tmpSecureWide.General.SecWideGeneralSecureOperation_A9067;
 
-            return ((AcpBusinessLayer.AcpField<int>)secureOperation).Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware ||
-                   ((((AcpBusinessLayer.AcpField<int>)secureOperation).Value == (int)EnumStringSecureWideGeneralSecureOperation.Software) &&
+            return secureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware ||
+                   ((secureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Software) &&
                          (tmpSecureWide.General.SecureWideAESAlgorithmEnable_43201.Value || tmpSecureWide.General.SecureWideDESAlgorithmEnable_43744.Value));
         }
 
@@ -2612,8 +2612,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             DataProfiles tmpDataProfile = (DataProfiles)self.Parent;            
             // ATAK fields apply only to Conventional profiles in Router mode. Mobile Data Router
             // profiles are excluded here.
-            if ((((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralDataProfileType_A21320).Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional) //VersionGT82 - ATAK V1 RS: R88073 : Conventional and Roaming support for DATAPROFILE ATAK fields
-                && (((AcpBusinessLayer.AcpField<int>)tmpDataProfile.General.DataProfGeneralPacketDataMode_A8689).Value == (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.Router))
+            if ((tmpDataProfile.General.DataProfGeneralDataProfileType_A21320.Value == (int)EnumStringDataProfilesDataProfilesGeneralDataProfileType.Conventional) //VersionGT82 - ATAK V1 RS: R88073 : Conventional and Roaming support for DATAPROFILE ATAK fields
+                && (tmpDataProfile.General.DataProfGeneralPacketDataMode_A8689.Value == (int)EnumStringDataProfilesDataProfilesGeneralPacketDataMode.Router))
                     return true;
             return false;
         }
@@ -2628,7 +2628,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             DataProfiles tmpDataProfile = (DataProfiles)self.Parent;
 
             // Data enable channels can be edited only while ATAK is off.
-            return !(bool)tmpDataProfile.Features.DataProfFeaturesAtakField.Value;                
+            return !tmpDataProfile.Features.DataProfFeaturesAtakField.Value;                
         }
 
         /// <summary>
@@ -2643,7 +2643,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             bool isAutoGenIPAddr = tmpDataProfile.General.DataProfGeneralLimitedBroadcast_A8431.Value;
             bool isTerminalData = tmpDataProfile.Features.DataProfFeaturesTerminalData_A9288.Value;
             bool isDataWideNATEnable = tmpDataProfile.General.DataWideGeneralNATEnable_A38866.Value;
-            bool isAtakField = (bool)(tmpDataProfile.Features.DataProfFeaturesAtakField.Value);
+            bool isAtakField = tmpDataProfile.Features.DataProfFeaturesAtakField.Value;
 
             // With ATAK on, the profile is invalid if Limited Broadcast is on, if Terminal Data is
             // on, or if NAT is off. With ATAK off, it is always valid.
@@ -2675,8 +2675,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
 
             // && binds tighter than ||. The result is Hardware, or Software together with AES
             // enabled.
-            return (int)secureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware ||
-                    ((int)secureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Software) &&
+            return secureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Hardware ||
+                    (secureOperation.Value == (int)EnumStringSecureWideGeneralSecureOperation.Software) &&
                     tmpSecureWide.General.SecureWideAESAlgorithmEnable_43201.Value;
         }
         #endregion

@@ -235,7 +235,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 theRec.LTE.RadWideLabtoolLTEUsed_A42064.SetValue(CalFlag);
             }
 
-            (theRec.Location.RadWideLocationSystemManagedGeofence_43042 as AcpField<bool>).CalculateValidity(); 
+            theRec.Location.RadWideLocationSystemManagedGeofence_43042.CalculateValidity(); 
             
             //Supporting Location Reporting on PTT based on DataProfile in CnvSys at Feature Screen
             ConventionalSystemRecset conventionalSystems = FeatureManager.GetFeature(FeatureIds.CONVENTIONALSYSTEM) as ConventionalSystemRecset;
@@ -285,14 +285,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 // KVL fields, applicability is recalculated before validity.
                 if (dataWideRecordset.Count > 0)
                 {
-                    (((dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as DataWide.PortConfiguration).DataWideP25LocationReportingUDPPort_42413 as AcpField<int>)).CalculateValidity();
-                    (((dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as DataWide.PortConfiguration).DataWideWIFIOTAPTCPPort_42627 as AcpField<int>)).CalculateValidity();
-                    (((dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as DataWide.PortConfiguration).SensorMeasurementReportingUDPPort_A43022 as AcpField<int>)).CalculateApplicability();
-                    (((dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as DataWide.PortConfiguration).SensorMeasurementReportingUDPPort_A43022 as AcpField<int>)).CalculateValidity();
-                    (((dataWideRecordset[0][(int)DataWideEntity.GENERAL] as DataWide.General).SensorMeasurementReporting_A43021 as AcpField<bool>)).CalculateApplicability();
-                    (((dataWideRecordset[0][(int)DataWideEntity.GENERAL] as DataWide.General).SensorMeasurementReporting_A43021 as AcpField<bool>)).CalculateValidity();
-                    (((dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as DataWide.PortConfiguration).DataWideKVLKeyloadingUDPPort_43205 as AcpField<int>)).CalculateApplicability();
-                    (((dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as DataWide.PortConfiguration).DataWideKVLKeyloadingUDPPort_43205 as AcpField<int>)).CalculateValidity();
+                    (dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as PortConfiguration).DataWideP25LocationReportingUDPPort_42413.CalculateValidity();
+                    (dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as PortConfiguration).DataWideWIFIOTAPTCPPort_42627.CalculateValidity();
+                    (dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as PortConfiguration).SensorMeasurementReportingUDPPort_A43022.CalculateApplicability();
+                    (dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as PortConfiguration).SensorMeasurementReportingUDPPort_A43022.CalculateValidity();
+                    (dataWideRecordset[0][(int)DataWideEntity.GENERAL] as DataWide.General).SensorMeasurementReporting_A43021.CalculateApplicability();
+                    (dataWideRecordset[0][(int)DataWideEntity.GENERAL] as DataWide.General).SensorMeasurementReporting_A43021.CalculateValidity();
+                    (dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as PortConfiguration).DataWideKVLKeyloadingUDPPort_43205.CalculateApplicability();
+                    (dataWideRecordset[0][(int)DataWideEntity.PORTCONFIGURATION] as PortConfiguration).DataWideKVLKeyloadingUDPPort_43205.CalculateValidity();
                 }
             }
         }

@@ -277,7 +277,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
                 EIDBypassListInnerRecset recset = ParentSection.Parent[10601].EmbeddedRecset as EIDBypassListInnerRecset;
                 foreach (EIDBypassListInner rec in recset)
                 {
-                    EIDBypassListInnerSection recSec = (rec as EIDBypassListInner)[10602] as EIDBypassListInnerSection;
+                    EIDBypassListInnerSection recSec = rec[10602] as EIDBypassListInnerSection;
                     recSec.DataProfEIDByPassListIPAddr_A36417.CalculateValidity();
                 }
             }

@@ -197,7 +197,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         /// </summary>
         public override void SetupDependencies()
         {
-            ((General)(Parent as DataProfiles).General).DataProfGeneralDataProfileType_A21320.AddDependentObject(this.dataProfLTEEnabled_A42075);
+            (Parent as DataProfiles).General.DataProfGeneralDataProfileType_A21320.AddDependentObject(this.dataProfLTEEnabled_A42075);
             // Modem type and modem connection type both feed the broadband source, so changing
             // either one re-checks which source entries are valid.
             RefDataWide.ExternalDataModem.DataWideExternalDataModemType_42843.AddDependentObject(this.dataProfBroadbandSource_A42858);

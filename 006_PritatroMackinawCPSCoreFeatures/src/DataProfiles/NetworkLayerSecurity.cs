@@ -58,61 +58,61 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         /// </summary>
         public override void Init()
         {
-            dataProfNLSKeySele_A36410 = new AcpRecRefField(this, "DataProfNLSKeySele_A36410", AcgResources.ID_PACKETDATAAPCO25KEYSELECTION, (string[])null, (int[])null, true, false);
-            (dataProfNLSKeySele_A36410 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfNLSKeySele_A36410 as AcpFieldBase).DataTransferOrder = 49;
+            dataProfNLSKeySele_A36410 = new AcpRecRefField(this, "DataProfNLSKeySele_A36410", AcgResources.ID_PACKETDATAAPCO25KEYSELECTION, null, null, true, false);
+            dataProfNLSKeySele_A36410.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfNLSKeySele_A36410.DataTransferOrder = 49;
             // The address is held as a long and starts at 0, which the non-zero validity rule in
             // SetConstraints rejects while the field is applicable.
             dataProfNLSEncGatewayAddr_A36412 = new AcpIPAddressField(0L, this, "DataProfNLSEncGatewayAddr_A36412", AcgResources.ID_PACKETDATAAPCO25ENCRYPTEDGATEWAYADDRESS);
-            (dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase).DataTransferOrder = 43;
+            dataProfNLSEncGatewayAddr_A36412.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfNLSEncGatewayAddr_A36412.DataTransferOrder = 43;
             dataProfNLSAllowRxClrPackData_A36414 = new AcpField<bool>(false, this, "DataProfNLSAllowRxClrPackData_A36414", AcgResources.ID_PACKETDATAAPCO25ALLOWRXCLEARPACKETDATA);
-            (dataProfNLSAllowRxClrPackData_A36414 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfNLSAllowRxClrPackData_A36414 as AcpFieldBase).DataTransferOrder = 44;
+            dataProfNLSAllowRxClrPackData_A36414.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfNLSAllowRxClrPackData_A36414.DataTransferOrder = 44;
             dataProfNLSSecClrStrp_A36415 = new AcpListField(0, this, "DataProfNLSSecClrStrp_A36415", AcgResources.ID_PACKETDATAAPCO25SECURECLEARSTRAPPING, LOVs.DataProfNLSSecClrStrp_A36415LovStrs);
-            (dataProfNLSSecClrStrp_A36415 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfNLSSecClrStrp_A36415 as AcpFieldBase).DataTransferOrder = 41;
-            (dataProfNLSSecClrStrp_A36415 as AcpFieldBase).EvaluateRecRefs = true;
+            dataProfNLSSecClrStrp_A36415.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfNLSSecClrStrp_A36415.DataTransferOrder = 41;
+            dataProfNLSSecClrStrp_A36415.EvaluateRecRefs = true;
             // Index 0 is shown as "Disabled", and PopulateReferences treats any value above 0 as a
             // chosen profile.
             dataProfNLSKMFProfSele_A36419 = new AcpRecRefField(this, "DataProfNLSKMFProfSele_A36419", AcgResources.ID_PACKETDATAAPCO25ASTROOTARPROFILEINDEX, new string[] { AcgResources.ID_DISABLED }, new int[] { 0 }, true, false, new string[] { AcgResources.ID_PACKETDATAAPCO25KMFPROFILESELECTION });
-            (dataProfNLSKMFProfSele_A36419 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfNLSKMFProfSele_A36419 as AcpFieldBase).DataTransferOrder = 42;
-            (dataProfNLSKMFProfSele_A36419 as AcpFieldBase).EvaluateRecRefs = true;
+            dataProfNLSKMFProfSele_A36419.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfNLSKMFProfSele_A36419.DataTransferOrder = 42;
+            dataProfNLSKMFProfSele_A36419.EvaluateRecRefs = true;
             dataProfVPNGatewayIPAddress_A42079 = new AcpIPAddressField(0L, this, "DataProfVPNGatewayIPAddress_A42079", AcgResources.ID_VPNVPNGATEWAYIPADDRESS);
-            (dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase).DataTransferOrder = 57;
+            dataProfVPNGatewayIPAddress_A42079.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfVPNGatewayIPAddress_A42079.DataTransferOrder = 57;
             dataProfVPNSecClrStrp_A42120 = new AcpListField(0, this, "DataProfVPNSecClrStrp_A42120", AcgResources.ID_VPNVPNSECURECLEARSTRAPPING, LOVs.DataProfVPNSecClrStrp_A42120LovStrs);
-            (dataProfVPNSecClrStrp_A42120 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfVPNSecClrStrp_A42120 as AcpFieldBase).DataTransferOrder = 58;
+            dataProfVPNSecClrStrp_A42120.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfVPNSecClrStrp_A42120.DataTransferOrder = 58;
             // Default 15, range 10 to 60. The label resource marks the unit as seconds.
             dataProfVPNMessageRetransmissionTime_A42209 = new AcpSimpleRangeField(15, this, "DataProfVPNMessageRetransmissionTime_A42209", AcgResources.ID_VPNVPNMESSAGERETRANSMISSIONTIMESEC, 10, 60, null, null, 0, 1);
-            (dataProfVPNMessageRetransmissionTime_A42209 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-            (dataProfVPNMessageRetransmissionTime_A42209 as AcpFieldBase).DataTransferOrder = 60;
-            (dataProfVPNMessageRetransmissionTime_A42209 as AcpRangeField<int, string>).ShowHexValue = false;
+            dataProfVPNMessageRetransmissionTime_A42209.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+            dataProfVPNMessageRetransmissionTime_A42209.DataTransferOrder = 60;
+            dataProfVPNMessageRetransmissionTime_A42209.ShowHexValue = false;
             // Default 4, range 2 to 10 attempts.
             dataProfVPNMessageRetransmissionAttempts_A42210 = new AcpSimpleRangeField(4, this, "DataProfVPNMessageRetransmissionAttempts_A42210", AcgResources.ID_VPNVPNMESSAGERETRANSMISSIONATTEMPTS, 2, 10, null, null, 0, 1);
-            (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-            (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpFieldBase).DataTransferOrder = 61;
-            (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpRangeField<int, string>).ShowHexValue = false;
+            dataProfVPNMessageRetransmissionAttempts_A42210.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+            dataProfVPNMessageRetransmissionAttempts_A42210.DataTransferOrder = 61;
+            dataProfVPNMessageRetransmissionAttempts_A42210.ShowHexValue = false;
             // Default 6, range 5 to 60. The label resource marks the unit as minutes.
             dataProfVPNDeadPeerDetectionInterval_A42211 = new AcpSimpleRangeField(6, this, "DataProfVPNDeadPeerDetectionInterval_A42211", AcgResources.ID_VPNVPNDEADPEERDETECTIONINTERVALMIN, 5, 60, null, null, 0, 1);
-            (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-            (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpFieldBase).DataTransferOrder = 63;
-            (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpRangeField<int, string>).ShowHexValue = false;
+            dataProfVPNDeadPeerDetectionInterval_A42211.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+            dataProfVPNDeadPeerDetectionInterval_A42211.DataTransferOrder = 63;
+            dataProfVPNDeadPeerDetectionInterval_A42211.ShowHexValue = false;
             // Default 3, range 1 to 9. The label resource marks the unit as minutes.
             dataProfVPNRekeyMargin_A42212 = new AcpSimpleRangeField(3, this, "DataProfVPNRekeyMargin_A42212", AcgResources.ID_VPNVPNREKEYMARGINMIN, 1, 9, null, null, 0, 1);
-            (dataProfVPNRekeyMargin_A42212 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-            (dataProfVPNRekeyMargin_A42212 as AcpFieldBase).DataTransferOrder = 64;
-            (dataProfVPNRekeyMargin_A42212 as AcpRangeField<int, string>).ShowHexValue = false;
+            dataProfVPNRekeyMargin_A42212.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+            dataProfVPNRekeyMargin_A42212.DataTransferOrder = 64;
+            dataProfVPNRekeyMargin_A42212.ShowHexValue = false;
             // Default 3, range 1 to 10 attempts.
             dataProfVPNRekeyAttempts_A42213 = new AcpSimpleRangeField(3, this, "DataProfVPNRekeyAttempts_A42213", AcgResources.ID_VPNVPNREKEYATTEMPTS, 1, 10, null, null, 0, 1);
-            (dataProfVPNRekeyAttempts_A42213 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-            (dataProfVPNRekeyAttempts_A42213 as AcpFieldBase).DataTransferOrder = 65;
-            (dataProfVPNRekeyAttempts_A42213 as AcpRangeField<int, string>).ShowHexValue = false;
-            dataProfVPNKeySelection_42280 = new AcpRecRefField(this, "DataProfVPNKeySelection_42280", AcgResources.ID_VPNVPNKEYSELECTION, (string[])null, (int[])null, true, false);
-            (dataProfVPNKeySelection_42280 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-            (dataProfVPNKeySelection_42280 as AcpFieldBase).DataTransferOrder = 66;
+            dataProfVPNRekeyAttempts_A42213.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+            dataProfVPNRekeyAttempts_A42213.DataTransferOrder = 65;
+            dataProfVPNRekeyAttempts_A42213.ShowHexValue = false;
+            dataProfVPNKeySelection_42280 = new AcpRecRefField(this, "DataProfVPNKeySelection_42280", AcgResources.ID_VPNVPNKEYSELECTION, null, null, true, false);
+            dataProfVPNKeySelection_42280.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+            dataProfVPNKeySelection_42280.DataTransferOrder = 66;
             //Section Definitions
             FeatureSectionName = "Network Layer Security";
             this.Id = 10600;
@@ -132,88 +132,88 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             {
                 if (producerFields.Contains("DataProfNLSKeySele_A36410"))
                 {
-                    dataProfNLSKeySele_A36410 = new AcpRecRefField(this, "DataProfNLSKeySele_A36410", AcgResources.ID_PACKETDATAAPCO25KEYSELECTION, (string[])null, (int[])null, true, false);
-                    (dataProfNLSKeySele_A36410 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfNLSKeySele_A36410 as AcpFieldBase).DataTransferOrder = 49;
+                    dataProfNLSKeySele_A36410 = new AcpRecRefField(this, "DataProfNLSKeySele_A36410", AcgResources.ID_PACKETDATAAPCO25KEYSELECTION, null, null, true, false);
+                    dataProfNLSKeySele_A36410.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfNLSKeySele_A36410.DataTransferOrder = 49;
                 }
                 if (producerFields.Contains("DataProfNLSEncGatewayAddr_A36412"))
                 {
                     dataProfNLSEncGatewayAddr_A36412 = new AcpIPAddressField(0L, this, "DataProfNLSEncGatewayAddr_A36412", AcgResources.ID_PACKETDATAAPCO25ENCRYPTEDGATEWAYADDRESS);
-                    (dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase).DataTransferOrder = 43;
+                    dataProfNLSEncGatewayAddr_A36412.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfNLSEncGatewayAddr_A36412.DataTransferOrder = 43;
                 }
                 if (producerFields.Contains("DataProfNLSAllowRxClrPackData_A36414"))
                 {
                     dataProfNLSAllowRxClrPackData_A36414 = new AcpField<bool>(false, this, "DataProfNLSAllowRxClrPackData_A36414", AcgResources.ID_PACKETDATAAPCO25ALLOWRXCLEARPACKETDATA);
-                    (dataProfNLSAllowRxClrPackData_A36414 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfNLSAllowRxClrPackData_A36414 as AcpFieldBase).DataTransferOrder = 44;
+                    dataProfNLSAllowRxClrPackData_A36414.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfNLSAllowRxClrPackData_A36414.DataTransferOrder = 44;
                 }
                 if (producerFields.Contains("DataProfNLSSecClrStrp_A36415"))
                 {
                     dataProfNLSSecClrStrp_A36415 = new AcpListField(0, this, "DataProfNLSSecClrStrp_A36415", AcgResources.ID_PACKETDATAAPCO25SECURECLEARSTRAPPING, LOVs.DataProfNLSSecClrStrp_A36415LovStrs);
-                    (dataProfNLSSecClrStrp_A36415 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfNLSSecClrStrp_A36415 as AcpFieldBase).DataTransferOrder = 41;
-                    (dataProfNLSSecClrStrp_A36415 as AcpFieldBase).EvaluateRecRefs = true;
+                    dataProfNLSSecClrStrp_A36415.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfNLSSecClrStrp_A36415.DataTransferOrder = 41;
+                    dataProfNLSSecClrStrp_A36415.EvaluateRecRefs = true;
                 }
                 if (producerFields.Contains("DataProfNLSKMFProfSele_A36419"))
                 {
                     dataProfNLSKMFProfSele_A36419 = new AcpRecRefField(this, "DataProfNLSKMFProfSele_A36419", AcgResources.ID_PACKETDATAAPCO25ASTROOTARPROFILEINDEX, new string[] { AcgResources.ID_DISABLED }, new int[] { 0 }, true, false, new string[] { AcgResources.ID_PACKETDATAAPCO25KMFPROFILESELECTION });
-                    (dataProfNLSKMFProfSele_A36419 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfNLSKMFProfSele_A36419 as AcpFieldBase).DataTransferOrder = 42;
-                    (dataProfNLSKMFProfSele_A36419 as AcpFieldBase).EvaluateRecRefs = true;
+                    dataProfNLSKMFProfSele_A36419.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfNLSKMFProfSele_A36419.DataTransferOrder = 42;
+                    dataProfNLSKMFProfSele_A36419.EvaluateRecRefs = true;
                 }
                 if (producerFields.Contains("DataProfVPNGatewayIPAddress_A42079"))
                 {
                     dataProfVPNGatewayIPAddress_A42079 = new AcpIPAddressField(0L, this, "DataProfVPNGatewayIPAddress_A42079", AcgResources.ID_VPNVPNGATEWAYIPADDRESS);
-                    (dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase).DataTransferOrder = 57;
+                    dataProfVPNGatewayIPAddress_A42079.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfVPNGatewayIPAddress_A42079.DataTransferOrder = 57;
                 }
                 if (producerFields.Contains("DataProfVPNSecClrStrp_A42120"))
                 {
                     dataProfVPNSecClrStrp_A42120 = new AcpListField(0, this, "DataProfVPNSecClrStrp_A42120", AcgResources.ID_VPNVPNSECURECLEARSTRAPPING, LOVs.DataProfVPNSecClrStrp_A42120LovStrs);
-                    (dataProfVPNSecClrStrp_A42120 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfVPNSecClrStrp_A42120 as AcpFieldBase).DataTransferOrder = 58;
+                    dataProfVPNSecClrStrp_A42120.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfVPNSecClrStrp_A42120.DataTransferOrder = 58;
                 }
                 if (producerFields.Contains("DataProfVPNMessageRetransmissionTime_A42209"))
                 {
                     dataProfVPNMessageRetransmissionTime_A42209 = new AcpSimpleRangeField(15, this, "DataProfVPNMessageRetransmissionTime_A42209", AcgResources.ID_VPNVPNMESSAGERETRANSMISSIONTIMESEC, null, null, 0, 1);
-                    (dataProfVPNMessageRetransmissionTime_A42209 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-                    (dataProfVPNMessageRetransmissionTime_A42209 as AcpFieldBase).DataTransferOrder = 60;
-                    (dataProfVPNMessageRetransmissionTime_A42209 as AcpRangeField<int, string>).ShowHexValue = false;
+                    dataProfVPNMessageRetransmissionTime_A42209.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+                    dataProfVPNMessageRetransmissionTime_A42209.DataTransferOrder = 60;
+                    dataProfVPNMessageRetransmissionTime_A42209.ShowHexValue = false;
                 }
                 if (producerFields.Contains("DataProfVPNMessageRetransmissionAttempts_A42210"))
                 {
                     dataProfVPNMessageRetransmissionAttempts_A42210 = new AcpSimpleRangeField(4, this, "DataProfVPNMessageRetransmissionAttempts_A42210", AcgResources.ID_VPNVPNMESSAGERETRANSMISSIONATTEMPTS, null, null, 0, 1);
-                    (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-                    (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpFieldBase).DataTransferOrder = 61;
-                    (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpRangeField<int, string>).ShowHexValue = false;
+                    dataProfVPNMessageRetransmissionAttempts_A42210.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+                    dataProfVPNMessageRetransmissionAttempts_A42210.DataTransferOrder = 61;
+                    dataProfVPNMessageRetransmissionAttempts_A42210.ShowHexValue = false;
                 }
                 if (producerFields.Contains("DataProfVPNDeadPeerDetectionInterval_A42211"))
                 {
                     dataProfVPNDeadPeerDetectionInterval_A42211 = new AcpSimpleRangeField(6, this, "DataProfVPNDeadPeerDetectionInterval_A42211", AcgResources.ID_VPNVPNDEADPEERDETECTIONINTERVALMIN, null, null, 0, 1);
-                    (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-                    (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpFieldBase).DataTransferOrder = 63;
-                    (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpRangeField<int, string>).ShowHexValue = false;
+                    dataProfVPNDeadPeerDetectionInterval_A42211.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+                    dataProfVPNDeadPeerDetectionInterval_A42211.DataTransferOrder = 63;
+                    dataProfVPNDeadPeerDetectionInterval_A42211.ShowHexValue = false;
                 }
                 if (producerFields.Contains("DataProfVPNRekeyMargin_A42212"))
                 {
                     dataProfVPNRekeyMargin_A42212 = new AcpSimpleRangeField(3, this, "DataProfVPNRekeyMargin_A42212", AcgResources.ID_VPNVPNREKEYMARGINMIN, null, null, 0, 1);
-                    (dataProfVPNRekeyMargin_A42212 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-                    (dataProfVPNRekeyMargin_A42212 as AcpFieldBase).DataTransferOrder = 64;
-                    (dataProfVPNRekeyMargin_A42212 as AcpRangeField<int, string>).ShowHexValue = false;
+                    dataProfVPNRekeyMargin_A42212.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+                    dataProfVPNRekeyMargin_A42212.DataTransferOrder = 64;
+                    dataProfVPNRekeyMargin_A42212.ShowHexValue = false;
                 }
                 if (producerFields.Contains("DataProfVPNRekeyAttempts_A42213"))
                 {
                     dataProfVPNRekeyAttempts_A42213 = new AcpSimpleRangeField(3, this, "DataProfVPNRekeyAttempts_A42213", AcgResources.ID_VPNVPNREKEYATTEMPTS, null, null, 0, 1);
-                    (dataProfVPNRekeyAttempts_A42213 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-                    (dataProfVPNRekeyAttempts_A42213 as AcpFieldBase).DataTransferOrder = 65;
-                    (dataProfVPNRekeyAttempts_A42213 as AcpRangeField<int, string>).ShowHexValue = false;
+                    dataProfVPNRekeyAttempts_A42213.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
+                    dataProfVPNRekeyAttempts_A42213.DataTransferOrder = 65;
+                    dataProfVPNRekeyAttempts_A42213.ShowHexValue = false;
                 }
                 if (producerFields.Contains("DataProfVPNKeySelection_42280"))
                 {
-                    dataProfVPNKeySelection_42280 = new AcpRecRefField(this, "DataProfVPNKeySelection_42280", AcgResources.ID_VPNVPNKEYSELECTION, (string[])null, (int[])null, true, false);
-                    (dataProfVPNKeySelection_42280 as AcpFieldBase).DifferentiatedUserView = DifferentiatedUserViewType.Core;
-                    (dataProfVPNKeySelection_42280 as AcpFieldBase).DataTransferOrder = 66;
+                    dataProfVPNKeySelection_42280 = new AcpRecRefField(this, "DataProfVPNKeySelection_42280", AcgResources.ID_VPNVPNKEYSELECTION, null, null, true, false);
+                    dataProfVPNKeySelection_42280.DifferentiatedUserView = DifferentiatedUserViewType.Core;
+                    dataProfVPNKeySelection_42280.DataTransferOrder = 66;
                 }
             }
             //Section Definitions
@@ -279,24 +279,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         /// </summary>
         public override void SetConstraints()
         {
-            ((dataProfNLSKeySele_A36410 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
-            ((dataProfNLSKeySele_A36410 as AcpListField)).IsIndexValid = DataProfilesConstraints.conKeySelValid;
-            ((dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
-            ((dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase)).IsValid = DataProfilesConstraints.conIPAddrNonZeroValid;
-            ((dataProfNLSAllowRxClrPackData_A36414 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
-            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.conSecureClearStrappingApplicable;
-            ((dataProfNLSSecClrStrp_A36415 as AcpListField)).IsIndexValid = DataProfilesConstraints.conSecureClearStrappingValid;
-            ((dataProfNLSKMFProfSele_A36419 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
-            ((dataProfNLSKMFProfSele_A36419 as AcpListField)).IsIndexValid = DataProfilesConstraints.condataProfNLSKMFProfSeleValid;
-            ((dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
-            ((dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase)).IsValid = DataProfilesConstraints.ConVPNGatewayIPAddrValid;
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNSecureClearStrappingApp;
-            ((dataProfVPNMessageRetransmissionTime_A42209 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
-            ((dataProfVPNMessageRetransmissionAttempts_A42210 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
-            ((dataProfVPNDeadPeerDetectionInterval_A42211 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
-            ((dataProfVPNRekeyMargin_A42212 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
-            ((dataProfVPNRekeyAttempts_A42213 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
-            ((dataProfVPNKeySelection_42280 as AcpFieldBase)).IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfNLSKeySele_A36410.IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
+            dataProfNLSKeySele_A36410.IsIndexValid = DataProfilesConstraints.conKeySelValid;
+            dataProfNLSEncGatewayAddr_A36412.IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
+            dataProfNLSEncGatewayAddr_A36412.IsValid = DataProfilesConstraints.conIPAddrNonZeroValid;
+            dataProfNLSAllowRxClrPackData_A36414.IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
+            dataProfNLSSecClrStrp_A36415.IsApplicable = DataProfilesConstraints.conSecureClearStrappingApplicable;
+            dataProfNLSSecClrStrp_A36415.IsIndexValid = DataProfilesConstraints.conSecureClearStrappingValid;
+            dataProfNLSKMFProfSele_A36419.IsApplicable = DataProfilesConstraints.conSecureClearStrappingSecure;
+            dataProfNLSKMFProfSele_A36419.IsIndexValid = DataProfilesConstraints.condataProfNLSKMFProfSeleValid;
+            dataProfVPNGatewayIPAddress_A42079.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfVPNGatewayIPAddress_A42079.IsValid = DataProfilesConstraints.ConVPNGatewayIPAddrValid;
+            dataProfVPNSecClrStrp_A42120.IsApplicable = DataProfilesConstraints.ConDataProfVPNSecureClearStrappingApp;
+            dataProfVPNMessageRetransmissionTime_A42209.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfVPNMessageRetransmissionAttempts_A42210.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfVPNDeadPeerDetectionInterval_A42211.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfVPNRekeyMargin_A42212.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfVPNRekeyAttempts_A42213.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
+            dataProfVPNKeySelection_42280.IsApplicable = DataProfilesConstraints.ConDataProfVPNGatewayIPApp;
         }
 
         #endregion
@@ -313,40 +313,40 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             // Parent must be a DataProfiles section, because its General fields are used as
             // sources below.
             DataProfiles dataProfiles = base.Parent as DataProfiles;
-            ((RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130 as AcpFieldBase)).AddDependentObject(dataProfNLSEncGatewayAddr_A36412);
-            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSKeySele_A36410);
-            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSEncGatewayAddr_A36412);
-            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSAllowRxClrPackData_A36414);
-            ((dataProfNLSSecClrStrp_A36415 as AcpFieldBase)).AddDependentObject(dataProfNLSKMFProfSele_A36419);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
-            ((RefSecureWide.General.SecureWideAESAlgorithmEnable_43201 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
-            ((RefSecureWide.General.SecureWideDESAlgorithmEnable_43744 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
-            ((dataProfiles.General.DataConfigDataProfIPHeaderCompressionEnable_A36190 as AcpFieldBase)).AddDependentObject(dataProfNLSSecClrStrp_A36415);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
-            ((RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130 as AcpFieldBase)).AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNSecClrStrp_A42120);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNSecClrStrp_A42120);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNMessageRetransmissionTime_A42209);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNMessageRetransmissionTime_A42209);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNMessageRetransmissionTime_A42209);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNMessageRetransmissionAttempts_A42210);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNMessageRetransmissionAttempts_A42210);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNMessageRetransmissionAttempts_A42210);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNDeadPeerDetectionInterval_A42211);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNDeadPeerDetectionInterval_A42211);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNDeadPeerDetectionInterval_A42211);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNRekeyMargin_A42212);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNRekeyMargin_A42212);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNRekeyMargin_A42212);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNRekeyAttempts_A42213);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNRekeyAttempts_A42213);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNRekeyAttempts_A42213);
-            ((dataProfVPNSecClrStrp_A42120 as AcpFieldBase)).AddDependentObject(dataProfVPNKeySelection_42280);
-            ((RefSecureWide.General.SecWideGeneralSecureOperation_A9067 as AcpFieldBase)).AddDependentObject(dataProfVPNKeySelection_42280);
-            ((dataProfiles.General.DataProfGeneralDataProfileType_A21320 as AcpFieldBase)).AddDependentObject(dataProfVPNKeySelection_42280);
+            RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.AddDependentObject(dataProfNLSEncGatewayAddr_A36412);
+            dataProfNLSSecClrStrp_A36415.AddDependentObject(dataProfNLSKeySele_A36410);
+            dataProfNLSSecClrStrp_A36415.AddDependentObject(dataProfNLSEncGatewayAddr_A36412);
+            dataProfNLSSecClrStrp_A36415.AddDependentObject(dataProfNLSAllowRxClrPackData_A36414);
+            dataProfNLSSecClrStrp_A36415.AddDependentObject(dataProfNLSKMFProfSele_A36419);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfNLSSecClrStrp_A36415);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfNLSSecClrStrp_A36415);
+            RefSecureWide.General.SecureWideAESAlgorithmEnable_43201.AddDependentObject(dataProfNLSSecClrStrp_A36415);
+            RefSecureWide.General.SecureWideDESAlgorithmEnable_43744.AddDependentObject(dataProfNLSSecClrStrp_A36415);
+            dataProfiles.General.DataConfigDataProfIPHeaderCompressionEnable_A36190.AddDependentObject(dataProfNLSSecClrStrp_A36415);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
+            RefRadioWide.Features.RadWideFeaturesZoneCloneEnable_43130.AddDependentObject(dataProfVPNGatewayIPAddress_A42079);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNSecClrStrp_A42120);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNSecClrStrp_A42120);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNMessageRetransmissionTime_A42209);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNMessageRetransmissionTime_A42209);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNMessageRetransmissionTime_A42209);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNMessageRetransmissionAttempts_A42210);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNMessageRetransmissionAttempts_A42210);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNMessageRetransmissionAttempts_A42210);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNDeadPeerDetectionInterval_A42211);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNDeadPeerDetectionInterval_A42211);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNDeadPeerDetectionInterval_A42211);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNRekeyMargin_A42212);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNRekeyMargin_A42212);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNRekeyMargin_A42212);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNRekeyAttempts_A42213);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNRekeyAttempts_A42213);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNRekeyAttempts_A42213);
+            dataProfVPNSecClrStrp_A42120.AddDependentObject(dataProfVPNKeySelection_42280);
+            RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(dataProfVPNKeySelection_42280);
+            dataProfiles.General.DataProfGeneralDataProfileType_A21320.AddDependentObject(dataProfVPNKeySelection_42280);
         }
 
         #endregion
@@ -470,7 +470,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfNLSKeySele_A36410 as AcpFieldBase)._HasDiffs;
+                return dataProfNLSKeySele_A36410._HasDiffs;
             }
         }
 
@@ -552,7 +552,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfNLSEncGatewayAddr_A36412 as AcpFieldBase)._HasDiffs;
+                return dataProfNLSEncGatewayAddr_A36412._HasDiffs;
             }
         }
 
@@ -636,7 +636,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfNLSAllowRxClrPackData_A36414 as AcpFieldBase)._HasDiffs;
+                return dataProfNLSAllowRxClrPackData_A36414._HasDiffs;
             }
         }
 
@@ -718,7 +718,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfNLSSecClrStrp_A36415 as AcpFieldBase)._HasDiffs;
+                return dataProfNLSSecClrStrp_A36415._HasDiffs;
             }
         }
 
@@ -800,7 +800,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfNLSKMFProfSele_A36419 as AcpFieldBase)._HasDiffs;
+                return dataProfNLSKMFProfSele_A36419._HasDiffs;
             }
         }
 
@@ -882,7 +882,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNGatewayIPAddress_A42079 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNGatewayIPAddress_A42079._HasDiffs;
             }
         }
 
@@ -964,7 +964,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNSecClrStrp_A42120 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNSecClrStrp_A42120._HasDiffs;
             }
         }
 
@@ -1061,7 +1061,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNMessageRetransmissionTime_A42209 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNMessageRetransmissionTime_A42209._HasDiffs;
             }
         }
 
@@ -1158,7 +1158,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNMessageRetransmissionAttempts_A42210 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNMessageRetransmissionAttempts_A42210._HasDiffs;
             }
         }
 
@@ -1255,7 +1255,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNDeadPeerDetectionInterval_A42211 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNDeadPeerDetectionInterval_A42211._HasDiffs;
             }
         }
 
@@ -1352,7 +1352,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNRekeyMargin_A42212 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNRekeyMargin_A42212._HasDiffs;
             }
         }
 
@@ -1449,7 +1449,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNRekeyAttempts_A42213 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNRekeyAttempts_A42213._HasDiffs;
             }
         }
 
@@ -1531,7 +1531,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
         {
             get
             {
-                return (dataProfVPNKeySelection_42280 as AcpFieldBase)._HasDiffs;
+                return dataProfVPNKeySelection_42280._HasDiffs;
             }
         }
         /// <summary>

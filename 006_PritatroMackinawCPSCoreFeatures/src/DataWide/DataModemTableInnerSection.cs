@@ -57,20 +57,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 		public override void Init()
 		{
 			// Network priority: default 1, range 1..255, step 1.
-			dataWideExternalDataModemNetworkPriority_43358 = new AcpSimpleRangeField(1, this, "DataWideExternalDataModemNetworkPriority_43358", AcgResources.ID_NETWORKPRIORITY, 1, 255, (string)null, (string)null, 0, 1);
+			dataWideExternalDataModemNetworkPriority_43358 = new AcpSimpleRangeField(1, this, "DataWideExternalDataModemNetworkPriority_43358", AcgResources.ID_NETWORKPRIORITY, 1, 255, null, null, 0, 1);
 			dataWideExternalDataModemNetworkPriority_43358.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemNetworkPriority_43358.DataTransferOrder = (Int32)80;
+			dataWideExternalDataModemNetworkPriority_43358.DataTransferOrder = 80;
 			dataWideExternalDataModemNetworkPriority_43358.ShowHexValue = false;
 			// The SSID holds at most 32 characters.
 			dataWideExternalDataModemNetworkSsid_43358 = new AcpStringField(string.Empty, this, "DataWideExternalDataModemNetworkSsid_43358", AcgResources.ID_NETWORKSSID_1, 32); 
 			dataWideExternalDataModemNetworkSsid_43358.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemNetworkSsid_43358.DataTransferOrder = (Int32)81;
+			dataWideExternalDataModemNetworkSsid_43358.DataTransferOrder = 81;
 			// The SSID is validated against the other records of the table, not only within this
 			// entry.
 			dataWideExternalDataModemNetworkSsid_43358.ValidateAcrossRecset = true;
 			dataWideExternalDataModemSecurityType_43360 = new AcpListField(0, this, "DataWideExternalDataModemSecurityType_43360", AcgResources.ID_SECURITYTYPE, LOVs.DataWideExternalDataModemSecurityType_43360LovStrs); 
 			dataWideExternalDataModemSecurityType_43360.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemSecurityType_43360.DataTransferOrder = (Int32)82;
+			dataWideExternalDataModemSecurityType_43360.DataTransferOrder = 82;
 			// The default is stored already in encrypted form; the converter maps between that
 			// stored text and the value the user sees.
 			dataWideEncryptedNetworkPassword_43361 = new AcpFieldX<string, string>("2B35A538319EF5AEE43BEFB3EA443CD2C0663B4625B3B5D90D05B94355AFC2FAB7D271476FF80078701097465C74B90519AB2A515BF8786C38557BB2B9C70AD5", new WiFiPasswordEncryptDecryptConverter(), this, "DataWideEncryptedNetworkPassword_43361", AcgResources.ID_ENCRYPTEDNETWORKPASSWORD);
@@ -81,10 +81,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 			dataWideEncryptedNetworkPassword_43361.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
 			// Both password fields use a transfer order of -1, while every other field here has an
 			// order from 80 to 93.
-			dataWideEncryptedNetworkPassword_43361.DataTransferOrder = (Int32)(-1);
+			dataWideEncryptedNetworkPassword_43361.DataTransferOrder = -1;
 			dataWideExternalDataModemType_43362 = new AcpListField(1, this, "DataWideExternalDataModemType_43362", AcgResources.ID_MODEMTYPE, LOVs.DataWideExternalDataModemType_43362LovStrs); 
 			dataWideExternalDataModemType_43362.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemType_43362.DataTransferOrder = (Int32)84;
+			dataWideExternalDataModemType_43362.DataTransferOrder = 84;
 			// Uses a different converter from the network password, so the two password fields
 			// have separate stored formats.
 			dataWideEncryptedModemPassword_43361 = new AcpFieldX<string, string>("1A0DF3D3751FBBCF35A494E95CEB0F919199EC795CA0798A1C092EBDC7C11B4133", new DataModemPasswordEncryptDecryptConverter(), this, "DataWideEncryptedModemPassword_43361", AcgResources.ID_MODEMPASSWORD);
@@ -92,47 +92,47 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 			// Unlike the network password, this field is shown unmasked.
 			dataWideEncryptedModemPassword_43361.IsMasked = false;
 			dataWideEncryptedModemPassword_43361.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideEncryptedModemPassword_43361.DataTransferOrder = (Int32)(-1);
+			dataWideEncryptedModemPassword_43361.DataTransferOrder = -1;
 			// Port: default 0, range 0..65535, step 1.
-			dataWideExternalDataModemPort = new AcpSimpleRangeField(0, this, "DataWideExternalDataModemPort", AcgResources.ID_MODEMPORT, 0, 65535, (string)null, (string)null, 0, 1);
+			dataWideExternalDataModemPort = new AcpSimpleRangeField(0, this, "DataWideExternalDataModemPort", AcgResources.ID_MODEMPORT, 0, 65535, null, null, 0, 1);
 			dataWideExternalDataModemPort.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemPort.DataTransferOrder = (Int32)85;
+			dataWideExternalDataModemPort.DataTransferOrder = 85;
 			dataWideExternalDataModemPort.ShowHexValue = false;
 			// VPN tunnel: default 1, range 1..5, step 1.
-			dataWideExternalDataVpnTunnel_43365 = new AcpSimpleRangeField(1, this, "DataWideExternalDataVpnTunnel_43365", AcgResources.ID_VPNTUNNEL, 1, 5, (string)null, (string)null, 0, 1);
+			dataWideExternalDataVpnTunnel_43365 = new AcpSimpleRangeField(1, this, "DataWideExternalDataVpnTunnel_43365", AcgResources.ID_VPNTUNNEL, 1, 5, null, null, 0, 1);
 			dataWideExternalDataVpnTunnel_43365.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataVpnTunnel_43365.DataTransferOrder = (Int32)86;
+			dataWideExternalDataVpnTunnel_43365.DataTransferOrder = 86;
 			dataWideExternalDataVpnTunnel_43365.ShowHexValue = false;
 			// Out-of-range threshold in seconds: default 60, range 30..3600, step 1.
-			dataWideExternalDataOORTime_43366 = new AcpSimpleRangeField(60, this, "DataWideExternalDataOORTime_43366", AcgResources.ID_MODEMOUTOFRANGETHRESHOLDSEC, 30, 3600, (string)null, (string)null, 0, 1);
+			dataWideExternalDataOORTime_43366 = new AcpSimpleRangeField(60, this, "DataWideExternalDataOORTime_43366", AcgResources.ID_MODEMOUTOFRANGETHRESHOLDSEC, 30, 3600, null, null, 0, 1);
 			dataWideExternalDataOORTime_43366.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataOORTime_43366.DataTransferOrder = (Int32)87;
+			dataWideExternalDataOORTime_43366.DataTransferOrder = 87;
 			dataWideExternalDataOORTime_43366.ShowHexValue = false;
 			// Open guard time in seconds: default 60, range 1..100, step 1.
-			dataWideExternalDataModemOpenTime_43367 = new AcpSimpleRangeField(60, this, "DataWideExternalDataModemOpenTime_43367", AcgResources.ID_MODEMOPENMAXGUARDTIMESEC, 1, 100, (string)null, (string)null, 0, 1);
+			dataWideExternalDataModemOpenTime_43367 = new AcpSimpleRangeField(60, this, "DataWideExternalDataModemOpenTime_43367", AcgResources.ID_MODEMOPENMAXGUARDTIMESEC, 1, 100, null, null, 0, 1);
 			dataWideExternalDataModemOpenTime_43367.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemOpenTime_43367.DataTransferOrder = (Int32)88;
+			dataWideExternalDataModemOpenTime_43367.DataTransferOrder = 88;
 			dataWideExternalDataModemOpenTime_43367.ShowHexValue = false;
 			// Each friendly name holds at most 128 characters.
 			dataWideMG90WirelessVPNFriendlyName_43785 = new AcpStringField(string.Empty, this, "DataWideMG90WirelessVPNFriendlyName_43785", AcgResources.ID_MG90MODEMVPNFRIENDLYNAME, 128); 
 			dataWideMG90WirelessVPNFriendlyName_43785.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideMG90WirelessVPNFriendlyName_43785.DataTransferOrder = (Int32)89;
+			dataWideMG90WirelessVPNFriendlyName_43785.DataTransferOrder = 89;
 			dataWideMG90WirelessLTEFriendlyName_43786 = new AcpStringField(@"LTE", this, "DataWideMG90WirelessLTEFriendlyName_43786", AcgResources.ID_MG90LTEFRIENDLYNAME, 128); 
 			dataWideMG90WirelessLTEFriendlyName_43786.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideMG90WirelessLTEFriendlyName_43786.DataTransferOrder = (Int32)90;
+			dataWideMG90WirelessLTEFriendlyName_43786.DataTransferOrder = 90;
 			dataWideMG90WirelessSatelliteFriendlyName_43787 = new AcpStringField(@"SAT", this, "DataWideMG90WirelessSatelliteFriendlyName_43787", AcgResources.ID_MG90SATELLITEFRIENDLYNAME, 128); 
 			dataWideMG90WirelessSatelliteFriendlyName_43787.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
 			// Transfer order 92 places the satellite name after the satellite switch, which has
 			// 91.
-			dataWideMG90WirelessSatelliteFriendlyName_43787.DataTransferOrder = (Int32)92;
+			dataWideMG90WirelessSatelliteFriendlyName_43787.DataTransferOrder = 92;
 			dataWideMG90WirelessSatelliteEnable_43788 = new AcpField<bool>(false, this, "DataWideMG90WirelessSatelliteEnable_43788", AcgResources.ID_MG90SATELLITEENABLED); 
 			dataWideMG90WirelessSatelliteEnable_43788.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
 			// Transfer order 91 comes before the satellite name at 92, though it is constructed
 			// after it.
-			dataWideMG90WirelessSatelliteEnable_43788.DataTransferOrder = (Int32)91;
+			dataWideMG90WirelessSatelliteEnable_43788.DataTransferOrder = 91;
 			dataWideExternalDataModemHiddenNetwork_44814 = new AcpField<bool>(false, this, "DataWideExternalDataModemHiddenNetwork_44814", AcgResources.ID_HIDDENNETWORK); 
 			dataWideExternalDataModemHiddenNetwork_44814.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-			dataWideExternalDataModemHiddenNetwork_44814.DataTransferOrder = (Int32)93;
+			dataWideExternalDataModemHiddenNetwork_44814.DataTransferOrder = 93;
 			FeatureSectionName = "Data Modem Table";
 			// The numeric section id must stay fixed; it identifies this section alongside its
 			// display name.
@@ -158,23 +158,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 				{
 					// This overload passes no minimum and maximum, unlike the matching
 					// construction in Init().
-					dataWideExternalDataModemNetworkPriority_43358 = new AcpSimpleRangeField(1, this, "DataWideExternalDataModemNetworkPriority_43358", AcgResources.ID_NETWORKPRIORITY, (string)null, (string)null, 0, 1);
+					dataWideExternalDataModemNetworkPriority_43358 = new AcpSimpleRangeField(1, this, "DataWideExternalDataModemNetworkPriority_43358", AcgResources.ID_NETWORKPRIORITY, null, null, 0, 1);
 					dataWideExternalDataModemNetworkPriority_43358.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemNetworkPriority_43358.DataTransferOrder = (Int32)80;
+					dataWideExternalDataModemNetworkPriority_43358.DataTransferOrder = 80;
 					dataWideExternalDataModemNetworkPriority_43358.ShowHexValue = false;
 				}
 				if (producerFields.Contains("DataWideExternalDataModemNetworkSsid_43358"))
 				{
 					dataWideExternalDataModemNetworkSsid_43358 = new AcpStringField(string.Empty, this, "DataWideExternalDataModemNetworkSsid_43358", AcgResources.ID_NETWORKSSID_1, 32); 
 					dataWideExternalDataModemNetworkSsid_43358.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemNetworkSsid_43358.DataTransferOrder = (Int32)81;
+					dataWideExternalDataModemNetworkSsid_43358.DataTransferOrder = 81;
 					dataWideExternalDataModemNetworkSsid_43358.ValidateAcrossRecset = true;
 				}
 				if (producerFields.Contains("DataWideExternalDataModemSecurityType_43360"))
 				{
 					dataWideExternalDataModemSecurityType_43360 = new AcpListField(0, this, "DataWideExternalDataModemSecurityType_43360", AcgResources.ID_SECURITYTYPE, LOVs.DataWideExternalDataModemSecurityType_43360LovStrs); 
 					dataWideExternalDataModemSecurityType_43360.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemSecurityType_43360.DataTransferOrder = (Int32)82;
+					dataWideExternalDataModemSecurityType_43360.DataTransferOrder = 82;
 				}
 				if (producerFields.Contains("DataWideEncryptedNetworkPassword_43361"))
 				{
@@ -184,13 +184,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 					dataWideEncryptedNetworkPassword_43361.IgnoreOnCompare = true;
 					dataWideEncryptedNetworkPassword_43361.IsMasked = true;
 					dataWideEncryptedNetworkPassword_43361.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideEncryptedNetworkPassword_43361.DataTransferOrder = (Int32)(-1);
+					dataWideEncryptedNetworkPassword_43361.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("DataWideExternalDataModemType_43362"))
 				{
 					dataWideExternalDataModemType_43362 = new AcpListField(1, this, "DataWideExternalDataModemType_43362", AcgResources.ID_MODEMTYPE, LOVs.DataWideExternalDataModemType_43362LovStrs); 
 					dataWideExternalDataModemType_43362.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemType_43362.DataTransferOrder = (Int32)84;
+					dataWideExternalDataModemType_43362.DataTransferOrder = 84;
 				}
 				if (producerFields.Contains("DataWideEncryptedModemPassword_43361"))
 				{
@@ -200,73 +200,73 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 					dataWideEncryptedModemPassword_43361.IgnoreOnCompare = true;
 					dataWideEncryptedModemPassword_43361.IsMasked = false;
 					dataWideEncryptedModemPassword_43361.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideEncryptedModemPassword_43361.DataTransferOrder = (Int32)(-1);
+					dataWideEncryptedModemPassword_43361.DataTransferOrder = -1;
 				}
 				if (producerFields.Contains("DataWideExternalDataModemPort"))
 				{
 					// This overload passes no minimum and maximum, unlike the construction in
 					// Init() that bounds the port to 0..65535.
-					dataWideExternalDataModemPort = new AcpSimpleRangeField(0, this, "DataWideExternalDataModemPort", AcgResources.ID_MODEMPORT, (string)null, (string)null, 0, 1);
+					dataWideExternalDataModemPort = new AcpSimpleRangeField(0, this, "DataWideExternalDataModemPort", AcgResources.ID_MODEMPORT, null, null, 0, 1);
 					dataWideExternalDataModemPort.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemPort.DataTransferOrder = (Int32)85;
+					dataWideExternalDataModemPort.DataTransferOrder = 85;
 					dataWideExternalDataModemPort.ShowHexValue = false;
 				}
 				if (producerFields.Contains("DataWideExternalDataVpnTunnel_43365"))
 				{
 					// This overload passes no minimum and maximum, unlike the construction in
 					// Init() that bounds the tunnel to 1..5.
-					dataWideExternalDataVpnTunnel_43365 = new AcpSimpleRangeField(1, this, "DataWideExternalDataVpnTunnel_43365", AcgResources.ID_VPNTUNNEL, (string)null, (string)null, 0, 1);
+					dataWideExternalDataVpnTunnel_43365 = new AcpSimpleRangeField(1, this, "DataWideExternalDataVpnTunnel_43365", AcgResources.ID_VPNTUNNEL, null, null, 0, 1);
 					dataWideExternalDataVpnTunnel_43365.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataVpnTunnel_43365.DataTransferOrder = (Int32)86;
+					dataWideExternalDataVpnTunnel_43365.DataTransferOrder = 86;
 					dataWideExternalDataVpnTunnel_43365.ShowHexValue = false;
 				}
 				if (producerFields.Contains("DataWideExternalDataOORTime_43366"))
 				{
 					// This overload passes no minimum and maximum, unlike the construction in
 					// Init() that bounds the time to 30..3600.
-					dataWideExternalDataOORTime_43366 = new AcpSimpleRangeField(60, this, "DataWideExternalDataOORTime_43366", AcgResources.ID_MODEMOUTOFRANGETHRESHOLDSEC, (string)null, (string)null, 0, 1);
+					dataWideExternalDataOORTime_43366 = new AcpSimpleRangeField(60, this, "DataWideExternalDataOORTime_43366", AcgResources.ID_MODEMOUTOFRANGETHRESHOLDSEC, null, null, 0, 1);
 					dataWideExternalDataOORTime_43366.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataOORTime_43366.DataTransferOrder = (Int32)87;
+					dataWideExternalDataOORTime_43366.DataTransferOrder = 87;
 					dataWideExternalDataOORTime_43366.ShowHexValue = false;
 				}
 				if (producerFields.Contains("DataWideExternalDataModemOpenTime_43367"))
 				{
 					// This overload passes no minimum and maximum, unlike the construction in
 					// Init() that bounds the time to 1..100.
-					dataWideExternalDataModemOpenTime_43367 = new AcpSimpleRangeField(60, this, "DataWideExternalDataModemOpenTime_43367", AcgResources.ID_MODEMOPENMAXGUARDTIMESEC, (string)null, (string)null, 0, 1);
+					dataWideExternalDataModemOpenTime_43367 = new AcpSimpleRangeField(60, this, "DataWideExternalDataModemOpenTime_43367", AcgResources.ID_MODEMOPENMAXGUARDTIMESEC, null, null, 0, 1);
 					dataWideExternalDataModemOpenTime_43367.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemOpenTime_43367.DataTransferOrder = (Int32)88;
+					dataWideExternalDataModemOpenTime_43367.DataTransferOrder = 88;
 					dataWideExternalDataModemOpenTime_43367.ShowHexValue = false;
 				}
 				if (producerFields.Contains("DataWideMG90WirelessVPNFriendlyName_43785"))
 				{
 					dataWideMG90WirelessVPNFriendlyName_43785 = new AcpStringField(string.Empty, this, "DataWideMG90WirelessVPNFriendlyName_43785", AcgResources.ID_MG90MODEMVPNFRIENDLYNAME, 128); 
 					dataWideMG90WirelessVPNFriendlyName_43785.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideMG90WirelessVPNFriendlyName_43785.DataTransferOrder = (Int32)89;
+					dataWideMG90WirelessVPNFriendlyName_43785.DataTransferOrder = 89;
 				}
 				if (producerFields.Contains("DataWideMG90WirelessLTEFriendlyName_43786"))
 				{
 					dataWideMG90WirelessLTEFriendlyName_43786 = new AcpStringField(@"LTE", this, "DataWideMG90WirelessLTEFriendlyName_43786", AcgResources.ID_MG90LTEFRIENDLYNAME, 128); 
 					dataWideMG90WirelessLTEFriendlyName_43786.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideMG90WirelessLTEFriendlyName_43786.DataTransferOrder = (Int32)90;
+					dataWideMG90WirelessLTEFriendlyName_43786.DataTransferOrder = 90;
 				}
 				if (producerFields.Contains("DataWideMG90WirelessSatelliteFriendlyName_43787"))
 				{
 					dataWideMG90WirelessSatelliteFriendlyName_43787 = new AcpStringField(@"SAT", this, "DataWideMG90WirelessSatelliteFriendlyName_43787", AcgResources.ID_MG90SATELLITEFRIENDLYNAME, 128); 
 					dataWideMG90WirelessSatelliteFriendlyName_43787.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideMG90WirelessSatelliteFriendlyName_43787.DataTransferOrder = (Int32)92;
+					dataWideMG90WirelessSatelliteFriendlyName_43787.DataTransferOrder = 92;
 				}
 				if (producerFields.Contains("DataWideMG90WirelessSatelliteEnable_43788"))
 				{
 					dataWideMG90WirelessSatelliteEnable_43788 = new AcpField<bool>(false, this, "DataWideMG90WirelessSatelliteEnable_43788", AcgResources.ID_MG90SATELLITEENABLED); 
 					dataWideMG90WirelessSatelliteEnable_43788.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideMG90WirelessSatelliteEnable_43788.DataTransferOrder = (Int32)91;
+					dataWideMG90WirelessSatelliteEnable_43788.DataTransferOrder = 91;
 				}
 				if (producerFields.Contains("DataWideExternalDataModemHiddenNetwork_44814"))
 				{
 					dataWideExternalDataModemHiddenNetwork_44814 = new AcpField<bool>(false, this, "DataWideExternalDataModemHiddenNetwork_44814", AcgResources.ID_HIDDENNETWORK); 
 					dataWideExternalDataModemHiddenNetwork_44814.DifferentiatedUserView = DifferentiatedUserViewType.Advanced;
-					dataWideExternalDataModemHiddenNetwork_44814.DataTransferOrder = (Int32)93;
+					dataWideExternalDataModemHiddenNetwork_44814.DataTransferOrder = 93;
 				}
 			}
 			// These four assignments run on every call, whether or not any field was re-created,

@@ -75,11 +75,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 // In programming mode the node comes from the default document, otherwise from the
                 // global feature manager; both take the first match for 2028 and yield null if it
                 // is not an IAcpFeatureNode.
-                featureNode = AppInfoManager.DefaultDocument.GetFeature(2028)[0] as IAcpFeatureNode;
+                featureNode = AppInfoManager.DefaultDocument.GetFeature(2028)[0];
             }
             else
             {
-                featureNode = FeatureManager.GetFeature(2028)[0] as IAcpFeatureNode;
+                featureNode = FeatureManager.GetFeature(2028)[0];
             }
             return featureNode;
         }

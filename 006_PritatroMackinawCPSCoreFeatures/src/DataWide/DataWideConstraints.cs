@@ -83,7 +83,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             {
                 return false;
             }
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
                 if (dataProfile.General.DataProfGeneralSubscriberAirInterfaceIPAddress_A9220?.Value == currentSection.DataWideGeneralPeerIPAddress1_A8524?.Value)
@@ -126,7 +126,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
 
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
@@ -146,7 +146,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
                 if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 1 || dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 4)
@@ -165,7 +165,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
                 if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 1 || dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 4)
@@ -211,7 +211,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             UtilityMack.CalculateNewIPFieldsValidity();
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             // The subscriber IP field is dereferenced here without a null check, unlike the
             // guarded accesses in the peer check.
             if(currentSection.DataWideGeneralSubscriberIPAddress1_A9222.Value == 0)
@@ -268,7 +268,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         public static bool ConBluetoothEnableIsEnabled(IAcpFeatureSection self)
         {
-            var radioWideRecSet = FeatureManager.GetFeature((int)FeatureIDs.RadioWide) as Recordset;
+            var radioWideRecSet = FeatureManager.GetFeature(FeatureIDs.RadioWide) as Recordset;
             FeatureNode radioWideInst = radioWideRecSet[0];
 
             return (radioWideInst as RadioWide.RadioWide).Bluetooth.RadWideBluetoothBluetoothEnable_A37028.Value;
@@ -281,7 +281,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         public static bool ConDataWideBTDUNPeerIPAddressesIsApplicable(IAcpFeatureSection self)
         {            
-            var radioWideRecSet = FeatureManager.GetFeature((int)FeatureIDs.RadioWide) as Recordset;
+            var radioWideRecSet = FeatureManager.GetFeature(FeatureIDs.RadioWide) as Recordset;
             FeatureNode radioWideInst = radioWideRecSet[0];
             bool BluetoothDUN = (radioWideInst as RadioWide.RadioWide).Bluetooth.RadWideBluetoothBluetoothEnable_A37028.Value;
             
@@ -430,7 +430,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
                 if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 1 || dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 4)
@@ -445,7 +445,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
                 if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 1 || dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 4)
@@ -460,7 +460,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var currentSection = self as General;
 
-            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
+            var dataProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureIDs.DataProfiles) as AcpBusinessLayer.Recordset;
             foreach (DataProfiles.DataProfiles dataProfile in dataProfileRecset)
             {
                 if (dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 1 || dataProfile.General.DataProfGeneralDataProfileType_A21320.Value == 4)
@@ -620,7 +620,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         internal static bool ConZeroIsInvalidForNonEnhData(IAcpFeatureSection self)
         {
-            var radioInfoRecSet = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation) as Recordset;
+            var radioInfoRecSet = FeatureManager.GetFeature(FeatureIDs.RadioInformation) as Recordset;
             FeatureNode radioInfoInst = radioInfoRecSet[0];
             var maxNumOfCompHeaders = (self as DataProtocolConfiguration)
                 ?.DataConfigDataWideMaxNumOfCompreHeadersBetweenFullHeaders_A36205?.Value;
@@ -697,7 +697,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 return false;
             }
             //Constraints Restriction1-2
-            DataWide dwide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dwide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             if (dwide != null)
             {
                 if (dwide.PortConfiguration.DataConfDataWidePortConAuthenticationUDPPort_A37608?.Value == newPortNum)
@@ -721,7 +721,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-4
-            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as DataProfilesRecset;
+            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature(FeatureIDs.DataProfiles) as DataProfilesRecset;
             if (DataProfilesRecset!=null)
             {
                 foreach (DataProfiles.DataProfiles dp in DataProfilesRecset)
@@ -734,7 +734,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-8 
-            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature((int)FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
             if (kmfRecset != null)
             {
                 foreach (SecureKMFProfile.SecureKMFProfile kmf in kmfRecset)
@@ -877,7 +877,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 return false;
             }
 
-            DataWide dwide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dwide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             if (dwide != null)
             {
                 if (dwide.PortConfiguration.DataConfDataWidePortConAuthenticationUDPPort_A37608?.Value == newPortNum)
@@ -905,7 +905,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-4
-            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as DataProfilesRecset;
+            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature(FeatureIDs.DataProfiles) as DataProfilesRecset;
             if (DataProfilesRecset != null)
             {
                 foreach (DataProfiles.DataProfiles dp in DataProfilesRecset)
@@ -918,7 +918,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-9 
-            EnhancedDataPortListRecset dpUdpRecset = FeatureManager.GetFeature((int)FeatureIDs.EnhancedDataPortList) as EnhancedDataPortListRecset;
+            EnhancedDataPortListRecset dpUdpRecset = FeatureManager.GetFeature(FeatureIDs.EnhancedDataPortList) as EnhancedDataPortListRecset;
             if (dpUdpRecset != null)
             {
                 foreach (AcpBusinessLayer.FeatureNode fe in dpUdpRecset)
@@ -948,7 +948,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-8 
-            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature((int)FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
             if (kmfRecset != null)
             {
                 foreach (SecureKMFProfile.SecureKMFProfile kmf in kmfRecset)
@@ -1084,7 +1084,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             PortConfiguration valueself = self as PortConfiguration;
             var newPortNum = valueself.SensorMeasurementReportingUDPPort_A43022.Value;
 
-            DataWide dwide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dwide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             if (dwide != null)
             {
                 if (dwide.PortConfiguration.DataConfDataWidePortConAuthenticationUDPPort_A37608?.Value == newPortNum)
@@ -1116,7 +1116,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-4
-            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as DataProfilesRecset;
+            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature(FeatureIDs.DataProfiles) as DataProfilesRecset;
             if (DataProfilesRecset != null)
             {
                 foreach (DataProfiles.DataProfiles dp in DataProfilesRecset)
@@ -1129,7 +1129,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-8 
-            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature((int)FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
             if (kmfRecset != null)
             {
                 foreach (SecureKMFProfile.SecureKMFProfile kmf in kmfRecset)
@@ -1152,7 +1152,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         internal static bool ConKVLKeyloadingSourceIsKVL(IAcpFeatureSection self)
         {
-            SecureWide.SecureWide sw = FeatureManager.GetFeature((int)FeatureIDs.SecureWide)[0] as SecureWide.SecureWide;
+            SecureWide.SecureWide sw = FeatureManager.GetFeature(FeatureIDs.SecureWide)[0] as SecureWide.SecureWide;
             if (sw != null && sw.General.SecWideGeneralSecureOperation_A9067?.Value == (int)SecureOperation.KVL
                 && sw.General.SecureWideKeyloadingSource_43204?.Value == (int)KeyloadingSource.KVL)
             {
@@ -1171,7 +1171,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             PortConfiguration keyLoadingPort = self as PortConfiguration;
             int udpPort =keyLoadingPort.DataWideKVLKeyloadingUDPPort_43205.Value;
             //Constraints Restriction1-1
-            DataWide dwide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dwide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             if (dwide != null)
             {
                 if (dwide.PortConfiguration.DataConfDataWidePortConAuthenticationUDPPort_A37608?.Value == udpPort)
@@ -1208,7 +1208,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-4
-            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as DataProfilesRecset;
+            DataProfilesRecset DataProfilesRecset = FeatureManager.GetFeature(FeatureIDs.DataProfiles) as DataProfilesRecset;
             if (DataProfilesRecset != null)
             {
                 foreach (DataProfiles.DataProfiles dp in DataProfilesRecset)
@@ -1221,7 +1221,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-4
-            EnhancedDataPortListRecset dpUdpRecset = FeatureManager.GetFeature((int)FeatureIDs.EnhancedDataPortList) as EnhancedDataPortListRecset;
+            EnhancedDataPortListRecset dpUdpRecset = FeatureManager.GetFeature(FeatureIDs.EnhancedDataPortList) as EnhancedDataPortListRecset;
             if (dpUdpRecset != null)
             {
                 foreach (AcpBusinessLayer.FeatureNode fe in dpUdpRecset)
@@ -1251,7 +1251,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                 }
             }
             //Constraints Restriction1-5
-            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature((int)FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset kmfRecset = FeatureManager.GetFeature(FeatureIDs.SecureKMFProfiles) as SecureKMFProfileRecset;
             if (kmfRecset != null)
             {
                 foreach (SecureKMFProfile.SecureKMFProfile kmf in kmfRecset)
@@ -1277,7 +1277,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         public static bool ConActionExternalDataModemType(IAcpFeatureSection self)
         {
-            DataWide datawide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide datawide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             return datawide.ExternalDataModem.HasVisibleObjects
                 && datawide.ExternalDataModem.ModemConnectionType_43350_UIValue == AcgResources.ID_WIRELESS
                 && datawide.WIFI.DataWideWIFIEnable_42506Value;
@@ -1288,7 +1288,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         public static bool ConActionExternalDataModemWired(IAcpFeatureSection self)
         {
-            DataWide datawide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide datawide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             return datawide.ExternalDataModem.ModemConnectionType_43350_UIValue == AcgResources.ID_WIRED;
         }
 
@@ -1403,7 +1403,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         /// </summary>
         public static bool IsDataModemConnectionTypeValid(IAcpFeatureSection self, int index)
         {
-            DataWide datawide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide datawide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             bool wireless = datawide.ExternalDataModem.ModemConnectionType_43350_UIValue == AcgResources.ID_WIRELESS;
             return (datawide.ExternalDataModem.HasVisibleObjects && wireless && datawide.WIFI.DataWideWIFIEnable_42506Value) || !wireless;
         }
@@ -1487,7 +1487,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 
         public static bool ConActionExternalDataModemWireless(IAcpFeatureSection self)
         {
-            DataWide dataWide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dataWide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             return dataWide.ExternalDataModem.ModemConnectionType_43350.Value == (int)ConnectionType.Wireless;
         }
 
@@ -1569,7 +1569,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 
         internal static bool ConBookmarkNameAndBookmarkURLIsEditable(IAcpFeatureSection self)
         {
-            DataWide dataWide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dataWide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             // If there is no DataWide record, bookmarks stay editable.
             if (dataWide == null)
             {
@@ -1590,7 +1590,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         {
             var section = self as BookmarkQuickAccessListInnerSection;
             var parent = section?.BookmarkSelection?.ParentNode as BookmarkQuickAccessListInner;
-            DataWide dataWide = FeatureManager.GetFeature((int)FeatureIDs.DataWide)[0] as DataWide;
+            DataWide dataWide = FeatureManager.GetFeature(FeatureIDs.DataWide)[0] as DataWide;
             var webBrowserIsEnabled = dataWide == null || (dataWide.WebBrowser?.DataWideWebBrowserEnableFld?.Value == (int)WebBrowserFldEnable.Enabled);
             var isSecondNodeWithQA = index == 0; //index is first for item with WebBrowser quickaccess and no selection done
             return parent.Position != 1 || !(webBrowserIsEnabled && isSecondNodeWithQA); //position 1 is the "Web Browser" node

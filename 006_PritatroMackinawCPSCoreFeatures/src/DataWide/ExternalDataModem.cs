@@ -69,7 +69,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide {
         /// because they set the order in which fields are transferred.
         /// </summary>
         public override void Init() {
-            dataWideExternalDataModemType_42843 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "DataWideExternalDataModemType_42843", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMTYPE, LOVs.DataWideExternalDataModemType_42843LovStrs);
+            dataWideExternalDataModemType_42843 = new AcpBusinessLayer.AcpListField(0, this, "DataWideExternalDataModemType_42843", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMTYPE, LOVs.DataWideExternalDataModemType_42843LovStrs);
             dataWideExternalDataModemType_42843.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
             dataWideExternalDataModemType_42843.DataTransferOrder = 71;
             // The password is held through an encrypt/decrypt converter, so the stored default is
@@ -113,7 +113,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide {
             dataWideExternalDataModemVPNTunnel_43024.ShowHexValue = false;
             // The connection type uses transfer order 1, so it goes ahead of the
             // modem-type-dependent fields, which use orders 71 and up.
-            modemConnectionType_43350 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "ModemConnectionType_43350", CommonResources.AcgResources.ID_MODEMCONNECTIONTYPE, LOVs.ModemConnectionType_43350LovStrs);
+            modemConnectionType_43350 = new AcpBusinessLayer.AcpListField(0, this, "ModemConnectionType_43350", CommonResources.AcgResources.ID_MODEMCONNECTIONTYPE, LOVs.ModemConnectionType_43350LovStrs);
             modemConnectionType_43350.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
             modemConnectionType_43350.DataTransferOrder = 1;
             // This field has no numeric suffix in its name. Its persisted name
@@ -125,13 +125,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide {
             dataWideExternalDataModemWifiPowerupGuardTime.ShowHexValue = false;
             // The VPN name defaults to empty, while the LTE and satellite names default to "LTE"
             // and "SAT". All three are limited to 128 characters.
-            dataWideExternalDataModemVPNFriendlyName_43774 = new AcpBusinessLayer.AcpStringField(string.Empty, this, "DataWideExternalDataModemVPNFriendlyName_43774", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONVPNFRIENDLYNAME, ((int)(128)));
+            dataWideExternalDataModemVPNFriendlyName_43774 = new AcpBusinessLayer.AcpStringField(string.Empty, this, "DataWideExternalDataModemVPNFriendlyName_43774", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONVPNFRIENDLYNAME, 128);
             dataWideExternalDataModemVPNFriendlyName_43774.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
             dataWideExternalDataModemVPNFriendlyName_43774.DataTransferOrder = 83;
-            dataWideExternalDataModemLTEFriendlyName_43775 = new AcpBusinessLayer.AcpStringField("LTE", this, "DataWideExternalDataModemLTEFriendlyName_43775", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMLTEFRIENDLYNAME, ((int)(128)));
+            dataWideExternalDataModemLTEFriendlyName_43775 = new AcpBusinessLayer.AcpStringField("LTE", this, "DataWideExternalDataModemLTEFriendlyName_43775", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMLTEFRIENDLYNAME, 128);
             dataWideExternalDataModemLTEFriendlyName_43775.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
             dataWideExternalDataModemLTEFriendlyName_43775.DataTransferOrder = 89;
-            dataWideExternalDataModemMG90SatelliteFriendlyName_43776 = new AcpBusinessLayer.AcpStringField("SAT", this, "DataWideExternalDataModemMG90SatelliteFriendlyName_43776", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMG90SATELLITEFRIENDLYNAME, ((int)(128)));
+            dataWideExternalDataModemMG90SatelliteFriendlyName_43776 = new AcpBusinessLayer.AcpStringField("SAT", this, "DataWideExternalDataModemMG90SatelliteFriendlyName_43776", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMG90SATELLITEFRIENDLYNAME, 128);
             dataWideExternalDataModemMG90SatelliteFriendlyName_43776.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
             dataWideExternalDataModemMG90SatelliteFriendlyName_43776.DataTransferOrder = 91;
             // Satellite is off by default. The satellite friendly name is applicable only when
@@ -156,7 +156,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide {
             if (SeldeTro.AppInfoManager.DropOperation) {
                 if ((producerFields != null)) {
                     if (producerFields.Contains("DataWideExternalDataModemType_42843")) {
-                        dataWideExternalDataModemType_42843 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "DataWideExternalDataModemType_42843", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMTYPE, LOVs.DataWideExternalDataModemType_42843LovStrs);
+                        dataWideExternalDataModemType_42843 = new AcpBusinessLayer.AcpListField(0, this, "DataWideExternalDataModemType_42843", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMTYPE, LOVs.DataWideExternalDataModemType_42843LovStrs);
                         dataWideExternalDataModemType_42843.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
                         dataWideExternalDataModemType_42843.DataTransferOrder = 71;
                     }
@@ -205,7 +205,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide {
                         dataWideExternalDataModemVPNTunnel_43024.ShowHexValue = false;
                     }
                     if (producerFields.Contains("ModemConnectionType_43350")) {
-                        modemConnectionType_43350 = new AcpBusinessLayer.AcpListField(((int)(0)), this, "ModemConnectionType_43350", CommonResources.AcgResources.ID_MODEMCONNECTIONTYPE, LOVs.ModemConnectionType_43350LovStrs);
+                        modemConnectionType_43350 = new AcpBusinessLayer.AcpListField(0, this, "ModemConnectionType_43350", CommonResources.AcgResources.ID_MODEMCONNECTIONTYPE, LOVs.ModemConnectionType_43350LovStrs);
                         modemConnectionType_43350.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
                         modemConnectionType_43350.DataTransferOrder = 1;
                     }
@@ -217,17 +217,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide {
                         dataWideExternalDataModemWifiPowerupGuardTime.ShowHexValue = false;
                     }
                     if (producerFields.Contains("DataWideExternalDataModemVPNFriendlyName_43774")) {
-                        dataWideExternalDataModemVPNFriendlyName_43774 = new AcpBusinessLayer.AcpStringField(string.Empty, this, "DataWideExternalDataModemVPNFriendlyName_43774", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONVPNFRIENDLYNAME, ((int)(128)));
+                        dataWideExternalDataModemVPNFriendlyName_43774 = new AcpBusinessLayer.AcpStringField(string.Empty, this, "DataWideExternalDataModemVPNFriendlyName_43774", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONVPNFRIENDLYNAME, 128);
                         dataWideExternalDataModemVPNFriendlyName_43774.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
                         dataWideExternalDataModemVPNFriendlyName_43774.DataTransferOrder = 83;
                     }
                     if (producerFields.Contains("DataWideExternalDataModemLTEFriendlyName_43775")) {
-                        dataWideExternalDataModemLTEFriendlyName_43775 = new AcpBusinessLayer.AcpStringField("LTE", this, "DataWideExternalDataModemLTEFriendlyName_43775", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMLTEFRIENDLYNAME, ((int)(128)));
+                        dataWideExternalDataModemLTEFriendlyName_43775 = new AcpBusinessLayer.AcpStringField("LTE", this, "DataWideExternalDataModemLTEFriendlyName_43775", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMODEMLTEFRIENDLYNAME, 128);
                         dataWideExternalDataModemLTEFriendlyName_43775.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
                         dataWideExternalDataModemLTEFriendlyName_43775.DataTransferOrder = 89;
                     }
                     if (producerFields.Contains("DataWideExternalDataModemMG90SatelliteFriendlyName_43776")) {
-                        dataWideExternalDataModemMG90SatelliteFriendlyName_43776 = new AcpBusinessLayer.AcpStringField("SAT", this, "DataWideExternalDataModemMG90SatelliteFriendlyName_43776", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMG90SATELLITEFRIENDLYNAME, ((int)(128)));
+                        dataWideExternalDataModemMG90SatelliteFriendlyName_43776 = new AcpBusinessLayer.AcpStringField("SAT", this, "DataWideExternalDataModemMG90SatelliteFriendlyName_43776", CommonResources.AcgResources.ID_WIREDMODEMCONFIGURATIONMG90SATELLITEFRIENDLYNAME, 128);
                         dataWideExternalDataModemMG90SatelliteFriendlyName_43776.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SupportAdministrator;
                         dataWideExternalDataModemMG90SatelliteFriendlyName_43776.DataTransferOrder = 91;
                     }

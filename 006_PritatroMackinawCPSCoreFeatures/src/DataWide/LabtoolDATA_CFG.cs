@@ -56,7 +56,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "LabtoolContextActivationHoldoffTimerSec",
       CommonResources.AcgResources.ID_CONTEXTACTIVATIONHOLDOFFTIMERSEC,
-      (int)1,
+      1,
       300,
       null,
       null
@@ -74,7 +74,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "DataWideLabtoolDATA_CFGOTAPDefaultInactivityTimer_A8668",
       CommonResources.AcgResources.ID_OTAPDEFAULTINACTIVITYTIMER,
-      (int)0,
+      0,
       255,
       null,
       null
@@ -92,7 +92,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "LabtoolContextRenewalTimerMin",
       CommonResources.AcgResources.ID_CONTEXTRENEWALTIMERMIN,
-      (int)1,
+      1,
       120,
       null,
       null
@@ -110,7 +110,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "DataWideLabtoolDATA_CFGPacketDataActivateWaitTimerSec_A8686",
       CommonResources.AcgResources.ID_PACKETDATAACTIVATEWAITTIMERSEC,
-      (int)1,
+      1,
       300,
       null,
       null
@@ -126,7 +126,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "LabtoolDefaultReadyTimerSec",
       CommonResources.AcgResources.ID_DEFAULTREADYTIMERSEC,
-      (int)1,
+      1,
       255,
       null,
       null
@@ -144,7 +144,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "DataWideDVRSActWaitTime_A40128",
       CommonResources.AcgResources.ID_DVRSACTIVATIONWAITTIMESEC,
-      (int)1,
+      1,
       600,
       null,
       null
@@ -162,7 +162,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
       this,
       "RandomAccessAckTimerMsec_42016",
       CommonResources.AcgResources.ID_ENHANCEDDATARANDOMACCESSACKTIMERMSEC,
-      (int)0,
+      0,
       511,
       null,
       null

@@ -52,7 +52,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 			// Init fields
 			//
 			// Authentication UDP Port
-			dataConfDataWidePortConAuthenticationUDPPort_A37608 = new AcpSimpleRangeField(49165, this, "DataConfDataWidePortConAuthenticationUDPPort_A37608", AcgResources.ID_AUTHENTICATIONUDPPORT, 49152, 65535, (string)null, (string)null, 0, 1);
+			dataConfDataWidePortConAuthenticationUDPPort_A37608 = new AcpSimpleRangeField(49165, this, "DataConfDataWidePortConAuthenticationUDPPort_A37608", AcgResources.ID_AUTHENTICATIONUDPPORT, 49152, 65535, null, null, 0, 1);
 			dataConfDataWidePortConAuthenticationUDPPort_A37608.DifferentiatedUserView = DifferentiatedUserViewType.Display1;
 			// DataTransferOrder fixes the position of each field when data is transferred. The
 			// values 24, 36, 70, 79 and 80 must stay consistent with the rest of the codeplug
@@ -61,25 +61,25 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 			dataConfDataWidePortConAuthenticationUDPPort_A37608.ShowHexValue = false;
 			
 			// P25 Location Reporting UDP Port
-			dataWideP25LocationReportingUDPPort_42413 = new AcpSimpleRangeField(49198, this, "DataWideP25LocationReportingUDPPort_42413", AcgResources.ID_P25LOCATIONREPORTINGUDPPORT, 1, 65535, (string)null, (string)null, 0, 1);
+			dataWideP25LocationReportingUDPPort_42413 = new AcpSimpleRangeField(49198, this, "DataWideP25LocationReportingUDPPort_42413", AcgResources.ID_P25LOCATIONREPORTINGUDPPORT, 1, 65535, null, null, 0, 1);
 			dataWideP25LocationReportingUDPPort_42413.DifferentiatedUserView = DifferentiatedUserViewType.Display1;
 			dataWideP25LocationReportingUDPPort_42413.DataTransferOrder = 70;
 			dataWideP25LocationReportingUDPPort_42413.ShowHexValue = false;
 			
 			// OTA Programming TCP Port
-			dataWideWIFIOTAPTCPPort_42627 = new AcpSimpleRangeField(52010, this, "DataWideWIFIOTAPTCPPort_42627", AcgResources.ID_WIRELESSPROGRAMMINGTCPPORT, 49152, 52151, (string)null, (string)null, 0, 1);
+			dataWideWIFIOTAPTCPPort_42627 = new AcpSimpleRangeField(52010, this, "DataWideWIFIOTAPTCPPort_42627", AcgResources.ID_WIRELESSPROGRAMMINGTCPPORT, 49152, 52151, null, null, 0, 1);
 			dataWideWIFIOTAPTCPPort_42627.DifferentiatedUserView = DifferentiatedUserViewType.Display2;
 			dataWideWIFIOTAPTCPPort_42627.DataTransferOrder = 36;
 			dataWideWIFIOTAPTCPPort_42627.ShowHexValue = false;
 			
 			// Sensor Measurement Reporting UDP Port
-			sensorMeasurementReportingUDPPort_A43022 = new AcpSimpleRangeField(49625, this, "SensorMeasurementReportingUDPPort_A43022", AcgResources.ID_SENSORMEASUREMENTREPORTINGUDPPORT, 49625, 65535, (string)null, (string)null, 0, 1);
+			sensorMeasurementReportingUDPPort_A43022 = new AcpSimpleRangeField(49625, this, "SensorMeasurementReportingUDPPort_A43022", AcgResources.ID_SENSORMEASUREMENTREPORTINGUDPPORT, 49625, 65535, null, null, 0, 1);
 			sensorMeasurementReportingUDPPort_A43022.DifferentiatedUserView = DifferentiatedUserViewType.Display2;
 			sensorMeasurementReportingUDPPort_A43022.DataTransferOrder = 79;
 			sensorMeasurementReportingUDPPort_A43022.ShowHexValue = false;
 			
 			// KVL Keyloading UDP Port
-			dataWideKVLKeyloadingUDPPort_43205 = new AcpSimpleRangeField(49644, this, "DataWideKVLKeyloadingUDPPort_43205", AcgResources.ID_KVLKEYLOADINGUDPPORT, 49152, 65535, (string)null, (string)null, 0, 1);
+			dataWideKVLKeyloadingUDPPort_43205 = new AcpSimpleRangeField(49644, this, "DataWideKVLKeyloadingUDPPort_43205", AcgResources.ID_KVLKEYLOADINGUDPPORT, 49152, 65535, null, null, 0, 1);
 			dataWideKVLKeyloadingUDPPort_43205.DifferentiatedUserView = DifferentiatedUserViewType.Display1;
 			dataWideKVLKeyloadingUDPPort_43205.DataTransferOrder = 80;
 			dataWideKVLKeyloadingUDPPort_43205.ShowHexValue = false;
@@ -115,7 +115,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 				if (producerFields.Contains("DataConfDataWidePortConAuthenticationUDPPort_A37608"))
 				{
 					// Authentication UDP Port
-					dataConfDataWidePortConAuthenticationUDPPort_A37608 = new AcpSimpleRangeField(49165, this, "DataConfDataWidePortConAuthenticationUDPPort_A37608", AcgResources.ID_AUTHENTICATIONUDPPORT, (string)null, (string)null, 0, 1);
+					dataConfDataWidePortConAuthenticationUDPPort_A37608 = new AcpSimpleRangeField(49165, this, "DataConfDataWidePortConAuthenticationUDPPort_A37608", AcgResources.ID_AUTHENTICATIONUDPPORT, null, null, 0, 1);
 					dataConfDataWidePortConAuthenticationUDPPort_A37608.DifferentiatedUserView = DifferentiatedUserViewType.Display1;
 					dataConfDataWidePortConAuthenticationUDPPort_A37608.DataTransferOrder = 24;
 					dataConfDataWidePortConAuthenticationUDPPort_A37608.ShowHexValue = false;
@@ -124,7 +124,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 				if (producerFields.Contains("DataWideP25LocationReportingUDPPort_42413"))
 				{
 					// P25 Location Reporting UDP Port
-					dataWideP25LocationReportingUDPPort_42413 = new AcpSimpleRangeField(49198, this, "DataWideP25LocationReportingUDPPort_42413", AcgResources.ID_P25LOCATIONREPORTINGUDPPORT, (string)null, (string)null, 0, 1);
+					dataWideP25LocationReportingUDPPort_42413 = new AcpSimpleRangeField(49198, this, "DataWideP25LocationReportingUDPPort_42413", AcgResources.ID_P25LOCATIONREPORTINGUDPPORT, null, null, 0, 1);
 					dataWideP25LocationReportingUDPPort_42413.DifferentiatedUserView = DifferentiatedUserViewType.Display1;
 					dataWideP25LocationReportingUDPPort_42413.DataTransferOrder = 70;
 					dataWideP25LocationReportingUDPPort_42413.ShowHexValue = false;
@@ -133,7 +133,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 				if (producerFields.Contains("DataWideWIFIOTAPTCPPort_42627"))
 				{
 					// OTA Programming TCP Port
-					dataWideWIFIOTAPTCPPort_42627 = new AcpSimpleRangeField(52010, this, "DataWideWIFIOTAPTCPPort_42627", AcgResources.ID_WIRELESSPROGRAMMINGTCPPORT, (string)null, (string)null, 0, 1);
+					dataWideWIFIOTAPTCPPort_42627 = new AcpSimpleRangeField(52010, this, "DataWideWIFIOTAPTCPPort_42627", AcgResources.ID_WIRELESSPROGRAMMINGTCPPORT, null, null, 0, 1);
 					dataWideWIFIOTAPTCPPort_42627.DifferentiatedUserView = DifferentiatedUserViewType.Display2;
 					dataWideWIFIOTAPTCPPort_42627.DataTransferOrder = 36;
 					dataWideWIFIOTAPTCPPort_42627.ShowHexValue = false;
@@ -142,7 +142,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 				if (producerFields.Contains("SensorMeasurementReportingUDPPort_A43022"))
 				{
 					// Sensor Measurement Reporting UDP Port
-					sensorMeasurementReportingUDPPort_A43022 = new AcpSimpleRangeField(49625, this, "SensorMeasurementReportingUDPPort_A43022", AcgResources.ID_SENSORMEASUREMENTREPORTINGUDPPORT, (string)null, (string)null, 0, 1);
+					sensorMeasurementReportingUDPPort_A43022 = new AcpSimpleRangeField(49625, this, "SensorMeasurementReportingUDPPort_A43022", AcgResources.ID_SENSORMEASUREMENTREPORTINGUDPPORT, null, null, 0, 1);
 					sensorMeasurementReportingUDPPort_A43022.DifferentiatedUserView = DifferentiatedUserViewType.Display2;
 					sensorMeasurementReportingUDPPort_A43022.DataTransferOrder = 79;
 					sensorMeasurementReportingUDPPort_A43022.ShowHexValue = false;
@@ -151,7 +151,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
 				if (producerFields.Contains("DataWideKVLKeyloadingUDPPort_43205"))
 				{
 					// KVL Keyloading UDP Port
-					dataWideKVLKeyloadingUDPPort_43205 = new AcpSimpleRangeField(49644, this, "DataWideKVLKeyloadingUDPPort_43205", AcgResources.ID_KVLKEYLOADINGUDPPORT, (string)null, (string)null, 0, 1);
+					dataWideKVLKeyloadingUDPPort_43205 = new AcpSimpleRangeField(49644, this, "DataWideKVLKeyloadingUDPPort_43205", AcgResources.ID_KVLKEYLOADINGUDPPORT, null, null, 0, 1);
 					dataWideKVLKeyloadingUDPPort_43205.DifferentiatedUserView = DifferentiatedUserViewType.Display1;
 					dataWideKVLKeyloadingUDPPort_43205.DataTransferOrder = 80;
 					dataWideKVLKeyloadingUDPPort_43205.ShowHexValue = false;

@@ -112,7 +112,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
         public override FeatureNode CreateDefaultRecord()
         {
             URLTableInner aRecord = new URLTableInner(this) ;
-            (aRecord as URLTableInner).URLTableInnerSection.BookmarkURL_UIValue = DEFAULT_RECORD_URL;
+            aRecord.URLTableInnerSection.BookmarkURL_UIValue = DEFAULT_RECORD_URL;
             return aRecord;
         }
         #endregion

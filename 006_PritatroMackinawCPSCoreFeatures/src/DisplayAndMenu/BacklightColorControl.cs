@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
             // The embedded list must exist and know its parent before Init builds the fields, so
             // this order is kept.
             this.innerRecset = new BacklightColorsInnerRecset();
-            this.EmbeddedRecset = (IAcpRecordset)this.innerRecset;
+            this.EmbeddedRecset = innerRecset;
             this.innerRecset.ParentSection = this;
             this.Init();
         }

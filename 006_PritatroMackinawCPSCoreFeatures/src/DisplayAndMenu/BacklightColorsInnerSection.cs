@@ -156,10 +156,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 		public override void SetConstraints()
 		{
 			// Call the individual field constraints
-			dispMenuLabtoolGreen1_A8172.IsEditable = (SeldeTro.StateConstraint)DisplayAndMenuConstraints.ConPretendColorIsEditable;
+			dispMenuLabtoolGreen1_A8172.IsEditable = DisplayAndMenuConstraints.ConPretendColorIsEditable;
 			// Red and green share one editability constraint, so both become editable or read-only
 			// together.
-			dispMenuLabtoolRed1_A8923.IsEditable = (SeldeTro.StateConstraint)DisplayAndMenuConstraints.ConPretendColorIsEditable;
+			dispMenuLabtoolRed1_A8923.IsEditable = DisplayAndMenuConstraints.ConPretendColorIsEditable;
 		}
 
 		/// <summary>

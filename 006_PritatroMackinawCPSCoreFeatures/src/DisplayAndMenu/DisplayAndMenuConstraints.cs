@@ -112,7 +112,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
             BacklightColorsInnerSection backlightColorsInnerSection = self as BacklightColorsInnerSection;
             // Climbs from the field to its row node, then takes that row's position in its
             // recordset.
-            IAcpFeatureNode node = ((AcpFieldBase)backlightColorsInnerSection.DispMenuLabtoolColorText1_A7689).Parent.Parent;
+            IAcpFeatureNode node = backlightColorsInnerSection.DispMenuLabtoolColorText1_A7689.Parent.Parent;
             int count = ((Recordset)node.Parent).IndexOf(node);
 
             // Only rows 4 to 9 inclusive are editable; rows 0 to 3 and rows from 10 on are not.

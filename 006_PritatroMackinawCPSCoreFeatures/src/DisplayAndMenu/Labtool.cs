@@ -169,7 +169,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 				if ( ParentRecset.ContainerDoc != null )
 				{
 					// Get feature which is paased as a param i.e id available in Base.cs 
-					record = ParentRecset.ContainerDoc.GetFeature( (int)id );
+					record = ParentRecset.ContainerDoc.GetFeature(id);
 				}
 			}
 			return record;

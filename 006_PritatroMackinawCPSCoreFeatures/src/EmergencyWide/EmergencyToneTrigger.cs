@@ -99,7 +99,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 		/// </summary>
 		public override void SetConstraints()
 		{
-			((AcpFieldBase)this.triggedByManDown_42135).IsApplicable = ((StateConstraint)(EmergencyWideConstraints.ConPerEmerProfIsSelected));
+            triggedByManDown_42135.IsApplicable = EmergencyWideConstraints.ConPerEmerProfIsSelected;
 		}
 		
 		/// <summary>
@@ -109,9 +109,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 		public override void SetupDependencies()
 		{
 			EmergencyWide localParent = ((EmergencyWide)(this.Parent));
-			// Dependencies for TriggedByManDown_42135
-			((AcpFieldBase)localParent.ManDown.ManDownConfigurabilityGranularityLevel_42057).AddDependentObject(this.triggedByManDown_42135);
-			((AcpFieldBase)localParent.ManDown.EmerWideManDownTrigger_A40001).AddDependentObject(this.triggedByManDown_42135);
+            // Dependencies for TriggedByManDown_42135
+            localParent.ManDown.ManDownConfigurabilityGranularityLevel_42057.AddDependentObject(this.triggedByManDown_42135);
+            localParent.ManDown.EmerWideManDownTrigger_A40001.AddDependentObject(this.triggedByManDown_42135);
 		}
 
 		#region Public Properties

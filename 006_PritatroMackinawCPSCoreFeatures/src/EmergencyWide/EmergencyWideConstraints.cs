@@ -112,8 +112,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// </summary>
         internal static bool ConConfigLevelIsNotDisabled(IAcpFeatureSection self) {
             var localObj = (EmergencyWideImpactDetection)self;
-            ControlHeadO3Recset RecSet1 = (ControlHeadO3Recset)FeatureManager.GetFeature((Int32)FeatureIDs.ControlHeadO3);// Control Head 
-            KeypadMicAndAccessoriesRecset RecSet2 = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature((Int32)FeatureIDs.KeypadMicAndAccessories);// KeypadMicAndAccessoriesRecset
+            ControlHeadO3Recset RecSet1 = (ControlHeadO3Recset)FeatureManager.GetFeature(FeatureIDs.ControlHeadO3);// Control Head 
+            KeypadMicAndAccessoriesRecset RecSet2 = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(FeatureIDs.KeypadMicAndAccessories);// KeypadMicAndAccessoriesRecset
             RecSet1.CalculateValidity();
             RecSet2.CalculateValidity();
             return (localObj.EmerWideImpactDetectionConfigLevel_A43384.Value != (Int32) enumEmerWideImpactDetectionConfigLevel.T0_Disabled);
@@ -150,7 +150,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         {
             var local0Obj = (General)self;
 
-            var setting = (RadioErgonomicsWide.RadioErgonomicsWide)FeatureManager.GetFeature((Int32)FeatureIDs.RadioErgonomicsWide)[0];
+            var setting = (RadioErgonomicsWide.RadioErgonomicsWide)FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0];
             // When the long-keypress field does not exist on this radio, keep-alive is not
             // restricted.
             if (setting.Advanced.RadErgoWideAdvancedLongKeypressDurationforEmergencyms_A8451 == null)

@@ -40,48 +40,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 		{
 			// The pre- and post-alert timers both default to 0 and allow 0..120 in steps of 1. The
 			// resource name marks the unit as seconds.
-			this.emerWideImpactDetectionPreAlertTimer_A43381 = new AcpSimpleRangeField((int)0, this, "EmerWideImpactDetectionPreAlertTimer_A43381", AcgResources.ID_PREALERTTIMERSEC, 0, 120, null, null, 0, 1);
+			this.emerWideImpactDetectionPreAlertTimer_A43381 = new AcpSimpleRangeField(0, this, "EmerWideImpactDetectionPreAlertTimer_A43381", AcgResources.ID_PREALERTTIMERSEC, 0, 120, null, null, 0, 1);
 			this.emerWideImpactDetectionPreAlertTimer_A43381.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-			this.emerWideImpactDetectionPreAlertTimer_A43381.DataTransferOrder = (int)17;
+			this.emerWideImpactDetectionPreAlertTimer_A43381.DataTransferOrder = 17;
 			// Hex display is turned off only for the range fields. The list and bool fields never
 			// set it.
 			this.emerWideImpactDetectionPreAlertTimer_A43381.ShowHexValue = false;
-			this.emerWideImpactDetectionPostAlertTimer_A43382 = new AcpSimpleRangeField((int)0, this, "EmerWideImpactDetectionPostAlertTimer_A43382", AcgResources.ID_POSTALERTTIMERSEC, 0, 120, null, null, 0, 1);
+			this.emerWideImpactDetectionPostAlertTimer_A43382 = new AcpSimpleRangeField(0, this, "EmerWideImpactDetectionPostAlertTimer_A43382", AcgResources.ID_POSTALERTTIMERSEC, 0, 120, null, null, 0, 1);
 			this.emerWideImpactDetectionPostAlertTimer_A43382.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
 			// The post-alert timer transfers at 16, ahead of the pre-alert timer at 17, even
 			// though it is declared second. The order follows these numbers, not field order:
 			// post-alert 16, pre-alert 17, tone 18, level 19, trigger 20, duration 21, force 22.
-			this.emerWideImpactDetectionPostAlertTimer_A43382.DataTransferOrder = (int)16;
+			this.emerWideImpactDetectionPostAlertTimer_A43382.DataTransferOrder = 16;
 			this.emerWideImpactDetectionPostAlertTimer_A43382.ShowHexValue = false;
 			// List fields take their choices from the matching LOVs string table. The value 0
 			// selects the first entry.
-			this.emerWideImpactDetectionPreAlertTone_A43383 = new AcpListField((int)0, this, "EmerWideImpactDetectionPreAlertTone_A43383", AcgResources.ID_PREALERTTONE, LOVs.EmerWideImpactDetectionPreAlertTone_A43383LovStrs);
+			this.emerWideImpactDetectionPreAlertTone_A43383 = new AcpListField(0, this, "EmerWideImpactDetectionPreAlertTone_A43383", AcgResources.ID_PREALERTTONE, LOVs.EmerWideImpactDetectionPreAlertTone_A43383LovStrs);
 			this.emerWideImpactDetectionPreAlertTone_A43383.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-			this.emerWideImpactDetectionPreAlertTone_A43383.DataTransferOrder = (int)18;
-			this.emerWideImpactDetectionConfigLevel_A43384 = new AcpListField((int)0, this, "EmerWideImpactDetectionConfigLevel_A43384", AcgResources.ID_CONFIGURABILITYLEVEL, LOVs.EmerWideImpactDetectionConfigLevel_A43384LovStrs);
+			this.emerWideImpactDetectionPreAlertTone_A43383.DataTransferOrder = 18;
+			this.emerWideImpactDetectionConfigLevel_A43384 = new AcpListField(0, this, "EmerWideImpactDetectionConfigLevel_A43384", AcgResources.ID_CONFIGURABILITYLEVEL, LOVs.EmerWideImpactDetectionConfigLevel_A43384LovStrs);
 			this.emerWideImpactDetectionConfigLevel_A43384.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-			this.emerWideImpactDetectionConfigLevel_A43384.DataTransferOrder = (int)19;
+			this.emerWideImpactDetectionConfigLevel_A43384.DataTransferOrder = 19;
 			// The tone trigger is the only boolean field here, and it starts as false.
 			this.emerWideImpDectToneTrigger_A43386 = new AcpField<bool>(false, this, "EmerWideImpDectToneTrigger_A43386", AcgResources.ID_EMERGENCYTONETRIGGER);
 			this.emerWideImpDectToneTrigger_A43386.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-			this.emerWideImpDectToneTrigger_A43386.DataTransferOrder = (int)20;
+			this.emerWideImpDectToneTrigger_A43386.DataTransferOrder = 20;
 			// Event duration defaults to 40 within 0..100 in steps of 1. The resource name marks
 			// it as milliseconds. Unlike the first five fields, it is shown only in the
 			// AdvancedDiagnostics view.
-			this.emerWideImpactDetectionEventDuration_A43427 = new AcpSimpleRangeField((int)40, this, "EmerWideImpactDetectionEventDuration_A43427", AcgResources.ID_EVENTDURATIONMSEC, 0, 100, null, null, 0, 1);
+			this.emerWideImpactDetectionEventDuration_A43427 = new AcpSimpleRangeField(40, this, "EmerWideImpactDetectionEventDuration_A43427", AcgResources.ID_EVENTDURATIONMSEC, 0, 100, null, null, 0, 1);
 			this.emerWideImpactDetectionEventDuration_A43427.DifferentiatedUserView = DifferentiatedUserViewType.AdvancedDiagnostics;
-			this.emerWideImpactDetectionEventDuration_A43427.DataTransferOrder = (int)21;
+			this.emerWideImpactDetectionEventDuration_A43427.DataTransferOrder = 21;
 			this.emerWideImpactDetectionEventDuration_A43427.ShowHexValue = false;
 			// Event force defaults to 50 within 0..100, and it is also shown only in the
 			// AdvancedDiagnostics view.
-			this.emerWideImpactDetectionEventForce_A43428 = new AcpSimpleRangeField((int)50, this, "EmerWideImpactDetectionEventForce_A43428", AcgResources.ID_EVENTFORCE, 0, 100, null, null, 0, 1);
+			this.emerWideImpactDetectionEventForce_A43428 = new AcpSimpleRangeField(50, this, "EmerWideImpactDetectionEventForce_A43428", AcgResources.ID_EVENTFORCE, 0, 100, null, null, 0, 1);
 			this.emerWideImpactDetectionEventForce_A43428.DifferentiatedUserView = DifferentiatedUserViewType.AdvancedDiagnostics;
-			this.emerWideImpactDetectionEventForce_A43428.DataTransferOrder = (int)22;
+			this.emerWideImpactDetectionEventForce_A43428.DataTransferOrder = 22;
 			this.emerWideImpactDetectionEventForce_A43428.ShowHexValue = false;
 			this.FeatureSectionName = "Impact Detection";
-			this.Id = (int)10854;
+			this.Id = 10854;
 			this.UIName = AcgResources.ID_IMPACTDETECTION;
-			this.DataTransferOrder = (int)4;
+			this.DataTransferOrder = 4;
 		}
 		public override void Init(List<string> producerFields)
 		{
@@ -96,61 +96,61 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
 					// This range constructor passes no 0..120 bounds, unlike the one in Init(). A
 					// field rebuilt here does not get the limits set by that path. The default
 					// value, step and transfer order do match Init().
-					this.emerWideImpactDetectionPreAlertTimer_A43381 = new AcpSimpleRangeField((int)0, this, "EmerWideImpactDetectionPreAlertTimer_A43381", AcgResources.ID_PREALERTTIMERSEC, null, null, 0, 1);
+					this.emerWideImpactDetectionPreAlertTimer_A43381 = new AcpSimpleRangeField(0, this, "EmerWideImpactDetectionPreAlertTimer_A43381", AcgResources.ID_PREALERTTIMERSEC, null, null, 0, 1);
 					this.emerWideImpactDetectionPreAlertTimer_A43381.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-					this.emerWideImpactDetectionPreAlertTimer_A43381.DataTransferOrder = (int)17;
+					this.emerWideImpactDetectionPreAlertTimer_A43381.DataTransferOrder = 17;
 					this.emerWideImpactDetectionPreAlertTimer_A43381.ShowHexValue = false;
 				}
 				if (producerFields.Contains("EmerWideImpactDetectionPostAlertTimer_A43382"))
 				{
-					this.emerWideImpactDetectionPostAlertTimer_A43382 = new AcpSimpleRangeField((int)0, this, "EmerWideImpactDetectionPostAlertTimer_A43382", AcgResources.ID_POSTALERTTIMERSEC, null, null, 0, 1);
+					this.emerWideImpactDetectionPostAlertTimer_A43382 = new AcpSimpleRangeField(0, this, "EmerWideImpactDetectionPostAlertTimer_A43382", AcgResources.ID_POSTALERTTIMERSEC, null, null, 0, 1);
 					this.emerWideImpactDetectionPostAlertTimer_A43382.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-					this.emerWideImpactDetectionPostAlertTimer_A43382.DataTransferOrder = (int)16;
+					this.emerWideImpactDetectionPostAlertTimer_A43382.DataTransferOrder = 16;
 					this.emerWideImpactDetectionPostAlertTimer_A43382.ShowHexValue = false;
 				}
 				if (producerFields.Contains("EmerWideImpactDetectionPreAlertTone_A43383"))
 				{
-					this.emerWideImpactDetectionPreAlertTone_A43383 = new AcpListField((int)0, this, "EmerWideImpactDetectionPreAlertTone_A43383", AcgResources.ID_PREALERTTONE, LOVs.EmerWideImpactDetectionPreAlertTone_A43383LovStrs);
+					this.emerWideImpactDetectionPreAlertTone_A43383 = new AcpListField(0, this, "EmerWideImpactDetectionPreAlertTone_A43383", AcgResources.ID_PREALERTTONE, LOVs.EmerWideImpactDetectionPreAlertTone_A43383LovStrs);
 					this.emerWideImpactDetectionPreAlertTone_A43383.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-					this.emerWideImpactDetectionPreAlertTone_A43383.DataTransferOrder = (int)18;
+					this.emerWideImpactDetectionPreAlertTone_A43383.DataTransferOrder = 18;
 				}
 				if (producerFields.Contains("EmerWideImpactDetectionConfigLevel_A43384"))
 				{
-					this.emerWideImpactDetectionConfigLevel_A43384 = new AcpListField((int)0, this, "EmerWideImpactDetectionConfigLevel_A43384", AcgResources.ID_CONFIGURABILITYLEVEL, LOVs.EmerWideImpactDetectionConfigLevel_A43384LovStrs);
+					this.emerWideImpactDetectionConfigLevel_A43384 = new AcpListField(0, this, "EmerWideImpactDetectionConfigLevel_A43384", AcgResources.ID_CONFIGURABILITYLEVEL, LOVs.EmerWideImpactDetectionConfigLevel_A43384LovStrs);
 					this.emerWideImpactDetectionConfigLevel_A43384.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-					this.emerWideImpactDetectionConfigLevel_A43384.DataTransferOrder = (int)19;
+					this.emerWideImpactDetectionConfigLevel_A43384.DataTransferOrder = 19;
 				}
 				if (producerFields.Contains("EmerWideImpDectToneTrigger_A43386"))
 				{
 					this.emerWideImpDectToneTrigger_A43386 = new AcpField<bool>(false, this, "EmerWideImpDectToneTrigger_A43386", AcgResources.ID_EMERGENCYTONETRIGGER);
 					this.emerWideImpDectToneTrigger_A43386.DifferentiatedUserView = DifferentiatedUserViewType.PerformanceAndAdvancedDiagnostics;
-					this.emerWideImpDectToneTrigger_A43386.DataTransferOrder = (int)20;
+					this.emerWideImpDectToneTrigger_A43386.DataTransferOrder = 20;
 				}
 				if (producerFields.Contains("EmerWideImpactDetectionEventDuration_A43427"))
 				{
 					// As with the timers, the 0..100 bounds from Init() are not passed here. The
 					// default of 40 is kept the same.
-					this.emerWideImpactDetectionEventDuration_A43427 = new AcpSimpleRangeField((int)40, this, "EmerWideImpactDetectionEventDuration_A43427", AcgResources.ID_EVENTDURATIONMSEC, null, null, 0, 1);
+					this.emerWideImpactDetectionEventDuration_A43427 = new AcpSimpleRangeField(40, this, "EmerWideImpactDetectionEventDuration_A43427", AcgResources.ID_EVENTDURATIONMSEC, null, null, 0, 1);
 					this.emerWideImpactDetectionEventDuration_A43427.DifferentiatedUserView = DifferentiatedUserViewType.AdvancedDiagnostics;
-					this.emerWideImpactDetectionEventDuration_A43427.DataTransferOrder = (int)21;
+					this.emerWideImpactDetectionEventDuration_A43427.DataTransferOrder = 21;
 					this.emerWideImpactDetectionEventDuration_A43427.ShowHexValue = false;
 				}
 				if (producerFields.Contains("EmerWideImpactDetectionEventForce_A43428"))
 				{
 					// The 0..100 bounds from Init() are left out, and the default of 50 is the
 					// same as in the parameterless path.
-					this.emerWideImpactDetectionEventForce_A43428 = new AcpSimpleRangeField((int)50, this, "EmerWideImpactDetectionEventForce_A43428", AcgResources.ID_EVENTFORCE, null, null, 0, 1);
+					this.emerWideImpactDetectionEventForce_A43428 = new AcpSimpleRangeField(50, this, "EmerWideImpactDetectionEventForce_A43428", AcgResources.ID_EVENTFORCE, null, null, 0, 1);
 					this.emerWideImpactDetectionEventForce_A43428.DifferentiatedUserView = DifferentiatedUserViewType.AdvancedDiagnostics;
-					this.emerWideImpactDetectionEventForce_A43428.DataTransferOrder = (int)22;
+					this.emerWideImpactDetectionEventForce_A43428.DataTransferOrder = 22;
 					this.emerWideImpactDetectionEventForce_A43428.ShowHexValue = false;
 				}
 			}
 			// The section identity, UI name and transfer order are set whatever producerFields
 			// holds, including when it is null or no drop operation is running.
 			this.FeatureSectionName = "Impact Detection";
-			this.Id = (int)10854;
+			this.Id = 10854;
 			this.UIName = AcgResources.ID_IMPACTDETECTION;
-			this.DataTransferOrder = (int)4;
+			this.DataTransferOrder = 4;
 		}
 		/// <summary>
 		/// This section resolves no references to other features, so both reference hooks are

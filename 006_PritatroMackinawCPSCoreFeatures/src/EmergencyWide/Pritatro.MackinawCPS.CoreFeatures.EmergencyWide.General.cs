@@ -261,7 +261,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpSimpleRangeField)this.emerWideGeneralChannelDelaysec_A7657;
+                return emerWideGeneralChannelDelaysec_A7657;
             }
         }
 
@@ -273,11 +273,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return ((AcpFieldX<int, string>)this.emerWideGeneralChannelDelaysec_A7657).UIValue;
+                return emerWideGeneralChannelDelaysec_A7657.UIValue;
             }
             set
             {
-                ((AcpFieldX<int, string>)this.emerWideGeneralChannelDelaysec_A7657).UIValue = value;
+                emerWideGeneralChannelDelaysec_A7657.UIValue = value;
             }
         }
         /// <summary>
@@ -424,11 +424,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return ((AcpFieldX<int, string>)this.emerWideGeneralEmergencyAlarmRxIndicatorType_A7933).UIValue;
+                return emerWideGeneralEmergencyAlarmRxIndicatorType_A7933.UIValue;
             }
             set
             {
-                ((AcpFieldX<int, string>)this.emerWideGeneralEmergencyAlarmRxIndicatorType_A7933).UIValue = value;
+                emerWideGeneralEmergencyAlarmRxIndicatorType_A7933.UIValue = value;
             }
         }
 
@@ -436,7 +436,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpListField)this.emerWideGeneralEmergencyAlarmRxIndicatorType_A7933;
+                return emerWideGeneralEmergencyAlarmRxIndicatorType_A7933;
             }
         }
 
@@ -542,7 +542,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralEmergencyCallReceive_A7937;
+                return emerWideGeneralEmergencyCallReceive_A7937;
             }
         }
 
@@ -664,7 +664,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralEmergencyPowerUp_A7942;
+                return emerWideGeneralEmergencyPowerUp_A7942;
             }
         }
 
@@ -782,7 +782,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralKeepAlive_A8360;
+                return emerWideGeneralKeepAlive_A8360;
             }
         }
 
@@ -900,7 +900,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralSilentAlarm_A9130;
+                return emerWideGeneralSilentAlarm_A9130;
             }
         }
 
@@ -1018,7 +1018,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralUnmuteOption_A9598;
+                return emerWideGeneralUnmuteOption_A9598;
             }
         }
 
@@ -1136,7 +1136,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralSuppressEmergencyCall_A42142;
+                return emerWideGeneralSuppressEmergencyCall_A42142;
             }
         }
 
@@ -1254,7 +1254,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralDistinguishEmergencyType_43546;
+                return emerWideGeneralDistinguishEmergencyType_43546;
             }
         }
 
@@ -1376,7 +1376,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide
         {
             get
             {
-                return (AcpField<bool>)this.emerWideGeneralSilentConfigPerProfileEnable;
+                return emerWideGeneralSilentConfigPerProfileEnable;
             }
         }
 

@@ -38,8 +38,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
                 for (int i = 0; i < secureKMF.Count; i++)
                 {
                     SecureKMFProfile.SecureKMFProfile curKMF = secureKMF[i] as SecureKMFProfile.SecureKMFProfile;
-                    if (((AcpField<int>)curKMF.DataTransport.SecKmfProfDataTransportSubscriberOTARPort_A9226).Value == (int)(AcpField<int>)userDef ||
-                        ((AcpField<int>)curKMF.DataTransport.SecKmfProfDataTransportKMFUDPPort_A8384).Value == (int)(AcpField<int>)userDef)
+                    if (curKMF.DataTransport.SecKmfProfDataTransportSubscriberOTARPort_A9226.Value == (int)userDef ||
+                        curKMF.DataTransport.SecKmfProfDataTransportKMFUDPPort_A8384.Value == (int)userDef)
                     {
                         return false;
                     }
@@ -53,7 +53,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
             {
                 foreach (DataProfiles.DataProfiles rec in profileRecSet)
                 {
-                    if (((AcpField<int>)rec.LTE.DataProfLTEBackupPTTGatewayPort_A43618).Value == (int)(AcpField<int>)userDef)
+                    if (rec.LTE.DataProfLTEBackupPTTGatewayPort_A43618.Value == (int)userDef)
                     {
                         return false;
                     }
@@ -68,13 +68,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
 
             // The fixed port numbers below and the data-wide authentication UDP port are always
             // rejected.
-            int iText = ((AcpField<int>)userDef).Value;
+            int iText = userDef.Value;
             if (iText == 4005 ||
                 iText == 4007 ||
                 iText == 162 ||
                 iText == 49223 ||
                 iText == 4000 ||
-                iText == ((AcpField<int>)dataWideEHAuthPort).Value)
+                iText == dataWideEHAuthPort.Value)
             {
                 return false;
             }
@@ -90,7 +90,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
                     if (curRecord != null && curRecord != self.Parent && curRecord.EnhancedDataPortTableInnerSection != null)
                     {
                         if (curRecord.EnhancedDataPortTableInnerSection.DataWideEnhDataPortListPortNum_A42008 != null &&
-                            ((AcpField<int>)curRecord.EnhancedDataPortTableInnerSection.DataWideEnhDataPortListPortNum_A42008).Value == iText)
+                            curRecord.EnhancedDataPortTableInnerSection.DataWideEnhDataPortListPortNum_A42008.Value == iText)
                         {
                             // A duplicate is rejected only when the owning list record has a
                             // reference key. Without one, equal port numbers pass this check.
@@ -126,7 +126,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
                     {
                         if (curRecord.EnhancedDataPortTableInnerSection.DataWideEnhDataPortListPortNum_A42008 != null)
                         {
-                            ((AcpFieldBase)curRecord.EnhancedDataPortTableInnerSection.DataWideEnhDataPortListPortNum_A42008).CalculateValidity();
+                            curRecord.EnhancedDataPortTableInnerSection.DataWideEnhDataPortListPortNum_A42008.CalculateValidity();
                         }
                     }
                 }

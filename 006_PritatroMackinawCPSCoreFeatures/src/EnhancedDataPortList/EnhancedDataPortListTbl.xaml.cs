@@ -55,13 +55,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
                 // In the dual-view edit mode the grid shows the default document's recordset, not
                 // the one the feature manager returns; feature 4148 is used the same way in
                 // GetEnhancedDataPortList.
-                DataContext = (IAcpRecordset)AppInfoManager.DefaultDocument.GetFeature(4148);
+                DataContext = AppInfoManager.DefaultDocument.GetFeature(4148);
             }
             else
             {
                 // Every other mode, including compare mode, binds to the recordset the feature
                 // manager returns.
-                DataContext = (IAcpRecordset)FeatureManager.GetFeature(4148);
+                DataContext = FeatureManager.GetFeature(4148);
             }
 
             // put grid source
@@ -79,7 +79,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
             // Set secondary dataset
             if (AppInfoManager.AppMode == ApplicationMode.DualRsEditMasterCompareMode)
             {
-                ((IAcpRecNavToolbar)RecNavToolbarPageEnhancedDataPortList).MySecondaryRecordsetDataSource = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(4148);
+                ((IAcpRecNavToolbar)RecNavToolbarPageEnhancedDataPortList).MySecondaryRecordsetDataSource = AppInfoManager.ComparatorDocument.GetFeature(4148);
             }
             else
             {

@@ -123,8 +123,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
         {
             // The constraint delegates are assigned after Init, so the field must already exist;
             // calling this before Init throws.
-            dataWideEnhDataPortListPortNum_A42008.IsApplicable = (StateConstraint)EnhancedDataPortListConstraints.ConPortNumberApplicable;
-            dataWideEnhDataPortListPortNum_A42008.IsValid = (StateConstraint)EnhancedDataPortListConstraints.ConPortNumberIsValid;
+            dataWideEnhDataPortListPortNum_A42008.IsApplicable = EnhancedDataPortListConstraints.ConPortNumberApplicable;
+            dataWideEnhDataPortListPortNum_A42008.IsValid = EnhancedDataPortListConstraints.ConPortNumberIsValid;
         }
 
         #endregion

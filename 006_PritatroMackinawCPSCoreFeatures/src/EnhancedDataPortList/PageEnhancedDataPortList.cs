@@ -119,7 +119,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EnhancedDataPortList
                  // In merge mode a comparator document supplies the secondary data source. In any
                  // other mode the secondary source is cleared, so no comparison from an earlier
                  // mode stays on screen.
-                 IAcpRecordset comparator = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(4148);
+                 IAcpRecordset comparator = AppInfoManager.ComparatorDocument.GetFeature(4148);
                 if (comparator != null)
                 {
                     ((AcpUILib.IAcpRecNavToolbar)this.RecNavToolbarPageEnhancedDataPortList).MySecondaryRecordsetDataSource = comparator;

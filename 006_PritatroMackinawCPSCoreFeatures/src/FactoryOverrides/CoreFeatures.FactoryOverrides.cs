@@ -149,11 +149,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
             FactoryOverrides factoryOverrides = this.ParentRecset.ParentSection.Parent as FactoryOverrides;
 
             // fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925 dependencies
-            ((AcpFieldBase)(factoryOverrides.General.RadWideAdvancedFactoryOverrides_A8004)).AddDependentObject((SeldeTro.IAcpField)fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925);
+            factoryOverrides.General.RadWideAdvancedFactoryOverrides_A8004.AddDependentObject(fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925);
 
             // fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017 dependencies
-            ((AcpFieldBase)(factoryOverrides.General.RadWideAdvancedFactoryOverrides_A8004)).AddDependentObject((SeldeTro.IAcpField)fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017);
-            ((AcpFieldBase)(RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699)).AddDependentObject((SeldeTro.IAcpField)fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017);
+            factoryOverrides.General.RadWideAdvancedFactoryOverrides_A8004.AddDependentObject(fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017);
+            RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject(fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017);
         }
 
         #region Section Instance Properties
@@ -183,11 +183,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
             {
                 // The list field is read through AcpField<int>, so its value is the selected index
                 // as an int, not the shown text.
-                return ((AcpField<int>)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Value;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Value;
             }
             set
             {
-                ((AcpField<int>)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Value = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Value = value;
             }
         }
 
@@ -199,11 +199,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
             get
             {
                 // The UI value is the string form of the same field, as shown to the user.
-                return ((AcpFieldX<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).UIValue;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.UIValue;
             }
             set
             {
-                ((AcpFieldX<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).UIValue = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.UIValue = value;
             }
         }
 
@@ -222,11 +222,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Applicable;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Applicable;
             }
             set
             {
-                ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Applicable = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Applicable = value;
             }
         }
 
@@ -237,11 +237,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Valid;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Valid;
             }
             set
             {
-                ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Valid = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Valid = value;
             }
         }
 
@@ -252,11 +252,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Visible;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Visible;
             }
             set
             {
-                ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Visible = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Visible = value;
             }
         }
 
@@ -267,11 +267,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Editable;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Editable;
             }
             set
             {
-                ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).Editable = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.Editable = value;
             }
         }
 
@@ -282,7 +282,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).UIName;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.UIName;
             }
         }
 
@@ -293,11 +293,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).HiddenStatic;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.HiddenStatic;
             }
             set
             {
-                ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).HiddenStatic = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.HiddenStatic = value;
             }
         }
 
@@ -308,11 +308,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).HiddenDynamic;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.HiddenDynamic;
             }
             set
             {
-                ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925)).HiddenDynamic = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925.HiddenDynamic = value;
             }
         }
 
@@ -323,7 +323,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpListField)(this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925))._HasDiffs;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxRefDivMHz_A8925._HasDiffs;
             }
         }
 
@@ -334,11 +334,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpField<int>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Value;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Value;
             }
             set
             {
-                ((AcpField<int>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Value = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Value = value;
             }
         }
 
@@ -349,11 +349,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFieldX<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).UIValue;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.UIValue;
             }
             set
             {
-                ((AcpFieldX<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).UIValue = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.UIValue = value;
             }
         }
 
@@ -374,11 +374,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
             {
                 // Min, Max and Step act on the range set up by the constructor that created the
                 // field.
-                return ((AcpRangeField<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Min;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Min;
             }
             set
             {
-                ((AcpRangeField<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Min = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Min = value;
             }
         }
 
@@ -389,11 +389,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpRangeField<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Max;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Max;
             }
             set
             {
-                ((AcpRangeField<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Max = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Max = value;
             }
         }
 
@@ -404,11 +404,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpRangeField<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).StepSize;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.StepSize;
             }
             set
             {
-                ((AcpRangeField<int, string>)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).StepSize = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.StepSize = value;
             }
         }
 
@@ -419,11 +419,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Applicable;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Applicable;
             }
             set
             {
-                ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Applicable = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Applicable = value;
             }
         }
 
@@ -434,11 +434,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Valid;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Valid;
             }
             set
             {
-                ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Valid = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Valid = value;
             }
         }
 
@@ -449,11 +449,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Visible;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Visible;
             }
             set
             {
-                ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Visible = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Visible = value;
             }
         }
 
@@ -464,11 +464,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Editable;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Editable;
             }
             set
             {
-                ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).Editable = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.Editable = value;
             }
         }
 
@@ -479,7 +479,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).UIName;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.UIName;
             }
         }
 
@@ -490,11 +490,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).HiddenStatic;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.HiddenStatic;
             }
             set
             {
-                ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).HiddenStatic = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.HiddenStatic = value;
             }
         }
 
@@ -505,11 +505,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).HiddenDynamic;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.HiddenDynamic;
             }
             set
             {
-                ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017)).HiddenDynamic = value;
+                this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017.HiddenDynamic = value;
             }
         }
 
@@ -520,7 +520,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         {
             get
             {
-                return ((AcpFrequencyField)(this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017))._HasDiffs;
+                return this.fctOrdsRxSynthesizerReferenceDividerListRxFreqMHz_A9017._HasDiffs;
             }
         }
 

@@ -159,11 +159,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 			// manager; both paths take element zero, which throws when the list is empty.
 			if (AppInfoManager.AppMode == ApplicationMode.Qa)
 			{
-				retNode = (IAcpFeatureNode)AppInfoManager.DefaultDocument.GetFeature(2003)[0];
+				retNode = AppInfoManager.DefaultDocument.GetFeature(2003)[0];
 			}
 			else
 			{
-				retNode = (IAcpFeatureNode)FeatureManager.GetFeature(2003)[0];
+				retNode = FeatureManager.GetFeature(2003)[0];
 			}
 			return retNode;
 		}

@@ -19,7 +19,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
         /// </summary>
         internal static bool ConFactoryOverridesEnableIsChecked(IAcpFeatureSection self)
         {
-            return (bool)((self.ParentRecset.ParentSection.Parent as FactoryOverrides).General.RadWideAdvancedFactoryOverrides_A8004.Value);
+            return (self.ParentRecset.ParentSection.Parent as FactoryOverrides).General.RadWideAdvancedFactoryOverrides_A8004.Value;
         }
 
         /// <summary>

@@ -114,8 +114,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 		/// to an RxFrequency list under a FactoryOverrides node or it throws.
 		/// </summary>
 		public override void SetupDependencies()
-		{			
-            ((General)((FactoryOverrides)this.ParentRecset.ParentSection.Parent).General).RadWideAdvancedFactoryOverrides_A8004.AddDependentObject (fctOrdsRxFrequencyListRxFrequency);
+		{
+            ((FactoryOverrides)ParentRecset.ParentSection.Parent).General.RadWideAdvancedFactoryOverrides_A8004.AddDependentObject (fctOrdsRxFrequencyListRxFrequency);
             // The field is also re-evaluated when the RadioInformation open-frequency field
             // changes.
             this.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject (fctOrdsRxFrequencyListRxFrequency);

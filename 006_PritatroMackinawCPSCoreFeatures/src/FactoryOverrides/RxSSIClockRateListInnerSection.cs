@@ -35,7 +35,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 			// The frequency field defaults to 170212500 and accepts any value from 0 to
 			// Int32.MaxValue in steps of 1. The real limits on the frequency come from the
 			// validity constraint assigned in SetConstraints, not from this range.
-			fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468 = new AcpFrequencyField(170212500, (FeatureSection)this, "FctOrdsRxSSIClockRateListRxFrequencyMHz_A42468",AcgResources.ID_RXFREQUENCYMHZ, 0, Int32.MaxValue, 1);
+			fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468 = new AcpFrequencyField(170212500, this, "FctOrdsRxSSIClockRateListRxFrequencyMHz_A42468",AcgResources.ID_RXFREQUENCYMHZ, 0, Int32.MaxValue, 1);
 			fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.IsBoth;
 			// 2 * 100 + 2 gives a transfer order of 202. This places the frequency just ahead of
 			// the clock rate field, which is set to 203.
@@ -45,7 +45,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 			// stored value is mapped to and from the list entries by a converter built from the
 			// index and id tables. If those tables get out of step with the list strings, the
 			// stored value and the shown value will differ.
-			fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs, LOVs.idFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs), (FeatureSection)this, "FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469",AcgResources.ID_RXSSICLOCKRATEMHZ, LOVs.FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs);
+			fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs, LOVs.idFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs), this, "FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469",AcgResources.ID_RXSSICLOCKRATEMHZ, LOVs.FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs);
 			fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.IsBoth;
 			// 2 * 100 + 3 gives 203. This keeps the clock rate one step after the frequency in the
 			// transfer order.
@@ -73,13 +73,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 				{
 					// This overload builds the frequency field without the explicit 0 to
 					// Int32.MaxValue range and step used in Init().
-					fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468 = new AcpFrequencyField(170212500, (FeatureSection)this, "FctOrdsRxSSIClockRateListRxFrequencyMHz_A42468",AcgResources.ID_RXFREQUENCYMHZ);
+					fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468 = new AcpFrequencyField(170212500, this, "FctOrdsRxSSIClockRateListRxFrequencyMHz_A42468",AcgResources.ID_RXFREQUENCYMHZ);
 					fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.IsBoth;
 					fctOrdsRxSSIClockRateListRxFrequencyMHz_A42468.DataTransferOrder = 2 * 100 + 2;
 				}
 				if (producerFields.Contains("FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469"))
 				{
-					fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs, LOVs.idFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs), (FeatureSection)this, "FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469",AcgResources.ID_RXSSICLOCKRATEMHZ, LOVs.FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs);
+					fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs, LOVs.idFctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs), this, "FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469",AcgResources.ID_RXSSICLOCKRATEMHZ, LOVs.FctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469LovStrs);
 					fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.IsBoth;
 					fctOrdsRxSSIClockRateListRxSSIClockRateMHz_A42469.DataTransferOrder = 2 * 100 + 3;
 				}

@@ -99,7 +99,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 		{
 			// Each new record is created with this recordset as its parent. This is what later
 			// lets its section reach the parent feature.
-			return (FeatureNode) new RxSSIClockRateTXModeInner(this);
+			return new RxSSIClockRateTXModeInner(this);
 		}
 		/// <summary>
 		/// Sets values of general attributes

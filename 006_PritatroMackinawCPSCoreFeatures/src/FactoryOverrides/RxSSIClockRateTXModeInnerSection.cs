@@ -54,7 +54,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
     {
         // Default 161202500 with range 0 to int.MaxValue and step 1, so any non-negative int is
         // accepted and validity is left to the constraint set in SetConstraints.
-        this.fctOrdsRxSSIClockRateListTxModeTxFrequencyMHz_A42777 = new AcpFrequencyField(161202500, this, "FctOrdsRxSSIClockRateListTxModeTxFrequencyMHz_A42777", AcgResources.ID_TXFREQUENCYMHZ, (int)0, int.MaxValue, 1);
+        this.fctOrdsRxSSIClockRateListTxModeTxFrequencyMHz_A42777 = new AcpFrequencyField(161202500, this, "FctOrdsRxSSIClockRateListTxModeTxFrequencyMHz_A42777", AcgResources.ID_TXFREQUENCYMHZ, 0, int.MaxValue, 1);
         // HiddenDynamic lets the field's visibility change at run time, following the
         // factory-override enable setting.
         this.fctOrdsRxSSIClockRateListTxModeTxFrequencyMHz_A42777.DifferentiatedUserView = DifferentiatedUserViewType.HiddenDynamic;

@@ -66,7 +66,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
             // The sparse converter maps between the stored clock-rate values and positions in the
             // LOV string table. The two index and id tables must stay aligned with
             // FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs.
-            fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578 = new AcpSparseLOVField((Int32)0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs, LOVs.idFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs), this, "FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578", CommonResources.AcgResources.ID_TXSSICLOCKRATEMHZ, LOVs.FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs);
+            fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs, LOVs.idFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs), this, "FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578", CommonResources.AcgResources.ID_TXSSICLOCKRATEMHZ, LOVs.FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs);
             fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578.DifferentiatedUserView = DifferentiatedUserViewType.DUV_Dynamic;
             fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578.DataTransferOrder = 201;
             FeatureSectionName = "Tx SSI Clock Rate List";
@@ -96,7 +96,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
                 }
                 if (producerFields.Contains("FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578"))
                 {
-                    fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578 = new AcpSparseLOVField((Int32)0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs, LOVs.idFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs), this, "FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578", CommonResources.AcgResources.ID_TXSSICLOCKRATEMHZ, LOVs.FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs);
+                    fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs, LOVs.idFctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs), this, "FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578", CommonResources.AcgResources.ID_TXSSICLOCKRATEMHZ, LOVs.FctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578LovStrs);
                     fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578.DifferentiatedUserView = DifferentiatedUserViewType.DUV_Dynamic;
                     fctOrdsTxSSIClockRateListTxSSIClockRateMHz_A36578.DataTransferOrder = 201;
                 }

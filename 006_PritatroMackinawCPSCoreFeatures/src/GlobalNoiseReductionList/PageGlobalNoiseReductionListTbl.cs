@@ -99,7 +99,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.GlobalNoiseReductionList
             //Set the secondary record set for comparator.
             if (AppInfoManager.AppMode == ApplicationMode.ComparatorView)
             {
-                ((IAcpRecNavToolbar)RecNavToolbarPageGlobalNoiseReductionList).MySecondaryRecordsetDataSource = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(2131);
+                ((IAcpRecNavToolbar)RecNavToolbarPageGlobalNoiseReductionList).MySecondaryRecordsetDataSource = AppInfoManager.ComparatorDocument.GetFeature(2131);
             }
             else
             {

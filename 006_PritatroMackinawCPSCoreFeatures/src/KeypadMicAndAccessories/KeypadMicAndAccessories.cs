@@ -98,11 +98,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
 
             if (AppInfoManager.AppMode == ApplicationMode.LiveMode)
             {
-                keypadMicAndAccessoriesNode = AppInfoManager.DefaultDocument.GetFeature(2128)[0] as IAcpFeatureNode;
+                keypadMicAndAccessoriesNode = AppInfoManager.DefaultDocument.GetFeature(2128)[0];
             }
             else
             {
-                keypadMicAndAccessoriesNode = FeatureManager.GetFeature(2128)[0] as IAcpFeatureNode;
+                keypadMicAndAccessoriesNode = FeatureManager.GetFeature(2128)[0];
             }
 
             return keypadMicAndAccessoriesNode;

@@ -1140,20 +1140,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
                 {
                     // The entry qualifies only when its action type is 0 and it is allowed; every
                     // other branch below marks it invalid.
-                    if (((AcpField<int>)((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACActionType_A42871).Value == 0 
-                        && ((AcpField<bool>)((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACGeneralActionAllowed_A36579).Value)
+                    if (((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACActionType_A42871.Value == 0 
+                        && ((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACGeneralActionAllowed_A36579.Value)
                     {
-                        int val = ((AcpField<int>)((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACSirenType_A36584).Value;
+                        int val = ((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACSirenType_A36584.Value;
                         // Only siren types 1 and 7 pass on to the relay pattern check; any other
                         // siren type makes the index invalid.
                         if (val == 1 || val == 7)
                         {
                             // The relay pattern is also 1-based; 0 means no pattern, which makes
                             // the index invalid.
-                            if (((AcpField<int>)((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACRelayPattern_A36582).Value >= 1)
+                            if (((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACRelayPattern_A36582.Value >= 1)
                             {
                                 // A pattern value of 2 selects lightbar pattern row 1 (2 - 1).
-                                int recNodeIndex = ((AcpField<int>)((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACRelayPattern_A36582).Value - 1;
+                                int recNodeIndex = ((ActionConsolidation.General)node[CPSFeatureSections.ActionConsolidation.General]).RadioErgoConfigACRelayPattern_A36582.Value - 1;
                                 // Stays false when the RadioWide feature or the pattern row is
                                 // missing, so a missing row makes the index invalid.
                                 bool retValue = false;
@@ -1171,16 +1171,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
                                             // The pattern qualifies only when all ten relays equal
                                             // ActionConsolidationRelayMaxValue; the first relay
                                             // that differs makes the result false.
-                                            retValue = ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay1_A36506)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay2_A36507)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay3_A36508)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay4_A36509)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay5_A36510)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay6_A36511)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay7_A36512)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay8_A36513)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay9_A36515)).Value == GPIOType.ActionConsolidationRelayMaxValue;
-                                            retValue = retValue && ((AcpField<int>)(radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay10_A36516)).Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay1_A36506.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay2_A36507.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay3_A36508.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay4_A36509.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay5_A36510.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay6_A36511.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay7_A36512.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay8_A36513.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay9_A36515.Value == GPIOType.ActionConsolidationRelayMaxValue;
+                                            retValue = retValue && radWideGenLightBarPatternInnerSection.RadWideGenLightBarPatternRelay10_A36516.Value == GPIOType.ActionConsolidationRelayMaxValue;
                                         }
                                     }
                                 }

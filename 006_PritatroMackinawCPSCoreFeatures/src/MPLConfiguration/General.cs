@@ -39,7 +39,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
 			this.mplCfgGeneralMPLSelectMode_A8549.DataTransferOrder = 12;
 			// The record reference starts with no recordset; PopulateReferences attaches the MPL
 			// list, so the field has no target until that runs.
-			this.mplCfgGeneralPresetMPLEntry_A8739 = new AcpRecRefField(this, "MplCfgGeneralPresetMPLEntry_A8739", CommonResources.AcgResources.ID_PRESETMPLENTRY, (string[])null, (int[])null, true, false);
+			this.mplCfgGeneralPresetMPLEntry_A8739 = new AcpRecRefField(this, "MplCfgGeneralPresetMPLEntry_A8739", CommonResources.AcgResources.ID_PRESETMPLENTRY, null, null, true, false);
 			this.mplCfgGeneralPresetMPLEntry_A8739.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ViewOnly;
 			this.mplCfgGeneralPresetMPLEntry_A8739.DataTransferOrder = 13;
 			FeatureSectionName = "General";
@@ -65,7 +65,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
 				}
 				if (producerFields.Contains("MplCfgGeneralPresetMPLEntry_A8739"))
 				{
-					this.mplCfgGeneralPresetMPLEntry_A8739 = new AcpRecRefField(this, "MplCfgGeneralPresetMPLEntry_A8739", CommonResources.AcgResources.ID_PRESETMPLENTRY, (string[])null, (int[])null, true, false);
+					this.mplCfgGeneralPresetMPLEntry_A8739 = new AcpRecRefField(this, "MplCfgGeneralPresetMPLEntry_A8739", CommonResources.AcgResources.ID_PRESETMPLENTRY, null, null, true, false);
 					this.mplCfgGeneralPresetMPLEntry_A8739.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ViewOnly;
 					this.mplCfgGeneralPresetMPLEntry_A8739.DataTransferOrder = 13;
 				}

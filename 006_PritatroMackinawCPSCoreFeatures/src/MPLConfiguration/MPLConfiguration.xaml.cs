@@ -152,7 +152,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
                 // ignored.
                 if (((AcpRecNavToolbar)sender).Name == "RecNavToolbarPageMPLConfiguration")
                 {
-                    IAcpRecordset objRecordsetDataSource = (IAcpRecordset)this.RecNavToolbarPageMPLConfiguration.MyRecordsetDataSource;
+                    IAcpRecordset objRecordsetDataSource = RecNavToolbarPageMPLConfiguration.MyRecordsetDataSource;
                     if (objRecordsetDataSource != null)
                     {
                         // The page-level toolbar swaps views by navigating to the page path that

@@ -18,8 +18,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
             innerRecset = new MPLListInnerRecset();
             // The inner recordset becomes this section's embedded list, and its ParentSection
             // points back here so rows can reach their owning section.
-            EmbeddedRecset = (IAcpRecordset)innerRecset;
-            innerRecset.ParentSection = (IAcpFeatureSection)this;
+            EmbeddedRecset = innerRecset;
+            innerRecset.ParentSection = this;
             Init();
         }
 

@@ -388,7 +388,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MPLConfiguration
         /// </summary>
         public Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.ConventionalWide RefConventionalWide
         {
-            get { return ((IAcpRecordset)FeatureManager.GetFeature(2024))[0] as Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.ConventionalWide; }
+            get { return FeatureManager.GetFeature(2024)[0] as Pritatro.MackinawCPS.CoreFeatures.ConventionalWide.ConventionalWide; }
         }
     }
 }

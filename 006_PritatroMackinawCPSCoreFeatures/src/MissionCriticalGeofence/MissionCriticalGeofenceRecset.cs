@@ -212,7 +212,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
         /// <param name="record"></param>
         private void TriggerConstraints(IAcpFeatureNode record)
         {
-            MissionCriticalGeofenceRecset recSetr = this as MissionCriticalGeofenceRecset;
+            MissionCriticalGeofenceRecset recSetr = this;
             if (recSetr != null)
             {
                 // Adding or removing one geofence rechecks the priority validity of every geofence

@@ -45,7 +45,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
             // The grid and the toolbar share the same recordset, so moving through records in one
             // keeps the other in step.
             MissionCriticalGeofenceList.DataSource = (IEnumerable)DataContext;
-            ((FrameworkElement)RecNavToolbarPageMissionCriticalGeofence).DataContext = (IAcpRecordset)DataContext;
+            RecNavToolbarPageMissionCriticalGeofence.DataContext = (IAcpRecordset)DataContext;
             RecNavToolbarPageMissionCriticalGeofence.MyDataPresenter = MissionCriticalGeofenceList;
             MyBaseRecNavToolbar = RecNavToolbarPageMissionCriticalGeofence;
 
@@ -55,7 +55,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
             if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
                 var inputObj = AppInfoManager.ComparatorDocument.GetFeature(4174);
-                ((IAcpRecNavToolbar)RecNavToolbarPageMissionCriticalGeofence).MySecondaryRecordsetDataSource = (IAcpRecordset)inputObj;
+                ((IAcpRecNavToolbar)RecNavToolbarPageMissionCriticalGeofence).MySecondaryRecordsetDataSource = inputObj;
             }
             else
             {
@@ -83,7 +83,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
 
         public override void OnUnloaded(object sender, RoutedEventArgs e)
         {
-            ((FrameworkElement)RecNavToolbarPageMissionCriticalGeofence).DataContext = null;
+            RecNavToolbarPageMissionCriticalGeofence.DataContext = null;
             RecNavToolbarPageMissionCriticalGeofence.MyDataPresenter = null;
 
             if (isLoaded)

@@ -134,7 +134,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
                 var secondaryRS = AppInfoManager.ComparatorDocument.GetFeature(4174);
                 if (secondaryRS != null)
                 {
-                    this.RecNavToolbarPageMissionCriticalGeofence.MySecondaryRecordsetDataSource = (IAcpRecordset)secondaryRS;
+                    this.RecNavToolbarPageMissionCriticalGeofence.MySecondaryRecordsetDataSource = secondaryRS;
                 }
             }
             else

@@ -21,8 +21,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
       // The inner recordset is created and linked to this section before Init runs, so it exists
       // and knows its parent when fields are set up.
       this.innerRecset = new PerAccListTableInnerRecset();
-      this.EmbeddedRecset = (IAcpRecordset) this.innerRecset;
-      this.innerRecset.ParentSection = (IAcpFeatureSection) this;
+      this.EmbeddedRecset = innerRecset;
+      this.innerRecset.ParentSection = this;
       this.Init();
     }
 
@@ -35,7 +35,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
     {
       // The key field is built with a length argument of 14; keep the same value in both Init
       // overloads.
-      AcpKeyField field = new AcpKeyField((FeatureSection) this, "RadioErgoConfigACPAListAlertName_A42874", AcgResources.ID_PERSONNELACCOUNTABILITYLISTNAME, 14);
+      AcpKeyField field = new AcpKeyField(this, "RadioErgoConfigACPAListAlertName_A42874", AcgResources.ID_PERSONNELACCOUNTABILITYLISTNAME, 14);
       field.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
       field.DataTransferOrder = 16;
       this.radioErgoConfigACPAListAlertName_A42874 = field;
@@ -51,7 +51,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
       // otherwise the existing field stays.
       if (AppInfoManager.DropOperation && producerFields != null && producerFields.Contains("RadioErgoConfigACPAListAlertName_A42874"))
       {
-        AcpKeyField field = new AcpKeyField((FeatureSection) this, "RadioErgoConfigACPAListAlertName_A42874", AcgResources.ID_PERSONNELACCOUNTABILITYLISTNAME, 14);
+        AcpKeyField field = new AcpKeyField(this, "RadioErgoConfigACPAListAlertName_A42874", AcgResources.ID_PERSONNELACCOUNTABILITYLISTNAME, 14);
         field.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
         field.DataTransferOrder = 16;
         this.radioErgoConfigACPAListAlertName_A42874 = field;
@@ -152,7 +152,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
 
     private IAcpRecordset GetFeature(int id)
     {
-      IAcpRecordset feature = (IAcpRecordset) null;
+      IAcpRecordset feature = null;
       if (this.ParentRecset != null && this.ParentRecset.ContainerDoc != null)
         feature = this.ParentRecset.ContainerDoc.GetFeature(id);
       return feature;

@@ -142,7 +142,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
             {
                 if (((AcpUI.AcpRecNavToolbar)sender).Name == RecNavToolbarPagePersonnelAccountability.Name)
                 {
-                    IAcpRecordset recordset = (IAcpRecordset)RecNavToolbarPagePersonnelAccountability.MyRecordsetDataSource;
+                    IAcpRecordset recordset = RecNavToolbarPagePersonnelAccountability.MyRecordsetDataSource;
                     if (recordset != null)
                     {
                         NavigationService.Navigate(new Uri(recordset.UIPagePath, System.UriKind.RelativeOrAbsolute));

@@ -21,8 +21,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
     {
       this.FeatureName = "Personnel Accountability List";
       this.UIName = AcgResources.ID_PERSONNELACCOUNTABILITYLIST;
-      PerAccListTableInnerSection section = new PerAccListTableInnerSection((FeatureNode) this);
-      this.AddFeatureSection((IAcpFeatureSection) section);
+      PerAccListTableInnerSection section = new PerAccListTableInnerSection(this);
+      this.AddFeatureSection(section);
     }
 
     protected PerAccListTableInner(SerializationInfo info, StreamingContext context)

@@ -24,13 +24,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
       // restored, so field creation sees that status without changing it for later code.
       CodeplugStatus codeplugType = CodeplugStatusManager.Status;
       CodeplugStatusManager.Status = CodeplugStatus.ETOLO;
-      this.AddFeatureSection((IAcpFeatureSection) new General((FeatureNode) this));
+      this.AddFeatureSection(new General(this));
       CodeplugStatusManager.Status = codeplugType;
     }
 
     public static IAcpFeatureNode GetPersonnelAccountability()
     {
-      IAcpFeatureNode accountability = (IAcpFeatureNode) null;
+      IAcpFeatureNode accountability = null;
       if (AppInfoManager.AppMode == ApplicationMode.CPS2Client)
         accountability = AppInfoManager.DefaultDocument.GetFeature(4176)[0];
       else

@@ -226,7 +226,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
         {
             // The cast turns the shared constraint in PersonnelAccountabilityConstraints into the
             // delegate type IsIndexValid expects.
-            radioErgoConfigACReference_A42911.IsIndexValid = (ListItemStateConstraint)PersonnelAccountabilityConstraints.ConACListSelectionIsIndex;
+            radioErgoConfigACReference_A42911.IsIndexValid = PersonnelAccountabilityConstraints.ConACListSelectionIsIndex;
         }
 
 		public override void SetupDependencies()

@@ -77,11 +77,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PhoneWide
 			SeldeTro.IAcpFeatureNode node = null;
 			if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.CPSAssistant)
 			{
-				node = ((SeldeTro.IAcpRecordset)SeldeTro.AppInfoManager.DefaultDocument.GetFeature(2000))[0];
+				node = SeldeTro.AppInfoManager.DefaultDocument.GetFeature(2000)[0];
 			}
 			else
 			{
-				node = ((SeldeTro.IAcpRecordset)SeldeTro.FeatureManager.GetFeature(2000))[0];
+				node = SeldeTro.FeatureManager.GetFeature(2000)[0];
 			}
 			return node;
 		}

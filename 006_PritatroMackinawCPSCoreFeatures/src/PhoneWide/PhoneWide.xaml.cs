@@ -94,7 +94,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PhoneWide
 
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.Comparator)
             {
-                SeldeTro.IAcpRecordset _doc = (SeldeTro.IAcpRecordset)SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(2000);
+                SeldeTro.IAcpRecordset _doc = SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(2000);
 
                 // Each link in this chain is checked because any level of the comparator document
                 // may be missing. The timing table is paired with field 10002 and the codes table

@@ -57,12 +57,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 			radErgoWideHornandLightsAlarmRearmOption_A7423.DataTransferOrder = 30;
 			// List field defaulting to index 0 of its list of values. The stored int is an index
 			// into that list, not a display string.
-			radErgoWideHornandLightsAlarmType_A7424 = new AcpListField((int)0, this, "RadErgoWideHornandLightsAlarmType_A7424", AcgResources.ID_ALARMALARMTYPE, LOVs.RadErgoWideHornandLightsAlarmType_A7424LovStrs);
+			radErgoWideHornandLightsAlarmType_A7424 = new AcpListField(0, this, "RadErgoWideHornandLightsAlarmType_A7424", AcgResources.ID_ALARMALARMTYPE, LOVs.RadErgoWideHornandLightsAlarmType_A7424LovStrs);
 			radErgoWideHornandLightsAlarmType_A7424.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 			radErgoWideHornandLightsAlarmType_A7424.DataTransferOrder = 28;
 			// External alarm delay in seconds. It defaults to 7 and is limited to 0..15 in steps
 			// of 1, so the valid values are 0, 1, 2 … 15, sixteen in all.
-			radErgoWideHornandLightsExternalAlarmDelaysec_A7984 = new AcpSimpleRangeField((int)7, this, "RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, (int)0, (int)15, null, null, 0, 1);
+			radErgoWideHornandLightsExternalAlarmDelaysec_A7984 = new AcpSimpleRangeField(7, this, "RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, 0, 15, null, null, 0, 1);
 			radErgoWideHornandLightsExternalAlarmDelaysec_A7984.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 			radErgoWideHornandLightsExternalAlarmDelaysec_A7984.DataTransferOrder = 29;
 			// ShowHexValue is false, so the value is shown in decimal, e.g. 7 rather than a hex
@@ -75,13 +75,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 			radErgoWideHornandLightsHornLights_A8206.DataTransferOrder = 26;
 			// Horn duration in seconds. It defaults to 4 and ranges 0..255 in steps of 1.
 			// ID_INFINITE is passed as a special display label for this range.
-			radErgoWideHornandLightsHornDurationsec_A8207 = new AcpSimpleRangeField((int)4, this, "RadErgoWideHornandLightsHornDurationsec_A8207", AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, (int)0, (int)255, AcgResources.ID_INFINITE, null, 0, 1);
+			radErgoWideHornandLightsHornDurationsec_A8207 = new AcpSimpleRangeField(4, this, "RadErgoWideHornandLightsHornDurationsec_A8207", AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, 0, 255, AcgResources.ID_INFINITE, null, 0, 1);
 			radErgoWideHornandLightsHornDurationsec_A8207.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 			radErgoWideHornandLightsHornDurationsec_A8207.DataTransferOrder = 32;
 			radErgoWideHornandLightsHornDurationsec_A8207.ShowHexValue = false;
 			// Light duration in seconds. It defaults to 60 and ranges 0..255 in steps of 1, with
 			// the same ID_INFINITE label as the horn duration.
-			radErgoWideHornandLightsLightDurationsec_A8430 = new AcpSimpleRangeField((int)60, this, "RadErgoWideHornandLightsLightDurationsec_A8430", AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, (int)0, (int)255, AcgResources.ID_INFINITE, null, 0, 1);
+			radErgoWideHornandLightsLightDurationsec_A8430 = new AcpSimpleRangeField(60, this, "RadErgoWideHornandLightsLightDurationsec_A8430", AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, 0, 255, AcgResources.ID_INFINITE, null, 0, 1);
 			radErgoWideHornandLightsLightDurationsec_A8430.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 			radErgoWideHornandLightsLightDurationsec_A8430.DataTransferOrder = 33;
 			radErgoWideHornandLightsLightDurationsec_A8430.ShowHexValue = false;
@@ -123,7 +123,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				}
 				if (producerFields.Contains("RadErgoWideHornandLightsAlarmType_A7424"))
 				{
-					radErgoWideHornandLightsAlarmType_A7424 = new AcpListField((int)0, this, "RadErgoWideHornandLightsAlarmType_A7424", AcgResources.ID_ALARMALARMTYPE, LOVs.RadErgoWideHornandLightsAlarmType_A7424LovStrs);
+					radErgoWideHornandLightsAlarmType_A7424 = new AcpListField(0, this, "RadErgoWideHornandLightsAlarmType_A7424", AcgResources.ID_ALARMALARMTYPE, LOVs.RadErgoWideHornandLightsAlarmType_A7424LovStrs);
 					radErgoWideHornandLightsAlarmType_A7424.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsAlarmType_A7424.DataTransferOrder = 28;
 				}
@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				{
 					// Rebuilds the delay with default 7 and the same order and display settings as
 					// in Init.
-					radErgoWideHornandLightsExternalAlarmDelaysec_A7984 = new AcpSimpleRangeField((int)7, this, "RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, (int)0, (int)15, null, null, 0, 1);
+					radErgoWideHornandLightsExternalAlarmDelaysec_A7984 = new AcpSimpleRangeField(7, this, "RadErgoWideHornandLightsExternalAlarmDelaysec_A7984", AcgResources.ID_ALARMEXTERNALALARMDELAYSEC, 0, 15, null, null, 0, 1);
 					radErgoWideHornandLightsExternalAlarmDelaysec_A7984.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsExternalAlarmDelaysec_A7984.DataTransferOrder = 29;
 					radErgoWideHornandLightsExternalAlarmDelaysec_A7984.ShowHexValue = false;
@@ -146,7 +146,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				{
 					// Rebuilds the horn duration with default 4 and the ID_INFINITE label, keeping
 					// transfer position 32.
-					radErgoWideHornandLightsHornDurationsec_A8207 = new AcpSimpleRangeField((int)4, this, "RadErgoWideHornandLightsHornDurationsec_A8207", AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, (int)0, (int)255, AcgResources.ID_INFINITE, null, 0, 1);
+					radErgoWideHornandLightsHornDurationsec_A8207 = new AcpSimpleRangeField(4, this, "RadErgoWideHornandLightsHornDurationsec_A8207", AcgResources.ID_HORNANDLIGHTSHORNDURATIONSEC, 0, 255, AcgResources.ID_INFINITE, null, 0, 1);
 					radErgoWideHornandLightsHornDurationsec_A8207.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsHornDurationsec_A8207.DataTransferOrder = 32;
 					radErgoWideHornandLightsHornDurationsec_A8207.ShowHexValue = false;
@@ -155,7 +155,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 				{
 					// Rebuilds the light duration with default 60 and the ID_INFINITE label,
 					// keeping transfer position 33.
-					radErgoWideHornandLightsLightDurationsec_A8430 = new AcpSimpleRangeField((int)60, this, "RadErgoWideHornandLightsLightDurationsec_A8430", AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, (int)0, (int)255, AcgResources.ID_INFINITE, null, 0, 1);
+					radErgoWideHornandLightsLightDurationsec_A8430 = new AcpSimpleRangeField(60, this, "RadErgoWideHornandLightsLightDurationsec_A8430", AcgResources.ID_HORNANDLIGHTSLIGHTDURATIONSEC, 0, 255, AcgResources.ID_INFINITE, null, 0, 1);
 					radErgoWideHornandLightsLightDurationsec_A8430.DifferentiatedUserView = DifferentiatedUserViewType.Unrestricted;
 					radErgoWideHornandLightsLightDurationsec_A8430.DataTransferOrder = 33;
 					radErgoWideHornandLightsLightDurationsec_A8430.ShowHexValue = false;

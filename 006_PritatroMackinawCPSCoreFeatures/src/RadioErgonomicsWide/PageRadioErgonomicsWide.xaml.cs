@@ -113,7 +113,7 @@ MyStackPanel.Children[0].Focus();
             }
             if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
-                IAcpRecordset ComparatorFeature = AppInfoManager.ComparatorDocument.GetFeature(2033) as IAcpRecordset;
+                IAcpRecordset ComparatorFeature = AppInfoManager.ComparatorDocument.GetFeature(2033);
                 // Each table gets its secondary source only if the comparator feature, its first
                 // record, that record's field and the field's embedded recordset all exist. When
                 // any of them is missing, that table keeps whatever secondary source it already

@@ -26,7 +26,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 
     public override FeatureNode CreateDefaultRecord()
     {
-      return (FeatureNode) new RadioErgonomicsWide((Recordset) this);
+      return new RadioErgonomicsWide(this);
     }
 
     internal void SetValues()

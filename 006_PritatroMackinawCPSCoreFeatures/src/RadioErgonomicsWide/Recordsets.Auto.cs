@@ -88,7 +88,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 
 		public override FeatureNode CreateDefaultRecord()
 		{
-			return new AuxControlTableInner((Recordset)this);
+			return new AuxControlTableInner(this);
 		}
 
 

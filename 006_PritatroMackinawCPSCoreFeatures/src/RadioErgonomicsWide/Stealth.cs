@@ -29,17 +29,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 
     public override void Init()
     {
-      AcpField<bool> field1 = new AcpField<bool>(true, (FeatureSection) this, "RadErgoWideStealthDisableLightLED_A36482", AcgResources.ID_STEALTHMODEDISABLELIGHTSLEDS);
+      AcpField<bool> field1 = new AcpField<bool>(true, this, "RadErgoWideStealthDisableLightLED_A36482", AcgResources.ID_STEALTHMODEDISABLELIGHTSLEDS);
       field1.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
       // A transfer order of -1 is kept by both disable fields while the save field uses 59; keep
       // these values in step with Init(producerFields).
       field1.DataTransferOrder = -1;
       this.radErgoWideStealthDisableLightLED_A36482 = field1;
-      AcpField<bool> field2 = new AcpField<bool>(true, (FeatureSection) this, "RadErgoWideStealthDisableTones_A36487", AcgResources.ID_STEALTHMODEDISABLETONES);
+      AcpField<bool> field2 = new AcpField<bool>(true, this, "RadErgoWideStealthDisableTones_A36487", AcgResources.ID_STEALTHMODEDISABLETONES);
       field2.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
       field2.DataTransferOrder = -1;
       this.radErgoWideStealthDisableTones_A36487 = field2;
-      AcpField<bool> field3 = new AcpField<bool>(true, (FeatureSection) this, "RadErgoWideStealthSaveStealthMode_A36491", AcgResources.ID_SAVESTEALTHMODE);
+      AcpField<bool> field3 = new AcpField<bool>(true, this, "RadErgoWideStealthSaveStealthMode_A36491", AcgResources.ID_SAVESTEALTHMODE);
       field3.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
       field3.DataTransferOrder = 59;
       this.radErgoWideStealthSaveStealthMode_A36491 = field3;
@@ -57,21 +57,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
       {
         if (producerFields.Contains("RadErgoWideStealthDisableLightLED_A36482"))
         {
-          AcpField<bool> field = new AcpField<bool>(true, (FeatureSection) this, "RadErgoWideStealthDisableLightLED_A36482", AcgResources.ID_STEALTHMODEDISABLELIGHTSLEDS);
+          AcpField<bool> field = new AcpField<bool>(true, this, "RadErgoWideStealthDisableLightLED_A36482", AcgResources.ID_STEALTHMODEDISABLELIGHTSLEDS);
           field.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
           field.DataTransferOrder = -1;
           this.radErgoWideStealthDisableLightLED_A36482 = field;
         }
         if (producerFields.Contains("RadErgoWideStealthDisableTones_A36487"))
         {
-          AcpField<bool> field = new AcpField<bool>(true, (FeatureSection) this, "RadErgoWideStealthDisableTones_A36487", AcgResources.ID_STEALTHMODEDISABLETONES);
+          AcpField<bool> field = new AcpField<bool>(true, this, "RadErgoWideStealthDisableTones_A36487", AcgResources.ID_STEALTHMODEDISABLETONES);
           field.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
           field.DataTransferOrder = -1;
           this.radErgoWideStealthDisableTones_A36487 = field;
         }
         if (producerFields.Contains("RadErgoWideStealthSaveStealthMode_A36491"))
         {
-          AcpField<bool> field = new AcpField<bool>(true, (FeatureSection) this, "RadErgoWideStealthSaveStealthMode_A36491", AcgResources.ID_SAVESTEALTHMODE);
+          AcpField<bool> field = new AcpField<bool>(true, this, "RadErgoWideStealthSaveStealthMode_A36491", AcgResources.ID_SAVESTEALTHMODE);
           field.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
           field.DataTransferOrder = 59;
           this.radErgoWideStealthSaveStealthMode_A36491 = field;
@@ -302,7 +302,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 
     private IAcpRecordset GetFeature(int id)
     {
-      IAcpRecordset feature = (IAcpRecordset) null;
+      IAcpRecordset feature = null;
       if (this.ParentRecset != null && this.ParentRecset.ContainerDoc != null)
         feature = this.ParentRecset.ContainerDoc.GetFeature(id);
       return feature;

@@ -38,7 +38,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 					// Calling FeatureSection constructor
 					ASKProgrammingHistoryInnerSection section = new ASKProgrammingHistoryInnerSection(this);
 					// Add The Feature section
-					AddFeatureSection((IAcpFeatureSection)section);
+					AddFeatureSection(section);
 				}
 				// Constructor For Serialization
 				protected ASKProgrammingHistoryInner(SerializationInfo info, StreamingContext context)

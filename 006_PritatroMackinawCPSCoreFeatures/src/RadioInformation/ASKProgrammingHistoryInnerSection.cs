@@ -125,8 +125,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 				/// Both history fields are always read-only, whatever other state changes.
 				/// </summary>
 				public override void SetConstraints() { 
-					radInfoAdvancedSystemKeyInfoAdvancedSystemKeyLastProgramDateCP_A7410.IsEditable = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
-					radInfoAdvancedSystemKeyInfoAdvancedSystemKeySerialNumber_A7411.IsEditable = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
+					radInfoAdvancedSystemKeyInfoAdvancedSystemKeyLastProgramDateCP_A7410.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+					radInfoAdvancedSystemKeyInfoAdvancedSystemKeySerialNumber_A7411.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
 				}
 
 				#region "        Feature Section Dependencies        "

@@ -26,8 +26,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
 					innerRecset = new ASKProgrammingHistoryInnerRecset();
 					// The recordset is stored as the embedded recordset and then pointed back at
 					// this section, so the history records can reach their owning section.
-					EmbeddedRecset  = (IAcpRecordset )innerRecset;
-					innerRecset.ParentSection = (IAcpFeatureSection) this;
+					EmbeddedRecset  = innerRecset;
+					innerRecset.ParentSection = this;
 					
                                         // Init runs after the recordset is wired up; the
                                         // serialization constructor skips both steps.

@@ -67,149 +67,149 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation {
     /// </summary>
     public override void Init() {
         this.radInfoGeneralBootloaderVersion_A7567 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralBootloaderVersion_A7567", global::CommonResources.AcgResources.ID_BOOTLOADERVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralBootloaderVersion_A7567)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralBootloaderVersion_A7567)).DataTransferOrder = -1;
+            this.radInfoGeneralBootloaderVersion_A7567.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralBootloaderVersion_A7567.DataTransferOrder = -1;
 
         // Unlike the other version fields, the codeplug version defaults to a literal rather than
         // a resource string, with a 12-character limit instead of 100.
         this.radInfoGeneralCodeplugVersion_A7683 = new AcpStringField("0x1", this, "RadInfoGeneralCodeplugVersion_A7683", global::CommonResources.AcgResources.ID_CODEPLUGVERSION, 12);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugVersion_A7683)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugVersion_A7683)).DataTransferOrder = -1;
+            this.radInfoGeneralCodeplugVersion_A7683.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralCodeplugVersion_A7683.DataTransferOrder = -1;
 
         this.radInfoGeneralDSPVersion_A7892 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralDSPVersion_A7892", global::CommonResources.AcgResources.ID_DSPVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDSPVersion_A7892)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDSPVersion_A7892)).DataTransferOrder = -1;
+            this.radInfoGeneralDSPVersion_A7892.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralDSPVersion_A7892.DataTransferOrder = -1;
 
         this.radInfoGeneralFirmwareVersion_A8124 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralFirmwareVersion_A8124", global::CommonResources.AcgResources.ID_FIRMWAREVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralFirmwareVersion_A8124)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralFirmwareVersion_A8124)).DataTransferOrder = -1;
+            this.radInfoGeneralFirmwareVersion_A8124.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralFirmwareVersion_A8124.DataTransferOrder = -1;
 
         // The model number is limited to 16 characters and the serial number to 10. Keep the
         // defaults within these limits.
         this.radInfoGeneralModelNumber_A8539 = new AcpStringField(global::CommonResources.AcgResources.ID_H97TGD9PW1AN, this, "RadInfoGeneralModelNumber_A8539", global::CommonResources.AcgResources.ID_MODELNUMBER, 16);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralModelNumber_A8539)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralModelNumber_A8539)).DataTransferOrder = -1;
+            this.radInfoGeneralModelNumber_A8539.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralModelNumber_A8539.DataTransferOrder = -1;
 
         this.radInfoGeneralNautilusVersion_A8564 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralNautilusVersion_A8564", global::CommonResources.AcgResources.ID_NAUTILUSVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralNautilusVersion_A8564)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralNautilusVersion_A8564)).DataTransferOrder = -1;
+            this.radInfoGeneralNautilusVersion_A8564.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralNautilusVersion_A8564.DataTransferOrder = -1;
 
         this.radInfoGeneralPSDTVersion_A8768 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralPSDTVersion_A8768", global::CommonResources.AcgResources.ID_PSDTVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPSDTVersion_A8768)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPSDTVersion_A8768)).DataTransferOrder = -1;
+            this.radInfoGeneralPSDTVersion_A8768.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPSDTVersion_A8768.DataTransferOrder = -1;
 
         this.radInfoGeneralSerialNumber_A9122 = new AcpStringField(global::CommonResources.AcgResources.ID_P_123ABC1234, this, "RadInfoGeneralSerialNumber_A9122", global::CommonResources.AcgResources.ID_SERIALNUMBER, 10);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSerialNumber_A9122)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSerialNumber_A9122)).DataTransferOrder = -1;
+            this.radInfoGeneralSerialNumber_A9122.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralSerialNumber_A9122.DataTransferOrder = -1;
 
         this.radInfoGeneralTuningVersion_A9509 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralTuningVersion_A9509", global::CommonResources.AcgResources.ID_TUNINGVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralTuningVersion_A9509)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralTuningVersion_A9509)).DataTransferOrder = -1;
+            this.radInfoGeneralTuningVersion_A9509.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralTuningVersion_A9509.DataTransferOrder = -1;
 
         // Default 96, minimum 0, maximum 2147483646, which is one below int.MaxValue. The trailing
         // arguments pass no prefix or suffix strings, then two numeric settings of 0 and 1.
-        this.radInfoGeneralMaximumChannels_A11479 = new AcpSimpleRangeField(96, this, "RadInfoGeneralMaximumChannels_A11479", global::CommonResources.AcgResources.ID_MAXIMUMCHANNELS, 0, 2147483646, (string)null, (string)null, 0, 1);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).DataTransferOrder = -1;
+        this.radInfoGeneralMaximumChannels_A11479 = new AcpSimpleRangeField(96, this, "RadInfoGeneralMaximumChannels_A11479", global::CommonResources.AcgResources.ID_MAXIMUMCHANNELS, 0, 2147483646, null, null, 0, 1);
+            this.radInfoGeneralMaximumChannels_A11479.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralMaximumChannels_A11479.DataTransferOrder = -1;
         // Shows the channel count in decimal only, with no hex form beside it.
         this.radInfoGeneralMaximumChannels_A11479.ShowHexValue = false;
 
         this.radInfoGeneralPrimaryFrequencyBand_A12713 = new AcpStringField(global::CommonResources.AcgResources.ID_P_700800MHZ, this, "RadInfoGeneralPrimaryFrequencyBand_A12713", global::CommonResources.AcgResources.ID_PRIMARYFREQUENCYBAND, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand_A12713)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand_A12713)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBand_A12713.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBand_A12713.DataTransferOrder = -1;
 
         this.radInfoGeneralSecondaryFrequencyBand_A12715 = new AcpStringField(global::CommonResources.AcgResources.ID_NONE, this, "RadInfoGeneralSecondaryFrequencyBand_A12715", global::CommonResources.AcgResources.ID_SECONDARYFREQUENCYBAND, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecondaryFrequencyBand_A12715)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecondaryFrequencyBand_A12715)).DataTransferOrder = -1;
+            this.radInfoGeneralSecondaryFrequencyBand_A12715.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralSecondaryFrequencyBand_A12715.DataTransferOrder = -1;
 
         // Sparse list field whose stored value is an id rather than a dense index. The converter
         // maps between list positions and ids using the two LOVs tables, which must stay the same
         // length and order as the display strings. The initial value is 0.
-        this.radInfoGeneralRegionalGovernance_A36710 = new AcpSparseLOVField(((byte)(0)), new ConstraintHelper.SparseConverter(LOVs.indexRadInfoGeneralRegionalGovernance_A36710LovStrs, LOVs.idRadInfoGeneralRegionalGovernance_A36710LovStrs), this, "RadInfoGeneralRegionalGovernance_A36710", global::CommonResources.AcgResources.ID_REGIONALGOVERNANCE, LOVs.RadInfoGeneralRegionalGovernance_A36710LovStrs);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralRegionalGovernance_A36710)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralRegionalGovernance_A36710)).DataTransferOrder = -1;
+        this.radInfoGeneralRegionalGovernance_A36710 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadInfoGeneralRegionalGovernance_A36710LovStrs, LOVs.idRadInfoGeneralRegionalGovernance_A36710LovStrs), this, "RadInfoGeneralRegionalGovernance_A36710", global::CommonResources.AcgResources.ID_REGIONALGOVERNANCE, LOVs.RadInfoGeneralRegionalGovernance_A36710LovStrs);
+            this.radInfoGeneralRegionalGovernance_A36710.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralRegionalGovernance_A36710.DataTransferOrder = -1;
 
         // The stored value and the UI value differ here. The converter translates between them, so
         // the UI should read and write UIValue rather than Value.
         this.radInfoGeneralWiFiRegulatoryRegion_A43772 = new AcpFieldX<string, string>("00", new Features.Converters.PackUnpackAsciiRegion(), this, "RadInfoGeneralWiFiRegulatoryRegion_A43772", global::CommonResources.AcgResources.ID_WIFIREGULATORYREGION);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiRegulatoryRegion_A43772)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiRegulatoryRegion_A43772)).DataTransferOrder = -1;
+            this.radInfoGeneralWiFiRegulatoryRegion_A43772.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralWiFiRegulatoryRegion_A43772.DataTransferOrder = -1;
 
         this.radInfoGeneralUCMVersion_A9591 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralUCMVersion_A9591", global::CommonResources.AcgResources.ID_SECUREVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralUCMVersion_A9591)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralUCMVersion_A9591)).DataTransferOrder = -1;
+            this.radInfoGeneralUCMVersion_A9591.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralUCMVersion_A9591.DataTransferOrder = -1;
 
         // The codeplug alias starts empty and is limited to 31 characters. It is one of the few
         // fields given a positive transfer order.
         this.radInfoGeneralCodeplugAlias_A7684 = new AcpStringField(string.Empty, this, "RadInfoGeneralCodeplugAlias_A7684", global::CommonResources.AcgResources.ID_CODEPLUGALIAS, 31);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugAlias_A7684)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugAlias_A7684)).DataTransferOrder = 1;
+            this.radInfoGeneralCodeplugAlias_A7684.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralCodeplugAlias_A7684.DataTransferOrder = 1;
 
         // The electronic serial number is shown according to the login, not always. It starts
         // empty rather than with a placeholder.
         this.radInfoGeneralElectronicSerialNumber_A41744 = new AcpStringField(string.Empty, this, "RadInfoGeneralElectronicSerialNumber_A41744", global::CommonResources.AcgResources.ID_ESNNUMBER, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralElectronicSerialNumber_A41744)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralElectronicSerialNumber_A41744)).DataTransferOrder = -1;
+            this.radInfoGeneralElectronicSerialNumber_A41744.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
+            this.radInfoGeneralElectronicSerialNumber_A41744.DataTransferOrder = -1;
 
         // The wired MAC address is shown according to policy. Its converter formats the
         // 12-hex-digit stored string for display.
         this.radInfoGeneralMACAddress_A41837 = new AcpFieldX<string, string>("0A003E010203", new MACAddressConverter(), this, "RadInfoGeneralMACAddress_A41837", global::CommonResources.AcgResources.ID_MACADDRESS);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMACAddress_A41837)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnPolicy;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMACAddress_A41837)).DataTransferOrder = -1;
+            this.radInfoGeneralMACAddress_A41837.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnPolicy;
+            this.radInfoGeneralMACAddress_A41837.DataTransferOrder = -1;
 
         this.radInfoGeneralSecureHardwareType = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralSecureHardwareType", global::CommonResources.AcgResources.ID_SECUREHARDWARETYPE, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareType)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareType)).DataTransferOrder = -1;
+            this.radInfoGeneralSecureHardwareType.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralSecureHardwareType.DataTransferOrder = -1;
 
         this.radInfoGeneralSecureHardwareVersion = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralSecureHardwareVersion", global::CommonResources.AcgResources.ID_SECUREHARDWAREVERSION, 100);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareVersion)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareVersion)).DataTransferOrder = -1;
+            this.radInfoGeneralSecureHardwareVersion.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralSecureHardwareVersion.DataTransferOrder = -1;
 
         // The certificate field allows 256 characters, the largest limit in this section.
         this.radInfoGeneralInstalledTxmCertificate = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralInstalledTxmCertificate", global::CommonResources.AcgResources.ID_INSTALLEDTXMCERT, 256);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralInstalledTxmCertificate)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralInstalledTxmCertificate)).DataTransferOrder = -1;
+            this.radInfoGeneralInstalledTxmCertificate.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralInstalledTxmCertificate.DataTransferOrder = -1;
 
         // The Wi-Fi and Bluetooth addresses share one converter type and an all-zero default, and
         // both are shown according to the login.
         this.radInfoGeneralWiFiMACAddress_42509 = new AcpFieldX<string, string>("000000000000", new WiFiMACAddressConverter(), this, "RadInfoGeneralWiFiMACAddress_42509", global::CommonResources.AcgResources.ID_WIFIMACADDRESS);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiMACAddress_42509)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiMACAddress_42509)).DataTransferOrder = -1;
+            this.radInfoGeneralWiFiMACAddress_42509.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
+            this.radInfoGeneralWiFiMACAddress_42509.DataTransferOrder = -1;
 
         this.radInfoGeneralWiFiBTMACAddress_42510 = new AcpFieldX<string, string>("000000000000", new WiFiMACAddressConverter(), this, "RadInfoGeneralWiFiBTMACAddress_42510", global::CommonResources.AcgResources.ID_BTADDRESS);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiBTMACAddress_42510)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiBTMACAddress_42510)).DataTransferOrder = -1;
+            this.radInfoGeneralWiFiBTMACAddress_42510.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
+            this.radInfoGeneralWiFiBTMACAddress_42510.DataTransferOrder = -1;
 
         // The six band flags all default to false. They are read-only in SetConstraints, so their
         // values come only from the radio data, not from the user.
         this.radInfoGeneralPrimaryFrequencyBand700_A42543 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBand700_A42543", global::CommonResources.AcgResources.ID_P_700MHZENABLE);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand700_A42543)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand700_A42543)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBand700_A42543.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBand700_A42543.DataTransferOrder = -1;
 
         this.radInfoGeneralPrimaryFrequencyBand800_A42544 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBand800_A42544", global::CommonResources.AcgResources.ID_P_800MHZENABLE);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand800_A42544)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand800_A42544)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBand800_A42544.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBand800_A42544.DataTransferOrder = -1;
 
         this.radInfoGeneralPrimaryFrequencyBandVHF_A42545 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBandVHF_A42545", global::CommonResources.AcgResources.ID_VHFENABLE);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandVHF_A42545)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandVHF_A42545)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBandVHF_A42545.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBandVHF_A42545.DataTransferOrder = -1;
 
         this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBandUHF1_A42546", global::CommonResources.AcgResources.ID_UHF1ENABLE);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546.DataTransferOrder = -1;
 
         this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBandUHF2_A42547", global::CommonResources.AcgResources.ID_UHF2ENABLE);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547.DataTransferOrder = -1;
 
         this.radInfoGeneralPrimaryFrequencyBand900_A42548 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBand900_A42548", global::CommonResources.AcgResources.ID_P_900MHZENABLE);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand900_A42548)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand900_A42548)).DataTransferOrder = -1;
+            this.radInfoGeneralPrimaryFrequencyBand900_A42548.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralPrimaryFrequencyBand900_A42548.DataTransferOrder = -1;
 
         // Transfer order 2 places this flag after the alias (1) and before the codeplug name (3).
         this.radInfoGeneralDisplayCodeplugAlias_43580 = new AcpField<bool>(false, this, "RadInfoGeneralDisplayCodeplugAlias_43580", global::CommonResources.AcgResources.ID_DISPLAYCODEPLUGALIAS);
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDisplayCodeplugAlias_43580)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDisplayCodeplugAlias_43580)).DataTransferOrder = 2;
+            this.radInfoGeneralDisplayCodeplugAlias_43580.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            this.radInfoGeneralDisplayCodeplugAlias_43580.DataTransferOrder = 2;
 
         // The codeplug name is built through the shared helper so this path and the
         // producer-driven Init stay identical.
@@ -239,214 +239,214 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation {
                 if (producerFields.Contains("RadInfoGeneralInstalledTxmCertificate"))
                 {
                     this.radInfoGeneralInstalledTxmCertificate = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralInstalledTxmCertificate", global::CommonResources.AcgResources.ID_INSTALLEDTXMCERT, 256);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralInstalledTxmCertificate)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralInstalledTxmCertificate)).DataTransferOrder = -1;
+                        this.radInfoGeneralInstalledTxmCertificate.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralInstalledTxmCertificate.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralBootloaderVersion_A7567"))
                 {
                     this.radInfoGeneralBootloaderVersion_A7567 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralBootloaderVersion_A7567", global::CommonResources.AcgResources.ID_BOOTLOADERVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralBootloaderVersion_A7567)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralBootloaderVersion_A7567)).DataTransferOrder = -1;
+                        this.radInfoGeneralBootloaderVersion_A7567.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralBootloaderVersion_A7567.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralCodeplugVersion_A7683"))
                 {
                     this.radInfoGeneralCodeplugVersion_A7683 = new AcpStringField("0x1", this, "RadInfoGeneralCodeplugVersion_A7683", global::CommonResources.AcgResources.ID_CODEPLUGVERSION, 12);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugVersion_A7683)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugVersion_A7683)).DataTransferOrder = -1;
+                        this.radInfoGeneralCodeplugVersion_A7683.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralCodeplugVersion_A7683.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralDSPVersion_A7892"))
                 {
                     this.radInfoGeneralDSPVersion_A7892 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralDSPVersion_A7892", global::CommonResources.AcgResources.ID_DSPVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDSPVersion_A7892)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDSPVersion_A7892)).DataTransferOrder = -1;
+                        this.radInfoGeneralDSPVersion_A7892.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralDSPVersion_A7892.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralFirmwareVersion_A8124"))
                 {
                     this.radInfoGeneralFirmwareVersion_A8124 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralFirmwareVersion_A8124", global::CommonResources.AcgResources.ID_FIRMWAREVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralFirmwareVersion_A8124)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralFirmwareVersion_A8124)).DataTransferOrder = -1;
+                        this.radInfoGeneralFirmwareVersion_A8124.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralFirmwareVersion_A8124.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralModelNumber_A8539"))
                 {
                     this.radInfoGeneralModelNumber_A8539 = new AcpStringField(global::CommonResources.AcgResources.ID_H97TGD9PW1AN, this, "RadInfoGeneralModelNumber_A8539", global::CommonResources.AcgResources.ID_MODELNUMBER, 16);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralModelNumber_A8539)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralModelNumber_A8539)).DataTransferOrder = -1;
+                        this.radInfoGeneralModelNumber_A8539.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralModelNumber_A8539.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralNautilusVersion_A8564"))
                 {
                     this.radInfoGeneralNautilusVersion_A8564 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralNautilusVersion_A8564", global::CommonResources.AcgResources.ID_NAUTILUSVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralNautilusVersion_A8564)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralNautilusVersion_A8564)).DataTransferOrder = -1;
+                        this.radInfoGeneralNautilusVersion_A8564.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralNautilusVersion_A8564.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPSDTVersion_A8768"))
                 {
                     this.radInfoGeneralPSDTVersion_A8768 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralPSDTVersion_A8768", global::CommonResources.AcgResources.ID_PSDTVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPSDTVersion_A8768)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPSDTVersion_A8768)).DataTransferOrder = -1;
+                        this.radInfoGeneralPSDTVersion_A8768.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPSDTVersion_A8768.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralSerialNumber_A9122"))
                 {
                     this.radInfoGeneralSerialNumber_A9122 = new AcpStringField(global::CommonResources.AcgResources.ID_P_123ABC1234, this, "RadInfoGeneralSerialNumber_A9122", global::CommonResources.AcgResources.ID_SERIALNUMBER, 10);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSerialNumber_A9122)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSerialNumber_A9122)).DataTransferOrder = -1;
+                        this.radInfoGeneralSerialNumber_A9122.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralSerialNumber_A9122.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralTuningVersion_A9509"))
                 {
                     this.radInfoGeneralTuningVersion_A9509 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralTuningVersion_A9509", global::CommonResources.AcgResources.ID_TUNINGVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralTuningVersion_A9509)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralTuningVersion_A9509)).DataTransferOrder = -1;
+                        this.radInfoGeneralTuningVersion_A9509.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralTuningVersion_A9509.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralMaximumChannels_A11479"))
                 {
                     // This rebuild passes the same constructor arguments as Init does for the
                     // same field.
-                    this.radInfoGeneralMaximumChannels_A11479 = new AcpSimpleRangeField(96, this, "RadInfoGeneralMaximumChannels_A11479", global::CommonResources.AcgResources.ID_MAXIMUMCHANNELS, 0, 2147483646, (string)null, (string)null, 0, 1);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).DataTransferOrder = -1;
+                    this.radInfoGeneralMaximumChannels_A11479 = new AcpSimpleRangeField(96, this, "RadInfoGeneralMaximumChannels_A11479", global::CommonResources.AcgResources.ID_MAXIMUMCHANNELS, 0, 2147483646, null, null, 0, 1);
+                        this.radInfoGeneralMaximumChannels_A11479.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralMaximumChannels_A11479.DataTransferOrder = -1;
                     this.radInfoGeneralMaximumChannels_A11479.ShowHexValue = false;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBand_A12713"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBand_A12713 = new AcpStringField(global::CommonResources.AcgResources.ID_P_700800MHZ, this, "RadInfoGeneralPrimaryFrequencyBand_A12713", global::CommonResources.AcgResources.ID_PRIMARYFREQUENCYBAND, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand_A12713)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand_A12713)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBand_A12713.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBand_A12713.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralSecondaryFrequencyBand_A12715"))
                 {
                     this.radInfoGeneralSecondaryFrequencyBand_A12715 = new AcpStringField(global::CommonResources.AcgResources.ID_NONE, this, "RadInfoGeneralSecondaryFrequencyBand_A12715", global::CommonResources.AcgResources.ID_SECONDARYFREQUENCYBAND, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecondaryFrequencyBand_A12715)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecondaryFrequencyBand_A12715)).DataTransferOrder = -1;
+                        this.radInfoGeneralSecondaryFrequencyBand_A12715.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralSecondaryFrequencyBand_A12715.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralRegionalGovernance_A36710"))
                 {
-                    this.radInfoGeneralRegionalGovernance_A36710 = new AcpSparseLOVField(((byte)(0)), new ConstraintHelper.SparseConverter(LOVs.indexRadInfoGeneralRegionalGovernance_A36710LovStrs, LOVs.idRadInfoGeneralRegionalGovernance_A36710LovStrs), this, "RadInfoGeneralRegionalGovernance_A36710", global::CommonResources.AcgResources.ID_REGIONALGOVERNANCE, LOVs.RadInfoGeneralRegionalGovernance_A36710LovStrs);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralRegionalGovernance_A36710)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralRegionalGovernance_A36710)).DataTransferOrder = -1;
+                    this.radInfoGeneralRegionalGovernance_A36710 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadInfoGeneralRegionalGovernance_A36710LovStrs, LOVs.idRadInfoGeneralRegionalGovernance_A36710LovStrs), this, "RadInfoGeneralRegionalGovernance_A36710", global::CommonResources.AcgResources.ID_REGIONALGOVERNANCE, LOVs.RadInfoGeneralRegionalGovernance_A36710LovStrs);
+                        this.radInfoGeneralRegionalGovernance_A36710.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralRegionalGovernance_A36710.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralWiFiRegulatoryRegion_A43772"))
                 {
                     this.radInfoGeneralWiFiRegulatoryRegion_A43772 = new AcpFieldX<string, string>("00", new Features.Converters.PackUnpackAsciiRegion(), this, "RadInfoGeneralWiFiRegulatoryRegion_A43772", global::CommonResources.AcgResources.ID_WIFIREGULATORYREGION);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiRegulatoryRegion_A43772)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiRegulatoryRegion_A43772)).DataTransferOrder = -1;
+                        this.radInfoGeneralWiFiRegulatoryRegion_A43772.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralWiFiRegulatoryRegion_A43772.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralUCMVersion_A9591"))
                 {
                     this.radInfoGeneralUCMVersion_A9591 = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralUCMVersion_A9591", global::CommonResources.AcgResources.ID_SECUREVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralUCMVersion_A9591)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralUCMVersion_A9591)).DataTransferOrder = -1;
+                        this.radInfoGeneralUCMVersion_A9591.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralUCMVersion_A9591.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralCodeplugAlias_A7684"))
                 {
                     this.radInfoGeneralCodeplugAlias_A7684 = new AcpStringField(string.Empty, this, "RadInfoGeneralCodeplugAlias_A7684", global::CommonResources.AcgResources.ID_CODEPLUGALIAS, 31);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugAlias_A7684)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugAlias_A7684)).DataTransferOrder = 1;
+                        this.radInfoGeneralCodeplugAlias_A7684.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralCodeplugAlias_A7684.DataTransferOrder = 1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralElectronicSerialNumber_A41744"))
                 {
                     this.radInfoGeneralElectronicSerialNumber_A41744 = new AcpStringField(string.Empty, this, "RadInfoGeneralElectronicSerialNumber_A41744", global::CommonResources.AcgResources.ID_ESNNUMBER, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralElectronicSerialNumber_A41744)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralElectronicSerialNumber_A41744)).DataTransferOrder = -1;
+                        this.radInfoGeneralElectronicSerialNumber_A41744.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
+                        this.radInfoGeneralElectronicSerialNumber_A41744.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralMACAddress_A41837"))
                 {
                     this.radInfoGeneralMACAddress_A41837 = new AcpFieldX<string, string>("0A003E010203", new MACAddressConverter(), this, "RadInfoGeneralMACAddress_A41837", global::CommonResources.AcgResources.ID_MACADDRESS);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMACAddress_A41837)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnPolicy;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMACAddress_A41837)).DataTransferOrder = -1;
+                        this.radInfoGeneralMACAddress_A41837.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnPolicy;
+                        this.radInfoGeneralMACAddress_A41837.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralSecureHardwareType"))
                 {
                     this.radInfoGeneralSecureHardwareType = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralSecureHardwareType", global::CommonResources.AcgResources.ID_SECUREHARDWARETYPE, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareType)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareType)).DataTransferOrder = -1;
+                        this.radInfoGeneralSecureHardwareType.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralSecureHardwareType.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralSecureHardwareVersion"))
                 {
                     this.radInfoGeneralSecureHardwareVersion = new AcpStringField(global::CommonResources.AcgResources.ID_NA, this, "RadInfoGeneralSecureHardwareVersion", global::CommonResources.AcgResources.ID_SECUREHARDWAREVERSION, 100);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareVersion)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareVersion)).DataTransferOrder = -1;
+                        this.radInfoGeneralSecureHardwareVersion.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralSecureHardwareVersion.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralWiFiMACAddress_42509"))
                 {
                     this.radInfoGeneralWiFiMACAddress_42509 = new AcpFieldX<string, string>("000000000000", new WiFiMACAddressConverter(), this, "RadInfoGeneralWiFiMACAddress_42509", global::CommonResources.AcgResources.ID_WIFIMACADDRESS);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiMACAddress_42509)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiMACAddress_42509)).DataTransferOrder = -1;
+                        this.radInfoGeneralWiFiMACAddress_42509.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
+                        this.radInfoGeneralWiFiMACAddress_42509.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralWiFiBTMACAddress_42510"))
                 {
                     this.radInfoGeneralWiFiBTMACAddress_42510 = new AcpFieldX<string, string>("000000000000", new WiFiMACAddressConverter(), this, "RadInfoGeneralWiFiBTMACAddress_42510", global::CommonResources.AcgResources.ID_BTADDRESS);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiBTMACAddress_42510)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiBTMACAddress_42510)).DataTransferOrder = -1;
+                        this.radInfoGeneralWiFiBTMACAddress_42510.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.BasedOnLogin;
+                        this.radInfoGeneralWiFiBTMACAddress_42510.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBand700_A42543"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBand700_A42543 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBand700_A42543", global::CommonResources.AcgResources.ID_P_700MHZENABLE);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand700_A42543)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand700_A42543)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBand700_A42543.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBand700_A42543.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBand800_A42544"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBand800_A42544 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBand800_A42544", global::CommonResources.AcgResources.ID_P_800MHZENABLE);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand800_A42544)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand800_A42544)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBand800_A42544.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBand800_A42544.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBandVHF_A42545"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBandVHF_A42545 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBandVHF_A42545", global::CommonResources.AcgResources.ID_VHFENABLE);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandVHF_A42545)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandVHF_A42545)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBandVHF_A42545.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBandVHF_A42545.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBandUHF1_A42546"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBandUHF1_A42546", global::CommonResources.AcgResources.ID_UHF1ENABLE);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBandUHF2_A42547"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBandUHF2_A42547", global::CommonResources.AcgResources.ID_UHF2ENABLE);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralPrimaryFrequencyBand900_A42548"))
                 {
                     this.radInfoGeneralPrimaryFrequencyBand900_A42548 = new AcpField<bool>(false, this, "RadInfoGeneralPrimaryFrequencyBand900_A42548", global::CommonResources.AcgResources.ID_P_900MHZENABLE);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand900_A42548)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand900_A42548)).DataTransferOrder = -1;
+                        this.radInfoGeneralPrimaryFrequencyBand900_A42548.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralPrimaryFrequencyBand900_A42548.DataTransferOrder = -1;
                 }
 
                 if (producerFields.Contains("RadInfoGeneralDisplayCodeplugAlias_43580"))
                 {
                     this.radInfoGeneralDisplayCodeplugAlias_43580 = new AcpField<bool>(false, this, "RadInfoGeneralDisplayCodeplugAlias_43580", global::CommonResources.AcgResources.ID_DISPLAYCODEPLUGALIAS);
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDisplayCodeplugAlias_43580)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-                    ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDisplayCodeplugAlias_43580)).DataTransferOrder = 2;
+                        this.radInfoGeneralDisplayCodeplugAlias_43580.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+                        this.radInfoGeneralDisplayCodeplugAlias_43580.DataTransferOrder = 2;
                 }
 
                 // Uses the same helper as Init so the name's default, limit and transfer order
@@ -473,8 +473,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation {
         // _this is the same instance as this, so the field can be set through either.
         var _this = this;
         _this.radInfoGeneralCodeplugName = new AcpStringField("My Codeplug", this, "RadInfoGeneralCodeplugName", global::CommonResources.AcgResources.ID_RAD_APP_INFO_CDA_MULTI_CODEPLUG_NAME, 14);
-        ((AcpBusinessLayer.AcpFieldBase)(_this.radInfoGeneralCodeplugName)).DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
-        ((AcpBusinessLayer.AcpFieldBase)(_this.radInfoGeneralCodeplugName)).DataTransferOrder = 3;
+            _this.radInfoGeneralCodeplugName.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.AlwaysVisible;
+            _this.radInfoGeneralCodeplugName.DataTransferOrder = 3;
     }
 
     /// <summary>
@@ -496,38 +496,38 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation {
     /// codeplug alias, the display-alias flag and the Wi-Fi region get no rule here.
     /// </summary>
     public override void SetConstraints() {
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralInstalledTxmCertificate)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralBootloaderVersion_A7567)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugVersion_A7683)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralDSPVersion_A7892)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralFirmwareVersion_A8124)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralModelNumber_A8539)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralNautilusVersion_A8564)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPSDTVersion_A8768)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSerialNumber_A9122)).IsValid = ((SeldeTro.StateConstraint)(RadioInformationConstraints.RadInfoGeneralSerialNumber_A9122_Check));
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSerialNumber_A9122)).IsEditable = ((SeldeTro.StateConstraint)(RadioInformationConstraints.ConDepotEditable));
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralTuningVersion_A9509)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMaximumChannels_A11479)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand_A12713)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecondaryFrequencyBand_A12715)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralInstalledTxmCertificate.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralBootloaderVersion_A7567.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralCodeplugVersion_A7683.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralDSPVersion_A7892.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralFirmwareVersion_A8124.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralModelNumber_A8539.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralNautilusVersion_A8564.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPSDTVersion_A8768.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralSerialNumber_A9122.IsValid = RadioInformationConstraints.RadInfoGeneralSerialNumber_A9122_Check;
+            this.radInfoGeneralSerialNumber_A9122.IsEditable = RadioInformationConstraints.ConDepotEditable;
+            this.radInfoGeneralTuningVersion_A9509.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralMaximumChannels_A11479.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBand_A12713.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralSecondaryFrequencyBand_A12715.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
         // Validity is checked per list item, so individual governance entries can be disallowed
         // while the field itself stays in the list.
-        this.radInfoGeneralRegionalGovernance_A36710.IsIndexValid = ((SeldeTro.ListItemStateConstraint)(RadioInformationConstraints.ConRegionalGovernanceValid));
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralRegionalGovernance_A36710)).IsEditable = ((SeldeTro.StateConstraint)(RadioInformationConstraints.ConDepotEditable));
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralUCMVersion_A9591)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralElectronicSerialNumber_A41744)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralMACAddress_A41837)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareType)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralSecureHardwareVersion)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiMACAddress_42509)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralWiFiBTMACAddress_42510)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand700_A42543)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand800_A42544)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandVHF_A42545)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralPrimaryFrequencyBand900_A42548)).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-        ((AcpBusinessLayer.AcpFieldBase)(this.radInfoGeneralCodeplugName)).IsValid = ((SeldeTro.StateConstraint)(RadioInformationConstraints.ConCodeplugNameIsNonEmpty));
+        this.radInfoGeneralRegionalGovernance_A36710.IsIndexValid = RadioInformationConstraints.ConRegionalGovernanceValid;
+            this.radInfoGeneralRegionalGovernance_A36710.IsEditable = RadioInformationConstraints.ConDepotEditable;
+            this.radInfoGeneralUCMVersion_A9591.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralElectronicSerialNumber_A41744.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralMACAddress_A41837.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralSecureHardwareType.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralSecureHardwareVersion.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralWiFiMACAddress_42509.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralWiFiBTMACAddress_42510.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBand700_A42543.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBand800_A42544.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBandVHF_A42545.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBandUHF1_A42546.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBandUHF2_A42547.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralPrimaryFrequencyBand900_A42548.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            this.radInfoGeneralCodeplugName.IsValid = RadioInformationConstraints.ConCodeplugNameIsNonEmpty;
     }
 
         /// <summary>

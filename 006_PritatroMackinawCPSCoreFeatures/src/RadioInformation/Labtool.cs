@@ -28,7 +28,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         /// </summary>
         public override void Init(List<string> producerFields)
         {
-            InitFields(AppInfoManager.DropOperation && producerFields != null ? (Func<string, bool>)producerFields.Contains : null);
+            InitFields(AppInfoManager.DropOperation && producerFields != null ? producerFields.Contains : null);
         }
 
         /// <summary>

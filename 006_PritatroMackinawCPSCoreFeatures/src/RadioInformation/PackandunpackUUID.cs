@@ -30,7 +30,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             // falls through to an empty result.
             string valueRetrieved = (string)value;
             string uuidInDashFormat = "";
-            int length = (valueRetrieved != null) ? valueRetrieved.Length : (int)0;
+            int length = (valueRetrieved != null) ? valueRetrieved.Length : 0;
             // Only exactly 32 characters are reformatted. Any other length, including an already
             // dashed 36-character string, yields an empty string.
             if (length == 32)
@@ -81,7 +81,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             // A non-string value throws InvalidCastException here; null gives an empty result.
             string valueEntered = (string)value;
             string uuidWithoutDash = "";
-            int length = (valueEntered != null) ? valueEntered.Length : (int)0;
+            int length = (valueEntered != null) ? valueEntered.Length : 0;
             // Only 36-character input is parsed. Dash positions 8, 13, 18 and 23 are skipped by
             // offset and are not checked, so any character there is accepted.
             if (length == 36)

@@ -91,7 +91,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
             // For expander with Record Nav and cloned page
             if (AppInfoManager.AppMode == ApplicationMode.DualDocument)
             {
-                IAcpRecordset secondPageRecordset = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(FeatureEnum.RadioInformation);
+                IAcpRecordset secondPageRecordset = AppInfoManager.ComparatorDocument.GetFeature(FeatureEnum.RadioInformation);
                 // The comparator document may have no history; each level is checked so the
                 // secondary source is only set when an embedded recordset exists.
                 if (secondPageRecordset != null &&
@@ -113,7 +113,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
         private void OnModeClick(object sender, System.Windows.RoutedEventArgs e)
         {
             //Handle table/single mode for RadioInformation
-            if (sender is AcpUI.AcpRecNavToolbar && ((System.Windows.FrameworkElement)(AcpUI.AcpRecNavToolbar)sender).Name == "RecNavToolbarExpanderRadioInformationASKProgrammingHistory")
+            if (sender is AcpUI.AcpRecNavToolbar && ((AcpUI.AcpRecNavToolbar)sender).Name == "RecNavToolbarExpanderRadioInformationASKProgrammingHistory")
             {
                 // Switching from table to single mode re-selects the current record and resyncs
                 // the toolbar, so single view opens on the row that was current in the table.

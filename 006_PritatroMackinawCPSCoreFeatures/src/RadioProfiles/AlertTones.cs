@@ -54,7 +54,7 @@ public class AlertTones : FeatureSection
 	{
         // The sparse converter maps between list indexes and stored ids, since the offset values
         // are not a contiguous range.
-        this.radProfAlertTonesAlertToneVolumeOffsetdB_A7427 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LOVs.idRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs), (FeatureSection)this, "RadProfAlertTonesAlertToneVolumeOffsetdB_A7427", AcgResources.ID_VOLUMEOFFSETDB, LOVs.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LegacyTitles.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LegacyTitles);
+        this.radProfAlertTonesAlertToneVolumeOffsetdB_A7427 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LOVs.idRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs), this, "RadProfAlertTonesAlertToneVolumeOffsetdB_A7427", AcgResources.ID_VOLUMEOFFSETDB, LOVs.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LegacyTitles.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LegacyTitles);
         radProfAlertTonesAlertToneVolumeOffsetdB_A7427.NewUiExpanderAndName = NewExpanderAndTitles.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427NewExpanderAndTitles;
         radProfAlertTonesAlertToneVolumeOffsetdB_A7427.DifferentiatedUserView = DifferentiatedUserViewType.Easy;
         // DataTransferOrder sets the sequence of fields within the section; the offset goes after
@@ -63,7 +63,7 @@ public class AlertTones : FeatureSection
 
         // Default 23 within 0..200 with step 1; the maximum's bounds are wider (0..255), so the
         // pair is kept consistent only by the shared validity rule.
-        this.radProfAlertTonesMinimumAlertToneVolume_A8521 = new AcpSimpleRangeField(23, (FeatureSection)this, "RadProfAlertTonesMinimumAlertToneVolume_A8521", AcgResources.ID_MINIMUMVOLUME, 0, 200, null, null, 0, 1, LegacyTitles.RadProfAlertTonesMinimumAlertToneVolume_A8521LegacyTitles);
+        this.radProfAlertTonesMinimumAlertToneVolume_A8521 = new AcpSimpleRangeField(23, this, "RadProfAlertTonesMinimumAlertToneVolume_A8521", AcgResources.ID_MINIMUMVOLUME, 0, 200, null, null, 0, 1, LegacyTitles.RadProfAlertTonesMinimumAlertToneVolume_A8521LegacyTitles);
         radProfAlertTonesMinimumAlertToneVolume_A8521.NewUiExpanderAndName = NewExpanderAndTitles.RadProfAlertTonesMinimumAlertToneVolume_A8521NewExpanderAndTitles;
         radProfAlertTonesMinimumAlertToneVolume_A8521.DifferentiatedUserView = DifferentiatedUserViewType.Easy;
         radProfAlertTonesMinimumAlertToneVolume_A8521.DataTransferOrder = 10; 
@@ -71,7 +71,7 @@ public class AlertTones : FeatureSection
 
         // Defaults to 255, the top of its range, so any minimum from 0..200 is valid against the
         // default maximum.
-        this.radProfAudioSettingsMaximumAlertToneVolume_A21368 = new AcpSimpleRangeField(255, (FeatureSection)this, "RadProfAudioSettingsMaximumAlertToneVolume_A21368", AcgResources.ID_MAXIMUMVOLUME, 0, 255, null, null, 0, 1, LegacyTitles.RadProfAudioSettingsMaximumAlertToneVolume_A21368LegacyTitles);
+        this.radProfAudioSettingsMaximumAlertToneVolume_A21368 = new AcpSimpleRangeField(255, this, "RadProfAudioSettingsMaximumAlertToneVolume_A21368", AcgResources.ID_MAXIMUMVOLUME, 0, 255, null, null, 0, 1, LegacyTitles.RadProfAudioSettingsMaximumAlertToneVolume_A21368LegacyTitles);
         radProfAudioSettingsMaximumAlertToneVolume_A21368.NewUiExpanderAndName = NewExpanderAndTitles.RadProfAudioSettingsMaximumAlertToneVolume_A21368NewExpanderAndTitles;
         radProfAudioSettingsMaximumAlertToneVolume_A21368.DifferentiatedUserView = DifferentiatedUserViewType.Normal;
         radProfAudioSettingsMaximumAlertToneVolume_A21368.DataTransferOrder = 11;
@@ -96,7 +96,7 @@ public class AlertTones : FeatureSection
 			{
                 // Rebuilt the same way as in Init() except for NewUiExpanderAndName, which is not
                 // set here.
-                this.radProfAlertTonesAlertToneVolumeOffsetdB_A7427 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LOVs.idRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs), (FeatureSection)this, "RadProfAlertTonesAlertToneVolumeOffsetdB_A7427", AcgResources.ID_VOLUMEOFFSETDB, LOVs.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LegacyTitles.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LegacyTitles);
+                this.radProfAlertTonesAlertToneVolumeOffsetdB_A7427 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LOVs.idRadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs), this, "RadProfAlertTonesAlertToneVolumeOffsetdB_A7427", AcgResources.ID_VOLUMEOFFSETDB, LOVs.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LovStrs, LegacyTitles.RadProfAlertTonesAlertToneVolumeOffsetdB_A7427LegacyTitles);
                 radProfAlertTonesAlertToneVolumeOffsetdB_A7427.DifferentiatedUserView = DifferentiatedUserViewType.Easy;
                 radProfAlertTonesAlertToneVolumeOffsetdB_A7427.DataTransferOrder = 31; 
 			}				
@@ -105,7 +105,7 @@ public class AlertTones : FeatureSection
                 // Unlike Init(), this overload builds the minimum volume without the 0..200 bounds
                 // and sets no NewUiExpanderAndName, so a field rebuilt on a drop operation carries
                 // only what is passed here.
-                this.radProfAlertTonesMinimumAlertToneVolume_A8521 = new AcpSimpleRangeField(23, (FeatureSection)this, "RadProfAlertTonesMinimumAlertToneVolume_A8521", AcgResources.ID_MINIMUMVOLUME, null, null, 0, 1, LegacyTitles.RadProfAlertTonesMinimumAlertToneVolume_A8521LegacyTitles);
+                this.radProfAlertTonesMinimumAlertToneVolume_A8521 = new AcpSimpleRangeField(23, this, "RadProfAlertTonesMinimumAlertToneVolume_A8521", AcgResources.ID_MINIMUMVOLUME, null, null, 0, 1, LegacyTitles.RadProfAlertTonesMinimumAlertToneVolume_A8521LegacyTitles);
                 radProfAlertTonesMinimumAlertToneVolume_A8521.DifferentiatedUserView = DifferentiatedUserViewType.Easy;
                 radProfAlertTonesMinimumAlertToneVolume_A8521.DataTransferOrder = 10; 
                 this.radProfAlertTonesMinimumAlertToneVolume_A8521.ShowHexValue = false;
@@ -114,7 +114,7 @@ public class AlertTones : FeatureSection
 			{
                 // Built without the 0..255 bounds or NewUiExpanderAndName; any field not named in
                 // producerFields keeps the instance Init() made.
-                this.radProfAudioSettingsMaximumAlertToneVolume_A21368 = new AcpSimpleRangeField(255, (FeatureSection)this, "RadProfAudioSettingsMaximumAlertToneVolume_A21368", AcgResources.ID_MAXIMUMVOLUME, null, null, 0, 1, LegacyTitles.RadProfAudioSettingsMaximumAlertToneVolume_A21368LegacyTitles);
+                this.radProfAudioSettingsMaximumAlertToneVolume_A21368 = new AcpSimpleRangeField(255, this, "RadProfAudioSettingsMaximumAlertToneVolume_A21368", AcgResources.ID_MAXIMUMVOLUME, null, null, 0, 1, LegacyTitles.RadProfAudioSettingsMaximumAlertToneVolume_A21368LegacyTitles);
                 radProfAudioSettingsMaximumAlertToneVolume_A21368.DifferentiatedUserView = DifferentiatedUserViewType.Normal;
                 radProfAudioSettingsMaximumAlertToneVolume_A21368.DataTransferOrder = 11;
                 this.radProfAudioSettingsMaximumAlertToneVolume_A21368.ShowHexValue = false;
@@ -211,7 +211,7 @@ public class AlertTones : FeatureSection
 	{
 		get
 		{
-			return (AcpListField)this.radProfAlertTonesAlertToneVolumeOffsetdB_A7427;
+			return radProfAlertTonesAlertToneVolumeOffsetdB_A7427;
 		}
 	}
 	
@@ -319,7 +319,7 @@ public class AlertTones : FeatureSection
 	{
 		get
 		{
-			return (AcpSimpleRangeField)this.radProfAlertTonesMinimumAlertToneVolume_A8521;
+			return radProfAlertTonesMinimumAlertToneVolume_A8521;
 		}
 	}
 	
@@ -476,7 +476,7 @@ public class AlertTones : FeatureSection
 	{
 		get
 		{
-			return (AcpSimpleRangeField)this.radProfAudioSettingsMaximumAlertToneVolume_A21368;
+			return radProfAudioSettingsMaximumAlertToneVolume_A21368;
 		}
 	}
 	

@@ -13,8 +13,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool NoiseReductionGroupSettingAccessory_42585_Visible
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).Visible; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).Visible = value; }
+            get { return noiseReductionGroupSettingAccessory_42585.Visible; }
+            set { noiseReductionGroupSettingAccessory_42585.Visible = value; }
         }
         /// <summary>
         /// Editable is stored separately from Visible, so a caller that hides or shows the field
@@ -22,8 +22,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool NoiseReductionGroupSettingAccessory_42585_Editable
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).Editable; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).Editable = value; }
+            get { return noiseReductionGroupSettingAccessory_42585.Editable; }
+            set { noiseReductionGroupSettingAccessory_42585.Editable = value; }
         }
         /// <summary>
         /// The label is read-only here because it comes from the field's UIName; renaming it means
@@ -31,7 +31,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         internal string NoiseReductionGroupSettingAccessory_42585_UILabel
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).UIName; }
+            get { return noiseReductionGroupSettingAccessory_42585.UIName; }
         }
         /// <summary>
         /// HiddenStatic and HiddenDynamic are two separate flags on the field. Callers that set one
@@ -39,13 +39,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         internal bool NoiseReductionGroupSettingAccessory_42585_HiddenStatic
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).HiddenStatic; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).HiddenStatic = value; }
+            get { return noiseReductionGroupSettingAccessory_42585.HiddenStatic; }
+            set { noiseReductionGroupSettingAccessory_42585.HiddenStatic = value; }
         }
         internal bool NoiseReductionGroupSettingAccessory_42585_HiddenDynamic
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).HiddenDynamic; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585).HiddenDynamic = value; }
+            get { return noiseReductionGroupSettingAccessory_42585.HiddenDynamic; }
+            set { noiseReductionGroupSettingAccessory_42585.HiddenDynamic = value; }
         }
         /// <summary>
         /// HasDiffs is read-only and comes from the field's _HasDiffs. Change state is kept by the
@@ -53,7 +53,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool NoiseReductionGroupSettingAccessory_42585_HasDiffs
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingAccessory_42585)._HasDiffs; }
+            get { return noiseReductionGroupSettingAccessory_42585._HasDiffs; }
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int NoiseReductionGroupSettingIntelligentAccessoryValue
         {
-            get { return ((AcpField<int>)noiseReductionGroupSettingIntelligentAccessory).Value; }
-            set { ((AcpField<int>)noiseReductionGroupSettingIntelligentAccessory).Value = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.Value; }
+            set { noiseReductionGroupSettingIntelligentAccessory.Value = value; }
         }
         /// <summary>
         /// UIValue is the display text and is kept apart from Value. Setting one goes through the
@@ -73,8 +73,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public string NoiseReductionGroupSettingIntelligentAccessory_UIValue
         {
-            get { return ((AcpFieldX<int, string>)noiseReductionGroupSettingIntelligentAccessory).UIValue; }
-            set { ((AcpFieldX<int, string>)noiseReductionGroupSettingIntelligentAccessory).UIValue = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.UIValue; }
+            set { noiseReductionGroupSettingIntelligentAccessory.UIValue = value; }
         }
         /// <summary>
         /// This returns the field object itself, so callers can change any of its state, not just
@@ -90,8 +90,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool NoiseReductionGroupSettingIntelligentAccessory_Applicable
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Applicable; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Applicable = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.Applicable; }
+            set { noiseReductionGroupSettingIntelligentAccessory.Applicable = value; }
         }
         /// <summary>
         /// Valid has a public setter, so code outside the field can mark the value valid or invalid
@@ -99,36 +99,36 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool NoiseReductionGroupSettingIntelligentAccessory_Valid
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Valid; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Valid = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.Valid; }
+            set { noiseReductionGroupSettingIntelligentAccessory.Valid = value; }
         }
         public bool NoiseReductionGroupSettingIntelligentAccessory_Visible
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Visible; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Visible = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.Visible; }
+            set { noiseReductionGroupSettingIntelligentAccessory.Visible = value; }
         }
         public bool NoiseReductionGroupSettingIntelligentAccessory_Editable
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Editable; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).Editable = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.Editable; }
+            set { noiseReductionGroupSettingIntelligentAccessory.Editable = value; }
         }
         internal string NoiseReductionGroupSettingIntelligentAccessory_UILabel
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).UIName; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.UIName; }
         }
         internal bool NoiseReductionGroupSettingIntelligentAccessory_HiddenStatic
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).HiddenStatic; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).HiddenStatic = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.HiddenStatic; }
+            set { noiseReductionGroupSettingIntelligentAccessory.HiddenStatic = value; }
         }
         internal bool NoiseReductionGroupSettingIntelligentAccessory_HiddenDynamic
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).HiddenDynamic; }
-            set { ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory).HiddenDynamic = value; }
+            get { return noiseReductionGroupSettingIntelligentAccessory.HiddenDynamic; }
+            set { noiseReductionGroupSettingIntelligentAccessory.HiddenDynamic = value; }
         }
         public bool NoiseReductionGroupSettingIntelligentAccessory_HasDiffs
         {
-            get { return ((AcpFieldBase)noiseReductionGroupSettingIntelligentAccessory)._HasDiffs; }
+            get { return noiseReductionGroupSettingIntelligentAccessory._HasDiffs; }
         }
 
         /// <summary>
@@ -137,8 +137,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int AudioEqualizationGroupSettingRadio_42604Value
         {
-            get { return ((AcpField<int>)audioEqualizationGroupSettingRadio_42604).Value; }
-            set { ((AcpField<int>)audioEqualizationGroupSettingRadio_42604).Value = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.Value; }
+            set { audioEqualizationGroupSettingRadio_42604.Value = value; }
         }
         /// <summary>
         /// The display text is a string even though the stored value is an int. Text that the
@@ -146,8 +146,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public string AudioEqualizationGroupSettingRadio_42604_UIValue
         {
-            get { return ((AcpFieldX<int, string>)audioEqualizationGroupSettingRadio_42604).UIValue; }
-            set { ((AcpFieldX<int, string>)audioEqualizationGroupSettingRadio_42604).UIValue = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.UIValue; }
+            set { audioEqualizationGroupSettingRadio_42604.UIValue = value; }
         }
         public AcpListField AudioEqualizationGroupSettingRadio_42604
         {
@@ -155,41 +155,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         }
         public bool AudioEqualizationGroupSettingRadio_42604_Applicable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Applicable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Applicable = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.Applicable; }
+            set { audioEqualizationGroupSettingRadio_42604.Applicable = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42604_Valid
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Valid; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Valid = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.Valid; }
+            set { audioEqualizationGroupSettingRadio_42604.Valid = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42604_Visible
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Visible; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Visible = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.Visible; }
+            set { audioEqualizationGroupSettingRadio_42604.Visible = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42604_Editable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Editable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).Editable = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.Editable; }
+            set { audioEqualizationGroupSettingRadio_42604.Editable = value; }
         }
         internal string AudioEqualizationGroupSettingRadio_42604_UILabel
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).UIName; }
+            get { return audioEqualizationGroupSettingRadio_42604.UIName; }
         }
         internal bool AudioEqualizationGroupSettingRadio_42604_HiddenStatic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).HiddenStatic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).HiddenStatic = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.HiddenStatic; }
+            set { audioEqualizationGroupSettingRadio_42604.HiddenStatic = value; }
         }
         internal bool AudioEqualizationGroupSettingRadio_42604_HiddenDynamic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).HiddenDynamic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604).HiddenDynamic = value; }
+            get { return audioEqualizationGroupSettingRadio_42604.HiddenDynamic; }
+            set { audioEqualizationGroupSettingRadio_42604.HiddenDynamic = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42604_HasDiffs
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42604)._HasDiffs; }
+            get { return audioEqualizationGroupSettingRadio_42604._HasDiffs; }
         }
 
         /// <summary>
@@ -198,13 +198,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int AudioEqualizationGroupSettingAccessory_42605Value
         {
-            get { return ((AcpField<int>)audioEqualizationGroupSettingAccessory_42605).Value; }
-            set { ((AcpField<int>)audioEqualizationGroupSettingAccessory_42605).Value = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.Value; }
+            set { audioEqualizationGroupSettingAccessory_42605.Value = value; }
         }
         public string AudioEqualizationGroupSettingAccessory_42605_UIValue
         {
-            get { return ((AcpFieldX<int, string>)audioEqualizationGroupSettingAccessory_42605).UIValue; }
-            set { ((AcpFieldX<int, string>)audioEqualizationGroupSettingAccessory_42605).UIValue = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.UIValue; }
+            set { audioEqualizationGroupSettingAccessory_42605.UIValue = value; }
         }
         public AcpListField AudioEqualizationGroupSettingAccessory_42605
         {
@@ -212,41 +212,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         }
         public bool AudioEqualizationGroupSettingAccessory_42605_Applicable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Applicable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Applicable = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.Applicable; }
+            set { audioEqualizationGroupSettingAccessory_42605.Applicable = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42605_Valid
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Valid; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Valid = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.Valid; }
+            set { audioEqualizationGroupSettingAccessory_42605.Valid = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42605_Visible
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Visible; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Visible = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.Visible; }
+            set { audioEqualizationGroupSettingAccessory_42605.Visible = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42605_Editable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Editable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).Editable = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.Editable; }
+            set { audioEqualizationGroupSettingAccessory_42605.Editable = value; }
         }
         internal string AudioEqualizationGroupSettingAccessory_42605_UILabel
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).UIName; }
+            get { return audioEqualizationGroupSettingAccessory_42605.UIName; }
         }
         internal bool AudioEqualizationGroupSettingAccessory_42605_HiddenStatic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).HiddenStatic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).HiddenStatic = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.HiddenStatic; }
+            set { audioEqualizationGroupSettingAccessory_42605.HiddenStatic = value; }
         }
         internal bool AudioEqualizationGroupSettingAccessory_42605_HiddenDynamic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).HiddenDynamic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605).HiddenDynamic = value; }
+            get { return audioEqualizationGroupSettingAccessory_42605.HiddenDynamic; }
+            set { audioEqualizationGroupSettingAccessory_42605.HiddenDynamic = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42605_HasDiffs
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42605)._HasDiffs; }
+            get { return audioEqualizationGroupSettingAccessory_42605._HasDiffs; }
         }
 
         /// <summary>
@@ -255,13 +255,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int GainSensitivityGroupSettingRadio_42608Value
         {
-            get { return ((AcpField<int>)gainSensitivityGroupSettingRadio_42608).Value; }
-            set { ((AcpField<int>)gainSensitivityGroupSettingRadio_42608).Value = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.Value; }
+            set { gainSensitivityGroupSettingRadio_42608.Value = value; }
         }
         public string GainSensitivityGroupSettingRadio_42608_UIValue
         {
-            get { return ((AcpFieldX<int, string>)gainSensitivityGroupSettingRadio_42608).UIValue; }
-            set { ((AcpFieldX<int, string>)gainSensitivityGroupSettingRadio_42608).UIValue = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.UIValue; }
+            set { gainSensitivityGroupSettingRadio_42608.UIValue = value; }
         }
         public AcpListField GainSensitivityGroupSettingRadio_42608
         {
@@ -269,41 +269,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         }
         public bool GainSensitivityGroupSettingRadio_42608_Applicable
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Applicable; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Applicable = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.Applicable; }
+            set { gainSensitivityGroupSettingRadio_42608.Applicable = value; }
         }
         public bool GainSensitivityGroupSettingRadio_42608_Valid
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Valid; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Valid = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.Valid; }
+            set { gainSensitivityGroupSettingRadio_42608.Valid = value; }
         }
         public bool GainSensitivityGroupSettingRadio_42608_Visible
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Visible; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Visible = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.Visible; }
+            set { gainSensitivityGroupSettingRadio_42608.Visible = value; }
         }
         public bool GainSensitivityGroupSettingRadio_42608_Editable
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Editable; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).Editable = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.Editable; }
+            set { gainSensitivityGroupSettingRadio_42608.Editable = value; }
         }
         internal string GainSensitivityGroupSettingRadio_42608_UILabel
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).UIName; }
+            get { return gainSensitivityGroupSettingRadio_42608.UIName; }
         }
         internal bool GainSensitivityGroupSettingRadio_42608_HiddenStatic
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).HiddenStatic; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).HiddenStatic = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.HiddenStatic; }
+            set { gainSensitivityGroupSettingRadio_42608.HiddenStatic = value; }
         }
         internal bool GainSensitivityGroupSettingRadio_42608_HiddenDynamic
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).HiddenDynamic; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608).HiddenDynamic = value; }
+            get { return gainSensitivityGroupSettingRadio_42608.HiddenDynamic; }
+            set { gainSensitivityGroupSettingRadio_42608.HiddenDynamic = value; }
         }
         public bool GainSensitivityGroupSettingRadio_42608_HasDiffs
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingRadio_42608)._HasDiffs; }
+            get { return gainSensitivityGroupSettingRadio_42608._HasDiffs; }
         }
 
         /// <summary>
@@ -312,13 +312,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int GainSensitivityGroupSettingAccessory_42610Value
         {
-            get { return ((AcpField<int>)gainSensitivityGroupSettingAccessory_42610).Value; }
-            set { ((AcpField<int>)gainSensitivityGroupSettingAccessory_42610).Value = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.Value; }
+            set { gainSensitivityGroupSettingAccessory_42610.Value = value; }
         }
         public string GainSensitivityGroupSettingAccessory_42610_UIValue
         {
-            get { return ((AcpFieldX<int, string>)gainSensitivityGroupSettingAccessory_42610).UIValue; }
-            set { ((AcpFieldX<int, string>)gainSensitivityGroupSettingAccessory_42610).UIValue = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.UIValue; }
+            set { gainSensitivityGroupSettingAccessory_42610.UIValue = value; }
         }
         public AcpListField GainSensitivityGroupSettingAccessory_42610
         {
@@ -326,41 +326,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         }
         public bool GainSensitivityGroupSettingAccessory_42610_Applicable
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Applicable; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Applicable = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.Applicable; }
+            set { gainSensitivityGroupSettingAccessory_42610.Applicable = value; }
         }
         public bool GainSensitivityGroupSettingAccessory_42610_Valid
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Valid; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Valid = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.Valid; }
+            set { gainSensitivityGroupSettingAccessory_42610.Valid = value; }
         }
         public bool GainSensitivityGroupSettingAccessory_42610_Visible
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Visible; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Visible = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.Visible; }
+            set { gainSensitivityGroupSettingAccessory_42610.Visible = value; }
         }
         public bool GainSensitivityGroupSettingAccessory_42610_Editable
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Editable; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).Editable = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.Editable; }
+            set { gainSensitivityGroupSettingAccessory_42610.Editable = value; }
         }
         internal string GainSensitivityGroupSettingAccessory_42610_UILabel
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).UIName; }
+            get { return gainSensitivityGroupSettingAccessory_42610.UIName; }
         }
         internal bool GainSensitivityGroupSettingAccessory_42610_HiddenStatic
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).HiddenStatic; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).HiddenStatic = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.HiddenStatic; }
+            set { gainSensitivityGroupSettingAccessory_42610.HiddenStatic = value; }
         }
         internal bool GainSensitivityGroupSettingAccessory_42610_HiddenDynamic
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).HiddenDynamic; }
-            set { ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610).HiddenDynamic = value; }
+            get { return gainSensitivityGroupSettingAccessory_42610.HiddenDynamic; }
+            set { gainSensitivityGroupSettingAccessory_42610.HiddenDynamic = value; }
         }
         public bool GainSensitivityGroupSettingAccessory_42610_HasDiffs
         {
-            get { return ((AcpFieldBase)gainSensitivityGroupSettingAccessory_42610)._HasDiffs; }
+            get { return gainSensitivityGroupSettingAccessory_42610._HasDiffs; }
         }
 
         /// <summary>
@@ -370,13 +370,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int AudioEqualizationGroupSettingRadio_42613Value
         {
-            get { return ((AcpField<int>)audioEqualizationGroupSettingRadio_42613).Value; }
-            set { ((AcpField<int>)audioEqualizationGroupSettingRadio_42613).Value = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.Value; }
+            set { audioEqualizationGroupSettingRadio_42613.Value = value; }
         }
         public string AudioEqualizationGroupSettingRadio_42613_UIValue
         {
-            get { return ((AcpFieldX<int, string>)audioEqualizationGroupSettingRadio_42613).UIValue; }
-            set { ((AcpFieldX<int, string>)audioEqualizationGroupSettingRadio_42613).UIValue = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.UIValue; }
+            set { audioEqualizationGroupSettingRadio_42613.UIValue = value; }
         }
         public AcpListField AudioEqualizationGroupSettingRadio_42613
         {
@@ -384,41 +384,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         }
         public bool AudioEqualizationGroupSettingRadio_42613_Applicable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Applicable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Applicable = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.Applicable; }
+            set { audioEqualizationGroupSettingRadio_42613.Applicable = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42613_Valid
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Valid; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Valid = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.Valid; }
+            set { audioEqualizationGroupSettingRadio_42613.Valid = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42613_Visible
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Visible; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Visible = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.Visible; }
+            set { audioEqualizationGroupSettingRadio_42613.Visible = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42613_Editable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Editable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).Editable = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.Editable; }
+            set { audioEqualizationGroupSettingRadio_42613.Editable = value; }
         }
         internal string AudioEqualizationGroupSettingRadio_42613_UILabel
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).UIName; }
+            get { return audioEqualizationGroupSettingRadio_42613.UIName; }
         }
         internal bool AudioEqualizationGroupSettingRadio_42613_HiddenStatic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).HiddenStatic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).HiddenStatic = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.HiddenStatic; }
+            set { audioEqualizationGroupSettingRadio_42613.HiddenStatic = value; }
         }
         internal bool AudioEqualizationGroupSettingRadio_42613_HiddenDynamic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).HiddenDynamic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613).HiddenDynamic = value; }
+            get { return audioEqualizationGroupSettingRadio_42613.HiddenDynamic; }
+            set { audioEqualizationGroupSettingRadio_42613.HiddenDynamic = value; }
         }
         public bool AudioEqualizationGroupSettingRadio_42613_HasDiffs
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingRadio_42613)._HasDiffs; }
+            get { return audioEqualizationGroupSettingRadio_42613._HasDiffs; }
         }
 
         /// <summary>
@@ -427,13 +427,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int AudioEqualizationGroupSettingAccessory_42614Value
         {
-            get { return ((AcpField<int>)audioEqualizationGroupSettingAccessory_42614).Value; }
-            set { ((AcpField<int>)audioEqualizationGroupSettingAccessory_42614).Value = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.Value; }
+            set { audioEqualizationGroupSettingAccessory_42614.Value = value; }
         }
         public string AudioEqualizationGroupSettingAccessory_42614_UIValue
         {
-            get { return ((AcpFieldX<int, string>)audioEqualizationGroupSettingAccessory_42614).UIValue; }
-            set { ((AcpFieldX<int, string>)audioEqualizationGroupSettingAccessory_42614).UIValue = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.UIValue; }
+            set { audioEqualizationGroupSettingAccessory_42614.UIValue = value; }
         }
         public AcpListField AudioEqualizationGroupSettingAccessory_42614
         {
@@ -441,37 +441,37 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         }
         public bool AudioEqualizationGroupSettingAccessory_42614_Applicable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Applicable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Applicable = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.Applicable; }
+            set { audioEqualizationGroupSettingAccessory_42614.Applicable = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42614_Valid
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Valid; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Valid = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.Valid; }
+            set { audioEqualizationGroupSettingAccessory_42614.Valid = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42614_Visible
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Visible; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Visible = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.Visible; }
+            set { audioEqualizationGroupSettingAccessory_42614.Visible = value; }
         }
         public bool AudioEqualizationGroupSettingAccessory_42614_Editable
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Editable; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).Editable = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.Editable; }
+            set { audioEqualizationGroupSettingAccessory_42614.Editable = value; }
         }
         internal string AudioEqualizationGroupSettingAccessory_42614_UILabel
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).UIName; }
+            get { return audioEqualizationGroupSettingAccessory_42614.UIName; }
         }
         internal bool AudioEqualizationGroupSettingAccessory_42614_HiddenStatic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).HiddenStatic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).HiddenStatic = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.HiddenStatic; }
+            set { audioEqualizationGroupSettingAccessory_42614.HiddenStatic = value; }
         }
         internal bool AudioEqualizationGroupSettingAccessory_42614_HiddenDynamic
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).HiddenDynamic; }
-            set { ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614).HiddenDynamic = value; }
+            get { return audioEqualizationGroupSettingAccessory_42614.HiddenDynamic; }
+            set { audioEqualizationGroupSettingAccessory_42614.HiddenDynamic = value; }
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool AudioEqualizationGroupSettingAccessory_42614_HasDiffs
         {
-            get { return ((AcpFieldBase)audioEqualizationGroupSettingAccessory_42614)._HasDiffs; }
+            get { return audioEqualizationGroupSettingAccessory_42614._HasDiffs; }
         }
 
         // LowFrequencyBandRadio_42638
@@ -489,8 +489,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         {
             // The low-frequency band is a range field, not a list. Its Value is read through
             // AcpField<int> while the object is exposed as AcpRangeField<int, int>.
-            get { return ((AcpField<int>)lowFrequencyBandRadio_42638).Value; }
-            set { ((AcpField<int>)lowFrequencyBandRadio_42638).Value = value; }
+            get { return lowFrequencyBandRadio_42638.Value; }
+            set { lowFrequencyBandRadio_42638.Value = value; }
         }
         /// <summary>
         /// This exposes the range field itself, including Min, Max and StepSize, which the internal
@@ -506,8 +506,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int LowFrequencyBandRadio_42638_UIValue
         {
-            get { return ((AcpFieldX<int, int>)lowFrequencyBandRadio_42638).UIValue; }
-            set { ((AcpFieldX<int, int>)lowFrequencyBandRadio_42638).UIValue = value; }
+            get { return lowFrequencyBandRadio_42638.UIValue; }
+            set { lowFrequencyBandRadio_42638.UIValue = value; }
         }
         /// <summary>
         /// Min, Max and Step are internal setters that write straight to the field. This section
@@ -539,41 +539,41 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public bool LowFrequencyBandRadio_42638_Applicable
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).Applicable; }
-            set { ((AcpFieldBase)lowFrequencyBandRadio_42638).Applicable = value; }
+            get { return lowFrequencyBandRadio_42638.Applicable; }
+            set { lowFrequencyBandRadio_42638.Applicable = value; }
         }
         public bool LowFrequencyBandRadio_42638_Valid
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).Valid; }
-            set { ((AcpFieldBase)lowFrequencyBandRadio_42638).Valid = value; }
+            get { return lowFrequencyBandRadio_42638.Valid; }
+            set { lowFrequencyBandRadio_42638.Valid = value; }
         }
         public bool LowFrequencyBandRadio_42638_Visible
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).Visible; }
-            set { ((AcpFieldBase)lowFrequencyBandRadio_42638).Visible = value; }
+            get { return lowFrequencyBandRadio_42638.Visible; }
+            set { lowFrequencyBandRadio_42638.Visible = value; }
         }
         public bool LowFrequencyBandRadio_42638_Editable
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).Editable; }
-            set { ((AcpFieldBase)lowFrequencyBandRadio_42638).Editable = value; }
+            get { return lowFrequencyBandRadio_42638.Editable; }
+            set { lowFrequencyBandRadio_42638.Editable = value; }
         }
         internal string LowFrequencyBandRadio_42638_UILabel
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).UIName; }
+            get { return lowFrequencyBandRadio_42638.UIName; }
         }
         internal bool LowFrequencyBandRadio_42638_HiddenStatic
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).HiddenStatic; }
-            set { ((AcpFieldBase)lowFrequencyBandRadio_42638).HiddenStatic = value; }
+            get { return lowFrequencyBandRadio_42638.HiddenStatic; }
+            set { lowFrequencyBandRadio_42638.HiddenStatic = value; }
         }
         internal bool LowFrequencyBandRadio_42638_HiddenDynamic
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638).HiddenDynamic; }
-            set { ((AcpFieldBase)lowFrequencyBandRadio_42638).HiddenDynamic = value; }
+            get { return lowFrequencyBandRadio_42638.HiddenDynamic; }
+            set { lowFrequencyBandRadio_42638.HiddenDynamic = value; }
         }
         public bool LowFrequencyBandRadio_42638_HasDiffs
         {
-            get { return ((AcpFieldBase)lowFrequencyBandRadio_42638)._HasDiffs; }
+            get { return lowFrequencyBandRadio_42638._HasDiffs; }
         }
 
         // LowFrequencyBandAccessory_42639
@@ -582,8 +582,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         {
             // The accessory low-frequency band is its own range field. Its limits are set
             // separately from the radio one's, and the two are not linked here.
-            get { return ((AcpField<int>)lowFrequencyBandAccessory_42639).Value; }
-            set { ((AcpField<int>)lowFrequencyBandAccessory_42639).Value = value; }
+            get { return lowFrequencyBandAccessory_42639.Value; }
+            set { lowFrequencyBandAccessory_42639.Value = value; }
         }
         public AcpRangeField<int, int> LowFrequencyBandAccessory_42639
         {
@@ -595,8 +595,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         /// </summary>
         public int LowFrequencyBandAccessory_42639_UIValue
         {
-            get { return ((AcpFieldX<int, int>)lowFrequencyBandAccessory_42639).UIValue; }
-            set { ((AcpFieldX<int, int>)lowFrequencyBandAccessory_42639).UIValue = value; }
+            get { return lowFrequencyBandAccessory_42639.UIValue; }
+            set { lowFrequencyBandAccessory_42639.UIValue = value; }
         }
         /// <summary>
         /// This setter writes the accessory field's Min directly. It does not compare it with the

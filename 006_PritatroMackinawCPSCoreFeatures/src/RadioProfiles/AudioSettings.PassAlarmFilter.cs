@@ -13,7 +13,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 /// </summary>
 public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 	{ 
-	get { return ((AcpField<bool>)this.radProfAudioSettingsDigitalAGC2_A7853)._HasDiffs; } 
+	get { return radProfAudioSettingsDigitalAGC2_A7853._HasDiffs; } 
 	}
 
 		/// <summary>
@@ -36,44 +36,44 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Applicable;
+				return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Applicable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Applicable = value;
+                radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Applicable = value;
 			}
 		}
 		public bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_Valid
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Valid;
+				return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Valid;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Valid = value;
+                radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Valid = value;
 			}
 		}
 		public bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_Visible
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Visible;
+				return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Visible;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Visible = value;
+                radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Visible = value;
 			}
 		}
 		public bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_Editable
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Editable;
+				return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Editable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).Editable = value;
+                radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.Editable = value;
 			}
 		}
 		/// <summary>
@@ -85,19 +85,19 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		/// HiddenStatic and HiddenDynamic are separate flags on the field. Setting one leaves the
 		/// other unchanged.
 		/// </summary>
-		internal bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_HiddenStatic { get { return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).HiddenStatic; } set { ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).HiddenStatic = value; } }
-		internal bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_HiddenDynamic { get { return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).HiddenDynamic; } set { ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174).HiddenDynamic = value; } }
+		internal bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_HiddenStatic { get { return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.HiddenStatic; } set { radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.HiddenStatic = value; } }
+		internal bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_HiddenDynamic { get { return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.HiddenDynamic; } set { radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of the field's _HasDiffs. This class never sets it.
 		/// </summary>
-		public bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_HasDiffs {               get { return ((AcpField<bool>)this.radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174)._HasDiffs; } }
+		public bool RadProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174_HasDiffs {               get { return radProfAudioSettingsCustomGlobalNoiseReductionEnable_A36174._HasDiffs; } }
 
 		/// <summary>
 		/// The field is declared as AcpSimpleRangeField but is used here through
 		/// AcpField&lt;int&gt;, AcpFieldX&lt;int, string&gt; and AcpRangeField&lt;int, string&gt;.
 		/// All of these casts must hold, or the getter throws InvalidCastException.
 		/// </summary>
-		public int RadProfAudioSettingsMaximumAudioVolume_A19577Value { get { return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Value; } set { ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Value = value; } }
+		public int RadProfAudioSettingsMaximumAudioVolume_A19577Value { get { return radProfAudioSettingsMaximumAudioVolume_A19577.Value; } set { radProfAudioSettingsMaximumAudioVolume_A19577.Value = value; } }
 		public AcpSimpleRangeField RadProfAudioSettingsMaximumAudioVolume_A19577 { get { return this.radProfAudioSettingsMaximumAudioVolume_A19577; } }
 		/// <summary>
 		/// Text form of the volume. The field converts between this string and the int Value, so
@@ -108,11 +108,11 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpFieldX<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).UIValue;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.UIValue;
 			}
 			set
 			{
-				((AcpFieldX<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).UIValue = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.UIValue = value;
 			}
 		}
 		/// <summary>
@@ -124,22 +124,22 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpRangeField<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Min;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.Min;
 			}
 			set
 			{
-				((AcpRangeField<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Min = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.Min = value;
 			}
 		}
 		internal int RadProfAudioSettingsMaximumAudioVolume_A19577Max
 		{
 			get
 			{
-				return ((AcpRangeField<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Max;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.Max;
 			}
 			set
 			{
-				((AcpRangeField<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Max = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.Max = value;
 			}
 		}
 		/// <summary>
@@ -150,74 +150,74 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpRangeField<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).StepSize;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.StepSize;
 			}
 			set
 			{
-				((AcpRangeField<int, string>)this.radProfAudioSettingsMaximumAudioVolume_A19577).StepSize = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.StepSize = value;
 			}
 		}
 		public bool RadProfAudioSettingsMaximumAudioVolume_A19577_Applicable
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Applicable;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.Applicable;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Applicable = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.Applicable = value;
 			}
 		}
 		public bool RadProfAudioSettingsMaximumAudioVolume_A19577_Valid
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Valid;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.Valid;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Valid = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.Valid = value;
 			}
 		}
 		public bool RadProfAudioSettingsMaximumAudioVolume_A19577_Visible
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Visible;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.Visible;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Visible = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.Visible = value;
 			}
 		}
 		public bool RadProfAudioSettingsMaximumAudioVolume_A19577_Editable
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Editable;
+				return radProfAudioSettingsMaximumAudioVolume_A19577.Editable;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).Editable = value;
+                radProfAudioSettingsMaximumAudioVolume_A19577.Editable = value;
 			}
 		}
 		/// <summary>
 		/// Label text comes from the field's UIName and is read-only here.
 		/// </summary>
 		internal string RadProfAudioSettingsMaximumAudioVolume_A19577_UILabel { get { return this.radProfAudioSettingsMaximumAudioVolume_A19577.UIName; } }
-		internal bool RadProfAudioSettingsMaximumAudioVolume_A19577_HiddenStatic { get { return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).HiddenStatic; } set { ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).HiddenStatic = value; } }
-		internal bool RadProfAudioSettingsMaximumAudioVolume_A19577_HiddenDynamic { get { return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).HiddenDynamic; } set { ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577).HiddenDynamic = value; } }
+		internal bool RadProfAudioSettingsMaximumAudioVolume_A19577_HiddenStatic { get { return radProfAudioSettingsMaximumAudioVolume_A19577.HiddenStatic; } set { radProfAudioSettingsMaximumAudioVolume_A19577.HiddenStatic = value; } }
+		internal bool RadProfAudioSettingsMaximumAudioVolume_A19577_HiddenDynamic { get { return radProfAudioSettingsMaximumAudioVolume_A19577.HiddenDynamic; } set { radProfAudioSettingsMaximumAudioVolume_A19577.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of the field's _HasDiffs. This class never sets it.
 		/// </summary>
-		public bool RadProfAudioSettingsMaximumAudioVolume_A19577_HasDiffs {               get { return ((AcpField<int>)this.radProfAudioSettingsMaximumAudioVolume_A19577)._HasDiffs; } }
+		public bool RadProfAudioSettingsMaximumAudioVolume_A19577_HasDiffs {               get { return radProfAudioSettingsMaximumAudioVolume_A19577._HasDiffs; } }
 
 		/// <summary>
 		/// The field is declared as AcpCustomRangeField but is used through AcpField&lt;int&gt;,
 		/// AcpFieldX&lt;int, string&gt; and AcpRangeField&lt;int, string&gt;. Each cast must
 		/// succeed at run time.
 		/// </summary>
-		public int RadProfAudioSettingsBluetoothMicGainLevel_41989Value { get { return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Value; } set { ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Value = value; } }
+		public int RadProfAudioSettingsBluetoothMicGainLevel_41989Value { get { return radProfAudioSettingsBluetoothMicGainLevel_41989.Value; } set { radProfAudioSettingsBluetoothMicGainLevel_41989.Value = value; } }
 		public AcpCustomRangeField RadProfAudioSettingsBluetoothMicGainLevel_41989 { get { return this.radProfAudioSettingsBluetoothMicGainLevel_41989; } }
 		/// <summary>
 		/// Text form of the Bluetooth mic gain. It is converted by the field to and from the int
@@ -227,11 +227,11 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpFieldX<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).UIValue;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.UIValue;
 			}
 			set
 			{
-				((AcpFieldX<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).UIValue = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.UIValue = value;
 			}
 		}
 		/// <summary>
@@ -242,22 +242,22 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpRangeField<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Min;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.Min;
 			}
 			set
 			{
-				((AcpRangeField<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Min = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.Min = value;
 			}
 		}
 		internal int RadProfAudioSettingsBluetoothMicGainLevel_41989Max
 		{
 			get
 			{
-				return ((AcpRangeField<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Max;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.Max;
 			}
 			set
 			{
-				((AcpRangeField<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Max = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.Max = value;
 			}
 		}
 		/// <summary>
@@ -267,64 +267,64 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpRangeField<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).StepSize;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.StepSize;
 			}
 			set
 			{
-				((AcpRangeField<int, string>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).StepSize = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.StepSize = value;
 			}
 		}
 		public bool RadProfAudioSettingsBluetoothMicGainLevel_41989_Applicable
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Applicable;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.Applicable;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Applicable = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.Applicable = value;
 			}
 		}
 		public bool RadProfAudioSettingsBluetoothMicGainLevel_41989_Valid
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Valid;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.Valid;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Valid = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.Valid = value;
 			}
 		}
 		public bool RadProfAudioSettingsBluetoothMicGainLevel_41989_Visible
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Visible;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.Visible;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Visible = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.Visible = value;
 			}
 		}
 		public bool RadProfAudioSettingsBluetoothMicGainLevel_41989_Editable
 		{
 			get
 			{
-				return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Editable;
+				return radProfAudioSettingsBluetoothMicGainLevel_41989.Editable;
 			}
 			set
 			{
-				((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).Editable = value;
+                radProfAudioSettingsBluetoothMicGainLevel_41989.Editable = value;
 			}
 		}
 		internal string RadProfAudioSettingsBluetoothMicGainLevel_41989_UILabel { get { return this.radProfAudioSettingsBluetoothMicGainLevel_41989.UIName; } }
-		internal bool RadProfAudioSettingsBluetoothMicGainLevel_41989_HiddenStatic { get { return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).HiddenStatic; } set { ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).HiddenStatic = value; } }
-		internal bool RadProfAudioSettingsBluetoothMicGainLevel_41989_HiddenDynamic { get { return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).HiddenDynamic; } set { ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989).HiddenDynamic = value; } }
+		internal bool RadProfAudioSettingsBluetoothMicGainLevel_41989_HiddenStatic { get { return radProfAudioSettingsBluetoothMicGainLevel_41989.HiddenStatic; } set { radProfAudioSettingsBluetoothMicGainLevel_41989.HiddenStatic = value; } }
+		internal bool RadProfAudioSettingsBluetoothMicGainLevel_41989_HiddenDynamic { get { return radProfAudioSettingsBluetoothMicGainLevel_41989.HiddenDynamic; } set { radProfAudioSettingsBluetoothMicGainLevel_41989.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of _HasDiffs. This class does not change it.
 		/// </summary>
-		public bool RadProfAudioSettingsBluetoothMicGainLevel_41989_HasDiffs {               get { return ((AcpField<int>)this.radProfAudioSettingsBluetoothMicGainLevel_41989)._HasDiffs; } }
+		public bool RadProfAudioSettingsBluetoothMicGainLevel_41989_HasDiffs {               get { return radProfAudioSettingsBluetoothMicGainLevel_41989._HasDiffs; } }
 
 		/// <summary>
 		/// Value and _UIValue both go to the same boolean Value, so they cannot differ.
@@ -340,53 +340,53 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Applicable;
+				return radProfAudioSettingsIntMicPassAlarmFilter_A42382.Applicable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Applicable = value;
+                radProfAudioSettingsIntMicPassAlarmFilter_A42382.Applicable = value;
 			}
 		}
 		public bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_Valid
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Valid;
+				return radProfAudioSettingsIntMicPassAlarmFilter_A42382.Valid;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Valid = value;
+                radProfAudioSettingsIntMicPassAlarmFilter_A42382.Valid = value;
 			}
 		}
 		public bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_Visible
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Visible;
+				return radProfAudioSettingsIntMicPassAlarmFilter_A42382.Visible;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Visible = value;
+                radProfAudioSettingsIntMicPassAlarmFilter_A42382.Visible = value;
 			}
 		}
 		public bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_Editable
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Editable;
+				return radProfAudioSettingsIntMicPassAlarmFilter_A42382.Editable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).Editable = value;
+                radProfAudioSettingsIntMicPassAlarmFilter_A42382.Editable = value;
 			}
 		}
 		internal string RadProfAudioSettingsIntMicPassAlarmFilter_A42382_UILabel { get { return this.radProfAudioSettingsIntMicPassAlarmFilter_A42382.UIName; } }
-		internal bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_HiddenStatic { get { return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).HiddenStatic; } set { ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).HiddenStatic = value; } }
-		internal bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_HiddenDynamic { get { return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).HiddenDynamic; } set { ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382).HiddenDynamic = value; } }
+		internal bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_HiddenStatic { get { return radProfAudioSettingsIntMicPassAlarmFilter_A42382.HiddenStatic; } set { radProfAudioSettingsIntMicPassAlarmFilter_A42382.HiddenStatic = value; } }
+		internal bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_HiddenDynamic { get { return radProfAudioSettingsIntMicPassAlarmFilter_A42382.HiddenDynamic; } set { radProfAudioSettingsIntMicPassAlarmFilter_A42382.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of _HasDiffs for the internal mic alarm filter.
 		/// </summary>
-		public bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_HasDiffs {               get { return ((AcpField<bool>)this.radProfAudioSettingsIntMicPassAlarmFilter_A42382)._HasDiffs; } }
+		public bool RadProfAudioSettingsIntMicPassAlarmFilter_A42382_HasDiffs {               get { return radProfAudioSettingsIntMicPassAlarmFilter_A42382._HasDiffs; } }
 
 		/// <summary>
 		/// Value and _UIValue share the one boolean Value of the external mic alarm filter.
@@ -398,53 +398,53 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Applicable;
+				return radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Applicable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Applicable = value;
+                radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Applicable = value;
 			}
 		}
 		public bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_Valid
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Valid;
+				return radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Valid;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Valid = value;
+                radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Valid = value;
 			}
 		}
 		public bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_Visible
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Visible;
+				return radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Visible;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Visible = value;
+                radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Visible = value;
 			}
 		}
 		public bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_Editable
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Editable;
+				return radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Editable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).Editable = value;
+                radProfAudioSettingsExternalMicPassAlarmFilter_A42386.Editable = value;
 			}
 		}
 		internal string RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_UILabel { get { return this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386.UIName; } }
-		internal bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_HiddenStatic { get { return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).HiddenStatic; } set { ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).HiddenStatic = value; } }
-		internal bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_HiddenDynamic { get { return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).HiddenDynamic; } set { ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386).HiddenDynamic = value; } }
+		internal bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_HiddenStatic { get { return radProfAudioSettingsExternalMicPassAlarmFilter_A42386.HiddenStatic; } set { radProfAudioSettingsExternalMicPassAlarmFilter_A42386.HiddenStatic = value; } }
+		internal bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_HiddenDynamic { get { return radProfAudioSettingsExternalMicPassAlarmFilter_A42386.HiddenDynamic; } set { radProfAudioSettingsExternalMicPassAlarmFilter_A42386.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of _HasDiffs for the external mic alarm filter.
 		/// </summary>
-		public bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_HasDiffs {               get { return ((AcpField<bool>)this.radProfAudioSettingsExternalMicPassAlarmFilter_A42386)._HasDiffs; } }
+		public bool RadProfAudioSettingsExternalMicPassAlarmFilter_A42386_HasDiffs {               get { return radProfAudioSettingsExternalMicPassAlarmFilter_A42386._HasDiffs; } }
 
 		/// <summary>
 		/// Value and _UIValue share the one boolean Value of this field. Unlike the neighbouring
@@ -458,64 +458,64 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Applicable;
+				return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Applicable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Applicable = value;
+                radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Applicable = value;
 			}
 		}
 		public bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_Valid
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Valid;
+				return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Valid;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Valid = value;
+                radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Valid = value;
 			}
 		}
 		public bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_Visible
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Visible;
+				return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Visible;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Visible = value;
+                radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Visible = value;
 			}
 		}
 		public bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_Editable
 		{
 			get
 			{
-				return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Editable;
+				return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Editable;
 			}
 			set
 			{
-				((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).Editable = value;
+                radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.Editable = value;
 			}
 		}
 		internal string RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_UILabel { get { return this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.UIName; } }
-		internal bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_HiddenStatic { get { return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).HiddenStatic; } set { ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).HiddenStatic = value; } }
-		internal bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_HiddenDynamic { get { return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).HiddenDynamic; } set { ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter).HiddenDynamic = value; } }
+		internal bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_HiddenStatic { get { return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.HiddenStatic; } set { radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.HiddenStatic = value; } }
+		internal bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_HiddenDynamic { get { return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.HiddenDynamic; } set { radProfAudioSettingsIntelligentExternalMicPassAlarmFilter.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of _HasDiffs for this field.
 		/// </summary>
-		public bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_HasDiffs {               get { return ((AcpField<bool>)this.radProfAudioSettingsIntelligentExternalMicPassAlarmFilter)._HasDiffs; } }
+		public bool RadProfAudioSettingsIntelligentExternalMicPassAlarmFilter_HasDiffs {               get { return radProfAudioSettingsIntelligentExternalMicPassAlarmFilter._HasDiffs; } }
 
 		/// <summary>
 		/// The list field keeps an int Value. The cast to AcpField&lt;int&gt; must hold for the
 		/// declared AcpListField, or the getter throws InvalidCastException.
 		/// </summary>
-		public int NoiseReductionGroupSettingRadio_42584Value { get { return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Value; } set { ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Value = value; } }
+		public int NoiseReductionGroupSettingRadio_42584Value { get { return noiseReductionGroupSettingRadio_42584.Value; } set { noiseReductionGroupSettingRadio_42584.Value = value; } }
 		/// <summary>
 		/// Text form of the selected list entry. The field converts between this string and the int
 		/// Value, so both properties work on one selection.
 		/// </summary>
-		public string NoiseReductionGroupSettingRadio_42584_UIValue { get { return ((AcpFieldX<int, string>)this.noiseReductionGroupSettingRadio_42584).UIValue; } set { ((AcpFieldX<int, string>)this.noiseReductionGroupSettingRadio_42584).UIValue = value; } }
+		public string NoiseReductionGroupSettingRadio_42584_UIValue { get { return noiseReductionGroupSettingRadio_42584.UIValue; } set { noiseReductionGroupSettingRadio_42584.UIValue = value; } }
 		/// <summary>
 		/// Exposes the list field object itself, so code can reach list members that have no
 		/// wrapper here.
@@ -525,64 +525,64 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Applicable;
+				return noiseReductionGroupSettingRadio_42584.Applicable;
 			}
 			set
 			{
-				((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Applicable = value;
+                noiseReductionGroupSettingRadio_42584.Applicable = value;
 			}
 		}
 		public bool NoiseReductionGroupSettingRadio_42584_Valid
 		{
 			get
 			{
-				return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Valid;
+				return noiseReductionGroupSettingRadio_42584.Valid;
 			}
 			set
 			{
-				((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Valid = value;
+                noiseReductionGroupSettingRadio_42584.Valid = value;
 			}
 		}
 		public bool NoiseReductionGroupSettingRadio_42584_Visible
 		{
 			get
 			{
-				return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Visible;
+				return noiseReductionGroupSettingRadio_42584.Visible;
 			}
 			set
 			{
-				((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Visible = value;
+                noiseReductionGroupSettingRadio_42584.Visible = value;
 			}
 		}
 		public bool NoiseReductionGroupSettingRadio_42584_Editable
 		{
 			get
 			{
-				return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Editable;
+				return noiseReductionGroupSettingRadio_42584.Editable;
 			}
 			set
 			{
-				((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).Editable = value;
+                noiseReductionGroupSettingRadio_42584.Editable = value;
 			}
 		}
 		internal string NoiseReductionGroupSettingRadio_42584_UILabel { get { return this.noiseReductionGroupSettingRadio_42584.UIName; } }
-		internal bool NoiseReductionGroupSettingRadio_42584_HiddenStatic { get { return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).HiddenStatic; } set { ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).HiddenStatic = value; } }
-		internal bool NoiseReductionGroupSettingRadio_42584_HiddenDynamic { get { return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).HiddenDynamic; } set { ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584).HiddenDynamic = value; } }
+		internal bool NoiseReductionGroupSettingRadio_42584_HiddenStatic { get { return noiseReductionGroupSettingRadio_42584.HiddenStatic; } set { noiseReductionGroupSettingRadio_42584.HiddenStatic = value; } }
+		internal bool NoiseReductionGroupSettingRadio_42584_HiddenDynamic { get { return noiseReductionGroupSettingRadio_42584.HiddenDynamic; } set { noiseReductionGroupSettingRadio_42584.HiddenDynamic = value; } }
 		/// <summary>
 		/// Read-only view of _HasDiffs for the radio noise reduction group.
 		/// </summary>
-		public bool NoiseReductionGroupSettingRadio_42584_HasDiffs {               get { return ((AcpField<int>)this.noiseReductionGroupSettingRadio_42584)._HasDiffs; } }
+		public bool NoiseReductionGroupSettingRadio_42584_HasDiffs {               get { return noiseReductionGroupSettingRadio_42584._HasDiffs; } }
 
 		/// <summary>
 		/// Same pattern as the radio group: the int Value and the string _UIValue reach one
 		/// selection through the field's casts.
 		/// </summary>
-		public int NoiseReductionGroupSettingAccessory_42585Value { get { return ((AcpField<int>)this.noiseReductionGroupSettingAccessory_42585).Value; } set { ((AcpField<int>)this.noiseReductionGroupSettingAccessory_42585).Value = value; } }
+		public int NoiseReductionGroupSettingAccessory_42585Value { get { return noiseReductionGroupSettingAccessory_42585.Value; } set { noiseReductionGroupSettingAccessory_42585.Value = value; } }
 		/// <summary>
 		/// The string is converted by the field to and from the int Value. Writing here changes
 		/// what Value returns.
 		/// </summary>
-		public string NoiseReductionGroupSettingAccessory_42585_UIValue { get { return ((AcpFieldX<int, string>)this.noiseReductionGroupSettingAccessory_42585).UIValue; } set { ((AcpFieldX<int, string>)this.noiseReductionGroupSettingAccessory_42585).UIValue = value; } }
+		public string NoiseReductionGroupSettingAccessory_42585_UIValue { get { return noiseReductionGroupSettingAccessory_42585.UIValue; } set { noiseReductionGroupSettingAccessory_42585.UIValue = value; } }
 		public AcpListField NoiseReductionGroupSettingAccessory_42585 { get { return this.noiseReductionGroupSettingAccessory_42585; } }
 		/// <summary>
 		/// Applicable and Valid read and write the field's own flags, with no copy kept in this
@@ -592,22 +592,22 @@ public bool RadProfAudioSettingsDigitalAGC2_A7853_HasDiffs
 		{
 			get
 			{
-				return ((AcpField<int>)this.noiseReductionGroupSettingAccessory_42585).Applicable;
+				return noiseReductionGroupSettingAccessory_42585.Applicable;
 			}
 			set
 			{
-				((AcpField<int>)this.noiseReductionGroupSettingAccessory_42585).Applicable = value;
+                noiseReductionGroupSettingAccessory_42585.Applicable = value;
 			}
 		}
 		public bool NoiseReductionGroupSettingAccessory_42585_Valid
 		{
 			get
 			{
-				return ((AcpField<int>)this.noiseReductionGroupSettingAccessory_42585).Valid;
+				return noiseReductionGroupSettingAccessory_42585.Valid;
 			}
 			set
 			{
-				((AcpField<int>)this.noiseReductionGroupSettingAccessory_42585).Valid = value;
+                noiseReductionGroupSettingAccessory_42585.Valid = value;
 			}
 		}
 	}

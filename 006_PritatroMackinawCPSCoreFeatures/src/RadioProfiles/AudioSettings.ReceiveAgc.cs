@@ -85,12 +85,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // Casts the range field to AcpFieldX<int, int> to reach its UIValue, which is kept
                 // apart from Value. Both are int here, so code that mixes them up still compiles.
-                return ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlTotalInternal_42741)).UIValue;
+                return this.receiveAGCGainControlTotalInternal_42741.UIValue;
             }
             // Writes through the UIValue side of the field, not through Value directly.
             set
             {
-                ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlTotalInternal_42741)).UIValue = value;
+                this.receiveAGCGainControlTotalInternal_42741.UIValue = value;
             }
         }
 
@@ -299,11 +299,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // Same AcpFieldX<int, int> cast as the internal gain total, reaching the accessory
                 // field's UIValue rather than its Value.
-                return ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlTotalAccessory_42742)).UIValue;
+                return this.receiveAGCGainControlTotalAccessory_42742.UIValue;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlTotalAccessory_42742)).UIValue = value;
+                this.receiveAGCGainControlTotalAccessory_42742.UIValue = value;
             }
         }
 
@@ -488,12 +488,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // The list field is viewed as AcpFieldX<int, string>: Value holds an int and
                 // UIValue holds a string. Reading one type in place of the other does not compile.
-                return ((AcpBusinessLayer.AcpFieldX<int, string>)(this.receiveAGCGroupSettingInternal_42615)).UIValue;
+                return this.receiveAGCGroupSettingInternal_42615.UIValue;
             }
             // Writes the string form of the group setting through the field's UIValue.
             set
             {
-                ((AcpBusinessLayer.AcpFieldX<int, string>)(this.receiveAGCGroupSettingInternal_42615)).UIValue = value;
+                this.receiveAGCGroupSettingInternal_42615.UIValue = value;
             }
         }
 
@@ -644,11 +644,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             get
             {
                 // Same int-stored, string-shown view as the internal group setting.
-                return ((AcpBusinessLayer.AcpFieldX<int, string>)(this.receiveAGCGroupSettingAccessory_42616)).UIValue;
+                return this.receiveAGCGroupSettingAccessory_42616.UIValue;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldX<int, string>)(this.receiveAGCGroupSettingAccessory_42616)).UIValue = value;
+                this.receiveAGCGroupSettingAccessory_42616.UIValue = value;
             }
         }
 
@@ -1118,11 +1118,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // Casts to AcpFieldX<int, int> to reach the target level's UIValue, which is kept
                 // apart from Value.
-                return ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlOutputInternal_42745)).UIValue;
+                return this.receiveAGCGainControlOutputInternal_42745.UIValue;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlOutputInternal_42745)).UIValue = value;
+                this.receiveAGCGainControlOutputInternal_42745.UIValue = value;
             }
         }
 
@@ -1322,11 +1322,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // UIValue of the accessory target level, reached through the same AcpFieldX<int,
                 // int> cast.
-                return ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlOutputAccessory_42746)).UIValue;
+                return this.receiveAGCGainControlOutputAccessory_42746.UIValue;
             }
             set
             {
-                ((AcpBusinessLayer.AcpFieldX<int, int>)(this.receiveAGCGainControlOutputAccessory_42746)).UIValue = value;
+                this.receiveAGCGainControlOutputAccessory_42746.UIValue = value;
             }
         }
 

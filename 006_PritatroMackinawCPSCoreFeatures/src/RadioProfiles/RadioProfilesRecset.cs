@@ -17,7 +17,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
     {
         #region Public attributes
 
-        public static int _MaxPool = (int)Int32.MaxValue;
+        public static int _MaxPool = int.MaxValue;
         public static int _Max = 5000;
 
 
@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         #region Constructors
 
         public RadioProfilesRecset()
-            : base((string)AcgResources.ID_RADIOPROFILES, (string)AcgResources.ID_PROFILE)
+            : base(AcgResources.ID_RADIOPROFILES, AcgResources.ID_PROFILE)
         {
             SetValues();
         }
@@ -112,10 +112,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         internal void SetValues()
         {
             _DynMax = -1;
-            Id = (int)FeatureIds.ALL_RADIOPROFILES;
+            Id = FeatureIds.ALL_RADIOPROFILES;
             SingleInstance = false;
             UIPagePath = "AllFeatures;Component\\Radio Ergonomics Configuration\\Radio Profiles\\RadioProfilesTbl.xaml";
-            UIName = (string)AcgResources.ID_RADIOPROFILES;
+            UIName = AcgResources.ID_RADIOPROFILES;
             KeySeed = AcgResources.ID_PROFILE;
             // Position of this feature in the transfer sequence relative to other features.
             DataTransferOrder = 3;
@@ -162,7 +162,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
         {
             // When no radio-wide feature exists or it has no records, the balance recheck is
             // skipped.
-            RadioWideRecset radioWideRecset = FeatureManager.GetFeature((int)FeatureIds.ALL_RADIOWIDE) as RadioWideRecset;
+            RadioWideRecset radioWideRecset = FeatureManager.GetFeature(FeatureIds.ALL_RADIOWIDE) as RadioWideRecset;
             if( radioWideRecset != null && radioWideRecset.Count > 0 )
             {
                 // Assumes child 10101 of the first radio-wide record is a DigitalAudioOptions; any

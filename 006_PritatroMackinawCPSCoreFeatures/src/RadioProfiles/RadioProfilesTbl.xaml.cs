@@ -51,15 +51,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             // feature's.
             if (AppInfoManager.AppMode == ApplicationMode.COMPARATOR)
             {
-                DataContext = (RadioProfilesRecset)AppInfoManager.DefaultDocument.GetFeature((int)FeatureIds.ALL_RADIOPROFILES);
+                DataContext = (RadioProfilesRecset)AppInfoManager.DefaultDocument.GetFeature(FeatureIds.ALL_RADIOPROFILES);
             }
 
             else
             {
-                DataContext = (RadioProfilesRecset)FeatureManager.GetFeature((int)FeatureIds.ALL_RADIOPROFILES);
+                DataContext = (RadioProfilesRecset)FeatureManager.GetFeature(FeatureIds.ALL_RADIOPROFILES);
             }
             RadioProfilesList.DataSource = (RadioProfilesRecset)DataContext;
-            ((AcpRecNavToolbar)RecNavToolbarPageRadioProfiles).DataContext = ((RadioProfilesRecset)DataContext);
+            RecNavToolbarPageRadioProfiles.DataContext = ((RadioProfilesRecset)DataContext);
             this.RecNavToolbarPageRadioProfiles.MyDataPresenter = RadioProfilesList;
             this.MyBaseRecNavToolbar = RecNavToolbarPageRadioProfiles;
             
@@ -68,7 +68,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
             {
                 // Only in flash-clone mode does the toolbar get a second recordset to compare
                 // against; otherwise it is cleared.
-                IAcpRecordset compRecord =  AppInfoManager.ComparatorDocument.GetFeature( (int)FeatureIds.ALL_RADIOPROFILES ) as IAcpRecordset;
+                IAcpRecordset compRecord =  AppInfoManager.ComparatorDocument.GetFeature(FeatureIds.ALL_RADIOPROFILES);
 
                 RecNavToolbarPageRadioProfiles.MySecondaryRecordsetDataSource = compRecord;
             }

@@ -392,7 +392,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
 
             if (ParentRecset != null && ParentRecset.ContainerDoc != null)
             {
-                GetFeature = ParentRecset.ContainerDoc.GetFeature(id) as IAcpRecordset;
+                GetFeature = ParentRecset.ContainerDoc.GetFeature(id);
             }
 
             return GetFeature;
@@ -481,7 +481,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
                 null, //displayMask
                 0, //decimalPlaces
                 50); //convertFactor
-            ((AcpCustomRangeField)radioVIPGeneralShortPressTime).AddCustomValue(255, AcgResources.ID_RADIOWIDE);
+            radioVIPGeneralShortPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
             radioVIPGeneralShortPressTime.ShowHexValue = false;
             radioVIPGeneralShortPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Hidden;
             radioVIPGeneralShortPressTime.DataTransferOrder = -1;
@@ -501,7 +501,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
                 null, //displayMask
                 0, //decimalPlaces
                 250); //convertFactor
-            ((AcpCustomRangeField)radioVIPGeneralLongPressTime).AddCustomValue(255, AcgResources.ID_RADIOWIDE);
+            radioVIPGeneralLongPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
             radioVIPGeneralLongPressTime.ShowHexValue = false;
             radioVIPGeneralLongPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Hidden;
             radioVIPGeneralLongPressTime.DataTransferOrder = -1;
@@ -592,7 +592,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
                         null, //displayMask
                         0, //decimalPlaces
                         50); //convertFactor
-                    ((AcpCustomRangeField)radioVIPGeneralShortPressTime).AddCustomValue(255, AcgResources.ID_RADIOWIDE);
+                    radioVIPGeneralShortPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
                     radioVIPGeneralShortPressTime.ShowHexValue = false;
                     radioVIPGeneralShortPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Hidden;
                     radioVIPGeneralShortPressTime.DataTransferOrder = -1;
@@ -610,7 +610,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
                         null, //displayMask
                         0, //decimalPlaces
                         250); //convertFactor
-                    ((AcpCustomRangeField)radioVIPGeneralLongPressTime).AddCustomValue(255, AcgResources.ID_RADIOWIDE);
+                    radioVIPGeneralLongPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
                     radioVIPGeneralLongPressTime.ShowHexValue = false;
                     radioVIPGeneralLongPressTime.DifferentiatedUserView = DifferentiatedUserViewType.Hidden;
                     radioVIPGeneralLongPressTime.DataTransferOrder = -1;

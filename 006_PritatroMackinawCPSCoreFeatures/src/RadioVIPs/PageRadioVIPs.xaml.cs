@@ -115,7 +115,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
             // other modes clear both secondary sources.
             if (AppInfoManager.AppMode == ApplicationMode.BSM)
             {
-                IAcpRecordset mfRecordset = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(AcpFeatures.RADIO_VIPs);
+                IAcpRecordset mfRecordset = AppInfoManager.ComparatorDocument.GetFeature(AcpFeatures.RADIO_VIPs);
                 // The checks short-circuit left to right, so each lookup runs only once the step
                 // before it is known to be non-null.
                 if ((mfRecordset != null) && (mfRecordset[0] != null) && (mfRecordset[0][FID.RADIO_VIP] != null) && (mfRecordset[0][FID.RADIO_VIP].EmbeddedRecset != null))

@@ -49,7 +49,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioVIPs
 
         public override FeatureNode CreateDefaultRecord()
         {
-            return ((FeatureNode)(new RadioVIPs(this)));
+            return new RadioVIPs(this);
         }
 
         internal void SetValues()

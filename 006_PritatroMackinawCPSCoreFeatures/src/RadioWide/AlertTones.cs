@@ -113,7 +113,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
       radProfAlertTonesRotaryAlert_A8983.DataTransferOrder = 35 ;
       // Default 2 sits inside the 0..31 range given by the next two arguments. ID_DISABLED is the
       // label passed for this range field.
-      radProfAlertTonesStandbyChirpsec_A9179 = new AcpSimpleRangeField( 2, this, "RadProfAlertTonesStandbyChirpsec_A9179" , ID_LOWBATTERYSTANDBYCHIRPSEC, (int) 0 , (int) 31 , ID_DISABLED           , null , 0, 30 );
+      radProfAlertTonesStandbyChirpsec_A9179 = new AcpSimpleRangeField( 2, this, "RadProfAlertTonesStandbyChirpsec_A9179" , ID_LOWBATTERYSTANDBYCHIRPSEC, 0, 31, ID_DISABLED           , null , 0, 30 );
       radProfAlertTonesStandbyChirpsec_A9179.DifferentiatedUserView = DifferentiatedUserViewType.View2;
       radProfAlertTonesStandbyChirpsec_A9179.DataTransferOrder = 93 ;
       // Shown as a plain number, not in hex.
@@ -235,7 +235,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         if (producerFields.Contains("RadProfAlertTonesStandbyChirpsec_A9179"))
         { 
            // Rebuilt with the default 2 and ShowHexValue false, as in Init.
-           radProfAlertTonesStandbyChirpsec_A9179 = new AcpSimpleRangeField( 2, this, "RadProfAlertTonesStandbyChirpsec_A9179" , ID_LOWBATTERYSTANDBYCHIRPSEC, (int) 0 , (int) 31 , ID_DISABLED           , null , 0, 30 );
+           radProfAlertTonesStandbyChirpsec_A9179 = new AcpSimpleRangeField( 2, this, "RadProfAlertTonesStandbyChirpsec_A9179" , ID_LOWBATTERYSTANDBYCHIRPSEC, 0, 31, ID_DISABLED           , null , 0, 30 );
            radProfAlertTonesStandbyChirpsec_A9179.DifferentiatedUserView = DifferentiatedUserViewType.View2;
            radProfAlertTonesStandbyChirpsec_A9179.DataTransferOrder = 93 ;	
            radProfAlertTonesStandbyChirpsec_A9179.ShowHexValue = false;

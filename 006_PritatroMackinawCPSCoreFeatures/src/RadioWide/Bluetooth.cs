@@ -492,7 +492,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothBluetoothEnable_A37028.Value = (Boolean) value;
+                this.radWideBluetoothBluetoothEnable_A37028.Value = value;
             }
         }
         public bool RadWideBluetoothBluetoothEnable_A37028_Applicable
@@ -599,7 +599,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothBluetoothTones_A37035.Value = (Boolean) value;
+                this.radWideBluetoothBluetoothTones_A37035.Value = value;
             }
         }
         public bool RadWideBluetoothBluetoothTones_A37035_Applicable
@@ -706,7 +706,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothBluetoothRSMLED_A37039.Value = (Boolean) value;
+                this.radWideBluetoothBluetoothRSMLED_A37039.Value = value;
             }
         }
         public bool RadWideBluetoothBluetoothRSMLED_A37039_Applicable
@@ -791,7 +791,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (int)this.radWideBluetoothBluetoothPairingType_A37036.Value;
+                return radWideBluetoothBluetoothPairingType_A37036.Value;
             }
             set
             {
@@ -805,7 +805,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (string)this.radWideBluetoothBluetoothPairingType_A37036.UIValue;
+                return radWideBluetoothBluetoothPairingType_A37036.UIValue;
             }
             set
             {
@@ -919,7 +919,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideStandardNFCTouchPairing_A44928.Value = (Boolean) value;
+                this.radWideStandardNFCTouchPairing_A44928.Value = value;
             }
         }
         public bool RadWideStandardNFCTouchPairing_A44928_Applicable
@@ -1022,7 +1022,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideSecureNFCTouchPairing_A44931.Value = (Boolean) value;
+                this.radWideSecureNFCTouchPairing_A44931.Value = value;
             }
         }
         public bool RadWideSecureNFCTouchPairing_A44931_Applicable
@@ -1103,7 +1103,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (int)this.radWideBluetoothBluetoothReconnectTimer_A37037.Value;
+                return radWideBluetoothBluetoothReconnectTimer_A37037.Value;
             }
             set
             {
@@ -1121,7 +1121,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (string)this.radWideBluetoothBluetoothReconnectTimer_A37037.UIValue;
+                return radWideBluetoothBluetoothReconnectTimer_A37037.UIValue;
             }
             set
             {
@@ -1243,7 +1243,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (int)this.radWideBluetoothBluetoothDropTimer_A37038.Value;
+                return radWideBluetoothBluetoothDropTimer_A37038.Value;
             }
             set
             {
@@ -1254,7 +1254,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (string)this.radWideBluetoothBluetoothDropTimer_A37038.UIValue;
+                return radWideBluetoothBluetoothDropTimer_A37038.UIValue;
             }
             set
             {
@@ -1368,7 +1368,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothFriendlyName_A41181.Value = (String) value;
+                this.radWideBluetoothFriendlyName_A41181.Value = value;
             }
         }
         public bool RadWideBluetoothFriendlyName_A41181_Applicable
@@ -1471,7 +1471,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothFriendlyNameEditable_A41182.Value = (Boolean) value;
+                this.radWideBluetoothFriendlyNameEditable_A41182.Value = value;
             }
         }
         public bool RadWideBluetoothFriendlyNameEditable_A41182_Applicable
@@ -1574,7 +1574,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothReplacePairingInfo_A41562.Value = (Boolean) value;
+                this.radWideBluetoothReplacePairingInfo_A41562.Value = value;
             }
         }
         public bool RadWideBluetoothReplacePairingInfo_A41562_Applicable
@@ -1677,7 +1677,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothActiveRSMInternalMicIfNotBtMic_A41576.Value = (Boolean) value;
+                this.radWideBluetoothActiveRSMInternalMicIfNotBtMic_A41576.Value = value;
             }
         }
         public bool RadWideBluetoothActiveRSMInternalMicIfNotBtMic_A41576_Applicable
@@ -1758,7 +1758,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (int)this.radWideBluetoothBluetoothDeviceInquiryDuration_41977.Value;
+                return radWideBluetoothBluetoothDeviceInquiryDuration_41977.Value;
             }
             set
             {
@@ -1776,7 +1776,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (string)this.radWideBluetoothBluetoothDeviceInquiryDuration_41977.UIValue;
+                return radWideBluetoothBluetoothDeviceInquiryDuration_41977.UIValue;
             }
             set
             {
@@ -1894,7 +1894,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (int)this.radWideBluetoothBluetoothDiscoverableExpirationTimer_41980.Value;
+                return radWideBluetoothBluetoothDiscoverableExpirationTimer_41980.Value;
             }
             set
             {
@@ -1912,7 +1912,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (string)this.radWideBluetoothBluetoothDiscoverableExpirationTimer_41980.UIValue;
+                return radWideBluetoothBluetoothDiscoverableExpirationTimer_41980.UIValue;
             }
             set
             {
@@ -2044,7 +2044,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get 
             {
-                return (string)this.radWideBluetoothBluetoothPANNetworkAddress_41983.UIValue;
+                return radWideBluetoothBluetoothPANNetworkAddress_41983.UIValue;
             }
             set
             {
@@ -2162,7 +2162,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideMPPPairingOnlyWithLTE_A42320.Value = (Boolean) value;
+                this.radWideMPPPairingOnlyWithLTE_A42320.Value = value;
             }
         }
         public bool RadWideMPPPairingOnlyWithLTE_A42320_Applicable
@@ -2265,7 +2265,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothLegacyBluetoothPINPairing.Value = (Boolean) value;
+                this.radWideBluetoothLegacyBluetoothPINPairing.Value = value;
             }
         }
         public bool RadWideBluetoothLegacyBluetoothPINPairing_Applicable
@@ -2368,7 +2368,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothAudioBackwardsCompatibility_A44942.Value = (Boolean) value;
+                this.radWideBluetoothAudioBackwardsCompatibility_A44942.Value = value;
             }
         }
         public bool RadWideBluetoothAudioBackwardsCompatibility_A44942_Applicable
@@ -2471,7 +2471,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothImproveAudioLatency_A44943.Value = (Boolean) value;
+                this.radWideBluetoothImproveAudioLatency_A44943.Value = value;
             }
         }
         public bool RadWideBluetoothImproveAudioLatency_A44943_Applicable
@@ -2574,7 +2574,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothStandardPairing.Value = (Boolean) value;
+                this.radWideBluetoothStandardPairing.Value = value;
             }
         }
         public bool RadWideBluetoothStandardPairing_Applicable
@@ -2677,7 +2677,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             set
             {
-                this.radWideBluetoothSecureMPPTouchPairing.Value = (Boolean) value;
+                this.radWideBluetoothSecureMPPTouchPairing.Value = value;
             }
         }
         public bool RadWideBluetoothSecureMPPTouchPairing_Applicable

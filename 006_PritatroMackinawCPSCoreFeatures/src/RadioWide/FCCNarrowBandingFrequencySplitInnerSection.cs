@@ -147,7 +147,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
 		public String RadWideLabtoolFCCNarrowBandStartFrequency_A38270_UIValue
 		{
-			get { return (String)this.radWideLabtoolFCCNarrowBandStartFrequency_A38270.UIValue; }
+			get { return radWideLabtoolFCCNarrowBandStartFrequency_A38270.UIValue; }
 			set { this.radWideLabtoolFCCNarrowBandStartFrequency_A38270.UIValue = value; }
 		}
 
@@ -203,7 +203,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
 		internal String RadWideLabtoolFCCNarrowBandStartFrequency_A38270_UILabel
 		{
-			get { return (String)this.radWideLabtoolFCCNarrowBandStartFrequency_A38270.UIName; }
+			get { return radWideLabtoolFCCNarrowBandStartFrequency_A38270.UIName; }
 		}
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
 		public String RadWideLabtoolFCCNarrowBandEndFrequency_A38271_UIValue
 		{
-			get { return (String)this.radWideLabtoolFCCNarrowBandEndFrequency_A38271.UIValue; }
+			get { return radWideLabtoolFCCNarrowBandEndFrequency_A38271.UIValue; }
 			set { this.radWideLabtoolFCCNarrowBandEndFrequency_A38271.UIValue = value; }
 		}
 
@@ -290,7 +290,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
 		internal String RadWideLabtoolFCCNarrowBandEndFrequency_A38271_UILabel
 		{
-			get { return (String)this.radWideLabtoolFCCNarrowBandEndFrequency_A38271.UIName; }
+			get { return radWideLabtoolFCCNarrowBandEndFrequency_A38271.UIName; }
 		}
 
         internal Boolean RadWideLabtoolFCCNarrowBandEndFrequency_A38271_HiddenStatic

@@ -15,8 +15,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // The list field is cast to AcpFieldX<int, string> to reach UIValue, the display form
             // of its integer value; the cast throws InvalidCastException if the backing object is
             // not of that type.
-            get { return ((AcpFieldX<int, string>)radWideTransmitPowerLevelsBandSplitOverride_A41064).UIValue; }
-            set { ((AcpFieldX<int, string>)radWideTransmitPowerLevelsBandSplitOverride_A41064).UIValue = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.UIValue; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.UIValue = value; }
         }
 
         /// <summary>
@@ -35,26 +35,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_Applicable
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Applicable; }
-            set { ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Applicable = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.Applicable; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.Applicable = value; }
         }
 
         public bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_Valid
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Valid; }
-            set { ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Valid = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.Valid; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.Valid = value; }
         }
 
         public bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_Visible
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Visible; }
-            set { ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Visible = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.Visible; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.Visible = value; }
         }
 
         public bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_Editable
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Editable; }
-            set { ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).Editable = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.Editable; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.Editable = value; }
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         internal string RadWideTransmitPowerLevelsBandSplitOverride_A41064_UILabel
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).UIName; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.UIName; }
         }
 
         /// <summary>
@@ -72,14 +72,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         internal bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).HiddenStatic; }
-            set { ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).HiddenStatic = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.HiddenStatic; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.HiddenStatic = value; }
         }
 
         internal bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064).HiddenDynamic = value; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064.HiddenDynamic; }
+            set { radWideTransmitPowerLevelsBandSplitOverride_A41064.HiddenDynamic = value; }
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public bool RadWideTransmitPowerLevelsBandSplitOverride_A41064_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideTransmitPowerLevelsBandSplitOverride_A41064)._HasDiffs; }
+            get { return radWideTransmitPowerLevelsBandSplitOverride_A41064._HasDiffs; }
         }
 
         /// <summary>
@@ -98,14 +98,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public int RadWideFeaturesAccessoryCableConfiguration_41997Value
         {
-            get { return ((AcpField<int>)radWideFeaturesAccessoryCableConfiguration_41997).Value; }
-            set { ((AcpField<int>)radWideFeaturesAccessoryCableConfiguration_41997).Value = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.Value; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.Value = value; }
         }
 
         public string RadWideFeaturesAccessoryCableConfiguration_41997_UIValue
         {
-            get { return ((AcpFieldX<int, string>)radWideFeaturesAccessoryCableConfiguration_41997).UIValue; }
-            set { ((AcpFieldX<int, string>)radWideFeaturesAccessoryCableConfiguration_41997).UIValue = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.UIValue; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.UIValue = value; }
         }
 
         /// <summary>
@@ -119,48 +119,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public bool RadWideFeaturesAccessoryCableConfiguration_41997_Applicable
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Applicable; }
-            set { ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Applicable = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.Applicable; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.Applicable = value; }
         }
 
         public bool RadWideFeaturesAccessoryCableConfiguration_41997_Valid
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Valid; }
-            set { ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Valid = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.Valid; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.Valid = value; }
         }
 
         public bool RadWideFeaturesAccessoryCableConfiguration_41997_Visible
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Visible; }
-            set { ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Visible = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.Visible; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.Visible = value; }
         }
 
         public bool RadWideFeaturesAccessoryCableConfiguration_41997_Editable
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Editable; }
-            set { ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).Editable = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.Editable; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.Editable = value; }
         }
 
         internal string RadWideFeaturesAccessoryCableConfiguration_41997_UILabel
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).UIName; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.UIName; }
         }
 
         internal bool RadWideFeaturesAccessoryCableConfiguration_41997_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).HiddenStatic; }
-            set { ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).HiddenStatic = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.HiddenStatic; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.HiddenStatic = value; }
         }
 
         internal bool RadWideFeaturesAccessoryCableConfiguration_41997_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997).HiddenDynamic = value; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997.HiddenDynamic; }
+            set { radWideFeaturesAccessoryCableConfiguration_41997.HiddenDynamic = value; }
         }
 
         public bool RadWideFeaturesAccessoryCableConfiguration_41997_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideFeaturesAccessoryCableConfiguration_41997)._HasDiffs; }
+            get { return radWideFeaturesAccessoryCableConfiguration_41997._HasDiffs; }
         }
 
         /// <summary>
@@ -193,48 +193,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_Applicable
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Applicable; }
-            set { ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Applicable = value; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.Applicable; }
+            set { radWideFeaturesChanChangeOnOffHookEnable_A42354.Applicable = value; }
         }
 
         public bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_Valid
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Valid; }
-            set { ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Valid = value; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.Valid; }
+            set { radWideFeaturesChanChangeOnOffHookEnable_A42354.Valid = value; }
         }
 
         public bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_Visible
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Visible; }
-            set { ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Visible = value; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.Visible; }
+            set { radWideFeaturesChanChangeOnOffHookEnable_A42354.Visible = value; }
         }
 
         public bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_Editable
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Editable; }
-            set { ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).Editable = value; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.Editable; }
+            set { radWideFeaturesChanChangeOnOffHookEnable_A42354.Editable = value; }
         }
 
         internal string RadWideFeaturesChanChangeOnOffHookEnable_A42354_UILabel
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).UIName; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.UIName; }
         }
 
         internal bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).HiddenStatic; }
-            set { ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).HiddenStatic = value; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.HiddenStatic; }
+            set { radWideFeaturesChanChangeOnOffHookEnable_A42354.HiddenStatic = value; }
         }
 
         internal bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354).HiddenDynamic = value; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354.HiddenDynamic; }
+            set { radWideFeaturesChanChangeOnOffHookEnable_A42354.HiddenDynamic = value; }
         }
 
         public bool RadWideFeaturesChanChangeOnOffHookEnable_A42354_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideFeaturesChanChangeOnOffHookEnable_A42354)._HasDiffs; }
+            get { return radWideFeaturesChanChangeOnOffHookEnable_A42354._HasDiffs; }
         }
 
         /// <summary>
@@ -244,14 +244,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public int RadWideFeaturesTargetZoneOnOffHook_A42355Value
         {
-            get { return ((AcpField<int>)radWideFeaturesTargetZoneOnOffHook_A42355).Value; }
-            set { ((AcpField<int>)radWideFeaturesTargetZoneOnOffHook_A42355).Value = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.Value; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.Value = value; }
         }
 
         public string RadWideFeaturesTargetZoneOnOffHook_A42355_UIValue
         {
-            get { return ((AcpFieldX<int, string>)radWideFeaturesTargetZoneOnOffHook_A42355).UIValue; }
-            set { ((AcpFieldX<int, string>)radWideFeaturesTargetZoneOnOffHook_A42355).UIValue = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.UIValue; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.UIValue = value; }
         }
 
         /// <summary>
@@ -265,48 +265,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public bool RadWideFeaturesTargetZoneOnOffHook_A42355_Applicable
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Applicable; }
-            set { ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Applicable = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.Applicable; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.Applicable = value; }
         }
 
         public bool RadWideFeaturesTargetZoneOnOffHook_A42355_Valid
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Valid; }
-            set { ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Valid = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.Valid; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.Valid = value; }
         }
 
         public bool RadWideFeaturesTargetZoneOnOffHook_A42355_Visible
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Visible; }
-            set { ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Visible = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.Visible; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.Visible = value; }
         }
 
         public bool RadWideFeaturesTargetZoneOnOffHook_A42355_Editable
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Editable; }
-            set { ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).Editable = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.Editable; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.Editable = value; }
         }
 
         internal string RadWideFeaturesTargetZoneOnOffHook_A42355_UILabel
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).UIName; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.UIName; }
         }
 
         internal bool RadWideFeaturesTargetZoneOnOffHook_A42355_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).HiddenStatic; }
-            set { ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).HiddenStatic = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.HiddenStatic; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.HiddenStatic = value; }
         }
 
         internal bool RadWideFeaturesTargetZoneOnOffHook_A42355_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355).HiddenDynamic = value; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355.HiddenDynamic; }
+            set { radWideFeaturesTargetZoneOnOffHook_A42355.HiddenDynamic = value; }
         }
 
         public bool RadWideFeaturesTargetZoneOnOffHook_A42355_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetZoneOnOffHook_A42355)._HasDiffs; }
+            get { return radWideFeaturesTargetZoneOnOffHook_A42355._HasDiffs; }
         }
 
         /// <summary>
@@ -315,14 +315,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public int RadWideFeaturesTargetChanOnOffHook_A42356Value
         {
-            get { return ((AcpField<int>)radWideFeaturesTargetChanOnOffHook_A42356).Value; }
-            set { ((AcpField<int>)radWideFeaturesTargetChanOnOffHook_A42356).Value = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.Value; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.Value = value; }
         }
 
         public string RadWideFeaturesTargetChanOnOffHook_A42356_UIValue
         {
-            get { return ((AcpFieldX<int, string>)radWideFeaturesTargetChanOnOffHook_A42356).UIValue; }
-            set { ((AcpFieldX<int, string>)radWideFeaturesTargetChanOnOffHook_A42356).UIValue = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.UIValue; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.UIValue = value; }
         }
 
         public AcpRecRefField RadWideFeaturesTargetChanOnOffHook_A42356
@@ -332,48 +332,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public bool RadWideFeaturesTargetChanOnOffHook_A42356_Applicable
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Applicable; }
-            set { ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Applicable = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.Applicable; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.Applicable = value; }
         }
 
         public bool RadWideFeaturesTargetChanOnOffHook_A42356_Valid
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Valid; }
-            set { ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Valid = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.Valid; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.Valid = value; }
         }
 
         public bool RadWideFeaturesTargetChanOnOffHook_A42356_Visible
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Visible; }
-            set { ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Visible = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.Visible; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.Visible = value; }
         }
 
         public bool RadWideFeaturesTargetChanOnOffHook_A42356_Editable
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Editable; }
-            set { ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).Editable = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.Editable; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.Editable = value; }
         }
 
         internal string RadWideFeaturesTargetChanOnOffHook_A42356_UILabel
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).UIName; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.UIName; }
         }
 
         internal bool RadWideFeaturesTargetChanOnOffHook_A42356_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).HiddenStatic; }
-            set { ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).HiddenStatic = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.HiddenStatic; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.HiddenStatic = value; }
         }
 
         internal bool RadWideFeaturesTargetChanOnOffHook_A42356_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356).HiddenDynamic = value; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356.HiddenDynamic; }
+            set { radWideFeaturesTargetChanOnOffHook_A42356.HiddenDynamic = value; }
         }
 
         public bool RadWideFeaturesTargetChanOnOffHook_A42356_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideFeaturesTargetChanOnOffHook_A42356)._HasDiffs; }
+            get { return radWideFeaturesTargetChanOnOffHook_A42356._HasDiffs; }
         }
 
         /// <summary>
@@ -383,8 +383,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public int RadWideFeaturesVoiceAbsenceTimer_42458Value
         {
-            get { return ((AcpField<int>)radWideFeaturesVoiceAbsenceTimer_42458).Value; }
-            set { ((AcpField<int>)radWideFeaturesVoiceAbsenceTimer_42458).Value = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Value; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Value = value; }
         }
 
         public AcpSimpleRangeField RadWideFeaturesVoiceAbsenceTimer_42458
@@ -394,8 +394,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public string RadWideFeaturesVoiceAbsenceTimer_42458_UIValue
         {
-            get { return ((AcpFieldX<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).UIValue; }
-            set { ((AcpFieldX<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).UIValue = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.UIValue; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.UIValue = value; }
         }
 
         /// <summary>
@@ -405,14 +405,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         internal int RadWideFeaturesVoiceAbsenceTimer_42458Min
         {
-            get { return ((AcpRangeField<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).Min; }
-            set { ((AcpRangeField<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).Min = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Min; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Min = value; }
         }
 
         internal int RadWideFeaturesVoiceAbsenceTimer_42458Max
         {
-            get { return ((AcpRangeField<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).Max; }
-            set { ((AcpRangeField<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).Max = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Max; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Max = value; }
         }
 
         /// <summary>
@@ -420,8 +420,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         internal int RadWideFeaturesVoiceAbsenceTimer_42458Step
         {
-            get { return ((AcpRangeField<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).StepSize; }
-            set { ((AcpRangeField<int, string>)radWideFeaturesVoiceAbsenceTimer_42458).StepSize = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.StepSize; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.StepSize = value; }
         }
 
         /// <summary>
@@ -429,48 +429,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public bool RadWideFeaturesVoiceAbsenceTimer_42458_Applicable
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Applicable; }
-            set { ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Applicable = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Applicable; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Applicable = value; }
         }
 
         public bool RadWideFeaturesVoiceAbsenceTimer_42458_Valid
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Valid; }
-            set { ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Valid = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Valid; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Valid = value; }
         }
 
         public bool RadWideFeaturesVoiceAbsenceTimer_42458_Visible
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Visible; }
-            set { ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Visible = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Visible; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Visible = value; }
         }
 
         public bool RadWideFeaturesVoiceAbsenceTimer_42458_Editable
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Editable; }
-            set { ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).Editable = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.Editable; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.Editable = value; }
         }
 
         internal string RadWideFeaturesVoiceAbsenceTimer_42458_UILabel
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).UIName; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.UIName; }
         }
 
         internal bool RadWideFeaturesVoiceAbsenceTimer_42458_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).HiddenStatic; }
-            set { ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).HiddenStatic = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.HiddenStatic; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.HiddenStatic = value; }
         }
 
         internal bool RadWideFeaturesVoiceAbsenceTimer_42458_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458).HiddenDynamic = value; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458.HiddenDynamic; }
+            set { radWideFeaturesVoiceAbsenceTimer_42458.HiddenDynamic = value; }
         }
 
         public bool RadWideFeaturesVoiceAbsenceTimer_42458_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideFeaturesVoiceAbsenceTimer_42458)._HasDiffs; }
+            get { return radWideFeaturesVoiceAbsenceTimer_42458._HasDiffs; }
         }
 
         /// <summary>
@@ -500,48 +500,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_Applicable
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Applicable; }
-            set { ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Applicable = value; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.Applicable; }
+            set { isolatedGCAIAccessoryPlugAndPlayDisable_42927.Applicable = value; }
         }
 
         public bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_Valid
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Valid; }
-            set { ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Valid = value; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.Valid; }
+            set { isolatedGCAIAccessoryPlugAndPlayDisable_42927.Valid = value; }
         }
 
         public bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_Visible
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Visible; }
-            set { ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Visible = value; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.Visible; }
+            set { isolatedGCAIAccessoryPlugAndPlayDisable_42927.Visible = value; }
         }
 
         public bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_Editable
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Editable; }
-            set { ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).Editable = value; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.Editable; }
+            set { isolatedGCAIAccessoryPlugAndPlayDisable_42927.Editable = value; }
         }
 
         internal string IsolatedGCAIAccessoryPlugAndPlayDisable_42927_UILabel
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).UIName; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.UIName; }
         }
 
         internal bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_HiddenStatic
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).HiddenStatic; }
-            set { ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).HiddenStatic = value; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.HiddenStatic; }
+            set { isolatedGCAIAccessoryPlugAndPlayDisable_42927.HiddenStatic = value; }
         }
 
         internal bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_HiddenDynamic
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).HiddenDynamic; }
-            set { ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927).HiddenDynamic = value; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927.HiddenDynamic; }
+            set { isolatedGCAIAccessoryPlugAndPlayDisable_42927.HiddenDynamic = value; }
         }
 
         public bool IsolatedGCAIAccessoryPlugAndPlayDisable_42927_HasDiffs
         {
-            get { return ((AcpFieldBase)isolatedGCAIAccessoryPlugAndPlayDisable_42927)._HasDiffs; }
+            get { return isolatedGCAIAccessoryPlugAndPlayDisable_42927._HasDiffs; }
         }
 
         /// <summary>
@@ -566,48 +566,48 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public bool RadWideFeaturePreAmpVHF_A42960_Applicable
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Applicable; }
-            set { ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Applicable = value; }
+            get { return radWideFeaturePreAmpVHF_A42960.Applicable; }
+            set { radWideFeaturePreAmpVHF_A42960.Applicable = value; }
         }
 
         public bool RadWideFeaturePreAmpVHF_A42960_Valid
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Valid; }
-            set { ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Valid = value; }
+            get { return radWideFeaturePreAmpVHF_A42960.Valid; }
+            set { radWideFeaturePreAmpVHF_A42960.Valid = value; }
         }
 
         public bool RadWideFeaturePreAmpVHF_A42960_Visible
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Visible; }
-            set { ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Visible = value; }
+            get { return radWideFeaturePreAmpVHF_A42960.Visible; }
+            set { radWideFeaturePreAmpVHF_A42960.Visible = value; }
         }
 
         public bool RadWideFeaturePreAmpVHF_A42960_Editable
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Editable; }
-            set { ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).Editable = value; }
+            get { return radWideFeaturePreAmpVHF_A42960.Editable; }
+            set { radWideFeaturePreAmpVHF_A42960.Editable = value; }
         }
 
         internal string RadWideFeaturePreAmpVHF_A42960_UILabel
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).UIName; }
+            get { return radWideFeaturePreAmpVHF_A42960.UIName; }
         }
 
         internal bool RadWideFeaturePreAmpVHF_A42960_HiddenStatic
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).HiddenStatic; }
-            set { ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).HiddenStatic = value; }
+            get { return radWideFeaturePreAmpVHF_A42960.HiddenStatic; }
+            set { radWideFeaturePreAmpVHF_A42960.HiddenStatic = value; }
         }
 
         internal bool RadWideFeaturePreAmpVHF_A42960_HiddenDynamic
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).HiddenDynamic; }
-            set { ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960).HiddenDynamic = value; }
+            get { return radWideFeaturePreAmpVHF_A42960.HiddenDynamic; }
+            set { radWideFeaturePreAmpVHF_A42960.HiddenDynamic = value; }
         }
 
         public bool RadWideFeaturePreAmpVHF_A42960_HasDiffs
         {
-            get { return ((AcpFieldBase)radWideFeaturePreAmpVHF_A42960)._HasDiffs; }
+            get { return radWideFeaturePreAmpVHF_A42960._HasDiffs; }
         }
 
         /// <summary>

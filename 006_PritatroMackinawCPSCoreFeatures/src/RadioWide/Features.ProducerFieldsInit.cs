@@ -94,7 +94,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 				    // table with an id table from LOVs. Both tables must describe the same entries
 				    // in the same order. The raw default passed first must be one of the values
 				    // the converter can map.
-				    switchConventionalSwitchesPosition1_A12643 = new AcpSparseLOVField((int) 38, new SparseConverter(LOVs.indexSwitchConventionalSwitchesPosition1_A12643LovStrs,LOVs.idSwitchConventionalSwitchesPosition1_A12643LovStrs),this, "SwitchConventionalSwitchesPosition1_A12643", AcgResources.ID_IGNITIONSWITCH, true, LOVs.SwitchConventionalSwitchesPosition1_A12643LovStrs);
+				    switchConventionalSwitchesPosition1_A12643 = new AcpSparseLOVField(38, new SparseConverter(LOVs.indexSwitchConventionalSwitchesPosition1_A12643LovStrs,LOVs.idSwitchConventionalSwitchesPosition1_A12643LovStrs),this, "SwitchConventionalSwitchesPosition1_A12643", AcgResources.ID_IGNITIONSWITCH, true, LOVs.SwitchConventionalSwitchesPosition1_A12643LovStrs);
 					switchConventionalSwitchesPosition1_A12643.DifferentiatedUserView = DifferentiatedUserViewType.CommercialPS;
 				    switchConventionalSwitchesPosition1_A12643.DataTransferOrder = 48;
 				} 
@@ -209,7 +209,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 				    // Same sparse pattern as the ignition switch setting. This constructor call
 				    // passes no boolean flag before the list strings, unlike that one, so the two
 				    // use different overloads.
-				    radWideFeaturesExtRFRoute_A43020 = new AcpSparseLOVField((int) 1, new SparseConverter(LOVs.indexRadWideFeaturesExtRFRoute_A43020LovStrs,LOVs.idRadWideFeaturesExtRFRoute_A43020LovStrs),this, "RadWideFeaturesExtRFRoute_A43020", AcgResources.ID_EXTERNALRFROUTING, LOVs.RadWideFeaturesExtRFRoute_A43020LovStrs);
+				    radWideFeaturesExtRFRoute_A43020 = new AcpSparseLOVField(1, new SparseConverter(LOVs.indexRadWideFeaturesExtRFRoute_A43020LovStrs,LOVs.idRadWideFeaturesExtRFRoute_A43020LovStrs),this, "RadWideFeaturesExtRFRoute_A43020", AcgResources.ID_EXTERNALRFROUTING, LOVs.RadWideFeaturesExtRFRoute_A43020LovStrs);
 					radWideFeaturesExtRFRoute_A43020.DifferentiatedUserView = DifferentiatedUserViewType.CommercialPS;
 				    radWideFeaturesExtRFRoute_A43020.DataTransferOrder = 171;
 				} 

@@ -81,7 +81,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // labelled Disabled, so the default stays valid. The allowed values are 0, 15, 16, and
             // so on up to 840. Values 1 through 14 are not allowed. Removing that call would leave
             // the default outside the allowed set.
-            radWideFeaturesInactivityAutoPoweroff_A38013 = new AcpCustomRangeField(0, this, "RadWideFeaturesInactivityAutoPoweroff_A38013"/* do not change */, AcgResources.ID_INACTIVITYAUTOPOWEROFFMIN, 15, 840, 1, (string)null, (string)null)
+            radWideFeaturesInactivityAutoPoweroff_A38013 = new AcpCustomRangeField(0, this, "RadWideFeaturesInactivityAutoPoweroff_A38013"/* do not change */, AcgResources.ID_INACTIVITYAUTOPOWEROFFMIN, 15, 840, 1, null, null)
             {
                 DifferentiatedUserView = DifferentiatedUserViewType.branded,
                 DataTransferOrder = 156,
@@ -91,7 +91,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // This follows the same pattern as inactivity auto power-off, but with a lower limit
             // of 3. The allowed values are 0 (Disabled) and 3 to 840. Its transfer order of 155
             // places it just before the inactivity field at 156.
-            radWideFeaturesIgnitionAutoPoweroff_A38014 = new AcpCustomRangeField(0, this, "RadWideFeaturesIgnitionAutoPoweroff_A38014"/* do not change */, AcgResources.ID_IGNITIONAUTOPOWEROFFMIN, 3, 840, 1, (string)null, (string)null)
+            radWideFeaturesIgnitionAutoPoweroff_A38014 = new AcpCustomRangeField(0, this, "RadWideFeaturesIgnitionAutoPoweroff_A38014"/* do not change */, AcgResources.ID_IGNITIONAUTOPOWEROFFMIN, 3, 840, 1, null, null)
             {
                 DifferentiatedUserView = DifferentiatedUserViewType.branded,
                 DataTransferOrder = 155,
@@ -131,7 +131,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // The default of 5 equals the lower limit, so the range allows 5 to 60 seconds with no
             // extra Disabled entry. This field is set to the disabled user view, like the other
             // fields marked disabled in this section.
-            radWideFeaturesVoiceAbsenceTimer_42458 = new AcpSimpleRangeField(5, this, "RadWideFeaturesVoiceAbsenceTimer_42458"/* do not change */, AcgResources.ID_VOICEABSENCETIMERSEC, 5, 60, (string)null, (string)null, 0, 1)
+            radWideFeaturesVoiceAbsenceTimer_42458 = new AcpSimpleRangeField(5, this, "RadWideFeaturesVoiceAbsenceTimer_42458"/* do not change */, AcgResources.ID_VOICEABSENCETIMERSEC, 5, 60, null, null, 0, 1)
             {
                 DifferentiatedUserView = DifferentiatedUserViewType.disabled,
                 DataTransferOrder = 255,
@@ -186,7 +186,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }; 
             // The allowed values are 0 (Disabled) and 10 to 60 seconds. As with the power-off
             // fields, the default of 0 is valid only because of the custom value added below.
-            radWideFeaturesRecordPlaybackAudioBufferSize_A43125 = new AcpCustomRangeField(0, this, "RadWideFeaturesRecordPlaybackAudioBufferSize_A43125"/* do not change */, AcgResources.ID_RECORDPLAYBACKAUDIOBUFFERSIZESEC, 10, 60, 1, (string)null, (string)null)
+            radWideFeaturesRecordPlaybackAudioBufferSize_A43125 = new AcpCustomRangeField(0, this, "RadWideFeaturesRecordPlaybackAudioBufferSize_A43125"/* do not change */, AcgResources.ID_RECORDPLAYBACKAUDIOBUFFERSIZESEC, 10, 60, 1, null, null)
             {
                 DifferentiatedUserView = DifferentiatedUserViewType.branded,
                 DataTransferOrder = 352,
@@ -219,7 +219,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 DataTransferOrder = 355,
             }; 
             // The default of 10 lies inside the 5 to 255 range, so no custom value is needed.
-            radCfgVirtualPartnerInactivityTime = new AcpSimpleRangeField(10, this, "RadCfgVirtualPartnerInactivityTime"/* do not change */, AcgResources.ID_VIRTUALPARTNERINACTIVITYTIME, 5, 255, (string)null, (string)null, 0, 1)
+            radCfgVirtualPartnerInactivityTime = new AcpSimpleRangeField(10, this, "RadCfgVirtualPartnerInactivityTime"/* do not change */, AcgResources.ID_VIRTUALPARTNERINACTIVITYTIME, 5, 255, null, null, 0, 1)
             {
                 DifferentiatedUserView = DifferentiatedUserViewType.branded,
                 DataTransferOrder = 356,
@@ -232,7 +232,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }; 
             // The range of 0 to 8 includes 0, and the default of 0 is valid as it is. Unlike the
             // power-off fields, 0 here is an ordinary range value, not a separate Disabled entry.
-            radWideFeaturesPowerManagementStandbyTime = new AcpSimpleRangeField(0, this, "RadWideFeaturesPowerManagementStandbyTime"/* do not change */, AcgResources.ID_POWERDOWNSTANDBYMODEHRS, 0, 8, (string)null, (string)null, 0, 1)
+            radWideFeaturesPowerManagementStandbyTime = new AcpSimpleRangeField(0, this, "RadWideFeaturesPowerManagementStandbyTime"/* do not change */, AcgResources.ID_POWERDOWNSTANDBYMODEHRS, 0, 8, null, null, 0, 1)
             {
                 DifferentiatedUserView = DifferentiatedUserViewType.standard,
                 DataTransferOrder = 112,

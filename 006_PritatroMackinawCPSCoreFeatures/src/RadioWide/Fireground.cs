@@ -702,7 +702,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             IAcpRecordset referenceFeature = null;
             if(ParentRecset != null && ParentRecset.ContainerDoc != null)
             {
-                referenceFeature = ParentRecset.ContainerDoc.GetFeature(id) as IAcpRecordset;
+                referenceFeature = ParentRecset.ContainerDoc.GetFeature(id);
             }
             return referenceFeature;
         }

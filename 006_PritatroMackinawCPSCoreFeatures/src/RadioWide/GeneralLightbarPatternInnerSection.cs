@@ -223,25 +223,25 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // These calls dereference each relay field directly. A field left null, for example
             // after the deserialization constructor without Init, throws here.
             this.radWideGenLightBarPatternRelay1_A36506.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay1_A36506.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay1Valid;
+            this.radWideGenLightBarPatternRelay1_A36506.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay1Valid;
             this.radWideGenLightBarPatternRelay2_A36507.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay2_A36507.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay2Valid;
+            this.radWideGenLightBarPatternRelay2_A36507.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay2Valid;
             this.radWideGenLightBarPatternRelay3_A36508.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay3_A36508.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay3Valid;
+            this.radWideGenLightBarPatternRelay3_A36508.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay3Valid;
             this.radWideGenLightBarPatternRelay4_A36509.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay4_A36509.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay4Valid;
+            this.radWideGenLightBarPatternRelay4_A36509.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay4Valid;
             this.radWideGenLightBarPatternRelay5_A36510.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay5_A36510.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay5Valid;
+            this.radWideGenLightBarPatternRelay5_A36510.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay5Valid;
             this.radWideGenLightBarPatternRelay6_A36511.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay6_A36511.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay6Valid;
+            this.radWideGenLightBarPatternRelay6_A36511.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay6Valid;
             this.radWideGenLightBarPatternRelay7_A36512.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay7_A36512.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay7Valid;
+            this.radWideGenLightBarPatternRelay7_A36512.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay7Valid;
             this.radWideGenLightBarPatternRelay8_A36513.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay8_A36513.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay8Valid;
+            this.radWideGenLightBarPatternRelay8_A36513.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay8Valid;
             this.radWideGenLightBarPatternRelay9_A36515.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay9_A36515.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay9Valid;
+            this.radWideGenLightBarPatternRelay9_A36515.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay9Valid;
             this.radWideGenLightBarPatternRelay10_A36516.ValidateAcrossRecset = true;
-            this.radWideGenLightBarPatternRelay10_A36516.IsIndexValid = (ListItemStateConstraint)RadioWideConstraints.ConRelayPatternRelay10Valid;
+            this.radWideGenLightBarPatternRelay10_A36516.IsIndexValid = RadioWideConstraints.ConRelayPatternRelay10Valid;
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 // _HasDiffs is reached through a cast to AcpFieldBase rather than through the
                 // typed field. Keep the cast if the field type changes, because the getter relies
                 // on that base member.
-                return ((AcpFieldBase)radWideLabtoolRadioReadPasswordEnable_A8869)._HasDiffs;
+                return radWideLabtoolRadioReadPasswordEnable_A8869._HasDiffs;
             }
         }
 
@@ -173,7 +173,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 // This uses the same cast to AcpFieldBase as every other HasDiffs getter. The
                 // property is read-only, so the diff state can only be changed by the field
                 // itself.
-                return ((AcpFieldBase)radWideLabtoolRadioWritePasswordEnable_A8889)._HasDiffs;
+                return radWideLabtoolRadioWritePasswordEnable_A8889._HasDiffs;
             }
         }
 
@@ -277,7 +277,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)radWideLabtoolReadWriteVoiceFiles_A8893)._HasDiffs;
+                return radWideLabtoolReadWriteVoiceFiles_A8893._HasDiffs;
             }
         }
 
@@ -381,7 +381,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)radWideLabtoolSirenPaFatalError_A9141)._HasDiffs;
+                return radWideLabtoolSirenPaFatalError_A9141._HasDiffs;
             }
         }
 
@@ -485,7 +485,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)radWideLabtoolSirenPaOnly_A9142)._HasDiffs;
+                return radWideLabtoolSirenPaOnly_A9142._HasDiffs;
             }
         }
 
@@ -589,7 +589,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)radWideLabtoolSirenPaSystemLookup_A9143)._HasDiffs;
+                return radWideLabtoolSirenPaSystemLookup_A9143._HasDiffs;
             }
         }
 
@@ -695,7 +695,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)trunkingRadioInhibited_A19483)._HasDiffs;
+                return trunkingRadioInhibited_A19483._HasDiffs;
             }
         }
         /// <summary>
@@ -798,7 +798,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)radWideLabtoolZoneSelectorOnSwitch_A19550)._HasDiffs;
+                return radWideLabtoolZoneSelectorOnSwitch_A19550._HasDiffs;
             }
         }
 
@@ -902,7 +902,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             get
             {
-                return ((AcpFieldBase)radWideLabtoolChannelSelectorOnSwitch_A19551)._HasDiffs;
+                return radWideLabtoolChannelSelectorOnSwitch_A19551._HasDiffs;
             }
         }
 

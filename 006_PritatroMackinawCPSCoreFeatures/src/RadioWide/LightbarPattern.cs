@@ -126,8 +126,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 		/// </summary>
 		public override void SetConstraints()
 		{
-			radWideUniversalRelayControllerEquipped_A37191.IsApplicable = (StateConstraint)RadioWideConstraints.ConRadWideURCIsApp;
-			radWideUniversalRelayControllerEquipped_A37191.IsValid = (StateConstraint)RadioWideConstraints.ConRadWideURCIsValid;
+			radWideUniversalRelayControllerEquipped_A37191.IsApplicable = RadioWideConstraints.ConRadWideURCIsApp;
+			radWideUniversalRelayControllerEquipped_A37191.IsValid = RadioWideConstraints.ConRadWideURCIsValid;
 		}
 
 		#endregion

@@ -68,42 +68,42 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public override void Init()
         {
             radWideLocationLocationEnable_A8448 = new AcpField<bool>(false, this,"RadWideLocationLocationEnable_A8448",AcgResources.ID_LOCATIONENABLE);
-            radWideLocationLocationEnable_A8448.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            radWideLocationLocationEnable_A8448.DifferentiatedUserView = 0;
             // DataTransferOrder sets this field's place in the transfer sequence. Fields with a
             // lower number are transferred earlier, so changing a number moves the field relative
             // to the others in every section.
-            radWideLocationLocationEnable_A8448.DataTransferOrder = (int)7;
+            radWideLocationLocationEnable_A8448.DataTransferOrder = 7;
 
             // The default is 1 request, within a range of 0 to 10 in steps of 1. For example, the
             // editor allows 0, 1, 2 ... 10, which is 11 choices.
             radWideLocationMaxStoredLocationRequests_A8473 = new AcpRangeField<int, int>(1, null, this,"RadWideLocationMaxStoredLocationRequests_A8473"
-            , AcgResources.ID_MAXSTOREDLOCATIONREQUESTS  ,(int)0, (int)10, (int)1);
+            , AcgResources.ID_MAXSTOREDLOCATIONREQUESTS  , 0, 10, 1);
             radWideLocationMaxStoredLocationRequests_A8473.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideLocationMaxStoredLocationRequests_A8473.DataTransferOrder = (int)109;
+            radWideLocationMaxStoredLocationRequests_A8473.DataTransferOrder = 109;
             radWideLocationMaxStoredLocationRequests_A8473.ShowHexValue = false;
 
             radWideLocationUserSelectableLocationEnable_A9605 = new AcpField<bool>(false, this,"RadWideLocationUserSelectableLocationEnable_A9605",AcgResources.ID_USERSELECTABLELOCATIONENABLE);
-            radWideLocationUserSelectableLocationEnable_A9605.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-            radWideLocationUserSelectableLocationEnable_A9605.DataTransferOrder = (int)95;
+            radWideLocationUserSelectableLocationEnable_A9605.DifferentiatedUserView = 0;
+            radWideLocationUserSelectableLocationEnable_A9605.DataTransferOrder = 95;
 
             // The default is list index 1, not 0, so reordering
             // LOVs.RadWideLocationDistanceUnit_A13080LovStrs changes which unit new configurations
             // get.
             radWideLocationDistanceUnit_A13080 = new AcpListField(1, this,"RadWideLocationDistanceUnit_A13080",AcgResources.ID_DISTANCEUNIT, LOVs.RadWideLocationDistanceUnit_A13080LovStrs
             );
-            radWideLocationDistanceUnit_A13080.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-            radWideLocationDistanceUnit_A13080.DataTransferOrder = (int)99;
+            radWideLocationDistanceUnit_A13080.DifferentiatedUserView = 0;
+            radWideLocationDistanceUnit_A13080.DataTransferOrder = 99;
 
             // This is the only boolean here that defaults to true.
             radWideLocationExitLocationMenuonPTT_A13081 = new AcpField<bool>(true, this,"RadWideLocationExitLocationMenuonPTT_A13081",AcgResources.ID_EXITLOCATIONMENUONPTT);
-            radWideLocationExitLocationMenuonPTT_A13081.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-            radWideLocationExitLocationMenuonPTT_A13081.DataTransferOrder = (int)100;
+            radWideLocationExitLocationMenuonPTT_A13081.DifferentiatedUserView = 0;
+            radWideLocationExitLocationMenuonPTT_A13081.DataTransferOrder = 100;
 
             // GPS mode uses user view class 5, unlike the other fields, which use 0, 1 or 2.
             radWideLocationGpsMode_A22627 = new AcpListField(0, this,"RadWideLocationGpsMode_A22627",AcgResources.ID_GPSMODE, LOVs.RadWideLocationGpsMode_A22627LovStrs
             );
             radWideLocationGpsMode_A22627.DifferentiatedUserView = (DifferentiatedUserViewType)5;
-            radWideLocationGpsMode_A22627.DataTransferOrder = (int)9;
+            radWideLocationGpsMode_A22627.DataTransferOrder = 9;
 
             // Display format is a sparse list. The SparseConverter maps each position in the shown
             // list to the stored id through the paired index and id tables, so the saved value
@@ -112,60 +112,60 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             radWideLocationDisplayFormat_A41561 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideLocationDisplayFormat_A41561LovStrs, LOVs.idRadWideLocationDisplayFormat_A41561LovStrs), this,"RadWideLocationDisplayFormat_A41561",AcgResources.ID_LOCATIONDISPLAYFORMAT, LOVs.RadWideLocationDisplayFormat_A41561LovStrs
             );
             radWideLocationDisplayFormat_A41561.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideLocationDisplayFormat_A41561.DataTransferOrder = (int)55;
+            radWideLocationDisplayFormat_A41561.DataTransferOrder = 55;
 
             // The fail tone interval shows 0 to 31 in the editor but saves only 0 to 30. The
             // ID_DISABLED text is passed as the label for a special value of this field. The
             // default is 0.
-            gPSFailToneInterval_42329 = new AcpSimpleRangeField((int)0, this,"GPSFailToneInterval_42329", AcgResources.ID_GPSFAILTONEINTERVALSEC
-                    ,(int)0, (int)31, AcgResources.ID_DISABLED,null,
-                    (int)0, //min value for data save
-                    (int)30//max value for data save
+            gPSFailToneInterval_42329 = new AcpSimpleRangeField(0, this,"GPSFailToneInterval_42329", AcgResources.ID_GPSFAILTONEINTERVALSEC
+                    , 0, 31, AcgResources.ID_DISABLED,null,
+                    0, //min value for data save
+                    30//max value for data save
             );
             gPSFailToneInterval_42329.DifferentiatedUserView = (DifferentiatedUserViewType)2;
-            gPSFailToneInterval_42329.DataTransferOrder = (int)10;
+            gPSFailToneInterval_42329.DataTransferOrder = 10;
             // The interval is shown in decimal. The same applies to the max stored requests field.
             gPSFailToneInterval_42329.ShowHexValue = false;
 
             radWideLocP25LocationReporting_42412 = new AcpField<bool>(false, this,"RadWideLocP25LocationReporting_42412",AcgResources.ID_P25LOCATIONREPORTING);
             radWideLocP25LocationReporting_42412.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideLocP25LocationReporting_42412.DataTransferOrder = (int)175;
+            radWideLocP25LocationReporting_42412.DataTransferOrder = 175;
 
             radWideLocationDisplayPeerLocation_42433 = new AcpField<bool>(false, this,"RadWideLocationDisplayPeerLocation_42433",AcgResources.ID_DISPLAYPEERLOCATION);
-            radWideLocationDisplayPeerLocation_42433.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-            radWideLocationDisplayPeerLocation_42433.DataTransferOrder = (int)212;
+            radWideLocationDisplayPeerLocation_42433.DifferentiatedUserView = 0;
+            radWideLocationDisplayPeerLocation_42433.DataTransferOrder = 212;
 
             radioErgoConfigACMissionCriticalGeofenceMode_42918 = new AcpListField(0, this,"RadioErgoConfigACMissionCriticalGeofenceMode_42918",AcgResources.ID_GEOFENCEACTIONOPERATION, LOVs.RadioErgoConfigACMissionCriticalGeofenceMode_42918LovStrs
             );
-            radioErgoConfigACMissionCriticalGeofenceMode_42918.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-            radioErgoConfigACMissionCriticalGeofenceMode_42918.DataTransferOrder = (int)260;
+            radioErgoConfigACMissionCriticalGeofenceMode_42918.DifferentiatedUserView = 0;
+            radioErgoConfigACMissionCriticalGeofenceMode_42918.DataTransferOrder = 260;
 
             radWideLocationSystemManagedGeofence_43042 = new AcpField<bool>(false, this,"RadWideLocationSystemManagedGeofence_43042",AcgResources.ID_SYSTEMMANAGEDGEOFENCE);
             radWideLocationSystemManagedGeofence_43042.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideLocationSystemManagedGeofence_43042.DataTransferOrder = (int)261;
+            radWideLocationSystemManagedGeofence_43042.DataTransferOrder = 261;
 
             radWideFeaturesMapping = new AcpListField(0, this,"RadWideFeaturesMapping",AcgResources.ID_RADWIDEFEATURESMAPPING, LOVs.RadWideFeaturesMappingLovStrs
             );
             radWideFeaturesMapping.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideFeaturesMapping.DataTransferOrder = (int)176;
+            radWideFeaturesMapping.DataTransferOrder = 176;
 
             radWideSmartMappingServerAssistedLocation = new AcpField<bool>(false, this,"RadWideSmartMappingServerAssistedLocation",AcgResources.ID_RADWIDESMARTMAPPINGSERVERASSISTEDLOCATION);
             radWideSmartMappingServerAssistedLocation.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideSmartMappingServerAssistedLocation.DataTransferOrder = (int)177;
+            radWideSmartMappingServerAssistedLocation.DataTransferOrder = 177;
 
             radWideReverseGeocodedLocationDisplayFormat = new AcpListField(0, this,"RadWideReverseGeocodedLocationDisplayFormat",AcgResources.ID_RADWIDEREVERSEGEOCODEDLOCATIONDISPLAYFORMAT, LOVs.RadWideReverseGeocodedLocationDisplayFormatLovStrs
             );
             radWideReverseGeocodedLocationDisplayFormat.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radWideReverseGeocodedLocationDisplayFormat.DataTransferOrder = (int)178;
+            radWideReverseGeocodedLocationDisplayFormat.DataTransferOrder = 178;
 
             radCfgLocationReporting = new AcpListField(0, this,"RadCfgLocationReporting",AcgResources.ID_LOCATION_REPORTING, LOVs.RadCfgLocationReportingLovStrs
             );
             radCfgLocationReporting.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-            radCfgLocationReporting.DataTransferOrder = (int)56;
+            radCfgLocationReporting.DataTransferOrder = 56;
 
             radWideDisplaySixFigureUTM = new AcpField<bool>(false, this,"RadWideDisplaySixFigureUTM",AcgResources.ID_RAD_CFG_CDA_DISPLAY_SIX_FIGURE_UTM);
-            radWideDisplaySixFigureUTM.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-            radWideDisplaySixFigureUTM.DataTransferOrder = (int)179;
+            radWideDisplaySixFigureUTM.DifferentiatedUserView = 0;
+            radWideDisplaySixFigureUTM.DataTransferOrder = 179;
 
             // The section name, id, UI label and transfer order must match between both Init
             // overloads, or a drop operation would change the section's identity.
@@ -173,7 +173,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // The id is fixed per section type and must be unique among feature sections.
             this.Id = 10100;
             this.UIName = AcgResources.ID_LOCATION;
-            this.DataTransferOrder = (int)5;
+            this.DataTransferOrder = 5;
         }
 
         /// <summary>
@@ -188,8 +188,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     if (producerFields.Contains("RadWideLocationLocationEnable_A8448"))
                 {
                     radWideLocationLocationEnable_A8448 = new AcpField<bool>(false, this,"RadWideLocationLocationEnable_A8448",AcgResources.ID_LOCATIONENABLE);
-                    radWideLocationLocationEnable_A8448.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radWideLocationLocationEnable_A8448.DataTransferOrder = (int)7;
+                    radWideLocationLocationEnable_A8448.DifferentiatedUserView = 0;
+                    radWideLocationLocationEnable_A8448.DataTransferOrder = 7;
                 }
 
                 if (producerFields.Contains("RadWideLocationMaxStoredLocationRequests_A8473"))
@@ -200,30 +200,30 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     radWideLocationMaxStoredLocationRequests_A8473 = new AcpRangeField<int, int>(1, null, this,"RadWideLocationMaxStoredLocationRequests_A8473"
                     , AcgResources.ID_MAXSTOREDLOCATIONREQUESTS);
                     radWideLocationMaxStoredLocationRequests_A8473.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideLocationMaxStoredLocationRequests_A8473.DataTransferOrder = (int)109;
+                    radWideLocationMaxStoredLocationRequests_A8473.DataTransferOrder = 109;
                     radWideLocationMaxStoredLocationRequests_A8473.ShowHexValue = false;
                 }
 
                 if (producerFields.Contains("RadWideLocationUserSelectableLocationEnable_A9605"))
                 {
                     radWideLocationUserSelectableLocationEnable_A9605 = new AcpField<bool>(false, this,"RadWideLocationUserSelectableLocationEnable_A9605",AcgResources.ID_USERSELECTABLELOCATIONENABLE);
-                    radWideLocationUserSelectableLocationEnable_A9605.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radWideLocationUserSelectableLocationEnable_A9605.DataTransferOrder = (int)95;
+                    radWideLocationUserSelectableLocationEnable_A9605.DifferentiatedUserView = 0;
+                    radWideLocationUserSelectableLocationEnable_A9605.DataTransferOrder = 95;
                 }
 
                 if (producerFields.Contains("RadWideLocationDistanceUnit_A13080"))
                 {
                     radWideLocationDistanceUnit_A13080 = new AcpListField(1, this,"RadWideLocationDistanceUnit_A13080",AcgResources.ID_DISTANCEUNIT, LOVs.RadWideLocationDistanceUnit_A13080LovStrs
                     );
-                    radWideLocationDistanceUnit_A13080.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radWideLocationDistanceUnit_A13080.DataTransferOrder = (int)99;
+                    radWideLocationDistanceUnit_A13080.DifferentiatedUserView = 0;
+                    radWideLocationDistanceUnit_A13080.DataTransferOrder = 99;
                 }
 
                 if (producerFields.Contains("RadWideLocationExitLocationMenuonPTT_A13081"))
                 {
                     radWideLocationExitLocationMenuonPTT_A13081 = new AcpField<bool>(true, this,"RadWideLocationExitLocationMenuonPTT_A13081",AcgResources.ID_EXITLOCATIONMENUONPTT);
-                    radWideLocationExitLocationMenuonPTT_A13081.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radWideLocationExitLocationMenuonPTT_A13081.DataTransferOrder = (int)100;
+                    radWideLocationExitLocationMenuonPTT_A13081.DifferentiatedUserView = 0;
+                    radWideLocationExitLocationMenuonPTT_A13081.DataTransferOrder = 100;
                 }
 
                 if (producerFields.Contains("RadWideLocationGpsMode_A22627"))
@@ -231,7 +231,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     radWideLocationGpsMode_A22627 = new AcpListField(0, this,"RadWideLocationGpsMode_A22627",AcgResources.ID_GPSMODE, LOVs.RadWideLocationGpsMode_A22627LovStrs
                     );
                     radWideLocationGpsMode_A22627.DifferentiatedUserView = (DifferentiatedUserViewType)5;
-                    radWideLocationGpsMode_A22627.DataTransferOrder = (int)9;
+                    radWideLocationGpsMode_A22627.DataTransferOrder = 9;
                 }
 
                 if (producerFields.Contains("RadWideLocationDisplayFormat_A41561"))
@@ -239,20 +239,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     radWideLocationDisplayFormat_A41561 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideLocationDisplayFormat_A41561LovStrs, LOVs.idRadWideLocationDisplayFormat_A41561LovStrs), this,"RadWideLocationDisplayFormat_A41561",AcgResources.ID_LOCATIONDISPLAYFORMAT, LOVs.RadWideLocationDisplayFormat_A41561LovStrs
                     );
                     radWideLocationDisplayFormat_A41561.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideLocationDisplayFormat_A41561.DataTransferOrder = (int)55;
+                    radWideLocationDisplayFormat_A41561.DataTransferOrder = 55;
                 }
 
                 if (producerFields.Contains("GPSFailToneInterval_42329"))
                 {
                     // In this path the field is built without the 0 to 31 display range that
                     // Init() passes; only the 0 to 30 save range is given.
-                    gPSFailToneInterval_42329 = new AcpSimpleRangeField((int)0, this,"GPSFailToneInterval_42329", AcgResources.ID_GPSFAILTONEINTERVALSEC
+                    gPSFailToneInterval_42329 = new AcpSimpleRangeField(0, this,"GPSFailToneInterval_42329", AcgResources.ID_GPSFAILTONEINTERVALSEC
                     ,AcgResources.ID_DISABLED,null,
-                    (int)0,
-                    (int)30
+                    0,
+                    30
                     );
                     gPSFailToneInterval_42329.DifferentiatedUserView = (DifferentiatedUserViewType)2;
-                    gPSFailToneInterval_42329.DataTransferOrder = (int)10;
+                    gPSFailToneInterval_42329.DataTransferOrder = 10;
                     gPSFailToneInterval_42329.ShowHexValue = false;
                 }
 
@@ -260,29 +260,29 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 {
                     radWideLocP25LocationReporting_42412 = new AcpField<bool>(false, this,"RadWideLocP25LocationReporting_42412",AcgResources.ID_P25LOCATIONREPORTING);
                     radWideLocP25LocationReporting_42412.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideLocP25LocationReporting_42412.DataTransferOrder = (int)175;
+                    radWideLocP25LocationReporting_42412.DataTransferOrder = 175;
                 }
 
                 if (producerFields.Contains("RadWideLocationDisplayPeerLocation_42433"))
                 {
                     radWideLocationDisplayPeerLocation_42433 = new AcpField<bool>(false, this,"RadWideLocationDisplayPeerLocation_42433",AcgResources.ID_DISPLAYPEERLOCATION);
-                    radWideLocationDisplayPeerLocation_42433.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radWideLocationDisplayPeerLocation_42433.DataTransferOrder = (int)212;
+                    radWideLocationDisplayPeerLocation_42433.DifferentiatedUserView = 0;
+                    radWideLocationDisplayPeerLocation_42433.DataTransferOrder = 212;
                 }
 
                 if (producerFields.Contains("RadioErgoConfigACMissionCriticalGeofenceMode_42918"))
                 {
                     radioErgoConfigACMissionCriticalGeofenceMode_42918 = new AcpListField(0, this,"RadioErgoConfigACMissionCriticalGeofenceMode_42918",AcgResources.ID_GEOFENCEACTIONOPERATION, LOVs.RadioErgoConfigACMissionCriticalGeofenceMode_42918LovStrs
                     );
-                    radioErgoConfigACMissionCriticalGeofenceMode_42918.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radioErgoConfigACMissionCriticalGeofenceMode_42918.DataTransferOrder = (int)260;
+                    radioErgoConfigACMissionCriticalGeofenceMode_42918.DifferentiatedUserView = 0;
+                    radioErgoConfigACMissionCriticalGeofenceMode_42918.DataTransferOrder = 260;
                 }
 
                 if (producerFields.Contains("RadWideLocationSystemManagedGeofence_43042"))
                 {
                     radWideLocationSystemManagedGeofence_43042 = new AcpField<bool>(false, this,"RadWideLocationSystemManagedGeofence_43042",AcgResources.ID_SYSTEMMANAGEDGEOFENCE);
                     radWideLocationSystemManagedGeofence_43042.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideLocationSystemManagedGeofence_43042.DataTransferOrder = (int)261;
+                    radWideLocationSystemManagedGeofence_43042.DataTransferOrder = 261;
                 }
 
                 if (producerFields.Contains("RadWideFeaturesMapping"))
@@ -290,14 +290,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     radWideFeaturesMapping = new AcpListField(0, this,"RadWideFeaturesMapping",AcgResources.ID_RADWIDEFEATURESMAPPING, LOVs.RadWideFeaturesMappingLovStrs
                     );
                     radWideFeaturesMapping.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideFeaturesMapping.DataTransferOrder = (int)176;
+                    radWideFeaturesMapping.DataTransferOrder = 176;
                 }
 
                 if (producerFields.Contains("RadWideSmartMappingServerAssistedLocation"))
                 {
                     radWideSmartMappingServerAssistedLocation = new AcpField<bool>(false, this,"RadWideSmartMappingServerAssistedLocation",AcgResources.ID_RADWIDESMARTMAPPINGSERVERASSISTEDLOCATION);
                     radWideSmartMappingServerAssistedLocation.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideSmartMappingServerAssistedLocation.DataTransferOrder = (int)177;
+                    radWideSmartMappingServerAssistedLocation.DataTransferOrder = 177;
                 }
 
                 if (producerFields.Contains("RadWideReverseGeocodedLocationDisplayFormat"))
@@ -305,7 +305,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     radWideReverseGeocodedLocationDisplayFormat = new AcpListField(0, this,"RadWideReverseGeocodedLocationDisplayFormat",AcgResources.ID_RADWIDEREVERSEGEOCODEDLOCATIONDISPLAYFORMAT, LOVs.RadWideReverseGeocodedLocationDisplayFormatLovStrs
                     );
                     radWideReverseGeocodedLocationDisplayFormat.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radWideReverseGeocodedLocationDisplayFormat.DataTransferOrder = (int)178;
+                    radWideReverseGeocodedLocationDisplayFormat.DataTransferOrder = 178;
                 }
 
                 if (producerFields.Contains("RadCfgLocationReporting"))
@@ -313,14 +313,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                     radCfgLocationReporting = new AcpListField(0, this,"RadCfgLocationReporting",AcgResources.ID_LOCATION_REPORTING, LOVs.RadCfgLocationReportingLovStrs
                     );
                     radCfgLocationReporting.DifferentiatedUserView = (DifferentiatedUserViewType)1;
-                    radCfgLocationReporting.DataTransferOrder = (int)56;
+                    radCfgLocationReporting.DataTransferOrder = 56;
                 }
 
                 if (producerFields.Contains("RadWideDisplaySixFigureUTM"))
                 {
                     radWideDisplaySixFigureUTM = new AcpField<bool>(false, this,"RadWideDisplaySixFigureUTM",AcgResources.ID_RAD_CFG_CDA_DISPLAY_SIX_FIGURE_UTM);
-                    radWideDisplaySixFigureUTM.DifferentiatedUserView = (DifferentiatedUserViewType)0;
-                    radWideDisplaySixFigureUTM.DataTransferOrder = (int)179;
+                    radWideDisplaySixFigureUTM.DifferentiatedUserView = 0;
+                    radWideDisplaySixFigureUTM.DataTransferOrder = 179;
                 }
             }
             // These four assignments sit outside the drop branch so that the section identity is
@@ -328,7 +328,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             this.FeatureSectionName = "Location";
             this.Id = 10100;
             this.UIName = AcgResources.ID_LOCATION;
-            this.DataTransferOrder = (int)5;
+            this.DataTransferOrder = 5;
            }
 
         /// <summary>

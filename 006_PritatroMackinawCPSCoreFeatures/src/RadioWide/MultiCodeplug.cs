@@ -237,7 +237,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             IAcpRecordset feature = null;
             if (null != ParentRecset && null != ParentRecset.ContainerDoc)
-                feature = ParentRecset.ContainerDoc.GetFeature((int)id);
+                feature = ParentRecset.ContainerDoc.GetFeature(id);
             return feature;
         }
         #endregion

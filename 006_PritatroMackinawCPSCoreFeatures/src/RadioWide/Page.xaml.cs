@@ -181,7 +181,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 // The comparator document is read with the same feature id as the primary
                 // document, so both sides of the comparison show the same feature. Each embedded
                 // table below is looked up on the first record by its own field id.
-                recs = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(2045);
+                recs = AppInfoManager.ComparatorDocument.GetFeature(2045);
 
                 // Checking to make sure the embedded recordset exists
                 if ((recs != null) && (recs[0] != null) && (recs[0][10103] != null) && (recs[0][10103].EmbeddedRecset != null))

@@ -22,9 +22,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             switch (index)
             {
                 case 1:
-                    return (bool)dataWidefeatures.LTE.DataWideLTEHWEnable || (bool)dataWidefeatures.WIFI.DataWideWIFIEnable_42506Value;
+                    return (bool)dataWidefeatures.LTE.DataWideLTEHWEnable || dataWidefeatures.WIFI.DataWideWIFIEnable_42506Value;
                 case 2:
-                    return (bool)dataWidefeatures.LTE.DataWideLTEHWEnable || (bool)dataWidefeatures.WIFI.DataWideWIFIEnable_42506Value;
+                    return (bool)dataWidefeatures.LTE.DataWideLTEHWEnable || dataWidefeatures.WIFI.DataWideWIFIEnable_42506Value;
                 default:
                     return true;
             }

@@ -189,7 +189,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 //When in DND or importing, dont append Busy key in record so that It can be overwritten
                 if (AppInfoManager.DndOperation || AppInfoManager.ImportCopyOperation)
                 {
-                    task.AddTask(new DeleteRecordTask((_TalkgroupTableInnerRecset)[0] as FeatureNode));
+                    task.AddTask(new DeleteRecordTask((_TalkgroupTableInnerRecset)[0]));
                     var temp_TalkgroupTableInnerRecset_node = _TalkgroupTableInnerRecset.CreateDefaultRecord();
                     task.AddTask(new ChangePermissionsTask(temp_TalkgroupTableInnerRecset_node, (Permissions)15));
                     temp_TalkgroupTableInnerRecset_node.KeyField.Editable = false;
@@ -297,7 +297,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                         // The minimum drops to 1 before the delete and the maximum only after it,
                         // so the delete never leaves the recset below its minimum.
                         MPLConfigurationRecset._Min = 1; // To make sure that undo/redo operation from editor will work properly
-                        task.AddTask(new DeleteRecordTask((MPLConfiguration)mpl));
+                        task.AddTask(new DeleteRecordTask(mpl));
                         MPLConfigurationRecset._Max = 1;
                     }
                 }
@@ -525,7 +525,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// <returns></returns>
         internal static bool ConSelectBluetoothMicForAuxPTTAudioSourceApplicable(IAcpFeatureSection self)
         {
-            DigitalAudioOptions digitalAudioFeatures = ((DigitalAudioOptions)(self as DigitalAudioOptions));
+            DigitalAudioOptions digitalAudioFeatures = self as DigitalAudioOptions;
             var radioWideFeature = digitalAudioFeatures?.Parent as RadioWide;
             var bluetooth = radioWideFeature?.Bluetooth;
             // A missing parent or Bluetooth section gives false instead of throwing.

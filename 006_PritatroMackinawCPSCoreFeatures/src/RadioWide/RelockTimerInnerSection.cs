@@ -112,14 +112,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
 		public string RadWideGunlockRelocktimerName_A36521Value
 		{
-			get { return ((AcpKeyField)radWideGunlockRelocktimerName_A36521).Value; }
+			get { return radWideGunlockRelocktimerName_A36521.Value; }
 			set 
 			{
 				// Blank or whitespace names are ignored so the key field never loses its name; a
 				// null value throws here because Trim runs before the check.
 				if (!String.IsNullOrEmpty( value.Trim()))
 				{
-					((AcpKeyField)radWideGunlockRelocktimerName_A36521).Value = value;
+                    radWideGunlockRelocktimerName_A36521.Value = value;
 				}
 			}
 		}
@@ -128,8 +128,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 		/// </summary>
 		public string RadWideGunlockRelocktimerName_A36521_UIValue
 		{
-			get { return ((AcpKeyField)radWideGunlockRelocktimerName_A36521).Value; }
-			set { ((AcpKeyField)radWideGunlockRelocktimerName_A36521).Value = value; }
+			get { return radWideGunlockRelocktimerName_A36521.Value; }
+			set { radWideGunlockRelocktimerName_A36521.Value = value; }
 		}
 		public AcpKeyField RadWideGunlockRelocktimerName_A36521
 		{
@@ -177,8 +177,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
 		public int RadWideGunlockRelocktimerTimer_A36522Value
 		{
-			get { return ((AcpRangeField<int, string>)radWideGunlockRelocktimerTimer_A36522).Value; }
-			set { ((AcpRangeField<int, string>)radWideGunlockRelocktimerTimer_A36522).Value = value; }
+			get { return radWideGunlockRelocktimerTimer_A36522.Value; }
+			set { radWideGunlockRelocktimerTimer_A36522.Value = value; }
 		}
 		public AcpCustomRangeField RadWideGunlockRelocktimerTimer_A36522
 		{
@@ -186,8 +186,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 		}
 		public string RadWideGunlockRelocktimerTimer_A36522_UIValue
 		{
-			get { return ((AcpRangeField<int, string>)radWideGunlockRelocktimerTimer_A36522).UIValue; }
-			set { ((AcpRangeField<int, string>)radWideGunlockRelocktimerTimer_A36522).UIValue = value; }
+			get { return radWideGunlockRelocktimerTimer_A36522.UIValue; }
+			set { radWideGunlockRelocktimerTimer_A36522.UIValue = value; }
 		}
 		internal int RadWideGunlockRelocktimerTimer_A36522Min
 		{

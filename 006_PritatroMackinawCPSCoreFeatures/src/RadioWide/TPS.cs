@@ -57,7 +57,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
     {
       // Starts at 0, the bottom of its 0..255 range, so a fresh section holds the lowest allowed
       // value.
-      radWideTPSAudibleEmergencyBeaconsec_A7502 = new AcpSimpleRangeField((int)0, this, "RadWideTPSAudibleEmergencyBeaconsec_A7502", AcgResources.ID_AUDIBLEEMERGENCYBEACONSEC, 0, 255, AcgResources.ID_DISABLED, null, 0, 1);
+      radWideTPSAudibleEmergencyBeaconsec_A7502 = new AcpSimpleRangeField(0, this, "RadWideTPSAudibleEmergencyBeaconsec_A7502", AcgResources.ID_AUDIBLEEMERGENCYBEACONSEC, 0, 255, AcgResources.ID_DISABLED, null, 0, 1);
       radWideTPSAudibleEmergencyBeaconsec_A7502.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
       // Transfer order numbers in this section are 22, 23, 43, 46, 76, 81 and 83. They do not
       // follow declaration order, so moving a field in this file does not change its transfer
@@ -68,7 +68,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
       radWideTPSAudibleEmergencyBeaconsec_A7502.ShowHexValue = false;
       // Starts at 4, which equals the minimum of its 4..64 range. Lowering the minimum without
       // also changing the default would leave the default no longer at the bottom of the range.
-      radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929 = new AcpSimpleRangeField((int)4, this, "RadWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929", AcgResources.ID_EMERGENCYALARMRETRYRATESEC, 4, 64, AcgResources.ID_DISABLED, null, 0, 1);
+      radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929 = new AcpSimpleRangeField(4, this, "RadWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929", AcgResources.ID_EMERGENCYALARMRETRYRATESEC, 4, 64, AcgResources.ID_DISABLED, null, 0, 1);
       radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
       radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929.DataTransferOrder = 81;
       radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929.ShowHexValue = false;
@@ -82,16 +82,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
       // table with an id table from LOVs, so the stored value need not be a plain position in the
       // string list. The index table, id table and display strings for this field are used
       // together and should be edited together.
-      radWideTPSEmergencyPTTTransmission_A41544 = new AcpSparseLOVField((int)0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSEmergencyPTTTransmission_A41544LovStrs, LOVs.idRadWideTPSEmergencyPTTTransmission_A41544LovStrs), this, "RadWideTPSEmergencyPTTTransmission_A41544", AcgResources.ID_TPSEMERGENCYPTTTRANSMISSION, LOVs.RadWideTPSEmergencyPTTTransmission_A41544LovStrs);
+      radWideTPSEmergencyPTTTransmission_A41544 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSEmergencyPTTTransmission_A41544LovStrs, LOVs.idRadWideTPSEmergencyPTTTransmission_A41544LovStrs), this, "RadWideTPSEmergencyPTTTransmission_A41544", AcgResources.ID_TPSEMERGENCYPTTTRANSMISSION, LOVs.RadWideTPSEmergencyPTTTransmission_A41544LovStrs);
       radWideTPSEmergencyPTTTransmission_A41544.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
       radWideTPSEmergencyPTTTransmission_A41544.DataTransferOrder = 22;
       // Same sparse pattern as the emergency PTT field above, using this field's own three LOV
       // tables.
-      radWideTPSPTTTransmission_A41545 = new AcpSparseLOVField((int)0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSPTTTransmission_A41545LovStrs, LOVs.idRadWideTPSPTTTransmission_A41545LovStrs), this, "RadWideTPSPTTTransmission_A41545", AcgResources.ID_TPSPTTTRANSMISSION, LOVs.RadWideTPSPTTTransmission_A41545LovStrs);
+      radWideTPSPTTTransmission_A41545 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSPTTTransmission_A41545LovStrs, LOVs.idRadWideTPSPTTTransmission_A41545LovStrs), this, "RadWideTPSPTTTransmission_A41545", AcgResources.ID_TPSPTTTRANSMISSION, LOVs.RadWideTPSPTTTransmission_A41545LovStrs);
       radWideTPSPTTTransmission_A41545.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
       radWideTPSPTTTransmission_A41545.DataTransferOrder = 46;
       // A plain list field with no converter, so its value maps straight onto the LOV string list.
-      radWideTPSAudibleEmergencyBeaconRouting_A41972 = new AcpListField((int)0, this, "RadWideTPSAudibleEmergencyBeaconRouting_A41972", AcgResources.ID_AUDIBLEEMERGENCYBEACONROUTING, LOVs.RadWideTPSAudibleEmergencyBeaconRouting_A41972LovStrs);
+      radWideTPSAudibleEmergencyBeaconRouting_A41972 = new AcpListField(0, this, "RadWideTPSAudibleEmergencyBeaconRouting_A41972", AcgResources.ID_AUDIBLEEMERGENCYBEACONROUTING, LOVs.RadWideTPSAudibleEmergencyBeaconRouting_A41972LovStrs);
       radWideTPSAudibleEmergencyBeaconRouting_A41972.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
       radWideTPSAudibleEmergencyBeaconRouting_A41972.DataTransferOrder = 83;
 
@@ -128,7 +128,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
           if (producerFields.Contains("RadWideTPSAudibleEmergencyBeaconsec_A7502"))
           {
-            radWideTPSAudibleEmergencyBeaconsec_A7502 = new AcpSimpleRangeField((int)0, this, "RadWideTPSAudibleEmergencyBeaconsec_A7502", AcgResources.ID_AUDIBLEEMERGENCYBEACONSEC, AcgResources.ID_DISABLED, null, 0, 1);
+            radWideTPSAudibleEmergencyBeaconsec_A7502 = new AcpSimpleRangeField(0, this, "RadWideTPSAudibleEmergencyBeaconsec_A7502", AcgResources.ID_AUDIBLEEMERGENCYBEACONSEC, AcgResources.ID_DISABLED, null, 0, 1);
             radWideTPSAudibleEmergencyBeaconsec_A7502.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
             radWideTPSAudibleEmergencyBeaconsec_A7502.DataTransferOrder = 76;
             radWideTPSAudibleEmergencyBeaconsec_A7502.ShowHexValue = false;
@@ -137,7 +137,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
           if (producerFields.Contains("RadWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929"))
           {
-            radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929 = new AcpSimpleRangeField((int)4, this, "RadWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929", AcgResources.ID_EMERGENCYALARMRETRYRATESEC, AcgResources.ID_DISABLED, null, 0, 1);
+            radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929 = new AcpSimpleRangeField(4, this, "RadWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929", AcgResources.ID_EMERGENCYALARMRETRYRATESEC, AcgResources.ID_DISABLED, null, 0, 1);
             radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
             radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929.DataTransferOrder = 81;
             radWideTPSFiregroundEmergencyAlarmRetryRatesec_A7929.ShowHexValue = false;
@@ -162,7 +162,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
           if (producerFields.Contains("RadWideTPSEmergencyPTTTransmission_A41544"))
           {
-            radWideTPSEmergencyPTTTransmission_A41544 = new AcpSparseLOVField((int)0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSEmergencyPTTTransmission_A41544LovStrs, LOVs.idRadWideTPSEmergencyPTTTransmission_A41544LovStrs), this, "RadWideTPSEmergencyPTTTransmission_A41544", AcgResources.ID_TPSEMERGENCYPTTTRANSMISSION, LOVs.RadWideTPSEmergencyPTTTransmission_A41544LovStrs);
+            radWideTPSEmergencyPTTTransmission_A41544 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSEmergencyPTTTransmission_A41544LovStrs, LOVs.idRadWideTPSEmergencyPTTTransmission_A41544LovStrs), this, "RadWideTPSEmergencyPTTTransmission_A41544", AcgResources.ID_TPSEMERGENCYPTTTRANSMISSION, LOVs.RadWideTPSEmergencyPTTTransmission_A41544LovStrs);
             radWideTPSEmergencyPTTTransmission_A41544.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
             radWideTPSEmergencyPTTTransmission_A41544.DataTransferOrder = 22;
           }
@@ -170,7 +170,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
           if (producerFields.Contains("RadWideTPSPTTTransmission_A41545"))
           {
-            radWideTPSPTTTransmission_A41545 = new AcpSparseLOVField((int)0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSPTTTransmission_A41545LovStrs, LOVs.idRadWideTPSPTTTransmission_A41545LovStrs), this, "RadWideTPSPTTTransmission_A41545", AcgResources.ID_TPSPTTTRANSMISSION, LOVs.RadWideTPSPTTTransmission_A41545LovStrs);
+            radWideTPSPTTTransmission_A41545 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexRadWideTPSPTTTransmission_A41545LovStrs, LOVs.idRadWideTPSPTTTransmission_A41545LovStrs), this, "RadWideTPSPTTTransmission_A41545", AcgResources.ID_TPSPTTTRANSMISSION, LOVs.RadWideTPSPTTTransmission_A41545LovStrs);
             radWideTPSPTTTransmission_A41545.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
             radWideTPSPTTTransmission_A41545.DataTransferOrder = 46;
           }
@@ -178,7 +178,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
           if (producerFields.Contains("RadWideTPSAudibleEmergencyBeaconRouting_A41972"))
           {
-            radWideTPSAudibleEmergencyBeaconRouting_A41972 = new AcpListField((int)0, this, "RadWideTPSAudibleEmergencyBeaconRouting_A41972", AcgResources.ID_AUDIBLEEMERGENCYBEACONROUTING, LOVs.RadWideTPSAudibleEmergencyBeaconRouting_A41972LovStrs);
+            radWideTPSAudibleEmergencyBeaconRouting_A41972 = new AcpListField(0, this, "RadWideTPSAudibleEmergencyBeaconRouting_A41972", AcgResources.ID_AUDIBLEEMERGENCYBEACONROUTING, LOVs.RadWideTPSAudibleEmergencyBeaconRouting_A41972LovStrs);
             radWideTPSAudibleEmergencyBeaconRouting_A41972.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.NotDiffUserView;
             radWideTPSAudibleEmergencyBeaconRouting_A41972.DataTransferOrder = 83;
           }

@@ -28,7 +28,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // The inner recordset must exist and be wired back to this section before Init runs,
             // because it is the section's embedded list of per-range records.
             innerRecset = new TxPowerLevelsByFrequencyRangeInnerRecset();
-            EmbeddedRecset = (SeldeTro.IAcpRecordset)innerRecset;
+            EmbeddedRecset = innerRecset;
             // The back reference lets records in the inner recordset reach the section that owns
             // them.
             innerRecset.ParentSection = this;

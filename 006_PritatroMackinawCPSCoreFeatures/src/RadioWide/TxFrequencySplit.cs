@@ -25,7 +25,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             // The inner recordset has to be created and linked back to this section before Init,
             // since it carries the list of per-record entries.
             innerRecset = new TxFrequencySplitFPPInnerRecset();
-            EmbeddedRecset = (SeldeTro.IAcpRecordset)innerRecset;
+            EmbeddedRecset = innerRecset;
             innerRecset.ParentSection = this;
 
             // Only the public constructor runs Init; a deserialized section keeps its stored

@@ -60,10 +60,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 			radErgoCfgRSMTrunkingBCO_A19741.DifferentiatedUserView = DifferentiatedUserViewType.ViewAndEdit;
 			radErgoCfgRSMTrunkingBCO_A19741.DataTransferOrder = -1;
 
-			radErgoCfgRSMButtonKey_A22526 = new AcpKeyField(this, "RadErgoCfgRSMButtonKey_A22526", AcgResources.ID_KEY, (int)14);
+			radErgoCfgRSMButtonKey_A22526 = new AcpKeyField(this, "RadErgoCfgRSMButtonKey_A22526", AcgResources.ID_KEY, 14);
 			radErgoCfgRSMButtonKey_A22526.DifferentiatedUserView = DifferentiatedUserViewType.ViewAndEdit;
 			radErgoCfgRSMButtonKey_A22526.DataTransferOrder = -1;
-			radErgoCfgRSMButtonName_A22527 = new AcpStringField(AcgResources.ID_ACCYORANGE, this, "RadErgoCfgRSMButtonName_A22527", AcgResources.ID_NAME,(int)100);
+			radErgoCfgRSMButtonName_A22527 = new AcpStringField(AcgResources.ID_ACCYORANGE, this, "RadErgoCfgRSMButtonName_A22527", AcgResources.ID_NAME, 100);
 			radErgoCfgRSMButtonName_A22527.DifferentiatedUserView = DifferentiatedUserViewType.View;
 			radErgoCfgRSMButtonName_A22527.DataTransferOrder = -1;
 
@@ -78,23 +78,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 			radErgoCfgRSMlTrunkingFeature_A19742.DifferentiatedUserView = DifferentiatedUserViewType.View;
 			radErgoCfgRSMlTrunkingFeature_A19742.DataTransferOrder = 4;
 			radErgoCfgRSMlTrunkingFeature_A19742.ValidateAcrossRecset = true;
-			radErgoCfgRSMlTopButtonLongPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonLongPressTime", AcgResources.ID_LONGPRESSTIME, (int)0, (int)25, null, null, 0, 250);
+			radErgoCfgRSMlTopButtonLongPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonLongPressTime", AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
 			radErgoCfgRSMlTopButtonLongPressTime.DifferentiatedUserView = DifferentiatedUserViewType.View;
 			radErgoCfgRSMlTopButtonLongPressTime.DataTransferOrder = 6;
 			// 255 is registered as a custom value with the radio-wide label, so it is accepted and
 			// shown by name even though it lies outside the 0 to 25 and 0 to 250 bounds passed
 			// above.
 			radErgoCfgRSMlTopButtonLongPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
-			(radErgoCfgRSMlTopButtonLongPressTime as AcpRangeField<Int32, string>).ShowHexValue = false;
+			radErgoCfgRSMlTopButtonLongPressTime.ShowHexValue = false;
 			radErgoCfgRSMlTopButtonLongPressTime.ValidateAcrossRecset = true;
 
-			radErgoCfgRSMlTopButtonShortPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonShortPressTime", AcgResources.ID_SHORTPRESSTIME, (int)0, (int)124, null, null, 0, 50);
+			radErgoCfgRSMlTopButtonShortPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonShortPressTime", AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
 			radErgoCfgRSMlTopButtonShortPressTime.DifferentiatedUserView = DifferentiatedUserViewType.View;
 			radErgoCfgRSMlTopButtonShortPressTime.DataTransferOrder = 5;
 			// As with the long press time, 255 is added as a named radio-wide value next to the 0
 			// to 124 and 0 to 50 bounds.
 			radErgoCfgRSMlTopButtonShortPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
-			(radErgoCfgRSMlTopButtonShortPressTime as AcpRangeField<Int32, string>).ShowHexValue = false;
+			radErgoCfgRSMlTopButtonShortPressTime.ShowHexValue = false;
 			radErgoCfgRSMlTopButtonShortPressTime.ValidateAcrossRecset = true;
 
 			FeatureSectionName = "Accessory Buttons Table";
@@ -133,14 +133,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
 				if(producerFields.Contains("RadErgoCfgRSMButtonKey_A22526"))
 				{
-					radErgoCfgRSMButtonKey_A22526 = new AcpKeyField(this, "RadErgoCfgRSMButtonKey_A22526", AcgResources.ID_KEY, (int)14);
+					radErgoCfgRSMButtonKey_A22526 = new AcpKeyField(this, "RadErgoCfgRSMButtonKey_A22526", AcgResources.ID_KEY, 14);
 					radErgoCfgRSMButtonKey_A22526.DifferentiatedUserView = DifferentiatedUserViewType.ViewAndEdit;
 					radErgoCfgRSMButtonKey_A22526.DataTransferOrder = -1;
 				}
 
 				if(producerFields.Contains("RadErgoCfgRSMButtonName_A22527"))
 				{
-					radErgoCfgRSMButtonName_A22527 = new AcpStringField(AcgResources.ID_ACCYORANGE, this, "RadErgoCfgRSMButtonName_A22527", AcgResources.ID_NAME,(int)100);
+					radErgoCfgRSMButtonName_A22527 = new AcpStringField(AcgResources.ID_ACCYORANGE, this, "RadErgoCfgRSMButtonName_A22527", AcgResources.ID_NAME, 100);
 					radErgoCfgRSMButtonName_A22527.DifferentiatedUserView = DifferentiatedUserViewType.View;
 					radErgoCfgRSMButtonName_A22527.DataTransferOrder = -1;
 				}
@@ -163,21 +163,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
 				if(producerFields.Contains("RadErgoCfgRSMlTopButtonLongPressTime"))
 				{
-					radErgoCfgRSMlTopButtonLongPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonLongPressTime", AcgResources.ID_LONGPRESSTIME, (int)0, (int)25, null, null, 0, 250);
+					radErgoCfgRSMlTopButtonLongPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonLongPressTime", AcgResources.ID_LONGPRESSTIME, 0, 25, null, null, 0, 250);
 					radErgoCfgRSMlTopButtonLongPressTime.DifferentiatedUserView = DifferentiatedUserViewType.View;
 					radErgoCfgRSMlTopButtonLongPressTime.DataTransferOrder = 6;
 					radErgoCfgRSMlTopButtonLongPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
-					(radErgoCfgRSMlTopButtonLongPressTime as AcpRangeField<Int32, string>).ShowHexValue = false;
+					radErgoCfgRSMlTopButtonLongPressTime.ShowHexValue = false;
 					radErgoCfgRSMlTopButtonLongPressTime.ValidateAcrossRecset = true;
 				}
 
 				if(producerFields.Contains("RadErgoCfgRSMlTopButtonShortPressTime"))
 				{
-					radErgoCfgRSMlTopButtonShortPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonShortPressTime", AcgResources.ID_SHORTPRESSTIME, (int)0, (int)124, null, null, 0, 50);
+					radErgoCfgRSMlTopButtonShortPressTime = new AcpSimpleRangeField(255, this, "RadErgoCfgRSMlTopButtonShortPressTime", AcgResources.ID_SHORTPRESSTIME, 0, 124, null, null, 0, 50);
 					radErgoCfgRSMlTopButtonShortPressTime.DifferentiatedUserView = DifferentiatedUserViewType.View;
 					radErgoCfgRSMlTopButtonShortPressTime.DataTransferOrder = 5;
 					radErgoCfgRSMlTopButtonShortPressTime.AddCustomValue(255, AcgResources.ID_RADIOWIDE);
-					(radErgoCfgRSMlTopButtonShortPressTime as AcpRangeField<Int32, string>).ShowHexValue = false;
+					radErgoCfgRSMlTopButtonShortPressTime.ShowHexValue = false;
 					radErgoCfgRSMlTopButtonShortPressTime.ValidateAcrossRecset = true;
 				}
 

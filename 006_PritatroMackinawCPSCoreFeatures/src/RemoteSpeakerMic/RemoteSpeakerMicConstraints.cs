@@ -109,23 +109,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
             {
                 case 217:
                     // Offered only when the man-down trigger is set to something other than 0.
-                    returnValue = ((AcpField<int>)emerWideManDownTrigger).Value != 0 ? true : false;
+                    returnValue = emerWideManDownTrigger.Value != 0 ? true : false;
                     break;
 
                 case 33:
                         {
                             // Refused when 33 is already set on any of the ten conventional or
                             // trunking switch positions.
-                            returnValue = !(((AcpField<int>)conventionalSwitchPosOne).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosTwo).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosThree).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosFour).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosFive).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosOne).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosTwo).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosThree).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosFour).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosFive).Value == 33);
+                            returnValue = !(conventionalSwitchPosOne.Value == 33
+                                        || conventionalSwitchPosTwo.Value == 33
+                                        || conventionalSwitchPosThree.Value == 33
+                                        || conventionalSwitchPosFour.Value == 33
+                                        || conventionalSwitchPosFive.Value == 33
+                                        || trunkingSwitchPosOne.Value == 33
+                                        || trunkingSwitchPosTwo.Value == 33
+                                        || trunkingSwitchPosThree.Value == 33
+                                        || trunkingSwitchPosFour.Value == 33
+                                        || trunkingSwitchPosFive.Value == 33);
                             IAcpRecordset menuItemsRecSet = FeatureManager.GetFeature(FeatureID.MENU_ITEMS);
                             // Refused also when the scan item appears in either the conventional
                             // or the trunking menu list; an empty or missing menu recordset skips
@@ -156,7 +156,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         // In trunking mode these features can be chosen only when the conventional
                         // entry on the same button already holds the same value, which matches the
                         // copy made by conSetRSMTrkFeature.
-                        if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 149)
+                        if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 149)
                         {
                             returnValue = false;
                         }
@@ -165,7 +165,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 214:  // "214-Emergency On/Off (Con)"
                     {
-                        if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 214)
+                        if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 214)
                         {
                             returnValue = false;
                         }
@@ -174,7 +174,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 66:  // "Monitor"
                     {
-                        if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 66)
+                        if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 66)
                         {
                             returnValue = false;
                         }
@@ -183,7 +183,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 67:
                     {
-                        if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 67)
+                        if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 67)
                         {
                             returnValue = false;
                         }
@@ -191,77 +191,77 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                     }
 
                 case 211:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 211)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 211)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 212:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 212)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 212)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 209:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 209)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 209)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 27:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 27)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 27)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 64:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 64)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 64)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 65:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 65)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 65)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 87:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 87)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 87)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 88:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 88)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 88)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 210:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 210)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 210)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 236:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 236)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 236)
                     {
                         returnValue = false;
                     }
                     break;
 
                 case 235:
-                    if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 235)
+                    if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 235)
                     {
                         returnValue = false;
                     }
@@ -271,7 +271,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                     {
                         // Side-button lock checking applies only when the lock is enabled and the
                         // trunking BCO of this button is not 151; otherwise 61 is always allowed.
-                        if (radioErgonomicsWide.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741).Value != 151)
+                        if (radioErgonomicsWide.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value && rsmButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741.Value != 151)
                         {
                             // Only under this product model can 61 be kept, and then only while no
                             // other enabled 31 assignment exists; every other model refuses 61
@@ -280,8 +280,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                             {
                                 for (int i = 0; i < _rsmButtonInnerRecset.Count; i++)
                                 {
-                                    if ((((AcpField<int>)((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741).Value != 151)
-                                        && (((AcpField<int>)((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value == 31)
+                                    if ((((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741.Value != 151)
+                                        && (((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value == 31)
                                         && ((RSMButtonInner)_rsmButtonInnerRecset[i] != (RSMButtonInner)self.Parent))
                                     {
                                         returnValue = false;
@@ -295,8 +295,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                                     {
                                         // Portable buttons use 148 as their excluded BCO value
                                         // where RSM buttons use 151.
-                                        if (((AcpField<int>)((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnTrunkingPortableTrunkingBCO_A19545).Value != 148 &&
-                                            ((AcpField<int>)((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnTrunkingPortableButtonFeature_A19546).Value == 31)
+                                        if (((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnTrunkingPortableTrunkingBCO_A19545.Value != 148 &&
+                                            ((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnTrunkingPortableButtonFeature_A19546.Value == 31)
                                         {
                                             returnValue = false;
                                             break;
@@ -316,13 +316,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                     // Feature 31 is refused while 61 is already set anywhere else: another RSM
                     // button, a portable button, a key fob button (only when the lab tool reports
                     // Bluetooth) or one of the five trunking switch positions.
-                    if (radioErgonomicsWide.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741).Value != 151)
+                    if (radioErgonomicsWide.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value && rsmButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741.Value != 151)
                     {
                         // This walks the recordset that holds this section, which is the same RSM
                         // button table that the 61 case reaches through FeatureManager.
                         for (int i = 0; i < ((RSMButtonInnerSection)self).ParentRecset.Count; i++)
                         {
-                            if (((AcpField<int>)((RSMButtonInner)((RSMButtonInnerSection)self).ParentRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value == 61
+                            if (((RSMButtonInner)((RSMButtonInnerSection)self).ParentRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value == 61
                                 && ((RSMButtonInner)((RSMButtonInnerSection)self).ParentRecset[i] != (RSMButtonInner)self.Parent))
                             {
                                 returnValue = false;
@@ -334,7 +334,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         {
                             for (int i = 0; i < _portableButtonInnerRecset.Count; i++)
                             {
-                                if (((AcpField<int>)((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnTrunkingPortableButtonFeature_A19546).Value == 61)
+                                if (((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnTrunkingPortableButtonFeature_A19546.Value == 61)
                                 {
                                     returnValue = false;
                                     break;
@@ -348,7 +348,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         {
                             for (int i = 0; i < _smartKeyFobButtonTableInner.Count; i++)
                             {
-                                if (((AcpField<int>)((SmartKeyFobButtonTableInner)_smartKeyFobButtonTableInner[i]).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobTrunkingFeature_A41575).Value == 61)
+                                if (((SmartKeyFobButtonTableInner)_smartKeyFobButtonTableInner[i]).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobTrunkingFeature_A41575.Value == 61)
                                 {
                                     returnValue = false;
                                     break;
@@ -358,11 +358,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                         if (returnValue)
                         {
-                            if (((AcpField<int>)switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466).Value == 61 ||
-                                ((AcpField<int>)switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467).Value == 61 ||
-                                ((AcpField<int>)switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468).Value == 61 ||
-                                ((AcpField<int>)switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534).Value == 61 ||
-                                ((AcpField<int>)switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535).Value == 61)
+                            if (switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466.Value == 61 ||
+                                switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467.Value == 61 ||
+                                switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468.Value == 61 ||
+                                switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534.Value == 61 ||
+                                switches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535.Value == 61)
                             {
                                 returnValue = false;
                             }
@@ -377,7 +377,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         returnValue = false;
                         foreach (FeatureNode item in trunkingEmergencyProfilesRecset)
                         {
-                            if (((AcpField<int>)((Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles.TrunkingEmergencyProfiles)item).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341).Value == 3)
+                            if (((TrunkingEmergencyProfiles)item).EmergencyCompatibilityOptionsTrunking.EmergencyExitControl_43341.Value == 3)
                             {
                                 returnValue = true;
                             }
@@ -385,7 +385,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                         // Even with such a profile, 266 is offered only when the trunking BCO of
                         // this button is 145.
-                        if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741).Value != 145)
+                        if (rsmButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741.Value != 145)
                         {
                             returnValue = false;
                         }
@@ -397,7 +397,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWide = FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
                         // Refused only when voice control priority is 0; if the radio-wide record
                         // is missing, the choice stays allowed.
-                        if (radioWide != null && ((AcpField<int>)radioWide.Features.RadWideFeaturesVoiceControlPriority).Value == 0)
+                        if (radioWide != null && radioWide.Features.RadWideFeaturesVoiceControlPriority.Value == 0)
                         {
                             returnValue = false;
                         }
@@ -406,7 +406,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 81: // Scan Remove
                     // Refused when 81 is already set on the first conventional switch position.
-                    if (((AcpField<int>)conventionalSwitchPosOne).Value == 81) // 81- Scan
+                    if (conventionalSwitchPosOne.Value == 81) // 81- Scan
                     {
                         returnValue = false;
                     }
@@ -483,7 +483,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
             switch (index)
             {
                 case 217:
-                    returnValue = ((AcpField<int>)emerWideManDownTrigger).Value != 0 ? true : false;
+                    returnValue = emerWideManDownTrigger.Value != 0 ? true : false;
                     break;
 
                 case 109:  // User Alarm
@@ -503,11 +503,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         {
                             // Only the five conventional switch positions are checked for 26, not
                             // the trunking ones.
-                            returnValue = !(((AcpField<int>)conventionalSwitchPosOne).Value == 26
-                                        || ((AcpField<int>)conventionalSwitchPosTwo).Value == 26
-                                        || ((AcpField<int>)conventionalSwitchPosThree).Value == 26
-                                        || ((AcpField<int>)conventionalSwitchPosFour).Value == 26
-                                        || ((AcpField<int>)conventionalSwitchPosFive).Value == 26);
+                            returnValue = !(conventionalSwitchPosOne.Value == 26
+                                        || conventionalSwitchPosTwo.Value == 26
+                                        || conventionalSwitchPosThree.Value == 26
+                                        || conventionalSwitchPosFour.Value == 26
+                                        || conventionalSwitchPosFive.Value == 26);
                             // The directory menu check is skipped on mobile radios, so there only
                             // the switch positions can block 26.
                             if (returnValue && _menuItemsRecSet != null && _menuItemsRecSet.Count != 0 && !ConstraintHelper.UtilityMack.IsMobile())
@@ -526,16 +526,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                 case 33:
                         {
-                            returnValue = !(((AcpField<int>)conventionalSwitchPosOne).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosTwo).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosThree).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosFour).Value == 33
-                                        || ((AcpField<int>)conventionalSwitchPosFive).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosOne).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosTwo).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosThree).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosFour).Value == 33
-                                        || ((AcpField<int>)trunkingSwitchPosFive).Value == 33);
+                            returnValue = !(conventionalSwitchPosOne.Value == 33
+                                        || conventionalSwitchPosTwo.Value == 33
+                                        || conventionalSwitchPosThree.Value == 33
+                                        || conventionalSwitchPosFour.Value == 33
+                                        || conventionalSwitchPosFive.Value == 33
+                                        || trunkingSwitchPosOne.Value == 33
+                                        || trunkingSwitchPosTwo.Value == 33
+                                        || trunkingSwitchPosThree.Value == 33
+                                        || trunkingSwitchPosFour.Value == 33
+                                        || trunkingSwitchPosFive.Value == 33);
                             // Unlike the trunking version of this rule, the menu scan check is
                             // skipped on mobile radios.
                             if (returnValue && _menuItemsRecSet != null && _menuItemsRecSet.Count != 0 && !ConstraintHelper.UtilityMack.IsMobile())
@@ -565,7 +565,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         // the conventional BCO, so each mode decides on its own fields.
                         if (radioErgonomicsWide.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value)
                         {
-                            if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639).Value != 151)
+                            if (rsmButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639.Value != 151)
                             {
                                 if (ConstraintHelper.UtilityMack.ProductModelId.Equals("APX3000"))
                                 {
@@ -574,8 +574,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                                         // Another button only blocks 61 when its own conventional
                                         // BCO is not 151 and it holds 31; the current button is
                                         // excluded.
-                                        if ((((AcpField<int>)((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639).Value != 151)
-                                            && (((AcpField<int>)((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 31)
+                                        if ((((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639.Value != 151)
+                                            && (((RSMButtonInner)_rsmButtonInnerRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 31)
                                             && ((RSMButtonInner)_rsmButtonInnerRecset[i] != (RSMButtonInner)self.Parent))
                                         {
                                             returnValue = false;
@@ -587,8 +587,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                                     {
                                         for (int i = 0; i < _portableButtonInnerRecset.Count; i++)
                                         {
-                                            if ((((AcpField<int>)((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnGeneralConventionalBCO_A19543).Value != 148) &&
-                                                (((AcpField<int>)((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnGeneralConventionalFeature_A19544).Value == 31))
+                                            if ((((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnGeneralConventionalBCO_A19543.Value != 148) &&
+                                                (((PortableButtonInner)_portableButtonInnerRecset[i]).PortableButtonInnerSection.BtnGeneralConventionalFeature_A19544.Value == 31))
                                             {
                                                 returnValue = false;
                                                 break;
@@ -610,14 +610,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                 case 31:
                     if (radioErgonomicsWide.Advanced.RadErgoWideAdvancedSideButtonsLockEnable_A38725.Value)
                     {
-                        if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639).Value != 151)
+                        if (rsmButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639.Value != 151)
                         {
                             // Mirrors the trunking rule for 31: refused while 61 sits on another
                             // RSM button, a portable button, a Bluetooth key fob button or a
                             // conventional switch position.
                             for (int i = 0; i < ((RSMButtonInnerSection)self).ParentRecset.Count; i++)
                             {
-                                if (((AcpField<int>)((RSMButtonInner)((RSMButtonInnerSection)self).ParentRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 61
+                                if (((RSMButtonInner)((RSMButtonInnerSection)self).ParentRecset[i]).RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 61
                                     && ((RSMButtonInner)((RSMButtonInnerSection)self).ParentRecset[i] != (RSMButtonInner)self.Parent))
                                 {
                                     returnValue = false;
@@ -629,7 +629,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                             {
                                 for (int i = 0; i < _portableButtonInnerRecset1.Count; i++)
                                 {
-                                    if (((AcpField<int>)((PortableButtonInner)_portableButtonInnerRecset1[i]).PortableButtonInnerSection.BtnGeneralConventionalFeature_A19544).Value == 61)
+                                    if (((PortableButtonInner)_portableButtonInnerRecset1[i]).PortableButtonInnerSection.BtnGeneralConventionalFeature_A19544.Value == 61)
                                     {
                                         returnValue = false;
                                         break;
@@ -641,7 +641,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                             {
                                 for (int i = 0; i < _smartKeyFobButtonTableInner.Count; i++)
                                 {
-                                    if (((AcpField<int>)((SmartKeyFobButtonTableInner)_smartKeyFobButtonTableInner[i]).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobConventionalFeature_A41574).Value == 61)
+                                    if (((SmartKeyFobButtonTableInner)_smartKeyFobButtonTableInner[i]).SmartKeyFobButtonTableInnerSection.RadErgoCfgFobConventionalFeature_A41574.Value == 61)
                                     {
                                         returnValue = false;
                                         break;
@@ -651,11 +651,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
                             if (returnValue)
                             {
-                                if (((AcpField<int>)switches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734).Value == 61 ||
-                                    ((AcpField<int>)switches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735).Value == 61 ||
-                                    ((AcpField<int>)switches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737).Value == 61 ||
-                                    ((AcpField<int>)switches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530).Value == 61 ||
-                                    ((AcpField<int>)switches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531).Value == 61)
+                                if (switches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734.Value == 61 ||
+                                    switches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735.Value == 61 ||
+                                    switches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737.Value == 61 ||
+                                    switches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530.Value == 61 ||
+                                    switches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531.Value == 61)
                                 {
                                     returnValue = false;
                                 }
@@ -671,7 +671,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         returnValue = false;
                         foreach (FeatureNode item in _portableButtonInnerRecset)
                         {
-                            if (((AcpField<int>)((PortableButtonInnerSection)((IAcpFeatureNode)item)[FeatureID.PORTABLE_BUTTON_INNER]).BtnGeneralConventionalFeature_A19544).Value == 149)
+                            if (((PortableButtonInnerSection)((IAcpFeatureNode)item)[FeatureID.PORTABLE_BUTTON_INNER]).BtnGeneralConventionalFeature_A19544.Value == 149)
                             {
                                 returnValue = true;
                             }
@@ -687,7 +687,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                         returnValue = false;
                         foreach (FeatureNode item in _portableButtonInnerRecset)
                         {
-                            if (((AcpField<int>)((PortableButtonInnerSection)((IAcpFeatureNode)item)[FeatureID.PORTABLE_BUTTON_INNER]).BtnGeneralConventionalFeature_A19544).Value == 214)
+                            if (((PortableButtonInnerSection)((IAcpFeatureNode)item)[FeatureID.PORTABLE_BUTTON_INNER]).BtnGeneralConventionalFeature_A19544.Value == 214)
                             {
                                 returnValue = true;
                             }
@@ -699,7 +699,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                 case 269:
                     {
                         Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWide = FeatureManager.GetFeature(FeatureID.RADIOWIDE)[0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
-                        if (radioWide != null && ((AcpField<int>)radioWide.Features.RadWideFeaturesVoiceControlPriority).Value == 0)
+                        if (radioWide != null && radioWide.Features.RadWideFeaturesVoiceControlPriority.Value == 0)
                         {
                             returnValue = false;
                         }
@@ -707,7 +707,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
                     }
 
                 case 81: // Scan Remove
-                    if (((AcpField<int>)conventionalSwitchPosOne).Value == 81) // 81- Scan
+                    if (conventionalSwitchPosOne.Value == 81) // 81- Scan
                     {
                         returnValue = false;
                     }
@@ -753,7 +753,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
             // These fifteen conventional values are the ones conSetRSMTrkFeature copies into the
             // trunking entry, so the trunking entry is locked while it holds a mirrored value;
             // both lists have to be changed together.
-            if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 149 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 214 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 66 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 67 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 211 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 212 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 209 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 27 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 87 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 88 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 64 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 65 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 210 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 236 || ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 235)
+            if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 149 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 214 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 66 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 67 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 211 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 212 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 209 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 27 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 87 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 88 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 64 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 65 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 210 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 236 || rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 235)
             {
                 return false;
             }
@@ -778,125 +778,125 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
             // The order matters: the conventional value is checked first, so a mirrored feature
             // always overwrites the trunking entry before the reset branches below are considered.
-            if (((AcpField<int>)confEntry).Value == 149) // 149 Emer Monitor On
+            if (confEntry.Value == 149) // 149 Emer Monitor On
             {
                 // Each change goes through a ModifyDataTask added to the container task, so it is
                 // part of the same undo and redo step as the edit that caused it.
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 149));
             }
-            else if (((AcpField<int>)confEntry).Value == 214) // 214 Emergency On / Off (Con)
+            else if (confEntry.Value == 214) // 214 Emergency On / Off (Con)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 214));
             }
-            else if (((AcpField<int>)confEntry).Value == 66) // 66 = Monitor
+            else if (confEntry.Value == 66) // 66 = Monitor
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 66));
             }
-            else if (((AcpField<int>)confEntry).Value == 67)  // 67 - Public Address
+            else if (confEntry.Value == 67)  // 67 - Public Address
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 67));
             }
-            else if (((AcpField<int>)confEntry).Value == 211) // 211 - Call Response Light On
+            else if (confEntry.Value == 211) // 211 - Call Response Light On
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 211));
             }
-            else if (((AcpField<int>)confEntry).Value == 212) // 212 - Call Response Light Off
+            else if (confEntry.Value == 212) // 212 - Call Response Light Off
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 212));
             }
-            else if (((AcpField<int>)confEntry).Value == 209) // 209 - 2743 Call Response Light
+            else if (confEntry.Value == 209) // 209 - 2743 Call Response Light
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 209));
             }
-            else if (((AcpField<int>)confEntry).Value == 210) // 210- 2743 Call Response Light Off
+            else if (confEntry.Value == 210) // 210- 2743 Call Response Light Off
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 210));
             }
-            else if (((AcpField<int>)confEntry).Value == 236) // 236 - Transmit Repeat On
+            else if (confEntry.Value == 236) // 236 - Transmit Repeat On
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 236));
             }
-            else if (((AcpField<int>)confEntry).Value == 235)
+            else if (confEntry.Value == 235)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 235)); // 235 Transmit Repeat Off
             }
-            else if (((AcpField<int>)confEntry).Value == 27)  // 27 - Horn & Lights
+            else if (confEntry.Value == 27)  // 27 - Horn & Lights
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 27));
             }
-            else if (((AcpField<int>)confEntry).Value == 64)
+            else if (confEntry.Value == 64)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 64)); // 64 - Speaker audio clarity off
             }
-            else if (((AcpField<int>)confEntry).Value == 65)
+            else if (confEntry.Value == 65)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 65)); // 65 - Speaker audio clarity on
             }
-            else if (((AcpField<int>)confEntry).Value == 87)
+            else if (confEntry.Value == 87)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 87));  // 87 - Pritatro Solutions Self Test
             }
-            else if (((AcpField<int>)confEntry).Value == 88)
+            else if (confEntry.Value == 88)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 88));  // 88 - Pritatro Solutions Self Test Off
             }
-            else if (((AcpField<int>)trnEntry).Value == 149)
+            else if (trnEntry.Value == 149)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35)); // "149-Emer Monitor On" (None)
             }
-            else if (((AcpField<int>)trnEntry).Value == 214)
+            else if (trnEntry.Value == 214)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35)); // "214-Emergency On/Off (Con)"
             }
-            else if (((AcpField<int>)trnEntry).Value == 66)
+            else if (trnEntry.Value == 66)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 67)
+            else if (trnEntry.Value == 67)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 211)
+            else if (trnEntry.Value == 211)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 212)
+            else if (trnEntry.Value == 212)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 209)
+            else if (trnEntry.Value == 209)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 210)
+            else if (trnEntry.Value == 210)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 236)
+            else if (trnEntry.Value == 236)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 235)
+            else if (trnEntry.Value == 235)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 27)
+            else if (trnEntry.Value == 27)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 64)
+            else if (trnEntry.Value == 64)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 65)
+            else if (trnEntry.Value == 65)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 87)
+            else if (trnEntry.Value == 87)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
-            else if (((AcpField<int>)trnEntry).Value == 88)
+            else if (trnEntry.Value == 88)
             {
                 task.AddTask(new ModifyDataTask<int>(trnEntry, 35));
             }
@@ -913,11 +913,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
             // again after an RSM trigger change; the method then always reports valid.
             IAcpRecordset portableButtonInnerRecSet;
             portableButtonInnerRecSet = FeatureManager.GetFeature(FeatureID.PORTABLE_BUTTONS)[0][FeatureID.PORTABLE_BUTTON].EmbeddedRecset;
-            ((IAcpConstraints)portableButtonInnerRecSet).CalculateValidity();
+            portableButtonInnerRecSet.CalculateValidity();
 
             IAcpRecordset remoteSpeakerMicButtonInnerRecSet;
             remoteSpeakerMicButtonInnerRecSet = FeatureManager.GetFeature(FeatureID.SMARTKEYFOB_BUTTON_CFGTABLE)[0][10747].EmbeddedRecset;
-            ((IAcpConstraints)remoteSpeakerMicButtonInnerRecSet).CalculateValidity();
+            remoteSpeakerMicButtonInnerRecSet.CalculateValidity();
             return true;
         }
 
@@ -932,11 +932,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
             // returns true.
             IAcpRecordset portableButtonInnerRecSet;
             portableButtonInnerRecSet = FeatureManager.GetFeature(FeatureID.PORTABLE_BUTTONS)[0][FeatureID.PORTABLE_BUTTON].EmbeddedRecset;
-            ((IAcpConstraints)portableButtonInnerRecSet).CalculateValidity();
+            portableButtonInnerRecSet.CalculateValidity();
 
             IAcpRecordset remoteSpeakerMicButtonInnerRecSet;
             remoteSpeakerMicButtonInnerRecSet = FeatureManager.GetFeature(FeatureID.SMARTKEYFOB_BUTTON_CFGTABLE)[0][10747].EmbeddedRecset;
-            ((IAcpConstraints)remoteSpeakerMicButtonInnerRecSet).CalculateValidity();
+            remoteSpeakerMicButtonInnerRecSet.CalculateValidity();
             return true;
         }
 
@@ -964,12 +964,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
             // Features 31, 269 and 268 in either mode take the other branch, where the long press
             // must stay at the radio-wide option; every other feature needs its own long press.
-            if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 31
-                && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value != 31
-                  && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 269
-                  && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value != 269
-                && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 268
-                && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value != 268)
+            if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 31
+                && rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value != 31
+                  && rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 269
+                  && rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value != 269
+                && rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 268
+                && rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value != 268)
             {
                 if (longPressTime != CommonResources.AcgResources.ID_RADIOWIDE && shortPressTime != CommonResources.AcgResources.ID_RADIOWIDE)
                 {
@@ -1015,12 +1015,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
 
             // This uses the same six feature checks as the long-press rule, so the short and long
             // validators always agree on which buttons may set their own timing.
-            if (((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 31
-                     && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value != 31
-                      && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 269
-                      && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value != 269
-                     && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value != 268
-                     && ((AcpField<int>)rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value != 268)
+            if (rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 31
+                     && rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value != 31
+                      && rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 269
+                      && rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value != 269
+                     && rsmButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value != 268
+                     && rsmButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value != 268)
             {
                 // For an ordinary feature, the short press must have its own value; the radio-wide
                 // option alone is rejected.
@@ -1048,9 +1048,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RemoteSpeakerMic
             // Applicability needs both modes to carry the same value, while the validators above
             // react when either mode does; a button set to 31 in conventional mode only is still
             // applicable here, yet the validators treat it as one of the special features.
-            bool standard = ((AcpField<int>)conventional).Value == 31 && ((AcpField<int>)trunking).Value == 31;
-            bool voiceAnnouncements = ((AcpField<int>)conventional).Value == 269 && ((AcpField<int>)trunking).Value == 269;
-            bool scanned = ((AcpField<int>)conventional).Value == 268 && ((AcpField<int>)trunking).Value == 268;
+            bool standard = conventional.Value == 31 && trunking.Value == 31;
+            bool voiceAnnouncements = conventional.Value == 269 && trunking.Value == 269;
+            bool scanned = conventional.Value == 268 && trunking.Value == 268;
             // Returns false only when both modes hold 31, both hold 269 or both hold 268; any
             // other mix leaves the press-time fields applicable.
             return !(standard || voiceAnnouncements || scanned);

@@ -25,8 +25,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RepeaterIDList
             // The embedded recordset and the parent back-link are set before Init, so the section
             // is fully linked when initialised.
             innerRecset = new SingletoneFrequencyTableInnerRecset();
-            EmbeddedRecset = innerRecset as IAcpRecordset;
-            innerRecset.ParentSection = this as IAcpFeatureSection;
+            EmbeddedRecset = innerRecset;
+            innerRecset.ParentSection = this;
             Init();
         }
 

@@ -309,7 +309,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RepeaterIDList
             IAcpRecordset referenceFeature = null;
             if (ParentRecset != null && ParentRecset.ContainerDoc != null)
             {
-                referenceFeature = ParentRecset.ContainerDoc.GetFeature(id) as IAcpRecordset;
+                referenceFeature = ParentRecset.ContainerDoc.GetFeature(id);
             }
             return referenceFeature;
         }

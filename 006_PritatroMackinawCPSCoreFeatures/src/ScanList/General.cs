@@ -69,7 +69,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             scanLstGeneralNonPriorityMembers_A8569.DifferentiatedUserView = (DifferentiatedUserViewType)1;
             scanLstGeneralNonPriorityMembers_A8569.DataTransferOrder = 16;
             scanLstGeneralPriority1Type_A8745 = new AcpListField(0, this, "ScanLstGeneralPriority1Type_A8745", AcgResources.ID_PRIORITYASSIGNMENTPRIORITY1TYPE, LOVs.ScanLstGeneralPriority1Type_A8745LovStrs);
-            scanLstGeneralPriority1Type_A8745.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            scanLstGeneralPriority1Type_A8745.DifferentiatedUserView = 0;
             scanLstGeneralPriority1Type_A8745.DataTransferOrder = 10;
             // The priority member fields share the ID_NONE/0 leading choice with the designated
             // members. Their last constructor flag is false, where the designated members pass
@@ -78,7 +78,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             scanLstGeneralPriorityMember1_A8747.DifferentiatedUserView = (DifferentiatedUserViewType)1;
             scanLstGeneralPriorityMember1_A8747.DataTransferOrder = 12;
             scanLstGeneralPriority2Type_A8748 = new AcpListField(0, this, "ScanLstGeneralPriority2Type_A8748", AcgResources.ID_PRIORITYASSIGNMENTPRIORITY2TYPE, LOVs.ScanLstGeneralPriority2Type_A8748LovStrs);
-            scanLstGeneralPriority2Type_A8748.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            scanLstGeneralPriority2Type_A8748.DifferentiatedUserView = 0;
             scanLstGeneralPriority2Type_A8748.DataTransferOrder = 11;
             scanLstGeneralPriorityMember2_A8749 = new AcpRecRefField(this, "ScanLstGeneralPriorityMember2_A8749", AcgResources.ID_PRIORITYASSIGNMENTPRIORITYMEMBER2, new string[] { AcgResources.ID_NONE}, new int[] { 0 }, true, false);
             scanLstGeneralPriorityMember2_A8749.DifferentiatedUserView = (DifferentiatedUserViewType)1;
@@ -87,26 +87,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             // the member fields, it offers no ID_NONE entry, so its value always refers to a
             // record of the recset set in PopulateReferences.
             scanLstGeneralRecord_A8921 = new AcpRecRefField(this, "ScanLstGeneralRecord_A8921", AcgResources.ID_TRUNKINGSYSTEMRECORD, null, null, true, false);
-            scanLstGeneralRecord_A8921.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            scanLstGeneralRecord_A8921.DifferentiatedUserView = 0;
             scanLstGeneralRecord_A8921.DataTransferOrder = 9;
             scanLstGeneralRecord_A8921.EvaluateRecRefs = true;
             // Scan type is a sparse list. The SparseConverter maps between the list positions in
             // the index table and the stored ids in the id table, so the two LOVs arrays must stay
             // the same length and in step. The default 0 is passed through that converter.
             scanLstGeneralScanType_A9058 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexScanLstGeneralScanType_A9058LovStrs, LOVs.idScanLstGeneralScanType_A9058LovStrs), this, "ScanLstGeneralScanType_A9058", AcgResources.ID_SCANTYPE, LOVs.ScanLstGeneralScanType_A9058LovStrs);
-            scanLstGeneralScanType_A9058.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            scanLstGeneralScanType_A9058.DifferentiatedUserView = 0;
             scanLstGeneralScanType_A9058.DataTransferOrder = 1;
             scanLstGeneralScanType_A9058.EvaluateRecRefs = true;
             // Trunking system type is a pointer field with an empty string as its last argument.
             // Its DataTransferOrder of -1 sets it apart from every other field here, which all
             // have a positive order.
             scanLstGeneralType_A9578 = new AcpPointerField<int>(0, this, "ScanLstGeneralType_A9578", AcgResources.ID_TRUNKINGSYSTEMTYPE, string.Empty);
-            scanLstGeneralType_A9578.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            scanLstGeneralType_A9578.DifferentiatedUserView = 0;
             scanLstGeneralType_A9578.DataTransferOrder = -1;
             // The alias is the key field of the scan list. The value 14 is passed to the key field
             // constructor and is also reused as its DataTransferOrder below.
             scanLstGeneralKeyofScanList_A12668 = new AcpKeyField(this, "ScanLstGeneralKeyofScanList_A12668", AcgResources.ID_SCANLISTALIAS, 14);
-            scanLstGeneralKeyofScanList_A12668.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+            scanLstGeneralKeyofScanList_A12668.DifferentiatedUserView = 0;
             scanLstGeneralKeyofScanList_A12668.DataTransferOrder = 14;
             // Designated voice TX member type is the only sparse field whose default is not 0. It
             // starts at 3, which the converter built from its index and id tables must accept.
@@ -169,7 +169,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
 				if(producerFields.Contains(@"ScanLstGeneralPriority1Type_A8745"))
 				{
                     scanLstGeneralPriority1Type_A8745 = new AcpListField(0, this, "ScanLstGeneralPriority1Type_A8745", AcgResources.ID_PRIORITYASSIGNMENTPRIORITY1TYPE, LOVs.ScanLstGeneralPriority1Type_A8745LovStrs);
-                    scanLstGeneralPriority1Type_A8745.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    scanLstGeneralPriority1Type_A8745.DifferentiatedUserView = 0;
                     scanLstGeneralPriority1Type_A8745.DataTransferOrder = 10;
                 }
 				if(producerFields.Contains(@"ScanLstGeneralPriorityMember1_A8747"))
@@ -181,7 +181,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
 				if(producerFields.Contains(@"ScanLstGeneralPriority2Type_A8748"))
 				{
                     scanLstGeneralPriority2Type_A8748 = new AcpListField(0, this, "ScanLstGeneralPriority2Type_A8748", AcgResources.ID_PRIORITYASSIGNMENTPRIORITY2TYPE, LOVs.ScanLstGeneralPriority2Type_A8748LovStrs);
-                    scanLstGeneralPriority2Type_A8748.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    scanLstGeneralPriority2Type_A8748.DifferentiatedUserView = 0;
                     scanLstGeneralPriority2Type_A8748.DataTransferOrder = 11;
                 }
 				if(producerFields.Contains(@"ScanLstGeneralPriorityMember2_A8749"))
@@ -195,27 +195,27 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                     // The record field is rebuilt with EvaluateRecRefs set again, because a fresh
                     // instance does not carry the setting from the old one.
                     scanLstGeneralRecord_A8921 = new AcpRecRefField(this, "ScanLstGeneralRecord_A8921", AcgResources.ID_TRUNKINGSYSTEMRECORD, null, null, true, false);
-                    scanLstGeneralRecord_A8921.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    scanLstGeneralRecord_A8921.DifferentiatedUserView = 0;
                     scanLstGeneralRecord_A8921.DataTransferOrder = 9;
                     scanLstGeneralRecord_A8921.EvaluateRecRefs = true;
                 }
 				if(producerFields.Contains(@"ScanLstGeneralScanType_A9058"))
 				{
                     scanLstGeneralScanType_A9058 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexScanLstGeneralScanType_A9058LovStrs, LOVs.idScanLstGeneralScanType_A9058LovStrs), this, "ScanLstGeneralScanType_A9058", AcgResources.ID_SCANTYPE, LOVs.ScanLstGeneralScanType_A9058LovStrs);
-                    scanLstGeneralScanType_A9058.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    scanLstGeneralScanType_A9058.DifferentiatedUserView = 0;
                     scanLstGeneralScanType_A9058.DataTransferOrder = 1;
                     scanLstGeneralScanType_A9058.EvaluateRecRefs = true;
                 }
 				if(producerFields.Contains(@"ScanLstGeneralType_A9578"))
 				{
                     scanLstGeneralType_A9578 = new AcpPointerField<int>(0, this, "ScanLstGeneralType_A9578", AcgResources.ID_TRUNKINGSYSTEMTYPE, string.Empty);
-                    scanLstGeneralType_A9578.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    scanLstGeneralType_A9578.DifferentiatedUserView = 0;
                     scanLstGeneralType_A9578.DataTransferOrder = -1;
                 }
 				if(producerFields.Contains(@"ScanLstGeneralKeyofScanList_A12668"))
 				{
                     scanLstGeneralKeyofScanList_A12668 = new AcpKeyField(this, "ScanLstGeneralKeyofScanList_A12668", AcgResources.ID_SCANLISTALIAS, 14);
-                    scanLstGeneralKeyofScanList_A12668.DifferentiatedUserView = (DifferentiatedUserViewType)0;
+                    scanLstGeneralKeyofScanList_A12668.DifferentiatedUserView = 0;
                     scanLstGeneralKeyofScanList_A12668.DataTransferOrder = 14;
                 }
 				if(producerFields.Contains(@"ScanLstGeneralDesignatedVoiceTxMemberType_A21524"))
@@ -278,34 +278,34 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             // The designated data member applies only for conventional scan with a fixed
             // designated data TX/RX type. This is why it depends on both scan type and designated
             // data TX/RX type below.
-            scanLstGeneralDesignatedDataMember_A7829.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanTypeIsCnvAndDesignatedDataTxRxTypeIsFixed;
-            scanLstGeneralDesignatedDataMember_A7829.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsScanDesignatedDataMbrRecRefValid;
-            scanLstGeneralDesignatedVoiceTxMember_A7830.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanTypeIsNotVotingScanOrTxSteeringIsDisAndDsgnTxMbrType;
-            scanLstGeneralDesignatedVoiceTxMember_A7830.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsScanDesignatedTxMbrRecRefValid;
-            scanLstGeneralDynamicPriority_A7915.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanLstTypeIsCnv;
-            scanLstGeneralNonPriorityMembers_A8569.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanLstTypeIsNotVotingScan;
+            scanLstGeneralDesignatedDataMember_A7829.IsApplicable  = ScanListConstraints.ConScanTypeIsCnvAndDesignatedDataTxRxTypeIsFixed;
+            scanLstGeneralDesignatedDataMember_A7829.IsIndexValid  = ScanListConstraints.ConIsScanDesignatedDataMbrRecRefValid;
+            scanLstGeneralDesignatedVoiceTxMember_A7830.IsApplicable  = ScanListConstraints.ConScanTypeIsNotVotingScanOrTxSteeringIsDisAndDsgnTxMbrType;
+            scanLstGeneralDesignatedVoiceTxMember_A7830.IsIndexValid  = ScanListConstraints.ConIsScanDesignatedTxMbrRecRefValid;
+            scanLstGeneralDynamicPriority_A7915.IsApplicable  = ScanListConstraints.ConScanLstTypeIsCnv;
+            scanLstGeneralNonPriorityMembers_A8569.IsApplicable  = ScanListConstraints.ConScanLstTypeIsNotVotingScan;
             // Priority 1 and priority 2 type each validate their entries against the other (the
             // PriorityOneAndTwoValid rules). That is why each is registered as a dependent of the
             // other below.
-            scanLstGeneralPriority1Type_A8745.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanLstTypeIsConventionalOrPriorityMonitor;
-            scanLstGeneralPriority1Type_A8745.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsPriorityOneAndTwoValidforPriorityOne;
-            scanLstGeneralPriorityMember1_A8747.IsApplicable  = (StateConstraint)ScanListConstraints.ConPrtyOneTypeIsOperatorSelectOrFixedAndScanLstTypeIsCnvOrPriMon;
-            scanLstGeneralPriorityMember1_A8747.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsScanPriority1MbrRecRefValid;
-            scanLstGeneralPriority2Type_A8748.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanLstTypeIsCnvAndDynPrtyEnIsDisOrScanLstTypeIsPriorityMonitor;
-            scanLstGeneralPriority2Type_A8748.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsPriorityOneAndTwoValidforPriorityTwo;
-            scanLstGeneralPriorityMember2_A8749.IsApplicable  = (StateConstraint)ScanListConstraints.ConPrtyTwoTypeIsOpertSelOrFixedAndScanTypeIsCnvAndDynPrtyEnIsDisOrScanTypeIsPriorMon;
-            scanLstGeneralPriorityMember2_A8749.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsScanPriority2MbrRecRefValid;
-            scanLstGeneralRecord_A8921.IsApplicable  = (StateConstraint)ScanListConstraints.ConIsScanTypePriorityMonitor;
-            scanLstGeneralScanType_A9058.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanTypeSetMaxChannels;
+            scanLstGeneralPriority1Type_A8745.IsApplicable  = ScanListConstraints.ConScanLstTypeIsConventionalOrPriorityMonitor;
+            scanLstGeneralPriority1Type_A8745.IsIndexValid  = ScanListConstraints.ConIsPriorityOneAndTwoValidforPriorityOne;
+            scanLstGeneralPriorityMember1_A8747.IsApplicable  = ScanListConstraints.ConPrtyOneTypeIsOperatorSelectOrFixedAndScanLstTypeIsCnvOrPriMon;
+            scanLstGeneralPriorityMember1_A8747.IsIndexValid  = ScanListConstraints.ConIsScanPriority1MbrRecRefValid;
+            scanLstGeneralPriority2Type_A8748.IsApplicable  = ScanListConstraints.ConScanLstTypeIsCnvAndDynPrtyEnIsDisOrScanLstTypeIsPriorityMonitor;
+            scanLstGeneralPriority2Type_A8748.IsIndexValid  = ScanListConstraints.ConIsPriorityOneAndTwoValidforPriorityTwo;
+            scanLstGeneralPriorityMember2_A8749.IsApplicable  = ScanListConstraints.ConPrtyTwoTypeIsOpertSelOrFixedAndScanTypeIsCnvAndDynPrtyEnIsDisOrScanTypeIsPriorMon;
+            scanLstGeneralPriorityMember2_A8749.IsIndexValid  = ScanListConstraints.ConIsScanPriority2MbrRecRefValid;
+            scanLstGeneralRecord_A8921.IsApplicable  = ScanListConstraints.ConIsScanTypePriorityMonitor;
+            scanLstGeneralScanType_A9058.IsApplicable  = ScanListConstraints.ConScanTypeSetMaxChannels;
             // Trunking system type applies under the same priority monitor rule as the trunking
             // system record. It is visible only through the lookup rule and never editable, so it
             // acts as a read-only value that follows the record.
-            scanLstGeneralType_A9578.IsApplicable  = (StateConstraint)ScanListConstraints.ConIsScanTypePriorityMonitor;
-            scanLstGeneralType_A9578.IsVisible  = (StateConstraint)ScanListConstraints.conLookupTrkSysTypeForScanLst;
-            scanLstGeneralType_A9578.IsEditable  = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
-            scanLstGeneralDesignatedVoiceTxMemberType_A21524.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanTypeIsNotVotingScanOrTxSteeringIsDis;
-            scanLstGeneralDesignatedVoiceTxMemberType_A21524.IsIndexValid  = (ListItemStateConstraint)ScanListConstraints.ConIsPriorityMonitorScanValid;
-            scanLstGeneralDesignatedDataTxRxType_A21525.IsApplicable  = (StateConstraint)ScanListConstraints.ConScanLstTypeIsCnv;
+            scanLstGeneralType_A9578.IsApplicable  = ScanListConstraints.ConIsScanTypePriorityMonitor;
+            scanLstGeneralType_A9578.IsVisible  = ScanListConstraints.conLookupTrkSysTypeForScanLst;
+            scanLstGeneralType_A9578.IsEditable  = AcpConstraints.AcpAlwaysNonEditable;
+            scanLstGeneralDesignatedVoiceTxMemberType_A21524.IsApplicable  = ScanListConstraints.ConScanTypeIsNotVotingScanOrTxSteeringIsDis;
+            scanLstGeneralDesignatedVoiceTxMemberType_A21524.IsIndexValid  = ScanListConstraints.ConIsPriorityMonitorScanValid;
+            scanLstGeneralDesignatedDataTxRxType_A21525.IsApplicable  = ScanListConstraints.ConScanLstTypeIsCnv;
 		}
 
 		/// <summary>
@@ -1747,7 +1747,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
 				string tempScanLstGeneralKeyofScanList_A12668Value = value?.Trim();
                 if (!string.IsNullOrEmpty(tempScanLstGeneralKeyofScanList_A12668Value))
                 {
-                    scanLstGeneralKeyofScanList_A12668.Value = (string)tempScanLstGeneralKeyofScanList_A12668Value;
+                    scanLstGeneralKeyofScanList_A12668.Value = tempScanLstGeneralKeyofScanList_A12668Value;
                 }
 			}
 		}

@@ -67,7 +67,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             // otherwise keeps a comparison from an earlier mode from lingering.
             if (AppInfoManager.AppMode == ApplicationMode.CompareNewPersonality)
             {
-                IAcpRecordset _tempScanList = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(2057);
+                IAcpRecordset _tempScanList = AppInfoManager.ComparatorDocument.GetFeature(2057);
                 ((IAcpRecNavToolbar)this.RecNavToolbarPageScanList).MySecondaryRecordsetDataSource = _tempScanList;
             }
             else

@@ -308,7 +308,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             ScanListInner innerSection;
             if (curr != null)
             {
-                innerSection = curr as ScanListInner;
+                innerSection = curr;
                 var scanLstScanListChannel = innerSection.ScanListInnerSection.ScanLstScanListChannel_A7620;
                 // A member with channel 0 is never a valid designated tx member.
                 if (scanLstScanListChannel.Value == 0)
@@ -567,7 +567,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                             if (vscanrecA2 != null)
                             {
                                 ChannelAssignmentListInner channelList = vscanrecA2.ReferencedNode as ChannelAssignmentListInner;
-                                if (channelList != null && (object)vscanrecA.ParentNode != item)
+                                if (channelList != null && vscanrecA.ParentNode != item)
                                 {
                                     // Members that are active channels in a dynamic zone cost one
                                     // slot each, whatever their personality.
@@ -663,7 +663,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             }
             else
             {
-                var channelCur2 = channelCur as ChannelAssignmentListInner;
+                var channelCur2 = channelCur;
                 // Outside scan type 0, a conventional channel whose personality has mixed vote
                 // scan enabled is never allowed.
                 if (!hasChansActive)
@@ -810,7 +810,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                             return slowTestVote;
                         }
 
-                        var chan = channelCur as ChannelAssignmentListInner;
+                        var chan = channelCur;
                         var conPerTemp = chan.ChannelAssignmentListInnerSection.ConventionalPersonalityForZnChanCfgChannelsPersonality_A8698;
                         var conPerRec = conPerTemp;
 
@@ -1041,7 +1041,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                                         if (swScan != null && memberChannelRef.Value != 0)
                                         {
                                             ////Channel should not be none and if channels exist they should be conventioanl only.
-                                            if ((object)self.Parent != item && swScan.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == 0)
+                                            if (self.Parent != item && swScan.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == 0)
                                             {
                                                 paraSys++;
                                                 if (paraSys >= 10)
@@ -1123,7 +1123,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
                                                     }
 
                                                     Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem currentTrunkingSys = currtrunksys.General.TrkPerGeneralSystem_A9237.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem;
-                                                    if ((object)self.Parent != item && currentTrunkingSys == referenceTrunkingSystem)
+                                                    if (self.Parent != item && currentTrunkingSys == referenceTrunkingSystem)
                                                     {
                                                         /////
                                                         //// Calculate the otar report item count if the trunking system is same as i.e., for same home wacn and system id
@@ -1593,7 +1593,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
         {
             // A selection of 0 counts as no data profile, even if a profile node happens to
             // resolve.
-            return cnvSysName.General.CnvSysGeneralDataProfileSelection_A13266.Value != (int)0
+            return cnvSysName.General.CnvSysGeneralDataProfileSelection_A13266.Value != 0
                    && dataProfilRecord != null && (bool)dataProfilRecord.Features.DataProfFeaturesTerminalData_A9288;
         }
 

@@ -349,7 +349,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             // Calling Check validity on new valid record.
             if ((record != null) && !ConstraintManager.Suspended)
             {
-                ((IAcpConstraints)record).CalculateValidity();
+                record.CalculateValidity();
             }
 
             if (ParentSection != null)

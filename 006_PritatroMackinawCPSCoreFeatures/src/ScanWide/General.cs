@@ -243,11 +243,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             {
                 // The range field is read through its integer field view, so the value is the
                 // stored number of seconds.
-                return ((AcpField<int>)scanWideRadioWideDataRxTxHoldTimesec_A7797).Value;
+                return scanWideRadioWideDataRxTxHoldTimesec_A7797.Value;
             }
             set
             {
-                ((AcpField<int>)scanWideRadioWideDataRxTxHoldTimesec_A7797).Value = value;
+                scanWideRadioWideDataRxTxHoldTimesec_A7797.Value = value;
             }
         }        
         /// <summary>
@@ -269,11 +269,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             {
                 // UIValue is the text form of the hold time, read and written through the
                 // string-typed view of the same field.
-                return ((AcpFieldX<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).UIValue;
+                return scanWideRadioWideDataRxTxHoldTimesec_A7797.UIValue;
             }
             set
             {
-                ((AcpFieldX<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).UIValue = value;
+                scanWideRadioWideDataRxTxHoldTimesec_A7797.UIValue = value;
             }
         }
         /// <summary>
@@ -285,11 +285,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             {
                 // Min, Max and StepSize are read through the range view of the field; with the
                 // values from Init they are 0, 255 and 1.
-                return ((AcpRangeField<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).Min;
+                return scanWideRadioWideDataRxTxHoldTimesec_A7797.Min;
             }
             set
             {
-                ((AcpRangeField<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).Min = value;
+                scanWideRadioWideDataRxTxHoldTimesec_A7797.Min = value;
             }
         }
         /// <summary>
@@ -299,11 +299,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
         {
             get
             {
-                return ((AcpRangeField<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).Max;
+                return scanWideRadioWideDataRxTxHoldTimesec_A7797.Max;
             }
             set
             {
-                ((AcpRangeField<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).Max = value;
+                scanWideRadioWideDataRxTxHoldTimesec_A7797.Max = value;
             }
         }
         /// <summary>
@@ -313,11 +313,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
         {
             get
             {
-                return ((AcpRangeField<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).StepSize;
+                return scanWideRadioWideDataRxTxHoldTimesec_A7797.StepSize;
             }
             set
             {
-                ((AcpRangeField<int, string>)scanWideRadioWideDataRxTxHoldTimesec_A7797).StepSize = value;
+                scanWideRadioWideDataRxTxHoldTimesec_A7797.StepSize = value;
             }
         }
         /// <summary>
@@ -876,11 +876,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             {
                 // The range field is read through its integer field view, so the value is the
                 // stored number of seconds.
-                return ((AcpField<int>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).Value;
+                return scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.Value;
             }
             set
             {
-                ((AcpField<int>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).Value = value;
+                scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.Value = value;
             }
         }        
         /// <summary>
@@ -902,11 +902,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             {
                 // UIValue is the text form of the voice hold time, read and written through the
                 // string-typed view of the same field.
-                return ((AcpFieldX<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).UIValue;
+                return scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.UIValue;
             }
             set
             {
-                ((AcpFieldX<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).UIValue = value;
+                scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.UIValue = value;
             }
         }
         /// <summary>
@@ -918,11 +918,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
             {
                 // Min, Max and StepSize come from the range view; with the values from Init they
                 // are 0, 255 and 1.
-                return ((AcpRangeField<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).Min;
+                return scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.Min;
             }
             set
             {
-                ((AcpRangeField<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).Min = value;
+                scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.Min = value;
             }
         }
         /// <summary>
@@ -932,11 +932,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
         {
             get
             {
-                return ((AcpRangeField<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).Max;
+                return scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.Max;
             }
             set
             {
-                ((AcpRangeField<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).Max = value;
+                scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.Max = value;
             }
         }
         /// <summary>
@@ -946,11 +946,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
         {
             get
             {
-                return ((AcpRangeField<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).StepSize;
+                return scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.StepSize;
             }
             set
             {
-                ((AcpRangeField<int, string>)scanWideRadioWideVoiceRxTxHoldTimeSec_A9653).StepSize = value;
+                scanWideRadioWideVoiceRxTxHoldTimeSec_A9653.StepSize = value;
             }
         }
         /// <summary>

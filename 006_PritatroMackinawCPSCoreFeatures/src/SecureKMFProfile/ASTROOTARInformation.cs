@@ -474,13 +474,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		
 		public bool SecKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978Value
 		{
-			get { return (bool)this.secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978.Value; }
+			get { return secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978.Value; }
 			set { this.secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978.Value = value; }			
 		}
 		
 		public AcpField<bool> SecKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978
 		{
-			get { return (AcpField<bool>)this.secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978; }
+			get { return secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978; }
 		}
 		
 		/// <summary>
@@ -489,7 +489,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		/// </summary>
 		public bool SecKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978_UIValue
 		{
-			get { return (bool)this.secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978.Value; }
+			get { return secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978.Value; }
 			set { this.secKmfProfASTROOTARInformationErasePreviousKeysetonOTARChangeover_A7978.Value = value; }
 		}
 		
@@ -606,13 +606,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.Value; }
+			get { return secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.Value; }
 			set { this.secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.Value = value; }			
 		}
 		
 		public AcpSimpleRangeField SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285
 		{
-			get { return (AcpSimpleRangeField)this.secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285; }
+			get { return secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285; }
 		}
 		
 		/// <summary>
@@ -621,7 +621,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		/// </summary>
 		public string SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.UIValue; }
+			get { return secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.UIValue; }
 			set { this.secKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.UIValue = value; }
 		}
 		
@@ -798,19 +798,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674.Value; }
+			get { return secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674.Value; }
 			set { this.secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674.Value = value; }			
 		}
 		
 		public string SecKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674.UIValue; }
+			get { return secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674.UIValue; }
 			set { this.secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674.UIValue = value; }
 		}
 		
 		public AcpListField SecKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674
 		{
-			get { return (AcpListField)this.secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674; }
+			get { return secKmfProfASTROOTARInformationOTARRxSecurityLevel_A8674; }
 		}
 		
         /// <summary>
@@ -926,19 +926,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677.Value; }
+			get { return secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677.Value; }
 			set { this.secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677.Value = value; }			
 		}
 		
 		public string SecKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677.UIValue; }
+			get { return secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677.UIValue; }
 			set { this.secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677.UIValue = value; }
 		}
 		
 		public AcpListField SecKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677
 		{
-			get { return (AcpListField)this.secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677; }
+			get { return secKmfProfASTROOTARInformationOTARTxSecurityLevel_A8677; }
 		}
 		
         /// <summary>
@@ -1055,18 +1055,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		
 		public bool SecKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928Value
 		{
-			get { return (bool)this.secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928.Value; }
+			get { return secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928.Value; }
 			set { this.secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928.Value = value; }			
 		}
 		
 		public AcpField<bool> SecKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928
 		{
-			get { return (AcpField<bool>)this.secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928; }
+			get { return secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928; }
 		}
 		
 		public bool SecKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928_UIValue
 		{
-			get { return (bool)this.secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928.Value; }
+			get { return secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928.Value; }
 			set { this.secKmfProfASTROOTARInformationRekeyRequestStatusAlertTone_A8928.Value = value; }
 		}
 		
@@ -1183,19 +1183,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationResponseKind_A8947Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationResponseKind_A8947.Value; }
+			get { return secKmfProfASTROOTARInformationResponseKind_A8947.Value; }
 			set { this.secKmfProfASTROOTARInformationResponseKind_A8947.Value = value; }			
 		}
 		
 		public string SecKmfProfASTROOTARInformationResponseKind_A8947_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationResponseKind_A8947.UIValue; }
+			get { return secKmfProfASTROOTARInformationResponseKind_A8947.UIValue; }
 			set { this.secKmfProfASTROOTARInformationResponseKind_A8947.UIValue = value; }
 		}
 		
 		public AcpListField SecKmfProfASTROOTARInformationResponseKind_A8947
 		{
-			get { return (AcpListField)this.secKmfProfASTROOTARInformationResponseKind_A8947; }
+			get { return secKmfProfASTROOTARInformationResponseKind_A8947; }
 		}
 		
         /// <summary>
@@ -1312,18 +1312,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		
 		public bool SecKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608Value
 		{
-			get { return (bool)this.secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608.Value; }
+			get { return secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608.Value; }
 			set { this.secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608.Value = value; }			
 		}
 		
 		public AcpField<bool> SecKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608
 		{
-			get { return (AcpField<bool>)this.secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608; }
+			get { return secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608; }
 		}
 		
 		public bool SecKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608_UIValue
 		{
-			get { return (bool)this.secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608.Value; }
+			get { return secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608.Value; }
 			set { this.secKmfProfASTROOTARInformationUserSelectableRekeyRequest_A9608.Value = value; }
 		}
 		
@@ -1440,7 +1440,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public string SecKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663Value
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663.Value; }
+			get { return secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663.Value; }
 			// Values that are empty or only whitespace are ignored, so the key keeps its previous
 			// value. A null value throws, because Trim is called before the emptiness check.
 			set 
@@ -1454,14 +1454,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		
 		public string SecKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663.Value; }
+			get { return secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663.Value; }
 			// Unlike the Value setter, this one stores empty or whitespace text without any check.
 			set { this.secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663.Value = value; }
 		}
 		
 		public AcpKeyField SecKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663
 		{
-			get { return (AcpKeyField)this.secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663; }
+			get { return secKmfProfASTROOTARInformationKeyofSecureKMFProfile_A12663; }
 		}
 		
         /// <summary>
@@ -1577,18 +1577,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationNumberofAttempts_A8576Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationNumberofAttempts_A8576.Value; }
+			get { return secKmfProfASTROOTARInformationNumberofAttempts_A8576.Value; }
 			set { this.secKmfProfASTROOTARInformationNumberofAttempts_A8576.Value = value; }			
 		}
 		
 		public AcpSimpleRangeField SecKmfProfASTROOTARInformationNumberofAttempts_A8576
 		{
-			get { return (AcpSimpleRangeField)this.secKmfProfASTROOTARInformationNumberofAttempts_A8576; }
+			get { return secKmfProfASTROOTARInformationNumberofAttempts_A8576; }
 		}
 		
 		public string SecKmfProfASTROOTARInformationNumberofAttempts_A8576_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationNumberofAttempts_A8576.UIValue; }
+			get { return secKmfProfASTROOTARInformationNumberofAttempts_A8576.UIValue; }
 			set { this.secKmfProfASTROOTARInformationNumberofAttempts_A8576.UIValue = value; }
 		}
 		
@@ -1750,18 +1750,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673.Value; }
+			get { return secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673.Value; }
 			set { this.secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673.Value = value; }			
 		}
 		
 		public AcpSimpleRangeField SecKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673
 		{
-			get { return (AcpSimpleRangeField)this.secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673; }
+			get { return secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673; }
 		}
 		
 		public string SecKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673.UIValue; }
+			get { return secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673.UIValue; }
 			set { this.secKmfProfASTROOTARInformationOTARInactivityTimerhr_A8673.UIValue = value; }
 		}
 		
@@ -1923,18 +1923,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		}
 		public int SecKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375Value
 		{
-			get { return (int)this.secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375.Value; }
+			get { return secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375.Value; }
 			set { this.secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375.Value = value; }			
 		}
 		
 		public AcpRangeField<int, string> SecKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375
 		{
-			get { return (AcpRangeField<int, string>)this.secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375; }
+			get { return secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375; }
 		}
 		
 		public string SecKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375_UIValue
 		{
-			get { return (string)this.secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375.UIValue; }
+			get { return secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375.UIValue; }
 			set { this.secKmfProfASTROOTARInformationTimeBetweenAttemptssec_A9375.UIValue = value; }
 		}
 		
@@ -2097,18 +2097,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		
 		public bool SecKmfProfRadioInhibitViaASTROOTAR_43690Value
 		{
-			get { return (bool)this.secKmfProfRadioInhibitViaASTROOTAR_43690.Value; }
+			get { return secKmfProfRadioInhibitViaASTROOTAR_43690.Value; }
 			set { this.secKmfProfRadioInhibitViaASTROOTAR_43690.Value = value; }			
 		}
 		
 		public AcpField<bool> SecKmfProfRadioInhibitViaASTROOTAR_43690
 		{
-			get { return (AcpField<bool>)this.secKmfProfRadioInhibitViaASTROOTAR_43690; }
+			get { return secKmfProfRadioInhibitViaASTROOTAR_43690; }
 		}
 		
 		public bool SecKmfProfRadioInhibitViaASTROOTAR_43690_UIValue
 		{
-			get { return (bool)this.secKmfProfRadioInhibitViaASTROOTAR_43690.Value; }
+			get { return secKmfProfRadioInhibitViaASTROOTAR_43690.Value; }
 			set { this.secKmfProfRadioInhibitViaASTROOTAR_43690.Value = value; }
 		}
 		
@@ -2118,52 +2118,52 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		/// </summary>
 		public bool TouchlessKeyProvisioningEnabledValue
 		{
-			get { return (bool)this.touchlessKeyProvisioningEnabled.Value; }
+			get { return touchlessKeyProvisioningEnabled.Value; }
 			set { this.touchlessKeyProvisioningEnabled.Value = value; }			
 		}
 		
 		public AcpField<bool> TouchlessKeyProvisioningEnabled
 		{
-			get { return (AcpField<bool>)this.touchlessKeyProvisioningEnabled; }
+			get { return touchlessKeyProvisioningEnabled; }
 		}
 		
 		public bool TouchlessKeyProvisioningEnabled_UIValue
 		{
-			get { return (bool)this.touchlessKeyProvisioningEnabled.Value; }
+			get { return touchlessKeyProvisioningEnabled.Value; }
 			set { this.touchlessKeyProvisioningEnabled.Value = value; }
 		}
 		
 		public int UseKVLForKMFRSIAndMNPValue
 		{
-			get { return (int)this.useKVLForKMFRSIAndMNP.Value; }
+			get { return useKVLForKMFRSIAndMNP.Value; }
 			set { this.useKVLForKMFRSIAndMNP.Value = value; }			
 		}
 		
 		public AcpListField UseKVLForKMFRSIAndMNP
 		{
-			get { return (AcpListField)this.useKVLForKMFRSIAndMNP; }
+			get { return useKVLForKMFRSIAndMNP; }
 		}
 		
 		public string UseKVLForKMFRSIAndMNP_UIValue
 		{
-			get { return (string)this.useKVLForKMFRSIAndMNP.UIValue; }
+			get { return useKVLForKMFRSIAndMNP.UIValue; }
 			set { this.useKVLForKMFRSIAndMNP.UIValue = value; }
 		}
 
 		public int KMFRSIValue
 		{
-			get { return (int)this.kMFRSI.Value; }
+			get { return kMFRSI.Value; }
 			set { this.kMFRSI.Value = value; }			
 		}
 		
 		public AcpSimpleRangeField KMFRSI
 		{
-			get { return (AcpSimpleRangeField)this.kMFRSI; }
+			get { return kMFRSI; }
 		}
 		
 		public string KMFRSI_UIValue
 		{
-			get { return (string)this.kMFRSI.UIValue; }
+			get { return kMFRSI.UIValue; }
 			set { this.kMFRSI.UIValue = value; }
 		}
 		
@@ -2214,18 +2214,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		
 		public int MessageNumberPeriodValue
 		{
-			get { return (int)this.messageNumberPeriod.Value; }
+			get { return messageNumberPeriod.Value; }
 			set { this.messageNumberPeriod.Value = value; }			
 		}
 		
 		public AcpSimpleRangeField MessageNumberPeriod
 		{
-			get { return (AcpSimpleRangeField)this.messageNumberPeriod; }
+			get { return messageNumberPeriod; }
 		}
 		
 		public string MessageNumberPeriod_UIValue
 		{
-			get { return (string)this.messageNumberPeriod.UIValue; }
+			get { return messageNumberPeriod.UIValue; }
 			set { this.messageNumberPeriod.UIValue = value; }
 		}
 		

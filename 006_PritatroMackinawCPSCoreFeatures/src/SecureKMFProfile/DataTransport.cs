@@ -151,9 +151,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
                     // run again for it.
                     secKmfProfDataTransportKMFUDPPort_A8384 = new AcpSimpleRangeField(64414, this, "SecKmfProfDataTransportKMFUDPPort_A8384"
                                          ,CommonResources.AcgResources.ID_KMFUDPPORT
-                                         ,(string)null
-                                         ,(string)null
-                                         ,0
+                                         , null
+                                         , null
+                                         , 0
                                          ,RngSecKmfProfDataTransportKMFUDPPort_A8384Step);
                                        
                     secKmfProfDataTransportKMFUDPPort_A8384.DifferentiatedUserView = DifferentiatedUserViewType.Locked;
@@ -164,9 +164,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
                 {
                     secKmfProfDataTransportSubscriberOTARPort_A9226 = new AcpSimpleRangeField(64414, this, "SecKmfProfDataTransportSubscriberOTARPort_A9226"
                                          ,CommonResources.AcgResources.ID_SUBSCRIBEROTARPORT
-                                         ,(string)null
-                                         ,(string)null
-                                         ,0
+                                         , null
+                                         , null
+                                         , 0
                                          ,RngSecKmfProfDataTransportSubscriberOTARPort_A9226Step);
                                        
                     secKmfProfDataTransportSubscriberOTARPort_A9226.DifferentiatedUserView = DifferentiatedUserViewType.Locked;

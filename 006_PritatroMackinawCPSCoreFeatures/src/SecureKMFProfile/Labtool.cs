@@ -106,7 +106,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 		{
 			// The cast assumes the field value fits an int, which the 0 to 65535 range set in Init
 			// satisfies.
-			get { return (int)secKmfProfLabtoolLastUserSelectedProfileKey_A8416.Value; }
+			get { return secKmfProfLabtoolLastUserSelectedProfileKey_A8416.Value; }
 			set { secKmfProfLabtoolLastUserSelectedProfileKey_A8416.Value = value; }
 		}
 		public AcpSimpleRangeField SecKmfProfLabtoolLastUserSelectedProfileKey_A8416

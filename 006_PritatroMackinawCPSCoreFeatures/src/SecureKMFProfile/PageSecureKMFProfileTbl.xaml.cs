@@ -38,7 +38,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
             {
           InitializeComponent();
 
-          Utility.SetDirection(this as FrameworkElement);
+          Utility.SetDirection(this);
           // The handler is attached to the toolbar's add-multiple button, so it runs on each click
           // of that button.
           Control control = RecNavToolbarPageSecureKMFProfile.FindName("RecNavAddMultiple") as AcpButton;
@@ -105,7 +105,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
             //Check to handle comparison vs non-comparison toolbar mode
             if (AppInfoManager.AppMode == ApplicationMode.ComparisonApp)
                 {
-              IAcpRecordset comparisonSecureKMFProfile = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(AcgFeatureID.SecureKMFProfile);
+              IAcpRecordset comparisonSecureKMFProfile = AppInfoManager.ComparatorDocument.GetFeature(AcgFeatureID.SecureKMFProfile);
               RecNavToolbarPageSecureKMFProfile.MySecondaryRecordsetDataSource = comparisonSecureKMFProfile;
                 }
                 else

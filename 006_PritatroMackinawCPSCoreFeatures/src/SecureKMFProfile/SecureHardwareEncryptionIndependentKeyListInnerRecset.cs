@@ -161,8 +161,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 				// duplicate is a relation between records.
 				foreach (SecureHardwareEncryptionIndependentKeyListInner inner in ParentSection.Parent[10881].EmbeddedRecset as SecureHardwareEncryptionIndependentKeyListInnerRecset)
 				{
-					((inner[10882] as SecureHardwareEncryptionIndependentKeyListInnerSection).SecProfIndependMultikeyListCKR_43594 as AcpFieldBase).CalculateValidity();
-					((inner[10882] as SecureHardwareEncryptionIndependentKeyListInnerSection).SecProfIndependMultikeyListSelectableADPKeyID as AcpFieldBase).CalculateValidity();
+					(inner[10882] as SecureHardwareEncryptionIndependentKeyListInnerSection).SecProfIndependMultikeyListCKR_43594.CalculateValidity();
+					(inner[10882] as SecureHardwareEncryptionIndependentKeyListInnerSection).SecProfIndependMultikeyListSelectableADPKeyID.CalculateValidity();
 				}
 			}
 

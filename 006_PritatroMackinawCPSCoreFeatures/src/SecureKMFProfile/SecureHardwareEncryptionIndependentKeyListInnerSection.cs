@@ -53,7 +53,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
         {
 			// The key reference is limited to 0 through 4095. Its user view is SuperUser, so only
 			// that view level exposes it.
-			this.secProfIndependMultikeyListCKR_43594 = new AcpSimpleRangeField(1, this, "SecProfIndependMultikeyListCKR_43594", AcgResources.ID_CKRP, 0, 4095, AcgResources.ID_BLANK, (string)null, 0, 1);
+			this.secProfIndependMultikeyListCKR_43594 = new AcpSimpleRangeField(1, this, "SecProfIndependMultikeyListCKR_43594", AcgResources.ID_CKRP, 0, 4095, AcgResources.ID_BLANK, null, 0, 1);
 			this.secProfIndependMultikeyListCKR_43594.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SuperUser;
 			// Fields transfer in the order 33, 34, 35, 36, 40. Changing any of these numbers moves
 			// the field within the data transfer sequence.
@@ -104,7 +104,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
              if (producerFields.Contains("SecProfIndependMultikeyListCKR_43594")) 
                             {
 				// This constructor call passes the same 0 and 4095 bounds as the call in Init.
-				this.secProfIndependMultikeyListCKR_43594 = new AcpSimpleRangeField(1, this, "SecProfIndependMultikeyListCKR_43594", AcgResources.ID_CKRP, 0, 4095, AcgResources.ID_BLANK, (string)null, 0, 1);
+				this.secProfIndependMultikeyListCKR_43594 = new AcpSimpleRangeField(1, this, "SecProfIndependMultikeyListCKR_43594", AcgResources.ID_CKRP, 0, 4095, AcgResources.ID_BLANK, null, 0, 1);
 				this.secProfIndependMultikeyListCKR_43594.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.SuperUser;
 				this.secProfIndependMultikeyListCKR_43594.DataTransferOrder = 33;
 				this.secProfIndependMultikeyListCKR_43594.ValidateAcrossRecset = true;                
@@ -168,29 +168,29 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 			// The key reference, key name and crypto-module choice share one applicability rule
 			// and one visibility rule. Changing one of these rules here affects only the field it
 			// is assigned to.
-			this.secProfIndependMultikeyListCKR_43594.IsApplicable = (StateConstraint)SecureKMFProfileConstraints.ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdcIndependentKeyListIsTrue;
+			this.secProfIndependMultikeyListCKR_43594.IsApplicable = SecureKMFProfileConstraints.ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdcIndependentKeyListIsTrue;
 			// The key reference is invalid when it is blank or duplicated.
-			this.secProfIndependMultikeyListCKR_43594.IsValid = (StateConstraint)SecureKMFProfileConstraints.ConIndependentKeyListCkrValueNotBlankNorDuplicated;
-			this.secProfIndependMultikeyListCKR_43594.IsVisible = (StateConstraint)SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
-			this.secProfIndependMultikeyListKeyName_43595.IsApplicable = (StateConstraint)SecureKMFProfileConstraints.ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdcIndependentKeyListIsTrue;
-			this.secProfIndependMultikeyListKeyName_43595.IsVisible = (StateConstraint)SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
-			this.secProfIndependMultikeyListProvisionHardwareCryptoModule.IsApplicable = (StateConstraint)SecureKMFProfileConstraints.ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdcIndependentKeyListIsTrue;
-			this.secProfIndependMultikeyListProvisionHardwareCryptoModule.IsVisible = (StateConstraint)SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
+			this.secProfIndependMultikeyListCKR_43594.IsValid = SecureKMFProfileConstraints.ConIndependentKeyListCkrValueNotBlankNorDuplicated;
+			this.secProfIndependMultikeyListCKR_43594.IsVisible = SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
+			this.secProfIndependMultikeyListKeyName_43595.IsApplicable = SecureKMFProfileConstraints.ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdcIndependentKeyListIsTrue;
+			this.secProfIndependMultikeyListKeyName_43595.IsVisible = SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
+			this.secProfIndependMultikeyListProvisionHardwareCryptoModule.IsApplicable = SecureKMFProfileConstraints.ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdcIndependentKeyListIsTrue;
+			this.secProfIndependMultikeyListProvisionHardwareCryptoModule.IsVisible = SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
 			// Key data and key ID each have their own applicability rule, separate from the shared
 			// rule used by the other three fields.
-			this.secProfIndependMultikeyListSelectableADPKeyData.IsApplicable = (StateConstraint)SecureKMFProfileConstraints.ConAdpKeyDataApplicable;
-			this.secProfIndependMultikeyListSelectableADPKeyData.IsValid = (StateConstraint)SecureKMFProfileConstraints.ConIsAdpKeyDataValid;
+			this.secProfIndependMultikeyListSelectableADPKeyData.IsApplicable = SecureKMFProfileConstraints.ConAdpKeyDataApplicable;
+			this.secProfIndependMultikeyListSelectableADPKeyData.IsValid = SecureKMFProfileConstraints.ConIsAdpKeyDataValid;
 			// The value setter rewrites values assigned to the key data into the required format
 			// and padding. What is stored can therefore differ from the text that was entered.
-			this.secProfIndependMultikeyListSelectableADPKeyData.ValueSetter = (ValueSetterConstraint)SecureKMFProfileConstraints.ConAdpKeyDataFormatAndPadding;
-			this.secProfIndependMultikeyListSelectableADPKeyData.IsVisible = (StateConstraint)SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
-			this.secProfIndependMultikeyListSelectableADPKeyID.IsApplicable = (StateConstraint)SecureKMFProfileConstraints.ConAdpKeyIdApplicable;
+			this.secProfIndependMultikeyListSelectableADPKeyData.ValueSetter = SecureKMFProfileConstraints.ConAdpKeyDataFormatAndPadding;
+			this.secProfIndependMultikeyListSelectableADPKeyData.IsVisible = SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
+			this.secProfIndependMultikeyListSelectableADPKeyID.IsApplicable = SecureKMFProfileConstraints.ConAdpKeyIdApplicable;
 			// Duplicate key IDs are rejected. This depends on the ValidateAcrossRecset flag set
 			// below, which lets other rows be compared.
-			this.secProfIndependMultikeyListSelectableADPKeyID.IsValid = (StateConstraint)SecureKMFProfileConstraints.ConCheckForDuplicateAdpKeyIDs;
+			this.secProfIndependMultikeyListSelectableADPKeyID.IsValid = SecureKMFProfileConstraints.ConCheckForDuplicateAdpKeyIDs;
 			// Key IDs are padded with zeros, consistent with the "0000" default.
-			this.secProfIndependMultikeyListSelectableADPKeyID.ValueSetter = (ValueSetterConstraint)SecureKMFProfileConstraints.ConPadAdpKeyIdWithZeros;
-			this.secProfIndependMultikeyListSelectableADPKeyID.IsVisible = (StateConstraint)SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
+			this.secProfIndependMultikeyListSelectableADPKeyID.ValueSetter = SecureKMFProfileConstraints.ConPadAdpKeyIdWithZeros;
+			this.secProfIndependMultikeyListSelectableADPKeyID.IsVisible = SecureKMFProfileConstraints.ConHwSecIndependItemIsVisible;
 			this.secProfIndependMultikeyListSelectableADPKeyID.ValidateAcrossRecset = true;
         }
         #endregion

@@ -484,7 +484,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
             // as disabled.
             int? provisionHardwareCryptoModule =
                 self is SecureHardwareEncryptionIndependentKeyListInnerSection
-                ? (int?)secHWEikinner.SecProfIndependMultikeyListProvisionHardwareCryptoModule.Value
+                ? secHWEikinner.SecProfIndependMultikeyListProvisionHardwareCryptoModule.Value
                 : null;
             return provisionHardwareCryptoModule == 1;
         }
@@ -658,7 +658,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
                 IAcpRecordset asTROTalkgroupListRecset = FeatureManager.GetFeature(Feature.ASTROTalkgroupListRecset);
                 for (int recCount = 0; recCount < asTROTalkgroupListRecset.Count; recCount++)
                 {
-                    ((IAcpConstraints)(asTROTalkgroupListRecset[recCount] as Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList.ASTROTalkgroupList).TalkgroupList.EmbeddedRecset).CalculateValidity();
+                    (asTROTalkgroupListRecset[recCount] as ASTROTalkgroupList.ASTROTalkgroupList).TalkgroupList.EmbeddedRecset.CalculateValidity();
                 }
 
                 if (dataProfRecset != null)

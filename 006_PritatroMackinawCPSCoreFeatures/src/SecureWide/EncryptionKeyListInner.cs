@@ -175,7 +175,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         private void TriggerAffectedConstraint()
         {
             //Recalculate validity on Hardware Key Reference
-            SecureKMFProfileRecset secKMFProfileRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureConstants.ID_SECUREKMFPROFILE) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset secKMFProfileRecset = SeldeTro.FeatureManager.GetFeature(FeatureConstants.ID_SECUREKMFPROFILE) as SecureKMFProfileRecset;
             if (secKMFProfileRecset != null)
             {
                 foreach (FeatureNode node in secKMFProfileRecset)
@@ -192,7 +192,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             }
 
             //Re-calculate Validity for CKR and Selectable ADP CKR Key ID
-            var secureWideRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureConstants.ID_SECUREWIDE) as SecureWideRecset;
+            var secureWideRecset = SeldeTro.FeatureManager.GetFeature(FeatureConstants.ID_SECUREWIDE) as SecureWideRecset;
             if (secureWideRecset != null)
             {
                 // Only the first SecureWide record's key list is revalidated. This is not
@@ -241,9 +241,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             // In compare mode, the comparator document's list is used instead of the active
             // document's list.
             if (SeldeTro.AppInfoManager.AppMode == ApplicationMode.Compare)
-                secureWideRec = SeldeTro.AppInfoManager.ComparatorDocument.GetFeature((int)FeatureConstants.ID_SECUREWIDE) as SecureWideRecset;
+                secureWideRec = SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(FeatureConstants.ID_SECUREWIDE) as SecureWideRecset;
             else
-                secureWideRec = SeldeTro.FeatureManager.GetFeature((int)FeatureConstants.ID_SECUREWIDE) as SecureWideRecset;
+                secureWideRec = SeldeTro.FeatureManager.GetFeature(FeatureConstants.ID_SECUREWIDE) as SecureWideRecset;
 
             if (secureWideRec != null)
             {
@@ -253,13 +253,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
                 int[] activeCkrValues = new int[multikeyKeyList.Count - 1];
                 int ckrCounter = 0;
 
-                int newCkrValue = ((AcpField<int>)((EncryptionKeyListInnerSection)record[(int)Ids._EncryptionKeyListInnerSection]).SecWideMultikeyListCKR_A7665).Value;
+                int newCkrValue = ((EncryptionKeyListInnerSection)record[(int)Ids._EncryptionKeyListInnerSection]).SecWideMultikeyListCKR_A7665.Value;
 
                 bool skipCounted = false;
 
                 foreach (EncryptionKeyListInner existingRecord in multikeyKeyList)
                 {
-                    int myCkr = ((AcpField<int>)((EncryptionKeyListInnerSection)((IAcpFeatureNode)existingRecord)[(int)Ids._EncryptionKeyListInnerSection]).SecWideMultikeyListCKR_A7665).Value;
+                    int myCkr = ((EncryptionKeyListInnerSection)((IAcpFeatureNode)existingRecord)[(int)Ids._EncryptionKeyListInnerSection]).SecWideMultikeyListCKR_A7665.Value;
 
                     //Start counting CKRs, but skip the first instance of the new record's value.
                     if (newCkrValue == myCkr && !skipCounted)
@@ -294,7 +294,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
                                 j = -1;
                             }
                         }
-                        ((AcpField<int>)((EncryptionKeyListInnerSection)record[(int)Ids._EncryptionKeyListInnerSection]).SecWideMultikeyListCKR_A7665).Value = ckrCounter;
+                        ((EncryptionKeyListInnerSection)record[(int)Ids._EncryptionKeyListInnerSection]).SecWideMultikeyListCKR_A7665.Value = ckrCounter;
                         // Only one reassignment is needed. A record whose value is already unique
                         // keeps it.
                         break;

@@ -65,26 +65,26 @@ private AcpField<bool> secWideKeyListMgmtEraseAllKeys_43648;
 // false, generate loss key true, secure operation index 0, OTAR operation 0, radio inhibit false,
 // infinite retention false, the ADP, AES and DES enables false, keyloading source 0 and
 // erase-all-keys true.
-secWideGeneralOTAREnable_A7966 = new AcpField<bool>((bool)false, this, "SecWideGeneralOTAREnable_A7966", CommonResources.AcgResources.ID_OTARENABLE);
+secWideGeneralOTAREnable_A7966 = new AcpField<bool>(false, this, "SecWideGeneralOTAREnable_A7966", CommonResources.AcgResources.ID_OTARENABLE);
 secWideGeneralOTAREnable_A7966.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 // DataTransferOrder fixes the position of each field within the section's transfer. Secure
 // operation is 1, OTAR enable 2 and OTAR operation 3, so the mode fields are processed before the
 // options that depend on them.
 secWideGeneralOTAREnable_A7966.DataTransferOrder = 2;
-secWideMultikeyErasePreviousOnUserChange_A8373 = new AcpField<bool>((bool)false, this, "SecWideMultikeyErasePreviousOnUserChange_A8373", CommonResources.AcgResources.ID_KEYSETERASEPREVIOUSONUSERCHANGE);
+secWideMultikeyErasePreviousOnUserChange_A8373 = new AcpField<bool>(false, this, "SecWideMultikeyErasePreviousOnUserChange_A8373", CommonResources.AcgResources.ID_KEYSETERASEPREVIOUSONUSERCHANGE);
 secWideMultikeyErasePreviousOnUserChange_A8373.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideMultikeyErasePreviousOnUserChange_A8373.DataTransferOrder = 38;
-secWideMultikeyUserSelectable_A9604 = new AcpField<bool>((bool)true, this, "SecWideMultikeyUserSelectable_A9604", CommonResources.AcgResources.ID_KEYSETUSERSELECTABLE);
+secWideMultikeyUserSelectable_A9604 = new AcpField<bool>(true, this, "SecWideMultikeyUserSelectable_A9604", CommonResources.AcgResources.ID_KEYSETUSERSELECTABLE);
 secWideMultikeyUserSelectable_A9604.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideMultikeyUserSelectable_A9604.DataTransferOrder = 41;
 // The extra string array passes additional resource titles alongside the main label. The radio
 // inhibit field instead receives its titles from LegacyTitles.
-secureConfigurationSecureWide_A19833 = new AcpField<bool>((bool)false, this, "SecureConfigurationSecureWide_A19833", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTKVLFIPSLEVEL3APPROVEDMODE, new string[] {CommonResources.AcgResources.ID_KVLFIPSLEVEL3APPROVEDMODE});
+secureConfigurationSecureWide_A19833 = new AcpField<bool>(false, this, "SecureConfigurationSecureWide_A19833", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTKVLFIPSLEVEL3APPROVEDMODE, new string[] {CommonResources.AcgResources.ID_KVLFIPSLEVEL3APPROVEDMODE});
 // This field alone uses the ServiceMonitor view. The list fields use All, and every other field
 // uses ServiceTool.
 secureConfigurationSecureWide_A19833.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceMonitor;
 secureConfigurationSecureWide_A19833.DataTransferOrder = 16;
-secWideGeneralOTARGenerateKeyLossKey_A8169 = new AcpField<bool>((bool)true, this, "SecWideGeneralOTARGenerateKeyLossKey_A8169", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTOTARGENERATEKEYLOSSKEY, new string[] {CommonResources.AcgResources.ID_OTARGENERATEKEYLOSSKEY});
+secWideGeneralOTARGenerateKeyLossKey_A8169 = new AcpField<bool>(true, this, "SecWideGeneralOTARGenerateKeyLossKey_A8169", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTOTARGENERATEKEYLOSSKEY, new string[] {CommonResources.AcgResources.ID_OTARGENERATEKEYLOSSKEY});
 secWideGeneralOTARGenerateKeyLossKey_A8169.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideGeneralOTARGenerateKeyLossKey_A8169.DataTransferOrder = 19;
 // The secure and OTAR operation fields are sparse lists. SparseConverter maps between the list
@@ -96,26 +96,26 @@ secWideGeneralSecureOperation_A9067.DataTransferOrder = 1;
 secWideGeneralOTAROperation_43700 = new AcpSparseLOVField(0, new ConstraintHelper.SparseConverter(LOVs.indexSecWideGeneralOTAROperation_43700LovStrs, LOVs.idSecWideGeneralOTAROperation_43700LovStrs), this, "SecWideGeneralOTAROperation_43700", CommonResources.AcgResources.ID_OTAROPERATION, LOVs.SecWideGeneralOTAROperation_43700LovStrs);
 secWideGeneralOTAROperation_43700.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.All;
 SecWideGeneralOTAROperation_43700.DataTransferOrder = 3;
-secWideGeneralEnhancedADPRadioInhibit_A41461 = new AcpField<bool>((bool)false, this, "SecWideGeneralEnhancedADPRadioInhibit_A41461", CommonResources.AcgResources.ID_ENHANCEDSWKEYERASEONRADIOINHIBIT, LegacyTitles.SecWideGeneralEnhancedADPRadioInhibit_A41461LegacyTitles);
+secWideGeneralEnhancedADPRadioInhibit_A41461 = new AcpField<bool>(false, this, "SecWideGeneralEnhancedADPRadioInhibit_A41461", CommonResources.AcgResources.ID_ENHANCEDSWKEYERASEONRADIOINHIBIT, LegacyTitles.SecWideGeneralEnhancedADPRadioInhibit_A41461LegacyTitles);
 secWideGeneralEnhancedADPRadioInhibit_A41461.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideGeneralEnhancedADPRadioInhibit_A41461.DataTransferOrder = 45;
-secWideInfiniteUKEKRetention_A41551 = new AcpField<bool>((bool)false, this, "SecWideInfiniteUKEKRetention_A41551", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTINFINITEUKEKRETENTION, new string[] {CommonResources.AcgResources.ID_INFINITEUKEKRETENTION});
+secWideInfiniteUKEKRetention_A41551 = new AcpField<bool>(false, this, "SecWideInfiniteUKEKRetention_A41551", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTINFINITEUKEKRETENTION, new string[] {CommonResources.AcgResources.ID_INFINITEUKEKRETENTION});
 secWideInfiniteUKEKRetention_A41551.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideInfiniteUKEKRetention_A41551.DataTransferOrder = 46;
-secureWideADPAlgorithmEnable_43200 = new AcpField<bool>((bool)false, this, "SecureWideADPAlgorithmEnable_43200", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDDIGITALPRIVACYADP);
+secureWideADPAlgorithmEnable_43200 = new AcpField<bool>(false, this, "SecureWideADPAlgorithmEnable_43200", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDDIGITALPRIVACYADP);
 secureWideADPAlgorithmEnable_43200.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideADPAlgorithmEnable_43200.DataTransferOrder = 51;
-secureWideAESAlgorithmEnable_43201 = new AcpField<bool>((bool)false, this, "SecureWideAESAlgorithmEnable_43201", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDENCRYPTIONSTANDARDAES256);
+secureWideAESAlgorithmEnable_43201 = new AcpField<bool>(false, this, "SecureWideAESAlgorithmEnable_43201", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDENCRYPTIONSTANDARDAES256);
 secureWideAESAlgorithmEnable_43201.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideAESAlgorithmEnable_43201.DataTransferOrder = 52;
 // Keyloading source is a plain list field, so its value is the list index directly.
-secureWideKeyloadingSource_43204 = new AcpListField((int)0, this, "SecureWideKeyloadingSource_43204", CommonResources.AcgResources.ID_KEYLOADINGSOURCE, LOVs.SecureWideKeyloadingSource_43204LovStrs);
+secureWideKeyloadingSource_43204 = new AcpListField(0, this, "SecureWideKeyloadingSource_43204", CommonResources.AcgResources.ID_KEYLOADINGSOURCE, LOVs.SecureWideKeyloadingSource_43204LovStrs);
 secureWideKeyloadingSource_43204.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideKeyloadingSource_43204.DataTransferOrder = 53;
-secureWideDESAlgorithmEnable_43744 = new AcpField<bool>((bool)false, this, "SecureWideDESAlgorithmEnable_43744", CommonResources.AcgResources.ID_SECUREALGORITHMSDATAENCRIPTIONSTANDARDDES);
+secureWideDESAlgorithmEnable_43744 = new AcpField<bool>(false, this, "SecureWideDESAlgorithmEnable_43744", CommonResources.AcgResources.ID_SECUREALGORITHMSDATAENCRIPTIONSTANDARDDES);
 secureWideDESAlgorithmEnable_43744.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideDESAlgorithmEnable_43744.DataTransferOrder = 54;
-secWideKeyListMgmtEraseAllKeys_43648 = new AcpField<bool>((bool)true, this, "SecWideKeyListMgmtEraseAllKeys_43648", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTERASEALLKEYS);
+secWideKeyListMgmtEraseAllKeys_43648 = new AcpField<bool>(true, this, "SecWideKeyListMgmtEraseAllKeys_43648", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTERASEALLKEYS);
 secWideKeyListMgmtEraseAllKeys_43648.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideKeyListMgmtEraseAllKeys_43648.DataTransferOrder = 74;
 FeatureSectionName = "General";
@@ -141,27 +141,27 @@ public override void Init(System.Collections.Generic.List<string> producerFields
 // field will differ from a freshly created one.
 if (producerFields != null && AppInfoManager.DropOperation)
 {if (producerFields.Contains("SecWideGeneralOTAREnable_A7966"))
-{secWideGeneralOTAREnable_A7966 = new AcpField<bool>((bool)false, this, "SecWideGeneralOTAREnable_A7966", CommonResources.AcgResources.ID_OTARENABLE);
+{secWideGeneralOTAREnable_A7966 = new AcpField<bool>(false, this, "SecWideGeneralOTAREnable_A7966", CommonResources.AcgResources.ID_OTARENABLE);
 secWideGeneralOTAREnable_A7966.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideGeneralOTAREnable_A7966.DataTransferOrder = 2;}
 
 if (producerFields.Contains("SecWideMultikeyErasePreviousOnUserChange_A8373"))
-{secWideMultikeyErasePreviousOnUserChange_A8373 = new AcpField<bool>((bool)false, this, "SecWideMultikeyErasePreviousOnUserChange_A8373", CommonResources.AcgResources.ID_KEYSETERASEPREVIOUSONUSERCHANGE);
+{secWideMultikeyErasePreviousOnUserChange_A8373 = new AcpField<bool>(false, this, "SecWideMultikeyErasePreviousOnUserChange_A8373", CommonResources.AcgResources.ID_KEYSETERASEPREVIOUSONUSERCHANGE);
 secWideMultikeyErasePreviousOnUserChange_A8373.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideMultikeyErasePreviousOnUserChange_A8373.DataTransferOrder = 38;}
 
 if (producerFields.Contains("SecWideMultikeyUserSelectable_A9604"))
-{secWideMultikeyUserSelectable_A9604 = new AcpField<bool>((bool)true, this, "SecWideMultikeyUserSelectable_A9604", CommonResources.AcgResources.ID_KEYSETUSERSELECTABLE);
+{secWideMultikeyUserSelectable_A9604 = new AcpField<bool>(true, this, "SecWideMultikeyUserSelectable_A9604", CommonResources.AcgResources.ID_KEYSETUSERSELECTABLE);
 secWideMultikeyUserSelectable_A9604.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideMultikeyUserSelectable_A9604.DataTransferOrder = 41;}
 
 if (producerFields.Contains("SecureConfigurationSecureWide_A19833"))
-{secureConfigurationSecureWide_A19833 = new AcpField<bool>((bool)false, this, "SecureConfigurationSecureWide_A19833", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTKVLFIPSLEVEL3APPROVEDMODE, new string[] {CommonResources.AcgResources.ID_KVLFIPSLEVEL3APPROVEDMODE});
+{secureConfigurationSecureWide_A19833 = new AcpField<bool>(false, this, "SecureConfigurationSecureWide_A19833", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTKVLFIPSLEVEL3APPROVEDMODE, new string[] {CommonResources.AcgResources.ID_KVLFIPSLEVEL3APPROVEDMODE});
 secureConfigurationSecureWide_A19833.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceMonitor;
 secureConfigurationSecureWide_A19833.DataTransferOrder = 16;}
 
 if (producerFields.Contains("SecWideGeneralOTARGenerateKeyLossKey_A8169"))
-{secWideGeneralOTARGenerateKeyLossKey_A8169 = new AcpField<bool>((bool)true, this, "SecWideGeneralOTARGenerateKeyLossKey_A8169", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTOTARGENERATEKEYLOSSKEY, new string[] {CommonResources.AcgResources.ID_OTARGENERATEKEYLOSSKEY});
+{secWideGeneralOTARGenerateKeyLossKey_A8169 = new AcpField<bool>(true, this, "SecWideGeneralOTARGenerateKeyLossKey_A8169", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTOTARGENERATEKEYLOSSKEY, new string[] {CommonResources.AcgResources.ID_OTARGENERATEKEYLOSSKEY});
 secWideGeneralOTARGenerateKeyLossKey_A8169.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideGeneralOTARGenerateKeyLossKey_A8169.DataTransferOrder = 19;}
 
@@ -176,37 +176,37 @@ secWideGeneralOTAROperation_43700.DifferentiatedUserView = SeldeTro.Differentiat
 secWideGeneralOTAROperation_43700.DataTransferOrder = 3;}
 
 if (producerFields.Contains("SecWideGeneralEnhancedADPRadioInhibit_A41461"))
-{secWideGeneralEnhancedADPRadioInhibit_A41461 = new AcpField<bool>((bool)false, this, "SecWideGeneralEnhancedADPRadioInhibit_A41461", CommonResources.AcgResources.ID_ENHANCEDSWKEYERASEONRADIOINHIBIT, LegacyTitles.SecWideGeneralEnhancedADPRadioInhibit_A41461LegacyTitles);
+{secWideGeneralEnhancedADPRadioInhibit_A41461 = new AcpField<bool>(false, this, "SecWideGeneralEnhancedADPRadioInhibit_A41461", CommonResources.AcgResources.ID_ENHANCEDSWKEYERASEONRADIOINHIBIT, LegacyTitles.SecWideGeneralEnhancedADPRadioInhibit_A41461LegacyTitles);
 secWideGeneralEnhancedADPRadioInhibit_A41461.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideGeneralEnhancedADPRadioInhibit_A41461.DataTransferOrder = 45;}
 
 if (producerFields.Contains("SecWideInfiniteUKEKRetention_A41551"))
-{secWideInfiniteUKEKRetention_A41551 = new AcpField<bool>((bool)false, this, "SecWideInfiniteUKEKRetention_A41551", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTINFINITEUKEKRETENTION, new string[] {CommonResources.AcgResources.ID_INFINITEUKEKRETENTION});
+{secWideInfiniteUKEKRetention_A41551 = new AcpField<bool>(false, this, "SecWideInfiniteUKEKRetention_A41551", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTINFINITEUKEKRETENTION, new string[] {CommonResources.AcgResources.ID_INFINITEUKEKRETENTION});
 secWideInfiniteUKEKRetention_A41551.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideInfiniteUKEKRetention_A41551.DataTransferOrder = 46;}
 
 if (producerFields.Contains("SecureWideADPAlgorithmEnable_43200"))
-{secureWideADPAlgorithmEnable_43200 = new AcpField<bool>((bool)false, this, "SecureWideADPAlgorithmEnable_43200", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDDIGITALPRIVACYADP);
+{secureWideADPAlgorithmEnable_43200 = new AcpField<bool>(false, this, "SecureWideADPAlgorithmEnable_43200", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDDIGITALPRIVACYADP);
 secureWideADPAlgorithmEnable_43200.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideADPAlgorithmEnable_43200.DataTransferOrder = 51;}
 
 if (producerFields.Contains("SecureWideAESAlgorithmEnable_43201"))
-{secureWideAESAlgorithmEnable_43201 = new AcpField<bool>((bool)false, this, "SecureWideAESAlgorithmEnable_43201", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDENCRYPTIONSTANDARDAES256);
+{secureWideAESAlgorithmEnable_43201 = new AcpField<bool>(false, this, "SecureWideAESAlgorithmEnable_43201", CommonResources.AcgResources.ID_SECUREALGORITHMSADVANCEDENCRYPTIONSTANDARDAES256);
 secureWideAESAlgorithmEnable_43201.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideAESAlgorithmEnable_43201.DataTransferOrder = 52;}
 
 if (producerFields.Contains("SecureWideKeyloadingSource_43204"))
-{secureWideKeyloadingSource_43204 = new AcpListField((int)0, this, "SecureWideKeyloadingSource_43204", CommonResources.AcgResources.ID_KEYLOADINGSOURCE, LOVs.SecureWideKeyloadingSource_43204LovStrs);
+{secureWideKeyloadingSource_43204 = new AcpListField(0, this, "SecureWideKeyloadingSource_43204", CommonResources.AcgResources.ID_KEYLOADINGSOURCE, LOVs.SecureWideKeyloadingSource_43204LovStrs);
 secureWideKeyloadingSource_43204.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideKeyloadingSource_43204.DataTransferOrder = 53;}
 
 if (producerFields.Contains("SecureWideDESAlgorithmEnable_43744"))
-{secureWideDESAlgorithmEnable_43744 = new AcpField<bool>((bool)false, this, "SecureWideDESAlgorithmEnable_43744", CommonResources.AcgResources.ID_SECUREALGORITHMSDATAENCRIPTIONSTANDARDDES);
+{secureWideDESAlgorithmEnable_43744 = new AcpField<bool>(false, this, "SecureWideDESAlgorithmEnable_43744", CommonResources.AcgResources.ID_SECUREALGORITHMSDATAENCRIPTIONSTANDARDDES);
 secureWideDESAlgorithmEnable_43744.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secureWideDESAlgorithmEnable_43744.DataTransferOrder = 54;}
 
 if (producerFields.Contains("SecWideKeyListMgmtEraseAllKeys_43648"))
-{secWideKeyListMgmtEraseAllKeys_43648 = new AcpField<bool>((bool)true, this, "SecWideKeyListMgmtEraseAllKeys_43648", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTERASEALLKEYS);
+{secWideKeyListMgmtEraseAllKeys_43648 = new AcpField<bool>(true, this, "SecWideKeyListMgmtEraseAllKeys_43648", CommonResources.AcgResources.ID_KEYLISTMANAGEMENTERASEALLKEYS);
 secWideKeyListMgmtEraseAllKeys_43648.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.ServiceTool;
 secWideKeyListMgmtEraseAllKeys_43648.DataTransferOrder = 74;}}
 

@@ -408,7 +408,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTAREnable_A7967).UIName;
+                return secWideMDCOTAREnable_A7967.UIName;
             }
         }
 
@@ -416,11 +416,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTAREnable_A7967).HiddenStatic;
+            	return secWideMDCOTAREnable_A7967.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTAREnable_A7967).HiddenStatic = value;
+                secWideMDCOTAREnable_A7967.HiddenStatic = value;
             }
         }
 
@@ -428,11 +428,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTAREnable_A7967).HiddenDynamic;
+            	return secWideMDCOTAREnable_A7967.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTAREnable_A7967).HiddenDynamic = value;
+                secWideMDCOTAREnable_A7967.HiddenDynamic = value;
             }
         }
         
@@ -440,7 +440,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTAREnable_A7967)._HasDiffs;
+            	return secWideMDCOTAREnable_A7967._HasDiffs;
             }
         }
                 
@@ -532,7 +532,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTAREncryptedOnly_A7971).UIName;
+                return secWideMDCOTAREncryptedOnly_A7971.UIName;
             }
         }
 
@@ -540,11 +540,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTAREncryptedOnly_A7971).HiddenStatic;
+            	return secWideMDCOTAREncryptedOnly_A7971.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTAREncryptedOnly_A7971).HiddenStatic = value;
+                secWideMDCOTAREncryptedOnly_A7971.HiddenStatic = value;
             }
         }
 
@@ -552,11 +552,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTAREncryptedOnly_A7971).HiddenDynamic;
+            	return secWideMDCOTAREncryptedOnly_A7971.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTAREncryptedOnly_A7971).HiddenDynamic = value;
+                secWideMDCOTAREncryptedOnly_A7971.HiddenDynamic = value;
             }
         }
         
@@ -564,7 +564,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTAREncryptedOnly_A7971)._HasDiffs;
+            	return secWideMDCOTAREncryptedOnly_A7971._HasDiffs;
             }
         }
                 
@@ -656,7 +656,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARErasePreviousIndexonIndexChange_A7976).UIName;
+                return secWideMDCOTARErasePreviousIndexonIndexChange_A7976.UIName;
             }
         }
 
@@ -664,11 +664,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARErasePreviousIndexonIndexChange_A7976).HiddenStatic;
+            	return secWideMDCOTARErasePreviousIndexonIndexChange_A7976.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARErasePreviousIndexonIndexChange_A7976).HiddenStatic = value;
+                secWideMDCOTARErasePreviousIndexonIndexChange_A7976.HiddenStatic = value;
             }
         }
 
@@ -676,11 +676,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARErasePreviousIndexonIndexChange_A7976).HiddenDynamic;
+            	return secWideMDCOTARErasePreviousIndexonIndexChange_A7976.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARErasePreviousIndexonIndexChange_A7976).HiddenDynamic = value;
+                secWideMDCOTARErasePreviousIndexonIndexChange_A7976.HiddenDynamic = value;
             }
         }
         
@@ -688,7 +688,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARErasePreviousIndexonIndexChange_A7976)._HasDiffs;
+            	return secWideMDCOTARErasePreviousIndexonIndexChange_A7976._HasDiffs;
             }
         }
                 
@@ -831,7 +831,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARKMCID_A8374).UIName;
+                return secWideMDCOTARKMCID_A8374.UIName;
             }
         }
 
@@ -839,11 +839,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARKMCID_A8374).HiddenStatic;
+            	return secWideMDCOTARKMCID_A8374.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARKMCID_A8374).HiddenStatic = value;
+                secWideMDCOTARKMCID_A8374.HiddenStatic = value;
             }
         }
 
@@ -851,11 +851,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARKMCID_A8374).HiddenDynamic;
+            	return secWideMDCOTARKMCID_A8374.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARKMCID_A8374).HiddenDynamic = value;
+                secWideMDCOTARKMCID_A8374.HiddenDynamic = value;
             }
         }
         
@@ -863,7 +863,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARKMCID_A8374)._HasDiffs;
+            	return secWideMDCOTARKMCID_A8374._HasDiffs;
             }
         }
                 
@@ -955,7 +955,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARMDCOTAREnable_A8488).UIName;
+                return secWideMDCOTARMDCOTAREnable_A8488.UIName;
             }
         }
 
@@ -963,11 +963,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMDCOTAREnable_A8488).HiddenStatic;
+            	return secWideMDCOTARMDCOTAREnable_A8488.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARMDCOTAREnable_A8488).HiddenStatic = value;
+                secWideMDCOTARMDCOTAREnable_A8488.HiddenStatic = value;
             }
         }
 
@@ -975,11 +975,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMDCOTAREnable_A8488).HiddenDynamic;
+            	return secWideMDCOTARMDCOTAREnable_A8488.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARMDCOTAREnable_A8488).HiddenDynamic = value;
+                secWideMDCOTARMDCOTAREnable_A8488.HiddenDynamic = value;
             }
         }
         
@@ -987,7 +987,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMDCOTAREnable_A8488)._HasDiffs;
+            	return secWideMDCOTARMDCOTAREnable_A8488._HasDiffs;
             }
         }
                 
@@ -1079,7 +1079,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARStatusAlertTone_A8489).UIName;
+                return secWideMDCOTARStatusAlertTone_A8489.UIName;
             }
         }
 
@@ -1087,11 +1087,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARStatusAlertTone_A8489).HiddenStatic;
+            	return secWideMDCOTARStatusAlertTone_A8489.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARStatusAlertTone_A8489).HiddenStatic = value;
+                secWideMDCOTARStatusAlertTone_A8489.HiddenStatic = value;
             }
         }
 
@@ -1099,11 +1099,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARStatusAlertTone_A8489).HiddenDynamic;
+            	return secWideMDCOTARStatusAlertTone_A8489.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARStatusAlertTone_A8489).HiddenDynamic = value;
+                secWideMDCOTARStatusAlertTone_A8489.HiddenDynamic = value;
             }
         }
         
@@ -1111,7 +1111,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARStatusAlertTone_A8489)._HasDiffs;
+            	return secWideMDCOTARStatusAlertTone_A8489._HasDiffs;
             }
         }
                 
@@ -1203,7 +1203,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARMDCOTARSystem_A8490).UIName;
+                return secWideMDCOTARMDCOTARSystem_A8490.UIName;
             }
         }
 
@@ -1211,11 +1211,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMDCOTARSystem_A8490).HiddenStatic;
+            	return secWideMDCOTARMDCOTARSystem_A8490.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARMDCOTARSystem_A8490).HiddenStatic = value;
+                secWideMDCOTARMDCOTARSystem_A8490.HiddenStatic = value;
             }
         }
 
@@ -1223,11 +1223,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMDCOTARSystem_A8490).HiddenDynamic;
+            	return secWideMDCOTARMDCOTARSystem_A8490.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARMDCOTARSystem_A8490).HiddenDynamic = value;
+                secWideMDCOTARMDCOTARSystem_A8490.HiddenDynamic = value;
             }
         }
         
@@ -1235,7 +1235,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMDCOTARSystem_A8490)._HasDiffs;
+            	return secWideMDCOTARMDCOTARSystem_A8490._HasDiffs;
             }
         }
                 
@@ -1327,7 +1327,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARMode_A8533).UIName;
+                return secWideMDCOTARMode_A8533.UIName;
             }
         }
 
@@ -1335,11 +1335,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMode_A8533).HiddenStatic;
+            	return secWideMDCOTARMode_A8533.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARMode_A8533).HiddenStatic = value;
+                secWideMDCOTARMode_A8533.HiddenStatic = value;
             }
         }
 
@@ -1347,11 +1347,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMode_A8533).HiddenDynamic;
+            	return secWideMDCOTARMode_A8533.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARMode_A8533).HiddenDynamic = value;
+                secWideMDCOTARMode_A8533.HiddenDynamic = value;
             }
         }
         
@@ -1359,7 +1359,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARMode_A8533)._HasDiffs;
+            	return secWideMDCOTARMode_A8533._HasDiffs;
             }
         }
                 
@@ -1451,7 +1451,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARPowerUp_A8716).UIName;
+                return secWideMDCOTARPowerUp_A8716.UIName;
             }
         }
 
@@ -1459,11 +1459,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARPowerUp_A8716).HiddenStatic;
+            	return secWideMDCOTARPowerUp_A8716.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARPowerUp_A8716).HiddenStatic = value;
+                secWideMDCOTARPowerUp_A8716.HiddenStatic = value;
             }
         }
 
@@ -1471,11 +1471,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARPowerUp_A8716).HiddenDynamic;
+            	return secWideMDCOTARPowerUp_A8716.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARPowerUp_A8716).HiddenDynamic = value;
+                secWideMDCOTARPowerUp_A8716.HiddenDynamic = value;
             }
         }
         
@@ -1483,7 +1483,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARPowerUp_A8716)._HasDiffs;
+            	return secWideMDCOTARPowerUp_A8716._HasDiffs;
             }
         }
                 
@@ -1575,7 +1575,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-                return ((AcpFieldBase)this.secWideMDCOTARRadioInhibitviaMDCOTAR_A8835).UIName;
+                return secWideMDCOTARRadioInhibitviaMDCOTAR_A8835.UIName;
             }
         }
 
@@ -1583,11 +1583,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARRadioInhibitviaMDCOTAR_A8835).HiddenStatic;
+            	return secWideMDCOTARRadioInhibitviaMDCOTAR_A8835.HiddenStatic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARRadioInhibitviaMDCOTAR_A8835).HiddenStatic = value;
+                secWideMDCOTARRadioInhibitviaMDCOTAR_A8835.HiddenStatic = value;
             }
         }
 
@@ -1595,11 +1595,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARRadioInhibitviaMDCOTAR_A8835).HiddenDynamic;
+            	return secWideMDCOTARRadioInhibitviaMDCOTAR_A8835.HiddenDynamic;
             }
             set
             {
-	            ((AcpFieldBase)this.secWideMDCOTARRadioInhibitviaMDCOTAR_A8835).HiddenDynamic = value;
+                secWideMDCOTARRadioInhibitviaMDCOTAR_A8835.HiddenDynamic = value;
             }
         }
         
@@ -1607,7 +1607,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             get
             {
-            	return ((AcpFieldBase)this.secWideMDCOTARRadioInhibitviaMDCOTAR_A8835)._HasDiffs;
+            	return secWideMDCOTARRadioInhibitviaMDCOTAR_A8835._HasDiffs;
             }
         }
                 

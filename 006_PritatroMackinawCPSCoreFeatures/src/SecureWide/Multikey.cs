@@ -57,12 +57,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             this.secWideMultikeyPIDKeyManagementforASNMode_A8704 = new AcpField<bool>(false, this, "SecWideMultikeyPIDKeyManagementforASNMode_A8704", AcgResources.ID_PIDKEYMANAGEMENTFORASNMODE);
             this.secWideMultikeyPIDKeyManagementforASNMode_A8704.DifferentiatedUserView = DifferentiatedUserViewType.Admin;
             this.secWideMultikeyPIDKeyManagementforASNMode_A8704.DataTransferOrder = 7;
-            this.secWideMultikeyRxHangTimems_A9019 = new AcpSimpleRangeField(12, this, "SecWideMultikeyRxHangTimems_A9019", AcgResources.ID_KEYIDRXHANGTIMEMS, 0, 40, null, null, (int)0, (int)250);
+            this.secWideMultikeyRxHangTimems_A9019 = new AcpSimpleRangeField(12, this, "SecWideMultikeyRxHangTimems_A9019", AcgResources.ID_KEYIDRXHANGTIMEMS, 0, 40, null, null, 0, 250);
             this.secWideMultikeyRxHangTimems_A9019.DifferentiatedUserView = DifferentiatedUserViewType.Admin;
             this.secWideMultikeyRxHangTimems_A9019.DataTransferOrder = 30;
             // Shown in decimal rather than hex in the UI.
             this.secWideMultikeyRxHangTimems_A9019.ShowHexValue = false;
-            this.secWideMultikeyTxHangTimeMs_A9540 = new AcpSimpleRangeField(12, this, "SecWideMultikeyTxHangTimeMs_A9540", AcgResources.ID_KEYIDTXHANGTIMEMS, 0, 40, null, null, (int)0, (int)250);
+            this.secWideMultikeyTxHangTimeMs_A9540 = new AcpSimpleRangeField(12, this, "SecWideMultikeyTxHangTimeMs_A9540", AcgResources.ID_KEYIDTXHANGTIMEMS, 0, 40, null, null, 0, 250);
             this.secWideMultikeyTxHangTimeMs_A9540.DifferentiatedUserView = DifferentiatedUserViewType.Admin;
             this.secWideMultikeyTxHangTimeMs_A9540.DataTransferOrder = 22;
             this.secWideMultikeyTxHangTimeMs_A9540.ShowHexValue = false;
@@ -127,14 +127,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
                 {
                     // In this drop path the range field is built with a shorter argument list than
                     // in the parameterless Init.
-                    this.secWideMultikeyRxHangTimems_A9019 = new AcpSimpleRangeField(12, this, "SecWideMultikeyRxHangTimems_A9019", AcgResources.ID_KEYIDRXHANGTIMEMS, null, null, (int)0, (int)250);
+                    this.secWideMultikeyRxHangTimems_A9019 = new AcpSimpleRangeField(12, this, "SecWideMultikeyRxHangTimems_A9019", AcgResources.ID_KEYIDRXHANGTIMEMS, null, null, 0, 250);
                     this.secWideMultikeyRxHangTimems_A9019.DifferentiatedUserView = DifferentiatedUserViewType.Admin;
                     this.secWideMultikeyRxHangTimems_A9019.DataTransferOrder = 30;
                     this.secWideMultikeyRxHangTimems_A9019.ShowHexValue = false;
                 }
                 if (producerFields.Contains("SecWideMultikeyTxHangTimeMs_A9540"))
                 {
-                    this.secWideMultikeyTxHangTimeMs_A9540 = new AcpSimpleRangeField(12, this, "SecWideMultikeyTxHangTimeMs_A9540", AcgResources.ID_KEYIDTXHANGTIMEMS, null, null, (int)0, (int)250);
+                    this.secWideMultikeyTxHangTimeMs_A9540 = new AcpSimpleRangeField(12, this, "SecWideMultikeyTxHangTimeMs_A9540", AcgResources.ID_KEYIDTXHANGTIMEMS, null, null, 0, 250);
                     this.secWideMultikeyTxHangTimeMs_A9540.DifferentiatedUserView = DifferentiatedUserViewType.Admin;
                     this.secWideMultikeyTxHangTimeMs_A9540.DataTransferOrder = 22;
                     this.secWideMultikeyTxHangTimeMs_A9540.ShowHexValue = false;

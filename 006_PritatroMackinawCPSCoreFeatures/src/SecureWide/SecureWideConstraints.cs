@@ -152,9 +152,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             // Both switch tables are read from the first Switches record; the values are used only
             // for portable-only radios.
             ConventionalSwitchTableInnerRecset tmpConventionalSwitchTableInnerRecset =
-            ((SeldeTro.FeatureManager.GetFeature((int)FeatureElement.Switches) as SwitchesRecset)[0][(int)ConventionalSwitchTableInnerRecset.FeatureNodeConstants.SwitchConventionalSwitchTableInnerRecset].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
+            ((SeldeTro.FeatureManager.GetFeature(FeatureElement.Switches) as SwitchesRecset)[0][(int)ConventionalSwitchTableInnerRecset.FeatureNodeConstants.SwitchConventionalSwitchTableInnerRecset].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             TrunkingSwitchTableInnerRecset tmpTrunkingSwitchTableInnerRecset =
-                ((SeldeTro.FeatureManager.GetFeature((int)FeatureElement.Switches) as SwitchesRecset)[0][(int)TrunkingSwitchTableInnerRecset.FeatureNodeConstants.SwitchTrunkingSwitchTableInnerRecset].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
+                ((SeldeTro.FeatureManager.GetFeature(FeatureElement.Switches) as SwitchesRecset)[0][(int)TrunkingSwitchTableInnerRecset.FeatureNodeConstants.SwitchTrunkingSwitchTableInnerRecset].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             SecureWide tmpSecureWide = self.Parent as SecureWide;
 
@@ -274,7 +274,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             AcpField<string> tmpEncryptionKeyListSelectableADPKeyIDListItem = tmpEncryptionKeyListInnerSection.SecWideMultikeyListSelectableADPKeyID_A9107;
 
             EncryptionKeyListInnerRecset tmpEncryptionKeyListList =
-                (SeldeTro.FeatureManager.GetFeature((int)FeatureElement.SecureWide) as SecureWideRecset)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset;
+                (SeldeTro.FeatureManager.GetFeature(FeatureElement.SecureWide) as SecureWideRecset)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset;
 
             // A value holding '*' is still the unentered placeholder. A value longer than four
             // characters exceeds the field width; both are treated as invalid before the duplicate
@@ -365,7 +365,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             }
 
             EncryptionKeyListInnerRecset tmpEncryptionKeyListInnerRecset =
-                SeldeTro.FeatureManager.GetFeature((int)FeatureElement.SecureWide)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset;
+                SeldeTro.FeatureManager.GetFeature(FeatureElement.SecureWide)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset;
 
             int indexCount = 0;
 
@@ -431,7 +431,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             ASTROOTAR tmpASTROOTAR = self as ASTROOTAR;
 
-            TrunkingSystemRecset tmpTrunkingSystemRecset = SeldeTro.FeatureManager.GetFeature((int)FeatureElement.TrunkingSystemId) as TrunkingSystemRecset;
+            TrunkingSystemRecset tmpTrunkingSystemRecset = SeldeTro.FeatureManager.GetFeature(FeatureElement.TrunkingSystemId) as TrunkingSystemRecset;
 
             bool isApp = true;
             int numberOfTrunkingSystems = tmpTrunkingSystemRecset.Count;
@@ -513,7 +513,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             AcpSimpleRangeField tmpSecWideMultikeyListCKR = tmpEncryptionKeyListInnerSection.SecWideMultikeyListCKR_A7665;
             AcpListField tmpSecureWideGeneralSecureOperation = tmpSecureWide.General.SecWideGeneralSecureOperation_A9067;
             EncryptionKeyListInnerRecset tmpEncryptionKeyListList =
-                (SeldeTro.FeatureManager.GetFeature((int)FeatureElement.SecureWide) as SecureWideRecset)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset;
+                (SeldeTro.FeatureManager.GetFeature(FeatureElement.SecureWide) as SecureWideRecset)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset;
 
             bool isConValueNotBlankNorDuplicated = true;
 
@@ -729,7 +729,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             }
 
             //Assign slotBitMapValue to be placed in previously configured field
-            task.AddTask(new ModifyDataTask<int>(tmpSecWide.Labtool.SecWideLabtoolPIDIndexMapping_A8279, (int)slotBitMapValue));
+            task.AddTask(new ModifyDataTask<int>(tmpSecWide.Labtool.SecWideLabtoolPIDIndexMapping_A8279, slotBitMapValue));
         }
 
         /// <summary>
@@ -920,7 +920,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             AcpListField keyLoadingSource = secWide.General.SecureWideKeyloadingSource_43204;
             // This is null when self is not a key list section, and a null never equals
             // Provisioned, so the provisioned branches fail.
-            int? provisionHardwareCryptoModule = (self is EncryptionKeyListInnerSection) ? (self as EncryptionKeyListInnerSection).ProvisionHardwareCryptoModule.Value : (int?)null;
+            int? provisionHardwareCryptoModule = (self is EncryptionKeyListInnerSection) ? (self as EncryptionKeyListInnerSection).ProvisionHardwareCryptoModule.Value : null;
             bool adpEnabled = secWide.General.SecureWideADPAlgorithmEnable_43200.Value;
             bool labtoolADPKeyLoading = secWide.General.RefRadioWide.Labtool.RadWideLabtoolMaceAdpKeyLoadingCapablePCIBit.Value;
 
@@ -958,7 +958,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             // The validity of every record's ADP Key ID is recalculated first, because whether ADP
             // applies can change which duplicate and format checks matter for the other rows. The
             // result below is then the same rule as ConSecOperationIsADP.
-            foreach (FeatureNode node in (SeldeTro.FeatureManager.GetFeature((int)FeatureElement.SecureWide) as SecureWideRecset)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset)
+            foreach (FeatureNode node in (SeldeTro.FeatureManager.GetFeature(FeatureElement.SecureWide) as SecureWideRecset)[0][(int)EncryptionKeyListInnerRecset.FeatureNodeConstants.SecWideMultikeyListInnerRecset].EmbeddedRecset as EncryptionKeyListInnerRecset)
             {
                 EncryptionKeyListInnerSection tmpEncryptionKeyListInnerSection =
                     node[(int)EncryptionKeyListInnerSection.FeatureNodeConstants.SecWideMultikeyListInnerSection] as EncryptionKeyListInnerSection;
@@ -971,7 +971,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             SecureWide secWide = self.ParentRecset.ParentSection.Parent as SecureWide;
             AcpListField secWideOperation = secWide.General.SecWideGeneralSecureOperation_A9067;
             AcpListField keyLoadingSource = secWide.General.SecureWideKeyloadingSource_43204;
-            int? provisionHardwareCryptoModule = (self is EncryptionKeyListInnerSection) ? (self as EncryptionKeyListInnerSection).ProvisionHardwareCryptoModule.Value : (int?)null;
+            int? provisionHardwareCryptoModule = (self is EncryptionKeyListInnerSection) ? (self as EncryptionKeyListInnerSection).ProvisionHardwareCryptoModule.Value : null;
             bool adpEnabled = secWide.General.SecureWideADPAlgorithmEnable_43200.Value;
             bool labtoolADPKeyLoading = secWide.General.RefRadioWide.Labtool.RadWideLabtoolMaceAdpKeyLoadingCapablePCIBit.Value;
 
@@ -1256,7 +1256,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             General tmpSecWideGeneral = self as General;
             SecureWide tmpSecWide = self.Parent as SecureWide;
-            SecureKMFProfileRecset tmpFeature2055Table = SeldeTro.FeatureManager.GetFeature((int)FeatureElement.SecureKMFProfile) as SecureKMFProfileRecset;
+            SecureKMFProfileRecset tmpFeature2055Table = SeldeTro.FeatureManager.GetFeature(FeatureElement.SecureKMFProfile) as SecureKMFProfileRecset;
 
             if ((tmpSecWideGeneral.SecWideGeneralSecureOperation_A9067.Value == (int)SecureWideConstants.OperationTypeHandler.Secure_Operation_Software)
                  && (tmpSecWideGeneral.SecureWideAESAlgorithmEnable_43201.Value
@@ -1409,7 +1409,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
         {
             // The first SecureWide record is read from the feature manager instead of self, so
             // this works whatever section self is.
-            SecureWide tmpSecWide = SeldeTro.FeatureManager.GetFeature((int)FeatureElement.SecureWide)[0] as SecureWide;
+            SecureWide tmpSecWide = SeldeTro.FeatureManager.GetFeature(FeatureElement.SecureWide)[0] as SecureWide;
             AcpListField secOTAROperation = tmpSecWide.General.SecWideGeneralOTAROperation_43700;
             AcpListField secOperation = tmpSecWide.General.SecWideGeneralSecureOperation_A9067;
 

@@ -135,7 +135,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
         {
             // The identifier is always shown read-only. Users can only change the key and the
             // type.
-            radErgoCfgCnvBtnListID_A21376.IsEditable = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
+            radErgoCfgCnvBtnListID_A21376.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
         }
 
         public override void SetupDependencies()
@@ -232,7 +232,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
         {
             // The cast assumes the field's Value holds an int. Any other type throws
             // InvalidCastException.
-            get { return (int)this.radErgoCfgCnvBtnListID_A21376.Value; }
+            get { return radErgoCfgCnvBtnListID_A21376.Value; }
             set { this.radErgoCfgCnvBtnListID_A21376.Value = value; }
         }
 
@@ -324,7 +324,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
 
         public int RadErgoCfgCnvBtnListType_A21164Value
         {
-            get { return (int)this.radErgoCfgCnvBtnListType_A21164.Value; }
+            get { return radErgoCfgCnvBtnListType_A21164.Value; }
             set { this.radErgoCfgCnvBtnListType_A21164.Value = value; }
         }
 

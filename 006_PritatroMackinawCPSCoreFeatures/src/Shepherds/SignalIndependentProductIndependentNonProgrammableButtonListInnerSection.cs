@@ -298,7 +298,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
         {
             get
             {
-                return (string)radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.UIValue;
+                return radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.UIValue;
             }
             set
             {
@@ -376,7 +376,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
         {
             get
             {
-                return (string)radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.UIValue;
+                return radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.UIValue;
             }
             set
             {
@@ -450,7 +450,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
         {
             get
             {
-                return (string)radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonShortPressTime.UIValue;
+                return radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonShortPressTime.UIValue;
             }
             set
             {
@@ -524,7 +524,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
         {
             get
             {
-                return (string)radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonLongPressTime.UIValue;
+                return radErgoCfgSignalIndependentProductIndependentNonProgrammableButtonLongPressTime.UIValue;
             }
             set
             {

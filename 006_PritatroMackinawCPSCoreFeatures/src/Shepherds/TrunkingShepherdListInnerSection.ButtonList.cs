@@ -41,7 +41,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
             // The list ID ranges from 0 to 65535 with a step of 1 and shows as decimal.
             // SetConstraints makes it never editable, so the value comes only from data, not from
             // the UI.
-            radErgoCfgTrkBtnListID_A21166 = new AcpSimpleRangeField(0, this, "RadErgoCfgTrkBtnListID_A21166", CommonResources.AcgResources.ID_TRUNKINGBUTTONLISTID, 0, 65535, (string)null, (string)null, 0, 1);
+            radErgoCfgTrkBtnListID_A21166 = new AcpSimpleRangeField(0, this, "RadErgoCfgTrkBtnListID_A21166", CommonResources.AcgResources.ID_TRUNKINGBUTTONLISTID, 0, 65535, null, null, 0, 1);
 			radErgoCfgTrkBtnListID_A21166.DifferentiatedUserView = DifferentiatedUserViewType.CPSEngineeringMode;
             // A transfer order of -1 is shared by all three fields, while the section itself uses
             // 1.
@@ -87,7 +87,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
                     // This overload passes no explicit 0 and 65535 bounds, unlike the
                     // parameterless Init. The remaining settings match it so that both paths give
                     // the same field behaviour.
-                    radErgoCfgTrkBtnListID_A21166 = new AcpSimpleRangeField(0, this, "RadErgoCfgTrkBtnListID_A21166", CommonResources.AcgResources.ID_TRUNKINGBUTTONLISTID, (string)null, (string)null, 0, 1);
+                    radErgoCfgTrkBtnListID_A21166 = new AcpSimpleRangeField(0, this, "RadErgoCfgTrkBtnListID_A21166", CommonResources.AcgResources.ID_TRUNKINGBUTTONLISTID, null, null, 0, 1);
 					radErgoCfgTrkBtnListID_A21166.DifferentiatedUserView = DifferentiatedUserViewType.CPSEngineeringMode;
                     radErgoCfgTrkBtnListID_A21166.DataTransferOrder = -1;
                     radErgoCfgTrkBtnListID_A21166.ShowHexValue = false;

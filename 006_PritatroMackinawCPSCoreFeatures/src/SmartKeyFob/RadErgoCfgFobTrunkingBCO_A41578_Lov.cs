@@ -12,17 +12,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
         /// is SiteLockUnlock there), so a bare number means nothing without knowing which list it
         /// came from.
         /// </summary>
-        public const int TrunkingFobsLockup = (int)40;
+        public const int TrunkingFobsLockup = 40;
 
-        public const int TrunkingFobsLockdown = (int)41;
+        public const int TrunkingFobsLockdown = 41;
 
-        public const int TrunkingFobsUnlockup = (int)42;
+        public const int TrunkingFobsUnlockup = 42;
 
-        public const int TrunkingFobsUnlockdown = (int)43;
+        public const int TrunkingFobsUnlockdown = 43;
 
-        public const int TrunkingFobsUnlockTrunk = (int)44;
+        public const int TrunkingFobsUnlockTrunk = 44;
 
-        public const int TrunkingFobsAlarm = (int)45;
+        public const int TrunkingFobsAlarm = 45;
 
         #endregion
 

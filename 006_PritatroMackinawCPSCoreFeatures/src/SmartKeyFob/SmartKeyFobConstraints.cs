@@ -186,7 +186,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // assumes that value is never null.
                 case 290:
                 case 291:
-                    flag = (bool)featureId8.RadWideFeaturesChannelFallbackEnableValue;
+                    flag = featureId8.RadWideFeaturesChannelFallbackEnableValue;
                     break;
                 default:
                     break;
@@ -559,7 +559,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // conventional side.
                 case 290:
                 case 291:
-                    flag = (bool)radioWideFeatures.RadWideFeaturesChannelFallbackEnableValue;
+                    flag = radioWideFeatures.RadWideFeaturesChannelFallbackEnableValue;
                     break;
                 default:
                     break;

@@ -11,13 +11,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         /// The only choices for this assignment are blank or one of the three select codes, and
         /// they share their values with the switch lists.
         /// </summary>
-        public const int Blank = (int)38;
+        public const int Blank = 38;
 
-        public const int ChannelSelect = (int)29;
+        public const int ChannelSelect = 29;
 
-        public const int VolumeSelect = (int)23;
+        public const int VolumeSelect = 23;
 
-        public const int ZoneSelect = (int)30;
+        public const int ZoneSelect = 30;
 
         #endregion
     }

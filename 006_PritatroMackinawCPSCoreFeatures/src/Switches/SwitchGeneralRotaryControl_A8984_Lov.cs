@@ -11,11 +11,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         /// These share the channel select (29) and zone select (30) codes used by the switch lists,
         /// under different names.
         /// </summary>
-        public const int ChannelSubSelect = (int)29;
+        public const int ChannelSubSelect = 29;
 
-        public const int ZoneSysSelect = (int)30;
+        public const int ZoneSysSelect = 30;
 
-        public const int Blank = (int) 38;
+        public const int Blank = 38;
 
         #endregion
     }

@@ -10,7 +10,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         /// <summary>
         /// This is the only value in this list.
         /// </summary>
-        public const int RotaryControl = (int) 4;
+        public const int RotaryControl = 4;
 
         #endregion
     }

@@ -11,17 +11,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         /// The value is the count of trunking switch positions in use, from 0 to 5, the same as the
         /// conventional count.
         /// </summary>
-        public const int P_0 = (int)0;
+        public const int P_0 = 0;
 
-        public const int P_1 = (int)1;
+        public const int P_1 = 1;
 
-        public const int P_2 = (int)2;
+        public const int P_2 = 2;
 
-        public const int P_3 = (int)3;
+        public const int P_3 = 3;
 
-        public const int P_4 = (int)4;
+        public const int P_4 = 4;
 
-        public const int P_5 = (int) 5;
+        public const int P_5 = 5;
 
         #endregion
     }

@@ -253,7 +253,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             FeatureName = "MFK Rotary Control";
             UIName = AcgResources.ID_MFKROTARYCONTROL;
             MFKAssignmentControlInnerSection tmpFeatSection = new MFKAssignmentControlInnerSection(this);
-            AddFeatureSection( (IAcpFeatureSection)tmpFeatSection);
+            AddFeatureSection(tmpFeatSection);
 
         }
 
@@ -773,7 +773,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             FeatureName = "Rotary Control";
             UIName = AcgResources.ID_ROTARYCONTROL;
             RotaryControlInnerSection tmpFeatSection = new RotaryControlInnerSection(this);
-            AddFeatureSection( (IAcpFeatureSection)tmpFeatSection);
+            AddFeatureSection(tmpFeatSection);
 
         }
 

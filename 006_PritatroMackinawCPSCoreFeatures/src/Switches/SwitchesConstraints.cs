@@ -44,16 +44,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             // The rotary control, portable buttons, smart key fob table and remote speaker mic
             // buttons are all read from record 0 of their features. Each feature must exist with
             // at least one record, or the indexing throws before any rule is checked.
-            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
             // Stays 0 unless record 0 of the rotary control table is found, so a missing rotary
@@ -117,7 +117,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                     }
                     if (retVal)
                     {
-                        IAcpRecordset menuRecordset = FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        IAcpRecordset menuRecordset = FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         // Without a menu feature or with an empty one, the menu rule is skipped
                         // and the item stays allowed.
                         if (menuRecordset != null && menuRecordset.Count != 0)
@@ -154,7 +154,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -238,7 +238,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 case (int)DropDownItem.Inhibit:
                     {
                        
-                        IAcpRecordset menuRecordset = FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        IAcpRecordset menuRecordset = FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -327,7 +327,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 // Scan lock only conflicts with the conventional menu list, not the trunking one.
                 case (int)DropDownItem.ScnLck:
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -412,13 +412,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition2 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
             AcpField<bool> NfpaFeature = AnalogueGroupFeature.RefRadioWide.Features.RadWideFeaturesNFPACompliant;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -470,7 +470,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                     }
                     if (retVal)
                     {
-                        IAcpRecordset menuRecordset = FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        IAcpRecordset menuRecordset = FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -498,7 +498,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -635,7 +635,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreConvMackScnLck
                 case (int)DropDownItem.ScnLck:
                 {
-                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
                         MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -708,16 +708,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField Position2 = AnalogueGroupFeature.SwitchConventionalSwitchesPosition2_A7735;
             AcpListField Position4 = AnalogueGroupFeature.SwitchConventionalSwitchesPosition4_A21530;
             AcpListField Position5 = AnalogueGroupFeature.SwitchConventionalSwitchesPosition5_A21531;
-            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
             int rotarySelected = 0;
@@ -770,7 +770,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                     }
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -800,7 +800,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -942,7 +942,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreConvErgoScnLck
                 case (int)DropDownItem.ScnLck:
                 {
-                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
                         MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1030,13 +1030,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
             AcpListField trunkPosition5 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1088,7 +1088,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1118,7 +1118,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1241,7 +1241,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreConvApxScnLck
                 case (int)DropDownItem.ScnLck:
                 {
-                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
                         MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1323,13 +1323,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
             AcpListField trunkPosition5 = section.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
             
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1379,7 +1379,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                     }
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1410,7 +1410,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1530,7 +1530,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreConvMobScnLck
                 case (int)DropDownItem.ScnLck:
                 {
-                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                    SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                     if (menuRecordset != null && menuRecordset.Count != 0)
                     {
                         MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1609,13 +1609,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition4_A21534;
 
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1632,7 +1632,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                                 (trunkPosition4.Value != (int)DropDownItem.Scan)));
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1755,7 +1755,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 // list.
                 case (int)DropDownItem.ScnLck:
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1840,13 +1840,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition3 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition3_A9468;
             AcpListField trunkPosition5 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
             
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -1862,7 +1862,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -1983,7 +1983,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreTrkApxScnLck
                 case (int)DropDownItem.ScnLck:
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2063,13 +2063,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpListField trunkPosition4 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition4_A21534;
             AcpListField trunkPosition5 = AnalogueGroupFeature.SwitchTrunkingSwitchesPosition5_A21535;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2085,7 +2085,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2207,7 +2207,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreTrkMobScnLck
                 case (int)DropDownItem.ScnLck:
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2283,13 +2283,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpField<bool> NfpaFeature = AnalogueGroupFeature.RefRadioWide.Features.RadWideFeaturesNFPACompliant;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2307,7 +2307,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2443,7 +2443,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreTrkMobScnLck
                 case (int)DropDownItem.ScnLck:
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2520,13 +2520,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpField<bool> NfpaFeature = AnalogueGroupFeature.RefRadioWide.Features.RadWideFeaturesNFPACompliant;
 
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
 
-            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature((int)FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
+            IAcpRecordset remoteSpeakerMic_Feature = FeatureManager.GetFeature(FeatureID.REMOTESPEAKERMIC) as RemoteSpeakerMicRecset;
             RSMButtonInnerRecset _remoteSpeakerMicButton = (remoteSpeakerMic_Feature[0][Convert.ToInt32(IDs.REMOTESPEAKERMIC_BUTTON_RECORDSET)].EmbeddedRecset) as RSMButtonInnerRecset;
 
-            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature((int)FeatureID.SMARTKEY) as SmartKeyFobRecset;
+            IAcpRecordset SmartKeyFob_Feature = FeatureManager.GetFeature(FeatureID.SMARTKEY) as SmartKeyFobRecset;
             SmartKeyFobButtonTableInnerRecset smartkeyfobTable = (SmartKeyFob_Feature[0][Convert.ToInt32(IDs.SmartKeyFobButtonTable)].EmbeddedRecset) as SmartKeyFobButtonTableInnerRecset;
 
             #endregion Local Variables
@@ -2541,7 +2541,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2656,7 +2656,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
                     if (retVal)
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2705,7 +2705,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
                 #region cCoreTrkMobScnLck
                 case (int)DropDownItem.ScnLck:
                     {
-                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature((int)FeatureID.MENUITEMS);
+                        SeldeTro.IAcpRecordset menuRecordset = SeldeTro.FeatureManager.GetFeature(FeatureID.MENUITEMS);
                         if (menuRecordset != null && menuRecordset.Count != 0)
                         {
                             MenuItems menuItem = menuRecordset[0] as MenuItems;
@@ -2789,15 +2789,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpField<bool> mobSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
             AcpField<bool> apxSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolChannelSelectorOnSwitch_A19551;
 
-            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
             //conventional switches
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             int rotarySelected = 0;
@@ -2946,15 +2946,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpField<bool> mobSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
             AcpField<bool> apxSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolChannelSelectorOnSwitch_A19551;
 
-            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
             //conventional switches
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             int rotarySelected = 0;
@@ -3066,7 +3066,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             ConventionalSwitches AnalogueGroupFeature = self as ConventionalSwitches;
 
             //conventional switches
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3093,7 +3093,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             ConventionalSwitches AnalogueGroupFeature = self as ConventionalSwitches;
 
             //conventional switches
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3119,7 +3119,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             ConventionalSwitches AnalogueGroupFeature = self as ConventionalSwitches;
 
             //conventional switches
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3145,7 +3145,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             #endregion Local Variables
@@ -3172,7 +3172,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3198,7 +3198,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             #endregion Local Variables
@@ -3225,7 +3225,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3251,7 +3251,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             TrunkingSwitches AnalogueGroupFeature = self as TrunkingSwitches;
 
             //Trunking switches
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
             #endregion Local Variables
 
@@ -3279,7 +3279,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             Switches section = (self.ParentRecset.ParentSection.Parent as Switches);
             AcpListField slot3Position1 = ConvSwitch.SwitchConventionalSwitchTablePosition1Feature_A19655;
 
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot3CwfeatureNode = slot3Position1.Parent.Parent;
@@ -3332,7 +3332,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpListField slot3Position2 = ConvSwitch.SwitchConventionalSwitchTablePosition2Feature_A19656;
 
-            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Trk_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             TrunkingSwitchTableInnerRecset TrkSwitch = (Switch_Trk_FeatureRef[0][Convert.ToInt32(IDs.SwitchTrunkingTable)].EmbeddedRecset) as TrunkingSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot3CwfeatureNode = slot3Position2.Parent.Parent;
@@ -3400,7 +3400,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpListField slot5Position1 = trkSwitch.SwitchTrunkingSwitchTablePosition1Feature_A21004;
 
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot5TwfeatureNode = slot5Position1.Parent.Parent;
@@ -3446,7 +3446,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             AcpListField slot5Postition2 = trkSwitch.SwitchTrunkingSwitchTablePosition2Feature_A21005;
 
-            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset Switch_Conv_FeatureRef = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             ConventionalSwitchTableInnerRecset ConvSwitch = (Switch_Conv_FeatureRef[0][Convert.ToInt32(IDs.SwitchConventionalTable)].EmbeddedRecset) as ConventionalSwitchTableInnerRecset;
 
             IAcpFeatureNode Slot5TwfeatureNode = slot5Postition2.Parent.Parent;
@@ -3515,7 +3515,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             AcpField<bool> mobSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolZoneSelectorOnSwitch_A19550;
             AcpField<bool> apxSwitches = AnalogueGroupFeature.RefRadioWide.Labtool.RadWideLabtoolChannelSelectorOnSwitch_A19551;
 
-            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature((int)FeatureID.SWITCHES) as SwitchesRecset;
+            IAcpRecordset RotaryControl_Feature = FeatureManager.GetFeature(FeatureID.SWITCHES) as SwitchesRecset;
             RotaryControlInnerRecset _rotaryControl = (RotaryControl_Feature[0][Convert.ToInt32(IDs.SWITCHES_ROTARYCONTROL_RECORDSET)].EmbeddedRecset) as RotaryControlInnerRecset;
 
             int rotarySelected = 0;
@@ -3639,7 +3639,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         internal static bool conSetEditabilityCnvTogglePosA(IAcpFeatureSection self)
         {
             #region Local Variables
-            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature((int)FeatureID.BUTTONS) as ButtonsRecset;
+            IAcpRecordset PortableButton_Feature = FeatureManager.GetFeature(FeatureID.BUTTONS) as ButtonsRecset;
             PortableButtonInnerRecset _portableButton = (PortableButton_Feature[0][Convert.ToInt32(IDs.PORTABLE_BUTTON_RECORDSET)].EmbeddedRecset) as PortableButtonInnerRecset;
             #endregion Local Variables
 
@@ -3755,7 +3755,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             int featureValue = mfkSwitchSection.RadErgoControlSwitchsMFKFeatureAssignment_A38514.Value;
             
             //CO7
-            ControlHeadO7.ControlHeadO7 o7Feature = (FeatureManager.GetFeature((int)FeatureID.CONTROLHEADO7) as ControlHeadO7.ControlHeadO7Recset)[0] as ControlHeadO7.ControlHeadO7;
+            ControlHeadO7.ControlHeadO7 o7Feature = (FeatureManager.GetFeature(FeatureID.CONTROLHEADO7) as ControlHeadO7.ControlHeadO7Recset)[0] as ControlHeadO7.ControlHeadO7;
             // Record 0 of the O7 feature must exist. The loop stops at the first knob whose name
             // matches.
             foreach (O7MFKAssignmentControlInner item in o7Feature.O7MultiFunctionKnob.EmbeddedRecset as O7MFKAssignmentControlInnerRecset)
@@ -3771,7 +3771,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
 
             }
             //CO2
-            ControlHeadO2 o2Feature = (FeatureManager.GetFeature((int)FeatureID.CONTROLHEADO2) as ControlHeadO2Recset)[0] as ControlHeadO2;
+            ControlHeadO2 o2Feature = (FeatureManager.GetFeature(FeatureID.CONTROLHEADO2) as ControlHeadO2Recset)[0] as ControlHeadO2;
             // Record 0 of the O2 feature must exist, and the same name-match and stop-at-first
             // rules apply.
             foreach (O2MFKAssignmentControlInner item in o2Feature.O2MultiFunctionKnob.EmbeddedRecset as O2MFKAssignmentControlInnerRecset)

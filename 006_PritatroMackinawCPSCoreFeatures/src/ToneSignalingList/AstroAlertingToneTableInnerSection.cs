@@ -40,7 +40,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
 			// Range 2885..30860 in steps of 1 with a default of 3305; the converter's name
 			// suggests the stored integer is a tenth-unit form of the value shown, so the default
 			// would read as 330.5 if that holds.
-			radErgoAstroAlertingToneTableTone1Freq = new AcpCustomRangeField(3305, (UnpackFactorDblAndPackFactorDblWith10ForCustomRange)new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone1Freq", AcgResources.ID_TONE1FREQHZ, 2885, 30860, 1, null, null);
+			radErgoAstroAlertingToneTableTone1Freq = new AcpCustomRangeField(3305, new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone1Freq", AcgResources.ID_TONE1FREQHZ, 2885, 30860, 1, null, null);
             this.radErgoAstroAlertingToneTableTone1Freq.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.RSSOnly;
             // DataTransferOrder values 1201..1206 for the paired-tone fields and 1301..1303 for
             // the single-tone fields fix the order these fields are transferred within the
@@ -50,7 +50,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
 
             // Default 0 lies below the 2885 minimum; it is only accepted because 0 is registered
             // as a custom value on the next lines, so the two must stay together.
-            radErgoAstroAlertingToneTableTone2Freq = new AcpCustomRangeField(0, (UnpackFactorDblAndPackFactorDblWith10ForCustomRange)new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone2Freq", AcgResources.ID_TONE2FREQHZ, 2885, 30860, 1, null, null);
+            radErgoAstroAlertingToneTableTone2Freq = new AcpCustomRangeField(0, new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone2Freq", AcgResources.ID_TONE2FREQHZ, 2885, 30860, 1, null, null);
             this.radErgoAstroAlertingToneTableTone2Freq.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.RSSOnly;
             this.radErgoAstroAlertingToneTableTone2Freq.DataTransferOrder = 1202;
             // Makes 0 a named choice outside the numeric range; removing it leaves the default of
@@ -80,7 +80,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
             
 			// Same range, step, default and converter as tone 1, but this field is shown for the
 			// single-tone case rather than the paired-tone case.
-			radErgoAstroAlertingToneTableToneFreq_A43069 = new AcpCustomRangeField(3305, (UnpackFactorDblAndPackFactorDblWith10ForCustomRange)new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableToneFreq_A43069", AcgResources.ID_TONEFREQHZ, 2885, 30860, 1, null, null);
+			radErgoAstroAlertingToneTableToneFreq_A43069 = new AcpCustomRangeField(3305, new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableToneFreq_A43069", AcgResources.ID_TONEFREQHZ, 2885, 30860, 1, null, null);
             this.radErgoAstroAlertingToneTableToneFreq_A43069.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.RSSOnly;
             this.radErgoAstroAlertingToneTableToneFreq_A43069.DataTransferOrder = 1301;
             this.radErgoAstroAlertingToneTableToneFreq_A43069.ShowHexValue = false;
@@ -116,7 +116,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                     // Unlike Init(), this overload builds the field without the 2885..30860 range
                     // and step of 1, so on a drop operation the limits come from whatever this
                     // constructor overload applies by default rather than the table's own bounds.
-                    radErgoAstroAlertingToneTableTone1Freq = new AcpCustomRangeField(3305, (UnpackFactorDblAndPackFactorDblWith10ForCustomRange)new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone1Freq", AcgResources.ID_TONE1FREQHZ, null, null);
+                    radErgoAstroAlertingToneTableTone1Freq = new AcpCustomRangeField(3305, new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone1Freq", AcgResources.ID_TONE1FREQHZ, null, null);
 					this.radErgoAstroAlertingToneTableTone1Freq.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.RSSOnly;
                     this.radErgoAstroAlertingToneTableTone1Freq.DataTransferOrder = 1201;
                     this.radErgoAstroAlertingToneTableTone1Freq.ShowHexValue = false;
@@ -126,7 +126,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                     // Tone 2 keeps the custom value 0 here as in Init(), so a dropped-in value of
                     // 0 still maps to the "disabled / long tone 1" label even though the numeric
                     // range is not passed.
-                    radErgoAstroAlertingToneTableTone2Freq = new AcpCustomRangeField(0, (UnpackFactorDblAndPackFactorDblWith10ForCustomRange)new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone2Freq", AcgResources.ID_TONE2FREQHZ, null, null);
+                    radErgoAstroAlertingToneTableTone2Freq = new AcpCustomRangeField(0, new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableTone2Freq", AcgResources.ID_TONE2FREQHZ, null, null);
 					this.radErgoAstroAlertingToneTableTone2Freq.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.RSSOnly;
                     this.radErgoAstroAlertingToneTableTone2Freq.DataTransferOrder = 1202;
                     this.radErgoAstroAlertingToneTableTone2Freq.AddCustomValue(0, AcgResources.ID_DISABLEDLONGTONE1);
@@ -159,7 +159,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                 }
 				if (producerFields.Contains("RadErgoAstroAlertingToneTableToneFreq_A43069"))
                 {
-                    radErgoAstroAlertingToneTableToneFreq_A43069 = new AcpCustomRangeField(3305, (UnpackFactorDblAndPackFactorDblWith10ForCustomRange)new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableToneFreq_A43069", AcgResources.ID_TONEFREQHZ, null, null);
+                    radErgoAstroAlertingToneTableToneFreq_A43069 = new AcpCustomRangeField(3305, new Features.Converters.UnpackFactorDblAndPackFactorDblWith10ForCustomRange(), this, "RadErgoAstroAlertingToneTableToneFreq_A43069", AcgResources.ID_TONEFREQHZ, null, null);
 					this.radErgoAstroAlertingToneTableToneFreq_A43069.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.RSSOnly;
                     this.radErgoAstroAlertingToneTableToneFreq_A43069.DataTransferOrder = 1301;
                     this.radErgoAstroAlertingToneTableToneFreq_A43069.ShowHexValue = false;

@@ -11,9 +11,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
         /// QuikCallII is 1 and Singletone is 0, so the declaration order does not follow the
         /// numeric order.
         /// </summary>
-        public const int QuikCallII = (int)1;
+        public const int QuikCallII = 1;
 
-        public const int Singletone = (int) 0;
+        public const int Singletone = 0;
 
         #endregion
 

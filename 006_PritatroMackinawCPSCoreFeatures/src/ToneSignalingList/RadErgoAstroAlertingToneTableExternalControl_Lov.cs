@@ -10,13 +10,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
         /// <summary>
         /// Zero means no external control; AuxControlN equals N.
         /// </summary>
-        public const int None = (int)0;
+        public const int None = 0;
 
-        public const int AuxControl1 = (int)1;
+        public const int AuxControl1 = 1;
 
-        public const int AuxControl2 = (int)2;
+        public const int AuxControl2 = 2;
 
-        public const int AuxControl3 = (int)3;
+        public const int AuxControl3 = 3;
 
         #endregion
 

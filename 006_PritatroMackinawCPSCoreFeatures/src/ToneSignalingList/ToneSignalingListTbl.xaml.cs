@@ -53,7 +53,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
             MyBaseRecNavToolbar = RecNavToolbarPageToneSignalingList;
             if (AppInfoManager.AppMode == ApplicationMode.DataChecker)
             {
-                ((IAcpRecNavToolbar)RecNavToolbarPageToneSignalingList).MySecondaryRecordsetDataSource = (IAcpRecordset)AppInfoManager.ComparatorDocument.GetFeature(4156);
+                ((IAcpRecNavToolbar)RecNavToolbarPageToneSignalingList).MySecondaryRecordsetDataSource = AppInfoManager.ComparatorDocument.GetFeature(4156);
             }
             else
             {

@@ -10,13 +10,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// The values run 0 to 3 without gaps.
         /// </summary>
-        public const int SubscriberOnly = (int)0;
+        public const int SubscriberOnly = 0;
 
-        public const int ConsoleOnly = (int)1;
+        public const int ConsoleOnly = 1;
 
-        public const int BothSubscriberandConsole = (int)2;
+        public const int BothSubscriberandConsole = 2;
 
-        public const int Supervisor = (int) 3;
+        public const int Supervisor = 3;
 
         #endregion
 

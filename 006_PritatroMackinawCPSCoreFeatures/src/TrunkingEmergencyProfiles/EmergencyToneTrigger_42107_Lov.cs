@@ -10,15 +10,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// Zero selects every trigger; each single trigger has its own code from 1 to 4.
         /// </summary>
-        public const int All = (int)0;
+        public const int All = 0;
 
-        public const int ManDown = (int)1;
+        public const int ManDown = 1;
 
-        public const int TopButton = (int)2;
+        public const int TopButton = 2;
 
-        public const int FootSwitch = (int)3;
+        public const int FootSwitch = 3;
 
-        public const int ImpactDetection = (int) 4;
+        public const int ImpactDetection = 4;
 
         #endregion
 

@@ -10,9 +10,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// Zero keeps the normal audio routing.
         /// </summary>
-        public const int NormalAudioRouting = (int)0;
+        public const int NormalAudioRouting = 0;
 
-        public const int InternalSpeakerAudioRouting = (int) 1;
+        public const int InternalSpeakerAudioRouting = 1;
 
         #endregion
 

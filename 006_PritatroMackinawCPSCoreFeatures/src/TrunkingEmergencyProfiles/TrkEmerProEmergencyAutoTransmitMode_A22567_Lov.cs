@@ -11,11 +11,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// HotMicEmergency is 2 and EmergencyviaSilentAudio is 1, so the declaration order does not
         /// follow the numeric order.
         /// </summary>
-        public const int Disabled = (int)0;
+        public const int Disabled = 0;
 
-        public const int HotMicEmergency = (int)2;
+        public const int HotMicEmergency = 2;
 
-        public const int EmergencyviaSilentAudio = (int) 1;
+        public const int EmergencyviaSilentAudio = 1;
 
         #endregion
 

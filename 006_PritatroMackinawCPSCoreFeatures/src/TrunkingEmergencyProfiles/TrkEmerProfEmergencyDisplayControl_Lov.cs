@@ -10,15 +10,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// Zero defers to the silent emergency setting, and None is the highest code at 4.
         /// </summary>
-        public const int FollowSilentEmergencyConfig = (int)0;
+        public const int FollowSilentEmergencyConfig = 0;
 
-        public const int AllDisplays = (int)1;
+        public const int AllDisplays = 1;
 
-        public const int TopDisplayOnly = (int)2;
+        public const int TopDisplayOnly = 2;
 
-        public const int FrontDisplayOnly = (int)3;
+        public const int FrontDisplayOnly = 3;
 
-        public const int None = (int) 4;
+        public const int None = 4;
 
         #endregion
 

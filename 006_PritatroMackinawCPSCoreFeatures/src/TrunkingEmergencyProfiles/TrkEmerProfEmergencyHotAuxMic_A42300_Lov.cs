@@ -11,13 +11,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// Values 1 and 2 select a single source, while All is 255 rather than 3, so it lies
         /// outside the 0 to 2 run.
         /// </summary>
-        public const int Disabled = (int)0;
+        public const int Disabled = 0;
 
-        public const int ExternalSwitch = (int)1;
+        public const int ExternalSwitch = 1;
 
-        public const int Button = (int)2;
+        public const int Button = 2;
 
-        public const int All = (int) 255;
+        public const int All = 255;
 
         #endregion
 

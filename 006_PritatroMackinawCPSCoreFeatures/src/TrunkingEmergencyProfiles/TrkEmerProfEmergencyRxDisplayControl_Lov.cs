@@ -11,11 +11,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// Unlike the emergency display list, zero here means all displays and there is no None
         /// code.
         /// </summary>
-        public const int AllDisplays = (int)0;
+        public const int AllDisplays = 0;
 
-        public const int TopDisplayOnly = (int)1;
+        public const int TopDisplayOnly = 1;
 
-        public const int FrontDisplayOnly = (int) 2;
+        public const int FrontDisplayOnly = 2;
 
         #endregion
 

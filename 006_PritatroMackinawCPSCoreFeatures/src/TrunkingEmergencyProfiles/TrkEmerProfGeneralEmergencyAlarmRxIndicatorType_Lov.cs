@@ -10,13 +10,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// AlertDisplay is 3, which is AlertOnly (1) plus DisplayOnly (2).
         /// </summary>
-        public const int NoIndication = (int)0;
+        public const int NoIndication = 0;
 
-        public const int AlertOnly = (int)1;
+        public const int AlertOnly = 1;
 
-        public const int DisplayOnly = (int)2;
+        public const int DisplayOnly = 2;
 
-        public const int AlertDisplay = (int) 3;
+        public const int AlertDisplay = 3;
 
         #endregion
 

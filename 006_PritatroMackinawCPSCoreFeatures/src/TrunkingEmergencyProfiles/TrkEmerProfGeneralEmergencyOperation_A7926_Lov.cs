@@ -10,11 +10,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// There is no zero code; AlarmandCall is 3, which is AlarmOnly (1) plus CallOnly (2).
         /// </summary>
-        public const int AlarmOnly = (int)1;
+        public const int AlarmOnly = 1;
 
-        public const int CallOnly = (int)2;
+        public const int CallOnly = 2;
 
-        public const int AlarmandCall = (int) 3;
+        public const int AlarmandCall = 3;
 
         #endregion
 

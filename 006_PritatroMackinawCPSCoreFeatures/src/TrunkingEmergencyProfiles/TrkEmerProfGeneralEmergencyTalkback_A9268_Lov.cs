@@ -11,9 +11,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// Revert is 0 and Tactical is 1, so the declaration order does not follow the numeric
         /// order.
         /// </summary>
-        public const int Tactical = (int)1;
+        public const int Tactical = 1;
 
-        public const int Revert = (int) 0;
+        public const int Revert = 0;
 
         #endregion
 

@@ -10,9 +10,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
         /// <summary>
         /// Zero selects the legacy tone.
         /// </summary>
-        public const int LegacyEmergencyTone = (int)0;
+        public const int LegacyEmergencyTone = 0;
 
-        public const int CriticalEmergencyTone = (int) 1;
+        public const int CriticalEmergencyTone = 1;
 
         #endregion
 

@@ -113,17 +113,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             trkPerAnnouncementGroupAGSecureClearStrapping_A9089.DataTransferOrder = 16;
             
             // Field TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582
-            trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582 = new AcpFrequencyField((int) 170202500, this, "TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTRXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
+            trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582 = new AcpFrequencyField(170202500, this, "TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTRXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
             trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;             
             trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582.DataTransferOrder = 62;
             
             // Field TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583
-            trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583 = new AcpFrequencyField((int) 161202500, this, "TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTTXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
+            trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583 = new AcpFrequencyField(161202500, this, "TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTTXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
             trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;             
             trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583.DataTransferOrder = 63;
             
             // Field TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903
-            trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903 = new AcpFrequencyField((int) 161202500, this, "TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSTXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
+            trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903 = new AcpFrequencyField(161202500, this, "TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSTXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
             trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;             
             trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903.DataTransferOrder = 49;
             
@@ -149,7 +149,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             trkPerAnnouncementGroupAGSecondaryFailsoft_A19990.DataTransferOrder = 13;
             
             // Field TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895
-            trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895 = new AcpFrequencyField((int) 170202500, this, "TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSRXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
+            trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895 = new AcpFrequencyField(170202500, this, "TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSRXFREQUENCYMHZ, 0, Int32.MaxValue, 1); 
             trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;             
             trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.DataTransferOrder = 47;
             
@@ -231,7 +231,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                 {
                 // No range arguments are passed here, unlike Init(), so the bounds are whatever
                 // this overload sets.
-                trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582 = new AcpFrequencyField((int) 170202500, this, "TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTRXFREQUENCYMHZ); 
+                trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582 = new AcpFrequencyField(170202500, this, "TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTRXFREQUENCYMHZ); 
                 trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;                 
                 trkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582.DataTransferOrder = 62;
                 }
@@ -239,7 +239,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                 // Field TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583
                 if (producerFields.Contains("TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583"))
                 {
-                trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583 = new AcpFrequencyField((int) 161202500, this, "TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTTXFREQUENCYMHZ); 
+                trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583 = new AcpFrequencyField(161202500, this, "TrkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGFAILSOFTTXFREQUENCYMHZ); 
                 trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;                 
                 trkPerAnnouncementGroupAGFailsoftTxFrequencyMHz_A9583.DataTransferOrder = 63;
                 }
@@ -247,7 +247,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                 // Field TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903
                 if (producerFields.Contains("TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903"))
                 {
-                trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903 = new AcpFrequencyField((int) 161202500, this, "TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSTXFREQUENCYMHZ); 
+                trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903 = new AcpFrequencyField(161202500, this, "TrkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSTXFREQUENCYMHZ); 
                 trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;                 
                 trkPerAnnouncementGroupAGSecondaryFSTxFrequencyMHz_A12903.DataTransferOrder = 49;
                 }
@@ -286,7 +286,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                 // Field TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895
                 if (producerFields.Contains("TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895"))
                 {
-                trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895 = new AcpFrequencyField((int) 170202500, this, "TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSRXFREQUENCYMHZ); 
+                trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895 = new AcpFrequencyField(170202500, this, "TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895", CommonResources.AcgResources.ID_TALKGROUPFAILSOFTAGSECONDARYFSRXFREQUENCYMHZ); 
                 trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Edit;                 
                 trkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.DataTransferOrder = 47;
                 }

@@ -181,24 +181,24 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			PreInit();
 
 			// Advanced RF AGC
-			trkPerGeneralAdvancedRFAGC_A7409 = new AcpListField((int)0, this, "TrkPerGeneralAdvancedRFAGC_A7409", AcgResources.ID_ADVANCEDRFAGC, LOVs.TrkPerGeneralAdvancedRFAGC_A7409LovStrs);
+			trkPerGeneralAdvancedRFAGC_A7409 = new AcpListField(0, this, "TrkPerGeneralAdvancedRFAGC_A7409", AcgResources.ID_ADVANCEDRFAGC, LOVs.TrkPerGeneralAdvancedRFAGC_A7409LovStrs);
 			trkPerGeneralAdvancedRFAGC_A7409.DifferentiatedUserView = DifferentiatedUserViewType.Service;
 			// DataTransferOrder sets this field's place in the transfer sequence. System is 1 and
 			// Protocol Type is 2, so the fields that depend on them come later.
 			trkPerGeneralAdvancedRFAGC_A7409.DataTransferOrder = 17;
 
 			// Emergency Talkback Revert Voice Signal Type
-			trkEmerProfGeneralVoiceSignalType_A7500 = new AcpListField((int)0, this, "TrkEmerProfGeneralVoiceSignalType_A7500", AcgResources.ID_EMERGENCYTALKBACKREVERTVOICESIGNALTYPE, LOVs.TrkEmerProfGeneralVoiceSignalType_A7500LovStrs);
+			trkEmerProfGeneralVoiceSignalType_A7500 = new AcpListField(0, this, "TrkEmerProfGeneralVoiceSignalType_A7500", AcgResources.ID_EMERGENCYTALKBACKREVERTVOICESIGNALTYPE, LOVs.TrkEmerProfGeneralVoiceSignalType_A7500LovStrs);
 			trkEmerProfGeneralVoiceSignalType_A7500.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkEmerProfGeneralVoiceSignalType_A7500.DataTransferOrder = 67;
 
 			// _Conversation Type
-			trkPerGeneralConversationType_A7781 = new AcpListField((int)2, this, "TrkPerGeneralConversationType_A7781", AcgResources.ID_CONVERSATIONTYPE, LOVs.TrkPerGeneralConversationType_A7781LovStrs);
+			trkPerGeneralConversationType_A7781 = new AcpListField(2, this, "TrkPerGeneralConversationType_A7781", AcgResources.ID_CONVERSATIONTYPE, LOVs.TrkPerGeneralConversationType_A7781LovStrs);
 			trkPerGeneralConversationType_A7781.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkPerGeneralConversationType_A7781.DataTransferOrder = 18;
 
 			// _Failsoft Type
-			trkPerGeneralFailsoftType_A8599 = new AcpListField((int)0, this, "TrkPerGeneralFailsoftType_A8599", AcgResources.ID_FAILSOFTTYPE, LOVs.TrkPerGeneralFailsoftType_A8599LovStrs);
+			trkPerGeneralFailsoftType_A8599 = new AcpListField(0, this, "TrkPerGeneralFailsoftType_A8599", AcgResources.ID_FAILSOFTTYPE, LOVs.TrkPerGeneralFailsoftType_A8599LovStrs);
 			trkPerGeneralFailsoftType_A8599.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkPerGeneralFailsoftType_A8599.DataTransferOrder = 8;
 
@@ -213,7 +213,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			trkPerGeneralRxFrequencyMHz_A8910.DataTransferOrder = 60;
 
 			// Emergency Talkback Revert Talk Group ID
-			trkEmerProfGeneralTalkgroup_A8969 = new AcpSimpleRangeField((int)1, this, "TrkEmerProfGeneralTalkgroup_A8969", AcgResources.ID_EMERGENCYTALKBACKREVERTTALKGROUPID, (int)1, (int)(0xFFFF-1), null, null, 0, 1);
+			trkEmerProfGeneralTalkgroup_A8969 = new AcpSimpleRangeField(1, this, "TrkEmerProfGeneralTalkgroup_A8969", AcgResources.ID_EMERGENCYTALKBACKREVERTTALKGROUPID, 1, 0xFFFF - 1, null, null, 0, 1);
 			trkEmerProfGeneralTalkgroup_A8969.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkEmerProfGeneralTalkgroup_A8969.DataTransferOrder = 66;
 			trkEmerProfGeneralTalkgroup_A8969.ShowHexValue = true;
@@ -224,7 +224,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			trkEmerProfGeneralKeySelect_A8970.DataTransferOrder = 69;
 
 			// Emergency Talkback Revert Secure Clear Strapping
-			trkEmerProfGeneralSecureClearStrapping_A9092 = new AcpListField((int)0, this, "TrkEmerProfGeneralSecureClearStrapping_A9092", AcgResources.ID_EMERGENCYTALKBACKREVERTSECURECLEARSTRAPPING, LOVs.TrkEmerProfGeneralSecureClearStrapping_A9092LovStrs);
+			trkEmerProfGeneralSecureClearStrapping_A9092 = new AcpListField(0, this, "TrkEmerProfGeneralSecureClearStrapping_A9092", AcgResources.ID_EMERGENCYTALKBACKREVERTSECURECLEARSTRAPPING, LOVs.TrkEmerProfGeneralSecureClearStrapping_A9092LovStrs);
 			trkEmerProfGeneralSecureClearStrapping_A9092.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkEmerProfGeneralSecureClearStrapping_A9092.DataTransferOrder = 68;
 
@@ -245,7 +245,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			trkPerGeneralSystemID_A9238.DataTransferOrder = 46;
 
 			// Time Out Timer _sec
-			trkPerGeneralTimeOutTimersec_A9379 = new AcpSimpleRangeField((int)4, this, "TrkPerGeneralTimeOutTimersec_A9379", AcgResources.ID_TIMEOUTTIMERSEC, (int)0, (int)31, AcgResources.ID_INFINITE, null, 0, 15);
+			trkPerGeneralTimeOutTimersec_A9379 = new AcpSimpleRangeField(4, this, "TrkPerGeneralTimeOutTimersec_A9379", AcgResources.ID_TIMEOUTTIMERSEC, 0, 31, AcgResources.ID_INFINITE, null, 0, 15);
 			trkPerGeneralTimeOutTimersec_A9379.DifferentiatedUserView = DifferentiatedUserViewType.Service;
 			trkPerGeneralTimeOutTimersec_A9379.DataTransferOrder = 38;
 			trkPerGeneralTimeOutTimersec_A9379.ShowHexValue = false;
@@ -281,12 +281,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.DataTransferOrder = 64;
 
 			// Protocol Type
-			trkPerGeneralProtocolType_A8767 = new AcpSparseLOVField((int)2, new ConstraintHelper.SparseConverter(LOVs.indexTrkPerGeneralProtocolType_A8767LovStrs, LOVs.idTrkPerGeneralProtocolType_A8767LovStrs), this, "TrkPerGeneralProtocolType_A8767", AcgResources.ID_SYSTEMINFOPROTOCOLTYPE, LOVs.TrkPerGeneralProtocolType_A8767LovStrs);
+			trkPerGeneralProtocolType_A8767 = new AcpSparseLOVField(2, new ConstraintHelper.SparseConverter(LOVs.indexTrkPerGeneralProtocolType_A8767LovStrs, LOVs.idTrkPerGeneralProtocolType_A8767LovStrs), this, "TrkPerGeneralProtocolType_A8767", AcgResources.ID_SYSTEMINFOPROTOCOLTYPE, LOVs.TrkPerGeneralProtocolType_A8767LovStrs);
 			trkPerGeneralProtocolType_A8767.DifferentiatedUserView = DifferentiatedUserViewType.Transparent;
 			trkPerGeneralProtocolType_A8767.DataTransferOrder = 2;
 
 			// Transmit Mode
-			trkPerGeneralDisableTransmitMode_A41742 = new AcpListField((int)0, this, "TrkPerGeneralDisableTransmitMode_A41742", AcgResources.ID_TRANSMITMODE, LOVs.TrkPerGeneralDisableTransmitMode_A41742LovStrs);
+			trkPerGeneralDisableTransmitMode_A41742 = new AcpListField(0, this, "TrkPerGeneralDisableTransmitMode_A41742", AcgResources.ID_TRANSMITMODE, LOVs.TrkPerGeneralDisableTransmitMode_A41742LovStrs);
 			trkPerGeneralDisableTransmitMode_A41742.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkPerGeneralDisableTransmitMode_A41742.DataTransferOrder = 15;
 			// With EvaluateRecRefs set, Transmit Mode changes re-evaluate reference-based
@@ -299,7 +299,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			trkPerFeaturesDVRSProf_A41796.DataTransferOrder = 51;
 
 			// Emergency Revert Type
-			trkPerGeneralEmergencyRevertType_A41914 = new AcpListField((int)0, this, "TrkPerGeneralEmergencyRevertType_A41914", AcgResources.ID_EMERGENCYREVERTTYPE, LOVs.TrkPerGeneralEmergencyRevertType_A41914LovStrs);
+			trkPerGeneralEmergencyRevertType_A41914 = new AcpListField(0, this, "TrkPerGeneralEmergencyRevertType_A41914", AcgResources.ID_EMERGENCYREVERTTYPE, LOVs.TrkPerGeneralEmergencyRevertType_A41914LovStrs);
 			trkPerGeneralEmergencyRevertType_A41914.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 			trkPerGeneralEmergencyRevertType_A41914.DataTransferOrder = 110;
 
@@ -345,28 +345,28 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				if (producerFields.Contains("TrkPerGeneralAdvancedRFAGC_A7409"))
 				{
 					// Advanced RF AGC
-					trkPerGeneralAdvancedRFAGC_A7409 = new AcpListField((int)0, this, "TrkPerGeneralAdvancedRFAGC_A7409", AcgResources.ID_ADVANCEDRFAGC, LOVs.TrkPerGeneralAdvancedRFAGC_A7409LovStrs);
+					trkPerGeneralAdvancedRFAGC_A7409 = new AcpListField(0, this, "TrkPerGeneralAdvancedRFAGC_A7409", AcgResources.ID_ADVANCEDRFAGC, LOVs.TrkPerGeneralAdvancedRFAGC_A7409LovStrs);
 					trkPerGeneralAdvancedRFAGC_A7409.DifferentiatedUserView = DifferentiatedUserViewType.Service;
 					trkPerGeneralAdvancedRFAGC_A7409.DataTransferOrder = 17;
 				}
 				if (producerFields.Contains("TrkEmerProfGeneralVoiceSignalType_A7500"))
 				{
 					// Emergency Talkback Revert Voice Signal Type
-					trkEmerProfGeneralVoiceSignalType_A7500 = new AcpListField((int)0, this, "TrkEmerProfGeneralVoiceSignalType_A7500", AcgResources.ID_EMERGENCYTALKBACKREVERTVOICESIGNALTYPE, LOVs.TrkEmerProfGeneralVoiceSignalType_A7500LovStrs);
+					trkEmerProfGeneralVoiceSignalType_A7500 = new AcpListField(0, this, "TrkEmerProfGeneralVoiceSignalType_A7500", AcgResources.ID_EMERGENCYTALKBACKREVERTVOICESIGNALTYPE, LOVs.TrkEmerProfGeneralVoiceSignalType_A7500LovStrs);
 					trkEmerProfGeneralVoiceSignalType_A7500.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkEmerProfGeneralVoiceSignalType_A7500.DataTransferOrder = 67;
 				}
 				if (producerFields.Contains("TrkPerGeneralConversationType_A7781"))
 				{
 					// _Conversation Type
-					trkPerGeneralConversationType_A7781 = new AcpListField((int)2, this, "TrkPerGeneralConversationType_A7781", AcgResources.ID_CONVERSATIONTYPE, LOVs.TrkPerGeneralConversationType_A7781LovStrs);
+					trkPerGeneralConversationType_A7781 = new AcpListField(2, this, "TrkPerGeneralConversationType_A7781", AcgResources.ID_CONVERSATIONTYPE, LOVs.TrkPerGeneralConversationType_A7781LovStrs);
 					trkPerGeneralConversationType_A7781.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkPerGeneralConversationType_A7781.DataTransferOrder = 18;
 				}
 				if (producerFields.Contains("TrkPerGeneralFailsoftType_A8599"))
 				{
 					// _Failsoft Type
-					trkPerGeneralFailsoftType_A8599 = new AcpListField((int)0, this, "TrkPerGeneralFailsoftType_A8599", AcgResources.ID_FAILSOFTTYPE, LOVs.TrkPerGeneralFailsoftType_A8599LovStrs);
+					trkPerGeneralFailsoftType_A8599 = new AcpListField(0, this, "TrkPerGeneralFailsoftType_A8599", AcgResources.ID_FAILSOFTTYPE, LOVs.TrkPerGeneralFailsoftType_A8599LovStrs);
 					trkPerGeneralFailsoftType_A8599.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkPerGeneralFailsoftType_A8599.DataTransferOrder = 8;
 				}
@@ -387,7 +387,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				if (producerFields.Contains("TrkEmerProfGeneralTalkgroup_A8969"))
 				{
 					// Emergency Talkback Revert Talk Group ID
-					trkEmerProfGeneralTalkgroup_A8969 = new AcpSimpleRangeField((int)1, this, "TrkEmerProfGeneralTalkgroup_A8969", AcgResources.ID_EMERGENCYTALKBACKREVERTTALKGROUPID, null, null, 0, 1);
+					trkEmerProfGeneralTalkgroup_A8969 = new AcpSimpleRangeField(1, this, "TrkEmerProfGeneralTalkgroup_A8969", AcgResources.ID_EMERGENCYTALKBACKREVERTTALKGROUPID, null, null, 0, 1);
 					trkEmerProfGeneralTalkgroup_A8969.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkEmerProfGeneralTalkgroup_A8969.DataTransferOrder = 66;
 					trkEmerProfGeneralTalkgroup_A8969.ShowHexValue = true;
@@ -402,7 +402,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				if (producerFields.Contains("TrkEmerProfGeneralSecureClearStrapping_A9092"))
 				{
 					// Emergency Talkback Revert Secure Clear Strapping
-					trkEmerProfGeneralSecureClearStrapping_A9092 = new AcpListField((int)0, this, "TrkEmerProfGeneralSecureClearStrapping_A9092", AcgResources.ID_EMERGENCYTALKBACKREVERTSECURECLEARSTRAPPING, LOVs.TrkEmerProfGeneralSecureClearStrapping_A9092LovStrs);
+					trkEmerProfGeneralSecureClearStrapping_A9092 = new AcpListField(0, this, "TrkEmerProfGeneralSecureClearStrapping_A9092", AcgResources.ID_EMERGENCYTALKBACKREVERTSECURECLEARSTRAPPING, LOVs.TrkEmerProfGeneralSecureClearStrapping_A9092LovStrs);
 					trkEmerProfGeneralSecureClearStrapping_A9092.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkEmerProfGeneralSecureClearStrapping_A9092.DataTransferOrder = 68;
 				}
@@ -425,7 +425,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				if (producerFields.Contains("TrkPerGeneralTimeOutTimersec_A9379"))
 				{
 					// Time Out Timer _sec
-					trkPerGeneralTimeOutTimersec_A9379 = new AcpSimpleRangeField((int)4, this, "TrkPerGeneralTimeOutTimersec_A9379", AcgResources.ID_TIMEOUTTIMERSEC, AcgResources.ID_INFINITE, null, 0, 15);
+					trkPerGeneralTimeOutTimersec_A9379 = new AcpSimpleRangeField(4, this, "TrkPerGeneralTimeOutTimersec_A9379", AcgResources.ID_TIMEOUTTIMERSEC, AcgResources.ID_INFINITE, null, 0, 15);
 					trkPerGeneralTimeOutTimersec_A9379.DifferentiatedUserView = DifferentiatedUserViewType.Service;
 					trkPerGeneralTimeOutTimersec_A9379.DataTransferOrder = 38;
 					trkPerGeneralTimeOutTimersec_A9379.ShowHexValue = false;
@@ -475,14 +475,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				if (producerFields.Contains("TrkPerGeneralProtocolType_A8767"))
 				{
 					// Protocol Type
-					trkPerGeneralProtocolType_A8767 = new AcpSparseLOVField((int)2, new ConstraintHelper.SparseConverter(LOVs.indexTrkPerGeneralProtocolType_A8767LovStrs, LOVs.idTrkPerGeneralProtocolType_A8767LovStrs), this, "TrkPerGeneralProtocolType_A8767", AcgResources.ID_SYSTEMINFOPROTOCOLTYPE, LOVs.TrkPerGeneralProtocolType_A8767LovStrs);
+					trkPerGeneralProtocolType_A8767 = new AcpSparseLOVField(2, new ConstraintHelper.SparseConverter(LOVs.indexTrkPerGeneralProtocolType_A8767LovStrs, LOVs.idTrkPerGeneralProtocolType_A8767LovStrs), this, "TrkPerGeneralProtocolType_A8767", AcgResources.ID_SYSTEMINFOPROTOCOLTYPE, LOVs.TrkPerGeneralProtocolType_A8767LovStrs);
 					trkPerGeneralProtocolType_A8767.DifferentiatedUserView = DifferentiatedUserViewType.Transparent;
 					trkPerGeneralProtocolType_A8767.DataTransferOrder = 2;
 				}
 				if (producerFields.Contains("TrkPerGeneralDisableTransmitMode_A41742"))
 				{
 					// Transmit Mode
-					trkPerGeneralDisableTransmitMode_A41742 = new AcpListField((int)0, this, "TrkPerGeneralDisableTransmitMode_A41742", AcgResources.ID_TRANSMITMODE, LOVs.TrkPerGeneralDisableTransmitMode_A41742LovStrs);
+					trkPerGeneralDisableTransmitMode_A41742 = new AcpListField(0, this, "TrkPerGeneralDisableTransmitMode_A41742", AcgResources.ID_TRANSMITMODE, LOVs.TrkPerGeneralDisableTransmitMode_A41742LovStrs);
 					trkPerGeneralDisableTransmitMode_A41742.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkPerGeneralDisableTransmitMode_A41742.DataTransferOrder = 15;
 					trkPerGeneralDisableTransmitMode_A41742.EvaluateRecRefs = true;
@@ -497,7 +497,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				if (producerFields.Contains("TrkPerGeneralEmergencyRevertType_A41914"))
 				{
 					// Emergency Revert Type
-					trkPerGeneralEmergencyRevertType_A41914 = new AcpListField((int)0, this, "TrkPerGeneralEmergencyRevertType_A41914", AcgResources.ID_EMERGENCYREVERTTYPE, LOVs.TrkPerGeneralEmergencyRevertType_A41914LovStrs);
+					trkPerGeneralEmergencyRevertType_A41914 = new AcpListField(0, this, "TrkPerGeneralEmergencyRevertType_A41914", AcgResources.ID_EMERGENCYREVERTTYPE, LOVs.TrkPerGeneralEmergencyRevertType_A41914LovStrs);
 					trkPerGeneralEmergencyRevertType_A41914.DifferentiatedUserView = DifferentiatedUserViewType.Customer;
 					trkPerGeneralEmergencyRevertType_A41914.DataTransferOrder = 110;
 				}
@@ -783,157 +783,157 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 		{
 			// Emergency Talkback Revert Voice Signal Type
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkEmerProfGeneralVoiceSignalType_A7500);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkEmerProfGeneralVoiceSignalType_A7500);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkEmerProfGeneralVoiceSignalType_A7500);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkEmerProfGeneralVoiceSignalType_A7500);
 			}
 
 			// Type II Failsoft Secondary Receive Frequency
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				trkPerGeneralFailsoftType_A8599.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				trkPerGeneralSecondaryFailsoft_A19991.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				trkPerGeneralFailsoftType_A8599.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				trkPerGeneralSecondaryFailsoft_A19991.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
 				// The radio-wide frequency-range switches are dependencies. Enabling or disabling
 				// a band re-validates this frequency.
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesAllowInvalidFrequencies_A12493.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesVHFUsedinCodeplug_A8481.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesAllowInvalidFrequencies_A12493.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesVHFUsedinCodeplug_A8481.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
 				// Primary and secondary Rx and Tx depend on each other in pairs. Protocol Type and
 				// the four frequencies also depend on each other both ways, so a change on either
 				// side re-evaluates the other.
-				trkPerGeneralSecondaryTxFrequencyMHz_A12902.AddDependentObject((IAcpField)trkPerGeneralSecondaryRxFrequencyMHz_A8904);
+				trkPerGeneralSecondaryTxFrequencyMHz_A12902.AddDependentObject(trkPerGeneralSecondaryRxFrequencyMHz_A8904);
 			}
 
 			// Type II Failsoft Receive Frequency
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
-				trkPerGeneralFailsoftType_A8599.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
-				trkPerGeneralTxFrequencyMHz_A9413.AddDependentObject((IAcpField)trkPerGeneralRxFrequencyMHz_A8910);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
+				trkPerGeneralFailsoftType_A8599.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
+				trkPerGeneralTxFrequencyMHz_A9413.AddDependentObject(trkPerGeneralRxFrequencyMHz_A8910);
 			}
 
 			// Emergency Talkback Revert Talk Group ID
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkEmerProfGeneralTalkgroup_A8969);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkEmerProfGeneralTalkgroup_A8969);
 			}
 
 			// Emergency Talkback Revert Key Select
 			{
 				// Key select is re-evaluated whenever secure operation, OTAR, ASTRO OTAR, AES/DES
 				// enables, strapping or protocol change.
-				RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
-				trkEmerProfGeneralSecureClearStrapping_A9092.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
-				RefSecureWide.General.SecWideGeneralOTAREnable_A7966.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
-				RefSecureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
-				RefSecureWide.General.SecureWideAESAlgorithmEnable_43201.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
-				RefSecureWide.General.SecureWideDESAlgorithmEnable_43744.AddDependentObject((IAcpField)trkEmerProfGeneralKeySelect_A8970);
+				RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
+				trkEmerProfGeneralSecureClearStrapping_A9092.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
+				RefSecureWide.General.SecWideGeneralOTAREnable_A7966.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
+				RefSecureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
+				RefSecureWide.General.SecureWideAESAlgorithmEnable_43201.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
+				RefSecureWide.General.SecureWideDESAlgorithmEnable_43744.AddDependentObject(trkEmerProfGeneralKeySelect_A8970);
 			}
 
 			// Emergency Talkback Revert Secure Clear Strapping
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkEmerProfGeneralSecureClearStrapping_A9092);
-				trkEmerProfGeneralVoiceSignalType_A7500.AddDependentObject((IAcpField)trkEmerProfGeneralSecureClearStrapping_A9092);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkEmerProfGeneralSecureClearStrapping_A9092);
-				RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject((IAcpField)trkEmerProfGeneralSecureClearStrapping_A9092);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkEmerProfGeneralSecureClearStrapping_A9092);
+				trkEmerProfGeneralVoiceSignalType_A7500.AddDependentObject(trkEmerProfGeneralSecureClearStrapping_A9092);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkEmerProfGeneralSecureClearStrapping_A9092);
+				RefSecureWide.General.SecWideGeneralSecureOperation_A9067.AddDependentObject(trkEmerProfGeneralSecureClearStrapping_A9092);
 			}
 
 			// System Info _System ID
 			{
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralSystemID_A9238);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralSystemID_A9238);
 			}
 
 			// Type II Failsoft Transmit Frequency
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesAllowInvalidFrequencies_A12493.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesVHFUsedinCodeplug_A8481.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				trkPerGeneralRxFrequencyMHz_A8910.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
-				trkPerGeneralFailsoftType_A8599.AddDependentObject((IAcpField)trkPerGeneralTxFrequencyMHz_A9413);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesAllowInvalidFrequencies_A12493.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesVHFUsedinCodeplug_A8481.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				trkPerGeneralRxFrequencyMHz_A8910.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
+				trkPerGeneralFailsoftType_A8599.AddDependentObject(trkPerGeneralTxFrequencyMHz_A9413);
 			}
 
 			// System Info _Unit ID
 			{
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralUnitID_A9593);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralUnitID_A9593);
 			}
 
 			// Type II Failsoft Secondary Transmit Frequency
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				trkPerGeneralSecondaryRxFrequencyMHz_A8904.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				trkPerGeneralFailsoftType_A8599.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
-				trkPerGeneralSecondaryFailsoft_A19991.AddDependentObject((IAcpField)trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesOpenFrequency_A22699.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				trkPerGeneralSecondaryRxFrequencyMHz_A8904.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				RefRadioInformation.FrequencyRanges.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				trkPerGeneralFailsoftType_A8599.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
+				trkPerGeneralSecondaryFailsoft_A19991.AddDependentObject(trkPerGeneralSecondaryTxFrequencyMHz_A12902);
 			}
 
 			// Type II Failsoft Coverage By Personality Secondary Failsoft
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkPerGeneralSecondaryFailsoft_A19991);
-				trkPerGeneralFailsoftType_A8599.AddDependentObject((IAcpField)trkPerGeneralSecondaryFailsoft_A19991);
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralSecondaryFailsoft_A19991);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkPerGeneralSecondaryFailsoft_A19991);
+				trkPerGeneralFailsoftType_A8599.AddDependentObject(trkPerGeneralSecondaryFailsoft_A19991);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralSecondaryFailsoft_A19991);
 			}
 
 			// Trunking Emergency Profile A _Trunking Emergency Profile Selection
 			{
-				trkPerGeneralProtocolType_A8767.AddDependentObject((IAcpField)trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980);
+				trkPerGeneralProtocolType_A8767.AddDependentObject(trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980);
 			}
 
 			// Protocol Type
 			{
-				trkPerGeneralSystem_A9237.AddDependentObject((IAcpField)trkPerGeneralProtocolType_A8767);
-				trkPerGeneralRxFrequencyMHz_A8910.AddDependentObject((IAcpField)trkPerGeneralProtocolType_A8767);
-				trkPerGeneralTxFrequencyMHz_A9413.AddDependentObject((IAcpField)trkPerGeneralProtocolType_A8767);
-				trkPerGeneralSecondaryRxFrequencyMHz_A8904.AddDependentObject((IAcpField)trkPerGeneralProtocolType_A8767);
-				trkPerGeneralSecondaryTxFrequencyMHz_A12902.AddDependentObject((IAcpField)trkPerGeneralProtocolType_A8767);
+				trkPerGeneralSystem_A9237.AddDependentObject(trkPerGeneralProtocolType_A8767);
+				trkPerGeneralRxFrequencyMHz_A8910.AddDependentObject(trkPerGeneralProtocolType_A8767);
+				trkPerGeneralTxFrequencyMHz_A9413.AddDependentObject(trkPerGeneralProtocolType_A8767);
+				trkPerGeneralSecondaryRxFrequencyMHz_A8904.AddDependentObject(trkPerGeneralProtocolType_A8767);
+				trkPerGeneralSecondaryTxFrequencyMHz_A12902.AddDependentObject(trkPerGeneralProtocolType_A8767);
 			}
 
 			// DVRS Profile Selection
 			{
-				RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.AddDependentObject((IAcpField)trkPerFeaturesDVRSProf_A41796);
+				RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.AddDependentObject(trkPerFeaturesDVRSProf_A41796);
 			}
 
 			// Emergency Revert Type
 			{
-				trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.AddDependentObject((IAcpField)trkPerGeneralEmergencyRevertType_A41914);
-				RefRadioWide.Labtool.RadWideLabtoolEmergencyRevertCapable_A41918.AddDependentObject((IAcpField)trkPerGeneralEmergencyRevertType_A41914);
+				trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.AddDependentObject(trkPerGeneralEmergencyRevertType_A41914);
+				RefRadioWide.Labtool.RadWideLabtoolEmergencyRevertCapable_A41918.AddDependentObject(trkPerGeneralEmergencyRevertType_A41914);
 			}
 
 			// Emergency System Revert _Revert Zone
 			{
-				trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.AddDependentObject((IAcpField)trkPerGeneralRevertZone_A41916);
-				RefRadioWide.Labtool.RadWideLabtoolEmergencyRevertCapable_A41918.AddDependentObject((IAcpField)trkPerGeneralRevertZone_A41916);
-				trkPerGeneralEmergencyRevertType_A41914.AddDependentObject((IAcpField)trkPerGeneralRevertZone_A41916);
+				trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.AddDependentObject(trkPerGeneralRevertZone_A41916);
+				RefRadioWide.Labtool.RadWideLabtoolEmergencyRevertCapable_A41918.AddDependentObject(trkPerGeneralRevertZone_A41916);
+				trkPerGeneralEmergencyRevertType_A41914.AddDependentObject(trkPerGeneralRevertZone_A41916);
 			}
 
 			// Emergency System Revert _Revert Channel
 			{
-				trkPerGeneralDisableTransmitMode_A41742.AddDependentObject((IAcpField)trkPerGeneralRevertChannel_A41917);
-				trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.AddDependentObject((IAcpField)trkPerGeneralRevertChannel_A41917);
-				RefRadioWide.Labtool.RadWideLabtoolEmergencyRevertCapable_A41918.AddDependentObject((IAcpField)trkPerGeneralRevertChannel_A41917);
-				trkPerGeneralEmergencyRevertType_A41914.AddDependentObject((IAcpField)trkPerGeneralRevertChannel_A41917);
+				trkPerGeneralDisableTransmitMode_A41742.AddDependentObject(trkPerGeneralRevertChannel_A41917);
+				trkPerLabtoolTrunkingEmergencyProfileCompositeItemID_A19980.AddDependentObject(trkPerGeneralRevertChannel_A41917);
+				RefRadioWide.Labtool.RadWideLabtoolEmergencyRevertCapable_A41918.AddDependentObject(trkPerGeneralRevertChannel_A41917);
+				trkPerGeneralEmergencyRevertType_A41914.AddDependentObject(trkPerGeneralRevertChannel_A41917);
 				// The revert channel depends on the zone, the revert type, the emergency profile,
 				// radio-wide revert capability and transmit mode.
-				trkPerGeneralRevertZone_A41916.AddDependentObject((IAcpField)trkPerGeneralRevertChannel_A41917);
+				trkPerGeneralRevertZone_A41916.AddDependentObject(trkPerGeneralRevertChannel_A41917);
 			}
 		}
 

@@ -10,11 +10,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// Select is 2, so this is not a two-value flag.
         /// </summary>
-        public const int Clear = (int)0;
+        public const int Clear = 0;
 
-        public const int Secure = (int)1;
+        public const int Secure = 1;
 
-        public const int Select = (int) 2;
+        public const int Select = 2;
 
         #endregion
 

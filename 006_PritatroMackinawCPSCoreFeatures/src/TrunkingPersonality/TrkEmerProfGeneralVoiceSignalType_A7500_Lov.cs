@@ -10,9 +10,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// Zero is analog and 1 is digital.
         /// </summary>
-        public const int Analog = (int)0;
+        public const int Analog = 0;
 
-        public const int Digital = (int) 1;
+        public const int Digital = 1;
 
         #endregion
 

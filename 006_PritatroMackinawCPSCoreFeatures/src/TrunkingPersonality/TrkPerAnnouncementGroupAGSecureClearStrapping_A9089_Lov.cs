@@ -10,11 +10,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// These are the same three codes as the emergency profile strapping list.
         /// </summary>
-        public const int Clear = (int)0;
+        public const int Clear = 0;
 
-        public const int Secure = (int)1;
+        public const int Secure = 1;
 
-        public const int Select = (int) 2;
+        public const int Select = 2;
 
         #endregion
 

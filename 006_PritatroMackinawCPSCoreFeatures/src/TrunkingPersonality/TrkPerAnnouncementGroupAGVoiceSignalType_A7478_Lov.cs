@@ -10,9 +10,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// These are the same codes as the emergency profile voice signal type list.
         /// </summary>
-        public const int Analog = (int)0;
+        public const int Analog = 0;
 
-        public const int Digital = (int) 1;
+        public const int Digital = 1;
 
         #endregion
 

@@ -10,13 +10,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// The values run 0 to 3; ListOnly is 2 here but 1 in the phone operation list.
         /// </summary>
-        public const int Disabled = (int)0;
+        public const int Disabled = 0;
 
-        public const int RespOnly = (int)1;
+        public const int RespOnly = 1;
 
-        public const int ListOnly = (int)2;
+        public const int ListOnly = 2;
 
-        public const int Unlimited = (int) 3;
+        public const int Unlimited = 3;
 
         #endregion
 

@@ -11,11 +11,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// No value is 1 and there is no disabled code; RespOnly is 0 here, while it is 1 in the
         /// call alert list.
         /// </summary>
-        public const int RespOnly = (int)0;
+        public const int RespOnly = 0;
 
-        public const int ListOnly = (int)2;
+        public const int ListOnly = 2;
 
-        public const int Unlimited = (int) 3;
+        public const int Unlimited = 3;
 
         #endregion
 

@@ -10,13 +10,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// Zero disables private calls; the other types use 1 to 3.
         /// </summary>
-        public const int Disabled = (int)0;
+        public const int Disabled = 0;
 
-        public const int PCII = (int)1;
+        public const int PCII = 1;
 
-        public const int EnhancedUnittoUnit = (int)2;
+        public const int EnhancedUnittoUnit = 2;
 
-        public const int PCwithCA = (int) 3;
+        public const int PCwithCA = 3;
 
         #endregion
 

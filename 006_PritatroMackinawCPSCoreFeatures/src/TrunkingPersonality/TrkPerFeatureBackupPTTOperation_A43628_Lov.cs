@@ -10,13 +10,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// <summary>
         /// No value is 2, so the codes cannot be used as a contiguous index.
         /// </summary>
-        public const int LMROnly = (int)0;
+        public const int LMROnly = 0;
 
-        public const int LMRPreferred = (int)1;
+        public const int LMRPreferred = 1;
 
-        public const int BroadbandOnly = (int)3;
+        public const int BroadbandOnly = 3;
 
-        public const int BroadbandPreferredWhileStreaming = (int) 4;
+        public const int BroadbandPreferredWhileStreaming = 4;
 
         #endregion
 

@@ -11,9 +11,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// Only the codes 0 and 1 are listed, matching the first two codes of the alarm indicator
         /// list.
         /// </summary>
-        public const int NoIndication = (int)0;
+        public const int NoIndication = 0;
 
-        public const int AlertOnly = (int) 1;
+        public const int AlertOnly = 1;
 
         #endregion
 

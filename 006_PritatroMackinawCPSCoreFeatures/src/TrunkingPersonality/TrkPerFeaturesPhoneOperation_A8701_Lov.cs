@@ -11,13 +11,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
         /// ListOnly is 1 and Unlimited is 2 here, unlike the call page lists, where they are 2 and
         /// 3.
         /// </summary>
-        public const int Disabled = (int)0;
+        public const int Disabled = 0;
 
-        public const int ListOnly = (int)1;
+        public const int ListOnly = 1;
 
-        public const int Unlimited = (int)2;
+        public const int Unlimited = 2;
 
-        public const int AnswerOnly = (int) 3;
+        public const int AnswerOnly = 3;
 
         #endregion
 

@@ -220,7 +220,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             int rxFreq = currentAG.TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895.Value * 5;
             // This flag already includes the protocol test, so the two branches below only choose
             // which splits exclude the field.
-            bool isApPollingNormalOrUltraFast = trunk.General.TrkPerGeneralFailsoftType_A8599.Value == (int)FailsoftType.StandardFleet
+            bool isApPollingNormalOrUltraFast = trunk.General.TrkPerGeneralFailsoftType_A8599.Value == FailsoftType.StandardFleet
                                                 && currentAG.TrkPerAnnouncementGroupAnnouncementGroupFailsoft_A8597.Value
                                                 && currentAG.TrkPerAnnouncementGroupAGSecondaryFailsoft_A19990.Value
                                                 && ((pollingProtocolType.Value == (int)ProtocolTypePersonalityValue.NormalPolling && agField.Value != 4095)
@@ -305,7 +305,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             // Announcement group failsoft and standard-fleet failsoft are required, and the group
             // must not be 4095 under normal polling or 0 under ultra-fast polling.
             bool isApPollingNormalOrUltraFast = currentAG.TrkPerAnnouncementGroupAnnouncementGroupFailsoft_A8597.Value
-                                                && trunk.General.TrkPerGeneralFailsoftType_A8599.Value == (int)FailsoftType.StandardFleet
+                                                && trunk.General.TrkPerGeneralFailsoftType_A8599.Value == FailsoftType.StandardFleet
                                                 && ((pollingProtocolType.Value == (int)ProtocolTypePersonalityValue.NormalPolling && agField.Value != 4095)
                                                     || (pollingProtocolType.Value == (int)ProtocolTypePersonalityValue.UltraFastPolling && agField.Value != 0));
             if (pollingProtocolType.Value == (int)ProtocolTypePersonalityValue.NormalPolling

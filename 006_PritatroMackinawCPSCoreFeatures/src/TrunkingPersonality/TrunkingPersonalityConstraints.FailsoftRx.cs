@@ -125,7 +125,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// SmartZone systems are checked against the radio's band splits or the OBT channel
 			// assignment list, depending on the Type II band. Every other system type falls to the
 			// ASTRO 25 channel identifier table in the else branch.
-			if (system.General.TrkSysGeneralSystemType_A9252.Value == (int)SystemProtocol.SmartZone)
+			if (system.General.TrkSysGeneralSystemType_A9252.Value == SystemProtocol.SmartZone)
 			{
 
 				//If this is 7/800 band
@@ -218,13 +218,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 					// spacing 5, the range is 100..20575 and 105 passes while 107 fails.
 					if ((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != (int)AstroChannelSpacingValues.NO_CHANNEL_SPACING)
 					{
-						if (!(currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value && frequecy >= (double)((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) && frequecy <= (double)(((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * (int)MathConstants._4095)) &&
+						if (!(currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value && frequecy >= (double)((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) && frequecy <= (double)(((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * MathConstants._4095)) &&
 							((frequecy - (currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) % ((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp) == 0))
 						{
 							return true;
 						}
 					}
-					else if (!(currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value && frequecy >= (double)((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) && frequecy <= (double)(((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * (int)MathConstants._4095)))
+					else if (!(currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value && frequecy >= (double)((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) && frequecy <= (double)(((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * MathConstants._4095)))
 					{
 						return true;
 					}
@@ -330,7 +330,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			var trunkingPersonalityFeature = self.ParentRecset.ParentSection.Parent as TrunkingPersonality;
 			// RevX 419659
 			return talkGroup.TrkPerTalkgroupTalkgroupFailsoft_A8005.Value == true &&
-				   trunkingPersonalityFeature.General.TrkPerGeneralFailsoftType_A8599.Value == (int)NFailsoftType.TYPE2;
+				   trunkingPersonalityFeature.General.TrkPerGeneralFailsoftType_A8599.Value == NFailsoftType.TYPE2;
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				return false;
 			}
 
-			if (system.General.TrkSysGeneralSystemType_A9252.Value == (int)SystemProtocol.SmartZone) //Type 2 smartzone
+			if (system.General.TrkSysGeneralSystemType_A9252.Value == SystemProtocol.SmartZone) //Type 2 smartzone
 			{
 				//If this is 7/800 band
 				if (system.General.TrkSysGeneralTypeIIFrequencyBand_A12491.Value == (int)TrunkingPersonalityConstants._7_800Mhz_T2_Band)
@@ -430,7 +430,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 				}
 			}
-			else if (system.General.TrkSysGeneralSystemType_A9252.Value == (int)SystemProtocol.ASTRO___25) //type 2 astro
+			else if (system.General.TrkSysGeneralSystemType_A9252.Value == SystemProtocol.ASTRO___25) //type 2 astro
 			{
 				// On ASTRO 25, the 7/800 and 900 cases are delegated to the helper, which receives
 				// both frequencies. Only VHF and UHF splits are handled in this method.
@@ -465,14 +465,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 									if ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != (int)AstroChannelSpacingValues.NO_CHANNEL_SPACING)
 									{
 										if ((frequeyTx >= (double)((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp)) &&
-											(frequeyTx <= ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * (int)MathConstants._4095)) &&
+											(frequeyTx <= ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * MathConstants._4095)) &&
 											(((frequeyTx - (currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) % ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp)) == 0))
 										{
 											return true;
 										}
 									}
 									else if ((frequeyTx >= ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp)) &&
-										(frequeyTx <= ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * (int)MathConstants._4095)))
+										(frequeyTx <= ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp) + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * MathConstants._4095)))
 									{
 										return true;
 									}
@@ -482,7 +482,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 									// That shifted base then goes through the same 4095-step span
 									// and alignment test.
 									int astroTxOffsetFreqinKhz = (currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * FrequencyConstants.ConvertHzToCp;
-									if ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetSign_A9417.Value == (int)SignType.POSITIVE)
+									if ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetSign_A9417.Value == SignType.POSITIVE)
 									{
 										astroTxOffsetFreqinKhz = astroTxOffsetFreqinKhz + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.Value * FrequencyConstants.ConvertHzToCp);
 									}
@@ -493,12 +493,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 									if ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != (int)AstroChannelSpacingValues.NO_CHANNEL_SPACING)
 									{
-										if (frequeyTx >= astroTxOffsetFreqinKhz && frequeyTx <= (astroTxOffsetFreqinKhz + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * (int)MathConstants._4095)) && ((frequeyTx - astroTxOffsetFreqinKhz) % ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp) == 0))
+										if (frequeyTx >= astroTxOffsetFreqinKhz && frequeyTx <= (astroTxOffsetFreqinKhz + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * MathConstants._4095)) && ((frequeyTx - astroTxOffsetFreqinKhz) % ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp) == 0))
 										{
 											return true;
 										}
 									}
-									else if (frequeyTx >= astroTxOffsetFreqinKhz && frequeyTx <= (astroTxOffsetFreqinKhz + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * (int)MathConstants._4095)))
+									else if (frequeyTx >= astroTxOffsetFreqinKhz && frequeyTx <= (astroTxOffsetFreqinKhz + ((currentNode1[TrunkingSystemInnerSections.TRK_SYS_ASTRO25_CH_INFO_RX] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * FrequencyConstants.ConvertHzToCp * MathConstants._4095)))
 									{
 										return true;
 									}

@@ -28,7 +28,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 			AcpFrequencyField SecondaryRxFrequencyMHz = thisGeneralInnerSection.TrkPerGeneralSecondaryRxFrequencyMHz_A8904;
 			AcpRecRefField System = thisGeneralInnerSection.TrkPerGeneralSystem_A9237;
-			TxFrequencySplitFPPInnerRecset TxSplitFPP = ((RadioWideRecset)FeatureManager.GetFeature((int)FeatureIDs.RadioWide))[0][(int)RadioWideIDs.TxFrequencySplitFPP].EmbeddedRecset as TxFrequencySplitFPPInnerRecset;
+			TxFrequencySplitFPPInnerRecset TxSplitFPP = ((RadioWideRecset)FeatureManager.GetFeature(FeatureIDs.RadioWide))[0][RadioWideIDs.TxFrequencySplitFPP].EmbeddedRecset as TxFrequencySplitFPPInnerRecset;
 
 			#endregion
 
@@ -51,7 +51,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// Stored values are multiplied by 5 so they share units with the band split limits and
 			// the fixed offsets below. Example: a stored 170000000 becomes 850000000. Stored
 			// values must stay at or below 429496729 or the Int32 product overflows.
-			int tempTxSecFreq = ((AcpField<Int32>)thisGeneralInnerSection.TrkPerGeneralSecondaryTxFrequencyMHz_A12902).Value * 5;
+			int tempTxSecFreq = thisGeneralInnerSection.TrkPerGeneralSecondaryTxFrequencyMHz_A12902.Value * 5;
 			// The enabled-band check runs before the per-band rules, so a frequency outside every
 			// enabled band fails even where an offset would match.
 			if (!ConstraintHelper.UtilityMack.IsTxFrequencyBandEnabled(tempTxSecFreq))
@@ -72,10 +72,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 						// gives 775000000, so transmit must be 805000000 scaled (161000000
 						// stored). This rule applies only when 7800 MHz is used in the codeplug.
 						if (ConstraintHelper.UtilityMack.Is7800MHzUsedinCodeplug() &&
-							(((TxFrequencySplitFPPInnerSection)rwInnerSection[(int)RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxBandSplitName_A24799.Value == AcgResources.ID_P_700M_2) && 	                                    
-							tempTxSecFreq > ((AcpField<Int32>)((TxFrequencySplitFPPInnerSection)rwInnerSection[(int)RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxStartFrequencySplit_A9571).Value * 5 &&													
-							tempTxSecFreq < ((AcpField<Int32>)((TxFrequencySplitFPPInnerSection)rwInnerSection[(int)RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxEndFrequencySplit_A9532).Value * 5 &&
-							tempTxSecFreq == ((AcpField<Int32>)SecondaryRxFrequencyMHz).Value * 5 + 30000000
+							(((TxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxBandSplitName_A24799.Value == AcgResources.ID_P_700M_2) && 	                                    
+							tempTxSecFreq > ((TxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxStartFrequencySplit_A9571.Value * 5 &&													
+							tempTxSecFreq < ((TxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxEndFrequencySplit_A9532.Value * 5 &&
+							tempTxSecFreq == SecondaryRxFrequencyMHz.Value * 5 + 30000000
 						)
 						{
 							return true;
@@ -84,10 +84,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 						// 800 MHz split: start is inclusive and end exclusive, and transmit must
 						// be receive minus 45000000 scaled units. Example: receive 851000000
 						// scaled needs transmit 806000000 scaled.
-						if ((((TxFrequencySplitFPPInnerSection)rwInnerSection[(int)RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxBandSplitName_A24799.Value == AcgResources.ID_P_800M_1) &&
-							tempTxSecFreq >= ((AcpField<Int32>)((TxFrequencySplitFPPInnerSection)rwInnerSection[(int)RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxStartFrequencySplit_A9571).Value * 5 &&
-							tempTxSecFreq < ((AcpField<Int32>)((TxFrequencySplitFPPInnerSection)rwInnerSection[(int)RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxEndFrequencySplit_A9532).Value * 5 &&
-							tempTxSecFreq == ((AcpField<Int32>)SecondaryRxFrequencyMHz).Value * 5 - 45000000
+						if ((((TxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxBandSplitName_A24799.Value == AcgResources.ID_P_800M_1) &&
+							tempTxSecFreq >= ((TxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxStartFrequencySplit_A9571.Value * 5 &&
+							tempTxSecFreq < ((TxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.TxFreqSplitFPPInnerSection]).RadWideLabtoolTxEndFrequencySplit_A9532.Value * 5 &&
+							tempTxSecFreq == SecondaryRxFrequencyMHz.Value * 5 - 45000000
 						)
 						{
 							return true;
@@ -100,7 +100,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 					// 900 mode checks only the offset, receive minus 39000000 scaled units, and
 					// not any split bounds.
 					if (
-						tempTxSecFreq == ((AcpField<Int32>)SecondaryRxFrequencyMHz).Value * 5 - 39000000)
+						tempTxSecFreq == SecondaryRxFrequencyMHz.Value * 5 - 39000000)
 					{
 						return true;
 					}						
@@ -120,12 +120,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 					// ends inclusive, and sits a whole number of spacings above the start.
 					// Example: start 851000000, spacing 25000, 851050000 passes and 851060000
 					// fails. With a spacing of 0 only the range test is applied.
-					foreach (IAcpFeatureNode rSection in (Recordset)System.ReferencedNode[(int)TrunkingSystemIDs.ChannelRangesMHz].EmbeddedRecset)
+					foreach (IAcpFeatureNode rSection in (Recordset)System.ReferencedNode[TrunkingSystemIDs.ChannelRangesMHz].EmbeddedRecset)
 					{
-						if (((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value 						
-							&& tempTxSecFreq >= ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568).Value * 5
-							&& tempTxSecFreq <= ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529).Value * 5
-							&& (((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value == 0 || ((tempTxSecFreq - ((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568).Value * 5) % (((AcpField<Int32>)((ChannelRangesMHzInnerSection)rSection[(int)TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520).Value * 5)) == 0))
+						if (((ChannelRangesMHzInnerSection)rSection[TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value 						
+							&& tempTxSecFreq >= ((ChannelRangesMHzInnerSection)rSection[TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5
+							&& tempTxSecFreq <= ((ChannelRangesMHzInnerSection)rSection[TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value * 5
+							&& (((ChannelRangesMHzInnerSection)rSection[TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value == 0 || ((tempTxSecFreq - ((ChannelRangesMHzInnerSection)rSection[TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5) % (((ChannelRangesMHzInnerSection)rSection[TrunkingSystemIDs.ChannelRangesMHzInnerSection]).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value * 5)) == 0))
 						{								
 							return true;
 						}
@@ -149,7 +149,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			switch (index)
 			{
 				case 0:
-					if (((AcpField<Int32>)thisCallPage.TrkPerCallPagePrivateCallType_A8760).Value != 3)
+					if (thisCallPage.TrkPerCallPagePrivateCallType_A8760.Value != 3)
 					{
 						returnResult = true;
 					}
@@ -213,9 +213,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 		internal static Boolean conValidateTalkgroupRangeForTypeII(IAcpFeatureSection self)
 		{
 			General thisGeneralInnerSection = self as General;
-			if (((AcpField<Int32>)thisGeneralInnerSection.TrkPerGeneralProtocolType_A8767).Value != 7 )
+			if (thisGeneralInnerSection.TrkPerGeneralProtocolType_A8767.Value != 7 )
 			{
-				if ((((AcpField<Int32>)thisGeneralInnerSection.TrkEmerProfGeneralTalkgroup_A8969).Value > 4094))
+				if ((thisGeneralInnerSection.TrkEmerProfGeneralTalkgroup_A8969.Value > 4094))
 				{
 					return false;
 				}
@@ -234,9 +234,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 		{
 			TrunkingPersonality thisTrunkingPersonality = self.Parent as TrunkingPersonality;
 			SecureMultikey thisSecureMultikey = (thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode != null) ? 
-										thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[(Int32)TrunkingSystemIDs.SecureMultikey] as SecureMultikey : null;
+										thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[TrunkingSystemIDs.SecureMultikey] as SecureMultikey : null;
 			TrunkingSystem.General thisGeneral = thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode != null ? 
-							thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[(Int32)TrunkingSystemIDs.General] as TrunkingSystem.General : null;
+							thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[TrunkingSystemIDs.General] as TrunkingSystem.General : null;
 
 			if ((thisTrunkingPersonality == null) ||
 				(thisSecureMultikey == null) || 
@@ -253,12 +253,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// 1 nor 3, secure operation is 3 with both AES and DES off, the system is not
 			// SMARTZONE, clear data mode is selected, or either OTAR enable is off. In every such
 			// case the key choice is unrestricted.
-			if ((((AcpField<Int32>)thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067).Value != 1) &&
-					((((AcpField<Int32>)thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067).Value != 3) ||
+			if ((thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value != 1) &&
+					((thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value != 3) ||
 					((thisSecureMultikey.RefSecureWide.General.SecureWideAESAlgorithmEnable_43201.Value == false) &&
 						(thisSecureMultikey.RefSecureWide.General.SecureWideDESAlgorithmEnable_43744.Value == false))) ||
-					(((AcpField<Int32>)thisGeneral.TrkSysGeneralSystemType_A9252).Value != 3) || // SMARTZONE
-					(((AcpField<Int32>)thisGeneral.TrkSysGeneralDataProfileSelection_A19449).Value == 0) || // Clear Mode
+					(thisGeneral.TrkSysGeneralSystemType_A9252.Value != 3) || // SMARTZONE
+					(thisGeneral.TrkSysGeneralDataProfileSelection_A19449.Value == 0) || // Clear Mode
 					(thisSecureMultikey.RefSecureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value == false) ||
 					(thisSecureMultikey.RefSecureWide.General.SecWideGeneralOTAREnable_A7966.Value == false))
 			{
@@ -267,7 +267,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 			if ((thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.RefRecset != null) && 
 				(thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode != null) &&
-				(((AcpField<Int32>)thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382).Value > 0) &&
+				(thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.Value > 0) &&
 				(thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode as SecureKMFProfile.SecureKMFProfile) != null && 
 				(thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode as SecureKMFProfile.SecureKMFProfile).General != null)
 			{
@@ -280,13 +280,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 				}
 			}
 
-			Recordset hardwareKeyRecset = (thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode != null) ? (Recordset)thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode[(Int32)SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesList].EmbeddedRecset : null;
+			Recordset hardwareKeyRecset = (thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode != null) ? (Recordset)thisSecureMultikey.TrkSysSecureMultikeyKMFProfileIndex_A8382.ReferencedNode[SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesList].EmbeddedRecset : null;
 			// A null list, or an empty one, leaves no key selectable.
 			for (Int32 i = 0; (hardwareKeyRecset != null) && (i < hardwareKeyRecset.Count); i++)
 			{
-				SecureHardwareEncryptionKeyReferencesListInnerSection refInnerSection = hardwareKeyRecset[i][(Int32)SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesListInnerSection] as SecureHardwareEncryptionKeyReferencesListInnerSection;
+				SecureHardwareEncryptionKeyReferencesListInnerSection refInnerSection = hardwareKeyRecset[i][SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesListInnerSection] as SecureHardwareEncryptionKeyReferencesListInnerSection;
 
-				if ((refInnerSection != null) && (((AcpField<Int32>)(refInnerSection.SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194)).Value == index))
+				if ((refInnerSection != null) && (refInnerSection.SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194.Value == index))
 				{
 					return true;
 				}
@@ -318,9 +318,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 			if (thisTrunkingSystem == null ||
 				index == 0 ||
-				((((AcpField<Int32>)thisTrunkingSystem.TypeIIChannelSetup.TrkSysTypeIIChannelSetupChannelBandwidthkHz_A7654).Value != 50) ||
-				(((AcpField<Int32>)thisGeneral.TrkPerGeneralProtocolType_A8767).Value != 2) || //SmartNet
-				(((AcpField<Int32>)thisGeneral.TrkEmerProfGeneralVoiceSignalType_A7500).Value != 0)))
+				((thisTrunkingSystem.TypeIIChannelSetup.TrkSysTypeIIChannelSetupChannelBandwidthkHz_A7654.Value != 50) ||
+				(thisGeneral.TrkPerGeneralProtocolType_A8767.Value != 2) || //SmartNet
+				(thisGeneral.TrkEmerProfGeneralVoiceSignalType_A7500.Value != 0)))
 			{
 				return true;
 			}
@@ -331,9 +331,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 		{
 			TrunkingPersonality thisTrunkingPersonality = self.Parent as TrunkingPersonality;
 			SecureMultikey thisSecureMultikey = (thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode != null) ? 
-										thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[(Int32)TrunkingSystemIDs.SecureMultikey] as SecureMultikey : null;
+										thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[TrunkingSystemIDs.SecureMultikey] as SecureMultikey : null;
 			TrunkingSystem.General thisGeneral = thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode != null ? 
-							thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[(Int32)TrunkingSystemIDs.General] as TrunkingSystem.General : null;
+							thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[TrunkingSystemIDs.General] as TrunkingSystem.General : null;
 
 			if ((thisTrunkingPersonality == null) ||
 				(thisSecureMultikey == null) || 
@@ -357,12 +357,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			{
 				return true;
 			}
-			if ((((AcpField<Int32>)thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067).Value != 1) &&
-					((((AcpField<Int32>)thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067).Value != 3) ||
+			if ((thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value != 1) &&
+					((thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value != 3) ||
 					((thisSecureMultikey.RefSecureWide.General.SecureWideAESAlgorithmEnable_43201.Value == false) &&
 						(thisSecureMultikey.RefSecureWide.General.SecureWideDESAlgorithmEnable_43744.Value == false))) ||
-					(((AcpField<Int32>)thisGeneral.TrkSysGeneralSystemType_A9252).Value != 3) || // SMARTZONE
-					(((AcpField<Int32>)thisGeneral.TrkSysGeneralDataProfileSelection_A19449).Value == 0) || // Clear Mode
+					(thisGeneral.TrkSysGeneralSystemType_A9252.Value != 3) || // SMARTZONE
+					(thisGeneral.TrkSysGeneralDataProfileSelection_A19449.Value == 0) || // Clear Mode
 					(thisSecureMultikey.RefSecureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value == false) ||
 					(thisSecureMultikey.RefSecureWide.General.SecWideGeneralOTAREnable_A7966.Value == false))
 			{
@@ -371,7 +371,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 			// A profile index of 0 with no reference means the system-level profile applies, so
 			// the decision is handed to the General-section check.
-			if ((((AcpField<Int32>)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686).Value == 0) &&
+			if ((thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.Value == 0) &&
 				(thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.ReferencedNode == null))
 			{
 				return ConKeySelect8970IsValid((thisPersonal.Parent as TrunkingPersonality).General, index);
@@ -380,23 +380,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// The profile index is 1-based, so index n reads record n - 1 of the referenced
 			// recordset.
 			if ((thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset != null) && 			
-				(((AcpField<Int32>)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686).Value > 0) &&
-				((thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset[((AcpField<Int32>)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686).Value - 1] as SecureKMFProfile.SecureKMFProfile) != null) &&
-				((thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset[((AcpField<Int32>)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686).Value - 1] as SecureKMFProfile.SecureKMFProfile).General != null))
+				(thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.Value > 0) &&
+				((thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset[thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.Value - 1] as SecureKMFProfile.SecureKMFProfile) != null) &&
+				((thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset[thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.Value - 1] as SecureKMFProfile.SecureKMFProfile).General != null))
 			{
-				AcpField<bool> keyList = (thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset[((AcpField<Int32>)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686).Value - 1] as SecureKMFProfile.SecureKMFProfile).General.SecKmfProfGenIndependentKeyList_43597;
+				AcpField<bool> keyList = (thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.RefRecset[thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.Value - 1] as SecureKMFProfile.SecureKMFProfile).General.SecKmfProfGenIndependentKeyList_43597;
 				if (keyList.Value && keyList.Applicable)
 				{
 					return true;
 				}
 			}
 
-			Recordset hardwareKeyRecset = (thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.ReferencedNode != null) ? (Recordset)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.ReferencedNode[(Int32)SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesList].EmbeddedRecset : null;
+			Recordset hardwareKeyRecset = (thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.ReferencedNode != null) ? (Recordset)thisPersonal.TrkPerAnnouncementGroupAstroOTARProfileIndex_43686.ReferencedNode[SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesList].EmbeddedRecset : null;
 			for (Int32 i = 0; (hardwareKeyRecset != null) && (i < hardwareKeyRecset.Count); i++)
 			{
-				SecureHardwareEncryptionKeyReferencesListInnerSection refInnerSection = hardwareKeyRecset[i][(Int32)SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesListInnerSection] as SecureHardwareEncryptionKeyReferencesListInnerSection;
+				SecureHardwareEncryptionKeyReferencesListInnerSection refInnerSection = hardwareKeyRecset[i][SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesListInnerSection] as SecureHardwareEncryptionKeyReferencesListInnerSection;
 
-				if ((refInnerSection != null) && (((AcpField<Int32>)(refInnerSection.SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194)).Value == index))
+				if ((refInnerSection != null) && (refInnerSection.SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194.Value == index))
 				{
 					return true;
 				}
@@ -413,9 +413,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 		{
 			TrunkingPersonality thisTrunkingPersonality = self.Parent.Parent.ParentSection.Parent as TrunkingPersonality;
 			SecureMultikey thisSecureMultikey = (thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode != null) ? 
-										thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[(Int32)TrunkingSystemIDs.SecureMultikey] as SecureMultikey : null;
+										thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[TrunkingSystemIDs.SecureMultikey] as SecureMultikey : null;
 			TrunkingSystem.General thisGeneral = thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode != null ? 
-							thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[(Int32)TrunkingSystemIDs.General] as TrunkingSystem.General : null;
+							thisTrunkingPersonality.General.TrkPerGeneralSystem_A9237.ReferencedNode[TrunkingSystemIDs.General] as TrunkingSystem.General : null;
 
 			if ((thisTrunkingPersonality == null) ||
 				(thisSecureMultikey == null) || 
@@ -437,12 +437,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			{
 				return true;
 			}
-			if ((((AcpField<Int32>)thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067).Value != 1) &&
-					((((AcpField<Int32>)thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067).Value != 3) ||
+			if ((thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value != 1) &&
+					((thisSecureMultikey.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value != 3) ||
 					((thisSecureMultikey.RefSecureWide.General.SecureWideAESAlgorithmEnable_43201.Value == false) &&
 						(thisSecureMultikey.RefSecureWide.General.SecureWideDESAlgorithmEnable_43744.Value == false))) ||
-					(((AcpField<Int32>)thisGeneral.TrkSysGeneralSystemType_A9252).Value != 3) || // SMARTZONE
-					(((AcpField<Int32>)thisGeneral.TrkSysGeneralDataProfileSelection_A19449).Value == 0) || // Clear Mode
+					(thisGeneral.TrkSysGeneralSystemType_A9252.Value != 3) || // SMARTZONE
+					(thisGeneral.TrkSysGeneralDataProfileSelection_A19449.Value == 0) || // Clear Mode
 					(thisSecureMultikey.RefSecureWide.ASTROOTAR.SecWideASTROOTARASTROOTAREnable_A7496.Value == false) ||
 					(thisSecureMultikey.RefSecureWide.General.SecWideGeneralOTAREnable_A7966.Value == false))
 			{
@@ -450,29 +450,29 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			}
 
 			// Index 0 with no reference falls back to the system-level key check.
-			if ((((AcpField<Int32>)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687).Value == 0) && (thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.ReferencedNode == null))
+			if ((thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.Value == 0) && (thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.ReferencedNode == null))
 			{
 				return ConKeySelect8970IsValid(thisTrunkingPersonality.General, index);
 			}
 
 			if ((thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset != null) && 			
-				(((AcpField<Int32>)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687).Value > 0) &&
-				((thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset[((AcpField<Int32>)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687).Value - 1] as SecureKMFProfile.SecureKMFProfile) != null) &&
-				((thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset[((AcpField<Int32>)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687).Value - 1] as SecureKMFProfile.SecureKMFProfile).General != null))
+				(thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.Value > 0) &&
+				((thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset[thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.Value - 1] as SecureKMFProfile.SecureKMFProfile) != null) &&
+				((thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset[thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.Value - 1] as SecureKMFProfile.SecureKMFProfile).General != null))
 			{
-				AcpField<bool> keyList = (thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset[((AcpField<Int32>)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687).Value - 1] as SecureKMFProfile.SecureKMFProfile).General.SecKmfProfGenIndependentKeyList_43597;
+				AcpField<bool> keyList = (thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.RefRecset[thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.Value - 1] as SecureKMFProfile.SecureKMFProfile).General.SecKmfProfGenIndependentKeyList_43597;
 				if (keyList.Value && keyList.Applicable)
 				{
 					return true;
 				}
 			}
 
-			Recordset hardwareKeyRecset = (thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.ReferencedNode != null) ? (Recordset)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.ReferencedNode[(Int32)SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesList].EmbeddedRecset : null;
+			Recordset hardwareKeyRecset = (thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.ReferencedNode != null) ? (Recordset)thisPersonalInnerSection.TrkPerTalkgroupAstroOTARProfileIndex_43687.ReferencedNode[SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesList].EmbeddedRecset : null;
 			for (Int32 i = 0; (hardwareKeyRecset != null) && (i < hardwareKeyRecset.Count); i++)
 			{
-				SecureHardwareEncryptionKeyReferencesListInnerSection refInnerSection = hardwareKeyRecset[i][(Int32)SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesListInnerSection] as SecureHardwareEncryptionKeyReferencesListInnerSection;
+				SecureHardwareEncryptionKeyReferencesListInnerSection refInnerSection = hardwareKeyRecset[i][SecureKMFProfileIDs.SecureHardwareEncryptionKeyReferencesListInnerSection] as SecureHardwareEncryptionKeyReferencesListInnerSection;
 
-				if ((refInnerSection != null) && (((AcpField<Int32>)(refInnerSection.SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194)).Value == index))
+				if ((refInnerSection != null) && (refInnerSection.SecKmfProfSecureHardwareEncryptionKeyReferencesListHardwareKeyReference_A8194.Value == index))
 				{
 					return true;
 				}
@@ -495,26 +495,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
 			AcpFrequencyField TxFrequencyMHz = thisGeneralInnerSection.TrkPerGeneralTxFrequencyMHz_A9413;
 
-			RxFrequencySplitFPPInnerRecset RxSplitFPP = ((RadioWideRecset)FeatureManager.GetFeature((int)FeatureIDs.RadioWide))[0][(int)RadioWideIDs.RxFrequencySplitFPP].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
+			RxFrequencySplitFPPInnerRecset RxSplitFPP = ((RadioWideRecset)FeatureManager.GetFeature(FeatureIDs.RadioWide))[0][RadioWideIDs.RxFrequencySplitFPP].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
 
 			#endregion
 	
-			int tempRxFreq = ((AcpField<Int32>)thisGeneralInnerSection.TrkPerGeneralRxFrequencyMHz_A8910).Value * 5;
+			int tempRxFreq = thisGeneralInnerSection.TrkPerGeneralRxFrequencyMHz_A8910.Value * 5;
 
-			if (((AcpField<Int32>)thisGeneralInnerSection.TrkPerGeneralProtocolType_A8767).Value == 2) // SMARTNET
+			if (thisGeneralInnerSection.TrkPerGeneralProtocolType_A8767.Value == 2) // SMARTNET
 			{ // SMARTNET
 				foreach (IAcpFeatureNode rwInnerSection in RxSplitFPP)
 				{	//700/800 mode
-					if ((((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_700M) ||
-						(((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_700M_1))
+					if ((((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_700M) ||
+						(((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_700M_1))
 					{
-						if (tempRxFreq > ((AcpField<Int32>)((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxStartFrequencySplit_A9032).Value * 5 &&
-							tempRxFreq < ((AcpField<Int32>)((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxEndFrequencySplit_A9015).Value * 5)
+						if (tempRxFreq > ((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
+							tempRxFreq < ((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
 						{
 							// 700 MHz receive plus 30000000 scaled units, converted back to stored
 							// units. Example: stored 153000000 gives 765000000 scaled, plus
 							// 30000000 is 795000000, and dividing by 5 gives 159000000.
-							task.AddTask(new ModifyDataTask<Int32>((AcpField<Int32>)TxFrequencyMHz, (tempRxFreq + 30000000) / 5));
+							task.AddTask(new ModifyDataTask<Int32>(TxFrequencyMHz, (tempRxFreq + 30000000) / 5));
 							// Skips the 800 and 900 checks for this row, since a 700 row matched
 							// by range cannot also be one of them.
 							continue; //continue the loop
@@ -522,20 +522,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 					}
 						
 					//day la band 800 ban u
-					if (((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
-						tempRxFreq >= ((AcpField<Int32>)((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxStartFrequencySplit_A9032).Value * 5 &&
-						tempRxFreq < ((AcpField<Int32>)((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxEndFrequencySplit_A9015).Value * 5)
+					if (((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
+						tempRxFreq >= ((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
+						tempRxFreq < ((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
 					{
 						// 800 MHz receive minus 45000000 scaled units. The start bound is
 						// inclusive, unlike the 700 and 900 rules.
-						task.AddTask(new ModifyDataTask<Int32>((AcpField<Int32>)TxFrequencyMHz, (tempRxFreq - 45000000) / 5));
+						task.AddTask(new ModifyDataTask<Int32>(TxFrequencyMHz, (tempRxFreq - 45000000) / 5));
 					}				
-					else if (((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M &&
-							tempRxFreq > ((AcpField<Int32>)((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxStartFrequencySplit_A9032).Value * 5 &&
-							tempRxFreq < ((AcpField<Int32>)((RxFrequencySplitFPPInnerSection)rwInnerSection[(Int32)RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxEndFrequencySplit_A9015).Value * 5)
+					else if (((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M &&
+							tempRxFreq > ((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
+							tempRxFreq < ((RxFrequencySplitFPPInnerSection)rwInnerSection[RadioWideIDs.RxFreqSplitFPPInnerSection]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
 					{
 						// 900 MHz receive minus 39000000 scaled units, with both bounds exclusive.
-						task.AddTask(new ModifyDataTask<Int32>((AcpField<Int32>)TxFrequencyMHz, (tempRxFreq - 39000000) / 5));
+						task.AddTask(new ModifyDataTask<Int32>(TxFrequencyMHz, (tempRxFreq - 39000000) / 5));
 					}
 				}
 			}

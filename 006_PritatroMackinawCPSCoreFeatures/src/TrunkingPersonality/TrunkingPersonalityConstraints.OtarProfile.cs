@@ -764,7 +764,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 
             // This applies only when the site list type is Blocked and the system passes the
             // SmartZone check for this section.
-            return (trunkingPersonality.PreferredSites.TrkPerPreferredSitesSiteListType_A43581Value == (int)TrsPrefSiteListType.TRUNKING_SITELIST_BLOCKED &&
+            return (trunkingPersonality.PreferredSites.TrkPerPreferredSitesSiteListType_A43581Value == TrsPrefSiteListType.TRUNKING_SITELIST_BLOCKED &&
                 ConTrkSysAmssIsSmartZone(self));
         }
     }

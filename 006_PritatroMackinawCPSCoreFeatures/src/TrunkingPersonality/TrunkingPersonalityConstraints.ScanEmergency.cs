@@ -538,7 +538,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
             // before the revert channels are re-checked.
             if (zoneChanRecset != null)
             {
-                ((IAcpConstraints)zoneChanRecset).CalculateValidity();
+                zoneChanRecset.CalculateValidity();
             }
 
             /* Trunking personality */

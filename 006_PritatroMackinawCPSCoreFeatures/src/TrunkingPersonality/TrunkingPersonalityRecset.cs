@@ -135,7 +135,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// skipped.
 			if (Set != null)
 			{
-				((IAcpConstraints)Set).CalculateValidity();
+                Set.CalculateValidity();
 			}
 		}
 	}

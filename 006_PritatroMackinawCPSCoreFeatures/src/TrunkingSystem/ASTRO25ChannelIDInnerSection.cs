@@ -316,39 +316,39 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         ///
         public override void SetConstraints()
         {
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDChannelType_A1390).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDBaseFrequencyMHz_A7546).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDBaseFrequencyMHz_A7546).IsValid =
-                (StateConstraint)TrunkingSystemConstraints.ConBaseFrequencyValidity;
-			((AcpField<int>)this.trkSysASTRO25ChannelIDBaseFrequencyMHz_A7546).ValueSetter =
-			   (ValueSetterConstraint)TrunkingSystemConstraints.ConSetTrkLTEInterferenceFreqAllow;
-			
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDChannelSpacingkHz_A7660).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDChannelSpacingkHz_A7660).IsValid =
-                (StateConstraint)TrunkingSystemConstraints.ConChannelSpacingValidity;
-			 ((AcpField<int>)this.trkSysASTRO25ChannelIDChannelSpacingkHz_A7660).ValueSetter =
-			   (ValueSetterConstraint)TrunkingSystemConstraints.ConSetTrkLTEInterferenceFreqAllow;
-			
-            ((AcpField<bool>)this.trkSysASTRO25ChannelIDIdentifierEnable_A8222).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.ConGrayIfTrkSysTypeIsTypeII;
-            ((AcpField<bool>)this.trkSysASTRO25ChannelIDIdentifierEnable_A8222).IsValid =
-                (StateConstraint)TrunkingSystemConstraints.ConIdentifierEnableOnFirstRowMustBeEnabled;
-			((AcpField<bool>)this.trkSysASTRO25ChannelIDIdentifierEnable_A8222).ValueSetter =
-			   (ValueSetterConstraint)TrunkingSystemConstraints.ConSetTrkLTEInterferenceFreqAllow;
-			
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDTransmitOffsetMHz_A9416).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDTransmitOffsetMHz_A9416).IsValid =
-                (StateConstraint)TrunkingSystemConstraints.ConTransmitOffsetValidity;
-            ((AcpField<int>)this.trkSysASTRO25ChannelIDTransmitOffsetSign_A9417).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
-            ((AcpField<string>)this.trkSysAstro25ChannelID_A24066).IsApplicable =
-                (StateConstraint)TrunkingSystemConstraints.ConGrayIfTrkSysTypeIsTypeII;
-            ((AcpField<string>)this.trkSysAstro25ChannelID_A24066).IsEditable =
-                (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;
+            trkSysASTRO25ChannelIDChannelType_A1390.IsApplicable =
+                TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
+            trkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.IsApplicable =
+                TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
+            trkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.IsValid =
+                TrunkingSystemConstraints.ConBaseFrequencyValidity;
+            trkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.ValueSetter =
+               TrunkingSystemConstraints.ConSetTrkLTEInterferenceFreqAllow;
+
+            trkSysASTRO25ChannelIDChannelSpacingkHz_A7660.IsApplicable =
+                TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
+            trkSysASTRO25ChannelIDChannelSpacingkHz_A7660.IsValid =
+                TrunkingSystemConstraints.ConChannelSpacingValidity;
+            trkSysASTRO25ChannelIDChannelSpacingkHz_A7660.ValueSetter =
+               TrunkingSystemConstraints.ConSetTrkLTEInterferenceFreqAllow;
+
+            trkSysASTRO25ChannelIDIdentifierEnable_A8222.IsApplicable =
+                TrunkingSystemConstraints.ConGrayIfTrkSysTypeIsTypeII;
+            trkSysASTRO25ChannelIDIdentifierEnable_A8222.IsValid =
+                TrunkingSystemConstraints.ConIdentifierEnableOnFirstRowMustBeEnabled;
+            trkSysASTRO25ChannelIDIdentifierEnable_A8222.ValueSetter =
+               TrunkingSystemConstraints.ConSetTrkLTEInterferenceFreqAllow;
+
+            trkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.IsApplicable =
+                TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
+            trkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.IsValid =
+                TrunkingSystemConstraints.ConTransmitOffsetValidity;
+            trkSysASTRO25ChannelIDTransmitOffsetSign_A9417.IsApplicable =
+                TrunkingSystemConstraints.conAstro25andChannelIDEnableIsEnabled;
+            trkSysAstro25ChannelID_A24066.IsApplicable =
+                TrunkingSystemConstraints.ConGrayIfTrkSysTypeIsTypeII;
+            trkSysAstro25ChannelID_A24066.IsEditable =
+                AcpConstraints.AcpAlwaysNonEditable;
         }
         #endregion
 

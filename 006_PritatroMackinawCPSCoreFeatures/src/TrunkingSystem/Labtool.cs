@@ -54,42 +54,42 @@ public class Labtool : FeatureSection
     trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
     // A DataTransferOrder of -1 is given to every field here, while the section itself gets 14
     // below. Fields therefore carry a different ordering value from their parent section.
-    trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965", AcgResources.ID_TRUNKINGSYSTEMAPCOCHANNELIDENTIFIERLISTITEMID );
     trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966", AcgResources.ID_TRUNKINGSYSTEMIIOBTCHANNELASSIGNMENTLISTITEMID );
     trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967", AcgResources.ID_TRUNKINGSYSTEMSTATUSALIASLISTITEMID );
     trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968", AcgResources.ID_TRUNKINGSYSTEMSTATUSALIASTEXTLISTITEMID );
     trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969", AcgResources.ID_TRUNKINGSYSTEMMESSAGEALIASLISTITEMID );
     trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970", AcgResources.ID_TRUNKINGSYSTEMMESSAGEALIASTEXTLISTITEMID );
     trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971", AcgResources.ID_TRUNKINGSYSTEMSITEALIASLISTITEMID );
     trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971.DataTransferOrder = -1;
     trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972", AcgResources.ID_TRUNKINGSYSTEMSITEALIASTEXTLISTITEMID );
     trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972.DataTransferOrder = -1;
     // Unlike the other nine fields, this one uses a resource id whose name includes NAMEID. The
     // field name and the resource id therefore do not follow the same pattern.
     trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemOneTouchListItemID_A22633", AcgResources.ID_TRUNKINGSYSTEMONETOUCHLISTITEMNAMEID );
     trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-    trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633.DataTransferOrder = (int)-1;
+    trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633.DataTransferOrder = -1;
     // The section name, id and UI name are assigned after the fields are created. The drop-aware
     // overload repeats these same four assignments, so a change here must be mirrored there.
     base.FeatureSectionName = "Labtool";
-    base.Id = (int)10156;
+    base.Id = 10156;
     base.UIName = AcgResources.ID_LABTOOL;
-    base.DataTransferOrder = (int)14;
+    base.DataTransferOrder = 14;
     }
   /// <summary>
   /// Partial initializer used when fields may be dropped. Fields are rebuilt only while
@@ -118,55 +118,55 @@ public class Labtool : FeatureSection
           // view and transfer order -1. Keep the two methods in step when editing a field's setup.
           trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemControlChannelListItemID_A19964", AcgResources.ID_TRUNKINGSYSTEMCONTROLCHANNELLISTITEMID );
           trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemControlChannelListItemID_A19964.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965" ) )
           {
           trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965", AcgResources.ID_TRUNKINGSYSTEMAPCOCHANNELIDENTIFIERLISTITEMID );
           trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemAPCOChannelIdentifierListItemID_A19965.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966" ) )
           {
           trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966", AcgResources.ID_TRUNKINGSYSTEMIIOBTCHANNELASSIGNMENTLISTITEMID );
           trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemIIOBTChannelAssignmentListItemID_A19966.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967" ) )
           {
           trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967", AcgResources.ID_TRUNKINGSYSTEMSTATUSALIASLISTITEMID );
           trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemStatusAliasListItemID_A19967.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968" ) )
           {
           trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968", AcgResources.ID_TRUNKINGSYSTEMSTATUSALIASTEXTLISTITEMID );
           trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemStatusAliasTextListItemID_A19968.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969" ) )
           {
           trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969", AcgResources.ID_TRUNKINGSYSTEMMESSAGEALIASLISTITEMID );
           trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemMessageAliasListItemID_A19969.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970" ) )
           {
           trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970", AcgResources.ID_TRUNKINGSYSTEMMESSAGEALIASTEXTLISTITEMID );
           trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemMessageAliasTextListItemID_A19970.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971" ) )
           {
           trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971", AcgResources.ID_TRUNKINGSYSTEMSITEALIASLISTITEMID );
           trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemSiteAliasListItemID_A19971.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972" ) )
           {
           trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972", AcgResources.ID_TRUNKINGSYSTEMSITEALIASTEXTLISTITEMID );
           trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemSiteAliasTextListItemID_A19972.DataTransferOrder = -1;
           }
         if( producerFields.Contains( "TrkSysLabtoolTrunkingSystemOneTouchListItemID_A22633" ) )
           {
@@ -176,16 +176,16 @@ public class Labtool : FeatureSection
           // field.
           trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633 = new AcpRecRefField( this, "TrkSysLabtoolTrunkingSystemOneTouchListItemID_A22633", AcgResources.ID_TRUNKINGSYSTEMONETOUCHLISTITEMNAMEID );
           trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Restricted;
-          trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633.DataTransferOrder = (int)-1;
+          trkSysLabtoolTrunkingSystemOneTouchListItemID_A22633.DataTransferOrder = -1;
           }
         }
       }
     // Section identity is set whether or not any field was rebuilt. It must match the values in
     // Init(): name "Labtool", id 10156 and transfer order 14.
     base.FeatureSectionName = "Labtool";
-    base.Id = (int)10156;
+    base.Id = 10156;
     base.UIName = AcgResources.ID_LABTOOL;
-    base.DataTransferOrder = (int)14;
+    base.DataTransferOrder = 14;
     }
   /// <summary>
   /// This section has no cross-references, drops, constraints or dependencies of its own, so these

@@ -51,8 +51,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         public override void Init()
         {
             this.trkSysMessageAliasMessageAliasEnable_A8505 = new AcpField<bool>(false, this, "TrkSysMessageAliasMessageAliasEnable_A8505", AcgResources.ID_MESSAGEALIASENABLE);
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).DifferentiatedUserView = DifferentiatedUserViewType.Modified;
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).DataTransferOrder = 15;
+            trkSysMessageAliasMessageAliasEnable_A8505.DifferentiatedUserView = DifferentiatedUserViewType.Modified;
+            trkSysMessageAliasMessageAliasEnable_A8505.DataTransferOrder = 15;
             this.FeatureSectionName = "Message Alias";
             this.Id = 10163;
             this.UIName = AcgResources.ID_MESSAGEALIAS;
@@ -69,8 +69,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             if (AppInfoManager.DropOperation && producerFields != null && producerFields.Contains("TrkSysMessageAliasMessageAliasEnable_A8505"))
             {
                 this.trkSysMessageAliasMessageAliasEnable_A8505 = new AcpField<bool>(false, this, "TrkSysMessageAliasMessageAliasEnable_A8505", AcgResources.ID_MESSAGEALIASENABLE);
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).DifferentiatedUserView = DifferentiatedUserViewType.Modified;
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).DataTransferOrder = 15;
+                trkSysMessageAliasMessageAliasEnable_A8505.DifferentiatedUserView = DifferentiatedUserViewType.Modified;
+                trkSysMessageAliasMessageAliasEnable_A8505.DataTransferOrder = 15;
             }
             this.FeatureSectionName = "Message Alias";
             this.Id = 10163;
@@ -89,7 +89,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         public override void SetConstraints()
         {
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).IsApplicable = TrunkingSystemConstraints.ConListinfoTrkSysTrkSysTypeIsNotAST25;
+            trkSysMessageAliasMessageAliasEnable_A8505.IsApplicable = TrunkingSystemConstraints.ConListinfoTrkSysTrkSysTypeIsNotAST25;
         }
         /// <summary>
         /// Registers the switch as dependent on the system type so its applicability is recomputed
@@ -97,7 +97,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         public override void SetupDependencies()
         {
-            (((AcpFieldBase)(this.Parent as TrunkingSystem).General.TrkSysGeneralSystemType_A9252)).AddDependentObject(this.trkSysMessageAliasMessageAliasEnable_A8505);
+            (Parent as TrunkingSystem).General.TrkSysGeneralSystemType_A9252.AddDependentObject(this.trkSysMessageAliasMessageAliasEnable_A8505);
         }
         public bool HasDiffs
         {
@@ -139,80 +139,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Applicable;
+                return trkSysMessageAliasMessageAliasEnable_A8505.Applicable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Applicable = value;
+                trkSysMessageAliasMessageAliasEnable_A8505.Applicable = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasEnable_A8505_Valid
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Valid;
+                return trkSysMessageAliasMessageAliasEnable_A8505.Valid;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Valid = value;
+                trkSysMessageAliasMessageAliasEnable_A8505.Valid = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasEnable_A8505_Visible
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Visible;
+                return trkSysMessageAliasMessageAliasEnable_A8505.Visible;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Visible = value;
+                trkSysMessageAliasMessageAliasEnable_A8505.Visible = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasEnable_A8505_Editable
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Editable;
+                return trkSysMessageAliasMessageAliasEnable_A8505.Editable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).Editable = value;
+                trkSysMessageAliasMessageAliasEnable_A8505.Editable = value;
             }
         }
         internal string TrkSysMessageAliasMessageAliasEnable_A8505_UILabel
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).UIName;
+                return trkSysMessageAliasMessageAliasEnable_A8505.UIName;
             }
         }
         internal bool TrkSysMessageAliasMessageAliasEnable_A8505_HiddenStatic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).HiddenStatic;
+                return trkSysMessageAliasMessageAliasEnable_A8505.HiddenStatic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).HiddenStatic = value;
+                trkSysMessageAliasMessageAliasEnable_A8505.HiddenStatic = value;
             }
         }
         internal bool TrkSysMessageAliasMessageAliasEnable_A8505_HiddenDynamic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).HiddenDynamic;
+                return trkSysMessageAliasMessageAliasEnable_A8505.HiddenDynamic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505).HiddenDynamic = value;
+                trkSysMessageAliasMessageAliasEnable_A8505.HiddenDynamic = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasEnable_A8505_HasDiffs
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasEnable_A8505)._HasDiffs;
+                return trkSysMessageAliasMessageAliasEnable_A8505._HasDiffs;
             }
         }
         /// <summary>

@@ -31,18 +31,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             // Text field limited to 14 characters, with a default taken from the resources.
             this.trkSysMessageAliasMessageAliasText_A8503 = new AcpStringField(AcgResources.ID_MESSAGE1, this, "TrkSysMessageAliasMessageAliasText_A8503", AcgResources.ID_MESSAGEALIASTEXT, 14);
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).DifferentiatedUserView = DifferentiatedUserViewType.None;
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).DataTransferOrder = 39;
+            trkSysMessageAliasMessageAliasText_A8503.DifferentiatedUserView = DifferentiatedUserViewType.None;
+            trkSysMessageAliasMessageAliasText_A8503.DataTransferOrder = 39;
             // Key field carries the record position; transfer order -1 takes it out of the ordered
             // data transfer.
             this.trkSysMsgAlias_A24069 = new AcpKeyField(this, "TrkSysMsgAlias_A24069", AcgResources.ID_POSITION);
-            ((AcpFieldBase)this.trkSysMsgAlias_A24069).DifferentiatedUserView = DifferentiatedUserViewType.None;
-            ((AcpFieldBase)this.trkSysMsgAlias_A24069).DataTransferOrder = -1;
+            trkSysMsgAlias_A24069.DifferentiatedUserView = DifferentiatedUserViewType.None;
+            trkSysMsgAlias_A24069.DataTransferOrder = -1;
             // Number defaults to 1 and is limited to the range 1 to 16.
             this.trkSysMessageAliasMessageAliasNumber_A8500 = new AcpSimpleRangeField(1, this, "TrkSysMessageAliasMessageAliasNumber_A8500", AcgResources.ID_MESSAGEALIASNUMBER, 1, 16);
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).DifferentiatedUserView = DifferentiatedUserViewType.Modified;
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).DataTransferOrder = 85;
-            ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).ShowHexValue = false;
+            trkSysMessageAliasMessageAliasNumber_A8500.DifferentiatedUserView = DifferentiatedUserViewType.Modified;
+            trkSysMessageAliasMessageAliasNumber_A8500.DataTransferOrder = 85;
+            trkSysMessageAliasMessageAliasNumber_A8500.ShowHexValue = false;
             this.FeatureSectionName = "Message Alias";
             this.Id = 10164;
             this.UIName = AcgResources.ID_MESSAGEALIAS;
@@ -59,23 +59,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 if (producerFields.Contains("TrkSysMessageAliasMessageAliasText_A8503"))
                 {
                     this.trkSysMessageAliasMessageAliasText_A8503 = new AcpStringField(AcgResources.ID_MESSAGE1, this, "TrkSysMessageAliasMessageAliasText_A8503", AcgResources.ID_MESSAGEALIASTEXT, 14);
-                    ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).DifferentiatedUserView = DifferentiatedUserViewType.None;
-                    ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).DataTransferOrder = 39;
+                    trkSysMessageAliasMessageAliasText_A8503.DifferentiatedUserView = DifferentiatedUserViewType.None;
+                    trkSysMessageAliasMessageAliasText_A8503.DataTransferOrder = 39;
                 }
                 if (producerFields.Contains("TrkSysMsgAlias_A24069"))
                 {
                     this.trkSysMsgAlias_A24069 = new AcpKeyField(this, "TrkSysMsgAlias_A24069", AcgResources.ID_POSITION);
-                    ((AcpFieldBase)this.trkSysMsgAlias_A24069).DifferentiatedUserView = DifferentiatedUserViewType.None;
-                    ((AcpFieldBase)this.trkSysMsgAlias_A24069).DataTransferOrder = -1;
+                    trkSysMsgAlias_A24069.DifferentiatedUserView = DifferentiatedUserViewType.None;
+                    trkSysMsgAlias_A24069.DataTransferOrder = -1;
                 }
                 if (producerFields.Contains("TrkSysMessageAliasMessageAliasNumber_A8500"))
                 {
                     // Unlike Init, this builds the number field with null limits and the extra
                     // arguments 0 and 1 instead of the range 1 to 16.
                     this.trkSysMessageAliasMessageAliasNumber_A8500 = new AcpSimpleRangeField(1, this, "TrkSysMessageAliasMessageAliasNumber_A8500", AcgResources.ID_MESSAGEALIASNUMBER, null, null, 0, 1);
-                    ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).DifferentiatedUserView = DifferentiatedUserViewType.Modified;
-                    ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).DataTransferOrder = 85;
-                    ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).ShowHexValue = false;
+                    trkSysMessageAliasMessageAliasNumber_A8500.DifferentiatedUserView = DifferentiatedUserViewType.Modified;
+                    trkSysMessageAliasMessageAliasNumber_A8500.DataTransferOrder = 85;
+                    trkSysMessageAliasMessageAliasNumber_A8500.ShowHexValue = false;
                 }
             }
             this.FeatureSectionName = "Message Alias";
@@ -95,9 +95,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         public override void SetConstraints()
         {
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).IsApplicable = TrunkingSystemConstraints.ConBoolTrkSysTrkMsgAlsIndicatorIsEnableAndTrkSysTypeNotAstro25;
-            ((AcpFieldBase)this.trkSysMsgAlias_A24069).IsEditable = AcpConstraints.AcpAlwaysNonEditable;
-            ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).IsApplicable = TrunkingSystemConstraints.ConBoolTrkSysTrkMsgAlsIndicatorIsEnableAndTrkSysTypeNotAstro25;
+            trkSysMessageAliasMessageAliasText_A8503.IsApplicable = TrunkingSystemConstraints.ConBoolTrkSysTrkMsgAlsIndicatorIsEnableAndTrkSysTypeNotAstro25;
+            trkSysMsgAlias_A24069.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
+            trkSysMessageAliasMessageAliasNumber_A8500.IsApplicable = TrunkingSystemConstraints.ConBoolTrkSysTrkMsgAlsIndicatorIsEnableAndTrkSysTypeNotAstro25;
         }
         /// <summary>
         /// Both fields depend on the enable switch and on the system type, matching the two
@@ -108,10 +108,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             // Walks up recordset, owning section and node; throws if this section is not yet
             // inside a trunking system's alias list.
             TrunkingSystem trunkingSystem = (this.ParentRecset.ParentSection.Parent as TrunkingSystem);
-            (((AcpFieldBase)trunkingSystem.MessageAlias.TrkSysMessageAliasMessageAliasEnable_A8505)).AddDependentObject(this.trkSysMessageAliasMessageAliasText_A8503);
-            (((AcpFieldBase)trunkingSystem.General.TrkSysGeneralSystemType_A9252)).AddDependentObject(this.trkSysMessageAliasMessageAliasText_A8503);
-            (((AcpFieldBase)trunkingSystem.MessageAlias.TrkSysMessageAliasMessageAliasEnable_A8505)).AddDependentObject(this.trkSysMessageAliasMessageAliasNumber_A8500);
-            (((AcpFieldBase)trunkingSystem.General.TrkSysGeneralSystemType_A9252)).AddDependentObject(this.trkSysMessageAliasMessageAliasNumber_A8500);
+            trunkingSystem.MessageAlias.TrkSysMessageAliasMessageAliasEnable_A8505.AddDependentObject(this.trkSysMessageAliasMessageAliasText_A8503);
+            trunkingSystem.General.TrkSysGeneralSystemType_A9252.AddDependentObject(this.trkSysMessageAliasMessageAliasText_A8503);
+            trunkingSystem.MessageAlias.TrkSysMessageAliasMessageAliasEnable_A8505.AddDependentObject(this.trkSysMessageAliasMessageAliasNumber_A8500);
+            trunkingSystem.General.TrkSysGeneralSystemType_A9252.AddDependentObject(this.trkSysMessageAliasMessageAliasNumber_A8500);
         }
         public bool HasDiffs
         {
@@ -153,80 +153,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Applicable;
+                return trkSysMessageAliasMessageAliasText_A8503.Applicable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Applicable = value;
+                trkSysMessageAliasMessageAliasText_A8503.Applicable = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasText_A8503_Valid
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Valid;
+                return trkSysMessageAliasMessageAliasText_A8503.Valid;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Valid = value;
+                trkSysMessageAliasMessageAliasText_A8503.Valid = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasText_A8503_Visible
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Visible;
+                return trkSysMessageAliasMessageAliasText_A8503.Visible;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Visible = value;
+                trkSysMessageAliasMessageAliasText_A8503.Visible = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasText_A8503_Editable
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Editable;
+                return trkSysMessageAliasMessageAliasText_A8503.Editable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).Editable = value;
+                trkSysMessageAliasMessageAliasText_A8503.Editable = value;
             }
         }
         internal string TrkSysMessageAliasMessageAliasText_A8503_UILabel
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).UIName;
+                return trkSysMessageAliasMessageAliasText_A8503.UIName;
             }
         }
         internal bool TrkSysMessageAliasMessageAliasText_A8503_HiddenStatic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).HiddenStatic;
+                return trkSysMessageAliasMessageAliasText_A8503.HiddenStatic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).HiddenStatic = value;
+                trkSysMessageAliasMessageAliasText_A8503.HiddenStatic = value;
             }
         }
         internal bool TrkSysMessageAliasMessageAliasText_A8503_HiddenDynamic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).HiddenDynamic;
+                return trkSysMessageAliasMessageAliasText_A8503.HiddenDynamic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503).HiddenDynamic = value;
+                trkSysMessageAliasMessageAliasText_A8503.HiddenDynamic = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasText_A8503_HasDiffs
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasText_A8503)._HasDiffs;
+                return trkSysMessageAliasMessageAliasText_A8503._HasDiffs;
             }
         }
         public String TrkSysMsgAlias_A24069Value
@@ -268,80 +268,80 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).Applicable;
+                return trkSysMsgAlias_A24069.Applicable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMsgAlias_A24069).Applicable = value;
+                trkSysMsgAlias_A24069.Applicable = value;
             }
         }
         public bool TrkSysMsgAlias_A24069_Valid
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).Valid;
+                return trkSysMsgAlias_A24069.Valid;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMsgAlias_A24069).Valid = value;
+                trkSysMsgAlias_A24069.Valid = value;
             }
         }
         public bool TrkSysMsgAlias_A24069_Visible
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).Visible;
+                return trkSysMsgAlias_A24069.Visible;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMsgAlias_A24069).Visible = value;
+                trkSysMsgAlias_A24069.Visible = value;
             }
         }
         public bool TrkSysMsgAlias_A24069_Editable
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).Editable;
+                return trkSysMsgAlias_A24069.Editable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMsgAlias_A24069).Editable = value;
+                trkSysMsgAlias_A24069.Editable = value;
             }
         }
         internal string TrkSysMsgAlias_A24069_UILabel
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).UIName;
+                return trkSysMsgAlias_A24069.UIName;
             }
         }
         internal bool TrkSysMsgAlias_A24069_HiddenStatic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).HiddenStatic;
+                return trkSysMsgAlias_A24069.HiddenStatic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMsgAlias_A24069).HiddenStatic = value;
+                trkSysMsgAlias_A24069.HiddenStatic = value;
             }
         }
         internal bool TrkSysMsgAlias_A24069_HiddenDynamic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069).HiddenDynamic;
+                return trkSysMsgAlias_A24069.HiddenDynamic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMsgAlias_A24069).HiddenDynamic = value;
+                trkSysMsgAlias_A24069.HiddenDynamic = value;
             }
         }
         public bool TrkSysMsgAlias_A24069_HasDiffs
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMsgAlias_A24069)._HasDiffs;
+                return trkSysMsgAlias_A24069._HasDiffs;
             }
         }
         public Int32 TrkSysMessageAliasMessageAliasNumber_A8500Value
@@ -369,124 +369,124 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             get
             {
-                return ((AcpFieldX<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).UIValue;
+                return trkSysMessageAliasMessageAliasNumber_A8500.UIValue;
             }
             set
             {
-                ((AcpFieldX<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).UIValue = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.UIValue = value;
             }
         }
         internal Int32 TrkSysMessageAliasMessageAliasNumber_A8500Min
         {
             get
             {
-                return ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).Min;
+                return trkSysMessageAliasMessageAliasNumber_A8500.Min;
             }
             set
             {
-                ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).Min = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.Min = value;
             }
         }
         internal Int32 TrkSysMessageAliasMessageAliasNumber_A8500Max
         {
             get
             {
-                return ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).Max;
+                return trkSysMessageAliasMessageAliasNumber_A8500.Max;
             }
             set
             {
-                ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).Max = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.Max = value;
             }
         }
         internal Int32 TrkSysMessageAliasMessageAliasNumber_A8500Step
         {
             get
             {
-                return ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).StepSize;
+                return trkSysMessageAliasMessageAliasNumber_A8500.StepSize;
             }
             set
             {
-                ((AcpRangeField<Int32, String>)this.trkSysMessageAliasMessageAliasNumber_A8500).StepSize = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.StepSize = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasNumber_A8500_Applicable
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Applicable;
+                return trkSysMessageAliasMessageAliasNumber_A8500.Applicable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Applicable = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.Applicable = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasNumber_A8500_Valid
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Valid;
+                return trkSysMessageAliasMessageAliasNumber_A8500.Valid;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Valid = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.Valid = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasNumber_A8500_Visible
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Visible;
+                return trkSysMessageAliasMessageAliasNumber_A8500.Visible;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Visible = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.Visible = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasNumber_A8500_Editable
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Editable;
+                return trkSysMessageAliasMessageAliasNumber_A8500.Editable;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).Editable = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.Editable = value;
             }
         }
         internal string TrkSysMessageAliasMessageAliasNumber_A8500_UILabel
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).UIName;
+                return trkSysMessageAliasMessageAliasNumber_A8500.UIName;
             }
         }
         internal bool TrkSysMessageAliasMessageAliasNumber_A8500_HiddenStatic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).HiddenStatic;
+                return trkSysMessageAliasMessageAliasNumber_A8500.HiddenStatic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).HiddenStatic = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.HiddenStatic = value;
             }
         }
         internal bool TrkSysMessageAliasMessageAliasNumber_A8500_HiddenDynamic
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).HiddenDynamic;
+                return trkSysMessageAliasMessageAliasNumber_A8500.HiddenDynamic;
             }
             set
             {
-                ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500).HiddenDynamic = value;
+                trkSysMessageAliasMessageAliasNumber_A8500.HiddenDynamic = value;
             }
         }
         public bool TrkSysMessageAliasMessageAliasNumber_A8500_HasDiffs
         {
             get
             {
-                return ((AcpFieldBase)this.trkSysMessageAliasMessageAliasNumber_A8500)._HasDiffs;
+                return trkSysMessageAliasMessageAliasNumber_A8500._HasDiffs;
             }
         }
         private IAcpRecordset GetFeature(Int32 id)

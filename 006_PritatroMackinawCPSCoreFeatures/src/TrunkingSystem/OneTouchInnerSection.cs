@@ -63,7 +63,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 				);
 			trkSysOneTouchAbbreviatedOneTouchAlias_A8622.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.All;
 			trkSysOneTouchAbbreviatedOneTouchAlias_A8622.DataTransferOrder = 90;
-			((AcpRangeField<int, string>)trkSysOneTouchIndex_A8618).ShowHexValue = false;
+            trkSysOneTouchIndex_A8618.ShowHexValue = false;
 			
             FeatureSectionName = "Trunking One Touch";
             
@@ -109,7 +109,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 						);
 					trkSysOneTouchIndex_A8618.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.Both;
 					trkSysOneTouchIndex_A8618.DataTransferOrder = 67;
-					((AcpRangeField<int, string>)trkSysOneTouchIndex_A8618).ShowHexValue = false;
+                    trkSysOneTouchIndex_A8618.ShowHexValue = false;
 				}
 				if (producerFields.Contains("TrkSysOneTouchAbbreviatedOneTouchAlias_A8622"))
 				{

@@ -48,11 +48,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             // the current session.
             if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
-                this.DataContext = AppInfoManager.DefaultDocument.GetFeature((int)FeatureList.Feature_TrunkingSystemTbl);
+                this.DataContext = AppInfoManager.DefaultDocument.GetFeature(FeatureList.Feature_TrunkingSystemTbl);
             }
             else
             {
-                this.DataContext = FeatureManager.GetFeature((int)FeatureList.Feature_TrunkingSystemTbl);
+                this.DataContext = FeatureManager.GetFeature(FeatureList.Feature_TrunkingSystemTbl);
             }
 
             // The data context must be an IAcpRecordset that is also enumerable, because both
@@ -65,7 +65,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             // secondary source; any other mode clears it.
             if (AppInfoManager.AppMode == ApplicationMode.Editor)
             {
-                object comparatorModeDoc = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureList.Feature_TrunkingSystemTbl);
+                object comparatorModeDoc = AppInfoManager.ComparatorDocument.GetFeature(FeatureList.Feature_TrunkingSystemTbl);
                 RecNavToolbarPageTrunkingSystem.MySecondaryRecordsetDataSource = (IAcpRecordset)comparatorModeDoc;
             }
             else

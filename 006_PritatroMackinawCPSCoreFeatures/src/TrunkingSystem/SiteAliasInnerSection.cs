@@ -325,19 +325,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         internal int TrkSysSiteAliasSiteAliasNumber_A9145Min
         {
-            get { return (int)this.trkSysSiteAliasSiteAliasNumber_A9145.Min; }
+            get { return trkSysSiteAliasSiteAliasNumber_A9145.Min; }
             set { this.trkSysSiteAliasSiteAliasNumber_A9145.Min = value; }
         }
 
         internal int TrkSysSiteAliasSiteAliasNumber_A9145Max
         {
-            get { return (int)this.trkSysSiteAliasSiteAliasNumber_A9145.Max; }
+            get { return trkSysSiteAliasSiteAliasNumber_A9145.Max; }
             set { this.trkSysSiteAliasSiteAliasNumber_A9145.Max = value; }
         }
 
         internal int TrkSysSiteAliasSiteAliasNumber_A9145Step
         {
-            get { return (int)this.trkSysSiteAliasSiteAliasNumber_A9145.StepSize; }
+            get { return trkSysSiteAliasSiteAliasNumber_A9145.StepSize; }
             set { this.trkSysSiteAliasSiteAliasNumber_A9145.StepSize = value; }
         }
 
@@ -475,19 +475,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 
         internal int TrkSysSiteAliasSystemNumber_A19669Min
         {
-            get { return (int)this.trkSysSiteAliasSystemNumber_A19669.Min; }
+            get { return trkSysSiteAliasSystemNumber_A19669.Min; }
             set { this.trkSysSiteAliasSystemNumber_A19669.Min = value; }
         }
 
         internal int TrkSysSiteAliasSystemNumber_A19669Max
         {
-            get { return (int)this.trkSysSiteAliasSystemNumber_A19669.Max; }
+            get { return trkSysSiteAliasSystemNumber_A19669.Max; }
             set { this.trkSysSiteAliasSystemNumber_A19669.Max = value; }
         }
 
         internal int TrkSysSiteAliasSystemNumber_A19669Step
         {
-            get { return (int)this.trkSysSiteAliasSystemNumber_A19669.StepSize; }
+            get { return trkSysSiteAliasSystemNumber_A19669.StepSize; }
             set { this.trkSysSiteAliasSystemNumber_A19669.StepSize = value; }
         }
 
@@ -561,19 +561,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 
         internal int TrkSysSiteAliasHomeRASWACNNumber_A20169Min
         {
-            get { return (int)this.trkSysSiteAliasHomeRASWACNNumber_A20169.Min; }
+            get { return trkSysSiteAliasHomeRASWACNNumber_A20169.Min; }
             set { this.trkSysSiteAliasHomeRASWACNNumber_A20169.Min = value; }
         }
 
         internal int TrkSysSiteAliasHomeRASWACNNumber_A20169Max
         {
-            get { return (int)this.trkSysSiteAliasHomeRASWACNNumber_A20169.Max; }
+            get { return trkSysSiteAliasHomeRASWACNNumber_A20169.Max; }
             set { this.trkSysSiteAliasHomeRASWACNNumber_A20169.Max = value; }
         }
 
         internal int TrkSysSiteAliasHomeRASWACNNumber_A20169Step
         {
-            get { return (int)this.trkSysSiteAliasHomeRASWACNNumber_A20169.StepSize; }
+            get { return trkSysSiteAliasHomeRASWACNNumber_A20169.StepSize; }
             set { this.trkSysSiteAliasHomeRASWACNNumber_A20169.StepSize = value; }
         }
 
@@ -710,19 +710,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 
         internal int TrkSysSiteAliasRFSSAliasNumber_A8978Min
         {
-            get { return (int)this.trkSysSiteAliasRFSSAliasNumber_A8978.Min; }
+            get { return trkSysSiteAliasRFSSAliasNumber_A8978.Min; }
             set { this.trkSysSiteAliasRFSSAliasNumber_A8978.Min = value; }
         }
 
         internal int TrkSysSiteAliasRFSSAliasNumber_A8978Max
         {
-            get { return (int)this.trkSysSiteAliasRFSSAliasNumber_A8978.Max; }
+            get { return trkSysSiteAliasRFSSAliasNumber_A8978.Max; }
             set { this.trkSysSiteAliasRFSSAliasNumber_A8978.Max = value; }
         }
 
         internal int TrkSysSiteAliasRFSSAliasNumber_A8978Step
         {
-            get { return (int)this.trkSysSiteAliasRFSSAliasNumber_A8978.StepSize; }
+            get { return trkSysSiteAliasRFSSAliasNumber_A8978.StepSize; }
             set { this.trkSysSiteAliasRFSSAliasNumber_A8978.StepSize = value; }
         }
 

@@ -106,7 +106,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             }
 			set
             {
-				trkSysStatusAliasStatusAliasEnable_A9195.Value = (Boolean)value;
+				trkSysStatusAliasStatusAliasEnable_A9195.Value = value;
 			}
         }
 		

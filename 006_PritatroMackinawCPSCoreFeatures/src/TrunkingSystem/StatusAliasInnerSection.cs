@@ -143,7 +143,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             }
 			set
             {
-				trkSysStatusAliasStatusAliasText_A9193.Value = (String)value;
+				trkSysStatusAliasStatusAliasText_A9193.Value = value;
 			}
         }
 		
@@ -261,7 +261,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 			set
             {
 				// Unlike the plain value setter, this accepts blank values.
-				trkSysStatusAlias_A24070.Value = (String)value;
+				trkSysStatusAlias_A24070.Value = value;
 			}
         }
 		
@@ -556,8 +556,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         public override void SetupDependencies()
         {
             TrunkingSystem xParentFeature = this.ParentRecset.ParentSection.Parent as TrunkingSystem;
-            (xParentFeature.StatusAlias.TrkSysStatusAliasStatusAliasEnable_A9195 as AcpField<bool>).AddDependentObject(this.trkSysStatusAliasStatusAliasText_A9193);
-            (xParentFeature.StatusAlias.TrkSysStatusAliasStatusAliasEnable_A9195 as AcpField<bool>).AddDependentObject(this.trkSysStatusAliasStatusAliasNumber_A9190);
+            xParentFeature.StatusAlias.TrkSysStatusAliasStatusAliasEnable_A9195.AddDependentObject(this.trkSysStatusAliasStatusAliasText_A9193);
+            xParentFeature.StatusAlias.TrkSysStatusAliasStatusAliasEnable_A9195.AddDependentObject(this.trkSysStatusAliasStatusAliasNumber_A9190);
 
             xParentFeature.General.TrkSysGeneralSystemType_A9252.AddDependentObject(this.trkSysStatusAliasStatusAliasNumber_A9190);
         }

@@ -149,11 +149,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             IAcpFeatureNode tsNode = null;
             if (AppInfoManager.AppMode == ApplicationMode.CpsAce3600)
             {
-                tsNode = (IAcpFeatureNode)AppInfoManager.DefaultDocument.GetFeature(2064)[0];
+                tsNode = AppInfoManager.DefaultDocument.GetFeature(2064)[0];
             }
             else
             {
-                tsNode = (IAcpFeatureNode)FeatureManager.GetFeature(2064)[0];                             
+                tsNode = FeatureManager.GetFeature(2064)[0];                             
             }
             return tsNode;
         }

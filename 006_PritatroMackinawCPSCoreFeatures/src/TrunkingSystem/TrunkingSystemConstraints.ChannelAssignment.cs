@@ -664,7 +664,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 			{
 				if( i != rowIndex )
 				{
-					( parent.Parent[i] as IAcpConstraints ).CalculateApplicability();
+					 parent.Parent[i] .CalculateApplicability();
 				}
 			}
 

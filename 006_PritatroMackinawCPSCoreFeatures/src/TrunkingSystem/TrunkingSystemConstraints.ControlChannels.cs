@@ -23,7 +23,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             AcpListField rTrkSysGeneralTypeIIFrequencyBand = trunking.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
             ChannelRangesMHzInnerRecset channelRanges = self.ParentRecset.ParentSection.Parent[10167].EmbeddedRecset as ChannelRangesMHzInnerRecset;
             ASTRO25ChannelIDInnerRecset aSTRO25ChannelIDs = self.ParentRecset.ParentSection.Parent[10160].EmbeddedRecset as ASTRO25ChannelIDInnerRecset;
-            RxFrequencySplitFPPInnerRecset radioWideSplits = (FeatureManager.GetFeature((int)FeatureID.RadioWideFeature) as RadioWideRecset)[0][10096].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
+            RxFrequencySplitFPPInnerRecset radioWideSplits = (FeatureManager.GetFeature(FeatureID.RadioWideFeature) as RadioWideRecset)[0][10096].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
             // The raw field value is scaled by 5 here. The modulo tests below (6250, 12500,
             // spacing) rely on this scaled value, not on the stored one.
             int rTrkSysControlChannelsRxFrequencyMHz_A9018 = currentSection.TrkSysControlChannelsRxFrequencyMHz_A9018.Value * 5; // Direction: Rx
@@ -197,7 +197,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             TrunkingSystem trunking = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
             AcpListField rTrkSysGeneralSystemType = trunking.General.TrkSysGeneralSystemType_A9252;
             AcpListField rTrkSysGeneralTypeIIFrequencyBand = trunking.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
-            RxFrequencySplitFPPInnerRecset radioWideSplits = (FeatureManager.GetFeature((int)FeatureID.RadioWideFeature) as RadioWideRecset)[0][10096].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
+            RxFrequencySplitFPPInnerRecset radioWideSplits = (FeatureManager.GetFeature(FeatureID.RadioWideFeature) as RadioWideRecset)[0][10096].EmbeddedRecset as RxFrequencySplitFPPInnerRecset;
 
 
             // The field never applies unless at least one of the two labtool options is on.
@@ -274,7 +274,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             AcpFrequencyField rTrkSysControlChannelsRxFrequencyMHz_A9018 = currentSection.TrkSysControlChannelsRxFrequencyMHz_A9018;
             ChannelRangesMHzInnerRecset channelRanges = self.ParentRecset.ParentSection.Parent[10167].EmbeddedRecset as ChannelRangesMHzInnerRecset;
             ASTRO25ChannelIDInnerRecset aSTRO25ChannelIDs = self.ParentRecset.ParentSection.Parent[10160].EmbeddedRecset as ASTRO25ChannelIDInnerRecset;
-            TxFrequencySplitFPPInnerRecset radioWideSplits = (FeatureManager.GetFeature((int)FeatureID.RadioWideFeature) as RadioWideRecset)[0][10094].EmbeddedRecset as TxFrequencySplitFPPInnerRecset;
+            TxFrequencySplitFPPInnerRecset radioWideSplits = (FeatureManager.GetFeature(FeatureID.RadioWideFeature) as RadioWideRecset)[0][10094].EmbeddedRecset as TxFrequencySplitFPPInnerRecset;
             // Both Tx and Rx are scaled by 5, so the fixed offsets below are in the same scaled
             // units.
             int rTrkSysControlChannelsTxFrequencyMHz_A9535 = currentSection.TrkSysControlChannelsTxFrequencyMHz_A9535.Value * 5; // Direction: Tx
@@ -421,7 +421,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                                     // Positive subtracts.
                                     int rTrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546 = (nodechannelID[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value *5;
                                     if ((nodechannelID[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetSign_A9417.Value ==
-                                    (int)Astro25TransmitOffsetArgumentEnum.Positive)
+                                    Astro25TransmitOffsetArgumentEnum.Positive)
                                     {
                                         rTrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546 +=
                                       (nodechannelID[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.Value * 5;

@@ -229,7 +229,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     AcpField<bool> field = Profile.General.SecKmfProfGenIndependentKeyList_43597;
                     // When the profile keeps an independent key list and that option applies, the
                     // shared hardware key list is not consulted.
-                    if ((bool)field && ((AcpFieldBase)field).Applicable)
+                    if ((bool)field && field.Applicable)
                     {
                         return true;
                     }
@@ -272,7 +272,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             int rxValue = inner.TrkSysControlChannelsRxFrequencyMHz_A9018.Value * 5;
             if (systemType.Value == (int)System_Type_EnumType.ASTRO25_800)
             {
-                if (systemFrequency.Value == (int)System_Frequency_Band_EnumType.UHF_700)
+                if (systemFrequency.Value == System_Frequency_Band_EnumType.UHF_700)
                 {
                     // Every split row is checked, and each matching row adds its own modify task
                     // to the undo/redo container. If several rows match, they all add tasks, and
@@ -291,7 +291,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                                 // In the 700 MHz split, transmit is receive plus 30000000 in the
                                 // scaled units. The continue skips the 800 MHz check for this row,
                                 // so a single row never writes twice.
-                                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (int)(rxValue + 30000000) / 5));
+                                task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (rxValue + 30000000) / 5));
                                 continue;
                             }
                         }
@@ -300,13 +300,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                         if ((rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
                                 rxValue >= (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5
                                 && rxValue < (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
-                            task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (int)(rxValue - 45000000) / 5));
+                            task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (rxValue - 45000000) / 5));
                     }
                 }
                 // This is a separate if, not an else, so the 900 MHz pass runs only when the band
                 // value equals UHF_900. Under ASTRO25_800, any band other than UHF_700 or UHF_900
                 // leaves the transmit frequency unchanged.
-                if (systemFrequency.Value == (int)System_Frequency_Band_EnumType.UHF_900)
+                if (systemFrequency.Value == System_Frequency_Band_EnumType.UHF_900)
                 {
                     foreach (SeldeTro.IAcpFeatureNode rxFreqSplitInner in rxFreqInnerRecset)
                     {
@@ -315,7 +315,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                         if ((rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M
                             && rxValue > (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5
                             && rxValue < (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
-                            task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (int)(rxValue - 39000000) / 5));
+                            task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (rxValue - 39000000) / 5));
                     }
                 }
             }
@@ -331,18 +331,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                         if (rxValue > (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5
                             && rxValue < (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                         {
-                            task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (int)(rxValue + 30000000) / 5));
+                            task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (rxValue + 30000000) / 5));
                             continue;
                         }
                     }
                     if ((rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M
                         && rxValue >= (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5
                         && rxValue < (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
-                        task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (int)(rxValue - 45000000) / 5));
+                        task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (rxValue - 45000000) / 5));
                     else if ((rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M
                         && rxValue > (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5
                         && rxValue < (rxFreqSplitInner[(int)RadioWide.RxFrequencySplitFPPInnerRecset.SectionNameCodes.RxFrequencySplitFPP] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
-                        task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (int)(rxValue - 39000000) / 5));
+                        task.AddTask(new AcpBusinessLayer.UndoRedo.ModifyDataTask<Int32>(txFrequency, (rxValue - 39000000) / 5));
                 }
             }
 

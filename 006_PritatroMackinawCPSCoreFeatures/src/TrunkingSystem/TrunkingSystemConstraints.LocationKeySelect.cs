@@ -56,7 +56,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             Features self1 = self as Features;
             TrunkingSystem trunkingSystem = self.Parent as TrunkingSystem;
-            bool x = self1.RefRadioWide.Location.RadCfgLocationReporting.Value != (int)RadCfgLocationReportingEnum.ISSI_BROADCAST;
+            bool x = self1.RefRadioWide.Location.RadCfgLocationReporting.Value != RadCfgLocationReportingEnum.ISSI_BROADCAST;
             if (self1.RefRadioWide.Location.RadWideLocationLocationEnable_A8448.Value && x && trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25)
             {
                 // Location on PTT being on is enough by itself; the data profile is checked only
@@ -71,7 +71,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     // A reference that does not resolve to a DataProfiles node falls through to
                     // false.
                     Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles o = trkSysGeneralDataProfileSelection.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
-                    if (o != null && o.Features.DataProfFeaturesARSMode_A7465.Value == (int)DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
+                    if (o != null && o.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
                         return true;
                 }
             }
@@ -107,7 +107,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 if (trkSysGeneralDataProfileSelection != null && trkSysGeneralDataProfileSelection.RefRecset != null && trkSysGeneralDataProfileSelection.Value != 0)
                 {
                     Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles o = trkSysGeneralDataProfileSelection.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
-                    if (o != null && o.Features.DataProfFeaturesARSMode_A7465.Value == (int)DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
+                    if (o != null && o.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
                         return true;
                 }
             }
@@ -125,7 +125,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             SecureMultikey sec = self as SecureMultikey;
             TrunkingSystem trkSystem = self.Parent as TrunkingSystem;            
-            if (sec.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == (int)SecWideGeneralSecureOperationEnum.DISABLED || trkSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.STD_ACP)
+            if (sec.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == SecWideGeneralSecureOperationEnum.DISABLED || trkSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.STD_ACP)
                 return false;
 
             return true;

@@ -87,7 +87,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 {
                     // With Phase 2 the band field limits the search: 700/800 MHz checks only the
                     // 700 and 800 splits. The 900 MHz block below checks only the 900 split.
-                    if (bandIndex.Value == (int)Band.TYPE_II_800MHZ_700MHZ)
+                    if (bandIndex.Value == Band.TYPE_II_800MHZ_700MHZ)
                     {
                         foreach (IAcpFeatureNode item1 in radioSection)
                         {
@@ -118,7 +118,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                             }
                         }
                     }
-                    if (bandIndex.Value == (int)Band.TYPE_II_900MHZ)
+                    if (bandIndex.Value == Band.TYPE_II_900MHZ)
                     {
                         foreach (IAcpFeatureNode item1 in radioSection)
                         {
@@ -268,7 +268,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     // Enabled dual radio without secondary transmit capability turns data off,
                     // whatever the profile.
                     if (dataEnabled &&
-                        radioFeatureSection.DualRadio.RadWideDualRadioSelection_A42236.Value == (int)DualRadioOption.ENABLE &&
+                        radioFeatureSection.DualRadio.RadWideDualRadioSelection_A42236.Value == DualRadioOption.ENABLE &&
                         !radioFeatureSection.DualRadio.RadWideDualRadioSecRadioTransmissionCapability_A42238.Value)
                     {
                         dataEnabled = false;
@@ -377,7 +377,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     // Enabled dual radio without secondary transmit capability blocks both
                     // options.
                     isLimitedISSIDNotEditable = (radioFeatureSection.DualRadio.RadWideDualRadioSelection_A42236.Value ==
-                                        (int)DualRadioOption.ENABLE &&
+                                        DualRadioOption.ENABLE &&
                                         !radioFeatureSection.DualRadio.RadWideDualRadioSecRadioTransmissionCapability_A42238.Value);
                 }
             }

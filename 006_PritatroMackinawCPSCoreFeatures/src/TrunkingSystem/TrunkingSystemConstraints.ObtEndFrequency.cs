@@ -15,7 +15,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             TrunkingSystem trkSys = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
             AcpListField FrequencyBand = trkSys.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
-            RxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][(ushort)FID.RxFrequencySplitFPP].EmbeddedRecset as RxFrequencySplitFPPInnerRecset);
+            RxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][FID.RxFrequencySplitFPP].EmbeddedRecset as RxFrequencySplitFPPInnerRecset);
 
             // The control channels and every referencing trunking personality are recalculated
             // before any early return. Their frequency checks depend on this system's OBT ranges,
@@ -57,18 +57,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 return true;
             }
             // OBT Rx is disable in Trunk System
-            if ((node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEnable_A9001.Value == false)
+            if ((node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEnable_A9001.Value == false)
             {
                 return true;
             }
             // OBT RX start and end frequency are fetched from Trunk System
-            int OBTRxStart = (node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value;
-            int OBTRxEnd = (node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value;
-            int OBTRxSpacing = (node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value;
+            int OBTRxStart = (node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value;
+            int OBTRxEnd = (node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value;
+            int OBTRxSpacing = (node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value;
             // validating OBT RX end frequency with RadWide values.
             foreach (IAcpFeatureNode radwideSplitNode in radwideSplitRecset)
             {
-                RxFrequencySplitFPPInnerSection radwideSplitSection = radwideSplitNode[(int)FID.RxFrequencySplitFPPInner] as RxFrequencySplitFPPInnerSection;
+                RxFrequencySplitFPPInnerSection radwideSplitSection = radwideSplitNode[FID.RxFrequencySplitFPPInner] as RxFrequencySplitFPPInnerSection;
                 if (FrequencyBand.Value == (int)FrequencyBandTypeE.VHF && radwideSplitSection.RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_VHF)
                 {
                     if (!((OBTRxEnd >= radwideSplitSection.RadWideLabtoolRxStartFrequencySplit_A9032.Value) && (OBTRxEnd <= radwideSplitSection.RadWideLabtoolRxEndFrequencySplit_A9015.Value)))
@@ -116,9 +116,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             {
                 case 0:
                     // finding the number of OBT Rx frequencies.
-                    int site1OBTRxNum = ((((node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                         (node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                         (node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site1OBTRxNum = ((((node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
                     // A single site may use at most 380 OBT RX channels.
                     if (site1OBTRxNum > 380)
                     {
@@ -126,12 +126,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     }
                     break;
                 case 1:
-                    int site1OBTRxNum1 = ((((node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                         (node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                         (node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
-                    int site2OBTRxNum1 = ((((node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                         (node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                         (node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site1OBTRxNum1 = ((((node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site2OBTRxNum1 = ((((node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                         (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                         (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
                     // Sites 1 and 2 share the 380-channel total. For example, 200 + 181 = 381
                     // fails.
                     if ((site1OBTRxNum1 + site2OBTRxNum1) > 380)
@@ -142,15 +142,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 default:
                     // Site 3 is always counted here, even for an index above 2, so a fourth site
                     // is checked against the first three sites and not against itself.
-                    int site1OBTRxNum2 = ((((node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                        (node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                        (node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
-                    int site2OBTRxNum2 = ((((node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                        (node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                        (node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
-                    int site3OBTRxNum2 = ((((node3[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                        (node3[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                        (node3[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site1OBTRxNum2 = ((((node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                        (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                        (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site2OBTRxNum2 = ((((node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                        (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                        (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site3OBTRxNum2 = ((((node3[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                        (node3[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                        (node3[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
                     if ((site1OBTRxNum2 + site2OBTRxNum2 + site3OBTRxNum2) > 380)
                     {
                         return false;
@@ -166,7 +166,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             TrunkingSystem trkSys = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
             AcpListField FrequencyBand = trkSys.General.TrkSysGeneralTypeIIFrequencyBand_A12491;
-            TxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][(ushort)FID.TxFrequencySplitFPP].EmbeddedRecset as TxFrequencySplitFPPInnerRecset);
+            TxFrequencySplitFPPInnerRecset radwideSplitRecset = ((FeatureManager.GetFeature(FeatureIDs.RadioWide) as RadioWideRecset)[0][FID.TxFrequencySplitFPP].EmbeddedRecset as TxFrequencySplitFPPInnerRecset);
             FeatureNode trkSysNode = self.Parent.Parent.ParentSection.Parent as FeatureNode;
             TrunkingSystem ts = trkSysNode as TrunkingSystem;
             // The dependent fields are refreshed first, for the same reason as in the RX check.
@@ -201,18 +201,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 return true;
             }
             // OBT Tx is disable in Trunk System
-            if ((node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value == false)
+            if ((node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value == false)
             {
                 return true;
             }
             // OBT TX start and end frequency are fetched from Trunk System
-            int OBTTxStart = (node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value;
-            int OBTTxEnd = (node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value;
-            int OBTTxSpacing = (node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value;
+            int OBTTxStart = (node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value;
+            int OBTTxEnd = (node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value;
+            int OBTTxSpacing = (node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value;
             // validating OBT TX end frequency with RadWide values.
             foreach (IAcpFeatureNode radwideSplitNode in radwideSplitRecset)
             {
-                TxFrequencySplitFPPInnerSection radwideSplitSection = radwideSplitNode[(int)FID.TxFrequencySplitFPPInner] as TxFrequencySplitFPPInnerSection;
+                TxFrequencySplitFPPInnerSection radwideSplitSection = radwideSplitNode[FID.TxFrequencySplitFPPInner] as TxFrequencySplitFPPInnerSection;
                 if (FrequencyBand.Value == (int)FrequencyBandTypeE.VHF && radwideSplitSection.RadWideLabtoolTxBandSplitName_A24799.Value == AcgResources.ID_VHF)
                 {
                     if (!((OBTTxEnd >= radwideSplitSection.RadWideLabtoolTxStartFrequencySplit_A9571.Value) && (OBTTxEnd <= radwideSplitSection.RadWideLabtoolTxEndFrequencySplit_A9532.Value)))
@@ -250,9 +250,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             {
                 case 0:
                     IAcpFeatureNode site1Node = node.Parent[0];
-                    int site1OBTTxNum = ((((site1Node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
-                                         (site1Node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
-                                         (site1Node[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
+                    int site1OBTTxNum = ((((site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
+                                         (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
+                                         (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
                     if (site1OBTTxNum > 380)
                     {
                         return false;
@@ -261,12 +261,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 case 1:
                     IAcpFeatureNode site1Node1 = node.Parent[0];
                     IAcpFeatureNode site2Node1 = node.Parent[1];
-                    int site1OBTTxNum1 = ((((site1Node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
-                                         (site1Node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
-                                         (site1Node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
-                    int site2OBTTxNum1 = ((((site2Node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
-                                         (site2Node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
-                                         (site2Node1[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
+                    int site1OBTTxNum1 = ((((site1Node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
+                                         (site1Node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
+                                         (site1Node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
+                    int site2OBTTxNum1 = ((((site2Node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
+                                         (site2Node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
+                                         (site2Node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
                     if ((site1OBTTxNum1 + site2OBTTxNum1) > 380)
                     {
                         return false;
@@ -276,15 +276,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     IAcpFeatureNode site1Node2 = node.Parent[0];
                     IAcpFeatureNode site2Node2 = node.Parent[1];
                     IAcpFeatureNode site3Node2 = node.Parent[2];
-                    int site1OBTTxNum2 = ((((site1Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
-                                        (site1Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
-                                        (site1Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
-                    int site2OBTTxNum2 = ((((site2Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
-                                        (site2Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
-                                        (site2Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
-                    int site3OBTTxNum2 = ((((site3Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
-                                        (site3Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
-                                        (site3Node2[(int)FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
+                    int site1OBTTxNum2 = ((((site1Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
+                                        (site1Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
+                                        (site1Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
+                    int site2OBTTxNum2 = ((((site2Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
+                                        (site2Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
+                                        (site2Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
+                    int site3OBTTxNum2 = ((((site3Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value -
+                                        (site3Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value) /
+                                        (site3Node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxSpacingKHz_A9520.Value) + 1);
                     // The first three sites share the 380 limit, for example 130 + 130 + 121 = 381
                     // fails.
                     if ((site1OBTTxNum2 + site2OBTTxNum2 + site3OBTTxNum2) > 380)

@@ -67,7 +67,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
     {
       var trunkingSystem = self.ParentRecset.ParentSection.Parent as TrunkingSystem;
       // Returns true only for an ASTRO25 system type.
-      return ((AcpField<int>)(trunkingSystem.General.TrkSysGeneralSystemType_A9252)).Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO25;
+      return trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO25;
     }
 
     /// <summary>
@@ -280,7 +280,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         // the zone this system references.
         if (chanlAssignmentListSection != null &&
             trkSysSection.TrkSysFeaturesZone_A9717.ParentNode != null &&
-            chanlAssignmentListSection.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == (int)ZoneChannelAssignmentChannelTypeEnum.Normal && //Not an assigned channel
+            chanlAssignmentListSection.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == ZoneChannelAssignmentChannelTypeEnum.Normal && //Not an assigned channel
             chanlAssignmentListSection.ChannelAssignmentListInnerSection.ZnChanCfgChannelsTalkgroup_A9276.Value == ConstraintHelper.UtilityMack.NONE_VALUE_16Bits &&
             chanlAssignmentListSection.ChannelAssignmentListInnerSection.ParentRecset.ParentSection.Parent == trkSysSection.TrkSysFeaturesZone_A9717.ReferencedNode)
         {
@@ -300,7 +300,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     (trkSysSection.ChannelAssignmentListInnerSectionForTrkSysFeaturesChannel_A7647 != null) && (tmPro != null)
                     && (tmPro.General != null) && (tmPro.General.TrkPerGeneralDisableTransmitMode_A41742 != null)
                     && (ConstraintHelper.UtilityMack.TRUE_VALUE_8Bits !=
-                        ((AcpField<int>)(tmPro.General.TrkPerGeneralDisableTransmitMode_A41742)).Value))
+                        tmPro.General.TrkPerGeneralDisableTransmitMode_A41742.Value))
                 {
                   trkSysSection.ChannelAssignmentListInnerSectionForTrkSysFeaturesChannel_A7647.ChannelAssignmentListInnerSection.ZnChanCfgChannelsTalkgroup_A9276_Valid = true;
                 }
@@ -474,7 +474,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
       // Stored frequency values are multiplied by 5 so they share one integer scale with the split
       // bounds below. For example, a stored 170000 becomes 850000. Every comparison in this method
       // must use that same scale.
-      int rxFreqKHz = ((int)ccInnerSection.TrkSysControlChannelsRxFrequencyMHz_A9018.Value * 5);
+      int rxFreqKHz = (ccInnerSection.TrkSysControlChannelsRxFrequencyMHz_A9018.Value * 5);
 
       // Type II systems on a 700/800 band have no applicable transmit frequency. Other Type II
       // bands skip the split check and fall through to true.
@@ -496,8 +496,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
           // receive value lies strictly between its start and end. Both bounds are exclusive.
           if ((((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_700M) ||
             ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_700M_1)) &&
-            (rxFreqKHz > ((int)(item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5)) &&
-            (rxFreqKHz < ((int)(item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)))
+            (rxFreqKHz > ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5)) &&
+            (rxFreqKHz < ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)))
           {
             return false;
           }
@@ -505,16 +505,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
           // For an 800 MHz split row, the start bound is inclusive and the end bound exclusive. A
           // receive value equal to the split start still counts as inside the split.
           if ((((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M) &&
-            (rxFreqKHz >= ((int)(item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5)) &&
-            (rxFreqKHz < ((int)(item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5))))
+            (rxFreqKHz >= ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5)) &&
+            (rxFreqKHz < ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5))))
           {
             return false;
           }
 
           // For a 900 MHz split row, both bounds are exclusive, as with the 700 MHz rows.
           if ((((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M) &&
-            (rxFreqKHz > ((int)(item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5)) &&
-            (rxFreqKHz < ((int)(item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5))))
+            (rxFreqKHz > ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5)) &&
+            (rxFreqKHz < ((item[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_RXFREQUENCYSPLITFPP_INNER] as RxFrequencySplitFPPInnerSection).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5))))
           {
             return false;
           }
@@ -563,8 +563,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         foreach (IAcpFeatureNode chRange in chRangeMHzInnerRecset)
         {
           bool txEnable = (chRange[UISectionID.ID_1_SECT_TRUNKINGSYSTEMTYPEII_CHANNELRANGESMHZ_INNER] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEnable_A9517.Value;
-          int txStart = ((int)(chRange[UISectionID.ID_1_SECT_TRUNKINGSYSTEMTYPEII_CHANNELRANGESMHZ_INNER] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5);
-          int txEnd = ((int)(chRange[UISectionID.ID_1_SECT_TRUNKINGSYSTEMTYPEII_CHANNELRANGESMHZ_INNER] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value * 5);
+          int txStart = ((chRange[UISectionID.ID_1_SECT_TRUNKINGSYSTEMTYPEII_CHANNELRANGESMHZ_INNER] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568.Value * 5);
+          int txEnd = ((chRange[UISectionID.ID_1_SECT_TRUNKINGSYSTEMTYPEII_CHANNELRANGESMHZ_INNER] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListTxEndFrequencyMHz_A9529.Value * 5);
 
           // Channel ranges inside an FCC exception range are never checked against the narrowband
           // splits.
@@ -576,8 +576,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             {
               // This is a closed-interval overlap test. A channel range touching a split bound
               // counts as overlapping, for example a range ending exactly at the split start.
-              if ((txStart <= (int)(fccBandSplit[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_FCCNARROWBANDINGFREQUENCYSPLIT_INNER] as FCCNarrowBandingFrequencySplitInnerSection).RadWideLabtoolFCCNarrowBandEndFrequency_A38271.Value * 5) &&
-                 (txEnd >= ((int)(fccBandSplit[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_FCCNARROWBANDINGFREQUENCYSPLIT_INNER] as FCCNarrowBandingFrequencySplitInnerSection).RadWideLabtoolFCCNarrowBandStartFrequency_A38270.Value * 5)))
+              if ((txStart <= (fccBandSplit[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_FCCNARROWBANDINGFREQUENCYSPLIT_INNER] as FCCNarrowBandingFrequencySplitInnerSection).RadWideLabtoolFCCNarrowBandEndFrequency_A38271.Value * 5) &&
+                 (txEnd >= ((fccBandSplit[UISectionID.ID_1_SECT_RADIAL_RADIOIDWIDE_FCCNARROWBANDINGFREQUENCYSPLIT_INNER] as FCCNarrowBandingFrequencySplitInnerSection).RadWideLabtoolFCCNarrowBandStartFrequency_A38270.Value * 5)))
               {
                 // An overlap is tolerated only on a UHF2-capable radio using the TWO_UHF band when
                 // both range ends are at least 470000000 on the scaled value. Anything else is

@@ -170,8 +170,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                             var thScanListementers = scanList.ScanListMembers.EmbeddedRecset as ScanListInnerRecset;
                             foreach (ScanListInner scanListMember in thScanListementers)
                             {
-                                if (((ScanListInner)(scanListMember)).ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode != null)
-                                    ((ScanListInner)(scanListMember)).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                                if (scanListMember.ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode != null)
+                                    scanListMember.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                             }
                         }
                     }
@@ -232,8 +232,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                             var thScanListementers = scanList.ScanListMembers.EmbeddedRecset as ScanListInnerRecset;
                             foreach (ScanListInner scanListMember in thScanListementers)
                             {
-                                if (((ScanListInner)(scanListMember)).ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode != null)
-                                    ((ScanListInner)(scanListMember)).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                                if (scanListMember.ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode != null)
+                                    scanListMember.ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                             }
                         }
                     }

@@ -245,7 +245,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 
             // Both sides refer to the same field object, so this always returns true; the method
             // is used for its prefill side effect, not as a real condition.
-            return ((object)parent.TrkSysOneTouchAbbreviatedOneTouchAlias_A8622 == (object)abbreviatedOneTouchAlias);
+            return (parent.TrkSysOneTouchAbbreviatedOneTouchAlias_A8622 == abbreviatedOneTouchAlias);
         }
 
         /// <summary>

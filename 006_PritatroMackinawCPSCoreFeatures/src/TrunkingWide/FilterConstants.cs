@@ -243,7 +243,7 @@ public class FilterConstants : FeatureSection
     {
         // The cast to int throws when Value is null. During a drop, a rebuilt field has null
         // bounds, so its Value should be checked before reading through this property.
-        get { return (int)trkWideFilterConstantsFilterConstantK1_A8114.Value; }
+        get { return trkWideFilterConstantsFilterConstantK1_A8114.Value; }
         set { trkWideFilterConstantsFilterConstantK1_A8114.Value = value; }
     }
     public AcpSimpleRangeField TrkWideFilterConstantsFilterConstantK1_A8114
@@ -328,7 +328,7 @@ public class FilterConstants : FeatureSection
 
     public int TrkWideFilterConstantsFilterConstantK2_A8115Value
     {
-        get { return (int)trkWideFilterConstantsFilterConstantK2_A8115.Value; }
+        get { return trkWideFilterConstantsFilterConstantK2_A8115.Value; }
         set { trkWideFilterConstantsFilterConstantK2_A8115.Value = value; }
     }
     public AcpSimpleRangeField TrkWideFilterConstantsFilterConstantK2_A8115
@@ -398,7 +398,7 @@ public class FilterConstants : FeatureSection
 
     public int TrkWideFilterConstantsFilterConstantK3_A8116Value
     {
-        get { return (int)trkWideFilterConstantsFilterConstantK3_A8116.Value; }
+        get { return trkWideFilterConstantsFilterConstantK3_A8116.Value; }
         set { trkWideFilterConstantsFilterConstantK3_A8116.Value = value; }
     }
     public AcpSimpleRangeField TrkWideFilterConstantsFilterConstantK3_A8116
@@ -468,7 +468,7 @@ public class FilterConstants : FeatureSection
 
     public int TrkWideFilterConstantsFilterThresholdConstantT1_A8117Value
     {
-        get { return (int)trkWideFilterConstantsFilterThresholdConstantT1_A8117.Value; }
+        get { return trkWideFilterConstantsFilterThresholdConstantT1_A8117.Value; }
         set { trkWideFilterConstantsFilterThresholdConstantT1_A8117.Value = value; }
     }
     public AcpSimpleRangeField TrkWideFilterConstantsFilterThresholdConstantT1_A8117
@@ -547,7 +547,7 @@ public class FilterConstants : FeatureSection
 
     public int TrkWideFilterConstantsFilterThresholdConstantT2_A8118Value
     {
-        get { return (int)trkWideFilterConstantsFilterThresholdConstantT2_A8118.Value; }
+        get { return trkWideFilterConstantsFilterThresholdConstantT2_A8118.Value; }
         set { trkWideFilterConstantsFilterThresholdConstantT2_A8118.Value = value; }
     }
     public AcpSimpleRangeField TrkWideFilterConstantsFilterThresholdConstantT2_A8118
@@ -622,7 +622,7 @@ public class FilterConstants : FeatureSection
 
     public int TrkWideFilterConstantsFilterThresholdConstantT3_A8119Value
     {
-        get { return (int)trkWideFilterConstantsFilterThresholdConstantT3_A8119.Value; }
+        get { return trkWideFilterConstantsFilterThresholdConstantT3_A8119.Value; }
         set { trkWideFilterConstantsFilterThresholdConstantT3_A8119.Value = value; }
     }
     public AcpSimpleRangeField TrkWideFilterConstantsFilterThresholdConstantT3_A8119

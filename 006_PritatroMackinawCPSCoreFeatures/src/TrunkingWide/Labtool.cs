@@ -47,7 +47,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
             this.trkWideLabtoolDesenseRSSIThreshold_A7827.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.CommControl;
             // A transfer order of -1 is set on both fields, while the section itself uses 6 below.
             this.trkWideLabtoolDesenseRSSIThreshold_A7827.DataTransferOrder = -1;
-            ((AcpBusinessLayer.AcpRangeField<int, string>)(this.trkWideLabtoolDesenseRSSIThreshold_A7827)).ShowHexValue = true;
+            this.trkWideLabtoolDesenseRSSIThreshold_A7827.ShowHexValue = true;
             this.trkWideLabtoolPhase2ScramblingDisable_A37983 = new AcpBusinessLayer.AcpField<bool>(
                             /*default*/ false, this, "TrkWideLabtoolPhase2ScramblingDisable_A37983", AcgResources.ID_PHASE2SCRAMBLINGDISABLE);
             // The scrambling switch is left out of comparisons, so a change to it does not count
@@ -75,10 +75,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
                 // Each field is rebuilt only when the producer list names it, so a field left out
                 // keeps whatever it held before this call.
                 if (fieldsBeingUsed.Contains("TrkWideLabtoolDesenseRSSIThreshold_A7827")) { this.trkWideLabtoolDesenseRSSIThreshold_A7827 = new AcpBusinessLayer.AcpSimpleRangeField(
-                            77, this, "TrkWideLabtoolDesenseRSSIThreshold_A7827", AcgResources.ID_DESENSERSSITHRESHOLD, (string)null, (string)null, 0, 1); }
+                            77, this, "TrkWideLabtoolDesenseRSSIThreshold_A7827", AcgResources.ID_DESENSERSSITHRESHOLD, null, null, 0, 1); }
                 if (fieldsBeingUsed.Contains("TrkWideLabtoolDesenseRSSIThreshold_A7827")) { this.trkWideLabtoolDesenseRSSIThreshold_A7827.DifferentiatedUserView = SeldeTro.DifferentiatedUserViewType.CommControl; }
                 if (fieldsBeingUsed.Contains("TrkWideLabtoolDesenseRSSIThreshold_A7827")) { this.trkWideLabtoolDesenseRSSIThreshold_A7827.DataTransferOrder = -1; }
-                if (fieldsBeingUsed.Contains("TrkWideLabtoolDesenseRSSIThreshold_A7827")) { ((AcpBusinessLayer.AcpRangeField<int, string>)(this.trkWideLabtoolDesenseRSSIThreshold_A7827)).ShowHexValue = true; }
+                if (fieldsBeingUsed.Contains("TrkWideLabtoolDesenseRSSIThreshold_A7827")) { this.trkWideLabtoolDesenseRSSIThreshold_A7827.ShowHexValue = true; }
                 if (fieldsBeingUsed.Contains("TrkWideLabtoolPhase2ScramblingDisable_A37983")) { this.trkWideLabtoolPhase2ScramblingDisable_A37983 = new AcpBusinessLayer.AcpField<bool>(
                             /*default*/ false, this, "TrkWideLabtoolPhase2ScramblingDisable_A37983", AcgResources.ID_PHASE2SCRAMBLINGDISABLE); }
                 if (fieldsBeingUsed.Contains("TrkWideLabtoolPhase2ScramblingDisable_A37983")) { this.trkWideLabtoolPhase2ScramblingDisable_A37983.IgnoreOnCompare = true; }
@@ -180,11 +180,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
         {
             get
             {
-                return ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).HexUIValue;
+                return trkWideLabtoolDesenseRSSIThreshold_A7827.HexUIValue;
             }
             set
             {
-                ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).HexUIValue = value;
+                trkWideLabtoolDesenseRSSIThreshold_A7827.HexUIValue = value;
             }
         }
         /// <summary>
@@ -195,33 +195,33 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
         {
             get
             {
-                return ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).Min;
+                return trkWideLabtoolDesenseRSSIThreshold_A7827.Min;
             }
             set
             {
-                ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).Min = value;
+                trkWideLabtoolDesenseRSSIThreshold_A7827.Min = value;
             }
         }
         internal int TrkWideLabtoolDesenseRSSIThreshold_A7827Max
         {
             get
             {
-                return ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).Max;
+                return trkWideLabtoolDesenseRSSIThreshold_A7827.Max;
             }
             set
             {
-                ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).Max = value;
+                trkWideLabtoolDesenseRSSIThreshold_A7827.Max = value;
             }
         }
         internal int TrkWideLabtoolDesenseRSSIThreshold_A7827Step
         {
             get
             {
-                return ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).StepSize;
+                return trkWideLabtoolDesenseRSSIThreshold_A7827.StepSize;
             }
             set
             {
-                ((AcpBusinessLayer.AcpRangeField<int, string>)(trkWideLabtoolDesenseRSSIThreshold_A7827)).StepSize = value;
+                trkWideLabtoolDesenseRSSIThreshold_A7827.StepSize = value;
             }
         }
         

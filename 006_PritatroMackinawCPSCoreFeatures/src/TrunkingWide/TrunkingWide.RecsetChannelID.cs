@@ -203,7 +203,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             //Set field logical constraints for this Feature Section.  
 
             //Begin Field AcpAlwaysNonEditable13
-            trkSysLTEInterferingFreqPresent_A42198.IsEditable = (StateConstraint)AcpConstraints.AcpAlwaysNonEditable;  
+            trkSysLTEInterferingFreqPresent_A42198.IsEditable = AcpConstraints.AcpAlwaysNonEditable;  
             //End Field AcpAlwaysNonEditable13
         }
 

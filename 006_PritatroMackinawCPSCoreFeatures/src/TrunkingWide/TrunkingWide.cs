@@ -25,7 +25,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingWide
                 TrunkingSystem.ASTRO26 astro26 = tsNode[10162] as TrunkingSystem.ASTRO26;
 
                 // The type field is cast to an int field before its value is compared with 3.
-                if (((AcpField<int>)general.TrkSysGeneralSystemType_A9252).Value == 3 && astro26.TrkSysASTRO25Phase2VoiceCapable_A37972.Value)
+                if (general.TrkSysGeneralSystemType_A9252.Value == 3 && astro26.TrkSysASTRO25Phase2VoiceCapable_A37972.Value)
                 {
                     SystemCheck = true;
                     break;

@@ -190,7 +190,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
                 {
                     foreach (ScanListInner innerFeatures in (features as ScanList.ScanList)[10132].EmbeddedRecset as ScanListInnerRecset)
                     {
-                        ((innerFeatures as ScanListInner)[10133] as ScanListInnerSection).ScanLstScanListChannel_A7620.CalculateValidity();
+                        (innerFeatures[10133] as ScanListInnerSection).ScanLstScanListChannel_A7620.CalculateValidity();
                     }
                 }
             }
@@ -579,7 +579,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
                         && (zcaRecord as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119 != null
                         )
                     {
-                        (((zcaRecord as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119) as AcpField<bool>).CallConstraints();
+                        (zcaRecord as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119.CallConstraints();
                     }
                 }
             }

@@ -71,7 +71,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             
             // Active channel is shown only and never edited, and its converter inverts the boolean
             // between stored and shown value.
-            this.channelsActiveChannel = new AcpFieldX<bool, bool>(false, (IValueConverter) new UnpackAndPackAndInvertBooleanField(), this, "ChannelsActiveChannel", CommonResources.AcgResources.ID_ACTIVECHANNEL);
+            this.channelsActiveChannel = new AcpFieldX<bool, bool>(false, new UnpackAndPackAndInvertBooleanField(), this, "ChannelsActiveChannel", CommonResources.AcgResources.ID_ACTIVECHANNEL);
             channelsActiveChannel.DifferentiatedUserView = DifferentiatedUserViewType.DisplayOnly;
             channelsActiveChannel.DataTransferOrder = 16;
             this.znChanCfgChannelsChannelName_A7659 = new AcpKeyField(this, "ZnChanCfgChannelsChannelName_A7659", CommonResources.AcgResources.ID_CHANNELNAME, 20);
@@ -84,7 +84,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             // The sector ID is kept as an int from 0 to 255 with step 1 and shown as text through
             // the hex converter; ShowHexValue is off and the value is checked against every record
             // in the recordset.
-            this.znChanCfgChannelsFiregroundSectorID_A33630 = new AcpRangeField<int, string>(0, (IValueConverter)new UnpackDecToHexPackHexToDecStr2(), this, "ZnChanCfgChannelsFiregroundSectorID_A33630", CommonResources.AcgResources.ID_PERSONNELACCOUNTABILITYSECTORIDHEX, 0, 255, 1, LegacyTitles.ZnChanCfgChannelsFiregroundSectorID_A33630LegacyTitles);
+            this.znChanCfgChannelsFiregroundSectorID_A33630 = new AcpRangeField<int, string>(0, new UnpackDecToHexPackHexToDecStr2(), this, "ZnChanCfgChannelsFiregroundSectorID_A33630", CommonResources.AcgResources.ID_PERSONNELACCOUNTABILITYSECTORIDHEX, 0, 255, 1, LegacyTitles.ZnChanCfgChannelsFiregroundSectorID_A33630LegacyTitles);
             znChanCfgChannelsFiregroundSectorID_A33630.DifferentiatedUserView = DifferentiatedUserViewType.Private;
             znChanCfgChannelsFiregroundSectorID_A33630.DataTransferOrder = 188;
             znChanCfgChannelsFiregroundSectorID_A33630.ValidateAcrossRecset = true;
@@ -121,7 +121,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             
             // Channel type is a sparse list: the converter maps list positions to the stored ids,
             // so the stored value is not the position in the list.
-            this.znChanCfgChannelsChannelType_A22241 = new AcpSparseLOVField( 0, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexZnChanCfgChannelsChannelType_A22241LovStrs, LOVs.idZnChanCfgChannelsChannelType_A22241LovStrs), this, "ZnChanCfgChannelsChannelType_A22241", CommonResources.AcgResources.ID_CHANNELTYPE, LOVs.ZnChanCfgChannelsChannelType_A22241LovStrs);
+            this.znChanCfgChannelsChannelType_A22241 = new AcpSparseLOVField( 0, new ConstraintHelper.SparseConverter(LOVs.indexZnChanCfgChannelsChannelType_A22241LovStrs, LOVs.idZnChanCfgChannelsChannelType_A22241LovStrs), this, "ZnChanCfgChannelsChannelType_A22241", CommonResources.AcgResources.ID_CHANNELTYPE, LOVs.ZnChanCfgChannelsChannelType_A22241LovStrs);
             znChanCfgChannelsChannelType_A22241.DifferentiatedUserView = DifferentiatedUserViewType.Public;
             znChanCfgChannelsChannelType_A22241.DataTransferOrder = 1;
             znChanCfgChannelsChannelType_A22241.EvaluateRecRefs = true;
@@ -170,7 +170,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
                 {
                     if (producerFields.Contains("ChannelsActiveChannel"))
                     {
-                        this.channelsActiveChannel = new AcpFieldX<bool, bool>(false, (IValueConverter) new UnpackAndPackAndInvertBooleanField(), this, "ChannelsActiveChannel", CommonResources.AcgResources.ID_ACTIVECHANNEL);
+                        this.channelsActiveChannel = new AcpFieldX<bool, bool>(false, new UnpackAndPackAndInvertBooleanField(), this, "ChannelsActiveChannel", CommonResources.AcgResources.ID_ACTIVECHANNEL);
                         channelsActiveChannel.DifferentiatedUserView = DifferentiatedUserViewType.DisplayOnly;
                         channelsActiveChannel.DataTransferOrder = 16;
                     }
@@ -194,7 +194,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
                     {
                         // Unlike Init(), this call passes no 0 to 255 range and step; the field is
                         // otherwise set up the same way as in Init().
-                        this.znChanCfgChannelsFiregroundSectorID_A33630 = new AcpRangeField<int, string>(0, (IValueConverter)new UnpackDecToHexPackHexToDecStr2(), this, "ZnChanCfgChannelsFiregroundSectorID_A33630", CommonResources.AcgResources.ID_PERSONNELACCOUNTABILITYSECTORIDHEX, LegacyTitles.ZnChanCfgChannelsFiregroundSectorID_A33630LegacyTitles);
+                        this.znChanCfgChannelsFiregroundSectorID_A33630 = new AcpRangeField<int, string>(0, new UnpackDecToHexPackHexToDecStr2(), this, "ZnChanCfgChannelsFiregroundSectorID_A33630", CommonResources.AcgResources.ID_PERSONNELACCOUNTABILITYSECTORIDHEX, LegacyTitles.ZnChanCfgChannelsFiregroundSectorID_A33630LegacyTitles);
                         znChanCfgChannelsFiregroundSectorID_A33630.DifferentiatedUserView = DifferentiatedUserViewType.Private;
                         znChanCfgChannelsFiregroundSectorID_A33630.DataTransferOrder = 188;
                         znChanCfgChannelsFiregroundSectorID_A33630.ValidateAcrossRecset = true;
@@ -248,7 +248,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 
                     if (producerFields.Contains("ZnChanCfgChannelsChannelType_A22241"))
                     {
-                        this.znChanCfgChannelsChannelType_A22241 = new AcpSparseLOVField( 0, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexZnChanCfgChannelsChannelType_A22241LovStrs, LOVs.idZnChanCfgChannelsChannelType_A22241LovStrs), this, "ZnChanCfgChannelsChannelType_A22241", CommonResources.AcgResources.ID_CHANNELTYPE, LOVs.ZnChanCfgChannelsChannelType_A22241LovStrs);
+                        this.znChanCfgChannelsChannelType_A22241 = new AcpSparseLOVField( 0, new ConstraintHelper.SparseConverter(LOVs.indexZnChanCfgChannelsChannelType_A22241LovStrs, LOVs.idZnChanCfgChannelsChannelType_A22241LovStrs), this, "ZnChanCfgChannelsChannelType_A22241", CommonResources.AcgResources.ID_CHANNELTYPE, LOVs.ZnChanCfgChannelsChannelType_A22241LovStrs);
                         znChanCfgChannelsChannelType_A22241.DifferentiatedUserView = DifferentiatedUserViewType.Public;
                         znChanCfgChannelsChannelType_A22241.DataTransferOrder = 1;
                         znChanCfgChannelsChannelType_A22241.EvaluateRecRefs = true;

@@ -269,9 +269,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
         internal static void RSISiteNumberValueSetter(IAcpFeatureSection self, ContainerTask task)
         {
             RSI rsi = ZoneOf(self).RSI;
-            if (RsiMode(self) == RsiModeDisabled && rsi.ZoneChannelAssignmentRSISiteNumber_A41833.Value != (int)rsi.ZoneChannelAssignmentRSISiteNumber_A41833.DefaultValue)
+            if (RsiMode(self) == RsiModeDisabled && rsi.ZoneChannelAssignmentRSISiteNumber_A41833.Value != rsi.ZoneChannelAssignmentRSISiteNumber_A41833.DefaultValue)
             {
-                task.AddTask(new ModifyDataTask<int>(rsi.ZoneChannelAssignmentRSISiteNumber_A41833, (int)rsi.ZoneChannelAssignmentRSISiteNumber_A41833.DefaultValue));
+                task.AddTask(new ModifyDataTask<int>(rsi.ZoneChannelAssignmentRSISiteNumber_A41833, rsi.ZoneChannelAssignmentRSISiteNumber_A41833.DefaultValue));
             }
         }
 
@@ -396,7 +396,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             bool dynamic = zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value;
             while (channels.Count > 1)
             {
-                task.AddTask(new DeleteRecordTask(channels[channels.Count - 1] as FeatureNode));
+                task.AddTask(new DeleteRecordTask(channels[channels.Count - 1]));
             }
             bool hadFirst = channels.Count == 1;
             for (int i = 0; i < (dynamic ? DynamicZoneChannels : 1); i++)
@@ -411,7 +411,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             }
             if (hadFirst)
             {
-                task.AddTask(new DeleteRecordTask(channels[0] as FeatureNode));
+                task.AddTask(new DeleteRecordTask(channels[0]));
             }
         }
 
