@@ -1215,7 +1215,7 @@ namespace MackinawTuner
                         maxTagNumber = tagNumber;
                         // Zero is passed in the first position, so the count is built from the
                         // record's three trailing bytes only.
-                        tempBits = Global.Convert4ByteArraytoLong((byte)0, berReply[packetIndex + 2], berReply[packetIndex + 3], berReply[packetIndex + 4]);
+                        tempBits = Global.Convert4ByteArraytoLong(0, berReply[packetIndex + 2], berReply[packetIndex + 3], berReply[packetIndex + 4]);
                         m_NoOfBitError = tempBits.ToString();
                         // Percent = errors * 100 / (frames * rowsPerTest). Example: pattern 0, 10
                         // frames gives 34560 in the divisor; 35 errors gives 3500 / 34560, shown

@@ -581,7 +581,7 @@ namespace MackinawTuner
         {
             // A null sender passes the cast and is filtered by the check below. A sender that is
             // not a TreeViewItem throws here.
-            TreeViewItem treeViewItem = (TreeViewItem)((TreeViewItem)sender);
+            TreeViewItem treeViewItem = (TreeViewItem)sender;
 
             if (treeViewItem != null)
             {

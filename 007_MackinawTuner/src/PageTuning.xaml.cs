@@ -315,7 +315,7 @@ namespace MackinawTuner
             type = winMain.SoftpotType;
             subType = winMain.SubSoftpotType;
 
-            numberOfRows = GetFrequencies((int)type, (int)subType);
+            numberOfRows = GetFrequencies(type, subType);
 
             winMain.IsValueChanged = false;
             long curVal = 0;
@@ -339,7 +339,7 @@ namespace MackinawTuner
             TunMgr = winMain.TunMgr;
             // This must run after GetFrequencies, because it sends the first row's frequency and
             // the first softpot value just loaded.
-            winMain.TunMgr.CommonMessageInitialization((Int32)type, (Int32)subType, freqArray[0], curVal);
+            winMain.TunMgr.CommonMessageInitialization(type, subType, freqArray[0], curVal);
             // On a model or serial mismatch, Init returns before the slider events are hooked, so
             // the page shows values but does not react to edits.
             if (TunMgr.IsModelNumberMatch == false)
@@ -400,7 +400,7 @@ namespace MackinawTuner
             WindowMain winMain;
 
             winMain = (WindowMain)System.Windows.Application.Current.MainWindow;
-            winMain.TunMgr.InitMessage((Int32)type, (Int32)subType, curChan, sftValue);
+            winMain.TunMgr.InitMessage(type, subType, curChan, sftValue);
 
             return bRet;
         }
@@ -728,7 +728,7 @@ namespace MackinawTuner
             {
                 if (sliders[i].Name == ((Slider)sender).Name)
                 {
-                    index = (Int32)i;
+                    index = i;
                 }
             }
 
@@ -760,7 +760,7 @@ namespace MackinawTuner
                         }
                         else
                         {
-                            winMain.TunMgr.Iterate((Int32)winMain.SoftpotType, (long)sliders[index].NumericTxtBoxSlider.Value);                                                        
+                            winMain.TunMgr.Iterate(winMain.SoftpotType, (long)sliders[index].NumericTxtBoxSlider.Value);                                                        
                         }
                     }
                 }
@@ -793,7 +793,7 @@ namespace MackinawTuner
                     if (CurValue != value)
                     {
                         CurValue = value;
-                        winMain.TunMgr.Iterate((Int32)winMain.SoftpotType, (long)sliders[index].NumericTxtBoxSlider.Value);                        
+                        winMain.TunMgr.Iterate(winMain.SoftpotType, (long)sliders[index].NumericTxtBoxSlider.Value);                        
                     }
                 }
             }
@@ -850,7 +850,7 @@ namespace MackinawTuner
                 {
                     if (sliders[i].Name == ((UiNumericTextBoxSpinnerSlider)sender).Name)
                     {
-                        index = (Int32)i;
+                        index = i;
                     }
                 }
                 preIndex = focusedIndext;
@@ -953,12 +953,12 @@ namespace MackinawTuner
                                 }
                                 else
                                 {
-                                    bRet = winMain.TunMgr.Iterate((Int32)winMain.SoftpotType, newSftValue);                                    
+                                    bRet = winMain.TunMgr.Iterate(winMain.SoftpotType, newSftValue);                                    
                                 }
                                 if (bRet)
                                 {
                                     CurValue = newSftValue;
-                                    CurChanNum = (Int32)index;
+                                    CurChanNum = index;
                                 }
                             }
                         }
@@ -971,12 +971,12 @@ namespace MackinawTuner
                         // left as they were.
                         if (CurValue != newSftValue)
                         {
-                            bRet = winMain.TunMgr.Iterate((Int32)winMain.SoftpotType, newSftValue);
+                            bRet = winMain.TunMgr.Iterate(winMain.SoftpotType, newSftValue);
                         }
                         if (bRet)
                         {
                             CurValue = newSftValue;
-                            CurChanNum = (Int32)index;
+                            CurChanNum = index;
                         }
                     }
                 }
@@ -988,7 +988,7 @@ namespace MackinawTuner
                         pageRxBar.LabelStatus.Content = "RECEIVING AT - " + FreqStr;
                         // Divides the raw stored frequency by 200000.0. For example, a stored
                         // 90000000 gives 450.
-                        double testSinalFreq = (double)freqArray[index] / 200000.0;
+                        double testSinalFreq = freqArray[index] / 200000.0;
                         if (winMain.TunMgr.Radio.IsPortable == true)
                         {
                             testSinalFreq = testSinalFreq - 219.3;
@@ -1000,10 +1000,10 @@ namespace MackinawTuner
                         long newSftValue = (long)((UiNumericTextBoxSpinnerSlider)sender).NumericTxtBoxSlider.Value;
                         if (preFocusedIndex != index)
                         {
-                            bRet = winMain.TunMgr.Iterate((Int32)winMain.SoftpotType, newSftValue);
+                            bRet = winMain.TunMgr.Iterate(winMain.SoftpotType, newSftValue);
                         }                        
                         CurValue = newSftValue;
-                        CurChanNum = (Int32)index;
+                        CurChanNum = index;
                         // Resetting preFocusedIndex to the current row keeps the row-change branch
                         // in OnValueChanged from firing again for the same row.
                         preFocusedIndex = CurChanNum;

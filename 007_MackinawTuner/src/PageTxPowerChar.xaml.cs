@@ -250,7 +250,7 @@ namespace MackinawTuner
 
             cmdResult = 16;
 
-            winMain.TunMgr.TransmitConfiguration((byte)cmdResult, errorCodeFrmRadio);
+            winMain.TunMgr.TransmitConfiguration(cmdResult, errorCodeFrmRadio);
 
             winMain.FrameCenterTop.Navigate(new Uri("PageWelcome.xaml", UriKind.RelativeOrAbsolute));
             winMain.IsValueChanged = false;
@@ -306,7 +306,7 @@ namespace MackinawTuner
                 // = 1000, X2 = 1500 and the 5 W / 50 W example: 100 * 500 / 10.00 = 5000. Both
                 // casts truncate toward zero. The short copy is stored and sent, and the ushort
                 // copy feeds Kcp. The two agree only while fMcp lies within 0..32767.
-                fMcp = (100E0 * (double)(MinValueX2 - MinValueX1) / (temp2 - temp1));
+                fMcp = (100E0 * (MinValueX2 - MinValueX1) / (temp2 - temp1));
                 usMcp = (ushort)fMcp;
                 shMcp = (short)fMcp;
                 McpArray[i] = shMcp;
@@ -315,7 +315,7 @@ namespace MackinawTuner
                 // The offset is the softpot value the line reaches at 0 dBm: X1 - dBm1 * Mcp /
                 // 100. Continuing the example, 1000 - 36.99 * 5000 / 100 = -849.5, which is stored
                 // as -849 after truncation.
-                fKcp = (double)MinValueX1 - temp1 * usMcp / 100;
+                fKcp = MinValueX1 - temp1 * usMcp / 100;
                 shKcp = (short)fKcp;
                 KcpArray[i] = shKcp;
                 winMain.TunMgr.Radio.TxCharKValArray[i] = shKcp;
@@ -420,8 +420,8 @@ namespace MackinawTuner
             for (int i = 0; i < Num_of_Rows; i++)
             {
                 freqValue = (string)pFreqRows[i].Content;
-                pwrV1 = (string)pMeasPwr1[i].Text;
-                pwrV2 = (string)pMeasPwr2[i].Text;
+                pwrV1 = pMeasPwr1[i].Text;
+                pwrV2 = pMeasPwr2[i].Text;
 
                 if (String.IsNullOrEmpty(pwrV1) || String.IsNullOrEmpty(pwrV2))
                 {
@@ -1468,7 +1468,7 @@ namespace MackinawTuner
                 // Counts calls only while PTT is on and the timeout option is checked. At the 50th
                 // call the timeout dialog is shown; a false result unkeys the transmitter, and the
                 // count restarts either way.
-                if ((bool)winMain.TunMgr.Radio.IsPttToggleOn)
+                if (winMain.TunMgr.Radio.IsPttToggleOn)
                 {
                     if (winMain.PttTimeOut.IsChecked == true)
                     {

@@ -756,9 +756,9 @@ namespace MackinawTuner
         {
             // Low sends level index 3 and High sends 0, the reverse of the combo order.
             if (TxPower.SelectedIndex == 0)
-                winMain.TunMgr.TxPowerLevelIndex((byte)3);
+                winMain.TunMgr.TxPowerLevelIndex(3);
             else
-                winMain.TunMgr.TxPowerLevelIndex((byte)0);
+                winMain.TunMgr.TxPowerLevelIndex(0);
         }
 
 

@@ -1967,7 +1967,7 @@ namespace MackinawTuner
 			bottomMargin = e.MarginBounds.Bottom;
 
 			// Sets the total number of lines in the report
-			linesPerPage = (float)e.MarginBounds.Height / printFont.GetHeight(e.Graphics);
+			linesPerPage = e.MarginBounds.Height / printFont.GetHeight(e.Graphics);
 
 			RectangleF strRec = new System.Drawing.RectangleF();
 

@@ -65,7 +65,7 @@ namespace AcpUI
             // The window hides itself only when it is not the dock site's active window, matched
             // by Name.
             if (ds.ActiveDockWindow == null ||
-                (ds.ActiveDockWindow != null && ((FrameworkElement)ds.ActiveDockWindow).Name != base.Name))
+                (ds.ActiveDockWindow != null && ds.ActiveDockWindow.Name != base.Name))
             {
                 // It hides only when the popup is open and the pointer is over neither the window
                 // nor the popup. Otherwise the timer keeps running and checks again each interval.
@@ -85,7 +85,7 @@ namespace AcpUI
         {
             DockSite ds = this.GetDockSite();
             if (ds.ActiveDockWindow == null ||
-                (ds.ActiveDockWindow != null && ((FrameworkElement)ds.ActiveDockWindow).Name != base.Name))
+                (ds.ActiveDockWindow != null && ds.ActiveDockWindow.Name != base.Name))
             {
                 // Only a closed auto-hide window starts the 5-second timer.
                 if (this.IsAutoHide && !this.AutoHideOpen)
