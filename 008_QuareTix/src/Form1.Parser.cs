@@ -1175,7 +1175,7 @@ namespace QuareTix
                 // 1.
                 if (tmpCount != 1)
                 {
-                    myCounter = myCounter + ((double)1 / tmpCount);
+                    myCounter = myCounter + (1 / tmpCount);
                 }
 
             }
