@@ -274,7 +274,7 @@ namespace ASTRO.Operations.PacSpecialLogic
 
       // The secure partition version is read from the codeplug's extended-field XML; this needs
       // the codeplug to be an APXCodeplug.
-      string version = _EMExtendedFields.GetValue(RadInfoLabtoolSecurePartitionVersionNumber_A9076.NAME) as string;
+      string version = _EMExtendedFields.GetValue(RadInfoLabtoolSecurePartitionVersionNumber_A9076.NAME);
       var temp = new BLVersion(version);
       return temp;
     }
