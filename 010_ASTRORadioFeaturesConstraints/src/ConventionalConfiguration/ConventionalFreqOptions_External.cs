@@ -104,7 +104,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
 
             // The shared rule for the other talk-around fields. It reads only the radio-wide
             // direct frequency flag, taken from the first ConventionalWide record.
-            return (bool)(conRadioWideRec.GetChild("CnvWideGeneralDirectFrequency_A7860") as IBoolField).Value;
+            return (conRadioWideRec.GetChild("CnvWideGeneralDirectFrequency_A7860") as IBoolField).Value;
         }
 
 
@@ -124,7 +124,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // Visible when direct frequency is enabled radio-wide OR user selectable PL/MPL is on
             // for this channel. Either one alone is enough, unlike ConIsDirectFreqEn, which looks
             // only at the radio-wide flag.
-            return (bool)(conRadioWideRec.GetChild("CnvWideGeneralDirectFrequency_A7860") as IBoolField).Value ||  userMPL.Value;
+            return (conRadioWideRec.GetChild("CnvWideGeneralDirectFrequency_A7860") as IBoolField).Value ||  userMPL.Value;
         }
 
 
@@ -375,7 +375,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // All three must hold.
             return (ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord))
                 && (voiceSigTypeObj.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_NONASTRO.Key)   //if rx voice signal type (2) = Non-ASTRO (0) ,disable transmit network id/
-                && !(bool)reciveOnlyObj.Value);
+                && !reciveOnlyObj.Value);
         }
 
         [ReferSet("ASTROConvPersonality")]
@@ -391,7 +391,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // signal type.
             return (ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord))
                 && (voiceSigTypeObj.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_ASTRO.Key)
-                && !(bool)reciveOnlyObj.Value);
+                && !reciveOnlyObj.Value);
         }
         #endregion
         #region Conventional Channel - Features - Talk-Around - Direct Squelch Type 
@@ -413,7 +413,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             #region return
             // No talk-around check here. The transmit PL fields depend only on the voice signal
             // type not being ASTRO and on the personality not being receive-only.
-            return ((voiceSigTypeObj.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_ASTRO.Key) && !(bool)reciveOnlyObj.Value);
+            return ((voiceSigTypeObj.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_ASTRO.Key) && !reciveOnlyObj.Value);
             #endregion
         }
         #endregion
@@ -431,7 +431,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
 
             // Every transmit-side field listed above becomes not applicable once the personality
             // is receive-only.
-            return (!(bool)reciveOnlyObj.Value);
+            return (!reciveOnlyObj.Value);
         }
         #endregion
         #region Conventional Channel - Features - Receive Squelch   
@@ -515,8 +515,8 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // Up to 15.00.00 the talk-around frequency is applicable when talk-around is strapped
             // or the boolean user selectable PL/MPL is on, and in both cases only when the
             // personality is not receive-only.
-            return ((ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord)) || (bool)selectableMPLObj.Value)
-                && !(bool)reciveOnlyObj.Value);
+            return ((ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord)) || selectableMPLObj.Value)
+                && !reciveOnlyObj.Value);
         }
 
 
@@ -537,7 +537,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // From 15.00.00 the boolean is replaced by the Enhance list. Any item other than
             // ID_DISABLED counts as on.
             return ((ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord)) || selectableMPLObj.Value != CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov.ID_DISABLED.Key)
-                && !(bool)reciveOnlyObj.Value);
+                && !reciveOnlyObj.Value);
         }
 
 
@@ -568,7 +568,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // type other than ASTRO, and a personality that is not receive-only.
             return ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord))
                 && voiceSigTypeObj.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_ASTRO.Key
-                && !(bool)reciveOnlyObj.Value;
+                && !reciveOnlyObj.Value;
             #endregion
         }
 
@@ -597,7 +597,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             return ((ConstraintUtility.CheckForTalkAroundStrapped(astroRec, (self.Parent as IRecord))
                 && selectableMPLObj.Value == CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov.ID_DISABLED.Key) || selectableMPLObj.Value == CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029_Lov.ID_RX.Key)
                 && voiceSigTypeObj.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_ASTRO.Key
-                && !(bool)reciveOnlyObj.Value;
+                && !reciveOnlyObj.Value;
             #endregion
         }
 

@@ -535,7 +535,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 && cnvPerOneTouchIndex.Value <= 100)
             {
                 INodePath self2 = (INodePath)self;
-                IRecSet selSet = (IRecSet)self2.GetRecSetOfTopLevel("PhoneHotList");
+                IRecSet selSet = self2.GetRecSetOfTopLevel("PhoneHotList");
                 // Only the items under the first PhoneHotList record are counted. Index 5 with 4
                 // items is an error, and index 4 passes.
                 if (cnvPerOneTouchIndex.Value > (selSet[0].GetChild("PhoneHotItem") as IRecSet).Cast<IRecord>().Count())
@@ -618,7 +618,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 && cnvPerOneTouchIndex.Value > 0)
             {
                 INodePath self2 = (INodePath)self;
-                IRecSet selSet = (IRecSet)self2.GetRecSetOfTopLevel("ConventionalStatusAliasList");
+                IRecSet selSet = self2.GetRecSetOfTopLevel("ConventionalStatusAliasList");
 
                 // When the status alias list set is absent, any positive index passes. Unlike the
                 // hot list checks, there is no upper bound of 100 here.
@@ -649,7 +649,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 && cnvPerOneTouchIndex.Value > 0)
             {
                 INodePath self2 = (INodePath)self;
-                IRecSet selSet = (IRecSet)self2.GetRecSetOfTopLevel("ConventionalMessageAliasList");
+                IRecSet selSet = self2.GetRecSetOfTopLevel("ConventionalMessageAliasList");
 
                 // An absent message alias list set lets any positive index pass, the same as the
                 // status alias check.

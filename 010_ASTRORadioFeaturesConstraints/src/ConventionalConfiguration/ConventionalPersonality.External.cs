@@ -63,7 +63,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                         hardwareField.Value == SecWideGeneralSecureOperation_A9067_Lov.ID_HARDWARE.Key &&
                         value != CnvPerSecureSecureClearStrapping1_A9090_Lov.ID_CLEAR.Key)
                     {
-                        self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerSecureSecureClearStrapping1);
+                        self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerSecureSecureClearStrapping1);
                         return false;
                     }
                 }
@@ -131,7 +131,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                         hardwareField.Value == SecWideGeneralSecureOperation_A9067_Lov.ID_HARDWARE.Key &&
                         value != CnvPerSecureSecureClearStrapping1_A9090_Lov.ID_CLEAR.Key)
                     {
-                        self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerSecureSecureClearStrapping1);
+                        self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerSecureSecureClearStrapping1);
                         return false;
                     }
                 }
@@ -156,7 +156,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 // error code is the one reported.
                 if (IsRSISystemEnabled(self) && value != CnvPerSecureSecureClearStrapping1_A9090_Lov.ID_CLEAR.Key)
                 {
-                    self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerSecureSecureClearStrapping1_SelectRSIDisplay);
+                    self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerSecureSecureClearStrapping1_SelectRSIDisplay);
                     return false;
                 }
 
@@ -165,7 +165,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 // strapping must be clear or flat audio must be off.
                 if (value != CnvPerSecureSecureClearStrapping1_A9090_Lov.ID_CLEAR.Key && advancedAnalogFlatAudioField.Value)
                 {
-                    self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerSecureSecureClearStrapping1_DisableAdvancedAnalogFlatAudio);
+                    self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerSecureSecureClearStrapping1_DisableAdvancedAnalogFlatAudio);
                     return false;
                 }
             }
@@ -264,7 +264,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                         dataProfileTypeField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_BROADBANDONLY.Key) &&
                         !ConstraintUtility.IPAddressIsNotZero(kfmIpField.Value))
                     {
-                        self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerSecKMFProfIndex);
+                        self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerSecKMFProfIndex);
                         return false;
                     }
                 }
@@ -310,7 +310,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                         dataProfileTypeField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_BROADBANDONLY.Key) &&
                         !ConstraintUtility.IPAddressIsNotZero(kfmIpField.Value))
                     {
-                        self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerSecKMFProfIndex);
+                        self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerSecKMFProfIndex);
                         return false;
                     }
                 }
@@ -386,7 +386,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                     return true;
                 else 
                 { 
-                    self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerIfRxSigTypeIsNonASTROAndEmcEqpdExtThenSetSecurenetElseSetASTRO); 
+                    self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerIfRxSigTypeIsNonASTROAndEmcEqpdExtThenSetSecurenetElseSetASTRO); 
                     return false; 
                 }
             }
@@ -397,9 +397,9 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 if (secureOpListField.Value == SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Key ||
                     rxSignalTypeListField.Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_NONASTRO.Key)
                     return true;
-                else { self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerIfRxSigTypeIsNonASTROAndEmcEqpdExtThenSetSecurenetElseSetASTRO_SetASTRO); return false; }
+                else { self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerIfRxSigTypeIsNonASTROAndEmcEqpdExtThenSetSecurenetElseSetASTRO_SetASTRO); return false; }
             }
-            else { self.SendInvalidError((CPSErrorCodes)CPSErrorCodes.CONCnvPerIfRxSigTypeIsNonASTROAndEmcEqpdExtThenSetSecurenetElseSetASTRO_InvalidValue); return false; }
+            else { self.SendInvalidError(SystemClass_PART3_CPS_ERROR_CODES.CONCnvPerIfRxSigTypeIsNonASTROAndEmcEqpdExtThenSetSecurenetElseSetASTRO_InvalidValue); return false; }
 
 
 

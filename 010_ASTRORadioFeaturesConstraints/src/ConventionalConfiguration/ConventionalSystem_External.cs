@@ -141,21 +141,21 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             }
             IBoolField iscnv = self.GetSibling(ParamName.ConvConfigConvSystemFeatRSISys_A41838) as IBoolField;
 
-            IListField DatPrfGenDatPrfType = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfGeneralDataProfileType_A21320.Name) as IListField;
+            IListField DatPrfGenDatPrfType = refRecord.GetField(DataProfilesBuiltInSpace.DataProfGeneralDataProfileType_A21320.Name) as IListField;
             if (systemType.Value == CnvSysGeneralSystemType_A13262_Lov.ID_ASTRO.Key && iscnv.Value == false && DatPrfGenDatPrfType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONAL.Key)
             {
                 return true;
             }
             else if (systemType.Value == CnvSysGeneralSystemType_A13262_Lov.ID_DVRS.Key)
             {
-                var DatPrfs = (refRecord as IRecord).GetChild(DataProfilesBuiltInSpace.DACList.Name) as IRecSet;
-                IBoolField DatPrfTrkSysLabtoolRxVoiceInterruptsData = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.TrkSysLabtoolRxVoiceInterruptsData_A9043.Name) as IBoolField;
-                IBoolField DatPrfGenLmtBroadcast = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfGeneralLimitedBroadcast_A8431.Name) as IBoolField;
-                IBoolField DatPrfCnfgMMdcCmprs = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataConfigDataProfIPHeaderCompressionEnable_A36190.Name) as IBoolField;
-                IBoolField DatPrfFeaRPDBit = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfFeaturesTerminalData_A9288.Name) as IBoolField;
-                IListField DatPrfFeaPADMod = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DatProFeaturesPADMode_A20536.Name) as IListField;
-                IListField DPNLSSecClrStrp = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfNLSSecClrStrp_A36415.Name) as IListField;
-                IRefField DatProFeaturesPortListSelectionField = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DatProFeaturesPortListSelection_A42011.Name) as IRefField;
+                var DatPrfs = refRecord.GetChild(DataProfilesBuiltInSpace.DACList.Name) as IRecSet;
+                IBoolField DatPrfTrkSysLabtoolRxVoiceInterruptsData = refRecord.GetField(DataProfilesBuiltInSpace.TrkSysLabtoolRxVoiceInterruptsData_A9043.Name) as IBoolField;
+                IBoolField DatPrfGenLmtBroadcast = refRecord.GetField(DataProfilesBuiltInSpace.DataProfGeneralLimitedBroadcast_A8431.Name) as IBoolField;
+                IBoolField DatPrfCnfgMMdcCmprs = refRecord.GetField(DataProfilesBuiltInSpace.DataConfigDataProfIPHeaderCompressionEnable_A36190.Name) as IBoolField;
+                IBoolField DatPrfFeaRPDBit = refRecord.GetField(DataProfilesBuiltInSpace.DataProfFeaturesTerminalData_A9288.Name) as IBoolField;
+                IListField DatPrfFeaPADMod = refRecord.GetField(DataProfilesBuiltInSpace.DatProFeaturesPADMode_A20536.Name) as IListField;
+                IListField DPNLSSecClrStrp = refRecord.GetField(DataProfilesBuiltInSpace.DataProfNLSSecClrStrp_A36415.Name) as IListField;
+                IRefField DatProFeaturesPortListSelectionField = refRecord.GetField(DataProfilesBuiltInSpace.DatProFeaturesPortListSelection_A42011.Name) as IRefField;
                 // For DVRS, the data profile must be trunking, with receive voice interrupting
                 // data, and with limited broadcast, IP header compression and terminal data all
                 // off. PAD mode must be disabled, NLS must be clear, and no port list may be
@@ -202,7 +202,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 return true;
             }
             IBoolField iscnv = self.GetSibling(ParamName.ConvConfigConvSystemFeatRSISys_A41838) as IBoolField;
-            IListField DatPrfGenDatPrfType = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfGeneralDataProfileType_A21320.Name) as IListField;
+            IListField DatPrfGenDatPrfType = refRecord.GetField(DataProfilesBuiltInSpace.DataProfGeneralDataProfileType_A21320.Name) as IListField;
 
             if (systemType.Value == CnvSysGeneralSystemType_A13262_Lov.ID_ASTRO.Key)
             {
@@ -222,14 +222,14 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             {
                 if (systemType.Value == CnvSysGeneralSystemType_A13262_Lov.ID_DVRS.Key)
                 {
-                    var DatPrfs = (refRecord as IRecord).GetChild(DataProfilesBuiltInSpace.DACList.Name) as IRecSet;
-                    IBoolField DatPrfTrkSysLabtoolRxVoiceInterruptsData = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.TrkSysLabtoolRxVoiceInterruptsData_A9043.Name) as IBoolField;
-                    IBoolField DatPrfGenLmtBroadcast = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfGeneralLimitedBroadcast_A8431.Name) as IBoolField;
-                    IBoolField DatPrfCnfgMMdcCmprs = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataConfigDataProfIPHeaderCompressionEnable_A36190.Name) as IBoolField;
-                    IBoolField DatPrfFeaRPDBit = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfFeaturesTerminalData_A9288.Name) as IBoolField;
-                    IListField DatPrfFeaPADMod = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DatProFeaturesPADMode_A20536.Name) as IListField;
-                    IListField DPNLSSecClrStrp = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfNLSSecClrStrp_A36415.Name) as IListField;
-                    IRefField DatProFeaturesPortListSelectionField = (refRecord as IRecord).GetField(DataProfilesBuiltInSpace.DatProFeaturesPortListSelection_A42011.Name) as IRefField;
+                    var DatPrfs = refRecord.GetChild(DataProfilesBuiltInSpace.DACList.Name) as IRecSet;
+                    IBoolField DatPrfTrkSysLabtoolRxVoiceInterruptsData = refRecord.GetField(DataProfilesBuiltInSpace.TrkSysLabtoolRxVoiceInterruptsData_A9043.Name) as IBoolField;
+                    IBoolField DatPrfGenLmtBroadcast = refRecord.GetField(DataProfilesBuiltInSpace.DataProfGeneralLimitedBroadcast_A8431.Name) as IBoolField;
+                    IBoolField DatPrfCnfgMMdcCmprs = refRecord.GetField(DataProfilesBuiltInSpace.DataConfigDataProfIPHeaderCompressionEnable_A36190.Name) as IBoolField;
+                    IBoolField DatPrfFeaRPDBit = refRecord.GetField(DataProfilesBuiltInSpace.DataProfFeaturesTerminalData_A9288.Name) as IBoolField;
+                    IListField DatPrfFeaPADMod = refRecord.GetField(DataProfilesBuiltInSpace.DatProFeaturesPADMode_A20536.Name) as IListField;
+                    IListField DPNLSSecClrStrp = refRecord.GetField(DataProfilesBuiltInSpace.DataProfNLSSecClrStrp_A36415.Name) as IListField;
+                    IRefField DatProFeaturesPortListSelectionField = refRecord.GetField(DataProfilesBuiltInSpace.DatProFeaturesPortListSelection_A42011.Name) as IRefField;
                     if (DatPrfGenDatPrfType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key && DatPrfTrkSysLabtoolRxVoiceInterruptsData.Value &&
                         DatPrfGenLmtBroadcast.Value == false && DatPrfCnfgMMdcCmprs.Value == false && DatPrfFeaRPDBit.Value == false &&
                         DatPrfFeaPADMod.Value == DatProFeaturesPADMode_A20536_Lov.ID_DISABLED.Key &&
@@ -317,7 +317,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
         public static bool ConValidateSelCallInCallReset(INode self, string value)
         {
             bool ret = false;
-            IRecord f = self.GetRadioIdentityModelOptionRecord(RadioBuiltInSpace.VirtualRadioModel.Name) as IRecord;
+            IRecord f = self.GetRadioIdentityModelOptionRecord(RadioBuiltInSpace.VirtualRadioModel.Name);
             // Only mobile models are restricted. Portables accept any call-in-call reset value.
             if (UtilityMack.IsMobile(f))
             {
@@ -348,7 +348,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
         public static bool ConValidateSelCallInCallReset_7145(INode self, string value)
         {
             bool ret = false;
-            IRecord f = self.GetRadioIdentityModelOptionRecord(RadioBuiltInSpace.VirtualRadioModel.Name) as IRecord;
+            IRecord f = self.GetRadioIdentityModelOptionRecord(RadioBuiltInSpace.VirtualRadioModel.Name);
             if (UtilityMack.IsMobile(f))
             {
                 IListField systemType = self.GetSibling(ParamName.CnvSysGeneralSystemType_A13262) as IListField;//A_13262
@@ -412,7 +412,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             {
                 return true;
             }
-            IListField dataProfileType = (dpx.SelRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfGeneralDataProfileType_A21320.Name) as IListField;
+            IListField dataProfileType = dpx.SelRecord.GetField(DataProfilesBuiltInSpace.DataProfGeneralDataProfileType_A21320.Name) as IListField;
             // For an ASTRO system, CAI data registration off is rejected with a broadband-only
             // data profile, and on is rejected with a conventional-broadband profile. Every other
             // system type passes. Example: ASTRO, registration on and profile broadband-only gives
@@ -454,7 +454,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 }
                 else if (dpx.SelRecord != null)
                 {
-                    IListField fardsmode = (dpx.SelRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfFeaturesARSMode_A7465.Name) as IListField; 
+                    IListField fardsmode = dpx.SelRecord.GetField(DataProfilesBuiltInSpace.DataProfFeaturesARSMode_A7465.Name) as IListField; 
                     if (fardsmode.Value == DataProfFeaturesARSMode_A7465_Lov.ID_ENHANCEDSERVER.Key)
                     {
                         ret = true;
@@ -591,7 +591,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                     }
                     if (dpx.SelRecord != null)
                     {
-                        IListField fardsmode = (dpx.SelRecord as IRecord).GetField(DataProfilesBuiltInSpace.DataProfFeaturesARSMode_A7465.Name) as IListField; 
+                        IListField fardsmode = dpx.SelRecord.GetField(DataProfilesBuiltInSpace.DataProfFeaturesARSMode_A7465.Name) as IListField; 
                         if (fardsmode.Value == DataProfFeaturesARSMode_A7465_Lov.ID_ENHANCEDSERVER.Key)
                         {
                             return true;
@@ -637,7 +637,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
         [ReferSet(ReferSetObject.VirtualRadioModel, Optional = true)]
         public static bool ConDVRSDynRegroupChannelIsValid(INode self, IRecord refRecord)
         {
-            IRecord Radio = self.GetRadioIdentityModelOptionRecord(RadioBuiltInSpace.VirtualRadioModel.Name) as IRecord;
+            IRecord Radio = self.GetRadioIdentityModelOptionRecord(RadioBuiltInSpace.VirtualRadioModel.Name);
             if (Radio != null)
             {
                 // A radio whose product model identifier is 13 rejects a channel record numbered

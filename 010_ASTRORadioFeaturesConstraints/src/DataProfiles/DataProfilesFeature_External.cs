@@ -24,7 +24,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 		[HostNode("Valid", "DataProfFeaturesAutomaticRegistrationServerAddress_A7524")]
 		public static bool conAutoRegSvrAddressValid(INode self)
 		{
-			IRecord curRadio = self.Document.CurRadio as IRecord;
+			IRecord curRadio = self.Document.CurRadio;
 			IStrField subscriberUnitIPAddress = ((INodePath)curRadio).GetField("DataWideGeneralSubscriberIPAddress1_A9222") as IStrField;
 			IStrField autoRegSvrAddress = self as IStrField;
 			// Compares strings, so two spellings of the same address count as different.
@@ -82,7 +82,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 				IStrField LocSvrAddrs = self as IStrField;
 				IStrField AIIPregSvrAddrs = self.GetSibling("DataProfGeneralSubscriberAirInterfaceIPAddress_A9220") as IStrField;
 				IStrField SuBuIPregSvrAddrs = self.GetSibling("DataProfGeneralSubscriberIPAddress_A21157") as IStrField;
-				IRecord curRadio = self.Document.CurRadio as IRecord;
+				IRecord curRadio = self.Document.CurRadio;
 				IStrField subscriberUnitIPAddress = ((INodePath)curRadio).GetField("DataWideGeneralSubscriberIPAddress1_A9222") as IStrField;
 
 				// RadioWide must hold at least one record, since the first one is indexed.

@@ -47,7 +47,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             {
                 // A band failure reports its own error code and stops, so the step error is never
                 // raised for an out-of-band value.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RxSSI_InvalidRxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.RxSSI_InvalidRxFreqInFreqSplit);
                 return false;
             }
 
@@ -55,7 +55,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsConRxFrequencyBandOnStep(freqHz, null, rxSet))
             {
                 // Reached only for an in-band value that is off the 200 kHz step.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RxSSI_RxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.RxSSI_RxFreqNotEqual200KHz);
                 return false;
             }
 
@@ -104,14 +104,14 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             {
                 // Uses the same error code as the older version, so the user sees the same
                 // message.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RxSSI_InvalidRxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.RxSSI_InvalidRxFreqInFreqSplit);
                 return false;
             }
 
             // (2) check the step is 200KHz
             if (!ConstraintUtility.IsConRxFrequencyBandOnStep(freqHz, null, rxSet))
             {
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RxSSI_RxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.RxSSI_RxFreqNotEqual200KHz);
                 return false;
             }
             
@@ -155,7 +155,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsRxFrequencyBandEnabled(freqHz, modelOption, radioWide, rxSet, virtualRadioModel, true))
             {
                 // Same band error code as the earlier versions.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RxSSI_InvalidRxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.RxSSI_InvalidRxFreqInFreqSplit);
                 return false;
             }
 
@@ -163,7 +163,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsConRxFrequencyBandOnStep(freqHz, null, rxSet))
             {
                 // The step check itself is unchanged across all three versions.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RxSSI_RxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.RxSSI_RxFreqNotEqual200KHz);
                 return false;
             }
 

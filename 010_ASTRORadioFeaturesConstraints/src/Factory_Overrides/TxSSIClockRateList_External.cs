@@ -43,14 +43,14 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsTxFrequencyBandEnabled(freqHz, modelOption, radioWide, txSet, null))
             {
                 // Band failure takes priority over the step error.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.TxSSI_InvalidTxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.TxSSI_InvalidTxFreqInFreqSplit);
                 return false;
             }
 
             // (2) check the step is 200KHz
             if (!ConstraintUtility.IsConTxFrequencyBandOnStep(freqHz, null, txSet))
             {
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.TxSSI_TxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.TxSSI_TxFreqNotEqual200KHz);
                 return false;
             }
 
@@ -93,7 +93,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             // (1) validate whether the specified frequency is one of valid split values
             if (!ConstraintUtility.IsTxFrequencyBandEnabled(freqHz, modelOption, radioWide, txSet, virtualRadioModel))
             {
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.TxSSI_InvalidTxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.TxSSI_InvalidTxFreqInFreqSplit);
                 return false;
             }
 
@@ -101,7 +101,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsConTxFrequencyBandOnStep(freqHz, null, txSet))
             {
                 // Reached only for an in-band value that is off the 200 kHz step.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.TxSSI_TxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.TxSSI_TxFreqNotEqual200KHz);
                 return false;
             }
 

@@ -46,7 +46,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsTxFrequencyBandEnabled(freqHz, modelOption, radioWide, txSet, null))
             {
                 // Band failure stops validation before the step check runs.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RefDivider_InvalidTxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.RefDivider_InvalidTxFreqInFreqSplit);
                 return false;
             }
 
@@ -54,7 +54,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsConTxFrequencyBandOnStep(freqHz, null, txSet))
             {
                 // Reached only for an in-band value that is off the 200 kHz step.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RefDivider_TxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.RefDivider_TxFreqNotEqual200KHz);
                 return false;
             }
 
@@ -96,7 +96,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             // (1) validate whether the specified frequency is one of valid split values
             if (!ConstraintUtility.IsTxFrequencyBandEnabled(freqHz, modelOption, radioWide, txSet, virtualRadioModel))
             {
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RefDivider_InvalidTxFreqInFreqSplit);
+                self.SendInvalidError(CPSConstraintErrorCode.RefDivider_InvalidTxFreqInFreqSplit);
                 return false;
             }
 
@@ -104,7 +104,7 @@ namespace ASTRO.RadioFeatures.Constraints.Factory_Overrides
             if (!ConstraintUtility.IsConTxFrequencyBandOnStep(freqHz, null, txSet))
             {
                 // Same step error code as the older version.
-                self.SendInvalidError((CPSErrorCodes)CPSConstraintErrorCode.RefDivider_TxFreqNotEqual200KHz);
+                self.SendInvalidError(CPSConstraintErrorCode.RefDivider_TxFreqNotEqual200KHz);
                 return false;
             }
 

@@ -44,7 +44,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         public static bool ConGeofenceRadiusApplicable(INode self)
         {
             bool locationEnable = LocationEnableIsEnabled(self);
-            IRecSet coordinatesRecs = self.GetRecSetFromSelf("Coordinates") as IRecSet;
+            IRecSet coordinatesRecs = self.GetRecSetFromSelf("Coordinates");
             // Radius applies only with one or two coordinate records; zero or three and more hide
             // it.
             if (locationEnable && coordinatesRecs != null && (coordinatesRecs.Count() == 1 || coordinatesRecs.Count() == 2))
@@ -62,7 +62,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         {
             // Priorities must be unique across all geofence records; this record is skipped so
             // that it does not match itself.
-            IRecSet recSet = self.GetRecSetOfTopLevel("MissionCriticalGeofence") as IRecSet;
+            IRecSet recSet = self.GetRecSetOfTopLevel("MissionCriticalGeofence");
             IIntegerField curPriority = self.Parent.GetField("McGeofencePriority_42879") as IIntegerField;
             IIntegerField tarPriority;
             foreach (IRecord r in recSet)

@@ -83,8 +83,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         {
             IListField sibFeatureValue = self.GetSibling("RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071") as IListField;
             IRecord refRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
-            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = ((IRecord)refRecord).GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
-            IListField refRadWideDualRadioSelection_A42236 = ((IRecord)refRecord).GetField("RadWideDualRadioSelection_A42236") as IListField;
+            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = refRecord.GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
+            IListField refRadWideDualRadioSelection_A42236 = refRecord.GetField("RadWideDualRadioSelection_A42236") as IListField;
 
             // The index applies only to a relay-pattern button, and only when a relay controller
             // is equipped or this radio is the secondary radio of a dual setup. For example, relay
@@ -106,8 +106,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         {
             IListField sibFeatureValue = self.GetSibling("RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071") as IListField;
             IRecord refRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
-            IListField refRadWideDualRadioSelection_A42236 = ((IRecord)refRecord).GetField("RadWideDualRadioSelection_A42236") as IListField;
-            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = ((IRecord)refRecord).GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
+            IListField refRadWideDualRadioSelection_A42236 = refRecord.GetField("RadWideDualRadioSelection_A42236") as IListField;
+            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = refRecord.GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
 
             bool isAble = true;
             // This first defers to the base rule. If that rule already applies, the index applies.
@@ -133,8 +133,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             bool isAble = false;
             IListField sibFeatureValue = self.GetSibling("RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071") as IListField;
             IRecord refRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
-            IListField refRadWideDualRadioSelection_A42236 = ((IRecord)refRecord).GetField("RadWideDualRadioSelection_A42236") as IListField;
-            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = ((IRecord)refRecord).GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
+            IListField refRadWideDualRadioSelection_A42236 = refRecord.GetField("RadWideDualRadioSelection_A42236") as IListField;
+            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = refRecord.GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
 
             // This only decides whether the secondary-radio selection is consulted. The
             // relay-controller field is read regardless.
@@ -182,8 +182,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecSet vipRadioRecSet = curretRecSet.GetRecSetFromSelf("RadioVIP");
             IRecSet vipDEKRecSet = curretRecSet.GetRecSetFromSelf("DEKVIP");
             IRecord refRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
-            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = ((IRecord)refRecord).GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
-            IListField refRadWideDualRadioSelection_A42236 = ((IRecord)refRecord).GetField("RadWideDualRadioSelection_A42236") as IListField;
+            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = refRecord.GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
+            IListField refRadWideDualRadioSelection_A42236 = refRecord.GetField("RadWideDualRadioSelection_A42236") as IListField;
 
 
             // Airhorn and direct Hi-Lo need the siren operation set to siren/PA and the
@@ -348,8 +348,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecSet vipRadioRecSet = curretRecSet.GetRecSetFromSelf("RadioVIP");
             IRecSet vipDEKRecSet = curretRecSet.GetRecSetFromSelf("DEKVIP");
             IRecord refRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
-            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = ((IRecord)refRecord).GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
-            IListField refRadWideDualRadioSelection_A42236 = ((IRecord)refRecord).GetField("RadWideDualRadioSelection_A42236") as IListField;
+            IBoolField refRadWideUniversalRelayControllerEquipped_A37191 = refRecord.GetField("RadWideUniversalRelayControllerEquipped_A37191") as IBoolField;
+            IListField refRadWideDualRadioSelection_A42236 = refRecord.GetField("RadWideDualRadioSelection_A42236") as IListField;
 
             // When this radio is the secondary radio, every siren, PA, gun-lock and relay-pattern
             // feature is accepted without checking the siren, VIP output or relay settings. In

@@ -73,10 +73,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     {
                         // A BLANK siren feature maps to this list's CP_NULL, since the two lists
                         // do not share a blank key.
-                        if(((IListField)(buttonBCO as INode).GetSibling("CHO9PASirenButtonsFeature_A41540")).Value == ASTRO.RadioFeatures.Consts.CHO9PASirenButtonsFeature_A41540_Lov.ID_BLANK.Key)
+                        if(((IListField)buttonBCO.GetSibling("CHO9PASirenButtonsFeature_A41540")).Value == ASTRO.RadioFeatures.Consts.CHO9PASirenButtonsFeature_A41540_Lov.ID_BLANK.Key)
                             (self as IListField).Value = RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778_Lov.ID_CP_NULL.Key;
                         else
-                            (self as IListField).Value = ((IListField)(buttonBCO as INode).GetSibling("CHO9PASirenButtonsFeature_A41540")).Value;
+                            (self as IListField).Value = ((IListField)buttonBCO.GetSibling("CHO9PASirenButtonsFeature_A41540")).Value;
                     }
                 }
             }

@@ -176,7 +176,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 // Compare by reference to skip the record being edited, so only other slots count.
                 // A first TX inhibit status choice is therefore accepted, and a second one in any
                 // other slot is rejected.
-                if ((object)oneVip != (object)carry)
+                if (oneVip != carry)
                 {
                     IListField outputfeature = oneVip.GetField("RadVipOutputFeature_A20947") as IListField;
                     if (outputfeature.Value == RadVipOutputFeature_A20947_Lov.ID_TXINHIBITSTATUS.Key)

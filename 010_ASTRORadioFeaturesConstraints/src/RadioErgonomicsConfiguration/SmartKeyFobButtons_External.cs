@@ -305,7 +305,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 
             // Switches is fetched as a direct child of that ancestor. The other sets are looked up
             // by path from it.
-            IRecSet switchSet = ((INode)nodeWideObj).GetChild("Switches") as IRecSet;
+            IRecSet switchSet = nodeWideObj.GetChild("Switches") as IRecSet;
             if (null == switchSet)
             {
                 self.SendInvalidError(CPSErrorCodes.BAD_CPS_FILEERROR_SWITCHES);

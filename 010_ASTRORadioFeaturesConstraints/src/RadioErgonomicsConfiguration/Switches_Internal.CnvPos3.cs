@@ -68,7 +68,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     // because its Value is read without a null check.
                     foreach (var item in portableButtonRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
                         // The first matching button stops the search, so the error is reported
@@ -89,7 +89,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in accessoryButtonsRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
                         if (tempField.Value == RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_TALKAROUNDDIRECT.Key)
@@ -108,7 +108,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in smartKeyFobButtonsRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
                         if (tempField.Value == RadErgoCfgFobConventionalFeature_A41574_Lov.ID_TALKAROUNDDIRECT.Key)
@@ -127,7 +127,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in portableConvSelectedMenuItemsRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
 
@@ -166,7 +166,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     {
                         foreach (var item in portableConvSelectedMenuItemsRecset)
                         {
-                            IRecord tempRecord = item as IRecord;
+                            IRecord tempRecord = item;
 
                             IListField tempField = tempRecord.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
 
@@ -186,7 +186,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     {
                         foreach (var item in portableTrunkingSelectedMenuItemsRecset)
                         {
-                            IRecord tempRecord = item as IRecord;
+                            IRecord tempRecord = item;
 
                             IListField tempField = tempRecord.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
 
@@ -210,7 +210,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in portableButtonRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
                         // Portable buttons are checked for Scan 1 in both their conventional and
@@ -231,7 +231,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         // Scan 1, so a button set to Scan 1 in both modes yields a single error.
                         foreach (var item in portableButtonRecset)
                         {
-                            IRecord tempRecord = item as IRecord;
+                            IRecord tempRecord = item;
 
                             IListField tempField = tempRecord.GetField("BtnTrunkingPortableButtonFeature_A19546") as IListField;
                             if (BtnTrunkingPortableButtonFeature_A19546_Lov.ID_SCAN_1.Key == tempField.Value)
@@ -251,7 +251,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in smartKeyFobButtonsRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
                         // Key fob buttons are checked for Scan 1 in both their conventional and
@@ -272,7 +272,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         // the same fob error code.
                         foreach (var item in smartKeyFobButtonsRecset)
                         {
-                            IRecord tempRecord = item as IRecord;
+                            IRecord tempRecord = item;
 
                             IListField tempField = tempRecord.GetField("RadErgoCfgFobTrunkingFeature_A41575") as IListField;
                             if (RadErgoCfgFobTrunkingFeature_A41575_Lov.ID_SCAN_1.Key == tempField.Value)
@@ -292,7 +292,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in accessoryButtonsRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
                         // Accessory buttons are checked for Scan 1 in both their conventional and
@@ -313,7 +313,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         // the same accessory error code.
                         foreach (var item in accessoryButtonsRecset)
                         {
-                            IRecord tempRecord = item as IRecord;
+                            IRecord tempRecord = item;
 
                             IListField tempField = tempRecord.GetField("RadErgoCfgRSMlTrunkingFeature_A19742") as IListField;
                             if (RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_SCAN_1.Key == tempField.Value)
@@ -379,7 +379,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in portableConvSelectedMenuItemsRecset)
                     {
-                        IRecord tempRecord = item as IRecord;
+                        IRecord tempRecord = item;
 
                         IListField tempField = tempRecord.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
 

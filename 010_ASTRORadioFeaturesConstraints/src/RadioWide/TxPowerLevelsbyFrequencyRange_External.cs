@@ -321,10 +321,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IBoolField uhFNineHundredUsed = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516) as IBoolField;
             // These option fields are read through GetChild on the options record, while the band
             // lists use GetField.
-            IBoolField vhfFreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00570VHF_A37151) as IBoolField;            
-            IBoolField uhfr1FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00571UHFRange1_A42594) as IBoolField;
-            IBoolField uhfr2FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00572UHFRange2_A42595) as IBoolField;
-            IListField Mode7800 = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField; 
+            IBoolField vhfFreonEn = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00570VHF_A37151) as IBoolField;            
+            IBoolField uhfr1FreonEn = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00571UHFRange1_A42594) as IBoolField;
+            IBoolField uhfr2FreonEn = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00572UHFRange2_A42595) as IBoolField;
+            IListField Mode7800 = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField; 
             // The 700 MHz row is enabled when the 7800 mode list is set to 700 MHz alone or to the
             // combined 7/800 MHz value.
             Boolean isOnlyFourRange700 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
@@ -332,14 +332,14 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             // The 800 MHz row is enabled for the 800 MHz value or the combined value, so the
             // combined setting turns on both rows.
             Boolean isOnlyFourRange800 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
-            IBoolField uhf900Freon = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
+            IBoolField uhf900Freon = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
             // This used-in-codeplug flag is tested with the 800 MHz row and with the 900 MHz row
             // for models where IsFreon is false.
             IBoolField uhf900DupFreonEn = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRanges8900MHzUsedinCodeplug_A42502) as IBoolField;
             // The separate 700 and 800 used flags let the invalid frequency path enable each row
             // on its own for IsFreon models.
-            IBoolField rdInfo700Used = ((INode)radioWideRecord).GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
-            IBoolField rdInfo800Used = ((INode)radioWideRecord).GetChild(RadWide.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552) as IBoolField;
+            IBoolField rdInfo700Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
+            IBoolField rdInfo800Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552) as IBoolField;
             int txPowerLevelRec = ((IRecord)self.Parent).RecNum;
             Boolean flag = false;
             if (Utility.UtilityMack.IsMobile(virtualRadioModel))
@@ -537,16 +537,16 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IBoolField uhf1Used = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504) as IBoolField;
             IBoolField uhf2Used = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507) as IBoolField;
             IBoolField uhFNineHundredUsed = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRanges900MHzUsedinCodeplug_A8516) as IBoolField;
-            IBoolField vhfFreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00570VHF_A37151) as IBoolField;
-            IBoolField uhfr1FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00571UHFRange1_A42594) as IBoolField;
-            IBoolField uhfr2FreonEn = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00572UHFRange2_A42595) as IBoolField;
-            IListField Mode7800 = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField ;
+            IBoolField vhfFreonEn = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00570VHF_A37151) as IBoolField;
+            IBoolField uhfr1FreonEn = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00571UHFRange1_A42594) as IBoolField;
+            IBoolField uhfr2FreonEn = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00572UHFRange2_A42595) as IBoolField;
+            IListField Mode7800 = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtoolQA00569_7800MHZ_A42596) as IListField ;
             Boolean isOnlyFourRange700 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_700MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
             Boolean isOnlyFourRange800 = Mode7800 != null && ((Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_800MHZ.Key || Mode7800.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolQA00569_7800MHZ_A42596_Lov.ID_7800MHZ.Key));
-            IBoolField uhf900Freon = ((INode)virtualRadioOptionsRecord).GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
+            IBoolField uhf900Freon = virtualRadioOptionsRecord.GetChild(RadWideExternal.RadInfoLabtool900MHzEnable_A42570) as IBoolField;
             IBoolField uhf900DupFreonEn = ((INodePath)radioWideRecord).GetField(RadioWideExternal.RadInfoFrequencyRanges8900MHzUsedinCodeplug_A42502) as IBoolField;
-            IBoolField rdInfo700Used = ((INode)radioWideRecord).GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
-            IBoolField rdInfo800Used = ((INode)radioWideRecord).GetChild(RadWide.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552) as IBoolField;
+            IBoolField rdInfo700Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
+            IBoolField rdInfo800Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552) as IBoolField;
             int txPowerLevelRec = ((IRecord)self.Parent).RecNum;
             Boolean flag = false;
             if (Utility.UtilityMack.IsMobile(virtualRadioModel))

@@ -29,7 +29,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         {
             // When the enable flag is cleared, all five row settings become inapplicable together.
             IBoolField channelIDIdEnable = self.GetSibling("TrkSysASTRO25ChannelIDIdentifierEnable_A8222") as IBoolField;
-            return (bool)channelIDIdEnable.Value;
+            return channelIDIdEnable.Value;
         }
         #endregion
 

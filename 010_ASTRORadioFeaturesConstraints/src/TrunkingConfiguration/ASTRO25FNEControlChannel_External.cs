@@ -271,7 +271,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             String currentVersion = self.Document.CodeplugVersion;
             decimal newTxFreq = -1;
             bool bRetVal = false;
-            IRecord rw = ((IRecSet)self.GetRecSetOfTopLevel("RadioWide"))[0];
+            IRecord rw = self.GetRecSetOfTopLevel("RadioWide")[0];
             IRecSet fSplitRecs = rw.GetRecSetFromSelf("RxFrequencySplit");
             IDecimalField rxFreqNode = self.GetSibling("TrkSysControlChannelsRxFrequencyMHz_A9018") as IDecimalField;
             // Codeplugs below R15.00.00 derive tx with the flag off and later ones with it on, so

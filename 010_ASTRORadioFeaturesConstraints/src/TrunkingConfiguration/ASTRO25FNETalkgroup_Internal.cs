@@ -29,7 +29,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNode("Applicable", "TrkPerTalkgroupFailsoftTxFrequencyMHz_A8003")]
         public static bool ConTrkTypeIIObtFsIsEnabledAndApplicable(INode self)
         {
-            IBoolField fieldTg = (self as INode).GetSibling("TrkPerTalkgroupTalkgroupFailsoft_A8005") as IBoolField;
+            IBoolField fieldTg = self.GetSibling("TrkPerTalkgroupTalkgroupFailsoft_A8005") as IBoolField;
             return fieldTg.Value;
         }
 
@@ -39,7 +39,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNode("Applicable", "TrkPerTalkgroupKeySelect_A8365")]
         public static bool ConSecOpHwAndTGNotClearOrSecOpAdpAndTGNotClearAndASTRO25(INode self)
         {
-            IListField typeTG = (self as INode).GetSibling("TrkPerTalkgroupSecureClearStrapping_A9095") as IListField;
+            IListField typeTG = self.GetSibling("TrkPerTalkgroupSecureClearStrapping_A9095") as IListField;
             return typeTG.Value != TrkPerTalkgroupSecureClearStrapping_A9095_Lov.ID_CLEAR.Key;
         }
 
@@ -52,8 +52,8 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNode("Applicable", "TrkPerTalkgroupSecondaryFailsoftRxFrequencyMHz_A8900")]
         public static bool ConTG2ndFsEnAndTkGrpFsEnAndFsTypeTkGrp(INode self)
         {
-            IBoolField fieldFsEn = (self as INode).GetSibling("TrkPerTalkgroupTalkgroupFailsoft_A8005") as IBoolField;
-            IBoolField field2ndFsEn = (self as INode).GetSibling("TrkPerTalkgroupTGSecondaryFailsoft_A19989") as IBoolField;
+            IBoolField fieldFsEn = self.GetSibling("TrkPerTalkgroupTalkgroupFailsoft_A8005") as IBoolField;
+            IBoolField field2ndFsEn = self.GetSibling("TrkPerTalkgroupTGSecondaryFailsoft_A19989") as IBoolField;
 
             return (fieldFsEn.Value && field2ndFsEn.Value);
         }

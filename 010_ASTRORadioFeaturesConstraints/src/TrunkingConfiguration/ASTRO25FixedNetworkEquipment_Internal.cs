@@ -31,7 +31,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             // The sibling is cast with "as", so a missing or differently typed field gives null
             // and the Value read throws rather than returning false.
             IBoolField x2Capable = self.GetSibling("TrkSysASTRO25F2VoiceCapable_A1395") as IBoolField;
-            return (bool)x2Capable.Value;
+            return x2Capable.Value;
         }
 
         [HostNode(NodeInteraction.Applicable, "TrkSysASTRO25EndPhase2TDMATransmitOnOutOfRange_A37980")]
@@ -39,7 +39,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             // Keyed to the Phase 2 capable flag, not the X2 flag used by the rule above, even
             // though the local keeps the x2 name.
             IBoolField x2Capable = self.GetSibling("TrkSysASTRO25Phase2VoiceCapable_A37972") as IBoolField;
-            return (bool)x2Capable.Value;
+            return x2Capable.Value;
         }
 
         [HostNode(NodeInteraction.Applicable, "TrkSysDigitalF2TDMAFrameSyncBERThreshold_A1396")]
@@ -50,7 +50,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IBoolField phaseTwoVoiceEnabled = self.GetSibling("TrkSysASTRO25Phase2VoiceCapable_A37972") as IBoolField;
             IBoolField X2VoiceEnabled = self.GetSibling("TrkSysASTRO25F2VoiceCapable_A1395") as IBoolField;
 
-            return ((bool)phaseTwoVoiceEnabled.Value || (bool)X2VoiceEnabled.Value);
+            return (phaseTwoVoiceEnabled.Value || X2VoiceEnabled.Value);
         }
 
         //Site ID must range 1 to 254.
@@ -153,7 +153,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IBoolField wuidValiditySupport = self as IBoolField;
             // Only the pairing of InterWACN roaming with a checked flag fails; every other
             // coverage type accepts either value.
-            if (coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key && (bool)wuidValiditySupport.Value)
+            if (coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key && wuidValiditySupport.Value)
             {
                 self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.FNE_INTERWACNAndWUIDValidityError);
                 return false;
@@ -171,7 +171,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             // error code.
             if ((coverageType.Value != TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
                 || ((coverageType.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTERWACNROAMING.Key)
-                && (bool)wuidValiditySupport.Value == false))
+                && wuidValiditySupport.Value == false))
             {
                 return true;
             }

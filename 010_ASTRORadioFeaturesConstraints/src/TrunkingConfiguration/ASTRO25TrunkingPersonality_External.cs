@@ -88,7 +88,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNodeAttribute("Applicable", "TrkEmerProfGeneralSecureClearStrapping_A9092")]
         public static bool conTgKeyApplicable_SecureWide(INode self)
         {
-            IRecord secureWideRecord = self.GetRecSetOfTopLevel("SecureWide")[0] as IRecord;
+            IRecord secureWideRecord = self.GetRecSetOfTopLevel("SecureWide")[0];
             IListField secureOperation_A9067 = secureWideRecord.GetField("SecWideGeneralSecureOperation_A9067") as IListField;
 
             return secureOperation_A9067.Value == SecWideGeneralSecureOperation_A9067_Lov.ID_HARDWARE.Key ||
@@ -122,7 +122,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
 
             IRefField kmfProfile = transkingSysRecord.GetField(ASTRO25TrunkingSystem.TrkSysGeneralDataProfileSelection_A19449) as IRefField;
             // if hardware mode is enable, check if this key is referenced by the KMF Profile hardware key list
-            IRecord secureWideRecord = self.GetRecSetOfTopLevel("SecureWide")[0] as IRecord;
+            IRecord secureWideRecord = self.GetRecSetOfTopLevel("SecureWide")[0];
             IListField secureOperation_A9067 = secureWideRecord.GetField(SecureWide.SecWideGeneralSecureOperation_A9067) as IListField;
             IBoolField generalSecureClearEnable = secureWideRecord.GetField(SecureWide.SecWideASTROOTARASTROOTAREnable_A7496) as IBoolField;
             IBoolField overTheAirRekeyEnable = secureWideRecord.GetField(SecureWide.SecWideGeneralOTAREnable_A7966) as IBoolField;
@@ -194,7 +194,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNodeAttribute("Applicable", "TrkPerFeaturesDVRSProf_A41796")]
         public static bool ConDVRSHardWareIsEnabled(INode self)
         {
-            var dvrsWideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0] as IRecord;
+            var dvrsWideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0];
             var dvrsHardwareIsEnabled = dvrsWideRecord.GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             return dvrsHardwareIsEnabled.Value;
         }
@@ -270,7 +270,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [HostNodeAttribute("Editable", "TrkPerGeneralRevertChannel_A41917")]
         public static bool ConTrkEmergencyRevertChannelApplicable_Radio(INode self)
         {
-            var radioOptionsRecord = self.Document.Root.GetRecSetOfTopLevel("VirtualRadioOptions")[0] as IRecord;
+            var radioOptionsRecord = self.Document.Root.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
             var emergencyRevertCapable = radioOptionsRecord.GetField("RadWideLabtoolEmergencyRevertCapable_A41918") as IBoolField;
             return emergencyRevertCapable.Value;
         }
@@ -406,7 +406,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [ReferSetAttribute("DVRSProfiles"), HostNodeAttribute("Applicable", ASTRO25TrunkingPersonality.TrkPerCallPageCallAlertPageOperation_A7597), ReferSetAttribute("DVRSWide")]
         public static bool ConTrkDVRSActViaCallAlertApp(INode self)
         {
-            var dvrsHardwareIsEnabled = ((IRecord)self.GetRecSetOfTopLevel("DVRSWide")[0]).GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
+            var dvrsHardwareIsEnabled = self.GetRecSetOfTopLevel("DVRSWide")[0].GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             if (dvrsHardwareIsEnabled.Value)
             {
                 var callAlertPageOperation = self as IListField;
@@ -431,7 +431,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [ReferSetAttribute("DVRSProfiles"), ReferSetAttribute("DVRSWide"), HostNodeAttribute("Valid_ItemValue", ASTRO25TrunkingPersonality.TrkPerCallPageCallAlertPageOperation_A7597)]
         public static bool ConTrkDVRSActViaCallAlertValid(INode self, string value)
         {
-            var dvrsHardwareIsEnabled = ((IRecord)self.GetRecSetOfTopLevel("DVRSWide")[0]).GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
+            var dvrsHardwareIsEnabled = self.GetRecSetOfTopLevel("DVRSWide")[0].GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             if (dvrsHardwareIsEnabled.Value)
             {
                 var dvrsProfileRecord = (self.GetSibling(ASTRO25TrunkingPersonality.TrkPerFeaturesDVRSProf_A41796) as IRefField).SelRecord;
@@ -459,7 +459,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [ReferSetAttribute("SecureWide"), HostNodeAttribute("Applicable", ASTRO25TrunkingPersonality.TrkPerIgnoreRxClearVoice_A41610)]
         public static bool ConSecureOperationIsNotDisabledForTrkPer(INode self)
         {
-            var secureWide = self.GetRecSetOfTopLevel("SecureWide")[0] as IRecord;
+            var secureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
             var secureOperation = secureWide.GetChild("SecWideGeneralSecureOperation_A9067") as IListField;
 
             return secureOperation.Value != SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Key;
@@ -718,7 +718,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [ProductCPVersionAttribute(Version = "-14.00.00")]
         public static bool ConDvrsMsuGenStsOnModChgApp(INode self)
         {
-            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0] as IRecord;
+            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0];
             var dvrsHardwareIsEnabled = wideRecord.GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             if (dvrsHardwareIsEnabled.Value)
             {
@@ -726,7 +726,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 var dvrsProfileRecord = dvrsProfile.SelRecord;
                 if (dvrsProfileRecord != null)
                 {
-                    var target = ((IRecord)dvrsProfileRecord).GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
+                    var target = dvrsProfileRecord.GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
                     if (target.Value &&
                         self is IBoolField && !((IBoolField)self).Value)
                     {
@@ -752,7 +752,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         {
             var virtualRadioModelRecord = self.GetRadioIdentityModelOptionRecord("VirtualRadioOptions");
             var capability = virtualRadioModelRecord.GetField("RadioWideDVRSTrunkingStatusCapability_A42772") as IBoolField;
-            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0] as IRecord;
+            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0];
             var dvrsHardwareIsEnabled = wideRecord.GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             if (dvrsHardwareIsEnabled.Value && !capability.Value)
             {
@@ -760,7 +760,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 var dvrsProfileRecord = dvrsProfile.SelRecord;
                 if (dvrsProfileRecord != null)
                 {
-                    var target = ((IRecord)dvrsProfileRecord).GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
+                    var target = dvrsProfileRecord.GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
                     if (target.Value &&
                         self is IBoolField && !((IBoolField)self).Value)
                     {
@@ -784,7 +784,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [ProductCPVersionAttribute(Version = "-14.00.00")]
         public static bool ConDvrsMsuGenStsOnModChgValid(INode self)
         {
-            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0] as IRecord;
+            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0];
             var dvrsHardwareIsEnabled = wideRecord.GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             if (dvrsHardwareIsEnabled.Value)
             {
@@ -792,7 +792,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 var dvrsProfileRecord = dvrsProfile.SelRecord;
                 if (dvrsProfileRecord != null)
                 {
-                    var target = ((IRecord)dvrsProfileRecord).GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
+                    var target = dvrsProfileRecord.GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
                     if (target.Value &&
                         self is IBoolField && ((IBoolField)self).Value)
                     {
@@ -818,7 +818,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         {
             var virtualRadioModelRecord = self.GetRadioIdentityModelOptionRecord("VirtualRadioOptions");
             var capability = virtualRadioModelRecord.GetField("RadioWideDVRSTrunkingStatusCapability_A42772") as IBoolField;
-            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0] as IRecord;
+            var wideRecord = self.GetRecSetOfTopLevel("DVRSWide")[0];
             var dvrsHardwareIsEnabled = wideRecord.GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField;
             if (dvrsHardwareIsEnabled.Value && !capability.Value)
             {
@@ -826,7 +826,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 var dvrsProfileRecord = dvrsProfile.SelRecord;
                 if (dvrsProfileRecord != null)
                 {
-                    var target = ((IRecord)dvrsProfileRecord).GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
+                    var target = dvrsProfileRecord.GetChild("DVRSProfGeneralGenStsOnDVRSModChg_A41801") as IBoolField;
                     if (target.Value &&
                         self is IBoolField && ((IBoolField)self).Value)
                     {
@@ -849,7 +849,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         [ReferSetAttribute("SecureWide")]
         public static bool ConGenPageAGKeySelectApplicable(INode self)
         {
-            var secureRecord = self.GetRecSetOfTopLevel("SecureWide")[0] as IRecord;
+            var secureRecord = self.GetRecSetOfTopLevel("SecureWide")[0];
             var secureOperation = secureRecord.GetField("SecWideGeneralSecureOperation_A9067") as IListField;
             
             return (secureOperation.Value != SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Key);
@@ -871,7 +871,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
 
             var isMultiKeyEnabled = ((IBoolField)trunkingSysRecord.GetField(ASTRO25TrunkingSystem.TrkSysSecureMultikeyASTROOTAR_A7494));
             if (!isMultiKeyEnabled.Value) return true;
-            var secureRecord = self.GetRecSetOfTopLevel("SecureWide")[0] as IRecord;
+            var secureRecord = self.GetRecSetOfTopLevel("SecureWide")[0];
             var secureOperation = secureRecord.GetField("SecWideGeneralSecureOperation_A9067") as IListField;
             var generalSecureClearEnable = secureRecord.GetField("SecWideASTROOTARASTROOTAREnable_A7496") as IBoolField;
             var overTheAirRekeyEnable = secureRecord.GetField("SecWideGeneralOTAREnable_A7966") as IBoolField;
@@ -924,7 +924,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IRefField refFieldSys = self.GetSibling(ASTRO25TrunkingPersonality.TrkPerGeneralSystem_A9237) as IRefField;
             if (refFieldSys.SelRecord != null)
             {
-                IRecord secureWideRecord = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+                IRecord secureWideRecord = self.GetRecSetOfTopLevel("SecureWide")[0];
                 IListField secureOperation_A9067 = secureWideRecord.GetField(SecureWide.SecWideGeneralSecureOperation_A9067)as IListField;
 
                 var trkPerAnnouncementGroupAnnouncementGroup = self.GetSibling(ASTRO25TrunkingPersonality.TrkPerAnnouncementGroupAnnouncementGroup_A7444) as IIntegerField;
@@ -957,7 +957,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (system.SelRecord == null)
                 return true;
 
-            IRecord parentRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
+            IRecord parentRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
 
             IBoolField openFrequency_A22699 = (parentRecord.GetField("RadInfoFrequencyRangesOpenFrequency_A22699") as IBoolField);
             if (openFrequency_A22699.Value)
@@ -1020,7 +1020,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (system.SelRecord == null)
                 return true;
 
-            var radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
+            var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
             var openFrequency_A22699 = (radioWideRecord.GetField("RadInfoFrequencyRangesOpenFrequency_A22699") as IBoolField);
             if (openFrequency_A22699.Value)
                 return true;
@@ -1074,7 +1074,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (conditionsMet)
             {
                 var rxFreqValue = ConstraintUtility.FrequencyConvertBack((self.GetSibling(ASTRO25TrunkingPersonality.TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582) as IDecimalField).Value, 1, false) * 5;
-                var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0] as IRecord;
+                var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
                 var rxFrequencySplitNode = radioWideRecord.GetChild("RxFrequencySplit") as IRecSet;
                 foreach (var record in rxFrequencySplitNode)
                 {
@@ -1153,7 +1153,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (conditionsMet)
             {
                 var rxFreqValue = ConstraintUtility.FrequencyConvertBack((self.GetSibling(ASTRO25TrunkingPersonality.TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895) as IDecimalField).Value, 1, false) * 5;
-                var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0] as IRecord;
+                var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
                 var rxFrequencySplitNode = radioWideRecord.GetChild("RxFrequencySplit") as IRecSet;
                 foreach (var record in rxFrequencySplitNode)
                 {
@@ -1250,7 +1250,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         /// </summary>
         private static bool GetTxFrequencyValid(INode self, int txFreqValue, int rxFreqValue)
         {
-            var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0] as IRecord;
+            var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
             var rxFrequencySplitNode = radioWideRecord.GetChild("RxFrequencySplit") as IRecSet;
             foreach (var record in rxFrequencySplitNode)
             {
@@ -1278,7 +1278,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (system.SelRecord == null)
                 return true;
 
-            var radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
+            var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
 
             IBoolField openFrequency_A22699 = (radioWideRecord.GetField("RadInfoFrequencyRangesOpenFrequency_A22699") as IBoolField);
             if (openFrequency_A22699.Value)
@@ -1346,7 +1346,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (system.SelRecord == null)
                 return true;
 
-            var radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
+            var radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
 
             IBoolField openFrequency_A22699 = (radioWideRecord.GetField("RadInfoFrequencyRangesOpenFrequency_A22699") as IBoolField);
             if (openFrequency_A22699.Value)
@@ -1452,7 +1452,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 return false;
             }
 
-            IRecord target = (IRecord)pers.SelRecord;
+            IRecord target = pers.SelRecord;
             if ((target.GetField("CnvPerRxOptionsRxVoiceSignalType_A9044") as IListField).Value != CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_NONASTRO.Key)
             {
                 if ((target.GetField("CnvPerASTROTalkgroupOptionsTalkGroupEnable_A9272") as IBoolField).Value == true)
@@ -1471,21 +1471,21 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 }
             }
 
-            IBoolField receiveOnlyPersonality = (pers.SelRecord as IRecord).GetField("CnvPerRxOptionsReceiveOnlyPersonality_A8916") as IBoolField;
+            IBoolField receiveOnlyPersonality = pers.SelRecord.GetField("CnvPerRxOptionsReceiveOnlyPersonality_A8916") as IBoolField;
             if (receiveOnlyPersonality.Value == true)
             {
                 self.SendInvalidError(CPSErrorCodes.CONVENTIONAL_CHANNEL_CONST5_CHECK_ERROR);
                 return false;
             }
 
-            IListField transSignType = (pers.SelRecord as IRecord).GetField("CnvPerTxOptionsTxVoiceSignalType_A9574") as IListField;
+            IListField transSignType = pers.SelRecord.GetField("CnvPerTxOptionsTxVoiceSignalType_A9574") as IListField;
             // node ends up as the signaling system that the emergency profile is read from. It is
             // the ASTRO system for ASTRO TX, and otherwise the MDC system number. A non-MDC
             // signaling type leaves it null and is rejected.
             IRecord node = null;
             if (transSignType.Value == CnvPerTxOptionsTxVoiceSignalType_A9574_Lov.ID_ASTRO.Key)
             {
-                node = ((pers.SelRecord as IRecord).GetField("CnvPerSignalingASTROSystem_A7498") as IRefField).SelRecord;
+                node = (pers.SelRecord.GetField("CnvPerSignalingASTROSystem_A7498") as IRefField).SelRecord;
                 if (node == null)
                 {
                     self.SendInvalidError(CPSErrorCodes.CONVENTIONAL_CHANNEL_SIGN_CHECK_ERROR);
@@ -1494,10 +1494,10 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             }
             else
             {
-                IListField sigType = (pers.SelRecord as IRecord).GetField("CnvPerSignalingSignalingType_A9129") as IListField;
+                IListField sigType = pers.SelRecord.GetField("CnvPerSignalingSignalingType_A9129") as IListField;
                 if (sigType.Value == CnvPerSignalingSignalingType_A9129_Lov.ID_MDC.Key)
                 {
-                    node = ((pers.SelRecord as IRecord).GetField("CnvPerSignalingSystemNumber_A9243") as IRefField).SelRecord;
+                    node = (pers.SelRecord.GetField("CnvPerSignalingSystemNumber_A9243") as IRefField).SelRecord;
                 }
                 if (node == null)
                 {
@@ -1532,8 +1532,8 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             string codeplugVersion = self.Document.CodeplugVersion;
             decimal txFreqValue = new decimal(-1);
             bool result = false;
-            IRecord radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
-            IRecSet rxFrequencySplitNode = (IRecSet)radioWideRecord.GetRecSetFromSelf("RxFrequencySplit");
+            IRecord radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
+            IRecSet rxFrequencySplitNode = radioWideRecord.GetRecSetFromSelf("RxFrequencySplit");
             IDecimalField rxFreqValueNode = self.GetSibling(ASTRO25TrunkingPersonality.TrkPerAnnouncementGroupAGFailsoftRxFrequencyMHz_A9582) as IDecimalField;
 
             if (BL.Utility.GlobalUtility.CompareVersion(codeplugVersion, "R14.00.00") < 0)
@@ -1560,8 +1560,8 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             string codeplugVersion = self.Document.CodeplugVersion;
             decimal txFreqValue = new decimal(-1);
             bool result = false;
-            IRecord radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
-            IRecSet rxFrequencySplitNode = (IRecSet)radioWideRecord.GetRecSetFromSelf("RxFrequencySplit");
+            IRecord radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
+            IRecSet rxFrequencySplitNode = radioWideRecord.GetRecSetFromSelf("RxFrequencySplit");
             IDecimalField rxFreqValueNode = self.GetSibling(ASTRO25TrunkingPersonality.TrkPerAnnouncementGroupAGSecondaryFSRxFrequencyMHz_A8895) as IDecimalField;
 
             if (BL.Utility.GlobalUtility.CompareVersion(codeplugVersion, "R15.00.00") < 0)

@@ -37,7 +37,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             if (fieldRadInfoLabtoolQA02811TrkSysSingleTrigger_A41198.Value)
             {
                 // Optional refer set; only its record count matters here.
-                IRecSet recordSet = (IRecSet)self.GetRecSetOfTopLevel("CommonTypeIITrunkingSystem");
+                IRecSet recordSet = self.GetRecSetOfTopLevel("CommonTypeIITrunkingSystem");
 
                 //The count of records >= 1
                 if (recordSet.Count() >= 1)
@@ -81,7 +81,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConLocationEnableIsEnabledAndSystemTypeIsASTRO25(INode self)
         {
             //Get RadioWide 
-            IRecSet recordSetRadioWide = (IRecSet)self.GetRecSetOfTopLevel("RadioWide");
+            IRecSet recordSetRadioWide = self.GetRecSetOfTopLevel("RadioWide");
             //Get record of Radio wide
             IRecord radioWideRecord = recordSetRadioWide[0];
             //Get RadWideLocationLocationEnable_A8448
@@ -135,7 +135,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             IRefField trkSysGeneralDataProfileSelectionRefFld = (IRefField)self.GetSibling("TrkSysGeneralDataProfileSelection_A19449");
 
             //Get records of Secure Wide
-            IRecord recordSecureSide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureSide = self.GetRecSetOfTopLevel("SecureWide")[0];
 
             IListField secWideGeneralSecureOperationFld = (IListField)recordSecureSide.GetField("SecWideGeneralSecureOperation_A9067");
 
@@ -194,7 +194,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
             else if (value == TrkSysFeaturesTextMessagingService_A9373_Lov.ID_UNLIMITED.Key)
             {
                 //radiowide record
-                IRecord radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("Radios")[0];
+                IRecord radioWideRecord = self.GetRecSetOfTopLevel("Radios")[0];
 
                 //extendedfields recordSet in radiowide
                 IRecSet extendedFieldRecords = (IRecSet)radioWideRecord.GetChild("ExtendedFields");
@@ -583,7 +583,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool conDataDisabledForTypeII_RadioWide(INode self, IRecord record)
         {
             //Get RadioWide records
-            IRecord radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
+            IRecord radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
 
             IListField dualRadioSelectionFld = (IListField)radioWideRecord.GetField("RadWideDualRadioSelection_A42236");
             IBoolField dualRadioSecRadioTCFld = (IBoolField)radioWideRecord.GetField("RadWideDualRadioSecRadioTransmissionCapability_A42238");
@@ -733,7 +733,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConTrkSysOTARadioAliasUpdateEnableIsApp_External(INode self)
         {
             //Get the records of RadioWide
-            IRecord radioWideRecord = (IRecord)self.GetRecSetOfTopLevel("RadioWide")[0];
+            IRecord radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
 
             //Get the  Field of User Information and Passwords
             IBoolField radWideUserInformationandPasswordsRadioAliasEnablefld = (IBoolField)radioWideRecord.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830");
@@ -751,7 +751,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConSecOperationIsHardware(INode self)
         {
             //Get records of Secure wide
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
             //Get the secureOperationFld
             IListField secureOperationFld = (IListField)recordSecureWide.GetField("SecWideGeneralSecureOperation_A9067");
 
@@ -767,7 +767,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConDynTlkGrpAndMultiKeyAndHWOrADPAndTrkSysTypeIsApco_External(INode self)
         {
             //Get records of Secure wide
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
             //Get the secureOperationFld
             IListField secureOperationFld = (IListField)recordSecureWide.GetField("SecWideGeneralSecureOperation_A9067");
 
@@ -789,7 +789,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool conReferedHWKeyValid(INode self, IRecord refRecord)
         {
             //Get records of Secure wide
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
 
             //Get the TrkSysSecWideGeneralSecureOperationFld
             IListField trkSysSecWideGeneralSecureOperationFld = (IListField)recordSecureWide.GetField("SecWideGeneralSecureOperation_A9067");
@@ -831,7 +831,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 self.SendInvalidError(CPSErrorCodes.CON_REFERED_KEY_HW_KEY_VALID_ERROR_1);
                 return false;
             }
-            IRecSet hwEncryptKeyRecSet = (IRecSet)curSelectedKMFProfile.GetRecSetByAbsOrRelPath("SecureHardwareEncryptionKeyReferencesList");
+            IRecSet hwEncryptKeyRecSet = curSelectedKMFProfile.GetRecSetByAbsOrRelPath("SecureHardwareEncryptionKeyReferencesList");
             // The selected key must appear in the KMF profile's hardware key reference list. An
             // empty list, or a key not found in it, ends in the final error.
             foreach (IRecord hwEncryptKeyRecord in hwEncryptKeyRecSet)
@@ -937,7 +937,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConHWOrADPAndTrkSysTypeApco_Radio(INode self)
         {
             //Get records of VirtualRadioOptions
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
             //Get the Smartzone field
             IBoolField radinformationValue8185Fld = (IBoolField)recordSecureWide.GetField("RadInfoLabtoolH38G51Smartzone_A8185");
             //Get the SmartNet  field
@@ -956,7 +956,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConHWOrADPAndTrkSysTypeApco_SecureWide(INode self)
         {
             //Get records of Secure wide
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
             //Get the secureOperationFld
             IListField secureOperationFld = (IListField)recordSecureWide.GetField("SecWideGeneralSecureOperation_A9067");
 
@@ -977,7 +977,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConTrkSysTypeIIAndSecTypeIsHW_7155(INode self)
         {
             //Get records of VirtualRadioOptions
-            IRecord recordVirtualRadioOptions = (IRecord)self.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
+            IRecord recordVirtualRadioOptions = self.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
 
             //Get the smartzone field
             IBoolField radinformationValue8185Fld = (IBoolField)recordVirtualRadioOptions.GetField("RadInfoLabtoolH38G51Smartzone_A8185");
@@ -991,7 +991,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
                 return false;
 
             //Get records of Secure wide
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
 
             //Get the secureOperationFld
             IListField secureOperationFld = (IListField)recordSecureWide.GetField("SecWideGeneralSecureOperation_A9067");
@@ -1010,7 +1010,7 @@ namespace ASTRO.RadioFeatures.Constraints.TrunkingConfiguration
         public static bool ConDependOnTrkAstroOtar_External(INode self)
         {
             //Get records of Secure wide
-            IRecord recordSecureWide = (IRecord)self.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord recordSecureWide = self.GetRecSetOfTopLevel("SecureWide")[0];
             //Get the secureOperationFld
             IListField secureOperationFld = (IListField)recordSecureWide.GetField("SecWideGeneralSecureOperation_A9067");
             //Get the ASTRO OTAR enable field

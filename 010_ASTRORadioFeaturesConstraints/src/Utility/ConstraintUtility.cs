@@ -445,7 +445,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     if (recordRxFreqSplit != null && ((recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_VHF.Key)
                         && ((inputFrequency >= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5)
                         && (inputFrequency <= (FrequencyConvertBack(((recordRxFreqSplit.GetChild("RadWideLabtoolRxEndFrequencySplit_A9015") as IDecimalField).Value)) * 5))))
@@ -457,7 +457,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     if (recordRxFreqSplit != null && ((recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_UHF1.Key)
                         && ((inputFrequency >= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5)
                         && (inputFrequency <= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxEndFrequencySplit_A9015") as IDecimalField).Value) * 5)))
@@ -469,7 +469,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     if (recordRxFreqSplit != null && ((recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_UHF2.Key)
                         && ((inputFrequency >= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5)
                         && (inputFrequency <= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxEndFrequencySplit_A9015") as IDecimalField).Value) * 5)))
@@ -481,7 +481,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     var bandSplitName = (recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value;
                     // For 700 and 700M_1 the bounds are exclusive, so the exact split start and
                     // end edges are rejected.
@@ -503,7 +503,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     if ((recordRxFreqSplit != null && (recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_P_800M.Key)
                         && (inputFrequency >= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5
                         && inputFrequency < FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxEndFrequencySplit_A9015") as IDecimalField).Value) * 5))
@@ -518,7 +518,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     //Fix 11453
                     if ((recordRxFreqSplit != null && (recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_P_900M.Key)
                         && (inputFrequency >= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5 + 12500
@@ -535,7 +535,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetRxFrequencySplit)
                 {
-                    IRecord recordRxFreqSplit = recordSelf as IRecord;
+                    IRecord recordRxFreqSplit = recordSelf;
                     if ((recordRxFreqSplit != null && (recordRxFreqSplit.GetChild("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_P_900M.Key)
                         && (inputFrequency >= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5 + 12500
                         && inputFrequency <= FrequencyConvertBack((recordRxFreqSplit.GetChild("RadWideLabtoolRxEndFrequencySplit_A9015") as IDecimalField).Value) * 5 - 12500))
@@ -559,7 +559,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
 
             foreach (IRecord recordSelf in radRxFreqSplit)
             {
-                IRecord recordRxFreqSplit = recordSelf as IRecord;
+                IRecord recordRxFreqSplit = recordSelf;
                 if (recordRxFreqSplit == null)
                 {
                     continue;
@@ -674,7 +674,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     if (recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_VHF.Key)
                         && ((inputFrequency >= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5)
                         && (inputFrequency <= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5)))
@@ -686,7 +686,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     if (recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_UHF1.Key)
                         && ((inputFrequency >= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5)
                         && (inputFrequency <= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5)))
@@ -698,7 +698,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     if (recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_UHF2.Key)
                         && ((inputFrequency >= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5)
                         && (inputFrequency <= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5)))
@@ -710,7 +710,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     // Transmit 700 accepts either half with exclusive bounds. The receive side
                     // accepts 700M_2 only for talkaround.
                     if ((recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_700M_1.Key || (recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_700M_2.Key))
@@ -724,7 +724,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     if ((recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_800M_1.Key || (recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_800M_2.Key))
                         && (inputFrequency >= FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5
                         && inputFrequency < FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5))
@@ -738,7 +738,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     if ((recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_900M_1.Key || (recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_900M_2.Key))
                         && (inputFrequency > FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5
                         && inputFrequency < FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5))
@@ -754,7 +754,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
             {
                 foreach (IRecord recordSelf in recSetTxFreqSplit)
                 {
-                    IRecord recordTxFreqSplit = recordSelf as IRecord;
+                    IRecord recordTxFreqSplit = recordSelf;
                     if ((recordTxFreqSplit != null && ((recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_900M_1.Key || (recordTxFreqSplit.GetChild("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value == RadWideLabtoolTxBandSplitName_A24799_Lov.ID_P_900M_2.Key))
                         && (inputFrequency > FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5
                         && inputFrequency < FrequencyConvertBack((recordTxFreqSplit.GetChild("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5))
@@ -794,7 +794,7 @@ namespace ASTRO.RadioFeatures.Constraints.Utility
 
             foreach (IRecord recordSelf in radTxFreqSplit)
             {
-                IRecord recordTxFreqSplit = recordSelf as IRecord;
+                IRecord recordTxFreqSplit = recordSelf;
                 if (recordTxFreqSplit == null)
                 {
                     continue;

@@ -22,7 +22,7 @@ namespace ASTRO.RadioFeatures.Constraints.VoiceAnnouncements
             int totalDuration = 0;
 
             IRecSet loExtRec = self.GetRecSetOfTopLevel("VoiceAnnouncementWide");
-            IRecSet loInternalRec = ((IRecord)loExtRec[0]).GetChild("VoiceAnnouncementList") as IRecSet;
+            IRecSet loInternalRec = loExtRec[0].GetChild("VoiceAnnouncementList") as IRecSet;
 
             foreach (IRecord item in loInternalRec)
             {
@@ -48,7 +48,7 @@ namespace ASTRO.RadioFeatures.Constraints.VoiceAnnouncements
             IRecSet loExtRec = self.GetRecSetOfTopLevel("VoiceAnnouncementWide");
             // Both validators assume VoiceAnnouncementWide has at least one record; only the first
             // one's list is checked.
-            IRecSet loInternalRec = ((IRecord)loExtRec[0]).GetChild("VoiceAnnouncementList") as IRecSet;
+            IRecSet loInternalRec = loExtRec[0].GetChild("VoiceAnnouncementList") as IRecSet;
 
             // File names compare case-sensitively here, so names differing only in case are not
             // treated as duplicates.
