@@ -49,8 +49,8 @@ namespace BL.Compile.Definitions.CPElement
             {
                 tmp = field.MakeCopy();
                 this[tmp.FieldName] = tmp;
-                (tmp as ICPElement).Parent = this;
-                (tmp as ICPElement).FullName = FullName + "[" + tmp.FieldName + "]";
+                tmp.Parent = this;
+                tmp.FullName = FullName + "[" + tmp.FieldName + "]";
             }
         }
 

@@ -199,7 +199,7 @@ namespace BL.Compile.Definitions.CPElement
             foreach (ICPField val in rec)
             {
                 field = val.MakeCopy();
-                (field as ICPElement).FullName = FullName + "[" + field.FieldName + "]";
+                field.FullName = FullName + "[" + field.FieldName + "]";
                 this[field.FieldName] = field;
             }
             // Records that share the template record's default entry skip this; only a record with
@@ -298,7 +298,7 @@ namespace BL.Compile.Definitions.CPElement
                 field.Accept(vt, newContext);
             }
             newContext = vt.EndVisitRecordFields(this, newContext);
-            (this.DefaultListEntry as ICPElement).Accept(vt, newContext);
+            DefaultListEntry.Accept(vt, newContext);
             vt.EndVisitRecord(this, newContext);
         }
     }
