@@ -116,7 +116,7 @@ namespace BL.Compile.Core.BLVisitor
                     retList.Add(container);
 
                     #region just for debug
-                    Loger.Debug(((ICPElement)container).FullName);
+                    Loger.Debug(container.FullName);
                     #endregion
 
 
@@ -200,12 +200,12 @@ namespace BL.Compile.Core.BLVisitor
                 if (shortage > 0)
                 {
                     cprd.BlockType.AppendDefaultRecords(shortage);
-                    Loger.Debug("Append CP Records: " + shortage + " "+ ((ICPElement)cprd.BlockType).FullName);
+                    Loger.Debug("Append CP Records: " + shortage + " "+ cprd.BlockType.FullName);
                 }
             }
             else
             {
-                throw new Exception("invalid index for " + ((ICPElement)cprd.BlockType).Name);
+                throw new Exception("invalid index for " + cprd.BlockType.Name);
             }
          
 
@@ -224,12 +224,12 @@ namespace BL.Compile.Core.BLVisitor
                     if (shortage > 0)
                     {
                         cpRec.AppendDefaultListEntries(shortage);
-                        Loger.Debug("Append CPListEntries: " + shortage +" " + ((ICPElement)cpRec).FullName );
+                        Loger.Debug("Append CPListEntries: " + shortage +" " + cpRec.FullName );
                     }
                 }
                 else
                 {
-                    throw new Exception("invalid index for " + ((ICPElement)cprd.BlockType).Name);
+                    throw new Exception("invalid index for " + cprd.BlockType.Name);
                 }
 
                 retValue = cpRec.CPListEntries[cprd.EntryIndex];
@@ -259,18 +259,18 @@ namespace BL.Compile.Core.BLVisitor
         /// </summary>
         private void AppendDefaultListEntryForNoEmptyList(ICPRecord cpRec)
         {
-            var listLayout = ((ICPElement)cpRec).Layout as BL.Compile.Core.Ish.Layouts.ListLayout;
+            var listLayout = cpRec.Layout as BL.Compile.Core.Ish.Layouts.ListLayout;
             if (null != listLayout)     // ish list
             {
                 if (!listLayout.AllowEmptyList)   // dont allow empty list
                 {
-                    foreach (ICPRecord item in ((ICPElement)cpRec).Parent as ICPBlockType)  // find all sibling records in this block
+                    foreach (ICPRecord item in cpRec.Parent as ICPBlockType)  // find all sibling records in this block
                     {
                         if (item.CPListEntries.Count() == 0)
                         {
                             item.AppendOneDefaultListEntry();
 
-                            Loger.Debug("Create one list entry for not-allow-empty list: " + ((ICPElement)item).FullName);
+                            Loger.Debug("Create one list entry for not-allow-empty list: " + item.FullName);
                         }
                     }
                 }

@@ -181,7 +181,7 @@ namespace BL.Compile.Core.CPHandler
             if (this.Context.validateChecksum)
             {
                 logHelper.LogIntegerField(rwp.Logger, "CRC", rwp.Writer.BaseStream.Position, crc);
-                rwp.Writer.Write((UInt16)crc);
+                rwp.Writer.Write(crc);
 
                 dataSize += 2;
             }

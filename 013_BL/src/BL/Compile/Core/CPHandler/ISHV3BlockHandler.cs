@@ -233,8 +233,8 @@ namespace BL.Compile.Core.CPHandler
 
             if (Context.validateChecksum)
             {
-                logHelper.LogIntegerField(ioProvider.Logger, "CRC", ioProvider.Writer.BaseStream.Position, (UInt16)crc);
-                ioProvider.Writer.Write((UInt16)crc);
+                logHelper.LogIntegerField(ioProvider.Logger, "CRC", ioProvider.Writer.BaseStream.Position, crc);
+                ioProvider.Writer.Write(crc);
             }
 
             logHelper.LogEndItemData(ioProvider.Logger);

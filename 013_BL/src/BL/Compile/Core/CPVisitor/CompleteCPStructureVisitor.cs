@@ -27,7 +27,7 @@ namespace BL.Compile.Core.CPVisitor
         {
             if (field.BLField == null)
             {
-                Loger.Warn("Obsoleted CP Field: " + (field as ICPElement).FullName);
+                Loger.Warn("Obsoleted CP Field: " + field.FullName);
             }
 
             return context;

@@ -43,7 +43,7 @@ namespace BL.Compile.Core.CPVisitor
                     field.CPValue = new IshItemName(0);
                 }
 
-                Loger.Debug("Assign CP field " + (field as ICPElement).FullName + " to default <"
+                Loger.Debug("Assign CP field " + field.FullName + " to default <"
                     + field.CPValue + ">");
             }
 
@@ -81,7 +81,7 @@ namespace BL.Compile.Core.CPVisitor
                         foreach (var dataArea in compItem.DataArea.UnpackedData)
                         {
                             //here, we should dynamically build the cps document levelly
-                            Field field = dataArea as Field;
+                            Field field = dataArea;
                             (record[field.Layout.Name] as ICPField_Internal).AssignValue(this.GetIshFieldValue(field));
                         }
 
@@ -134,7 +134,7 @@ namespace BL.Compile.Core.CPVisitor
                                     foreach (var dataArea in listHeaderItem.HeaderDataArea.UnpackedData)
                                     {
                                         //here, we should dynamically build the cps document levelly
-                                        Field field = dataArea as Field;
+                                        Field field = dataArea;
 
                                         (blk.Last()[field.Layout.Name] as ICPField_Internal).AssignValue(this.GetIshFieldValue(field));
                                     }

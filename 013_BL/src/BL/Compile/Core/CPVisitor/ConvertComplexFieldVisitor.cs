@@ -46,7 +46,7 @@ namespace BL.Compile.Core.CPVisitor
                     // Example: 2500 bytes with capacity 1000 gives appended chunks at offsets 1000
                     // (1000 bytes) and 2000 (500 bytes), and the first entry is cut to bytes
                     // 0..999.
-                    int listLetLength = (int)listLayout.ListletCapacity;
+                    int listLetLength = listLayout.ListletCapacity;
                     // Starts at the capacity because the first entry keeps the leading chunk.
                     int i = listLetLength;
                     int chunkSize = listLetLength;
@@ -85,13 +85,13 @@ namespace BL.Compile.Core.CPVisitor
 
         private bool IsIndexReference(ICPRefField cpF)
         {
-            ICPElement ele = cpF as ICPElement;
+            ICPElement ele = cpF;
             return ele.Layout is IndexReferenceFieldLayout;
         }
 
         private bool IsSyncReference(ICPField cpF)
         {
-            ICPElement ele = cpF as ICPElement;
+            ICPElement ele = cpF;
             if (cpF is ICPRefField && ele.Layout is ItemReferenceFieldLayout)
             {
                 return (ele.Layout as ItemReferenceFieldLayout).Relationship == ReferenceRelationship.Sync;
@@ -102,7 +102,7 @@ namespace BL.Compile.Core.CPVisitor
 
         private int GetReferIshType(ICPRefField field)
         {
-            return ((field as ICPElement).Layout as ItemReferenceFieldLayout).ReferencedIshType.Value;
+            return (field.Layout as ItemReferenceFieldLayout).ReferencedIshType.Value;
         }
     }
 }

@@ -364,7 +364,7 @@ namespace BL.Compile.Core.CPVisitor
         /// </summary>
         private object ConvertCPValue2BL(ICPField cpFld)
         {
-            var fieldLayout = (cpFld as ICPElement).Layout as FieldLayout;
+            var fieldLayout = cpFld.Layout as FieldLayout;
             // Sync references carry a marker instead of a value; ResolveBLReferenceVisitor later
             // replaces the marker.
             if ((fieldLayout is ItemReferenceFieldLayout) && (fieldLayout as ItemReferenceFieldLayout).Relationship == ReferenceRelationship.Sync)

@@ -44,7 +44,7 @@ namespace BL.Compile.Core.CPVisitor
         {
             ItemContext itCtx = context as ItemContext;
 
-            Loger.Debug("Packing field<" + ((ICPElement)field).FullName + ">: " + field.CPValue + " - " + field.BLValue + " - " + field.BLPath);
+            Loger.Debug("Packing field<" + field.FullName + ">: " + field.CPValue + " - " + field.BLValue + " - " + field.BLPath);
 
             _cpWriter.WriteBlockBodyField(itCtx, field);
 
@@ -94,18 +94,18 @@ namespace BL.Compile.Core.CPVisitor
         public override object VisitBlockType(ICPBlockType blk, object context)
         {
             Codeplug cp = context as Codeplug;
-            IshType ishType = Utilities.GetIshTypeFromName(cp, ((ICPElement)blk).Name);
+            IshType ishType = Utilities.GetIshTypeFromName(cp, blk.Name);
 
             if (ishType == null)
             {
-                throw new Exception("not found ish type " + ((ICPElement)blk).Name);
+                throw new Exception("not found ish type " + blk.Name);
             }
 
-            Loger.Debug("\nPacking block type: " + ((ICPElement)blk).Name + " - " + ishType.Value);
+            Loger.Debug("\nPacking block type: " + blk.Name + " - " + ishType.Value);
 
             if (blk.Count() == 0)
             {
-                Loger.Debug("Empty block type: " + ((ICPElement)blk).Name);
+                Loger.Debug("Empty block type: " + blk.Name);
             }
 
             return ishType;
@@ -178,7 +178,7 @@ namespace BL.Compile.Core.CPVisitor
 
             // Get the Property value from BL model, and update them to CPLayout instance
 
-            string blocktype = ((ICPElement)record).Parent.Name;
+            string blocktype = record.Parent.Name;
 
             GetCPLayoutModifier getModifier = contextFinder.FindCPLayoutModifier(blocktype) as GetCPLayoutModifier;
 

@@ -115,7 +115,7 @@ namespace BL.Compile.Core.CPVisitor
                     var ifr = reffld.CPValue as IndexReferenceField;
                     IshItemName ishName = ifr.Name;
                     rv.IshItemName = ishName;
-                    rv.ReferenceIndex = (int)(ifr.Value);
+                    rv.ReferenceIndex = ifr.Value;
                     bool unresolveReferenceSitutation = false;
                     // A null name is left as Resolved with only the index set.
                     if (ishName == IshItemName.Null)
@@ -134,7 +134,7 @@ namespace BL.Compile.Core.CPVisitor
                                 throw new Exception("Referred target recset is too small for index reference field: " + reffld.FullName);
                             }
 
-                            rv.ReferRecord = recSet[(int)ifr.Value];
+                            rv.ReferRecord = recSet[ifr.Value];
                             reffld.SetupBLReference(rv.ReferRecord);
                             Loger.Debug("Resolved BL/CP Index Reference field-" + reffld.FullName + " => " + rv.ReferRecord.FullName);
                         }
@@ -150,7 +150,7 @@ namespace BL.Compile.Core.CPVisitor
                                     throw new Exception("Referred target recset is too small for index reference field: " + reffld.FullName);
                                 }
 
-                                rv.ReferRecord = recSet[(int)ifr.Value];
+                                rv.ReferRecord = recSet[ifr.Value];
                                 rv.ResolveStatus = ResolvedStatus.Pending;
                             }
                             else

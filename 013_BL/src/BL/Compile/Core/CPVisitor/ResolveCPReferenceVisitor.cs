@@ -32,9 +32,9 @@ namespace BL.Compile.Core.CPVisitor
 		{
 			PartitionCollection partitions = context as PartitionCollection;
 			
-			if (((ICPElement)field).Layout is ItemReferenceFieldLayout)
+			if (field.Layout is ItemReferenceFieldLayout)
 			{
-				ItemReferenceFieldLayout itemRefLayout = ((ICPElement)field).Layout as ItemReferenceFieldLayout;
+				ItemReferenceFieldLayout itemRefLayout = field.Layout as ItemReferenceFieldLayout;
 				
 				if (itemRefLayout.Relationship == ReferenceRelationship.Embed)
 				{
@@ -68,12 +68,12 @@ namespace BL.Compile.Core.CPVisitor
 							throw new Exception("Cannot found Block Record: " + ishName + "[" + id + "]");
 						}
 						
-						ICPRecord parent = ((ICPElement)field).Parent as ICPRecord;
+						ICPRecord parent = field.Parent as ICPRecord;
 						
 						// Parent is a field's belonging field.
 						
 						rec.SyncRefCPRecord = parent;
-						Loger.Debug("Block " + ((ICPElement)rec).FullName +  " is embedded to " + ((ICPElement)parent).FullName);
+						Loger.Debug("Block " + rec.FullName +  " is embedded to " + parent.FullName);
 						
 					}
 					else

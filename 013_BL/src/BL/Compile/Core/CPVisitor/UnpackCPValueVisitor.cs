@@ -33,9 +33,9 @@ namespace BL.Compile.Core.CPVisitor
         /// </summary>
         public override object VisitField(ICPField field, object context)
         {
-            if (((ICPElement)field).Layout is ItemReferenceFieldLayout)
+            if (field.Layout is ItemReferenceFieldLayout)
             {
-                ItemReferenceFieldLayout layout = ((ICPElement)field).Layout as ItemReferenceFieldLayout;
+                ItemReferenceFieldLayout layout = field.Layout as ItemReferenceFieldLayout;
 
                 if (layout.Relationship == ReferenceRelationship.Embed)
                 {

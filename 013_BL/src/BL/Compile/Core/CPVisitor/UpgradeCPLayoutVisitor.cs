@@ -22,7 +22,7 @@ namespace BL.Compile.Core.CPVisitor
             if (field.CPValue == null)
             {
                 field.AssignToDefault();
-                Loger.Debug("Assign CP field " + ((ICPElement)field).FullName + " to default <" + field.CPValue  + ">");
+                Loger.Debug("Assign CP field " + field.FullName + " to default <" + field.CPValue  + ">");
             }
             return context;
         }

@@ -268,10 +268,10 @@ namespace BL.Compile.Core.Ish
 			}
 
 			// Little-endian: the byte at the lowest address is least significant.
-			return	(int)((buffer[pos-4] << 0)|
-						(buffer[pos-3] << 8)|
-						(buffer[pos-2] << 16)|
-						(buffer[pos-1] << 24));
+			return (buffer[pos - 4] << 0) |
+                        (buffer[pos - 3] << 8) |
+                        (buffer[pos - 2] << 16) |
+                        (buffer[pos - 1] << 24);
 		}
 
 		#endregion
@@ -316,8 +316,8 @@ namespace BL.Compile.Core.Ish
 					
 			// The two bytes land in the upper 16 bits of the result, so the value is the
 			// little-endian 16-bit number times 65536.
-			return	(int)((buffer[pos-2] << 16)|
-						(buffer[pos-1] << 24));
+			return (buffer[pos - 2] << 16) |
+                        (buffer[pos - 1] << 24);
 		}
 
 		#endregion

@@ -201,7 +201,7 @@ namespace BL.Compile.Core.Ish
                 {
                     throw new InvalidOperationException();
                 }
-                return (IshItemName)itemName;
+                return itemName;
             }
         }
 

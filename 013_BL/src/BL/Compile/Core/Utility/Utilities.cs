@@ -111,13 +111,13 @@ namespace BL.Compile.Core.Utility
                 else
                 {
                     //the id is not determined at pakcing phase.
-                    if (((Interface.ICPFieldContainer)(cpItem as Interface.ICPRecord)).IshItem == null)
+                    if ((cpItem as Interface.ICPRecord).IshItem == null)
                     {
-                        ((Interface.ICPFieldContainer)(cpItem as Interface.ICPRecord)).IshItem = GetIshItemNameByRecord(cpItem as Interface.ICPRecord);
+                        (cpItem as Interface.ICPRecord).IshItem = GetIshItemNameByRecord(cpItem as Interface.ICPRecord);
                     }
                     // The name is cached on the record, so later calls during packing reuse it and
                     // do not allocate another id.
-                    ishItemName = (Interface.IshItemName)((Interface.ICPFieldContainer)(cpItem as Interface.ICPRecord)).IshItem;
+                    ishItemName = (Interface.IshItemName)(cpItem as Interface.ICPRecord).IshItem;
                 }
             }
             else if (cpItem is Interface.ICPListEntry)
@@ -196,11 +196,11 @@ namespace BL.Compile.Core.Utility
             int ishtype = ishitemHandler.CalculateISHItemNameByEntryIndex(structureLayout, cpListEntry.Index);
             if (ishtype == structureLayout.HeaderType.Value)
             {
-                if (((Interface.ICPFieldContainer)cpRec).IshItem == null)
+                if (cpRec.IshItem == null)
                 {
-                    ((Interface.ICPFieldContainer)cpRec).IshItem = GetIshItemNameByRecord(cpRec);
+                    cpRec.IshItem = GetIshItemNameByRecord(cpRec);
                 }
-                id = ((Interface.ICPFieldContainer)cpRec).IshItem.Id;
+                id = cpRec.IshItem.Id;
                 return new Interface.IshItemName(ishtype, id);
             }
 
@@ -302,17 +302,17 @@ namespace BL.Compile.Core.Utility
         #region Obtain IshTypes AND Layouts.
         public static StructureLayout GetIshTypeLayout(IshType ishType)
         {
-            return ishType.Partition.Layouts.Find(ishType) as StructureLayout;
+            return ishType.Partition.Layouts.Find(ishType);
         }
 
         public static CompositeLayout GetIshTypeLayout(CompositeType ishType)
         {
-            return ishType.Partition.Layouts.Find(ishType) as CompositeLayout;
+            return ishType.Partition.Layouts.Find(ishType);
         }
 
         public static ListLayout GetIshTypeLayout(ListHeaderType ishType)
         {
-            return ishType.Partition.Layouts.Find(ishType) as ListLayout;
+            return ishType.Partition.Layouts.Find(ishType);
         }
 
         public static Core.Ish.Partition GetIshTypePartition(IshType ishtype)

@@ -20,7 +20,7 @@ namespace BL.Compile.Core.Ish.Layouts {
 		/// </summary>
 		public DynamicItemReferenceFieldLayout(String name, int byteOffset,
 			IshType[] ishTypes, ReferenceRelationship relationship, FieldLayout layout)
-            : this(name, byteOffset, (IList<IshType>)ishTypes, relationship) {
+            : this(name, byteOffset, ishTypes, relationship) {
             this.layout = layout;
         }
 

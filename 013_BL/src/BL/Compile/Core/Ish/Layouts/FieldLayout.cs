@@ -55,7 +55,7 @@ namespace BL.Compile.Core.Ish.Layouts {
       int ishTypeId = IshPartitionRecordType.PartitionIshType(partitionType.Value);
       int dataAreaType = IshPartitionRecordType.DataAreaIshType(
           parent.AreaType);
-      const int dataFieldIshType = (int)Ish.IshType.IshDataField;
+      const int dataFieldIshType = IshType.IshDataField;
       int dataByteOffset = IshPartitionRecordType.DataFieldByteOffset(offset);
 
       // Combined with bitwise OR, so each component is assumed to occupy its own bits.

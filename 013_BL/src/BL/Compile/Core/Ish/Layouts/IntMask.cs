@@ -136,7 +136,7 @@ namespace BL.Compile.Core.Ish.Layouts
             else
             {
                 Debug.Assert(application == MaskApplication.Pack);
-                return (uint)((value << this.shift) & (uint)this.mask);
+                return (value << this.shift) & (uint)this.mask;
             }
         }
     }

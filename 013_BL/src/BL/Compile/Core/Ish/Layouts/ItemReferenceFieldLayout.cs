@@ -113,7 +113,7 @@ namespace BL.Compile.Core.Ish.Layouts
             ushort t = reader.ReadUInt16();
             ushort i = reader.ReadUInt16();
 
-            IshItemName name = new IshItemName(((int)t << 16) | i);
+            IshItemName name = new IshItemName((t << 16) | i);
             ItemReferenceField field = new ItemReferenceField(layout, name);
             unpackedFields.Add(field);
         }

@@ -570,7 +570,7 @@ namespace BL.Compile.Core.Ish.Loggers
             // number of encoded bytes.
             WriteStartFieldElement(value.GetType().Name, name, offset, count);
             writer.WriteAttributeString("encoding", encoding);
-            writer.WriteValue((int)value);
+            writer.WriteValue(value);
             WriteEndFieldElement();
         }
 
@@ -583,7 +583,7 @@ namespace BL.Compile.Core.Ish.Loggers
             writer.WriteEndAttribute();
             // Logs the numeric code of the hex digit for the chosen nibble, e.g. data 0x3A with
             // upperNibble true gives '3', written as 51.
-            writer.WriteValue((int)GetBinHexValue(data, upperNibble));
+            writer.WriteValue(GetBinHexValue(data, upperNibble));
             WriteEndFieldElement();
         }
 
@@ -837,10 +837,10 @@ namespace BL.Compile.Core.Ish.Loggers
                     bytes = BitConverter.GetBytes((bool)value);
                     break;
                 case TypeCode.Byte:
-                    bytes = BitConverter.GetBytes((short)(byte)value);
+                    bytes = BitConverter.GetBytes((byte)value);
                     break;
                 case TypeCode.SByte:
-                    bytes = BitConverter.GetBytes((short)(sbyte)value);
+                    bytes = BitConverter.GetBytes((sbyte)value);
                     break;
                 case TypeCode.Int16:
                     bytes = BitConverter.GetBytes((short)value);
