@@ -646,8 +646,8 @@ namespace BL.Compile.Service
             bool isSupportedLegacyCPVersionWoLayout = compileManager.IsSupportedLegacyCPVersionWoLayout(compileContext.ProductFamily,
                 pba.CodeplugData.CPVersion, service);
 
-            CPLField field = layout.Value as CPLField;
-            CPLBlock block = layout.Key as CPLBlock;
+            CPLField field = layout.Value;
+            CPLBlock block = layout.Key;
 
             List<ICPFieldData> ret = PBAParser.ReadField(pba, new FieldParameters()
             {
@@ -678,8 +678,8 @@ namespace BL.Compile.Service
                 {
                     throw new Exception("cannot find the field from layout: " + validationInfo.Name);
                 }
-                cplField = layout.Value as CPLField;
-                cplBlock = layout.Key as CPLBlock;
+                cplField = layout.Value;
+                cplBlock = layout.Key;
 
                 int byteOffset = 0;
                 int bitSize = 0;
@@ -689,12 +689,12 @@ namespace BL.Compile.Service
                     // For a packed bool field, bit offsets are counted from the most significant
                     // bit of the byte. Example: ByteOffset 3 with BitOffset 2 gives 24 + 7 - 2 =
                     // 29.
-                    byteOffset = ((cplField as CPLBoolField) as CPLField).ByteOffset * 8;
+                    byteOffset = (cplField as CPLBoolField).ByteOffset * 8;
                     bitSize = (cplField as CPLBoolField).BitSize;
 
                     // A bool field is accepted only if it is narrower than its storage. Otherwise
                     // this throws.
-                    if (bitSize < ((cplField as CPLBoolField) as CPLField).Size * 8)
+                    if (bitSize < (cplField as CPLBoolField).Size * 8)
                     {
                         bitOffset = (cplField as CPLBoolField).BitOffset;
                         vf.LengthInBits = (uint)bitSize;
@@ -708,10 +708,10 @@ namespace BL.Compile.Service
                 }
                 else if (cplField is CPLIntField)
                 {
-                    byteOffset = ((cplField as CPLIntField) as CPLField).ByteOffset * 8;
+                    byteOffset = (cplField as CPLIntField).ByteOffset * 8;
                     bitSize = (cplField as CPLIntField).BitSize;
 
-                    if (bitSize < ((cplField as CPLIntField) as CPLField).Size * 8)
+                    if (bitSize < (cplField as CPLIntField).Size * 8)
                     {
                         bitOffset = (cplField as CPLIntField).BitOffset;
                         int fileOffset = 0;
@@ -924,7 +924,7 @@ namespace BL.Compile.Service
                         // leaves the bit at 0. Every name must belong to the block of the first
                         // field, or this throws.
                         if (Convert.ToBoolean(item.Value, CultureInfo.InvariantCulture))
-                            value = (byte)(value | (1 << (((item1 as CPLBoolField) as CPLIntField).BitOffset)));
+                            value = (byte)(value | (1 << ((item1 as CPLBoolField).BitOffset)));
                         block[item1.ByteOffset] = value;
                         iscorred = true;
                         break;
@@ -993,7 +993,7 @@ namespace BL.Compile.Service
                     {
                         foreach (CPLField field in block.CPLFieldList)
                         {
-                            CPLField cplField = field as CPLField;
+                            CPLField cplField = field;
                             // Only downward references are collected. Names are kept unique and
                             // listed in the order found: entry fields first, then header fields.
                             if (cplField is CPLReferenceField 
@@ -1005,7 +1005,7 @@ namespace BL.Compile.Service
                         }
                         foreach (CPLField field in block.CPLHeaderFieldList)
                         {
-                            CPLField cplField = field as CPLField;
+                            CPLField cplField = field;
                             if (cplField is CPLReferenceField
                                 && (!synchronizationBlockList.Contains((cplField as CPLReferenceField).ReferencingIshName))
                                 && (cplField as CPLReferenceField).Relationship == ReferenceRelationship.Down)

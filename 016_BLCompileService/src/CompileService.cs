@@ -422,7 +422,7 @@ namespace BL.Compile.Service
                      // ListCapacity divided by ListletCapacity with integer division, e.g. a
                      // capacity of 100 with listlets of 16 gives 6 and drops the remainder. A
                      // ListletCapacity of zero throws and is wrapped as a CommonException.
-                     dynBlockSizeList.Add(new KeyValuePair<int, KeyValuePair<int, int>>(blockparam.ListLetType, new KeyValuePair<int, int>(blockparam.listEntrySize + 8, (int)blockparam.ListCapacity / blockparam.ListletCapacity)));
+                     dynBlockSizeList.Add(new KeyValuePair<int, KeyValuePair<int, int>>(blockparam.ListLetType, new KeyValuePair<int, int>(blockparam.listEntrySize + 8, blockparam.ListCapacity / blockparam.ListletCapacity)));
                   }
                   else if (block.CPBlkParamList[0] is CPLCompositeBlock)
                   {
@@ -703,7 +703,7 @@ namespace BL.Compile.Service
          Stopwatch sw = new Stopwatch();
          sw.Start();
          IBLDocument doc = cmpContext.InputBLDOC;
-         PbaObject pba = (PbaObject)cmpContext.SourcePBA;
+         PbaObject pba = cmpContext.SourcePBA;
          IshItemCollection items = pba.GetCodeplugInIshItemCollection();
          Dictionary<int, byte[]> tempDic = new Dictionary<int, byte[]>();
          CodeplugFormatConverter convert = new CodeplugFormatConverter();
@@ -780,7 +780,7 @@ namespace BL.Compile.Service
 
       private void ConvertPBAAction(CompileContext cmpContext)
       {
-         PbaObject pba = (PbaObject)cmpContext.SourcePBA;
+         PbaObject pba = cmpContext.SourcePBA;
          IshItemCollection items = pba.GetCodeplugInIshItemCollection();
          Dictionary<int, byte[]> tempDic = new Dictionary<int, byte[]>();
          CodeplugFormatConverter convert = new CodeplugFormatConverter();

@@ -59,15 +59,15 @@ namespace BL.Compile.Service.Callback
             switch (type)
             {
                 case ResolverType.CPRecord:
-                    cb = CurrentCallbackManager.GetCallbackWithType<FindMappedBLRecsetForCPRecord>() as ICallback;
+                    cb = CurrentCallbackManager.GetCallbackWithType<FindMappedBLRecsetForCPRecord>();
                     break;
 
                 case ResolverType.CPListEntry:
-                    cb = CurrentCallbackManager.GetCallbackWithType<FindMappedBLRecsetForCPListEntry>() as ICallback;
+                    cb = CurrentCallbackManager.GetCallbackWithType<FindMappedBLRecsetForCPListEntry>();
                     break;
 
                 case ResolverType.BLRecord:
-                    cb = CurrentCallbackManager.GetCallbackWithType<FindMappedCPStructureForBLRecord>() as ICallback;
+                    cb = CurrentCallbackManager.GetCallbackWithType<FindMappedCPStructureForBLRecord>();
                     break;
                 default:
                     throw new Exception("invalid resolver type: " + type.ToString());
@@ -108,15 +108,15 @@ namespace BL.Compile.Service.Callback
             switch (type)
             {
                 case ClassifierType.CPRecord:
-                    cb = CurrentCallbackManager.GetCallbackWithType<BLRelationshipSetupForCPRecord>() as ICallback;
+                    cb = CurrentCallbackManager.GetCallbackWithType<BLRelationshipSetupForCPRecord>();
                     break;
 
                 case ClassifierType.CPListEntry:
-                    cb = CurrentCallbackManager.GetCallbackWithType<BLRelationshipSetupForCPListEntry>() as ICallback;
+                    cb = CurrentCallbackManager.GetCallbackWithType<BLRelationshipSetupForCPListEntry>();
                     break;
 
                 case ClassifierType.BLRecord:
-                    cb = CurrentCallbackManager.GetCallbackWithType<ClassifyCPStructureByIdentifiers>() as ICallback;
+                    cb = CurrentCallbackManager.GetCallbackWithType<ClassifyCPStructureByIdentifiers>();
                     break;
                 default:
                     throw new Exception("invalid classifier type: " + type.ToString());

@@ -113,7 +113,7 @@ namespace BL.Compile.Service.Callback
             string modelName, fieldName;
             foreach (var item in hostFieldAttributes)
             {
-                hsCvtAtb = item as BLValueConverterAttribute;
+                hsCvtAtb = item;
                 modelName = hsCvtAtb.AttachedSetName;
                 fieldName = hsCvtAtb.AttachedFieldName;
 

@@ -34,7 +34,7 @@ namespace BL.Compile.Service.Fixup
         /// </summary>
         internal void ExecuteInConstructMode(IBLDocument doc, IFixupService msgSender)
         {
-            DocumentFactorySingleTon.Factory.BeginPackDocument((IBLDocument)doc as IBLDocumentInternal);
+            DocumentFactorySingleTon.Factory.BeginPackDocument(doc as IBLDocumentInternal);
             if (CompileGlobalSwitch.WhetherAppendDefaultRecordsForLabtoolEmbeddedSet)
             {
                 AppendDefaultRecordsForLabtoolEmbeddedSet(doc, msgSender);

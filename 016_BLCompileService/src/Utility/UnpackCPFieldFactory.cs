@@ -60,9 +60,9 @@ namespace BL.Compile.Service.Utility
                 }
             }
 
-            (cpFld as ICPElement).FullName = fld.Name;
-            (cpFld as ICPElement).Name = fld.Name;
-            (cpFld as ICPElement).Layout = fld;
+            cpFld.FullName = fld.Name;
+            cpFld.Name = fld.Name;
+            cpFld.Layout = fld;
             // A layout type not handled above leaves cpFld null, so the name assignment above
             // throws.
             return cpFld;
