@@ -19,15 +19,15 @@ namespace BL.Constructor.ModelTiering
 
         public override void VisitField(IField blField)
         {
-            CPField field = BLAttrService.Instance(curPac).GetFieldAttribute((blField as INode).Parent.RecSet.Name, (blField as INode).Name);
+            CPField field = BLAttrService.Instance(curPac).GetFieldAttribute(blField.Parent.RecSet.Name, blField.Name);
             if (field != null && field.OriginalVersions != null && field.OriginalVersions.Count > 0)
             {
                 // This is a bitwise superset test: an attribute that covers more families still
                 // matches.
-                OriginalVersion ov = field.OriginalVersions.FirstOrDefault(t => (t.ProductFamily & (blField as INode).Document.ProductLine) == (blField as INode).Document.ProductLine);
+                OriginalVersion ov = field.OriginalVersions.FirstOrDefault(t => (t.ProductFamily & blField.Document.ProductLine) == blField.Document.ProductLine);
                 if (ov != null)
                 {
-                    (blField as INode).OriginalVersion = ov.Version;
+                    blField.OriginalVersion = ov.Version;
                     blField.IsDefaultSensitiveIfTieredOut = ov.IsDefaultSensitiveIfTieredOut;
                 }
             }

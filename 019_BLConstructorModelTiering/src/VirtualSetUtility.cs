@@ -62,7 +62,7 @@ namespace BL.Constructor.ModelTiering
             // The fields of the virtual record are made read-only.
             using (SetFieldNonEditableVisitor visitor = new SetFieldNonEditableVisitor())
             {
-                (record as INode).Accept(visitor);
+                record.Accept(visitor);
             }
         }
     }
