@@ -84,7 +84,7 @@ namespace BL.Constructor.Service
             }
 
             //Top level sets must exist.
-            IRecSet curRecSet = doc.Root.GetRecSetOfTopLevel(setName) as IRecSet;
+            IRecSet curRecSet = doc.Root.GetRecSetOfTopLevel(setName);
             // The named set must already be a top-level set in the document; a missing one is an
             // error, not a no-op.
             if (null == curRecSet)
@@ -328,7 +328,7 @@ namespace BL.Constructor.Service
         /// </summary>
         public void AppendVirtualSetStructure(IBLDocument doc, string virtualSetName)
         {
-            IRecSet recSetInDoc = doc.Root.GetRecSetOfTopLevel(virtualSetName) as IRecSet;
+            IRecSet recSetInDoc = doc.Root.GetRecSetOfTopLevel(virtualSetName);
 
             // If the virtual set already has records, nothing is appended again.
             if (null != recSetInDoc && recSetInDoc.TotalNum > 0)

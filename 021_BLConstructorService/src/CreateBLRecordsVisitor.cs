@@ -160,7 +160,7 @@ namespace BL.Constructor.Service
                     && string.IsNullOrEmpty((field as DBRefField).ReferSetName))
                     {
                         LogManager.GetLogger("Core_Logger").Error(string.Format(CultureInfo.InvariantCulture, 
-                            " Constructor  error, {0}: refer set type is null loading do not set it", ((Core.INode)curField).FullName));
+                            " Constructor  error, {0}: refer set type is null loading do not set it", curField.FullName));
                     }
                     // An empty reference is stored as the no-valid-selection key rather than an
                     // empty string.

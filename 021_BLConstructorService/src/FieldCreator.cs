@@ -295,7 +295,7 @@ namespace BL.Constructor.Service
         /// </summary>
         private IField CreateListField(Field field, CPField fieldAttribute)
         {
-            IField listField = (IField)ElementFactorySingleton.Factory.CreateField("ListField", field.Name);
+            IField listField = ElementFactorySingleton.Factory.CreateField("ListField", field.Name);
 
             if (fieldAttribute != null)
             {
@@ -418,7 +418,7 @@ namespace BL.Constructor.Service
         /// </summary>
         private IField CreateBinaryField(Field field, CPField fieldAttribute)
         {
-            IField binaryField = (IField)ElementFactorySingleton.Factory.CreateField("BinaryField", field.Name);
+            IField binaryField = ElementFactorySingleton.Factory.CreateField("BinaryField", field.Name);
             if (binaryField == null)
             {
                 throw new NoNullAllowedException();

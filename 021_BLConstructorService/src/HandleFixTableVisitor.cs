@@ -26,7 +26,7 @@ namespace BL.Constructor.Service
                 {
                     foreach (IRecord eachRecord in tieredOutRecords)
                     {
-                        ((INode) eachRecord).TieredOut = true;
+                        eachRecord.TieredOut = true;
                     }
                 }
             }

@@ -79,7 +79,7 @@ namespace BL.Constructor.Service
             curRecSet.RecSetType = GetRecSetType(dbStruct.Name, dbStructWithoutChilds);
             // Enum.Parse throws when Nature does not name a NatureType value.
             curRecSet.RecSetNatureType = (NatureType)Enum.Parse(typeof(NatureType), dbStructWithoutChilds.Nature);
-            ((INode)curRecSet).ResideProductFamily = ((ProductFamily)dbStructWithoutChilds.ProductFamily);
+            curRecSet.ResideProductFamily = ((ProductFamily)dbStructWithoutChilds.ProductFamily);
 
             curRecSet.IsShareableSet = dbStructWithoutChilds.Shareable;
             curRecSet.IgnoreMinNumValidation = IsNeed2IgnoreMinNumValidationInEditMode(dbStruct.Name);
@@ -122,18 +122,18 @@ namespace BL.Constructor.Service
             bool isPhonex = false;
             if (parentSet.Document.DocMode == DocMode.SetMode)
             {
-                isPhonex = PhoenixTempRemove.IsElementUsedforPhoenixOnlyUponSetMode(parentSet.Document.ProductLine, ((INode)newSet).ResideProductFamily);
+                isPhonex = PhoenixTempRemove.IsElementUsedforPhoenixOnlyUponSetMode(parentSet.Document.ProductLine, newSet.ResideProductFamily);
             }
             else
             {
-                isPhonex = PhoenixTempRemove.IsElementUsedPhoenixOnlyUponConfigurationMode(parentSet.Document.ProductLine, ((INode)newSet).ResideProductFamily);
+                isPhonex = PhoenixTempRemove.IsElementUsedPhoenixOnlyUponConfigurationMode(parentSet.Document.ProductLine, newSet.ResideProductFamily);
             }
             
             // Phoenix-only sets stay in the tree but are hidden and not applicable.
             if (isPhonex)
             {
                 ((INode)newSet).Visible = false;
-                ((INode)newSet).Applicable = false;
+                newSet.Applicable = false;
             }
         }
 
