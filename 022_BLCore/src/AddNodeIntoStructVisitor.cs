@@ -32,7 +32,7 @@ namespace BL.Core
             foreach (BLRecord rec in recset)
             {
                 BLNode singleNode = (defaultNode as BLNode).Clone() as BLNode;
-                ((BLNode)rec).AddChild(singleNode);
+                rec.AddChild(singleNode);
             }
 
             // New child sets are also registered in the document's set lookup.

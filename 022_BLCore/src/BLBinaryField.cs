@@ -67,7 +67,7 @@ namespace BL.Core
         /// </summary>
         public override bool TryParseStringValueToValue(string strValue, out BinaryData tValue)
         {
-            tValue = (BinaryData)(byte[])null;
+            tValue = (BinaryData)null;
             return false;
         }
         #endregion

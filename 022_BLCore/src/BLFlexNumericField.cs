@@ -803,7 +803,7 @@ namespace BL.Core
                 // it passes; val 1.2 gives 2.4, which converts to 2, and 2 * 0.5 = 1.0 does not
                 // equal 1.2, so it fails.
                 long quotient = Convert.ToInt64((val - min) / step);
-                decimal modResult = (decimal)quotient * step;
+                decimal modResult = quotient * step;
                 if (Convert.ToDecimal(val - min) == Convert.ToDecimal(modResult))
                 {
                     return true;

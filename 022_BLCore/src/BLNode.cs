@@ -845,14 +845,14 @@ namespace BL.Core
                 }
                 else if (this is IRecSet)//only recset could be version of configration and can call recsetsetvalue constraint
                 {
-                    if ((this as IRecSet as ISet).ConActiveValueSetter != null)//Valid Checking for recordset constraint cannot force other constraint doing value change internally
+                    if ((this as IRecSet).ConActiveValueSetter != null)//Valid Checking for recordset constraint cannot force other constraint doing value change internally
                     {
                         DoSetActiveValueSetter(ConManager.CurTriggerNode);
                     }
                 }
                 else if (this is IRecord)//only recset could be version of configration and can call recsetsetvalue constraint
                 {
-                    if ((this as IRecord as ISet).ConActiveValueSetter != null)//Valid Checking for recordset constraint cannot force other constraint doing value change internally
+                    if ((this as IRecord).ConActiveValueSetter != null)//Valid Checking for recordset constraint cannot force other constraint doing value change internally
                     {
                         DoSetActiveValueSetter(ConManager.CurTriggerNode);
                     }
@@ -1645,7 +1645,7 @@ namespace BL.Core
             {
                 // The node counts as tiered out when it is tiered out itself or its record set
                 // reports it so.
-                return this.TieredOut || PropertyUtility.GetTieredOutPropertyFromRecSet((this as INode));
+                return this.TieredOut || PropertyUtility.GetTieredOutPropertyFromRecSet(this);
             }
         }
         #endregion
@@ -3042,7 +3042,7 @@ namespace BL.Core
                 throw new CommonException(CommonErrorCode.PerlEntryNotFound, "Document Error");
             }
 
-            return (DocumentInternal as IBLDocument).Root as BLNode;
+            return DocumentInternal.Root as BLNode;
         }
 
         #region constraint level + Validation level autmomation

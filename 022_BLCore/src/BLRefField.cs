@@ -1440,7 +1440,7 @@ namespace BL.Core
                 if (ConValidSelRecord != null)
                 {
                     return records.Where(rec =>
-                                         IsValidRecord(((INode)rec.RecSet).Name, rec)).ToList();
+                                         IsValidRecord(rec.RecSet.Name, rec)).ToList();
                 }
                 #endregion
                 else
@@ -1731,7 +1731,7 @@ namespace BL.Core
                         selRecord = record;
                         // The set type is recorded together with the record. Validation later
                         // requires it to be non-empty for any UUID value.
-                        _curRefSetType =((INode)record.RecSet).Name;
+                        _curRefSetType = record.RecSet.Name;
 
                         return;
                     }
@@ -2177,7 +2177,7 @@ namespace BL.Core
 
         private bool IsCheckableRecord(IRecord record)
         {
-            string checkSetType = ((INode)record.RecSet).Name;
+            string checkSetType = record.RecSet.Name;
             if (CurReferSetType == checkSetType)
             {
                 return true;

@@ -230,14 +230,14 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
             {
                 if (blField.Document.IsStatusThatShallNotVisitMVODynamic && blField.IsMVODynamic == true)
                 {
-                    LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.VisibleFieldNotExist, "Shall not visit field whose IsMVODynamic==true. " + (blField as INode).Name);
+                    LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.VisibleFieldNotExist, "Shall not visit field whose IsMVODynamic==true. " + blField.Name);
                 }
             }
 
             // A default node's value may never be read, whatever the document state.
             if ((blField as BLNode).IsDefaultNode)
             {
-                LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.InvalidDataAccess, "Access Default field's value");
+                LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.InvalidDataAccess, "Access Default field's value");
             }
 
             if (blField.Document != null)
@@ -249,10 +249,10 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 {
                     if (!(blField as BLNode).IsPackPBAUsed)
                     {
-                        LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.InvalidDataAccess, 
+                        LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.InvalidDataAccess, 
                             string.Format(CultureInfo.InvariantCulture, 
                             "[Pack Converter Error] {0}: The OriginalVersion of this field is incorrect. OriginalVerion: {1}, ProductFamily: {2}, CodeplugVersion: {3}",
-                            (blField as INode).Name, (blField as INode).OriginalVersion, (blField as INode).Document.ProductLine, (blField as INode).Document.CodeplugVersion));
+                            blField.Name, blField.OriginalVersion, blField.Document.ProductLine, blField.Document.CodeplugVersion));
                     }
                 }
             }
@@ -264,20 +264,20 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
         /// </summary>
         public void CheckIfAllowToChangeFieldsValueByElementChecking(IField blField)
         {
-            if ((blField as INode).Document.IsEditMode && blField.ConValueMask != null)
+            if (blField.Document.IsEditMode && blField.ConValueMask != null)
             {
-                LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.InvalidDataValue,
+                LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.InvalidDataValue,
                     "Shall not set value for a field having ValueMask.");
             }
 
             if ((blField as BLNode).IsDefaultNode)
             {
-                LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.InvalidDataValue, "could not access value of default node");
+                LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.InvalidDataValue, "could not access value of default node");
             }
 
             if (blField.UseMVODefault)
             {
-                LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.VisibleFieldNotExist, "do not allow set value if fields is MVO Deafult");
+                LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.VisibleFieldNotExist, "do not allow set value if fields is MVO Deafult");
             }
         }
        
@@ -291,13 +291,13 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
         {
             if (blField.IsVirtualOrRadioSpecific == false)
             {
-                LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.UndefinedError,
+                LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.UndefinedError,
                     "A field with ConValueMask shall be virtual and RadioSpeicifc.");
             }
 
             if (lastConsMethodInfo != null)
             {
-                LogConsCheckingError.WriteConsCheckingError(blField as INode, CommonErrorCode.UndefinedError,
+                LogConsCheckingError.WriteConsCheckingError(blField, CommonErrorCode.UndefinedError,
                     "Constraint shall not visit value of a field who has ConValueMask.");
             }
         }
@@ -573,7 +573,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 // to the conditions that follow.
                 if (recSetPath.RecSetType == SetType.Internal)
                 {
-                    var topRecName = (recSetPath.RecSet as INode).Name;
+                    var topRecName = recSetPath.RecSet.Name;
                     if (mi.LstDepSets.Contains(topRecName))
                     {
                         // used ConstraintLevel.SingleTopSetRecord, missing set is OK from event level
@@ -689,7 +689,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 }
 
                 // then setname must defined in dependency set
-                if (!consMethodInfo.LstDepSets.Contains((((checkNode as BLNode).TopRecSet as INode).Name)))
+                if (!consMethodInfo.LstDepSets.Contains(((checkNode as BLNode).TopRecSet.Name)))
                 {
                     strLog = string.Format(CultureInfo.InvariantCulture, "[ConsChechking - BC1010] {0} Depends self mulltiple top recSet {1} by Cons {2}", checkNode.FullRelPath, depNode.FullRelPath, consMethodInfo.MethodName);
 
@@ -725,7 +725,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 LogConsCheckingError.WriteConsCheckingError((checkNode), CommonErrorCode.UndefinedError,
                                string.Format(CultureInfo.InvariantCulture,
                                              " [ConsChecking - BC2007] {0} depends on large set {1} {2} by constraints {3}, check if it is correct or maxnum property issue",
-                                             (checkNode as INode).URIName(), depRecSet.URIName(), depRecSet.MaxNumOriginal, consMethodInfo.MethodName));
+                                             checkNode.URIName(), depRecSet.URIName(), depRecSet.MaxNumOriginal, consMethodInfo.MethodName));
 
             }
 
@@ -789,7 +789,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 if (recSet.RecSetType == SetType.Internal)
                 {
                     // -- that is a embedded set, max num =  fixed as S top set max num
-                    if ((recSet.RecSet as IRecSet).MaxNumOriginal == 1)
+                    if (recSet.RecSet.MaxNumOriginal == 1)
                     {
                         if (recSet.MaxNumOriginal > TsMaxNumEmbeddedSetOfSTopSet)
                         {
@@ -807,7 +807,7 @@ public void CheckIfAllowToAccessTopRecSet(BLNode node, string setName)
                 else
                 {
                     // - a common top set
-                    if ((recSet as INode).Document.DocMode == DocMode.MVOEdit)
+                    if (recSet.Document.DocMode == DocMode.MVOEdit)
                     {
                         if (recSet.MaxNumOriginal > TsMaxNumOfTopSet)
                         {

@@ -29,7 +29,7 @@ namespace BL.Core
 
                 newRecord.Parent = thisSet;
 
-                (thisSet as BLRecSet).recArray.Add(newRecord);
+                thisSet.recArray.Add(newRecord);
 
                 // A new visitor per record gives the recursion its own state.
                 using (Visitor visitor = new InternalSetAddVisitor())

@@ -23,7 +23,7 @@ namespace BL.Core
             {
                 node.AcceptFromLeaf2Top(topVisitor);
                 // Null when no non-pack set lies on the way up.
-                return topVisitor.Result as BL.Core.Interface.IRecSet;
+                return topVisitor.Result;
             }
         }
 
@@ -37,7 +37,7 @@ namespace BL.Core
             using (TopRecordPropertyVisitor topVisitor = new TopRecordPropertyVisitor())
             {
                 node.AcceptFromLeaf2Top(topVisitor);
-                return topVisitor.Result as BL.Core.Interface.IRecord;
+                return topVisitor.Result;
             }
         }
 

@@ -59,7 +59,7 @@ namespace BL.Core
             BLNode walkThurNode;
             foreach (INode node in defRecord.Children)
             {
-                walkThurNode = ((INode)node) as BLNode;
+                walkThurNode = node as BLNode;
                 if (!(walkThurNode is IField))
                 {
                     continue;

@@ -35,7 +35,7 @@ namespace BL.Core
             INode singleNode;
             foreach (BLRecord rec in recset)
             {
-                singleNode = rec.GetNode(nodeName) as INode;
+                singleNode = rec.GetNode(nodeName);
                 delNodeList.Add(singleNode);
                 rec.ChildrenMap.Remove(nodeName);
             }

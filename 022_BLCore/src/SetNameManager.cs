@@ -46,7 +46,7 @@ namespace BL.Core
             {
                 // For a reference table, the name must be unique across the same-named set under
                 // every record of the enclosing set.
-                BLRecSet parentRecSet = ((INode)parent.RecSet).RecSet as BLRecSet;
+                BLRecSet parentRecSet = parent.RecSet.RecSet as BLRecSet;
                 foreach (BLRecord referRecord in parentRecSet.recArray)
                 {
                     //可跨REF取SetName

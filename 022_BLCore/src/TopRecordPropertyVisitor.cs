@@ -33,9 +33,9 @@ namespace BL.Core
             {
                 // Root records have no parent and are skipped; the parent is assumed to be a
                 // record set.
-                if ((set as IRecord).Parent != null)
+                if (set.Parent != null)
                 {
-                    if (((set as IRecord).Parent as IRecSet).RecSetType != SetType.ServiceElementPack)
+                    if ((set.Parent as IRecSet).RecSetType != SetType.ServiceElementPack)
                     {
                         _result = set;
                     }
