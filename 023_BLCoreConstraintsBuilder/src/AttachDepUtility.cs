@@ -326,7 +326,7 @@ namespace BL.Core.ConstraintsBuilder
                             {
                                 // This cast assumes the record also implements ISet. Otherwise it
                                 // throws a NullReferenceException.
-                                CheckIfForSingleCons(((ISet)record).ConActiveValueSetter, targetCon);
+                                CheckIfForSingleCons(record.ConActiveValueSetter, targetCon);
                             }
                             break;
                         default:
@@ -487,7 +487,7 @@ namespace BL.Core.ConstraintsBuilder
                     {
                         if (IsConMatchDelegation(typeof(ConActiveValueSetter), conMethod))
                         {
-                            CheckIfForSingleCons(((ISet)set).ConActiveValueSetter, conMethod);
+                            CheckIfForSingleCons(set.ConActiveValueSetter, conMethod);
                         }
                         // This product version check runs even when the signature check above
                         // fails.
