@@ -257,7 +257,7 @@ namespace BL.Core.Service
             var visitor = new FindChangeVisitor(backUpResult, compareResult);
             using (visitor)
             {
-                (doc.Root as INode).Accept(visitor);
+                doc.Root.Accept(visitor);
             }
             return compareResult;
 
@@ -273,7 +273,7 @@ namespace BL.Core.Service
             IList<CompareResult> compareResult = new List<CompareResult>();
             using (FindChangeVisitor visitor = new FindChangeVisitor(backUpResult, compareResult, comparePropInfo))
             {
-                (doc.Root as INode).Accept(visitor);
+                doc.Root.Accept(visitor);
             }
             return compareResult;
            

@@ -44,7 +44,7 @@ namespace BL.Core.Service
                     if (fieldDic.ContainsKey(fieldType))
                     {
                         Interface.IField field = fieldDic[fieldType].Make();
-                        (field as Interface.INode).Name = name;
+                        field.Name = name;
                         return field;
                     }
                     // Unknown type names return null instead of throwing.
