@@ -106,7 +106,7 @@ namespace BL.DBNodeOperation
                 {
                     // Records in virtual or radio-specific sets are never saved, matching the
                     // filter used when building newDLRecords.
-                    if (((INode) record.Parent as IRecSet).IsVirtual || ((INode) record.Parent as IRecSet).IsRadioSpecific)
+                    if ((record.Parent as IRecSet).IsVirtual || (record.Parent as IRecSet).IsRadioSpecific)
                     {
                         continue;
                     }
@@ -150,7 +150,7 @@ namespace BL.DBNodeOperation
             DBNode dbNode = null;
             foreach (var record in changedLog.ValueChangeRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 if (dbRecord.Parent.Parent.IsTheRootNode() &&
                     dbRecord.Parent.Name == "Configs" && dbRecord.Document.DocMode == DocMode.DOC_FILE)
                 {
@@ -160,7 +160,7 @@ namespace BL.DBNodeOperation
             }
             foreach (var record in changedLog.AddRecods)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 if (dbRecord.Parent.Parent.IsTheRootNode() &&
                     dbRecord.Parent.Name == "Configs" && dbRecord.Document.DocMode == DocMode.DOC_FILE)
                 {
@@ -221,37 +221,37 @@ namespace BL.DBNodeOperation
 
             foreach (var record in changedLog.ValueChangeRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 FindTopRecordUuid(dbRecord, impactedTopUuids);
             }
 
             foreach (var record in changedLog.AddRecods)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 FindTopRecordUuid(dbRecord, impactedTopUuids);
             }
 
             foreach (var record in changedLog.DelRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 FindTopRecordUuid(dbRecord, impactedTopUuids);
             }
 
             foreach (var record in changedLog.SelectRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 FindTopRecordUuid(dbRecord, impactedTopUuids);
             }
 
             foreach (var record in changedLog.UnSelectRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 FindTopRecordUuid(dbRecord, impactedTopUuids);
             }
 
             foreach (var record in changedLog.OrderChangedRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 FindTopRecordUuid(dbRecord, impactedTopUuids);
             }
 
@@ -272,37 +272,37 @@ namespace BL.DBNodeOperation
             var recordSummary = new List<RecordSummary>();
             foreach (var record in changedLog.ValueChangeRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 BuildAncestorRecordSummary(dbRecord, recordSummary);
             }
 
             foreach (var record in changedLog.AddRecods)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 BuildAncestorRecordSummary(dbRecord, recordSummary);
             }
 
             foreach (var record in changedLog.DelRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 BuildAncestorRecordSummary(dbRecord, recordSummary);
             }
 
             foreach (var record in changedLog.SelectRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 BuildAncestorRecordSummary(dbRecord, recordSummary);
             }
 
             foreach (var record in changedLog.UnSelectRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 BuildAncestorRecordSummary(dbRecord, recordSummary);
             }
 
             foreach (var record in changedLog.OrderChangedRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 BuildAncestorRecordSummary(dbRecord, recordSummary);
             }
 
@@ -381,7 +381,7 @@ namespace BL.DBNodeOperation
             var list = new List<DBUpdate>();
             foreach (var record in changedLog.ValueChangeRecords)
             {
-                var dbRecord = record as IRecord;
+                var dbRecord = record;
                 if ((dbRecord.Parent as IRecSet).IsVirtual || (dbRecord.Parent as IRecSet).IsRadioSpecific)
                 {
                     continue;
@@ -478,12 +478,12 @@ namespace BL.DBNodeOperation
                 if (newDLRecords.ContainsKey(record.Parent.Name))
                 {
                     var temp = newDLRecords[record.Parent.Name];
-                    temp.Add(record as INode);
+                    temp.Add(record);
                     newDLRecords[record.Parent.Name] = temp;
                 }
                 else
                 {
-                    var temp = new List<INode>() { record as INode };
+                    var temp = new List<INode>() { record };
                     newDLRecords.Add(record.Parent.Name, temp);
                 }
             }
