@@ -27,7 +27,7 @@ namespace BL.DBUpgrade
                 foreach (IRecord record in visitor.Records)
                 {
                     log.ValueChangeRecords.Add(record);
-                    log.ValueChangedChilds[record] = ((INodeSet)record).Children.Where(x => x is IField && x.Name != "SetName" && x.Name != "Comments" && x.Name != "LastModifiedDate").ToList();
+                    log.ValueChangedChilds[record] = record.Children.Where(x => x is IField && x.Name != "SetName" && x.Name != "Comments" && x.Name != "LastModifiedDate").ToList();
                 }
             }
 
