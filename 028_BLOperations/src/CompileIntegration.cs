@@ -41,7 +41,7 @@ namespace BL.Operations {
                 cmdLogicMgr.UpdateCodeplugVersion(result.EMRadio.Key, result.EMRadio.Value, deviceInfo);
 
                 if (result.UnpackedDoc != null) {
-                    ((IDisposable)result.UnpackedDoc).Dispose();
+                    result.UnpackedDoc.Dispose();
                 }
                 return result;
             }
@@ -416,12 +416,12 @@ namespace BL.Operations {
         }
 
         private Constructor.Interface.Object.UpdatedData GenerateBLDocumentFromPartialDoc(Core.Interface.IBLDocument doc) {
-            return ((IConstructorOperations)OperationFactory.Instance).FillMissedConfigurationRecords(doc, Constructor.Interface.ActionTypes.Edit);
+            return OperationFactory.Instance.FillMissedConfigurationRecords(doc, Constructor.Interface.ActionTypes.Edit);
         }
 
         private BL.Compile.Interface.SpellCheckResult SpellCheck(Constructor.Interface.Object.UpdatedData updatedData) {
             BL.Compile.Interface.SpellCheckResult result = null;
-            result = ((Interfaces.ICompileOperation)OperationFactory.Instance).SpellCheck(updatedData.UpdatedDoc, null);
+            result = OperationFactory.Instance.SpellCheck(updatedData.UpdatedDoc, null);
             // The uuids of records filled in during construction are attached so callers can tell
             // which records were completed.
             result.ComplementRecordUuids = updatedData.MissedRecordUuids;

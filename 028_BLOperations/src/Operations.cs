@@ -1908,7 +1908,7 @@ namespace BL.Operations
         {
             try
             {
-                string topSetName = (((field as INodeInternal).TopRecSet as INode).Name);
+                string topSetName = ((field as INodeInternal).TopRecSet.Name);
                 Dictionary<string, List<string>> dependencySetMap = BLOperationInternalUtilitiy.RetrieveDependSets(curPac, new List<string>() { topSetName });
                 if (!dependencySetMap.ContainsKey(topSetName))
                 {

@@ -622,7 +622,7 @@ namespace BL.Operations.Utility
 
                 using (FindSpecifiedRecSetsVisitor visitor = new FindSpecifiedRecSetsVisitor(lst))
                 {
-                    (doc.Root as INode).AcceptStructureOnly(visitor);
+                    doc.Root.AcceptStructureOnly(visitor);
                     // The first match is taken without checking the count; if setName is not found
                     // in the structure, this index throws.
                     recSet = visitor.BLRecsets[0];
@@ -642,7 +642,7 @@ namespace BL.Operations.Utility
         {
             using (FindSpecifiedRecSetsVisitor visitor = new FindSpecifiedRecSetsVisitor(setNames))
             {
-                (doc.Root as INode).AcceptStructureOnly(visitor);
+                doc.Root.AcceptStructureOnly(visitor);
                 // The list is read before the visitor is disposed; it is returned as the visitor
                 // exposes it.
                 return visitor.BLRecsets;
