@@ -38,7 +38,7 @@ namespace BL.PackageProcessor
                 throw new Exception("cannot find package type for package processor: " + pkgType.ToString());
             }
 
-            return (IPkgProcessor)pkgProcessorMap[pacType][pkgType];
+            return pkgProcessorMap[pacType][pkgType];
 
         }
 

@@ -69,7 +69,7 @@ namespace BL.PackageProcessor.FW
                             firmware.DspVersion = upgradeFile.GetFileComponentVersion("DFWA", true);
                             firmware.PsdtVersion = upgradeFile.GetFileComponentVersion("PDTA", true);
                         }
-                        ((Pritatro.CommonCPS.Server.EntityModel.Package)firmware).RMFile = new RMFile { Url = fullName };
+                        firmware.RMFile = new RMFile { Url = fullName };
                         firmware.MaceFlashVersion = upgradeFile.GetFileComponentVersion("CFWI", false);
 
                         // PackageVersion mirrors SoftwareVersion. For mega bundles it is compared
@@ -116,7 +116,7 @@ namespace BL.PackageProcessor.FW
                         errorMsg = FailedToOpen + ": " + upgradeFile.UpgradeFilePath;
                         throw new Exception(errorMsg);
                     }
-                    ((Pritatro.CommonCPS.Server.EntityModel.Package)firmware).RMFile = new RMFile { Url = fullName };
+                    firmware.RMFile = new RMFile { Url = fullName };
 
                     firmware.PackageVersion = firmware.SoftwareVersion;
                     firmware.PackageName = Path.GetFileName(fullName);

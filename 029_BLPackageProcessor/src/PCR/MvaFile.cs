@@ -131,7 +131,7 @@ namespace BL.PackageProcessor.PCR
 
                             // dataLength includes the start data, so the voice part is dataLength
                             // minus 6.
-                            uint voiceDataLength = (uint)(mvaHeader.dataLength - StartDataLength);
+                            uint voiceDataLength = mvaHeader.dataLength - StartDataLength;
                             voiceData = reader.ReadBytes((int)voiceDataLength);
 
                             dataCRC32 = reader.ReadUInt32();
@@ -156,7 +156,7 @@ namespace BL.PackageProcessor.PCR
         private void InitWithVoiceData(byte[] voiceData)
         {
             this.voiceData = voiceData;
-            mvaHeader.dataOffset = (uint)(mvaHeader.headerOffset + mvaHeader.headerLength + (uint)Marshal.SizeOf<uint>(this.headerCRC32));
+            mvaHeader.dataOffset = mvaHeader.headerOffset + mvaHeader.headerLength + (uint)Marshal.SizeOf<uint>(this.headerCRC32);
             mvaHeader.dataLength = (uint)(startData.Length + this.voiceData.Length);
         }
 
