@@ -179,7 +179,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeFill
             // read before Normalize below changes the range.
             FillDirection fillDirection = (FillDirection)( selectionRange.RowOrder == CellRangeOrder.Ascending ? 1 : 0 );
             
-            DataRecordCollection records = _grid.Records as DataRecordCollection;
+            DataRecordCollection records = _grid.Records;
 
             ICellValueSetter valueSetter = GetValueSetter( columnName );
             if( valueSetter == null )
@@ -266,7 +266,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeFill
             if( range.IsEmpty || !range.IsSingleColumnRange )
                 return null;
 
-            DataRecordCollection records = _grid.Records as DataRecordCollection;
+            DataRecordCollection records = _grid.Records;
             // StartRow and StartColumn index the records and cells directly.
             return records[ range.StartRow ].Cells[ range.StartColumn ];
         }
@@ -290,7 +290,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeFill
             _selectionManager.SelectionAdorner.ContextMenu = CreateContextMenu( contexts, AllowFillSeries( selectionRange ) );
             _selectionManager.SelectionAdorner.ContextMenu.PlacementTarget = _grid;
             _selectionManager.SelectionAdorner.ContextMenu.Placement = System.Windows.Controls.Primitives.PlacementMode.Relative;
-            var rec = _grid.Records as DataRecordCollection;
+            var rec = _grid.Records;
             // The menu opens at the bottom-right corner of the last selected cell, relative to the
             // grid.
             Rect bounds = rec[ selectionRange.BottomRight.Row ].Cells[ selectionRange.BottomRight.Column ].GetBounds();

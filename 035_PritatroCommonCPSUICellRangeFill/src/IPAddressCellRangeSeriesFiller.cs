@@ -47,7 +47,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeFill
             uint address;
             if( !TryParseAddress( oldValue, out address ) )
                 return false;
-            long value = (long)address + count;
+            long value = address + count;
             if( value > UInt32.MaxValue || value < 0 )
                 return false;
             string next = Format( (uint)value );
