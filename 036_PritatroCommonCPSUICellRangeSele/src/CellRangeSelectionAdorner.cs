@@ -48,7 +48,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeSelect
             {
                 return Rect.Empty;
             }
-            DataRecordCollection records = (DataRecordCollection)_grid.Records;
+            DataRecordCollection records = _grid.Records;
             Rect bounds = records[range.TopLeft.Row].Cells[range.TopLeft.Column].GetBounds();
             bounds.Union(records[range.BottomRight.Row].Cells[range.BottomRight.Column].GetBounds());
             if (bounds.IsEmpty)
@@ -130,7 +130,7 @@ namespace Pritatro.CommonCPS.UI.CellRangeSelect
             _dragRange = range;
             CellRange selection = range;
             selection.Normalize();
-            ((DataRecordCollection)_grid.Records).SelectCellRange(selection);
+            _grid.Records.SelectCellRange(selection);
             InvalidateVisual();
         }
 
