@@ -32,7 +32,7 @@ namespace Client.Commands.CExport
                 string path = saveFileDialog1.FileName;
                 // The export needs the operation factory to implement the constructor operations
                 // interface; otherwise the cast throws.
-                DBNode node = ((IConstructorOperations)OperationFactory.Instance).ExportDBNodeFromDocument(PureUIControllerSingleTon.Instance.BLDocument);
+                DBNode node = OperationFactory.Instance.ExportDBNodeFromDocument(PureUIControllerSingleTon.Instance.BLDocument);
 
                 // Export to file
                 node.Serialize(path);                

@@ -59,7 +59,7 @@ namespace Client.Commands.CompileTest
 			{
                 Configuration cfg = new Configuration();
                 cfg.DBNode = input ;
-                result = RMCBLLFactory.Get_FeatureOperations_SingleInstance().ExportPBA(cfg, (DeviceInfo)null, EMRadioOnServer, (PrepackHandler)null, null);
+                result = RMCBLLFactory.Get_FeatureOperations_SingleInstance().ExportPBA(cfg, null, EMRadioOnServer, null, null);
                 // Success requires a result with no invalid fields and a package object.
                 passed = (result != null && (!result.HasInvalidFields) && result.PbaObject != null);
                 if (export2File)

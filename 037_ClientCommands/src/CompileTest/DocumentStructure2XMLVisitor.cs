@@ -199,7 +199,7 @@ namespace Client.Commands.CompileTest
             }
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
-                "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", ((INode)a).Name,
+                "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", a.Name,
                     a.CPValue,
                     fieldType);
 

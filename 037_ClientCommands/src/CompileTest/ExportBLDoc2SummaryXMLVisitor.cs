@@ -76,12 +76,12 @@ namespace Client.Commands.CompileTest
             }
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, 
-                "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", System.Security.SecurityElement.Escape(((INode)a).Name),
+                "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", System.Security.SecurityElement.Escape(a.Name),
                     System.Security.SecurityElement.Escape(strValue),
                     fieldType);
 
             // Only key fields are written, and the SetName key field is left out.
-            if (a.IsKeyField && ((INode)a).Name != "SetName")
+            if (a.IsKeyField && a.Name != "SetName")
             {
                 sb.Append(str);
                 sb.AppendLine();
@@ -93,7 +93,7 @@ namespace Client.Commands.CompileTest
             string nodeType = "Root";
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
-                System.Security.SecurityElement.Escape(((INode)set).Name), nodeType);
+                System.Security.SecurityElement.Escape(set.Name), nodeType);
             sb.Append(str);
             sb.AppendLine();
         }
@@ -126,7 +126,7 @@ namespace Client.Commands.CompileTest
             string nodeType = "RecSet";
 
             string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
-                System.Security.SecurityElement.Escape(((INode)set).Name), nodeType);
+                System.Security.SecurityElement.Escape(set.Name), nodeType);
             sb.Append(str);
             sb.AppendLine();
         }

@@ -40,7 +40,7 @@ namespace Client.Commands.DocTest
 
                 if (node is IRecSet)
                 {
-                    var recSet = node as IRecSet;
+                    var recSet = node;
                     // Only repeatable set types are accepted, which is the only case where
                     // DoAction may run.
                     if (recSet.RecSetType == SetType.Multiple ||
@@ -71,7 +71,7 @@ namespace Client.Commands.DocTest
             var parentNode = child.Parent as INodeSet;
             try
             {
-                ((IEditor)OperationFactory.Instance).BeginConstructDocument(parentNode.Document);
+                OperationFactory.Instance.BeginConstructDocument(parentNode.Document);
 
                 // The removal runs in construct mode, and the finally block always returns the
                 // document to edit mode, even when removal fails.

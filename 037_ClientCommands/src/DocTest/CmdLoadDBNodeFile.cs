@@ -44,7 +44,7 @@ namespace Client.Commands.DocTest
                 Configuration localConfig = new Configuration { DBNode = node };
                 // The new document is opened before the old one is disposed, so a failure while
                 // loading leaves the current document in place.
-                IBLDocument doc = ((IConstructorOperations)OperationFactory.Instance).OpenConfiguration(localConfig, null);
+                IBLDocument doc = OperationFactory.Instance.OpenConfiguration(localConfig, null);
 
                 var oldDoc = PureUIControllerSingleTon.Instance.BLDocument;
                 
