@@ -158,11 +158,11 @@ namespace Pritatro.Acp.Codeplug
                 {
                     // Each item adds its 6-byte header plus its data. For example, items of 10 and
                     // 4 data bytes give 26 bytes for that partition.
-                    partitionSizes.Add(pair.Key.PartitionNumber, IshItemHeaderSize + (int)pair.Value.Data.Length);
+                    partitionSizes.Add(pair.Key.PartitionNumber, IshItemHeaderSize + pair.Value.Data.Length);
                 }
                 else
                 {
-                    size += IshItemHeaderSize + (int)pair.Value.Data.Length;
+                    size += IshItemHeaderSize + pair.Value.Data.Length;
                     partitionSizes[pair.Key.PartitionNumber] = size;
                 }
             }
