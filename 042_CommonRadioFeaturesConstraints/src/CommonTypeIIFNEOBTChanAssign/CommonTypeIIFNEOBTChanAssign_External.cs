@@ -117,7 +117,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
 
             // The grandparent of the field is the whole channel assignment list. The channel
             // budget is shared by its first three rows.
-            IRecSet recSet1 = ((INode)self.Parent).Parent as IRecSet;
+            IRecSet recSet1 = self.Parent.Parent as IRecSet;
             // With fewer than three rows the budget cannot be computed, so the end field is always
             // rejected in that case.
             if (recSet1.TotalNum > 2)

@@ -66,7 +66,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
                 }
                 else
                 {
-                    self.SendInvalidError((CPSErrorCodes)ERRID.ERR_OBTCHANNEL_RX_ENABLE_FIRSTROW);
+                    self.SendInvalidError(ERRID.ERR_OBTCHANNEL_RX_ENABLE_FIRSTROW);
                     return false;
                 }
             }
@@ -82,7 +82,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
                     // row two may be off freely as long as row three is off too.
                     if (!(actualSelf.Value || !rxEnableFieldOfThirdRecord.Value))
                     {
-                        self.SendInvalidError((CPSErrorCodes)ERRID.ERR_OBTCHANNEL_RX_ENABLE_SECONDROW);
+                        self.SendInvalidError(ERRID.ERR_OBTCHANNEL_RX_ENABLE_SECONDROW);
                         return false;
                     }
                 }
@@ -223,7 +223,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
                 }
                 else
                 {
-                    self.SendInvalidError((CPSErrorCodes)ERRID.ERR_OBTCHANNEL_TX_ENABLE_FIRSTROW);
+                    self.SendInvalidError(ERRID.ERR_OBTCHANNEL_TX_ENABLE_FIRSTROW);
                     return false;
                 }
             }
@@ -239,7 +239,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIIFNEOBTChanAssign
                     // An error is raised only when row two is off and row three is on.
                     if (!(actualSelf.Value || !txEnableFieldOfThirdRecord.Value))
                     {
-                        self.SendInvalidError((CPSErrorCodes)ERRID.ERR_OBTCHANNEL_TX_ENABLE_SECONDROW);
+                        self.SendInvalidError(ERRID.ERR_OBTCHANNEL_TX_ENABLE_SECONDROW);
                         return false;
                     }
                 }

@@ -32,9 +32,9 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingOneTouch
             // Only status and message features depend on an enable flag. Every other feature keeps
             // the default true and passes.
             if (index == CommonTrkSysOneTouchFeature_A8614_Lov.ID_STATUS.Key)
-             value = (bool)(_rec.GetField("TrkSysStatusAliasStatusAliasEnable_A9195") as IBoolField).Value;
+             value = (_rec.GetField("TrkSysStatusAliasStatusAliasEnable_A9195") as IBoolField).Value;
             else if (index == CommonTrkSysOneTouchFeature_A8614_Lov.ID_MESSAGE.Key)
-             value = (bool)(_rec.GetField("TrkSysMessageAliasMessageAliasEnable_A8505") as IBoolField).Value;
+             value = (_rec.GetField("TrkSysMessageAliasMessageAliasEnable_A8505") as IBoolField).Value;
 
             if (value)
                 return (true);
@@ -66,8 +66,8 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingOneTouch
                 "TrkSysOneTouchIndex_A8618") as IIntegerField;
             // Message and status aliases come from the first fixed network equipment record. That
             // set is assumed to have at least one record.
-            IRecSet _msgRecSet = ((IRecord)self.GetRecSetOfTopLevel("CommonTypeIIFixedNetworkEquipment")[0]).GetChild("CommonTypeIIFNEMessageAlias") as IRecSet;
-            IRecSet _statusRecSet = ((IRecord)self.GetRecSetOfTopLevel("CommonTypeIIFixedNetworkEquipment")[0]).GetChild("CommonTypeIIFNEStatusAlias") as IRecSet;
+            IRecSet _msgRecSet = self.GetRecSetOfTopLevel("CommonTypeIIFixedNetworkEquipment")[0].GetChild("CommonTypeIIFNEMessageAlias") as IRecSet;
+            IRecSet _statusRecSet = self.GetRecSetOfTopLevel("CommonTypeIIFixedNetworkEquipment")[0].GetChild("CommonTypeIIFNEStatusAlias") as IRecSet;
 
             IRecSet _phoneRecSet = self.GetRecSetOfTopLevel("PhoneHotList");
 
@@ -76,7 +76,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingOneTouch
             // item set stays null and a phone button never passes.
             if (_phoneRecSet != null && _phoneRecSet.Count() > 0)
                {
-                  if (((IRecord)_phoneRecSet[0]).GetChild("PhoneHotItem") != null) _phoneHotItemRecSet = ((IRecord)_phoneRecSet[0]).GetChild("PhoneHotItem") as IRecSet;
+                  if (_phoneRecSet[0].GetChild("PhoneHotItem") != null) _phoneHotItemRecSet = _phoneRecSet[0].GetChild("PhoneHotItem") as IRecSet;
                }
             
             // A disabled button accepts any index.

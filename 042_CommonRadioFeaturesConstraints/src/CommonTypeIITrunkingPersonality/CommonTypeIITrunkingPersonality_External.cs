@@ -415,7 +415,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingPersonality
             // below goes through the same conversion. Comparisons and modulo steps therefore all
             // happen in one unit. Keep the "* 5" identical everywhere, or the ranges and steps
             // will no longer line up.
-            int Rxfreq = ConstraintUtility.FrequencyConvertBack((decimal)rxFrequency.Value, 1, false) * 5;
+            int Rxfreq = ConstraintUtility.FrequencyConvertBack(rxFrequency.Value, 1, false) * 5;
             // A frequency outside every band the radio has enabled is rejected before any
             // band-specific rule runs. Each of the four host fields reports its own first-stage
             // error code.
@@ -554,7 +554,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingPersonality
             IRecord virtualRadioModelRecord = self.GetRadioIdentityModelOptionRecord("VirtualRadioModel");
             IRecSet rxSplit = wideRec.GetChild("RxFrequencySplit") as IRecSet;
             IDecimalField rxFrequency = self as IDecimalField;
-            int Rxfreq = ConstraintUtility.FrequencyConvertBack((decimal)rxFrequency.Value, 1, false) * 5;
+            int Rxfreq = ConstraintUtility.FrequencyConvertBack(rxFrequency.Value, 1, false) * 5;
             // This variant also passes the radio model record into the band-enable check.
             // Otherwise it matches the non-suffixed method except for the 700M handling below.
             if (!(ConstraintUtility.IsRxFrequencyBandEnabled(Rxfreq, virtualRadioRecord, wideRec, rxSplit, virtualRadioModelRecord)))
@@ -1183,7 +1183,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingPersonality
         [HostNode("Applicable", "TrkPerCallPageCallAlertPageOperation_A7597")]
         public static bool ConTrkDVRSActViaCallAlertApp(INode self)
         {
-            IBoolField dVRSHardwareEnable = (self.GetRecSetOfTopLevel("DVRSWide")[0] as INode).GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField; 
+            IBoolField dVRSHardwareEnable = self.GetRecSetOfTopLevel("DVRSWide")[0].GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField; 
             if (dVRSHardwareEnable.Value)
             {
                 IListField cpaOperation = self as IListField;
@@ -1202,7 +1202,7 @@ namespace Common.RadioFeatures.Constraints.CommonTypeIITrunkingPersonality
         [HostNode("Valid_ItemValue", "TrkPerCallPageCallAlertPageOperation_A7597")]
         public static bool ConTrkDVRSActViaCallAlertValid(INode self, string value)
         {
-            IBoolField dVRSHardwareEnable = (self.GetRecSetOfTopLevel("DVRSWide")[0] as INode).GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField; 
+            IBoolField dVRSHardwareEnable = self.GetRecSetOfTopLevel("DVRSWide")[0].GetChild("RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911") as IBoolField; 
             if (dVRSHardwareEnable.Value)
             {
                 IRecord dvrsProfile = (self.GetSibling("TrkPerFeaturesDVRSProf_A41796") as IRefField).SelRecord;

@@ -86,7 +86,7 @@ namespace Common.RadioFeatures.Constraints.Utility
                 {
                     foreach (var recTxSplitObj in txFrequencySplitRecSet)
                     {
-                        IRecord recTxSplit = recTxSplitObj as IRecord;
+                        IRecord recTxSplit = recTxSplitObj;
                         string txSplitName = (recTxSplit.GetField("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value;
                         int splitStartFrequency = ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recTxSplit.GetField("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5;
                         int splitEndFrequency = ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recTxSplit.GetField("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5;
@@ -123,7 +123,7 @@ namespace Common.RadioFeatures.Constraints.Utility
                     IRecSet fneOBTChanAssignRecSet = recFNE.GetChild("CommonTypeIIFNEOBTChanAssign") as IRecSet;
                     foreach (var recRxSplitObj in fneOBTChanAssignRecSet)
                     {
-                        IRecord recRxSplit = recRxSplitObj as IRecord;
+                        IRecord recRxSplit = recRxSplitObj;
 
                         IBoolField txEnable = recRxSplit.GetField("TrkSysOBTChannelAssignmentListTxEnable_A9517") as IBoolField;
                         int splitStartFrequency = ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recRxSplit.GetField("TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568") as IDecimalField).Value) * 5;
@@ -231,7 +231,7 @@ namespace Common.RadioFeatures.Constraints.Utility
 
                     foreach (var recTxSplitObj in txFrequencySplitRecSet)
                     {
-                        IRecord recTxSplit = recTxSplitObj as IRecord;
+                        IRecord recTxSplit = recTxSplitObj;
                         string txSplitName = (recTxSplit.GetField("RadWideLabtoolTxBandSplitName_A24799") as IListField).Value;
                         int splitStartFrequency = ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recTxSplit.GetField("RadWideLabtoolTxStartFrequencySplit_A9571") as IDecimalField).Value) * 5;
                         int splitEndFrequency = ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recTxSplit.GetField("RadWideLabtoolTxEndFrequencySplit_A9532") as IDecimalField).Value) * 5;
@@ -261,7 +261,7 @@ namespace Common.RadioFeatures.Constraints.Utility
                     IRecSet fneOBTChanAssignRecSet = recFNE.GetChild("CommonTypeIIFNEOBTChanAssign") as IRecSet;
                     foreach (var recRxSplitObj in fneOBTChanAssignRecSet)
                     {
-                        IRecord recRxSplit = recRxSplitObj as IRecord;
+                        IRecord recRxSplit = recRxSplitObj;
 
                         IBoolField txEnable = recRxSplit.GetField("TrkSysOBTChannelAssignmentListTxEnable_A9517") as IBoolField;
                         int splitStartFrequency = ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recRxSplit.GetField("TrkSysOBTChannelAssignmentListTxStartFrequencyMHz_A9568") as IDecimalField).Value) * 5;
@@ -347,7 +347,7 @@ namespace Common.RadioFeatures.Constraints.Utility
             {
                 foreach (var recRxSplitObj in rxFrequencySplitRecSet)
                 {
-                    IRecord recRxSplit = recRxSplitObj as IRecord;
+                    IRecord recRxSplit = recRxSplitObj;
 
                     string rxSplitName = (recRxSplit.GetField("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value;
                     // Only the last matching split row decides isValid, because each match
@@ -376,7 +376,7 @@ namespace Common.RadioFeatures.Constraints.Utility
             {
                 foreach (var recRxSplitObj in rxFrequencySplitRecSet)
                 {
-                    IRecord recRxSplit = recRxSplitObj as IRecord;
+                    IRecord recRxSplit = recRxSplitObj;
 
                     if ((recRxSplit.GetField("RadWideLabtoolRxBandSplitName_A24797") as IListField).Value == RadWideLabtoolRxBandSplitName_A24797_Lov.ID_P_900M.Key &&
                          currentRxFrequency > ASTRO.RadioFeatures.Constraints.Utility.ConstraintUtility.FrequencyConvertBack((recRxSplit.GetField("RadWideLabtoolRxStartFrequencySplit_A9032") as IDecimalField).Value) * 5 &&
