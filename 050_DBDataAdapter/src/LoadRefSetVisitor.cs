@@ -50,7 +50,7 @@ namespace DB.DataAdapter
                     {
                         continue;
                     }
-                    tempRefRecord.Add(record.UUID, record as DBNode);
+                    tempRefRecord.Add(record.UUID, record);
                 }
                 cache.Add(refSetName, tempRefRecord);
             }
