@@ -40,7 +40,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public static CommonErrorCode? ReceiveErrorCode(Exception ex)
         {
             CommonException ce = FindCommonException(ex);
-            return ce == null ? (CommonErrorCode?)null : ce.ErrorCode;
+            return ce == null ? null : ce.ErrorCode;
         }
 
         private static IEventAggregator _eventAggregator;
