@@ -43,7 +43,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         public override void UnPack(IField dlField)
         {
             IRefField refField = base.ConvertTo<IRefField>(dlField);
-            ReferenceValue crossREFValue = ((IField)refField).CPValue as ReferenceValue;
+            ReferenceValue crossREFValue = refField.CPValue as ReferenceValue;
 
             // CompareVersion below zero means the codeplug version is older than R11.00.00. Newer
             // codeplugs always go through the base converter.
@@ -62,7 +62,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                     // the reference failed.
                     if (refField.PrependKeyValueList.Count() == 0 && crossREFValue.ReferenceIndex == 0)
                     {
-                        ((IField)refField).Reset(true);
+                        refField.Reset(true);
                         // Returning here skips the base converter, so the field is left reset
                         // rather than resolved to a missing item.
                         return;

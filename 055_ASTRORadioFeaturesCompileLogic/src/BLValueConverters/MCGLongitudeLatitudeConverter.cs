@@ -26,7 +26,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
             double doubleNumber = Convert.ToDouble(ConvertTo<IDecimalField>(dlField).Value);
             // The reverse scaling: 42.3456789 becomes 423456789. An input above about 214.7
             // degrees overflows the int.
-            dlField.CPValue = (int)Math.Round(doubleNumber * (double)10000000);
+            dlField.CPValue = (int)Math.Round(doubleNumber * 10000000);
         }
     }
 }

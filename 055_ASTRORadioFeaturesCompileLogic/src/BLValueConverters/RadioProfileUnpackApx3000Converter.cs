@@ -58,7 +58,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         // exists, the field is left as it was.
         public override void UnPack(IField dlField)
         {
-            IField data = dlField as IField;
+            IField data = dlField;
             IBLDocument doc = dlField.Parent.Document;
             // Drops exactly one trailing character, so "LowFrequencyBandAccessory_426391" gives
             // "LowFrequencyBandAccessory_42639". A name with no characters would make Substring

@@ -16,7 +16,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         public override void UnPack(IField dlField)
         {
             IRefField reffield = this.ConvertTo<IRefField>(dlField);
-            var cpValueVal = (reffield as IField).CPValue as ReferenceValue;
+            var cpValueVal = reffield.CPValue as ReferenceValue;
 
             if (cpValueVal == null || cpValueVal.IsPrependValue)
             {

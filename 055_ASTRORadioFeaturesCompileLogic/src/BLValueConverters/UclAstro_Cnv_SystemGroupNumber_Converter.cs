@@ -32,7 +32,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                 {
                     if (systemAlias.Value == ASTRO.RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_CUSTOMIZED.Key)
                     {
-                        field.CPValue = (((dlField as INode).GetSibling("UclAstroCnv_CustomizedSysGrpNumber_A00027") as IIntegerField).Value);
+                        field.CPValue = ((dlField.GetSibling("UclAstroCnv_CustomizedSysGrpNumber_A00027") as IIntegerField).Value);
                     }
                     else if (systemAlias.Value == ASTRO.RadioFeatures.Consts.UclAstroCnv_SystemAlias_A00022_Lov.ID_UNASSIGNED.Key)
                     {

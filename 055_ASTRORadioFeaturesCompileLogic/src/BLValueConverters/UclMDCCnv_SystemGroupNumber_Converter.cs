@@ -32,7 +32,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                 {
                     if (systemAlias.Value == ASTRO.RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_CUSTOMIZED.Key)
                     {
-                        field.CPValue = (((dlField as INode).GetSibling("UclMDCCnv_CustomizedSysGrpNumber_A00032") as IIntegerField).Value);
+                        field.CPValue = ((dlField.GetSibling("UclMDCCnv_CustomizedSysGrpNumber_A00032") as IIntegerField).Value);
                     }
                     else if (systemAlias.Value == ASTRO.RadioFeatures.Consts.UclMDCCnv_SystemAlias_A00028_Lov.ID_UNASSIGNED.Key)
                     {

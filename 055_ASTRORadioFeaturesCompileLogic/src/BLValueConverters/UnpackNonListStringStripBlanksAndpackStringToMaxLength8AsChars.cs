@@ -25,7 +25,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
             cpval = cpval.TrimEnd();
             int length = cpval.Length;
 
-            var bitLv = (((dlField as IField).GetRecSetOfTopLevel("RadioWide")[0]).GetField("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453") as IListField);
+            var bitLv = ((dlField.GetRecSetOfTopLevel("RadioWide")[0]).GetField("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453") as IListField);
             int bitNumber = bitLv.ValueChoiceMap.FindCPValueByStringValue(bitLv.Value);
             if (length < bitNumber)
             {

@@ -355,7 +355,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
         [OperationLogic(OperationLogicType.Packing, true, ProductFamily.ASTRO, "", Priority.LOW)]
         public static void PackingLogic_For_CheckASKRuleWhenScheduleWriteJob(IBLDocument doc, IFixupService sender)
         {
-            bool allowAskKeysDefaultSuids = (bool)(doc.RadioSet[0].GetField("RadWideGeneralASKRequired_A37152") as IBoolField).Value;
+            bool allowAskKeysDefaultSuids = (doc.RadioSet[0].GetField("RadWideGeneralASKRequired_A37152") as IBoolField).Value;
             string codeplugVersion = (doc.RadioSet[0].GetField("RadInfoGeneralCodeplugVersion_A7683") as IStrField).Value;
             IRecord virtualRadio = doc.Root.GetRadioIdentityModelOptionRecord("VirtualRadioOptions");
             bool isASKEnabled = (virtualRadio.GetField("RadInfoLabtoolQA01648ASKEnable_A37150") as IBoolField).Value;
@@ -372,15 +372,15 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                 // use the normal key type.
                 KeyType systemKeyType = (trunkingSysCoverageField.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key) ?
                     KeyType.RoamingKey : KeyType.LocalKey;
-                int sysIdInCPS = (int)(fne.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField).Value;
-                int homeWacnId = (int)(fne.GetField("TrkSysGeneralHomeWACNID_A8205") as IIntegerField).Value;
+                int sysIdInCPS = (fne.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField).Value;
+                int homeWacnId = (fne.GetField("TrkSysGeneralHomeWACNID_A8205") as IIntegerField).Value;
                 // For roaming coverage, the home WACN ID stands in for the system ID given to the
                 // key rule. Otherwise the system ID entered in the FNE is used.
                 int sysIdForCurrentSytem = (trunkingSysCoverageField.Value == TrkSysGeneralCoverageType_A7782_Lov.ID_INTRAWACNROAMING.Key) ?
                     homeWacnId : sysIdInCPS;
                 // The radio-inhibit flag of the system is passed to the key rule as its
                 // disable-check argument.
-                bool disableKeySecurityCheck = (bool)(trunkingSys.GetField("TrkSysFeaturesRadioInhibit_A8833") as IBoolField).Value;
+                bool disableKeySecurityCheck = (trunkingSys.GetField("TrkSysFeaturesRadioInhibit_A8833") as IBoolField).Value;
 
                 if (!CommonASK.SystemKeyHelper.CheckASKRuleWhenScheduleWriteJob(systemKeyType, sysIdForCurrentSytem,
                     allowLegacyASK, allowAskKeysDefaultSuids, isLegacySWEnabled, isASKEnabled, codeplugVersion, disableKeySecurityCheck))
@@ -401,8 +401,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                 IListField trunkingSysCoverageField = fne.GetField("TrkSysGeneralCoverageType_A7782") as IListField;
                 // don't have roaming key by far, so according to ICAD, CommonAIR does not support roaming key
                 KeyType systemKeyType = KeyType.LocalKey;
-                int sysIdInCPS = (int)(fne.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField).Value;
-                bool disableKeySecurityCheck = (bool)(commonTrunkingSys.GetField("TrkSysFeaturesRadioInhibit_A8833") as IBoolField).Value;
+                int sysIdInCPS = (fne.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField).Value;
+                bool disableKeySecurityCheck = (commonTrunkingSys.GetField("TrkSysFeaturesRadioInhibit_A8833") as IBoolField).Value;
 
 	            // Type II systems always pass their own system ID, since there is no roaming
 	            // substitution for them.

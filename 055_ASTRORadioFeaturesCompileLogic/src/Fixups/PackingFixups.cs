@@ -563,7 +563,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
             foreach (IRecord planetRecord in strRecord.GetRecSetFromSelf("VoiceAnnouncementList"))
             {
                 byte[] bytes = ((IBinaryField)planetRecord.GetField("VoiceFileDataInfo_A21213")).BinValue;
-                IRecSet tmpRecordSet = ((IRecord)planetRecord).GetRecSetByAbsOrRelPath("VAData");
+                IRecSet tmpRecordSet = planetRecord.GetRecSetByAbsOrRelPath("VAData");
                 ((IRecSetOperation)tmpRecordSet).AppendRecordsWiChildSet(bytes.Length - tmpRecordSet.Count());
                 for (int i = 0; i < bytes.Length; i++)
                 {

@@ -335,7 +335,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             string blUclRecListName = blRec.Parent.Name;
 
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
-            var masterRecordDescriptor = (cpDoc["UCL_CONTACT_MASTER_LIST Layout"] as ICPBlockType).Tag as Dictionary<IRecord, CPRecordDescriptor>;          
+            var masterRecordDescriptor = cpDoc["UCL_CONTACT_MASTER_LIST Layout"].Tag as Dictionary<IRecord, CPRecordDescriptor>;          
             // The contact's position in the map shows whether it sits in the master list block or
             // elsewhere. That decides whether the ID list goes to the block from UCLIDList_CP or
             // the one from UCLIDList_CPAPP. Both maps are indexed by the position of the list's
@@ -349,7 +349,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
                 bLblockName = UCLBlockNameMap.UCLIDList_CPAPP[CPRecordResolverUtility.IndexOf(blUclRecListName, UCLBlockNameMap.UCLIDList_BL)];
             }
 
-            ICPBlockType uclIDListBlockType = cpDoc[bLblockName] as ICPBlockType;
+            ICPBlockType uclIDListBlockType = cpDoc[bLblockName];
 
             // The block is marked as synced the first time any ID list entry is resolved into it,
             // and stays marked after that.
@@ -361,7 +361,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
             // The record index is the Id of the item held by the contact's master record, not the
             // master record's own position. Each entry in the list is then addressed by the ID
             // record's RecNum.
-            int recIndex = (masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].BlockType[masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].RecIndex] as ICPRecord).IshItem.Id;
+            int recIndex = masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].BlockType[masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].RecIndex].IshItem.Id;
 
             records.Add(new CPRecordDescriptor { BlockType = uclIDListBlockType, RecIndex = recIndex, IsListEntry = true, EntryIndex = blRec.RecNum });
             return records;
@@ -372,7 +372,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
             
-            var masterRecordDescriptor = (cpDoc["UCL_CONTACT_MASTER_LIST Layout"] as ICPBlockType).Tag as Dictionary<IRecord, CPRecordDescriptor>;          
+            var masterRecordDescriptor = cpDoc["UCL_CONTACT_MASTER_LIST Layout"].Tag as Dictionary<IRecord, CPRecordDescriptor>;          
 
             records.Add(new CPRecordDescriptor { BlockType = masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].BlockType, RecIndex = masterRecordDescriptor[(blRec.Parent.Parent as IRecord)].RecIndex, IsListEntry = true, EntryIndex = blRec.RecNum });
             return records;
@@ -383,7 +383,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
             
-            ICPBlockType uclMasterListBlockType =cpDoc["UCL_CONTACT_MASTER_LIST Layout"] as ICPBlockType;
+            ICPBlockType uclMasterListBlockType =cpDoc["UCL_CONTACT_MASTER_LIST Layout"];
             
             //Build up a dictionary <RecordItem, CPRecordPosition> for faster locating
             if (uclMasterListBlockType.Tag == null)
@@ -408,8 +408,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
 
-            ICPBlockType blockType1 = cpDoc["PA_LST_ALS_LIST"] as ICPBlockType;
-            ICPBlockType blockType2 = cpDoc["PERS_ACCOUNT_ALERT_LST_ALS_LIST"] as ICPBlockType;
+            ICPBlockType blockType1 = cpDoc["PA_LST_ALS_LIST"];
+            ICPBlockType blockType2 = cpDoc["PERS_ACCOUNT_ALERT_LST_ALS_LIST"];
 
             // There is one alias row per list, indexed by RecNum. The alert list alias table is a
             // single record, and each list is an entry at its RecNum inside it.
@@ -425,8 +425,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.Locators
         {
             List<CPRecordDescriptor> records = new List<CPRecordDescriptor>();
 
-            ICPBlockType blockType1 = cpDoc["DATA_PORT_CFG_LIST"] as ICPBlockType;
-            ICPBlockType blockType2 = cpDoc["DATA_PORT_CFG_LST_ALS_TXT_LIST"] as ICPBlockType;
+            ICPBlockType blockType1 = cpDoc["DATA_PORT_CFG_LIST"];
+            ICPBlockType blockType2 = cpDoc["DATA_PORT_CFG_LST_ALS_TXT_LIST"];
 
             // The same layout as personnel accountability: one configuration record per list, plus
             // one entry per list in the single alias text record.

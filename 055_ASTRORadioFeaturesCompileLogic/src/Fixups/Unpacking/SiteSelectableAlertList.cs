@@ -19,7 +19,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
             IRecSet SSAtablerecset = null;
             if (sourcerecset != null && sourcerecset.Count() > 0)
             {
-                SSAtablerecset = ((INode) sourcerecset[0]).GetChild("SiteSelectableAlertTable") as IRecSet;
+                SSAtablerecset = sourcerecset[0].GetChild("SiteSelectableAlertTable") as IRecSet;
                 // A table that already holds 15 or more rows is left as it is, existing aliases
                 // included.
                 if (SSAtablerecset != null && SSAtablerecset.Count() < 15)

@@ -20,12 +20,12 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
 		[UpdatedTopSet("VirtualPartnerAlertAliasList")]
 		public static void VirtualPartnerAlertAliasListInit(IBLDocument doc, IFixupService sender)
 		{
-			IRecSet recSetOfTopLevel = (IRecSet)doc.Root.GetRecSetOfTopLevel("VirtualPartnerAlertAliasList");
+			IRecSet recSetOfTopLevel = doc.Root.GetRecSetOfTopLevel("VirtualPartnerAlertAliasList");
 			IRecSet recSetVirtualPartnerAlertAliasTable = null;
 			
 			if(recSetOfTopLevel != null && recSetOfTopLevel.Count() > 0)
 			{
-				 recSetVirtualPartnerAlertAliasTable = ((IRecord)recSetOfTopLevel[0]).GetChild("VirtualPartnerAlertAliasTable") as IRecSet;
+				 recSetVirtualPartnerAlertAliasTable = recSetOfTopLevel[0].GetChild("VirtualPartnerAlertAliasTable") as IRecSet;
 				// A table already holding sixteen or more rows is left untouched, so existing
 				// aliases are never overwritten by defaults.
 				if(recSetVirtualPartnerAlertAliasTable != null && recSetVirtualPartnerAlertAliasTable.Count() < 16)
