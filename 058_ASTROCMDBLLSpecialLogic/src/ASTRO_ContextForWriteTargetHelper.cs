@@ -202,14 +202,14 @@ namespace ASTRO.CMDBLL.SpecialLogic
             {
                 // The system ID is held on the fixed network equipment record referenced by this
                 // record, not on the trunking record itself.
-                IIntegerField trkSysID = (((record.GetField("TrkSysFixedNetworkEquipment_42165") as IRefField).SelRecord) as IRecord).GetField("TrkSysGeneralSystemID_A9239") as IIntegerField;
+                IIntegerField trkSysID = (record.GetField("TrkSysFixedNetworkEquipment_42165") as IRefField).SelRecord.GetField("TrkSysGeneralSystemID_A9239") as IIntegerField;
 
                 //get the default shuffle bandplan
                 IBoolField field_ShuffledBandPlan = record.GetField("TrkSysTypeIIChannelSetupShuffledBandPlan_A9128") as IBoolField;
                 bool shuffledBandPlan = field_ShuffledBandPlan.Value;
 
                 //is it tierout?
-                bool shuffledBandPlan_Tierout = (field_ShuffledBandPlan as INode).TieredOut;
+                bool shuffledBandPlan_Tierout = field_ShuffledBandPlan.TieredOut;
 
                 CommonTypeIIRadioSystemInfo typeIIRadioSystemInfo = new CommonTypeIIRadioSystemInfo()
                 {
@@ -268,7 +268,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             {
                 var record = rset[0];
                 var field = record.GetField("TrkSysTypeIIChannelSetupShuffledBandPlan_A9128");
-                IsShuffleBand_TieroutOut = (field as INode).TieredOut;
+                IsShuffleBand_TieroutOut = field.TieredOut;
             }
             else
             {

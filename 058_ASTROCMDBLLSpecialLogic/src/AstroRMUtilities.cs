@@ -39,7 +39,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             AstroDataProfTrunkingGroupgIDs structure = new AstroDataProfTrunkingGroupgIDs();
             // A null record or a non-applicable data profile type field still yields XML, with
             // Version 1 and an empty Recset.
-            if (RefDataProfileRecord != null && ((INode)RefDataProfileRecord.GetField("DataProfGeneralDataProfileType_A21320")).Applicable)
+            if (RefDataProfileRecord != null && RefDataProfileRecord.GetField("DataProfGeneralDataProfileType_A21320").Applicable)
             {
                 IRecSet TrunkingGroupIDSet = RefDataProfileRecord.GetRecSetFromSelf("TrunkingGroupIDList");
                 if (TrunkingGroupIDSet != null)

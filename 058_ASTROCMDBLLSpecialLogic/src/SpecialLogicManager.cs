@@ -471,7 +471,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
             codeplug.AstroOtarEnable = (record1.GetField("SecWideASTROOTARASTROOTAREnable_A7496") as IBoolField).Value;
             codeplug.RadioAliasEnable = (record2.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830") as IBoolField).Value;
 
-            string codeValue = (string)(record1.GetField("SecWideGeneralSecureOperation_A9067") as IListField).Value;
+            string codeValue = (record1.GetField("SecWideGeneralSecureOperation_A9067") as IListField).Value;
             if (codeValue == SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Key)
             {
                 codeplug.SecureOperation = SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Value;
@@ -515,7 +515,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
                 updateData.IsPasswordPerDevice = codeplug.PasswordPerDevice;
             }
 
-            updateData.ExtendedFlags = (codeplug as APXCodeplug).ExtendedFlags;
+            updateData.ExtendedFlags = codeplug.ExtendedFlags;
             cruncherData.WriteJobUpdateData = updateData;
         }
 
