@@ -1223,7 +1223,7 @@ namespace ASTRO.ModelTiering.Special
 
         public void SetPossibleFPSDefaultValue(IField blField)
         {
-            if (!GetFieldMTFData(((INode) blField.Parent.RecSet).Name, ((INode) blField).Name))
+            if (!GetFieldMTFData(blField.Parent.RecSet.Name, blField.Name))
             {
                 return;
             }
