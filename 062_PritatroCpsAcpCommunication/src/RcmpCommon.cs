@@ -90,7 +90,7 @@ namespace Pritatro.Cps.Acp.Communication
                 }
                 else if (template is uint)
                 {
-                    values[i] = (uint)GetNumber(buffer, ref pos, 4, end);
+                    values[i] = GetNumber(buffer, ref pos, 4, end);
                 }
                 else if (template is byte[])
                 {

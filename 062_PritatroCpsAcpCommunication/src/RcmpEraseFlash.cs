@@ -49,7 +49,7 @@ namespace Pritatro.Cps.Acp.Communication
 
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             // Reply addresses, when present, replace the requested ones.

@@ -69,7 +69,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
             // Only the result is decoded; nothing in the reply updates the stored settings.
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
 
@@ -142,7 +142,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
             // Reply opcode is the transmit opcode with the reply flag set.
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
 

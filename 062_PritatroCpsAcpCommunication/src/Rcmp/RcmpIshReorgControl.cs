@@ -99,7 +99,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
 
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             this.m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             // The reply may carry the logical partition and action back

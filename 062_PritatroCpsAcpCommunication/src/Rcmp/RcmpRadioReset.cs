@@ -45,7 +45,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
             // Only the result code is taken from the reply.
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             this.m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
 

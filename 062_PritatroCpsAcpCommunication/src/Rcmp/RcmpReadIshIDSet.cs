@@ -51,7 +51,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
 
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             if (length > RcmpCommon.RcmpBasicReplyHeaderSize)

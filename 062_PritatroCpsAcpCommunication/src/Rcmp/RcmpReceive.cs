@@ -51,7 +51,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         {
             // The reply carries only a result code, which stays Undefined until a reply is
             // decoded.
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
 

@@ -36,7 +36,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
 
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
     }

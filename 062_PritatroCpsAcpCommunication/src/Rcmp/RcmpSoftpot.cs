@@ -149,7 +149,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             // Payload is decoded only on Success; on any failure the request values are kept.
-            if ((byte)m_ReplyResult == 0)
+            if (m_ReplyResult == 0)
             {
                 // The trailing byte array takes whatever follows operation and type, so its length
                 // follows the reply length.

@@ -74,7 +74,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
             // Flag and opcode are ORed, so operand order does not matter.
-            ushort opcode = (ushort)(RcmpCommon.RcmpReplyOpcodeFlag | Opcode);
+            ushort opcode = RcmpCommon.RcmpReplyOpcodeFlag | Opcode;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
 

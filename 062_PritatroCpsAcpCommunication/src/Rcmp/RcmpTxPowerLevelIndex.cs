@@ -51,7 +51,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         {
             // Reply opcode is the command opcode with the reply flag set; any other opcode fails
             // the header check.
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
         }
 

@@ -72,12 +72,12 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         /// <seealso cref="Pritatro.Cps.Acp.Communication.IRcmpMessage.DecodeReplyMessage"/>
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             // The string is read only on Success; otherwise VersionInformation keeps its earlier
             // value, null before any reply.
-            if ((byte)m_ReplyResult == 0)
+            if (m_ReplyResult == 0)
             {
                 // grab the version string out of the byte buffer
                 int len = length - RcmpCommon.RcmpBasicReplyHeaderSize;

@@ -98,7 +98,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         {
             // A reply carries the command opcode with the reply flag ORed in, so the header check
             // compares against that combined value.
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             // Replies may be only the basic header; the echoed fields are decoded only when more

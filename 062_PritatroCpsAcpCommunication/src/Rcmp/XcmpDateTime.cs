@@ -163,7 +163,7 @@ namespace Pritatro.Cps.Acp.Communication.Rcmp
         /// <seealso cref="Pritatro.Cps.Acp.Communication.IRcmpMessage.DecodeReplyMessage"/>
         public void DecodeReplyMessage(byte[] buffer, int offset, int length)
         {
-            ushort opcode = (ushort)(Opcode | RcmpCommon.RcmpReplyOpcodeFlag);
+            ushort opcode = Opcode | RcmpCommon.RcmpReplyOpcodeFlag;
             m_ReplyResult = RcmpCommon.CheckReplyHeader(buffer, offset, opcode);
 
             // Fields are read at fixed positions only when the reply holds all 19 bytes past
