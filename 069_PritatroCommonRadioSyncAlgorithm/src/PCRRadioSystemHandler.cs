@@ -103,7 +103,7 @@ namespace Pritatro.Common.RadioSyncAlgorithm.RecordToConfigurationHandler
                             if (item.DMR3SiteUUID == currentRadioSystem.RefTrueRecordUUID_DMR3Site)
                             {
                                 currentRadioSystem.SiteAlias = item.DMR3SiteName;
-                                currentRadioSystem.SiteId = (Int32?)item.DMR3SiteID;
+                                currentRadioSystem.SiteId = item.DMR3SiteID;
                             }
 
                         }
