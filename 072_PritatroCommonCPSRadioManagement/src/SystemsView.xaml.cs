@@ -67,7 +67,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ASTROSystem
                 {
                     if (currentCol.Visibility == System.Windows.Visibility.Visible)
                     {
-                        var lable = currentCol.Label as string as string;
+                        var lable = currentCol.Label;
                         var colName = currentCol.Name;
                         foreach (var propertyInfo in propertyInfos)
                         {
