@@ -48,7 +48,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             // radios is null when context.Radios is not an IList<RadioBase>, and then the Count
             // call below throws.
-            IList<RadioBase> radios = context.Radios as IList<RadioBase>;
+            IList<RadioBase> radios = context.Radios;
             // Throws when no template is selected at all, because index 0 does not exist.
             TemplateBase templateToApply = context.SelectedTemplates[0];
             if (templateToApply == null || radios.Count() == 0)

@@ -108,7 +108,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
 
             // Checks that the firmware supports the chosen language pack index.
-            ITemplateOperation templateOps = RadioFeatureOperationFactory.GetInstance() as ITemplateOperation;
+            ITemplateOperation templateOps = RadioFeatureOperationFactory.GetInstance();
             if (!templateOps.CheckIsSupportedLanguagePack(item.FirmwareVersion, item.CPLanguageIndex))
             {
                 return false;

@@ -16,7 +16,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         {
             ICollection selectedQueries = paras[0] as ICollection;
             // The selection is cast element by element, so any item that is not a Query throws.
-            IList<Query> selectedQueryList = selectedQueries.Cast<Query>().ToList() as IList<Query>;
+            IList<Query> selectedQueryList = selectedQueries.Cast<Query>().ToList();
             if (selectedQueryList != null && selectedQueryList.Count > 0)
             {
                 return true;
@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         protected override object ExecuteCmd(params object[] paras)
         {
             ICollection selectedQueries = paras[0] as ICollection;
-            IList<Query> selectedQueryList = selectedQueries.Cast<Query>().ToList() as IList<Query>;
+            IList<Query> selectedQueryList = selectedQueries.Cast<Query>().ToList();
             if (Interaction.ShowDeleteQueryConfirmationDialog())
             {
                 foreach (var q in selectedQueryList)

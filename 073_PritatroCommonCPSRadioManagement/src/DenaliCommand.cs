@@ -275,11 +275,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         summary.PackageName = pHomeset.PackageName;
                         summary.HomeLayout = pHomeset.HomeLayout;
                         summary.Activities = pHomeset.Activities;
-                        summary.Comment = (pHomeset as Package).Comment;
+                        summary.Comment = pHomeset.Comment;
                         summary.HomeLayoutDescription = pHomeset.HomeLayoutDescription;
                         // The summary's creation date is taken from the stored modified date, not
                         // the local CreatedDate set above.
-                        summary.CreatedDate = (pHomeset as Package).ModifiedDate;
+                        summary.CreatedDate = pHomeset.ModifiedDate;
                         // The summary needs the stored entity's Uuid so the view item maps back to
                         // the saved package.
                         summary.Uuid = (pHomeset as IEntity).Uuid;

@@ -176,7 +176,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             if (oldOTARProfile.OtarID != returnedOTARProfile.OtarId)
             {
                 ASTROOtarProfile tempOTARProfle = ModelConverter.ToUiModel(returnedOTARProfile, false);
-                ((EntityWrapper<APXOtarProfileDTO>)oldOTARProfile).CopyFrom(tempOTARProfle);
+                oldOTARProfile.CopyFrom(tempOTARProfle);
                 ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<ASTROOtarProfile> { tempOTARProfle });
             }
         }

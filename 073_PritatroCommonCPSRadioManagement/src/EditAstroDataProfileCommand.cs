@@ -55,20 +55,20 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     // When the ID changed, the old row no longer stands for this radio's profile,
                     // so the radio's profiles are reloaded and the new one is returned instead of
                     // the edited object.
-                    if (((EntityWrapper<APXDataProfileSummary>)updateDataProfile).ID != tempProfile.ID)
+                    if (updateDataProfile.ID != tempProfile.ID)
                     {
                         // the device data profile has changed, need to refresh UI
                         ASTROLocalService.RefreshDataProfileForRadio((APXRadio)validateRadio);
                         return tempProfile;
                     }
-                    ((EntityWrapper<APXDataProfileSummary>)updateDataProfile).CopyFrom(tempProfile);
+                    updateDataProfile.CopyFrom(tempProfile);
                     // Same ID: the returned values are copied onto the existing row and the view
                     // cache is told so other views show them.
                     ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<AstroDataProfile> { tempProfile });
                     return updateDataProfile;
                 }
                 {
-                    APXDataProfileSummary toValidateProfile = ((EntityWrapper<APXDataProfileSummary>)updateDataProfile).ToEntity();
+                    APXDataProfileSummary toValidateProfile = updateDataProfile.ToEntity();
                     // Each validated value is written by reflection onto a detached entity, so a
                     // field type name with no matching property throws here.
                     foreach (KeyValuePair<ProfileFieldType, object> pair in fieldValues)
@@ -92,7 +92,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         toValidateProfile.GetType().GetProperty(fieldName).SetValue(toValidateProfile, pair.Value);
                     }
                     var clonedDataProfile = ModelConverter.ToUiModel(toValidateProfile, true);
-                    ((EntityWrapper<APXDataProfileSummary>)updateDataProfile).CopyFrom(clonedDataProfile);
+                    updateDataProfile.CopyFrom(clonedDataProfile);
                     // Validation only: the server is never called and the row just takes the
                     // validated values.
                     return updateDataProfile;

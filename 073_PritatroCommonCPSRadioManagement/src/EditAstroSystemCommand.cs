@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     var returnedSystem = ModelConverter.ToUiModel(ServiceContainer.Instance.AstroSystemService.EditSystemFields(validateRadio, updateSystem.ID, fieldValues), true);
                     // A different ID from the server means the radio now points at another system
                     // record, so its system view is refreshed and the new record returned.
-                    if (((EntityWrapper<APXRadioSystemSummary>)updateSystem).ID != returnedSystem.ID)
+                    if (updateSystem.ID != returnedSystem.ID)
                     {
                         // the current radio has changed, need to refresh.
                         ASTROLocalService.RefreshRadioSystemViewForRadio((APXRadio)validateRadio);
@@ -54,14 +54,14 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     }
                     else
                     {
-                        ((EntityWrapper<APXRadioSystemSummary>)updateSystem).CopyFrom(returnedSystem);
+                        updateSystem.CopyFrom(returnedSystem);
                         ViewCacheNotifier.NotifyViewCacheUpdateItems(new List<AstroSystem> { returnedSystem });
                         return updateSystem;
                     }
                 }
                 else
                 {
-                    APXRadioSystemSummary tempUpdateSystem = ((EntityWrapper<APXRadioSystemSummary>)updateSystem).ToEntity();
+                    APXRadioSystemSummary tempUpdateSystem = updateSystem.ToEntity();
                     // Validation only: values go by reflection onto a detached entity, so each
                     // field type name must match a property name exactly.
                     foreach (KeyValuePair<RadioSystemFieldType, object> pair in fieldValues)
@@ -69,7 +69,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         tempUpdateSystem.GetType().GetProperty(pair.Key.ToString()).SetValue(tempUpdateSystem, pair.Value);
                     }
                     var clonedRadioSystem = ModelConverter.ToUiModel(tempUpdateSystem, true);
-                    ((EntityWrapper<APXRadioSystemSummary>)updateSystem).CopyFrom(clonedRadioSystem);
+                    updateSystem.CopyFrom(clonedRadioSystem);
                     return updateSystem;
                 }
             }

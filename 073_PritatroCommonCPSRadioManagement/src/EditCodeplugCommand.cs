@@ -68,7 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             var radio = (paras[0] as ObservableCollection<RadioBase>)[0];
             IDeviceService dsvc = ServiceContainer.Instance.RadioService;
             SaveTemplateCommandFromCPS stcc = new SaveTemplateCommandFromCPS();
-            (Pritatro.CommonCPS.RadioManagement.SharedServices.RadioFeatureOperationFactory.GetInstance() as Pritatro.CommonCPS.RadioManagement.SharedServices.ITemplateOperation).SaveCodeplugDelegate = stcc.Execute;
+            Pritatro.CommonCPS.RadioManagement.SharedServices.RadioFeatureOperationFactory.GetInstance().SaveCodeplugDelegate = stcc.Execute;
             dsvc.EditCodeplug(radio, out message);
 
             // A non-empty message from the service is shown as a notification; the command itself

@@ -60,7 +60,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // Registers the save callback on the shared template operation before editing, so
             // saves made during the edit go through this command.
             SaveTemplateCommandFromCPS command = new SaveTemplateCommandFromCPS();
-            (RadioFeatureOperationFactory.GetInstance() as ITemplateOperation).SaveCodeplugDelegate =
+            RadioFeatureOperationFactory.GetInstance().SaveCodeplugDelegate =
                 new SaveCodeplugToRMCDelegate(command.Execute);
 
             string errorString = string.Empty;

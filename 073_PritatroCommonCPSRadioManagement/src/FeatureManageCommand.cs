@@ -368,7 +368,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             feature.AppComments = comment;
             // The returned summary replaces the cached one, so later edits send the server's
             // current state.
-            feature.EntitySummary = result as ApplicationFeatureSummary;
+            feature.EntitySummary = result;
 
             return null;
         }

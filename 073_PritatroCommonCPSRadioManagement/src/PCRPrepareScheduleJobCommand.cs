@@ -228,7 +228,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
             context.SwitchoverTimer = UserConfig.Settings.JobSwitchoverDelay;
 
-            ((UIModelBase)context).Validator = new PCRScheduleJobContextValidator();
+            context.Validator = new PCRScheduleJobContextValidator();
         }
 
         /// <summary>

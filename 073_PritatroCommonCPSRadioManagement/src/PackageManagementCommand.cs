@@ -197,7 +197,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 var packageList = new List<Package>();
                 foreach (var package in context.SelectedLanguagePacks)
                 {
-                    packageList.Add((package as ImportedLanguagePack).ToEntity());
+                    packageList.Add(package.ToEntity());
                 }
                 // Every selected item yields one entity, so this check repeats the count check
                 // above and holds only the same empty case.

@@ -43,7 +43,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             // Resetting is allowed only when the radio is in sync (an unknown sync state counts as
             // in sync), can take a new job, and needs no switchover.
-            if ((!device.IsOutOfSync.GetValueOrDefault()) && ((IService)ServiceContainer.Instance.ValidationService).CanCreateJob(device.JobStatus) && !isRadioSwitchoverRequired)
+            if ((!device.IsOutOfSync.GetValueOrDefault()) && ServiceContainer.Instance.ValidationService.CanCreateJob(device.JobStatus) && !isRadioSwitchoverRequired)
             {
                 return true;
             }

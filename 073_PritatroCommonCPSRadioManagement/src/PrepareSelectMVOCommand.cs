@@ -112,7 +112,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 // Clones are added, so edits made in the dialog do not touch the radios the caller
                 // passed in.
-                context.RadiosToApplyMVO.Add((RadioBase)((RadioBase)item).Clone());
+                context.RadiosToApplyMVO.Add((RadioBase)item.Clone());
             }
 
             context.RadiosHaveMVO = new SelectMVOViewCache();

@@ -54,10 +54,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 				        // The dialog must be shown on the UI thread. Wait() blocks until the
 				        // dispatched call has finished, so IsValidationPass is read after the
 				        // dialog closes.
-				        Application.Current.Dispatcher.BeginInvoke((Action)(() =>
-				        {
-				            Interaction.ShowWiFiPasswordValidationDialog(wiFiPasswordValidationContext);
-				        })).Wait();
+				        Application.Current.Dispatcher.BeginInvoke(() =>
+                        {
+                            Interaction.ShowWiFiPasswordValidationDialog(wiFiPasswordValidationContext);
+                        }).Wait();
 				    }
 				    else
 				    {

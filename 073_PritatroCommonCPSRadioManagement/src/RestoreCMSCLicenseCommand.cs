@@ -136,7 +136,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 }
             }
             
-            List<RadioLicenseBase> radioLicenses = licenses.Select(license => license as RadioLicenseBase).ToList();
+            List<RadioLicenseBase> radioLicenses = licenses.Select(license => license).ToList();
             RestoreCMSCLicenseBatchOp bop = new RestoreCMSCLicenseBatchOp(radioLicenses, loadedASKForMapping);
             ExecuteBatchOp(bop);
             return true;

@@ -159,7 +159,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             ObservableCollection<Configuration> allConfiguration = LocalService.GetCompatibleConfigurationList(productFamily, filterParameter_OfListCompatibleConfiguration);
             SelectConfigurationContext context = new SelectConfigurationContext();
             // The dialog gets clones, so edits made in it do not reach the caller's radio objects.
-            List<RadioBase> ASTROProducts = radios.Select(d => (d as RadioBase).Clone() as RadioBase).ToList();
+            List<RadioBase> ASTROProducts = radios.Select(d => d.Clone() as RadioBase).ToList();
             context.Radios = new ObservableCollection<RadioBase>(ASTROProducts);
 
             context.Configurations = CollectionViewSource.GetDefaultView(allConfiguration);
@@ -205,7 +205,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 // for portable, case-1: exact match for model number
                 foreach (RadioBase equipment in targetDevices)
                 {
-                    radio = equipment as RadioBase;
+                    radio = equipment;
 
                     // Portables need an exact model number match, which is stricter than the
                     // prefix check used for mobiles.
@@ -231,7 +231,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 // as we have already tested the [0], so we start from [1] directly
                 for (int i = 1; i < targetDevicesCount; i++)
                 {
-                    radio = targetDevices[i] as RadioBase;
+                    radio = targetDevices[i];
                     string modelNumerTemp = radio.ModelNumber;
                     // Only the first three characters of the model number are compared, so mobiles
                     // that differ later in the number still pass this check. Every model number

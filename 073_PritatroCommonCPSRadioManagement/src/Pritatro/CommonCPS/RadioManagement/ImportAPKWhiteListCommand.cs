@@ -129,7 +129,7 @@ namespace Pritatro.CommonCPS.RadioManagement
             finally
             {
                 if (resetEvent != null)
-                    ((IDisposable)resetEvent).Dispose();
+                    resetEvent.Dispose();
             }
         }
 
@@ -244,26 +244,26 @@ namespace Pritatro.CommonCPS.RadioManagement
                 var ex = e.Error as CommonException;
                 if (null == ex)
                 {
-                    Application.Current.Dispatcher.BeginInvoke((Action)(() =>
+                    Application.Current.Dispatcher.BeginInvoke(() =>
                     {
                         InteractionFactory.GetInstance().ShowNotificationDialog(Resources.RMC_TELTERA_Add_WhiteList_Error + " " + e.Error.Message, Resources.Validator_MessageBox_Caption);
-                    }));
+                    });
                 }
                 else if (null != ex.CommonExceptionData && null != ex.CommonExceptionData.Paramters && ex.CommonExceptionData.Paramters.Length > 0)
                 {
-                    Application.Current.Dispatcher.BeginInvoke((Action)(() =>
+                    Application.Current.Dispatcher.BeginInvoke(() =>
                     {
                         string msg = string.Format(CultureInfo.CurrentCulture
                             , ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString(), ex.CommonExceptionData.Paramters));
                         InteractionFactory.GetInstance().ShowNotificationDialog(Resources.RMC_TELTERA_Add_WhiteList_Error + " " + msg, Resources.Validator_MessageBox_Caption);
-                    }));
+                    });
                 }
                 else
                 {
-                    Application.Current.Dispatcher.BeginInvoke((Action)(() =>
+                    Application.Current.Dispatcher.BeginInvoke(() =>
                     {
                         InteractionFactory.GetInstance().ShowNotificationDialog(Resources.RMC_TELTERA_Add_WhiteList_Error + " " + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString(), null), Resources.Validator_MessageBox_Caption);
-                    }));
+                    });
                 }
             }
         }
