@@ -799,7 +799,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
                             this.CommandProxy.DeleteGroupCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.ExportDVRSCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.ExportRadioCommand.RaiseCanExecuteChanged();
-                            ((DelegateCommand<object[]>)this.CommandProxy.MoveDeviceCommand).RaiseCanExecuteChanged();
+                            CommandProxy.MoveDeviceCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.PrepareAddConfigurationCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.PrepareCopyConfigurationCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.PrepareAddRadioCommand.RaiseCanExecuteChanged();
@@ -820,7 +820,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
                             this.CommandProxy.PrepareScheduleJobCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.PrepareSelectFirmwareCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.PrepareSelectFlashPortCommand.RaiseCanExecuteChanged();
-                            ((DelegateCommand<object>)this.CommandProxy.PrintViewCommand).RaiseCanExecuteChanged();
+                            CommandProxy.PrintViewCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.PrintViewPreviewCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.RestoreRadioCommand.RaiseCanExecuteChanged();
                             this.CommandProxy.SaveConfigurationCommand.RaiseCanExecuteChanged();

@@ -42,7 +42,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
 
             foreach (var datarecord in this.dgrTemplates.Records)
             {
-                var record = datarecord as DataRecord;
+                var record = datarecord;
                 record.SetCellValue(record.FieldLayout.Fields["Selected"], isSelected);
             }
         }
@@ -55,7 +55,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
         {
             foreach (var datarecord in this.dgrTemplates.Records)
             {
-                var record = datarecord as DataRecord;
+                var record = datarecord;
                 record.SetCellValue(record.FieldLayout.Fields["Selected"], false);
             }
 
@@ -83,7 +83,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Common
 
             foreach (var datarecord in this.dgrTemplates.Records)
             {
-                var record = datarecord as DataRecord;
+                var record = datarecord;
 
                 // The header row has no Selected cell to compare.
                 if (record is HeaderRecord)
