@@ -11,7 +11,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// The cast selects the INode base constructor; this field has no node.
         /// </summary>
         public CommandField()
-            : base((INode)null)
+            : base(null)
         {
         }
 

@@ -415,7 +415,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             do
             {
                 // -1 : when embeded set is the last item in embeded setcategory
-                int? site = curSet == null ? (int?)null : -1;
+                int? site = curSet == null ? null : -1;
                 
                 //get the set location according to the index
                 if (curSet != null)
@@ -1652,11 +1652,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         else
                         {
                             var embeddedSetUsageSet =
-                                (IRecSet)parentRecSet.Document.Root.GetRecSetByAbsOrRelPath(root);
+                                parentRecSet.Document.Root.GetRecSetByAbsOrRelPath(root);
                             foreach (var containSetRecordObj in embeddedSetUsageSet.Children)
                             {
                                 var containSetRecord = (IRecord)containSetRecordObj;
-                                var embeddedSet = (IRecSet)containSetRecord.GetRecSetByAbsOrRelPath(embeddedSetOriaType1st);
+                                var embeddedSet = containSetRecord.GetRecSetByAbsOrRelPath(embeddedSetOriaType1st);
                                 foreach (var tmpRecordObj in embeddedSet.Children)
                                 {
                                     var tmpRecord = (IRecord)tmpRecordObj;
@@ -1667,7 +1667,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     }
                     else
                     {
-                        var rootRecordSet = (IRecSet)parentRecSet.Document.Root.GetRecSetByAbsOrRelPath(currentRefSetPath);
+                        var rootRecordSet = parentRecSet.Document.Root.GetRecSetByAbsOrRelPath(currentRefSetPath);
                         if (rootRecordSet != null)
                         {
                             foreach (var tmpRecord in rootRecordSet.Children)
@@ -1742,7 +1742,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 var tmpField = field;
                 var targtSetType = tmpField.CurReferSetType;
-                var uuid = new Guid(((IField)tmpField).StrValue());
+                var uuid = new Guid(tmpField.StrValue());
                 if (aliisAskDic.ContainsKey(targtSetType))
                 {
                     if (!aliisAskDic[targtSetType].Contains(uuid))
@@ -1772,7 +1772,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
             foreach (var tmpField in refFields)
             {
-                var tmpUuid = new Guid(BLLIFieldStrValueExtention.StrValue((IField)tmpField));
+                var tmpUuid = new Guid(BLLIFieldStrValueExtention.StrValue(tmpField));
                 // Every field's uuid must have been resolved above, or this lookup throws.
                 var tmpAliasName = uuidAliasNameDic[tmpUuid];
                 retDic.Add(tmpField, tmpAliasName);
@@ -3171,7 +3171,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
 
             var maxNumList = GetSetNoMvoMaxNumber(set.SetType);
-            result = ServerAccessor.GetInstance().CopySet(new Guid(((UIModelBase)set).ID.ToString()), saveOptions, maxNumList, null, ConfigEditorUtility.IsNeedSync(set), configSummary, newSetName, new HashSet<string>());
+            result = ServerAccessor.GetInstance().CopySet(new Guid(set.ID.ToString()), saveOptions, maxNumList, null, ConfigEditorUtility.IsNeedSync(set), configSummary, newSetName, new HashSet<string>());
             return result;
         }
 
@@ -3249,7 +3249,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         internal static DBNode LoadSetDbNode(Set x)
         {
-            return LoadSetDbNode(((UIModelBase)x).ID.Value);
+            return LoadSetDbNode(x.ID.Value);
         }
 
         internal static DBNode LoadSetDbNode(Guid id)
@@ -3268,7 +3268,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             IList<Guid> uuidList = new List<Guid>();
             foreach (var set in sets)
             {
-                uuidList.Add(((UIModelBase)set).ID.Value);
+                uuidList.Add(set.ID.Value);
             }
 
             return LoadSetsDbNode(uuidList);

@@ -88,7 +88,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         if ((Server.EntityModel.ProductFamily)radio.ProductFamily != Server.EntityModel.ProductFamily.DIMETRA)
                         {
                             var cfsNode = doc.CreateElement("CFS_FEATURES");
-                            foreach (var value in ((Server.EntityModel.Radio)matrixRadio).RadioFeatures)
+                            foreach (var value in matrixRadio.RadioFeatures)
                             {
                                 // Each feature's element name is its PCR_CFSFeatureCode enum name,
                                 // and its text is the parsed license status.

@@ -61,7 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
                     foreach (Guid item in partList)
                     {
-                        ConfigurationViewSummary configurationSummary = ServerAccessor.GetInstance().GetConfigurationSummaryById((Guid)item);
+                        ConfigurationViewSummary configurationSummary = ServerAccessor.GetInstance().GetConfigurationSummaryById(item);
                         items.Add(configurationSummary);
                     }
                 }

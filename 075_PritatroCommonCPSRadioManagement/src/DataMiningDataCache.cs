@@ -196,7 +196,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             // family get the same document instance.
             if (!dataMiningDoc.ContainsKey(productFamilyEnt))
             {
-                retDoc = RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamilyEnt, (MVOEntry)null);
+                retDoc = RMCBLLFactory.Get_EditorOperations_SingleInstance().CreateDefaultConfigurationStructure(productFamilyEnt, null);
                 dataMiningDoc.Add(productFamilyEnt, retDoc);
             }
             else

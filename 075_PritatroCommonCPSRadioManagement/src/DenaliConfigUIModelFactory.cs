@@ -38,10 +38,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 // values.
                 newUIModel.TelePortMode = isTelePort;
 
-                SetEmbeddedSetInfo((SetCategory)newUIModel);
+                SetEmbeddedSetInfo(newUIModel);
 
 				//To sort the sets according to the names.
-                SetSortProperty((SetCategory)newUIModel);
+                SetSortProperty(newUIModel);
                 // Unlike the base path, this category is sorted by name after it is set up.
                 return newUIModel;
             }

@@ -288,7 +288,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             var flatNewSets = new ObservableCollection<FlatParentChildSet>();
             if (newCollection.Count == 0)
             {
-                var flatSet = MakeFlatDummySet((Set)parentSet);
+                var flatSet = MakeFlatDummySet(parentSet);
                 flatNewSets.Add(flatSet);
             }
             else
@@ -483,7 +483,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             if (newParentSetIdx != null)
             {
                 // Turns the parent position into the flat row where that parent's block starts.
-                flatIndex = GetStartIndexInFlatCollection(flatCollection, (int)newParentSetIdx.Value);
+                flatIndex = GetStartIndexInFlatCollection(flatCollection, newParentSetIdx.Value);
             }
             AddParentSetConfigMode(parentSet, flatCollection, flatIndex);
         }

@@ -313,7 +313,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     // An item whose path changed is dropped but its node stays in blInvalidNodes,
                     // so the loop below adds it again with the new path.
-                    if (needCheckGUIPath && ((RfGuiPath)uiInvalid).Path != RfGuiPathHandler.GetGuiPath(foundTarget).Path)
+                    if (needCheckGUIPath && uiInvalid.Path != RfGuiPathHandler.GetGuiPath(foundTarget).Path)
                     {
                         // Delete [uiInvalidPair] for vaild
                         // Add [uiInvalidPair]

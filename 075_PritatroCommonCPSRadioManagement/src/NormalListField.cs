@@ -42,7 +42,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         }
 
         public NormalListField(IListField field)
-            : base((IField)field)
+            : base(field)
         {
             items = new ObservableCollection<ListFieldItem>();
             // Until choices are first refreshed, the list holds only the current value.

@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                
                 var str = (Node as IStrField).Value;
-                string newStr = (string)str;
+                string newStr = str;
                 // "N/A" is shown as it is; any other value must hold at least five parts split by
                 // "/", ordered year/month/day/hour/minute.
                 if(newStr != "N/A")

@@ -295,7 +295,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 foreach (string fieldName in KAffiliationFieldName)
                 {
                     tempField = GetParentSpecifiedField(fieldName) as IRefField;
-                    affiliationFields.Add(tempField as IRefField);
+                    affiliationFields.Add(tempField);
                 }
 
                 if (firstPriorityField.Applicable)
@@ -372,7 +372,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             // layer allows deleting it.
             if (referSetsInCurrentSet.Count == 0)
             {
-                return RMCBLLFactory.Get_EditorOperations_SingleInstance().CanDeleteOneRecord((ISet)RecSet, currentSetUUID);
+                return RMCBLLFactory.Get_EditorOperations_SingleInstance().CanDeleteOneRecord(RecSet, currentSetUUID);
              }
             else
             {
@@ -390,12 +390,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     }
                     else
                     {
-                        return RMCBLLFactory.Get_EditorOperations_SingleInstance().CanDeleteOneRecord((ISet)RecSet, currentSetUUID);
+                        return RMCBLLFactory.Get_EditorOperations_SingleInstance().CanDeleteOneRecord(RecSet, currentSetUUID);
                     }
                 }
                 else
                 {
-                    return RMCBLLFactory.Get_EditorOperations_SingleInstance().CanDeleteOneRecord((ISet)RecSet, currentSetUUID);
+                    return RMCBLLFactory.Get_EditorOperations_SingleInstance().CanDeleteOneRecord(RecSet, currentSetUUID);
                 }
             }
         }
@@ -486,12 +486,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 return false;
             }
-            return CanExecuteSetFirstPriority(SelectedListBoxSelctedItems[0] as Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem);
+            return CanExecuteSetFirstPriority(SelectedListBoxSelctedItems[0]);
         }
 
         protected virtual void ExecuteSetFirstPriority()
         {
-            Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem item = SelectedListBoxSelctedItems[0] as Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem;
+            Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem item = SelectedListBoxSelctedItems[0];
             this.ExecuteSetFirstPriority(item);
         }
 
@@ -501,12 +501,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 return false;
             }
-            return CanExecuteSetSecondPriority(SelectedListBoxSelctedItems[0] as Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem);
+            return CanExecuteSetSecondPriority(SelectedListBoxSelctedItems[0]);
         }
 
         protected virtual void ExecuteSetSecondPriority()
         {
-            Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem item = SelectedListBoxSelctedItems[0] as Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem;
+            Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem item = SelectedListBoxSelctedItems[0];
             this.ExecuteSetSecondPriority(item);
         }
 
@@ -516,12 +516,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 return false;
             }
-            return CanExecuteSetAffiliation(SelectedListBoxSelctedItems[0] as Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem);
+            return CanExecuteSetAffiliation(SelectedListBoxSelctedItems[0]);
         }
 
         protected virtual void ExecuteSetAffiliation()
         {
-            Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem item = SelectedListBoxSelctedItems[0] as Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem;
+            Pritatro.CommonCPS.RadioManagement.UIModels.ListFieldItem item = SelectedListBoxSelctedItems[0];
             this.ExecuteSetAffiliation(item);
         }
 

@@ -25,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             
             if (e is PropertyChangedEventArgs)
             {
-                switch ((e as PropertyChangedEventArgs).PropertyName)
+                switch (e.PropertyName)
                 {
                     // A new Set makes the old field, value and errors invalid, so they are all
                     // reset and the operator goes back to EQ with a text box editor.
@@ -95,7 +95,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         }
                         else
                         {
-                            var setTypeDB = ((fieldBinding.Node.Parent as IRecord).RecSet as INode).Name;
+                            var setTypeDB = (fieldBinding.Node.Parent as IRecord).RecSet.Name;
                             var fieldDBName = fieldBinding.Node.Name;
                             queryCondition.SetTypeDB = setTypeDB;
                             queryCondition.FieldDBName = fieldDBName;

@@ -65,7 +65,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     IList<RadioSummary> items = ServerAccessor.GetInstance().ListRadioSummaryByIds(leftList);
                     foreach (RadioSummary item in items)
                     {
-                        RadioSummary rSummary = (RadioSummary)item;
+                        RadioSummary rSummary = item;
                         // The second argument is passed as true for every radio in this view.
                         RadioBase radio = ModelConverter.ToUiModel(rSummary, true);
                         result.Add(radio);
@@ -80,7 +80,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 IList<RadioSummary> ary = ServerAccessor.GetInstance().ListRadioSummaryByIds(partList);
                 foreach (RadioSummary item in ary)
                 {
-                    RadioSummary rSummary = (RadioSummary)item;
+                    RadioSummary rSummary = item;
                     RadioBase radio = ModelConverter.ToUiModel(rSummary, true);
                     result.Add(radio);
                 }

@@ -746,17 +746,17 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// </summary>
         private static bool IsItemMover(IRecSet recSet)
         {
-            if (((INode)recSet).Parent == null || ((INode)recSet).Parent.Parent == null)
+            if (recSet.Parent == null || recSet.Parent.Parent == null)
             {
                 return false;
             }
 
-            var setName = ((INode)recSet).Parent.Parent.Name;
+            var setName = recSet.Parent.Parent.Name;
 
             if (guiInfoCollection.ContainsKey(setName))
             {
                 List<GuiFieldInfo> guiFieldInfoList = guiInfoCollection[setName];
-                GuiFieldInfo fieldInfo = guiFieldInfoList.Find(x => x.FieldName == ((INode)recSet).Name);
+                GuiFieldInfo fieldInfo = guiFieldInfoList.Find(x => x.FieldName == recSet.Name);
                 if (fieldInfo != null)
                 {
                     if (fieldInfo.ControlType == "RMScanList" || fieldInfo.ControlType == "RMItemsMover"

@@ -144,7 +144,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         public override void AddOneSet(AddSetsContext context = null)
         {
-            ((INode)RecSet).Document.SetModifyFlag();
+            RecSet.Document.SetModifyFlag();
             try
             {
                 List<KeyValuePair<IRefField, KeyValuePair<string, string>>> allReferFields = null;
@@ -177,7 +177,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 // replaced.
                 ConfigEditorUtility.MatchAllReferFields(allReferFields, RecSet[0]);
 
-                var records = RadioFeatureOperationFactory.GetSpecialOperationInstance().GetConditionMaps(((INode)RecSet).Parent as IRecord);
+                var records = RadioFeatureOperationFactory.GetSpecialOperationInstance().GetConditionMaps(RecSet.Parent as IRecord);
                 // RecSet[TotalNum - 1] is the record just appended by AddRecords.
                 RadioFeatureOperationFactory.GetSpecialOperationInstance().PostOnFinishedAddRecord(RecSet[RecSet.TotalNum - 1], records);
 
@@ -244,7 +244,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         public override int AddMultipleSets(AddMultipleSetsContext context)
         {
             int AddSetsNumbe_NewEditor = 0;
-            ((INode)RecSet).Document.SetModifyFlag();
+            RecSet.Document.SetModifyFlag();
             try
             {
                 // When only one record is allowed and it already exists, it is removed so the new
@@ -267,7 +267,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 for (int i = count; i < RecSet.TotalNum; i++)
                 {
 
-                   var records = RadioFeatureOperationFactory.GetSpecialOperationInstance().GetConditionMaps(((INode)RecSet).Parent as IRecord);
+                   var records = RadioFeatureOperationFactory.GetSpecialOperationInstance().GetConditionMaps(RecSet.Parent as IRecord);
                    RadioFeatureOperationFactory.GetSpecialOperationInstance().PostOnFinishedAddRecord(RecSet[i], records);
                 }
 

@@ -31,9 +31,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
             // Runs even when no top record was found, in which case the cast gives null and this
             // line throws.
-            this.InitAddedSetName((dMR3SystemRecord as INode).RecSet, 1);
+            this.InitAddedSetName(dMR3SystemRecord.RecSet, 1);
             // The visible set name is read back after naming so it matches the stored record.
-            set.Name = BLLIFieldStrValueExtention.StrValue(((dMR3SystemRecord as INode).RecSet[0] as INodeSet)[ConfigEditorConst.SetName]);
+            set.Name = BLLIFieldStrValueExtention.StrValue((dMR3SystemRecord.RecSet[0] as INodeSet)[ConfigEditorConst.SetName]);
             this.ActiveSet = set;
         }
     }

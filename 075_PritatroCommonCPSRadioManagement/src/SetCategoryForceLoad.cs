@@ -320,7 +320,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         {
             Set activeSet = this.ActiveSet;
 
-            ((INode)RecSet).Document.SetModifyFlag();
+            RecSet.Document.SetModifyFlag();
 
             try
             {
@@ -409,7 +409,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
             if (numberOfSetsToAdd > 0)
             {
-                ((INode)RecSet).Document.SetModifyFlag();
+                RecSet.Document.SetModifyFlag();
 
                 try
                 {

@@ -93,7 +93,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 RMCBLLFactory.Get_EditorOperations_SingleInstance().AddOneRecord(RecSet);
 
                 // The newly added record is taken as the last child of the record set.
-                IRefField refField = (((INodePath)((RecSet).Children as Array).Cast<INode>().Last()).GetField(refFieldName)) as IRefField;
+                IRefField refField = (((INodePath)(RecSet).Children.Cast<INode>().Last()).GetField(refFieldName)) as IRefField;
                 refField.Value = forceloadRecSet.Last().UUID;
 
                 // When no removal took place the map is null.

@@ -43,7 +43,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// </summary>
         protected override List<PCRSymmetricKey> GetKeyList(int count)
         {
-            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRSymmetricKey, 0, count) as IList<MatrixKey>;
+            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRSymmetricKey, 0, count);
             // An item the converter does not turn into a PCRSymmetricKey becomes null in the list
             // rather than being dropped.
             var list = keys.Select(rc => ModelConverter.ToUiModel(rc, true) as PCRSymmetricKey).ToList();
@@ -95,7 +95,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         protected override List<PCRPrivacyKey> GetKeyList(int count)
         {
             // The server key type is PCRPrivacyKey here, unlike the symmetric categories.
-            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRPrivacyKey, 0, count) as IList<MatrixKey>;
+            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRPrivacyKey, 0, count);
             var list = keys.Select(rc => ModelConverter.ToUiModel(rc, true) as PCRPrivacyKey).ToList();
             return list;
         }
@@ -144,7 +144,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         protected override List<PCRSymmetricKey> GetKeyList(int count)
         {
-            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRSymmetricKey, 0, count) as IList<MatrixKey>;
+            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRSymmetricKey, 0, count);
 
             var list = keys.Select(rc => ModelConverter.ToUiModel(rc, true) as PCRSymmetricKey).ToList();
             return list;
@@ -198,7 +198,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         protected override List<PCRRASKey> GetKeyList(int count)
         {
             // Server keys of type PCRRASKey, at most count of them.
-            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRRASKey, 0, count) as IList<MatrixKey>;
+            var keys = ServerAccessor.GetInstance(true).ListMatrixKeys(MatrixKeyType.PCRRASKey, 0, count);
 
             var list = keys.Select(rc => ModelConverter.ToUiModel(rc, true) as PCRRASKey).ToList();
             return list;

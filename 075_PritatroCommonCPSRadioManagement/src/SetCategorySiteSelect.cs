@@ -190,8 +190,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     continue;
                 // The SS_SYSTEM reference value is collected alongside each entry ID, keeping the
                 // two lists in step for null-skipped entries.
-                referSetList.Add((((SetNormal)set).Fields["SS_SYSTEM"].Node as IRefField).Value);
-                lstDelSets.Add(((UIModelBase)set).ID.Value.ToString());
+                referSetList.Add((set.Fields["SS_SYSTEM"].Node as IRefField).Value);
+                lstDelSets.Add(set.ID.Value.ToString());
             }
 
             if (ConfigEditorUtility.RemoveSets(embeddedRecSet, lstDelSets))

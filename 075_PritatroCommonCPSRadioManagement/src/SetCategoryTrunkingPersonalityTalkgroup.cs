@@ -111,7 +111,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 if(skip) continue;
 
                 //add prepick candidate to List 
-                Set set = ConfigEditorUtility.ConvertToSet(record) as Set;
+                Set set = ConfigEditorUtility.ConvertToSet(record);
                 set.BLRecord = record;
                 // Fields are built lazily, only when the UI asks for them, so building the list
                 // does not create UI fields for every candidate.
@@ -124,7 +124,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             IField field = (record as INodeSet).FieldsCollection[fieldName];
                             FieldBase uiField = ConfigUIModelFactoryProxy.Instance.CreateUiField(field, false, false, null);
                             fields.Add(uiField);
-                            uiField.Parent = x as ITreeNode;
+                            uiField.Parent = x;
                         }
                         return fields;
                     };

@@ -357,7 +357,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 // The modify flag is set before the value so the dirty check in Execute sees the
                 // change.
                 Debug.Assert(zoneVaField.PrependKeys.Count > 0, "Must have prepend value");
-                ((INode)zoneVaField).Document.SetModifyFlag(); 
+                    zoneVaField.Document.SetModifyFlag(); 
                 zoneVaField.Value = zoneVaField.PrependKeys[0];
             }
         }

@@ -57,7 +57,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 List<RecordSummary> items = new List<RecordSummary>();
                 foreach (Guid item in partList)
                 {
-                    RecordSummary recordSummary = ServerAccessor.GetInstance().GetSetSummary((Guid)item);
+                    RecordSummary recordSummary = ServerAccessor.GetInstance().GetSetSummary(item);
                     items.Add(recordSummary);
                 }
 

@@ -44,7 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 newUIModel.Editable = isLockConfig;
                 newUIModel.TelePortMode = isTelePort;
 
-                SetEmbeddedSetInfo((SetCategory)newUIModel);
+                SetEmbeddedSetInfo(newUIModel);
 
                 return newUIModel;
             }

@@ -75,7 +75,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     string setValue = set.ID.Value.ToString();
                     if (setValue != field.Value)
                     {
-                        ((INode)field).Document.SetModifyFlag();
+                        field.Document.SetModifyFlag();
                         field.Value = setValue;
                     }
                 }
