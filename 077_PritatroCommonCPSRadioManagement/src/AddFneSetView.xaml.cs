@@ -131,9 +131,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             try
             {
                 this.ServiceProxy.CommandHandler.AddOneSet.Execute(new object[] { this.AddSetContext });
-                ((AddSetsContext)this.AddSetContext).SetCategory = ((AddSetsContext)this.AddSetContext).OriginalSetCategory;
-                ((AddSetsContext)this.AddSetContext).SetCategory.Refresh();
-                ((AddSetsContext)this.AddSetContext).SetCategory.ActiveSet = ((AddSetsContext)this.AddSetContext).SetCategory.Sets.Last();
+                AddSetContext.SetCategory = AddSetContext.OriginalSetCategory;
+                AddSetContext.SetCategory.Refresh();
+                AddSetContext.SetCategory.ActiveSet = AddSetContext.SetCategory.Sets.Last();
 
                 // Closing comes last, so a failure in any earlier step never reaches it and the
                 // dialog remains open with the error shown.
@@ -141,7 +141,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             }
             catch (Exception e)
             {
-                ((AddSetsContext)this.AddSetContext).ExceptionMessage = ExceptionHandler.Receive(e);
+                AddSetContext.ExceptionMessage = ExceptionHandler.Receive(e);
             }
         }
 
@@ -179,7 +179,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             {
                 return;
             }
-            ((AddSetsContext)this.AddSetContext).ExceptionMessage = string.Empty;
+            AddSetContext.ExceptionMessage = string.Empty;
             // Any other field change may make the input valid or invalid, so the OK button is
             // asked to re-query CanAddSet.
             this.AddSetCommand.RaiseCanExecuteChanged();

@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                 // exactly one is selected.
                 var sets = ConfigEditorServiceFactory.Instance.GetCopyFromSets(ChooseConfigurationContext.SelectedConfigurations[0], ChooseConfigurationContext.SetCategory);
                 // The "as" cast makes Sets null when the service returns another collection type.
-                ChooseConfigurationContext.SetCategory.Sets = sets as ObservableCollectionFast<Set>;
+                ChooseConfigurationContext.SetCategory.Sets = sets;
                 // Publishing the shared context lets the next dialog show the loaded sets.
                 EventAggregator.GetEvent<ShowSelectSetsForCopySetsFromDialogRequestEvent>().Publish(ChooseConfigurationContext);
             }

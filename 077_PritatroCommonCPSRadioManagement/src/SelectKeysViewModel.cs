@@ -115,7 +115,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			bool? isChecked = obj == null ? (bool?)parameters : (bool?)obj[0];
 			this.AddKeyContext.SelectedKeys.Clear();
 			if (isChecked == true) {
-				System.Collections.IEnumerable keys = obj == null ? (System.Collections.IEnumerable)this.AddKeyContext.KeyCollection : (System.Collections.IEnumerable)obj[1];
+				System.Collections.IEnumerable keys = obj == null ? AddKeyContext.KeyCollection : (System.Collections.IEnumerable)obj[1];
 				foreach (T key in keys) {
 					this.AddKeyContext.SelectedKeys.Add(key);
 				}

@@ -33,7 +33,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			// From the mixed (null) state, a click checks every row.
 			bool flag = checkbox.IsChecked ?? true;
 			foreach (var record in this.dgrLanguagePack.Records) {
-				var data = record as DataRecord;
+				var data = record;
 				data.SetCellValue(data.FieldLayout.Fields["Selected"], flag);
 			}
 		}

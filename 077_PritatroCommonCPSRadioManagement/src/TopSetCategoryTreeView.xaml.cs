@@ -316,7 +316,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                     var setCategoryTreeNode = ((TreeViewNode)item.Data);
                     // First throws when the category node holds no child for this set.
                     var setTreeNode = setCategoryTreeNode.TreeViewNodes.Where(node => node.Target == set).First();
-                    return TreeViewNode.DeleteSetNode((TreeViewNode)setCategoryTreeNode, (TreeViewNode)setTreeNode);
+                    return TreeViewNode.DeleteSetNode(setCategoryTreeNode, setTreeNode);
                 }
                 var found = DeleteNode(item.Nodes, set);
                 if (found == false)
@@ -336,7 +336,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         {
             var setCategoryNode = setCategoryTreeNode.Data as TreeViewNode;
             var setNode = setTreeNode.Data as TreeViewNode;
-            return TreeViewNode.DeleteSetNode((TreeViewNode)setCategoryNode, (TreeViewNode)setNode);
+            return TreeViewNode.DeleteSetNode(setCategoryNode, setNode);
         }
         
         void OnMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
