@@ -162,7 +162,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
 
                             // Blocks until the drop or cancel. A None result closes the preview
                             // window; exceptions from the drag are swallowed.
-                            if (DragDrop.DoDragDrop((DependencyObject)dragInfo.VisualSource, data, dragInfo.Effects) == DragDropEffects.None)
+                            if (DragDrop.DoDragDrop(dragInfo.VisualSource, data, dragInfo.Effects) == DragDropEffects.None)
                             {
                                 dragSource.DragCancelled();
                             }

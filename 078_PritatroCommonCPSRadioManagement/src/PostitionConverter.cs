@@ -15,7 +15,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         {
             Set set = value as Set;
             int start = parameter == null ? 0 : System.Convert.ToInt32(parameter, CultureInfo.InvariantCulture);
-            return set == null ? null : (object)(set.Position + start);
+            return set == null ? null : set.Position + start;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

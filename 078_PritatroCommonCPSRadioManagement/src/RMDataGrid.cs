@@ -404,10 +404,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             {
                 // The record is matched with DataItem.Equals, so with equal items the first
                 // matching record is the one filtered.
-                var record = this.Records?.FirstOrDefault(o => ((DataRecord)o).DataItem.Equals(e.NewItems[0]));
+                var record = this.Records?.FirstOrDefault(o => o.DataItem.Equals(e.NewItems[0]));
                 if (record != null)
                 {
-                    this.ApplyFilterToRecord((DataRecord)record);
+                    this.ApplyFilterToRecord(record);
                 }
             }
             else if (e.Action == NotifyCollectionChangedAction.Reset)
@@ -528,7 +528,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             {
                 // A field is hidden only when it uses alternate binding and its name contains
                 // "Selected" (case-sensitive). All other fields stay listed.
-                Predicate<Field> fieldFilterCondition = element => element.BindingType != BindingType.UseAlternateBinding || !((FieldItem)element).Name.Contains("Selected");
+                Predicate<Field> fieldFilterCondition = element => element.BindingType != BindingType.UseAlternateBinding || !element.Name.Contains("Selected");
                 // Items that are not Field instances are never listed under this filter.
                 Predicate<FieldItem> fieldFilter = fieldItem => fieldItem is Field field && fieldFilterCondition.Invoke(field);
                 FieldChooserFilter customFilter = new FieldChooserFilter("Bounded columns", fieldFilter, "Bounded columns");
@@ -887,7 +887,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             {
                 // This counts visible records on every read and walks all records each time.
                 return this.Records.Count(
-                    n => ((DataRecord)n).Visibility == Visibility.Visible);
+                    n => n.Visibility == Visibility.Visible);
             }
         }
 
@@ -1318,7 +1318,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                             && !string.IsNullOrEmpty(
                                 currentField.Label.ToString()))
                         {
-                            Cell cell = (this.Records[i] as DataRecord).Cells[currentField];
+                            Cell cell = this.Records[i].Cells[currentField];
                             string fieldDisplayValue = this.GetFieldValue(currentField, cell);
 
                             dataRecordList.Add(fieldDisplayValue);

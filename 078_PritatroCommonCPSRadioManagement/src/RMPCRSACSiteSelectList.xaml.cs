@@ -87,7 +87,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             else
             {
                 //select the selected site in the data grid
-                record = siteSelectionList.dgrSelectedSiteSelection.Records.First(item => (item as DataRecord).DataItem == (object)siteSelection);
+                record = siteSelectionList.dgrSelectedSiteSelection.Records.First(item => item.DataItem == siteSelection);
                 record.IsSelected = true;
             }
         }
@@ -191,7 +191,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             // Whitespace is trimmed first, so a name of only spaces counts as empty and is
             // rejected, as is a name equal to the current cell value.
             newText = newText.Trim();
-            if (newText == string.Empty || newText == (string)(object)e.Cell.Value)
+            if (newText == string.Empty || newText == (string)e.Cell.Value)
             {
                 e.AcceptChanges = false;
                 return;

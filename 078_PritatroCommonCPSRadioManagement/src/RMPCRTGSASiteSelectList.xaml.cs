@@ -60,7 +60,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 // First throws InvalidOperationException if the selected item is not a top-level
                 // record of the grid, so the value must come from the bound collection by
                 // reference.
-                var targetRecord = parentUIControl.dgrSelectedSiteSelection.Records.First(item => ((PCRTGSASiteSelection)((DataRecord)item).DataItem) == siteSelection);
+                var targetRecord = parentUIControl.dgrSelectedSiteSelection.Records.First(item => ((PCRTGSASiteSelection)item.DataItem) == siteSelection);
                 targetRecord.IsSelected = true;
             }
         }
@@ -140,7 +140,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
 
         private void dgrSelectedSiteSelection_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            var element = ((UIElement)dgrSelectedSiteSelection).InputHitTest(Mouse.GetPosition(dgrSelectedSiteSelection)) as UIElement;
+            var element = dgrSelectedSiteSelection.InputHitTest(Mouse.GetPosition(dgrSelectedSiteSelection)) as UIElement;
             if (null == element)
                 return;
             // A click that lands outside any record, such as on empty grid space, commits a

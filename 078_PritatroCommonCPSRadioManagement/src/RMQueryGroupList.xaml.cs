@@ -20,7 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
         #region Dependency properties
 
         public static readonly DependencyProperty GroupsProperty =
-            DependencyProperty.Register("Groups", typeof(ObservableCollection<QueryGroup>), typeof(RMQueryGroupList), new FrameworkPropertyMetadata((PropertyChangedCallback)null));
+            DependencyProperty.Register("Groups", typeof(ObservableCollection<QueryGroup>), typeof(RMQueryGroupList), new FrameworkPropertyMetadata(null));
         public static readonly DependencyProperty SelectedGroupProperty =
             DependencyProperty.Register("SelectedGroup", typeof(QueryGroup), typeof(RMQueryGroupList), new FrameworkPropertyMetadata(null, SelectedGroupPropertyChangedCallback));
         public static readonly DependencyProperty RenameCommandProperty =
@@ -67,7 +67,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 // First throws if the group is not among the grid's records, so a group with an ID
                 // must already be in Groups before it is set as SelectedGroup.
                 Record item = qgList.dgrGroups.Records.First(
-                    item1 => (item1 as DataRecord).DataItem == queryGroup);
+                    item1 => item1.DataItem == queryGroup);
                 item.IsSelected = true;
             }
         }

@@ -74,8 +74,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
 
             // The order is data item, field name, new value. Callers read the entries by position.
             return new object[]
-            {   e.Cell.Record.DataItem, 
-                ((FieldItem)e.Cell.Field).Name, 
+            {   e.Cell.Record.DataItem,
+                e.Cell.Field.Name, 
                 str ?? e.Editor.Value };
         }
 
@@ -356,7 +356,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                     Field col = cols[i];
                     if (col.Visibility == Visibility.Visible)
                     {
-                        var colheader = col.Label as string;
+                        var colheader = col.Label;
                         IValueConverter converter = col.Converter;
 
                         var info = new UIFieldInfo(col.Name, colheader, converter: converter);
