@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
         {
             int vrid;
             string text = value as string;
-            return text != null && int.TryParse(text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out vrid) ? (object)vrid : value;
+            return text != null && int.TryParse(text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out vrid) ? vrid : value;
         }
     }
 }
