@@ -1120,7 +1120,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
             {
                 try
                 {
-                    System.Collections.IEnumerable ictms = icv.SourceCollection as System.Collections.IEnumerable;
+                    System.Collections.IEnumerable ictms = icv.SourceCollection;
                     List<UIModelBase> items = ictms.Cast<UIModelBase>().ToList();
                     if (items != null && items.Count > 0)
                     {
