@@ -59,7 +59,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure
         {
             // Handlers unpack this array by position: data item, field name, value,
             // suppressNotification, commit, refresh. Reordering it breaks every edit handler.
-            return new object[] { cell.Record.DataItem, ((FieldItem)cell.Field).Name, value, supressNotification, commit, refresh };
+            return new object[] { cell.Record.DataItem, cell.Field.Name, value, supressNotification, commit, refresh };
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.Utility
             {
                 rows.Add(fields.Select(field => field.Label ?? field.Name));
             }
-            foreach (object item in (IEnumerable)grid.DataItems)
+            foreach (object item in grid.DataItems)
             {
                 rows.Add(fields.Select(field => CellText(item, field)));
             }

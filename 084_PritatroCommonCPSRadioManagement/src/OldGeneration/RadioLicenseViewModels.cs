@@ -199,7 +199,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Infrastructure.ViewModels
         {
             if (Global.RuntimeInfo.ActiveMainModule == MainModuleNames.RadioLicense && handler != null)
             {
-                IEnumerable<T> records = LicenseContext.SelectedItems.Count > 0 ? (IEnumerable<T>)LicenseContext.SelectedItems : LicenseContext.ItemsSource;
+                IEnumerable<T> records = LicenseContext.SelectedItems.Count > 0 ? LicenseContext.SelectedItems : LicenseContext.ItemsSource;
                 handler(this, new PrintArgs<RadioLicenseBase>(records.Cast<RadioLicenseBase>().ToList()));
             }
         }
