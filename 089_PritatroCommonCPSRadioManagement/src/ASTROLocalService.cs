@@ -160,25 +160,25 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             // A null or empty group id means no group, and a non-empty string that is not a GUID
             // makes Guid.Parse throw.
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTROSystemViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<AstroSystem> GetASTROSystemsDuplicateRadios(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTROSystemDuplicateRadiosViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<ASTROSystemInfo> GetASTROSystemInfos(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new SystemInfoViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<AstroSystem> GetRadioInfosBySystem(string groupID, string customId)
         {
-            Guid? group = LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID));
+            Guid? group = LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID));
             // customId is split into at most four parts, so a system name containing "-" stays
             // whole in the last part. Fewer than four parts causes an index exception, and an
             // empty type or subtype field becomes null.
@@ -187,8 +187,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             ASTROSystemInfo info = new ASTROSystemInfo()
             {
                 SystemId = customIDs[0],
-                SystemType = string.IsNullOrEmpty(customIDs[1]) ? (AstroSystemType?)null : (AstroSystemType?)Enum.Parse(typeof(AstroSystemType), customIDs[1]),
-                SubSystemType = string.IsNullOrEmpty(customIDs[2]) ? (AstroSystemSubType?)null : (AstroSystemSubType?)Enum.Parse(typeof(AstroSystemSubType), customIDs[2]),
+                SystemType = string.IsNullOrEmpty(customIDs[1]) ? null : (AstroSystemType?)Enum.Parse(typeof(AstroSystemType), customIDs[1]),
+                SubSystemType = string.IsNullOrEmpty(customIDs[2]) ? null : (AstroSystemSubType?)Enum.Parse(typeof(AstroSystemSubType), customIDs[2]),
                 SystemName = customIDs[3]
             };
 
@@ -197,7 +197,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public override ObservableCollection<ASTROSystemRadioInfo> GetSystemRadioInfos(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new SystemRadioInfoViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
@@ -270,19 +270,19 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public override ObservableCollection<AstroDataProfile> GetASTRODataProfiles(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTRODataProfileViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<AstroDataProfile> GetRadiosByProfile(string groupID, string customId, string profileName)
         {
-            Guid? group = LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID));
+            Guid? group = LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID));
             // Only the first segment of customId, the system type, is used here.
             string[] customIDs = customId.Split(new char[] { '-' }, 4);
 
             ASTROProfileInfo info = new ASTROProfileInfo()
             {
-                SystemType = string.IsNullOrEmpty(customIDs[0]) ? (AstroSystemType?)null : (AstroSystemType?)Enum.Parse(typeof(AstroSystemType), customIDs[0]),
+                SystemType = string.IsNullOrEmpty(customIDs[0]) ? null : (AstroSystemType?)Enum.Parse(typeof(AstroSystemType), customIDs[0]),
                 ProfileName = profileName
             };
             return new ProfileToRadioViewCache(group, info);
@@ -295,13 +295,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public override ObservableCollection<ASTROProfileInfo> GetASTROProfileInfos(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ProfileInfoViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<ASTROProfileRadioInfo> GetProfileRadioInfos(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ProfileRadioInfoViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
@@ -357,13 +357,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public override ObservableCollection<ASTROOtarProfile> GetASTROOtarProfiles(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTROOtarProfileViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<ASTROOtarProfile> GetASTRORadiosByOtarProfile(string groupID, ASTROOtarProfileInfo otarProfileInfo)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTROOtarProfileToRadioViewCache(LocalServiceUtility.ConvertGroupID(group), otarProfileInfo);
         }
 
@@ -374,13 +374,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public override ObservableCollection<ASTROOtarProfileInfo> GetASTROOtarProfileInfos(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTROOtarProfileInfoViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
 
         public override ObservableCollection<ASTROOtarProfileRadioInfo> GetASTROOtarProfileRadioInfos(string groupID)
         {
-            Guid? group = string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID);
+            Guid? group = string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID);
             return new ASTROOtarProfileRadioInfoViewCache(LocalServiceUtility.ConvertGroupID(group));
         }
         public void RefreshASTROOtarProfilesForOneRadioFromCache(APXRadio aPXRadio, ASTROOtarProfile currentASTROOtarProfile)

@@ -27,8 +27,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             // The caller's device is cloned so the field can be set and checked without touching
             // the object shown in the grid; clearing the validator keeps the clone from running UI
             // validation on each assignment.
-            ASTRORadio uiRadio = (ASTRORadio)((UIModelBase)oldDevice).Clone();
-            ((UIModelBase)uiRadio).Validator = null;
+            ASTRORadio uiRadio = (ASTRORadio)oldDevice.Clone();
+            uiRadio.Validator = null;
             // validateRadio starts as a server model built from the clone; cases that reload raw
             // data replace it with the stored radio, so callers get whichever copy the edited
             // field was checked against.

@@ -205,17 +205,17 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         #region Radio Features
         public ObservableCollection<RadioLicenseBase> GetRadioFeatures(string groupID, int featureType = 0)
         {
-            return new RadioLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+            return new RadioLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureType);
         }
 
         public ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByFeature(string groupID, int featureID, int featureType = 0)
         {
-            return new RadioLicenseFeatureSubViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureID, featureType);
+            return new RadioLicenseFeatureSubViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureID, featureType);
         }
 
         public ObservableCollection<RadioLicenseFeatureViewBase> ListRadioFeatureSummaryByFeature(string groupID, int featureType = 0)
         {
-            return new RadioLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+            return new RadioLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureType);
         }
 
         public ObservableCollection<RadioLicenseBase> GetRadioFeatureDetailsByRadio(Guid radioUuid, int featureType = 0)
@@ -225,7 +225,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
         public ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByRadio(string groupID, int featureType = 0)
         {
-            return new RadioLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+            return new RadioLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureType);
         }
 
         /// <summary>
@@ -234,17 +234,17 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </summary>
         public ObservableCollection<RadioLicenseBase> GetCMSCFeatures(string groupID, int featureType = 0)
         {
-            return new CapacityMaxLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+            return new CapacityMaxLicenseAllViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureType);
         }
 
         public ObservableCollection<RadioLicenseFeatureViewBase> ListCMSCFeatureSummaryByFeature(string groupID, int featureType = 0)
         {
-            return new CMSCLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+            return new CMSCLicenseFeatureViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureType);
         }
 
         public ObservableCollection<RadioLicenseRadioViewBase> ListRadioFeatureSummaryByCMSC(string groupID, int featureType = 0)
         {
-            return new CMSCLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? (Guid?)null : Guid.Parse(groupID)), featureType);
+            return new CMSCLicenseRadioViewCache(LocalServiceUtility.ConvertGroupID(string.IsNullOrEmpty(groupID) ? null : Guid.Parse(groupID)), featureType);
         }
         #endregion
 
@@ -713,7 +713,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 return null;
             }
             string name = Enum.GetNames(fieldType).FirstOrDefault(n => string.Equals(n, fieldName, StringComparison.OrdinalIgnoreCase));
-            return name == null ? (int?)null : (int)Enum.Parse(fieldType, name);
+            return name == null ? null : (int)Enum.Parse(fieldType, name);
         }
 
         /// <summary>

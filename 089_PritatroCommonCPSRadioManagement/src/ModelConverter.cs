@@ -473,7 +473,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             if (rawData is APXRadio)
             {
                 // Only APXRadio is converted; other radio types give null.
-                return ToUiModel(((APXRadio)rawData).ToSummary() as RadioSummary, setValidator);
+                return ToUiModel(((APXRadio)rawData).ToSummary(), setValidator);
             }
             return null;
         }
@@ -487,7 +487,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             if (rawData is APXRadio)
             {
-                return ((APXRadio)rawData).ToSummary() as APXRadioSummary;
+                return ((APXRadio)rawData).ToSummary();
             }
             return null;
         }
@@ -739,7 +739,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     result.JobStatus = radio.LastJob.JobStatus;
                 }
                 result.DeviceID = radio.Uuid;
-                result.RadioStatus = (RadioStatus?)radio.RadioStatus;
+                result.RadioStatus = radio.RadioStatus;
                 result.SerialNumber = radio.SerialNumber;
                 if (radio.WorkingCodeplug != null)
                 {

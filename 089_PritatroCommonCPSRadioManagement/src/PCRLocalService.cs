@@ -111,7 +111,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 filter.Region = (Int32)t.RegionName;
                 // Whether a package at the same firmware version counts as an upgrade is decided
                 // per product family, model and CFS of each template.
-                filter.IncludeEqual = (RadioFeatureOperationFactory.GetInstance() as ITemplateOperation).IsFirmwareUpgradeIncludeEqual((Int32)t.ProductFamily, t.ModelNumber, t.CFS);
+                filter.IncludeEqual = RadioFeatureOperationFactory.GetInstance().IsFirmwareUpgradeIncludeEqual((Int32)t.ProductFamily, t.ModelNumber, t.CFS);
                 filters.Add(filter);
             });
 

@@ -24,7 +24,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         {
             // A null group leaves _groupId null, which turns off group filtering on insert and
             // update.
-            this._groupId = group == null ? (Guid?)null : group.ID;
+            this._groupId = group == null ? null : group.ID;
         }
 
         public override void ItemChanged<TV>(ChangeAction operationType, List<TV> changedItem, List<Guid> legacyGuidList = null, params object[] otherParameters)

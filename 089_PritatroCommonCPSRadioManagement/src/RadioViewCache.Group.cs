@@ -23,7 +23,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             : base(new RadioProvider(group, workMode), null)
         {
             // Guid.Empty here marks the view of radios with no group, null means no group filter.
-            this._groupId = group == null ? (Guid?)null : group.ID;
+            this._groupId = group == null ? null : group.ID;
         }
 
         public override void ItemChanged<TV>(ChangeAction operationType, List<TV> changedItem, List<Guid> legacyGuidList = null, params object[] otherParameters)
