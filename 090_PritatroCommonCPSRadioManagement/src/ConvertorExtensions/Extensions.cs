@@ -150,7 +150,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConvertorExtensions
                 LpID = package.LpID,
                 CompatibleVersion = package.CompatibleVersion,
                 ReferenceCount = package.ReferenceCount,
-                FileSize = (package.RMFile != null) ? package.RMFile.Length : (int?)null
+                FileSize = (package.RMFile != null) ? package.RMFile.Length : null
             };
 
             ConvertAstroPackageToSummary(package, DTO);
