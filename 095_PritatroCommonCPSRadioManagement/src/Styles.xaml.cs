@@ -29,7 +29,7 @@ namespace Pritatro.CommonCPS.RadioManagement.TELTERAHomeSetEditor
         {
             ContextMenu cmu = (ContextMenu)sender;
 
-            cmu.DataContext = GetAncestor<UserControl>((DependencyObject)cmu.PlacementTarget).DataContext;
+            cmu.DataContext = GetAncestor<UserControl>(cmu.PlacementTarget).DataContext;
         }
 
         /// <summary>
