@@ -596,7 +596,7 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
             {
                 //only one records be selected, the record will be the source clone item
                 if (SelectedItems.Count == 1)
-                    sourceCloneItem = SelectedItems[0] as PCRManageSystemSACInfo;
+                    sourceCloneItem = SelectedItems[0];
             }
             else
             {
