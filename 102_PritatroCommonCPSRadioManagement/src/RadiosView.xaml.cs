@@ -328,7 +328,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             // handled stops the grid's own context menu from also opening; clicks anywhere else
             // fall through to it.
             LabelPresenter lp = Utilities.GetAncestorFromType(e.OriginalSource as DependencyObject, typeof(LabelPresenter), true) as LabelPresenter;
-            if (lp != null && (lp.Field as FieldItem).Name == "VRID")
+            if (lp != null && lp.Field.Name == "VRID")
             {
                 ContextMenu contextMenu = this.FindResource("cmConverter") as ContextMenu;
                 lp.ContextMenu = contextMenu;
@@ -365,7 +365,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
                     if (fld.Visibility == System.Windows.Visibility.Visible)
                     {
                         // If the label is not a string, the display name is null.
-                        string strDisplayName = fld.Label as string;
+                        string strDisplayName = fld.Label;
                         string sourceFieldName = fld.Name;
                         foreach (PropertyInfo info in clsProperties)
                         {

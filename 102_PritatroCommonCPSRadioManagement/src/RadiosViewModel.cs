@@ -764,7 +764,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             foreach (RadioBase item in Items)
             {
                 ASTRORadio ar = (ASTRORadio)item;
-                RadioBase rb = (RadioBase)item;
+                RadioBase rb = item;
                 rb.InvokeRaisePropertyChanged("VRID");
             }
         }
@@ -1486,7 +1486,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             CommandProxy.PrepareSelectFlashPortCommand.RaiseCanExecuteChanged();
             CommandProxy.ShowRadioDetailsCommand.RaiseCanExecuteChanged();
             CommandProxy.DiscardChangesCommand.RaiseCanExecuteChanged();
-            ((DelegateCommand<object>)CommandProxy.PrintViewCommand).RaiseCanExecuteChanged();
+            CommandProxy.PrintViewCommand.RaiseCanExecuteChanged();
             CommandProxy.PrintViewPreviewCommand.RaiseCanExecuteChanged();
             CopyRadioIdentityCommand.RaiseCanExecuteChanged();
             PasteRadioIdentityCommand.RaiseCanExecuteChanged();

@@ -44,7 +44,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             bool headerCheckBoxStatus = (sender as CheckBox).IsChecked.GetValueOrDefault(true);
             foreach (var record in dgrWarningRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Selected"], headerCheckBoxStatus);
                 
             }
@@ -57,7 +57,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             dgrWarningRadios.ExecuteCommand(DataPresenterCommands.EndEditModeAndAcceptChanges);
             foreach (var record in dgrWarningRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Selected"], false);
             }
 
@@ -81,7 +81,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
             bool? newStatus = bool.Parse(e.NewValue.ToString());
             foreach (var record in dgrWarningRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 if (!(dataRecord is HeaderRecord))
                 {
                     bool dataRecordSelectedValue = bool.Parse(dataRecord.GetCellValue(dataRecord.FieldLayout.Fields["Selected"]).ToString());

@@ -102,7 +102,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Radio
 
             // The GroupName branch restores the old values and then lets the group setter apply
             // NewValue with commit set, so the move command runs.
-            if ((targetCell.Field as FieldItem).Name == "GroupName")
+            if (targetCell.Field.Name == "GroupName")
             {
                 targetCell.IsActive = true;
                 Setter.SetValue(targetCell, NewValue, true, true, true);
