@@ -197,7 +197,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CapacityMaxLicense
             // the group's Guid as text.
             string mainViewName = this.GetMainViewName();
             var navigationParameters = new List<string>();
-            navigationParameters.Add(string.Format(CultureInfo.CurrentCulture, "{0}={1}", "GroupID", this.selectedGroup == null ? null : (Guid?)this.selectedGroup.ID));
+            navigationParameters.Add(string.Format(CultureInfo.CurrentCulture, "{0}={1}", "GroupID", this.selectedGroup == null ? null : selectedGroup.ID));
             NavigationHelper.Go(mainViewName, navigationParameters);
         }
 
@@ -324,7 +324,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CapacityMaxLicense
                         break;
                 }
 
-                ((DelegateCommand<object>)this.CommandProxy.PrintViewCommand).RaiseCanExecuteChanged();
+                CommandProxy.PrintViewCommand.RaiseCanExecuteChanged();
                 this.CommandProxy.PrintViewPreviewCommand.RaiseCanExecuteChanged();
             }
 
@@ -333,7 +333,7 @@ namespace Pritatro.CommonCPS.RadioManagement.CapacityMaxLicense
             if (e.PropertyName == "FilterOption"
                 || e.PropertyName == "SelectedGroup")
             {
-                ((DelegateCommand<object>)this.CommandProxy.PrintViewCommand).RaiseCanExecuteChanged();
+                CommandProxy.PrintViewCommand.RaiseCanExecuteChanged();
                 this.CommandProxy.PrintViewPreviewCommand.RaiseCanExecuteChanged();
             }
         }
