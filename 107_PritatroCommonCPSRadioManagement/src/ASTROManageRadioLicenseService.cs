@@ -167,7 +167,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             var content = this.ServerAccessor.GetFileContent(apxTemplate.FileUuid.Value);
 
             // Invoke MUP method to create new template for upgrade
-            var result = (RadioFeatureOperationFactory.GetInstance() as ITemplateOperation).AstroUpgradeCodeplug(newFlashcode, null, radio.ModelNumber, apxTemplate as APXTemplate, content, firmwareVersion, null, false, SelectedSystemID);
+            var result = RadioFeatureOperationFactory.GetInstance().AstroUpgradeCodeplug(newFlashcode, null, radio.ModelNumber, apxTemplate as APXTemplate, content, firmwareVersion, null, false, SelectedSystemID);
 
             // The working codeplug must be an APXCodeplug. Its Template is replaced with the
             // fetched template so later steps read the new template.
@@ -746,7 +746,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // PackageName order. If the filtered list is empty, it stays null.
             foreach (var pn in FilterAvailableFirmware(radio, fwList.OfType<ASTROFirmware>().ToList()))
             {
-                summaryFw = pn as ASTROFirmware;
+                summaryFw = pn;
                 if (summaryFw != null && summaryFw.SoftwareVersion == apxCp.FirmwareVersion)
                 {
                     break;

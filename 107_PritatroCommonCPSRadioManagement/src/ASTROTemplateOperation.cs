@@ -25,7 +25,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             templateService.UpLoadVAFile(newseTemplate);
             foreach (ASTROVoiceAnnouncement va in newseTemplate.ASTROVoiceAnnouncements)
             {
-                CommonBase.Utility.Utility.AppendValidatedField((IList<ValidatedField>)validateEntitySet, (object)va);
+                CommonBase.Utility.Utility.AppendValidatedField(validateEntitySet, va);
             }
         }
 
@@ -62,7 +62,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             base.ExtractInfoToTemplate_Beyond_ParseArchive(pbaData, importingRadio);
               
             APXTemplate templateDetail = importingRadio.WorkingCodeplug.Template as APXTemplate;
-            string lpId = ((ITemplateOperation)RadioFeatureOperationFactory.GetInstance()).AstroDecodeLanguageIndexToLPID(templateDetail.LanguageIndex);
+            string lpId = RadioFeatureOperationFactory.GetInstance().AstroDecodeLanguageIndexToLPID(templateDetail.LanguageIndex);
 
             ASTROLanguagePack queryResult = ServerAccessor.GetInstance(true).GetLatestASTROLPPackagesByFirmwareVersion(templateDetail.FirmwareVersion, lpId);
             if (queryResult != null)

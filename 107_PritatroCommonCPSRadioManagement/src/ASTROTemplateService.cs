@@ -645,7 +645,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // from ValidateAstroCompatibility, and the result is true.
             if (source.Codeplugs != null && target != null && target.AstroEnableFlashCode != null)
             {
-                ((ITemplateOperation)RadioFeatureOperationFactory.GetInstance()).ValidateAstroCompatibility(target, source, modelNumber);
+                RadioFeatureOperationFactory.GetInstance().ValidateAstroCompatibility(target, source, modelNumber);
                 ret = true;
             }
 

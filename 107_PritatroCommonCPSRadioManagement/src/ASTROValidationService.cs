@@ -264,7 +264,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 error = Resources.IP_Missing;
             else if (radioFromServer.WorkingCodeplug != null)
             {
-                var apx = ((Radio)radioFromServer).WorkingCodeplug as Pritatro.CommonCPS.Server.EntityModel.APXCodeplug;
+                var apx = radioFromServer.WorkingCodeplug as Pritatro.CommonCPS.Server.EntityModel.APXCodeplug;
                 // Format and clash rules apply only to profiles that do not inherit and whose
                 // system type is ASTRO; in every other case a non-empty peer IP is accepted as is.
                 if (inheritFlag == false && systemType == AstroSystemType.ASTRO)
@@ -621,9 +621,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                             airInterfaceIP.Trim().Equals("0.0.0.0") ||
                             airInterfaceIP.Trim().Equals("255.255.255.255"))
                             error = Resources.SubAirInterface_IP_NotProperFormat;
-                        else if (airInterfaceIP.Trim().Equals((((Radio)radioFromServer).WorkingCodeplug as APXCodeplug).SubscriberIP))
+                        else if (airInterfaceIP.Trim().Equals((radioFromServer.WorkingCodeplug as APXCodeplug).SubscriberIP))
                             error = Resources.SubAirInterfaceIP_NoSame_SubIP;
-                        else if (airInterfaceIP.Trim().Equals((((Radio)radioFromServer).WorkingCodeplug as APXCodeplug).PeerIP))
+                        else if (airInterfaceIP.Trim().Equals((radioFromServer.WorkingCodeplug as APXCodeplug).PeerIP))
                             error = Resources.SubAirInterfaceIP_NoSame_PeerIP;
                         else if (arsMode == 1 && airInterfaceIP.Trim().Equals(AutomaticRegistrationServerAddress.Trim()))
                             error = Resources.SubAirInterfaceIP_NoSame_AutomaticRegistrationServerAddressIP;

@@ -371,7 +371,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 byte[] buffer = ServerAccessor.GetFileContent(existingDevice.WorkingCodeplug.Template.FileUuid.Value);
                 if (existingDevice != null && buffer != null)
                 {
-                    ((ITemplateOperation)RadioFeatureOperationFactory.GetInstance()).EditTemplateByCPS(buffer, existingDevice, null);
+                    RadioFeatureOperationFactory.GetInstance().EditTemplateByCPS(buffer, existingDevice, null);
                 }
                 else
                 {

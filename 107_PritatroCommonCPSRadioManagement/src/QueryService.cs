@@ -22,7 +22,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         public QuerySummary MoveQueryToGroupBatch(Guid jobContainerUuid, QuerySummary query, QueryGroup queryGroup)
         {
-            return ServerAccessor.MoveQuerysBatchOp(jobContainerUuid, queryGroup != null ? (Guid?)queryGroup.Uuid : null, query.Uuid, query.Name, null);
+            return ServerAccessor.MoveQuerysBatchOp(jobContainerUuid, queryGroup != null ? queryGroup.Uuid : null, query.Uuid, query.Name, null);
         }
 
         public string GenerateDefaultQueryName()
@@ -60,7 +60,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
 
         public QuerySummary MoveQueryToQueryGroup(QuerySummary query, QueryGroup queryGroup)
         {
-            return ServerAccessor.MoveQueryFromGroup(queryGroup != null ? (Guid?)queryGroup.Uuid : null, query.Uuid, null);
+            return ServerAccessor.MoveQueryFromGroup(queryGroup != null ? queryGroup.Uuid : null, query.Uuid, null);
         }
     }
 }

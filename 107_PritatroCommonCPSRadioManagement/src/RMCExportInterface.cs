@@ -182,7 +182,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 return;
             // This overload tags the content as a device codeplug and includes the firmware
             // version.
-            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(codeplugFileContent, firmwareVersion, FileType.DeviceCodeplug, filePathName, radio));
+            this.ExportDeviceEvtHandler(this, new ExportDeviceEventArgs(codeplugFileContent, firmwareVersion, FileType.DeviceCodeplug, filePathName, radio));
         }
 
         public void SendExportDeviceFromTemplateEvent(
@@ -194,7 +194,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.ExportDeviceEvtHandler == null)
                 return;
             // Template exports carry no firmware version.
-            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(templateFileContent, FileType.Template, filePathName, radio) { FieldError = fieldError });
+            this.ExportDeviceEvtHandler(this, new ExportDeviceEventArgs(templateFileContent, FileType.Template, filePathName, radio) { FieldError = fieldError });
         }
 
         public void SendExportDeviceForRestoreEvent(byte[] codeplugFileContent, string filePathName)
@@ -203,21 +203,21 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 return;
             // A null radio and the trailing true flag tell the handler this export is for a
             // restore.
-            this.ExportDeviceEvtHandler((object)this, new ExportDeviceEventArgs(codeplugFileContent, FileType.DeviceCodeplug, filePathName, (Radio)null, true));
+            this.ExportDeviceEvtHandler(this, new ExportDeviceEventArgs(codeplugFileContent, FileType.DeviceCodeplug, filePathName, null, true));
         }
 
         public void SendExportDVRSEvent(byte[] fileContent, string filePathName)
         {
             if (this.ExportDVRSEvtHandler == null)
                 return;
-            this.ExportDVRSEvtHandler((object)this, new ExportDVRSEventArgs(fileContent, filePathName));
+            this.ExportDVRSEvtHandler(this, new ExportDVRSEventArgs(fileContent, filePathName));
         }
 
         public void SendEditTemplateEvent(byte[] fileContent, Radio radio, Template temp)
         {
             if (this.EditTemplateEvtHandler == null)
                 return;
-            this.EditTemplateEvtHandler((object)this, new DeviceEventArgs(fileContent, radio, temp, null));
+            this.EditTemplateEvtHandler(this, new DeviceEventArgs(fileContent, radio, temp, null));
         }
 
         public void SendImportTemplateEvent(OpenFileEventArgs args)
@@ -244,13 +244,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // no delegate, gives null.
             if (this.SaveCodeplugDelegate != null)
             {
-                object result = this.SaveCodeplugDelegate((object)fileContent, (object)radio, (object)templateObj);
+                object result = this.SaveCodeplugDelegate(fileContent, radio, templateObj);
                 if (result is TemplateSummary)
                     return ServerAccessor.GetInstance(true, false).GetTemplate(((IEntity)(result as TemplateSummary)).Uuid, true);
                 if (result is Template)
                     return result as Template;
             }
-            return (Template)null;
+            return null;
         }
 
         public bool IsNeedBindingServerLanguagePack(string firmwareVersion)
@@ -259,7 +259,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.BindingServerLanguagePackEvtHandler == null)
                 return false;
             BindingServerLanguagePackEventArgs e = new BindingServerLanguagePackEventArgs(firmwareVersion);
-            this.BindingServerLanguagePackEvtHandler((object)this, e);
+            this.BindingServerLanguagePackEvtHandler(this, e);
             return e.IsNeedBinding;
         }
 
@@ -271,7 +271,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroCompatibilityCheckEvtHandler == null)
                 return;
             // A template that is not an APXTemplate reaches the handler as null.
-            this.AstroCompatibilityCheckEvtHandler((object)this, new AstroCompatibilityEventArgs(deviceCp, templateCp as APXTemplate, targetModelnumber));
+            this.AstroCompatibilityCheckEvtHandler(this, new AstroCompatibilityEventArgs(deviceCp, templateCp as APXTemplate, targetModelnumber));
         }
 
         public string AstroPINPasswordConvert(string source, bool encrypt)
@@ -285,7 +285,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // handler unsubscribes in between.
             EventHandler<AstroPINPasswordConvertEventArgs> passwordConvertEventHandler = this.AstroPINPasswordConvertEventHandler;
             if (passwordConvertEventHandler != null)
-                passwordConvertEventHandler((object)this, e);
+                passwordConvertEventHandler(this, e);
             return e.Target;
         }
 
@@ -297,14 +297,14 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             if (this.ASTROIndividualIdEditingCheckEvtHandler == null)
                 return;
-            this.ASTROIndividualIdEditingCheckEvtHandler((object)this, new ASTROIndividualIdEditingEventArgs(sysRawData, cp as APXCodeplug, modelNumber));
+            this.ASTROIndividualIdEditingCheckEvtHandler(this, new ASTROIndividualIdEditingEventArgs(sysRawData, cp as APXCodeplug, modelNumber));
         }
 
         public void ValidateAstroASKRequirementEditing(APXCodeplug cp, string modelNumber)
         {
             if (this.AstroASKRequirementEditingCheckEvtHandler == null)
                 return;
-            this.AstroASKRequirementEditingCheckEvtHandler((object)this, new AstroASKRequirementEventArgs(cp, modelNumber));
+            this.AstroASKRequirementEditingCheckEvtHandler(this, new AstroASKRequirementEventArgs(cp, modelNumber));
         }
 
         public ObservableCollection<ISystemKeyData> LoadedASKs(bool isAttached = false)
@@ -313,7 +313,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroGetLoadedSysKeysEvtHandler != null)
             {
                 AstroSystemKeyDataEventArgs e = new AstroSystemKeyDataEventArgs() { IsAttached = isAttached };
-                this.AstroGetLoadedSysKeysEvtHandler((object)this, e);
+                this.AstroGetLoadedSysKeysEvtHandler(this, e);
                 return e.LoadedSysKeys;
             }
             return new ObservableCollection<ISystemKeyData>();
@@ -323,7 +323,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             if (this.QueryUpdateRadioEvtHandler != null)
             {
-                this.QueryUpdateRadioEvtHandler((object)this, new QueryUpdateRadioEventArgs(devices, isOwnerSystemIDSupported));
+                this.QueryUpdateRadioEvtHandler(this, new QueryUpdateRadioEventArgs(devices, isOwnerSystemIDSupported));
             }
         }
 
@@ -349,7 +349,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // With no handler, the result is the default held by a freshly built args object.
             EventHandler<AstroPop25EnabledEventArgs> pop25EnabledEvtHandler = this.AstroPop25EnabledEvtHandler;
             if (pop25EnabledEvtHandler != null)
-                pop25EnabledEvtHandler((object)this, e);
+                pop25EnabledEvtHandler(this, e);
             return e.Pop25Enabled;
         }
 
@@ -358,17 +358,17 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             ASTROHoptionEnableEventArgs e = new ASTROHoptionEnableEventArgs(flashcode, hoption, modelNumber);
             EventHandler<ASTROHoptionEnableEventArgs> optionEnableEvtHandler = this.AstroCheckHoptionEnableEvtHandler;
             if (optionEnableEvtHandler != null)
-                optionEnableEvtHandler((object)this, e);
+                optionEnableEvtHandler(this, e);
             return e.IsEnable;
         }
 
         public bool AstroCheckIsConvOnly(string flashcode, string modelNumber)
         {
             // Reuses the H-option args with a null option name; the answer is read from IsEnable.
-            ASTROHoptionEnableEventArgs e = new ASTROHoptionEnableEventArgs(flashcode, (string)null, modelNumber);
+            ASTROHoptionEnableEventArgs e = new ASTROHoptionEnableEventArgs(flashcode, null, modelNumber);
             EventHandler<ASTROHoptionEnableEventArgs> convOnlyEvtHandler = this.AstroCheckIsConvOnlyEvtHandler;
             if (convOnlyEvtHandler != null)
-                convOnlyEvtHandler((object)this, e);
+                convOnlyEvtHandler(this, e);
             return e.IsEnable;
         }
 
@@ -399,16 +399,16 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             // updatedCP stays null unless a handler is registered, returns normally and sets
             // IsUpdated; only then is a request built from the device's working codeplug.
-            updatedCP = (SecurityFieldRequest)null;
+            updatedCP = null;
             if (this.AstroWritingCheckEvtHandler == null)
                 return;
             AstroWritingEventArgs e2 = new AstroWritingEventArgs(dv, enableWritingProtect, transportPreference, isWriteProtected, isRestoreJob, ref attachedASKs, ref isSpecialKeyAttached);
             try
             {
-                this.AstroWritingCheckEvtHandler((object)this, e2);
+                this.AstroWritingCheckEvtHandler(this, e2);
                 if (!e2.IsUpdated)
                     return;
-                updatedCP = new SecurityFieldRequest(((Radio)e2.Device).WorkingCodeplug);
+                updatedCP = new SecurityFieldRequest(e2.Device.WorkingCodeplug);
             }
             finally
             {
@@ -421,9 +421,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             // Null when no handler can read the key.
             if (this.AstroReadFlashKeyEvtHandler == null)
-                return (FlashKeyInfo)null;
+                return null;
             AstroFlashKeyEventArgs e = new AstroFlashKeyEventArgs(OldModelNumber, OldFlashCode);
-            this.AstroReadFlashKeyEvtHandler((object)this, e);
+            this.AstroReadFlashKeyEvtHandler(this, e);
             return e.KeyInfo;
         }
 
@@ -433,7 +433,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroValidateFlashKeyEvtHandler == null)
                 return false;
             AstroFlashKeyEventArgs e = new AstroFlashKeyEventArgs(OldModelNumber, OldFlashCode);
-            this.AstroValidateFlashKeyEvtHandler((object)this, e);
+            this.AstroValidateFlashKeyEvtHandler(this, e);
             return e.IsValid;
         }
 
@@ -442,7 +442,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroReleaseFlashKeyEvtHandler == null)
                 return;
             // Handlers receive null EventArgs and must not dereference e.
-            this.AstroReleaseFlashKeyEvtHandler((object)this, (EventArgs)null);
+            this.AstroReleaseFlashKeyEvtHandler(this, null);
         }
 
         public void DecreaseFlashKeyCount(
@@ -453,7 +453,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // Silently does nothing when no handler is registered, so the count is not decreased.
             if (this.AstroDecraseFlashKeyEvtHandler == null)
                 return;
-            this.AstroDecraseFlashKeyEvtHandler((object)this, new AstroDecreaseKeyCountEventArgs(oldModelNumber, oldFlashCode, decreaseCount));
+            this.AstroDecraseFlashKeyEvtHandler(this, new AstroDecreaseKeyCountEventArgs(oldModelNumber, oldFlashCode, decreaseCount));
         }
 
         public AstroUpgradeCodeplugEventArgs AstroUpgradeCodeplug(
@@ -490,7 +490,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroUpgradeCodeplugEvtHandler != null)
             {
                 AstroUpgradeCodeplugEventArgs eventArgs = new AstroUpgradeCodeplugEventArgs(syncData, systemID);
-                this.AstroUpgradeCodeplugEvtHandler((object)this, eventArgs);
+                this.AstroUpgradeCodeplugEvtHandler(this, eventArgs);
                 return eventArgs;
             }
             return null;
@@ -505,7 +505,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroDecodeFlashCodeEvtHandler != null)
             {
                 AstroDecodeFlashCodeEventArgs e = new AstroDecodeFlashCodeEventArgs(flashCode);
-                this.AstroDecodeFlashCodeEvtHandler((object)this, e);
+                this.AstroDecodeFlashCodeEvtHandler(this, e);
                 return e.DecodeFlashCode;
             }
             return string.Empty;
@@ -516,9 +516,9 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // Returns null both for a null or empty input and when no encoder is subscribed, so
             // callers cannot tell these cases apart.
             if (string.IsNullOrEmpty(flashCode) || this.AstroEncodeFlashCodeEvtHandler == null)
-                return (byte[])null;
+                return null;
             AstroEncodeFlashCodeEventArgs e = new AstroEncodeFlashCodeEventArgs(flashCode);
-            this.AstroEncodeFlashCodeEvtHandler((object)this, e);
+            this.AstroEncodeFlashCodeEvtHandler(this, e);
             return e.EncodeFlashCode;
         }
 
@@ -530,7 +530,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroDecodeLangageIndexToLpIDEvtHandler != null)
             {
                 AstroDecodeLanguageIndexToLPIDEventArgs e = new AstroDecodeLanguageIndexToLPIDEventArgs(languageIndex.Value);
-                this.AstroDecodeLangageIndexToLpIDEvtHandler((object)this, e);
+                this.AstroDecodeLangageIndexToLpIDEvtHandler(this, e);
                 return e.LanguagePackageID;
             }
             return string.Empty;
@@ -544,7 +544,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroUpgradeWithLanugagePackIsSupportedCheckEvtHandler != null)
             {
                 AstroUpgradeWithLanugagePackIsSupportedCheckEventArgs e = new AstroUpgradeWithLanugagePackIsSupportedCheckEventArgs(radioFWVersion, cvnFWVersion);
-                this.AstroUpgradeWithLanugagePackIsSupportedCheckEvtHandler((object)this, e);
+                this.AstroUpgradeWithLanugagePackIsSupportedCheckEvtHandler(this, e);
                 return e.IsSupported;
             }
             return false;
@@ -574,7 +574,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroUpgradeFWVerCompatibleCheckEvtHandler != null)
             {
                 AstroUpgradeFWCompatibleCheckEventArgs e = new AstroUpgradeFWCompatibleCheckEventArgs(cvnFWVersion);
-                this.AstroUpgradeFWVerCompatibleCheckEvtHandler((object)this, e);
+                this.AstroUpgradeFWVerCompatibleCheckEvtHandler(this, e);
                 return e.IsCompatible;
             }
             return false;
@@ -585,7 +585,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // The null-conditional call makes a missing handler give the args object's default
             // FinalFWVersions.
             AstroFinalFWSupportedVersionsEventArgs finalFwSupportedVersionsEventArgs = new AstroFinalFWSupportedVersionsEventArgs();
-            this.AstroFinalFWSupportedVersionsEvtHandler?.Invoke((object)this, finalFwSupportedVersionsEventArgs);
+            this.AstroFinalFWSupportedVersionsEvtHandler?.Invoke(this, finalFwSupportedVersionsEventArgs);
             return finalFwSupportedVersionsEventArgs.FinalFWVersions;
         }
 
@@ -596,7 +596,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroLanguagePackCompatibleCheckEvtHandler != null && templateLanguageIndex.HasValue)
             {
                 AstroLanguageCompatibleCheckEventArgs e = new AstroLanguageCompatibleCheckEventArgs(fwVersion, templateLanguageIndex.Value);
-                this.AstroLanguagePackCompatibleCheckEvtHandler((object)this, e);
+                this.AstroLanguagePackCompatibleCheckEvtHandler(this, e);
                 return e.IsCompatible;
             }
             return false;
@@ -612,7 +612,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.AstroLanguagePackCompatibleCheckEvtHandler != null && templateLanguageIndex.HasValue)
             {
                 AstroLanguageCompatibleCheckEventArgs e = new AstroLanguageCompatibleCheckEventArgs(fwVersion, templateLanguageIndex.Value, true);
-                this.AstroLanguagePackCompatibleCheckEvtHandler((object)this, e);
+                this.AstroLanguagePackCompatibleCheckEvtHandler(this, e);
                 stat = e.Stat;
                 return e.IsCompatible;
             }
@@ -627,16 +627,16 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // A firmware string in the wrong format is rejected before the handler is asked, and
             // the message shows the rejected version.
             if (!CommonBase.Utility.Utility.IsFirmwareFormatMatch(fwVersion))
-                throw CommonExceptionHelper.CreateDirectMessageCommonException(string.Format((IFormatProvider)System.Globalization.CultureInfo.CurrentCulture, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_DeviceHasIncorrectFWVersion, new object[1]
+                throw CommonExceptionHelper.CreateDirectMessageCommonException(string.Format(System.Globalization.CultureInfo.CurrentCulture, Pritatro.CommonCPS.ResourceRepository.Resources.RMC_DeviceHasIncorrectFWVersion, new object[1]
                 {
-          (object) fwVersion
+           fwVersion
                 }));
             if (this.AstroLanguagePackCompatibleCheckEvtHandler != null)
             {
                 // templateLanguageIndex.Value throws InvalidOperationException when the index is
                 // null, so callers must pass a value whenever a handler is registered.
                 AstroLanguageCompatibleCheckEventArgs e = new AstroLanguageCompatibleCheckEventArgs(fwVersion, templateLanguageIndex.Value);
-                this.AstroLanguagePackCompatibleCheckEvtHandler((object)this, e);
+                this.AstroLanguagePackCompatibleCheckEvtHandler(this, e);
                 // Both conditions must hold: the handler must report compatibility, and fwVersion
                 // must not sort before lpCompatibleVerion. The string comparison skips the first
                 // character of each string and compares at most the next eight, using
@@ -675,10 +675,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     {
                         filePath = filePath
                     };
-                    this.AnalysisPackageEvtHandler((object)this, package);
+                    this.AnalysisPackageEvtHandler(this, package);
                     return package.PackageInfo;
                 }
-                return (Package)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -699,12 +699,12 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     {
                         filePath = filePath
                     };
-                    this.AnalysisPackageEvtHandler((object)this, package);
+                    this.AnalysisPackageEvtHandler(this, package);
                     return package.AstroFWPackageInfos;
                 }
                 // With no handler, a new empty list is returned, so callers can enumerate the
                 // result without a null check.
-                return (IList<Package>)new System.Collections.Generic.List<Package>();
+                return new System.Collections.Generic.List<Package>();
             }
             catch (Exception ex)
             {
@@ -720,11 +720,11 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 if (this.LanguagePackInfosEvtHandler != null)
                 {
                     ListLpPackageEventArgs e = new ListLpPackageEventArgs();
-                    this.LanguagePackInfosEvtHandler((object)this, e);
+                    this.LanguagePackInfosEvtHandler(this, e);
                     return e.LanguagePacks;
                 }
                 // Null, not an empty list, when no handler is registered.
-                return (System.Collections.Generic.List<Package>)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -740,10 +740,10 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 if (this.TTSLanguagePackInfosEvtHandler != null)
                 {
                     ListTTSLpPackageEventArgs e = new ListTTSLpPackageEventArgs();
-                    this.TTSLanguagePackInfosEvtHandler((object)this, e);
+                    this.TTSLanguagePackInfosEvtHandler(this, e);
                     return e.TTSLanguagePacks;
                 }
-                return (System.Collections.Generic.List<Package>)null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -759,7 +759,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 if (this.GetVAInsallationPathEventHandler != null)
                 {
                     GetVAInstallationPathEventArgs e = new GetVAInstallationPathEventArgs();
-                    this.GetVAInsallationPathEventHandler((object)this, e);
+                    this.GetVAInsallationPathEventHandler(this, e);
                     return e.VaPath;
                 }
                 // With no handler, or when the handler throws, the common application data folder
@@ -779,7 +779,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 if (this.GetTTSInsallationPathEventHandler != null)
                 {
                     GetTTSInstallationPathEventArgs e = new GetTTSInstallationPathEventArgs();
-                    this.GetTTSInsallationPathEventHandler((object)this, e);
+                    this.GetTTSInsallationPathEventHandler(this, e);
                     return e.ttsPath;
                 }
                 return System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
@@ -796,18 +796,18 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             // attempted.
             if (package == null)
                 throw new CommonException(CommonErrorCode.NoASTROFirmwarePackage);
-            string localFilePath = (string)null;
+            string localFilePath = null;
             try
             {
                 // The local path is null when the package has no file or no URL, and that null is
                 // passed on to the upload.
-                localFilePath = package.RMFile != null && package.RMFile.Url != null ? package.RMFile.Url : (string)null;
+                localFilePath = package.RMFile != null && package.RMFile.Url != null ? package.RMFile.Url : null;
                 return ServiceContainer.Instance.RadioService.CheckAndUploadOnePackage(localFilePath, package);
             }
             catch (Exception ex)
             {
                 CommonExceptionHelper.ConvertExceptiontAndThrow(ex);
-                throw CommonExceptionHelper.CreateCommonException(CommonErrorCode.Unknown, Pritatro.CommonCPS.ResourceRepository.ResourceHelper.GetCommonErrorMessageByID(CommonErrorCode.Unknown.ToString(), (string[])null), ex);
+                throw CommonExceptionHelper.CreateCommonException(CommonErrorCode.Unknown, Pritatro.CommonCPS.ResourceRepository.ResourceHelper.GetCommonErrorMessageByID(CommonErrorCode.Unknown.ToString(), null), ex);
             }
             finally
             {
@@ -852,7 +852,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 throw CommonExceptionHelper.CreateCommonException(
                     CommonErrorCode.Unknown,
                     Pritatro.CommonCPS.ResourceRepository.ResourceHelper.GetCommonErrorMessageByID(
-                            CommonErrorCode.Unknown.ToString(), (string[])null),
+                            CommonErrorCode.Unknown.ToString(), null),
                     e);
             }
             finally
@@ -895,7 +895,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 throw CommonExceptionHelper.CreateCommonException(
                     CommonErrorCode.Unknown,
                     Pritatro.CommonCPS.ResourceRepository.ResourceHelper.GetCommonErrorMessageByID(
-                            CommonErrorCode.Unknown.ToString(), (string[])null),
+                            CommonErrorCode.Unknown.ToString(), null),
                     e);
             }
             finally
@@ -968,7 +968,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         {
             // Casting an int that matches no ASTRO_OptionIDs member still succeeds, and ToString
             // then yields the digits, so the lookup uses a numeric resource ID.
-            return ASTROResourceHelper.Instance().GetRFResourceValueByResourceID(((Pritatro.CommonCPS.Server.CommonDBConstants.ASTRO_OptionIDs)featureCode).ToString(), (string[])null);
+            return ASTROResourceHelper.Instance().GetRFResourceValueByResourceID(((Pritatro.CommonCPS.Server.CommonDBConstants.ASTRO_OptionIDs)featureCode).ToString(), null);
         }
 
         public string ParseFeatureStatus(FeatureStatus fs)
@@ -992,7 +992,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.FilterLicenseEvtHandler == null)
                 return originalLicenseList;
             FilterLicenseEventArgs licenseEventArgs = new FilterLicenseEventArgs(originalLicenseList);
-            this.FilterLicenseEvtHandler((object)this, licenseEventArgs);
+            this.FilterLicenseEvtHandler(this, licenseEventArgs);
             return licenseEventArgs.LicenseList;
         }
 
@@ -1073,7 +1073,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 // The template must be an APXTemplate when a handler is registered; otherwise cp
                 // is null and the next line throws NullReferenceException.
                 var cp = template as APXTemplate;
-                e.ModelNumber = ((Template)cp).ModelNumber;
+                e.ModelNumber = cp.ModelNumber;
                 e.AstroPurchasedFlashCode = cp.AstroPurchasedFlashCode;
 
                 this.PopulateRadioFeaturesFromCodeplugEvtHandler(this, e);
@@ -1140,7 +1140,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
         public void ParseArchiveToPBA(OpenFileEventArgs args)
         {
             if (this.ParseAchiveEvtHandler != null)
-                this.ParseAchiveEvtHandler((object)this, args);
+                this.ParseAchiveEvtHandler(this, args);
         }
 
         public bool IsFreon(string modelNumber)
@@ -1149,7 +1149,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             if (this.IsFreonEvtHandler != null)
             {
                 IsFreonEventArgs e = new IsFreonEventArgs(modelNumber);
-                this.IsFreonEvtHandler((object)this, e);
+                this.IsFreonEvtHandler(this, e);
                 return e.IsFreon;
             }
             return false;

@@ -32,7 +32,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             return false;
          }
          // The cast assumes RawData of the selected job is a Job.
-         if (!WorkMode_AreEqual(((Job)selectedItems[0].RawData).WorkMode, RuntimeInfo.ModeIdentifier))
+         if (!WorkMode_AreEqual(selectedItems[0].RawData.WorkMode, RuntimeInfo.ModeIdentifier))
          {
             error = Resources.NotAllowRestoreAJobInWrongMode;
             return false;
@@ -58,13 +58,13 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
          Codeplug Historical_Codeplug = ServerAccessor.GetCodeplug(restoreJob_Codeplug.Uuid);
          if (Historical_Codeplug == null)
          {
-            throw new CommonException((CommonErrorCode)CommonErrorCode.PARAMETER_IS_NULL);
+            throw new CommonException(CommonErrorCode.PARAMETER_IS_NULL);
          }
          // The codeplug held by the restore job must carry the same timestamp as the server copy.
          // A mismatch throws rather than restoring over data changed since the job was read.
          if (!CommonBase.Utility.Utility.CompareTimeStamp(restoreJob_Codeplug.Timestamp, Historical_Codeplug.Timestamp))
          {
-            throw new CommonException((CommonErrorCode)CommonErrorCode.CODEPLUG_TIMESTAMP_INCONSISTENT);
+            throw new CommonException(CommonErrorCode.CODEPLUG_TIMESTAMP_INCONSISTENT);
          }
          // The server codeplug is recorded for validation before Template and Configuration are
          // cleared. They are then rebuilt from the archived package below.

@@ -53,7 +53,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             try
             {
                 // The server count is cast to int for callers of this obsolete API.
-                return (int)RMServer.GetAPXDataProfileCount(groupUUID, searchString);
+                return RMServer.GetAPXDataProfileCount(groupUUID, searchString);
             }
             catch (Exception ex)
             {
@@ -278,7 +278,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     // last returns 85600 bytes.
                     while (readDataLen < file.Length)
                     {
-                        var content = this.RMServer.GetFileContentEnhancement(file, (long)readDataLen, 307200);
+                        var content = this.RMServer.GetFileContentEnhancement(file, readDataLen, 307200);
 
                         memStream.Write(content, 0, content.Length);
 

@@ -523,7 +523,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 // The ToList call is inside the try, so a null orderByOptions array raises
                 // ArgumentNullException here, which the catch below handles. The server's row
                 // index is narrowed to int by the cast.
-                return (int)RMServer.GetRadioFeatureSummaryRowIndex(groupUUID, RadioLicenseUuid, searchString, orderByOptions.ToList());
+                return RMServer.GetRadioFeatureSummaryRowIndex(groupUUID, RadioLicenseUuid, searchString, orderByOptions.ToList());
             }
             catch (Exception ex)
             {

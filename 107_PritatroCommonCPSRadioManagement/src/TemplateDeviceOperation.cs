@@ -191,7 +191,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                 // The cross712 path drops the language pack: it clears the pack, resets the index
                 // to 0, and imports without an LP id.
                 targetTemplateFromServer.ASTROLanguagePack = null;
-                targetTemplateFromServer.LanguageIndex = (int?)0;
+                targetTemplateFromServer.LanguageIndex = 0;
                 targetTemplateFromServer.Name = null;
                 targetTemplateFromServer.Uuid = Guid.Empty;
                 targetTemplateCross712Upgrade = ServerAccessor.GetInstance().ImportTemplate(targetTemplateFromServer, radio.CurrentCodeplug.FirmwareVersion, IsHRT);
