@@ -45,7 +45,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
 
             foreach (var record in dgrRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Selected"], isChecked);
             }
         }
@@ -62,7 +62,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             dgrRadios.ExecuteCommand(DataPresenterCommands.EndEditModeAndAcceptChanges);
             foreach (var record in dgrRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Selected"], false);
             }
             this.IsSelectAll = false;
@@ -90,7 +90,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
 
             foreach (var record in dgrRadios.Records)
             {
-                var tmpdataRecord = record as DataRecord;
+                var tmpdataRecord = record;
 
                 // Header records carry no Selected cell and are skipped.
                 if ((object)tmpdataRecord is HeaderRecord)

@@ -135,7 +135,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
                     {
                         // Rows are added without a duplicate check, so ticking all while some are
                         // already selected can add them twice.
-                        this.ApplyTemplatetoRelatedRadiosContext.SelectedRadioPairs.Add(c as TemplateRadioPair);
+                        this.ApplyTemplatetoRelatedRadiosContext.SelectedRadioPairs.Add(c);
                     }
                 }
                 else

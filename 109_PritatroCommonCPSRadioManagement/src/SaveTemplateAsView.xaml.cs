@@ -56,7 +56,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
 
             foreach (var record in dgrRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Option"], isChecked);
             }
         }
@@ -68,7 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             dgrRadios.ExecuteCommand(DataPresenterCommands.EndEditModeAndAcceptChanges);
             foreach (var record in dgrRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Option"], false);
             }
             IsSelectAll = false;
@@ -92,7 +92,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             bool? allRecordsAreChecked = bool.Parse(e.NewValue.ToString());
             foreach (var record in dgrRadios.Records)
             {
-                var dataRecord = record as DataRecord;
+                var dataRecord = record;
                 if ((object)dataRecord is HeaderRecord)
                     continue;
 

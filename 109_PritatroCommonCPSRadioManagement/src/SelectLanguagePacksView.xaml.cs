@@ -48,7 +48,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             bool isChecked = headerCheckBox.IsChecked ?? true;
             foreach (var record in dgrLanguagePack.Records)
             {
-                DataRecord dataRecord = record as DataRecord;
+                DataRecord dataRecord = record;
                 dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Selected"], isChecked);
             }
         }
@@ -61,7 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             SelectLanguagePacksViewModel vmodel = this.DataContext as SelectLanguagePacksViewModel;
             foreach (var record in dgrLanguagePack.Records)
             {
-                DataRecord dataRecord = record as DataRecord;
+                DataRecord dataRecord = record;
                 if (vmodel.SelectPCRLanguagePackContext.SelectedLanguagePacks.Contains(dataRecord.DataItem))
                 {
                     dataRecord.SetCellValue(dataRecord.FieldLayout.Fields["Selected"], true);
@@ -99,7 +99,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Template
             bool? isSelectAll = bool.Parse(e.NewValue.ToString());
             foreach (var f in this.dgrLanguagePack.Records)
             {
-                DataRecord drecord = f as DataRecord;
+                DataRecord drecord = f;
                 if (drecord is HeaderRecord)
                     continue;
                 bool isSelect = bool.Parse(drecord.GetCellValue(drecord.FieldLayout.Fields["Selected"]).ToString());
