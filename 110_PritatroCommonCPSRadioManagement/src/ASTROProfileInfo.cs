@@ -80,7 +80,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 // Null is ignored: the stored type stays as it was and no notification is raised,
                 // so this setter cannot clear the system type.
-                var typevalue = value == null ? (Int32?)null : (Int32?)value;
+                var typevalue = value == null ? null : (Int32?)value;
                 if (typevalue != this.EntitySummary.SystemType && typevalue.HasValue)
                 {
                     // different profile type

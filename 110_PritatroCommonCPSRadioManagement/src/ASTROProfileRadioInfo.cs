@@ -96,7 +96,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 // Null is ignored: the stored status stays and no notification is raised, so this
                 // setter cannot clear the status.
-                var statusValue = value == null ? (Int32?)null : (Int32?)value;
+                var statusValue = value == null ? null : (Int32?)value;
                 if (this.EntitySummary.RadioStatus != statusValue && statusValue.HasValue)
                 {
                     this.EntitySummary.RadioStatus = statusValue.Value;

@@ -119,20 +119,20 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 var enumValue = SummaryEntity.RadioStatus;
                 // The entity stores this as a nullable int, so it is cast back to the enum here; a
                 // null column gives a null status rather than the enum's zero value.
-                return enumValue.HasValue ? (RadioStatus)(enumValue.GetValueOrDefault()) : (RadioStatus?)null;
+                return enumValue.HasValue ? (RadioStatus)(enumValue.GetValueOrDefault()) : null;
             }
 
             set
             {
                 //将枚举值转换为Int；value.GetValueOrDefault() 是枚举类型时，值不相等，故做此更改
-                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : null;
                 var saveProperty = SummaryEntity.RadioStatus;
                 if (readProperty == saveProperty)
                 {
                     return;
                 }
                 //将新的枚举值，转换成Int类型
-                SummaryEntity.RadioStatus = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                SummaryEntity.RadioStatus = value.HasValue ? (int?)value.GetValueOrDefault() : null;
                 RaisePropertyChanged(() => RadioStatus);
             }
         }
@@ -197,13 +197,13 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             get
             {
                 var enumValue = SummaryEntity.SystemType;
-                return enumValue.HasValue ? (AstroSystemType)(enumValue.GetValueOrDefault()) : (AstroSystemType?)null;
+                return enumValue.HasValue ? (AstroSystemType)(enumValue.GetValueOrDefault()) : null;
             }
 
             set
             {
                 //将枚举值转换为Int；value.GetValueOrDefault() 是枚举类型时，值不相等，故做此更改
-                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : null;
                 var saveProperty = SummaryEntity.SystemType;
                 if (readProperty == saveProperty)
                 {
@@ -530,20 +530,20 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             get
             {
                 // A null column maps to a null mode; otherwise the stored int is cast to the enum.
-                return (SummaryEntity.PacketDataMode == null) ? (PacketDataMode?)null : (PacketDataMode)(SummaryEntity.PacketDataMode.GetValueOrDefault());
+                return (SummaryEntity.PacketDataMode == null) ? null : (PacketDataMode)(SummaryEntity.PacketDataMode.GetValueOrDefault());
             }
 
             set
             {
                 //将枚举值转换为Int；value.GetValueOrDefault() 是枚举类型时，值不相等，故做此更改
-                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : null;
                 var saveProperty = SummaryEntity.PacketDataMode;
                 if (readProperty == saveProperty)
                 {
                     return;
                 }
                 //将新的枚举值，转换成Int类型
-                SummaryEntity.PacketDataMode = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                SummaryEntity.PacketDataMode = value.HasValue ? (int?)value.GetValueOrDefault() : null;
             }
         }
         #endregion
@@ -668,20 +668,20 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 // A null column maps to null; otherwise the stored int is cast to the assignment
                 // type.
-                return (SummaryEntity.BluetoothDunPeerIpAssignmentType == null) ? (BluetoothDunPeerIpAssignmentType?)null : (BluetoothDunPeerIpAssignmentType)(SummaryEntity.BluetoothDunPeerIpAssignmentType.GetValueOrDefault());
+                return (SummaryEntity.BluetoothDunPeerIpAssignmentType == null) ? null : (BluetoothDunPeerIpAssignmentType)(SummaryEntity.BluetoothDunPeerIpAssignmentType.GetValueOrDefault());
             }
 
             set
             {
                 //将枚举值转换为Int；value.GetValueOrDefault() 是枚举类型时，值不相等，故做此更改
-                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                var readProperty = value.HasValue ? (int?)value.GetValueOrDefault() : null;
                 var saveProperty = SummaryEntity.BluetoothDunPeerIpAssignmentType;
                 if (readProperty == saveProperty)
                 {
                     return;
                 }
                 //将新的枚举值，转换成Int类型
-                SummaryEntity.BluetoothDunPeerIpAssignmentType = value.HasValue ? (int?)value.GetValueOrDefault() : (int?)null;
+                SummaryEntity.BluetoothDunPeerIpAssignmentType = value.HasValue ? (int?)value.GetValueOrDefault() : null;
             }
         }
         #endregion

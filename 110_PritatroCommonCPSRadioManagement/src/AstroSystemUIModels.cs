@@ -93,7 +93,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 // The entity stores an int. The cast does not check the range, so a stored number
                 // with no matching RadioStatus member comes back as an undefined enum value.
-                return EntitySummary.RadioStatus != null ? (RadioStatus)EntitySummary.RadioStatus : (RadioStatus?)null;
+                return EntitySummary.RadioStatus != null ? (RadioStatus)EntitySummary.RadioStatus : null;
             }
             set 
             {
@@ -466,7 +466,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 // The entity stores an int. An unknown number comes back as an undefined enum
                 // value.
-                return EntitySummary.SystemType != null ? (AstroSystemType)EntitySummary.SystemType : (AstroSystemType?)null;
+                return EntitySummary.SystemType != null ? (AstroSystemType)EntitySummary.SystemType : null;
             }
             set
             {
@@ -485,14 +485,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                return EntitySummary.SystemSubType != null ? (AstroSystemSubType)EntitySummary.SystemSubType : (AstroSystemSubType?)null;
+                return EntitySummary.SystemSubType != null ? (AstroSystemSubType)EntitySummary.SystemSubType : null;
             }
             set
             {
                 int? val = (int?)value;
                 if (EntitySummary.SystemSubType != val)
                 {
-                    EntitySummary.SystemSubType = val == null ? (int?)null : (int)val;
+                    EntitySummary.SystemSubType = val == null ? null : (int)val;
                     RaisePropertyChanged(() => SubSystemType);
                 }
             }
@@ -671,7 +671,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         {
             get
             {
-                return EntitySummary.RadioStatus != null ? (RadioStatus)EntitySummary.RadioStatus : (RadioStatus?)null;
+                return EntitySummary.RadioStatus != null ? (RadioStatus)EntitySummary.RadioStatus : null;
             }
             set
             {

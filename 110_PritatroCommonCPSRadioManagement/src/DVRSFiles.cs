@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
             {
                 // Inverts the getter by storing the lowest byte count for the given kilobytes,
                 // e.g. 3 becomes 2049 bytes.
-                SummaryEntity.FileSize = (long)(value * 1024 - 1023);
+                SummaryEntity.FileSize = value * 1024 - 1023;
             }
         }
 

@@ -324,7 +324,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 // and this throws. A null count reads as 0.
                 if (fwSummary.ReferenceCountInConfiguration != null)
                 {
-                    referencesInConfiguration = (int)fwSummary.ReferenceCountInConfiguration;
+                    referencesInConfiguration = fwSummary.ReferenceCountInConfiguration;
                 }
 
                 return referencesInConfiguration;
@@ -349,7 +349,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
                 if (fwSummary.ReferenceCountInTemplate != null)
                 {
-                    referencesInTemplate = (int)fwSummary.ReferenceCountInTemplate;
+                    referencesInTemplate = fwSummary.ReferenceCountInTemplate;
                 }
 
                 return referencesInTemplate;
@@ -439,12 +439,12 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
                 // The stored int is cast to the enum without a range check, so an unknown number
                 // passes through and shows as an empty release string.
-                return temp == null ? (TargetReleaseType?)null : (TargetReleaseType)temp;
+                return temp == null ? null : (TargetReleaseType)temp;
             }
 
             set
             {
-                AstroFirmwareSummary.TargetReleaseType = value == null ? (int?)null : (int)value;
+                AstroFirmwareSummary.TargetReleaseType = value == null ? null : (int)value;
             }
         }
 

@@ -204,7 +204,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
         /// </summary>
         public JobType Type
         {
-            get => (JobType)jobContainerSummarie.JobType;
+            get => jobContainerSummarie.JobType;
             set
             {
                 if (jobContainerSummarie.JobType != value)

@@ -91,14 +91,14 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 }
                 // Rounds up to whole kilobytes, so a partial kilobyte counts as a full one: 1 byte
                 // gives 1, 1024 gives 1, and 1025 gives 2.
-                return (long)((SummaryEntity.FileSize.Value + 1023) / 1024);
+                return (SummaryEntity.FileSize.Value + 1023) / 1024;
             }
             set
             {
                 // Writes the smallest byte count that still reads back as the same kilobyte
                 // figure, so the value survives a round trip: 2 KB is stored as 1025 bytes, which
                 // reads as 2. Writing 0 stores -1023, which also reads back as 0.
-                SummaryEntity.FileSize = ((long)(value * 1024 - 1023));
+                SummaryEntity.FileSize = value * 1024 - 1023;
             }
         }
 

@@ -52,7 +52,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                 if (value != KeyValue)
                 {
                     long number;
-                    this.Key.Value = long.TryParse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out number) ? number : (long?)null;
+                    this.Key.Value = long.TryParse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out number) ? number : null;
                     RaisePropertyChanged(() => KeyValue);
                 }
             }

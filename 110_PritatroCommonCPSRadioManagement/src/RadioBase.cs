@@ -1160,7 +1160,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                     return RadioSummaryEntity.IPProgramSystemUuid;
                 }
 
-                return (Guid?)null;
+                return null;
             }
         }
 

@@ -63,7 +63,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
 
         public string SerialNumber { get { return Radio.SerialNumber; } }
 
-        public DateTime? LastProgrammedDate { get { return WorkingCodeplug == null ? (DateTime?)null : Utility.ServerDateTimeToUI(WorkingCodeplug.LastProgrammedDate); } }
+        public DateTime? LastProgrammedDate { get { return WorkingCodeplug == null ? null : Utility.ServerDateTimeToUI(WorkingCodeplug.LastProgrammedDate); } }
 
         public string RadioSoftwareVersion
         {

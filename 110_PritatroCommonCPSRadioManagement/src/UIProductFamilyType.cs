@@ -9,7 +9,7 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
     /// </summary>
     public enum UIProductFamilyType : long
     {
-        TRBO2020 = (long)(ProductFamily.P25 | ProductFamily.DMR),
-        TRBO3000 = (long)(ProductFamily.P25 | ProductFamily.Datong_PED),
+        TRBO2020 = ProductFamily.P25 | ProductFamily.DMR,
+        TRBO3000 = ProductFamily.P25 | ProductFamily.Datong_PED,
     }
 }

@@ -31,13 +31,13 @@ namespace Pritatro.CommonCPS.RadioManagement.UIModels
                     return 0;
                 }
                 // Rounds up to whole kilobytes: 1 byte gives 1, and 1025 bytes gives 2.
-                return (long)((SummaryEntity.FileSize.Value + 1023) / 1024);
+                return (SummaryEntity.FileSize.Value + 1023) / 1024;
             }
             set
             {
                 // Stores the smallest byte count that reads back as the same kilobytes, so 3 KB is
                 // stored as 2049 bytes.
-                SummaryEntity.FileSize = ((long)(value * 1024 - 1023));
+                SummaryEntity.FileSize = value * 1024 - 1023;
             }
         }
         public int ReferencesInConfigurationRadios
