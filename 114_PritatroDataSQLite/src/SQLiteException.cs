@@ -18,7 +18,7 @@ namespace Pritatro.Data.SQLite
         }
         public override int ErrorCode
         {
-            get => ((System.Runtime.InteropServices.ExternalException)wrapped).ErrorCode;
+            get => wrapped.ErrorCode;
         }
 
         public override string Message
