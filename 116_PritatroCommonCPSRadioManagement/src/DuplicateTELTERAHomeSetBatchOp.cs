@@ -111,7 +111,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                             JobContainerUuid = JobContainerGuid
                         };
 
-                        (ServiceContainer.Instance.RadioService as IService).AddBatchOperationJob(job);
+                        ServiceContainer.Instance.RadioService.AddBatchOperationJob(job);
 
                         ViewCacheNotifier.NotifyViewCacheAddItems(new List<PBBUIHomeSet> { uiModel });
                         #endregion NotifyViewCacheAddItems

@@ -363,7 +363,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
 
                 // The package list is loaded once and reused for every row's name or description
                 // lookup.
-                this.GeneralPackages = ((IGeneralPackageLocalService)LocalService).ListGeneralPackages().ToList();
+                this.GeneralPackages = LocalService.ListGeneralPackages().ToList();
                 return csvFile.HeaderAlias.Count == 3 && csvFile.HeaderAlias.Contains("RadioId") && csvFile.HeaderAlias.Contains("SerialNumber");
             }
 

@@ -70,7 +70,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     {
                         // The cast picks the overload that takes a server QueryGroup for the null
                         // argument.
-                        queryModel = service.MoveQueryToGroupBatch(JobContainerGuid, RadioManagement.LocalService.ModelConverter.ToServerModel(query), (Server.EntityModel.QueryGroup)null);
+                        queryModel = service.MoveQueryToGroupBatch(JobContainerGuid, RadioManagement.LocalService.ModelConverter.ToServerModel(query), null);
                     }
 
                     // The cache is updated with the server's returned summary, not with the local

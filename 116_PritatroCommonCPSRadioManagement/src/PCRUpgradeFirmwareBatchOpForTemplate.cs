@@ -99,7 +99,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
                     foreach (var r in SelectedItems)
                     {
-                        RadioBase radio = r as RadioBase;
+                        RadioBase radio = r;
                         BatchOperationJob job = BatchOpUtility.CreateFailureJob(JobContainerGuid, radio.SerialNumber, ex.ErrorCode, paramList);
                         service.AddBatchOperationJob(job);
                         ++currentProgress;
@@ -173,7 +173,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                     }
                     foreach (var r in referenceRadios)
                     {
-                        RadioBase radio = r as RadioBase;
+                        RadioBase radio = r;
                         LogManager.GetLogger("RMC_Logger").Error(cex.ErrorCode.ToString());
                         BatchOperationJob job = BatchOpUtility.CreateFailureJob(JobContainerGuid, radio.SerialNumber, cex.ErrorCode, paramList);
                         service.AddBatchOperationJob(job);
@@ -186,7 +186,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 {
                     try
                     {
-                        RadioBase radio = r as RadioBase;
+                        RadioBase radio = r;
 
                         MatrixRadio matrixRadio = ServerAccessor.GetInstance(true).GetRadioByDeviceUuid(radio.DeviceUuid, true) as MatrixRadio;
                         if (matrixRadio == null)
@@ -242,7 +242,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                         {
                             paramList = cex.CommonExceptionData.Paramters;
                         }
-                        RadioBase radio = r as RadioBase;
+                        RadioBase radio = r;
                         BatchOperationJob job = BatchOpUtility.CreateFailureJob(JobContainerGuid, radio.SerialNumber, cex.ErrorCode, paramList);
                         service.AddBatchOperationJob(job);
                         ++count;

@@ -100,7 +100,7 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 {
                     try
                     {
-                        List<RadioLicenseBase> radioLicenseBaseList = this.SelectRadioLicenses.Where(license => (((RadioLicenseBase)license).SerialNumber == radio)).ToList();
+                        List<RadioLicenseBase> radioLicenseBaseList = this.SelectRadioLicenses.Where(license => (license.SerialNumber == radio)).ToList();
 
                         IManageRadioLicenseService manageRadioLicenseService = ServiceContainer.Instance.ManageRadioLicenseService;
                         CFSUpdateResult cfsResult =null;
