@@ -41,63 +41,63 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             ListHeaderType idm3843ListHeaderType = new ListHeaderType("TRK_SYS_ONE_TOUCH_LIST", 3843, false);
             // Required reference. Fields 3 to 12 sit 4 bytes apart, at 5, 9, 13 and on up to 41.
             // Changing any one of these offsets shifts the slot of every later field.
-            FieldLayout field3_5_5 = new ItemReferenceFieldLayout("IDDB_35658", 5, (IshType)idm3843ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field3_5_5 = new ItemReferenceFieldLayout("IDDB_35658", 5, idm3843ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field3_5_5);
 
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMONETOUCHLISTITEMNAMEID, field3_5_5);
             //Field 4 - 9 - 9:  CC( '4168_4', VIX4358 ) 
             ListHeaderType idm3849ListHeaderType = new ListHeaderType("TRK_SYS_CC_LIST", 3849, false);
-            FieldLayout field4_9_9 = new ItemReferenceFieldLayout("IDDB_34609", 9, (IshType)idm3849ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field4_9_9 = new ItemReferenceFieldLayout("IDDB_34609", 9, idm3849ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field4_9_9);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMCONTROLCHANNELLISTITEMID, field4_9_9);
 
             //Field 5 - 13 - 13:  APCO_CHAN_ID( '4168_5', VIX4322 ) 
             ListHeaderType idm3851ListHeaderType = new ListHeaderType("TRK_SYS_APCO_CHAN_ID_LIST", 3851, false);
-            FieldLayout field5_13_13 = new ItemReferenceFieldLayout("IDDB_34610", 13, (IshType)idm3851ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field5_13_13 = new ItemReferenceFieldLayout("IDDB_34610", 13, idm3851ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field5_13_13);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMAPCOCHANNELIDENTIFIERLISTITEMID, field5_13_13);
 
 
             //Field 6 - 17 - 17:  IIOBT_CHAN_ASGN( '4168_6', VIX4334 ) 
             ListHeaderType idm3833ListHeaderType = new ListHeaderType("TRK_SYS_T2_OBT_CHAN_ASGN_LIST", 3833, false);
-            FieldLayout field6_17_17 = new ItemReferenceFieldLayout("IDDB_34611", 17, (IshType)idm3833ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field6_17_17 = new ItemReferenceFieldLayout("IDDB_34611", 17, idm3833ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field6_17_17);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMIIOBTCHANNELASSIGNMENTLISTITEMID, field6_17_17);
 
             //Field 7 - 21 - 21:  STS_ALS( '4168_7', VIX4366 ) 
             ListHeaderType idm3837ListHeaderType = new ListHeaderType("TRK_SYS_STS_ALS_LIST", 3837, false);
-            FieldLayout field7_21_21 = new ItemReferenceFieldLayout("IDDB_34612", 21, (IshType)idm3837ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field7_21_21 = new ItemReferenceFieldLayout("IDDB_34612", 21, idm3837ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field7_21_21);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMSTATUSALIASLISTITEMID, field7_21_21);
 
 
             //Field 8 - 25 - 25:  STS_ALS_TXT( '4168_8', VIX4282 ) 
             ListHeaderType idm3835ListHeaderType = new ListHeaderType("TRK_SYS_STS_ALS_TXT_LIST", 3835, false);
-            FieldLayout field8_25_25 = new ItemReferenceFieldLayout("IDDB_34613", 25, (IshType)idm3835ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field8_25_25 = new ItemReferenceFieldLayout("IDDB_34613", 25, idm3835ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field8_25_25);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMSTATUSALIASTEXTLISTITEMID, field8_25_25);
 
             //Field 9 - 29 - 29:  MSG_ALS( '4168_9', VIX4398 ) 
             ListHeaderType idm3847ListHeaderType = new ListHeaderType("TRK_SYS_MSG_ALS_LIST", 3847, false);
-            FieldLayout field9_29_29 = new ItemReferenceFieldLayout("IDDB_34614", 29, (IshType)idm3847ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field9_29_29 = new ItemReferenceFieldLayout("IDDB_34614", 29, idm3847ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field9_29_29);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMMESSAGEALIASLISTITEMID, field9_29_29);
 
             //Field 10 - 33 - 33:  MSG_ALS_TXT( '4168_10', VIX4454 ) 
             ListHeaderType idm3845ListHeaderType = new ListHeaderType("TRK_SYS_MSG_ALS_TXT_LIST", 3845, false);
-            FieldLayout field10_33_33 = new ItemReferenceFieldLayout("IDDB_34615", 33, (IshType)idm3845ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field10_33_33 = new ItemReferenceFieldLayout("IDDB_34615", 33, idm3845ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field10_33_33);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMMESSAGEALIASTEXTLISTITEMID, field10_33_33);
 
             //Field 11 - 37 - 37:  SITE_ALS( '4168_11', VIX4620 ) 
             ListHeaderType idm3841ListHeaderType = new ListHeaderType("TRK_SYS_SITE_ALS_LIST", 3841, false);
-            FieldLayout field11_37_37 = new ItemReferenceFieldLayout("IDDB_34616", 37, (IshType)idm3841ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field11_37_37 = new ItemReferenceFieldLayout("IDDB_34616", 37, idm3841ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field11_37_37);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMSITEALIASLISTITEMID, field11_37_37);
 
             //Field 12 - 41 - 41:  SITE_ALS_TXT( '4168_12', VIX4648 ) 
             ListHeaderType idm3839ListHeaderType = new ListHeaderType("TRK_SYS_SITE_ALS_TXT_LIST", 3839, false);
-            FieldLayout field12_41_41 = new ItemReferenceFieldLayout("IDDB_34617", 41, (IshType)idm3839ListHeaderType, ReferenceRelationship.Required);
+            FieldLayout field12_41_41 = new ItemReferenceFieldLayout("IDDB_34617", 41, idm3839ListHeaderType, ReferenceRelationship.Required);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field12_41_41);
             dataExchangeManager.AddExchange(2064, 10156, AcgResources.ID_TRUNKINGSYSTEMSITEALIASTEXTLISTITEMID, field12_41_41);
 
@@ -106,7 +106,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             ListHeaderType idm3859ListHeaderType = new ListHeaderType("SEC_KMF_PROFILE_LIST", 3859, false);
             // This reference uses Allow rather than Required, unlike the list references above it.
             // It fills bytes 45 to 48, so the next field starts at 49.
-            FieldLayout field13_45_45 = new ItemReferenceFieldLayout("RECREF_TRK_SYS_PATH_KMF_PROFILE_INDEX", 45, (IshType)idm3859ListHeaderType, ReferenceRelationship.Allow);
+            FieldLayout field13_45_45 = new ItemReferenceFieldLayout("RECREF_TRK_SYS_PATH_KMF_PROFILE_INDEX", 45, idm3859ListHeaderType, ReferenceRelationship.Allow);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field13_45_45);
             dataExchangeManager.AddExchange(2064, 10158, AcgResources.ID_OTARASTROOTARPROFILEINDEX, field13_45_45);
 
@@ -480,13 +480,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             ListHeaderType idm3692ListHeaderType = new ListHeaderType("SITE_SEL_ALERT_LIST", 3692, false);
             // Optional reference of 4 bytes, at 108 to 111. The alias text list reference follows
             // at 112, and the byte at 116 comes after that.
-            FieldLayout field86_108_108 = new ItemReferenceFieldLayout("RECREF_TRK_SYS_FEAT_SSA_LIST", 108, (IshType)idm3692ListHeaderType, ReferenceRelationship.Allow);
+            FieldLayout field86_108_108 = new ItemReferenceFieldLayout("RECREF_TRK_SYS_FEAT_SSA_LIST", 108, idm3692ListHeaderType, ReferenceRelationship.Allow);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field86_108_108);
             dataExchangeManager.AddExchange(2064, 10154, AcgResources.ID_SITESELECTABLEALERTSITESELECTABLEALERTLISTSELECTION, field86_108_108);
 
             //Field 87 - 112 - 112:  SITE_SEL_ALERT_ALS_TXT_LIST_SELECTION( '4168_74_2', VIX3906 ) 
             ListHeaderType idm3694ListHeaderType = new ListHeaderType("SITE_SEL_ALERT_ALS_TXT_LIST", 3694, false);
-            FieldLayout fi87_112_112 = new ItemReferenceFieldLayout("RECREF_TRK_SYS_FEAT_SSA_ALS_TXT_LIST", 112, (IshType)idm3694ListHeaderType, ReferenceRelationship.Allow);
+            FieldLayout fi87_112_112 = new ItemReferenceFieldLayout("RECREF_TRK_SYS_FEAT_SSA_ALS_TXT_LIST", 112, idm3694ListHeaderType, ReferenceRelationship.Allow);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(fi87_112_112);
             dataExchangeManager.AddExchange(2064, 10154, AcgResources.ID_SITESELECTABLEALERTSITESELECTABLEALERTALIASTEXTLISTSELECTION, fi87_112_112);
 
@@ -506,7 +506,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PackExec
             // Optional 4-byte reference at 118 to 121. No field in this record is mapped to bytes
             // 122 to 125, so byte 126 is the next one used.
             FieldLayout field118_118_118 = new ItemReferenceFieldLayout("MACK_NEW_LISTINFO_TRK_SYS_PA_ALERT_SELECTION", 118,
-                (IshType)idm3673ListHeaderType, ReferenceRelationship.Allow);
+                idm3673ListHeaderType, ReferenceRelationship.Allow);
             idm4168Layout.DataAreaLayout.FieldLayouts.Add(field118_118_118);
             dataExchangeManager.AddExchange(2064, 10154, AcgResources.ID_PERSONNELACCOUNTABILITYLISTSELECTION, field118_118_118);
             //--------------------------------------------
