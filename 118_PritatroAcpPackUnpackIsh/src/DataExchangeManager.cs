@@ -515,7 +515,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
         private bool IsReferencedType(ListItemCollection list)
         {
-            return IsReferencedType(((IshItem)list[0]).IshType);
+            return IsReferencedType(list[0].IshType);
         }
 
         private bool IsReferencedType(IList<ListItemCollection> lists)
@@ -540,7 +540,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
             }
             else
             {
-                node = (FeatureNode)recset[0];
+                node = recset[0];
             }
 
 
@@ -1135,7 +1135,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 				{
 					// Hot lists map to list entry records by position, starting at 0 for each
 					// type.
-					acpListEntryNode = (FeatureNode)listEntryRecordset[headerItemIndex];
+					acpListEntryNode = listEntryRecordset[headerItemIndex];
 					aliasTextRecordset = (Recordset)acpListEntryNode[aliasSectionExchange.Key].EmbeddedRecset;
 
 					ishItem = (ListHeaderItem)list[0];
@@ -1195,7 +1195,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 							acpAliasTextRecordset = itemsToRecsets[(int)ishIndexRefField.Name];
 							acpAliasRefField.ReferencedIndex = acpAliasTextRecordset.ParentSection.Parent.Parent.IndexOf(acpAliasTextRecordset.ParentSection.Parent);
 
-							acpCallIdRefField.ReferencedIndex = (int)ishIndexRefField.Value;
+							acpCallIdRefField.ReferencedIndex = ishIndexRefField.Value;
 						}
 					}
 
@@ -1260,11 +1260,11 @@ namespace Pritatro.Acp.PackUnpack.Ish
 				// 2 records and 3 links reuse records 0 and 1 and add record 2.
 				if (uclListRecsetIndex < uclListRecordset.Count)
 				{
-					uclListNode = (FeatureNode)uclListRecordset[uclListRecsetIndex];
+					uclListNode = uclListRecordset[uclListRecsetIndex];
 				}
 				else
 				{
-					uclListNode = (FeatureNode)uclListRecordset.CreateDefaultRecordHelper();
+					uclListNode = uclListRecordset.CreateDefaultRecordHelper();
 					uclListRecordset.AddRecord(uclListNode);
 				}
 
@@ -1362,7 +1362,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 			// Only the first deferred configuration composite type is used (DoExchange comes here
 			// only when one was deferred).
 			CompositeType ishType = (CompositeType)uclTypes[UclType.ConfigurationComposite][0];
-			CompositeItem ishCompositeItem = (CompositeItem)uclComposites[ishType];
+			CompositeItem ishCompositeItem = uclComposites[ishType];
 			DataAreaExchange uclConfigurationDataAreaExchange = GetIshTypeExchange(ishType)[DataAreaType.Composite];
 
 			// Head and tail are taken first from the first two unpacked fields. The loop below
@@ -1667,7 +1667,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
             }
 
             FieldLayout fieldLayout = listLayout.ListEntryLayout.FieldLayouts[0];
-            ((AcpListField)entriesRecset.SparseLOVField).Items.Clear();
+            entriesRecset.SparseLOVField.Items.Clear();
 
             IListNode item;
             Field field;
@@ -1772,7 +1772,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
                 if (isReferencedType)
                 {
-					itemsToNodes.Add(((IshItem)items[0]).Name.Tag, acpNode);
+					itemsToNodes.Add(items[0].Name.Tag, acpNode);
 				}
 
 				// A list's header data is written into the same record that holds its entries, and
@@ -2575,11 +2575,11 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
             if (rs.Count == 0)
             {
-                node = (FeatureNode)rs.CreateDefaultRecordHelper();
+                node = rs.CreateDefaultRecordHelper();
             }
             else
             {
-                node = (FeatureNode)rs[0];
+                node = rs[0];
             }
 
             IAcpFeatureSection section = node[sectionExchange.Key];

@@ -214,7 +214,7 @@ namespace Pritatro.Acp.PackUnpack.Ish.DataExchange
         {
             // The generic enumerator already implements the non-generic interface, so this cast
             // cannot fail.
-            return (System.Collections.IEnumerator)this.GetEnumerator();
+            return this.GetEnumerator();
         }
     }
 }

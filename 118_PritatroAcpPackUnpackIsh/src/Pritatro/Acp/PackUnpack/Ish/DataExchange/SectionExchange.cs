@@ -249,7 +249,7 @@ namespace Pritatro.Acp.PackUnpack.Ish.DataExchange
         /// <returns>The enumerator to iterate through the list.</returns>
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return (System.Collections.IEnumerator)this.GetEnumerator();
+            return this.GetEnumerator();
         }
     }
 }
