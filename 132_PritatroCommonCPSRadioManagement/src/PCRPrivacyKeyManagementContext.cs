@@ -55,7 +55,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
             // Cleared first so that reloading replaces the list instead of adding to it.
             ItemsSource.Clear();
 
-            IList<KeyRecord> result = (Service as IKeyService).ListKeyRecords(MatrixKeyType.Privacy);
+            IList<KeyRecord> result = Service.ListKeyRecords(MatrixKeyType.Privacy);
 
             if (result != null)
             {

@@ -86,7 +86,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
             // These casts assume the injected service is an IPrivacyKeyService whose
             // ValidationService is an IPCRValidationService; otherwise the dialog receives null.
             IPrivacyKeyService tgService = Service as IPrivacyKeyService;
-            IPCRValidationService validationService = tgService.ValidationService as IPCRValidationService;
+            IPCRValidationService validationService = tgService.ValidationService;
             var newKeyInfo = new AddPrivacyKeyViewModel(validationService, tgService)
                                   {
                                       Title = Resources.Add_Privacy_Key

@@ -96,7 +96,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRPrivacyKeyManagement
 
             error = string.Empty;
 
-            IPCRValidationService pcrValidationService = ValidationService as IPCRValidationService;
+            IPCRValidationService pcrValidationService = ValidationService;
             // The current server record is fetched and modified so that untouched fields keep
             // their stored values.
             MatrixPrivacyKey existMatrixPrivacyKey = ServerAccessor.GetKeyRecord(newKey.MatrixKeyUuid) as MatrixPrivacyKey;
