@@ -57,7 +57,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
             // The list is cleared and reloaded from the server on every call, and the filter is
             // re-pointed at the new default view.
             ItemsSource.Clear();
-            IList<KeyRecord> keys = (Service as IKeyService).ListKeyRecords(MatrixKeyType.PCRSymmetricKey);
+            IList<KeyRecord> keys = Service.ListKeyRecords(MatrixKeyType.PCRSymmetricKey);
             if (keys != null)
             {
                 foreach (KeyRecord key in keys)

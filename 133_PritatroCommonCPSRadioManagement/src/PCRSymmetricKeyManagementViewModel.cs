@@ -81,7 +81,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
         protected override void AddKey(object parameter)
         {
             var service = Service as ISymmetricKeyService;
-            var validationService = service.ValidationService as IPCRValidationService;
+            var validationService = service.ValidationService;
                             
             // The dialog gets the validation service so alias, identifier and value are checked
             // before the operator can confirm.

@@ -83,7 +83,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Modules.PCRSymmetricKeyManagement
             bool hasChanges = false;
             SymmetricKey tempKey = newKey as SymmetricKey;
             error = string.Empty;
-            var pcrValidationService = ValidationService as IPCRValidationService;
+            var pcrValidationService = ValidationService;
             // Edits are applied to the record fetched by UUID, so fields other than the edited one
             // keep their stored values.
             MatrixSymmetricKey oldKey =
