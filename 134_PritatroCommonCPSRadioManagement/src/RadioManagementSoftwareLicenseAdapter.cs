@@ -70,7 +70,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
             var activationInformationList =
                new List<SendDeviceRequest.ActivationInformation>(licenses.Count);
             foreach (RadioSoftwareLicense license in licenses) {
-               var aLicense = license as RadioSoftwareLicense;
+               var aLicense = license;
                var activationInformation = new SendDeviceRequest.ActivationInformation {Count = 1, ID = aLicense.AID};
                activationInformationList.Add(activationInformation);
             }
@@ -83,7 +83,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SoftwareLicenseAdapter {
             // Every submitted AID must be confirmed in the response. One rejection fails the whole
             // call, even though the request was already sent.
             foreach (RadioSoftwareLicense license in licenses) {
-               var aLicense = license as RadioSoftwareLicense;
+               var aLicense = license;
                if (!commonLicensing.CommonLicenseInterface.ValidateResponse(capabilityResponse, radioSerialNumber, aLicense.AID)) {
                   throw new
                      CommonException(CommonErrorCode
