@@ -305,7 +305,7 @@ namespace RMCBLL
         {
             // The cast assumes the factory instance also implements IConstructorOperations, and
             // throws InvalidCastException at run time if it does not.
-            IConstructorOperations ctorOP = (IConstructorOperations)OperationFactory.Instance;
+            IConstructorOperations ctorOP = OperationFactory.Instance;
             return ctorOP.RetrieveMandantorySets(pacType);
         }
 
