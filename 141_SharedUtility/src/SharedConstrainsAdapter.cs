@@ -20,11 +20,11 @@ namespace SharedUtility
         /// <returns></returns>
         public static bool CallConstraint(string Cons_ID, ProductFamily inProduct, string inVersion, IArgumentOfSharedConstraint args, out CommonErrorCode errorCode)
         {
-            errorCode = (CommonErrorCode)0;
+            errorCode = 0;
             object result = null;
             // A zero product or empty version selects the default method. When none exists, the
             // check passes with code 0.
-            if (inProduct == (ProductFamily)0 || string.IsNullOrEmpty(inVersion))
+            if (inProduct == 0 || string.IsNullOrEmpty(inVersion))
             {
                 //Function with no product and cpversion, used defalut.
                 MethodInfo methodInfo = SC_Manager.Instance.GetConstraintDefault(Cons_ID);
