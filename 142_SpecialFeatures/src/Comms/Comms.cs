@@ -192,7 +192,7 @@ namespace SpecialFeatures.Comms
                     blockList.Add(header);
                     // Item type 1030 supplies the customer ID. GetConvCustomerIDValue looks up a
                     // key with Type=1030 in what ReadCustomerID parses from this block.
-                    header = new IshHeader((byte)PBAPartition.RadioGenericAliasMemory, (ushort)1030, 0);
+                    header = new IshHeader((byte)PBAPartition.RadioGenericAliasMemory, 1030, 0);
                     blockList.Add(header);
                     var radioPBA = deviceProxy.ReadBlock(radioPara, blockList, new System.ComponentModel.ProgressChangedEventHandler(ReadRadioProgress));
 
@@ -243,7 +243,7 @@ namespace SpecialFeatures.Comms
                         {
                             const string certPath = "/CLIENT_CERT/TXM_CERT/";
                             string certFileName = deviceProxy.QueryTxmCertificate(m_readRadioParams, certPath);
-                            RadioInformation txm3000 = FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0] as RadioInformation;
+                            RadioInformation txm3000 = FeatureManager.GetFeature(FeatureId.RadioInformation)[0] as RadioInformation;
                             if (certFileName == null)
                             {
                                 txm3000.General.RadInfoGeneralInstalledTxmCertificate_UIValue = AcgResources.ID_NONE;
@@ -485,7 +485,7 @@ namespace SpecialFeatures.Comms
         {
             // The codeplug's language selection value is passed to the compatibility check
             // together with the PortablePro flag.
-            int LPBitInCP = (int)((DisplayAndMenu)FeatureManager.GetFeature((int)FeatureId.DisplayMenu)[0]).Advanced.DispMenuAdvancedLanguageSelection_A8386.Value;
+            int LPBitInCP = ((DisplayAndMenu)FeatureManager.GetFeature(FeatureId.DisplayMenu)[0]).Advanced.DispMenuAdvancedLanguageSelection_A8386.Value;
             bool isPortablePro = ConstraintHelper.UtilityMack.IsPortablePro;
 
             //using m_readRadioParams.HostVersion to identify FW version in radio and not AppResources.RadioRequestedFWVersion, if Radio requests correct FW then it will prompt the user to do preprog
@@ -755,7 +755,7 @@ namespace SpecialFeatures.Comms
                     blockList.Add(new IshHeader((byte)PBAPartition.RadioGenericAliasMemory, (ushort)ItemType.DataConfiguration, 0));       //RPL address -11
                     blockList.Add(new IshHeader((byte)PBAPartition.Scan, (ushort)ItemType.BasicScanLists, ushort.MaxValue));               //RPL address -12
 
-                    blockList.Add(new IshHeader((byte)PBAPartition.HWFW_Version, (ushort)257, 0));                                          //RPL address -13
+                    blockList.Add(new IshHeader((byte)PBAPartition.HWFW_Version, 257, 0));                                          //RPL address -13
                     blockList.Add(new IshHeader((byte)PBAPartition.MaritimeData, (ushort)ItemType.MaritimeBitFieldsv2, 0));                 //RPL address -14
                     blockList.Add(new IshHeader((byte)PBAPartition.RadioGenericAliasMemory, (ushort)ItemType.EditableTextMessageLibrary, ushort.MaxValue));       //RPL address -15
 
@@ -853,7 +853,7 @@ namespace SpecialFeatures.Comms
                         // line. Most of them follow one rule: the codeplug uses the feature and
                         // the radio's PCI bit for it is clear.
                         bool RadioExtendedUHFPCI = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.UHF, 1);
-                        if (((RadioInformation)FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0]).FrequencyRanges.RadInfoFrequencyRangesExtendedUHFR1Capable_A41443.Value && !RadioExtendedUHFPCI)
+                        if (((RadioInformation)FeatureManager.GetFeature(FeatureId.RadioInformation)[0]).FrequencyRanges.RadInfoFrequencyRangesExtendedUHFR1Capable_A41443.Value && !RadioExtendedUHFPCI)
                         {
                             string msg = string.Format(AppResources.PCI_Compatibility_Error_For_Clone_Write_Radio, AppResources.Extended_UHF_R1_Capable);
                             UpdateStatus(0.0, msg);
@@ -869,7 +869,7 @@ namespace SpecialFeatures.Comms
                         // flag and the radio bits must match both ways. A codeplug without the
                         // feature also blocks a radio that has it. The radio counts as capable
                         // only if UHF bits 3 and 4 are both set.
-                        if (((RadioInformation)FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0]).FrequencyRanges.RadInfoFrequencyRangesExtendedUHFR1480MHzCapable_A43578.Value != RadioExtendedUHF1480MHzPCI)
+                        if (((RadioInformation)FeatureManager.GetFeature(FeatureId.RadioInformation)[0]).FrequencyRanges.RadInfoFrequencyRangesExtendedUHFR1480MHzCapable_A43578.Value != RadioExtendedUHF1480MHzPCI)
                         {
                             string msg = string.Format(AppResources.PCI_Compatibility_Error_For_Clone_Write_Radio, AppResources.Extended_UHFR1480MHz_Capable);
                             UpdateStatus(0.0, msg);
@@ -884,7 +884,7 @@ namespace SpecialFeatures.Comms
                     {
                         bool RadioULP = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.UHF, 2);
                         // Exact-match check: a mismatch in either direction blocks.
-                        if (((RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0]).Labtool.RadWideLabtoolUltraLowPowerSoldierMacCapable_A41710.Value != RadioULP)
+                        if (((RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0]).Labtool.RadWideLabtoolUltraLowPowerSoldierMacCapable_A41710.Value != RadioULP)
                         {
                             string msg = string.Format(AppResources.PCI_Compatibility_Error_For_Clone_Write_Radio, AppResources.Ultra_Low_Power_Capable);
                             UpdateStatus(0.0, msg);
@@ -982,7 +982,7 @@ namespace SpecialFeatures.Comms
                     if (!bRtn)
                     {
                         bool RadioMaritimeRadioSoftwarePCI = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.Data, 2);
-                        var radioWide = (RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0];
+                        var radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
                         // The only check here that tolerates a missing RadioWide, Labtool or
                         // field; each missing part counts as the feature not being used.
                         if (radioWide != null && radioWide.Labtool != null && radioWide.Labtool.RadWideLabtoolMaritimeRadioSoftware_A42191 != null && radioWide.Labtool.RadWideLabtoolMaritimeRadioSoftware_A42191.Value && !RadioMaritimeRadioSoftwarePCI)
@@ -999,7 +999,7 @@ namespace SpecialFeatures.Comms
                     if (!bRtn)
                     {
                         bool RadioAPX700P25PCI = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.Data, 0);
-                        var radioWide = (RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0];
+                        var radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
                         // Exact-match check: a radio bit without the codeplug flag blocks as well.
                         if (RadioAPX700P25PCI != radioWide.Labtool.RadWideLabtoolAPX6000P25Radio_A42121.Value)
                         {
@@ -1060,7 +1060,7 @@ namespace SpecialFeatures.Comms
                         // this bit.
                         bool RadioKeyExtenderPCI = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.Optional, 0);
                         // Exact-match check: a mismatch in either direction blocks.
-                        if (((RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0]).Labtool.RadWideLabtoolAPXDualKnobs_A42537.Value != RadioKeyExtenderPCI)
+                        if (((RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0]).Labtool.RadWideLabtoolAPXDualKnobs_A42537.Value != RadioKeyExtenderPCI)
                         {
                             string msg = string.Format(AppResources.PCI_Compatibility_Error_For_Clone_Write_Radio, AppResources.WWP_2_Knobs_Capable);
                             UpdateStatus(0.0, msg);
@@ -1256,7 +1256,7 @@ namespace SpecialFeatures.Comms
                     if (!bRtn)
                     {
                         bool RadioDisableEncryption = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.Scan, 0);
-                        var radioWide = (RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0];
+                        var radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
                         // Reversed direction: blocks when the radio has the bit and the codeplug's
                         // Labtool flag is clear. A codeplug flag without the radio bit passes.
                         if (RadioDisableEncryption && !radioWide.Labtool.RadWideLabtoolDisableEncryption_43371.Value)
@@ -1361,7 +1361,7 @@ namespace SpecialFeatures.Comms
                         if (RadioFeatureSet.PCIGatings.IsRemoteMountO3Capable())
                         {
                             bool RemoteMountO3PCI = ParseDataHelper.GetIshItemPCICapable(radioPBA, (int)ParseDataHelper.Partitions.Data, 1);
-                            var labtoolFeature = ((RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0])[10093] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Labtool;
+                            var labtoolFeature = ((RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0])[10093] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Labtool;
                             // Exact match both ways. A missing Labtool record skips the check
                             // rather than blocking.
                             if (labtoolFeature != null && RemoteMountO3PCI != labtoolFeature.RadWideLabtoolSupportO3ControlHeadPCIBit_Value)
@@ -1613,7 +1613,7 @@ namespace SpecialFeatures.Comms
                         // its fields are missing.
                         if (isSupportedApxNextConfiguration && RadioDINCPreservationPCICapable && radioPara.ModelNumber.EndsWith("BN"))
                         {
-                            (FeatureManager.GetFeature((int)FeatureId.DataWide)[0] as DataWide)?.LTE?.DataWideLTEDisablementEnable?.SetValue(true);
+                            (FeatureManager.GetFeature(FeatureId.DataWide)[0] as DataWide)?.LTE?.DataWideLTEDisablementEnable?.SetValue(true);
                         }
                     }
                     //------- RadWideLabtool DINCvalue  Check END-------//
@@ -1676,7 +1676,7 @@ namespace SpecialFeatures.Comms
                         // A value of -1 leaves the codeplug's programming path unchanged.
                         if (programmingPath != -1)
                         {
-                            (FeatureManager.GetFeature((int)FeatureId.RadioWide)[0] as RadioWide)?.General?.RadWideGeneralProgrammingPath_44845?.SetValue(programmingPath);
+                            (FeatureManager.GetFeature(FeatureId.RadioWide)[0] as RadioWide)?.General?.RadWideGeneralProgrammingPath_44845?.SetValue(programmingPath);
                         }
                     }
 
@@ -1757,7 +1757,7 @@ namespace SpecialFeatures.Comms
 
                                 //Codeplug does not have a valid modem firmware version, pull it from the radio.
                                 SetCodeplugVersions(radioPara);
-                                RadioInformation ri = FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0] as RadioInformation;
+                                RadioInformation ri = FeatureManager.GetFeature(FeatureId.RadioInformation)[0] as RadioInformation;
                                 // The codeplug's flash code is replaced by the one from the
                                 // radio's FDB, so it matches the radio being written.
                                 string FlashCodeFromFBD = ParseDataHelper.GetRadioFlashcodeFromFBD(ParseDataHelper.GetFDB(radioPBA));
@@ -1902,13 +1902,13 @@ namespace SpecialFeatures.Comms
 
             packHandler.PrePackHandler();
 
-            string modelNumber = ((RadioInformation)(FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0])).General.RadInfoGeneralModelNumber_A8539Value;
+            string modelNumber = ((RadioInformation)(FeatureManager.GetFeature(FeatureId.RadioInformation)[0])).General.RadInfoGeneralModelNumber_A8539Value;
             Codeplug codeplugsizeindicatorpartition = packHandler.CodeplugSizeIndicatorPack(modelNumber);
             long codeplugPackedSize = packHandler.CodeplugPackedSize(codeplugsizeindicatorpartition);   // Read the Codeplug size after flushing the Stream before reading (done in CodeplugPackedSize method) 
 
             // Uses the codeplug's own Labtool bit rather than the bit read from a radio. On
             // failure there is no status message and no exception.
-            bool ExpandedVATTSFileExpandedPCIBit = ((RadioWide)(FeatureManager.GetFeature((int)FeatureId.RadioWide))[0]).Labtool.RadWideLabtoolExpandedVATTSFileCapablePCIBit.Value;
+            bool ExpandedVATTSFileExpandedPCIBit = ((RadioWide)(FeatureManager.GetFeature(FeatureId.RadioWide))[0]).Labtool.RadWideLabtoolExpandedVATTSFileCapablePCIBit.Value;
             bool IsFreon = ConstraintHelper.UtilityMack.IsFreonRadio;
             if (!BigCodeplugHelper.ValidateCodeplugSize(codeplugPackedSize, IsFreon, ExpandedVATTSFileExpandedPCIBit))
             {
@@ -1963,11 +1963,11 @@ namespace SpecialFeatures.Comms
         /// </returns>
         private bool BlockCloneBetweenSoldierMACFCCandRTTECpg(PbaObject xpbaCodeplug)
         {
-            RadioWide radioWide = (RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0];
+            RadioWide radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
             // For any other product model identifier this returns false. For the matching model, a
             // Tx power level config type in the radio that differs from the codeplug's marks the
             // cross-mode case.
-            if (((RadioInformation)FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0]).Labtool.RadInfoLabtoolProductModelIdentifier_A37178.Value == 8)
+            if (((RadioInformation)FeatureManager.GetFeature(FeatureId.RadioInformation)[0]).Labtool.RadInfoLabtoolProductModelIdentifier_A37178.Value == 8)
             {
                 if (ParseDataHelper.ReadTxPowerLevelsCFGType(xpbaCodeplug) != radioWide.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179.Value)
                     return true;
@@ -1977,7 +1977,7 @@ namespace SpecialFeatures.Comms
 
         private string GetCodeplugModelNumber()
         {
-            RadioInformation ri = FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0] as RadioInformation;
+            RadioInformation ri = FeatureManager.GetFeature(FeatureId.RadioInformation)[0] as RadioInformation;
 
             if (ri != null)
             {
@@ -1994,7 +1994,7 @@ namespace SpecialFeatures.Comms
         private string GetCodeplugSerialNumber()
         {
             string serialNum = "";
-            RadioInformation ri = FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0] as RadioInformation;
+            RadioInformation ri = FeatureManager.GetFeature(FeatureId.RadioInformation)[0] as RadioInformation;
 
             if (ri != null)
             {
@@ -2150,7 +2150,7 @@ namespace SpecialFeatures.Comms
 
                                     // A false or null dialog result aborts. RadioPrescenceResult
                                     // must be non-null whenever the result is true.
-                                    if (dialogResult.HasValue && (bool)dialogResult.Value)
+                                    if (dialogResult.HasValue && dialogResult.Value)
                                     {
                                         if (RadioPrescenceResult.DevicePrescence == OTAP_SUBSCRIBER_NETWORK_PRESCENCE.OTAP_RADIO_STATUS_AVAILABLE ||
                                             RadioPrescenceResult.DevicePrescence == OTAP_SUBSCRIBER_NETWORK_PRESCENCE.OTAP_RADIO_STATUS_USER_ENTERED)
@@ -2643,7 +2643,7 @@ namespace SpecialFeatures.Comms
             var CpgSRecord = ParseDataHelper.RadioSNToString(radioVersions.SerialNumber);
             var CpgESRecord = radioVersions.ESerialNumber == null ? string.Empty : Pritatro.CommonCPS.Common.CommonUtility.AESCryptoUtil.HEXString(radioVersions.ESerialNumber);
 
-            RadioInformation ri = FeatureManager.GetFeature((int)FeatureId.RadioInformation)[0] as RadioInformation;
+            RadioInformation ri = FeatureManager.GetFeature(FeatureId.RadioInformation)[0] as RadioInformation;
             if (ri != null)
             {
                 ri.General.RadInfoGeneralModelNumber_A8539Value = radioVersions.ModelNumber;
@@ -2751,7 +2751,7 @@ namespace SpecialFeatures.Comms
         /// </summary>
         public void UpdatePINPasswordBeforeWrite()
         {
-            var radioWide = (RadioWide)FeatureManager.GetFeature((int)FeatureId.RadioWide)[0];
+            var radioWide = (RadioWide)FeatureManager.GetFeature(FeatureId.RadioWide)[0];
 
             string password = radioWide.UserInformationAndPasswords.RadWideUserInformationandPINPassword_41303.Value;
 
@@ -2767,7 +2767,7 @@ namespace SpecialFeatures.Comms
         {
             bool HasTypeIITrkSystem = false;
             // System type 2 is Type II. A missing TrunkingSystem record set yields false.
-            var trkSysRecords = FeatureManager.GetFeature((int)FeatureId.TrunkingSystem) as TrunkingSystemRecset;
+            var trkSysRecords = FeatureManager.GetFeature(FeatureId.TrunkingSystem) as TrunkingSystemRecset;
 
             if (trkSysRecords != null)
             {

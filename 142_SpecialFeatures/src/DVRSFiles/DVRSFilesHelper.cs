@@ -62,7 +62,7 @@ namespace SpecialFeatures.DVRSFiles
                 astroDVRSFiles.PackageName = packageName;
             }
 
-            ((Package)astroDVRSFiles).RMFile = new RMFile { Url = dVRSFilePath };
+            astroDVRSFiles.RMFile = new RMFile { Url = dVRSFilePath };
 
             // parse the file for the DVRS specific fields
             RetrievesFieldsFromDVRSFile(dVRSFilePath, astroDVRSFiles, isFileImportOperation);
@@ -125,7 +125,7 @@ namespace SpecialFeatures.DVRSFiles
                     {
                         int headerOffset = 0x3C;
                         Array.Copy(DataBufferFileHeader, headerOffset, FileHeaderCheckSum, readBytes, 0x4);
-                        uint hashcode = BitConverter.ToUInt32(FileHeaderCheckSum, (int)0);
+                        uint hashcode = BitConverter.ToUInt32(FileHeaderCheckSum, 0);
                         long? val = hashcode;
                         if (val != 0)
                         {

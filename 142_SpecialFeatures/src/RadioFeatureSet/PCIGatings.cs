@@ -235,7 +235,7 @@ namespace SpecialFeatures.RadioFeatureSet
                                 // 1.
                                 if (revertChannel != null && revertChannel.ChannelAssignmentListInnerSection != null &&
                                     revertChannel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241 != null &&
-                                    ((AcpField<int>)revertChannel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241).Value == 1)
+                                    revertChannel.ChannelAssignmentListInnerSection.ZnChanCfgChannelsChannelType_A22241.Value == 1)
                                 {
                                     return true;
                                 }
@@ -266,9 +266,9 @@ namespace SpecialFeatures.RadioFeatureSet
             // The && chain stops at the first false. The null checks must stay before the member
             // reads they guard, or a missing record throws.
             bool isExcised = (radioInformation != null && radioInformation.Labtool.RadInfoLabtoolManDown_A40006.Value && radioWide != null && 
-                             radioWide.Labtool.ManDownPersonalityConfigurableCapable_42082.Value && emergencyWide != null && 
-                             ((AcpField<int>)emergencyWide.ManDown.ManDownConfigurabilityGranularityLevel_42057).Value == 1 &&
-                             ((AcpField<int>)emergencyWide.ManDown.EmerWideManDownTrigger_A40001).Value != 0);
+                             radioWide.Labtool.ManDownPersonalityConfigurableCapable_42082.Value && emergencyWide != null &&
+                             emergencyWide.ManDown.ManDownConfigurabilityGranularityLevel_42057.Value == 1 &&
+                             emergencyWide.ManDown.EmerWideManDownTrigger_A40001.Value != 0);
 
             return isExcised;
         }
@@ -293,8 +293,8 @@ namespace SpecialFeatures.RadioFeatureSet
             // This is the same chain as the man-down check, plus the tone trigger flag at the end.
             bool isExcised = (radioInformation != null && radioInformation.Labtool.RadInfoLabtoolManDown_A40006.Value && radioWide != null &&
                              radioWide.Labtool.ToneEmergencyConfigurableCapable_42083.Value && emergencyWide != null &&
-                             ((AcpField<int>)emergencyWide.ManDown.ManDownConfigurabilityGranularityLevel_42057).Value == 1 &&
-                             ((AcpField<int>)emergencyWide.ManDown.EmerWideManDownTrigger_A40001).Value != 0 &&
+                             emergencyWide.ManDown.ManDownConfigurabilityGranularityLevel_42057.Value == 1 &&
+                             emergencyWide.ManDown.EmerWideManDownTrigger_A40001.Value != 0 &&
                              emergencyWide.EmergencyToneTrigger.TriggedByManDown_42135.Value);
 
             return isExcised;
@@ -372,7 +372,7 @@ namespace SpecialFeatures.RadioFeatureSet
                     // The capability member is null-checked but its Value comes from the separate
                     // _A42301 hot mic member. Only the first conventional emergency profile's hot
                     // mic visibility is checked.
-                    if (radioWide.Labtool.EmergencyHotAuxMicConfigurability_A42301.Value == true && ((AcpBusinessLayer.AcpFieldBase)(emerRecSet[0] as ConventionalEmergencyProfiles).General.CnvEmerProfEmergencyHotAuxMic_A42296).HiddenStatic == false)
+                    if (radioWide.Labtool.EmergencyHotAuxMicConfigurability_A42301.Value == true && (emerRecSet[0] as ConventionalEmergencyProfiles).General.CnvEmerProfEmergencyHotAuxMic_A42296.HiddenStatic == false)
                     {
                         return true;
                     }
@@ -414,7 +414,7 @@ namespace SpecialFeatures.RadioFeatureSet
                             (p as ConventionalEmergencyProfiles).General.CnvEmerProfEmergencyHotAuxMic_A42296.CalculateApplicability();
 
                             // A non-zero hot mic value that is also applicable counts as used.
-                            if (((AcpBusinessLayer.AcpField<int>)(p as ConventionalEmergencyProfiles).General.CnvEmerProfEmergencyHotAuxMic_A42296).Value != 0 &&
+                            if ((p as ConventionalEmergencyProfiles).General.CnvEmerProfEmergencyHotAuxMic_A42296.Value != 0 &&
                                 (p as ConventionalEmergencyProfiles).General.CnvEmerProfEmergencyHotAuxMic_A42296.Applicable)
                             {//only one is superguaranteed to be true
                                 return true;
@@ -435,7 +435,7 @@ namespace SpecialFeatures.RadioFeatureSet
                             (p as TrunkingEmergencyProfiles).General.TrkEmerProfEmergencyHotAuxMic_A42300.CalculateApplicability();
                             // This applies the same non-zero and applicable rule to the trunking
                             // profiles.
-                            if (((AcpBusinessLayer.AcpField<int>)(p as TrunkingEmergencyProfiles).General.TrkEmerProfEmergencyHotAuxMic_A42300).Value != 0 &&
+                            if ((p as TrunkingEmergencyProfiles).General.TrkEmerProfEmergencyHotAuxMic_A42300.Value != 0 &&
                                 (p as TrunkingEmergencyProfiles).General.TrkEmerProfEmergencyHotAuxMic_A42300.Applicable)
                             {
                                 return true;
@@ -462,7 +462,7 @@ namespace SpecialFeatures.RadioFeatureSet
             // statically hidden.
             if (radioWide != null && radioWide.Labtool != null && radioWide.Labtool.TPSCapable_A42312 != null &&
                 radioWide.TPS != null && radioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502 != null && radioWide.Labtool.TPSCapable_A42312.Value == true &&
-                ConstraintHelper.UtilityMack.IsMobile() && (((AcpBusinessLayer.AcpFieldBase)radioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502).HiddenStatic == false))
+                ConstraintHelper.UtilityMack.IsMobile() && (radioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.HiddenStatic == false))
             {
                 return true;
             }
@@ -480,7 +480,7 @@ namespace SpecialFeatures.RadioFeatureSet
         {
             // The radio-wide lookup repeats the availability check. A non-zero beacon value counts
             // only when the member is available.
-            return IsAudibleEmergencyBeaconAvailable() == true && ((AcpField<int>)(SeldeTro.FeatureManager.GetFeature(2045)[0] as RadioWide).TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502).Value != 0;
+            return IsAudibleEmergencyBeaconAvailable() == true && (FeatureManager.GetFeature(2045)[0] as RadioWide).TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.Value != 0;
         }
 
         /// <summary>
@@ -496,7 +496,7 @@ namespace SpecialFeatures.RadioFeatureSet
             var radWide = (SeldeTro.FeatureManager.GetFeature(2045)[0] as RadioWide);
             // This needs the level member to be visible with value 1. A hidden member never
             // counts, whatever its value.
-            if (radWide != null && (radWide.DigitalAudioOptions != null && !radWide.DigitalAudioOptions.RadWideAudioConfigurationLevel_42740.HiddenStatic) && ((AcpField<int>)radWide.DigitalAudioOptions.RadWideAudioConfigurationLevel_42740).Value == 1)
+            if (radWide != null && (radWide.DigitalAudioOptions != null && !radWide.DigitalAudioOptions.RadWideAudioConfigurationLevel_42740.HiddenStatic) && radWide.DigitalAudioOptions.RadWideAudioConfigurationLevel_42740.Value == 1)
             {
                 return true;
             }
@@ -571,7 +571,7 @@ namespace SpecialFeatures.RadioFeatureSet
                     // The return sits inside the loop, so only the first zone is ever evaluated.
                     // An empty recset falls through to false. A null radio wide or zone throws
                     // here.
-                    return (((AcpBusinessLayer.AcpFieldBase)zoneCfg.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257).HiddenStatic == false && radWide.Labtool.RadWideLabtoolDynamicZoneScanCapability_42749.Value == true);
+                    return (zoneCfg.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.HiddenStatic == false && radWide.Labtool.RadWideLabtoolDynamicZoneScanCapability_42749.Value == true);
                 }
             }
 
@@ -597,7 +597,7 @@ namespace SpecialFeatures.RadioFeatureSet
                 var convChnl = convChnItem as ConventionalPersonality;
                 // Signal type 1 resolves the system through the ASTRO system reference, and type 0
                 // through the system number reference. Any other type is skipped.
-                if (convChnl != null && ((AcpField<int>)convChnl.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574).Value == 1)
+                if (convChnl != null && convChnl.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574.Value == 1)
                 {
                     var astroSystem = convChnl.Signaling.CnvPerSignalingASTROSystem_A7498.ReferencedNode as ConventionalSystem;
                     // The DVRS-wide hardware flag is re-read for every channel. A missing feature
@@ -611,7 +611,7 @@ namespace SpecialFeatures.RadioFeatureSet
                         }
                     }
                 }
-                else if (convChnl != null && ((AcpField<int>)convChnl.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574).Value == 0)
+                else if (convChnl != null && convChnl.TxOptions.CnvPerTxOptionsTxVoiceSignalType_A9574.Value == 0)
                 {
                     var convSystem = convChnl.Signaling.CnvPerSignalingSystemNumber_A9243.ReferencedNode as ConventionalSystem;
                     if (convSystem != null && (SeldeTro.FeatureManager.GetFeature(4142)[0] as DVRSWide).General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value)
@@ -840,7 +840,7 @@ namespace SpecialFeatures.RadioFeatureSet
                     var trunkingsystem = trk as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.TrunkingSystem;
                     // Coverage type 6 is the only value that triggers. Every system is checked
                     // against the same hardware flag.
-                    if ((trunkingsystem != null) && (((AcpField<int>)trunkingsystem.General.TrkSysGeneralCoverageType_A7782).Value == 6) && isDVRSHardEnable == true)
+                    if ((trunkingsystem != null) && (trunkingsystem.General.TrkSysGeneralCoverageType_A7782.Value == 6) && isDVRSHardEnable == true)
                     {
                         return true;
                     }
@@ -923,7 +923,7 @@ namespace SpecialFeatures.RadioFeatureSet
                 {
                     var convChnl = conv as ConventionalPersonality;
                     // Code type 2 in either RAC slot is enough to count as used.
-                    if (convChnl != null && (((AcpField<int>)convChnl.RAC.CnvPerRACCodeType1_A7680).Value == 2 || ((AcpField<int>)convChnl.RAC.CnvPerRACCodeType2_A8817).Value == 2))
+                    if (convChnl != null && (convChnl.RAC.CnvPerRACCodeType1_A7680.Value == 2 || convChnl.RAC.CnvPerRACCodeType2_A8817.Value == 2))
                     {
                         return true;            
                     }
@@ -952,7 +952,7 @@ namespace SpecialFeatures.RadioFeatureSet
                 {
                     var scanslt = scan as ScanList;
                     // Scan type 1 is the only value that counts.
-                    if (scanslt != null && ((AcpField<int>)scanslt.General.ScanLstGeneralScanType_A9058).Value == 1)
+                    if (scanslt != null && scanslt.General.ScanLstGeneralScanType_A9058.Value == 1)
                         //ScanLstGeneralScanType_A9058 == Add Independent Preemption Scan 
                     {
                         return true;
@@ -1014,7 +1014,7 @@ namespace SpecialFeatures.RadioFeatureSet
                     if (dataProfIns != null)
                     {
                         // Only ARS mode 5 counts as enhanced.
-                        if(((AcpField<int>)dataProfIns.Features.DataProfFeaturesARSMode_A7465).Value == 5)
+                        if(dataProfIns.Features.DataProfFeaturesARSMode_A7465.Value == 5)
                         {
                             return true;
                         }
@@ -1099,8 +1099,8 @@ namespace SpecialFeatures.RadioFeatureSet
                 if (generalsec.RefRadioWide.Labtool.RadWideLabtoolEmergencyCallOnlywithHotMicCapable_A43162.Value == true)
                 {
                     // Auto transmit mode 1 or 2 counts as used. Any other value does not.
-                    if (((AcpField<int>)emergencyAutoTransmitMode).Value == 2 ||
-                        ((AcpField<int>)emergencyAutoTransmitMode).Value == 1)
+                    if (emergencyAutoTransmitMode.Value == 2 ||
+                        emergencyAutoTransmitMode.Value == 1)
                         return true;
                 }
             }
@@ -1288,13 +1288,13 @@ CommonResources.AcgResources.ID_P_2455};
                     var convSys = convSysRecItem as ConventionalSystem;
                     // Only system type 2 is examined. Its data profile must be type 1 with NLS
                     // clear strip 1.
-                    if (convSys != null && ((AcpField<int>)convSys.General.CnvSysGeneralSystemType_A13262).Value == 2)
+                    if (convSys != null && convSys.General.CnvSysGeneralSystemType_A13262.Value == 2)
                     {
                         //PCI member: SWEA_ConventionalSystemGeneral.MetaData.Usage ==  ConventionalPersonality.Signaling.CnvPerSignalingSystemNumber_A9243 
                         var dataProfItem = convSys.General.CnvSysGeneralDataProfileSelection_A13266.ReferencedNode as DataProfiles;
                         //Target PCI member: SWEA_DataProfilesGeneral
-                        if (dataProfItem != null && ((AcpField<int>)dataProfItem.General.DataProfGeneralDataProfileType_A21320).Value == 1 &&
-                            ((AcpField<int>)dataProfItem.NetworkLayerSecurity.DataProfNLSSecClrStrp_A36415).Value == 1)
+                        if (dataProfItem != null && dataProfItem.General.DataProfGeneralDataProfileType_A21320.Value == 1 &&
+                            dataProfItem.NetworkLayerSecurity.DataProfNLSSecClrStrp_A36415.Value == 1)
                         {
                             return true;
                         }
@@ -1516,7 +1516,7 @@ CommonResources.AcgResources.ID_P_2455};
             //or Over the Air re-keying Operation set to Both DES and ADP Rekeying
             //4) ADP Algorithm Enable is checked To True
             //5) Key Loading Source is LMP
-            EncryptionKeyListInnerRecset keyRecset = ((FeatureSection)secureWide.EncryptionKeyList).EmbeddedRecset as EncryptionKeyListInnerRecset;
+            EncryptionKeyListInnerRecset keyRecset = secureWide.EncryptionKeyList.EmbeddedRecset as EncryptionKeyListInnerRecset;
             SecureKMFProfileRecset kmfProfileRecset = SeldeTro.FeatureManager.GetFeature(2055) as SecureKMFProfileRecset;
             // This is true only if some KMF profile has the independent key list flag set and some
             // key in its embedded independent list has a non-zero provision hardware module. Any()
@@ -1525,7 +1525,7 @@ CommonResources.AcgResources.ID_P_2455};
             {
                 // The key[10882] section lookup and cast must succeed for every independent-key
                 // record. Otherwise this throws instead of skipping the record.
-                return (((FeatureSection)(astroOtarProfile as Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile.SecureKMFProfile).SecureHardwareEncryptionIndependentKeyList).EmbeddedRecset as SecureHardwareEncryptionIndependentKeyListInnerRecset)
+                return ((astroOtarProfile as SecureKMFProfile).SecureHardwareEncryptionIndependentKeyList.EmbeddedRecset as SecureHardwareEncryptionIndependentKeyListInnerRecset)
                     .Any(key => ((key[10882] as SecureHardwareEncryptionIndependentKeyListInnerSection).SecProfIndependMultikeyListProvisionHardwareCryptoModuleValue != 0))
                  && ((astroOtarProfile as Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile.SecureKMFProfile).General.SecKmfProfGenIndependentKeyList_43597Value == true);
             });
@@ -1698,7 +1698,7 @@ CommonResources.AcgResources.ID_P_2455};
 
                 // Both conditions must hold: the ADP algorithm is enabled and Secure Operation
                 // equals 3. Any other secure operation value leaves the result false.
-                if (secureWide.General.SecureWideADPAlgorithmEnable_43200Value == true && (int)secureWide.General.SecWideGeneralSecureOperation_A9067Value == 3)
+                if (secureWide.General.SecureWideADPAlgorithmEnable_43200Value == true && secureWide.General.SecWideGeneralSecureOperation_A9067Value == 3)
                 {
                     isADP = true;
                 }
@@ -1717,7 +1717,7 @@ CommonResources.AcgResources.ID_P_2455};
         {
             RadioWide radWide = (SeldeTro.FeatureManager.GetFeature(2045)[0] as RadioWide);
             // Stored power-level index 1 counts as used.
-            return radWide.Labtool.RadWideLabtool4PowerLevelCapablePCIBit.Value && ((int)(radWide.TransmitPowerLevels).RadWideNumberOfTxPowerLevelsValue == 1);
+            return radWide.Labtool.RadWideLabtool4PowerLevelCapablePCIBit.Value && ((radWide.TransmitPowerLevels).RadWideNumberOfTxPowerLevelsValue == 1);
         }
 
         /// <summary>
@@ -1752,7 +1752,7 @@ CommonResources.AcgResources.ID_P_2455};
             var radioWide = (SeldeTro.FeatureManager.GetFeature(2045)[0] as RadioWide);
             if (radioWide.Labtool.RadWideLabtoolMalaysianLocationDisplayFormatPCIBit.Value)
             {
-                int locationDispFormat = ((AcpField<int>)radioWide.Location.RadWideLocationDisplayFormat_A41561).Value;
+                int locationDispFormat = radioWide.Location.RadWideLocationDisplayFormat_A41561.Value;
                 // This is the inclusive range 6 through 10. For example, 5 and 11 both return
                 // false.
                 return locationDispFormat == 6 || locationDispFormat == 7 || locationDispFormat == 8 || locationDispFormat == 9 || locationDispFormat == 10;
@@ -1804,7 +1804,7 @@ CommonResources.AcgResources.ID_P_2455};
         {
             var radWide = (SeldeTro.FeatureManager.GetFeature(2045)[0] as RadioWide);
             // Smart messaging mode must equal 2, and the capability bit must also be on.
-            return radWide.Labtool.RadWideLabtoolSmartMessaging2PCIBit.Value && ((AcpField<int>)radWide.Features.RadWideFeaturesSmartMessagingSmartMessageMode).Value == 2;
+            return radWide.Labtool.RadWideLabtoolSmartMessaging2PCIBit.Value && radWide.Features.RadWideFeaturesSmartMessagingSmartMessageMode.Value == 2;
         }
     }
 

@@ -143,7 +143,7 @@ namespace SpecialFeatures.RadioLanguagePack
             // not linger.
             List<string> ids = new List<string>();
             languageMappingTable = new Dictionary<int, ASTROLanguagePack>();
-            RadioInformation radioInformation = FeatureManager.GetFeature((int)FeatureID.Radio_Information)[0] as RadioInformation;
+            RadioInformation radioInformation = FeatureManager.GetFeature(FeatureID.Radio_Information)[0] as RadioInformation;
             // Older firmware and AMP models keep the existing selection list untouched; only newer
             // firmware is restricted to server-provided packs.
             if (!IsNeedBindingServerLanguagePack(radioInformation.General.RadInfoGeneralFirmwareVersion_A8124_UIValue))
@@ -165,7 +165,7 @@ namespace SpecialFeatures.RadioLanguagePack
                 }
             }
 
-            DisplayAndMenu dmi = FeatureManager.GetFeature((int)FeatureID.DisplayAndMenu)[0] as DisplayAndMenu;
+            DisplayAndMenu dmi = FeatureManager.GetFeature(FeatureID.DisplayAndMenu)[0] as DisplayAndMenu;
             // English is always offered; every other language stays hidden unless a compatible
             // pack was found below.
             foreach (ListItem item in dmi.Advanced.DispMenuAdvancedLanguageSelection_A8386.Items)
@@ -201,7 +201,7 @@ namespace SpecialFeatures.RadioLanguagePack
         /// <returns></returns>
         private static List<ASTROLanguagePack> GetCompatibleLanguagesFormServer()
         {
-            RadioInformation radioInformation = FeatureManager.GetFeature((int)FeatureID.Radio_Information)[0] as RadioInformation;
+            RadioInformation radioInformation = FeatureManager.GetFeature(FeatureID.Radio_Information)[0] as RadioInformation;
 
             // Pack ID for the language currently in the codeplug; a pack with this ID is kept even
             // when it has no file UUID.
@@ -285,19 +285,19 @@ namespace SpecialFeatures.RadioLanguagePack
             if (LanguageMappingTable.TryGetValue(languageIndex, out pack))
             {
                 template.ASTROLanguagePack = pack;
-                DisplayAndMenu dmi = FeatureManager.GetFeature((int)FeatureID.DisplayAndMenu)[0] as DisplayAndMenu;
+                DisplayAndMenu dmi = FeatureManager.GetFeature(FeatureID.DisplayAndMenu)[0] as DisplayAndMenu;
                 template.LanguageIndex = dmi.Advanced.DispMenuAdvancedLanguageSelection_A8386Value;
                 template.LanguagePackUuid = pack.Uuid;
                 return;
             }
-            else if (!IsNeedBindingServerLanguagePack(((FeatureManager.GetFeature((int)FeatureID.Radio_Information))[0] as RadioInformation).General.RadInfoGeneralFirmwareVersion_A8124_UIValue))
+            else if (!IsNeedBindingServerLanguagePack(((FeatureManager.GetFeature(FeatureID.Radio_Information))[0] as RadioInformation).General.RadInfoGeneralFirmwareVersion_A8124_UIValue))
             {
-                DisplayAndMenu dmi = FeatureManager.GetFeature((int)FeatureID.DisplayAndMenu)[0] as DisplayAndMenu;
+                DisplayAndMenu dmi = FeatureManager.GetFeature(FeatureID.DisplayAndMenu)[0] as DisplayAndMenu;
                 template.LanguageIndex = dmi.Advanced.DispMenuAdvancedLanguageSelection_A8386Value;
             }
             else
             {
-                (FeatureManager.GetFeature((int)FeatureID.DisplayAndMenu)[0] as DisplayAndMenu).Advanced.DispMenuAdvancedLanguageSelection_A8386Value = 0;
+                (FeatureManager.GetFeature(FeatureID.DisplayAndMenu)[0] as DisplayAndMenu).Advanced.DispMenuAdvancedLanguageSelection_A8386Value = 0;
                 template.LanguageIndex = 0;
             }
             template.ASTROLanguagePack = null;
@@ -314,7 +314,7 @@ namespace SpecialFeatures.RadioLanguagePack
         public static bool IsNeedBindingServerLanguagePack(string firmwareVersion)
         {
             // AMP model numbers never use server language packs, whatever the firmware.
-            if (CommonUtil.ModelNumber.IsAmp(((FeatureManager.GetFeature((int)FeatureID.Radio_Information))[0] as RadioInformation).General.RadInfoGeneralModelNumber_A8539Value))
+            if (CommonUtil.ModelNumber.IsAmp(((FeatureManager.GetFeature(FeatureID.Radio_Information))[0] as RadioInformation).General.RadInfoGeneralModelNumber_A8539Value))
             {
                 return false;
             }
@@ -661,7 +661,7 @@ namespace SpecialFeatures.RadioLanguagePack
         private static string QueryLanguagePackagePath(string firmWareVersion)
         {
             // English variants need no pack file; an empty path signals nothing to write.
-            int codeplugLanguageIndex = ((AcpField<int>)((FeatureManager.GetFeature((int)FeatureID.DisplayAndMenu))[0] as DisplayAndMenu).Advanced.DispMenuAdvancedLanguageSelection_A8386).Value;
+            int codeplugLanguageIndex = ((FeatureManager.GetFeature(FeatureID.DisplayAndMenu))[0] as DisplayAndMenu).Advanced.DispMenuAdvancedLanguageSelection_A8386.Value;
             switch (codeplugLanguageIndex)
             {
                 case (int)LanguageIndex.English:
@@ -775,7 +775,7 @@ namespace SpecialFeatures.RadioLanguagePack
         {
             // Reads the same codeplug language selection used throughout this class; the value is
             // an index into the LanguageIndex values.
-            return ((AcpField<int>)((FeatureManager.GetFeature((int)FeatureID.DisplayAndMenu))[0] as DisplayAndMenu).Advanced.DispMenuAdvancedLanguageSelection_A8386).Value;
+            return ((FeatureManager.GetFeature(FeatureID.DisplayAndMenu))[0] as DisplayAndMenu).Advanced.DispMenuAdvancedLanguageSelection_A8386.Value;
         }
 
         /// <summary>

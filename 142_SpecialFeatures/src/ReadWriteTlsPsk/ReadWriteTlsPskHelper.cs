@@ -32,7 +32,7 @@ namespace SpecialFeatures.ReadWriteTlsPsk
             // match every other Hash call, so this key agrees with one derived from a typed
             // password.
             var psk = TlsPskHashManager.Hash(readWriteUtil.decryptMesg(readWritePassword), 4000, 16);
-            ((AcpField<string>)radioWide.General.RadWideGeneralTlsPsk_44841).SetValue(psk);
+            radioWide.General.RadWideGeneralTlsPsk_44841.SetValue(psk);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace SpecialFeatures.ReadWriteTlsPsk
             var pskHash = GetPasswordHash(password);
             try
             {
-                ((AcpField<string>)GetRadioWideFeature().General.RadWideGeneralTlsPsk_44841).SetValue(pskHash);
+                GetRadioWideFeature().General.RadWideGeneralTlsPsk_44841.SetValue(pskHash);
             }
             catch (InvalidOperationException e)
             {
@@ -84,8 +84,8 @@ namespace SpecialFeatures.ReadWriteTlsPsk
             {
                 var radioWide = GetRadioWideFeature();
                 // Writes the field's own default value, so no default is hard-coded here.
-                var pskDefaultValue = ((AcpField<string>)radioWide.General.RadWideGeneralTlsPsk_44841).DefaultValue;
-                ((AcpField<string>)radioWide.General.RadWideGeneralTlsPsk_44841).SetValue(pskDefaultValue);
+                var pskDefaultValue = radioWide.General.RadWideGeneralTlsPsk_44841.DefaultValue;
+                radioWide.General.RadWideGeneralTlsPsk_44841.SetValue(pskDefaultValue);
                 Logger.LogWithDateTime("Tls Psk has been reset");
             }
             catch (InvalidOperationException e)

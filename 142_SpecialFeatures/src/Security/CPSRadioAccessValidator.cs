@@ -318,7 +318,7 @@ namespace SpecialFeatures.Security
                                         // timestamp at offset 8.
                                         string askSerialNum = UnpackBinaryCodedCharString(reader, askSerialNumLay, dtCount * MaxBytes1062IshData);
                                         long timeStamp = UnpackInt64Field(reader, sizeof(long) + dtCount * MaxBytes1062IshData);
-                                        ASKProgrammingHistoryInner askProgHistInnerNode = new ASKProgrammingHistoryInner((AcpBusinessLayer.Recordset)askHistoryRecSet);
+                                        ASKProgrammingHistoryInner askProgHistInnerNode = new ASKProgrammingHistoryInner(askHistoryRecSet);
                                         askProgHistInnerNode.ASKProgrammingHistoryInnerSection.RadInfoAdvancedSystemKeyInfoAdvancedSystemKeySerialNumber_A7411Value = askSerialNum;
                                         askProgHistInnerNode.ASKProgrammingHistoryInnerSection.RadInfoAdvancedSystemKeyInfoAdvancedSystemKeyLastProgramDateCP_A7410Value = timeStamp;
                                         // When two entries share a timestamp, the first one kept
@@ -345,7 +345,7 @@ namespace SpecialFeatures.Security
                 foreach (string askSerialNum in askSerialNumList)
                 {
                     // Adds the new ASK serial number to the ASK Programmed history recordset.
-                    ASKProgrammingHistoryInner askProgHistInnerNode = new ASKProgrammingHistoryInner((AcpBusinessLayer.Recordset)askHistoryRecSet);
+                    ASKProgrammingHistoryInner askProgHistInnerNode = new ASKProgrammingHistoryInner(askHistoryRecSet);
                     ASKProgrammingHistoryInnerSection askProgSec = askProgHistInnerNode.ASKProgrammingHistoryInnerSection;
                     askProgSec.RadInfoAdvancedSystemKeyInfoAdvancedSystemKeySerialNumber_A7411Value = askSerialNum.ToUpper();
 

@@ -387,7 +387,7 @@ namespace SpecialFeatures.Security
                         case 0:
                             // Example: with Max 4095, an ID of 0 or 4096 fails and 1 through 4095
                             // pass.
-                            if (radioWide.General.RadWideGeneralOwnerSystemID_A37153Value < 1 || radioWide.General.RadWideGeneralOwnerSystemID_A37153Value > (int)radioWide.General.RadWideGeneralOwnerSystemID_A37153.Max)
+                            if (radioWide.General.RadWideGeneralOwnerSystemID_A37153Value < 1 || radioWide.General.RadWideGeneralOwnerSystemID_A37153Value > radioWide.General.RadWideGeneralOwnerSystemID_A37153.Max)
                             {
                                 result = false;
                                 statusMsg = AppResources.The_value_of_the_Owner_System_ID_field_in_the_codeplug_is_not_valid;
@@ -395,7 +395,7 @@ namespace SpecialFeatures.Security
 
                             break;
                         case 1:
-                            if (radioWide.General.RadWideGeneralOwnerWACNID_A38656Value < 1 || radioWide.General.RadWideGeneralOwnerWACNID_A38656Value > (int)radioWide.General.RadWideGeneralOwnerWACNID_A38656.Max)
+                            if (radioWide.General.RadWideGeneralOwnerWACNID_A38656Value < 1 || radioWide.General.RadWideGeneralOwnerWACNID_A38656Value > radioWide.General.RadWideGeneralOwnerWACNID_A38656.Max)
                             {
                                 result = false;
                                 statusMsg = AppResources.The_Value_Of_The_Owner_WACN_ID_Field_In_The_Codeplug_Not_Valid;
@@ -518,7 +518,7 @@ namespace SpecialFeatures.Security
                         // reattached. The value is read from askProgRecset without a null check,
                         // so a cache taken when no recordset was present will throw here.
                         ASKProgrammingHistoryInnerRecset._Min = askProgRecset.Count;
-                        radioInformation.AdvancedSystemKeyInfo.EmbeddedRecset = (IAcpRecordset)askProgRecset;
+                        radioInformation.AdvancedSystemKeyInfo.EmbeddedRecset = askProgRecset;
                     }
 
                     result = true;

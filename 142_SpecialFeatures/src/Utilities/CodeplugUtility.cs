@@ -68,7 +68,7 @@ namespace SpecialFeatures.Utilities
 
                             // Every record is skipped past, requested or not. The index moves at
                             // least six bytes per pass, so the loop always ends.
-                            index += (UInt32)(iAddrUsedAfter);
+                            index += iAddrUsedAfter;
                         }
                         catch (IndexOutOfRangeException)
                         {

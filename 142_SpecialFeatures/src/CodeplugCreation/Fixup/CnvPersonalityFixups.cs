@@ -87,10 +87,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                             {
                                 // A channel with user selectable PL on but the enhance mode
                                 // Disabled is moved to Interop so the two settings agree.
-                                if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value == (int)UserSelectablePLMPLEnhance.Disabled
+                                if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value == UserSelectablePLMPLEnhance.Disabled
                                     && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.Value == true)
                                 {
-                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.All);
+                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue(UserSelectablePLMPLEnhance.All);
                                 }
                             }
                         }
@@ -216,7 +216,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 foreach (FeatureNode pFeature in (Recordset)recset)
                 {
-                    foreach (FeatureNode pChannel in (Recordset)((FeatureSection)((ConventionalPersonality.ConventionalPersonality)pFeature).FrequencyOptions).EmbeddedRecset)
+                    foreach (FeatureNode pChannel in (Recordset)((ConventionalPersonality.ConventionalPersonality)pFeature).FrequencyOptions.EmbeddedRecset)
                     {
                         ConventionalPersonality.FrequencyOptionsInnerSection pFreqOptionsInnerSection = ((ConventionalPersonality.FrequencyOptionsInner)pChannel).FrequencyOptionsInnerSection;
                         // Each frequency field takes the value of its matching code field, for the
@@ -344,15 +344,15 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         {
                             foreach (FrequencyOptionsInner pFrequencyOptionsInner in pFrequencyOptionsInnerRecset.Cast<FrequencyOptionsInner>())
                             {
-                                if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value == (int)UserSelectablePLMPLEnhance.Disabled 
+                                if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value == UserSelectablePLMPLEnhance.Disabled
                                     && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.Value == true )
                                 {
-                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.All);
+                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue(UserSelectablePLMPLEnhance.All);
                                 }
-                                else if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value != (int)UserSelectablePLMPLEnhance.Disabled
+                                else if (pFrequencyOptionsInner != null && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.Value != UserSelectablePLMPLEnhance.Disabled
                                     && pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPL_A9606.Value == false)
                                 {
-                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue((int)UserSelectablePLMPLEnhance.Disabled);
+                                    pFrequencyOptionsInner.FrequencyOptionsInnerSection.CnvPerConventionalChannelOptionsUserSelectablePLMPLEnhance_43029.SetValue(UserSelectablePLMPLEnhance.Disabled);
                                 }
                             }
                         }                        

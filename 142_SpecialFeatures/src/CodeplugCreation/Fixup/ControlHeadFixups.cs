@@ -38,7 +38,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void O2MFKTableInit()
         {
             // Find Radio Wide O2_02 MFK
-            ControlHeadO2Recset o2feature = (ControlHeadO2Recset)FeatureManager.GetFeature((int)FeatureID.CONTROLHEADO2);
+            ControlHeadO2Recset o2feature = (ControlHeadO2Recset)FeatureManager.GetFeature(FeatureID.CONTROLHEADO2);
 
             if (o2feature != null)
             {
@@ -95,7 +95,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void O2NavigationControlsTableInit()
         {
-            ControlHeadO2Recset o2feature = (ControlHeadO2Recset)FeatureManager.GetFeature((int)FeatureID.CONTROLHEADO2);
+            ControlHeadO2Recset o2feature = (ControlHeadO2Recset)FeatureManager.GetFeature(FeatureID.CONTROLHEADO2);
 
             if (o2feature != null)
             {
@@ -174,7 +174,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             ControlHeadE5Recset oE5Feature = (ControlHeadE5Recset)FeatureManager.GetFeature(4236);
             if (oE5Feature != null)
             {
-                E5NavigationControlsTableInnerRecset navigationsTableRecset = (E5NavigationControlsTableInnerRecset)((E5CONTROLHEADRecord)oE5Feature[0])[10896].EmbeddedRecset;
+                E5NavigationControlsTableInnerRecset navigationsTableRecset = (E5NavigationControlsTableInnerRecset)oE5Feature[0][10896].EmbeddedRecset;
                 if (navigationsTableRecset != null && navigationsTableRecset.Count < 2)
                 {
                     while (navigationsTableRecset.Count < 2)
@@ -226,7 +226,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             if (o9Feature != null)
             {
-                O9NavigationControlsTableInnerRecset o9NavigationRecord = (O9NavigationControlsTableInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10731].EmbeddedRecset;
+                O9NavigationControlsTableInnerRecset o9NavigationRecord = (O9NavigationControlsTableInnerRecset)o9Feature[0][10731].EmbeddedRecset;
 
                 if (o9NavigationRecord != null && o9NavigationRecord.Count < 2)
                 {
@@ -259,7 +259,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             ControlHeadE5Recset oE5Feature = (ControlHeadE5Recset)FeatureManager.GetFeature(4236);
             if (oE5Feature != null)
             {
-                e5ContrlListRecSet = (E5InnerRecset)((E5CONTROLHEADRecord)oE5Feature[0])[10902].EmbeddedRecset;
+                e5ContrlListRecSet = (E5InnerRecset)oE5Feature[0][10902].EmbeddedRecset;
             }
 
             if(e5ContrlListRecSet!=null)
@@ -346,7 +346,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 }
 
                 var shepherds = (SignalIndependentProductIndependentNonProgrammableButtonListInnerRecset)((ShepherdsRecord)cpgshepherds[0])[10031].EmbeddedRecset;
-                var cpgSirenButtonsRecset = (PASirenButtonsListInnerRecset)((O9ControlHeadRecord)cpgCtrlHead[0])[10743].EmbeddedRecset;
+                var cpgSirenButtonsRecset = (PASirenButtonsListInnerRecset)cpgCtrlHead[0][10743].EmbeddedRecset;
 
                 // The shepherd rows are not in the same order as the siren table. Siren row 2
                 // (Wail) reads shepherd 28 and row 3 (Yelp) reads shepherd 26. Keep these pairs
@@ -579,7 +579,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 return;
             }
-            var radioErgoKeypadRecSet = (KeypadButtonInnerRecset)((KeypadRecord)((KeypadRecset)radioErgoFeature)[0])[10710].EmbeddedRecset;
+            var radioErgoKeypadRecSet = (KeypadButtonInnerRecset)((KeypadRecset)radioErgoFeature)[0][10710].EmbeddedRecset;
             var shepherdFeatureObject = FeatureManager.GetFeature(2013);
             var shepherdRecSet =
                 (SignalIndependentProductIndependentProgrammableButtonListInnerRecset)
@@ -648,7 +648,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 return;
             }
-            var useE5Feature = ((E5CONTROLHEADRecord)e5ControlHeadFeature[0])[10902].EmbeddedRecset as E5InnerRecset;
+            var useE5Feature = e5ControlHeadFeature[0][10902].EmbeddedRecset as E5InnerRecset;
             if (useE5Feature == null)
             {
                 return;
@@ -800,7 +800,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 return;
             }
-            var trkConvRecordHD = (Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerSection)(((Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerRecset)O7ControlRecordSet[0][10717].EmbeddedRecset)[0][10713] as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerSection);
+            var trkConvRecordHD = ((Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerRecset)O7ControlRecordSet[0][10717].EmbeddedRecset)[0][10713] as Pritatro.MackinawCPS.CoreFeatures.ControlHeadO7.O7DataButtonInnerSection;
 
 
             // The O7 data button copies both conventional and trunking features from the Buttons
@@ -915,7 +915,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
 
                         // O9NavigationControls
-                        var o9NavigationControls = (O9NavigationControlsTableInnerRecset)((O9ControlHeadRecord)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0])[10731].EmbeddedRecset;
+                        var o9NavigationControls = (O9NavigationControlsTableInnerRecset)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0][10731].EmbeddedRecset;
                         row = 0;
                         foreach (var o9 in o9NavigationControls)
                         {
@@ -960,7 +960,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (o9Feature != null)
             {
                 // Get O9 consolidated action BCO table
-                ConsolidatedActionBCOListInnerRecset o9ConsolidateActionBCORecset = (ConsolidatedActionBCOListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10622].EmbeddedRecset;
+                ConsolidatedActionBCOListInnerRecset o9ConsolidateActionBCORecset = (ConsolidatedActionBCOListInnerRecset)o9Feature[0][10622].EmbeddedRecset;
 
                 if (o9ConsolidateActionBCORecset != null)
                 {
@@ -1272,7 +1272,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (o9Feature != null)
             { 
                 //  CFG_CONTROLHEAD_MAINTAINNECK_BBCONSOLEBOTTOMBCOLIST  ---> ControlHeads MO Bottom: BCO support
-                var o9FunctionBco = (BottomFunctionButtonBCOListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10628].EmbeddedRecset;
+                var o9FunctionBco = (BottomFunctionButtonBCOListInnerRecset)o9Feature[0][10628].EmbeddedRecset;
 
                 if (o9FunctionBco != null)
                 {
@@ -1305,7 +1305,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 }
 
                 // CFG_CONTROLHEAD_MAINTAINNECK_BBCONSOLEBOTTOMPROGRAMMABLELIST ---> ControlHeads MO Bottom:  Programmable Row Setup
-                var o9FunctionProgram = (BottomFunctionProgrammableButtonInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10618].EmbeddedRecset;
+                var o9FunctionProgram = (BottomFunctionProgrammableButtonInnerRecset)o9Feature[0][10618].EmbeddedRecset;
 
                 if(o9FunctionProgram!= null)
                 {
@@ -1384,7 +1384,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // 3.4  CFG_CONTROLHEAD_MAINTAINNECK_DIRECTIONALLIGHTSLIST -> Directional Buttons
             if(o9Feature!= null)
             {
-                var o9DirectionalButtonsList = (DirectionalButtonsListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10609].EmbeddedRecset;
+                var o9DirectionalButtonsList = (DirectionalButtonsListInnerRecset)o9Feature[0][10609].EmbeddedRecset;
                 if (o9DirectionalButtonsList != null)
                 {
                     bool needProgress = false;
@@ -1420,7 +1420,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // 3.5  CFG_CONTROLHEAD_MAINTAINNECK_RELAYPATTERNBCOLIST --> Directional Button(B1/B2/B3 LightBar)
             if(o9Feature!= null)
             {
-                var o9RelayPatternBCOlist = (RelayPatternBCOListListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10620].EmbeddedRecset;
+                var o9RelayPatternBCOlist = (RelayPatternBCOListListInnerRecset)o9Feature[0][10620].EmbeddedRecset;
                 if(o9RelayPatternBCOlist!= null)
                 {
                     bool needProgress = false;
@@ -1498,7 +1498,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 if(o9Feature!= null)
                 {
                     //  CFG_CONTROLHEAD_MAINTAINNECK_PA_SIREN_BUTTONS
-                    var o9Siren = (PASirenButtonsListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10743].EmbeddedRecset;
+                    var o9Siren = (PASirenButtonsListInnerRecset)o9Feature[0][10743].EmbeddedRecset;
 
                     if (o9Siren != null)
                     {
@@ -1548,7 +1548,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (o9Recset != null)
             {
                 // 3.2	CFG_CONTROLHEAD_MAINTAINNECK_TOPFUNCTIONBCOLIST
-                var o9ChannelSelector = ((O9ControlHeadRecord)o9Recset[0])[10616].EmbeddedRecset as TopFunctionProgrammableButtonListInnerRecset;
+                var o9ChannelSelector = o9Recset[0][10616].EmbeddedRecset as TopFunctionProgrammableButtonListInnerRecset;
                 if (o9ChannelSelector != null && o9ChannelSelector.Count < 5)
                 {
                     bool needProgress = false;
@@ -1592,7 +1592,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (o9Recset != null)
             {
                 // 3.3.8	CFG_CONTROLHEAD_MPJ_RESPONSESELECTORBCOLIST ---> Pursuit Button
-                var responseSelectorList = ((O9ControlHeadRecord)o9Recset[0])[10624].EmbeddedRecset as ResponseSelectorListInnerRecset;
+                var responseSelectorList = o9Recset[0][10624].EmbeddedRecset as ResponseSelectorListInnerRecset;
                 if (responseSelectorList != null && responseSelectorList.Count < 4)
                 {
                     bool needProgress = false;
@@ -1722,7 +1722,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     string indexName = singlePair.Value;
                     // Each keypad BCO name is matched by display text in both the relay pattern
                     // table and the keypad table. Matching rows get the paired pattern index.
-                    foreach (var relay in (RelayPatternBCOListListInnerRecset)((O9ControlHeadRecord)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0])[10620].EmbeddedRecset)
+                    foreach (var relay in (RelayPatternBCOListListInnerRecset)((ControlHeadO9Recset)FeatureManager.GetFeature(4003))[0][10620].EmbeddedRecset)
                     {
                         if (buttonName == ((RelayPatternBCOListListInner)relay).RelayPatternBCOListListInnerSection.RdEgoO9DirLtbarPatternBcoListBco_A36661.UIValue)
                         {
@@ -1730,7 +1730,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                         }
                     }
 
-                    foreach (var keyPad in (KeypadButtonInnerRecset)((KeypadRecord)((KeypadRecset)FeatureManager.GetFeature(4109))[0])[10710].EmbeddedRecset)
+                    foreach (var keyPad in (KeypadButtonInnerRecset)((KeypadRecset)FeatureManager.GetFeature(4109))[0][10710].EmbeddedRecset)
                     {
                         if (buttonName == ((KeypadButtonInner)keyPad).KeypadButtonInnerSection.RadErgCtrlKeypadGeneralKeypadBCO_A41070.UIValue)
 
@@ -1752,7 +1752,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             if (o9Feature != null)
             {
-                ConsolidatedActionBCOListInnerRecset o9ConsolidateActionBCORecset = (ConsolidatedActionBCOListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10622].EmbeddedRecset;
+                ConsolidatedActionBCOListInnerRecset o9ConsolidateActionBCORecset = (ConsolidatedActionBCOListInnerRecset)o9Feature[0][10622].EmbeddedRecset;
 
                 if (o9ConsolidateActionBCORecset != null)
                 {
@@ -1807,9 +1807,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     ControlHeadO9Recset o9Feature = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
                     if (o9Feature != null)
                     {
-                        responseSelectorList = (ResponseSelectorListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10624].EmbeddedRecset;
-                        directoinalButtonList = (DirectionalButtonsListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10609].EmbeddedRecset;
-                        relayPatternBCOList = (RelayPatternBCOListListInnerRecset)((O9ControlHeadRecord)o9Feature[0])[10620].EmbeddedRecset;
+                        responseSelectorList = (ResponseSelectorListInnerRecset)o9Feature[0][10624].EmbeddedRecset;
+                        directoinalButtonList = (DirectionalButtonsListInnerRecset)o9Feature[0][10609].EmbeddedRecset;
+                        relayPatternBCOList = (RelayPatternBCOListListInnerRecset)o9Feature[0][10620].EmbeddedRecset;
                     }
 
                     #region Control head response selector
@@ -2063,11 +2063,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 ControlHeadO9Recset o9Recset = (ControlHeadO9Recset)FeatureManager.GetFeature(4003);
                 if (o9Recset != null)
                 {
-                    topFunctionButtonList = (TopFunctionProgrammableButtonListInnerRecset)((O9ControlHeadRecord)o9Recset[0])[10616].EmbeddedRecset;
-                    bottomFunctionButtonList = (BottomFunctionProgrammableButtonInnerRecset)((O9ControlHeadRecord)o9Recset[0])[10618].EmbeddedRecset;
-                    directionalFunctionButtonList = (DirectionalButtonsListInnerRecset)((O9ControlHeadRecord)o9Recset[0])[10609].EmbeddedRecset;
-                    acBCOList = (ConsolidatedActionBCOListInnerRecset)((O9ControlHeadRecord)o9Recset[0])[10622].EmbeddedRecset;
-                    dirBarList = (RelayPatternBCOListListInnerRecset)((O9ControlHeadRecord)o9Recset[0])[10620].EmbeddedRecset;
+                    topFunctionButtonList = (TopFunctionProgrammableButtonListInnerRecset)o9Recset[0][10616].EmbeddedRecset;
+                    bottomFunctionButtonList = (BottomFunctionProgrammableButtonInnerRecset)o9Recset[0][10618].EmbeddedRecset;
+                    directionalFunctionButtonList = (DirectionalButtonsListInnerRecset)o9Recset[0][10609].EmbeddedRecset;
+                    acBCOList = (ConsolidatedActionBCOListInnerRecset)o9Recset[0][10622].EmbeddedRecset;
+                    dirBarList = (RelayPatternBCOListListInnerRecset)o9Recset[0][10620].EmbeddedRecset;
                 }
 
                 // The consolidation and light-bar lists are not part of this check, yet they are
@@ -2228,7 +2228,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset keypadFeature = document.GetFeature(4109) as Pritatro.MackinawCPS.CoreFeatures.Keypad.KeypadRecset;
             if (keypadFeature != null)
             {
-                KeypadButtonInnerRecset keypadButtonRecset = (KeypadButtonInnerRecset)((KeypadRecord)keypadFeature[0])[10710].EmbeddedRecset;
+                KeypadButtonInnerRecset keypadButtonRecset = (KeypadButtonInnerRecset)keypadFeature[0][10710].EmbeddedRecset;
 
                 if (keypadButtonRecset != null && keypadButtonRecset.Count < 12)
                 {
@@ -2246,7 +2246,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset dekFeature = document.GetFeature(2129) as Pritatro.MackinawCPS.CoreFeatures.DEK.DEKRecset;
             if (dekFeature != null)
             {
-                DEKButtonInnerRecset dekButtonRecset = (DEKButtonInnerRecset)((DEKRecord)dekFeature[0])[10232].EmbeddedRecset;
+                DEKButtonInnerRecset dekButtonRecset = (DEKButtonInnerRecset)dekFeature[0][10232].EmbeddedRecset;
 
                 // The DEK button table is padded to 24 rows.
                 if (dekButtonRecset != null && dekButtonRecset.Count < 24)
@@ -2284,7 +2284,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (o9Feature != null)
             {
                 // CFG_CONTROLHEAD_MAINTAINNECK_BBCONSOLEBOTTOMPROGRAMMABLELIST ---> ControlHeads MO Bottom:  Programmable Row Setup
-                var o9FunctionProgram = ((O9ControlHeadRecord)o9Feature[0])[10618].EmbeddedRecset as BottomFunctionProgrammableButtonInnerRecset;
+                var o9FunctionProgram = o9Feature[0][10618].EmbeddedRecset as BottomFunctionProgrammableButtonInnerRecset;
                 if (o9FunctionProgram != null)
                 {
                     while (o9FunctionProgram.Count < 5)
@@ -2298,7 +2298,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region 3.4  CFG_CONTROLHEAD_MAINTAINNECK_DIRECTIONALLIGHTSLIST -> Directional Buttons
             if (o9Feature != null)
             {
-                var o9DirectionalButtonsList = ((O9ControlHeadRecord)o9Feature[0])[10609].EmbeddedRecset as DirectionalButtonsListInnerRecset;
+                var o9DirectionalButtonsList = o9Feature[0][10609].EmbeddedRecset as DirectionalButtonsListInnerRecset;
                 if (o9DirectionalButtonsList != null)
                 {
                     while (o9DirectionalButtonsList.Count < 3)
@@ -2314,7 +2314,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region CFG_CONTROLHEAD_MAINTAINNECK_TOPFUNCTIONBCOLIST
             if (cpgO9feature != null)
             {
-                var o9ChannelSelector = ((O9ControlHeadRecord)cpgO9feature[0])[10616].EmbeddedRecset as TopFunctionProgrammableButtonListInnerRecset;
+                var o9ChannelSelector = cpgO9feature[0][10616].EmbeddedRecset as TopFunctionProgrammableButtonListInnerRecset;
                 if (o9ChannelSelector != null && o9ChannelSelector.Count < 5)
                 {
                     while (o9ChannelSelector.Count < 5)
@@ -2328,7 +2328,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region 3.3.8	CFG_CONTROLHEAD_MPJ_RESPONSESELECTORBCOLIST ---> Pursuit Button
             if (cpgO9feature != null)
             {
-                var responseSelectorList = ((O9ControlHeadRecord)cpgO9feature[0])[10624].EmbeddedRecset as ResponseSelectorListInnerRecset;
+                var responseSelectorList = cpgO9feature[0][10624].EmbeddedRecset as ResponseSelectorListInnerRecset;
                 if (responseSelectorList != null && responseSelectorList.Count < 4)
                 {
                     while (responseSelectorList.Count < 4)
@@ -2342,7 +2342,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region O9 navigation controls
             if (cpgO9feature != null)
             {
-                var o9NavigationRecord = ((O9ControlHeadRecord)cpgO9feature[0])[10731].EmbeddedRecset as O9NavigationControlsTableInnerRecset;
+                var o9NavigationRecord = cpgO9feature[0][10731].EmbeddedRecset as O9NavigationControlsTableInnerRecset;
                 if (o9NavigationRecord != null && o9NavigationRecord.Count < 2)
                 {
                     while (o9NavigationRecord.Count < 2)
@@ -2356,7 +2356,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             #region CFG_CONTROLHEAD_MAINTAINNECK_PA_SIREN_BUTTONS
             if (cpgO9feature != null)
             {
-                var o9Siren = ((O9ControlHeadRecord)cpgO9feature[0])[10743].EmbeddedRecset as PASirenButtonsListInnerRecset;
+                var o9Siren = cpgO9feature[0][10743].EmbeddedRecset as PASirenButtonsListInnerRecset;
                 if (o9Siren != null && o9Siren.Count < 6)
                 {
                     while (o9Siren.Count < 6)
@@ -2371,7 +2371,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void E5TableInit_For_CustomViewInit(SeldeTro.Document document)
         {
             // Unlike the other initialisers, this cast chain has no feature null check.
-            var navigationsTableRecset = (E5NavigationControlsTableInnerRecset)((E5CONTROLHEADRecord)((Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)document.GetFeature(4236))[0])[10896].EmbeddedRecset;
+            var navigationsTableRecset = (E5NavigationControlsTableInnerRecset)((Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5.ControlHeadE5Recset)document.GetFeature(4236))[0][10896].EmbeddedRecset;
             if (navigationsTableRecset != null && navigationsTableRecset.Count < 2)
             {
                 while (navigationsTableRecset.Count < 2)

@@ -148,7 +148,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 var producer = myProducer as ZoneChannelAssignmentRecset;
                 // Runs only when the producer's first zone has its clone enable field hidden. The
                 // producer must hold at least one record.
-                if (producer != null && ((producer[0] as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119 as AcpFieldBase).HiddenStatic)
+                if (producer != null && (producer[0] as ZoneChannelAssignment).Zone.ZnChanCfgZoneZoneCloningEnable_43119.HiddenStatic)
                 {
                     var feature = FeatureManager.GetFeature(2051) as ZoneChannelAssignmentRecset;
                     for (int index = feature.Count - 1; index >= 0; index--)
@@ -165,7 +165,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void PreProcessRadioWideFixup(ContainerTask Task, RadioWideRecset radioWideProducer)
         { 
                 // Task is used without a null check, unlike the zone fixup above.
-                if (radioWideProducer != null && (((radioWideProducer[0] as RadioWide).Features.RadWideFeaturesZoneCloneEnable_43130) as AcpFieldBase).HiddenStatic)
+                if (radioWideProducer != null && (radioWideProducer[0] as RadioWide).Features.RadWideFeaturesZoneCloneEnable_43130.HiddenStatic)
                 {
                   var  RadioWideFeature = FeatureManager.GetFeature(2045)[0][10105] as Features;
 

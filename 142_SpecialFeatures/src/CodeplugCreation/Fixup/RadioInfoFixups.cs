@@ -179,10 +179,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             else if (templateFromServer != null)
             {
                 RadioInformation.RadioInformation radioInforFeature = (RadioInformation.RadioInformation)SeldeTro.FeatureManager.GetFeature(2049)[0];
-                radioInforFeature.General.RadInfoGeneralFirmwareVersion_A8124.Value = ((APXTemplate)templateFromServer).FirmwareVersion;
+                radioInforFeature.General.RadInfoGeneralFirmwareVersion_A8124.Value = templateFromServer.FirmwareVersion;
 
                 DisplayAndMenu dispAndMenuFeature = (DisplayAndMenu)SeldeTro.FeatureManager.GetFeature(2010)[0];
-                dispAndMenuFeature.Advanced.DispMenuAdvancedLanguageSelection_A8386Value = ((APXTemplate)templateFromServer).LanguageIndex.Value;
+                dispAndMenuFeature.Advanced.DispMenuAdvancedLanguageSelection_A8386Value = templateFromServer.LanguageIndex.Value;
             }
             //Task 169480: Verify Integrity > Fix Up > Type 1 Fix Ups after saving Codeplug developed - End
         }

@@ -97,11 +97,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 return;
             }
 
-            DEKVIPInnerRecset dekVipInnerRecset = ((DEKRecset)dekRecset)[0][10233].EmbeddedRecset as DEKVIPInnerRecset;
+            DEKVIPInnerRecset dekVipInnerRecset = dekRecset[0][10233].EmbeddedRecset as DEKVIPInnerRecset;
             // The number of DEK boxes is read through the parent section of the DEK button recset
             // (section 10232). With no boxes the DEK VIP table is reset; otherwise the radio VIP
             // table is reset.
-            int cntHead = ((Pritatro.MackinawCPS.CoreFeatures.DEK.General)((DEKButtonInnerRecset)((DEKRecset)dekRecset)[0][10232].EmbeddedRecset).ParentSection).DEKNumberofDEKBoxes_A8579.Value;
+            int cntHead = ((Pritatro.MackinawCPS.CoreFeatures.DEK.General)((DEKButtonInnerRecset)dekRecset[0][10232].EmbeddedRecset).ParentSection).DEKNumberofDEKBoxes_A8579.Value;
             if (cntHead == 0)
             {
                 if (dekVipInnerRecset == null)
@@ -132,7 +132,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
             else if (cntHead != 0)
             {
-                RadioVIPInnerRecset radioVipInnerRecset = ((RadioVIPsRecset)radioVipRecset)[0][10218].EmbeddedRecset as RadioVIPInnerRecset;
+                RadioVIPInnerRecset radioVipInnerRecset = radioVipRecset[0][10218].EmbeddedRecset as RadioVIPInnerRecset;
                 if (radioVipInnerRecset != null)
                 {
                     for (int j = 0; j < radioVipInnerRecset.Count; j++)

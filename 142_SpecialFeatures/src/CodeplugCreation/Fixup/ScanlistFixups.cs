@@ -27,7 +27,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             {
                 foreach (ScanList scnLst in ((Recordset)scnLstRecset).Cast<ScanList>())
                 {
-                    ((Recordset)((FeatureSection)scnLst.ScanListMembers).EmbeddedRecset).RefreshKeyMap();
+                    ((Recordset)scnLst.ScanListMembers.EmbeddedRecset).RefreshKeyMap();
                 }
             }
         }

@@ -103,7 +103,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (switchesRecset != null)
             {
                 // Assume, there should be only 1 switches feature on any channel, so it is safe to hard code
-                FeatureNode feature = switchesRecset[0] as FeatureNode;
+                FeatureNode feature = switchesRecset[0];
                 // The type test also rejects a null record, so the casts below cannot fail.
                 if (feature is Switches)
                 {
@@ -298,7 +298,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (switches != null && switches.Count != 0)
             {
                 SwitchesRecset switchesRecset = FeatureManager.GetFeature(FeatureEnum.SWITCHES) as SwitchesRecset;
-                FeatureNode feature = switchesRecset[0] as FeatureNode;
+                FeatureNode feature = switchesRecset[0];
                 ConventionalSwitches cswitches = (feature as Switches).ConventionalSwitches;
                 TrunkingSwitches tswitches = (feature as Switches).TrunkingSwitches;
                 // Any of the ten positions holding 45 is set to 38. Every other value is left

@@ -130,8 +130,8 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             // These lookups always use FeatureManager, not the comparator-aware helpers below, so
             // this fixup acts only on the main document.
-            ConventionalEmergencyProfilesRecset cnvEmergencyProfRecset = FeatureManager.GetFeature((int)FeatureIDs.ConventionalEmergencyProfiles) as ConventionalEmergencyProfilesRecset;
-            TrunkingEmergencyProfilesRecset trkEmergencyProfRecset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
+            ConventionalEmergencyProfilesRecset cnvEmergencyProfRecset = FeatureManager.GetFeature(FeatureIDs.ConventionalEmergencyProfiles) as ConventionalEmergencyProfilesRecset;
+            TrunkingEmergencyProfilesRecset trkEmergencyProfRecset = FeatureManager.GetFeature(FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
 
             //If conv emergency profiles exists, force value of Alert & Display for NFPA radios
             if (cnvEmergencyProfRecset != null)
@@ -189,11 +189,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // another type.
             if (AppInfoManager.AppMode == ApplicationMode.CPS)
             {
-                cnvEmergencyProfRecset = FeatureManager.GetFeature((int)FeatureIDs.ConventionalEmergencyProfiles) as ConventionalEmergencyProfilesRecset;
+                cnvEmergencyProfRecset = FeatureManager.GetFeature(FeatureIDs.ConventionalEmergencyProfiles) as ConventionalEmergencyProfilesRecset;
             }
             else
             {
-                cnvEmergencyProfRecset = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureIDs.ConventionalEmergencyProfiles) as ConventionalEmergencyProfilesRecset;
+                cnvEmergencyProfRecset = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.ConventionalEmergencyProfiles) as ConventionalEmergencyProfilesRecset;
             }
 
             return cnvEmergencyProfRecset;
@@ -209,11 +209,11 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             if (AppInfoManager.AppMode == ApplicationMode.CPS)
             {
-                trkEmergencyProfRecset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
+                trkEmergencyProfRecset = FeatureManager.GetFeature(FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
             }
             else
             {
-                trkEmergencyProfRecset = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
+                trkEmergencyProfRecset = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.TrunkingEmergencyProfiles) as TrunkingEmergencyProfilesRecset;
             }
 
             return trkEmergencyProfRecset;

@@ -26,7 +26,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (codeplugVersion.Major < 30)
             {
                 //Conventional portion start
-                ConventionalSystemRecset cnvRecSet = FeatureManager.GetFeature((int)FeatureIDs.ConventionalSystem) as ConventionalSystemRecset;
+                ConventionalSystemRecset cnvRecSet = FeatureManager.GetFeature(FeatureIDs.ConventionalSystem) as ConventionalSystemRecset;
 
                 // cnvRecSet is used without a null check here, so the conventional system feature
                 // must exist when a codeplug below v30 reaches this point.
@@ -45,7 +45,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             }
 
             // Trunking Portion
-            TrunkingSystemRecset trkRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingSystem) as TrunkingSystemRecset;
+            TrunkingSystemRecset trkRecSet = FeatureManager.GetFeature(FeatureIDs.TrunkingSystem) as TrunkingSystemRecset;
 
             // For every trunking record, validity is always recalculated, whatever the codeplug
             // version.
@@ -64,7 +64,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             //Based on ASTROOTAR is FALSE, 
             //Viqi key select is FALSE(hidden) (pacakge seleciton without 1:1 key mismatch protection)
             // manually run applicable constraint to show table alighment correctly
-            IAcpRecordset recordset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingSystem);
+            IAcpRecordset recordset = FeatureManager.GetFeature(FeatureIDs.TrunkingSystem);
 
             if (recordset != null)
             {
@@ -92,7 +92,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         public static void SyncASTROOTARAndOTARProfileIndex(Document doc)
         {
             //Conventional Portion
-            ConventionalPersonalityRecset cnvRecSet = doc.GetFeature((int)Pritatro.MackinawCPS.CoreFeatures.FeatureIDs.ConventionalPersonality) as ConventionalPersonalityRecset;
+            ConventionalPersonalityRecset cnvRecSet = doc.GetFeature(FeatureIDs.ConventionalPersonality) as ConventionalPersonalityRecset;
 
             // A missing conventional personality feature skips only this portion; the trunking
             // portion below still runs.
@@ -115,7 +115,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             //Conventional Portion End
 
             //Trunking Portion
-            TrunkingSystemRecset trkRecSet = doc.GetFeature((int)FeatureIDs.TrunkingSystem) as TrunkingSystemRecset;
+            TrunkingSystemRecset trkRecSet = doc.GetFeature(FeatureIDs.TrunkingSystem) as TrunkingSystemRecset;
 
             if (trkRecSet != null)
             {

@@ -21,7 +21,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void DataProfileTrunkingGroupIDFixup(System.Version codeplugVersion)
         {
-            IAcpRecordset dataProfileRecordset = FeatureManager.GetFeature((int)FeatureIDs.DataProfiles) as IAcpRecordset;
+            IAcpRecordset dataProfileRecordset = FeatureManager.GetFeature(FeatureIDs.DataProfiles);
             if (dataProfileRecordset != null)
             {
                 for (int i = 0; i < dataProfileRecordset.Count; i++)

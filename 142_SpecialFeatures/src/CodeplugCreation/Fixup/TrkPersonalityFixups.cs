@@ -19,7 +19,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void FixupSystemProtocolType()
         {
-            IAcpRecordset tpRecordset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality);
+            IAcpRecordset tpRecordset = FeatureManager.GetFeature(FeatureIDs.TrunkingPersonality);
 
             if (tpRecordset != null)
             {
@@ -44,9 +44,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             TrunkingPersonalityRecset trkPerRecSet = null;
             if (AppInfoManager.AppMode == ApplicationMode.CPS)
-                trkPerRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
+                trkPerRecSet = FeatureManager.GetFeature(FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
             else
-                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
+                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
 
             foreach (TrunkingPersonality trkPer in trkPerRecSet.Cast<TrunkingPersonality>())
             {
@@ -76,9 +76,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             TrunkingPersonalityRecset trkPerRecSet = null;
             if (AppInfoManager.AppMode == ApplicationMode.CPS)
-                trkPerRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
+                trkPerRecSet = FeatureManager.GetFeature(FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
             else
-                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
+                trkPerRecSet = AppInfoManager.ComparatorDocument.GetFeature(FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
 
             foreach (TrunkingPersonality trkPer in trkPerRecSet.Cast<TrunkingPersonality>())
             {
@@ -92,7 +92,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void SynchronizePointerValuesForTrunkingPersonality()
         {
-            var trkPerRecSet = FeatureManager.GetFeature((int)FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
+            var trkPerRecSet = FeatureManager.GetFeature(FeatureIDs.TrunkingPersonality) as TrunkingPersonalityRecset;
 
             foreach (TrunkingPersonality trkPer in trkPerRecSet.Cast<TrunkingPersonality>())
             {

@@ -24,7 +24,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         /// </summary>
         public static void SetTrkNetworkId()
         {
-            IAcpRecordset recordset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingSystem);
+            IAcpRecordset recordset = FeatureManager.GetFeature(FeatureIDs.TrunkingSystem);
 
             // Returns early on an empty recordset, so the cast below only runs when there is at
             // least one record.
@@ -51,7 +51,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // Fixup for early version codeplug (v17/18/13,14 with Encryption private features support)
             // manually run applicable constraint to show table index field correctly
-            IAcpRecordset recordset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingSystem);
+            IAcpRecordset recordset = FeatureManager.GetFeature(FeatureIDs.TrunkingSystem);
 
             if (recordset == null)
                 return;
@@ -114,10 +114,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             //This fixup is only for codeplug version earlier than c27.
             //If codeplug version is later than c27, skip the following operations.
-            if (int.Parse((FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0][(int)FeatureIDs.RadioInformationTracking] as Tracking).RadInfoTrackingCodeplugVersion_A7688.Value.Substring(1, 2)) >= 27)
+            if (int.Parse((FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0][FeatureIDs.RadioInformationTracking] as Tracking).RadInfoTrackingCodeplugVersion_A7688.Value.Substring(1, 2)) >= 27)
                 return;
 
-            IAcpRecordset recordset = FeatureManager.GetFeature((int)FeatureIDs.TrunkingSystem);
+            IAcpRecordset recordset = FeatureManager.GetFeature(FeatureIDs.TrunkingSystem);
 
             //Trunking System Recordset
             if (recordset != null)
@@ -125,7 +125,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 for (int i = 0; i < recordset.Count; i++)
                 {
                     //One Touch Feature in each Trunking System Record
-                    Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.OneTouch oneTouchfeature = recordset[i][(int)FeatureIDs.TrunkingSystemOneTouch] as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.OneTouch;
+                    Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.OneTouch oneTouchfeature = recordset[i][FeatureIDs.TrunkingSystemOneTouch] as Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem.OneTouch;
 
                     if (oneTouchfeature != null)
                     {
@@ -168,7 +168,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
         public static void DnDFixUpForTrkSysASKRequired(Dictionary<string, object> producerData)
         {
-            RadioInformation radioInformationWithLabtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as RadioInformation;
+            RadioInformation radioInformationWithLabtool = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation;
 
             if (radioInformationWithLabtool == null)
             {
@@ -181,7 +181,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 return;
             }
 
-            var id = ((int)FeatureIDs.TrunkingSystem).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            var id = FeatureIDs.TrunkingSystem.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             object data;
 
@@ -215,7 +215,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         //<Field Name="TrkSysGeneralAskRequired_A44909">False</Field>
         public static void ImportFixUpForTrkSysASKRequired(XmlDocument document)
         {
-            RadioInformation radioInformationWithLabtool = FeatureManager.GetFeature((int)FeatureIDs.RadioInformation)[0] as RadioInformation;
+            RadioInformation radioInformationWithLabtool = FeatureManager.GetFeature(FeatureIDs.RadioInformation)[0] as RadioInformation;
 
             if (radioInformationWithLabtool == null)
             {

@@ -146,7 +146,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
         {
             // The changes are only queued here; they take effect when the container task runs,
             // which keeps them undoable.
-            task.AddTask(new ModifyDataTask<string>((AcpField<string>)entry.BookmarkName, newName));
+            task.AddTask(new ModifyDataTask<string>(entry.BookmarkName, newName));
             task.AddTask(new ModifyDataTask<AcpVoiceFileStruct>(entry.BookmarkURL, newUrl));
 
             // Constraints run immediately, before the queued change to the URL is applied.

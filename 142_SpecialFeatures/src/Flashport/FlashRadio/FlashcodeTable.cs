@@ -95,9 +95,9 @@ namespace SpecialFeatures.Flashport.FlashRadio
                 // codeplug, and the main document's otherwise. Both read the first
                 // RadioInformation feature.
                 info = forComparedCodeplug
-                    ? AppInfoManager.ComparatorDocument.GetFeature((int) FeatureID.RadioInformation)[0]
+                    ? AppInfoManager.ComparatorDocument.GetFeature(FeatureID.RadioInformation)[0]
                         as RadioInformation
-                    : FeatureManager.GetFeature((int) FeatureID.RadioInformation)[0] as RadioInformation;
+                    : FeatureManager.GetFeature(FeatureID.RadioInformation)[0] as RadioInformation;
                 if (IsCachedFlashcodeValid(info) && !bOverride)
                 {
                     // The table gets a clone of the cache, so changes to this table never alter
@@ -1790,7 +1790,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
                             if (option.Name == "QA01648")
                             {
                                 fcodeTable.SetFieldValue(fld, 1);
-                                var genRadWide = (RadioWide) FeatureManager.GetFeature((int) FeatureID.RadioWide)[0];
+                                var genRadWide = (RadioWide) FeatureManager.GetFeature(FeatureID.RadioWide)[0];
                                 genRadWide.General.RadWideGeneralASKRequired_A37152Value = true;
 
                                 int i;

@@ -128,7 +128,7 @@ namespace SpecialFeatures.Ucl.Contact
                     {
                         // Any other alias refers to a conventional system node; its system group
                         // number leads the key.
-                        FeatureNode convSystem = (FeatureNode)CallListAstro.UclAstroCnv_SystemAlias_A00022Object.ReferencedNode;
+                        FeatureNode convSystem = CallListAstro.UclAstroCnv_SystemAlias_A00022Object.ReferencedNode;
 
                         if (convSystem != null)
                         {

@@ -66,7 +66,7 @@ namespace SpecialFeatures.Ucl.Contact
             Id = 10404;
             // Adding 0 as a custom value makes the field show the unassigned label instead of the
             // number 0.
-            uclAstroCnv_IndividualID_A00024.AddCustomValue((int)0, AppResources.Unassigned_ID);
+            uclAstroCnv_IndividualID_A00024.AddCustomValue(0, AppResources.Unassigned_ID);
         }
 
         #region ISerializable Members
@@ -107,7 +107,7 @@ namespace SpecialFeatures.Ucl.Contact
                     uclAstroCnv_IndividualID_A00024.DifferentiatedUserView = DifferentiatedUserViewType.Basic;
                     uclAstroCnv_IndividualID_A00024.DataTransferOrder = 4;
                     uclAstroCnv_IndividualID_A00024.KeyNameField = true;
-                    uclAstroCnv_IndividualID_A00024.AddCustomValue((int)0, AppResources.Unassigned_ID);
+                    uclAstroCnv_IndividualID_A00024.AddCustomValue(0, AppResources.Unassigned_ID);
                 }
                 if (producerFields.Contains("UclAstroCnv_ListinfoCallType_A00025"))
                 {

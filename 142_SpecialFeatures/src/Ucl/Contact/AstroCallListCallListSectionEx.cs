@@ -309,7 +309,7 @@ namespace SpecialFeatures.Ucl.Contact
         {
             get
             {
-                return (Int32)this.uclAstroCnv_ListinfoCallType_A00025.Value;
+                return uclAstroCnv_ListinfoCallType_A00025.Value;
             }
             set
             {
@@ -391,7 +391,7 @@ namespace SpecialFeatures.Ucl.Contact
         {
             get
             {
-                return (String)this.uclAstroCnv_CallID_A00026.Value;
+                return uclAstroCnv_CallID_A00026.Value;
             }
             set
             {

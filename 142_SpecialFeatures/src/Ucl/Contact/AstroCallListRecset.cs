@@ -22,7 +22,7 @@ namespace SpecialFeatures.Ucl.Contact
         internal AstroCallListRecset()
             : base(CommonResources.AppResources.Astro_Conventional_ID_List, true, false, null)
         {
-            Id = (int)FeaturesEnum.AstroCallList_RecSetId;
+            Id = FeaturesEnum.AstroCallList_RecSetId;
             UIName = CommonResources.AppResources.Astro_Conventional_ID_List;
         }
 

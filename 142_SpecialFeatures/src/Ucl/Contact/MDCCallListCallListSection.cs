@@ -357,12 +357,12 @@ namespace SpecialFeatures.Ucl.Contact
                 new int [] {0, 65535},
                 true, false);
             uclMDCCnv_SystemAlias_A00028.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
-            ((AcpBusinessLayer.AcpFieldBase)(uclMDCCnv_SystemAlias_A00028)).DataTransferOrder = 1;
+            uclMDCCnv_SystemAlias_A00028.DataTransferOrder = 1;
             uclMDCCnv_SystemAlias_A00028.KeyNameField = true;
             
             // System group number starts at 0, and 0 is treated as no system group when references
             // are resolved after unpacking.
-            uclMDCCnv_SystemGroupNumber_A00029 = new AcpPointerField<int> ((UInt16) 0, this, "UclMDCCnv_SystemGroupNumber_A00029", 
+            uclMDCCnv_SystemGroupNumber_A00029 = new AcpPointerField<int> (0, this, "UclMDCCnv_SystemGroupNumber_A00029", 
                 AppResources.System_Group_Number,
                 AppResources.Unassigned_ID);
             uclMDCCnv_SystemGroupNumber_A00029.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
@@ -375,7 +375,7 @@ namespace SpecialFeatures.Ucl.Contact
                 0, 65535, 1,
                 AppResources.Unassigned_ID, null);
             uclMDCCnv_PrimaryID_A00030.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
-            ((AcpBusinessLayer.AcpFieldBase)(uclMDCCnv_PrimaryID_A00030)).DataTransferOrder = 4;
+            uclMDCCnv_PrimaryID_A00030.DataTransferOrder = 4;
             uclMDCCnv_PrimaryID_A00030.KeyNameField = true;
             
             uclMDCCnv_CallID_A00031 = new AcpKeyField(this, "UclMDCCnv_CallID_A00031", 
@@ -387,11 +387,11 @@ namespace SpecialFeatures.Ucl.Contact
             
             // The customized group number starts at 1 and ranges from 1 to 65535, so 0 is never a
             // valid customized group.
-            uclMDCCnv_CustomizedSysGrpNumber_A00032 = new AcpRangeField<int, int> ((UInt16) 1, null, this, "UclMDCCnv_CustomizedSysGrpNumber_A00032", 
+            uclMDCCnv_CustomizedSysGrpNumber_A00032 = new AcpRangeField<int, int> (1, null, this, "UclMDCCnv_CustomizedSysGrpNumber_A00032", 
                 AppResources.Custom_Group_Number,
                 1, 65535, 1);
             uclMDCCnv_CustomizedSysGrpNumber_A00032.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
-            ((AcpBusinessLayer.AcpFieldBase)(uclMDCCnv_CustomizedSysGrpNumber_A00032)).DataTransferOrder = 2;
+            uclMDCCnv_CustomizedSysGrpNumber_A00032.DataTransferOrder = 2;
             uclMDCCnv_CustomizedSysGrpNumber_A00032.KeyNameField = true;
             
             FeatureSectionName = "MDC Conventional IDs";
@@ -418,13 +418,13 @@ namespace SpecialFeatures.Ucl.Contact
                         new int [] {0, 65535},
                         true, false);
                     uclMDCCnv_SystemAlias_A00028.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
-                    ((AcpBusinessLayer.AcpFieldBase)(uclMDCCnv_SystemAlias_A00028)).DataTransferOrder = 1;
+                    uclMDCCnv_SystemAlias_A00028.DataTransferOrder = 1;
                     uclMDCCnv_SystemAlias_A00028.KeyNameField = true;
                 }
 
                 if (producerFields.Contains("UclMDCCnv_SystemGroupNumber_A00029"))
                 {
-                    uclMDCCnv_SystemGroupNumber_A00029 = new AcpPointerField<int>((UInt16) 0, this, "UclMDCCnv_SystemGroupNumber_A00029",
+                    uclMDCCnv_SystemGroupNumber_A00029 = new AcpPointerField<int>(0, this, "UclMDCCnv_SystemGroupNumber_A00029",
                         AppResources.System_Group_Number,
                         AppResources.Unassigned_ID);
                     uclMDCCnv_SystemGroupNumber_A00029.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
@@ -437,7 +437,7 @@ namespace SpecialFeatures.Ucl.Contact
                     uclMDCCnv_PrimaryID_A00030 = new AcpCustomRangeField(new DecToHexConverter(), this, "UclMDCCnv_PrimaryID_A00030", AppResources.Primary_ID,
                         AppResources.Unassigned_ID, null);
                     uclMDCCnv_PrimaryID_A00030.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
-                    ((AcpBusinessLayer.AcpFieldBase)(uclMDCCnv_PrimaryID_A00030)).DataTransferOrder = 4;
+                    uclMDCCnv_PrimaryID_A00030.DataTransferOrder = 4;
                     uclMDCCnv_PrimaryID_A00030.KeyNameField = true;
                 }
 
@@ -451,10 +451,10 @@ namespace SpecialFeatures.Ucl.Contact
                 if (producerFields.Contains("UclMDCCnv_CustomizedSysGrpNumber_A00032"))
                 {
                     // Unlike Init(), this rebuild passes no 1 to 65535 range with step 1.
-                    uclMDCCnv_CustomizedSysGrpNumber_A00032 = new AcpRangeField<int, int>((UInt16) 1, null, this, "UclMDCCnv_CustomizedSysGrpNumber_A00032",
+                    uclMDCCnv_CustomizedSysGrpNumber_A00032 = new AcpRangeField<int, int>(1, null, this, "UclMDCCnv_CustomizedSysGrpNumber_A00032",
                         AppResources.Custom_Group_Number);
                     uclMDCCnv_CustomizedSysGrpNumber_A00032.DifferentiatedUserView = DifferentiatedUserViewType.NotDifferentiated;
-                    ((AcpBusinessLayer.AcpFieldBase)(uclMDCCnv_CustomizedSysGrpNumber_A00032)).DataTransferOrder = 2;
+                    uclMDCCnv_CustomizedSysGrpNumber_A00032.DataTransferOrder = 2;
                     uclMDCCnv_CustomizedSysGrpNumber_A00032.KeyNameField = true;
                 }
             }
@@ -580,7 +580,7 @@ namespace SpecialFeatures.Ucl.Contact
                 for (var iter = 0; iter < conventionalSystemRecset.Count; iter++)
                 {
                     var cnvSystem = conventionalSystemRecset[iter];
-                    var cnvSystemGeneralSection = (General)(cnvSystem[(int)FeatureSectionID.CnvSystemGeneral]);
+                    var cnvSystemGeneralSection = (General)(cnvSystem[FeatureSectionID.CnvSystemGeneral]);
                     // Only systems whose type value is 1 are matched; the first match in recset
                     // order wins, so duplicate group numbers resolve to the lowest index.
                     if (cnvSystemGeneralSection.CnvSysGeneralSystemType_A13262Value == 1 &&
@@ -640,14 +640,14 @@ namespace SpecialFeatures.Ucl.Contact
                     else
                     {
                         // we will never get here because the control won't let you enter values greater than FFFF or less than 0
-                        return (int) 0;
+                        return 0;
                     }
                 }
                 else
                 {
                     // 0 is also the unassigned value, so unreadable text clears the ID instead of
                     // raising an error.
-                    return (int) 0;
+                    return 0;
                 }
             }
 

@@ -884,7 +884,7 @@ namespace SpecialFeatures.Ucl.Contact
                 // Only Type II systems (system type 2) can match; a system of another type that
                 // has the same ID is skipped.
                 if (generalSection.TrkSysGeneralSystemType_A9252Value == 2
-                    && (int)generalSection.TrkSysGeneralSystemID_A9239Value == systemIdField.Value)
+                    && generalSection.TrkSysGeneralSystemID_A9239Value == systemIdField.Value)
                 {
                     // The alias value is the one-based position of the system in its recset, so
                     // the first system gives 1 and the third gives 3; 0 and 65535 stay reserved
@@ -923,7 +923,7 @@ namespace SpecialFeatures.Ucl.Contact
                     // Text outside 0 to 65534, or text that does not parse, becomes 0 (Unassigned)
                     // and is not rejected. For example, "70000" and "abc" both give 0.
                     if (val <= 65534 && val >= 0)
-                        return (int)val;
+                        return val;
                     else
                         return 0;
                 }

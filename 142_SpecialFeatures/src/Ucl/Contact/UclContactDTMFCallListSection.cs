@@ -34,7 +34,7 @@ namespace SpecialFeatures.Ucl.Contact
 
              // Init must run first: it creates the recordset, and before that the field would be
              // null.
-             this.EmbeddedRecset = (SeldeTro.IAcpRecordset) dTMFCallListRecset;
+             this.EmbeddedRecset = dTMFCallListRecset;
         }
         #endregion
 

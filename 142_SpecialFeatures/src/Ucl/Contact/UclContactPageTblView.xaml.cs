@@ -71,7 +71,7 @@ namespace SpecialFeatures.Ucl.Contact
             if (AppInfoManager.AppMode == ApplicationMode.COMPARATOR_MODE)
             {
                 var o = AppInfoManager.ComparatorDocument.GetFeature(2200);
-                RecNavToolbarPageUclContact.MySecondaryRecordsetDataSource = (IAcpRecordset)o;
+                RecNavToolbarPageUclContact.MySecondaryRecordsetDataSource = o;
             }
             else
             {

@@ -184,7 +184,7 @@ namespace SpecialFeatures.Ucl.Contact
                 {
                     // A referenced key field counts as hotlisted. The loop stops as soon as the
                     // 2000th one is found and never counts the rest.
-                    if (((FeatureNode)this[count]).KeyField.IsReferenced)
+                    if (this[count].KeyField.IsReferenced)
                     {
                         hotListCount++;
                     }

@@ -64,15 +64,15 @@ namespace SpecialFeatures.Ucl.HotList
             IAcpFeatureNode munAstroCallHotListObject = null;
             if (AppInfoManager.AppMode == ApplicationMode.Labtool)
             {
-                munAstroCallHotListObject = (AppInfoManager.DefaultDocument.GetFeature(2210)[0])[10417].EmbeddedRecset[0] as IAcpFeatureNode;
+                munAstroCallHotListObject = (AppInfoManager.DefaultDocument.GetFeature(2210)[0])[10417].EmbeddedRecset[0];
             }
             else if (AppInfoManager.AppMode == ApplicationMode.Comparator)
             {
-                munAstroCallHotListObject = (AppInfoManager.ComparatorDocument.GetFeature(2210)[0])[10417].EmbeddedRecset[0] as IAcpFeatureNode;
+                munAstroCallHotListObject = (AppInfoManager.ComparatorDocument.GetFeature(2210)[0])[10417].EmbeddedRecset[0];
             }
             else
             {
-                munAstroCallHotListObject = (FeatureManager.GetFeature(2210)[0])[10417].EmbeddedRecset[0] as IAcpFeatureNode;
+                munAstroCallHotListObject = (FeatureManager.GetFeature(2210)[0])[10417].EmbeddedRecset[0];
             }
             return munAstroCallHotListObject;
         }

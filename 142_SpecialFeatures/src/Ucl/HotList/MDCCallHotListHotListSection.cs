@@ -429,8 +429,8 @@ namespace SpecialFeatures.Ucl.HotList
         {
             // The call ID is only valid and applicable per these hot-list constraints; it is
             // applicable only once a contact alias is assigned.
-            uclMDCCnvHotList_CallID_A00047.IsIndexValid =  (ListItemStateConstraint)UclHotListConstraints.conMDCHotListCallIDIsValid;
-            uclMDCCnvHotList_CallID_A00047.IsApplicable = (StateConstraint)UclHotListConstraints.ConMDCContactAliasIsNotUnassigned;
+            uclMDCCnvHotList_CallID_A00047.IsIndexValid = UclHotListConstraints.conMDCHotListCallIDIsValid;
+            uclMDCCnvHotList_CallID_A00047.IsApplicable = UclHotListConstraints.ConMDCContactAliasIsNotUnassigned;
 
         }
 

@@ -262,7 +262,7 @@ namespace SpecialFeatures.Ucl.HotList
         /// Parameterless constructor chaining to a null parent; the cast selects the Recordset
         /// overload.
         /// </summary>
-        private QCIICallHotList() : this((AcpBusinessLayer.Recordset)null)
+        private QCIICallHotList() : this(null)
         {
         }
 

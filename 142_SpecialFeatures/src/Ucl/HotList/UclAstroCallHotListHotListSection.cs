@@ -38,10 +38,10 @@ namespace SpecialFeatures.Ucl.HotList
             astroCallHotListRecset = new AstroCallHotListRecset();
             // Registers the entry collection with the base section. Without this the base class
             // would not know the section owns a recordset.
-            EmbeddedRecset=(IAcpRecordset)astroCallHotListRecset;
+            EmbeddedRecset= astroCallHotListRecset;
             // Back-reference from the entries to this section. It is set before Init, so it is
             // already in place once the fields exist.
-            astroCallHotListRecset.ParentSection=(IAcpFeatureSection)this;
+            astroCallHotListRecset.ParentSection= this;
             Init();
         }
 
@@ -168,7 +168,7 @@ namespace SpecialFeatures.Ucl.HotList
         {
             get
             {
-                return (String)uclAstroCnvHotList_HotListAlias_A00042.Value;
+                return uclAstroCnvHotList_HotListAlias_A00042.Value;
             }
             set
             {

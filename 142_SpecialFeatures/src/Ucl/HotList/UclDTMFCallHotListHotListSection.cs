@@ -107,8 +107,8 @@ namespace SpecialFeatures.Ucl.HotList
             this.UIName = global::CommonResources.AppResources.DTMF_Call_Hot_List;
             // The section is looked up by this Id, so it must stay equal in Init and
             // Init(producerFields).
-            this.Id = (int)0x28B7;
-            this.DataTransferOrder = (int)0xC;
+            this.Id = 0x28B7;
+            this.DataTransferOrder = 0xC;
         }
 
         #region ISerializable interface implementation
@@ -143,8 +143,8 @@ namespace SpecialFeatures.Ucl.HotList
 
             this.FeatureSectionName = "DTMF Call Hot List";
             this.UIName = global::CommonResources.AppResources.DTMF_Call_Hot_List;
-            this.Id = (int)0x28B7;
-            this.DataTransferOrder = (int)0xC;
+            this.Id = 0x28B7;
+            this.DataTransferOrder = 0xC;
         }
 
         /// <summary>

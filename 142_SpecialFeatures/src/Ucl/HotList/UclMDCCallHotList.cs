@@ -24,7 +24,7 @@ namespace SpecialFeatures.Ucl.HotList
         {
             // 0x28B3 must match the Id set in UclMDCCallHotListHotListSection.Init, or this cast
             // lookup will not find the section.
-            get { return (UclMDCCallHotListHotListSection)this[(int)0x28B3]; }
+            get { return (UclMDCCallHotListHotListSection)this[0x28B3]; }
         }
 
         #region ISerializable interface implementation

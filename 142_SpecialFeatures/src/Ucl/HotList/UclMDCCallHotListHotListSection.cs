@@ -122,11 +122,11 @@ namespace SpecialFeatures.Ucl.HotList
             14);
 
             this.uclMDCCnvHotList_HotListAlias_A00045.DifferentiatedUserView = DifferentiatedUserViewType.Common;
-            this.uclMDCCnvHotList_HotListAlias_A00045.DataTransferOrder = (int)0x1;
+            this.uclMDCCnvHotList_HotListAlias_A00045.DataTransferOrder = 0x1;
             this.FeatureSectionName = "MDC Conventional Hot List";
             this.UIName = global::CommonResources.AppResources.MDC_Conventional_Hot_List;
-            this.DataTransferOrder = (int)0x1;
-            this.Id = (int)0x28B3;
+            this.DataTransferOrder = 0x1;
+            this.Id = 0x28B3;
         }
 
         #region ISerializable interface implementation
@@ -152,15 +152,15 @@ namespace SpecialFeatures.Ucl.HotList
                        global::CommonResources.AppResources.Hot_List_Alias,
                         14);
                         this.uclMDCCnvHotList_HotListAlias_A00045.DifferentiatedUserView = DifferentiatedUserViewType.Common;
-                        this.uclMDCCnvHotList_HotListAlias_A00045.DataTransferOrder = (int)0x1;
+                        this.uclMDCCnvHotList_HotListAlias_A00045.DataTransferOrder = 0x1;
                     }
                 }
             }
 
             this.FeatureSectionName = "MDC Conventional Hot List";
             this.UIName = global::CommonResources.AppResources.MDC_Conventional_Hot_List;
-            this.DataTransferOrder = (int)0x1;
-            this.Id = (int)0x28B3;
+            this.DataTransferOrder = 0x1;
+            this.Id = 0x28B3;
         }
 
         /// <summary>

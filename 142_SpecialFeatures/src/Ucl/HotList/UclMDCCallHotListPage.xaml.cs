@@ -57,11 +57,11 @@ namespace SpecialFeatures.Ucl.HotList
             // from FeatureManager.
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.RPEditor)
             {
-                DataContext = SeldeTro.AppInfoManager.DefaultDocument.GetFeature((int)SeldeTro.FeatureId.UCLMDCCALLHOTLIST);
+                DataContext = SeldeTro.AppInfoManager.DefaultDocument.GetFeature(SeldeTro.FeatureId.UCLMDCCALLHOTLIST);
             }
             else
             {
-                DataContext = SeldeTro.FeatureManager.GetFeature((int)SeldeTro.FeatureId.UCLMDCCALLHOTLIST);
+                DataContext = SeldeTro.FeatureManager.GetFeature(SeldeTro.FeatureId.UCLMDCCALLHOTLIST);
             }
             // The cast throws if the feature isn't an IAcpRecordset.
             this.RecNavToolbarUclMDCCallHotList.MyRecordsetDataSource = (SeldeTro.IAcpRecordset)this.DataContext;
@@ -69,7 +69,7 @@ namespace SpecialFeatures.Ucl.HotList
             // document. Every other mode clears it.
             if (SeldeTro.AppInfoManager.AppMode == SeldeTro.ApplicationMode.Comparison)
             {
-                object secDataSource = SeldeTro.AppInfoManager.ComparatorDocument.GetFeature((int)SeldeTro.FeatureId.UCLMDCCALLHOTLIST); ;
+                object secDataSource = SeldeTro.AppInfoManager.ComparatorDocument.GetFeature(SeldeTro.FeatureId.UCLMDCCALLHOTLIST); ;
                 this.RecNavToolbarUclMDCCallHotList.MySecondaryRecordsetDataSource = (SeldeTro.IAcpRecordset)secDataSource;
                 this.RecNavToolbarUclMDCCallHotList.SyncDataSources();
             }
@@ -221,7 +221,7 @@ namespace SpecialFeatures.Ucl.HotList
         /// </summary>
         private void RefreshKeyForRecset()
         {
-            if (SeldeTro.FeatureManager.GetFeature((int)SeldeTro.FeatureId.UCLCONTACT) is UclContactRecset uclContactRecset)
+            if (SeldeTro.FeatureManager.GetFeature(SeldeTro.FeatureId.UCLCONTACT) is UclContactRecset uclContactRecset)
             {
                 foreach (var item in uclContactRecset.Cast<UclContact>())
                 {

@@ -126,7 +126,7 @@ namespace SpecialFeatures.Ucl.HotList
                 var comparatorData = AppInfoManager.ComparatorDocument.GetFeature(2220);
                 // Takes the embedded recordset of section 10427 in the first record of the
                 // comparator feature; an empty comparator list would fail at index 0.
-                RecNavToolbarPhoneCallHotListHotList.MySecondaryRecordsetDataSource = ((IAcpRecordset)comparatorData)[0][10427].EmbeddedRecset;
+                RecNavToolbarPhoneCallHotListHotList.MySecondaryRecordsetDataSource = comparatorData[0][10427].EmbeddedRecset;
                 RecNavToolbarPhoneCallHotListHotList.SyncDataSources();
             }
             else

@@ -75,7 +75,7 @@ namespace SpecialFeatures.Ucl.HotList
         {
             // The parent toolbar is the base toolbar for every page-level navigation action in the
             // base class.
-            MyBaseRecNavToolbar = (AcpRecNavToolbar)this.RecNavToolbarUclTrunkingCallHotList;
+            MyBaseRecNavToolbar = RecNavToolbarUclTrunkingCallHotList;
 
             // Set the primary RecordSet
             // If it is a report viewer point the data source to the default document
@@ -137,7 +137,7 @@ namespace SpecialFeatures.Ucl.HotList
                 RecNavToolbarUclTrunkingCallHotList.ChildToolbars.Add(this.RecNavToolbarTrunkingCallHotListHotList);
 
                 // Set again here because SetDataContext may not have run before this event.
-                MyBaseRecNavToolbar = (AcpRecNavToolbar)this.RecNavToolbarUclTrunkingCallHotList;
+                MyBaseRecNavToolbar = RecNavToolbarUclTrunkingCallHotList;
 
                 object datasource = RecNavToolbarUclTrunkingCallHotList.MyRecordsetDataSource;
                 if (datasource != null)

@@ -19,7 +19,7 @@ namespace SpecialFeatures.Ucl.HotList
 		{
 			get
 			{
-				return ((AcpField<string>)uclT2TrkHotList_HotListAlias_A00039).Value;
+				return uclT2TrkHotList_HotListAlias_A00039.Value;
 			}
 			set
 			{
@@ -28,75 +28,75 @@ namespace SpecialFeatures.Ucl.HotList
 				string text = value?.Trim();
 				if (!string.IsNullOrEmpty(text))
 				{
-					((AcpField<string>)uclT2TrkHotList_HotListAlias_A00039).Value = text;
+                    uclT2TrkHotList_HotListAlias_A00039.Value = text;
 				}
 			}
 		}
 		public AcpKeyField UclT2TrkHotList_HotListAlias_A00039Object => uclT2TrkHotList_HotListAlias_A00039;
-		internal string UclT2TrkHotList_HotListAlias_A00039_UILabel => ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).UIName;
+		internal string UclT2TrkHotList_HotListAlias_A00039_UILabel => uclT2TrkHotList_HotListAlias_A00039.UIName;
 		public bool UclT2TrkHotList_HotListAlias_A00039_Applicable
 		{
 			get
 			{
-				return ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Applicable;
+				return uclT2TrkHotList_HotListAlias_A00039.Applicable;
 			}
 			set
 			{
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Applicable = value;
+                uclT2TrkHotList_HotListAlias_A00039.Applicable = value;
 			}
 		}
 		public bool UclT2TrkHotList_HotListAlias_A00039_Editable
 		{
 			get
 			{
-				return ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Editable;
+				return uclT2TrkHotList_HotListAlias_A00039.Editable;
 			}
 			set
 			{
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Editable = value;
+                uclT2TrkHotList_HotListAlias_A00039.Editable = value;
 			}
 		}
 		public bool UclT2TrkHotList_HotListAlias_A00039_Visible
 		{
 			get
 			{
-				return ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Visible;
+				return uclT2TrkHotList_HotListAlias_A00039.Visible;
 			}
 			set
 			{
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Visible = value;
+                uclT2TrkHotList_HotListAlias_A00039.Visible = value;
 			}
 		}
 		internal bool UclT2TrkHotList_HotListAlias_A00039_HiddenStatic
 		{
 			get
 			{
-				return ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).HiddenStatic;
+				return uclT2TrkHotList_HotListAlias_A00039.HiddenStatic;
 			}
 			set
 			{
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).HiddenStatic = value;
+                uclT2TrkHotList_HotListAlias_A00039.HiddenStatic = value;
 			}
 		}
 		public bool UclT2TrkHotList_HotListAlias_A00039_Valid
 		{
 			get
 			{
-				return ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Valid;
+				return uclT2TrkHotList_HotListAlias_A00039.Valid;
 			}
 			set
 			{
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).Valid = value;
+                uclT2TrkHotList_HotListAlias_A00039.Valid = value;
 			}
 		}
-		public bool UclT2TrkHotList_HotListAlias_A00039_HasDiffs => ((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039)._HasDiffs;
+		public bool UclT2TrkHotList_HotListAlias_A00039_HasDiffs => uclT2TrkHotList_HotListAlias_A00039._HasDiffs;
 		internal UclTrunkingT2CallHotListHotListSection(FeatureNode parent)
 			: base(parent)
 		{
 			// The embedded recordset is created and linked back to this section before Init runs,
 			// so the section and its hot list entries always exist as a pair.
 			trunkingT2CallHotListRecset = new TrunkingT2CallHotListRecset();
-			((FeatureSection)this).EmbeddedRecset = (IAcpRecordset)(object)trunkingT2CallHotListRecset;
+            this.EmbeddedRecset = (IAcpRecordset)(object)trunkingT2CallHotListRecset;
 			trunkingT2CallHotListRecset.ParentSection = (IAcpFeatureSection)(object)this;
 			Init();
 		}
@@ -118,12 +118,12 @@ namespace SpecialFeatures.Ucl.HotList
 			// The last argument, 14, is passed to the key field as given; the same value is
 			// repeated in Init(List<string>), so both must change together.
 			uclT2TrkHotList_HotListAlias_A00039 = new AcpKeyField((FeatureSection)(object)this, "UclT2TrkHotList_HotListAlias_A00039", AppResources.Hot_List_Alias, 14);
-			((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DifferentiatedUserView = (DifferentiatedUserViewType)0;
-			((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DataTransferOrder = 1;
-			((FeatureSection)this).FeatureSectionName = "Type II Trunking Hot List";
-			((FeatureSection)this).UIName = AppResources.Type_II_Trunking_Hot_List;
-			((FeatureSection)this).DataTransferOrder = 1;
-			((FeatureSection)this).Id = 10421;
+            uclT2TrkHotList_HotListAlias_A00039.DifferentiatedUserView = 0;
+            uclT2TrkHotList_HotListAlias_A00039.DataTransferOrder = 1;
+            this.FeatureSectionName = "Type II Trunking Hot List";
+            this.UIName = AppResources.Type_II_Trunking_Hot_List;
+            this.DataTransferOrder = 1;
+            this.Id = 10421;
 		}
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
@@ -136,13 +136,13 @@ namespace SpecialFeatures.Ucl.HotList
 			if (AppInfoManager.DropOperation && producerFields != null && producerFields.Contains("UclT2TrkHotList_HotListAlias_A00039"))
 			{
 				uclT2TrkHotList_HotListAlias_A00039 = new AcpKeyField((FeatureSection)(object)this, "UclT2TrkHotList_HotListAlias_A00039", AppResources.Hot_List_Alias, 14);
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DifferentiatedUserView = (DifferentiatedUserViewType)0;
-				((AcpFieldBase)uclT2TrkHotList_HotListAlias_A00039).DataTransferOrder = 1;
+                uclT2TrkHotList_HotListAlias_A00039.DifferentiatedUserView = 0;
+                uclT2TrkHotList_HotListAlias_A00039.DataTransferOrder = 1;
 			}
-			((FeatureSection)this).FeatureSectionName = "Type II Trunking Hot List";
-			((FeatureSection)this).UIName = AppResources.Type_II_Trunking_Hot_List;
-			((FeatureSection)this).DataTransferOrder = 1;
-			((FeatureSection)this).Id = 10421;
+            this.FeatureSectionName = "Type II Trunking Hot List";
+            this.UIName = AppResources.Type_II_Trunking_Hot_List;
+            this.DataTransferOrder = 1;
+            this.Id = 10421;
 		}
 		/// <summary>
 		/// Deserialization calls only the base constructor, so neither the alias field nor the
@@ -152,6 +152,6 @@ namespace SpecialFeatures.Ucl.HotList
 			: base(info, context)
 		{
 		}
-		public bool HasDiffs => ((FeatureSection)this)._HasDiffs;
+		public bool HasDiffs => this._HasDiffs;
 	}
 }

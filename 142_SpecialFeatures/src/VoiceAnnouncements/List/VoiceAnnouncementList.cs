@@ -19,14 +19,14 @@ namespace SpecialFeatures.VoiceAnnouncements.List
         internal VoiceAnnouncementList(AcpBusinessLayer.Recordset parent)
             : base(parent)
         {
-            ((FeatureNode)this).FeatureName = "Voice Announcement List";
-            ((FeatureNode)this).UIName = CommonResources.AppResources.Voice_Announcement_List;
-            ((FeatureNode)this).UIPagePath = "SpecialFeatures;Component\\VoiceAnnouncements\\VoiceAnnouncementList\\VoiceAnnouncementList.xaml";
+            this.FeatureName = "Voice Announcement List";
+            this.UIName = CommonResources.AppResources.Voice_Announcement_List;
+            this.UIPagePath = "SpecialFeatures;Component\\VoiceAnnouncements\\VoiceAnnouncementList\\VoiceAnnouncementList.xaml";
             // The current status is saved and set to IMPORTING while the default section is added,
             // then restored; if the add throws, the status stays IMPORTING.
             CodeplugStatus status = CodeplugStatusManager.Status;
             CodeplugStatusManager.Status = CodeplugStatus.IMPORTING;
-            ((FeatureNode)this).AddFeatureSection(new VoiceAnnouncementGeneralSection(this));
+            this.AddFeatureSection(new VoiceAnnouncementGeneralSection(this));
             CodeplugStatusManager.Status = status;
         }
 
@@ -37,9 +37,9 @@ namespace SpecialFeatures.VoiceAnnouncements.List
         protected VoiceAnnouncementList(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            ((FeatureNode)this).FeatureName = "Voice Announcement List";
-            ((FeatureNode)this).UIName = CommonResources.AppResources.Voice_Announcement_List;
-            ((FeatureNode)this).UIPagePath = "SpecialFeatures;Component\\VoiceAnnouncements\\VoiceAnnouncementList\\VoiceAnnouncementList.xaml";
+            this.FeatureName = "Voice Announcement List";
+            this.UIName = CommonResources.AppResources.Voice_Announcement_List;
+            this.UIPagePath = "SpecialFeatures;Component\\VoiceAnnouncements\\VoiceAnnouncementList\\VoiceAnnouncementList.xaml";
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace SpecialFeatures.VoiceAnnouncements.List
         internal void SetValues()
         {
             _DynMax = -1;
-            Id = (int)FeatureManager.Ids.VoiceAnnouncementList;
+            Id = FeatureManager.Ids.VoiceAnnouncementList;
             SingleInstance = false;
             UIPagePath = "SpecialFeatures;Component\\VoiceAnnouncements\\VoiceAnnouncementList\\VoiceAnnouncementListTbl.xaml";
             UIName = AppResources.Voice_Announcement_List;

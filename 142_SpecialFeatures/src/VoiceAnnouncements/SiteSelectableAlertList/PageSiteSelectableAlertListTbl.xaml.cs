@@ -75,7 +75,7 @@ namespace SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList
             if(AppInfoManager.AppMode == ApplicationMode.Compare)
             {
                 var secondarysource = AppInfoManager.ComparatorDocument.GetFeature(4145);
-                this.RecNavToolbarPageSiteSelectableAlertList.MySecondaryRecordsetDataSource = (IAcpRecordset)secondarysource;
+                this.RecNavToolbarPageSiteSelectableAlertList.MySecondaryRecordsetDataSource = secondarysource;
             }
             else
             {

@@ -232,7 +232,7 @@ namespace SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList
 			// The alert period is built with 15 and with bounds of 5 and 255 seconds. ShowHexValue
 			// is turned off below, so the value is shown in decimal. Keep these numbers identical
 			// to the copy in Init(producerFields).
-			vASSAAlertPeriodSec_A41991 = new AcpSimpleRangeField(15, this, "VASSAAlertPeriodSec_A41991", AppResources.ID_ALERTPERIODSEC, 5, 255, (string)null, (string)null, 0, 1);  
+			vASSAAlertPeriodSec_A41991 = new AcpSimpleRangeField(15, this, "VASSAAlertPeriodSec_A41991", AppResources.ID_ALERTPERIODSEC, 5, 255, null, null, 0, 1);  
 			vASSAAlertPeriodSec_A41991.DifferentiatedUserView = DifferentiatedUserViewType.Static;
 			vASSAAlertPeriodSec_A41991.DataTransferOrder = 3;
 			vASSAAlertPeriodSec_A41991.ShowHexValue = false;
@@ -274,7 +274,7 @@ namespace SpecialFeatures.VoiceAnnouncements.SiteSelectableAlertList
 			}
 			if (producerFields.Contains("VASSAAlertPeriodSec_A41991"))
 			{
-				vASSAAlertPeriodSec_A41991 = new AcpSimpleRangeField(15, this, "VASSAAlertPeriodSec_A41991", AppResources.ID_ALERTPERIODSEC, 5, 255, (string)null, (string)null, 0, 1);  
+				vASSAAlertPeriodSec_A41991 = new AcpSimpleRangeField(15, this, "VASSAAlertPeriodSec_A41991", AppResources.ID_ALERTPERIODSEC, 5, 255, null, null, 0, 1);  
 				vASSAAlertPeriodSec_A41991.DifferentiatedUserView = DifferentiatedUserViewType.Static;
 				vASSAAlertPeriodSec_A41991.DataTransferOrder = 3;
 				vASSAAlertPeriodSec_A41991.ShowHexValue = false;

@@ -27,7 +27,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// a binding on either one sees every change made through the other. No separate UI copy is
         /// kept.
         /// </summary>
-        public string RadErgoRfDeviceCumulativeOverTemperatureAnnouncementVoiceCommandValue { get => (string)radErgoRfDeviceCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoRfDeviceCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
+        public string RadErgoRfDeviceCumulativeOverTemperatureAnnouncementVoiceCommandValue { get => radErgoRfDeviceCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoRfDeviceCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
         /// <summary>
         /// Exposes the field object itself, so callers can act on it directly and skip the wrappers
         /// below. Any rule a wrapper might add would not apply to that direct access.
@@ -73,7 +73,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// the transmitter one above, with every member delegating to its own field and holding no
         /// state in this class.
         /// </summary>
-        public string RadErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommandValue { get => (string)radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
+        public string RadErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommandValue { get => radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand { get => radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand;  }
         public string RadErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand_UIValue { get => radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
         public bool RadErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand_Applicable { get => radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Applicable; set { radErgoOptionalComponentCumulativeOverTemperatureAnnouncementVoiceCommand.Applicable = value; } }
@@ -88,7 +88,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// Battery over-temperature announcement. Each wrapper reads and writes the field directly,
         /// so a value set here is visible at once through the field object returned below.
         /// </summary>
-        public string RadErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommandValue { get => (string)radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
+        public string RadErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommandValue { get => radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand { get => radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand;  }
         public string RadErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand_UIValue { get => radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Value; set { radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Value = value; } }
         public bool RadErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand_Applicable { get => radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Applicable; set { radErgoBatteryCumulativeOverTemperatureAnnouncementVoiceCommand.Applicable = value; } }
@@ -103,7 +103,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// Announcement for an unsupported accessory. The Value and _UIValue wrappers share one
         /// backing value, just as they do for the other settings.
         /// </summary>
-        public string RadErgoNonHZMAccessoryAnnouncementVoiceCommandValue { get => (string)radErgoNonHZMAccessoryAnnouncementVoiceCommand.Value; set { radErgoNonHZMAccessoryAnnouncementVoiceCommand.Value = value; } }
+        public string RadErgoNonHZMAccessoryAnnouncementVoiceCommandValue { get => radErgoNonHZMAccessoryAnnouncementVoiceCommand.Value; set { radErgoNonHZMAccessoryAnnouncementVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoNonHZMAccessoryAnnouncementVoiceCommand { get => radErgoNonHZMAccessoryAnnouncementVoiceCommand;  }
         public string RadErgoNonHZMAccessoryAnnouncementVoiceCommand_UIValue { get => radErgoNonHZMAccessoryAnnouncementVoiceCommand.Value; set { radErgoNonHZMAccessoryAnnouncementVoiceCommand.Value = value; } }
         public bool RadErgoNonHZMAccessoryAnnouncementVoiceCommand_Applicable { get => radErgoNonHZMAccessoryAnnouncementVoiceCommand.Applicable; set { radErgoNonHZMAccessoryAnnouncementVoiceCommand.Applicable = value; } }
@@ -118,7 +118,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// Channel fallback on and off are two separate string fields. Nothing in this section
         /// keeps them consistent with each other, so setting one leaves the other as it was.
         /// </summary>
-        public string RadErgoChannelFallbackOnVoiceCommandValue { get => (string)radErgoChannelFallbackOnVoiceCommand.Value; set { radErgoChannelFallbackOnVoiceCommand.Value = value; } }
+        public string RadErgoChannelFallbackOnVoiceCommandValue { get => radErgoChannelFallbackOnVoiceCommand.Value; set { radErgoChannelFallbackOnVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoChannelFallbackOnVoiceCommand { get => radErgoChannelFallbackOnVoiceCommand;  }
         public string RadErgoChannelFallbackOnVoiceCommand_UIValue { get => radErgoChannelFallbackOnVoiceCommand.Value; set { radErgoChannelFallbackOnVoiceCommand.Value = value; } }
         public bool RadErgoChannelFallbackOnVoiceCommand_Applicable { get => radErgoChannelFallbackOnVoiceCommand.Applicable; set { radErgoChannelFallbackOnVoiceCommand.Applicable = value; } }
@@ -133,7 +133,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// Announcement for channel fallback being turned off. It mirrors the "on" setting above
         /// member for member.
         /// </summary>
-        public string RadErgoChannelFallbackOffVoiceCommandValue { get => (string)radErgoChannelFallbackOffVoiceCommand.Value; set { radErgoChannelFallbackOffVoiceCommand.Value = value; } }
+        public string RadErgoChannelFallbackOffVoiceCommandValue { get => radErgoChannelFallbackOffVoiceCommand.Value; set { radErgoChannelFallbackOffVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoChannelFallbackOffVoiceCommand { get => radErgoChannelFallbackOffVoiceCommand;  }
         public string RadErgoChannelFallbackOffVoiceCommand_UIValue { get => radErgoChannelFallbackOffVoiceCommand.Value; set { radErgoChannelFallbackOffVoiceCommand.Value = value; } }
         public bool RadErgoChannelFallbackOffVoiceCommand_Applicable { get => radErgoChannelFallbackOffVoiceCommand.Applicable; set { radErgoChannelFallbackOffVoiceCommand.Applicable = value; } }
@@ -148,7 +148,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// Battery-high announcement. The high, medium and critical levels are independent fields,
         /// and this section does not enforce any ordering or relation between them.
         /// </summary>
-        public string RadErgoBatteryHighVoiceCommandValue { get => (string)radErgoBatteryHighVoiceCommand.Value; set { radErgoBatteryHighVoiceCommand.Value = value; } }
+        public string RadErgoBatteryHighVoiceCommandValue { get => radErgoBatteryHighVoiceCommand.Value; set { radErgoBatteryHighVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoBatteryHighVoiceCommand { get => radErgoBatteryHighVoiceCommand;  }
         public string RadErgoBatteryHighVoiceCommand_UIValue { get => radErgoBatteryHighVoiceCommand.Value; set { radErgoBatteryHighVoiceCommand.Value = value; } }
         public bool RadErgoBatteryHighVoiceCommand_Applicable { get => radErgoBatteryHighVoiceCommand.Applicable; set { radErgoBatteryHighVoiceCommand.Applicable = value; } }
@@ -163,7 +163,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// Battery-medium announcement. It follows the same forwarding pattern, so edits made here
         /// are reflected by the _HasDiffs value of this field only.
         /// </summary>
-        public string RadErgoBatteryMediumVoiceCommandValue { get => (string)radErgoBatteryMediumVoiceCommand.Value; set { radErgoBatteryMediumVoiceCommand.Value = value; } }
+        public string RadErgoBatteryMediumVoiceCommandValue { get => radErgoBatteryMediumVoiceCommand.Value; set { radErgoBatteryMediumVoiceCommand.Value = value; } }
         public AcpField<string> RadErgoBatteryMediumVoiceCommand { get => radErgoBatteryMediumVoiceCommand;  }
         public string RadErgoBatteryMediumVoiceCommand_UIValue { get => radErgoBatteryMediumVoiceCommand.Value; set { radErgoBatteryMediumVoiceCommand.Value = value; } }
         public bool RadErgoBatteryMediumVoiceCommand_Applicable { get => radErgoBatteryMediumVoiceCommand.Applicable; set { radErgoBatteryMediumVoiceCommand.Applicable = value; } }

@@ -28,7 +28,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
                     // field, and the display list is passed last. These three lists describe one
                     // choice set and must change together.
                     voiceAnnouncementPriority_A7651 = new AcpSparseLOVField(
-                    0, (IValueConverter)new ConstraintHelper.SparseConverter(LOVs.indexVoiceAnnouncementPriority_A76515LovStrs, LOVs.idVoiceAnnouncementPriority_A76515LovStrs),
+                    0, new ConstraintHelper.SparseConverter(LOVs.indexVoiceAnnouncementPriority_A76515LovStrs, LOVs.idVoiceAnnouncementPriority_A76515LovStrs),
                     this,
                     "VoiceAnnouncementPriority_A7651",
                     AppResources.Voice_Announcement_Priority,

@@ -92,7 +92,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoTxInhibitOnVoiceCommand_UILabel => (string)radErgoTxInhibitOnVoiceCommand.UIName;
+        internal string radErgoTxInhibitOnVoiceCommand_UILabel => radErgoTxInhibitOnVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -178,7 +178,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoTxInhibitOffVoiceCommand_UILabel => (string)radErgoTxInhibitOffVoiceCommand.UIName;
+        internal string radErgoTxInhibitOffVoiceCommand_UILabel => radErgoTxInhibitOffVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -262,7 +262,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoEmergencyOnVoiceCommand_UILabel => (string)radErgoEmergencyOnVoiceCommand.UIName;
+        internal string radErgoEmergencyOnVoiceCommand_UILabel => radErgoEmergencyOnVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -344,7 +344,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoInCallUserAlertOnVoiceCommand_UILabel => (string)radErgoInCallUserAlertOnVoiceCommand.UIName;
+        internal string radErgoInCallUserAlertOnVoiceCommand_UILabel => radErgoInCallUserAlertOnVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -427,7 +427,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoInCallUserAlertOffVoiceCommand_UILabel => (string)radErgoInCallUserAlertOffVoiceCommand.UIName;
+        internal string radErgoInCallUserAlertOffVoiceCommand_UILabel => radErgoInCallUserAlertOffVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -508,7 +508,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoSecureTxSelectOnVoiceCommand_UILabel => (string)radErgoSecureTxSelectOnVoiceCommand.UIName;
+        internal string radErgoSecureTxSelectOnVoiceCommand_UILabel => radErgoSecureTxSelectOnVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -590,7 +590,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoSecureTxSelectOffVoiceCommand_UILabel => (string)radErgoSecureTxSelectOffVoiceCommand.UIName;
+        internal string radErgoSecureTxSelectOffVoiceCommand_UILabel => radErgoSecureTxSelectOffVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -673,7 +673,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoKeyPadControlsLockOnVoiceCommand_UILabel => (string)radErgoKeyPadControlsLockOnVoiceCommand.UIName;
+        internal string radErgoKeyPadControlsLockOnVoiceCommand_UILabel => radErgoKeyPadControlsLockOnVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.
@@ -756,7 +756,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         /// <summary>
         /// The Business logic level Get callout to access the UI name of the field object.
         /// </summary>
-        internal string radErgoKeyPadControlsLockOffVoiceCommand_UILabel => (string)radErgoKeyPadControlsLockOffVoiceCommand.UIName;
+        internal string radErgoKeyPadControlsLockOffVoiceCommand_UILabel => radErgoKeyPadControlsLockOffVoiceCommand.UIName;
 
         /// <summary>
         /// This is the Business Logic Level access property for the static hidden state of the field object.

@@ -68,7 +68,7 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
 			}
 			
 			// Shift by one because index 0 is reserved for "none".
-			FeatureNode selectedFeatureNode = refRecSet[index - 1] as FeatureNode;
+			FeatureNode selectedFeatureNode = refRecSet[index - 1];
 			if (selectedFeatureNode == null)
 			{
 				//this is a config column and the key field will be null, so just return true and it will work against the content of the reference field.
