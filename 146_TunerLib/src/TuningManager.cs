@@ -704,7 +704,7 @@ namespace TunerLib {
             txData = Global.BuildTxData(opcode, operation, type, txValue);
             LogMessage(ref messageId, txData, txDataDescription, result);
 
-            rxData = Global.BuildRxData(opcode, (int?)operation, (int?)type, rxValue,
+            rxData = Global.BuildRxData(opcode, operation, type, rxValue,
                 Global.ConvertSequenceManagerResultToByte(result));
             LogMessage(ref messageId, rxData, rxDataDescription, result);
         }
@@ -1444,10 +1444,10 @@ namespace TunerLib {
 
                 //If model is mackinawMobile or mackinawPortable,Gain-Cal and tx-power will have 2 bytes
                 if(IsMackinawMobile || IsMackinawPortable) {
-                    GainCal = (long)(Radio.PowerDetectCalPoints2ByteSftPotArray[0]);
-                    TxPowerValue = (long)(Radio.PowerDetectCalPoints2ByteSftPotArray[1]);
+                    GainCal = Radio.PowerDetectCalPoints2ByteSftPotArray[0];
+                    TxPowerValue = Radio.PowerDetectCalPoints2ByteSftPotArray[1];
                 } else {
-                    GainCal = (long)Radio.PowerDetectCalPointsSftPotArray[0];
+                    GainCal = Radio.PowerDetectCalPointsSftPotArray[0];
                     long temp = Global.Convert2ByteArraytoLong(Radio.PowerDetectCalPointsSftPotArray[1], Radio.PowerDetectCalPointsSftPotArray[2]);
                     TxPowerValue = temp;
                 }
@@ -2380,7 +2380,7 @@ namespace TunerLib {
                 // One-byte and two-byte replies are both accepted. Any other length leaves the
                 // bound at 0.
                 if(Values.Length == 1) {
-                    temp1 = ((int)Values[0]);
+                    temp1 = Values[0];
                 } else if(Values.Length == 2) {
                     temp1 = ((int)Global.Convert2ByteArraytoLong(Values[0], Values[1]));
                 }
@@ -2394,7 +2394,7 @@ namespace TunerLib {
             }
             if(sequenceResult == SequenceManagerResult.Success) {
                 if(Values.Length == 1) {
-                    temp2 = ((int)Values[0]);
+                    temp2 = Values[0];
                 } else if(Values.Length == 2) {
                     temp2 = ((int)Global.Convert2ByteArraytoLong(Values[0], Values[1]));
                 }
@@ -2431,7 +2431,7 @@ namespace TunerLib {
                 return;
             }
             if(Values.Length == 1) {
-                limit = ((int)Values[0]);
+                limit = Values[0];
             } else if(Values.Length == 2) {
                 limit = ((int)Global.Convert2ByteArraytoLong(Values[0], Values[1]));
             } else if(Values.Length == 4) {
