@@ -61,7 +61,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
             // Startup is deferred to the dispatcher, so the derived constructor finishes before
             // the tasks read fields. The download task starts first, and then TotalCount is
             // fetched.
-            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (Action)(() =>
+            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, () =>
             {
                 //BackgroundDownloadingTask
                 _backgroundDownloadingTask = Task.Run(() =>
@@ -96,7 +96,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ViewCache
                 {
                     UpadteFromQueueTask(_updateCacheTaskCts.CancellationToken);
                 });
-            }));
+            });
         }
 
         private void Initialization(int initialPageSize)
