@@ -31,7 +31,7 @@ namespace PCR.RadioFeatures.Utility
                 if (!keys.PrivacyKeys.Exists(key => key.Id == id))
                 {
                     string value = FieldText(item.Key, item.Value + "PKEY");
-                    keys.PrivacyKeys.Add(new MatrixPrivacyKey { Id = id, Alias = FieldText(item.Key, item.Value + "PKEYALIAS"), Value = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture) });
+                    keys.PrivacyKeys.Add(new MatrixPrivacyKey { Id = id, Alias = FieldText(item.Key, item.Value + "PKEYALIAS"), Value = string.IsNullOrEmpty(value) ? null : long.Parse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture) });
                 }
             }
 
@@ -105,7 +105,7 @@ namespace PCR.RadioFeatures.Utility
                 if (!keys.PrivacyKeys.Exists(key => key.Id == id))
                 {
                     string value = FieldOf(item.Key, item.Value + "PKEY").Value;
-                    keys.PrivacyKeys.Add(new MatrixPrivacyKey { Id = id, Alias = FieldOf(item.Key, item.Value + "PKEYALIAS").Value, Value = string.IsNullOrEmpty(value) ? (long?)null : long.Parse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture) });
+                    keys.PrivacyKeys.Add(new MatrixPrivacyKey { Id = id, Alias = FieldOf(item.Key, item.Value + "PKEYALIAS").Value, Value = string.IsNullOrEmpty(value) ? null : long.Parse(value, NumberStyles.HexNumber, CultureInfo.InvariantCulture) });
                 }
             }
 
