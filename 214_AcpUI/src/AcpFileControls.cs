@@ -82,7 +82,7 @@ namespace AcpUI
             {
                 AppInfoManager.LoadingVoiceData = false;
             }
-            ICollectionView view = CollectionViewSource.GetDefaultView((IEnumerable)recset);
+            ICollectionView view = CollectionViewSource.GetDefaultView(recset);
             view.Refresh();
             view.MoveCurrentToLast();
         }

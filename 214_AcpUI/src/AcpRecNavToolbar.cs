@@ -157,7 +157,7 @@ namespace AcpUI
             }
             if (myDataPresenter != null)
             {
-                myDataPresenter.DataSource = (IEnumerable)MyRecordsetDataSource;
+                myDataPresenter.DataSource = MyRecordsetDataSource;
             }
             if (MyRecordsetDataSource == null)
             {
