@@ -291,7 +291,7 @@ namespace Infragistics.Windows.DataPresenter
             {
                 if (records == null)
                 {
-                    records = new DataRecordCollection(this, Items, DefaultFieldLayout == null ? new Field[0] : (IList<Field>)DefaultFieldLayout.Fields);
+                    records = new DataRecordCollection(this, Items, DefaultFieldLayout == null ? new Field[0] : DefaultFieldLayout.Fields);
                 }
                 return records;
             }

@@ -100,7 +100,7 @@ namespace RMServer
                 {
                     throw NotKeptField(field);
                 }
-                system.RadioId = value == null ? (int?)null : Convert.ToInt32(value);
+                system.RadioId = value == null ? null : Convert.ToInt32(value);
             });
             return row.Value.ToSummary(row.Key);
         }
