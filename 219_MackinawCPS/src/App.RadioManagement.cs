@@ -159,7 +159,7 @@ namespace Pritatro.MackinawCPS
             doc = ASTROSpecialFeatures.Instance.Flashport(doc, data.ModelNumber, FlashcodeFormatter.FormatFlashcodeString(data.FlashCode, data.FlashCode.Length), doc.CodeplugVersion, data.Firmware);
             doc.RadioSet.DelRecord(doc.CurRadio);
             string file = Path.GetTempFileName();
-            ((ICompileOperation)OperationFactory.Instance).Compile(doc).Serialize(file);
+            OperationFactory.Instance.Compile(doc).Serialize(file);
             data.CpFileContent = File.ReadAllBytes(file);
             File.Delete(file);
             data.RadioFeaturesRequest = Features(data.FlashCode, data.ModelNumber);
