@@ -219,11 +219,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                 ASTROTalkgroupList selectedRecord = null;
                 // Picks the first other list that is writable; the deleted record itself is
                 // skipped by key.
-                foreach (ASTROTalkgroupList record1 in ((ASTROTalkgroupListRecset) record.Parent).Items)
+                foreach (ASTROTalkgroupList candidate in ((ASTROTalkgroupListRecset) record.Parent).Items)
                 {
-                    if (record1.ReferenceKey != currentRecord.ReferenceKey  && !SeldeTro.Permission.Have(SeldeTro.Permissions.NoWrite, record1.Permissions))
+                    if (candidate.ReferenceKey != currentRecord.ReferenceKey  && !SeldeTro.Permission.Have(SeldeTro.Permissions.NoWrite, candidate.Permissions))
                     {
-                        selectedRecord = record1;
+                        selectedRecord = candidate;
                         break;
                     }
                 }

@@ -99,10 +99,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
             // online the secondary source is cleared.
             if (AppInfoManager.AppMode == ApplicationMode.Offline)
             {
-                object obj = AppInfoManager.ComparatorDocument.GetFeature((uint)AllFeaturesEnum.ASTROTalkgroupList);
-                if (obj != null)
+                IAcpRecordset comparatorFeature = AppInfoManager.ComparatorDocument.GetFeature((uint)AllFeaturesEnum.ASTROTalkgroupList);
+                if (comparatorFeature != null)
                 {
-                    this.RecNavToolbarPageASTROTalkgroupList.MySecondaryRecordsetDataSource = (IAcpRecordset)obj;
+                    this.RecNavToolbarPageASTROTalkgroupList.MySecondaryRecordsetDataSource = comparatorFeature;
                 }
             }
             else
@@ -130,10 +130,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ASTROTalkgroupList
                     if (((AcpRecNavToolbar)sender).TableMode)
                     {
                         ((AcpRecNavToolbar)sender).TableMode = false;
-                        object obj = this.RecNavToolbarExpanderASTROTalkgroupListTalkgroupTable.MyRecordsetDataSource;
-                        if (obj != null)
+                        object dataSource = this.RecNavToolbarExpanderASTROTalkgroupListTalkgroupTable.MyRecordsetDataSource;
+                        if (dataSource != null)
                         {
-                            CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+                            CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                             // Switching to single-record view keeps the current talkgroup. With no
                             // current item, it picks the last row if the cursor is past the end
                             // and the first row otherwise; an empty list keeps no selection.

@@ -102,10 +102,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
             // Construction of the General section runs with the codeplug status forced to Read.
             // The caller's status is saved first and put back right after, so the switch does not
             // outlast this constructor.
-            global::Common.CodeplugStatus temporary_status = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus savedStatus = global::Common.CodeplugStatusManager.Status;
             global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Read;
             AddFeatureSection(new General(this));
-            global::Common.CodeplugStatusManager.Status = temporary_status;
+            global::Common.CodeplugStatusManager.Status = savedStatus;
         }
 
         /// <summary>

@@ -903,13 +903,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation
         public static bool ConIs4PowerLevelEnabled(IAcpFeatureSection self, int index)
         {
             // Reads the first RadioWide record of feature 2045.
-            Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide obj = FeatureManager.GetFeature(2045) [0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
+            Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide radioWide = FeatureManager.GetFeature(2045) [0] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.RadioWide;
 
             // Power level entries 2 and 3 are hidden when the radio reports zero transmit power
             // levels; entries 0 and 1 are always offered.
             if(index == 2 || index == 3)
             {
-                if(obj.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0)
+                if(radioWide.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0)
                 {
                     return false;
                 }

@@ -271,8 +271,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 								{
 									for (int i = 0; i < RSMButtonInnerRecset.Count; i++)
 									{
-										RSMButtonInner r = RSMButtonInnerRecset[i] as RSMButtonInner;
-										if ((r.RSMButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741.Value != 151) && (r.RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value == 31))
+										RSMButtonInner rsmButton = RSMButtonInnerRecset[i] as RSMButtonInner;
+										if ((rsmButton.RSMButtonInnerSection.RadErgoCfgRSMTrunkingBCO_A19741.Value != 151) && (rsmButton.RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742.Value == 31))
 										{
 											isValid = false;
 											break;
@@ -650,8 +650,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Buttons
 								{
 									for (int i = 0; i < RSMButtonInnerRecset.Count; i++)
 									{
-										RSMButtonInner r = RSMButtonInnerRecset[i] as RSMButtonInner;
-										if ((r.RSMButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639.Value != 151) && (r.RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 31))
+										RSMButtonInner rsmButton = RSMButtonInnerRecset[i] as RSMButtonInner;
+										if ((rsmButton.RSMButtonInnerSection.RadErgoCfgRSMConventionalBCO_A19639.Value != 151) && (rsmButton.RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640.Value == 31))
 										{
 											isValid = false;
 											break;

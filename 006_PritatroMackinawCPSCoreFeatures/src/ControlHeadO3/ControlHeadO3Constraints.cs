@@ -1238,7 +1238,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                             {
                                 // This converts the pattern to a 0-based row of the radio-wide
                                 // lightbar pattern table. For example, pattern 1 reads row 0.
-                                int index1 = ((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACRelayPattern_A36582.Value - 1;
+                                int patternRowIndex = ((ActionConsolidation.General)node[CHLedAlertsSection.CHSiren1AlertProfile1Section]).RadioErgoConfigACRelayPattern_A36582.Value - 1;
                                 bool isReverseLighting = false;
                                 RadioWideRecset radioWideRecset = SeldeTro.FeatureManager.GetFeature(Feature.RadioWide) as RadioWideRecset;
                                 if (radioWideRecset != null)
@@ -1246,11 +1246,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
                                     GeneralLightbarPatternInnerRecset radWideGeneralLightBarPattern = radioWideRecset[0][RadioWideSection.RadWideGeneralLightBarPattern].EmbeddedRecset as GeneralLightbarPatternInnerRecset;
                                     // A pattern beyond the end of the table leaves
                                     // isReverseLighting false, so the entry is rejected.
-                                    if (radWideGeneralLightBarPattern.Count > index1)
+                                    if (radWideGeneralLightBarPattern.Count > patternRowIndex)
                                     {
-                                        if (radWideGeneralLightBarPattern[index1] != null)
+                                        if (radWideGeneralLightBarPattern[patternRowIndex] != null)
                                         {
-                                            GeneralLightbarPatternInner current = radWideGeneralLightBarPattern[index1] as GeneralLightbarPatternInner;
+                                            GeneralLightbarPatternInner current = radWideGeneralLightBarPattern[patternRowIndex] as GeneralLightbarPatternInner;
                                             if (current != null)
                                             {
                                                 GeneralLightbarPatternInnerSection recSection = current.GeneralLightbarPatternInnerSection;

@@ -74,14 +74,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
                 }
 
                 //Set base data for expanders in the list.
-                AcpExpander ex = null;
+                AcpExpander expander = null;
                 // Only AcpExpander children are collected. Other children of the panel are
                 // ignored.
-                foreach (object o in this.MyStackPanel.Children)
+                foreach (object child in this.MyStackPanel.Children)
                 {
-                    ex = o as AcpExpander;
-                    if (ex != null)
-                        this.Expanders.Add(ex);
+                    expander = child as AcpExpander;
+                    if (expander != null)
+                        this.Expanders.Add(expander);
                 }
 
                 base.OnLoaded(sender, e);
@@ -129,20 +129,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO5
 
             if (AppInfoManager.AppMode == ApplicationMode.COMPARATOR)
             {
-                object o = AppInfoManager.ComparatorDocument.GetFeature(2130);
+                IAcpRecordset comparatorFeature = AppInfoManager.ComparatorDocument.GetFeature(2130);
 
                 // Each level of the comparator record is checked for null first. When the embedded
                 // recordset is absent, that table keeps no secondary source and shows no compare
                 // values.
-                if (o != null && ((IAcpRecordset)o)[0] != null && ((IAcpRecordset)o)[0][10227] != null && ((IAcpRecordset)o)[0][10227].EmbeddedRecset != null)
+                if (comparatorFeature != null && comparatorFeature[0] != null && comparatorFeature[0][10227] != null && comparatorFeature[0][10227].EmbeddedRecset != null)
                 {
-                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5).MySecondaryRecordsetDataSource = ((IAcpRecordset)o)[0][10227].EmbeddedRecset;
+                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5).MySecondaryRecordsetDataSource = comparatorFeature[0][10227].EmbeddedRecset;
                     ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5).SyncDataSources();
                 }
 
-                if (o != null && ((IAcpRecordset)o)[0] != null && ((IAcpRecordset)o)[0][10735] != null && ((IAcpRecordset)o)[0][10735].EmbeddedRecset != null)
+                if (comparatorFeature != null && comparatorFeature[0] != null && comparatorFeature[0][10735] != null && comparatorFeature[0][10735].EmbeddedRecset != null)
                 {
-                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5NavigationControlsTable).MySecondaryRecordsetDataSource = ((IAcpRecordset)o)[0][10735].EmbeddedRecset;
+                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5NavigationControlsTable).MySecondaryRecordsetDataSource = comparatorFeature[0][10735].EmbeddedRecset;
                     ((IAcpRecNavToolbar)this.RecNavToolbarExpanderControlHeadO5O5NavigationControlsTable).SyncDataSources();
                 }
             }

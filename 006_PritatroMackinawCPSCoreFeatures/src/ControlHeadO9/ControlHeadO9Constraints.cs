@@ -2496,15 +2496,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO9
                             }
                             else
                             {
-                                int index1 = relayPattern - 1;
+                                int patternRowIndex = relayPattern - 1;
                                 bool valid = false;
                                 var recset = FeatureManager.GetFeature(2045) as RadioWideRecset;
                                 if (recset != null)
                                 {
                                     var tableRecset = recset[0][10604].EmbeddedRecset as GeneralLightbarPatternInnerRecset;
-                                    if (tableRecset.Count > index1 && tableRecset[index1] != null)
+                                    if (tableRecset.Count > patternRowIndex && tableRecset[patternRowIndex] != null)
                                     {
-                                        var lightbarRelayInfo = tableRecset[index1] as GeneralLightbarPatternInner;
+                                        var lightbarRelayInfo = tableRecset[patternRowIndex] as GeneralLightbarPatternInner;
                                         if (lightbarRelayInfo != null)
                                         {
                                             var lightbarPatternInnerSection = lightbarRelayInfo.GeneralLightbarPatternInnerSection;

@@ -59,11 +59,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
             //get populated properly at the time of TYPE-CHRANGE
             //CodeplugStatus doesn't matter as all the feature sections
             //which are added here are created at TYPE-CHANGE
-            CodeplugStatus temp;
+            CodeplugStatus savedStatus;
             // The section constructors run while the status is forced to Default, so each section
             // builds its default values whatever the current codeplug status is; the saved status
             // is put back after the last section is added.
-            temp = CodeplugStatusManager.Status;
+            savedStatus = CodeplugStatusManager.Status;
             CodeplugStatusManager.Status = CodeplugStatus.Default;
 
             //Add the feature sections, from top to bottom OR left to right according to the UI
@@ -97,7 +97,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
 
             //XTS1000666K-1484
             //Revert the codeplug status
-            CodeplugStatusManager.Status = temp;
+            CodeplugStatusManager.Status = savedStatus;
         }
 
         /// <summary>

@@ -41,23 +41,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 // coordinate them. Registering them again would add duplicates.
                 RecNavToolbarPageConventionalPersonality.ChildToolbars.Add(this.RecNavToolbarExpanderConventionalPersonalityFrequencyOptionsTable);
                 RecNavToolbarPageConventionalPersonality.ChildToolbars.Add(this.RecNavToolbarExpanderConventionalPersonalityOneTouchTable);
-                object obj = null;
+                object dataSource = null;
 
                 // --- Bind Frequency Options collection
-                obj = this.RecNavToolbarExpanderConventionalPersonalityFrequencyOptionsTable.MyRecordsetDataSource;
-                if (obj != null)
+                dataSource = this.RecNavToolbarExpanderConventionalPersonalityFrequencyOptionsTable.MyRecordsetDataSource;
+                if (dataSource != null)
                 {
                     // GetDefaultView returns the shared default view of the collection.
                     // OnModeClick fetches the same view, so both places see the same current item.
-                    var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(obj);
+                    var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource);
                     this.RecNavToolbarExpanderConventionalPersonalityFrequencyOptionsTable.MyDataPresenter = ExpanderConventionalPersonalityFrequencyOptionsTable;
                 }
 
                 // --- Bind One Touch collection
-                obj = this.RecNavToolbarExpanderConventionalPersonalityOneTouchTable.MyRecordsetDataSource;
-                if (obj != null)
+                dataSource = this.RecNavToolbarExpanderConventionalPersonalityOneTouchTable.MyRecordsetDataSource;
+                if (dataSource != null)
                 {
-                    var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(obj);
+                    var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource);
                     this.RecNavToolbarExpanderConventionalPersonalityOneTouchTable.MyDataPresenter = ExpanderConventionalPersonalityOneTouchTable;
                 }
 
@@ -183,11 +183,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                         ((AcpUI.AcpRecNavToolbar)sender).TableMode = false;
 
                         //keeping or setting the current item of the collection view
-                        object obj = this.RecNavToolbarExpanderConventionalPersonalityFrequencyOptionsTable.MyRecordsetDataSource;
+                        object dataSource = this.RecNavToolbarExpanderConventionalPersonalityFrequencyOptionsTable.MyRecordsetDataSource;
 
-                        if (obj != null)
+                        if (dataSource != null)
                         {
-                            var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(obj);
+                            var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource);
                             // CurrentItem is null when the view has no current position. A
                             // non-null item of any other type makes this cast throw.
                             FrequencyOptionsInner item = (FrequencyOptionsInner)cv.CurrentItem;
@@ -234,11 +234,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                         ((AcpUI.AcpRecNavToolbar)sender).TableMode = false;
 
                         //keeping or setting the current item of the collection view
-                        object obj = this.RecNavToolbarExpanderConventionalPersonalityOneTouchTable.MyRecordsetDataSource;
+                        object dataSource = this.RecNavToolbarExpanderConventionalPersonalityOneTouchTable.MyRecordsetDataSource;
 
-                        if (obj != null)
+                        if (dataSource != null)
                         {
-                            var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(obj);
+                            var cv = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource);
                             // This follows the same rules as the frequency options branch: keep
                             // the current item, otherwise clamp to the last or first row, and
                             // leave an empty view untouched.

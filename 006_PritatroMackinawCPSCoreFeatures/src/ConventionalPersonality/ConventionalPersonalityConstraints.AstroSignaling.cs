@@ -213,11 +213,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                 // because its visibility, applicability and validity depend on network IDs.
                 if (item.General.ScanLstGeneralScanType_A9058.Value == 4) //Mixed vote scan
                 {
-                    foreach (var item1 in item[10132].EmbeddedRecset as ScanListInnerRecset)
+                    foreach (var member in item[10132].EmbeddedRecset as ScanListInnerRecset)
                     {
-                        (item1 as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
-                        (item1 as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
-                        (item1 as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
+                        (member as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateVisibility();
+                        (member as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateApplicability();
+                        (member as ScanListInner).ScanListInnerSection.ScanLstScanListChannel_A7620.CalculateValidity();
                     }
                 }
             }

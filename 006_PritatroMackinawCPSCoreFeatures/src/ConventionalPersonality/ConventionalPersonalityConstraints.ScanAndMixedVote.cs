@@ -171,8 +171,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                         {
                             if (dataProfileNode.LTE.DataProfBroadbandSource_A42858 == 1)
                             {
-                                ScanList.ScanList node1 = ScanSelection[index - 1] as ScanList.ScanList;
-                                if (node1 != null && node1.Labtool.ScanLstLabtoolLTEInterferingFreqPresent_A42197.Value == true)
+                                ScanList.ScanList scanList = ScanSelection[index - 1] as ScanList.ScanList;
+                                if (scanList != null && scanList.Labtool.ScanLstLabtoolLTEInterferingFreqPresent_A42197.Value == true)
                                     return false;
                             }
                         }
@@ -190,11 +190,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
                     ScanList.ScanList node = ScanSelection[index - 1] as ScanList.ScanList;
                     if (node != null && node.General.ScanLstGeneralDesignatedDataTxRxType_A21525 == 1)//dt type = labtool
                     {
-                        ScanList.ScanListInner node1 = node.General.ScanLstGeneralDesignatedDataMember_A7829.ReferencedNode as ScanList.ScanListInner;
-                        if (node1 != null)
+                        ScanList.ScanListInner designatedMember = node.General.ScanLstGeneralDesignatedDataMember_A7829.ReferencedNode as ScanList.ScanListInner;
+                        if (designatedMember != null)
                         {
-                            ZoneChannelAssignment.ChannelAssignmentListInner chanNode = node1.ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode as ZoneChannelAssignment.ChannelAssignmentListInner;
-                            if (chanNode != null && node1.ScanListInnerSection.ScanLstScanListChannel_A7620 != 0)
+                            ZoneChannelAssignment.ChannelAssignmentListInner chanNode = designatedMember.ScanListInnerSection.ScanLstScanListChannel_A7620.ReferencedNode as ZoneChannelAssignment.ChannelAssignmentListInner;
+                            if (chanNode != null && designatedMember.ScanListInnerSection.ScanLstScanListChannel_A7620 != 0)
                             {
                                 ConventionalPersonality personality = chanNode.ChannelAssignmentListInnerSection.ZnChanCfgChannelsPersonality_A8698.ReferencedNode as ConventionalPersonality;
                                 if (personality != null && personality.RxOptions.CnvPerRxOptionsRxVoiceSignalType_A9044 != 0)

@@ -38,11 +38,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem
         {
             // Non-hex text, or an empty field, raises an error rather than storing 0.
             // The text is parsed as hex without a "0x" prefix, so "FF" becomes 255.
-            if (!int.TryParse((string)value, System.Globalization.NumberStyles.HexNumber, CultureInfo.InvariantCulture, out int temp))
+            if (!int.TryParse((string)value, System.Globalization.NumberStyles.HexNumber, CultureInfo.InvariantCulture, out int parsedValue))
             {
                 throw new FormatException();
             }
-            return temp;
+            return parsedValue;
         }
     }
 }

@@ -158,11 +158,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalWide
             // Pad the SoftIDUsername with spaces when necessary
             string NewOne = Convert.ToString(Original).TrimEnd();
             int currentLen = NewOne.Length;
-            int n = NewSize.Value;
-            if (currentLen < n)
+            int displayTextSize = NewSize.Value;
+            if (currentLen < displayTextSize)
             {
-                int ss = n - currentLen;
-                for (int i = 0; i < ss; i++)
+                int paddingCount = displayTextSize - currentLen;
+                for (int i = 0; i < paddingCount; i++)
                 {
                     NewOne += " ";
                 }

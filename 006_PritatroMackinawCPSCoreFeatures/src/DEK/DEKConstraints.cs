@@ -191,11 +191,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             {
                 int indexOccurance = 0;
 
-                foreach (DEKButtonInner temp in dekButtonInnerRecSet)
+                foreach (DEKButtonInner button in dekButtonInnerRecSet)
                 {
                     // The scan stops at the second match, because one duplicate is enough to
                     // decide.
-                    if ((temp.DEKButtonInnerSection.DEKButtonFeature_A21353.Value == 75) && (temp.DEKButtonInnerSection.DEKButtonIndex_A22570.Value == dekIndex))
+                    if ((button.DEKButtonInnerSection.DEKButtonFeature_A21353.Value == 75) && (button.DEKButtonInnerSection.DEKButtonIndex_A22570.Value == dekIndex))
                     {
                         ++indexOccurance;
                         if (indexOccurance > 1)
@@ -213,9 +213,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             {
                 int indexOccurance = 0;
 
-                foreach ( DEKButtonInner temp in dekButtonInnerRecSet )
+                foreach ( DEKButtonInner button in dekButtonInnerRecSet )
                 {
-                    if ( (temp.DEKButtonInnerSection.DEKButtonFeature_A21353.Value == 76) && (temp.DEKButtonInnerSection.DEKButtonIndex_A22570.Value == dekIndex) )
+                    if ( (button.DEKButtonInnerSection.DEKButtonFeature_A21353.Value == 76) && (button.DEKButtonInnerSection.DEKButtonIndex_A22570.Value == dekIndex) )
                     {
                         ++indexOccurance;
                         if ( indexOccurance > 1 )

@@ -26,8 +26,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DEK
             this.UIName = AcgResources.ID_DIRECTSTATUSBCOLIST;
             // Each record is created with exactly one section, registered under that section's own
             // Id.
-            DirectStatusBCOListInnerSection temp = new DirectStatusBCOListInnerSection(this);
-            this.AddFeatureSection(temp);
+            DirectStatusBCOListInnerSection section = new DirectStatusBCOListInnerSection(this);
+            this.AddFeatureSection(section);
         }
         
         protected DirectStatusBCOListInner(SerializationInfo info, StreamingContext context) : 

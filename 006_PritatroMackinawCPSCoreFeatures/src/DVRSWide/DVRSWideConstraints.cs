@@ -29,15 +29,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
         {
             // Feature 2125 is read and one embedded recordset is touched only for the side effect
             // of the access; the result is discarded.
-            RadioVIPsRecset aTG1 = (SeldeTro.FeatureManager.GetFeature(2125)) as RadioVIPsRecset;
-            _ = aTG1[0][10797].EmbeddedRecset;
+            RadioVIPsRecset radioVipsRecset = (SeldeTro.FeatureManager.GetFeature(2125)) as RadioVIPsRecset;
+            _ = radioVipsRecset[0][10797].EmbeddedRecset;
 
-            var temp = (self as General).RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911;
+            var dvrsHardwareEnable = (self as General).RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911;
             // Mirrors the hardware enable into a shared flag, writing only on change, and always
             // reports the setting as applicable.
-            if (ConstraintHelper.UtilityMack.IsDVRSHwEnabled != temp.Value)
+            if (ConstraintHelper.UtilityMack.IsDVRSHwEnabled != dvrsHardwareEnable.Value)
             {
-                ConstraintHelper.UtilityMack.IsDVRSHwEnabled = temp.Value;
+                ConstraintHelper.UtilityMack.IsDVRSHwEnabled = dvrsHardwareEnable.Value;
             }
             return true;
 
@@ -46,14 +46,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
 
         public static bool ConDVRSHardWareIsValid(IAcpFeatureSection self)
         {
-            General c = self as General;
-            RadioWide.RadioWide d = (SeldeTro.FeatureManager.GetFeature(2045)[0]) as RadioWide.RadioWide;
+            General general = self as General;
+            RadioWide.RadioWide radioWide = (SeldeTro.FeatureManager.GetFeature(2045)[0]) as RadioWide.RadioWide;
             bool analogFlatAudio = false;
-            ConventionalPersonalityRecset cPR = (SeldeTro.FeatureManager.GetFeature(2059)) as ConventionalPersonalityRecset;
-            int aCI1 = cPR.Count;
+            ConventionalPersonalityRecset personalityRecset = (SeldeTro.FeatureManager.GetFeature(2059)) as ConventionalPersonalityRecset;
+            int personalityCount = personalityRecset.Count;
             // Scans the conventional personalities from last to first and stops at the first that
             // has analog flat audio on; with no personalities the flag stays false.
-            for (int j = aCI1 - 1; j >= 0; --j)
+            for (int j = personalityCount - 1; j >= 0; --j)
             {
                 analogFlatAudio = (SeldeTro.FeatureManager.GetFeature(2059)[j][10140] as ConventionalPersonality.Advanced).CnvPerAdvancedAnalogFlatAudio_A7443.Value;
                 if (analogFlatAudio)
@@ -62,7 +62,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
             // When hardware is enabled, it is valid only if range extension is on or the advanced
             // RF modem is 0, and no personality uses analog flat audio. When hardware is disabled,
             // it is always valid.
-            return (!(c.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value) || (d.Labtool.DVRSRangeExt_44809.Value) || (d.Features.RadWideAdvancedRFModem_A8972.Value == 0)) && (!(analogFlatAudio) || !(c.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value));
+            return (!(general.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value) || (radioWide.Labtool.DVRSRangeExt_44809.Value) || (radioWide.Features.RadWideAdvancedRFModem_A8972.Value == 0)) && (!(analogFlatAudio) || !(general.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911.Value));
         }
 
 

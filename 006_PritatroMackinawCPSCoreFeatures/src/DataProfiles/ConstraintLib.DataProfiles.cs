@@ -2261,9 +2261,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataProfiles
             if (!(tmpTrunkingGroupIDList is null))
             {
                 //Bug Fixed for 382139
-                foreach (TrunkingGroupIDListInner obj in tmpTrunkingGroupIDList)
+                foreach (TrunkingGroupIDListInner groupIdRow in tmpTrunkingGroupIDList)
                 {
-                    AcpSimpleRangeField tmpCallGroupIDField = obj.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204;
+                    AcpSimpleRangeField tmpCallGroupIDField = groupIdRow.TrunkingGroupIDListInnerSection.DataProfilesTrunkingGroupID_ASTRO25DataGroupID_A36204;
 
                     // Only applicability is recalculated, for every row. Validity is left to the
                     // field's own constraint.

@@ -32,18 +32,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
             }
 
             var subnetAddress = address.Split('.');
-            long temp;
+            long parsedOctet;
             var octet = new long[3];
             // Parts after the third are ignored. Missing parts stay 0.
             for (var i = 0; i < subnetAddress.Length && i < octet.Length; i++)
             {
-                if (!long.TryParse(subnetAddress[i], out temp))
+                if (!long.TryParse(subnetAddress[i], out parsedOctet))
                 {
                     // A part that is not a number becomes 0 instead of rejecting the whole entry.
                     octet[i] = 0;
                     continue;
                 }
-                octet[i] = temp;
+                octet[i] = parsedOctet;
             }
             // This rebuilds the high three bytes, so "10.1.2" gives 167772160 + 65536 + 512 =
             // 167838208, with the low byte 0.

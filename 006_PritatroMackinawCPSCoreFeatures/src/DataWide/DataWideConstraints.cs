@@ -91,25 +91,25 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DataWide
                     return false;
                 }
             }
-            byte[] array = currentSection.DataWideGeneralSubscriberIPAddress1_A9222.AddressBytes;
-            byte[] array2 = currentSection.DataWideGeneralPeerIPAddress1_A8524.AddressBytes;
+            byte[] subscriberAddressBytes = currentSection.DataWideGeneralSubscriberIPAddress1_A9222.AddressBytes;
+            byte[] peerAddressBytes = currentSection.DataWideGeneralPeerIPAddress1_A8524.AddressBytes;
             // The address class is taken from the subscriber address only. A first octet of 224 or
             // higher matches none of the branches, so the method falls through and returns false.
-            if (array[12] <= 127)
+            if (subscriberAddressBytes[12] <= 127)
             {
-                if (array[12] == array2[12])
+                if (subscriberAddressBytes[12] == peerAddressBytes[12])
                 {
                     return true;
                 }
             }
-            else if (array[12] >= 128 && array[12] <= 191)
+            else if (subscriberAddressBytes[12] >= 128 && subscriberAddressBytes[12] <= 191)
             {
-                if (array[12] == array2[12] && array[13] == array2[13])
+                if (subscriberAddressBytes[12] == peerAddressBytes[12] && subscriberAddressBytes[13] == peerAddressBytes[13])
                 {
                     return true;
                 }
             }
-            else if (array[12] >= 192 && array[12] <= 223 && array[12] == array2[12] && array[13] == array2[13] && array[14] == array2[14])
+            else if (subscriberAddressBytes[12] >= 192 && subscriberAddressBytes[12] <= 223 && subscriberAddressBytes[12] == peerAddressBytes[12] && subscriberAddressBytes[13] == peerAddressBytes[13] && subscriberAddressBytes[14] == peerAddressBytes[14])
             {
                 return true;
             }

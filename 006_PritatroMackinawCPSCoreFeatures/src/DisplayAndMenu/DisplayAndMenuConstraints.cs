@@ -61,9 +61,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
         internal static bool conIsValueInRange3to120(IAcpFeatureSection self)
         {
             Advanced advanced = self as Advanced;
-            AcpSimpleRangeField temp = advanced.DispMenuAdvancedFeatureInactivityTimeoutSec_A20011;
+            AcpSimpleRangeField inactivityTimeout = advanced.DispMenuAdvancedFeatureInactivityTimeoutSec_A20011;
 
-            return (temp.Value >= 3 && temp.Value <= 120 || temp.Value == 0);
+            return (inactivityTimeout.Value >= 3 && inactivityTimeout.Value <= 120 || inactivityTimeout.Value == 0);
 
         }
 
@@ -211,20 +211,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 
 
             }
-            Dictionary<string, List<string>> Zones_collidingWith = VoiceAnnouncementCollisionChecker.GlobalConfusabilityMap(getRowSectionOfGlobalZoneAnnouncement.Select(jk => jk.FieldsCollection.FirstOrDefault(k => k.Name.Contains(_vczoneannouncementA21515))?.ToString()), VoiceAnnouncementCollisionChecker.GetLanguageCode());
+            Dictionary<string, List<string>> Zones_collidingWith = VoiceAnnouncementCollisionChecker.GlobalConfusabilityMap(getRowSectionOfGlobalZoneAnnouncement.Select(zoneSection => zoneSection.FieldsCollection.FirstOrDefault(field => field.Name.Contains(_vczoneannouncementA21515))?.ToString()), VoiceAnnouncementCollisionChecker.GetLanguageCode());
 
-            foreach (var es in Zones_collidingWith)
+            foreach (var collision in Zones_collidingWith)
             {
-                if (es.Value.Count > 0)
+                if (collision.Value.Count > 0)
                 {
                     // Every colliding zone announcement is marked invalid; only the first row
                     // whose text matches the key is changed.
-                    getRowSectionOfGlobalZoneAnnouncement.FirstOrDefault(k => k.FieldsCollection.FirstOrDefault(kk => kk.Name.Contains(_vczoneannouncementA21515)).ToString().Equals(es.Key)).FieldsCollection.FirstOrDefault(kkk => kkk.Name.Contains(_vczoneannouncementA21515)).Valid = false;
+                    getRowSectionOfGlobalZoneAnnouncement.FirstOrDefault(zoneSection => zoneSection.FieldsCollection.FirstOrDefault(field => field.Name.Contains(_vczoneannouncementA21515)).ToString().Equals(collision.Key)).FieldsCollection.FirstOrDefault(field => field.Name.Contains(_vczoneannouncementA21515)).Valid = false;
                     continue;
                 }
                 // Announcements with no collisions are marked valid again, clearing a previous
                 // failure.
-                getRowSectionOfGlobalZoneAnnouncement.FirstOrDefault(k => k.FieldsCollection.FirstOrDefault(kk => kk.Name.Contains(_vczoneannouncementA21515)).ToString().Equals(es.Key)).FieldsCollection.FirstOrDefault(kkk => kkk.Name.Contains(_vczoneannouncementA21515)).Valid = true;
+                getRowSectionOfGlobalZoneAnnouncement.FirstOrDefault(zoneSection => zoneSection.FieldsCollection.FirstOrDefault(field => field.Name.Contains(_vczoneannouncementA21515)).ToString().Equals(collision.Key)).FieldsCollection.FirstOrDefault(field => field.Name.Contains(_vczoneannouncementA21515)).Valid = true;
             }
 
         }
@@ -238,9 +238,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
 
                 // Takes the first section of each channel row and the first field whose name
                 // contains the channel announcement name; rows lacking it add null.
-                IAcpField temp = channels[i].FeatureSectionsCollection.ToList().FirstOrDefault()?.FieldsCollection.FirstOrDefault(item => item.Name.Contains("VCChannelAnnouncement_A20176"));
+                IAcpField announcementField = channels[i].FeatureSectionsCollection.ToList().FirstOrDefault()?.FieldsCollection.FirstOrDefault(item => item.Name.Contains("VCChannelAnnouncement_A20176"));
 
-                getRowSectionOfGlobalvcchannel.Add(temp);
+                getRowSectionOfGlobalvcchannel.Add(announcementField);
 
             }
 
@@ -251,16 +251,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu
                 {
                     // All channels sharing the colliding text are marked invalid, not just the
                     // first.
-                    getRowSectionOfGlobalvcchannel.FindAll(ii => ii.ToString() == keyValuePair.Key).ToList().ForEach(x =>
+                    getRowSectionOfGlobalvcchannel.FindAll(field => field.ToString() == keyValuePair.Key).ToList().ForEach(field =>
                     {
-                        x.Valid = false;
+                        field.Valid = false;
                     });
                     continue;
                 }
 
                 // Only the first channel with a non-colliding text is set valid; duplicates of
                 // that text keep their previous state.
-                getRowSectionOfGlobalvcchannel.FirstOrDefault(iii => iii.ToString() == keyValuePair.Key).Valid = true;
+                getRowSectionOfGlobalvcchannel.FirstOrDefault(field => field.ToString() == keyValuePair.Key).Valid = true;
 
             }
 

@@ -18,19 +18,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// emergency power-up is also on.
         /// </summary>
         internal static bool ConMCHAndIgnitionNotInhibit(IAcpFeatureSection self) {
-            var obj = (General)self;
-            var obj1 = obj.RefRadioWide.Features.SwitchConventionalSwitchesPosition1_A12643;
-            return !(((obj1.Value == (Int32)enumMCHSwitchConfig.T8_EMERGENCY_MONITORING_OR_MUTING) || (obj1.Value == (Int32)enumMCHSwitchConfig.T11_MONITORING_OR_MUTING)) && obj.EmerWideGeneralEmergencyPowerUp_A7942.Value);
+            var general = (General)self;
+            var switchPosition1 = general.RefRadioWide.Features.SwitchConventionalSwitchesPosition1_A12643;
+            return !(((switchPosition1.Value == (Int32)enumMCHSwitchConfig.T8_EMERGENCY_MONITORING_OR_MUTING) || (switchPosition1.Value == (Int32)enumMCHSwitchConfig.T11_MONITORING_OR_MUTING)) && general.EmerWideGeneralEmergencyPowerUp_A7942.Value);
         }
 
         internal static bool conEmerSilentAlarmIsDisabled(IAcpFeatureSection self) {
-            var obj = (General)self;
-            return !obj.EmerWideGeneralSilentAlarm_A9130.Value;
+            var general = (General)self;
+            return !general.EmerWideGeneralSilentAlarm_A9130.Value;
         }
 
         internal static bool conRXIndIsDisabled(IAcpFeatureSection self) {
-            var obj = (General)self;
-            return !obj.EmerWideGeneralEmergencyCallReceive_A7937.Value;
+            var general = (General)self;
+            return !general.EmerWideGeneralEmergencyCallReceive_A7937.Value;
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// suppression off, any unmute setting is valid.
         /// </summary>
         internal static bool ConUnmuteOptionValid(IAcpFeatureSection self) {
-            var obj = (General)self;
-            return obj.EmerWideGeneralUnmuteOption_A9598.Value || !obj.EmerWideGeneralSuppressEmergencyCall_A42142.Value;
+            var general = (General)self;
+            return general.EmerWideGeneralUnmuteOption_A9598.Value || !general.EmerWideGeneralSuppressEmergencyCall_A42142.Value;
         }
 
         internal static bool SetEditabilityAlwaysFalse(IAcpFeatureSection self) {
@@ -47,8 +47,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         }
 
         internal static bool ConManDownTriggerIsNotDisabled(IAcpFeatureSection self) {
-            var obj = (ManDown)self;
-            return obj.EmerWideManDownTrigger_A40001.Value != (Int32)enumEmerWideManDownTrigger.T0_Disabled;
+            var manDown = (ManDown)self;
+            return manDown.EmerWideManDownTrigger_A40001.Value != (Int32)enumEmerWideManDownTrigger.T0_Disabled;
         }
 
         /// <summary>
@@ -57,8 +57,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// profile.
         /// </summary>
         internal static bool ConPerEmerProfIsSelected(IAcpFeatureSection self) {
-            var obj = (EmergencyWide)self.Parent;
-            return (obj.ManDown.EmerWideManDownTrigger_A40001.Value != (Int32) enumEmerWideManDownTrigger.T0_Disabled && obj.ManDown.ManDownConfigurabilityGranularityLevel_42057.Value == (Int32) enumManDownConfigPreEmerProf.T1_PerEmergencyProfile);
+            var emergencyWide = (EmergencyWide)self.Parent;
+            return (emergencyWide.ManDown.EmerWideManDownTrigger_A40001.Value != (Int32) enumEmerWideManDownTrigger.T0_Disabled && emergencyWide.ManDown.ManDownConfigurabilityGranularityLevel_42057.Value == (Int32) enumManDownConfigPreEmerProf.T1_PerEmergencyProfile);
         }
 
         /// <summary>
@@ -66,12 +66,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// level inside the same undoable operation.
         /// </summary>
         internal static void conSetTriggedByManDownValue(IAcpFeatureSection self, ContainerTask task) {
-            var local0 = (ManDown)self;
-            var local1 = ((EmergencyWide)self.Parent).EmergencyToneTrigger.TriggedByManDown_42135;
-            if (local0.ManDownConfigurabilityGranularityLevel_42057.Value == (Int32)enumManDownConfigPreEmerProf.T1_PerEmergencyProfile) {
-                task.AddTask(new ModifyDataTask<Boolean>(local1, true));
+            var manDown = (ManDown)self;
+            var toneTriggerFlag = ((EmergencyWide)self.Parent).EmergencyToneTrigger.TriggedByManDown_42135;
+            if (manDown.ManDownConfigurabilityGranularityLevel_42057.Value == (Int32)enumManDownConfigPreEmerProf.T1_PerEmergencyProfile) {
+                task.AddTask(new ModifyDataTask<Boolean>(toneTriggerFlag, true));
             } else {
-                task.AddTask(new ModifyDataTask<Boolean>(local1, false));
+                task.AddTask(new ModifyDataTask<Boolean>(toneTriggerFlag, false));
             }
         }
         internal static bool ConSilientAlarmEnabled(IAcpFeatureSection self) {
@@ -83,18 +83,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// off.
         /// </summary>
         internal static bool ConDisableEmergencyCallIndicationsValid(IAcpFeatureSection self) {
-            var localObj = (General)self;
+            var general = (General)self;
             // The null checks here cover only the labtool path; the fallback below dereferences
-            // localObj and RefRadioWide without them.
-            if (localObj != null && (localObj.RefRadioWide?.Labtool?.RadWideLabtoolSilentEmergencyPerProfilePCIBit.Value ?? false)) {
+            // general and RefRadioWide without them.
+            if (general != null && (general.RefRadioWide?.Labtool?.RadWideLabtoolSilentEmergencyPerProfilePCIBit.Value ?? false)) {
                 return true;
             }
             else
             {
-                return (!localObj.EmerWideGeneralSuppressEmergencyCall_A42142.Value) ||
-            ((localObj.EmerWideGeneralSilentAlarm_A9130.Value)
-            && (localObj.RefRadioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.Value == (Int32)enumRadWideTPSAudibleEmergencyBeaconsec.T0_Disable)
-            && (!localObj.RefRadioWide.TPS.RadWideTPSFiregroundEmergencyCallDekeySidetone_A7936.Value)
+                return (!general.EmerWideGeneralSuppressEmergencyCall_A42142.Value) ||
+            ((general.EmerWideGeneralSilentAlarm_A9130.Value)
+            && (general.RefRadioWide.TPS.RadWideTPSAudibleEmergencyBeaconsec_A7502.Value == (Int32)enumRadWideTPSAudibleEmergencyBeaconsec.T0_Disable)
+            && (!general.RefRadioWide.TPS.RadWideTPSFiregroundEmergencyCallDekeySidetone_A7936.Value)
             );
             }
         }
@@ -111,12 +111,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// answering, so their constraints see the current impact-detection level.
         /// </summary>
         internal static bool ConConfigLevelIsNotDisabled(IAcpFeatureSection self) {
-            var localObj = (EmergencyWideImpactDetection)self;
-            ControlHeadO3Recset RecSet1 = (ControlHeadO3Recset)FeatureManager.GetFeature(FeatureIDs.ControlHeadO3);// Control Head 
-            KeypadMicAndAccessoriesRecset RecSet2 = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(FeatureIDs.KeypadMicAndAccessories);// KeypadMicAndAccessoriesRecset
-            RecSet1.CalculateValidity();
-            RecSet2.CalculateValidity();
-            return (localObj.EmerWideImpactDetectionConfigLevel_A43384.Value != (Int32) enumEmerWideImpactDetectionConfigLevel.T0_Disabled);
+            var impactDetection = (EmergencyWideImpactDetection)self;
+            ControlHeadO3Recset controlHeadO3Recset = (ControlHeadO3Recset)FeatureManager.GetFeature(FeatureIDs.ControlHeadO3);// Control Head 
+            KeypadMicAndAccessoriesRecset keypadMicRecset = (KeypadMicAndAccessoriesRecset)FeatureManager.GetFeature(FeatureIDs.KeypadMicAndAccessories);// KeypadMicAndAccessoriesRecset
+            controlHeadO3Recset.CalculateValidity();
+            keypadMicRecset.CalculateValidity();
+            return (impactDetection.EmerWideImpactDetectionConfigLevel_A43384.Value != (Int32) enumEmerWideImpactDetectionConfigLevel.T0_Disabled);
         }
 
         internal static bool conImpDetectApplicable(IAcpFeatureSection self) {
@@ -128,12 +128,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// per-emergency-profile level and false for Disabled or radio-wide.
         /// </summary>
         internal static void conSetTriggedByImpDetectValue(IAcpFeatureSection self, ContainerTask task) {
-            var localObj = (EmergencyWideImpactDetection)self;
-            var localField2 = localObj.EmerWideImpDectToneTrigger_A43386;
-            if (localObj.EmerWideImpactDetectionConfigLevel_A43384.Value == (Int32)enumEmerWideImpactDetectionConfigLevel.PerEmergencyProfile) {
-                task.AddTask(new ModifyDataTask<Boolean>(localField2, true));
+            var impactDetection = (EmergencyWideImpactDetection)self;
+            var toneTriggerFlag = impactDetection.EmerWideImpDectToneTrigger_A43386;
+            if (impactDetection.EmerWideImpactDetectionConfigLevel_A43384.Value == (Int32)enumEmerWideImpactDetectionConfigLevel.PerEmergencyProfile) {
+                task.AddTask(new ModifyDataTask<Boolean>(toneTriggerFlag, true));
             } else {
-                task.AddTask(new ModifyDataTask<Boolean>(localField2, false));
+                task.AddTask(new ModifyDataTask<Boolean>(toneTriggerFlag, false));
             }
         }
 
@@ -141,14 +141,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
         /// Allowed only for indicator types that include a display, Displayonly or AlertDisplay.
         /// </summary>
         internal static bool ConEmerConfEmerWideDistingEmerTypeAllow(IAcpFeatureSection self) {
-            var localobj = (General)self;
-            return (localobj.EmerWideGeneralEmergencyAlarmRxIndicatorType_A7933.Value == (Int32) enumEmerWideGeneralEmergencyAlarmRxIndicatorType.Displayonly) 
-                || (localobj.EmerWideGeneralEmergencyAlarmRxIndicatorType_A7933.Value == (Int32) enumEmerWideGeneralEmergencyAlarmRxIndicatorType.AlertDisplay);
+            var general = (General)self;
+            return (general.EmerWideGeneralEmergencyAlarmRxIndicatorType_A7933.Value == (Int32) enumEmerWideGeneralEmergencyAlarmRxIndicatorType.Displayonly) 
+                || (general.EmerWideGeneralEmergencyAlarmRxIndicatorType_A7933.Value == (Int32) enumEmerWideGeneralEmergencyAlarmRxIndicatorType.AlertDisplay);
         }
 
         internal static bool ConEmerWideKeepAliveValid(IAcpFeatureSection self)
         {
-            var local0Obj = (General)self;
+            var general = (General)self;
 
             var setting = (RadioErgonomicsWide.RadioErgonomicsWide)FeatureManager.GetFeature(FeatureIDs.RadioErgonomicsWide)[0];
             // When the long-keypress field does not exist on this radio, keep-alive is not
@@ -159,7 +159,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.EmergencyWide {
             }
             // Keep-alive is invalid only when the long-keypress duration for emergency is disabled
             // while keep-alive is on.
-            if (setting.Advanced.RadErgoWideAdvancedLongKeypressDurationforEmergencyms_A8451Value == (Int32)enumRadErgoWideAdvancedLongKeypressDurationforEmergencyms.T0_Disabled && local0Obj.EmerWideGeneralKeepAlive_A8360Value)
+            if (setting.Advanced.RadErgoWideAdvancedLongKeypressDurationforEmergencyms_A8451Value == (Int32)enumRadErgoWideAdvancedLongKeypressDurationforEmergencyms.T0_Disabled && general.EmerWideGeneralKeepAlive_A8360Value)
             {
                 return false;
             }

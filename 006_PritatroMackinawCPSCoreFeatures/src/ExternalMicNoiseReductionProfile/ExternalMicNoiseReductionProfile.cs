@@ -20,11 +20,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
 
             // Status is switched to Planned only while the section is added, then restored; an
             // exception in AddFeatureSection leaves it as Planned.
-            global::Common.CodeplugStatus temp = global::Common.CodeplugStatusManager.Status;
+            global::Common.CodeplugStatus savedStatus = global::Common.CodeplugStatusManager.Status;
             global::Common.CodeplugStatusManager.Status = global::Common.CodeplugStatus.Planned;
 
 			this.AddFeatureSection(new General(this));
-			global::Common.CodeplugStatusManager.Status = temp;
+			global::Common.CodeplugStatusManager.Status = savedStatus;
 
 		}
         /// <summary>

@@ -47,15 +47,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
                 return false;
             if (long_field.Value.Length == 8)
             {
-                string s1 = long_field.Value.Substring(0, 4);
-                string s2 = long_field.Value.Substring(4, 4);
+                string minHex = long_field.Value.Substring(0, 4);
+                string maxHex = long_field.Value.Substring(4, 4);
                 // Convert.ToInt16 with base 16 reads "FFFF" as -1, and non-hex characters
                 // make the rule return false.
                 Int16 min, max;
                 try
                 {
-                    min = Convert.ToInt16(s1, 16);
-                    max = Convert.ToInt16(s2, 16);
+                    min = Convert.ToInt16(minHex, 16);
+                    max = Convert.ToInt16(maxHex, 16);
                 }
                 catch (Exception)
                 {
@@ -78,11 +78,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
                 return false;
             if (long_field.Value.Length == 8)
             {
-                string s1 = long_field.Value.Substring(0, 4);
-                string s2 = long_field.Value.Substring(4, 4);
+                string minHex = long_field.Value.Substring(0, 4);
+                string maxHex = long_field.Value.Substring(4, 4);
                 Int16 min, max;
-                if (!Int16.TryParse(s1, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out min)
-                    || !Int16.TryParse(s2, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out max))
+                if (!Int16.TryParse(minHex, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out min)
+                    || !Int16.TryParse(maxHex, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out max))
                     return false;
                 if (min >= 0 && min <= 32767 &&
                         max >= 0 && max <= 32767 &&
@@ -101,11 +101,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile
             // 2 and 10.
             if (long_field.Value.Length == 4)
             {
-                string s1 = long_field.Value.Substring(0, 2);
-                string s2 = long_field.Value.Substring(2, 2);
+                string minHex = long_field.Value.Substring(0, 2);
+                string maxHex = long_field.Value.Substring(2, 2);
                 Int16 min, max;
-                if (!Int16.TryParse(s1, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out min)
-                    || !Int16.TryParse(s2, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out max))
+                if (!Int16.TryParse(minHex, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out min)
+                    || !Int16.TryParse(maxHex, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out max))
                     return false;
                 if (min >= 0 && max <= 10 &&
                         min >= 0 && max <= 10 &&

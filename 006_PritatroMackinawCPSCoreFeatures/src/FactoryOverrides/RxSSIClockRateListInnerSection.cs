@@ -345,15 +345,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.FactoryOverrides
 		/// </summary>
 		private IAcpRecordset GetFeature(int id)
         {
-			IAcpRecordset temp = null;
+			IAcpRecordset recordset = null;
 
 			if (ParentRecset != null &&
 				ParentRecset.ContainerDoc != null)
 			{
-				temp = ParentRecset.ContainerDoc.GetFeature(id);
+				recordset = ParentRecset.ContainerDoc.GetFeature(id);
 			}
 
-			return temp;
+			return recordset;
 		}
 	}
 }

@@ -15,55 +15,55 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
         {
             // The section must be a General; any other type makes the cast null and the access
             // throws.
-            AcpField<string> temp = (self as General).RadErgoCfgGeneralMAXSVECTOR_A21565;
+            AcpField<string> field = (self as General).RadErgoCfgGeneralMAXSVECTOR_A21565;
 
-            if (temp.Value == null)
+            if (field.Value == null)
             {
                 return false;
             }
 
             // Only a lower bound; longer strings pass.
-            return (temp.Value.Length >= 128);
+            return (field.Value.Length >= 128);
         }
 
         internal static bool ConIntMicDincOutputEqVectorLengthEqualsTo124(IAcpFeatureSection self)
         {
-            AcpField<string> temp = (self as General).IntMicNsRdGenDINCOUTPUTEQVECTOR_A37718;
+            AcpField<string> field = (self as General).IntMicNsRdGenDINCOUTPUTEQVECTOR_A37718;
 
-            if (temp.Value == null)
+            if (field.Value == null)
             {
                 return false;
             }
 
-            return (temp.Value.Length == 124);
+            return (field.Value.Length == 124);
         }
 
         internal static bool ConIntMicDincEPVectorLengthEqualsTo64(IAcpFeatureSection self)
         {
-            AcpField<string> temp = (self as General).IntMicNsRdGenDINCEPVECTOR_A37719;
+            AcpField<string> field = (self as General).IntMicNsRdGenDINCEPVECTOR_A37719;
 
-            if (temp.Value == null)
+            if (field.Value == null)
             {
                 return false;
             }
 
-            return (temp.Value.Length == 64);
+            return (field.Value.Length == 64);
         }
 
         internal static bool ConRADAUTONSBDSDBQ8LengthEqualsTo8(IAcpFeatureSection self)
         {
-            AcpField<string> temp = (self as General).IntMicNsRdGenRADIOAUTONOISEBOUNDSDBQ8_42676;
+            AcpField<string> field = (self as General).IntMicNsRdGenRADIOAUTONOISEBOUNDSDBQ8_42676;
 
-            if (temp.Value == null)
+            if (field.Value == null)
             {
                 return false;
             }
 
             // Two 4-hex-digit 16-bit values, e.g. "A600FF00" gives -23040 and -256, which passes.
-            if (temp.Value.Length == 8)
+            if (field.Value.Length == 8)
             {
-                string lower = temp.Value.Substring(0, 4);
-                string upper = temp.Value.Substring(4, 4);
+                string lower = field.Value.Substring(0, 4);
+                string upper = field.Value.Substring(4, 4);
                 // Read as 16-bit hex, "8000" to "FFFF" are negative, and non-hex
                 // digits make the rule return false.
                 short lowerbound, upperbound;
@@ -83,19 +83,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
 
         internal static bool ConRADAUTOMINGAINVCTLengthEqualsTo8(IAcpFeatureSection self)
         {
-            AcpField<string> temp = (self as General).IntMicNsRdGenRADIOAUTOMINGAINVECTOR_42677;
+            AcpField<string> field = (self as General).IntMicNsRdGenRADIOAUTOMINGAINVECTOR_42677;
 
-            if (temp.Value == null)
+            if (field.Value == null)
             {
                 return false;
             }
 
-            if (temp.Value.Length == 8)
+            if (field.Value.Length == 8)
             {
                 // Split into two 16-bit values; the checks below require the first to be at least
                 // the second.
-                string lower = temp.Value.Substring(0, 4);
-                string upper = temp.Value.Substring(4, 4);
+                string lower = field.Value.Substring(0, 4);
+                string upper = field.Value.Substring(4, 4);
                 short lowerbound, upperbound;
                 if (!short.TryParse(lower, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out lowerbound)
                     || !short.TryParse(upper, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out upperbound))
@@ -114,18 +114,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
 
         internal static bool ConRADAUTORELAXTIONBDSEqualsTo4(IAcpFeatureSection self)
         {
-            AcpField<string> temp = (self as General).IntMicNsRdGenRADIOAUTORELAXTIONBOUNDS_42678;
+            AcpField<string> field = (self as General).IntMicNsRdGenRADIOAUTORELAXTIONBOUNDS_42678;
 
-            if (temp.Value == null)
+            if (field.Value == null)
             {
                 return false;
             }
 
             // Two 2-hex-digit bytes, e.g. "020A" gives 2 and 10.
-            if (temp.Value.Length == 4)
+            if (field.Value.Length == 4)
             {
-                string lower = temp.Value.Substring(0, 2);
-                string upper = temp.Value.Substring(2, 2);
+                string lower = field.Value.Substring(0, 2);
+                string upper = field.Value.Substring(2, 2);
                 short lowerbound, upperbound;
                 if (!short.TryParse(lower, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out lowerbound)
                     || !short.TryParse(upper, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out upperbound))

@@ -95,8 +95,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
             // from running twice.
             if (!isLoaded)
             {
-                object obj = RecNavToolbarPageInternalMicNoiseReductionProfile.MyRecordsetDataSource;
-                currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+                object dataSource = RecNavToolbarPageInternalMicNoiseReductionProfile.MyRecordsetDataSource;
+                currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                 base.OnLoaded(sender, e);
                 isLoaded = true;
             }
@@ -124,10 +124,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.InternalMicNoiseReductionProfile
         void OnModeClick(object sender, RoutedEventArgs e)
         {
             InternalMicNoiseReductionProfile record = null;
-            object obj = RecNavToolbarPageInternalMicNoiseReductionProfile.MyRecordsetDataSource;
+            object dataSource = RecNavToolbarPageInternalMicNoiseReductionProfile.MyRecordsetDataSource;
             // The view is fetched again because the toolbar's source may have changed since the
             // page loaded.
-            currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+            currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
 
             // When nothing is selected the first record is used; with an empty recordset
             // CurrentItem stays null.

@@ -57,13 +57,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
             // Set isLoaded to false to force page to reload, but do not reset DataContext                 
             if (!isLoaded)
             {
-                object o = this.RecNavToolbarExpanderKeypadKeypadButton.MyRecordsetDataSource;
+                object dataSource = this.RecNavToolbarExpanderKeypadKeypadButton.MyRecordsetDataSource;
 
-                if ((o != null))
+                if ((dataSource != null))
                 {
                     // The returned view is never used here; only the assignment below takes
                     // effect.
-                    CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(o);
+                    CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                     // The toolbar is handed the table presenter only when its record set source is
                     // present; with a null source it keeps whatever presenter it had.
                     RecNavToolbarExpanderKeypadKeypadButton.MyDataPresenter = this.ExpanderKeypadKeypadButton;
@@ -142,15 +142,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
             {
                 // In comparator mode the second configuration is read from the comparator document
                 // under the same feature key 4109 as the primary one.
-                object o = AppInfoManager.ComparatorDocument.GetFeature(4109);
+                IAcpRecordset comparatorFeature = AppInfoManager.ComparatorDocument.GetFeature(4109);
 
                 // Each part of the chain is null-checked before the next index, so a comparator
                 // document without this feature, without a first record or without an embedded
                 // record set at key 10710 leaves the secondary source as it was and skips the
                 // sync.
-                if (o != null && (((IAcpRecordset)o))[0] != null && (((IAcpRecordset)o))[0][10710] != null && (((IAcpRecordset)o))[0][10710].EmbeddedRecset != null)
+                if (comparatorFeature != null && comparatorFeature[0] != null && comparatorFeature[0][10710] != null && comparatorFeature[0][10710].EmbeddedRecset != null)
                 {
-                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderKeypadKeypadButton).MySecondaryRecordsetDataSource = ((IAcpRecordset)o)[0][10710].EmbeddedRecset;
+                    ((IAcpRecNavToolbar)this.RecNavToolbarExpanderKeypadKeypadButton).MySecondaryRecordsetDataSource = comparatorFeature[0][10710].EmbeddedRecset;
                     ((IAcpRecNavToolbar)this.RecNavToolbarExpanderKeypadKeypadButton).SyncDataSources();
                 }
             }

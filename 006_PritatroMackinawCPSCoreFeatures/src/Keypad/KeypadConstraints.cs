@@ -24,8 +24,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
         /// </summary>
         public static void ConSyncKeypadToShepherd(IAcpFeatureSection self, ContainerTask task)
         {
-            KeypadButtonInnerSection obj = self as KeypadButtonInnerSection;
-            AcpListField feat = obj.RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071;
+            KeypadButtonInnerSection keypadButton = self as KeypadButtonInnerSection;
+            AcpListField feat = keypadButton.RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071;
 
             // Reads the embedded button list in section 10029 of the first shepherds record.
             SignalIndependentProductIndependentProgrammableButtonListInnerRecset shepherdsRecset = ((FeatureManager.GetFeature(2013) as ShepherdsRecset)[0][10029].EmbeddedRecset) as SignalIndependentProductIndependentProgrammableButtonListInnerRecset;
@@ -33,7 +33,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
             foreach (SignalIndependentProductIndependentProgrammableButtonListInner btn in shepherdsRecset)
             {
                 if (btn.SignalIndependentProductIndependentProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentProgrammableButtonBCO_A19757.Value ==
-                    obj.RadErgCtrlKeypadGeneralKeypadBCO_A41070.Value)
+                    keypadButton.RadErgCtrlKeypadGeneralKeypadBCO_A41070.Value)
                 {
                     // Only the first shepherd button whose BCO matches is updated.
                     task.AddTask(new ModifyDataTask<int>(btn.SignalIndependentProductIndependentProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentProgrammableButtonFeature_A19758, feat.Value));
@@ -48,7 +48,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
             // 207 is the Relay Pattern feature value, the same one that ConIsKeypadFeatureValidity
             // and ConIsKeypadIndexApplicable test.
             if (o9Recset != null)
-                ControlHeadO9.BcoConstraintHelper.UpdateRelayPatternBco(task, o9Recset, feat.Value, obj.RadErgCtrlKeypadGeneralKeypadBCO_A41070.Value, obj.RadErgCtrlKeypadGeneralKeypadButtonIndex_41415.UIValue, 207);
+                ControlHeadO9.BcoConstraintHelper.UpdateRelayPatternBco(task, o9Recset, feat.Value, keypadButton.RadErgCtrlKeypadGeneralKeypadBCO_A41070.Value, keypadButton.RadErgCtrlKeypadGeneralKeypadButtonIndex_41415.UIValue, 207);
         }
 
 
@@ -62,14 +62,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
         /// <returns>True if the feature is allowed to be mapped this keypad</returns>
         internal static bool ConIsKeypadFeatureValidity(IAcpFeatureSection self, int index)
         {
-            KeypadButtonInnerSection obj = self as KeypadButtonInnerSection;
-            AcpListField RadWidePASiren_A9139 = obj.RefRadioErgonomicsWide.PASiren.RadErgoWidePASirenSirenOperation_A9139;
+            KeypadButtonInnerSection keypadButton = self as KeypadButtonInnerSection;
+            AcpListField RadWidePASiren_A9139 = keypadButton.RefRadioErgonomicsWide.PASiren.RadErgoWidePASirenSirenOperation_A9139;
             RadioVIPInnerRecset radioVipRecset = ((FeatureManager.GetFeature(2125) as RadioVIPsRecset)[0][10218].EmbeddedRecset) as RadioVIPInnerRecset;
             DEKVIPInnerRecset dekVipRecset = ((FeatureManager.GetFeature(2129) as DEKRecset)[0][10233].EmbeddedRecset) as DEKVIPInnerRecset;
 
             // The dual radio check is done first, because in that mode any listed feature is
             // allowed without the siren or gunlock checks below.
-            bool enabled = obj.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value == 2;
+            bool enabled = keypadButton.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value == 2;
             // The switch sets enabled to true only for the listed features, so an unlisted feature
             // still falls through to the checks below.
             if (enabled)  // in a dual radio configuration, only the following features are selectable on the EXTKI keypad buttons
@@ -107,7 +107,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
                     {
                         // Airhorn 1 and Direct Hi-Lo need a siren operation of 2 and the Hi-Lo
                         // airhorn tones option turned off.
-                        return (RadWidePASiren_A9139.Value == 2) && !(obj.RefRadioErgonomicsWide.PASiren.RadErgoWidePASirenHiLoAirhornTones_A8200.Value);
+                        return (RadWidePASiren_A9139.Value == 2) && !(keypadButton.RefRadioErgonomicsWide.PASiren.RadErgoWidePASirenHiLoAirhornTones_A8200.Value);
                     }
                 case 225:  // Direct Manual
                 case 222:  // Direct Wail
@@ -226,7 +226,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
                     {
                         // Relay Pattern depends only on whether a universal relay controller is
                         // fitted.
-                        return obj.RefRadioWide.LightbarPattern.RadWideUniversalRelayControllerEquipped_A37191.Value;
+                        return keypadButton.RefRadioWide.LightbarPattern.RadWideUniversalRelayControllerEquipped_A37191.Value;
                     }
                 default:
                     break;                    
@@ -258,8 +258,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
                     enabled = true;
                 }
             }
-            KeypadButtonInnerSection obj = self as KeypadButtonInnerSection;
-            return (obj.RefRadioWide.LightbarPattern.RadWideUniversalRelayControllerEquipped_A37191.Value || enabled) && obj.RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071.Value == 207;
+            KeypadButtonInnerSection keypadButton = self as KeypadButtonInnerSection;
+            return (keypadButton.RefRadioWide.LightbarPattern.RadWideUniversalRelayControllerEquipped_A37191.Value || enabled) && keypadButton.RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071.Value == 207;
         }
 
         /// <summary>
@@ -288,16 +288,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Keypad
         /// </summary>
         public static void ConValueSetKeypadToDirLightingButtonsIndex(IAcpFeatureSection self, ContainerTask task)
         {
-            KeypadButtonInnerSection obj = self as KeypadButtonInnerSection;
+            KeypadButtonInnerSection keypadButton = self as KeypadButtonInnerSection;
             foreach (IAcpFeatureNode node in ((FeatureManager.GetFeature(4003) as ControlHeadO9Recset)[0][10620].EmbeddedRecset as RelayPatternBCOListListInnerRecset))
             {
-                if ((node[10621] as RelayPatternBCOListListInnerSection).RdEgoO9DirLtbarPatternBcoListBco_A36661.Value == obj.RadErgCtrlKeypadGeneralKeypadBCO_A41070.Value)
+                if ((node[10621] as RelayPatternBCOListListInnerSection).RdEgoO9DirLtbarPatternBcoListBco_A36661.Value == keypadButton.RadErgCtrlKeypadGeneralKeypadBCO_A41070.Value)
                 {
                     // The change is recorded as a task, so it takes part in undo/redo together
                     // with the rest of the container task.
                     task.AddTask(new ModifyRecRefDataTask(
                         (node[10621] as RelayPatternBCOListListInnerSection).RdEgoO9DirLtbarPatternBcoListIndex_A36707,
-                       obj.RadErgCtrlKeypadGeneralKeypadButtonIndex_41415.UIValue
+                       keypadButton.RadErgCtrlKeypadGeneralKeypadButtonIndex_41415.UIValue
                        ));
                     break;
                 }

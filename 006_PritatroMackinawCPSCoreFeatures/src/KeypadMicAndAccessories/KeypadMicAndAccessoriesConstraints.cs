@@ -1421,9 +1421,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
 
             AcpBusinessLayer.AcpField<bool> multiControlHead = section.RefRadioErgonomicsWide.ControlHead.RadErgoWideControlHeadMultiControlHead_A8550;
 
-            // The field's parent's parent is the button row; index1 is its position in the table.
+            // The field's parent's parent is the button row; buttonRowIndex is its position in the table.
             SeldeTro.IAcpFeatureNode currNode = section.RadErgoCfgKMTrunkingKMButtonFeature_A19746.Parent.Parent;
-            int index1 = (currNode.Parent as AcpBusinessLayer.Recordset).IndexOf(currNode);
+            int buttonRowIndex = (currNode.Parent as AcpBusinessLayer.Recordset).IndexOf(currNode);
 
             switch (index)
             {
@@ -1436,7 +1436,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
                 {
                     // With dual radio enabled, the first button row may not take 31, 70 or 124 to
                     // 126.
-                    if ((section.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != MostSettingEnable.Disable) && (index1 == 0))
+                    if ((section.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != MostSettingEnable.Disable) && (buttonRowIndex == 0))
                     {
                         return false;
                     }
@@ -1605,7 +1605,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
             Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features features = FeatureManager.GetFeature(CPSFeatures.RadioWide)[0][CPSFeatureSections.RadioWide.Features] as Pritatro.MackinawCPS.CoreFeatures.RadioWide.Features;
             AcpBusinessLayer.AcpField<bool> multiControlHead = section.RefRadioErgonomicsWide.ControlHead.RadErgoWideControlHeadMultiControlHead_A8550;
             SeldeTro.IAcpFeatureNode currNode = section.RadErgoCfgKMConventionalKMButtonFeature_A19646.Parent.Parent;
-            int index1 = (currNode.Parent as AcpBusinessLayer.Recordset).IndexOf(currNode);
+            int buttonRowIndex = (currNode.Parent as AcpBusinessLayer.Recordset).IndexOf(currNode);
 
             switch (index)
             {
@@ -1618,7 +1618,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories
                     {
                         // This is the same first-row rule for 31, 70 and 124 to 126 that the
                         // trunking check applies.
-                        if ((section.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != MostSettingEnable.Disable) && (index1 == 0))
+                        if ((section.RefRadioWide.DualRadio.RadWideDualRadioSelection_A42236.Value != MostSettingEnable.Disable) && (buttonRowIndex == 0))
                         {
                             return false;
                         }

@@ -71,12 +71,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.MissionCriticalGeofence
 
                 // Only direct AcpExpander children of MyStackPanel are collected; an expander
                 // nested deeper would not be added to Expanders.
-                foreach (object o in MyStackPanel.Children)
+                foreach (object child in MyStackPanel.Children)
                 {
-                    AcpExpander exp = o as AcpExpander;
-                    if (exp != null)
+                    AcpExpander expander = child as AcpExpander;
+                    if (expander != null)
                     {
-                        this.Expanders.Add(exp);
+                        this.Expanders.Add(expander);
                     }
                 }
                 // Base loading runs after the child toolbar and expanders are registered, so it

@@ -60,9 +60,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
 
                 // Only direct AcpExpander children of MyStackPanel are collected. Expanders nested
                 // deeper are not.
-                foreach (object obj in MyStackPanel.Children)
+                foreach (object child in MyStackPanel.Children)
                 {
-                    expander = (obj as AcpUI.AcpExpander);
+                    expander = (child as AcpUI.AcpExpander);
                     if (expander != null)
                     {
                         Expanders.Add(expander);

@@ -11,7 +11,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
     internal static bool ConACListSelectionIsIndex(IAcpFeatureSection self, int index)
     {
       PerAccListTableInnerSection section = self as PerAccListTableInnerSection;
-      bool flag = true;
+      bool valid = true;
       AcpRecRefField radioErgoConfigAcReference = section.RadioErgoConfigACReference_A42911;
       if (index != 0 && radioErgoConfigAcReference.RefRecset != null)
       {
@@ -19,9 +19,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PersonnelAccountability
         if (!(radioErgoConfigAcReference.RefRecset[index - 1] is Pritatro.MackinawCPS.CoreFeatures.ActionConsolidation.ActionConsolidation actionConsolidation))
           return false;
         if (actionConsolidation.General.RadioErgoConfigACActionType_A42871.Value != 3)
-          flag = false;
+          valid = false;
       }
-      return flag;
+      return valid;
     }
   }
 }

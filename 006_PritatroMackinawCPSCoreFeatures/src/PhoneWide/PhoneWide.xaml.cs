@@ -33,18 +33,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.PhoneWide
             // flag is set. Focus below still runs on every load.
             if (!isLoaded)
             {
-                object obj = null;
+                object dataSource = null;
 
-                obj = RecNavToolbarExpanderPhoneWideDTMFTimingTable.MyRecordsetDataSource;
-                if (obj != null)
+                dataSource = RecNavToolbarExpanderPhoneWideDTMFTimingTable.MyRecordsetDataSource;
+                if (dataSource != null)
                 {
-                    CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+                    CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                     RecNavToolbarExpanderPhoneWideDTMFTimingTable.MyDataPresenter = this.ExpanderPhoneWideDTMFTimingTable;
                 }
-                obj = RecNavToolbarExpanderPhoneWideDTMFCodesTable.MyRecordsetDataSource;
-                if (obj != null)
+                dataSource = RecNavToolbarExpanderPhoneWideDTMFCodesTable.MyRecordsetDataSource;
+                if (dataSource != null)
                 {
-                    CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+                    CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                     RecNavToolbarExpanderPhoneWideDTMFCodesTable.MyDataPresenter = this.ExpanderPhoneWideDTMFCodesTable;
                 }
 
@@ -137,14 +137,14 @@ if (((AcpRecNavToolbar)sender).Name == "RecNavToolbarExpanderPhoneWideDTMFTiming
                    //Back To Edit Mode
 
                     ((AcpRecNavToolbar)sender).TableMode = false;
-                    object obj = RecNavToolbarExpanderPhoneWideDTMFTimingTable.MyRecordsetDataSource;
-                    if (obj != null)
+                    object dataSource = RecNavToolbarExpanderPhoneWideDTMFTimingTable.MyRecordsetDataSource;
+                    if (dataSource != null)
                     {
-                        CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+                        CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                         // The cast throws if the current item is not a DTMFTimingInner. A null
                         // current item passes the cast.
-                        DTMFTimingInner obj1 = (DTMFTimingInner)_MyCollectionView.CurrentItem;
-                        _MyCollectionView.MoveCurrentTo(obj1);
+                        DTMFTimingInner currentItem = (DTMFTimingInner)_MyCollectionView.CurrentItem;
+                        _MyCollectionView.MoveCurrentTo(currentItem);
                         ((AcpRecNavToolbar)sender).SyncDataSources();
                     }
                 }
@@ -162,12 +162,12 @@ if (((AcpRecNavToolbar)sender).Name == "RecNavToolbarExpanderPhoneWideDTMFCodesT
                    //Back To Edit Mode
 
                     ((AcpRecNavToolbar)sender).TableMode = false;
-                    object obj = RecNavToolbarExpanderPhoneWideDTMFCodesTable.MyRecordsetDataSource;
-                    if (obj != null)
+                    object dataSource = RecNavToolbarExpanderPhoneWideDTMFCodesTable.MyRecordsetDataSource;
+                    if (dataSource != null)
                     {
-                        CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(obj);
-                        DTMFCodesInner obj1 = (DTMFCodesInner)_MyCollectionView.CurrentItem;
-                        _MyCollectionView.MoveCurrentTo(obj1);
+                        CollectionView _MyCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
+                        DTMFCodesInner currentItem = (DTMFCodesInner)_MyCollectionView.CurrentItem;
+                        _MyCollectionView.MoveCurrentTo(currentItem);
                         ((AcpRecNavToolbar)sender).SyncDataSources();
                     }
                 }

@@ -128,7 +128,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
         {
             // The mode label is always applicable but never editable, because its value is set by
             // row position.
-            presetModeSelect.IsApplicable = (obj) => { return true; };
+            presetModeSelect.IsApplicable = (self) => { return true; };
             presetModeSelect.IsEditable = AcpConstraints.AcpAlwaysNonEditable;
             // The channel's validity is checked by the radio-wide preset channel constraint.
             labtoolPresetChannel_A41080.IsValid = RadioErgonomicsWideConstraints.ConRadWidePresetChannelSelIsValid;

@@ -29,20 +29,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide
 
     public override void Init()
     {
-      AcpField<bool> field1 = new AcpField<bool>(true, this, "RadErgoWideStealthDisableLightLED_A36482", AcgResources.ID_STEALTHMODEDISABLELIGHTSLEDS);
-      field1.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
+      AcpField<bool> disableLightLEDField = new AcpField<bool>(true, this, "RadErgoWideStealthDisableLightLED_A36482", AcgResources.ID_STEALTHMODEDISABLELIGHTSLEDS);
+      disableLightLEDField.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
       // A transfer order of -1 is kept by both disable fields while the save field uses 59; keep
       // these values in step with Init(producerFields).
-      field1.DataTransferOrder = -1;
-      this.radErgoWideStealthDisableLightLED_A36482 = field1;
-      AcpField<bool> field2 = new AcpField<bool>(true, this, "RadErgoWideStealthDisableTones_A36487", AcgResources.ID_STEALTHMODEDISABLETONES);
-      field2.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
-      field2.DataTransferOrder = -1;
-      this.radErgoWideStealthDisableTones_A36487 = field2;
-      AcpField<bool> field3 = new AcpField<bool>(true, this, "RadErgoWideStealthSaveStealthMode_A36491", AcgResources.ID_SAVESTEALTHMODE);
-      field3.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
-      field3.DataTransferOrder = 59;
-      this.radErgoWideStealthSaveStealthMode_A36491 = field3;
+      disableLightLEDField.DataTransferOrder = -1;
+      this.radErgoWideStealthDisableLightLED_A36482 = disableLightLEDField;
+      AcpField<bool> disableTonesField = new AcpField<bool>(true, this, "RadErgoWideStealthDisableTones_A36487", AcgResources.ID_STEALTHMODEDISABLETONES);
+      disableTonesField.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
+      disableTonesField.DataTransferOrder = -1;
+      this.radErgoWideStealthDisableTones_A36487 = disableTonesField;
+      AcpField<bool> saveStealthModeField = new AcpField<bool>(true, this, "RadErgoWideStealthSaveStealthMode_A36491", AcgResources.ID_SAVESTEALTHMODE);
+      saveStealthModeField.DifferentiatedUserView = DifferentiatedUserViewType.DifferentiatedRangeView;
+      saveStealthModeField.DataTransferOrder = 59;
+      this.radErgoWideStealthSaveStealthMode_A36491 = saveStealthModeField;
       // Section name, id 10603 and transfer order 6 are set here and repeated in the other Init; a
       // change must go into both.
       this.FeatureSectionName = nameof (Stealth);

@@ -376,7 +376,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
                 }
                 else
                 {
-                    string str = value.ToString();
+                    string dateText = value.ToString();
                     
                     // For Hebrew, remove the LRM characters from the entered string
                     if (CultureInfo.CurrentCulture.Name.ToLower() == "he")
@@ -384,14 +384,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioInformation
                         int index;
                         // Every left-to-right mark added in Convert is removed before parsing so
                         // DateTime.TryParse can read the text.
-                        while ((index = str.IndexOf('\u200E')) >= 0)
+                        while ((index = dateText.IndexOf('\u200E')) >= 0)
                         {
-                            str = str.Remove(index, 1);
+                            dateText = dateText.Remove(index, 1);
                         }
                     }
                     // TryParse uses the current culture, not the culture argument, so the text
                     // must match the current culture's date format.
-                    if (DateTime.TryParse(str, out dtDate))
+                    if (DateTime.TryParse(dateText, out dtDate))
                     {
                         // The round trip through a string is a roundabout way of storing the UTC
                         // ticks of the parsed date.

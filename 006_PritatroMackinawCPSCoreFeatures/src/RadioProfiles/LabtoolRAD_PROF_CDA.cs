@@ -1542,12 +1542,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioProfiles
 		/// </summary>
 		IAcpRecordset GetFeature( int id )
 		{
-			IAcpRecordset r = null;
+			IAcpRecordset recordset = null;
 			if( ParentRecset != null && ParentRecset.ContainerDoc != null )
 			{
-				r = ParentRecset.ContainerDoc.GetFeature(id);
+				recordset = ParentRecset.ContainerDoc.GetFeature(id);
 			}
-			return r;
+			return recordset;
 		}
 
 

@@ -56,15 +56,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
             // An empty trim set makes TrimEnd remove trailing white space, so padding added on
             // write is hidden for display.
-            string str = System.Convert.ToString(value).TrimEnd(new char[]{});
-            return str;
+            return System.Convert.ToString(value).TrimEnd(new char[]{});
         }
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             AcpSimpleRangeField field = (self as UserInformationAndPasswords).
                 RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453;
 
-            string str = System.Convert.ToString(value).TrimEnd(new char[] {});
+            string username = System.Convert.ToString(value).TrimEnd(new char[] {});
             // In the theme editor, trailing blanks are trimmed from the stored soft-ID username
             // when the first radio-wide record exists, and the untrimmed-then-trimmed text is
             // returned without padding.
@@ -83,19 +82,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 // Otherwise the text is padded with spaces up to the display text size. Longer
                 // text is returned unchanged and is not cut down.
-                int strLength = str.Length;
+                int strLength = username.Length;
                 int expectedStrLength = field.Value;
                 if(strLength < expectedStrLength)
                 {
                     int countToAppendSpaces = expectedStrLength - strLength;
                     for (int i = 0; i < countToAppendSpaces; i++)
                     {
-                        str = str + " ";
+                        username = username + " ";
                     }
                     
                 }
             }
-            return str;
+            return username;
         }
     }
 

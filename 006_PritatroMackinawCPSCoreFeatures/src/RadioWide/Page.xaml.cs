@@ -99,13 +99,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 				#region Adding expanders to AcpPageFeature
 				// Only direct children of MyStackPanel that are AcpExpander are registered.
 				// Expanders nested deeper are not found by this loop.
-				AcpExpander exp = null;
-				foreach (object o in MyStackPanel.Children)
+				AcpExpander expander = null;
+				foreach (object child in MyStackPanel.Children)
 				{
-					exp = o as AcpExpander;
-					if (exp != null)
+					expander = child as AcpExpander;
+					if (expander != null)
 					{
-						this.Expanders.Add(exp);
+						this.Expanders.Add(expander);
 					}
 				}
 				#endregion

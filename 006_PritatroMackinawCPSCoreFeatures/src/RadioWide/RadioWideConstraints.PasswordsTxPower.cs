@@ -22,7 +22,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public static bool ConSoftIDUsernameTextSizeValid(IAcpFeatureSection self)
         {
-            string str = AppResources.ID_PASSWORD_CHAR;
+            string allowedChars = AppResources.ID_PASSWORD_CHAR;
             UserInformationAndPasswords passwords = self as UserInformationAndPasswords;
             // When opened from RMC or in CXF editing mode the value is never checked, so this
             // returns true before the section is used.
@@ -32,19 +32,19 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             // TrimEnd with an empty array trims whitespace, so trailing spaces do not count toward
             // the length. For example, "abc  " with a size of 3 passes.
-            string str2 = passwords.RadWideUserInformationandPasswordsSoftIDUsername_A9169.Value?.TrimEnd(new char[0]);
-            if (str2 != null)
+            string username = passwords.RadWideUserInformationandPasswordsSoftIDUsername_A9169.Value?.TrimEnd(new char[0]);
+            if (username != null)
             {
-                if (str2.Length > (passwords.RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453).Value)
+                if (username.Length > (passwords.RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453).Value)
                 {
                     return false;
                 }
-                foreach (char ch in str2)
+                foreach (char ch in username)
                 {
                     // A character fails only if it is outside the allowed set, outside a-z,
                     // outside A-Z and outside 0-9. The checks are split over two ifs, but the
                     // effect is one combined test.
-                    if (!str.Contains(ch.ToString()) && (('a' > ch) || (ch > 'z')))
+                    if (!allowedChars.Contains(ch.ToString()) && (('a' > ch) || (ch > 'z')))
                     {
                         if ((('A' > ch) || (ch > 'Z')) && (('0' > ch) || (ch > '9')))
                         {
@@ -80,16 +80,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public static bool ConValidateBluetoothDropTimer(IAcpFeatureSection self, int index)
         {
             Bluetooth bluetooth = self as Bluetooth;
-            bool flag = true;
+            bool valid = true;
             switch (index)
             {
                 case 0x20:
                 case 0x40:
                 case 0x80:
-                    flag = (bluetooth.RadWideBluetoothBluetoothReconnectTimer_A37037).Value == 0xff;
+                    valid = (bluetooth.RadWideBluetoothBluetoothReconnectTimer_A37037).Value == 0xff;
                     break;
             }
-            return flag;
+            return valid;
         }
         /// <summary>
         /// Checks the conventional low power level. Given power levels, it must not exceed medium
@@ -225,8 +225,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         {
             UserInformationAndPasswords passwords = self as UserInformationAndPasswords;
             AcpField<string> field = passwords.RadWideUserInformationandUserLoginUnitID_41306;
-            AcpField<int> field2 = passwords.RadWideUserInformationandUserLoginUnitIDTextSize_41309;
-            string str = AcgResources.ID_SP;
+            AcpField<int> textSizeField = passwords.RadWideUserInformationandUserLoginUnitIDTextSize_41309;
+            string allowedChars = AcgResources.ID_SP;
             if (field.Value != null)
             {
                 // Whitespace-only text is rejected, but an empty string is accepted.
@@ -236,13 +236,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 }
                 // Unlike the Soft ID user name check, the length here includes trailing
                 // whitespace.
-                if (field.Value.Length > field2.Value)
+                if (field.Value.Length > textSizeField.Value)
                 {
                     return false;
                 }
                 foreach (char ch in field.Value)
                 {
-                    if (!str.Contains(ch.ToString()) && (('a' > ch) || (ch > 'z')))
+                    if (!allowedChars.Contains(ch.ToString()) && (('a' > ch) || (ch > 'z')))
                     {
                         if ((('A' > ch) || (ch > 'Z')) && (('0' > ch) || (ch > '9')))
                         {
@@ -282,11 +282,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             IAcpFeatureNode parent = self.Parent;
             // The row index picks the band. Mobile uses indexes 0 to 0x11, and portable uses 0 to
             // 5. Any other index falls through and leaves the row non-editable.
-            int num = (parent.Parent as Recordset).IndexOf(parent);
-            bool flag = false;
+            int rowIndex = (parent.Parent as Recordset).IndexOf(parent);
+            bool editable = false;
             if (ConstraintHelper.UtilityMack.IsMobile())
             {
-                switch (num)
+                switch (rowIndex)
                 {
                     case 0:
                         // On Freon radios, rows are enabled through the RadInfo General primary
@@ -295,17 +295,17 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                         // with that band being used in the codeplug also enables the row.
                         if (ConstraintHelper.UtilityMack.IsFreonRadio && radInfoGeneralPrimaryFrequencyBandVHF_A42545.Value)
                         {
-                            flag = true;
+                            editable = true;
                         }
                         else if (ConstraintHelper.UtilityMack.IsFreonRadio || ((radInfoLabtoolPrimaryBands_A23987.Value != 2) && (radInfoLabtoolPrimaryBands_A23987.Value != 3) && !(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 2)) && !(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 3))))
                         {
-                            flag = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesVHFUsedinCodeplug_A8481.Value;
+                            editable = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesVHFUsedinCodeplug_A8481.Value;
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 1:
                     case 2:
@@ -320,68 +320,68 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                         {
                             if (ConstraintHelper.UtilityMack.IsFreonRadio)
                             {
-                                flag = false;
+                                editable = false;
                             }
                             else if ((radInfoLabtoolPrimaryBands_A23987.Value != 1) && !(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 1)))
                             {
-                                flag = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
+                                editable = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 9:
                         if (!ConstraintHelper.UtilityMack.IsFreonRadio || ((!radInfoGeneralPrimaryFrequencyBand800_A42544.Value && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !radInfoFrequencyRanges800MHzUsedinCodeplug_A42552.Value)) && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !radInfoFrequencyRanges800MHzUsedinCodeplug_A42552.Value)))
                         {
                             if (ConstraintHelper.UtilityMack.IsFreonRadio)
                             {
-                                flag = false;
+                                editable = false;
                             }
                             else if ((radInfoLabtoolPrimaryBands_A23987.Value != 1) && !(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 1)))
                             {
                                 // Row 9 checks the 7800 MHz usage flag, not the 800 MHz one, when
                                 // the radio is not Freon.
-                                flag = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
+                                editable = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value;
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 10:
                         if (!ConstraintHelper.UtilityMack.IsFreonRadio || ((!radInfoGeneralPrimaryFrequencyBandUHF1_A42546.Value && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !radInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value)) && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !radInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value)))
                         {
                             if (ConstraintHelper.UtilityMack.IsFreonRadio)
                             {
-                                flag = false;
+                                editable = false;
                             }
                             else if ((radInfoLabtoolPrimaryBands_A23987.Value != 4) && (radInfoLabtoolPrimaryBands_A23987.Value != 5) && (!radInfoLabtoolDualBandEnable_A23986.Value || (radInfoLabtoolSecondaryBands_A23988.Value != 4)) && (!radInfoLabtoolDualBandEnable_A23986.Value || (radInfoLabtoolSecondaryBands_A23988.Value != 5)))
                             {
-                                flag = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value;
+                                editable = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value;
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 11:
                     case 12:
@@ -390,22 +390,22 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                         {
                             if (ConstraintHelper.UtilityMack.IsFreonRadio)
                             {
-                                flag = false;
+                                editable = false;
                             }
                             else if ((radInfoLabtoolPrimaryBands_A23987.Value != 8) && (!radInfoLabtoolDualBandEnable_A23986.Value || (radInfoLabtoolSecondaryBands_A23988.Value != 8)))
                             {
-                                flag = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesUHF2UsedinCodeplug_A8507.Value;
+                                editable = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesUHF2UsedinCodeplug_A8507.Value;
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 14:
                     case 15:
@@ -419,76 +419,76 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                             {
                                 if (ConstraintHelper.UtilityMack.IsFreonRadio)
                                 {
-                                    flag = false;
+                                    editable = false;
                                 }
                                 else if (radInfoLabtoolPrimaryBands_A23987.Value != 6)
                                 {
-                                    flag = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges900MHzUsedinCodeplug_A8516.Value;
+                                    editable = radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges900MHzUsedinCodeplug_A8516.Value;
                                 }
                                 else
                                 {
-                                    flag = true;
+                                    editable = true;
                                 }
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
                 }
             }
             else if (ConstraintHelper.UtilityMack.IsPortable() && !ConstraintHelper.UtilityMack.IsMahalo7800Radio && !ConstraintHelper.UtilityMack.IsAloha7800Radio)
             {
-                switch (num)
+                switch (rowIndex)
                 {
                     case 0:
                         // A Mahalo VHF radio always has row 0 editable.
                         if ((!ConstraintHelper.UtilityMack.IsFreonRadio || !radInfoGeneralPrimaryFrequencyBandVHF_A42545.Value) && (ConstraintHelper.UtilityMack.IsFreonRadio || ((radInfoLabtoolPrimaryBands_A23987.Value != 2) && !(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 2)))) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRangesVHFUsedinCodeplug_A8481.Value) && !ConstraintHelper.UtilityMack.IsMahaloVHFRadio)
                         {
-                            flag = false;
+                            editable = false;
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 1:
                         if (ConstraintHelper.UtilityMack.IsFreonRadio && (radInfoGeneralPrimaryFrequencyBand700_A42543.Value || (radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges700MHzUsedinCodeplug_A42551.Value)))
                         {
-                            flag = true;
-                            return flag;
+                            editable = true;
+                            return editable;
                         }
                         if (ConstraintHelper.UtilityMack.IsFreonRadio)
                         {
-                            flag = false;
-                            return flag;
+                            editable = false;
+                            return editable;
                         }
                         if ((radInfoLabtoolPrimaryBands_A23987.Value != 1) && !(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 1)) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value))
                         {
-                            flag = false;
+                            editable = false;
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 2:
                         if (ConstraintHelper.UtilityMack.IsFreonRadio && (radInfoGeneralPrimaryFrequencyBand800_A42544.Value || (radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges800MHzUsedinCodeplug_A42552.Value)))
                         {
-                            flag = true;
-                            return flag;
+                            editable = true;
+                            return editable;
                         }
                         if (ConstraintHelper.UtilityMack.IsFreonRadio)
                         {
-                            flag = false;
-                            return flag;
+                            editable = false;
+                            return editable;
                         }
                         if (((radInfoLabtoolPrimaryBands_A23987.Value != 1) && (radInfoLabtoolPrimaryBands_A23987.Value != 7)) && (!(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 1)) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges7800MHzUsedinCodeplug_A8512.Value)))
                         {
@@ -496,88 +496,88 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                             // flag when invalid frequencies are allowed.
                             if (radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges8900MHzUsedinCodeplug_A42502.Value)
                             {
-                                flag = true;
+                                editable = true;
                             }
                             else
                             {
-                                flag = false;
+                                editable = false;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 3:
                         if (!ConstraintHelper.UtilityMack.IsFreonRadio || ((!radInfoGeneralPrimaryFrequencyBandUHF1_A42546.Value && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !section.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value)) && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !section.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value)))
                         {
                             if ((ConstraintHelper.UtilityMack.IsFreonRadio || (radInfoLabtoolPrimaryBands_A23987.Value != 4)) && (!(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 4)) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && section.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF1UsedinCodeplug_A8504.Value)))
                             {
-                                flag = false;
+                                editable = false;
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 4:
                         if (!ConstraintHelper.UtilityMack.IsFreonRadio || ((!radInfoGeneralPrimaryFrequencyBandUHF2_A42547.Value && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !section.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.Value)) && (!radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value || !section.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.Value)))
                         {
                             if ((ConstraintHelper.UtilityMack.IsFreonRadio || (radInfoLabtoolPrimaryBands_A23987.Value != 8)) && (!(radInfoLabtoolDualBandEnable_A23986.Value && (radInfoLabtoolSecondaryBands_A23988.Value == 8)) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && section.RefRadioInformation.FrequencyRanges.RadInfoFrequencyRangesUHF2UsedinCodeplug_A8507.Value)))
                             {
-                                flag = false;
+                                editable = false;
                             }
                             else
                             {
-                                flag = true;
+                                editable = true;
                             }
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
 
                     case 5:
                         if (ConstraintHelper.UtilityMack.IsFreonRadio && (radInfoGeneralPrimaryFrequencyBand900_A42548.Value || (radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges900MHzUsedinCodeplug_A8516.Value)))
                         {
-                            flag = true;
-                            return flag;
+                            editable = true;
+                            return editable;
                         }
                         // Row 5 becomes editable when invalid frequencies are allowed and 900 MHz
                         // is used in the codeplug. This test runs before the Freon check, so it
                         // applies to every radio type.
                         if (radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges900MHzUsedinCodeplug_A8516.Value)
                         {
-                            flag = true;
+                            editable = true;
                         }
                         else if (ConstraintHelper.UtilityMack.IsFreonRadio)
                         {
-                            flag = false;
+                            editable = false;
                         }
                         else if ((radInfoLabtoolPrimaryBands_A23987.Value != 6) && (radInfoLabtoolPrimaryBands_A23987.Value != 7) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges900MHzUsedinCodeplug_A8516.Value) && !(radInfoFrequencyRangesAllowInvalidFrequencies_A12493.Value && radInfoFrequencyRanges8900MHzUsedinCodeplug_A42502.Value))
                         {
-                            flag = false;
+                            editable = false;
                         }
                         else
                         {
-                            flag = true;
+                            editable = true;
                         }
-                        return flag;
+                        return editable;
                 }
             }
             else if (ConstraintHelper.UtilityMack.IsMahalo7800Radio || ConstraintHelper.UtilityMack.IsAloha7800Radio)
             {
-                flag = true;
+                editable = true;
             }
-            return flag;
+            return editable;
         }
         public static bool conNonEditableWhenOpenFromRMC(IAcpFeatureSection self)
         {
@@ -630,20 +630,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         /// </summary>
         public static bool ConNotCompareMode(IAcpFeatureSection self)
         {
-            bool flag;
+            bool zoneCloneNotApplicable;
             Features features = self as Features;
             if (!(self is Features))
             {
-                flag = false;
+                zoneCloneNotApplicable = false;
             }
             else
             {
                 bool? applicable = (features.RadWideFeaturesZoneCloneEnable_43130)?.Applicable;
                 // A missing zone clone field gives null, which is not equal to false, so it does
                 // not block editing.
-                flag = applicable == false;
+                zoneCloneNotApplicable = applicable == false;
             }
-            if (flag)
+            if (zoneCloneNotApplicable)
             {
                 return false;
             }

@@ -33,13 +33,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 // from the conflict check.
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay4_A36509.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay4_A36509.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }
@@ -61,13 +61,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay5_A36510.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay5_A36510.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }
@@ -89,13 +89,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay6_A36511.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay6_A36511.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }
@@ -117,13 +117,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay7_A36512.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay7_A36512.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }
@@ -145,13 +145,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay8_A36513.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay8_A36513.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }
@@ -173,13 +173,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay9_A36515.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay9_A36515.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }
@@ -201,13 +201,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if (curr != item)
                 {
-                    var ip = item[10605] as GeneralLightbarPatternInnerSection;
-                    int a = ip.RadWideGenLightBarPatternRelay10_A36516.Value;
+                    var patternSection = item[10605] as GeneralLightbarPatternInnerSection;
+                    int relayValue = patternSection.RadWideGenLightBarPatternRelay10_A36516.Value;
 
-                    if (index == 1 && a == 2)
+                    if (index == 1 && relayValue == 2)
                         return false;
 
-                    if (index == 2 && a == 1)
+                    if (index == 2 && relayValue == 1)
                         return false;
                 }
             }

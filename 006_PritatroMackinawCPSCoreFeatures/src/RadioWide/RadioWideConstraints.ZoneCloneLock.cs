@@ -49,8 +49,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 return;
             }
 
-            Features self1 = (Features)self;
-            AcpField<Boolean> radWideFeaturesZoneCloneEnable = self1.RadWideFeaturesZoneCloneEnable_43130;
+            Features features = (Features)self;
+            AcpField<Boolean> radWideFeaturesZoneCloneEnable = features.RadWideFeaturesZoneCloneEnable_43130;
 
             ASTROTalkgroupListRecset arrASTROTalkGroupList = FeatureManager.GetFeature(2062) as ASTROTalkgroupListRecset;
             ConventionalSystemRecset arrConventionalSystem = FeatureManager.GetFeature(2053) as ConventionalSystemRecset;

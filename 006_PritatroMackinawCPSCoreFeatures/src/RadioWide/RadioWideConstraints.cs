@@ -145,25 +145,25 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         public static bool conTxPwrLvlLoLessThanEqlToTxPwrLvlHiAndTxPwrLvlLoLessThanEqlToTxPwrLvlMaxAndTxPwrLvlLoGrtrThanEqlToTxPwrLvlMin(IAcpFeatureSection self)
         {
             bool result = false;
-            TxPowerLevelsByFrequencyRangeInnerSection recset = self as TxPowerLevelsByFrequencyRangeInnerSection;
-            AcpRangeField<int, string> temp = recset.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153;
-            RadioWide grp = (RadioWide)FeatureManager.GetFeature(2045)[0];
+            TxPowerLevelsByFrequencyRangeInnerSection section = self as TxPowerLevelsByFrequencyRangeInnerSection;
+            AcpRangeField<int, string> lowPower = section.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153;
+            RadioWide radioWide = (RadioWide)FeatureManager.GetFeature(2045)[0];
             // A hidden low power field is always treated as valid, so its other limits are not
             // checked.
-            if (temp.HiddenStatic == false)
+            if (lowPower.HiddenStatic == false)
             {
                 // With a count of 0 transmit power levels, the medium and medium high comparisons
                 // are skipped; only the high, maximum and minimum limits still apply.
-                if (grp.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
-                    (temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value &&
-                     temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value))
+                if (radioWide.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
+                    (lowPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value &&
+                     lowPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value))
                 {
                     // Example: low 5, high 10, maximum 12 and minimum 1 passes; low 11 with high
                     // 10 fails.
-                    if (temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                        temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value)
+                    if (lowPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                        lowPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value)
                     {
-                        if (temp.Value >= recset.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
+                        if (lowPower.Value >= section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
                         {
                             result = true; 
                         }
@@ -181,11 +181,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public static bool TxPowerLevelMediumLowOldBandValid(IAcpFeatureSection self)
         {
-            TxPowerLevelsByFrequencyRangeInnerSection recset = self as TxPowerLevelsByFrequencyRangeInnerSection;
-            AcpRangeField<int, string> mediumLow = recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW;
-            RadioWide grp = (RadioWide)FeatureManager.GetFeature(2045)[0];
+            TxPowerLevelsByFrequencyRangeInnerSection section = self as TxPowerLevelsByFrequencyRangeInnerSection;
+            AcpRangeField<int, string> mediumLow = section.RadWideTransmitPowerLevelsTxPowerLevelMediumW;
+            RadioWide radioWide = (RadioWide)FeatureManager.GetFeature(2045)[0];
             RadioInformation.RadioInformation radioInfrmt = (RadioInformation.RadioInformation)(FeatureManager.GetFeature(2049)[0]);
-            AcpListField listField = grp.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
+            AcpListField listField = radioWide.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
             AcpField<bool> smartnet = radioInfrmt.Labtool.RadInfoLabtoolH37G50Smartnet_A8184;
             AcpField<bool> smartzone = radioInfrmt.Labtool.RadInfoLabtoolH38G51Smartzone_A8185;
             // Config type 1 uses the conventional low and minimum fields, and also the trunking
@@ -195,11 +195,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if ((smartzone.Value == false && smartnet.Value == false))
                 {
-                    if (recset.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= mediumLow.Value &&
-                        mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value &&
-                        mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                        mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                        mediumLow.Value >= recset.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
+                    if (section.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= mediumLow.Value &&
+                        mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value &&
+                        mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                        mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                        mediumLow.Value >= section.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
                     {
                         return true;
                     }
@@ -208,13 +208,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 {
                     // Both the conventional and trunking limits must hold, so medium low must be
                     // at least the larger of the two low values and the two minimum values.
-                    if (recset.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= mediumLow.Value &&
-                        recset.RadWideTransmitPowerLevelsTrkTxPowerLevelLowW_A41176.Value <= mediumLow.Value &&
-                        mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value &&
-                        mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                        mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                        mediumLow.Value >= recset.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value &&
-                        mediumLow.Value >= recset.RadWideTransmitPowerLevelsTrkTxPowerLevelMinimumW_A41174.Value)
+                    if (section.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= mediumLow.Value &&
+                        section.RadWideTransmitPowerLevelsTrkTxPowerLevelLowW_A41176.Value <= mediumLow.Value &&
+                        mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value &&
+                        mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                        mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                        mediumLow.Value >= section.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value &&
+                        mediumLow.Value >= section.RadWideTransmitPowerLevelsTrkTxPowerLevelMinimumW_A41174.Value)
                     {
                         return true;
                     }
@@ -222,11 +222,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             else if (listField.Value == 0)
             {
-                if (recset.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153.Value <= mediumLow.Value &&
-                     mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value &&
-                     mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                     mediumLow.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                     mediumLow.Value >= recset.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
+                if (section.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153.Value <= mediumLow.Value &&
+                     mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value &&
+                     mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                     mediumLow.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                     mediumLow.Value >= section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
                 {
 
                     return true;
@@ -242,11 +242,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
 
         public static bool TxPowerLevelMediumHighOldBandValid(IAcpFeatureSection self)
         {
-            TxPowerLevelsByFrequencyRangeInnerSection recset = self as TxPowerLevelsByFrequencyRangeInnerSection;
-            AcpRangeField<int, string> medulimhigh = recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW;
-            RadioWide grp = (RadioWide)FeatureManager.GetFeature(2045)[0];
+            TxPowerLevelsByFrequencyRangeInnerSection section = self as TxPowerLevelsByFrequencyRangeInnerSection;
+            AcpRangeField<int, string> mediumHigh = section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW;
+            RadioWide radioWide = (RadioWide)FeatureManager.GetFeature(2045)[0];
             RadioInformation.RadioInformation radioInfrmt = (RadioInformation.RadioInformation)(FeatureManager.GetFeature(2049)[0]);
-            AcpListField listField = grp.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
+            AcpListField listField = radioWide.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
             AcpField<bool> smartnet = radioInfrmt.Labtool.RadInfoLabtoolH37G50Smartnet_A8184;
             AcpField<bool> smartzone = radioInfrmt.Labtool.RadInfoLabtoolH38G51Smartzone_A8185;
             // Same config type split as the medium low check, with medium high placed above medium
@@ -255,11 +255,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             {
                 if ((smartzone.Value == false && smartnet.Value == false))
                 {
-                    if (recset.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= medulimhigh.Value &&
-                        recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= medulimhigh.Value &&
-                        medulimhigh.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                        medulimhigh.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                        medulimhigh.Value >= recset.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
+                    if (section.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= mediumHigh.Value &&
+                        section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= mediumHigh.Value &&
+                        mediumHigh.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                        mediumHigh.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                        mediumHigh.Value >= section.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
                     {
 
                         return true;
@@ -267,13 +267,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 }
                 else if (smartzone.Value == true || smartnet.Value == true)
                 {
-                    if (recset.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= medulimhigh.Value &&
-                        recset.RadWideTransmitPowerLevelsTrkTxPowerLevelLowW_A41176.Value <= medulimhigh.Value &&
-                        recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= medulimhigh.Value &&
-                        medulimhigh.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                        medulimhigh.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                        medulimhigh.Value >= recset.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value &&
-                        medulimhigh.Value >= recset.RadWideTransmitPowerLevelsTrkTxPowerLevelMinimumW_A41174.Value)
+                    if (section.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= mediumHigh.Value &&
+                        section.RadWideTransmitPowerLevelsTrkTxPowerLevelLowW_A41176.Value <= mediumHigh.Value &&
+                        section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= mediumHigh.Value &&
+                        mediumHigh.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                        mediumHigh.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                        mediumHigh.Value >= section.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value &&
+                        mediumHigh.Value >= section.RadWideTransmitPowerLevelsTrkTxPowerLevelMinimumW_A41174.Value)
                     {
                         return true;
                     }
@@ -281,11 +281,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             else if (listField.Value == 0)
             {
-                if (recset.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153.Value <= medulimhigh.Value &&
-                     recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= medulimhigh.Value &&
-                     medulimhigh.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
-                     medulimhigh.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                     medulimhigh.Value >= recset.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
+                if (section.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153.Value <= mediumHigh.Value &&
+                     section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= mediumHigh.Value &&
+                     mediumHigh.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152.Value &&
+                     mediumHigh.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                     mediumHigh.Value >= section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
                 {
 
                     return true;
@@ -300,11 +300,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
         }
         public static bool conTxPwrLvlLoLessThanEqlToTxPwrLvlHiAndTxPwrLvlHiLessThanEqlToTxPwrLvlMaxAndTxPwrLvlHiGrtrThanEqlToTxPwrLvlMin(IAcpFeatureSection self)
         {
-            var recset = self as TxPowerLevelsByFrequencyRangeInnerSection;
-            var temp = recset.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152;
-            var grp = (RadioWide)FeatureManager.GetFeature(2045)[0];
+            var section = self as TxPowerLevelsByFrequencyRangeInnerSection;
+            var highPower = section.RadWideTransmitPowerLevelsTxPowerLevelHighW_A8152;
+            var radioWide = (RadioWide)FeatureManager.GetFeature(2045)[0];
             RadioInformation.RadioInformation radioInfrmt = (RadioInformation.RadioInformation)(FeatureManager.GetFeature(2049)[0]);
-            AcpListField listField = grp.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
+            AcpListField listField = radioWide.TransmitPowerLevels.RadWideTransmitPowerLevelsTxPowerLevelConfigType_A41179;
             AcpField<bool> smartnet = radioInfrmt.Labtool.RadInfoLabtoolH37G50Smartnet_A8184;
             AcpField<bool> smartzone = radioInfrmt.Labtool.RadInfoLabtoolH38G51Smartzone_A8185;
             // Config type 1 checks high against the conventional limits, plus the trunking limits
@@ -316,14 +316,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 {
                     // A count of 0 power levels skips the medium and medium high comparisons for
                     // high.
-                    if (grp.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
-                        (recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= temp.Value &&
-                         recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value <= temp.Value))
+                    if (radioWide.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
+                        (section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= highPower.Value &&
+                         section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value <= highPower.Value))
                     {
-                        if (recset.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= temp.Value &&
-                            temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value)
+                        if (section.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= highPower.Value &&
+                            highPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value)
                         {
-                            if (temp.Value >= recset.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
+                            if (highPower.Value >= section.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
                             {
                                 return true;
                             }
@@ -333,16 +333,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
                 }
                 else if (smartzone.Value == true || smartnet.Value == true)
                 {
-                    if (grp.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
-                        (recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= temp.Value &&
-                         recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value <= temp.Value))
+                    if (radioWide.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
+                        (section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= highPower.Value &&
+                         section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value <= highPower.Value))
                     {
-                        if (recset.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= temp.Value &&
-                            recset.RadWideTransmitPowerLevelsTrkTxPowerLevelLowW_A41176.Value <= temp.Value &&
-                            temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
-                            temp.Value >= recset.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
+                        if (section.RadWideTransmitPowerLevelsConvTxPowerLevelLowW_A41175.Value <= highPower.Value &&
+                            section.RadWideTransmitPowerLevelsTrkTxPowerLevelLowW_A41176.Value <= highPower.Value &&
+                            highPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value &&
+                            highPower.Value >= section.RadWideTransmitPowerLevelsConvTxPowerLevelMinimumW_A41173.Value)
                         {
-                            if (temp.Value >= recset.RadWideTransmitPowerLevelsTrkTxPowerLevelMinimumW_A41174.Value)
+                            if (highPower.Value >= section.RadWideTransmitPowerLevelsTrkTxPowerLevelMinimumW_A41174.Value)
                             {
                                 return true;
                             }
@@ -352,14 +352,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RadioWide
             }
             else if(listField.Value == 0)
             {
-                if (grp.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
-                        (recset.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= temp.Value &&
-                         recset.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value <= temp.Value))
+                if (radioWide.TransmitPowerLevels.RadWideNumberOfTxPowerLevels.Value == 0 ||
+                        (section.RadWideTransmitPowerLevelsTxPowerLevelMediumW.Value <= highPower.Value &&
+                         section.RadWideTransmitPowerLevelsTxPowerLevelMediumHighW.Value <= highPower.Value))
                 {
-                    if (recset.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153.Value <= temp.Value &&
-                        temp.Value <= recset.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value)
+                    if (section.RadWideTransmitPowerLevelsTxPowerLevelLowW_A8153.Value <= highPower.Value &&
+                        highPower.Value <= section.RadWideTransmitPowerLevelsTxPowerLevelMaximumW_A20039.Value)
                     {
-                        if (temp.Value >= recset.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
+                        if (highPower.Value >= section.RadWideTransmitPowerLevelsTxPowerLevelMinimumW_A20038.Value)
                         {
                             return true;
                         }

@@ -23,11 +23,11 @@ namespace Pritatro.MackinawCPS.CoreFeatures.RepeaterIDList
             // The status is set to NoStatus while the child sections are built and then restored,
             // so building them leaves the caller's status unchanged. An exception in between would
             // leave NoStatus in place.
-            var temp = CodeplugStatusManager.Status;
+            var savedStatus = CodeplugStatusManager.Status;
             CodeplugStatusManager.Status = CodeplugStatus.NoStatus;
             AddFeatureSection(new MDCRepeaterIDList(this));
             AddFeatureSection(new SingletoneFrequencyList(this));
-            CodeplugStatusManager.Status = temp;
+            CodeplugStatusManager.Status = savedStatus;
         }
 
         protected RepeaterIDList(SerializationInfo info, StreamingContext context)

@@ -1550,23 +1550,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanList
             // false, true and false, it becomes true. It must be recomputed after this member's
             // own flag is set, or it would lag one edit behind.
             ScanListInnerRecset relScanListInnerRecset = self.ParentRecset as ScanListInnerRecset;
-            bool flag = false;
+            bool anyInterferingFreqPresent = false;
             if (relScanListInnerRecset != null)
             {
                 foreach (FeatureNode feat in relScanListInnerRecset)
                 {
                     if ((feat as ScanListInner).ScanListInnerSection.ScanLstScanListLTEInterferingFreqPresent_A42196.Value == true)
                     {
-                        flag = true;
+                        anyInterferingFreqPresent = true;
                         break;
                     }
                 }
 
                 ScanList scanListRef = self.ParentRecset.ParentSection.Parent as ScanList;
                 // The list-level flag is written only on change, mirroring the per-member updates.
-                if (flag != (scanListRef).Labtool.ScanLstLabtoolLTEInterferingFreqPresent_A42197.Value)
+                if (anyInterferingFreqPresent != (scanListRef).Labtool.ScanLstLabtoolLTEInterferingFreqPresent_A42197.Value)
                 {
-                    scanListRef.Labtool.ScanLstLabtoolLTEInterferingFreqPresent_A42197.SetValue(flag);
+                    scanListRef.Labtool.ScanLstLabtoolLTEInterferingFreqPresent_A42197.SetValue(anyInterferingFreqPresent);
                 }
             }
 

@@ -33,15 +33,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
         /// </summary>
         private IAcpRecordset GetFeature(int id)
         {
-            IAcpRecordset obj = null;
+            IAcpRecordset recordset = null;
             // Both the parent recordset and its container document must be present; if either is
             // missing the lookup is skipped and null is returned.
             if ((ParentRecset != null) && (ParentRecset.ContainerDoc != null))
             {
-                obj = ParentRecset.ContainerDoc.GetFeature(id);
+                recordset = ParentRecset.ContainerDoc.GetFeature(id);
             }
 
-            return obj;
+            return recordset;
         }
 
         /// <summary>

@@ -96,20 +96,20 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ScanWide
         /// <returns>Returns ScanWide Feature IACPFeatureNode</returns>
         public static IAcpFeatureNode GetScanWide()
         {
-            IAcpFeatureNode obj = null;
+            IAcpFeatureNode scanWide = null;
             // In Document mode the feature is read from the open default document. In any other
             // mode it comes from the FeatureManager, which holds the live radio's features.
             if (AppInfoManager.AppMode == ApplicationMode.Document)
             {
                 // Only the first match is taken, so the lookup assumes one Scan Wide feature per
                 // source. An empty result throws instead of returning null.
-                obj = AppInfoManager.DefaultDocument.GetFeature((int)eFeatureID.FeatureID_ScanWide)[0];
+                scanWide = AppInfoManager.DefaultDocument.GetFeature((int)eFeatureID.FeatureID_ScanWide)[0];
             }
             else
             {
-                obj = FeatureManager.GetFeature((int)eFeatureID.FeatureID_ScanWide)[0];
+                scanWide = FeatureManager.GetFeature((int)eFeatureID.FeatureID_ScanWide)[0];
             }
-            return obj;
+            return scanWide;
         }
 
     }

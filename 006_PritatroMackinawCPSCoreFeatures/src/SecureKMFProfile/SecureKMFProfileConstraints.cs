@@ -432,13 +432,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
 
             foreach (FeatureNode item in presentRecordset)
             {
-                SecureHardwareEncryptionIndependentKeyListInnerSection temp = ((SecureHardwareEncryptionIndependentKeyListInner)item).SecureHardwareEncryptionIndependentKeyListInnerSection;
+                SecureHardwareEncryptionIndependentKeyListInnerSection otherKey = ((SecureHardwareEncryptionIndependentKeyListInner)item).SecureHardwareEncryptionIndependentKeyListInnerSection;
                 // A match on a record with the same key name is treated as the same entry, and CKR
                 // 1 may repeat freely; any other CKR shared by two differently named keys is
                 // invalid.
-                if (!temp.SecProfIndependMultikeyListKeyName_43595Value.Equals(ckrSelf.SecProfIndependMultikeyListKeyName_43595Value) &&
-                       temp.SecProfIndependMultikeyListCKR_43594Value == ckrSelf.SecProfIndependMultikeyListCKR_43594Value &&
-                       temp.SecProfIndependMultikeyListCKR_43594Value != 1)
+                if (!otherKey.SecProfIndependMultikeyListKeyName_43595Value.Equals(ckrSelf.SecProfIndependMultikeyListKeyName_43595Value) &&
+                       otherKey.SecProfIndependMultikeyListCKR_43594Value == ckrSelf.SecProfIndependMultikeyListCKR_43594Value &&
+                       otherKey.SecProfIndependMultikeyListCKR_43594Value != 1)
                 {
                     return false;
                 }
@@ -453,9 +453,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
         /// <returns>bool value</returns>
         internal static bool ConSecOperationIsHardwareOtarOperationIsAstroOrAstroMdc(IAcpFeatureSection self)
         {
-            General temp = self as General;
-            if (temp == null) return false;
-            return (temp.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == 1 && (temp.RefSecureWide.General.SecWideGeneralOTAROperation_43700.Value == 2 || temp.RefSecureWide.General.SecWideGeneralOTAROperation_43700.Value == 3));
+            General general = self as General;
+            if (general == null) return false;
+            return (general.RefSecureWide.General.SecWideGeneralSecureOperation_A9067.Value == 1 && (general.RefSecureWide.General.SecWideGeneralOTAROperation_43700.Value == 2 || general.RefSecureWide.General.SecWideGeneralOTAROperation_43700.Value == 3));
         }
 
         /// <summary>
@@ -701,12 +701,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile
                 // a comparison with null is false, so the loop simply does not run.
                 for (cnt = 0; cnt < (trunkingPersonalityRecset[recCount][Feature.TrunkingPersonalityTalkgroup] as TrunkingPersonality.Talkgroup)?.EmbeddedRecset?.Count; cnt++)
                 {
-                    TrunkingPersonality.TalkgroupInnerSection temp = ((trunkingPersonalityRecset[recCount][Feature.TrunkingPersonalityTalkgroup] as TrunkingPersonality.Talkgroup)?.EmbeddedRecset[cnt][Feature.TalkGroupInnerSection] as TrunkingPersonality.TalkgroupInnerSection);
-                    temp?.TrkPerTalkgroupKeySelect_A8365?.CalculateApplicability();
-                    if (temp is null){ }
+                    TrunkingPersonality.TalkgroupInnerSection talkgroup = ((trunkingPersonalityRecset[recCount][Feature.TrunkingPersonalityTalkgroup] as TrunkingPersonality.Talkgroup)?.EmbeddedRecset[cnt][Feature.TalkGroupInnerSection] as TrunkingPersonality.TalkgroupInnerSection);
+                    talkgroup?.TrkPerTalkgroupKeySelect_A8365?.CalculateApplicability();
+                    if (talkgroup is null){ }
                     else
                     {
-                        temp.TrkPerTalkgroupAstroOTARProfileIndex_43687?.CalculateApplicability();
+                        talkgroup.TrkPerTalkgroupAstroOTARProfileIndex_43687?.CalculateApplicability();
                     }
                 }
             }

@@ -395,7 +395,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
             // initialization, or through other property names, are not copied to the profiles.
             if (label.PropertyName == "SecWideASTROOTARIndividualASTROOTARRadioID_A8284_UIValue" && section != null && FeatureManager.IsInitialized)
             {
-                ASTROOTAR obj = section as ASTROOTAR;
+                ASTROOTAR astroOtar = section as ASTROOTAR;
                 // The profile recordset is looked up by feature id on each change, so profiles
                 // added after PostInit are also reached.
                 SecureKMFProfile.SecureKMFProfileRecset keyslotRecset = FeatureManager.GetFeature(2055) as SecureKMFProfile.SecureKMFProfileRecset;
@@ -408,7 +408,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SecureWide
                     {
                         // The stored integer Value is copied, not the UI string, so each profile
                         // receives the value after the field has processed the UI input.
-                        keyslot.ASTROOTARInformation.SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.SetValue(obj.SecWideASTROOTARIndividualASTROOTARRadioID_A8284.Value);
+                        keyslot.ASTROOTARInformation.SecKmfProfASTROOTARInformationIndividualASTROOTARRadioID_A8285.SetValue(astroOtar.SecWideASTROOTARIndividualASTROOTARRadioID_A8284.Value);
                     }
                 }
             }

@@ -65,29 +65,29 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Shepherds
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string s = (string)value;
+            string uiText = (string)value;
             string modeUp = AcgResources.ID_MODEUP;     // reclassify strings so we don't just return the UI Value
             string modeDown = AcgResources.ID_MODEDOWN;   
             int modeUpIndex = 0x40;  // mode up = 64 decimal
             int modeDownIndex = 0x41; // mode down = 65 decimal
             // Both mode labels must map to codes 0x40 and 0x41 in dbValue. If either code is
             // missing, IndexOf returns -1 and indexing resIds throws.
-            if (modeUp.Equals(s))
+            if (modeUp.Equals(uiText))
             {
                 // The label is looked up in the caller's culture, but it is matched below against
                 // uiValue, which was built in AcgResources.Culture. The two cultures must agree
                 // for the match to hit.
-                s = AcgResources.ResourceManager.GetString(resIds[Array.IndexOf(this.dbValue, modeUpIndex)], culture);
+                uiText = AcgResources.ResourceManager.GetString(resIds[Array.IndexOf(this.dbValue, modeUpIndex)], culture);
             }
-            else if (modeDown.Equals(s))
+            else if (modeDown.Equals(uiText))
             { 
-                s = AcgResources.ResourceManager.GetString(resIds[Array.IndexOf(this.dbValue, modeDownIndex)], culture);
+                uiText = AcgResources.ResourceManager.GetString(resIds[Array.IndexOf(this.dbValue, modeDownIndex)], culture);
             }
 
             // Surrounding whitespace is ignored when matching. A null input throws at Trim.
-            if (Array.IndexOf(this.uiValue, s.Trim()) != -1)
+            if (Array.IndexOf(this.uiValue, uiText.Trim()) != -1)
             {
-                return dbValue[Array.IndexOf(this.uiValue, s.Trim())];
+                return dbValue[Array.IndexOf(this.uiValue, uiText.Trim())];
             }
             else
             {

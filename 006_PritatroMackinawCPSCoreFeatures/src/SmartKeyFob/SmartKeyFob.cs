@@ -27,7 +27,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
             // must be kept identical.
             FeatureName = "Smart Key Fob Buttons"; UIName = AcgResources.ID_SMARTKEYFOBBUTTONS; UIPagePath = "AllFeatures;Component\\Radio Ergonomics Configuration\\Controls\\Smart Key Fob\\SmartKeyFob.xaml";
             //Need to block diff on loading
-            CodeplugStatus temp = CodeplugStatusManager.Status;
+            CodeplugStatus savedStatus = CodeplugStatusManager.Status;
             // The status is set to Unprogrammed while the General section is built, so that
             // creating it is not tracked as a diff. The saved value is put back afterwards. If
             // AddFeatureSection throws, the status stays Unprogrammed, because no try/finally
@@ -37,7 +37,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
             // Add all feature sections
             this.AddFeatureSection(new General(this));
 
-            CodeplugStatusManager.Status = temp;
+            CodeplugStatusManager.Status = savedStatus;
             //End loading. We can start process diff now.
         }
         #endregion

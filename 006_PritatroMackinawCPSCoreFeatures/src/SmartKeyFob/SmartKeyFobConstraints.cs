@@ -18,26 +18,26 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
         /// <param name="index"></param>
         public static bool ConConventionalFobFeaturesValid(IAcpFeatureSection self, int index)
         {
-            SmartKeyFobButtonTableInnerSection chi = self as SmartKeyFobButtonTableInnerSection;
-            AcpBusinessLayer.AcpListField position1Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734;
-            AcpBusinessLayer.AcpListField position2Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735;
-            AcpBusinessLayer.AcpListField position3Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
-            AcpBusinessLayer.AcpListField position4Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
-            AcpBusinessLayer.AcpListField position5Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531;
+            SmartKeyFobButtonTableInnerSection fobButton = self as SmartKeyFobButtonTableInnerSection;
+            AcpBusinessLayer.AcpListField position1Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734;
+            AcpBusinessLayer.AcpListField position2Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735;
+            AcpBusinessLayer.AcpListField position3Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
+            AcpBusinessLayer.AcpListField position4Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
+            AcpBusinessLayer.AcpListField position5Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531;
 
-            AcpBusinessLayer.AcpListField position1Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466;
-            AcpBusinessLayer.AcpListField position2Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
-            AcpBusinessLayer.AcpListField position3Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468;
-            AcpBusinessLayer.AcpListField position4Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
-            AcpBusinessLayer.AcpListField position5Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
+            AcpBusinessLayer.AcpListField position1Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466;
+            AcpBusinessLayer.AcpListField position2Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
+            AcpBusinessLayer.AcpListField position3Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468;
+            AcpBusinessLayer.AcpListField position4Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
+            AcpBusinessLayer.AcpListField position5Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
             PortableButtonInnerRecset portableConvEmergencyOnButton = SeldeTro.FeatureManager.GetFeature(2042)[0][10091].EmbeddedRecset as PortableButtonInnerRecset;
             RSMButtonInnerRecset rsmConvEmergencyOnButtonChannel = SeldeTro.FeatureManager.GetFeature(2036)[0][10079].EmbeddedRecset as RSMButtonInnerRecset;
             IAcpRecordset menuItemsRecset = SeldeTro.FeatureManager.GetFeature(2088);
-            bool flag = true;
+            bool allowed = true;
             RadioErgonomicsWide.RadioErgonomicsWide raioErgInfo = SeldeTro.FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
             _ = SeldeTro.FeatureManager.GetFeature(2038)[0];
-            RadioWide.Features featureId8 = SeldeTro.FeatureManager.GetFeature(2045)[0][10105] as RadioWide.Features;
+            RadioWide.Features radioWideFeatures = SeldeTro.FeatureManager.GetFeature(2045)[0][10105] as RadioWide.Features;
             AcpBusinessLayer.AcpListField emerTrigger = ((SeldeTro.FeatureManager.GetFeature(2032) as EmergencyWide.EmergencyWideRecset)[0][10639] as EmergencyWide.ManDown).EmerWideManDownTrigger_A40001;
 
             // The index is the candidate option value, not a row number. Each case hides the
@@ -49,15 +49,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // already holds it. On a portable, as decided by IsMobile being false, it must
                 // also be absent from the conventional display menu.
                 case 26:
-                    flag = (position1Conventional.Value != (int)Switches.DropDownItem.Dir)
+                    allowed = (position1Conventional.Value != (int)Switches.DropDownItem.Dir)
                                 && (position2Conventional.Value != (int)Switches.DropDownItem.Dir)
                                 && (position3Conventional.Value != (int)Switches.DropDownItem.Dir)
                                 && (position4Conventional.Value != (int)Switches.DropDownItem.Dir)
                                 && (position5Conventional.Value != (int)Switches.DropDownItem.Dir);
-                    // The menu check runs only while flag is still true and the menu recordset has
+                    // The menu check runs only while allowed is still true and the menu recordset has
                     // at least one record. With no menu record, only the switch positions decide
                     // the result.
-                    if (flag && menuItemsRecset != null && menuItemsRecset.Count > 0)
+                    if (allowed && menuItemsRecset != null && menuItemsRecset.Count > 0)
                     {
                         if (ConstraintHelper.UtilityMack.IsMobile() == false)
                         {
@@ -66,7 +66,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                             {
                                 if (menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_DIR)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                 }
                             }
                         }
@@ -74,9 +74,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                     break;
                 // Scan is checked against both the conventional and the trunking switch positions
                 // and menus, because one placement serves both channel types. Each loop condition
-                // stops scanning once a match has cleared flag.
+                // stops scanning once a match has cleared allowed.
                 case 33:
-                    flag = (position1Conventional.Value != (int)Switches.DropDownItem.Scan)
+                    allowed = (position1Conventional.Value != (int)Switches.DropDownItem.Scan)
                                 && (position2Conventional.Value != (int)Switches.DropDownItem.Scan)
                                 && (position3Conventional.Value != (int)Switches.DropDownItem.Scan)
                                 && (position4Conventional.Value != (int)Switches.DropDownItem.Scan)
@@ -86,23 +86,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                                 && (position3Trunking.Value != (int)Switches.DropDownItem.Scan)
                                 && (position4Trunking.Value != (int)Switches.DropDownItem.Scan)
                                 && (position5Trunking.Value != (int)Switches.DropDownItem.Scan);
-                    if (flag && menuItemsRecset != null && menuItemsRecset.Count > 0)
+                    if (allowed && menuItemsRecset != null && menuItemsRecset.Count > 0)
                     {
                         if (ConstraintHelper.UtilityMack.IsMobile() == false)
                         {
                             MenuItems.MenuItems menuItemInstance = menuItemsRecset[0] as MenuItems.MenuItems;
-                            for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count && flag == true; i++)
+                            for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count && allowed == true; i++)
                             {
                                 if (menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                 }
                             }
-                            for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count && flag; i++)
+                            for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count && allowed; i++)
                             {
                                 if (menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                 }
                             }
                         }
@@ -112,23 +112,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // button already has 149 as its conventional feature. An empty portable button
                 // table therefore hides it.
                 case 149:
-                    flag = false;
+                    allowed = false;
                     foreach (IAcpFeatureNode recInstance in portableConvEmergencyOnButton)
                     {
                         if (((recInstance[10092] as PortableButtonInnerSection).BtnGeneralConventionalFeature_A19544).Value == 149)
                         {
-                            flag = true;
+                            allowed = true;
                         }
                     }
                     break;
                 // Same inverted rule as case 149, for value 214.
                 case 214:
-                    flag = false;
+                    allowed = false;
                     foreach (IAcpFeatureNode recInstance in portableConvEmergencyOnButton)
                     {
                         if (((recInstance[10092] as PortableButtonInnerSection).BtnGeneralConventionalFeature_A19544).Value == 214)
                         {
-                            flag = true;
+                            allowed = true;
                         }
                     }
                     break;
@@ -147,7 +147,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                                     && ((rsmConvEmergencyOnButtonChannel[i] as RemoteSpeakerMic.RSMButtonInner)
                                                         .RSMButtonInnerSection.RadErgoCfgRSMlConventionalFeature_A19640).Value == 31)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                     break;
                                 }
                             }
@@ -155,7 +155,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                         // Portable buttons are checked only if no RSM button has already hidden
                         // the option. The same rule applies here, with 148 as the BCO value to
                         // skip.
-                        if (flag && portableConvEmergencyOnButton != null)
+                        if (allowed && portableConvEmergencyOnButton != null)
                         {
                             for (int i = 0; i < portableConvEmergencyOnButton.Count; i++)
                             {
@@ -164,7 +164,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                                     && ((portableConvEmergencyOnButton[i] as PortableButtonInner)
                                                         .PortableButtonInnerSection.BtnGeneralConventionalFeature_A19544).Value == 31)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                     break;
                                 }
                             }
@@ -173,25 +173,25 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                     break;
                 // Allowed only when the man down trigger is set to a nonzero value; zero hides it.
                 case 217:
-                    flag = emerTrigger.Value != 0;
+                    allowed = emerTrigger.Value != 0;
                     break;
                 // Only switch position 1 is checked for this value, not positions 2 to 5.
                 case 81:
                     if (position1Conventional.Value == 81)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 // Both values depend on the radio-wide channel fallback setting. The cast to bool
                 // assumes that value is never null.
                 case 290:
                 case 291:
-                    flag = featureId8.RadWideFeaturesChannelFallbackEnableValue;
+                    allowed = radioWideFeatures.RadWideFeaturesChannelFallbackEnableValue;
                     break;
                 default:
                     break;
             }
-            return flag;
+            return allowed;
 
         }
 
@@ -203,9 +203,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
         /// </summary>
         internal static void conUpdateFieldsDepOnFobCnvButton(IAcpFeatureSection self, SeldeTro.UndoRedo.ContainerTask task)
         {
-            SmartKeyFobButtonTableInnerSection chi = self as SmartKeyFobButtonTableInnerSection;
-            AcpBusinessLayer.AcpListField FobConventionalSelectionField = chi.RadErgoCfgFobConventionalFeature_A41574;
-            AcpBusinessLayer.AcpListField FobTrunkingSelectionField = chi.RadErgoCfgFobTrunkingFeature_A41575;
+            SmartKeyFobButtonTableInnerSection fobButton = self as SmartKeyFobButtonTableInnerSection;
+            AcpBusinessLayer.AcpListField FobConventionalSelectionField = fobButton.RadErgoCfgFobConventionalFeature_A41574;
+            AcpBusinessLayer.AcpListField FobTrunkingSelectionField = fobButton.RadErgoCfgFobTrunkingFeature_A41575;
 
             if (FobConventionalSelectionField.Value == 149)
             {
@@ -355,21 +355,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
         /// <param name="index"></param>
         public static bool ConTrunkingFobFeaturesValid(IAcpFeatureSection self, int index)
         {
-            SmartKeyFobButtonTableInnerSection chi = self as SmartKeyFobButtonTableInnerSection;
-            AcpBusinessLayer.AcpListField position1Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734;
-            AcpBusinessLayer.AcpListField position2Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735;
-            AcpBusinessLayer.AcpListField position3Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
-            AcpBusinessLayer.AcpListField position4Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
-            AcpBusinessLayer.AcpListField position5Conventional = chi.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531;
+            SmartKeyFobButtonTableInnerSection fobButton = self as SmartKeyFobButtonTableInnerSection;
+            AcpBusinessLayer.AcpListField position1Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition1_A7734;
+            AcpBusinessLayer.AcpListField position2Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition2_A7735;
+            AcpBusinessLayer.AcpListField position3Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition3_A7737;
+            AcpBusinessLayer.AcpListField position4Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition4_A21530;
+            AcpBusinessLayer.AcpListField position5Conventional = fobButton.RefSwitches.ConventionalSwitches.SwitchConventionalSwitchesPosition5_A21531;
 
-            AcpBusinessLayer.AcpListField position1Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466;
-            AcpBusinessLayer.AcpListField position2Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
-            AcpBusinessLayer.AcpListField position3Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468;
-            AcpBusinessLayer.AcpListField position4Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
-            AcpBusinessLayer.AcpListField position5Trunking = chi.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
+            AcpBusinessLayer.AcpListField position1Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition1_A9466;
+            AcpBusinessLayer.AcpListField position2Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition2_A9467;
+            AcpBusinessLayer.AcpListField position3Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition3_A9468;
+            AcpBusinessLayer.AcpListField position4Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition4_A21534;
+            AcpBusinessLayer.AcpListField position5Trunking = fobButton.RefSwitches.TrunkingSwitches.SwitchTrunkingSwitchesPosition5_A21535;
 
             RSMButtonInnerRecset rsmConvEmergencyOnButtonChannel = SeldeTro.FeatureManager.GetFeature(2036)[0][10079].EmbeddedRecset as RSMButtonInnerRecset;
-            bool flag = true;
+            bool allowed = true;
             RadioErgonomicsWide.RadioErgonomicsWide raioErgInfo = SeldeTro.FeatureManager.GetFeature(2033)[0] as RadioErgonomicsWide.RadioErgonomicsWide;
             IAcpRecordset portableButToneConstraints = SeldeTro.FeatureManager.GetFeature(2042)[0][10091].EmbeddedRecset;
             _ = SeldeTro.FeatureManager.GetFeature(2038)[0];
@@ -382,7 +382,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // menu lists are checked without the portable-only condition, and both loops
                 // always run to the end.
                 case 33:
-                    flag = (position1Conventional.Value != (int)Switches.DropDownItem.Scan)
+                    allowed = (position1Conventional.Value != (int)Switches.DropDownItem.Scan)
                                 && (position2Conventional.Value != (int)Switches.DropDownItem.Scan)
                                 && (position3Conventional.Value != (int)Switches.DropDownItem.Scan)
                                 && (position4Conventional.Value != (int)Switches.DropDownItem.Scan)
@@ -396,21 +396,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                     // The menu recordset is fetched only for this case, so a missing menu feature
                     // affects only the scan rule.
                     IAcpRecordset tempMenuItemsRecset = SeldeTro.FeatureManager.GetFeature(2088);
-                    if (flag && tempMenuItemsRecset != null && tempMenuItemsRecset.Count > 0)
+                    if (allowed && tempMenuItemsRecset != null && tempMenuItemsRecset.Count > 0)
                     {
                         MenuItems.MenuItems menuItemInstance = tempMenuItemsRecset[0] as MenuItems.MenuItems;
                         for (int i = 0; i < menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items.Count; i++)
                         {
                             if (menuItemInstance.General.DispMenuConventionalSelectedMenuItems_A21736.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                             {
-                                flag = false;
+                                allowed = false;
                             }
                         }
                         for (int i = 0; i < menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items.Count; i++)
                         {
                             if (menuItemInstance.General.DispMenuTrunkingSelectedMenuItems_A21735.Items[i].ItemName == CommonResources.AcgResources.ID_SCAN)
                             {
-                                flag = false;
+                                allowed = false;
                             }
                         }
                     }
@@ -420,93 +420,93 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                 // the editability lock, this means trunking can only ever show the conventional
                 // value for these entries.
                 case 149:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 149)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 149)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 214:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 214)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 214)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 66:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 66)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 66)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 67:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 67)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 67)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 211:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 211)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 211)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 212:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 212)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 212)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 209:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 209)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 209)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 210:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 210)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 210)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 236:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 236)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 236)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 235:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 235)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 235)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 27:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 27)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 27)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 64:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 64)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 64)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 65:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 65)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 65)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 87:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 87)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 87)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 case 88:
-                    if (chi.RadErgoCfgFobConventionalFeature_A41574.Value != 88)
+                    if (fobButton.RadErgoCfgFobConventionalFeature_A41574.Value != 88)
                     {
-                        flag = false;
+                        allowed = false;
                     }
                     break;
                 // Trunking version of the side button lock rule. It reads the trunking BCO and
@@ -524,13 +524,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                                     && ((rsmConvEmergencyOnButtonChannel[i] as RemoteSpeakerMic.RSMButtonInner)
                                                         .RSMButtonInnerSection.RadErgoCfgRSMlTrunkingFeature_A19742).Value == 31)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                     break;
                                 }
                             }
                         }
-                        // The portable table is scanned only if the RSM scan left flag true.
-                        if (flag && portableButToneConstraints != null)
+                        // The portable table is scanned only if the RSM scan left allowed true.
+                        if (allowed && portableButToneConstraints != null)
                         {
                             for (int i = 0; i < portableButToneConstraints.Count; i++)
                             {
@@ -539,7 +539,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                                     && ((portableButToneConstraints[i] as PortableButtonInner)
                                                         .PortableButtonInnerSection.BtnTrunkingPortableButtonFeature_A19546).Value == 31)
                                 {
-                                    flag = false;
+                                    allowed = false;
                                     break;
                                 }
                             }
@@ -548,23 +548,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.SmartKeyFob
                     break;
                 // Same man down trigger rule as on the conventional side.
                 case 217:
-                    flag = emerTrigger.Value != 0;
+                    allowed = emerTrigger.Value != 0;
                     break;
                 // The result depends on conventional switch position 1, not a trunking position,
                 // matching the conventional rule for this value.
                 case 81:
-                    flag = position1Conventional.Value != 81;
+                    allowed = position1Conventional.Value != 81;
                     break;
                 // Both values follow the radio-wide channel fallback setting, as on the
                 // conventional side.
                 case 290:
                 case 291:
-                    flag = radioWideFeatures.RadWideFeaturesChannelFallbackEnableValue;
+                    allowed = radioWideFeatures.RadWideFeaturesChannelFallbackEnableValue;
                     break;
                 default:
                     break;
             }
-            return flag;
+            return allowed;
         }
 
         #endregion

@@ -64,18 +64,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
         {
             string val = (string)value;
             // Matching is exact and case-sensitive against the names cached at construction.
-            int s = Array.IndexOf(uiValue, val);
+            int index = Array.IndexOf(uiValue, val);
 
             // Rectifying name inconsistency
-            if (s == -1 && val.Equals(AcgResources.ID_KEYPADLOCK))
+            if (index == -1 && val.Equals(AcgResources.ID_KEYPADLOCK))
             {
                 val = AcgResources.ID_KEYPADCONTROLSLOCK;
-                s = Array.IndexOf(uiValue, val);
+                index = Array.IndexOf(uiValue, val);
             }
 
-            if (s != -1)
+            if (index != -1)
             {
-                return dbValue[s];
+                return dbValue[index];
             }
             throw new ArgumentException(AcgResources.ID_THESTRINGOUTOFLOVRANGE);
         }

@@ -37,7 +37,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             
             // Saves the current codeplug status so it can be put back once the child sections
             // exist; the sections are built while the status reads Defining.
-            CodeplugStatus Tmp = CodeplugStatusManager.Status;
+            CodeplugStatus savedStatus = CodeplugStatusManager.Status;
             CodeplugStatusManager.Status = CodeplugStatus.Defining;
             
             // The order of these calls sets the order in which sections are added; each section's
@@ -50,7 +50,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.Switches
             // Restores the codeplug status saved before the sections were added, so the Defining
             // state lasts only for section construction; an exception from any AddFeatureSection
             // call would skip this restore and leave the status at Defining.
-            AddFeatureSection(new MultiFunctionKnob(this));CodeplugStatusManager.Status = Tmp;
+            AddFeatureSection(new MultiFunctionKnob(this));CodeplugStatusManager.Status = savedStatus;
             
         }
 

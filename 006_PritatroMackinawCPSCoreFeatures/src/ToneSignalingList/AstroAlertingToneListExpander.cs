@@ -169,12 +169,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
             {
                 // Null stays null and any other value is trimmed. For example, "  Tones1 " is
                 // stored as "Tones1".
-                string str = value == null ? value : value.Trim();
+                string trimmed = value == null ? value : value.Trim();
                 // An empty result leaves the current alias unchanged. This covers null, "" and
                 // whitespace such as "   ", so this setter can never blank the alias.
-                if ((string.IsNullOrEmpty(str) == false))
+                if ((string.IsNullOrEmpty(trimmed) == false))
                 {
-                    this.radErgoAstroAlertingToneTableAstroAlertingToneTableAlias.Value = str;
+                    this.radErgoAstroAlertingToneTableAstroAlertingToneTableAlias.Value = trimmed;
                 }
             }
         }

@@ -52,14 +52,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                 // populate the child toolbars collection and set the datapresenter on this page
                 RecNavToolbarPageToneSignalingList.ChildToolbars.Add(this.RecNavToolbarExpanderToneSignalingListAstroAlertingToneTable);
 
-                object obj = null;
-                obj = RecNavToolbarExpanderToneSignalingListAstroAlertingToneTable.MyRecordsetDataSource;
-                if (obj != null)
+                object dataSource = null;
+                dataSource = RecNavToolbarExpanderToneSignalingListAstroAlertingToneTable.MyRecordsetDataSource;
+                if (dataSource != null)
                 {
                     // The view is fetched only for its side effect of creating the default
                     // collection view. The presenter is attached only when the child toolbar
                     // already has a data source.
-                    var collectionView = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(obj);
+                    var collectionView = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource);
                     RecNavToolbarExpanderToneSignalingListAstroAlertingToneTable.MyDataPresenter = ExpanderToneSignalingListAstroAlertingToneTable;
                 }
 
@@ -118,10 +118,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
             // stays from an earlier document.
             if (AppInfoManager.AppMode == ApplicationMode.QUALIFIED)
             {
-                object objComparator = AppInfoManager.ComparatorDocument.GetFeature(4156);
-                if (objComparator != null)
+                IAcpRecordset comparatorFeature = AppInfoManager.ComparatorDocument.GetFeature(4156);
+                if (comparatorFeature != null)
                 {
-                    ((IAcpRecNavToolbar)RecNavToolbarPageToneSignalingList).MySecondaryRecordsetDataSource = (IAcpRecordset)objComparator;
+                    ((IAcpRecNavToolbar)RecNavToolbarPageToneSignalingList).MySecondaryRecordsetDataSource = comparatorFeature;
                 }
                 else
                 {
@@ -162,18 +162,18 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ToneSignalingList
                     if (((AcpUI.AcpRecNavToolbar)sender).TableMode == true)
                     {
                         ((AcpUI.AcpRecNavToolbar)sender).TableMode = false;
-                        object obj = null;
-                        obj = RecNavToolbarExpanderToneSignalingListAstroAlertingToneTable.MyRecordsetDataSource;
-                        if (obj != null)
+                        object dataSource = null;
+                        dataSource = RecNavToolbarExpanderToneSignalingListAstroAlertingToneTable.MyRecordsetDataSource;
+                        if (dataSource != null)
                         {
-                            System.Windows.Data.CollectionView collectionView = System.Windows.Data.CollectionViewSource.GetDefaultView(obj) as System.Windows.Data.CollectionView;
+                            System.Windows.Data.CollectionView collectionView = System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource) as System.Windows.Data.CollectionView;
                             // When nothing is current, a position past the end snaps to the last
                             // row and any other position snaps to the first. An empty view keeps
                             // no current item.
-                            AstroAlertingToneTableInner objInner = (AstroAlertingToneTableInner)collectionView.CurrentItem;
-                            if(objInner != null)
+                            AstroAlertingToneTableInner currentItem = (AstroAlertingToneTableInner)collectionView.CurrentItem;
+                            if(currentItem != null)
                             {
-                                collectionView.MoveCurrentTo(objInner);
+                                collectionView.MoveCurrentTo(currentItem);
                             }
                             else if (collectionView.Count > 0)
                             {

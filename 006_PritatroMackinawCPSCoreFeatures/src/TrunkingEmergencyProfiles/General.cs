@@ -724,10 +724,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
       // null-conditional Trim is what handles null.
       set
       {
-            string temp = (value ?? null)?.Trim();
-            if (!string.IsNullOrEmpty(temp))
+            string trimmed = (value ?? null)?.Trim();
+            if (!string.IsNullOrEmpty(trimmed))
             {
-                trkEmerProfGeneralkeyofTrunkingEmergencyProfiles_A19419.Value = temp;
+                trkEmerProfGeneralkeyofTrunkingEmergencyProfiles_A19419.Value = trimmed;
             }
         }
       get

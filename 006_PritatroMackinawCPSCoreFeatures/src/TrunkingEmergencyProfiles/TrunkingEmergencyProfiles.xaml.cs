@@ -162,23 +162,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingEmergencyProfiles
 			    // back from table view
 			    ((AcpRecNavToolbar)sender).TableMode = false;
 
-			    Object obj;
-			    obj = RecNavToolbarExpanderTrunkingEmergencyProfilesTrunkingEmergencyToneTable.MyRecordsetDataSource;
-			    if (obj != null)
+			    Object dataSource;
+			    dataSource = RecNavToolbarExpanderTrunkingEmergencyProfilesTrunkingEmergencyToneTable.MyRecordsetDataSource;
+			    if (dataSource != null)
 			    {
 				System.Windows.Data.CollectionView view = (System.Windows.Data.CollectionView)System.
-					      Windows.Data.CollectionViewSource.GetDefaultView(obj);
+					      Windows.Data.CollectionViewSource.GetDefaultView(dataSource);
 
 				// The cast requires every item in the tone table's default view to be a
 				// TrunkingEmergencyToneTableInner; any other item type makes it throw.
-				TrunkingEmergencyToneTableInner cada;
-				cada = (TrunkingEmergencyToneTableInner)view.CurrentItem;
+				TrunkingEmergencyToneTableInner currentItem;
+				currentItem = (TrunkingEmergencyToneTableInner)view.CurrentItem;
 
 				// Re-selecting the current item makes the single-record view show the row that was
 				// active in the table.
-				if (cada != null)
+				if (currentItem != null)
 				{
-				    view.MoveCurrentTo(cada);
+				    view.MoveCurrentTo(currentItem);
 				}
 				else
 				{

@@ -51,8 +51,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
 			// document; every other mode clears it, so stale comparison data never lingers.
 			if (AppInfoManager.AppMode == ApplicationMode.Compare)
 			{
-				object obj = AppInfoManager.ComparatorDocument.GetFeature(2072);
-				((IAcpRecNavToolbar)RecNavToolbarPageTrunkingPersonality).MySecondaryRecordsetDataSource = ((IAcpRecordset)obj);
+				IAcpRecordset comparatorFeature = AppInfoManager.ComparatorDocument.GetFeature(2072);
+				((IAcpRecNavToolbar)RecNavToolbarPageTrunkingPersonality).MySecondaryRecordsetDataSource = comparatorFeature;
 
 			}
 			else

@@ -123,23 +123,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                                 return true;
                             }
                             var obt = trkSystem.ReferencedNode[TrunkingSystemSections.TRK_SYS_ASTRO25_CH_INFO_RX].EmbeddedRecset as Recordset;
-                            foreach (var item2 in obt)
+                            foreach (var channelId in obt)
                             {
                                 // Only channel identifiers whose identifier-enable flag is false
                                 // are checked.
-                                if ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value == false)
+                                if ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDIdentifierEnable_A8222.Value == false)
                                 {
-                                    if ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != 0)
+                                    if ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != 0)
                                     {
                                         // A channel identifier covers 4096 channels, from the base
                                         // frequency up to base + spacing × 4095, and the transmit
                                         // frequency must sit on one of those steps. For example,
                                         // with base 136000000 and a step of 12500, the range ends
                                         // at 187187500.
-                                        if (currentAGTxFrequncy >= (item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5 &&
-                                            currentAGTxFrequncy <= ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5) + ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095) &&
-                                            ((currentAGTxFrequncy - (item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5) %
-                                             ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5)) == 0)
+                                        if (currentAGTxFrequncy >= (channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5 &&
+                                            currentAGTxFrequncy <= ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5) + ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095) &&
+                                            ((currentAGTxFrequncy - (channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5) %
+                                             ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5)) == 0)
                                         {
                                             return true;
                                         }
@@ -148,8 +148,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                                     {
                                         // With zero spacing the upper bound equals the base, so
                                         // only the base frequency itself matches.
-                                        if (currentAGTxFrequncy >= (item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5 &&
-                                            currentAGTxFrequncy <= ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5) + ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095))
+                                        if (currentAGTxFrequncy >= (channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5 &&
+                                            currentAGTxFrequncy <= ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5) + ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095))
                                         {
                                             return true;
                                         }
@@ -158,21 +158,21 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                                     // offset and tests the same channel range from there. A sign
                                     // value of 1 adds the offset, and any other value subtracts
                                     // it.
-                                    int currentAGTxFrequncyRef = (item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5;
+                                    int currentAGTxFrequncyRef = (channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDBaseFrequencyMHz_A7546.Value * 5;
 
-                                    if ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetSign_A9417.Value == 1)
+                                    if ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetSign_A9417.Value == 1)
                                     {
-                                        currentAGTxFrequncyRef = currentAGTxFrequncyRef + (item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.Value * 5;
+                                        currentAGTxFrequncyRef = currentAGTxFrequncyRef + (channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.Value * 5;
                                     }
                                     else
                                     {
-                                        currentAGTxFrequncyRef = currentAGTxFrequncyRef - (item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.Value * 5;
+                                        currentAGTxFrequncyRef = currentAGTxFrequncyRef - (channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDTransmitOffsetMHz_A9416.Value * 5;
                                     }
-                                    if ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != 0)
+                                    if ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value != 0)
                                     {
-                                        if ((currentAGTxFrequncy >= (currentAGTxFrequncyRef)) && (currentAGTxFrequncy <= currentAGTxFrequncyRef + ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095)))
+                                        if ((currentAGTxFrequncy >= (currentAGTxFrequncyRef)) && (currentAGTxFrequncy <= currentAGTxFrequncyRef + ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095)))
                                         {
-                                            if (((currentAGTxFrequncy - currentAGTxFrequncyRef) % ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5)) == 0)
+                                            if (((currentAGTxFrequncy - currentAGTxFrequncyRef) % ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5)) == 0)
                                             {
                                                 return true;
                                             }
@@ -182,7 +182,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingPersonality
                                     {
                                         // With zero spacing this range also shrinks to the single
                                         // shifted base frequency.
-                                        if ((currentAGTxFrequncy >= (currentAGTxFrequncyRef)) && (currentAGTxFrequncy <= currentAGTxFrequncyRef + ((item2[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095)))
+                                        if ((currentAGTxFrequncy >= (currentAGTxFrequncyRef)) && (currentAGTxFrequncy <= currentAGTxFrequncyRef + ((channelId[10161] as ASTRO25ChannelIDInnerSection).TrkSysASTRO25ChannelIDChannelSpacingkHz_A7660.Value * 5 * 4095)))
                                         {
                                             return true;
                                         }

@@ -108,13 +108,13 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             // user-supplied data.
             if (!AppInfoManager.UndoRedoInProgress && (AppInfoManager.AddDefaultRecord && ((AppInfoManager.AppMode != ApplicationMode.Read) && (record.Parent != null))))
             {
-                ChannelRangesMHzInnerSection section1 = record[10168] as ChannelRangesMHzInnerSection;
+                ChannelRangesMHzInnerSection section = record[10168] as ChannelRangesMHzInnerSection;
                 // Only the first range, at index 0, has receive and transmit switched on; later
                 // ranges keep their own defaults.
-                if ((section1.ParentRecset != null) && (section1.ParentRecset.IndexOf(section1.Parent) == 0))
+                if ((section.ParentRecset != null) && (section.ParentRecset.IndexOf(section.Parent) == 0))
                 {
-                    section1.TrkSysOBTChannelAssignmentListRxEnable_A9001_UIValue = true;
-                    section1.TrkSysOBTChannelAssignmentListTxEnable_A9517_UIValue = true;
+                    section.TrkSysOBTChannelAssignmentListRxEnable_A9001_UIValue = true;
+                    section.TrkSysOBTChannelAssignmentListTxEnable_A9517_UIValue = true;
                 }
             }
         }

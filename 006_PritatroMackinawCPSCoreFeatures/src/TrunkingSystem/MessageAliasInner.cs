@@ -26,8 +26,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         {
             this.FeatureName = "Message Alias";
             this.UIName = CommonResources.AcgResources.ID_MESSAGEALIAS;
-            MessageAliasInnerSection section0 = new MessageAliasInnerSection(this);
-            this.AddFeatureSection(section0);
+            MessageAliasInnerSection section = new MessageAliasInnerSection(this);
+            this.AddFeatureSection(section);
         }
         protected MessageAliasInner(SerializationInfo info, StreamingContext context)
             : base(info, context)

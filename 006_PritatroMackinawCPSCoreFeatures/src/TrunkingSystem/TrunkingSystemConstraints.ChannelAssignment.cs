@@ -678,10 +678,10 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
 					if( self.Parent.Parent.Count == 3 )
 					{
 						IAcpFeatureNode refNode = self.Parent.Parent[2];
-						bool row0 = ( parent[0x2728] as ChannelRangesMHzInnerSection ).TrkSysOBTChannelAssignmentListRxEnable_A9001.Value;
-						bool row2 = ( refNode[0x2728] as ChannelRangesMHzInnerSection ).TrkSysOBTChannelAssignmentListRxEnable_A9001.Value;
+						bool row1Enabled = ( parent[0x2728] as ChannelRangesMHzInnerSection ).TrkSysOBTChannelAssignmentListRxEnable_A9001.Value;
+						bool row2Enabled = ( refNode[0x2728] as ChannelRangesMHzInnerSection ).TrkSysOBTChannelAssignmentListRxEnable_A9001.Value;
 
-						if( row0 == false && row2 == true )
+						if( row1Enabled == false && row2Enabled == true )
 						{
 							return false;
 						}

@@ -39,9 +39,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         internal static bool ConTrkPerAccSelectionIsVisible(IAcpFeatureSection self)
         {
-            Features self1 = self as Features;
+            Features features = self as Features;
             TrunkingSystem trunkingSystem = self.Parent as TrunkingSystem;
-            if (trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25 || self1.TrkSysFeaturesPASelection_A42882.Value != 0)
+            if (trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25 || features.TrkSysFeaturesPASelection_A42882.Value != 0)
                 return true;
             else
                 return false;
@@ -54,14 +54,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         internal static bool ConLocationEnableIsEnabledAndSystemTypeIsASTRO25(IAcpFeatureSection self)
         {
-            Features self1 = self as Features;
+            Features features = self as Features;
             TrunkingSystem trunkingSystem = self.Parent as TrunkingSystem;
-            bool x = self1.RefRadioWide.Location.RadCfgLocationReporting.Value != RadCfgLocationReportingEnum.ISSI_BROADCAST;
-            if (self1.RefRadioWide.Location.RadWideLocationLocationEnable_A8448.Value && x && trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25)
+            bool notIssiBroadcast = features.RefRadioWide.Location.RadCfgLocationReporting.Value != RadCfgLocationReportingEnum.ISSI_BROADCAST;
+            if (features.RefRadioWide.Location.RadWideLocationLocationEnable_A8448.Value && notIssiBroadcast && trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25)
             {
                 // Location on PTT being on is enough by itself; the data profile is checked only
                 // when it is off.
-                if (self1.TrkSysFeatureLocationOnPTT_43026.Value == true)
+                if (features.TrkSysFeatureLocationOnPTT_43026.Value == true)
                     return true;
 
                 AcpRecRefField trkSysGeneralDataProfileSelection = trunkingSystem.General.TrkSysGeneralDataProfileSelection_A19449;
@@ -70,8 +70,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 {
                     // A reference that does not resolve to a DataProfiles node falls through to
                     // false.
-                    Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles o = trkSysGeneralDataProfileSelection.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
-                    if (o != null && o.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
+                    Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles dataProfile = trkSysGeneralDataProfileSelection.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
+                    if (dataProfile != null && dataProfile.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
                         return true;
                 }
             }
@@ -85,9 +85,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// </summary>
         internal static bool ConTrkSysOTARadioAliasUpdateEnableIsApp(IAcpFeatureSection self)
         {
-            Features self1 = self as Features;
+            Features features = self as Features;
             TrunkingSystem ts = self.Parent as TrunkingSystem;
-            return self1.RefRadioWide.UserInformationAndPasswords.RadWideUserInformationandPasswordsRadioAliasEnable_A8830.Value && (ts.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25) && self1.TrkPerFeaturesOTARadioAliasType_42854.Value != 0;
+            return features.RefRadioWide.UserInformationAndPasswords.RadWideUserInformationandPasswordsRadioAliasEnable_A8830.Value && (ts.General.TrkSysGeneralSystemType_A9252.Value == (int)TrkSysGeneralSystemTypeEnum.ASTRO_25) && features.TrkPerFeaturesOTARadioAliasType_42854.Value != 0;
         }
 
         /// <summary>
@@ -106,8 +106,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 //If Data Profile field is not set to "Not Avaiable'
                 if (trkSysGeneralDataProfileSelection != null && trkSysGeneralDataProfileSelection.RefRecset != null && trkSysGeneralDataProfileSelection.Value != 0)
                 {
-                    Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles o = trkSysGeneralDataProfileSelection.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
-                    if (o != null && o.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
+                    Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles dataProfile = trkSysGeneralDataProfileSelection.ReferencedNode as Pritatro.MackinawCPS.CoreFeatures.DataProfiles.DataProfiles;
+                    if (dataProfile != null && dataProfile.Features.DataProfFeaturesARSMode_A7465.Value == DataProfFeaturesARSModeEnum.MOTO_PRIVATE_MODE_RESPONDER_SEND_REPLY)
                         return true;
                 }
             }

@@ -89,16 +89,16 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     // 700 and 800 splits. The 900 MHz block below checks only the 900 split.
                     if (bandIndex.Value == Band.TYPE_II_800MHZ_700MHZ)
                     {
-                        foreach (IAcpFeatureNode item1 in radioSection)
+                        foreach (IAcpFeatureNode splitRecord in radioSection)
                         {
-                            var bandSplitName = ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value;
+                            var bandSplitName = ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value;
                             // Both 700 MHz split names use the same offset.
                             if (bandSplitName == AcgResources.ID_P_700M || bandSplitName == AcgResources.ID_P_700M_1)
                             {
                                 // The 700 split excludes both of its bounds. The 800 split below
                                 // includes its start, so a receive frequency equal to a split
                                 // start is handled differently per band.
-                                if (rxFrequency > ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
+                                if (rxFrequency > ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                                 {
                                     // For 700 MHz, transmit is receive plus 30000000. Example: a
                                     // stored receive of 151000000 scales to 755000000, adding the
@@ -107,9 +107,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                                     task.AddTask(new ModifyDataTask<int>(txFrequency, ((rxFrequency + 30000000) / 5)));
                                 }
                             }
-                            else if (((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
-                                rxFrequency >= ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
-                                rxFrequency < ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
+                            else if (((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
+                                rxFrequency >= ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
+                                rxFrequency < ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                             {
                                 // For 800 MHz, transmit is receive minus 45000000. Example: a
                                 // stored receive of 171000000 scales to 855000000, giving
@@ -120,9 +120,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     }
                     if (bandIndex.Value == Band.TYPE_II_900MHZ)
                     {
-                        foreach (IAcpFeatureNode item1 in radioSection)
+                        foreach (IAcpFeatureNode splitRecord in radioSection)
                         {
-                            if (((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M && rxFrequency > ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
+                            if (((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M && rxFrequency > ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                             {
                                 // For 900 MHz, transmit is receive minus 39000000, and both split
                                 // bounds are exclusive.
@@ -135,23 +135,23 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 {
                     // ASTRO 25 ignores the band field and tries all three split kinds, with the
                     // same offsets and bounds as Phase 2.
-                    foreach (IAcpFeatureNode item1 in radioSection)
+                    foreach (IAcpFeatureNode splitRecord in radioSection)
                     {
-                        var bandSplitName = ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value;
+                        var bandSplitName = ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value;
                         if (bandSplitName == AcgResources.ID_P_700M || bandSplitName == AcgResources.ID_P_700M_1)
                         {
-                            if (rxFrequency > ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
+                            if (rxFrequency > ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                             {
                                 task.AddTask(new ModifyDataTask<int>(txFrequency, ((rxFrequency + 30000000) / 5)));
                             }
                         }
-                        else if (((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
-                            rxFrequency >= ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
-                            rxFrequency < ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
+                        else if (((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_800M &&
+                            rxFrequency >= ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 &&
+                            rxFrequency < ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                         {
                             task.AddTask(new ModifyDataTask<int>(txFrequency, ((rxFrequency - 45000000) / 5)));
                         }
-                        else if (((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M && rxFrequency > ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)item1[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
+                        else if (((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxBandSplitName_A24797.Value == AcgResources.ID_P_900M && rxFrequency > ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxStartFrequencySplit_A9032.Value * 5 && rxFrequency < ((RxFrequencySplitFPPInnerSection)splitRecord[RxFrequencySplitFPPInnerGroupId]).RadWideLabtoolRxEndFrequencySplit_A9015.Value * 5)
                         {
                             task.AddTask(new ModifyDataTask<int>(txFrequency, ((rxFrequency - 39000000) / 5)));
                         }
@@ -293,13 +293,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             var tCvgCoverageType_A1832  = trunkingSystemFeatureSection.General.TrkSysGeneralCoverageType_A7782;
             AcpListField tSiteAliasSiteAliasType = siteAliasFeatureSection.TrkSysSiteAliasSiteAliasType_A41343;
 
-            bool temp = trunkingSystemFeatureSection.SiteAlias.TrkSysSiteAliasSiteAliasEnable_A9148.Value &&
+            return trunkingSystemFeatureSection.SiteAlias.TrkSysSiteAliasSiteAliasEnable_A9148.Value &&
                         ((TrunkingSystem)((SiteAliasInnerSection)self).ParentRecset.ParentSection.Parent).General.TrkSysGeneralSystemType_A9252.Value == 3 &&
                                                         tCvgCoverageType_A1832.Value != 0 &&
                                                         ((tSiteAliasSiteAliasType.Value == 0 &&
                                                             (tCvgCoverageType_A1832.Value == 5 ||
                                                                     tCvgCoverageType_A1832.Value == 6)) || tSiteAliasSiteAliasType.Value == 2);
-            return temp;
         }
 
         /// <summary>
@@ -312,22 +311,22 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             var trunkingSystemFeatureSection = (TrunkingSystem)((SiteAliasInnerSection)self).ParentRecset.ParentSection.Parent;
             AcpSimpleRangeField trkSysSiteAliasSystemNumber = siteAliasFeatureSection.TrkSysSiteAliasSystemNumber_A19669;
 
-            var temp = false;
+            var valid = false;
             if (trunkingSystemFeatureSection.General.TrkSysGeneralSystemType_A9252.Value == 2)
             {
                 if (trkSysSiteAliasSystemNumber.Value >= 0 && trkSysSiteAliasSystemNumber.Value <= 65535)
                 {
-                    temp = true;
+                    valid = true;
                 }
             }
             else
             {
                 if (trkSysSiteAliasSystemNumber.Value >= 0 && trkSysSiteAliasSystemNumber.Value <= 4094)
                 {
-                    temp = true;
+                    valid = true;
                 }
             }
-            return temp;
+            return valid;
         }
 
         /// <summary>
@@ -341,10 +340,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             var tTrunkingSystemGeneralApcoSystemOptions = trunkingSystemFeatureSection.General.TrkSysGeneralCoverageType_A7782;
             AcpListField tSiteAliasSiteAliasType = siteAliasFeatureSection.TrkSysSiteAliasSiteAliasType_A41343;
 
-            bool temp = trunkingSystemFeatureSection.SiteAlias.TrkSysSiteAliasSiteAliasEnable_A9148.Value &&
+            return trunkingSystemFeatureSection.SiteAlias.TrkSysSiteAliasSiteAliasEnable_A9148.Value &&
                 ((TrunkingSystem)((SiteAliasInnerSection)self).ParentRecset.ParentSection.Parent).General.TrkSysGeneralSystemType_A9252.Value == 3 &&
                                                   tTrunkingSystemGeneralApcoSystemOptions.Value != 0 && ((tSiteAliasSiteAliasType.Value == 0 && (tTrunkingSystemGeneralApcoSystemOptions.Value == 6) ) || tSiteAliasSiteAliasType.Value == 2);
-            return temp;
         }
 
         internal static bool ConSystemKeyTypeNotEditable(IAcpFeatureSection self)

@@ -103,9 +103,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             // node.Parent[1] and node.Parent[2] are read before the site index is known, so the
             // site recordset needs at least three entries even when only the first site's count is
             // used.
-            IAcpFeatureNode node1 = node.Parent[0];
-            IAcpFeatureNode node2 = node.Parent[1];
-            IAcpFeatureNode node3 = node.Parent[2];
+            IAcpFeatureNode site1Node = node.Parent[0];
+            IAcpFeatureNode site2Node = node.Parent[1];
+            IAcpFeatureNode site3Node = node.Parent[2];
             // finding current site index
             int siteIndex = (node.Parent as Recordset).IndexOf(node);
             // The 380 cap covers the sites from the first one up to the current site, counting the
@@ -116,9 +116,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             {
                 case 0:
                     // finding the number of OBT Rx frequencies.
-                    int site1OBTRxNum = ((((node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site1OBTRxNum = ((((site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                         (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                         (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
                     // A single site may use at most 380 OBT RX channels.
                     if (site1OBTRxNum > 380)
                     {
@@ -126,12 +126,12 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                     }
                     break;
                 case 1:
-                    int site1OBTRxNum1 = ((((node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                         (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
-                    int site2OBTRxNum1 = ((((node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                         (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                         (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site1OBTRxNum1 = ((((site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                         (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                         (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site2OBTRxNum1 = ((((site2Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                         (site2Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                         (site2Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
                     // Sites 1 and 2 share the 380-channel total. For example, 200 + 181 = 381
                     // fails.
                     if ((site1OBTRxNum1 + site2OBTRxNum1) > 380)
@@ -142,15 +142,15 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 default:
                     // Site 3 is always counted here, even for an index above 2, so a fourth site
                     // is checked against the first three sites and not against itself.
-                    int site1OBTRxNum2 = ((((node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                        (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                        (node1[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
-                    int site2OBTRxNum2 = ((((node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                        (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                        (node2[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
-                    int site3OBTRxNum2 = ((((node3[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
-                                        (node3[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
-                                        (node3[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site1OBTRxNum2 = ((((site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                        (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                        (site1Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site2OBTRxNum2 = ((((site2Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                        (site2Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                        (site2Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
+                    int site3OBTRxNum2 = ((((site3Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxEndFrequencyMHz_A9012.Value -
+                                        (site3Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxStartFrequencyMHz_A9029.Value) /
+                                        (site3Node[FID.ChannelRangesMHzInner] as ChannelRangesMHzInnerSection).TrkSysOBTChannelAssignmentListRxSpacingKHz_A9004.Value) + 1);
                     if ((site1OBTRxNum2 + site2OBTRxNum2 + site3OBTRxNum2) > 380)
                     {
                         return false;

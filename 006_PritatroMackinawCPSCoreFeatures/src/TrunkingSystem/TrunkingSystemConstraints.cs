@@ -570,9 +570,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// <returns></returns>
         internal static bool ConBoolTrkSysTrkMsgAlsIndicatorIsEnableAndTrkSysTypeNotAstro25(IAcpFeatureSection self)
         {
-            TrunkingSystem str = (TrunkingSystem)self.ParentRecset.ParentSection.Parent;
-            return (str.MessageAlias.TrkSysMessageAliasMessageAliasEnable_A8505.Value
-                && str.General.TrkSysGeneralSystemType_A9252.Value != (int)TrunkingSystem.TrkSysGeneralSystemTypeAstro25.Enum.ASTRO25);
+            TrunkingSystem trunkingSystem = (TrunkingSystem)self.ParentRecset.ParentSection.Parent;
+            return (trunkingSystem.MessageAlias.TrkSysMessageAliasMessageAliasEnable_A8505.Value
+                && trunkingSystem.General.TrkSysGeneralSystemType_A9252.Value != (int)TrunkingSystem.TrkSysGeneralSystemTypeAstro25.Enum.ASTRO25);
         }
 
         /// <summary>
@@ -582,9 +582,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
         /// <returns></returns>
         internal static bool ConListinfoTrkSysTrkSysTypeIsNotAST25(IAcpFeatureSection self)
         {
-            TrunkingSystem listinfo = (TrunkingSystem)self.Parent;
-            AcpListField trksystem = listinfo.General.TrkSysGeneralSystemType_A9252;
-            return (trksystem.Value != (int)General.TrkSysGeneralSystemTypeAST25.Enum.AST25);
+            TrunkingSystem trunkingSystem = (TrunkingSystem)self.Parent;
+            AcpListField systemType = trunkingSystem.General.TrkSysGeneralSystemType_A9252;
+            return (systemType.Value != (int)General.TrkSysGeneralSystemTypeAST25.Enum.AST25);
         }
 
         /// <summary>

@@ -297,9 +297,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
             {
                 // Undo recording is paused so the reset is not a separate undo step, and is
                 // resumed only if it was running before.
-                bool flag = UndoManager.StopUndoRedo();
+                bool undoWasRunning = UndoManager.StopUndoRedo();
                 labtool.ZnChanCfgLabtoolLastSelectedChnl_A41075.UIValue = AppResources._Unassigned_;
-                if (flag)
+                if (undoWasRunning)
                 {
                     UndoManager.StartUndoRedo();
                 }

@@ -20,14 +20,14 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            int num;
+            int parsedValue;
             // Text that is not hex, or is too large for an int, raises an error rather than
             // storing 0.
-            if (!Int32.TryParse((string) value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out num))
+            if (!Int32.TryParse((string) value, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out parsedValue))
             {
                 throw new FormatException();
             }
-            return num;
+            return parsedValue;
         }
     }
 }
