@@ -623,10 +623,10 @@ namespace MackinawTuner
                     time = frames * 532 / 10000f;
                     // The F4 round-trip drops float noise beyond four decimals, so the count below
                     // comes from the displayed value.
-                    string str = string.Format("{0:F4}", time);
-                    time = (float)Convert.ToDouble(str);
-                    str = string.Format("{0:F4}", time * 10000d + 1d);
-                    m_NoFrames = (int)Convert.ToDouble(str) / 532;
+                    string roundedText = string.Format("{0:F4}", time);
+                    time = (float)Convert.ToDouble(roundedText);
+                    roundedText = string.Format("{0:F4}", time * 10000d + 1d);
+                    m_NoFrames = (int)Convert.ToDouble(roundedText) / 532;
                 }
             }
             else if (pattern == 2)
@@ -788,13 +788,13 @@ namespace MackinawTuner
                     m_NoFrames = 255;
             }
 
-            string str = null;
+            string timeText = null;
             // Multiples of 0.36 s and 0.72 s need two decimals; multiples of 0.0532 s need four.
             if (TestPattern.SelectedIndex == 0 || TestPattern.SelectedIndex == 2)
-                str = string.Format("{0:F2}", m_IntTime);
+                timeText = string.Format("{0:F2}", m_IntTime);
             else
-                str = string.Format("{0:F4}", m_IntTime);
-            Spinner.SpinsUiNumericTextBoxMember.Text = str;
+                timeText = string.Format("{0:F4}", m_IntTime);
+            Spinner.SpinsUiNumericTextBoxMember.Text = timeText;
             NumberFrame.Text = m_NoFrames.ToString();
         }
 
@@ -912,12 +912,12 @@ namespace MackinawTuner
                     m_NoFrames = 255;
             }
 
-            string str = null;
+            string timeText = null;
             if (TestPattern.SelectedIndex == 0 || TestPattern.SelectedIndex == 2)
-                str = string.Format("{0:F2}", m_IntTime);
+                timeText = string.Format("{0:F2}", m_IntTime);
             else
-                str = string.Format("{0:F4}", m_IntTime);
-            Spinner.SpinsUiNumericTextBoxMember.Text = str;
+                timeText = string.Format("{0:F4}", m_IntTime);
+            Spinner.SpinsUiNumericTextBoxMember.Text = timeText;
             NumberFrame.Text = m_NoFrames.ToString();
         }
 
@@ -943,7 +943,7 @@ namespace MackinawTuner
             }
             m_NoFrames = Convert.ToInt16(text);
 
-            string str = "";
+            string timeText = "";
             int pattern = TestPattern.SelectedIndex;
             // The time is derived from the typed count. Example: 10 frames gives 3.60 s for
             // pattern 0, 0.5320 s for V.52 and 7.20 s for pattern 2.
@@ -955,10 +955,10 @@ namespace MackinawTuner
                 m_IntTime = (float)(m_NoFrames * 0.72);
 
             if (TestPattern.SelectedIndex == 0 || TestPattern.SelectedIndex == 2)
-                str = string.Format("{0:F2}", m_IntTime);
+                timeText = string.Format("{0:F2}", m_IntTime);
             else
-                str = string.Format("{0:F4}", m_IntTime);
-            Spinner.SpinsUiNumericTextBoxMember.Text = str;
+                timeText = string.Format("{0:F4}", m_IntTime);
+            Spinner.SpinsUiNumericTextBoxMember.Text = timeText;
             NumberFrame.Text = m_NoFrames.ToString();
         }
 
@@ -1332,7 +1332,7 @@ namespace MackinawTuner
 
         public void OnSelchangeComboPerfTestBerTestPatt(object sender, RoutedEventArgs e)
         {
-            string str = null;
+            string timeText = null;
             try
             {
                 if (testPatternValue != TestPattern.SelectedIndex)
@@ -1344,24 +1344,24 @@ namespace MackinawTuner
                         // The frame count is kept and the time rescaled to the new frame length.
                         // Example: 10 frames gives 3.60 s, 0.5320 s or 7.20 s.
                         m_IntTime = (float)(m_NoFrames * 0.36);
-                        str = string.Format("{0:F2}", m_IntTime);
-                        m_IntTime = float.Parse(str);
+                        timeText = string.Format("{0:F2}", m_IntTime);
+                        m_IntTime = float.Parse(timeText);
                     }
                     else if (testPatternValue == 1)
                     {
                         testPattern = 0x25;
                         m_IntTime = m_NoFrames * 0.0532f;
-                        str = string.Format("{0:F4}", m_IntTime);
-                        m_IntTime = float.Parse(str);
+                        timeText = string.Format("{0:F4}", m_IntTime);
+                        m_IntTime = float.Parse(timeText);
                     }
                     else if (testPatternValue == 2)
                     {
                         testPattern = 0x50;
                         m_IntTime = (float)(m_NoFrames * 0.72);
-                        str = string.Format("{0:F2}", m_IntTime);
-                        m_IntTime = float.Parse(str);
+                        timeText = string.Format("{0:F2}", m_IntTime);
+                        m_IntTime = float.Parse(timeText);
                     }
-                    Spinner.SpinsUiNumericTextBoxMember.Text = str;
+                    Spinner.SpinsUiNumericTextBoxMember.Text = timeText;
 
                     // Runs before the list swap. Setting ModType.SelectedIndex inside
                     // UpdateModeTypeItems raises ModType's SelectionChanged (hooked in Init),

@@ -145,19 +145,19 @@ namespace MackinawTuner
             
             for (int i = 0; i < Number_of_Rows; i++)
             {
-                double d1 = Convert.ToDouble(pMeasPwr1[i].Text);
-                double d2 = Convert.ToDouble(pMeasPwr2[i].Text);
+                double enteredPower1 = Convert.ToDouble(pMeasPwr1[i].Text);
+                double enteredPower2 = Convert.ToDouble(pMeasPwr2[i].Text);
 
-                if ((d1 != PowerValues1[i]) || (d2 != PowerValues2[i]))
+                if ((enteredPower1 != PowerValues1[i]) || (enteredPower2 != PowerValues2[i]))
                 {
                     GetTempPowerValues(i);
                     
                     fValue = Tuner2Lib.Global.ConvertFreqVal(FreqArray[i]);
                     freqValue = string.Format("{0:F2}", fValue);
 
-                    string str1 = "Power values entered for frequency ";
-                    string str2 = "MHz will change the power value 1 or power value 2,\nPlease program the values to the device,\n otherwise the changes will be discarded.!";
-                    string outputString = string.Format("{0} {1} {2}", str1, freqValue, str2);
+                    string messagePrefix = "Power values entered for frequency ";
+                    string messageSuffix = "MHz will change the power value 1 or power value 2,\nPlease program the values to the device,\n otherwise the changes will be discarded.!";
+                    string outputString = string.Format("{0} {1} {2}", messagePrefix, freqValue, messageSuffix);
 
                     if (winMain.ReminderOn.IsChecked == true)
                         didValuesChange = true;
@@ -273,8 +273,8 @@ namespace MackinawTuner
 
             byte Byte1 = 0, Byte2 = 0, Byte3 = 0, Byte4 = 0;
 
-            double temp1 = 0;
-            double temp2 = 0;
+            double dBm1 = 0;
+            double dBm2 = 0;
             double DAC1 = 0;
             double DAC2 = 0;
 
@@ -298,15 +298,15 @@ namespace MackinawTuner
                 // Each measured power is converted from watts to dBm: 1000 * W gives mW, and 10 *
                 // log10(mW) gives dBm. For 5 W this is 10 * log10(5000) = 36.99 dBm, and for 50 W
                 // it is 46.99 dBm. CheckInvalidValues has already required power 1 < power 2, so
-                // temp2 - temp1 is greater than zero.
-                temp1 = 10.00 * (Math.Log10(1000.00 * DAC1));
-                temp2 = 10.00 * (Math.Log10(1000.00 * DAC2));
+                // dBm2 - dBm1 is greater than zero.
+                dBm1 = 10.00 * (Math.Log10(1000.00 * DAC1));
+                dBm2 = 10.00 * (Math.Log10(1000.00 * DAC2));
 
                 // The slope is 100 times the softpot steps per dB between the two points. With X1
                 // = 1000, X2 = 1500 and the 5 W / 50 W example: 100 * 500 / 10.00 = 5000. Both
                 // casts truncate toward zero. The short copy is stored and sent, and the ushort
                 // copy feeds Kcp. The two agree only while fMcp lies within 0..32767.
-                fMcp = (100E0 * (MinValueX2 - MinValueX1) / (temp2 - temp1));
+                fMcp = (100E0 * (MinValueX2 - MinValueX1) / (dBm2 - dBm1));
                 usMcp = (ushort)fMcp;
                 shMcp = (short)fMcp;
                 McpArray[i] = shMcp;
@@ -315,7 +315,7 @@ namespace MackinawTuner
                 // The offset is the softpot value the line reaches at 0 dBm: X1 - dBm1 * Mcp /
                 // 100. Continuing the example, 1000 - 36.99 * 5000 / 100 = -849.5, which is stored
                 // as -849 after truncation.
-                fKcp = MinValueX1 - temp1 * usMcp / 100;
+                fKcp = MinValueX1 - dBm1 * usMcp / 100;
                 shKcp = (short)fKcp;
                 KcpArray[i] = shKcp;
                 winMain.TunMgr.Radio.TxCharKValArray[i] = shKcp;
@@ -395,10 +395,10 @@ namespace MackinawTuner
             }
         }
 
-        void GetTempPowerValues(int num)
+        void GetTempPowerValues(int rowIndex)
         {
-            TempPowerVals[2 * num] = System.Convert.ToDouble(pMeasPwr1[num].Text);
-            TempPowerVals[2 * num + 1] = System.Convert.ToDouble(pMeasPwr2[num].Text);
+            TempPowerVals[2 * rowIndex] = System.Convert.ToDouble(pMeasPwr1[rowIndex].Text);
+            TempPowerVals[2 * rowIndex + 1] = System.Convert.ToDouble(pMeasPwr2[rowIndex].Text);
         }
 
         /// <summary>
@@ -409,8 +409,8 @@ namespace MackinawTuner
         bool CheckInvalidValues(int Num_of_Rows)
         {
             bool rtnResult = true;
-            string str1 = null;
-            string str2 = null;
+            string messagePrefix = null;
+            string messageSuffix = null;
             string outputString = "";
             string freqValue = "";
             double pwrValue1 = 0, pwrValue2 = 0;
@@ -435,9 +435,9 @@ namespace MackinawTuner
                     pwrValue2 = System.Convert.ToDouble(pMeasPwr2[i].Text);
                     if (pwrValue1 > MAX_VAL)
                     {
-                        str1 = "Inconsistent power values! For frequency of ";
-                        str2 = "MHz, the value in the left column is out of range. Please re-measure power 1 value. ";
-                        outputString = string.Format("{0} {1} {2}", str1, freqValue, str2);
+                        messagePrefix = "Inconsistent power values! For frequency of ";
+                        messageSuffix = "MHz, the value in the left column is out of range. Please re-measure power 1 value. ";
+                        outputString = string.Format("{0} {1} {2}", messagePrefix, freqValue, messageSuffix);
                         MessageBox.Show(outputString, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         pMeasPwr1[i].Text = "200.00";
                         pwrValue1 = 200;
@@ -450,9 +450,9 @@ namespace MackinawTuner
                     }
                     if (pwrValue2 > MAX_VAL)
                     {
-                        str1 = "Inconsistent power values! For frequency of ";
-                        str2 = "MHz, the value in the right column is out of range. Please re-measure power 2 value. ";
-                        outputString = string.Format("{0} {1} {2}", str1, freqValue, str2);
+                        messagePrefix = "Inconsistent power values! For frequency of ";
+                        messageSuffix = "MHz, the value in the right column is out of range. Please re-measure power 2 value. ";
+                        outputString = string.Format("{0} {1} {2}", messagePrefix, freqValue, messageSuffix);
                         MessageBox.Show(outputString, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         pMeasPwr2[i].Text = "200.00";
                         pwrValue2 = 200;
@@ -465,9 +465,9 @@ namespace MackinawTuner
                     // Power 1 must be above zero, because CalculateKcpMcp takes its logarithm.
                     if (pwrValue1 <= MIN_VAL)
                     {
-                        str1 = "Inconsistent power values! For frequency of ";
-                        str2 = "MHz, the value in the left column is out of range. Please re-measure power 1 value. ";
-                        outputString = string.Format("{0} {1} {2}", str1, freqValue, str2);
+                        messagePrefix = "Inconsistent power values! For frequency of ";
+                        messageSuffix = "MHz, the value in the left column is out of range. Please re-measure power 1 value. ";
+                        outputString = string.Format("{0} {1} {2}", messagePrefix, freqValue, messageSuffix);
                         MessageBox.Show(outputString, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         rtnResult = false;
                         break;
@@ -477,9 +477,9 @@ namespace MackinawTuner
                     // dBm difference in CalculateKcpMcp zero.
                     if (pwrValue1 >= pwrValue2)
                     {
-                        str1 = "Inconsistent power values! For frequency of ";
-                        str2 = "MHz, the value in the left column should always be \nless than the value in the right column. Re-measure both power values. ";
-                        outputString = string.Format("{0} {1} {2}", str1, freqValue, str2);
+                        messagePrefix = "Inconsistent power values! For frequency of ";
+                        messageSuffix = "MHz, the value in the left column should always be \nless than the value in the right column. Re-measure both power values. ";
+                        outputString = string.Format("{0} {1} {2}", messagePrefix, freqValue, messageSuffix);
 
                         MessageBox.Show(outputString, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                         rtnResult = false;
@@ -1408,14 +1408,14 @@ namespace MackinawTuner
         }
 
         /// <summary>
-        /// OnFocusSteps( int num, long DACValue ), sends the 
+        /// OnFocusSteps( int chanIndex, long DACValue ), sends the 
         /// Tx channel number message for the frequency index and,
         /// while the PTT is on, re-keys it with the DAC value.
         /// </summary>
-        /// <param name = "num" type="int">Index</param>
+        /// <param name = "chanIndex" type="int">Index</param>
         /// <param name = "DACValue" type="long">DAC value </param>
 
-        private void OnFocusSteps(int num, long DACValue)
+        private void OnFocusSteps(int chanIndex, long DACValue)
         {
             try
             {
@@ -1426,20 +1426,20 @@ namespace MackinawTuner
                     winMain.TunMgr.PttToggle(false, 7);
                     m_bPttToggle = false;
 
-                    winMain.TunMgr.SendTxChanNumMessage(FreqArray[num], 7);
+                    winMain.TunMgr.SendTxChanNumMessage(FreqArray[chanIndex], 7);
 
                     winMain.TunMgr.PttToggle(true, DACValue, 7);
                     m_bPttToggle = true;
                 }
                 else
                 {
-                    winMain.TunMgr.SendTxChanNumMessage(FreqArray[num], 7);
+                    winMain.TunMgr.SendTxChanNumMessage(FreqArray[chanIndex], 7);
                 }
                
-                m_CurChanNum = num;
+                m_CurChanNum = chanIndex;
 
                 double FreqValue = 0;
-                FreqValue = Tuner2Lib.Global.ConvertFreqVal(FreqArray[num]);
+                FreqValue = Tuner2Lib.Global.ConvertFreqVal(FreqArray[chanIndex]);
 
                 FreqStr = string.Format("{0:F4}", FreqValue);
                 if (!m_bPttToggle)

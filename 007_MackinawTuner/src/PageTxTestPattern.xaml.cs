@@ -605,7 +605,7 @@ namespace MackinawTuner
                 int tmp_oppoValue = 0;
                 int tmp_stdValue = 0;
                 int value = 0;
-                int value1 = 0;
+                int oppoStepCount = 0;
 
                 // Re-entering the current value skips clamping and snapping, but the channel is
                 // still sent below.
@@ -661,8 +661,8 @@ namespace MackinawTuner
                                 {
                                     if (intFreqInHz % tmp_oppoValue != 0)
                                     {
-                                        value1 = intFreqInHz / tmp_oppoValue + 1;
-                                        fi_oppoValue = (value1 * tmp_oppoValue) / 1000000.0;
+                                        oppoStepCount = intFreqInHz / tmp_oppoValue + 1;
+                                        fi_oppoValue = (oppoStepCount * tmp_oppoValue) / 1000000.0;
                                     }
                                     if (intFreqInHz % tmp_stdValue != 0)
                                     {

@@ -1951,7 +1951,7 @@ namespace MackinawTuner
 		{
 			string strLine = "";
 
-			IList<Softpot> list1 = new List<Softpot>();
+			IList<Softpot> softpots = new List<Softpot>();
 			long[] lFreqArray = new long[25];
 			long[] lSftArray = new long[25];
 
@@ -1985,8 +1985,8 @@ namespace MackinawTuner
 			e.Graphics.DrawLine(blackPen, strRec.X, strRec.Y, strRec.X + (rightMargin - leftMargin), strRec.Y);
 
 
-			list1 = TunMgr.Radio.MainList;
-			foreach (Softpot softpot in list1)
+			softpots = TunMgr.Radio.MainList;
+			foreach (Softpot softpot in softpots)
 			{
 				string FreqString = null;
 				string SftString = null;
