@@ -557,9 +557,9 @@ namespace QuareTix
             int[] div_keys = new int[temp3];
             // div_keys holds 1-based positions of flagged columns. Example: flags {0,1,1} give
             // {2,3}.
-            foreach (int value1 in array_aux1)
+            foreach (int dupFlag in array_aux1)
             {
-                if (value1 == 1)
+                if (dupFlag == 1)
                 {
                     div_keys[temp6] = temp9 + 1;
                     temp6++;

@@ -297,24 +297,24 @@ namespace QuareTix
             string NoZeros = null;
             bool NumStart = false;
             if (myString.Length == 1) { return myString; }
-            foreach (char num in myString)
+            foreach (char digit in myString)
             {
-                char num2 = num;
-                if (num == '0')
+                char digitToAdd = digit;
+                if (digit == '0')
                 {
                     if (NumStart)
                     {
-                        num2 = '0';
+                        digitToAdd = '0';
                     }
                 }
                 if (NumStart)
                 {
-                    NoZeros = NoZeros + num2;
+                    NoZeros = NoZeros + digitToAdd;
                 }
-                if (num != '0' && !NumStart)
+                if (digit != '0' && !NumStart)
                 {
                     NumStart = true;
-                    NoZeros = NoZeros + num2;
+                    NoZeros = NoZeros + digitToAdd;
                 }
             }
             return NoZeros;

@@ -1406,8 +1406,8 @@ namespace QuareTix
         {
             // Returns how many suffixes were tried; 0 means the last element already differed from
             // every earlier element and was left unchanged.
-            int num = 0;
-            int num1 = 0;
+            int suffix = 0;
+            int previousSuffix = 0;
             bool FoundMatch = true;
             // Only the last element is renamed. Earlier elements are the reference set it must
             // differ from, so callers append the new name first and call this afterwards.
@@ -1419,27 +1419,27 @@ namespace QuareTix
             do
             {
             
-                num1 = num;
+                previousSuffix = suffix;
                 int MyArrayLocation = 0;
                 foreach (string myString in myArray)
                 {
                     if (myString.Equals(lastElem) && MyArrayLocation != myArray.Length-1 )
                     {
-                        num = num + 1;
+                        suffix = suffix + 1;
                         // When the name already carries an underscore, the text after the last
                         // underscore is replaced rather than appended to. For example, "Zone_1"
                         // becomes "Zone_2", not "Zone_1_2".
                         if(lastElem.Contains("_"))
-                            lastElem = myArray[myArray.Length - 1] = lastElem.Substring(0, lastElem.LastIndexOf('_')) + "_" + num.ToString();
+                            lastElem = myArray[myArray.Length - 1] = lastElem.Substring(0, lastElem.LastIndexOf('_')) + "_" + suffix.ToString();
                         else
-                            lastElem = myArray[myArray.Length - 1] = myArray[myArray.Length - 1] + "_" + num.ToString();
+                            lastElem = myArray[myArray.Length - 1] = myArray[myArray.Length - 1] + "_" + suffix.ToString();
                     }
                     MyArrayLocation++;
                 }
-                if (num1.Equals(num))
+                if (previousSuffix.Equals(suffix))
                     FoundMatch = false;
             } while (FoundMatch);
-            return num;
+            return suffix;
         }
         #endregion
 
