@@ -67,12 +67,12 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             // least one record.
             IRecord secWideRecord = self.GetRecSetOfTopLevel("SecureWide")[0];
 
-            IBoolField field1 = (IBoolField)self.GetSibling("CnvPerSecureASTROOTAR_A7493");
-            IRefField record1 = (IRefField)self.GetSibling("CnvPerSecureKMFProfileIndex_A8381");
+            IBoolField astroOTAR = (IBoolField)self.GetSibling("CnvPerSecureASTROOTAR_A7493");
+            IRefField kmfProfileIndex = (IRefField)self.GetSibling("CnvPerSecureKMFProfileIndex_A8381");
             IListField rxVoiceSignalType = (IListField)self.GetSibling("CnvPerRxOptionsRxVoiceSignalType_A9044");
             // When any OTAR condition fails, key selections are not restricted and every
             // referenced key passes.
-            if (!field1.Value || rxVoiceSignalType.Value == CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_NONASTRO.Key  || !IsASTROOTARApplicable(secWideRecord))
+            if (!astroOTAR.Value || rxVoiceSignalType.Value == CnvPerRxOptionsRxVoiceSignalType_A9044_Lov.ID_NONASTRO.Key  || !IsASTROOTARApplicable(secWideRecord))
             {
                 return true;
             }
@@ -80,12 +80,12 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             {
                 // With no KMF profile selected there is no reference list to check against, so the
                 // key passes.
-                if (record1.SelRecord == null)
+                if (kmfProfileIndex.SelRecord == null)
                 {
                     return true;
 
                 }
-                IRecSet hKeyReference = record1.SelRecord.GetRecSetFromSelf("SecureHardwareEncryptionKeyReferencesList");
+                IRecSet hKeyReference = kmfProfileIndex.SelRecord.GetRecSetFromSelf("SecureHardwareEncryptionKeyReferencesList");
                 IRefField hKeyField = null;
                 foreach (IRecord secRecord in hKeyReference)
                 {
@@ -307,8 +307,8 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                 // least one record.
                 IRecord radioWideRecord = self.GetRecSetOfTopLevel("RadioWide")[0];
                 IBoolField field = (IBoolField)radioWideRecord.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830");
-                IListField field2 = (IListField)sysRecord.GetField("CnvSysGeneralSystemType_A13262");
-                return field2.Value == CnvSysGeneralSystemType_A13262_Lov.ID_DVRS.Key && field.Value;
+                IListField systemType = (IListField)sysRecord.GetField("CnvSysGeneralSystemType_A13262");
+                return systemType.Value == CnvSysGeneralSystemType_A13262_Lov.ID_DVRS.Key && field.Value;
             }
             return false;
         }

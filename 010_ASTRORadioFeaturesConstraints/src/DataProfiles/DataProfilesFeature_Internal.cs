@@ -30,10 +30,10 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         {
             // NonServer is refused for any Trunking profile. For a Conventional profile it is
             // refused only when Packet Data Mode is FNE.
-            var node1 = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
-            var node2 = self.GetSibling("DataProfGeneralPacketDataMode_A8689") as IListField;
-            if (((node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key)
-                || (node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONAL.Key && node2.Value == DataProfGeneralPacketDataMode_A8689_Lov.ID_FNE.Key))
+            var profileType = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
+            var packetDataMode = self.GetSibling("DataProfGeneralPacketDataMode_A8689") as IListField;
+            if (((profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key)
+                || (profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONAL.Key && packetDataMode.Value == DataProfGeneralPacketDataMode_A8689_Lov.ID_FNE.Key))
                 && value == DataProfFeaturesARSMode_A7465_Lov.ID_NONSERVER.Key)
             {
                 self.SendInvalidError(CPSErrorCodes.ARS_MODE_VALID_VALUE_EC_104701501);
@@ -59,14 +59,14 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         {
             // From 12.00.00 on, Trunking Broadband and Broadband Only are always refused, and
             // Conventional Broadband joins Conventional under the FNE rule.
-            var node1 = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
-            var node2 = self.GetSibling("DataProfGeneralPacketDataMode_A8689") as IListField;
-            if (((node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key)
-                || (node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKINGBROADBAND.Key)
-                || (node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_BROADBANDONLY.Key)
-                || ((node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONAL.Key
-                || node1.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONALBROADBAND.Key)
-                && node2.Value == DataProfGeneralPacketDataMode_A8689_Lov.ID_FNE.Key))
+            var profileType = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
+            var packetDataMode = self.GetSibling("DataProfGeneralPacketDataMode_A8689") as IListField;
+            if (((profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key)
+                || (profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKINGBROADBAND.Key)
+                || (profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_BROADBANDONLY.Key)
+                || ((profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONAL.Key
+                || profileType.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_CONVENTIONALBROADBAND.Key)
+                && packetDataMode.Value == DataProfGeneralPacketDataMode_A8689_Lov.ID_FNE.Key))
                 && value == DataProfFeaturesARSMode_A7465_Lov.ID_NONSERVER.Key)
             {
                 self.SendInvalidError(CPSErrorCodes.ARS_MODE_VALID_VALUE_EC_104701501);
@@ -133,14 +133,14 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         public static bool ConStartSequenceIsValid(INode self)
         {
             // The field's own value is fetched through a sibling lookup by its own name.
-            var node1 = self.GetSibling("DatProFeaturesStartSequence_A20537") as IStrField;
-            var node2 = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
-            if (node2.Value == DatProFeaturesPADMode_A20536_Lov.ID_SENTENCE.Key)
+            var startSequence = self.GetSibling("DatProFeaturesStartSequence_A20537") as IStrField;
+            var padMode = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
+            if (padMode.Value == DatProFeaturesPADMode_A20536_Lov.ID_SENTENCE.Key)
             {
                 // In Sentence mode the value must be non-null, not "0", and of even length of at
                 // least 2. For example, "abcd" passes and "abc" fails. In any other mode the value
                 // passes.
-                if (node1.Value != null && node1.Value != "0" && node1.Value.Length >= 2 && node1.Value.Length % 2 == 0)
+                if (startSequence.Value != null && startSequence.Value != "0" && startSequence.Value.Length >= 2 && startSequence.Value.Length % 2 == 0)
                 {
                     return true;
                 }
@@ -162,12 +162,12 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         public static bool ConStopSequenceIsValid(INode self)
         {
             // This follows the same rule as the start sequence, but with its own error code.
-            var node1 = self as IStrField;
-            var node2 = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
+            var stopSequence = self as IStrField;
+            var padMode = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
 
-            if (node2.Value == DatProFeaturesPADMode_A20536_Lov.ID_SENTENCE.Key)
+            if (padMode.Value == DatProFeaturesPADMode_A20536_Lov.ID_SENTENCE.Key)
             {
-                if (node1.Value != null && node1.Value != "0" && node1.Value.Length >= 2 && node1.Value.Length % 2 == 0)
+                if (stopSequence.Value != null && stopSequence.Value != "0" && stopSequence.Value.Length >= 2 && stopSequence.Value.Length % 2 == 0)
                 {
                     return true;
                 }
@@ -188,21 +188,21 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         [HostNodeAttribute("Valid", "DatProFeaturesEscapeSequence_A20539")]
         public static bool ConEscapeSequenceIsValid(INode self)
         {
-            var node1 = self.GetSibling("DatProFeaturesEscapeSequence_A20539") as IStrField;
-            var node2 = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
+            var escapeSequence = self.GetSibling("DatProFeaturesEscapeSequence_A20539") as IStrField;
+            var padMode = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
 
-            if (node2.Value == DatProFeaturesPADMode_A20536_Lov.ID_SENTENCE.Key)
+            if (padMode.Value == DatProFeaturesPADMode_A20536_Lov.ID_SENTENCE.Key)
             {
                 // Unlike start and stop, an empty or null escape sequence is accepted in Sentence
                 // mode.
-                if (string.IsNullOrEmpty(node1.Value))
+                if (string.IsNullOrEmpty(escapeSequence.Value))
                 {
                     return true;
                 }
                  
                 // A non-empty escape sequence must still be of even length of at least 2, and not
                 // "0".
-                if (node1.Value != "0" && node1.Value.Length >= 2 && node1.Value.Length % 2 == 0)
+                if (escapeSequence.Value != "0" && escapeSequence.Value.Length >= 2 && escapeSequence.Value.Length % 2 == 0)
                 {
                     return true;
                 }
@@ -255,13 +255,13 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         [HostNodeAttribute("Valid", "DatProFeaturesDestinationPort_A20544")]
         public static bool ConDestinationPortValid(INode self)
         {
-            var node1 = self as IIntegerField;
-            var node2 = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
+            var destinationPort = self as IIntegerField;
+            var padMode = self.GetSibling("DatProFeaturesPADMode_A20536") as IListField;
             // Ports 1 to 65535 are valid in any PAD mode. The value 0 is valid only when PAD mode
             // is Disabled.
-            if (node1.Value > 0 && node1.Value <= 65535)
+            if (destinationPort.Value > 0 && destinationPort.Value <= 65535)
                 return true;
-            else if (node1.Value == 0 && node2.Value == DatProFeaturesPADMode_A20536_Lov.ID_DISABLED.Key)
+            else if (destinationPort.Value == 0 && padMode.Value == DatProFeaturesPADMode_A20536_Lov.ID_DISABLED.Key)
                 return true;
             else
             {

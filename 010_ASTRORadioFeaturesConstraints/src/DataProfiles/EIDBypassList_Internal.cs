@@ -46,13 +46,13 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
                 }
             }
             int count = 0;
-            string str = cur.Value;
+            string curAddress = cur.Value;
             // The set includes this record itself, so a count of 1 means the address is unique and
             // a count above 1 means a duplicate. Matching is by exact string.
             foreach (IRecord parRec in recSet)
             {
                 IStrField cmpNode = parRec.GetField("DataProfEIDByPassListIPAddr_A36417") as IStrField;
-                if (cmpNode.Value == str)
+                if (cmpNode.Value == curAddress)
                 {
                     count++;
                 }

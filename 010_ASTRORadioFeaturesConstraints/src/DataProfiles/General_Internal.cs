@@ -251,7 +251,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         [HostNode("Valid_ItemValue", "DataConigurationDataProfilePacketDataRegistrationVersion_A36210")]
         public static bool conPackDataRegVerValid(INode self, string value)
         {
-            bool flag = false;
+            bool isValid = false;
             if (value == DataConigurationDataProfilePacketDataRegistrationVersion_A36210_Lov.ID_SNDCPV1.Key)
             {
                 IListField ourField = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
@@ -259,15 +259,15 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 
                 // SNDCP v1 is rejected only for trunking profiles, unless the port list selection
                 // holds its prepend value. Any non-trunking profile accepts it.
-                flag = !(ourField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key) || portUsedAssociationField.IsCurValuePrependValue;
+                isValid = !(ourField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key) || portUsedAssociationField.IsCurValuePrependValue;
                 // The error is raised only when the value is rejected, so the user sees why the
                 // list item is invalid.
-                if (!flag)
+                if (!isValid)
                 {
                     ((INodeInteraction)self).SendInvalidError(CPSErrorCodes.ConstraintErrorInvalidPacketDataRegistrationVersion);
                 }
                 
-                return flag;
+                return isValid;
             }
 
             // Every registration version other than SNDCP v1 is always valid.
@@ -278,22 +278,22 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
         [HostNode("Valid_ItemValue", "DataConigurationDataProfilePacketDataRegistrationVersion_A36210")]
         public static bool conPackDataRegVerValid_7145(INode self, string value)
         {
-            bool flag = false;
+            bool isValid = false;
             if (value == DataConigurationDataProfilePacketDataRegistrationVersion_A36210_Lov.ID_SNDCPV1.Key)
             {
                 IListField ourField = self.GetSibling("DataProfGeneralDataProfileType_A21320") as IListField;
                 IRefField portUsedAssociationField = self.GetSibling("DatProFeaturesPortListSelection_A42011") as IRefField;
 
                 // Same rule as the older version, with trunking-broadband treated like trunking.
-                flag = !(ourField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key
+                isValid = !(ourField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKING.Key
                           || ourField.Value == DataProfGeneralDataProfileType_A21320_Lov.ID_TRUNKINGBROADBAND.Key)
                           || portUsedAssociationField.IsCurValuePrependValue;
-                if (!flag)
+                if (!isValid)
                 {
                     ((INodeInteraction)self).SendInvalidError(CPSErrorCodes.ConstraintErrorInvalidPacketDataRegistrationVersion);
                 }
                 
-                return flag;
+                return isValid;
             }
 
             // Every registration version other than SNDCP v1 is always valid.

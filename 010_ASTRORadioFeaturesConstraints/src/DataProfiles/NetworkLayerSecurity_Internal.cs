@@ -52,7 +52,7 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 		[HostNode("Valid_ItemValue", "DataProfNLSSecClrStrp_A36415")]
 		public static bool ConSecureClearStrappingValid(INode self, string itemValue)
 		{
-			bool flag = true;
+			bool noControlledChannelAccess = true;
 
 			IRecord dataProfileRec = self.Parent as IRecord;
 			IBoolField ipHeaderCompressionEnable = ((INodePath)dataProfileRec).GetField("DataConfigDataProfIPHeaderCompressionEnable_A36190") as IBoolField;
@@ -69,13 +69,13 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
 					IListField dacOperationMode = ((INodePath)dacRecord).GetField("DataProfilesDACOperationalMode_A36199") as IListField;
 					if (dacOperationMode.Value == DataProfilesDACOperationalMode_A36199_Lov.ID_CONTROLLEDCHANNELACCESS.Key)
 					{
-						flag = false;
+						noControlledChannelAccess = false;
 						break;
 					}
 				}
 				// Secure also needs IP header compression off; any value that is neither clear nor
 				// secure is rejected.
-				if (itemValue == DataProfNLSSecClrStrp_A36415_Lov.ID_SECURE.Key && !ipHeaderCompressionEnable.Value && flag)
+				if (itemValue == DataProfNLSSecClrStrp_A36415_Lov.ID_SECURE.Key && !ipHeaderCompressionEnable.Value && noControlledChannelAccess)
 				{
 					return true;
 				}

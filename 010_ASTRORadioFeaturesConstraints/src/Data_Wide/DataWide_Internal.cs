@@ -28,8 +28,8 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         {
             // RejectEnable is shown only when the Indications list holds the Alert and Display
             // key. Any other choice hides it.
-            var node1 = self.GetSibling("DataWidePOP25OTAPIndications_A8670") as IListField;
-            return node1.Value == DataWidePOP25OTAPIndications_A8670_Lov.ID_ALERTDISPLAY.Key;
+            var otapIndications = self.GetSibling("DataWidePOP25OTAPIndications_A8670") as IListField;
+            return otapIndications.Value == DataWidePOP25OTAPIndications_A8670_Lov.ID_ALERTDISPLAY.Key;
         }
 
 
@@ -68,16 +68,16 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         /// <returns></returns>
         private static bool CommonMethodForSUBOrPeerIPAddressesIsValid(INode self, int SubPeerIPFlag)
         {
-            var node1 = self as IStrField;
-            var checkIPAddress = ConstraintUtility.GetIPAddress(node1.Value);
+            var checkIPField = self as IStrField;
+            var checkIPAddress = ConstraintUtility.GetIPAddress(checkIPField.Value);
 
             // Flag 1 means self is the DVR field, so the other field is Mobile Sub IP. Flag 0 is
             // the reverse.
-            var node2 = (SubPeerIPFlag == 1) ? self.GetSibling("DataWideGeneralMobileSubIPAddress_A41819") as IStrField
+            var anotherIPField = (SubPeerIPFlag == 1) ? self.GetSibling("DataWideGeneralMobileSubIPAddress_A41819") as IStrField
                 : self.GetSibling("DataWideGeneralDVRIPAddress_A41818") as IStrField;
             // The other address is parsed up front. A null result here later lets the check pass
             // without any network comparison.
-            var anotherIPAddress = ConstraintUtility.GetIPAddress(node2.Value);
+            var anotherIPAddress = ConstraintUtility.GetIPAddress(anotherIPField.Value);
 
             // The checks run in a fixed order: format, then zero, then equality, then network
             // prefix. The first failure reports only its own error code and stops.
@@ -86,12 +86,12 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
                 self.SendInvalidError(CPSErrorCodes.GENERAL_NOT_PROPER_IP_ADDRESS_EC_100000003);
                 return false;
             }
-            if (!ConstraintUtility.IPAddressIsNotZero(node1.Value))
+            if (!ConstraintUtility.IPAddressIsNotZero(checkIPField.Value))
             {
                 self.SendInvalidError(CPSErrorCodes.GENERAL_IP_CANNOT_BE_ZORE_EC_100000004);
                 return false;
             }
-            else if (node1.Value == node2.Value)
+            else if (checkIPField.Value == anotherIPField.Value)
             {
                 // The same duplicate condition reports a different code per field, so the editor
                 // flags whichever field is being validated.
@@ -158,11 +158,11 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
             // sibling lookup.
             var rec = self.GetIntraTopSetRecord("DataWide");
             var node = self as IIntegerField;
-            var node1 = rec.GetField("DataConfDataWidePortConAuthenticationUDPPort_A37608") as IIntegerField;
+            var authUdpPort = rec.GetField("DataConfDataWidePortConAuthenticationUDPPort_A37608") as IIntegerField;
 
             // The clash with the authentication UDP port is tested first, so its error code wins
             // when the value is also on the reserved list.
-            if (node1.Value == node.Value)
+            if (authUdpPort.Value == node.Value)
             {
                 self.SendInvalidError(CPSErrorCodes.P25_LOCATION_REPORTING_UDP_PORT_EC_105000805);
                 return false;
@@ -205,10 +205,10 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
             }
 
             // WIFI/OTAP TCP Port cannot same with Data Conf/Data Wide Port Con Authentication UDP Port
-            var compare1 = self.GetSibling("DataConfDataWidePortConAuthenticationUDPPort_A37608") as IIntegerField;
+            var authUdpPort = self.GetSibling("DataConfDataWidePortConAuthenticationUDPPort_A37608") as IIntegerField;
             // An equal authentication UDP port is reported with a code separate from the NAT list
             // clash.
-            if (node.Value == compare1.Value)
+            if (node.Value == authUdpPort.Value)
             {
                 self.SendInvalidError(CPSErrorCodes.WIDE_DATA_TCP_AND_UDP_PORT_SHALL_NOT_BE_SAME_EC_105001001);
                 return false;
@@ -221,12 +221,12 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
             {
                 foreach (IRecord rec in natListRecSet)
                 {
-                    var node1 = rec.GetField("DataWideNATListLANPort_A8385") as IIntegerField;
-                    var node2 = rec.GetField("DataWideNATListWANPort_A9677") as IIntegerField;
+                    var lanPort = rec.GetField("DataWideNATListLANPort_A8385") as IIntegerField;
+                    var wanPort = rec.GetField("DataWideNATListWANPort_A9677") as IIntegerField;
 
                     // A match with either the LAN or the WAN port of any entry fails. The first
                     // match ends the loop.
-                    if (node1.Value == node.Value || node2.Value == node.Value)
+                    if (lanPort.Value == node.Value || wanPort.Value == node.Value)
                     {
                         self.SendInvalidError(CPSErrorCodes.WIDE_DATA_WIFI_TCP_PORT_SHALL_NOT_BE_SAME_WITH_NAT_LIST_EC_105001003);
                         return false;
@@ -300,9 +300,9 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         [HostNodeAttribute("Applicable", "SensorMeasurementReportingUDPPort_A43022")]
         public static bool ConSensorMeasurementRepApp(INode self)
         {
-            var node1 = self.GetSibling("SensorMeasurementReporting_A43021") as IBoolField;
+            var sensorReporting = self.GetSibling("SensorMeasurementReporting_A43021") as IBoolField;
             // The checkbox value is returned directly: checked shows the port, unchecked hides it.
-            return node1.Value;
+            return sensorReporting.Value;
         }
 
         /// <summary>
@@ -316,18 +316,18 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
             var node = self as IIntegerField;
 
             // Sensor Measurement Reporting UDP Port cannot same with Data Conf/Data Wide Port Con Authentication UDP Port
-            var compare1 = self.GetSibling("DataConfDataWidePortConAuthenticationUDPPort_A37608") as IIntegerField;
+            var authUdpPort = self.GetSibling("DataConfDataWidePortConAuthenticationUDPPort_A37608") as IIntegerField;
             // The three clashes use three distinct codes (…1007, …1008, …1009), so the reported
             // code tells which port collided.
-            if (node.Value == compare1.Value)
+            if (node.Value == authUdpPort.Value)
             {
                 self.SendInvalidError(CPSErrorCodes.PORT_VALUE_SHALL_NOT_MATCH_WITH_OTHER_WIDE_DATA_PORT_EC_105001007);
                 return false;
             }
 
             // Sensor Measurement Reporting UDP Port cannot same with WIFI/OTAP TCP Port 
-            var compare2 = self.GetSibling("DataWideWIFIOTAPTCPPort_42627") as IIntegerField;
-            if (node.Value == compare2.Value)
+            var wifiTcpPort = self.GetSibling("DataWideWIFIOTAPTCPPort_42627") as IIntegerField;
+            if (node.Value == wifiTcpPort.Value)
             {
                 self.SendInvalidError(CPSErrorCodes.PORT_VALUE_SHALL_NOT_MATCH_WITH_OTHER_WIDE_DATA_PORT_EC_105001008);
                 return false;
@@ -339,10 +339,10 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
             {
                 foreach (IRecord rec in natListRecSet)
                 {
-                    var node1 = rec.GetField("DataWideNATListLANPort_A8385") as IIntegerField;
-                    var node2 = rec.GetField("DataWideNATListWANPort_A9677") as IIntegerField;
+                    var lanPort = rec.GetField("DataWideNATListLANPort_A8385") as IIntegerField;
+                    var wanPort = rec.GetField("DataWideNATListWANPort_A9677") as IIntegerField;
 
-                    if (node1.Value == node.Value || node2.Value == node.Value)
+                    if (lanPort.Value == node.Value || wanPort.Value == node.Value)
                     {
                         self.SendInvalidError(CPSErrorCodes.PORT_VALUE_SHALL_NOT_MATCH_WITH_OTHER_WIDE_DATA_PORT_EC_105001009);
                         return false;
@@ -365,17 +365,17 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         {
             // Length is checked before content, limited to 4 to 32 characters inclusive. For
             // example, "ab.1" passes and "abc" fails.
-            var node1 = self as IStrField;
+            var password = self as IStrField;
 
             // Data Modem Password length can only 4 to 32.
-            if (node1.Value.Length < 4 || node1.Value.Length > 32)
+            if (password.Value.Length < 4 || password.Value.Length > 32)
             {
                 self.SendInvalidError(CPSErrorCodes.DATAWIDE_DATAMODEM_PASSWORD_LENGTH_RANGE_EC_105001014);
                 return false;
             }
 
             // Data Modem Password can only 0-9,a-z,A-Z,'.','-'.
-            foreach (char c in node1.Value)
+            foreach (char c in password.Value)
             {
                 // Only ASCII digits, letters of either case, '.' and '-' are accepted. For
                 // example, "Ab-1.x" passes and "ab_1" fails at the underscore.

@@ -24,17 +24,17 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         [HostNodeAttribute("Valid", "DataWideNATListStaticNATIPAddress_A9181")]
         public static bool ConStaticNatIPAddressValid(INode self)
         {
-            var node1 = self as IStrField;
+            var ipAddress = self as IStrField;
 
             // Format is checked before zero, and both use the same codes as the DataWide IP
             // fields.
-            if (ConstraintUtility.GetIPAddress(node1.Value) == null)
+            if (ConstraintUtility.GetIPAddress(ipAddress.Value) == null)
             {
                 self.SendInvalidError(CPSErrorCodes.GENERAL_NOT_PROPER_IP_ADDRESS_EC_100000003);
                 return false;
             }
 
-            if (!ConstraintUtility.IPAddressIsNotZero(node1.Value))
+            if (!ConstraintUtility.IPAddressIsNotZero(ipAddress.Value))
             {
                 self.SendInvalidError(CPSErrorCodes.GENERAL_IP_CANNOT_BE_ZORE_EC_100000004);
                 return false;

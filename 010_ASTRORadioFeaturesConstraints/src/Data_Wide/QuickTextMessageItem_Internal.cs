@@ -29,9 +29,9 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         [HostNodeAttribute("Valid", "DataWideQuickTextMessageListQuickTextMessage_A8810")]
         public static bool ConIsTextLengthValid(INode self)
         {
-            var node1 = self as IStrField;
+            var message = self as IStrField;
             // Null and empty values are both rejected. A value of spaces only passes this check.
-            if (string.IsNullOrEmpty(node1.Value))
+            if (string.IsNullOrEmpty(message.Value))
             {
                 self.SendInvalidError(CPSErrorCodes.DATAWIDE_QUICKTEXTMESSAGELIST_QUICKTEXTMESSAGES_CANNOT_BE_EMPTY_EC_105000301);
                 return false;

@@ -28,14 +28,14 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecord upper = self.GetIntraTopSetRecord("MobileControl");
             Debug.Assert(upper != null);
             IRecSet DEKButtonRecSet = upper.GetChild("DEKButton") as IRecSet;
-            IListField x0 = self.GetSibling("DEKDirectModeBCO_A8534") as IListField;
+            IListField rowBco = self.GetSibling("DEKDirectModeBCO_A8534") as IListField;
             IRecSet DEKOTopFunctionButtonRecSet = upper.GetChild("O9TopFunctionProgrammableButton") as IRecSet;
             // No break, so the last matching DEK button wins; a mode top function button matched
             // below then overrides it.
             foreach (IRecord r in DEKButtonRecSet)
             {
-                IListField x1 = r.GetField("DEKButtonBCO_A21352") as IListField;
-                if (x1.Value == x0.Value)
+                IListField buttonBco = r.GetField("DEKButtonBCO_A21352") as IListField;
+                if (buttonBco.Value == rowBco.Value)
                 {
                     (self as IRefField).Value = (r.GetField("DEKChannel_A22565") as IRefField).Value;
                 }
@@ -44,11 +44,11 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             // which ignores the feature.
             foreach (IRecord r in DEKOTopFunctionButtonRecSet)
             {
-                IListField x1 = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
-                IListField next = r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField;
+                IListField buttonFeature = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
+                IListField buttonBco = r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField;
                 if (
-                    x1.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_MODE.Key &&
-                    next.Value == x0.Value
+                    buttonFeature.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_MODE.Key &&
+                    buttonBco.Value == rowBco.Value
                    )
                 {
                     (self as IRefField).Value = (r.GetField("TopFunctionBtnCnvChannel_A36943") as IRefField).Value;
@@ -64,23 +64,23 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             IRecord upper = self.GetIntraTopSetRecord("MobileControl");
             Debug.Assert(upper != null);
             IRecSet DEKButtonRecSet = upper.GetChild("DEKButton") as IRecSet;
-            IListField x0 = self.GetSibling("DEKDirectModeBCO_A8534") as IListField;
+            IListField rowBco = self.GetSibling("DEKDirectModeBCO_A8534") as IListField;
             IRecSet DEKOTopFunctionButtonRecSet = upper.GetChild("O9TopFunctionProgrammableButton") as IRecSet;
             foreach (IRecord r in DEKButtonRecSet)
             {
-                IListField x1 = r.GetField("DEKButtonBCO_A21352") as IListField;
-                if (x1.Value == x0.Value)
+                IListField buttonBco = r.GetField("DEKButtonBCO_A21352") as IListField;
+                if (buttonBco.Value == rowBco.Value)
                 {
                     (self as IRefField).Value = (r.GetField("DEKZone_A22566") as IRefField).Value;
                 }
             }
             foreach (IRecord r in DEKOTopFunctionButtonRecSet)
             {
-                IListField x1 = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
-                IListField next = r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField;
+                IListField buttonFeature = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
+                IListField buttonBco = r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField;
                 if (
-                    x1.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_MODE.Key &&
-                    next.Value == x0.Value
+                    buttonFeature.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_MODE.Key &&
+                    buttonBco.Value == rowBco.Value
                    )
                 {
                     (self as IRefField).Value = (r.GetField("TopFunctionBtnCnvZone_A36942") as IRefField).Value;
@@ -99,7 +99,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                                  INode self, INode trigger)
         {
             IRecord upper = self.GetIntraTopSetRecord("MobileControl");
-            IRecSet x0 = self as IRecSet;
+            IRecSet directModeRecSet = self as IRecSet;
             IRecSet DEKBottonSet = upper.GetChild("DEKButton") as IRecSet;
             // Without a DEK button set nothing is done, and the top function buttons are skipped
             // too.
@@ -109,60 +109,58 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             }
             foreach (IRecord r in DEKBottonSet)
             {
-                IListField x1 = r.GetField("DEKButtonFeature_A21353") as IListField;
-                IListField x3 = r.GetField("DEKButtonBCO_A21352") as IListField;
-                IRefField z0 = r.GetField("DEKZone_A22566") as IRefField;
-                IRefField z1 = r.GetField("DEKChannel_A22565") as IRefField;
-                if (x1.Value == DEKButtonFeature_A21353_Lov.ID_MODE.Key)
+                IListField buttonFeature = r.GetField("DEKButtonFeature_A21353") as IListField;
+                IListField buttonBco = r.GetField("DEKButtonBCO_A21352") as IListField;
+                IRefField zone = r.GetField("DEKZone_A22566") as IRefField;
+                IRefField channel = r.GetField("DEKChannel_A22565") as IRefField;
+                if (buttonFeature.Value == DEKButtonFeature_A21353_Lov.ID_MODE.Key)
                 {
-                    bool flag = false;
+                    bool found = false;
                     int index = -1;
                     // Looks for an existing row with the same BCO value, so each BCO gets at most
                     // one row.
-                    foreach (IRecord r1 in x0)
+                    foreach (IRecord record in directModeRecSet)
                     {
-                        IRecord record = r1;
-                        IListField x2 = record.GetField("DEKDirectModeBCO_A8534") as IListField;
-                        if (x2.Value == x3.Value)
+                        IListField rowBco = record.GetField("DEKDirectModeBCO_A8534") as IListField;
+                        if (rowBco.Value == buttonBco.Value)
                         {
-                            flag = true;
+                            found = true;
                             index = record.RecNum;
                             break;
                         }
                     }
-                    if (flag == false)
+                    if (found == false)
                     {
                         // The appended row is last, so its index is TotalNum - 1, e.g. 3 rows
                         // before gives index 3.
-                        x0.AppendRecordWiChildSet();
-                        index = x0.TotalNum - 1;
-                        (x0[index].GetField("DEKDirectModeBCO_A8534") as IListField).Value = x3.Value;
-                        (x0[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = z0.Value;
-                        (x0[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = z1.Value;
+                        directModeRecSet.AppendRecordWiChildSet();
+                        index = directModeRecSet.TotalNum - 1;
+                        (directModeRecSet[index].GetField("DEKDirectModeBCO_A8534") as IListField).Value = buttonBco.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = zone.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = channel.Value;
                     }
                     else
                     {
-                        (x0[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = z0.Value;
-                        (x0[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = z1.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = zone.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = channel.Value;
                     }
                 }
                 else
                 {
                     // A button set to any other feature removes its row and clears its own zone
                     // and channel references.
-                    if (x0 != null && x0.TotalNum != 0)
+                    if (directModeRecSet != null && directModeRecSet.TotalNum != 0)
                     {
-                        foreach (IRecord r2 in x0)
+                        foreach (IRecord record in directModeRecSet)
                         {
-                            IRecord record = r2;
-                            IListField x2 = record.GetField("DEKDirectModeBCO_A8534") as IListField;
-                            if (x2.Value == x3.Value)
+                            IListField rowBco = record.GetField("DEKDirectModeBCO_A8534") as IListField;
+                            if (rowBco.Value == buttonBco.Value)
                             {
                                 // The break is needed: deleting while enumerating further would
                                 // change the set being looped over.
-                                x0.DelRecord(record);
-                                z0.Reset();
-                                z1.Reset();
+                                directModeRecSet.DelRecord(record);
+                                zone.Reset();
+                                channel.Reset();
                                 break;
                             }
                         }
@@ -178,52 +176,50 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
             }
             foreach (IRecord r in DEKOTopFunctionButtonRecSet)
             {
-                IListField x1 = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
-                IListField x3 = r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField;
-                IRefField z0 = r.GetField("TopFunctionBtnCnvZone_A36942") as IRefField;
-                IRefField z1 = r.GetField("TopFunctionBtnCnvChannel_A36943") as IRefField;
-                if (x1.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_MODE.Key)
+                IListField buttonFeature = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
+                IListField buttonBco = r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField;
+                IRefField zone = r.GetField("TopFunctionBtnCnvZone_A36942") as IRefField;
+                IRefField channel = r.GetField("TopFunctionBtnCnvChannel_A36943") as IRefField;
+                if (buttonFeature.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_MODE.Key)
                 {
-                    bool flag = false;
+                    bool found = false;
                     int index = -1;
-                    foreach (IRecord r1 in x0)
+                    foreach (IRecord record in directModeRecSet)
                     {
-                        IRecord record = r1;
-                        IListField x2 = record.GetField("DEKDirectModeBCO_A8534") as IListField;
-                        if (x2.Value == x3.Value)
+                        IListField rowBco = record.GetField("DEKDirectModeBCO_A8534") as IListField;
+                        if (rowBco.Value == buttonBco.Value)
                         {
-                            flag = true;
+                            found = true;
                             index = record.RecNum;
                             break;
                         }
                     }
-                    if (flag == false)
+                    if (found == false)
                     {
-                        x0.AppendRecordWiChildSet();
-                        index = x0.TotalNum - 1;
-                        (x0[index].GetField("DEKDirectModeBCO_A8534") as IListField).Value = x3.Value;
-                        (x0[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = z0.Value;
-                        (x0[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = z1.Value;
+                        directModeRecSet.AppendRecordWiChildSet();
+                        index = directModeRecSet.TotalNum - 1;
+                        (directModeRecSet[index].GetField("DEKDirectModeBCO_A8534") as IListField).Value = buttonBco.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = zone.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = channel.Value;
                     }
                     else
                     {
-                        (x0[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = z0.Value;
-                        (x0[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = z1.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeZone_A8538") as IRefField).Value = zone.Value;
+                        (directModeRecSet[index].GetField("DEKDirectModeChannel_A8535") as IRefField).Value = channel.Value;
                     }
                 }
                 else
                 {
-                    if (x0 != null && x0.TotalNum != 0)
+                    if (directModeRecSet != null && directModeRecSet.TotalNum != 0)
                     {
-                        foreach (IRecord r2 in x0)
+                        foreach (IRecord record in directModeRecSet)
                         {
-                            IRecord record = r2;
-                            IListField x2 = record.GetField("DEKDirectModeBCO_A8534") as IListField;
-                            if (x2.Value == x3.Value)
+                            IListField rowBco = record.GetField("DEKDirectModeBCO_A8534") as IListField;
+                            if (rowBco.Value == buttonBco.Value)
                             {
-                                x0.DelRecord(record);
-                                z0.Reset();
-                                z1.Reset();
+                                directModeRecSet.DelRecord(record);
+                                zone.Reset();
+                                channel.Reset();
                                 break;
                             }
                         }

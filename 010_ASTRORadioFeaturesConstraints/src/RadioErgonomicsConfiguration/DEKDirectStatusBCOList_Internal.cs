@@ -22,12 +22,12 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         [ConsException(Source = ConsExceptionType.CPS)]
         public static void ConValueSetIfFeatIdxIsChanged_ConValueSetIfFeatIsStsXOrMsgXOrMode_ConValueSetIfTopButtomFeatIsStxOrMsgOrACOrLB_ConValueSetOfDEKBoxNum(INode self)
         {
-            IRecSet x0 = self.RecSet;
+            IRecSet directStatusRecSet = self.RecSet;
             IRecord upper = self.GetIntraTopSetRecord("MobileControl");
             IRecSet O9TopFunctionButtonRecSet = upper.GetChild("O9TopFunctionProgrammableButton") as IRecSet;
             IRecSet DEKButtonRecSet = upper.GetChild("DEKButton") as IRecSet;
             // Clears this field in every record of the set before refilling it.
-            foreach (IRecord b in x0)
+            foreach (IRecord b in directStatusRecSet)
             {
                 (b.GetField("DEKDirectStatusBCO_A9196") as IListField).Value = DEKDirectStatusBCO_A9196_Lov.ID_NULL.Key;
             }
@@ -35,32 +35,32 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
 
             foreach (IRecord r in O9TopFunctionButtonRecSet)
             {
-                IListField x1 = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
-                if (x1.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_DIRECTSTATUS.Key)
+                IListField buttonFeature = r.GetField("O9CHCnvTopFunctionButtonFeature_A36629") as IListField;
+                if (buttonFeature.Value == O9CHCnvTopFunctionButtonFeature_A36629_Lov.ID_DIRECTSTATUS.Key)
                 {
                     recNum = (r.GetField("O9CHCnvTopFunctionButtonStsMsgIndex_A36781") as IIntegerField).Value;
                         // Indexes outside 1..TotalNum are skipped, e.g. index 0 or 5 in a 4-row
                         // table.
-                        if (recNum < 1 || recNum > x0.TotalNum)
+                        if (recNum < 1 || recNum > directStatusRecSet.TotalNum)
                         {
                             continue;
                         }
-                 (x0[recNum-1].GetField("DEKDirectStatusBCO_A9196") as IListField).Value = (r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField).Value;
+                 (directStatusRecSet[recNum-1].GetField("DEKDirectStatusBCO_A9196") as IListField).Value = (r.GetField("CnvTopFunctionButtonBCO_A36628") as IListField).Value;
                 }
             }
             // DEK buttons run last, so they overwrite a top function button that uses the same
             // index.
             foreach (IRecord r in DEKButtonRecSet)
             {
-                IListField x1 = r.GetField("DEKButtonFeature_A21353") as IListField;
-                if (x1.Value == DEKButtonFeature_A21353_Lov.ID_DIRECTSTATUS.Key)
+                IListField buttonFeature = r.GetField("DEKButtonFeature_A21353") as IListField;
+                if (buttonFeature.Value == DEKButtonFeature_A21353_Lov.ID_DIRECTSTATUS.Key)
                 {
                     recNum = (r.GetField("DEKButtonIndex_A22570") as IIntegerField).Value;
-                    if (recNum < 1 || recNum > x0.TotalNum)
+                    if (recNum < 1 || recNum > directStatusRecSet.TotalNum)
                     {
                         continue;
                     }
-                    (x0[recNum-1].GetField("DEKDirectStatusBCO_A9196") as IListField).Value = (r.GetField("DEKButtonBCO_A21352") as IListField).Value;
+                    (directStatusRecSet[recNum-1].GetField("DEKDirectStatusBCO_A9196") as IListField).Value = (r.GetField("DEKButtonBCO_A21352") as IListField).Value;
                 }
             }
         }

@@ -35,20 +35,20 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         [HostNode("Valid", "DispMenuIDDisplayID_A8738")]
         public static bool ConPrefixIDTxtLengthValid(INode self)
         {
-            bool flag = true;
+            bool isValid = true;
             IStrField fieldID = self as IStrField;
             // The prefix size also comes from the record three levels up.
             IRecord r = self.Parent.Parent.Parent as IRecord;
             // len of ID should be limited by that of prifix ID.
             IIntegerField prefixLen = r.GetField("PrefixIDTextSize_A22465") as IIntegerField;
             // Equal length is allowed, e.g. a prefix size of 6 accepts IDs of up to 6 characters.
-            flag = fieldID.Value.Length <= prefixLen.Value;
-            if (!flag)
+            isValid = fieldID.Value.Length <= prefixLen.Value;
+            if (!isValid)
             {
                 self.SendInvalidError(CPSErrorCodes.PrefixIDTxtLengthValid);
             }
 
-            return (flag);
+            return (isValid);
         }
 
         #endregion

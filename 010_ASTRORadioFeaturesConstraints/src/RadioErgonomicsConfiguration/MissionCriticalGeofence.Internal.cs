@@ -89,18 +89,18 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
         {
             GeoCoordinate CoordinatesLocation1 = null;
             GeoCoordinate CoordinatesLocation2 = null;
-            IRecord record2 = coordinatesItems[0];
-            double longitude1 = Convert.ToDouble((record2.GetField("McGeofenceLongitude_42893") as IDecimalField).Value);
-            double latitude1 = Convert.ToDouble((record2.GetField("McGeofenceLatitude_42894") as IDecimalField).Value);
+            IRecord firstRecord = coordinatesItems[0];
+            double longitude1 = Convert.ToDouble((firstRecord.GetField("McGeofenceLongitude_42893") as IDecimalField).Value);
+            double latitude1 = Convert.ToDouble((firstRecord.GetField("McGeofenceLatitude_42894") as IDecimalField).Value);
             // Out-of-range points are left null instead of being passed to GeoCoordinate, whose
             // constructor throws on them.
             if (longitude1 >= -180 && longitude1 <= 180 && latitude1 >= -90 && latitude1 <= 90)
             {
                 CoordinatesLocation1 = new GeoCoordinate(latitude1, longitude1);
             }
-            IRecord record1 = coordinatesItems[1];
-            double longitude2 = Convert.ToDouble((record1.GetField("McGeofenceLongitude_42893") as IDecimalField).Value);
-            double latitude2 = Convert.ToDouble((record1.GetField("McGeofenceLatitude_42894") as IDecimalField).Value);
+            IRecord secondRecord = coordinatesItems[1];
+            double longitude2 = Convert.ToDouble((secondRecord.GetField("McGeofenceLongitude_42893") as IDecimalField).Value);
+            double latitude2 = Convert.ToDouble((secondRecord.GetField("McGeofenceLatitude_42894") as IDecimalField).Value);
             if (longitude2 >= -180 && longitude2 <= 180 && latitude2 >= -90 && latitude2 <= 90)
             {
                 CoordinatesLocation2 = new GeoCoordinate(latitude2, longitude2);

@@ -68,12 +68,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     // because its Value is read without a null check.
                     foreach (var item in portableButtonRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
+                        IListField featureField = item.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
                         // The first matching button stops the search, so the error is reported
                         // once even if several buttons hold Talkaround Direct.
-                        if (tempField.Value == BtnGeneralConventionalFeature_A19544_Lov.ID_TALKAROUNDDIRECT.Key)
+                        if (featureField.Value == BtnGeneralConventionalFeature_A19544_Lov.ID_TALKAROUNDDIRECT.Key)
                         {
                             isValid = false;
                             // Conventional Switch or RSML has Talkaround Direct configured, cannot configure corresponding
@@ -89,10 +87,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in accessoryButtonsRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
-                        if (tempField.Value == RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_TALKAROUNDDIRECT.Key)
+                        IListField featureField = item.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
+                        if (featureField.Value == RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_TALKAROUNDDIRECT.Key)
                         {
                             isValid = false;
                             // Conventional Switch or RSML has Talkaround Direct configured, cannot configure corresponding
@@ -108,10 +104,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in smartKeyFobButtonsRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
-                        if (tempField.Value == RadErgoCfgFobConventionalFeature_A41574_Lov.ID_TALKAROUNDDIRECT.Key)
+                        IListField featureField = item.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
+                        if (featureField.Value == RadErgoCfgFobConventionalFeature_A41574_Lov.ID_TALKAROUNDDIRECT.Key)
                         {
                             isValid = false;
                             // Conventional Switch or RSML has Talkaround Direct configured, cannot configure corresponding
@@ -127,12 +121,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in portableConvSelectedMenuItemsRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
+                        IListField menuItem = item.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
 
                         // Compatibility Constraint
-                        if (tempField.Value == DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_DIR.Key)
+                        if (menuItem.Value == DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_DIR.Key)
                         {
                             isValid = false;
                             self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.RADIO_ERGO_CONSTRAINT_CONFLICTSWPOSITION3_DISPLAYMENUCONVSELECTED);
@@ -166,12 +158,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     {
                         foreach (var item in portableConvSelectedMenuItemsRecset)
                         {
-                            IRecord tempRecord = item;
-
-                            IListField tempField = tempRecord.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
+                            IListField menuItem = item.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
 
                             // Compatibility Constraint
-                            if (tempField.Value == DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_SCAN.Key)
+                            if (menuItem.Value == DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_SCAN.Key)
                             {
                                 isValid = false;
                                 self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.RADIO_ERGO_CONSTRAINT_CONFLICTSWPOSITION3_SCAN_1_PORTABLECONVSELECTEDMENUITEMS);
@@ -186,12 +176,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     {
                         foreach (var item in portableTrunkingSelectedMenuItemsRecset)
                         {
-                            IRecord tempRecord = item;
-
-                            IListField tempField = tempRecord.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
+                            IListField menuItem = item.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
 
                             // Compatibility Constraint
-                            if (tempField.Value == DispMenuTrunkingSelectedMenuItems_A21735_Lov.ID_SCAN.Key)
+                            if (menuItem.Value == DispMenuTrunkingSelectedMenuItems_A21735_Lov.ID_SCAN.Key)
                             {
                                 isValid = false;
                                 // The trunking menu match reports the same error code as the
@@ -210,12 +198,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in portableButtonRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
+                        IListField featureField = item.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
                         // Portable buttons are checked for Scan 1 in both their conventional and
                         // trunking features.
-                        if (BtnGeneralConventionalFeature_A19544_Lov.ID_SCAN_1.Key == tempField.Value)
+                        if (BtnGeneralConventionalFeature_A19544_Lov.ID_SCAN_1.Key == featureField.Value)
                         {
                             isValid = false;
                             // Conventional Switch of RSML, cannot configure corresponding
@@ -231,10 +217,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         // Scan 1, so a button set to Scan 1 in both modes yields a single error.
                         foreach (var item in portableButtonRecset)
                         {
-                            IRecord tempRecord = item;
-
-                            IListField tempField = tempRecord.GetField("BtnTrunkingPortableButtonFeature_A19546") as IListField;
-                            if (BtnTrunkingPortableButtonFeature_A19546_Lov.ID_SCAN_1.Key == tempField.Value)
+                            IListField featureField = item.GetField("BtnTrunkingPortableButtonFeature_A19546") as IListField;
+                            if (BtnTrunkingPortableButtonFeature_A19546_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 isValid = false;
                                 // TRunking Switch or RSML has Scan_1 configured, cannot configure corresponding
@@ -251,12 +235,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in smartKeyFobButtonsRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
+                        IListField featureField = item.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
                         // Key fob buttons are checked for Scan 1 in both their conventional and
                         // trunking features.
-                        if (RadErgoCfgFobConventionalFeature_A41574_Lov.ID_SCAN_1.Key == tempField.Value)
+                        if (RadErgoCfgFobConventionalFeature_A41574_Lov.ID_SCAN_1.Key == featureField.Value)
                         {
                             isValid = false;
                             // Conventional Switch or RSML has Scan_1 configured, cannot configure corresponding
@@ -272,10 +254,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         // the same fob error code.
                         foreach (var item in smartKeyFobButtonsRecset)
                         {
-                            IRecord tempRecord = item;
-
-                            IListField tempField = tempRecord.GetField("RadErgoCfgFobTrunkingFeature_A41575") as IListField;
-                            if (RadErgoCfgFobTrunkingFeature_A41575_Lov.ID_SCAN_1.Key == tempField.Value)
+                            IListField featureField = item.GetField("RadErgoCfgFobTrunkingFeature_A41575") as IListField;
+                            if (RadErgoCfgFobTrunkingFeature_A41575_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 isValid = false;
                                 // TRunking Switch or RSML has Scan_1 configured, cannot configure corresponding
@@ -292,12 +272,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in accessoryButtonsRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
+                        IListField featureField = item.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
                         // Accessory buttons are checked for Scan 1 in both their conventional and
                         // trunking features.
-                        if (RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_SCAN_1.Key == tempField.Value)
+                        if (RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_SCAN_1.Key == featureField.Value)
                         {
                             isValid = false;
                             // Conventional Switch or RSML has Scan_1 configured, cannot configure corresponding
@@ -313,10 +291,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         // the same accessory error code.
                         foreach (var item in accessoryButtonsRecset)
                         {
-                            IRecord tempRecord = item;
-
-                            IListField tempField = tempRecord.GetField("RadErgoCfgRSMlTrunkingFeature_A19742") as IListField;
-                            if (RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_SCAN_1.Key == tempField.Value)
+                            IListField featureField = item.GetField("RadErgoCfgRSMlTrunkingFeature_A19742") as IListField;
+                            if (RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 isValid = false;
                                 // TRunking Switch or RSML has Scan_1 configured, cannot configure corresponding
@@ -379,12 +355,10 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                 {
                     foreach (var item in portableConvSelectedMenuItemsRecset)
                     {
-                        IRecord tempRecord = item;
-
-                        IListField tempField = tempRecord.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
+                        IListField menuItem = item.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
 
                         // Compatibility Constraint
-                        if (tempField.Value == DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_SCNL.Key)
+                        if (menuItem.Value == DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_SCNL.Key)
                         {
                             isValid = false;
                             self.SendInvalidError(Pritatro.Common.CustomException.CPSErrorCodes.RADIO_ERGO_CONSTRAINT_CONFLICTSWPOSITION3_SCANLISTPRGM_PORTABLECONVSELECTEDMENUITEMS);

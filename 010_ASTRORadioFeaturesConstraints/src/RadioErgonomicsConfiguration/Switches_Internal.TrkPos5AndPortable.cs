@@ -100,8 +100,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                             // both menu errors can be raised in one call.
                             foreach (IRecord prtcvsmit in PortableConvSelectedMenuItems)
                             {
-                                IListField tmp = prtcvsmit.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
-                                if (Consts.DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_SCAN.Key == tmp.Value)
+                                IListField menuItem = prtcvsmit.GetField("DispMenuConventionalSelectedMenuItems_A21736") as IListField;
+                                if (Consts.DispMenuConventionalSelectedMenuItems_A21736_Lov.ID_SCAN.Key == menuItem.Value)
                                 {
                                     self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_PORT_CONV_MENU);
                                     bret = false;
@@ -110,8 +110,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                             }
                             foreach (IRecord prttmsmit in PortableTrunkingSelectedMenuItems)
                             {
-                                IListField tmp = prttmsmit.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
-                                if (Consts.DispMenuTrunkingSelectedMenuItems_A21735_Lov.ID_SCAN.Key == tmp.Value)
+                                IListField menuItem = prttmsmit.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
+                                if (Consts.DispMenuTrunkingSelectedMenuItems_A21735_Lov.ID_SCAN.Key == menuItem.Value)
                                 {
                                     self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_PORT_TRKING_MENU);
                                     bret = false;
@@ -127,15 +127,15 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         {
                             // Each fob record is checked for conventional scan before trunking
                             // scan, and the loop ends at the first hit of either.
-                            IListField tmp = skfs.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
-                            if (Consts.RadErgoCfgFobConventionalFeature_A41574_Lov.ID_SCAN_1.Key == tmp.Value)
+                            IListField featureField = skfs.GetField("RadErgoCfgFobConventionalFeature_A41574") as IListField;
+                            if (Consts.RadErgoCfgFobConventionalFeature_A41574_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_CONV_FEATURE);
                                 bret = false;
                                 break;
                             }
-                            tmp = skfs.GetField("RadErgoCfgFobTrunkingFeature_A41575") as IListField;
-                            if (Consts.RadErgoCfgFobTrunkingFeature_A41575_Lov.ID_SCAN_1.Key == tmp.Value)
+                            featureField = skfs.GetField("RadErgoCfgFobTrunkingFeature_A41575") as IListField;
+                            if (Consts.RadErgoCfgFobTrunkingFeature_A41575_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_TRUNKING_FEATURE);
                                 bret = false;
@@ -150,15 +150,15 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         {
                             // Each portable button is checked on both its conventional and
                             // trunking features; the first scan hit ends the loop.
-                            IListField tmp = pb.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
-                            if (Consts.BtnGeneralConventionalFeature_A19544_Lov.ID_SCAN_1.Key == tmp.Value)
+                            IListField featureField = pb.GetField("BtnGeneralConventionalFeature_A19544") as IListField;
+                            if (Consts.BtnGeneralConventionalFeature_A19544_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_CONV_FEATURE_PORT_BUTTON);
                                 bret = false;
                                 break;
                             }
-                            tmp = pb.GetField("BtnTrunkingPortableButtonFeature_A19546") as IListField;
-                            if (Consts.BtnTrunkingPortableButtonFeature_A19546_Lov.ID_SCAN_1.Key == tmp.Value)
+                            featureField = pb.GetField("BtnTrunkingPortableButtonFeature_A19546") as IListField;
+                            if (Consts.BtnTrunkingPortableButtonFeature_A19546_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_TRUNKING_FEATURE_PORT_BUTTON);
                                 bret = false;
@@ -173,15 +173,15 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                         {
                             // Accessory buttons are checked the same way, but only if no earlier
                             // check has failed.
-                            IListField tmp = ab.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
-                            if (Consts.RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_SCAN_1.Key == tmp.Value)
+                            IListField featureField = ab.GetField("RadErgoCfgRSMlConventionalFeature_A19640") as IListField;
+                            if (Consts.RadErgoCfgRSMlConventionalFeature_A19640_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_CONV_FEATURE_ACCESSORY_BUTTON);
                                 bret = false;
                                 break;
                             }
-                            tmp = ab.GetField("RadErgoCfgRSMlTrunkingFeature_A19742") as IListField;
-                            if (Consts.RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_SCAN_1.Key == tmp.Value)
+                            featureField = ab.GetField("RadErgoCfgRSMlTrunkingFeature_A19742") as IListField;
+                            if (Consts.RadErgoCfgRSMlTrunkingFeature_A19742_Lov.ID_SCAN_1.Key == featureField.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_TRUNKING_FEATURE_ACCESSORY_BUTTON);
                                 bret = false;
@@ -249,8 +249,8 @@ namespace ASTRO.RadioFeatures.Constraints.RadioErgonomicsConfiguration
                     {
                         foreach (IRecord prttmsmit in PortableTrunkingSelectedMenuItems)
                         {
-                            IListField tmp = prttmsmit.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
-                            if (Consts.DispMenuTrunkingSelectedMenuItems_A21735_Lov.ID_SCNL.Key == tmp.Value)
+                            IListField menuItem = prttmsmit.GetField("DispMenuTrunkingSelectedMenuItems_A21735") as IListField;
+                            if (Consts.DispMenuTrunkingSelectedMenuItems_A21735_Lov.ID_SCNL.Key == menuItem.Value)
                             {
                                 self.SendInvalidError(CPSErrorCodes.ERR_CPS_RAD_ERGO_CONFIG_SCAN_CONFLICT_ON_BUS_VOLTAGE_WARNING);
                                 bret = false;

@@ -150,7 +150,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             int txPowerLevelRec = ((IRecord)self.Parent).RecNum;
             // This starts false, so the power entries are hidden and locked for a model that is
             // neither mobile nor portable, or for a record number outside the listed cases.
-            Boolean flag = false;
+            Boolean rowEnabled = false;
             IRecord virtualRadioModel = ((INodePath)self).GetRadioIdentityModelOptionRecord(ASTRO.RadioFeatures.Consts.VirtualRadioModel.RIID_VIRTUALRADIOMODEL);
             // The mobile check comes first. A model matching both mobile and portable gets the
             // mobile row layout.
@@ -167,9 +167,9 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_GA00309VHFHP.Key) ||
                                  (invalidFrequencyAllow.Value && vhfUsed.Value))
                         {
-                            // No else resets the flag, because it starts false and each case sets
+                            // No else resets rowEnabled, because it starts false and each case sets
                             // it at most once.
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 1:
@@ -185,7 +185,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
 
@@ -198,7 +198,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_GA00344UHFR1HP.Key) ||
                                  (invalidFrequencyAllow.Value && uhf1Used.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 11:
@@ -208,7 +208,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00576UHFRANGE2.Key) ||
                               (invalidFrequencyAllow.Value && uhf2Used.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 14:
@@ -220,7 +220,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                         if (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA03056900MHZ.Key ||
                             (invalidFrequencyAllow.Value && uhFNineHundredUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     default:
@@ -238,7 +238,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00574VHF.Key) ||
                               (invalidFrequencyAllow.Value && vhfUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 1:
@@ -247,7 +247,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 3:
@@ -255,7 +255,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00575UHFRANGE1.Key) ||
                                (invalidFrequencyAllow.Value && uhf1Used.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 4:
@@ -263,7 +263,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00576UHFRANGE2.Key) ||
                                (invalidFrequencyAllow.Value && uhf2Used.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 5:
@@ -271,7 +271,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                         if (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA03056900MHZ.Key ||
                             (invalidFrequencyAllow.Value && uhFNineHundredUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     default:
@@ -280,7 +280,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             }
             // The result decides both whether the power fields apply and whether they can be
             // edited, since one method serves both attribute types.
-            return flag;
+            return rowEnabled;
         }
         #region MappingInfo
         /// <summary>
@@ -341,7 +341,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IBoolField rdInfo700Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
             IBoolField rdInfo800Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552) as IBoolField;
             int txPowerLevelRec = ((IRecord)self.Parent).RecNum;
-            Boolean flag = false;
+            Boolean rowEnabled = false;
             if (Utility.UtilityMack.IsMobile(virtualRadioModel))
             {
                 switch (txPowerLevelRec)
@@ -353,7 +353,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_GA00309VHFHP.Key) ||
                                  (invalidFrequencyAllow.Value && vhfUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 1:
@@ -369,7 +369,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
 
@@ -380,7 +380,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_GA00344UHFR1HP.Key) ||
                                  (invalidFrequencyAllow.Value && uhf1Used.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 11:
@@ -390,7 +390,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00576UHFRANGE2.Key) ||
                               (invalidFrequencyAllow.Value && uhf2Used.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 14:
@@ -400,7 +400,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                         if (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA03056900MHZ.Key ||
                             (invalidFrequencyAllow.Value && uhFNineHundredUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     default:
@@ -422,7 +422,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00574VHF.Key))) ||
                               (invalidFrequencyAllow.Value && vhfUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 1:                        
@@ -434,7 +434,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 2:
@@ -447,7 +447,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                                 (invalidFrequencyAllow.Value && (sevenDotEightUsed.Value || uhf900DupFreonEn.Value)))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 3:
@@ -456,13 +456,13 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                         // range 2 row.
                         if (isFreonMdl && (uhfr1FreonEn.Value || uhfr2FreonEn.Value || (invalidFrequencyAllow.Value && (uhf1Used.Value || uhf2Used.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         else if (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA00571UHFRANGE1.Key ||
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00575UHFRANGE1.Key) ||
                                (invalidFrequencyAllow.Value && uhf1Used.Value)))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 4:
@@ -470,13 +470,13 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                         // always enabled or hidden together.
                         if (isFreonMdl && (uhfr1FreonEn.Value || uhfr2FreonEn.Value || (invalidFrequencyAllow.Value && (uhf1Used.Value || uhf2Used.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         else if (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA00572UHFRANGE2.Key ||
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00576UHFRANGE2.Key) ||
                                (invalidFrequencyAllow.Value && uhf2Used.Value)))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 5:
@@ -488,7 +488,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA048328900MHZ.Key ||
                                 (invalidFrequencyAllow.Value && (uhFNineHundredUsed.Value || uhf900DupFreonEn.Value)))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     default:
@@ -497,7 +497,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
 
             }
             // Returns false, meaning hidden and locked, unless a case above matched.
-            return flag;
+            return rowEnabled;
 
         }
         #region MappingInfo
@@ -548,7 +548,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
             IBoolField rdInfo700Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges700MHzUsedinCodeplug_A42551) as IBoolField;
             IBoolField rdInfo800Used = radioWideRecord.GetChild(RadWide.RadInfoFrequencyRanges800MHzUsedinCodeplug_A42552) as IBoolField;
             int txPowerLevelRec = ((IRecord)self.Parent).RecNum;
-            Boolean flag = false;
+            Boolean rowEnabled = false;
             if (Utility.UtilityMack.IsMobile(virtualRadioModel))
             {
                 // From this variant onward, mobiles also switch to the option fields when IsFreon
@@ -564,7 +564,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_GA00309VHFHP.Key))) || 
                                  (invalidFrequencyAllow.Value && vhfUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 1:
@@ -582,7 +582,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 9:
@@ -591,17 +591,17 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
 
                     case 10:
-                        // The first branch that matches sets the flag. The else-if only runs for
+                        // The first branch that matches sets rowEnabled. The else-if only runs for
                         // models where IsFreon is false, so the UHF range 1 tests never override
                         // the option fields.
                         if (isFreonMdl && (uhfr1FreonEn.Value || uhfr2FreonEn.Value || (invalidFrequencyAllow.Value && (uhf1Used.Value || uhf2Used.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         else if (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA00571UHFRANGE1.Key ||
                               primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_GA00342UHFR1HP.Key ||
@@ -609,7 +609,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_GA00344UHFR1HP.Key) ||
                                  (invalidFrequencyAllow.Value && uhf1Used.Value)))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 11:
@@ -617,13 +617,13 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                     case 13:
                         if (isFreonMdl && (uhfr1FreonEn.Value || uhfr2FreonEn.Value || (invalidFrequencyAllow.Value && (uhf1Used.Value || uhf2Used.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         else if (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA00572UHFRANGE2.Key ||
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00576UHFRANGE2.Key) ||
                                (invalidFrequencyAllow.Value && uhf2Used.Value)))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 14:
@@ -636,7 +636,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                             (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA03056900MHZ.Key )) ||
                                 (invalidFrequencyAllow.Value && uhFNineHundredUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     default:
@@ -655,7 +655,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00574VHF.Key))) ||
                               (invalidFrequencyAllow.Value && vhfUsed.Value))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 1:
@@ -664,7 +664,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                               (invalidFrequencyAllow.Value && sevenDotEightUsed.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 2:
@@ -676,31 +676,31 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                              (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA005737800MHZ.Key) ||
                                 (invalidFrequencyAllow.Value && (sevenDotEightUsed.Value || uhf900DupFreonEn.Value)))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 3:
                         if (isFreonMdl && (uhfr1FreonEn.Value || uhfr2FreonEn.Value || (invalidFrequencyAllow.Value && (uhf1Used.Value || uhf2Used.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         else if (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA00571UHFRANGE1.Key ||
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00575UHFRANGE1.Key) ||
                                (invalidFrequencyAllow.Value && uhf1Used.Value)))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 4:
                         if (isFreonMdl && (uhfr1FreonEn.Value || uhfr2FreonEn.Value || (invalidFrequencyAllow.Value && (uhf1Used.Value || uhf2Used.Value))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         else if (!isFreonMdl && (primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA00572UHFRANGE2.Key ||
                               (dualBandMode.Value && secondaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolSecondaryBands_A23988_Lov.ID_QA00576UHFRANGE2.Key) ||
                                (invalidFrequencyAllow.Value && uhf2Used.Value)))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     case 5:
@@ -712,7 +712,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
                                 primaryBand.Value == ASTRO.RadioFeatures.Consts.RadInfoLabtoolPrimaryBands_A23987_Lov.ID_QA048328900MHZ.Key ||
                                 (invalidFrequencyAllow.Value && (uhFNineHundredUsed.Value || uhf900DupFreonEn.Value)))))
                         {
-                            flag = true;
+                            rowEnabled = true;
                         }
                         break;
                     default:
@@ -721,7 +721,7 @@ namespace ASTRO.RadioFeatures.Constraints.RadioWide
 
             }
             // Returns false, meaning hidden and locked, unless a case above matched.
-            return flag;
+            return rowEnabled;
 
         }
     }

@@ -1556,12 +1556,12 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
                 //--indicate data shoud be not empty--
                 return null;
             }
-            IRefField temp = collectionTrunkingPer.SelRecord.GetField("ZnChanCfgChannelsPersonality_A8698") as IRefField;
+            IRefField channelPersonality = collectionTrunkingPer.SelRecord.GetField("ZnChanCfgChannelsPersonality_A8698") as IRefField;
             // The mirror of GetConvPer: only the two trunking personality sets give a record.
-            if (temp != null && temp.SelRecord != null && (temp.CurReferSetType == "ASTRO25TrunkingPersonality" ||
-                                                           temp.CurReferSetType == "CommonTypeIITrunkingPersonality"))
+            if (channelPersonality != null && channelPersonality.SelRecord != null && (channelPersonality.CurReferSetType == "ASTRO25TrunkingPersonality" ||
+                                                           channelPersonality.CurReferSetType == "CommonTypeIITrunkingPersonality"))
             {
-                return temp.SelRecord;
+                return channelPersonality.SelRecord;
             }
             return null;
         }
@@ -2109,7 +2109,7 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
             int convFreAllCount = 0;
             int total = 0;
 
-            List<string> temp = new List<string>();
+            List<string> mixedPersonalityUuids = new List<string>();
 
             // The current member is skipped so that it is added exactly once, in the checks after
             // the loop.
@@ -2135,9 +2135,9 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
 
                 if (convPerEnableMixed.Value)
                 {
-                    if (!temp.Contains(channelConvPerTemp.UUID))
+                    if (!mixedPersonalityUuids.Contains(channelConvPerTemp.UUID))
                     {
-                        temp.Add(channelConvPerTemp.UUID);
+                        mixedPersonalityUuids.Add(channelConvPerTemp.UUID);
                     }
 
                     convFreAllCount++;
@@ -2178,9 +2178,9 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
                     return false;
                 }
 
-                // The same mixed personality may not appear in two members. temp holds the UUIDs
+                // The same mixed personality may not appear in two members. mixedPersonalityUuids holds the UUIDs
                 // of the mixed personalities already used by other members.
-                if (temp.Contains(channelConvPerSelRecord.UUID))
+                if (mixedPersonalityUuids.Contains(channelConvPerSelRecord.UUID))
                 {
                     self.SendInvalidError(CPSErrorCodes.ScanMemberListSelExistConvSystemasterPersonalityAllow);
                     return false;
@@ -2206,7 +2206,7 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
             int convFreAllCount = 0;
             int total = 0;
 
-            List<string> temp = new List<string>();
+            List<string> mixedPersonalityUuids = new List<string>();
 
             foreach (IRecord scanMemberListRecord in self.RecSet)
             {
@@ -2235,9 +2235,9 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
 
                 if (convPerEnableMixed.Value)
                 {
-                    if (!temp.Contains(channelConvPerTemp.UUID))
+                    if (!mixedPersonalityUuids.Contains(channelConvPerTemp.UUID))
                     {
-                        temp.Add(channelConvPerTemp.UUID);
+                        mixedPersonalityUuids.Add(channelConvPerTemp.UUID);
                     }
 
                     convFreAllCount++;
@@ -2275,7 +2275,7 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
                         return false;
                     }
 
-                    if (temp.Contains(channelConvPerSelRecord.UUID))
+                    if (mixedPersonalityUuids.Contains(channelConvPerSelRecord.UUID))
                     {
                         self.SendInvalidError(CPSErrorCodes.ScanMemberListSelExistConvSystemasterPersonalityAllow);
                         return false;
@@ -2306,7 +2306,7 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
             IRecord trkPerTemp = null;
             IRecord trkSysTemp = null;
 
-            List<string> temp = new List<string>();
+            List<string> trunkingSystemUuids = new List<string>();
 
             foreach (IRecord scanMemberListRecord in self.RecSet)
             {
@@ -2323,15 +2323,15 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
 
                 trkSysTemp = GetTrkSysSelRecordByTrkPer(trkPerTemp);
 
-                // temp gathers the distinct trunking systems of the other members, leaving out
+                // trunkingSystemUuids gathers the distinct trunking systems of the other members, leaving out
                 // this member's own system. The error fires when the fifth distinct other system
                 // is found.
                 if (trkSysTemp != null && trkSysSelRecord != trkSysTemp)
                 {
-                    if (!temp.Contains(trkSysTemp.UUID))
+                    if (!trunkingSystemUuids.Contains(trkSysTemp.UUID))
                     {
-                        temp.Add(trkSysTemp.UUID);
-                        if (temp.Count >= 5)
+                        trunkingSystemUuids.Add(trkSysTemp.UUID);
+                        if (trunkingSystemUuids.Count >= 5)
                         {
                             self.SendInvalidError(CPSErrorCodes.ScanMemberTriSystemErrorID);
                             return false;
@@ -2358,7 +2358,7 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
             IRecord trkPerTemp = null;
             IRecord trkSysTemp = null;
 
-            List<string> temp = new List<string>();
+            List<string> trunkingSystemUuids = new List<string>();
 
             foreach (IRecord scanMemberListRecord in self.RecSet)
             {
@@ -2384,10 +2384,10 @@ namespace ASTRO.RadioFeatures.Constraints.Scan_Configuration
 
                 if (trkSysTemp != null && trkSysSelRecord != trkSysTemp)
                 {
-                    if (!temp.Contains(trkSysTemp.UUID))
+                    if (!trunkingSystemUuids.Contains(trkSysTemp.UUID))
                     {
-                        temp.Add(trkSysTemp.UUID);
-                        if (temp.Count >= 5)
+                        trunkingSystemUuids.Add(trkSysTemp.UUID);
+                        if (trunkingSystemUuids.Count >= 5)
                         {
                             self.SendInvalidError(CPSErrorCodes.ScanMemberTriSystemErrorID);
                             return false;

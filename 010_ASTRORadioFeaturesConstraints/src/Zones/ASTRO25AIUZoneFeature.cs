@@ -45,11 +45,10 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             IList<INode> DynamicZoneEnableNodes = new List<INode>();
             foreach (INode node in result.Keys)
             {
-                INode tempNode = node;
-                IBoolField DynamicZoneEnable = tempNode as IBoolField;
+                IBoolField DynamicZoneEnable = node as IBoolField;
                 if (DynamicZoneEnable.Value)
                 {
-                    DynamicZoneEnableNodes.Add(tempNode);
+                    DynamicZoneEnableNodes.Add(node);
                 }
             }
             if (DynamicZoneEnableNodes.Count == 0) return;
@@ -70,9 +69,8 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                     {
                         foreach (INode node in DynamicZoneEnableNodes)
                         {
-                            INode tempNode = node;
-                            tempNode.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneDisableUnderDspSoftwareLimitation);
-                            result[tempNode] = false;
+                            node.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneDisableUnderDspSoftwareLimitation);
+                            result[node] = false;
                         }
                         return;
                     }
@@ -81,14 +79,12 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
 
             foreach (INode node in DynamicZoneEnableNodes)
             {
-                INode tempNode = node;
-
                 // Each enabled zone must hold exactly 16 channels; a zone with 15 or 17 is marked
                 // invalid, but the checks below still run.
-                if ((tempNode.Parent.GetChild("Channel") as IRecSet).TotalNum != 16)
+                if ((node.Parent.GetChild("Channel") as IRecSet).TotalNum != 16)
                 {
-                    tempNode.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneZoneChanAssignTablsMustEqual16);
-                    result[tempNode] = false;
+                    node.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneZoneChanAssignTablsMustEqual16);
+                    result[node] = false;
                 }
             }
 
@@ -141,9 +137,8 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
             {
                 foreach (INode node in DynamicZoneEnableNodes)
                 {
-                    INode tempNode = node;
-                    tempNode.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneChanSumCanNotExceedMinimumOfChanPoolAndMaxCount);
-                    result[tempNode] = false;
+                    node.SendInvalidError(ZoneFeatureErrorCode.DynamicZoneChanSumCanNotExceedMinimumOfChanPoolAndMaxCount);
+                    result[node] = false;
                 }
             }
             else
@@ -155,25 +150,23 @@ namespace ASTRO.RadioFeatures.Constraints.Zones
                 {
                     foreach (INode node in DynamicZoneEnableNodes)
                     {
-                        INode tempNode = node;
-                        tempNode.SendInvalidError(ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
-                        result[tempNode] = false;
+                        node.SendInvalidError(ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
+                        result[node] = false;
                     }
                 }
 
                 foreach (INode node in DynamicZoneEnableNodes)
                 {
-                    INode tempNode = node;
                     // The protection fields are optional here; when either one is absent this
                     // check is skipped.
-                    IBoolField fppDisableField = tempNode.GetSibling("ZnChanCfgFPPProtectionFPPEnable_A19562") as IBoolField;
-                    IBoolField protectedZoneField = tempNode.GetSibling("ZnChanCfgFPPProtectionProtectedZone_A8765") as IBoolField;
+                    IBoolField fppDisableField = node.GetSibling("ZnChanCfgFPPProtectionFPPEnable_A19562") as IBoolField;
+                    IBoolField protectedZoneField = node.GetSibling("ZnChanCfgFPPProtectionProtectedZone_A8765") as IBoolField;
                     if (fppDisableField != null && protectedZoneField != null)
                     {
                         if (fppDisableField.Value == true || protectedZoneField.Value == true)
                         {
-                            tempNode.SendInvalidError(ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
-                            result[tempNode] = false;
+                            node.SendInvalidError(ZoneFeatureErrorCode.AtLeastOneOfTheNonDynamicZones);
+                            result[node] = false;
                         }
                     }
                 }

@@ -77,7 +77,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// </summary>
         private static bool IsDefaultNode(IRecord cnvIDRecord)
         {
-            bool flag = false;
+            bool isDefault = false;
 
             if (null != cnvIDRecord)
             {
@@ -86,10 +86,10 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
                     && (cnvIDRecord.GetField(ASTRO.RadioFeatures.Consts.UclPhone_ListinfoPhoneCategory_A00034.path) as IListField).Value ==
                             ASTRO.RadioFeatures.Consts.UclPhone_ListinfoPhoneCategory_A00034_Lov.ID_MOBILE.Key)
                 {
-                    flag = true;
+                    isDefault = true;
                 }
             }
-            return flag;
+            return isDefault;
 
         }
         #endregion _local_method

@@ -95,7 +95,7 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
         /// </summary>
         private static bool IsDefaultNode(IRecord cnvIDRecord)
         {
-            bool flag = false;
+            bool isDefault = false;
 
             if (null != cnvIDRecord)
             {
@@ -105,10 +105,10 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.Contact
                     ((cnvIDRecord.GetField(ASTRO.RadioFeatures.Consts.UclT2Trk_IndividualID_A00019.path)as IIntegerField).Value ==
                         ASTRO.RadioFeatures.Consts.UclT2Trk_IndividualID_A00019_CustomRangeLov.ID_UNASSIGNED_1.Value))
                 {
-                    flag = true;
+                    isDefault = true;
                 }
             }
-            return flag;
+            return isDefault;
         }
         #endregion _local_method
     }

@@ -54,11 +54,11 @@ namespace ASTRO.RadioFeatures.Constraints.Call_List_Configuration.UclWide
 
                 // The Type II entry is hidden when neither of the two trunking options is set, or
                 // when the CAI option is set.
-                bool flag = (!smartNet.Value && !smartZone.Value);
+                bool noTrunkingOption = (!smartNet.Value && !smartZone.Value);
 
                 IBoolField caiSupport = virtualRadioOptionsRecord.GetField(ASTRO.RadioFeatures.Consts.RadInfoLabtoolP25CommonAirInterface_A42122.path) as IBoolField;
 
-                if (flag || caiSupport.Value)
+                if (noTrunkingOption || caiSupport.Value)
                 {
                     return false;
                 }
