@@ -124,9 +124,9 @@ namespace BL.Compile.Core
             List<ReferenceMap> listMaps = _referenceMaps.FindAll(s => s.TargetRecord == rec);
             if (listMaps.Count() > 0)
             {
-                ReferenceMap t = listMaps.Find(s => s.IshItemName.Type == ishType);
+                ReferenceMap referenceMap = listMaps.Find(s => s.IshItemName.Type == ishType);
 
-                if (t == null)
+                if (referenceMap == null)
                 {
                     foreach (var map in listMaps)
                     {
@@ -150,22 +150,22 @@ namespace BL.Compile.Core
                         int type = this.GetIshTypeByBlockName(blockName, cpDoc);
                         if (type > 0)
                         {
-                            t = listMaps.Find(s => s.IshItemName.Type == type);
-                            if (t == null)
+                            referenceMap = listMaps.Find(s => s.IshItemName.Type == type);
+                            if (referenceMap == null)
                             {
                                 Loger.Debug("Refer target empty: " + blockName);
-                                t = new ReferenceMap() { IshItemName = new IshItemName(type, rec.RecNum) };
+                                referenceMap = new ReferenceMap() { IshItemName = new IshItemName(type, rec.RecNum) };
                             }
                         }
                     }
 
-                    if (t == null)
+                    if (referenceMap == null)
                     {
-                        t = listMaps[0];
+                        referenceMap = listMaps[0];
                     }
                 }
 
-                return t.IshItemName;
+                return referenceMap.IshItemName;
             }
             else
             {
@@ -188,9 +188,9 @@ namespace BL.Compile.Core
                 List<IshItemName> listMaps = _dictReferenceMapsKeyByRecord[rec];
                 // IshItemName is tested with IsNull rather than null, so Find returns its default
                 // value when nothing matches.
-                IshItemName t = listMaps.Find(s => s.Type == ishType);
+                IshItemName itemName = listMaps.Find(s => s.Type == ishType);
 
-                if (t.IsNull)
+                if (itemName.IsNull)
                 {
                     // Only the first mapped item whose block layout has an alias entry in the
                     // product line's settings is used; the loop stops there.
@@ -219,27 +219,27 @@ namespace BL.Compile.Core
                         int type = this.GetIshTypeByBlockName(blockName, cpDoc);
                         if (type > 0)
                         {
-                            t = listMaps.Find(s => s.Type == type);
-                            if (t.IsNull)
+                            itemName = listMaps.Find(s => s.Type == type);
+                            if (itemName.IsNull)
                             {
                                 Loger.Debug("Refer target empty: " + blockName);
                                 // When no mapped item has the container's type, a new item is
                                 // built from that type and the record number, so the returned item
                                 // may not be registered here.
-                                t = new IshItemName(type, rec.RecNum);
+                                itemName = new IshItemName(type, rec.RecNum);
                             }
                         }
                     }
 
-                    if (t.IsNull)
+                    if (itemName.IsNull)
                     {
                         // Cannot be out of range, because a record key is only created together
                         // with its first item.
-                        t = listMaps[0];
+                        itemName = listMaps[0];
                     }
                 }
 
-                return t;
+                return itemName;
             }
             else
             {

@@ -345,10 +345,10 @@ namespace BL.Compile.Core.CPVisitor
 
         private void AddNonEmptyRecsetName(string name)
         {
-            string n = name.RemoveIndex();
-            if (!NonEmptyRecsetList.Contains(n))
+            string nameWithoutIndex = name.RemoveIndex();
+            if (!NonEmptyRecsetList.Contains(nameWithoutIndex))
             {
-                NonEmptyRecsetList.Add(n);
+                NonEmptyRecsetList.Add(nameWithoutIndex);
             }
         }
 

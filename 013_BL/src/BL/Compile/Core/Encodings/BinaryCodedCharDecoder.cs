@@ -113,20 +113,20 @@ namespace BL.Compile.Core.Encodings
 			// do the work.
 			int charsGenerated = 0;
 			byte nibbleByte;
-			int byteIndex2 = byteIndex;
-			int charIndex2 = charIndex;
+			int currentByteIndex = byteIndex;
+			int currentCharIndex = charIndex;
 
 			// convert last nibble from byte at byteIndex when defined.
 			if( this.startNibble == Nibble.Right )
 			{
 				nibbleByte = GetNibble(
-					bytes[byteIndex2], Nibble.Right );
+					bytes[currentByteIndex], Nibble.Right );
 
-				chars[charIndex2] = GetBinaryCodedChar( nibbleByte );
+				chars[currentCharIndex] = GetBinaryCodedChar( nibbleByte );
 
 				charsGenerated += 1;
-				charIndex2 += 1;
-				byteIndex2 += 1;
+				currentCharIndex += 1;
+				currentByteIndex += 1;
 			}
 
 			// convert nibbles from each byte.
@@ -134,21 +134,21 @@ namespace BL.Compile.Core.Encodings
 
 			// Each pass writes two chars, so chars needs room from charIndex for the count
 			// GetCharCount returns.
-			while( byteIndex2 <= maxByteIndex )
+			while( currentByteIndex <= maxByteIndex )
 			{
 				nibbleByte = GetNibble(
-					bytes[byteIndex2], Nibble.Left );
-				chars[charIndex2] = GetBinaryCodedChar( nibbleByte );
+					bytes[currentByteIndex], Nibble.Left );
+				chars[currentCharIndex] = GetBinaryCodedChar( nibbleByte );
 				charsGenerated += 1;
-				charIndex2 += 1;
+				currentCharIndex += 1;
 
 				nibbleByte = GetNibble(
-					bytes[byteIndex2], Nibble.Right );
-				chars[charIndex2] = GetBinaryCodedChar( nibbleByte );
+					bytes[currentByteIndex], Nibble.Right );
+				chars[currentCharIndex] = GetBinaryCodedChar( nibbleByte );
 				charsGenerated += 1;
-				charIndex2 += 1;
+				currentCharIndex += 1;
 
-				byteIndex2 += 1;
+				currentByteIndex += 1;
 			}
 
 			return charsGenerated;

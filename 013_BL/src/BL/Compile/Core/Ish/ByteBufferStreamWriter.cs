@@ -233,11 +233,11 @@ namespace BL.Compile.Core.Ish
         }
         public virtual unsafe void Write(float value)
         {
-            uint num = *(uint*)&value;
-            buffer[0] = (byte)num;
-            buffer[1] = (byte)(num >> 8);
-            buffer[2] = (byte)(num >> 16);
-            buffer[3] = (byte)(num >> 24);
+            uint bits = *(uint*)&value;
+            buffer[0] = (byte)bits;
+            buffer[1] = (byte)(bits >> 8);
+            buffer[2] = (byte)(bits >> 16);
+            buffer[3] = (byte)(bits >> 24);
             if (bigEndian)
             {
                 Array.Reverse(buffer, 0, 4);
@@ -270,24 +270,23 @@ namespace BL.Compile.Core.Ish
             }
             else
             {
-                int bytes;
-                int num = 0;
+                int charCount;
+                int charIndex = 0;
                 // Longer strings are encoded in chunks through the shared encoder. It is flushed
                 // only on the last chunk, so a surrogate pair split across two chunks is carried
                 // over rather than broken.
-                for (int stringLen = value.Length; stringLen > 0; stringLen -= bytes)
+                for (int charsLeft = value.Length; charsLeft > 0; charsLeft -= charCount)
                 {
-                    bytes = (stringLen > this.maxChars) ? this.maxChars : stringLen;
-                    fixed (char* value2 = value)
+                    charCount = (charsLeft > this.maxChars) ? this.maxChars : charsLeft;
+                    fixed (char* chars = value)
                     {
-                        int num2;
-                        char* chars = value2;
-                        fixed (byte* bytes2 = largeByteBuffer)
+                        int chunkByteCount;
+                        fixed (byte* pBuffer = largeByteBuffer)
                         {
-                            num2 = this.encoder.GetBytes(chars + num, bytes, bytes2, ByteBufferStreamWriter.LargeByteBufferSize, bytes == stringLen);
+                            chunkByteCount = this.encoder.GetBytes(chars + charIndex, charCount, pBuffer, ByteBufferStreamWriter.LargeByteBufferSize, charCount == charsLeft);
                         }
-                        this.OutStream.Write(this.largeByteBuffer, 0, num2);
-                        num += bytes;
+                        this.OutStream.Write(this.largeByteBuffer, 0, chunkByteCount);
+                        charIndex += charCount;
                     }
                 }
             }
@@ -346,13 +345,13 @@ namespace BL.Compile.Core.Ish
         /// </summary>
         protected void Write7BitEncodedInt(int value)
         {
-            uint num = (uint)value;
-            while (num >= 128)
+            uint remaining = (uint)value;
+            while (remaining >= 128)
             {
-                this.Write((byte)(num | 128u));
-                num >>= 7;
+                this.Write((byte)(remaining | 128u));
+                remaining >>= 7;
             }
-            this.Write((byte)num);
+            this.Write((byte)remaining);
         }
         /// <summary>
         /// Pending data is flushed before the stream is handed out, so callers see everything

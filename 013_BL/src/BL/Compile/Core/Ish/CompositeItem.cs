@@ -39,20 +39,20 @@ namespace BL.Compile.Core.Ish
 			}
 
 			// create resizeable memory.
-			ByteBufferStream oStream2 = null;
+			ByteBufferStream stream = null;
 
 			// The DataArea takes ownership of the stream, so the local is cleared; the finally
 			// block closes it only if creating the DataArea threw.
 			try
 			{
-				oStream2 = new ByteBufferStream( new byte[capacity], true );
-				this.dataArea = new DataArea( oStream2 );
+				stream = new ByteBufferStream( new byte[capacity], true );
+				this.dataArea = new DataArea( stream );
 
-				oStream2 = null;
+				stream = null;
 			}
 			finally
 			{
-				if( oStream2 != null ) oStream2.Close();
+				if( stream != null ) stream.Close();
 			}
 		}
 

@@ -93,7 +93,7 @@ namespace BL.Compile.Core.Ish
         /// </returns>
         public static bool IsIntegralType(TypeCode typeCode)
         {
-            bool b = false;
+            bool isIntegral = false;
 
             // Boolean, Char and Decimal are not counted as integral.
             switch (typeCode)
@@ -106,14 +106,14 @@ namespace BL.Compile.Core.Ish
                 case TypeCode.UInt32:
                 case TypeCode.Int64:
                 case TypeCode.UInt64:
-                    b = true;
+                    isIntegral = true;
                     break;
                 default:
-                    b = false;
+                    isIntegral = false;
                     break;
             }
 
-            return b;
+            return isIntegral;
         }
 
         /// <summary>

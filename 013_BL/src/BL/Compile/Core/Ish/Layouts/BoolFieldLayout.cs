@@ -51,7 +51,7 @@ namespace BL.Compile.Core.Ish.Layouts {
 		/// </summary>
 		public override void Pack(PartitionIOProvider ioProvider, LogHelper logHelper, object value, long dataAreaBaseOffset) {
 			ioProvider.Writer.BaseStream.Position = dataAreaBaseOffset + this.Offset;
-			bool flag = Convert.ToBoolean(value, CultureInfo.InvariantCulture);
+			bool isSet = Convert.ToBoolean(value, CultureInfo.InvariantCulture);
 
 			byte current = 0;
 			if (ioProvider.Writer.BaseStream.Length - ioProvider.Writer.BaseStream.Position >= sizeof(byte)) {
@@ -59,9 +59,9 @@ namespace BL.Compile.Core.Ish.Layouts {
 				ioProvider.Reader.BaseStream.Position -= sizeof(byte);
 			}
 			byte bit = (byte)this.mask.Mask;
-			byte packed = flag ? (byte)(current | bit) : (byte)(current & ~bit);
+			byte packed = isSet ? (byte)(current | bit) : (byte)(current & ~bit);
 
-			logHelper.LogBooleanField(ioProvider.Logger, this.Name, ioProvider.Writer.BaseStream.Position, flag, this.bitOffset, bit);
+			logHelper.LogBooleanField(ioProvider.Logger, this.Name, ioProvider.Writer.BaseStream.Position, isSet, this.bitOffset, bit);
 			ioProvider.Writer.Write(packed);
 		}
 

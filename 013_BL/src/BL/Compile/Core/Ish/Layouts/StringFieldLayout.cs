@@ -395,8 +395,8 @@ namespace BL.Compile.Core.Ish.Layouts
 			}
 			// The field is added only after the whole string has decoded, so a failed read leaves
 			// unpackedFields unchanged.
-			StringField s = new StringField(layout, unpackedString);
-			unpackedFields.Add(s);
+			StringField field = new StringField(layout, unpackedString);
+			unpackedFields.Add(field);
 		}
 
 		/// <summary>
