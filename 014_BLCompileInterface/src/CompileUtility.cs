@@ -38,8 +38,8 @@ namespace BL.Compile.Interface
         public static int GetIndex(this string path)
         {
             var clearName = RemoveIndex(path);
-            var num = path.Replace(clearName, "").Replace("[", "").Replace("]", "");
-            return Convert.ToInt32(num, CultureInfo.InvariantCulture);
+            var indexDigits = path.Replace(clearName, "").Replace("[", "").Replace("]", "");
+            return Convert.ToInt32(indexDigits, CultureInfo.InvariantCulture);
         }
 
         public static string RemoveSpecialIndex(this string path, string pattern)

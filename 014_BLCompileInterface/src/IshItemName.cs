@@ -246,9 +246,9 @@ namespace BL.Compile.Interface
 		{
 			// For a struct, the base call returns the full type name, giving for example
 			// "BL.Compile.Interface.IshItemName(2, 7)".
-			var str = base.ToString();
-			str += "(" + this.type + ", " + this.id + ")";
-			return str;
+			var text = base.ToString();
+			text += "(" + this.type + ", " + this.id + ")";
+			return text;
 		}
 
 		#endregion
