@@ -48,26 +48,26 @@ namespace BL.Compile.Service
 
             Dictionary<int, int> partitionSizes = this.GetPartitionSizes(collection);
             Dictionary<PartitionType, ByteBufferStream> ishImageAndFeatures = new Dictionary<PartitionType, ByteBufferStream>();
-            ByteBufferStream stream = null;
-            ByteBufferStream stream2 = null;
-            bool flag = false;
-            List<ByteBufferStream> list = new List<ByteBufferStream>();
+            ByteBufferStream existingStream = null;
+            ByteBufferStream partitionStream = null;
+            bool itemWritten = false;
+            List<ByteBufferStream> writtenStreams = new List<ByteBufferStream>();
 
             foreach (KeyValuePair<IshHeader, IshItem> pair in collection)
             {
                 try
                 {
-                    flag = false;
-                    if (!ishImageAndFeatures.TryGetValue((PartitionType)pair.Key.PartitionNumber, out stream))
+                    itemWritten = false;
+                    if (!ishImageAndFeatures.TryGetValue((PartitionType)pair.Key.PartitionNumber, out existingStream))
                     {
                         // Each partition's stream is sized up front from GetPartitionSizes, so the
                         // total bytes written for a partition match the capacity computed there.
-                        stream2 = new ByteBufferStream(partitionSizes[pair.Key.PartitionNumber]);
-                        ishImageAndFeatures.Add((PartitionType)pair.Key.PartitionNumber, stream2);
+                        partitionStream = new ByteBufferStream(partitionSizes[pair.Key.PartitionNumber]);
+                        ishImageAndFeatures.Add((PartitionType)pair.Key.PartitionNumber, partitionStream);
                     }
                     else
                     {
-                        stream2 = stream;
+                        partitionStream = existingStream;
                     }
 
                     // The header is written big-endian: high byte first. For IshType 0x0102 the
@@ -78,7 +78,7 @@ namespace BL.Compile.Service
                     // The written order is type, then ID, then size, which differs from the order
                     // named for IshItemHeaderSize; the reader below reads in this same type, ID,
                     // size order.
-                    stream2.Write(this.buffer, 0, 2);
+                    partitionStream.Write(this.buffer, 0, 2);
 
                     // The value is rebuilt from the two written bytes, so the log shows what
                     // actually went into the image, truncated to 16 bits.
@@ -87,7 +87,7 @@ namespace BL.Compile.Service
                     this.buffer[0] = (byte)(pair.Key.IshID >> 8);
                     this.buffer[1] = (byte)pair.Key.IshID;
 
-                    stream2.Write(this.buffer, 0, 2);
+                    partitionStream.Write(this.buffer, 0, 2);
 
                     int ishId = (this.buffer[0] << 8) + this.buffer[1];
 
@@ -97,7 +97,7 @@ namespace BL.Compile.Service
                     this.buffer[0] = (byte)(pair.Value.Data.Length >> 8);
                     this.buffer[1] = (byte)pair.Value.Data.Length;
 
-                    stream2.Write(this.buffer, 0, 2);
+                    partitionStream.Write(this.buffer, 0, 2);
 
                     int dataLen = (this.buffer[0] << 8) + this.buffer[1];
 
@@ -109,29 +109,29 @@ namespace BL.Compile.Service
                                         ishId,
                                         dataLen));
 
-                    stream2.Write(pair.Value.Data, 0, pair.Value.Data.Length);
+                    partitionStream.Write(pair.Value.Data, 0, pair.Value.Data.Length);
 
-                    // The flag is set only after every write for the item succeeds, so the finally
+                    // itemWritten is set only after every write for the item succeeds, so the finally
                     // block can tell a completed item from a failed one.
-                    flag = true;
+                    itemWritten = true;
                 }
                 finally
                 {
                     // On failure the current stream and every stream recorded so far are closed
                     // before the exception propagates.
-                    if (!flag)
+                    if (!itemWritten)
                     {
-                        stream2.Close();
-                        foreach (ByteBufferStream stream3 in list)
+                        partitionStream.Close();
+                        foreach (ByteBufferStream writtenStream in writtenStreams)
                         {
-                            stream3.Close();
+                            writtenStream.Close();
                         }
                     }
                     else
                     {
                         // A stream is added once per item, so the same partition stream can appear
                         // in this list several times.
-                        list.Add(stream2);
+                        writtenStreams.Add(partitionStream);
                     }
                 }
             }
@@ -246,27 +246,27 @@ namespace BL.Compile.Service
         /// <returns>The dictionary of the sizes, the key is the paritition number and the value is the size</returns>
         private Dictionary<int, int> GetPartitionSizes(IshItemCollection collection)
         {
-            Dictionary<int, int> dictionary = new Dictionary<int, int>();
+            Dictionary<int, int> partitionSizes = new Dictionary<int, int>();
 
             foreach (KeyValuePair<IshHeader, IshItem> pair in collection)
             {
                 int size;
                 // When the key is missing, size stays 0 and the first item's header plus data
                 // becomes the starting total.
-                if (!dictionary.TryGetValue(pair.Key.PartitionNumber, out size))
+                if (!partitionSizes.TryGetValue(pair.Key.PartitionNumber, out size))
                 {
-                    dictionary.Add(pair.Key.PartitionNumber, IshItemHeaderSize + pair.Value.Data.Length);
+                    partitionSizes.Add(pair.Key.PartitionNumber, IshItemHeaderSize + pair.Value.Data.Length);
                 }
                 else
                 {
                     // Each item adds its 6-byte header plus its data. Two items of 10 and 4 bytes
                     // give 16 + 10 = 26.
                     size += 6 + pair.Value.Data.Length;
-                    dictionary[pair.Key.PartitionNumber] = size;
+                    partitionSizes[pair.Key.PartitionNumber] = size;
                 }
             }
 
-            return dictionary;
+            return partitionSizes;
         }
     }
 }

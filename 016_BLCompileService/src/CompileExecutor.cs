@@ -65,7 +65,7 @@ namespace BL.Compile.Service
             Dictionary<int, System.IO.MemoryStream> map = new Dictionary<int, System.IO.MemoryStream>();
 
             System.IO.MemoryStream last = null;
-            System.IO.MemoryStream temp = null;
+            System.IO.MemoryStream partitionStream = null;
             List<System.IO.MemoryStream> disposeList = new List<System.IO.MemoryStream>();
             foreach (Partition partition in codeplug.Partitions)
             try
@@ -73,27 +73,27 @@ namespace BL.Compile.Service
                     // The stream wraps the partition image's buffer directly. SetLength trims it
                     // to the image length, because GetBuffer can return a buffer longer than the
                     // valid data.
-                    temp = new System.IO.MemoryStream(partition.Image.GetBuffer());
-                    temp.SetLength(partition.Image.Length);
+                    partitionStream = new System.IO.MemoryStream(partition.Image.GetBuffer());
+                    partitionStream.SetLength(partition.Image.Length);
 
                 // The key is the family-specific numeric value of the partition. Two partitions
                 // mapping to the same value make Add throw.
                 int key = compileManager.GetPartitionValueByName(compileContext.ProductFamily, partition.PartitionType.ToString());
 
-                    map.Add(key, temp);
-                    last = temp;
-                    // Clearing temp marks the stream as handed over to the map. The finally block
-                    // treats a non-null temp as a failure.
-                    temp = null; 
+                    map.Add(key, partitionStream);
+                    last = partitionStream;
+                    // Clearing partitionStream marks the stream as handed over to the map. The finally block
+                    // treats a non-null partitionStream as a failure.
+                    partitionStream = null; 
             }
             finally
             {
                     // This runs after every partition. On success, the stream just stored is
                     // appended to disposeList. On failure, the current stream and the earlier
                     // recorded ones are closed.
-                    if (temp != null)  //error happened
+                    if (partitionStream != null)  //error happened
                     {
-                        temp.Close();
+                        partitionStream.Close();
                         foreach (System.IO.MemoryStream stream in disposeList)
                             stream.Close();
                     }
@@ -333,10 +333,10 @@ namespace BL.Compile.Service
                     if (newImage != null)  //error happened
                     {
                         newImage.Close();
-                        foreach (ByteBufferStream stream1 in disposeList)
+                        foreach (ByteBufferStream recordedImage in disposeList)
                         {
-                            if (stream1 != null)
-                                stream1.Close();
+                            if (recordedImage != null)
+                                recordedImage.Close();
                         }
                     }
                     else
@@ -419,16 +419,14 @@ namespace BL.Compile.Service
             if (null!= block.CPLHeaderFieldList)
             foreach (CPLField field in block.CPLHeaderFieldList)
             {
-                CPLField tmpField = field;
-                FieldLayout fieldLayout = CreateFieldLayout(tmpField) as FieldLayout;
+                FieldLayout fieldLayout = CreateFieldLayout(field) as FieldLayout;
                 (structureLayout as ListLayout).HeaderDataAreaLayout.FieldLayouts.Add(fieldLayout);
                 isValid = true;
             }
 
             foreach (CPLField field in block.CPLFieldList)
             {
-                CPLField tmpField = field;
-                FieldLayout fieldLayout = CreateFieldLayout(tmpField) as FieldLayout;
+                FieldLayout fieldLayout = CreateFieldLayout(field) as FieldLayout;
                 if (isComposite)
                     (structureLayout as CompositeLayout).DataAreaLayout.FieldLayouts.Add(fieldLayout);
                 else
@@ -910,27 +908,27 @@ namespace BL.Compile.Service
             if (layout.Key == null) { throw new Exception(" the field name  can not to be found"); }
             int Size = layout.Key.CPBlkParamList[0].BlockSize;
             block = new byte[Size];
-            bool iscorred ;
+            bool found ;
             byte value;
             foreach (var item in FieldList)
             {
-                iscorred = false;
-                foreach (var item1 in layout.Key.CPLFieldList)
+                found = false;
+                foreach (var field in layout.Key.CPLFieldList)
                 {
-                    if (item1.Name == item.Key)
+                    if (field.Name == item.Key)
                     {
-                        value = block[item1.ByteOffset];
+                        value = block[field.ByteOffset];
                         // Only bits are set, never cleared, on a zeroed buffer. A false value
                         // leaves the bit at 0. Every name must belong to the block of the first
                         // field, or this throws.
                         if (Convert.ToBoolean(item.Value, CultureInfo.InvariantCulture))
-                            value = (byte)(value | (1 << ((item1 as CPLBoolField).BitOffset)));
-                        block[item1.ByteOffset] = value;
-                        iscorred = true;
+                            value = (byte)(value | (1 << ((field as CPLBoolField).BitOffset)));
+                        block[field.ByteOffset] = value;
+                        found = true;
                         break;
                     }
                 }
-                if (!iscorred) {
+                if (!found) {
                     throw new Exception("fields are not in the same block");
                 }
             }

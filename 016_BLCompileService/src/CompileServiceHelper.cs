@@ -452,9 +452,9 @@ namespace BL.Compile.Service
             }
             catch (Exception ex)
             {
-                string str = ""+msgSender.OperationLogicType + " exception: " + ex.Message;
-                Loger.Error(str);
-                msgSender.SendMessage(null, MessageLevel.Error, new string[] { str });
+                string message = ""+msgSender.OperationLogicType + " exception: " + ex.Message;
+                Loger.Error(message);
+                msgSender.SendMessage(null, MessageLevel.Error, new string[] { message });
             }
         }
 

@@ -14,8 +14,7 @@ namespace BL.Compile.Service.Callback
         {
             // Resolvers not flagged as CP record resolvers belong to list entries, which splits
             // one attribute type between two callbacks.
-            Boolean val = attr.IsCPRecordResolver;
-            return !val;
+            return !attr.IsCPRecordResolver;
         }
     }
 }

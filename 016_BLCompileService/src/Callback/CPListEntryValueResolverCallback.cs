@@ -13,8 +13,7 @@ namespace BL.Compile.Service.Callback
         {
             // Classifiers that are not CP records handle list entries;
             // CPRecordValueResolverCallback takes the complementary set.
-            Boolean val = attr.IsCPRecord;
-            return !val;
+            return !attr.IsCPRecord;
         }
     }
 }

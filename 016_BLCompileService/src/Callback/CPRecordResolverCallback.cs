@@ -21,8 +21,7 @@ namespace BL.Compile.Service.Callback
         {
             // Complements CPListEntryResolverCallback, so each resolver attribute is registered in
             // only one of them.
-            Boolean val = attr.IsCPRecordResolver;
-            return val;
+            return attr.IsCPRecordResolver;
         }
 
         public override void LoadCallbackConfig(ProductFamily productFamily)

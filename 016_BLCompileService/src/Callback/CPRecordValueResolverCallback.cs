@@ -10,10 +10,9 @@ namespace BL.Compile.Service.Callback
         // the filtering of list element and record is done by looking up DictParentPF_AttributeParam in DictProdFamilyCallbackMap
         public override Boolean IsTargetAttribute(BLRelationshipClassifierAttribute attr)
         {
-            Boolean val = attr.IsCPRecord;
             // Complements CPListEntryValueResolverCallback, so each classifier attribute goes to
             // exactly one of the two.
-            return val;
+            return attr.IsCPRecord;
         }
     }
 }

@@ -176,11 +176,11 @@ namespace BL.Compile.Service.Callback
             CallbackIdentifier cbID = new CallbackIdentifier() { ProductFamily = productFamily, CPVersion = cpVer };
             foreach (CallbackWithIdentifier<System.Delegate> cb in delegateList)
             {
-                System.Delegate d = cb.GetCallback(cbID);
+                System.Delegate callback = cb.GetCallback(cbID);
 
-                if (d != null)
+                if (callback != null)
                 {
-                    return d;
+                    return callback;
                 }
             }
 

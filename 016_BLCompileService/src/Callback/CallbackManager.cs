@@ -27,8 +27,7 @@ namespace BL.Compile.Service.Callback
 
         public ICallback GetCallback<T>() where T : class
         {
-            ICallback cb = CallbackList.Find(s => (s.CallbackType == typeof(T)));
-            return cb;
+            return CallbackList.Find(s => (s.CallbackType == typeof(T)));
         }
         private List<Assembly> cbAssemblies = new List<Assembly>();
         private List<Assembly> _pacAssemblies = null;
