@@ -800,9 +800,9 @@ namespace BL.Constructor.ModelTiering.Engine
             return type;
         }
 
-        private bool IsProductFamily(string str)
+        private bool IsProductFamily(string name)
         {
-            return ProductFamilies.Contains(str);
+            return ProductFamilies.Contains(name);
         }
 
         /// <summary>
@@ -1007,14 +1007,12 @@ namespace BL.Constructor.ModelTiering.Engine
         /// </summary>
         private void ProcessFieldValueListsNodes(List<ValueList> ValueListsNodes)
         {
-            bool flag;
-            MTFSetting innerItem;
+            bool matched;
             foreach (ValueList item in ValueListsNodes)
             {
-                flag = false;
-                foreach (MTFSetting innerItemT in item.ValueListIsVisible)
+                matched = false;
+                foreach (MTFSetting innerItem in item.ValueListIsVisible)
                 {
-                    innerItem = innerItemT;
                     try
                     {
                         if (EvaluateOptions(innerItem.FullCondition))
@@ -1025,7 +1023,7 @@ namespace BL.Constructor.ModelTiering.Engine
                                 throw new Exception("Field ValueList value attribute empty.");
                             m_conditionTypes.Add(item.value, innerItem.ExpressType);
                             m_ValueList.Add(item.value, innerItem.Value.TryParseEx<bool>());
-                            flag = true;
+                            matched = true;
                             break;
                         }
                     }
@@ -1038,14 +1036,13 @@ namespace BL.Constructor.ModelTiering.Engine
                     }
                 }
                 //Alwasy show the values which not in the ValueLists
-                if (!flag)
+                if (!matched)
                     m_ValueList.Add(item.value, true);
 
                 // The CP value comes from the first matching rule. Values that no rule matches get
                 // no entry.
-                foreach (MTFSetting innerItemT in item.ValueListCPValue)
+                foreach (MTFSetting innerItem in item.ValueListCPValue)
                 {
-                    innerItem = innerItemT;
                     try
                     {
                         if (EvaluateOptions(innerItem.FullCondition))

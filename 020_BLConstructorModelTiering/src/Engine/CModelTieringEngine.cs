@@ -785,18 +785,18 @@ namespace BL.Constructor.ModelTiering.Engine
 
                         if (xn != null)
                         {
-                            foreach (XmlNode xn1 in xn)
+                            foreach (XmlNode xnPciField in xn)
                             {
                                 // each defaultValue for the PCI fields                                
                                 var curFieldVisiblity = new List<string[]>();
 
-                                if (xn1.Attributes["name"].Value == null || xn1.Attributes["name"].Value.Trim().Length == 0)
+                                if (xnPciField.Attributes["name"].Value == null || xnPciField.Attributes["name"].Value.Trim().Length == 0)
                                     throw new Exception("Alias name attribute empty.");
 
-                                if (xn1.Attributes["ui_name"].Value == null || xn1.Attributes["ui_name"].Value.Trim().Length == 0)
+                                if (xnPciField.Attributes["ui_name"].Value == null || xnPciField.Attributes["ui_name"].Value.Trim().Length == 0)
                                     throw new Exception("Alias map attribute empty.");
 
-                                XmlNode xnLeaf = xn1.SelectSingleNode("DefaultValues");
+                                XmlNode xnLeaf = xnPciField.SelectSingleNode("DefaultValues");
                                 string defaultValue = "true";
 
                                 foreach (XmlNode xnDefVal in xnLeaf)
@@ -833,10 +833,10 @@ namespace BL.Constructor.ModelTiering.Engine
                                 var fwVerCond = new string[] { "FIRMWARE_VERSION", versionBelow, defaultValue };
                                 curFieldVisiblity.Add(fwVerCond);
 
-                                string hasBluetooth = xn1.Attributes["name"].Value.Trim();
+                                string pciFieldName = xnPciField.Attributes["name"].Value.Trim();
                                 // Dictionary.Add throws on a duplicate name, so a PCI field may
                                 // appear only once across all MinHostVersion nodes.
-                                m_dictPCIFields.Add(hasBluetooth, curFieldVisiblity);
+                                m_dictPCIFields.Add(pciFieldName, curFieldVisiblity);
                             }
                         }
                     }
