@@ -12,24 +12,24 @@ namespace BL.Constructor.Service
             // Only reference fields in records created from a definition are touched.
             if (!(field is IRefField) || (field.Parent as IRecord).CreateRel != CreateRelationship.Definition) return;
 
-            IRefField f = field as IRefField;
+            IRefField refField = field as IRefField;
 
             //no valid selection value is regarded as valid value
-            if (f.GlobalRefer)
+            if (refField.GlobalRefer)
             {
                 return;
             }
 
             //too many non-unique key.
-            if (!f.Value.IsUnqiueRecordIdentifier() && !f.PrependKeys.Contains(f.Value))
+            if (!refField.Value.IsUnqiueRecordIdentifier() && !refField.PrependKeys.Contains(refField.Value))
             {//it is not unique and current user did not update it.
-                IRefField orginalTop = f;
-                if (f.MasterFieldPath != null)
+                IRefField orginalTop = refField;
+                if (refField.MasterFieldPath != null)
                 {
-                    IRecord curRec = f.Parent as IRecord;
+                    IRecord curRec = refField.Parent as IRecord;
                     // Master fields along the path are reset by the same rule before this field,
                     // so a dependent field does not keep a key chosen under an old master value.
-                    foreach (var masterFieldPath in f.MasterFieldPath)
+                    foreach (var masterFieldPath in refField.MasterFieldPath)
                     {
                         orginalTop = curRec.GetNode(masterFieldPath) as IRefField;
                         if (orginalTop != null && //the ref field might not specifed in doc.
@@ -41,7 +41,7 @@ namespace BL.Constructor.Service
                     }
                 }
 
-                f.Value = f.Default;
+                refField.Value = refField.Default;
             }
         }
     }

@@ -34,9 +34,9 @@ namespace BL.Constructor.Service
         public override object VisitRecord(DBNode node, object context)
         {
             IRecSet recSet = context as IRecSet;
-            var obj = recSet.AppendRecordWoChildSet();
-            obj.CreateRel = CreateRelationship.New;
-            return obj;
+            var record = recSet.AppendRecordWoChildSet();
+            record.CreateRel = CreateRelationship.New;
+            return record;
         }
     }
 }

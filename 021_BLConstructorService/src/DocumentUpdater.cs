@@ -43,11 +43,11 @@ namespace BL.Constructor.Service
             try
             {
                 var rs = _document.Root.GetRecSetByAbsOrRelPath(_featureNodePath);
-                using (CreateBLRecordsVisitor visitor1 = new CreateBLRecordsVisitor())
+                using (CreateBLRecordsVisitor visitor = new CreateBLRecordsVisitor())
                 {
                     // Records are created under the record set found at the feature path, not
                     // under the document root.
-                    _nodeData.Accept(visitor1, rs);
+                    _nodeData.Accept(visitor, rs);
                 }
             }
             catch (Exception)

@@ -85,11 +85,11 @@ namespace BL.Constructor.Service
 
                 MVOHandlerFactory.Instance(curPac).ApplyDefStructureMVO(defRecords, _mvo, ActionTypes.RedefineBL);
 
-                using (CreateBLRecordsVisitor visitor1 = new CreateBLRecordsVisitor())
+                using (CreateBLRecordsVisitor visitor = new CreateBLRecordsVisitor())
                 {
                     // Input records are loaded after the MVO has been applied to the defaults, so
                     // loaded data is not overwritten by the default adjustments.
-                    _nodeData.Accept(visitor1, _document.Root);
+                    _nodeData.Accept(visitor, _document.Root);
                 }
 
                 //set each field's key base on the first combination

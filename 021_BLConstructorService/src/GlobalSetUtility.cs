@@ -39,8 +39,8 @@ namespace BL.Constructor.Service
                 if (item is IRefField && (item.Parent as IRecord).CreateRel == CreateRelationship.Definition
                     && (item as IRefField).Value == BLElementsConst.NoValidSelection.Key)
                 {
-                    IRefField n = item as IRefField;
-                    n.Value = n.Default;
+                    IRefField refField = item as IRefField;
+                    refField.Value = refField.Default;
                 }
             }
         }

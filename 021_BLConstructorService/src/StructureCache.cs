@@ -54,21 +54,21 @@ namespace BL.Constructor.Service
             return sharedSets[pacType];
         }
 
-        private static List<string> FilterNotSupporttedSet(PACType pacType, List<string> temp)
+        private static List<string> FilterNotSupporttedSet(PACType pacType, List<string> setNames)
         {
             List<string> filterSet = new List<string>();
 
-            foreach (string t in temp)
+            foreach (string setName in setNames)
             {
                 // Sets absent from the structure by key fall back to the two-argument indexer that
                 // also takes the PACType.
-                DBNode node = GetSetsStructureWithoutChildNode(pacType).ContainsKey(t) ? GetSetsStructureWithoutChildNode(pacType)[t] : GetSetsStructureWithoutChildNode(pacType)[t, pacType];
-                Dictionary<ProductFamily, string> setOriginalVersion = OriginalVersionUtility.GetRecsetOriginalVerion(pacType, (ProductFamily)node.ProductFamily, t);
+                DBNode node = GetSetsStructureWithoutChildNode(pacType).ContainsKey(setName) ? GetSetsStructureWithoutChildNode(pacType)[setName] : GetSetsStructureWithoutChildNode(pacType)[setName, pacType];
+                Dictionary<ProductFamily, string> setOriginalVersion = OriginalVersionUtility.GetRecsetOriginalVerion(pacType, (ProductFamily)node.ProductFamily, setName);
                 // Only sets whose original version is supported by their product family survive;
                 // order follows the input list.
                 if (OriginalVersionUtility.CheckRecsetIfSupportted((ProductFamily)node.ProductFamily, setOriginalVersion))
                 {
-                    filterSet.Add(t);
+                    filterSet.Add(setName);
                 }
             } 
 
@@ -199,23 +199,21 @@ namespace BL.Constructor.Service
         /// <param name="pacType">PAC Type</param>
         private static void InitSharedSetList(PACType pacType)
         {
-            List<string> temp = new List<string>();
+            List<string> topSetNames = new List<string>();
             List<string> tempGlobalSets = new List<string>();
 
             // Get Recset of specified PAC
             List<string> setSetNameList = RFHandlerFactory.Instance().GetRepositoryManager(pacType).GetManifest(MetaDataType.SetDef);
             List<string> sharedData = RFHandlerFactory.Instance().GetCommonRepositoryManager().GetManifest(MetaDataType.SetDef);                       
             
-            foreach (string set in setSetNameList)
+            foreach (string fileName in setSetNameList)
             {
-                string fileName = set;
                 DBNode node = RFHandlerFactory.Instance().GetRepositoryManager(pacType).GetResourceData<DBNode>(fileName);
-                AddTopSet(temp, pacType, node);
+                AddTopSet(topSetNames, pacType, node);
                 AddGlobalSet(tempGlobalSets, pacType, node);
             }            
-            foreach (string set in sharedData)
+            foreach (string fileName in sharedData)
             {
-                string fileName = set;
                 DBNode node = RFHandlerFactory.Instance().GetCommonRepositoryManager().GetResourceData<DBNode>(fileName);
                 // Common sets whose product family bits do not overlap this PAC's families are
                 // skipped.
@@ -224,43 +222,43 @@ namespace BL.Constructor.Service
                     continue;
                 }
 
-                AddTopSet(temp, pacType, node);
+                AddTopSet(topSetNames, pacType, node);
                 AddGlobalSet(tempGlobalSets, pacType, node);
             }            
            
             // Only the top-set list is sorted; global sets keep manifest order, pac repository
             // first and then common.
-            temp.Sort();
-            sharedSets.Add(pacType, temp);
+            topSetNames.Sort();
+            sharedSets.Add(pacType, topSetNames);
             globalSharedSets.Add(pacType, tempGlobalSets);
         }
 
-        private static void AddTopSet(List<string> setNameList, PACType pacType, DBNode temp)
+        private static void AddTopSet(List<string> setNameList, PACType pacType, DBNode node)
         {
             // Only Collection or TopSet sets count, excluding ATTHardware, ATTMiscSetting and
             // ModelDB natures.
-            if ((temp.Type == RelationShipType.Collection.ToString() || temp.Type == RelationShipType.TopSet.ToString())
-                && temp.Nature != NatureType.ATTHardware.ToString() &&
-                temp.Nature != NatureType.ATTMiscSetting.ToString() &&
-                temp.Nature != NatureType.ModelDB.ToString())
+            if ((node.Type == RelationShipType.Collection.ToString() || node.Type == RelationShipType.TopSet.ToString())
+                && node.Nature != NatureType.ATTHardware.ToString() &&
+                node.Nature != NatureType.ATTMiscSetting.ToString() &&
+                node.Nature != NatureType.ModelDB.ToString())
             {
-                if (temp.IsVisible && PhoenixTempRemove.IsTopSetUIVisbile(pacType, temp))
+                if (node.IsVisible && PhoenixTempRemove.IsTopSetUIVisbile(pacType, node))
                 {
-                    setNameList.Add(temp.Name);
+                    setNameList.Add(node.Name);
                 }   
                 else
                 {
-                    Debug.WriteLine(string.Format(CultureInfo.InvariantCulture, "Set: {0} shall be fixed invisible to UI", temp.Name));
+                    Debug.WriteLine(string.Format(CultureInfo.InvariantCulture, "Set: {0} shall be fixed invisible to UI", node.Name));
                 }
             }
         }
 
-        private static void AddGlobalSet(List<string> globalSetNameList, PACType pacType, DBNode temp)
+        private static void AddGlobalSet(List<string> globalSetNameList, PACType pacType, DBNode node)
         {
-            if (temp.Nature == NatureType.Segment.ToString() ||
-                temp.Nature == NatureType.GenData.ToString())
+            if (node.Nature == NatureType.Segment.ToString() ||
+                node.Nature == NatureType.GenData.ToString())
             {
-                globalSetNameList.Add(temp.Name);
+                globalSetNameList.Add(node.Name);
             }
          }
 
