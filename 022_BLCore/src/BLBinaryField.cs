@@ -57,10 +57,10 @@ namespace BL.Core
         }
         public override IDictionary<string, object> ComparablePropertyInfo()
         {
-            IDictionary<string, object> ret = base.ComparablePropertyInfo();
+            IDictionary<string, object> properties = base.ComparablePropertyInfo();
             // The value is included in the comparison data besides the base properties.
-            ret.Add("Value", this.Value);
-            return ret;
+            properties.Add("Value", this.Value);
+            return properties;
         }
         /// <summary>
         /// Binary values cannot be parsed from text: this always returns false with a null value.

@@ -141,9 +141,9 @@ namespace BL.Core
 
         public override IDictionary<string, object> ComparablePropertyInfo()
         {
-            IDictionary<string, object> tmp = base.ComparablePropertyInfo();
-            tmp.Add("Value", Value);
-            return tmp;
+            IDictionary<string, object> properties = base.ComparablePropertyInfo();
+            properties.Add("Value", Value);
+            return properties;
         }
 
         /// <summary>

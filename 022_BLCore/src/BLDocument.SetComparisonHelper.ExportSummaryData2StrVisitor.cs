@@ -45,12 +45,12 @@ namespace BL.Core
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "\r\n Num of Fields = {0},  Number of Records= {1}, Number of RecSet = {2} \r\n", numFields, numRecords, numRecSet));
 
-                List<string> list = setSummaryOfRecords.Keys.ToList<string>();
-                list.Sort();
+                List<string> setNames = setSummaryOfRecords.Keys.ToList<string>();
+                setNames.Sort();
 
                 sb.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, " {0}\t  {1}\t   {2}\t  {3}\t", "setName", " No.Fields", "No.Records", "Max(Pool) No."));
 
-                foreach (string key in list)
+                foreach (string key in setNames)
                 {
                     sb.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, " {0} \t  {1} \t   {2}\t  {3} \t  ", key,
                         setSummaryOfFields[key], setSummaryOfRecords[key], setMaxPool[key]));

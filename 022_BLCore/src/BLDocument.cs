@@ -523,15 +523,15 @@ namespace BL.Core
                     Command com = undoStack.Peek();
                     prev = com;
                     Execute(com, false);
-                    Command com1 = undoStack.Pop();
+                    Command popped = undoStack.Pop();
                     // Each command is peeked, executed and then popped; if executing it changed
                     // the top of the stack, the history is no longer consistent and the loop stops
                     // with an error.
-                    if (prev != com1)
+                    if (prev != popped)
                     {
                         throw new CommonException(CommonErrorCode.DocumentError);
                     }
-                    redoStack.Push(com1);
+                    redoStack.Push(popped);
                 }
                 // After undoing everything, both counters restart at zero, so IsDocumentDirty
                 // reports clean and the next BeginAction starts numbering at one.
@@ -804,13 +804,13 @@ namespace BL.Core
         /// Undo and redo replay recorded commands: what the replay changes is not recorded again,
         /// so the stacks hold the same commands before and after.
         /// </summary>
-        private void Execute(Command com, bool flag)
+        private void Execute(Command com, bool redo)
         {
             bool recording = enableUndoRedo;
             enableUndoRedo = false;
             try
             {
-                com.Execute(flag);
+                com.Execute(redo);
             }
             finally
             {

@@ -602,11 +602,11 @@ namespace BL.Core
                 // conversion happens.
                 return legacyCpValue;
             }
-            byte[] value2 = value as byte[];
+            byte[] newBytes = value as byte[];
 
             legacyType = legacyCpValue.GetType();
             newType = value.GetType();
-            byte[] legacyValue2 = legacyCpValue as byte[];
+            byte[] legacyBytes = legacyCpValue as byte[];
             if (legacyType == newType)
             {
                 if (newType == typeof (byte[]))
@@ -614,9 +614,8 @@ namespace BL.Core
                     // The old array is cloned so that its length is preserved and the old instance
                     // is not mutated. The new bytes are then copied in by the
                     // left-bits-from-right-bits rule.
-                    var byteValue = legacyValue2.Clone() as byte[];
-                    var byteValue2 = value2;
-                    CopyArray(byteValue, byteValue2);
+                    var byteValue = legacyBytes.Clone() as byte[];
+                    CopyArray(byteValue, newBytes);
                     return byteValue;
                 }
 
@@ -633,11 +632,10 @@ namespace BL.Core
                 }
                 if (newType == typeof (byte[]))
                 {
-                    byte[] byteVal = value2;
                     bool boolVal = false;
                     // A byte array becomes true if any byte is nonzero. An empty array gives
                     // false.
-                    foreach (byte item in byteVal)
+                    foreach (byte item in newBytes)
                     {
                         if (item != 0)
                         {
@@ -660,9 +658,9 @@ namespace BL.Core
             if (legacyType == typeof (byte[]))
             {
                 // A zero-length legacy array is returned as-is, so nothing can be written into it.
-                if (legacyValue2.Length == 0)
+                if (legacyBytes.Length == 0)
                 {
-                    return legacyValue2;
+                    return legacyBytes;
                 }
                 if (newType == typeof (bool))
                 {
@@ -670,11 +668,11 @@ namespace BL.Core
                     {
                         // A bool goes only into the last byte. The leading bytes keep their
                         // earlier content, and the legacy array itself is changed in place.
-                        legacyValue2[legacyValue2.Length - 1] = 1;
+                        legacyBytes[legacyBytes.Length - 1] = 1;
                     }
                     else
                     {
-                        legacyValue2[legacyValue2.Length - 1] = 0;
+                        legacyBytes[legacyBytes.Length - 1] = 0;
                     }
                 }
                 else
@@ -686,9 +684,9 @@ namespace BL.Core
                         throw new Pritatro.Common.CustomException.CommonException(CommonError.UnexpectedDataValue, "do not know how to conert CP Value: newType == typeof(string)");
                     }
                     //number type to byte[]
-                    DataCvt.ConvertNum2ByteArray(value, legacyValue2);
+                    DataCvt.ConvertNum2ByteArray(value, legacyBytes);
                 }
-                return legacyValue2;
+                return legacyBytes;
             }
             // Legacy values of other object types are replaced outright by the new value, without
             // conversion.
@@ -699,8 +697,8 @@ namespace BL.Core
             if (newType == typeof (bool))
             {
                 // Bools become 0 or 1 before the numeric conversion into the legacy type.
-                byte temp = ((bool) value) ? (byte) 1 : (byte) 0;
-                return ConvertNumber(temp, legacyType);
+                byte boolAsByte = ((bool) value) ? (byte) 1 : (byte) 0;
+                return ConvertNumber(boolAsByte, legacyType);
             }
             if (newType == typeof (string))
             {
@@ -708,7 +706,7 @@ namespace BL.Core
             }
             if (newType == typeof (byte[]))
             {
-                return DataCvt.ConvertByteArray2Num(value2, legacyType);
+                return DataCvt.ConvertByteArray2Num(newBytes, legacyType);
             }
             if (Type.GetTypeCode(newType) == TypeCode.Object)
             {
@@ -1243,7 +1241,7 @@ namespace BL.Core
                     ConManager.LastConsMethodInfoCheckProperty, this);
                 // Applicable is evaluated with multiple constraints allowed. The previous flag is
                 // restored even if Applicable throws.
-                bool temp = ConManager.lastConsManager.AllowMultipileCons;
+                bool previousAllowMultiple = ConManager.lastConsManager.AllowMultipileCons;
                 try
                 {
                     ConManager.lastConsManager.AllowMultipileCons = true;
@@ -1251,7 +1249,7 @@ namespace BL.Core
                 }
                 finally
                 {
-                    ConManager.lastConsManager.AllowMultipileCons = temp;
+                    ConManager.lastConsManager.AllowMultipileCons = previousAllowMultiple;
                 }
             }
         }

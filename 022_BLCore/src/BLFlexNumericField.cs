@@ -494,13 +494,13 @@ namespace BL.Core
 
         public override IDictionary<string, object> ComparablePropertyInfo()
         {
-            IDictionary<string, object> rlt = base.ComparablePropertyInfo();
+            IDictionary<string, object> properties = base.ComparablePropertyInfo();
             // RangeSection is evaluated here, so this throws when the field's range constraints
             // conflict.
-            rlt.Add("Value", this.Value);
-            rlt.Add("RangeSection", this.RangeSection);
-            rlt.Add("Step", this.Step);
-            return rlt;
+            properties.Add("Value", this.Value);
+            properties.Add("RangeSection", this.RangeSection);
+            properties.Add("Step", this.Step);
+            return properties;
         }
 
         #region Private Method
@@ -514,7 +514,7 @@ namespace BL.Core
         protected bool ValidateValueInRange(INode self, T checkVal, bool beforeSetValue)
         {
             BLNumericField<T> tmpf = self as BLNumericField<T>;
-            bool rlt = false;
+            bool result = false;
 
             // To the consideration of if i define a valid value is limited in range, 
             // so min/max/step binary constraint will not covered used, which may result in confusion of whether
@@ -543,8 +543,8 @@ namespace BL.Core
                 chkStep = this.Step;
             }
 
-            rlt = this.ValidateValueInDefinedRange(chkRangeSections, chkStep, checkVal);
-            return rlt;
+            result = this.ValidateValueInDefinedRange(chkRangeSections, chkStep, checkVal);
+            return result;
         }
 
         /// <summary>
@@ -553,7 +553,7 @@ namespace BL.Core
         /// <returns></returns>
         protected bool ValidateIfKeyField()
         {
-            bool rlt = true;
+            bool result = true;
             if (!IsKeyField)
             {
                 return true;
@@ -566,10 +566,10 @@ namespace BL.Core
             {
                 if (dupVals.Contains(this.Value))
                 {
-                    rlt = false;
+                    result = false;
                 }
             }
-            return rlt;
+            return result;
 
         }
         /// <summary>
@@ -583,7 +583,7 @@ namespace BL.Core
                 return true;
             }
 
-            bool rlt = true; 
+            bool result = true; 
             // RecSet must be a BLRecSet; otherwise the cast yields null and the call throws. The
             // value is rejected if any existing record already holds it.
             HashSet<object> distVals = (RecSet as BLRecSet).GetDistValueList(this.Name, RecSet);
@@ -591,10 +591,10 @@ namespace BL.Core
             {
                 if (distVals.Contains(this.Value))
                 {
-                    rlt = false;
+                    result = false;
                 }
             }
-            return rlt;
+            return result;
 
         }
 
@@ -631,13 +631,13 @@ namespace BL.Core
             T[][] chkRangeSections = BLNumericFieldInternal.rangeSections;
             T chkStep = BLNumericFieldInternal.step;
 
-            bool rlt = this.ValidateValueInDefinedRange(chkRangeSections, chkStep, checkVal);
-            if (!rlt)
+            bool result = this.ValidateValueInDefinedRange(chkRangeSections, chkStep, checkVal);
+            if (!result)
             {
                 // currently, we consider TP's default value is in correct
                 this.SetInvalidErrorInternal(CPSErrorCodes.InvalidValueNotInAllowableRane, null);
             }
-            return rlt;
+            return result;
         }
 
         #endregion
@@ -694,12 +694,12 @@ namespace BL.Core
                 var vals = CustomValueChoiceMapData.Where(item => item.Value.Visibility);
                 if (vals != null)
                 {
-                    IList<KeyValuePair<decimal, string>> rlt = new List<KeyValuePair<decimal, string>>();
+                    IList<KeyValuePair<decimal, string>> result = new List<KeyValuePair<decimal, string>>();
                     foreach (KeyValuePair<decimal, ValueChoiceInfo> kv in vals)
                     {
-                        rlt.Add(new KeyValuePair<decimal, string>(kv.Key, kv.Value.Name));
+                        result.Add(new KeyValuePair<decimal, string>(kv.Key, kv.Value.Name));
                     }
-                    return rlt;
+                    return result;
                 }
                 return null;
             }
@@ -743,7 +743,7 @@ namespace BL.Core
         /// <returns></returns>
         protected override bool ValidateValueInDefinedRange(decimal[][] checkRangeSections, decimal step, decimal checkVal)
         {
-            bool rlt = false;
+            bool result = false;
             decimal checkval = checkVal;
             // Every section is visited with no early exit, so the result is set by the last
             // section that contains the value. With overlapping sections, a value on the step grid
@@ -758,15 +758,15 @@ namespace BL.Core
                     // section is accepted.
                     if (step > 0)
                     {
-                        rlt = ValidateValueInStep(checkval, min, max, step);
+                        result = ValidateValueInStep(checkval, min, max, step);
                     }
                     else
                     {
-                        rlt = true;
+                        result = true;
                     }
                 }
             }
-            return rlt;
+            return result;
         }
 
         #endregion
@@ -845,12 +845,12 @@ namespace BL.Core
                 var vals = CustomValueChoiceMapData.Where(item => item.Value.Visibility);
                 if (vals != null)
                 {
-                    IList<KeyValuePair<int, string>> rlt = new List<KeyValuePair<int, string>>();
+                    IList<KeyValuePair<int, string>> result = new List<KeyValuePair<int, string>>();
                     foreach(KeyValuePair<int, ValueChoiceInfo> kv in vals)
                     {
-                        rlt.Add(new KeyValuePair<int, string>(kv.Key, kv.Value.Name));
+                        result.Add(new KeyValuePair<int, string>(kv.Key, kv.Value.Name));
                     }
-                    return rlt;
+                    return result;
                 }
                 return null;
             }
@@ -921,7 +921,7 @@ namespace BL.Core
         /// <returns></returns>
         protected override bool ValidateValueInDefinedRange(int[][] checkRangeSections, int step, int val)
         {
-            bool rlt = false;
+            bool result = false;
             // Every section is visited with no early exit, so the result is set by the last
             // section that contains the value. An empty section array, or a value outside every
             // section, returns false.
@@ -935,15 +935,15 @@ namespace BL.Core
                     // section is accepted.
                     if (step > 0)
                     {
-                        rlt = ValidateValueInStep(val, min, max, step);
+                        result = ValidateValueInStep(val, min, max, step);
                     }
                     else
                     {
-                        rlt = true;
+                        result = true;
                     }
                 }
             }
-            return rlt;
+            return result;
         }
         #endregion
 

@@ -263,11 +263,11 @@ namespace BL.Core
         {
             // The base entries come first; Add throws if the base already has the key "AllChoices"
             // or "Value".
-            IDictionary<string, object> retDict = base.ComparablePropertyInfo();
+            IDictionary<string, object> properties = base.ComparablePropertyInfo();
 
-            retDict.Add("AllChoices", AllChoices);
-            retDict.Add("Value", Value);
-            return retDict;
+            properties.Add("AllChoices", AllChoices);
+            properties.Add("Value", Value);
+            return properties;
         }
 
         protected override void Dispose(bool disposing)

@@ -1347,10 +1347,10 @@ namespace BL.Core
                 #region log ipp full path problems
                 if (parent == null)
                 {
-                    System.Diagnostics.StackTrace s2 = new System.Diagnostics.StackTrace(true);
+                    System.Diagnostics.StackTrace stackTrace = new System.Diagnostics.StackTrace(true);
                     LogManager.GetLogger("Core_Logger").Error(
                         string.Format(CultureInfo.InvariantCulture, 
-                        "[DocChecking], document is null, but it will access full document -{0}", s2.ToString()));
+                        "[DocChecking], document is null, but it will access full document -{0}", stackTrace.ToString()));
                 }
                 #endregion
                 Debug.Assert(parent != null);
@@ -2839,9 +2839,9 @@ namespace BL.Core
                 {
                     this._documentBase = parent._documentBase;
 
-                    using (Visitor v2 = new SetNodeDocumentVisitor(DocumentHelper))
+                    using (Visitor visitor = new SetNodeDocumentVisitor(DocumentHelper))
                     {
-                        Accept(v2);
+                        Accept(visitor);
                     }
                 }
             }

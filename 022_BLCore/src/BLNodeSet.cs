@@ -223,16 +223,16 @@ namespace BL.Core
         {
             // The clone gets its own empty map before the children are copied, so the clone and
             // the source never share children.
-            BLNodeSet s = base.Clone() as BLNodeSet;
-            s.childrenMap = new Dictionary<string, BLNode>();
+            BLNodeSet clone = base.Clone() as BLNodeSet;
+            clone.childrenMap = new Dictionary<string, BLNode>();
             foreach (BLNode child in this.ChildrenMap.Values)
             {
                 // Each child is cloned and added through the private AddChild, so the clone
                 // becomes the child's Parent and the construct-mode check is skipped.
-                s.AddChild(child.Clone() as BLNode);
+                clone.AddChild(child.Clone() as BLNode);
             }
 
-            return s;
+            return clone;
         }
 
         public override bool UIValid

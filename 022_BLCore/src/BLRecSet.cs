@@ -272,8 +272,7 @@ namespace BL.Core
             }
 
             BLRecord rec = Parent as BLRecord;
-            int num = rec.GetTotalNumOfEmWeakTypeSet();
-            return num;
+            return rec.GetTotalNumOfEmWeakTypeSet();
         }
 
         /// <summary>
@@ -577,12 +576,12 @@ namespace BL.Core
             return recordLst;
         }
 
-        private static bool IsDigital(string str)
+        private static bool IsDigital(string text)
         {
-            if (String.IsNullOrEmpty(str)) return false;
+            if (String.IsNullOrEmpty(text)) return false;
             bool result = true;
 
-            foreach (char C in str)
+            foreach (char C in text)
             {
                 if (!Char.IsDigit(C))
                 {
@@ -980,10 +979,10 @@ namespace BL.Core
         #region core extension API interface
         public override IDictionary<string, object> ComparablePropertyInfo()
         {
-            IDictionary<string, object> retDic = base.ComparablePropertyInfo();
+            IDictionary<string, object> properties = base.ComparablePropertyInfo();
 
-            retDic.Add("TotalNum", this.Count());
-            return retDic;
+            properties.Add("TotalNum", this.Count());
+            return properties;
         }
 
         #endregion
@@ -1313,9 +1312,7 @@ namespace BL.Core
             MagResult result = RecSetOperation.CheckIfAllowToAdd(this, num);
             if (result.Success == true)
             {
-                bool result2 = CanAppendRecordsExtension();
-
-                return result2;
+                return CanAppendRecordsExtension();
             }
             else
             {
@@ -1356,12 +1353,12 @@ namespace BL.Core
             MagResult result = RecSetOperation.CheckIfAllowToAdd(this, 1);
             if (result.Success == true)
             {
-                bool result2 = true;
+                bool allowed = true;
                 if (ConAddPrecheckByType != null && (ConAddPrecheckByType.Count > 0))
                 {
-                    this.CallConstraintSetPerAndRelationship(ConAddPrecheckByType, "AddPrecheckByType", ref result2, typeFieldValue);
+                    this.CallConstraintSetPerAndRelationship(ConAddPrecheckByType, "AddPrecheckByType", ref allowed, typeFieldValue);
                 }
-                return result2;
+                return allowed;
             }
             else
             {
@@ -1677,8 +1674,7 @@ namespace BL.Core
                 AppendRecordEntry(new BLRecord[] { newRec }, AppendResetOperation.ResetVirtualAndRadioField | AppendResetOperation.ResetFixTableTypeField | AppendResetOperation.ResetKeyFieldIfValOutOfRangeAndModifyDate, null);
 
                 // normally the new record add to recset is the last one
-                BLRecord local = this.recArray[this.recArray.Count-1];
-                return local;
+                return this.recArray[this.recArray.Count-1];
             }
 
             throw new CommonException(CommonErrorCode.ElemCheckingGeneralIssue, "Document mode error");
@@ -2718,8 +2714,7 @@ namespace BL.Core
                     {
                         foreach (BLRecord delRecord in deletedRecord)
                         {
-                            BLRecord delRecord2 = delRecord;
-                            delRecord2.Accept(v);
+                            delRecord.Accept(v);
                         }
 
                         v.FinalRunRecSetChanged();
@@ -3484,14 +3479,14 @@ namespace BL.Core
 
             // The keys are copied into a list before notifying. OnRecsetChanged on a field may
             // attach or detach reference fields, which changes refFieldDic.
-            var v = this.refFieldDic.Keys.Where(f => (f is BLRefField) && !(((BLRefField)f).IsDeleted)).ToList();
+            var refFields = this.refFieldDic.Keys.Where(f => (f is BLRefField) && !(((BLRefField)f).IsDeleted)).ToList();
 
-            foreach (BLRefField refField in v)
+            foreach (BLRefField refField in refFields)
             {
                 refField.OnRecsetChanged();
             }
 
-            v.Clear();
+            refFields.Clear();
         }
 
         /// <summary>
@@ -3704,8 +3699,7 @@ namespace BL.Core
                 {
                     if (this.IsPerFixedTypeTable)
                     {
-                        int ret = recArray.Where(record => record.TieredOut == false).Count();
-                        return ret;
+                        return recArray.Where(record => record.TieredOut == false).Count();
                     }
                 }
 
@@ -4010,8 +4004,7 @@ namespace BL.Core
         internal List<IRecord> GetPreSortResult()
         {
             Converter<BLRecord, IRecord> converter = new Converter<BLRecord, IRecord>(ConvertRecord);
-            List<IRecord> list = this.recArray.ConvertAll(converter);
-            return list;
+            return this.recArray.ConvertAll(converter);
         }
 
         private static IRecord ConvertRecord(BLRecord rec)

@@ -1015,9 +1015,9 @@ namespace BL.Core
 
         private void HandleDefaultValueExtension(ref string tempDefaultValue)
         {
-            var res = BLElementsConst.NoValidSelection.Key;
-            TryParseDefValueToValue(tempDefaultValue, out res);
-            tempDefaultValue = res;
+            var parsedValue = BLElementsConst.NoValidSelection.Key;
+            TryParseDefValueToValue(tempDefaultValue, out parsedValue);
+            tempDefaultValue = parsedValue;
         }
 
         /// <summary>
@@ -1775,9 +1775,9 @@ namespace BL.Core
 
                 #region Based on reference foot print
                 // 到所有的参照路径里查找
-                IRecord record1 = FindReferRecordFromOrignalRecords(Value);
+                IRecord foundRecord = FindReferRecordFromOrignalRecords(Value);
 
-                if (record1 == null)
+                if (foundRecord == null)
                 {
                     // When nothing matches, the value is kept and only the record is cleared. The
                     // field then reads as pointing at an unavailable record.
@@ -1785,9 +1785,9 @@ namespace BL.Core
                 }
                 else
                 {
-                    selRecord = record1;
-                    this.InternalValue = record1.UUID;
-                    _curRefSetType = record1.RecSet.Name;
+                    selRecord = foundRecord;
+                    this.InternalValue = foundRecord.UUID;
+                    _curRefSetType = foundRecord.RecSet.Name;
                 }
                 #endregion
             }
@@ -2089,11 +2089,11 @@ namespace BL.Core
 
         public override IDictionary<string, Object> ComparablePropertyInfo()
         {
-            IDictionary<string, Object> dict = base.ComparablePropertyInfo();
-            dict.Add("Value", Value);
-            dict.Add("AbsIndex", AbsIndex);
-            dict.Add("CurReferSetType", CurReferSetType);
-            return dict;
+            IDictionary<string, Object> properties = base.ComparablePropertyInfo();
+            properties.Add("Value", Value);
+            properties.Add("AbsIndex", AbsIndex);
+            properties.Add("CurReferSetType", CurReferSetType);
+            return properties;
         }
 
         #endregion

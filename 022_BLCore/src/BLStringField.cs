@@ -234,34 +234,34 @@ namespace BL.Core
                 }
             }
 
-            string temp;
+            string truncated;
             int maxLength = this.MaxLength;
             // Text that is too long is cut to MaxLength rather than rejected. For example, with
             // MaxLength 8, "ABCDEFGHIJ" becomes "ABCDEFGH".
             if (maxLength < setValue.Length)
             {
-                temp = setValue.Substring(0, maxLength);
+                truncated = setValue.Substring(0, maxLength);
             }
             else
             {
-                temp = setValue;
+                truncated = setValue;
             }
 
-            setValue = temp;
+            setValue = truncated;
 
             // A key field may not be empty or contain only whitespace; these checks run on the
             // value after it has been cut.
             if (this.IsKeyField)
             {
                 //// if set from Dispatcher, it can't be null/empty
-                if (string.IsNullOrEmpty(temp))
+                if (string.IsNullOrEmpty(truncated))
                 {
                     this.PostVolatileMessage(MessageLevel.Error, CPSErrorCodes.RecordKeyFieldEmpty);
                     return false;
                 }
 
                 //// if string length bigger than 0 but only with space
-                if (string.IsNullOrWhiteSpace(temp))
+                if (string.IsNullOrWhiteSpace(truncated))
                 {
                     this.PostVolatileMessage(MessageLevel.Error, CPSErrorCodes.RecordKeyFieldEmpty);
                     return false;
@@ -408,14 +408,14 @@ namespace BL.Core
         public override bool ValidateConsInternal(INode self)
         {
             BLStringField field = self as BLStringField;
-            string v = field.Value;
+            string value = field.Value;
             // Values are kept as empty strings, never null, so a null value here throws.
-            if (v == null)
+            if (value == null)
             {
                 throw new CommonException(CommonErrorCode.RecordTemplateLengtUnsigned, "Value error, null should be empty");
             }
 
-            bool ret = this.ValidateStringFormat(field, v);
+            bool ret = this.ValidateStringFormat(field, value);
             if (ret && this.IsKeyField)
             {
                 ret = this.ValidateIfKeyField(ret);
@@ -429,15 +429,15 @@ namespace BL.Core
         /// Whether the string has right format in current field.
         /// </summary>
         /// <param name="field">IStrField.</param>
-        /// <param name="val">String value</param>
+        /// <param name="value">String value</param>
         /// <returns>True if right, false if not.</returns>
-        private bool ValidateStringFormat(BLStringField field, string val)
+        private bool ValidateStringFormat(BLStringField field, string value)
         {
             bool ret;
             int maxLength = field.MaxLength;
             // A value over the limit records a too-long error with the limit and skips the pattern
             // check.
-            if (val.Length > maxLength)
+            if (value.Length > maxLength)
             {
                 this.SetInvalidErrorInternal(CPSErrorCodes.RecSetStringTooLong, new string[] { maxLength.ToString(CultureInfo.InvariantCulture) });
                 ret = false;
@@ -456,7 +456,7 @@ namespace BL.Core
                     // is not anchored, so the pattern matches anywhere unless it contains anchors
                     // itself.
                     Regex r = new Regex(reg);
-                    ret = r.IsMatch(val);
+                    ret = r.IsMatch(value);
                 }
                 else
                 {
@@ -491,13 +491,13 @@ namespace BL.Core
             }
             else
             {
-                var record = this.RecSet as BLRecSet;
+                var recSet = this.RecSet as BLRecSet;
                 // Duplicates are looked up in the list of repeated values for this key among the
                 // set's records.
-                IList<object> list = record.GetDupValueList(this.Name, this.RecSet);
-                if (list != null)
+                IList<object> dupValues = recSet.GetDupValueList(this.Name, this.RecSet);
+                if (dupValues != null)
                 {
-                    if (list.Contains(value))
+                    if (dupValues.Contains(value))
                     {
                         this.SetInvalidErrorInternal(CPSErrorCodes.RecSetKeyFieldDuplicated, null);
                         validate = false;

@@ -179,8 +179,7 @@ namespace BL.Core
             // check ShallCheck.
             get
             {
-                List<string> list = this.keyFieldCollection.Select(item => item.KeyFieldName).ToList();
-                return list;
+                return this.keyFieldCollection.Select(item => item.KeyFieldName).ToList();
             }
         }
 
