@@ -311,8 +311,7 @@ namespace BL.Core.Interface
         /// </summary>
         public object Clone()
         {
-            object obj = this.MemberwiseClone();
-            return obj;
+            return this.MemberwiseClone();
         }
         #endregion
     }
