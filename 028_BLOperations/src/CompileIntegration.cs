@@ -318,16 +318,16 @@ namespace BL.Operations {
         }
 
         private Dictionary<string, string> GetFieldsValueFromPBA(ProductFamily productFamily, PbaObject pba, List<string> fieldList, DeviceInfo devInfo) {
-            Dictionary<string, string> dict = new Dictionary<string, string>();
-            ICPFieldData fd;
+            Dictionary<string, string> fieldValues = new Dictionary<string, string>();
+            ICPFieldData fieldData;
             foreach (var fieldName in fieldList) {
                 // Only the first match for each field is used. A duplicate name in fieldList makes
                 // Add throw, and a null value makes ToString throw.
-                fd = BLOperationInternalUtilitiy.ExtractFieldValueFromPBA(productFamily, pba, fieldName, devInfo)[0];
-                dict.Add(fieldName, fd.GetFieldValue<object>().ToString());
+                fieldData = BLOperationInternalUtilitiy.ExtractFieldValueFromPBA(productFamily, pba, fieldName, devInfo)[0];
+                fieldValues.Add(fieldName, fieldData.GetFieldValue<object>().ToString());
             }
 
-            return dict;
+            return fieldValues;
         }
 
         private KeyValuePair<Pritatro.Common.Communication.Pba.PbaObject, BL.Core.Interface.IBLDocument> PackPBA(Pritatro.CommonCPS.Server.EntityModel.Configuration config,

@@ -1895,8 +1895,8 @@ namespace BL.Operations
                     throw new ArgumentException();
                 }
                 IRecSet recSet = doc.Root.GetRecSetOfTopLevel(dbNode.Name);
-                DocumentUpdateUtility d = new DocumentUpdateUtility();
-                d.UpdateBLRecsetByAddDBNodes(recSet, dbNode, false);
+                DocumentUpdateUtility updateUtility = new DocumentUpdateUtility();
+                updateUtility.UpdateBLRecsetByAddDBNodes(recSet, dbNode, false);
             }
             catch (Exception ex)
             {
@@ -2994,9 +2994,9 @@ namespace BL.Operations
                     {
                         // Files that fail to parse, or that yield no package, are left out without
                         // an error.
-                        var tmp = new KeyValuePair<PackageFileInfo, Package>(item, AnalysisPackageInfo(item, pacType, pkgType));
-                        if (tmp.Key != null && tmp.Value != null)
-                        result.Add(tmp);
+                        var packageEntry = new KeyValuePair<PackageFileInfo, Package>(item, AnalysisPackageInfo(item, pacType, pkgType));
+                        if (packageEntry.Key != null && packageEntry.Value != null)
+                        result.Add(packageEntry);
                     }
                     catch { }
                 }

@@ -287,10 +287,10 @@ namespace BL.Operations
                 // The values go into the first record of the top-level VirtualRadioOptions set,
                 // field by field under the same name.
                 IRecord record = docOfConfig.Root.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
-                foreach (NameAndValue value2 in xmlOfFPS.NameAndValueList)
+                foreach (NameAndValue nameAndValue in xmlOfFPS.NameAndValueList)
                 {
-                    IField field = record.GetField(value2.Name);
-                    field.SetFieldValue(value2.Value);
+                    IField field = record.GetField(nameAndValue.Name);
+                    field.SetFieldValue(nameAndValue.Value);
                 }
             }
         }
@@ -464,17 +464,16 @@ namespace BL.Operations
                 BLVersion versionForQueryFPSFields = PacSpecialLogicFactory.GetPacSpecialLogic(pacType).GetVersionForQueryFPSFields(EMRadio);
                 MVOArgs rootRadioMVOArgs = transporter.RetrieveMVOFromRadio(EMRadio, new List<string>());
                 List<string> pCIFieldsNameList = BLOperationInternalUtilitiy.GetFPSFieldsName(pacType, rootRadioMVOArgs.MvoEntry, versionForQueryFPSFields);
-                MVOArgs args2 = transporter.RetrieveMVOFromRadio(EMRadio, pCIFieldsNameList);
-                MVOEntry mvoEntry = MVOProvider.SingleInstance.ConvertPCIFieldsToOptions(pacType, args2.MvoEntry, args2.Fields_OfOptions);
-                args2.MvoEntry = mvoEntry;
+                MVOArgs pciMVOArgs = transporter.RetrieveMVOFromRadio(EMRadio, pCIFieldsNameList);
+                pciMVOArgs.MvoEntry = MVOProvider.SingleInstance.ConvertPCIFieldsToOptions(pacType, pciMVOArgs.MvoEntry, pciMVOArgs.Fields_OfOptions);
                 // For XTS3000 the model number is taken from the radio and the version is fixed to
                 // 01.00.00.
                 if(pacType == PACType.XTS3000)
                 {
-                    args2.MvoEntry.ModelNumber = EMRadio.Key.ModelNumber;
-                    args2.MvoEntry.Version = new BLVersion("01.00.00");
+                    pciMVOArgs.MvoEntry.ModelNumber = EMRadio.Key.ModelNumber;
+                    pciMVOArgs.MvoEntry.Version = new BLVersion("01.00.00");
                 }
-                return args2;
+                return pciMVOArgs;
             }
             catch (Exception exception)
             {
@@ -488,10 +487,8 @@ namespace BL.Operations
         /// </summary>
         public bool FindAndcheckPCIFieldValue(Radio radio, Codeplug codeplug, IBLDocument doc)
         {
-            bool flag1;
             try
             {
-                bool flag = true;
                 KeyValuePair<Radio, Codeplug> emRadio = new KeyValuePair<Radio, Codeplug>(radio, codeplug);
                 ProductFamily productFamily = (ProductFamily) radio.ProductFamily.Value;
                 PACType pacType = productFamily.Convert();
@@ -499,32 +496,29 @@ namespace BL.Operations
                 MVOArgs rootRadioMVOArgs = transporter.RetrieveMVOFromRadio(emRadio, new List<string>());
                 BLVersion versionForQueryFPSFields = PacSpecialLogicFactory.GetPacSpecialLogic(pacType).GetVersionForQueryFPSFields(emRadio);
                 List<string> pCIFieldsNameList = BLOperationInternalUtilitiy.GetFPSFieldsName(pacType, rootRadioMVOArgs.MvoEntry, versionForQueryFPSFields);
-                MVOArgs args2 = transporter.RetrieveMVOFromRadio(emRadio, pCIFieldsNameList);
-                Dictionary<string, string> fields_OfOptions = args2.Fields_OfOptions;
-                List<KeyValuePair<string, bool>> pCIFieldsByFirmware = BLOperationInternalUtilitiy.GetPCIFieldsByFirmware(doc, args2.MvoEntry, codeplug.FirmwareVersion);
-                foreach (KeyValuePair<string, string> pair in fields_OfOptions)
+                MVOArgs pciMVOArgs = transporter.RetrieveMVOFromRadio(emRadio, pCIFieldsNameList);
+                List<KeyValuePair<string, bool>> pCIFieldsByFirmware = BLOperationInternalUtilitiy.GetPCIFieldsByFirmware(doc, pciMVOArgs.MvoEntry, codeplug.FirmwareVersion);
+                foreach (KeyValuePair<string, string> pair in pciMVOArgs.Fields_OfOptions)
                 {
-                    foreach (KeyValuePair<string, bool> pair2 in pCIFieldsByFirmware)
+                    foreach (KeyValuePair<string, bool> firmwareField in pCIFieldsByFirmware)
                     {
-                        if (pair.Key == pair2.Key)
+                        if (pair.Key == firmwareField.Key)
                         {
                             // Field values must parse as booleans; anything else throws and is
                             // reported as a check failure.
-                            bool flag2 = bool.Parse(pair.Value) == pair2.Value;
-                            if (!flag2)
+                            if (bool.Parse(pair.Value) != firmwareField.Value)
                             {
                                 return false;
                             }
                         }
                     }
                 }
-                flag1 = flag;
+                return true;
             }
             catch (Exception exception)
             {
                 throw ExceptionHelper.ConvertToCommonException(CommonErrorCode.FindAndcheckPCIFieldValueFailed, exception);
             }
-            return flag1;
         }
 
         /// <summary>

@@ -127,14 +127,14 @@ namespace BL.Operations.Utility
             // The default configuration is generated with a null MVO, so option data comes only
             // from the radio record appended next and from the ApplyMVO call after it.
             IBLDocument doc = BLLoaderFactory.Instance(pacType).GenerateDefaultConfiguration(productFamily, null, false);
-            IBLDocument doc2 = AppendDefaultRadioRecord2Configuration(doc, mvoEntry);
+            IBLDocument docWithRadio = AppendDefaultRadioRecord2Configuration(doc, mvoEntry);
             // TransferDataForCompileOnly is used here, while CreateDefaultFullDocument applies
             // with TransferData.
-            IBLDocument doc3 = MVOHandlerFactory.Instance(pacType).ApplyMVO(doc2, mvoEntry, ActionTypes.TransferDataForCompileOnly);
+            IBLDocument appliedDoc = MVOHandlerFactory.Instance(pacType).ApplyMVO(docWithRadio, mvoEntry, ActionTypes.TransferDataForCompileOnly);
             // The document is put into construct state before it is returned, the same finishing
             // step used by CreateDefaultFullDocument.
-            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc3);
-            return doc3;
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(appliedDoc);
+            return appliedDoc;
         }
         
         /// <summary>
@@ -384,12 +384,12 @@ namespace BL.Operations.Utility
         public static IBLDocument Decompile(IBLDocument doc, PbaObject pba, Pritatro.Common.Communication.CommonUtil.DeviceInfo devInfo)
         {
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
-            IBLDocument d = CompileServiceSingleton.Instance.Decompile(doc, pba, devInfo);
-            if (!d.IsEditMode)
+            IBLDocument decompiledDoc = CompileServiceSingleton.Instance.Decompile(doc, pba, devInfo);
+            if (!decompiledDoc.IsEditMode)
             {
-                DocumentFactorySingleTon.Factory.BeginEditDocument(d);
+                DocumentFactorySingleTon.Factory.BeginEditDocument(decompiledDoc);
             }
-            return d;
+            return decompiledDoc;
         }
 
         /// <summary>
@@ -779,9 +779,9 @@ namespace BL.Operations.Utility
             // document is not limited to compile use.
             IBLDocument doc = BLLoaderFactory.Instance(pacType).GenerateDefaultConfigurationStructure(productFamily, mvoEntry, false);
             // *******Fill the default radio record for the configuration***********
-            IBLDocument doc2 = AppendDefaultRadioRecord2Configuration(doc, mvoEntry);
+            IBLDocument docWithRadio = AppendDefaultRadioRecord2Configuration(doc, mvoEntry);
             //Update the mvo entry
-            MVOEntry newMvoEntry = MVOHandlerFactory.Instance(productFamily.Convert()).GetMVOEntryFromBLDocument(doc2);
+            MVOEntry newMvoEntry = MVOHandlerFactory.Instance(productFamily.Convert()).GetMVOEntryFromBLDocument(docWithRadio);
             
             string memo;
             // A mismatch between the input MVO and the generated one is only logged, and never
@@ -794,11 +794,11 @@ namespace BL.Operations.Utility
 
             // The options are applied with the MVO taken from the document, so the applied options
             // match the radio record that was appended.
-            IBLDocument doc3 = MVOHandlerFactory.Instance(pacType).ApplyMVO(doc2, newMvoEntry, ActionTypes.TransferData);
+            IBLDocument appliedDoc = MVOHandlerFactory.Instance(pacType).ApplyMVO(docWithRadio, newMvoEntry, ActionTypes.TransferData);
             // The document is put into construct state before it is returned, as in
             // TestApplyMVOForCompile.
-            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc3);
-            return doc3;
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(appliedDoc);
+            return appliedDoc;
         }
 
         private static bool IsDifferent(MVOEntry mvoEntry, MVOEntry newMVOEntry)

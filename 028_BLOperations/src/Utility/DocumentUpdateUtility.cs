@@ -296,31 +296,31 @@ namespace BL.Operations.Utility
 
                     if (blField is IBoolField)
                     {
-                        bool val;
+                        bool parsedValue;
                         // Values that fail to parse are dropped silently and the field keeps its
                         // existing value.
-                        if (bool.TryParse(field.Value, out val))
+                        if (bool.TryParse(field.Value, out parsedValue))
                         {
-                            blField.SetFieldInternalValue(val);
+                            blField.SetFieldInternalValue(parsedValue);
                         }
                     }
                     else if (blField is IIntegerField)
                     {
-                        int val;
-                        if (int.TryParse(field.Value, out val))
+                        int parsedValue;
+                        if (int.TryParse(field.Value, out parsedValue))
                         {
-                            blField.SetFieldInternalValue(val);
+                            blField.SetFieldInternalValue(parsedValue);
                         }
                     }
                     else if (blField is IDecimalField)
                     {
-                        decimal res;
+                        decimal parsedValue;
                         // Decimals are parsed with the invariant culture, so "1.5" reads the same
                         // whatever the thread culture is.
                         if (decimal.TryParse(
-                                field.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out res))
+                                field.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out parsedValue))
                         {
-                            blField.SetFieldInternalValue(res);
+                            blField.SetFieldInternalValue(parsedValue);
                         }
                     }
                     else if (blField is IListField)
