@@ -69,11 +69,11 @@ namespace Client.Commands
                 // moment. Later reads reuse it even if those change.
                 if (productFamily.Count == 0)
                 {
-                    var ret = RMCBLLFactory.Get_FeatureOperations_SingleInstance()
+                    var productIdentifiers = RMCBLLFactory.Get_FeatureOperations_SingleInstance()
                         .GetProductIdentifierList(curProductFamily, GetSelectedVer(), curRegion);
-                    foreach (var p in ret)
+                    foreach (var productIdentifier in productIdentifiers)
                     {
-                        productFamily.Add(p);
+                        productFamily.Add(productIdentifier);
                     }
                     //adding no mvo option
                     productFamily.Add("NOMVO");
@@ -172,21 +172,19 @@ namespace Client.Commands
                 { 
                     // Options for the model come first. Options listed under "SupportedFPSOptions"
                     // are then appended to the same collection. All start unchecked.
-                    List<HOption> list = ((IConstructorTest)BLOperationsForTest_Factory.SingleInstance).GetAvailableOptions(
+                    List<HOption> modelOptions = ((IConstructorTest)BLOperationsForTest_Factory.SingleInstance).GetAvailableOptions(
                        curProductFamily, GetSelectedVer(), selectedModel,curRegion);
-                    ObservableCollection<HOptions> lhs = new ObservableCollection<HOptions>();
-                    foreach (HOption hop in list)
+                    ObservableCollection<HOptions> optionItems = new ObservableCollection<HOptions>();
+                    foreach (HOption hOption in modelOptions)
                     {
-                        HOption hOption = hop;
-                        lhs.Add(new HOptions { Alias = hOption.OptionTag, IsSelected = false, OptionID = hOption.OptionID });
+                        optionItems.Add(new HOptions { Alias = hOption.OptionTag, IsSelected = false, OptionID = hOption.OptionID });
                     }
-                    Options = lhs;
+                    Options = optionItems;
 
-                    List<HOption> list2 = ((IConstructorTest)BLOperationsForTest_Factory.SingleInstance).GetAvailableOptions(
+                    List<HOption> fpsOptions = ((IConstructorTest)BLOperationsForTest_Factory.SingleInstance).GetAvailableOptions(
                            curProductFamily, GetSelectedVer(), "SupportedFPSOptions", curRegion);
-                    foreach (HOption hop in list2)
+                    foreach (HOption hOption in fpsOptions)
                     {
-                        HOption hOption = hop;
                         // These appends go through the collection's own change events; Options is
                         // not reassigned.
                         Options.Add(new HOptions { Alias = hOption.OptionTag, IsSelected = false, OptionID = hOption.OptionID });
@@ -200,10 +198,10 @@ namespace Client.Commands
             get
             {
                 // Each read queries the supported versions and appends them to the same list.
-                IList<BLVersion> ver = RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetSupportedVersions(curProductFamily);
-                foreach (BLVersion v in ver)
+                IList<BLVersion> supportedVersions = RMCBLLFactory.Get_FeatureOperations_SingleInstance().GetSupportedVersions(curProductFamily);
+                foreach (BLVersion version in supportedVersions)
                 {
-                    versions.Add(v.ToString());
+                    versions.Add(version.ToString());
                 }
                 return versions;
             }

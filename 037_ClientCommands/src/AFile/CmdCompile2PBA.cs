@@ -43,17 +43,17 @@ namespace Client.Commands.AFile
                     CPVersion = frmSelCPVersion.SelectedCPVersion;
                 }
 
-                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
 
-                InitSaveDialog(saveFileDialog1);
+                InitSaveDialog(saveFileDialog);
 
-                saveFileDialog1.ShowDialog();
+                saveFileDialog.ShowDialog();
                 // This default path is replaced as soon as a file name is chosen, and with no file
                 // name nothing is compiled.
                 string outputPath = @"..\..\Code\Platform\Compile\BL.Compile.Data\PBAFiles\Demo_Test_H97TGD9PW1AN_902118-011792-5.pba";
-                if (!string.IsNullOrEmpty(saveFileDialog1.FileName))
+                if (!string.IsNullOrEmpty(saveFileDialog.FileName))
                 {
-                    outputPath = saveFileDialog1.FileName;
+                    outputPath = saveFileDialog.FileName;
                     try
                     {
                         // Compiles a clone so the test radio attached below does not change the
@@ -106,8 +106,8 @@ namespace Client.Commands.AFile
 
         public bool CanAction()
         {
-            IBLDocument obj = PureUIControllerSingleTon.Instance.BLDocument;
-            if (obj == null)
+            IBLDocument doc = PureUIControllerSingleTon.Instance.BLDocument;
+            if (doc == null)
             {
                 return false;
             }

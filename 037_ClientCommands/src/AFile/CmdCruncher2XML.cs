@@ -65,13 +65,13 @@ namespace Client.Commands.AFile
                  CombineTool.IsPbaPlus_enhanced(cruncherData.pbaFile)
                  )
                 {
-                    List<byte[]> list = CombineTool.Decode(cruncherData.pbaFile);
-                    DeviceInfo devInfo = (DeviceInfo)CombineTool.ByteArrayToObject(list[1]);
+                    List<byte[]> decodedParts = CombineTool.Decode(cruncherData.pbaFile);
+                    DeviceInfo devInfo = (DeviceInfo)CombineTool.ByteArrayToObject(decodedParts[1]);
                     ObjectSeralizeUtility.XmlSerializeToFile(filePath + ".DevInfo.xml", devInfo);
 
 
-                    PbaObject p = PbaObject.DeserializeFromBytes(list[0], false);
-                    ObjectSeralizeUtility.XmlSerializeToFile(filePath + ".PBA.xml", p);
+                    PbaObject pba = PbaObject.DeserializeFromBytes(decodedParts[0], false);
+                    ObjectSeralizeUtility.XmlSerializeToFile(filePath + ".PBA.xml", pba);
 
                 }
                 cruncherData.pbaFile = null;

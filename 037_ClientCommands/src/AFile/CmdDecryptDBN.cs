@@ -37,7 +37,7 @@ namespace Client.Commands.AFile
                     {
                         byte[] data = this.DecryptBinaryFile(dlg.FileName);
 
-                        string str = string.Empty;
+                        string rootName = string.Empty;
                         SaveFileDialog xmlDlg = new SaveFileDialog();
                         xmlDlg.Filter = "XML Files (*.xml)|*.xml";
                         if (xmlDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK &&
@@ -54,23 +54,23 @@ namespace Client.Commands.AFile
                             if (list != null && list.Count == 1)
                             {
                                 XmlNode node = list[0];
-                                str = node.Name;
+                                rootName = node.Name;
                             }
 
                             Configuration config = null;
-                            if (str == typeof(APXConfiguration).Name)
+                            if (rootName == typeof(APXConfiguration).Name)
                             {
                                 config = DeserlizedFromByte<APXConfiguration>(data);
                             }
-                            else if (str == typeof(DenaliConfiguration).Name)
+                            else if (rootName == typeof(DenaliConfiguration).Name)
                             {
                                 config = DeserlizedFromByte<DenaliConfiguration>(data);
                             }
-                            else if (str == typeof(TELTERAConfiguration).Name)
+                            else if (rootName == typeof(TELTERAConfiguration).Name)
                             {
                                 config = DeserlizedFromByte<TELTERAConfiguration>(data);
                             }
-                            else if (str == typeof(MatrixConfiguration).Name)
+                            else if (rootName == typeof(MatrixConfiguration).Name)
                             {
                                 config = DeserlizedFromByte<MatrixConfiguration>(data);
                             }

@@ -84,8 +84,8 @@ namespace Client.Commands.AFile
 
             var blForTest = BLOperationsForTest_Factory.SingleInstance;
             blForTest.AppendDefaultRadioRecord2Configuration(doc, mvoArg);
-            var c2 = BLOperationsForTest_Factory.SingleInstance as IConstructorTest;
-            c2.ApplyMVO2Configuration(doc, mvo);
+            var constructorTest = BLOperationsForTest_Factory.SingleInstance as IConstructorTest;
+            constructorTest.ApplyMVO2Configuration(doc, mvo);
             return doc;
         }
 

@@ -34,18 +34,18 @@ namespace Client.Commands.AFile
             // Stays as a new ProductFamily for .xpba files, because the family is then read from
             // the file's own DeviceInfo and this value is never used.
             ProductFamily productF = new ProductFamily();
-            System.Windows.Forms.OpenFileDialog openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-            openFileDialog1.InitialDirectory = @"..\..\Code\Platform\Compile\BL.Compile.Data\PBAFiles";
-            openFileDialog1.Filter = @"PBA Files (*.pba)|*.pba|XPBA Files (*.xpba)|*.xpba";
-            openFileDialog1.Multiselect = false;
+            System.Windows.Forms.OpenFileDialog openFileDialog = new System.Windows.Forms.OpenFileDialog();
+            openFileDialog.InitialDirectory = @"..\..\Code\Platform\Compile\BL.Compile.Data\PBAFiles";
+            openFileDialog.Filter = @"PBA Files (*.pba)|*.pba|XPBA Files (*.xpba)|*.xpba";
+            openFileDialog.Multiselect = false;
             // The dialog result is ignored; on cancel FileName stays empty, so the check below is
             // what stops the action.
-            openFileDialog1.ShowDialog();
-            if (!String.IsNullOrEmpty(openFileDialog1.FileName) && System.IO.File.Exists(openFileDialog1.FileName))
+            openFileDialog.ShowDialog();
+            if (!String.IsNullOrEmpty(openFileDialog.FileName) && System.IO.File.Exists(openFileDialog.FileName))
             {
                 // Only a plain .pba carries no device info, so the user must pick the product
                 // line; an .xpba holds its own.
-                if (System.IO.Path.GetExtension(openFileDialog1.FileName).Equals(@".pba", StringComparison.OrdinalIgnoreCase))
+                if (System.IO.Path.GetExtension(openFileDialog.FileName).Equals(@".pba", StringComparison.OrdinalIgnoreCase))
                 {
                     SelectProductLine selectProductLine = new SelectProductLine();
                     selectProductLine.ShowDialog();
@@ -55,7 +55,7 @@ namespace Client.Commands.AFile
                     }
                     productF = selectProductLine.CurProductFamily;
                 }
-                IBLDocument doc = OpenPBA(openFileDialog1.FileName, productF);
+                IBLDocument doc = OpenPBA(openFileDialog.FileName, productF);
                 PureUIControllerSingleTon.Instance.ReloadUIPerInputDoc(doc);
 
                 System.Windows.Forms.MessageBox.Show(@"Open PBA done!");

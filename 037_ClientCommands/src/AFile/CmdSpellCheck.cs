@@ -15,8 +15,8 @@ namespace Client.Commands.AFile
         public void DoAction(object arg)
         {
             var bl = PureUIControllerSingleTon.Instance.BLDocument;
-            var configuration = BLOperationsForTest_Factory.SingleInstance as ICompileOperation;
-            spellCheckResult =  configuration.SpellCheck(bl, null);
+            var compileOperation = BLOperationsForTest_Factory.SingleInstance as ICompileOperation;
+            spellCheckResult =  compileOperation.SpellCheck(bl, null);
 
             if (spellCheckResult.Passed)
             {

@@ -30,9 +30,9 @@ namespace Client.Commands.BEdit
             }
 
             // Number of records passed to the test operation.
-            int num = 1000;
+            int recordCount = 1000;
 
-            ((IEditForTest)BLOperationsForTest_Factory.SingleInstance).DeepAddRecordWithMultiEmbededSet(set, num);
+            ((IEditForTest)BLOperationsForTest_Factory.SingleInstance).DeepAddRecordWithMultiEmbededSet(set, recordCount);
 
         }
 

@@ -137,13 +137,12 @@ namespace Client.Commands.BEdit
 
                 }
 
-                foreach (var p in _splitLogicTopSet.Keys)
+                foreach (var topsetName in _splitLogicTopSet.Keys)
                 {
-                    var  topsetName = p;
                     var  subsetLst=_splitLogicTopSet[topsetName];
-                    foreach (var v in subsetLst)
+                    foreach (var subset in subsetLst)
                     {
-                        sbSplitDetail.AppendLine(v);
+                        sbSplitDetail.AppendLine(subset);
                     }
                 
                 }

@@ -99,37 +99,37 @@ namespace Client.Commands.BEdit {
             }
 
             bool bModel; bool bOption; bool bVersion, bRadios;
-            ConsMethodInfo v;
+            ConsMethodInfo consMethod;
             foreach (KeyValuePair<string, ConsMethodInfo> pair in dataLst)
             {
                 // Flags are reset for each entry so one constraint's dependencies don't carry into
                 // the next row.
                 bModel = false; bOption = false; bVersion = false; bRadios = false;
-                v = pair.Value;
+                consMethod = pair.Value;
 
                 // A dependency is recognised only by these exact set names. Other dependent sets
                 // don't set any column.
-                if (v.LstDepSets != null)
+                if (consMethod.LstDepSets != null)
                 {
-                    if (v.LstDepSets.Contains("VirtualRadioModel"))
+                    if (consMethod.LstDepSets.Contains("VirtualRadioModel"))
                     {
                         bModel = true;
                     }
-                    if (v.LstDepSets.Contains("VirtualRadioOptions"))
+                    if (consMethod.LstDepSets.Contains("VirtualRadioOptions"))
                     {
                         bOption = true;
                     }
-                    if (v.LstDepSets.Contains("Radios"))
+                    if (consMethod.LstDepSets.Contains("Radios"))
                     {
                         bRadios = true;
                     }
                 }
 
-                if (v.LstProductCPVersion != null)
+                if (consMethod.LstProductCPVersion != null)
                 {
                     // One version-sensitive section is enough to mark the entry as version
                     // dependent.
-                    foreach (ProductCPVersionSection section in v.LstProductCPVersion)
+                    foreach (ProductCPVersionSection section in consMethod.LstProductCPVersion)
                     {
                         if (section.IsCPVersionSensitive)
                         {
@@ -140,7 +140,7 @@ namespace Client.Commands.BEdit {
 
                 // The last column is the name of the method behind the constraint, not the node
                 // name.
-                string log = string.Format(CultureInfo.InvariantCulture, " {0} \t  {1}\t  {2}\t  {3}\t  {4}\t  {5}\t  {6}\t", node.URIName(), pair.Key, bModel ? "Yes" : "No", bOption ? "Yes" : "No", bVersion ? "Yes" : "No", bRadios ? "Yes" : "No", v.MethodInfo.Name);
+                string log = string.Format(CultureInfo.InvariantCulture, " {0} \t  {1}\t  {2}\t  {3}\t  {4}\t  {5}\t  {6}\t", node.URIName(), pair.Key, bModel ? "Yes" : "No", bOption ? "Yes" : "No", bVersion ? "Yes" : "No", bRadios ? "Yes" : "No", consMethod.MethodInfo.Name);
                 logSB.AppendLine(log);
             }
         }

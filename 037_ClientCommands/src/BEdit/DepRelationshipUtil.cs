@@ -33,17 +33,16 @@ namespace Client.Commands.BEdit
 
             string checkName = string.Empty;
             {
-                var temp = fromSet;
-                if (temp != null)
+                if (fromSet != null)
                 {
-                    checkName = temp.FullName;
+                    checkName = fromSet.FullName;
                 }
             }
 
             // The document must also implement IBLDocumentInternal; any other document makes this
             // line throw.
-            var res = (doc as IBLDocumentInternal).GetDependencyRelationship(laterOnly);
-            foreach (var node in res.Keys)
+            var dependencies = (doc as IBLDocumentInternal).GetDependencyRelationship(laterOnly);
+            foreach (var node in dependencies.Keys)
             {
                 if (string.IsNullOrEmpty(checkName) == false)
                 {
@@ -81,11 +80,11 @@ namespace Client.Commands.BEdit
                 List<INode> sameParentDeps = new List<INode>();
                 List<INode> referFieldDeps = new List<INode>();
 
-                CheckDepends(node, res[node], internalDeps, sameParentDeps, referFieldDeps, externalDeps);
+                CheckDepends(node, dependencies[node], internalDeps, sameParentDeps, referFieldDeps, externalDeps);
                 // Each dependency should land in exactly one list. A mismatch means a dependency
                 // was dropped or added twice, or that unrelated nodes were added to the external
                 // list.
-                if (internalDeps.Count + sameParentDeps.Count + referFieldDeps.Count + externalDeps.Count != res[node].Count)
+                if (internalDeps.Count + sameParentDeps.Count + referFieldDeps.Count + externalDeps.Count != dependencies[node].Count)
                 {
                     errorSB.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "Error Depends Node {0}", node.FullName));

@@ -23,13 +23,13 @@ namespace Client.Commands.CExport
 
         public void DoAction(object arg)
         {
-            System.Windows.Forms.SaveFileDialog saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            saveFileDialog1.Filter = "XML File(*.xml)|*.xml";
-            saveFileDialog1.RestoreDirectory = true;
+            System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            saveFileDialog.Filter = "XML File(*.xml)|*.xml";
+            saveFileDialog.RestoreDirectory = true;
             // Nothing is exported unless the dialog returns OK.
-            if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string path = saveFileDialog1.FileName;
+                string path = saveFileDialog.FileName;
                 // The export needs the operation factory to implement the constructor operations
                 // interface; otherwise the cast throws.
                 DBNode node = OperationFactory.Instance.ExportDBNodeFromDocument(PureUIControllerSingleTon.Instance.BLDocument);

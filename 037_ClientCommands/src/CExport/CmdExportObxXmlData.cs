@@ -18,13 +18,13 @@ namespace Client.Commands.CExport
     {
         public void DoAction(object arg)
         {
-            ExportDatab2XmlFileVisitor v = new ExportDatab2XmlFileVisitor();
-            PureUIControllerSingleTon.Instance.BLDocument.Root.Accept(v);
+            ExportDatab2XmlFileVisitor visitor = new ExportDatab2XmlFileVisitor();
+            PureUIControllerSingleTon.Instance.BLDocument.Root.Accept(visitor);
             // Must run after Accept, because relList is filled only while fields are visited.
-            v.WriteReferSummary();
-            var window = new ResultWindow(v.Result);
+            visitor.WriteReferSummary();
+            var window = new ResultWindow(visitor.Result);
             window.Owner = PureUIControllerSingleTon.Instance.MainWindow;
-            window.DisplayString = v.Result;
+            window.DisplayString = visitor.Result;
             window.Show();
         }
 
@@ -110,21 +110,21 @@ namespace Client.Commands.CExport
             sb.AppendLine("<Table>");
             foreach (IRefField field in relList)
             {
-                string table1;
+                string recordTable;
                 // Nested sets are named parent.child so the summary can locate records below top
                 // level.
                 if (field.RecSet.RecSetType == SetType.TOP_LEVEL_LIST)
                 {
-                    table1 = ObsXmLUtility.ConvertSetName(field.RecSet.Name);
+                    recordTable = ObsXmLUtility.ConvertSetName(field.RecSet.Name);
                 }
                 else
                 {
-                    table1 = ObsXmLUtility.ConvertSetName(field.RecSet.RecSet.Name) + "." + ObsXmLUtility.ConvertSetName(field.RecSet.Name);
+                    recordTable = ObsXmLUtility.ConvertSetName(field.RecSet.RecSet.Name) + "." + ObsXmLUtility.ConvertSetName(field.RecSet.Name);
                 }
                 String key = ObsXmLUtility.ConvertFieldName(field);
-                var table = ObsXmLUtility.ConvertSetName(field.CurReferSetType);
+                var referTable = ObsXmLUtility.ConvertSetName(field.CurReferSetType);
                 var fieldData = string.Format(CultureInfo.InvariantCulture, "<Record Table=\"{0}\" Record=\"{1}\" Column=\"{2}\"  ReferTable= \"{3}\"  ReferRecord=\"{4}\" />",
-                    table1, (field.Parent as IRecord).UUID, key, table, field.StrValueCultureInsensitive);
+                    recordTable, (field.Parent as IRecord).UUID, key, referTable, field.StrValueCultureInsensitive);
                 sb.AppendLine(fieldData);
             }
             sb.AppendLine("</Table>");

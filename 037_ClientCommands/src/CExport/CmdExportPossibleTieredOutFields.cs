@@ -94,8 +94,8 @@ namespace Client.Commands.CExport
                 if ((field as INodeInternal).PossibleFamilyTieredOut || (field as INodeInternal).IsPotentialMVOStaticTieredOut || (field as INodeInternal).PossibleMVOTieredOutOnlyByOptions)
                 {
                     totalCount++;
-                    String str = String.Format(CultureInfo.InvariantCulture, "{0} \t  {1}\t  {2}\t  {3}\t", field.URIName(), (field as INodeInternal).PossibleFamilyTieredOut, (field as INodeInternal).IsPotentialMVOStaticTieredOut, (field as INodeInternal).PossibleMVOTieredOutOnlyByOptions);
-                    sw.Append(str);
+                    String line = String.Format(CultureInfo.InvariantCulture, "{0} \t  {1}\t  {2}\t  {3}\t", field.URIName(), (field as INodeInternal).PossibleFamilyTieredOut, (field as INodeInternal).IsPotentialMVOStaticTieredOut, (field as INodeInternal).PossibleMVOTieredOutOnlyByOptions);
+                    sw.Append(line);
                     sw.AppendLine();
                     // MVO static takes precedence. A field flagged both ways is counted as MVO and
                     // is not echoed to the console.

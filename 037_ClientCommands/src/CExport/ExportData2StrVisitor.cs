@@ -18,13 +18,13 @@ namespace Client.Commands.CExport
             
             // Each field must also implement INodeInternal for the casts below. Example:
             // "path:\tTypeName - \tFamilyTiredOut=False   ModelTiredOut=False   ...".
-            string res = field.FullRelPath + ":\t";
-            res = res + field.GetType().Name + " - \t";
+            string line = field.FullRelPath + ":\t";
+            line = line + field.GetType().Name + " - \t";
             // InvariantCulture keeps the output the same on every locale.
-            res = res + String.Format(System.Globalization.CultureInfo.InvariantCulture, "FamilyTiredOut={0}   ", (field as INodeInternal).PossibleFamilyTieredOut);
-            res = res + String.Format(System.Globalization.CultureInfo.InvariantCulture, "ModelTiredOut={0}   ", (field as INodeInternal).IsPotentialMVOStaticTieredOut);
-            res = res + String.Format(System.Globalization.CultureInfo.InvariantCulture, "ModelTiredOutOnlyByOptions={0}   ", (field as INodeInternal).PossibleMVOTieredOutOnlyByOptions);
-            sw.Append(res);
+            line = line + String.Format(System.Globalization.CultureInfo.InvariantCulture, "FamilyTiredOut={0}   ", (field as INodeInternal).PossibleFamilyTieredOut);
+            line = line + String.Format(System.Globalization.CultureInfo.InvariantCulture, "ModelTiredOut={0}   ", (field as INodeInternal).IsPotentialMVOStaticTieredOut);
+            line = line + String.Format(System.Globalization.CultureInfo.InvariantCulture, "ModelTiredOutOnlyByOptions={0}   ", (field as INodeInternal).PossibleMVOTieredOutOnlyByOptions);
+            sw.Append(line);
             sw.AppendLine();
         }
 

@@ -170,32 +170,32 @@ namespace Client.Commands.CompileTest
                 string[] ModelArray = Parameter.ExistInModels.Split(',').TrimSpaceForStringArray();
                 if (ModelArray.Length == 1 && ModelArray[0] == "All")
                     return;
-                Regex reL = new Regex(@"^[a-z0-9]+$");
-                Regex reL1 = new Regex(@"^[A-Z0-9]+$");
+                Regex lowerCasePattern = new Regex(@"^[a-z0-9]+$");
+                Regex upperCasePattern = new Regex(@"^[A-Z0-9]+$");
 
-                foreach (string str in ModelArray)
+                foreach (string model in ModelArray)
                 {
-                    string[] strArray = str.Split('_').TrimSpaceForStringArray();
+                    string[] modelParts = model.Split('_').TrimSpaceForStringArray();
                     bool isMatch = true;
                     // A token with no underscore is always rejected.
-                    if (strArray.Length <= 1)
+                    if (modelParts.Length <= 1)
                     {
                         isMatch = false;
                     }
                     else
                     {
-                        if (!reL.IsMatch(strArray[0]))
+                        if (!lowerCasePattern.IsMatch(modelParts[0]))
                             isMatch = false;
-                        for (int i = 1; i < strArray.Length; i++)
+                        for (int i = 1; i < modelParts.Length; i++)
                         {
-                            if (!reL1.IsMatch(strArray[i]))
+                            if (!upperCasePattern.IsMatch(modelParts[i]))
                                 isMatch = false;
                             if (!isMatch)
                                 break;
                         }
                     }
                     if (!isMatch)
-                        throw new Exception(str + "is  not conform to the spelling rules");
+                        throw new Exception(model + "is  not conform to the spelling rules");
                 }
                 if (!isFullCPLayout)
                 {

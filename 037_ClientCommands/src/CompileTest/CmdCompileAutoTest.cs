@@ -473,11 +473,11 @@ namespace Client.Commands.CompileTest
                 {
                     // Records whether this node's full name has been written, so it appears once
                     // before its first differing property.
-                    bool b = false;
+                    bool nameWritten = false;
 
                     foreach (string key in ncr.NewValues.Keys)
                     {
-                        bool c = false;
+                        bool isDifferent = false;
 
                         if (ncr.NewValues[key] != null && ncr.OldValues[key] != null)
                         {
@@ -487,34 +487,34 @@ namespace Client.Commands.CompileTest
                             if (ncr.Node is IDecimalField && (key == "StrValue" || key == "Value"))
                             {
                                 if (key == "StrValue")
-                                { c = decimal.Parse(ncr.OldValues[key].ToString(), System.Globalization.CultureInfo.InvariantCulture) != decimal.Parse(ncr.NewValues[key].ToString(), System.Globalization.CultureInfo.InvariantCulture); }
+                                { isDifferent = decimal.Parse(ncr.OldValues[key].ToString(), System.Globalization.CultureInfo.InvariantCulture) != decimal.Parse(ncr.NewValues[key].ToString(), System.Globalization.CultureInfo.InvariantCulture); }
                                 else//Value have no locale info
-                                { c = decimal.Parse(ncr.OldValues[key].ToString()) != decimal.Parse(ncr.NewValues[key].ToString()); }
+                                { isDifferent = decimal.Parse(ncr.OldValues[key].ToString()) != decimal.Parse(ncr.NewValues[key].ToString()); }
                             }
                             else if (ncr.Node is IRefField && (key == "StrValue" || key == "Value") && ncr.NewValues[key].ToString().IsUnqiueRecordIdentifier())
                             {
-                                c = !ncr.OldValues[key].ToString().IsUnqiueRecordIdentifier();
+                                isDifferent = !ncr.OldValues[key].ToString().IsUnqiueRecordIdentifier();
                             }
                             else
                             {
-                                c = ncr.OldValues[key].ToString() != ncr.NewValues[key].ToString();
+                                isDifferent = ncr.OldValues[key].ToString() != ncr.NewValues[key].ToString();
                             }
                         }
                         else if (ncr.NewValues[key] == null && ncr.OldValues[key] == null)
                         {
-                            c = false;
+                            isDifferent = false;
                         }
                         else
                         {
-                            c = true;
+                            isDifferent = true;
                         }
 
-                        if (c && !b)
+                        if (isDifferent && !nameWritten)
                         {
                             System.Diagnostics.Trace.WriteLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Field Full Name={0}", ncr.Node.FullName));
-                            b = true;
+                            nameWritten = true;
                         }
-                        if (c)
+                        if (isDifferent)
                         {
                             System.Diagnostics.Trace.WriteLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "    Property Name={0},OldValue={1},NewValue={2}", key, ncr.OldValues[key], ncr.NewValues[key]));
                         }

@@ -240,9 +240,9 @@ namespace Client.Commands.CompileTest
                     targetDocument = ConvertPBA(compiledPba);
                     CompareDecryptResultList = xmlComp.CompareDecryptPBA(sourceDocument, targetDocument);
                     CompareDecryptInsideResult = string.Empty;
-                    foreach (string str in CompareDecryptResultList)
+                    foreach (string decryptResult in CompareDecryptResultList)
                     {
-                        CompareDecryptInsideResult += str;
+                        CompareDecryptInsideResult += decryptResult;
                     }
                     // The count is of all entries in the list, which may include entries added by
                     // earlier runs, because the list and the result string are appended to, not
@@ -287,7 +287,7 @@ namespace Client.Commands.CompileTest
             IList<XMLCompareResult> NeedRemovedResultlist = new List<XMLCompareResult>();
             foreach (XMLCompareResult every in ResultList)
             {
-                bool flag = false;
+                bool hasOtherDiff = false;
                 foreach (DifferentDetail diff in every.DifferentList)
                 {
                     // The split drops the separators and empty parts. For example, "/FIELD[X]"
@@ -296,11 +296,11 @@ namespace Client.Commands.CompileTest
                     string[] firstXpath = diff.RelatevXPath.Split(new string[] { "/", "[", "]" }, StringSplitOptions.RemoveEmptyEntries);
                     if (!RadioProfilesSet.GetSeparatedRadioFieldsName().Contains(firstXpath[1]))
                     {
-                        flag = true;
+                        hasOtherDiff = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!hasOtherDiff)
                 {
                     NeedRemovedResultlist.Add(every);
                 }
@@ -364,10 +364,10 @@ namespace Client.Commands.CompileTest
                             // Offsets 6 and 12 skip the matched prefix. "BLOCK[" is 6 characters.
                             // "BLOCK_RECORD[" is 13, so the '[' is kept, and recordNum keeps the
                             // brackets, for example "[3]".
-                            var tempResult1 = URI.Substring(URI.IndexOf("BLOCK[") + 6, URI.Length - URI.IndexOf("BLOCK[") - 6);
-                            var blockName = tempResult1.Substring(0, tempResult1.IndexOf(']'));
-                            var tempResult2 = URI.Substring(URI.IndexOf("BLOCK_RECORD[") + 12, URI.Length - URI.IndexOf("BLOCK_RECORD[") - 12);
-                            var recordNum = tempResult2.Substring(0, tempResult2.IndexOf(']') + 1);
+                            var afterBlock = URI.Substring(URI.IndexOf("BLOCK[") + 6, URI.Length - URI.IndexOf("BLOCK[") - 6);
+                            var blockName = afterBlock.Substring(0, afterBlock.IndexOf(']'));
+                            var afterBlockRecord = URI.Substring(URI.IndexOf("BLOCK_RECORD[") + 12, URI.Length - URI.IndexOf("BLOCK_RECORD[") - 12);
+                            var recordNum = afterBlockRecord.Substring(0, afterBlockRecord.IndexOf(']') + 1);
                             string fieldsName = tempRelativevXPath.Substring(tempRelativevXPath.IndexOf('[') + 1, tempRelativevXPath.IndexOf(']') - tempRelativevXPath.IndexOf('[') - 1);
                             if (blockName == "CNV_PER_CHAN_OPTN_LIST_TYPE" && fieldsName == "CP_USELD")
                             {
@@ -407,12 +407,12 @@ namespace Client.Commands.CompileTest
                     Count++;
                     if (!isAutoTest)
                     {
-                        XMLCompareResultForGUI temp = new XMLCompareResultForGUI();
-                        temp.Level = tempRelativevXPath.Substring(1, tempRelativevXPath.IndexOf('[') - 1);
-                        temp.Path = ResultList[i].XPath + ResultList[i].DifferentList[j].RelatevXPath;
-                        temp.OldValue = ResultList[i].DifferentList[j].OldValue;
-                        temp.NewValue = ResultList[i].DifferentList[j].NewValue;
-                        XMLCompareResultForGUIList.Add(temp);
+                        XMLCompareResultForGUI guiResult = new XMLCompareResultForGUI();
+                        guiResult.Level = tempRelativevXPath.Substring(1, tempRelativevXPath.IndexOf('[') - 1);
+                        guiResult.Path = ResultList[i].XPath + ResultList[i].DifferentList[j].RelatevXPath;
+                        guiResult.OldValue = ResultList[i].DifferentList[j].OldValue;
+                        guiResult.NewValue = ResultList[i].DifferentList[j].NewValue;
+                        XMLCompareResultForGUIList.Add(guiResult);
                     }
                 }
             }
@@ -658,14 +658,14 @@ namespace Client.Commands.CompileTest
                             // Swapping only one of them would pair records with the wrong entries.
                             InterChange(targetNodeList[i], targetNodeList[j]);
 
-                            foreach (XmlNodeList obj in SynblockList)
+                            foreach (XmlNodeList synBlockNodes in SynblockList)
                             {
                                 // A synchronized block with no record at j is left untouched. Its
                                 // record i then stays where it was while the container records
                                 // move.
-                                if (obj.Count > j)
+                                if (synBlockNodes.Count > j)
                                 {
-                                    InterChange(obj[i], obj[j]);
+                                    InterChange(synBlockNodes[i], synBlockNodes[j]);
                                 }
                             }
                             InterChange(targetContainerNodelist[i], targetContainerNodelist[j]);
@@ -701,9 +701,9 @@ namespace Client.Commands.CompileTest
         /// </summary>
         private void InterChange(XmlNode xNodeFirst, XmlNode xNodeLast)
         {
-            string tempChange = xNodeFirst.InnerXml;
+            string firstInnerXml = xNodeFirst.InnerXml;
             xNodeFirst.InnerXml = xNodeLast.InnerXml;
-            xNodeLast.InnerXml = tempChange;
+            xNodeLast.InnerXml = firstInnerXml;
         }
 
         /// <summary>

@@ -332,12 +332,12 @@ namespace Client.Commands.CompileTest
                     // them after the dialog closes.
                     if (!isAutoTest)
                     {
-                        XMLCompareResultForGUI tmp = new XMLCompareResultForGUI();
-                        tmp.Level = strNodeName.Substring(1, strNodeName.IndexOf('[') - 1);
-                        tmp.Path = ResultList[i].XPath + ResultList[i].DifferentList[j].RelatevXPath;
-                        tmp.OldValue = ResultList[i].DifferentList[j].OldValue;
-                        tmp.NewValue = ResultList[i].DifferentList[j].NewValue;
-                        XMLCompareResultForGUIList.Add(tmp);
+                        XMLCompareResultForGUI guiResult = new XMLCompareResultForGUI();
+                        guiResult.Level = strNodeName.Substring(1, strNodeName.IndexOf('[') - 1);
+                        guiResult.Path = ResultList[i].XPath + ResultList[i].DifferentList[j].RelatevXPath;
+                        guiResult.OldValue = ResultList[i].DifferentList[j].OldValue;
+                        guiResult.NewValue = ResultList[i].DifferentList[j].NewValue;
+                        XMLCompareResultForGUIList.Add(guiResult);
                     }
                 }
             }
@@ -628,9 +628,9 @@ namespace Client.Commands.CompileTest
         /// </summary>
         private void InterChange(XmlNode xNodeFirst, XmlNode xNodeLast)
         {
-            string str = xNodeFirst.InnerXml;
+            string firstInnerXml = xNodeFirst.InnerXml;
             xNodeFirst.InnerXml = xNodeLast.InnerXml;
-            xNodeLast.InnerXml = str;
+            xNodeLast.InnerXml = firstInnerXml;
 
             string aliasName = xNodeFirst.Attributes["Index"].Value;
             string containerName = xNodeLast.Attributes["Index"].Value;
@@ -793,8 +793,7 @@ namespace Client.Commands.CompileTest
         {
             // Input that is not valid base64 throws a FormatException.
             byte[] bytes = Convert.FromBase64String(base64Str);
-            string str = BitConverter.ToString(bytes); // to hex
-            return str;
+            return BitConverter.ToString(bytes); // to hex
         }
     }
 }

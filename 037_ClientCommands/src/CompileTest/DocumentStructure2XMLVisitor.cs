@@ -44,9 +44,9 @@ namespace Client.Commands.CompileTest
             GetStructure(((doc.ConfigurationSet as IRecSetInternal).DefRecord), sb);
 
             string nodeType = "RecSet";
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "<Node name=\"{0}\"  Type=\"{1}\" >", "Radios", nodeType);
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
             GetStructure(((doc.RadioSet as IRecSetInternal).DefRecord), sb);
             sb.AppendLine("</Node>");
@@ -58,17 +58,17 @@ namespace Client.Commands.CompileTest
         /// Walks only definition records, so it shows the shape of each set, not its stored
         /// records. Nesting is explicit for two levels and recursive below that.
         /// </summary>
-        private static void GetStructure(IRecord record, StringBuilder res)
+        private static void GetStructure(IRecord record, StringBuilder builder)
         {
             foreach (INode node in record.Children)
             {
                 if (node is IRecSet)
                 {
                     string nodeType = "RecSet";
-                    string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                    string element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "<Node name=\"{0}\"  Type=\"{1}\" >", (node).Name, nodeType);
-                    res.Append(str);
-                    res.AppendLine();
+                    builder.Append(element);
+                    builder.AppendLine();
 
                     // Children of a nested set are written inline here, and any set found among
                     // them recurses through GetStructure again.
@@ -77,14 +77,14 @@ namespace Client.Commands.CompileTest
                         if (nd is IRecSet)
                         {
                             nodeType = "RecSet";
-                            str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                            element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                                 "<Node name=\"{0}\"  Type=\"{1}\" >", (nd).Name, nodeType);
-                            res.Append(str);
-                            res.AppendLine();
+                            builder.Append(element);
+                            builder.AppendLine();
 
-                            GetStructure(((nd as IRecSetInternal).DefRecord), res);
+                            GetStructure(((nd as IRecSetInternal).DefRecord), builder);
 
-                            res.AppendLine("</Node>");
+                            builder.AppendLine("</Node>");
                         }
 
                         if (nd is IField)
@@ -116,20 +116,20 @@ namespace Client.Commands.CompileTest
                             // Names and values are inserted without XML escaping, so a value
                             // holding a quote, ampersand or angle bracket produces text that an
                             // XML parser will reject.
-                            str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                            element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                                 "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", (nd).Name,
                                     (nd as IField).CPValue,
                                     fieldType);
 
-                            res.Append(str);
-                            res.AppendLine();
+                            builder.Append(element);
+                            builder.AppendLine();
                         }
                     }
 
                     // Closes the set node opened above, so every opened set node has exactly one
                     // close.
-                    res.Append("</Node>");
-                    res.AppendLine();
+                    builder.Append("</Node>");
+                    builder.AppendLine();
                 }
 
                 // A node that is both a set and a field would be written twice, once by each
@@ -158,13 +158,13 @@ namespace Client.Commands.CompileTest
                         fieldType = "String";
                     }
 
-                    string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                    string element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", (node).Name,
                             (node as IField).CPValue,
                             fieldType);
 
-                    res.Append(str);
-                    res.AppendLine();
+                    builder.Append(element);
+                    builder.AppendLine();
                 }
             }
         }
@@ -198,12 +198,12 @@ namespace Client.Commands.CompileTest
                 fieldType = "String";
             }
 
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", a.Name,
                     a.CPValue,
                     fieldType);
 
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
         }
 
@@ -214,9 +214,9 @@ namespace Client.Commands.CompileTest
         {
             string nodeType = "Record";
 
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "<Node name=\"{0}\"  Type=\"{1}\" >", set.UUID, nodeType);
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
         }
 
@@ -234,9 +234,9 @@ namespace Client.Commands.CompileTest
         {
             string nodeType = "RecSet";
 
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture,
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "<Node name=\"{0}\"  Type=\"{1}\" >", (set).Name, nodeType);
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
         }
 

@@ -75,7 +75,7 @@ namespace Client.Commands.CompileTest
                 fieldType = "String";
             }
 
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, 
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture, 
                 "<Field name=\"{0}\" Value=\"{1}\" Type=\"{2}\" />", System.Security.SecurityElement.Escape(a.Name),
                     System.Security.SecurityElement.Escape(strValue),
                     fieldType);
@@ -83,7 +83,7 @@ namespace Client.Commands.CompileTest
             // Only key fields are written, and the SetName key field is left out.
             if (a.IsKeyField && a.Name != "SetName")
             {
-                sb.Append(str);
+                sb.Append(element);
                 sb.AppendLine();
             }
         }
@@ -92,9 +92,9 @@ namespace Client.Commands.CompileTest
         {
             string nodeType = "Root";
 
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
                 System.Security.SecurityElement.Escape(set.Name), nodeType);
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
         }
 
@@ -109,9 +109,9 @@ namespace Client.Commands.CompileTest
             string nodeType = "Record";
 
             // Records are identified by RecNum here rather than by name.
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node Index=\"{0}\" Type=\"{1}\" >",
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node Index=\"{0}\" Type=\"{1}\" >",
                 set.RecNum, nodeType);
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
         }
 
@@ -125,9 +125,9 @@ namespace Client.Commands.CompileTest
         {
             string nodeType = "RecSet";
 
-            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
+            string element = string.Format(System.Globalization.CultureInfo.InvariantCulture, "<Node name=\"{0}\"  Type=\"{1}\" >",
                 System.Security.SecurityElement.Escape(set.Name), nodeType);
-            sb.Append(str);
+            sb.Append(element);
             sb.AppendLine();
         }
 

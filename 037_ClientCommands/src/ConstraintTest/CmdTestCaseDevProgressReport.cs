@@ -20,9 +20,9 @@ namespace Client.Commands.ConstraintTest
             // arg must be a ProductFamily; the cast throws otherwise. The report window is
             // non-modal.
             ProductFamily product = (ProductFamily)arg;
-            ConstraintDevProgress window1 = new ConstraintDevProgress(product);
-            window1.Owner = PureUIControllerSingleTon.Instance.MainWindow;
-            window1.Show();
+            ConstraintDevProgress progressWindow = new ConstraintDevProgress(product);
+            progressWindow.Owner = PureUIControllerSingleTon.Instance.MainWindow;
+            progressWindow.Show();
 
         }
 

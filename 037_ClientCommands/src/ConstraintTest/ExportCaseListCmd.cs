@@ -31,9 +31,9 @@ namespace Client.Commands.ConstraintTest
 
             // TrimEnd removes only the final separator, but it would also strip a '|' at the end
             // of the last case name.
-            ResultWindow res = new ResultWindow(resultBuilder.ToString().TrimEnd('|'));
-            res.Owner = Client.Controller.PureUIControllerSingleTon.Instance.MainWindow;
-            res.Show();
+            ResultWindow window = new ResultWindow(resultBuilder.ToString().TrimEnd('|'));
+            window.Owner = Client.Controller.PureUIControllerSingleTon.Instance.MainWindow;
+            window.Show();
         }
     }
 }

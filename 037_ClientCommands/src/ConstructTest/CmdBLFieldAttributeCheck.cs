@@ -85,9 +85,9 @@ namespace Client.Commands.ConstructTest
             }
             else if (field is IIntegerField)
             {
-                IIntegerField temp = field as IIntegerField;
+                IIntegerField integerField = field as IIntegerField;
                 // A max of 0 is rejected even if min is also 0 or negative.
-                if (temp.Min > temp.Max || temp.Max == 0)
+                if (integerField.Min > integerField.Max || integerField.Max == 0)
                 {
                     ErrorList.Add(field);
                 }
@@ -95,9 +95,9 @@ namespace Client.Commands.ConstructTest
 
             else if (field is IDecimalField)
             {
-                IDecimalField temp = field as IDecimalField;
+                IDecimalField decimalField = field as IDecimalField;
                 // Unlike the integer check, any non-positive max is rejected for decimals.
-                if (temp.Min > temp.Max || temp.Max <= 0)
+                if (decimalField.Min > decimalField.Max || decimalField.Max <= 0)
                 {
                     ErrorList.Add(field);
                 }

@@ -85,12 +85,12 @@ namespace Client.Commands.ConstructTest
                     StringBuilder sb = new StringBuilder();
                     foreach (var item in field.DefaultValuePerRecords)
                     {
-                        foreach (var item2 in item.DefaultValues)
+                        foreach (var defaultValue in item.DefaultValues)
                         {
                             // Each entry is written as top record number and embedded record key,
                             // for example "2-0,".
                             sb.Append(item.TopRecordNumber.ToString() + "-");
-                            sb.Append(item2.Key.ToString());
+                            sb.Append(defaultValue.Key.ToString());
                             sb.Append(",");
                         }
                     }

@@ -42,18 +42,18 @@ namespace Client.Commands.DocTest
             var doc = textProvider.CreateDefaultConfiguration(ProductFamily.Matrix);
 
             // This is the number of records added to each top-level set.
-            int num = 100;
+            int recordCount = 100;
 
             var allTopList = doc.GetTopSetList();
             foreach (var set in allTopList)
             {
                 Stopwatch sw = new Stopwatch();
                 sw.Start();
-                sb.AppendLine(string.Format(CultureInfo.InvariantCulture, " {0} - add {1}", set.FullName, num));
-                BLOperationsForTest_Factory.SingleInstance.DeepAddMulRecords(set, num);
+                sb.AppendLine(string.Format(CultureInfo.InvariantCulture, " {0} - add {1}", set.FullName, recordCount));
+                BLOperationsForTest_Factory.SingleInstance.DeepAddMulRecords(set, recordCount);
                 sw.Stop();
                 Console.WriteLine(string.Format(CultureInfo.InvariantCulture,
-                    "Add set {0} : {1} uses {2}", set.FullName, num, sw.ElapsedMilliseconds));
+                    "Add set {0} : {1} uses {2}", set.FullName, recordCount, sw.ElapsedMilliseconds));
 
                 ConsoleWirteMememoyConsumption();
             }
