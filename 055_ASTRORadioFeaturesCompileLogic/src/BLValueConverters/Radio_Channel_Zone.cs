@@ -106,8 +106,8 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
                 throw new Exception("internal error !!!");
             }
 
-            IRecord recSet0 = refField.GetRecSetOfTopLevel("VoiceAnnouncementWide")[0];
-            IRecSet recSet = recSet0.GetRecSetByAbsOrRelPath("VoiceAnnouncementList");
+            IRecord voiceAnnouncementWideRecord = refField.GetRecSetOfTopLevel("VoiceAnnouncementWide")[0];
+            IRecSet recSet = voiceAnnouncementWideRecord.GetRecSetByAbsOrRelPath("VoiceAnnouncementList");
             // The global record's number is used as the index into the list, so both lists must
             // keep the same order and length.
             refField.Value = recSet[globalVoiceAnnouRec.RecNum].UUID;

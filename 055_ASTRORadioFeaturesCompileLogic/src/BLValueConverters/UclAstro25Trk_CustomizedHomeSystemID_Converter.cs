@@ -28,18 +28,18 @@ namespace ASTRO.RadioFeatures.CompileLogic.BLValueConverters
         public override void UnPack(IField dlField)
         {
             IIntegerField field = ConvertTo<IIntegerField>(dlField);
-            IIntegerField temp = dlField.GetSibling("UclAstro25Trk_WACNID_A00011") as IIntegerField;
-            IIntegerField temp1 = dlField.GetSibling("UclAstro25Trk_HomeSystemID_A00012") as IIntegerField;
+            IIntegerField wacnIdField = dlField.GetSibling("UclAstro25Trk_WACNID_A00011") as IIntegerField;
+            IIntegerField homeSystemIdField = dlField.GetSibling("UclAstro25Trk_HomeSystemID_A00012") as IIntegerField;
 
 
-            if ((temp.CPValue == null && temp1.CPValue == null) ||
-                (Convert.ToInt32(temp.CPValue, CultureInfo.InvariantCulture) == 0 && Convert.ToInt32(temp1.CPValue, CultureInfo.InvariantCulture) == 0))
+            if ((wacnIdField.CPValue == null && homeSystemIdField.CPValue == null) ||
+                (Convert.ToInt32(wacnIdField.CPValue, CultureInfo.InvariantCulture) == 0 && Convert.ToInt32(homeSystemIdField.CPValue, CultureInfo.InvariantCulture) == 0))
             {
                 field.Value = field.Default;
             }
             else 
             {
-                field.Value = Convert.ToInt32(temp1.CPValue, CultureInfo.InvariantCulture);
+                field.Value = Convert.ToInt32(homeSystemIdField.CPValue, CultureInfo.InvariantCulture);
             }
         }
     }

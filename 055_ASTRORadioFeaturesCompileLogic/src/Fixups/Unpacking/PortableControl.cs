@@ -91,20 +91,20 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
                     // with an empty feature. Example: from 20 rows, 6 are appended, and then
                     // indexes 24 and 25 are filled.
                     portableSignalIndependentProductIndependentNonProgrammableButtonList.AppendRecordsWiChildSet(26 - portablesignalRecCount);
-                    IRecord record25 = portableSignalIndependentProductIndependentNonProgrammableButtonList[24];
-                    IRecord record26 = portableSignalIndependentProductIndependentNonProgrammableButtonList[25];
-                    if (record25 != null)
+                    IRecord continuousRotaryRecord = portableSignalIndependentProductIndependentNonProgrammableButtonList[24];
+                    IRecord volumeChannelRecord = portableSignalIndependentProductIndependentNonProgrammableButtonList[25];
+                    if (continuousRotaryRecord != null)
                     {
-                        (record25.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonBCOFieldId) as IListField).Value =
+                        (continuousRotaryRecord.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonBCOFieldId) as IListField).Value =
                         RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777_Lov.ID_CONTINUOUSROTARY.Key;
-                        (record25.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonFeatureFieldId) as IListField).Value =
+                        (continuousRotaryRecord.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonFeatureFieldId) as IListField).Value =
                         RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778_Lov.ID_CP_NULL.Key;
                     }
-                    if (record26 != null)
+                    if (volumeChannelRecord != null)
                     {
-                        (record26.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonBCOFieldId) as IListField).Value =
+                        (volumeChannelRecord.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonBCOFieldId) as IListField).Value =
                         RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777_Lov.ID_COMBINEDVOLUMEANDCHANNELCHANGE.Key;
-                        (record26.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonFeatureFieldId) as IListField).Value =
+                        (volumeChannelRecord.GetField(FieldIDConstraints.SignalIndependentProductIndependentNonProgrammableButtonFeatureFieldId) as IListField).Value =
                         RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778_Lov.ID_CP_NULL.Key;
                     }
                 }
@@ -135,10 +135,10 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
                         {
                             portableConventionalShepherdListRecset.AppendRecordsWiChildSet(4 - recordCount);
                         }
-                        IRecord record4 = portableConventionalShepherdListRecset[3];
-                        if (record4 != null)
+                        IRecord fobListRecord = portableConventionalShepherdListRecset[3];
+                        if (fobListRecord != null)
                         {
-                            (record4.GetField("RadErgoCfgCnvBtnListType_A21164") as IListField).Value =
+                            (fobListRecord.GetField("RadErgoCfgCnvBtnListType_A21164") as IListField).Value =
                             RadErgoCfgCnvBtnListType_A21164_Lov.ID_CONVENTIONALFOBBUTTONLISTTYPE.Key;
                         }
                     }
@@ -152,10 +152,10 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups.Unpacking
                         {
                             portableTrunkingShepherdrecset.AppendRecordsWiChildSet(4 - recordCount);
                         }
-                        IRecord record4 = portableTrunkingShepherdrecset[3];
-                        if (record4 != null)
+                        IRecord fobListRecord = portableTrunkingShepherdrecset[3];
+                        if (fobListRecord != null)
                         {
-                            (record4.GetField("RadErgoCfgTrkBtnListType_A21167") as IListField).Value =
+                            (fobListRecord.GetField("RadErgoCfgTrkBtnListType_A21167") as IListField).Value =
                             RadErgoCfgTrkBtnListType_A21167_Lov.ID_TRUNKINGFOBBUTTONLISTTYPE.Key;
                         }
                     }
