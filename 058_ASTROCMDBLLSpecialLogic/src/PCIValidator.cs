@@ -722,11 +722,11 @@ namespace ASTRO.CMDBLL.SpecialLogic
         internal string GetFieldValueFromCurrentPBA(string fieldName)
         {
             string value = "false";
-            List<ICPFieldData> list = _compileIntegration.ExtractFieldValueFromPBA(ProductFamily.ASTRO, _currentPba, fieldName, null);
-            if ((list != null) && (list.Count > 0) && !list[0].IsNull)
+            List<ICPFieldData> dataList = _compileIntegration.ExtractFieldValueFromPBA(ProductFamily.ASTRO, _currentPba, fieldName, null);
+            if ((dataList != null) && (dataList.Count > 0) && !dataList[0].IsNull)
             {
                 // ToString on a boxed bool gives "True" or "False", which bool.Parse accepts.
-                value = list[0].GetFieldValue<object>().ToString();
+                value = dataList[0].GetFieldValue<object>().ToString();
             }
             return value;
         }

@@ -398,36 +398,36 @@ namespace ASTRO.CMDBLL.SpecialLogic
             var codeplug = cruncherData.Codeplug as APXCodeplug;
             var radio = cruncherData.Radio;
 
-            IRecord record1 = doc.Root.GetRecSetOfTopLevel("SecureWide")[0];
-            IRecord record2 = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
-            IRecord record3 = doc.Root.GetRecSetOfTopLevel("DataWide")[0];
-            IRecord record4 = doc.Root.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
-            IRecord record5 = doc.Root.GetRecSetOfTopLevel("VirtualRadioModel")[0];
-            IRecord record6 = doc.Root.GetRecSetOfTopLevel("Radios")[0];
+            IRecord secureWideRecord = doc.Root.GetRecSetOfTopLevel("SecureWide")[0];
+            IRecord radioWideRecord = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
+            IRecord dataWideRecord = doc.Root.GetRecSetOfTopLevel("DataWide")[0];
+            IRecord virtualRadioOptionsRecord = doc.Root.GetRecSetOfTopLevel("VirtualRadioOptions")[0];
+            IRecord virtualRadioModelRecord = doc.Root.GetRecSetOfTopLevel("VirtualRadioModel")[0];
+            IRecord radioRecord = doc.Root.GetRecSetOfTopLevel("Radios")[0];
             // The device management record is optional; the records below are indexed directly and
             // throw if their record set is empty.
-            IRecord record7 = doc?.Root?.GetRecSetOfTopLevel("DeviceMgmt")?.FirstOrDefault();
+            IRecord deviceMgmtRecord = doc?.Root?.GetRecSetOfTopLevel("DeviceMgmt")?.FirstOrDefault();
 
-            if (record7 != null)
+            if (deviceMgmtRecord != null)
             {
-                codeplug.PSK = (record7.GetField("DeviceMgmtSeamlessUpdateRmPsk") as IBinaryField).BinValue;
-                codeplug.PSK_ID = (short)(record7.GetField("DeviceMgmtSeamlessUpdateRmPskId") as IIntegerField).Value;
+                codeplug.PSK = (deviceMgmtRecord.GetField("DeviceMgmtSeamlessUpdateRmPsk") as IBinaryField).BinValue;
+                codeplug.PSK_ID = (short)(deviceMgmtRecord.GetField("DeviceMgmtSeamlessUpdateRmPskId") as IIntegerField).Value;
             }
 
-            // This null check runs after records 1 to 6 were already indexed. Records 4 and 5 are
-            // not checked.
-            if (record1 == null || record2 == null || record3 == null || record6 == null)
+            // This null check runs after the six records above were already indexed.
+            // virtualRadioOptionsRecord and virtualRadioModelRecord are not checked.
+            if (secureWideRecord == null || radioWideRecord == null || dataWideRecord == null || radioRecord == null)
             {
                 throw new Exception(" astro PopulateColumns :: secureWideRecord == null ||secureWideRecord == null  ||secureWideRecord == null");
             }
 
-            codeplug.OtarID = (record6.GetField("SecWideASTROOTARIndividualASTROOTARRadioID_A8284") as IIntegerField).Value;
-            codeplug.PeerIP = (record6.GetField("DataWideGeneralPeerIPAddress1_A8524") as IStrField).Value;
-            codeplug.SubscriberIP = (record6.GetField("DataWideGeneralSubscriberIPAddress1_A9222") as IStrField).Value;
-            codeplug.BluetoothFriendlyName = (record6.GetField("RadWideBluetoothFriendlyName_A41181") as IStrField).Value;
-            codeplug.BluetoothDUNPeerIP = (record6.GetField("DataWideGeneralBTDUNPeerIPAddress_A41123") as IStrField).Value;
-            codeplug.BluetoothDUNSubscriberIP = (record6.GetField("DataWideGeneralBTDUNSUIPAddress_A41120") as IStrField).Value;
-            string strBTDUNPeerIPAssignTypeField = (record3.GetField("DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124") as IListField).Value;
+            codeplug.OtarID = (radioRecord.GetField("SecWideASTROOTARIndividualASTROOTARRadioID_A8284") as IIntegerField).Value;
+            codeplug.PeerIP = (radioRecord.GetField("DataWideGeneralPeerIPAddress1_A8524") as IStrField).Value;
+            codeplug.SubscriberIP = (radioRecord.GetField("DataWideGeneralSubscriberIPAddress1_A9222") as IStrField).Value;
+            codeplug.BluetoothFriendlyName = (radioRecord.GetField("RadWideBluetoothFriendlyName_A41181") as IStrField).Value;
+            codeplug.BluetoothDUNPeerIP = (radioRecord.GetField("DataWideGeneralBTDUNPeerIPAddress_A41123") as IStrField).Value;
+            codeplug.BluetoothDUNSubscriberIP = (radioRecord.GetField("DataWideGeneralBTDUNSUIPAddress_A41120") as IStrField).Value;
+            string strBTDUNPeerIPAssignTypeField = (dataWideRecord.GetField("DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124") as IListField).Value;
             if (strBTDUNPeerIPAssignTypeField == DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124_Lov.ID_DYNAMIC.Key)
             {
                 codeplug.BluetoothDunPeerIpAssignmentType = 0;
@@ -436,8 +436,8 @@ namespace ASTRO.CMDBLL.SpecialLogic
             {
                 codeplug.BluetoothDunPeerIpAssignmentType = 1;
             }
-            codeplug.CodeplugVersion = (record6.GetField("RadInfoGeneralCodeplugVersion_A7683") as IStrField).Value;
-            string flashcode = (record4.GetField("RadInfoFLASHportFLASHcode_A8132") as IStrField).Value;
+            codeplug.CodeplugVersion = (radioRecord.GetField("RadInfoGeneralCodeplugVersion_A7683") as IStrField).Value;
+            string flashcode = (virtualRadioOptionsRecord.GetField("RadInfoFLASHportFLASHcode_A8132") as IStrField).Value;
             byte[] bytes = new byte[0];
             FlashcodeDecoder decoder = new FlashcodeDecoder();
             // Codes of 15 characters or fewer use the standard decoder; longer codes use the
@@ -451,27 +451,27 @@ namespace ASTRO.CMDBLL.SpecialLogic
                 decoder.DecodeExpandedFlashcode(flashcode, ref bytes);
             }
             codeplug.AstroPurchasedFlashCode = bytes;
-            codeplug.UserName = (record6.GetField("RadWideUserInformationandPasswordsSoftIDUsername_A9169") as IStrField).Value;
-            codeplug.RadioAlias = (record6.GetField("RadWideUserInformationandPasswordsRadioAlias_A8829") as IStrField).Value;
-            codeplug.CodeplugVersion = (record6.GetField("RadInfoGeneralCodeplugVersion_A7683") as IStrField).Value;
+            codeplug.UserName = (radioRecord.GetField("RadWideUserInformationandPasswordsSoftIDUsername_A9169") as IStrField).Value;
+            codeplug.RadioAlias = (radioRecord.GetField("RadWideUserInformationandPasswordsRadioAlias_A8829") as IStrField).Value;
+            codeplug.CodeplugVersion = (radioRecord.GetField("RadInfoGeneralCodeplugVersion_A7683") as IStrField).Value;
 
             (codeplug.Template as APXTemplate).PopulateTemplateColumnsHelper(doc);
 
-            codeplug.HomeSystemId = (record6.GetField("RadWideGeneralOwnerSystemID_A37153") as IIntegerField).Value;
-            codeplug.RadioInhibitedTrunking = (record2.GetField("TrunkingRadioInhibited_A19483") as IBoolField).Value;
-            IListField advencedKeyType = record6.GetField("RadWideGeneralOwnerAdvancedKeyType_A38663") as IListField;
+            codeplug.HomeSystemId = (radioRecord.GetField("RadWideGeneralOwnerSystemID_A37153") as IIntegerField).Value;
+            codeplug.RadioInhibitedTrunking = (radioWideRecord.GetField("TrunkingRadioInhibited_A19483") as IBoolField).Value;
+            IListField advencedKeyType = radioRecord.GetField("RadWideGeneralOwnerAdvancedKeyType_A38663") as IListField;
             codeplug.OwnerAdvKeyType = ElementValueExtensions.FindCPValueByStringValue(advencedKeyType.ValueChoiceMap, advencedKeyType.Value);
-            codeplug.OwnerWacnId = (record6.GetField("RadWideGeneralOwnerWACNID_A38656") as IIntegerField).Value;
-            codeplug.AskRequired = (record6.GetField("RadWideGeneralASKRequired_A37152") as IBoolField).Value;
-            codeplug.AllowInvalidFrequency = (record2.GetField("RadInfoFrequencyRangesAllowInvalidFrequencies_A12493") as IBoolField).Value;
+            codeplug.OwnerWacnId = (radioRecord.GetField("RadWideGeneralOwnerWACNID_A38656") as IIntegerField).Value;
+            codeplug.AskRequired = (radioRecord.GetField("RadWideGeneralASKRequired_A37152") as IBoolField).Value;
+            codeplug.AllowInvalidFrequency = (radioWideRecord.GetField("RadInfoFrequencyRangesAllowInvalidFrequencies_A12493") as IBoolField).Value;
             codeplug.RecSetCounts = AstroRecSetCounts.PopulateAstroRecSetCounts(doc);
             codeplug.AstroSysKeyLog = RMUtilities.PopulateAstroSysKeyLog(doc);
-            codeplug.BluetoothEnable = (record2.GetField("RadWideBluetoothBluetoothEnable_A37028") as IBoolField).Value;
-            codeplug.OtarEnable = (record1.GetField("SecWideGeneralOTAREnable_A7966") as IBoolField).Value;
-            codeplug.AstroOtarEnable = (record1.GetField("SecWideASTROOTARASTROOTAREnable_A7496") as IBoolField).Value;
-            codeplug.RadioAliasEnable = (record2.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830") as IBoolField).Value;
+            codeplug.BluetoothEnable = (radioWideRecord.GetField("RadWideBluetoothBluetoothEnable_A37028") as IBoolField).Value;
+            codeplug.OtarEnable = (secureWideRecord.GetField("SecWideGeneralOTAREnable_A7966") as IBoolField).Value;
+            codeplug.AstroOtarEnable = (secureWideRecord.GetField("SecWideASTROOTARASTROOTAREnable_A7496") as IBoolField).Value;
+            codeplug.RadioAliasEnable = (radioWideRecord.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830") as IBoolField).Value;
 
-            string codeValue = (record1.GetField("SecWideGeneralSecureOperation_A9067") as IListField).Value;
+            string codeValue = (secureWideRecord.GetField("SecWideGeneralSecureOperation_A9067") as IListField).Value;
             if (codeValue == SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Key)
             {
                 codeplug.SecureOperation = SecWideGeneralSecureOperation_A9067_Lov.ID_DISABLED.Value;
@@ -484,12 +484,12 @@ namespace ASTRO.CMDBLL.SpecialLogic
             {
                 codeplug.SecureOperation = SecWideGeneralSecureOperation_A9067_Lov.ID_SOFTWARE.Value;
             }
-            codeplug.UserLoginUnitID = (record6.GetField("RadWideUserInformationandUserLoginUnitID_41306") as IStrField).Value;
+            codeplug.UserLoginUnitID = (radioRecord.GetField("RadWideUserInformationandUserLoginUnitID_41306") as IStrField).Value;
             // This reads the radio alias enable field, not a field for the login unit ID.
-            codeplug.UserLoginUnitIDEnable = (record2.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830") as IBoolField).Value;
-            codeplug.UserLoginUnitIDTextSize = (record2.GetField("RadWideUserInformationandUserLoginUnitIDTextSize_41309") as IIntegerField).Value;
+            codeplug.UserLoginUnitIDEnable = (radioWideRecord.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830") as IBoolField).Value;
+            codeplug.UserLoginUnitIDTextSize = (radioWideRecord.GetField("RadWideUserInformationandUserLoginUnitIDTextSize_41309") as IIntegerField).Value;
 
-            IListField dataWideUserInformationandPasswordsSoftIDUsernameLovValueSize = record2.GetField("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453") as IListField;
+            IListField dataWideUserInformationandPasswordsSoftIDUsernameLovValueSize = radioWideRecord.GetField("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453") as IListField;
             codeplug.UserNameDisplayTextSize = ElementValueExtensions.FindCPValueByStringValue(dataWideUserInformationandPasswordsSoftIDUsernameLovValueSize.ValueChoiceMap, dataWideUserInformationandPasswordsSoftIDUsernameLovValueSize.Value);
             // Extended flag bit 0 marks a codeplug produced by an upgrade. It is read back by the
             // upgrade validation above.
@@ -498,11 +498,11 @@ namespace ASTRO.CMDBLL.SpecialLogic
                 codeplug.ExtendedFlags |= 0x1;
             }
 
-            radio.ModelNumber = (record5.GetField("RadInfoGeneralModelNumber_A8539") as IStrField).Value;
-            radio.SerialNumber = (record6.GetField("RadInfoGeneralSerialNumber_A9122") as IStrField).Value;
+            radio.ModelNumber = (virtualRadioModelRecord.GetField("RadInfoGeneralModelNumber_A8539") as IStrField).Value;
+            radio.SerialNumber = (radioRecord.GetField("RadInfoGeneralSerialNumber_A9122") as IStrField).Value;
 
             JPASTROWriteJobUpdateData updateData = new JPASTROWriteJobUpdateData();
-            IStrField rowPasswordField = record2.GetField("RadWideLabtoolRadioPassword_A8837") as IStrField;
+            IStrField rowPasswordField = radioWideRecord.GetField("RadWideLabtoolRadioPassword_A8837") as IStrField;
             updateData.CodeplugPassword = rowPasswordField.Value;
             updateData.PasswordPolicy = GetPasswordPolicyFromDoc(doc);
             // SRO jobs never use a password per device.
@@ -1076,16 +1076,16 @@ namespace ASTRO.CMDBLL.SpecialLogic
                 VerifyFieldList.Add(valinfor);
             }
             List<ValidationFieldsItem> fieldItemList = _compileIntegration.PopulateValidationFields(VerifyFieldList, ProductFamily.ASTRO25, pba, devInfo);
-            List<ValidationField> fieldList1 = new List<ValidationField>();
+            List<ValidationField> fieldList = new List<ValidationField>();
             foreach (BL.Compile.Interface.ValidationFieldsItem item in fieldItemList)
             {
                 if (item.validationFieldList != null)
                 {
-                    fieldList1.AddRange(item.validationFieldList);
+                    fieldList.AddRange(item.validationFieldList);
                 }
             }
 
-            return fieldList1;
+            return fieldList;
         }
 
         private ModelType GetModelTypeFromTargetRadio(BL.Compile.Interface.ContextForWriteTarget contextForWriteTarget)
