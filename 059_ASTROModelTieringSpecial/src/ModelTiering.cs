@@ -333,21 +333,21 @@ namespace ASTRO.ModelTiering.Special
                 // Takes characters 1 and 2 as the major number, so "R05" gives 5. For CPCompare
                 // and CPUpdate the codeplug version is used instead, and it must be at least 3
                 // characters long or this throws.
-                int value = sourceCPGVersion.Substring(1, 2).TryParseEx<int>();
-                int value2 = sourceCPGVersion2.Substring(1, 2).TryParseEx<int>();
-                int value3 = sourceCPGVersion3.Substring(1, 2).TryParseEx<int>();
-                int value4 = sourceCPGVersion4.Substring(1, 2).TryParseEx<int>();
+                int majorVersion = sourceCPGVersion.Substring(1, 2).TryParseEx<int>();
+                int majorVersion2 = sourceCPGVersion2.Substring(1, 2).TryParseEx<int>();
+                int majorVersion3 = sourceCPGVersion3.Substring(1, 2).TryParseEx<int>();
+                int majorVersion4 = sourceCPGVersion4.Substring(1, 2).TryParseEx<int>();
 
-                farEarlier = value < 5;
-                earlier = value2 < 6;
+                farEarlier = majorVersion < 5;
+                earlier = majorVersion2 < 6;
                 // The LT_11 key follows the test against 11, and the LT_17 key is tested against 17;
                 // like the others, it is false unless a compared source version is below it.
-                other = value3 < 11;
+                other = majorVersion3 < 11;
 
                 optList.Add("SOURCE_CPG_VERSION_LT_5", farEarlier);
                 optList.Add("SOURCE_CPG_VERSION_LT_6", earlier);
                 optList.Add("SOURCE_CPG_VERSION_LT_11", other);
-                optList.Add("SOURCE_CPG_VERSION_LT_17", value4 < 17);
+                optList.Add("SOURCE_CPG_VERSION_LT_17", majorVersion4 < 17);
             }
             catch
             {
