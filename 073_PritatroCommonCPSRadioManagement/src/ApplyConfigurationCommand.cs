@@ -89,7 +89,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             List<RadioBase> selRadios = new List<RadioBase>();
             ValidateRadioWarning_SelectConfiguration_Result result = (RadioFeatureOperationFactory.GetInstance() as IConfigOperation)
                 .ValidateRadioWarning_SelectConfiguration_CheckMVO(selConCon);
-            ObservableCollection<RadioBase> temp = new ObservableCollection<RadioBase>();
+            ObservableCollection<RadioBase> confirmedRadios = new ObservableCollection<RadioBase>();
             // The dialog appears only when some radios have warnings. The last argument tells it
             // whether warning-free radios will also be applied.
             if (result.RadiosWithWarning.Count() > 0)
@@ -98,7 +98,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 Interaction.ShowSelectRadiosDialog(context);
                 if (context.IsConfirmed)
                 {
-                    temp = new ObservableCollection<RadioBase>(context.SelectedRadioPairs.Select(pair => pair.Radio));
+                    confirmedRadios = new ObservableCollection<RadioBase>(context.SelectedRadioPairs.Select(pair => pair.Radio));
                 }
                 else
                 {
@@ -109,7 +109,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // Warning-free radios always go first, followed by the warning radios the user
             // confirmed.
             selRadios.AddRange(result.RadiosWithNoWarning);
-            selRadios.AddRange(temp);
+            selRadios.AddRange(confirmedRadios);
             return new ObservableCollection<RadioBase>(selRadios);
         }
 

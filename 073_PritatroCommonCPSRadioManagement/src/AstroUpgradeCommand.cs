@@ -69,10 +69,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 var radioInfoList = notSupportWriteLPRadios.Select(item => item.SerialNumber).ToList();
                 string radioInfo = string.Empty;
-                foreach (var num in radioInfoList)
+                foreach (var serialNumber in radioInfoList)
                 {
                     // Serial numbers are joined with spaces and keep a trailing space.
-                    radioInfo += num + " ";
+                    radioInfo += serialNumber + " ";
                 }
 
                 string msg = string.Format(CultureInfo.CurrentCulture, Resources.AstroLanguageSettingResetToEnglish, radioInfo);

@@ -189,8 +189,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         ObservableCollection<JobContainer> jobs = new ObservableCollection<JobContainer>();
                         // Works on a copy so the list can change while it is being read. Inserting
                         // at 0 reverses the order, giving newest first.
-                        var temp = BatchOpManager.Instance.BatchOpList.ToList();
-                        foreach (var op in temp)
+                        var batchOps = BatchOpManager.Instance.BatchOpList.ToList();
+                        foreach (var op in batchOps)
                         {
                             if (op.IsVisible)
                             {

@@ -172,8 +172,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             IPBBDenaliLocalService telteraLocalService = this.LocalService as IPBBDenaliLocalService;
             // Name comparison is exact and case-sensitive.
-            var result1 = telteraLocalService.ListTELTERAHomeSets().FirstOrDefault(l => (l.Name == homeSet.Name));
-            if (result1 == null)
+            var sameNameHomeSet = telteraLocalService.ListTELTERAHomeSets().FirstOrDefault(l => (l.Name == homeSet.Name));
+            if (sameNameHomeSet == null)
             {
                 error = string.Empty;
                 result =  true;
@@ -311,8 +311,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
  
             IPBBDenaliLocalService telteraLocalService = this.LocalService as IPBBDenaliLocalService;
-            var result1 = telteraLocalService.ListTELTERAHomeSets().FirstOrDefault(l => l.Name == homeSet.Name);
-            if (result1 == null)
+            var sameNameHomeSet = telteraLocalService.ListTELTERAHomeSets().FirstOrDefault(l => l.Name == homeSet.Name);
+            if (sameNameHomeSet == null)
             {
                 error = string.Empty;
                 result = true;

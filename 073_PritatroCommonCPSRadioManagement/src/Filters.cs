@@ -753,8 +753,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 		{
 			// Booleans are matched against the localized Yes and No texts. For example, the term
 			// "yes" finds true fields only in an English UI.
-			var str = src ? Resources.General_Yes : Resources.General_No;
-			return str.MatchString(searchStr);
+			var yesNoText = src ? Resources.General_Yes : Resources.General_No;
+			return yesNoText.MatchString(searchStr);
 		}
 
 		private static bool MatchString(this bool? src, string searchStr)

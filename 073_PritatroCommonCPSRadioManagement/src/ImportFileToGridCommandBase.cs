@@ -89,9 +89,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 if (!ValidateFileFormateNew(csvFile, out errorList) && errorList.Count > 0)
                 {
                     string errorMessage = null;
-                    foreach (string temp in errorList)
+                    foreach (string error in errorList)
                     {
-                        errorMessage += temp + Environment.NewLine;
+                        errorMessage += error + Environment.NewLine;
                     }
 
                     Interaction.ShowNotificationDialog(errorMessage, Resources.MessageBox_Title_Error);
@@ -185,12 +185,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // Duplicate names are appended to this prefix; the text is compared with the prefix
             // later to see whether anything was added.
             String duplicatedHeader = Resources.RMC_ImportCsv_FileDuplicateHeadings;
-            foreach (string str in GetRequiredHeadersList())
+            foreach (string requiredHeader in GetRequiredHeadersList())
             {
                 // Every required heading must occur at least once.
-                if (GetFieldHeader(csvFile, str).Count == 0)
+                if (GetFieldHeader(csvFile, requiredHeader).Count == 0)
                 {
-                    errorList.Add(Resources.RMC_ImportCsv_FileMissingHeadings + " " + str);
+                    errorList.Add(Resources.RMC_ImportCsv_FileMissingHeadings + " " + requiredHeader);
                 }
             }
 

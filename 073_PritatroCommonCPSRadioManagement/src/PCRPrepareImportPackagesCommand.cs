@@ -40,8 +40,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     {
                         // Runs on the worker thread, so the call does not block the UI while the
                         // packages are fetched.
-                        object obj = LocalService.GetPackagesFromCPS(PackageType.CodeplugFirmware);
-                        context = obj as ImportPCRFirmwaresContext;
+                        context = LocalService.GetPackagesFromCPS(PackageType.CodeplugFirmware) as ImportPCRFirmwaresContext;
                     }
                     catch (CommonException exp)
                     {

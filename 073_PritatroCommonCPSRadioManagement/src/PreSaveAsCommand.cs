@@ -82,8 +82,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             context.ReferencedSet = set;
             // The suffix is a dash, the localized copy word and the sequence number; it is
             // combined with the set name, and 120 is passed as the length limit.
-            string str2 = string.Format(CultureInfo.CurrentCulture, "-{0}{1}", new object[] { Resources.RMC_Title_Copy, setSequenceNumber });
-            context.Name = ConfigEditorUtility.GetProperCopiedName(set.Name, str2, 120);
+            string copySuffix = string.Format(CultureInfo.CurrentCulture, "-{0}{1}", new object[] { Resources.RMC_Title_Copy, setSequenceNumber });
+            context.Name = ConfigEditorUtility.GetProperCopiedName(set.Name, copySuffix, 120);
             context.Option = SaveAsSetOption.Keep;
             // Force-load categories do not offer every save-as option.
             if (ConfigEditorUtility.IsForceLoadType(set.Parent as SetCategory))

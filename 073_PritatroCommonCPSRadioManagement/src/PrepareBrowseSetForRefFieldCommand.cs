@@ -63,9 +63,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                                 ForceLoadSetTypeInfo targetSetType = ForceLoadSetMap.GetInstance().GetTargetSetTypeInfo(set.SetType);
                                 
                                 string reffieldName = targetSetType.ReffieldName;
-                                List<KeyValuePair<string, bool>> tmp = new List<KeyValuePair<string, bool>>();
-                                tmp.Add(new KeyValuePair<string, bool>(targetSetType.ReffieldName, true));
-                                var result = RadioManagement.SharedServices.ServerAccessor.GetInstance(true).GetDBRecordFieldsByUuid(id, tmp);
+                                List<KeyValuePair<string, bool>> fieldNameList = new List<KeyValuePair<string, bool>>();
+                                fieldNameList.Add(new KeyValuePair<string, bool>(targetSetType.ReffieldName, true));
+                                var result = RadioManagement.SharedServices.ServerAccessor.GetInstance(true).GetDBRecordFieldsByUuid(id, fieldNameList);
                                 List<Field> field = result.Value;
                                 string reffieldValue = field[0].Value;
                                 set = ConfigEditorUtility.ToUiModel(ConfigEditorService.GetSetSummary(new Guid(reffieldValue)));

@@ -64,11 +64,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 				};
 
 				bool isBinaryGenerated = false;
-				bool tmp = SharedServices.ServiceContainer.Instance.RadioService.IsInitializeImportRadio(out isBinaryGenerated);
+				bool isInitialized = SharedServices.ServiceContainer.Instance.RadioService.IsInitializeImportRadio(out isBinaryGenerated);
 				// When import initialization reports that a binary was already generated, all
 				// three overwrite choices are made editable and Always is preselected; otherwise
 				// the option stays null.
-				if (tmp && isBinaryGenerated)
+				if (isInitialized && isBinaryGenerated)
 				{
 					context.IsAlwaysOverrideEditable = true;
 					context.IsNeverOverrideEditable = true;

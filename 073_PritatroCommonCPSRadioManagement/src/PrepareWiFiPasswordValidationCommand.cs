@@ -80,18 +80,18 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 				return null;
 			}
 
-			DBNode temp = null;
+			DBNode dataWideNode = null;
 			if (!String.IsNullOrEmpty(inputnode.Name) && inputnode.Name == "DataWide")
 			{
-				temp = inputnode;
+				dataWideNode = inputnode;
 			}
 
-			if (temp == null)
+			if (dataWideNode == null)
 			{
-				temp = Utility.BFSNodeByNodeName(inputnode, "DataWide");
+				dataWideNode = Utility.BFSNodeByNodeName(inputnode, "DataWide");
 			}
 
-			if (temp == null)
+			if (dataWideNode == null)
 			{
 				return null;
 			}
@@ -104,7 +104,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 				return null;
 			}
 
-			tempNode = Utility.BFSNodeByNodeName(temp, "ConfiguredNetworksList");
+			tempNode = Utility.BFSNodeByNodeName(dataWideNode, "ConfiguredNetworksList");
 			if (tempNode == null)
 			{
 				return null;

@@ -201,8 +201,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         break;
                     }
 
-                    string temp = guiPath.ArrayFieldPath[i];
-                    string[] arr = temp.Split(new char[] { ':' });
+                    string currentPath = guiPath.ArrayFieldPath[i];
+                    string[] arr = currentPath.Split(new char[] { ':' });
                     if (arr == null && arr.Length != 2)
                     {
                         break;

@@ -541,7 +541,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     if (comment != null)
                     {
                         //2. Modify the comment A -> B
-                        string tmp = comment.Value;
+                        string originalComment = comment.Value;
                         // SetModifyFlag is called before each assignment so the document records
                         // the change even though the value ends up as it started.
                         if (comment.Value == "A")
@@ -558,7 +558,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                         }
 
                         // Restore the original value
-                        comment.Value = tmp;
+                        comment.Value = originalComment;
                     }
                 }
             }

@@ -71,8 +71,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 {
                     if (paras[0] is Configuration)
                     {
-                        Configuration configuration2 = (Configuration)paras[0];
-                        return this.ConfigEditorService.CanSaveConfiguration(configuration2);
+                        Configuration configuration = (Configuration)paras[0];
+                        return this.ConfigEditorService.CanSaveConfiguration(configuration);
                     }
                     // Any other parameter type is reported through the catch block below as an
                     // error log entry, and the method returns false.
@@ -115,9 +115,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 {
                     if (isNew)
                     {
-                        Set set2 = this.ConfigEditorService.LoadTeleportSet(item.ID.ToString());
+                        Set reloadedSet = this.ConfigEditorService.LoadTeleportSet(item.ID.ToString());
                         List<Set> addItems = new List<Set> {
-                            set2
+                            reloadedSet
                         };
                         ViewCacheNotifier.NotifyViewCacheAddItems<Set>(addItems);
                     }
@@ -196,79 +196,77 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // Application.Current is null.
             if ((e.Error != null) && (Application.Current != null))
             {
-                Action method = null;
-                Action action2 = null;
-                Exception error = e.Error;
-                CommonException exception1 = error as CommonException;
-                if (exception1 != null)
+                Action showMessage = null;
+                Action showErrorCodeMessage = null;
+                CommonException ex = e.Error as CommonException;
+                if (ex != null)
                 {
-                    CommonException ex = exception1;
                     if (ex.ErrorCode == CommonErrorCode.ServerConfigurationNameLenghtError)
                     {
                         Dispatcher dispatcher = Application.Current.Dispatcher;
-                        if (method == null)
+                        if (showMessage == null)
                         {
-                            method = delegate {
+                            showMessage = delegate {
                                 base.Interaction.ShowNotificationDialog(Resources.SERVER_CONFIGURATION_NAME_DUPLICATE, Resources.Validator_MessageBox_Caption);
                             };
                         }
-                        dispatcher.BeginInvoke(method, new object[0]);
+                        dispatcher.BeginInvoke(showMessage, new object[0]);
                     }
                     else if (ex.ErrorCode == CommonErrorCode.ServerConfigurationNotFound)
                     {
                         Dispatcher dispatcher = Application.Current.Dispatcher;
-                        if (method == null)
+                        if (showMessage == null)
                         {
-                            method = delegate {
+                            showMessage = delegate {
                                 base.Interaction.ShowNotificationDialog(Resources.SERVER_CONFIGURATION_NOT_FOUND, Resources.Validator_MessageBox_Caption);
                             };
                         }
-                        dispatcher.BeginInvoke(method, new object[0]);
+                        dispatcher.BeginInvoke(showMessage, new object[0]);
                     }
                     else if (ex.ErrorCode == CommonErrorCode.ServerConfigurationSetNameDuplicate)
                     {
                         Dispatcher dispatcher = Application.Current.Dispatcher;
-                        if (method == null)
+                        if (showMessage == null)
                         {
-                            method = delegate {
+                            showMessage = delegate {
                                 base.Interaction.ShowNotificationDialog(Resources.SERVER_CONFIGURATION_SET_NAME_DUPLICATE, Resources.Validator_MessageBox_Caption);
                             };
                         }
-                        dispatcher.BeginInvoke(method, new object[0]);
+                        dispatcher.BeginInvoke(showMessage, new object[0]);
                     }
                     else if (((ex.ErrorCode == CommonErrorCode.NodeInfoAccessFailure) || (ex.ErrorCode == CommonErrorCode.LoADSaltAccessFailure)) && !string.IsNullOrWhiteSpace(ex.Message))
                     {
                         Dispatcher dispatcher = Application.Current.Dispatcher;
-                        if (method == null)
+                        if (showMessage == null)
                         {
-                            method = () => {
+                            showMessage = () => {
                                 base.Interaction.ShowNotificationDialog(Resources.RMC_SetSave_Error + " " + ex.Message, Resources.Validator_MessageBox_Caption);
                             };
                         }
-                        dispatcher.BeginInvoke(method, new object[0]);
+                        dispatcher.BeginInvoke(showMessage, new object[0]);
                     }
                     else
                     {
                         Dispatcher dispatcher = Application.Current.Dispatcher;
-                        if (action2 == null)
+                        if (showErrorCodeMessage == null)
                         {
-                            action2 = delegate {
+                            showErrorCodeMessage = delegate {
                                 base.Interaction.ShowNotificationDialog(Resources.RMC_SetSave_Error + "\r\n" + ResourceHelper.GetCommonErrorMessageByID(ex.ErrorCode.ToString(), null), Resources.Validator_MessageBox_Caption);
                             };
                         }
-                        dispatcher.BeginInvoke(action2, new object[0]);
+                        dispatcher.BeginInvoke(showErrorCodeMessage, new object[0]);
                     }
                 }
                 else
                 {
                     Dispatcher dispatcher = Application.Current.Dispatcher;
-                    if (method == null)
+                    if (showMessage == null)
                     {
-                        method = () => {
+                        showMessage = () => {
                             base.Interaction.ShowNotificationDialog(Resources.RMC_SetSave_Error + " " + e.Error.Message, Resources.Validator_MessageBox_Caption);
                         };
                     }
-                    dispatcher.BeginInvoke(method, new object[0]);
+                    dispatcher.BeginInvoke(showMessage, new object[0]);
                 }
             }
         }

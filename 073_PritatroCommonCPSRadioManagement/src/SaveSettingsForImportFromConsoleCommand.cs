@@ -46,7 +46,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
             SettingsForImportFromConsoleContext context = paras[0] as SettingsForImportFromConsoleContext;
             NameValueCollection unitIdAndAliasList = null;
-            bool flag = false;
+            bool isCsvInvalid = false;
             if ((paras == null) || (paras.Count<object>() <= 0))
             {
                 throw new ArgumentNullException();
@@ -72,9 +72,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     if (!provider.isCsvValid())
                     {
                         Pritatro.CommonCPS.RadioManagement.InteractionHelper.InteractionFactory.GetInstance().ShowNotificationDialog("The selected csv file doesn't have the right information. Please select a valid file and try again.", Resources.RMC_ImportCsv_Errors);
-                        flag = true;
+                        isCsvInvalid = true;
                     }
-                    if (!flag)
+                    if (!isCsvInvalid)
                     {
                         unitIdAndAliasList = provider.getUnitIdAndAliasList();
                     }

@@ -34,20 +34,20 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 return false;
             }
 
-            Template template2 = null;
+            Template targetTemplate = null;
             if (radio != null)
             {
-                template2 = radio.WorkingCodeplug.Template;
+                targetTemplate = radio.WorkingCodeplug.Template;
             }
             else
             {
-                template2 = template;
+                targetTemplate = template;
             }
 
             ITemplateService temSvr = ServiceContainer.Instance.TemplateService;
-            var refferCount = ServerAccessor.GetInstance().GetReferencedRadiosCount(new List<Guid>{template2.Uuid});
+            var refferCount = ServerAccessor.GetInstance().GetReferencedRadiosCount(new List<Guid>{targetTemplate.Uuid});
             // A template with no referencing radios and no stored raw data cannot be saved.
-            if (refferCount == 0 && temSvr.GetTemplateRawData(template2.Uuid) == null)
+            if (refferCount == 0 && temSvr.GetTemplateRawData(targetTemplate.Uuid) == null)
             {
                 throw new CommonException(CommonErrorCode.TemplateMissingEx);
             }
@@ -55,11 +55,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             // replaces the cached view item.
             if (radio == null && refferCount == 0)
             {
-                var ret3 = temSvr.SaveTemplate(template2, data);
+                var savedTemplate = temSvr.SaveTemplate(targetTemplate, data);
                 var templateDict = new Dictionary<Guid, TemplateBase>();
-                templateDict.Add(template2.Uuid, ret3.ToUiModel(true));
+                templateDict.Add(targetTemplate.Uuid, savedTemplate.ToUiModel(true));
                 ViewCacheNotifier.NotifyViewCacheReplaceItems(templateDict);
-                return ret3;
+                return savedTemplate;
             }
 
             // Otherwise the change is saved as a new template, so radios that already use the
@@ -67,16 +67,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             var context = new SaveTemplateAsContext();
             context.IsCancel = true;
             context.DefaultTemplateName =
-                global::CommonUtility.NameUtility.GetDefaultSaveAsName(template2.Name, true, false);
-            context.RadioOptions = LocalService.GetReferencedRadioList(template2.Uuid);
+                global::CommonUtility.NameUtility.GetDefaultSaveAsName(targetTemplate.Name, true, false);
+            context.RadioOptions = LocalService.GetReferencedRadioList(targetTemplate.Uuid);
             var saveAsResult = Interaction.ShowSaveTemplateAsDialog(context);
             // On cancel the original template is returned unsaved.
             if (saveAsResult.IsCancel)
             {
-                return template2;
+                return targetTemplate;
             }
-            template2.Name = RadioManagement.CommonBase.Utility.Utility.GetActualValue(saveAsResult.DefaultTemplateName);
-            var ret = temSvr.SaveTemplate(template2, data);
+            targetTemplate.Name = RadioManagement.CommonBase.Utility.Utility.GetActualValue(saveAsResult.DefaultTemplateName);
+            var ret = temSvr.SaveTemplate(targetTemplate, data);
             ViewCacheNotifier.NotifyViewCacheAddItems(new List<TemplateBase>() { ret.ToUiModel(true) });
 
             // Only radios the user ticked in the dialog are assigned to the new template; if none

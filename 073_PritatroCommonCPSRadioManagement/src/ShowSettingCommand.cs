@@ -20,10 +20,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             model.DealerInfo.Center = UserConfig.Settings.DealerInfoMiddle;
             model.DealerInfo.Right = UserConfig.Settings.DealerInfoRight;
 
-            bool temp;
-            // A missing or unparsable value leaves temp false, so log upload is then off.
-            bool.TryParse(UserConfig.Settings.UploadLogToServer, out temp);
-            model.LogSetting.UploadToServer = temp;
+            bool uploadToServer;
+            // A missing or unparsable value leaves uploadToServer false, so log upload is then off.
+            bool.TryParse(UserConfig.Settings.UploadLogToServer, out uploadToServer);
+            model.LogSetting.UploadToServer = uploadToServer;
             model.LogSetting.RestartOption = RestartOptions.OiptionNoRestart;
 
             model.HiddenMessage.HiddenCapMaxRegisterWarningMessage = UserConfig.Settings.HiddenWarningMessageCapacityMaxFeatureRegister;

@@ -198,10 +198,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
                 LocalServiceUtility.CreateScxmlFile(xmlFile, CurrentActivitySet);
 
-                ScxmlParser method1 = new ScxmlParser();
+                ScxmlParser scxmlParser = new ScxmlParser();
                 // The scxml file must exist before signing, and the signature must exist before
                 // the archive is built.
-                method1.FileSignature(xmlFile, tempDirectory + path + "\\mhxconf\\signature", tempDirectory + path + "\\mhxconf\\cacert.pem");
+                scxmlParser.FileSignature(xmlFile, tempDirectory + path + "\\mhxconf\\signature", tempDirectory + path + "\\mhxconf\\cacert.pem");
                 LocalServiceUtility.CreatJarFile(tempDirectory + path, CurrentActivitySet);
 
                 string activityName = string.Empty;

@@ -66,16 +66,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             IPBBDenaliLocalService service = this.LocalService as IPBBDenaliLocalService;
             IEnumerable<PBBUIHomeSet> packages = service.ListTELTERAHomeSets();
             IEnumerable<PBBUIHomeSet> filterPackages = null;
-            List<PBBUIHomeSet> packages1 = new List<PBBUIHomeSet>();
+            List<PBBUIHomeSet> nonEmptyPackages = new List<PBBUIHomeSet>();
             // Packages of size zero are left out of the picker.
             foreach (var package in packages)
             {
                 if (package.Size > 0)
                 {
-                    packages1.Add(package);
+                    nonEmptyPackages.Add(package);
                 }
             }
-            filterPackages = packages1;
+            filterPackages = nonEmptyPackages;
             SelectTELTERAHomeSetPackageContext context = new SelectTELTERAHomeSetPackageContext();
             // Add mark "✔" for current radio.
             if (selectedDevices != null && selectedDevices.Count >= 1)
