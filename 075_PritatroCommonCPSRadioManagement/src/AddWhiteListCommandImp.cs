@@ -72,8 +72,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 // The context carries the category into the worker so every new record lands in
                 // the same record set that is flagged modified afterwards.
                 AddSetsContext context = new AddSetsContext { OriginalSetCategory = this.setCategory };
-                 List<string> selectedFileList2 = new List<string>(selectedFileList);
-                 this.AddSetOrSetCategory(selectedFileList2, context);
+                 List<string> selectedFiles = new List<string>(selectedFileList);
+                 this.AddSetOrSetCategory(selectedFiles, context);
                 // Marked modified even when some files failed, because records for the valid
                 // packages were already added before the failure was raised.
                 context.OriginalSetCategory.RecSet.Document.SetModifyFlag();
@@ -196,16 +196,16 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     RMCBLL.RMCBLLFactory.Get_EditorOperations_SingleInstance().AddOneRecord(context.OriginalSetCategory.RecSet);
                     // AddOneRecord appends, so the new record is read back at index TotalNum - 1.
                     var r =  context.OriginalSetCategory.RecSet[context.OriginalSetCategory.RecSet.TotalNum - 1];
-                    var label1 = r.GetField("TELTERAWhiteListLabel");
-                    (label1 as BL.Core.Interface.IStrField).Value = app.PackageLabel;
-                    var packageName1 = r.GetField("TELTERAWhiteListID");
-                    (packageName1 as BL.Core.Interface.IStrField).Value = app.PackageName;
+                    var labelField = r.GetField("TELTERAWhiteListLabel");
+                    (labelField as BL.Core.Interface.IStrField).Value = app.PackageLabel;
+                    var packageNameField = r.GetField("TELTERAWhiteListID");
+                    (packageNameField as BL.Core.Interface.IStrField).Value = app.PackageName;
                     // This field stores the numeric version code, not the version name used in the
                     // label.
                     var versionCode = r.GetField("TELTERAWhiteListVersion");
                     (versionCode as BL.Core.Interface.IStrField).Value = app.PackageVersionCode.ToString();
-                    var hash1 = r.GetField("TELTERAWhiteListHash");
-                    (hash1 as BL.Core.Interface.IStrField).Value = hash;
+                    var hashField = r.GetField("TELTERAWhiteListHash");
+                    (hashField as BL.Core.Interface.IStrField).Value = hash;
 
                 
             }

@@ -58,8 +58,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         {
                             // A caller-supplied builder replaces the default conversion for both
                             // paths.
-                            var set1 = setBuilder != null ? setBuilder(item) : ConfigEditorUtility.ToUiModel(item);
-                            result.Add(set1);
+                            var uiSet = setBuilder != null ? setBuilder(item) : ConfigEditorUtility.ToUiModel(item);
+                            result.Add(uiSet);
                         }
                     }
                     else
@@ -68,14 +68,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         var set2FieldList = ServerAccessor.GetInstance().ListDBRecordFields(parentId, setCondition, startIndex, length);
                         foreach (var item in set2FieldList)
                         {
-                            var set1 = setBuilder != null ? setBuilder(item.Key) : ConfigEditorUtility.ToUiModel(item.Key);
+                            var uiSet = setBuilder != null ? setBuilder(item.Key) : ConfigEditorUtility.ToUiModel(item.Key);
                             // Preload fields are attached only if the builder has not set them
                             // already, so they are not built twice.
-                            if (!set1.IsSetPreloadFieldsBuilder)
+                            if (!uiSet.IsSetPreloadFieldsBuilder)
                             {
-                                ConfigModelBuilder.InitTelePortPreloadFieldsBuilder(set1, set1.ID.Value, set1.SetType, item.Value);
+                                ConfigModelBuilder.InitTelePortPreloadFieldsBuilder(uiSet, uiSet.ID.Value, uiSet.SetType, item.Value);
                             }
-                            result.Add(set1);
+                            result.Add(uiSet);
                         }
                     }
                 }

@@ -133,8 +133,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             if (oldName.Length + suffix.Length > reasonableLength)
             {
                 int diff = oldName.Length + suffix.Length - reasonableLength;
-                string tmp = oldName.Substring(0, oldName.Length - diff);
-                return tmp + suffix;
+                string trimmedName = oldName.Substring(0, oldName.Length - diff);
+                return trimmedName + suffix;
             }
 
             return oldName + suffix;
@@ -217,8 +217,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
         /// <returns>是否正确</returns>
         public static bool IsMatchUUIDFormat(string value)
         {
-            Guid v1;
-            return Guid.TryParse(value, out v1);
+            Guid parsedGuid;
+            return Guid.TryParse(value, out parsedGuid);
         }
 
         /// <summary>

@@ -80,9 +80,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         var matrixRadio = radio as Server.EntityModel.MatrixRadio;
                         // This relies on the radio info set having produced an FD_RADTYPE element
                         // under RADIO_INFO, which then gets the family and display attributes.
-                        var node1 = document.SelectSingleNode("//FD_RADTYPE");
-                        AddAttribute(node1, "ProductFamily", ((Server.EntityModel.ProductFamily)radio.ProductFamily).ToString());
-                        AddAttribute(node1, "IsDisplay", matrixRadio.IsDisplay.ToString());
+                        var radioTypeNode = document.SelectSingleNode("//FD_RADTYPE");
+                        AddAttribute(radioTypeNode, "ProductFamily", ((Server.EntityModel.ProductFamily)radio.ProductFamily).ToString());
+                        AddAttribute(radioTypeNode, "IsDisplay", matrixRadio.IsDisplay.ToString());
                         //Add CFS_FEATURES info
                         //DIMETRA doesn't have CFS features, skip it
                         if ((Server.EntityModel.ProductFamily)radio.ProductFamily != Server.EntityModel.ProductFamily.DIMETRA)

@@ -1034,7 +1034,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     // to its map key, for example "True".
                     if (seletcedNodeToUpdate.ValueChoiceMap.Values.ToList().Contains(valueUI))
                     {
-                        var item = seletcedNodeToUpdate.ValueChoiceMap.Where(item1 => item1.Value == valueUI).First();
+                        var item = seletcedNodeToUpdate.ValueChoiceMap.Where(entry => entry.Value == valueUI).First();
                         valueDB = item.Key;
                     }
                     else
@@ -1072,7 +1072,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
                         if (containsSelected)
                         {
-                            var item = seletcedNodeToUpdate.ValueChoiceMap.Where(item1 => item1.Value == valueUI).First();
+                            var item = seletcedNodeToUpdate.ValueChoiceMap.Where(entry => entry.Value == valueUI).First();
                             valueDB = item.Key;
                         }
                     }
@@ -1168,7 +1168,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     if (seletcedNodeToUpdate.ValueChoiceMap.Values.ToList().Contains(valueUI))
                     {
-                        var item = seletcedNodeToUpdate.ValueChoiceMap.Where(item1 => item1.Value == valueUI).First();
+                        var item = seletcedNodeToUpdate.ValueChoiceMap.Where(entry => entry.Value == valueUI).First();
                         valueDB = item.Key;
                     }
                     else
@@ -1180,7 +1180,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     if (seletcedNodeToUpdate.ValueChoiceMap.Values.ToList().Contains(valueUI))
                     {
-                        var item = seletcedNodeToUpdate.ValueChoiceMap.Where(item1 => item1.Value == valueUI).First();
+                        var item = seletcedNodeToUpdate.ValueChoiceMap.Where(entry => entry.Value == valueUI).First();
                         valueDB = item.Key;
 
                         //setting Prepending Entry option

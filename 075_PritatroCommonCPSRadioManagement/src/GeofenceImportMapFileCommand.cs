@@ -183,18 +183,18 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 {
                     IEnumerable<XElement> geofenceCentreRadiusResult = node.Elements(ns + "Data");
 
-                    foreach (XElement node2 in geofenceCentreRadiusResult)
+                    foreach (XElement dataElement in geofenceCentreRadiusResult)
                     {
                         // A Data element with no name attribute, or a matching one with no Value
                         // child, throws here and is reported as InvalidXmlFile.
-                        if (node2.Attribute("name").Value == "MSI Circle Geofence")
+                        if (dataElement.Attribute("name").Value == "MSI Circle Geofence")
                         {
-                            geofenceCentre = node2.Element(ns + "Value").Value.Trim();
+                            geofenceCentre = dataElement.Element(ns + "Value").Value.Trim();
                         }
 
-                        if (node2.Attribute("name").Value == "MSI Circle Radius")
+                        if (dataElement.Attribute("name").Value == "MSI Circle Radius")
                         {
-                            geofenceRadius = node2.Element(ns + "Value").Value;
+                            geofenceRadius = dataElement.Element(ns + "Value").Value;
                         }
                     }
                 }
@@ -274,8 +274,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 for (int index = 0; index < count; index++)
                 {
-                    Regex regex2 = new Regex(@",");
-                    string[] kv = regex2.Split(coordinates[index]);
+                    Regex commaRegex = new Regex(@",");
+                    string[] kv = commaRegex.Split(coordinates[index]);
                     // Values are rounded to 7 decimal places, for example 12.345678949 becomes
                     // 12.3456789. Any altitude after the second comma is ignored.
                     decimal longitudeValue = Math.Round(decimal.Parse(kv[0].Trim(), cultureEn), 7);

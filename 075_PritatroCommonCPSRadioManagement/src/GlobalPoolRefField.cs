@@ -299,18 +299,18 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
                 // Reads the four values two levels down in the loaded node; a name that is missing
                 // keeps its empty string.
-                foreach (DBNode child1 in dbNode.ChildNodesList)
+                foreach (DBNode childNode in dbNode.ChildNodesList)
                 {
-                    foreach (DBNode child2 in child1.ChildNodesList)
+                    foreach (DBNode grandchildNode in childNode.ChildNodesList)
                     {
-                        if (child2.Name == "FNE_AllowLegacySoftwareKey_RMOnlyField")
-                            strCKSAllowLegacy4Fne = (child2 as Field).Value;
-                        if (child2.Name == "TrkSysGeneralCoverageType_A7782")
-                            strCoverageType = (child2 as Field).Value;
-                        if (child2.Name == "TrkSysGeneralSystemID_A9239")
-                            strFNESystemID = (child2 as Field).Value;
-                        if (child2.Name == "TrkSysGeneralHomeWACNID_A8205")
-                            strHomeWACNID = (child2 as Field).Value;        
+                        if (grandchildNode.Name == "FNE_AllowLegacySoftwareKey_RMOnlyField")
+                            strCKSAllowLegacy4Fne = (grandchildNode as Field).Value;
+                        if (grandchildNode.Name == "TrkSysGeneralCoverageType_A7782")
+                            strCoverageType = (grandchildNode as Field).Value;
+                        if (grandchildNode.Name == "TrkSysGeneralSystemID_A9239")
+                            strFNESystemID = (grandchildNode as Field).Value;
+                        if (grandchildNode.Name == "TrkSysGeneralHomeWACNID_A8205")
+                            strHomeWACNID = (grandchildNode as Field).Value;        
                     }
                 }
 

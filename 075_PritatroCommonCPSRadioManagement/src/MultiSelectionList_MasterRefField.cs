@@ -134,32 +134,32 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             foreach (BL.Core.Interface.IRecord record in records)
             {
                 // Find RefField
-                BL.Core.Interface.IRefField refField1 = record.GetField(_masterRefFieldName) as BL.Core.Interface.IRefField;
-                BL.Core.Interface.IRefField refField2 = record.GetField(_slaveRefFieldName) as BL.Core.Interface.IRefField;
+                BL.Core.Interface.IRefField masterRefField = record.GetField(_masterRefFieldName) as BL.Core.Interface.IRefField;
+                BL.Core.Interface.IRefField slaveRefField = record.GetField(_slaveRefFieldName) as BL.Core.Interface.IRefField;
 
                 // An empty CurReferSetType falls back to the first allowed type, so
                 // AvaiRefSetTypeLst must hold at least one entry.
-                string refFieldRefSetType1 = string.IsNullOrEmpty(refField1.CurReferSetType) ? refField1.AvaiRefSetTypeLst[0] : refField1.CurReferSetType;
-                string refFieldRefSetType2 = string.IsNullOrEmpty(refField2.CurReferSetType) ? refField2.AvaiRefSetTypeLst[0] : refField2.CurReferSetType;
+                string masterRefSetType = string.IsNullOrEmpty(masterRefField.CurReferSetType) ? masterRefField.AvaiRefSetTypeLst[0] : masterRefField.CurReferSetType;
+                string slaveRefSetType = string.IsNullOrEmpty(slaveRefField.CurReferSetType) ? slaveRefField.AvaiRefSetTypeLst[0] : slaveRefField.CurReferSetType;
 
                 string itemDisplayStr = string.Empty;
                 string itemBLStrValue = string.Empty;
                 string itemBLStrFieldType = string.Empty;
                 bool isInvalid = false;
                 bool isItemValid = true;
-                Guid field1GUid;
-                Guid field2GUid;
+                Guid masterGuid;
+                Guid slaveGuid;
 
                 //Make sure UUIDs is valid
-                if (Guid.TryParse(refField1.Value, out field1GUid) && Guid.TryParse(refField2.Value, out field2GUid))
+                if (Guid.TryParse(masterRefField.Value, out masterGuid) && Guid.TryParse(slaveRefField.Value, out slaveGuid))
                 {
                     // The slave value is looked up in the document first. Only when it is not
                     // found there does the code fall back to the teleport set library.
-                    BL.Core.Interface.IRecord refRecord = ConfigModelBuilder.GetRecordByUUIDInConfig(RecSet.Document, refFieldRefSetType2, refField2.Value);
+                    BL.Core.Interface.IRecord refRecord = ConfigModelBuilder.GetRecordByUUIDInConfig(RecSet.Document, slaveRefSetType, slaveRefField.Value);
                     if (refRecord == null)//In teleport scenario it maybe not exist
                     {
                         // Parse Teleport Set
-                        Set teleSetRecord = ConfigEditorService.LoadTeleportSetWithoutFieldsBuilding(refField2.Value);
+                        Set teleSetRecord = ConfigEditorService.LoadTeleportSetWithoutFieldsBuilding(slaveRefField.Value);
                         if (teleSetRecord == null)
                         {
                             itemDisplayStr = Resources.NA;
@@ -167,7 +167,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                             // a combined value, so CanMoveItemToAvailableList rejects the item,
                             // and it never collides with another key in the map.
                             itemBLStrValue = Guid.NewGuid().ToString();
-                            itemBLStrFieldType = refFieldRefSetType2;
+                            itemBLStrFieldType = slaveRefSetType;
 
                             // Invalid Set, neither in config nor in teleport
                             isInvalid = true;
@@ -175,8 +175,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         else
                         {
                             itemDisplayStr = ConfigEditorUtility.GetDisplayName(teleSetRecord, _displayReferFieldChain);
-                            itemBLStrValue = GenerateCombinedUUID(refField1.Value, refField2.Value);
-                            itemBLStrFieldType = GenerateCombinedUUID(refFieldRefSetType1, refFieldRefSetType2);
+                            itemBLStrValue = GenerateCombinedUUID(masterRefField.Value, slaveRefField.Value);
+                            itemBLStrFieldType = GenerateCombinedUUID(masterRefSetType, slaveRefSetType);
 
                             // A set found only in the library counts as invalid outside teleport
                             // mode.
@@ -193,8 +193,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     else
                     {
                         itemDisplayStr = ConfigEditorUtility.GetDisplayName(refRecord, _displayReferFieldChain);
-                        itemBLStrValue = GenerateCombinedUUID(refField1.Value, refField2.Value);
-                        itemBLStrFieldType = GenerateCombinedUUID(refFieldRefSetType1, refFieldRefSetType2);
+                        itemBLStrValue = GenerateCombinedUUID(masterRefField.Value, slaveRefField.Value);
+                        itemBLStrFieldType = GenerateCombinedUUID(masterRefSetType, slaveRefSetType);
 
                         // [REMARK] function here is a temporary solution to block delete the IPBB in Site when it is not pretermined
                         // It is seem it is more reasonable that function here only what you see is what you get.(judgement with UIValid)
@@ -226,12 +226,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 // An item is enabled only when the record and both fields are UI-valid; visibility
                 // and applicability likewise require all three.
                 ListFieldItem item = new ListFieldItem(itemDisplayStr, itemBLStrValue,
-                    record.UIValid && refField1.UIValid && refField2.UIValid ? isItemValid : false,
-                    record.UIVisible && refField1.UIVisible && refField2.UIVisible,
-                    record.Applicable && refField1.Applicable && refField2.Applicable,
+                    record.UIValid && masterRefField.UIValid && slaveRefField.UIValid ? isItemValid : false,
+                    record.UIVisible && masterRefField.UIVisible && slaveRefField.UIVisible,
+                    record.Applicable && masterRefField.Applicable && slaveRefField.Applicable,
                     isInvalid, itemBLStrFieldType, false)
                 {
-                    Node = refField1
+                    Node = masterRefField
                 };
 
                 AddOneItemIntoSelectedList(item);
@@ -306,16 +306,16 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             foreach (BL.Core.Interface.IRecord record in records)
             {
                 // Find RefField
-                BL.Core.Interface.IRefField refField1 = record.GetField(_masterRefFieldName) as BL.Core.Interface.IRefField;
-                BL.Core.Interface.IRefField refField2 = record.GetField(_slaveRefFieldName) as BL.Core.Interface.IRefField;
+                BL.Core.Interface.IRefField masterRefField = record.GetField(_masterRefFieldName) as BL.Core.Interface.IRefField;
+                BL.Core.Interface.IRefField slaveRefField = record.GetField(_slaveRefFieldName) as BL.Core.Interface.IRefField;
 
-                string cobmineStrValue = GenerateCombinedUUID(refField1.Value, refField2.Value);
+                string cobmineStrValue = GenerateCombinedUUID(masterRefField.Value, slaveRefField.Value);
                 if (item.BLStrValue == cobmineStrValue)
                 {
-                    item.IsValid = record.UIValid && refField1.UIValid && refField2.UIValid;
-                    item.IsVisible = record.UIVisible && refField1.UIVisible && refField2.UIVisible;
+                    item.IsValid = record.UIValid && masterRefField.UIValid && slaveRefField.UIValid;
+                    item.IsVisible = record.UIVisible && masterRefField.UIVisible && slaveRefField.UIVisible;
                     // Unlike InitItems, applicability here ignores the master field.
-                    item.IsApplicable = record.Applicable && refField2.Applicable;
+                    item.IsApplicable = record.Applicable && slaveRefField.Applicable;
                     break;
                 }
             }
@@ -542,10 +542,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             BL.Core.Interface.IRecord record = RMCBLL.RMCBLLFactory.Get_EditorOperations_SingleInstance().AddOneRecord(RecSet);
             if (record != null)
             {
-                BL.Core.Interface.IField field1 = record.GetField(_masterRefFieldName);
-                BL.Core.Interface.IField field2 = record.GetField(_slaveRefFieldName);
+                BL.Core.Interface.IField masterField = record.GetField(_masterRefFieldName);
+                BL.Core.Interface.IField slaveField = record.GetField(_slaveRefFieldName);
 
-                if (field1 != null && field2 != null)
+                if (masterField != null && slaveField != null)
                 {
                     string masterUUID = string.Empty;
                     string slaveUUID = string.Empty;
@@ -564,13 +564,13 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                                 //Will invoke special operation with ForceSetValue .
                                 if (ConfigSpecialOperation.IsReferPool(RecSet, _slaveRefFieldName))
                                 {
-                                    (field1 as BL.Core.Interface.IRefField).ForceSetValue(slaveRefFieldRefSetType, masterUUID);
-                                    (field2 as BL.Core.Interface.IRefField).ForceSetValue(teleRefSetType, slaveUUID);
+                                    (masterField as BL.Core.Interface.IRefField).ForceSetValue(slaveRefFieldRefSetType, masterUUID);
+                                    (slaveField as BL.Core.Interface.IRefField).ForceSetValue(teleRefSetType, slaveUUID);
                                 }
                                 else
                                 {
-                                    (field1 as BL.Core.Interface.IRefField).Value = masterUUID;
-                                    (field2 as BL.Core.Interface.IRefField).Value = slaveUUID;
+                                    (masterField as BL.Core.Interface.IRefField).Value = masterUUID;
+                                    (slaveField as BL.Core.Interface.IRefField).Value = slaveUUID;
                                 }
                             }
                             else 
@@ -580,8 +580,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         }
                         else
                         {
-                            (field1 as BL.Core.Interface.IRefField).Value = masterUUID;
-                            (field2 as BL.Core.Interface.IRefField).Value = slaveUUID;
+                            (masterField as BL.Core.Interface.IRefField).Value = masterUUID;
+                            (slaveField as BL.Core.Interface.IRefField).Value = slaveUUID;
                         }
 
                         // Added after the values are set, so a later removal can find the record
@@ -670,22 +670,22 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             ClearAvailableItems();
 
             // Find all available Master set type
-            IList<string> setAviTypeList1 = ConfigEditorService.GetRefSetAviTypeList(RecSet, _masterRefFieldName);
-            IList<string> setAviTypeList2 = ConfigEditorService.GetRefSetAviTypeList(RecSet, _slaveRefFieldName);
+            IList<string> masterAviTypeList = ConfigEditorService.GetRefSetAviTypeList(RecSet, _masterRefFieldName);
+            IList<string> slaveAviTypeList = ConfigEditorService.GetRefSetAviTypeList(RecSet, _slaveRefFieldName);
 
             // Exactly one available type is expected for each field; only the master type list
             // feeds the first query.
-            Debug.Assert(setAviTypeList1.Count == 1 && setAviTypeList2.Count == 1);
+            Debug.Assert(masterAviTypeList.Count == 1 && slaveAviTypeList.Count == 1);
             
             // Query set summaries with 1 query 
-            ObservableCollection<Set> teleSets = ConfigEditorService.GetSetSummaries(setAviTypeList1.ToList());
+            ObservableCollection<Set> teleSets = ConfigEditorService.GetSetSummaries(masterAviTypeList.ToList());
 
             foreach (Set teleSet in teleSets)
             {
                 // Invoking logic can only get all sets summaries with certain refset type.
                 Guid teleSetGUID = new Guid(teleSet.ID.ToString());//Not UUID
                 
-                ObservableCollection<Set> teleSubSets = ConfigEditorService.GetSetSummaries(teleSetGUID, setAviTypeList2.ToList());
+                ObservableCollection<Set> teleSubSets = ConfigEditorService.GetSetSummaries(teleSetGUID, slaveAviTypeList.ToList());
                 foreach (Set teleSubSet in teleSubSets)
                 {
                     Guid teleSubSetGUID = new Guid(teleSubSet.ID.ToString());
@@ -810,10 +810,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 foreach (BL.Core.Interface.IRecord record in RecSet.Children)
                 {
                     // Find RefField
-                    BL.Core.Interface.IRefField refField1 = record.GetField(_masterRefFieldName) as BL.Core.Interface.IRefField;
-                    BL.Core.Interface.IRefField refField2 = record.GetField(_slaveRefFieldName) as BL.Core.Interface.IRefField;
+                    BL.Core.Interface.IRefField masterRefField = record.GetField(_masterRefFieldName) as BL.Core.Interface.IRefField;
+                    BL.Core.Interface.IRefField slaveRefField = record.GetField(_slaveRefFieldName) as BL.Core.Interface.IRefField;
 
-                    if (refField1.Value == masterUUID && refField2.Value == slaveUUID)
+                    if (masterRefField.Value == masterUUID && slaveRefField.Value == slaveUUID)
                     {
                         bItemAlreadyExist = true;
                         break;

@@ -169,14 +169,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
         void InitSelectItem()
         {
-            var str = BLField.Value;
+            var blValue = BLField.Value;
 
-            var displayText = PacResourceFactory.Instance().GetStringByResourceID(str , null);
+            var displayText = PacResourceFactory.Instance().GetStringByResourceID(blValue , null);
 
             bool uiValid = BlUIValid;
             bool uiVisible = BlVisible;
 
-            var item = new ListFieldItem(displayText, str, uiValid, uiVisible);
+            var item = new ListFieldItem(displayText, blValue, uiValid, uiVisible);
             items.Add(item);
         }
 
@@ -240,14 +240,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
                 if (_sorted)
                 {
-                    var tmp = items.ToList();
+                    var sortedItems = items.ToList();
                     var comparer = new AlphanumComparator();
-                    tmp.Sort((x, y) => comparer.Compare(x.Name, y.Name));
-                    for (int i = 0; i < tmp.Count; i++)
+                    sortedItems.Sort((x, y) => comparer.Compare(x.Name, y.Name));
+                    for (int i = 0; i < sortedItems.Count; i++)
                     {
                         // Each item is moved into its sorted place one at a time, so bound views
                         // see moves, not a reset.
-                        items.Move(items.IndexOf(tmp[i]), i);
+                        items.Move(items.IndexOf(sortedItems[i]), i);
                     }
                 }
                 else

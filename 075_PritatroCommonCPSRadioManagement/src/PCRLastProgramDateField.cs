@@ -21,8 +21,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             get
             {
                
-                var str = (Node as IStrField).Value;
-                string newStr = str;
+                string newStr = (Node as IStrField).Value;
                 // "N/A" is shown as it is; any other value must hold at least five parts split by
                 // "/", ordered year/month/day/hour/minute.
                 if(newStr != "N/A")

@@ -188,15 +188,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         List<GuiFieldInfo> list = RfGuiPathHandler.GetFieldInfor(setType, pair.Key);
                         if (list.Count > 0)
                         {
-                            PreloadFieldInfo temp = new PreloadFieldInfo(pair.Key, list[0].UiResourceID, list[0].ControlType);
-                            result.Add(temp);
+                            PreloadFieldInfo fieldInfo = new PreloadFieldInfo(pair.Key, list[0].UiResourceID, list[0].ControlType);
+                            result.Add(fieldInfo);
                         }
                         else if (IsVirtual(setType, pair.Key)) // additional field, which is calculated
                         {
                             // A virtual field has no GUI resource, so its name serves as the
                             // resource ID and it is shown as a plain string editor.
-                            PreloadFieldInfo temp = new PreloadFieldInfo(pair.Key, pair.Key, "RMStringFieldEditor");
-                            result.Add(temp);
+                            PreloadFieldInfo fieldInfo = new PreloadFieldInfo(pair.Key, pair.Key, "RMStringFieldEditor");
+                            result.Add(fieldInfo);
                         }
                     }
                 }
@@ -268,11 +268,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             PrepareFieldsCollectionForConfiguration(setType, record, preparedFields);
             foreach (string virtualFieldName in virtualFields)
             {
-                var temp = new PureTextField();
-                temp.Name = virtualFieldName;
-                temp.Text = GetVirtrualFieldValue(setType, virtualFieldName, preparedFields);
-                temp.Parent = set;
-                fieldCollection.Add(temp);
+                var virtualField = new PureTextField();
+                virtualField.Name = virtualFieldName;
+                virtualField.Text = GetVirtrualFieldValue(setType, virtualFieldName, preparedFields);
+                virtualField.Parent = set;
+                fieldCollection.Add(virtualField);
             }
         }
 
@@ -546,9 +546,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                 && Guid.TryParse(value, out guid))
             {
                 List<KeyValuePair<string, bool>> restFieldNames = new List<KeyValuePair<string, bool>>();
-                foreach (var preloadInfo1 in preloadInfo.Next)
+                foreach (PreloadField subPreloadInfo in preloadInfo.Next)
                 {
-                    PreloadField subPreloadInfo = preloadInfo1;
                     // A sub-field already prepared with a non-null value is not fetched again, so
                     // values gathered earlier or locally win over server values.
                     if (preparedFields.ContainsKey(subPreloadInfo.Name) && preparedFields[subPreloadInfo.Name] != null)
@@ -572,9 +571,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     }
                 }
 
-                foreach (var preloadInfo1 in preloadInfo.Next)
+                foreach (PreloadField subPreloadInfo in preloadInfo.Next)
                 {
-                    PreloadField subPreloadInfo = preloadInfo1;
                     // Recurses into each reference sub-field that now has a value, whether it was
                     // fetched here or prepared earlier.
                     if (subPreloadInfo.IsReferField && preparedFields.ContainsKey(subPreloadInfo.Name))

@@ -665,9 +665,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                            select item;
 
                 // First throws when the server returns no entry for a selected set ID.
-                var item1 = list.First();
+                var usedOptionsEntry = list.First();
 
-                List<int> optionUnitIds = item1.Value;
+                List<int> optionUnitIds = usedOptionsEntry.Value;
                 BL.Constructor.Interface.OptionMismatchCheckArg argument =
                     new BL.Constructor.Interface.OptionMismatchCheckArg()
                     {

@@ -326,14 +326,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 // The forceload record is created first because its UUID is written into the new
                 // embedded record's reference field.
-                IRecord record1 = RMCBLLFactory.Get_EditorOperations_SingleInstance().AddOneRecord(RecSet);
+                IRecord forceLoadRecord = RMCBLLFactory.Get_EditorOperations_SingleInstance().AddOneRecord(RecSet);
                 IRecord newRecord = RMCBLLFactory.Get_EditorOperations_SingleInstance().AddOneRecord(embeddedRecSet);
 
-                (newRecord[refFieldName] as IRefField).Value = record1.UUID;
+                (newRecord[refFieldName] as IRefField).Value = forceLoadRecord.UUID;
 
                 // The table maps forceload UUID to embedded UUID. Dictionary.Add throws on a
                 // duplicate key, and the catch blocks below turn that into a failed add.
-                forceRecordToEmbeddedRecordMap.Add(record1.UUID, newRecord.UUID);
+                forceRecordToEmbeddedRecordMap.Add(forceLoadRecord.UUID, newRecord.UUID);
 
                 InitAddedSetName(RecSet, 1);
             }

@@ -542,12 +542,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
 
                             var channelPlanAlias= String.Empty;
                             var channelPlanListType=String.Empty;
-                            var id1 = ((DbNodeWrapperField)referSet.PreloadFields["DMR3_CHAN_PLAN_LIST"]).BLValue;
+                            var channelPlanId = ((DbNodeWrapperField)referSet.PreloadFields["DMR3_CHAN_PLAN_LIST"]).BLValue;
                             // In this path channel plan details are queried for every product
                             // line, whenever the site has a plan other than "NONE".
-                            if(id1!= "NONE")
+                            if(channelPlanId!= "NONE")
                             {
-                                QueryChannelPlanNameAndTypeFromServer(new Guid(id1), ref channelPlanAlias, ref channelPlanListType);
+                                QueryChannelPlanNameAndTypeFromServer(new Guid(channelPlanId), ref channelPlanAlias, ref channelPlanListType);
                                 (item["DSS_CPLANNAME"] as IStrField).Value = channelPlanAlias;
                                 (item["DSS_CPLANBAND"] as IListField).Value = channelPlanListType;
                             }

@@ -64,11 +64,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             var doc = RMCBLLFactory.Get_EditorOperations_SingleInstance().NewOneTopRecordInSetMode(Name, ConfigEditorUtility.CurPacType);
             doc.SetModifyFlag();
             var set = ConfigModelBuilder.BuildTelePortSet(doc);
-            var r1 = ConfigEditorUtility.GetTelePortTopRecord(doc);
+            var topRecord = ConfigEditorUtility.GetTelePortTopRecord(doc);
             // InitAddedSetName fills the name in the record, and the set's display name is copied
             // from that record afterward.
-            InitAddedSetName(r1.RecSet,1);
-            set.Name = r1.RecSet[0][ConfigEditorConst.SetName].StrValue();
+            InitAddedSetName(topRecord.RecSet,1);
+            set.Name = topRecord.RecSet[0][ConfigEditorConst.SetName].StrValue();
             this.ActiveSet = set;
         }
 

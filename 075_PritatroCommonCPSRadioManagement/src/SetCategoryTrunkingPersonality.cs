@@ -240,11 +240,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             // Check whether ref local trunking system's ASK are loaded
             IBLDocument doc = ConfigEditorUtility.GetBLDoc(setCategor);
 
-            bool Flag= CheckRefLocalTrkSysASKWhileCopySetFrom(doc, setCategor.Name, referedTrkSysAliasNames,out exceptionData);
+            bool skAllowed= CheckRefLocalTrkSysASKWhileCopySetFrom(doc, setCategor.Name, referedTrkSysAliasNames,out exceptionData);
 
-            if (!Flag)
+            if (!skAllowed)
             {
-                return Flag;
+                return skAllowed;
             }
             return true;
         }

@@ -203,9 +203,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                         break;
                 }
                 var errcode = ((int)blMessage.MsgCode).ToString(System.Globalization.CultureInfo.InvariantCulture);
-                var message1 = PacResourceFactory.Instance().GetStringByErrorAndResourceID(blMessage.MsgCode.ToString(), null);
+                var messageText = PacResourceFactory.Instance().GetStringByErrorAndResourceID(blMessage.MsgCode.ToString(), null);
 
-                message = new WarningResultItem(guiPath, msgtype, errcode, message1);
+                message = new WarningResultItem(guiPath, msgtype, errcode, messageText);
             }
 
             Debug.Assert(message != null, @"the bl message can not be NULL");
