@@ -675,11 +675,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 
         private bool IsContainsSet(IList<Set> Sets, Set set)
         {
-            foreach (Set set1 in Sets)
+            foreach (Set existingSet in Sets)
             {
                 // Sets are matched by ID, not by reference, so a different instance of the same
                 // set counts as contained.
-                if (set1.ID == set.ID)
+                if (existingSet.ID == set.ID)
                 {
                     return true;
                 }

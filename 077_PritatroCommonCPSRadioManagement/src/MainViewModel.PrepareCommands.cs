@@ -407,10 +407,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         /// <summary>
         /// response to ShowHelpCommand
         /// </summary>
-        /// <param name="obj"></param>
-        private void ShowFieldHelp(object obj)
+        /// <param name="fieldPath"></param>
+        private void ShowFieldHelp(object fieldPath)
         {
-            EventAggregator.GetEvent<ShowHelpInConfigViewRequestedEvent>().Publish(obj.ToString());
+            EventAggregator.GetEvent<ShowHelpInConfigViewRequestedEvent>().Publish(fieldPath.ToString());
         }
 
         /// <summary>
@@ -644,12 +644,12 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         /// <summary>
         /// Execute ResetCommand
         /// </summary>
-        /// <param name="obj"></param>
-        private void ResetFieldValue(Object obj)
+        /// <param name="invalidItem"></param>
+        private void ResetFieldValue(Object invalidItem)
         {
             try
             {
-                ServiceProxy.CommandHandler.InvalidResetFieldCommand.Execute(new Object[] { obj });
+                ServiceProxy.CommandHandler.InvalidResetFieldCommand.Execute(new Object[] { invalidItem });
             }
             catch (Exception ex)
             {

@@ -111,11 +111,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 		/// a null or false state clears the selection.
 		/// </summary>
 		private void SelectedAllCheckChanged(object parameters) {
-			object[] obj = parameters as object[];
-			bool? isChecked = obj == null ? (bool?)parameters : (bool?)obj[0];
+			object[] paras = parameters as object[];
+			bool? isChecked = paras == null ? (bool?)parameters : (bool?)paras[0];
 			this.AddKeyContext.SelectedKeys.Clear();
 			if (isChecked == true) {
-				System.Collections.IEnumerable keys = obj == null ? AddKeyContext.KeyCollection : (System.Collections.IEnumerable)obj[1];
+				System.Collections.IEnumerable keys = paras == null ? AddKeyContext.KeyCollection : (System.Collections.IEnumerable)paras[1];
 				foreach (T key in keys) {
 					this.AddKeyContext.SelectedKeys.Add(key);
 				}

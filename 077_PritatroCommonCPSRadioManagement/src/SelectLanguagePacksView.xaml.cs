@@ -31,10 +31,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			this.dgrLanguagePack.ActiveRecord = null;
 			CheckBox checkbox = sender as CheckBox;
 			// From the mixed (null) state, a click checks every row.
-			bool flag = checkbox.IsChecked ?? true;
+			bool isSelectAll = checkbox.IsChecked ?? true;
 			foreach (var record in this.dgrLanguagePack.Records) {
-				var data = record;
-				data.SetCellValue(data.FieldLayout.Fields["Selected"], flag);
+				record.SetCellValue(record.FieldLayout.Fields["Selected"], isSelectAll);
 			}
 		}
 		private void Records_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
@@ -59,21 +58,21 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			if (!data.IsActive) {
 				return;
 			}
-			bool? flag = bool.Parse(e.NewValue.ToString());
+			bool? isSelectAll = bool.Parse(e.NewValue.ToString());
 			foreach (Record record in this.dgrLanguagePack.Records) {
-				var tempData = record as DataRecord;
-				if (tempData is HeaderRecord) {
+				var rowData = record as DataRecord;
+				if (rowData is HeaderRecord) {
 					continue;
 				}
-				var isChecked = bool.Parse(tempData.GetCellValue(tempData.FieldLayout.Fields["Selected"]).ToString());
+				var isChecked = bool.Parse(rowData.GetCellValue(rowData.FieldLayout.Fields["Selected"]).ToString());
 				// The edited row is skipped because its cell may not hold the new value yet; a
 				// differing other row sets the header to mixed.
-				if (flag != isChecked && tempData != data) {
-					flag = null;
+				if (isSelectAll != isChecked && rowData != data) {
+					isSelectAll = null;
 					break;
 				}
 			}
-			this.IsSelectAll = flag;
+			this.IsSelectAll = isSelectAll;
 		}
 	}
 }

@@ -32,10 +32,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			this.dgrNormalKeys.ActiveRecord = null;
 			CheckBox checkbox = sender as CheckBox;
 			// A click from the mixed (null) state is treated as "select all".
-			bool flag = checkbox.IsChecked ?? true;
+			bool isSelectAll = checkbox.IsChecked ?? true;
 			foreach (Record record in this.dgrNormalKeys.Records) {
 				var data = record as DataRecord;
-				data.SetCellValue(data.FieldLayout.Fields["Selected"], flag);
+				data.SetCellValue(data.FieldLayout.Fields["Selected"], isSelectAll);
 			}
 		}
 		/// <summary>
@@ -62,22 +62,22 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			if (!data.IsActive) {
 				return;
 			}
-			bool? flag = bool.Parse(e.NewValue.ToString());
+			bool? isSelectAll = bool.Parse(e.NewValue.ToString());
 			foreach (Record record in this.dgrNormalKeys.Records) {
-				var tempData = record as DataRecord;
-				if (tempData is HeaderRecord) {
+				var rowData = record as DataRecord;
+				if (rowData is HeaderRecord) {
 					continue;
 				}
-				var isChecked = bool.Parse(tempData.GetCellValue(tempData.FieldLayout.Fields["Selected"]).ToString());
+				var isChecked = bool.Parse(rowData.GetCellValue(rowData.FieldLayout.Fields["Selected"]).ToString());
 				// The edited row is skipped because its cell value may not yet hold the new value.
 				// Any other row that differs makes the header mixed. With three rows [true, false,
 				// true] and row two just set to true, the header becomes true.
-				if (flag != isChecked && tempData != data) {
-					flag = null;
+				if (isSelectAll != isChecked && rowData != data) {
+					isSelectAll = null;
 					break;
 				}
 			}
-			this.IsSelectAll = flag;
+			this.IsSelectAll = isSelectAll;
 		}
 	}
 }

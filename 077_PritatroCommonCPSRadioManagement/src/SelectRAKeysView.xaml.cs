@@ -34,10 +34,10 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			this.dgrRAKeys.ActiveRecord = null;
 			CheckBox checkbox = sender as CheckBox;
 			// A click from the mixed (null) state selects all rows.
-			bool flag = checkbox.IsChecked ?? true;
+			bool isSelectAll = checkbox.IsChecked ?? true;
 			foreach (Record record in this.dgrRAKeys.Records) {
 				var data = record as DataRecord;
-				data.SetCellValue(data.FieldLayout.Fields["Selected"], flag);
+				data.SetCellValue(data.FieldLayout.Fields["Selected"], isSelectAll);
 			}
 		}
 		/// <summary>
@@ -63,21 +63,21 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor {
 			if (!data.IsActive) {
 				return;
 			}
-			bool? flag = bool.Parse(e.NewValue.ToString());
+			bool? isSelectAll = bool.Parse(e.NewValue.ToString());
 			foreach (Record record in this.dgrRAKeys.Records) {
-				var tempData = record as DataRecord;
-				if (tempData is HeaderRecord) {
+				var rowData = record as DataRecord;
+				if (rowData is HeaderRecord) {
 					continue;
 				}
-				var isChecked = bool.Parse(tempData.GetCellValue(tempData.FieldLayout.Fields["Selected"]).ToString());
+				var isChecked = bool.Parse(rowData.GetCellValue(rowData.FieldLayout.Fields["Selected"]).ToString());
 				// The edited row is excluded since its stored value may lag the new one; a single
 				// differing row sets the header to mixed.
-				if (flag != isChecked && tempData != data) {
-					flag = null;
+				if (isSelectAll != isChecked && rowData != data) {
+					isSelectAll = null;
 					break;
 				}
 			}
-			this.IsSelectAll = flag;
+			this.IsSelectAll = isSelectAll;
 		}
 	}
 }

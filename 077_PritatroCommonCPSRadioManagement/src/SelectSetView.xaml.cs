@@ -156,14 +156,14 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
 
                     // The child layout attaches under the "Parent" column whose name equals this
                     // SetType, so both names must stay identical.
-                    FieldLayout fl2 = new FieldLayout
+                    FieldLayout childFieldLayout = new FieldLayout
                     {
                         IsDefault = false,
                         ParentFieldLayoutKey = "Parent",
                         ParentFieldName = vSetInfo.Key.SetType
                     };
 
-                    fl2.Fields.Add(new Field()
+                    childFieldLayout.Fields.Add(new Field()
                     {
                         BindingType = BindingType.UseAlternateBinding,
                         Settings = new FieldSettings()
@@ -177,17 +177,17 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                     foreach (var item in vSetInfo.Value)
                     {
                         PreloadFieldInfo fieldInfo = item;
-                        fl2.Fields.Add(DatagridFieldCreator.GetUnboundPreloadFieldByFieldName(fieldInfo.FieldName, PacResourceFactory.Instance().GetStringByResourceID(fieldInfo.ResourceID), 1, 1024, false));
+                        childFieldLayout.Fields.Add(DatagridFieldCreator.GetUnboundPreloadFieldByFieldName(fieldInfo.FieldName, PacResourceFactory.Instance().GetStringByResourceID(fieldInfo.ResourceID), 1, 1024, false));
                     }
 
                     if (RefListField.IsShowReferSetsSetName)
                     {
-                        fl2.Fields.Add(new Field("Name", ResourceRepository.Resources.RMC_Model_Set_Name));
-                        fl2.Fields.Add(new Field("Date", ResourceRepository.Resources.RMC_Model_Set_LastModifiedDate));
-                        fl2.Fields.Add(new Field("Comments", ResourceRepository.Resources.RMC_Model_Set_Comments));
+                        childFieldLayout.Fields.Add(new Field("Name", ResourceRepository.Resources.RMC_Model_Set_Name));
+                        childFieldLayout.Fields.Add(new Field("Date", ResourceRepository.Resources.RMC_Model_Set_LastModifiedDate));
+                        childFieldLayout.Fields.Add(new Field("Comments", ResourceRepository.Resources.RMC_Model_Set_Comments));
                     }
 
-                    this.dgrSets.FieldLayouts.Add(fl2);
+                    this.dgrSets.FieldLayouts.Add(childFieldLayout);
                 }
             }
         }

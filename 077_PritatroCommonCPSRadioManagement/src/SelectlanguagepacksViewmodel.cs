@@ -101,8 +101,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         /// </summary>
         private void SelectedAllCheckChanged(object parameters)
         {
-            object[] obj = parameters as object[];
-            if (obj == null)
+            object[] paras = parameters as object[];
+            if (paras == null)
             {
                 bool? isChecked = (bool?)parameters;
                 if (isChecked.GetValueOrDefault() && isChecked.HasValue)
@@ -120,11 +120,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             }
             else
             {
-                bool? isChecked = (bool?)obj[0];
-                var objs = obj[1] as List<UIModelBase>;
+                bool? isChecked = (bool?)paras[0];
+                var items = paras[1] as List<UIModelBase>;
                 if (isChecked.GetValueOrDefault() && isChecked.HasValue)
                 {
-                    foreach (var item in objs)
+                    foreach (var item in items)
                     {
                         // Items that are not LanguagePackItems become null through the "as" cast
                         // and are still added.

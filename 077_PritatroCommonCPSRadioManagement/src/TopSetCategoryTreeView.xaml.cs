@@ -232,40 +232,40 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
                 node.RaisePropertyChanged();
             }
 
-            bool flag = false;
-            int collectionCount = 0;
-            int collectionCount2 = 0;
+            bool needsRebuild = false;
+            int nodeCount = 0;
+            int setCount = 0;
             if (setCategoryNode.TreeViewNodes != null)
             {
-                collectionCount = setCategoryNode.TreeViewNodes.Count;
+                nodeCount = setCategoryNode.TreeViewNodes.Count;
             }
             if (setCategory.Sets != null)
             {
-                collectionCount2 = setCategory.Sets.Count;
+                setCount = setCategory.Sets.Count;
             }
 
             // Example: three child nodes against three sets go on to the pairwise check; three
             // against four rebuild at once.
-            if (!(collectionCount == collectionCount2))
+            if (!(nodeCount == setCount))
             {
-                flag = true;
+                needsRebuild = true;
             }
-            else if (collectionCount == collectionCount2)
+            else if (nodeCount == setCount)
             {
-                for (int i = 0; i < collectionCount2; i++)
+                for (int i = 0; i < setCount; i++)
                 {
                     var item = setCategoryNode.TreeViewNodes[i].Target as Set;
                     // Compares by reference and position, so a reordering alone also triggers a
                     // rebuild.
                     if (item != setCategory.Sets[i])
                     {
-                        flag = true;
+                        needsRebuild = true;
                         break;
                     }
                 }
             }
 
-            if (!flag)
+            if (!needsRebuild)
             {
                 return setCategoryNode;
             }
