@@ -337,10 +337,10 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             {
                 // The payload is read back from the DataObject in Format. The event sender is the
                 // tree, not the node.
-                TargetDroppedEventArgs e1 = new TargetDroppedEventArgs(dropInfo.TargetItem, Helpers.GetDragDataFromSysMemory(e, Format), e.Effects);
+                TargetDroppedEventArgs droppedArgs = new TargetDroppedEventArgs(dropInfo.TargetItem, Helpers.GetDragDataFromSysMemory(e, Format), e.Effects);
                 if (TargetDropped != null)
                 {
-                    TargetDropped(dropInfo.VisualTarget, e1);
+                    TargetDropped(dropInfo.VisualTarget, droppedArgs);
                 }
                 return;
             }

@@ -67,7 +67,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 // First throws if the group is not among the grid's records, so a group with an ID
                 // must already be in Groups before it is set as SelectedGroup.
                 Record item = qgList.dgrGroups.Records.First(
-                    item1 => item1.DataItem == queryGroup);
+                    groupRecord => groupRecord.DataItem == queryGroup);
                 item.IsSelected = true;
             }
         }
@@ -228,8 +228,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             // Editing ends only when the click lands outside every record presenter.
             UIElement ui = dgrGroups.InputHitTest(Mouse.GetPosition(dgrGroups)) as UIElement;
             if (ui == null) return;
-            DataRecordPresenter temp = Utility.FindVisualParent<DataRecordPresenter>(ui);
-            if (temp == null)
+            DataRecordPresenter recordPresenter = Utility.FindVisualParent<DataRecordPresenter>(ui);
+            if (recordPresenter == null)
             {
                 // Clicked outside any record: end cell editing
                 if (dgrGroups.ActiveCell != null && dgrGroups.ActiveCell.IsInEditMode)

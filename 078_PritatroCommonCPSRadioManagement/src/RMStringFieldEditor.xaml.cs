@@ -584,20 +584,20 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 StringBuilder stbValue = new StringBuilder();
                 if (!string.IsNullOrEmpty(value) && value.Contains("."))
                 {
-                    var valueTemp = value.Split('.');
-                    if (valueTemp != null)
+                    var segments = value.Split('.');
+                    if (segments != null)
                     {
-                        foreach (var temp in valueTemp)
+                        foreach (var segment in segments)
                         {
-                            if (!string.IsNullOrEmpty(temp))
+                            if (!string.IsNullOrEmpty(segment))
                             {
-                                int intIPValueTemp = int.Parse(temp, CultureInfo.InvariantCulture);
-                                stbValue.Append(intIPValueTemp.ToString(CultureInfo.InvariantCulture));
+                                int segmentValue = int.Parse(segment, CultureInfo.InvariantCulture);
+                                stbValue.Append(segmentValue.ToString(CultureInfo.InvariantCulture));
                                 stbValue.Append(".");
                             }
                             else
                             {
-                                stbValue.Append(temp);
+                                stbValue.Append(segment);
                                 stbValue.Append(".");
                             }
                         }

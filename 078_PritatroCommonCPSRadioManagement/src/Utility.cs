@@ -28,8 +28,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             
             // Stays null except for changed string cells. When it is null, the raw editor value is
             // passed on.
-            string str = null;
-            var flag = true;
+            string changedText = null;
+            var isChanged = true;
 
             // deal with the add one whitespace value
             if (e.Cell.Value is string)
@@ -48,11 +48,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 // unchanged. When the text does differ, the untrimmed text is passed on.
                 if (editorValue.Trim() == cellValue)
                 {
-                    flag = false;
+                    isChanged = false;
                 }
                 else
                 {
-                    str = editorValue;
+                    changedText = editorValue;
                 }
             }
             else if (e.Cell.Value is int?)
@@ -61,11 +61,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
                 var newValue = (int?)e.Editor.Value;
                 if (oldValue == newValue)
                 {
-                    flag = false;
+                    isChanged = false;
                 }
             }
 
-            if (!flag)
+            if (!isChanged)
             {
                 // Rejects the edit, so the cell keeps its old value.
                 e.AcceptChanges = false;
@@ -76,7 +76,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Controls
             return new object[]
             {   e.Cell.Record.DataItem,
                 e.Cell.Field.Name, 
-                str ?? e.Editor.Value };
+                changedText ?? e.Editor.Value };
         }
 
         #region Find
