@@ -13,23 +13,23 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // A null value shows as an empty string.
-            var str = string.Empty;
+            var dateText = string.Empty;
             if (value != null)
                 try
                 {
-                    var num = System.Convert.ToByte(value);
+                    var smaDate = System.Convert.ToByte(value);
                     // Zero means no release date, so it shows as not applicable.
-                    if (num == 0)
-                        str = Resources.Not_Applicable;
+                    if (smaDate == 0)
+                        dateText = Resources.Not_Applicable;
                     else
-                        str = new SMAConverter().ConvertNumberToDateTimeString(num, "MM/dd/yyyy", null);
+                        dateText = new SMAConverter().ConvertNumberToDateTimeString(smaDate, "MM/dd/yyyy", null);
                 }
                 catch (FormatException)
                 {
-                    str = Resources.Not_Applicable;
+                    dateText = Resources.Not_Applicable;
                 }
 
-            return str;
+            return dateText;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
