@@ -767,7 +767,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                                     // and any exception, shows the same failure notification. In
                                     // both cases the method falls through to a retry with the old
                                     // password.
-                                    int flag = serverAccessor.ChangePassword(
+                                    int changePasswordResult = serverAccessor.ChangePassword(
                                              SecureStringToString(changePasswordContext.CurrentPassword),
                                              SecureStringToString(changePasswordContext.NewPassword),
                                              "{8442AEE9-C610-4FEB-8577-2977C98C6DE2}",
@@ -777,9 +777,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                                              "RMDiscoveryServer",
                                              RuntimeInfo.UserName,
                                              tempcurrentpassword, true);
-                                    if (flag != 0)
+                                    if (changePasswordResult != 0)
                                     {
-                                        Utility.LogInfoToFilenEvent("Change password func return negative value and failed. Return value is " + flag.ToString(CultureInfo.InvariantCulture), LoggingLevel.DEBUG);
+                                        Utility.LogInfoToFilenEvent("Change password func return negative value and failed. Return value is " + changePasswordResult.ToString(CultureInfo.InvariantCulture), LoggingLevel.DEBUG);
                                         InteractionFactory.GetInstance().ShowNotificationDialog(Pritatro.CommonCPS.ResourceRepository.Resources.RMC_ChangeRMUserPassword_ChangePasswordFailed, Pritatro.CommonCPS.ResourceRepository.Resources.Validator_MessageBox_Caption);
                                     }
                                     else
@@ -849,16 +849,16 @@ namespace Pritatro.CommonCPS.RadioManagement.Core
                             if (!isServerAddressLocal)
                             {
                                 Utility.LogInfoToFilenEvent("Server and client are not in same machine. Try UserName.", LoggingLevel.DEBUG);
-                                UserLoginContext userLoginContext1 = new UserLoginContext();
-                                userLoginContext1.UserName = string.Empty;
-                                userLoginContext1.Password = new SecureString();
+                                UserLoginContext manualLoginContext = new UserLoginContext();
+                                manualLoginContext.UserName = string.Empty;
+                                manualLoginContext.Password = new SecureString();
                                 SplashScreenHelper.Hide();
-                                InteractionFactory.GetInstance().LoginUserDialog(userLoginContext1);
-                                if (userLoginContext1.SubmitSuccess)
+                                InteractionFactory.GetInstance().LoginUserDialog(manualLoginContext);
+                                if (manualLoginContext.SubmitSuccess)
                                 {
                                     RuntimeInfo.AuthenticationMethodType = AuthMethod.Manual.ToString();
-                                    RuntimeInfo.UserName = userLoginContext1.UserName;
-                                    RuntimeInfo.SecurePassword = userLoginContext1.Password.Copy();
+                                    RuntimeInfo.UserName = manualLoginContext.UserName;
+                                    RuntimeInfo.SecurePassword = manualLoginContext.Password.Copy();
                                     Utility.LogInfoToFilenEvent("User input username/pass after the windows credential connection failed.", LoggingLevel.DEBUG);
                                 }
                                 else
