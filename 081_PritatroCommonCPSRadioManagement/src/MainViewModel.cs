@@ -329,14 +329,14 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
 			{
 				// Edit mode is closed before deleting, for the same reason as in AddQueryGroup.
 				base.EventAggregator.GetEvent<EndQueryGrouplistEditModeRequestedEvent>().Publish(null);
-				bool flag = (bool)base.ServiceProxy.CommandHandler.DeleteQueryGroupCommand.Execute(new object[]
+				bool isDeleted = (bool)base.ServiceProxy.CommandHandler.DeleteQueryGroupCommand.Execute(new object[]
 				{
 					this.SelectedNavigationItem
 				});
 				// The list is reloaded and the selection cleared only when the handler reports
 				// that the delete happened. On false, the current list and selection are left as
 				// they are.
-				if (flag)
+				if (isDeleted)
 				{
 					base.NavigationItems = base.ServiceProxy.LocalService.GetQueryGroups(false);
 					this.SelectedNavigationItem = new QueryGroup();
@@ -419,12 +419,12 @@ namespace Pritatro.CommonCPS.RadioManagement.DataMining
 				base.EventAggregator.GetEvent<RenameQueryGroupRequestedEvent>().Publish(this.SelectedNavigationItem);
 				if (newGroupName != null)
 				{
-					bool flag = (bool)base.ServiceProxy.CommandHandler.RenameQueryGroupCommand.Execute(new object[]
+					bool isRenamed = (bool)base.ServiceProxy.CommandHandler.RenameQueryGroupCommand.Execute(new object[]
 					{
 						this.SelectedNavigationItem,
 						newGroupName
 					});
-					if (flag)
+					if (isRenamed)
 					{
 						// A full refresh follows a successful rename, so the list shows the new
 						// name. Refresh reselects the renamed group by its ID.
