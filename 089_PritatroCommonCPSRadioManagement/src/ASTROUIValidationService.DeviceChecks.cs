@@ -156,9 +156,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
             // An upgrade ability that is null counts the same as false, so a radio whose ability
             // was never read blocks the selection.
-            foreach (bool? result2 in upgradeAbilities)
+            foreach (bool? upgradeAbility in upgradeAbilities)
             {
-                if (result2 == null || result2 == false)
+                if (upgradeAbility == null || upgradeAbility == false)
                 {
                     return false;
                 }
@@ -227,9 +227,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 return false;
             }
 
-            foreach (bool? result2 in upgradeAbilities)
+            foreach (bool? upgradeAbility in upgradeAbilities)
             {
-                if (result2 == null || result2 == false)
+                if (upgradeAbility == null || upgradeAbility == false)
                 {
                     return false;
                 }

@@ -223,14 +223,14 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                         // 31.
                         try
                         {
-                            string temp = newValue.ToString();
-                            if (temp.ToUpperInvariant().StartsWith("0X", System.StringComparison.Ordinal))
+                            string vridText = newValue.ToString();
+                            if (vridText.ToUpperInvariant().StartsWith("0X", System.StringComparison.Ordinal))
                             {
-                                uiRadio.VRID = Convert.ToInt32(temp, 16);
+                                uiRadio.VRID = Convert.ToInt32(vridText, 16);
                             }
                             else
                             {
-                                uiRadio.VRID = Convert.ToInt32(temp, System.Globalization.CultureInfo.InvariantCulture);
+                                uiRadio.VRID = Convert.ToInt32(vridText, System.Globalization.CultureInfo.InvariantCulture);
                             }
                         }
                         catch

@@ -30,7 +30,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             watch.Start();
             IList<Pritatro.CommonCPS.Server.EntityModel.RadioFeatureSummary> featureSummary = ServerAccessor.GetInstance().ListRadioFeatureSummaryByCMSC(this.groupID, startIndex, length, featureType);
             List<RadioLicenseRadioViewBase> dataList = new List<RadioLicenseRadioViewBase>();
-            int temp;
+            int featureCount;
             foreach (var sur in featureSummary)
             {
                 RadioLicenseRadioViewBase model = ServiceContainer.Instance.RadioLicenseService.ConvertLicenseSummaryToLicenseRadioViewBase(sur);
@@ -42,8 +42,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     {
                         // FeatureCount is stored as text, so it is parsed, incremented and written
                         // back; for example "2" becomes "3".
-                        temp = int.Parse(dataList.First(m => m.SerialNumber == model.SerialNumber).FeatureCount, CultureInfo.CurrentCulture);
-                        dataList.First(m => m.SerialNumber == model.SerialNumber).FeatureCount = (temp + 1).ToString(CultureInfo.CurrentCulture);
+                        featureCount = int.Parse(dataList.First(m => m.SerialNumber == model.SerialNumber).FeatureCount, CultureInfo.CurrentCulture);
+                        dataList.First(m => m.SerialNumber == model.SerialNumber).FeatureCount = (featureCount + 1).ToString(CultureInfo.CurrentCulture);
                     }
                     else
                     {

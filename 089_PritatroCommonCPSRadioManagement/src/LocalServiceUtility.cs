@@ -479,20 +479,20 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 // The first radio's current version seeds the maximum, so a blank version there
                 // would make the Substring calls below throw.
-                EntityModel.Radio temp = deviceService.GetRadio((Guid)devList[0].ID, true);
-                if (temp == null)
+                EntityModel.Radio firstRadio = deviceService.GetRadio((Guid)devList[0].ID, true);
+                if (firstRadio == null)
                 {
                     throw new CommonException(CommonErrorCode.GetRadioFail);
                 }
 
-                if (!Utility.CompareTimeStamp(temp.Timestamp, devList[0].RadioTimestamp))
+                if (!Utility.CompareTimeStamp(firstRadio.Timestamp, devList[0].RadioTimestamp))
                 {
                     throw new CommonException(CommonErrorCode.MultiUserDetected);
                 }
 
                 // The loop starts again at index 0, so the first radio is fetched and checked
                 // twice. Its firmware version is still compared inside the loop.
-                maxVersion = temp.CurrentCodeplug.CodeplugVersion;
+                maxVersion = firstRadio.CurrentCodeplug.CodeplugVersion;
                 for (int i = 0; i < devList.Count; i++)
                 {
                     EntityModel.Radio r = deviceService.GetRadio((Guid)devList[i].ID, true);

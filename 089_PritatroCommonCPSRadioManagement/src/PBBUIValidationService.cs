@@ -227,28 +227,28 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool ValidateTELTERAPasswordID(string id, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
             if (string.IsNullOrEmpty(id))
             {
                 error = Resources.RMC_LDT_PasswordIDIsNull;
-                flag = false;
+                isValid = false;
             }
             else if (id.Length > 10)
             {
                 error = Resources.RMC_LDT_PasswordIDLength;
-                flag = false;
+                isValid = false;
             }
             else if (!ValidateIDFormat(id))
             {
                 error = Resources.RMC_LDT_PasswordIDValidation;
-                flag = false;
+                isValid = false;
             }
             else if (HasSamePasswordID(id))
             {
                 error = Resources.RMC_LDT_PasswordIDUniqueValidation;
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         /// <summary>
@@ -258,23 +258,23 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool ValidateTELTERAPasswordIDWithoutUniqueChecking(string id, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
             if (string.IsNullOrEmpty(id))
             {
                 error = Resources.RMC_LDT_PasswordIDIsNull;
-                flag = false;
+                isValid = false;
             }
             else if (id.Length > 10)
             {
                 error = Resources.RMC_LDT_PasswordIDLength;
-                flag = false;
+                isValid = false;
             }
             else if (!ValidateIDFormat(id))
             {
                 error = Resources.RMC_LDT_PasswordIDValidation;
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         /// <summary>
@@ -284,77 +284,76 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool IsPasswordAliasValid(string pwdAlias, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
             if (string.IsNullOrEmpty(pwdAlias))
             {
                 error = Resources.RMC_LDT_PasswordAliasIsNull;
-                flag = false;
+                isValid = false;
             }
             else if (pwdAlias.Length > 50)
             {
                 error = Resources.RMC_LDT_PasswordAliasLength;
-                flag = false;
+                isValid = false;
             }
             else if (HasSamePasswordAlias(pwdAlias))
             {
                 error = Resources.RMC_LDT_PasswordAliasUniqueValidation;
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         public bool IsPasswordAliasValidWithoutUniqueChecking(string pwdAlias, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
 
             if (string.IsNullOrEmpty(pwdAlias))
             {
                 error = Resources.RMC_LDT_PasswordAliasIsNull;
-                flag = false;
+                isValid = false;
             }
             else if (pwdAlias.Length > 50)
             {
                 error = Resources.RMC_LDT_PasswordAliasLength;
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         public bool IsPasswordValid(string psw, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
 
             // The allowed length is 15 to 256 inclusive. Every failed rule reports the same
             // message, so the user is not told which rule failed.
             if (psw.Length < 15 || psw.Length > 256)
             {
                 error = Resources.RMC_LDT_PasswordValueInvalidMessage;
-                flag = false;
+                isValid = false;
             }
             else if (!ValidatePWDLower(psw))
             {
                 error = Resources.RMC_LDT_PasswordValueInvalidMessage;
-                flag = false;
+                isValid = false;
             }
             else if (!ValidatePWDUpper(psw))
             {
                 error = Resources.RMC_LDT_PasswordValueInvalidMessage;
-                flag = false;
+                isValid = false;
             }
             else if (!ValidatePWDSpecail(psw))
             {
                 error = Resources.RMC_LDT_PasswordValueInvalidMessage;
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         public bool IsOldPasswordRight(string oldPwd, string inputPwd, out string error)
         {
             error = string.Empty;
-            bool flag = true;
             // The comparison is ordinal and case-sensitive. Two nulls count as equal.
             if (oldPwd != inputPwd)
             {
@@ -362,20 +361,19 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 return false;
             }
 
-            return flag;
+            return true;
         }
 
         public bool IsPasswordCompare(string pwdOne, string pwdTwo, out string error)
         {
             error = string.Empty;
-            bool flag = true;
             if (pwdOne != pwdTwo)
             {
                 error = Resources.RMC_LDT_TwoPasswordNotCompare;
                 return false;
             }
 
-            return flag;
+            return true;
         }
 
         /// <summary>
@@ -385,14 +383,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool IsOldNewPasswordsCompare(string pwdOne, string pwdTwo, out string error)
         {
             error = string.Empty;
-            bool flag = true;
             if (pwdOne == pwdTwo)
             {
                 error = Resources.RMC_LDT_OldNewPasswordNotCompare;
                 return false;
             }
 
-            return flag;
+            return true;
         }
         #endregion
 
@@ -400,23 +397,23 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool ValidateWiFiSSID(string id, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
             if (string.IsNullOrEmpty(id))
             {
                 error = Resources.RMC_WiFiSSIDCannotBeEmpty;
-                flag = false;
+                isValid = false;
             }
             else if (id.Length > 32)
             {
                 error = Resources.RMC_WiFiSSIDCannotExceed32Characters;
-                flag = false;
+                isValid = false;
             }
             else if (!ValidateWifiSSIDFormat(id))
             {
                 error = Resources.RMC_WiFiSSIDIsInvalid;
-                flag = false;
+                isValid = false;
             }
-            return flag;
+            return isValid;
         }
 
         private bool ValidateWifiSSIDFormat(string id)
@@ -430,17 +427,17 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         public bool ValidateWiFiPassword(string pwd, WiFiEncryptionMode encryption, out string error)
         {
             error = string.Empty;
-            bool flag = true;
+            bool isValid = true;
 
             // An empty password is accepted for any mode other than WPA and WPA2. No length or
             // content rule applies once a password is given.
             if (string.IsNullOrEmpty(pwd) && (encryption == WiFiEncryptionMode.WPA || encryption == WiFiEncryptionMode.WPA2))
             {
                 error = Resources.RMC_WiFiPasswordEmpty;
-                flag = false;
+                isValid = false;
             }
 
-            return flag;
+            return isValid;
         }
 
         /// <summary>

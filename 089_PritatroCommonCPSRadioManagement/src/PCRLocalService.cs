@@ -1034,9 +1034,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 foreach (var matrixKey in serverKeyList)
                 {
-                    MatrixOTAPKey key1 = matrixKey as MatrixOTAPKey;
-                    availableKeyIDs.Remove(key1.Id);
-                    availableKeyAlias.Add(key1.Alias);
+                    MatrixOTAPKey otapKey = matrixKey as MatrixOTAPKey;
+                    availableKeyIDs.Remove(otapKey.Id);
+                    availableKeyAlias.Add(otapKey.Alias);
                 }
             }
 
@@ -1091,8 +1091,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 foreach (var matrixKey in serverKeyList)
                 {
-                    var key1 = matrixKey as MatrixPrivacyKey;
-                    int keyId = key1.Id;
+                    var privacyKey = matrixKey as MatrixPrivacyKey;
+                    int keyId = privacyKey.Id;
                     availableKeyIDs.Remove(keyId);
                     availableKeyAlias.Add(matrixKey.Alias);
                 }
@@ -1187,8 +1187,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             {
                 foreach (var matrixKey in serverKeyList)
                 {
-                    var key1 = matrixKey as MatrixSymmetricKey;
-                    int keyId = key1.Id;
+                    var symmetricKey = matrixKey as MatrixSymmetricKey;
+                    int keyId = symmetricKey.Id;
                     availableKeyIDs.Remove(keyId);
                     availableKeyAlias.Add(matrixKey.Alias);
                 }

@@ -331,7 +331,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     string ip = pCRRadio.SubscriberIP;
                     if (radioid != null && CAI != null && !string.IsNullOrEmpty(ip))
                     {
-                        string radioid1 = radioid.Value.ToString(CultureInfo.CurrentCulture);
+                        string radioIdText = radioid.Value.ToString(CultureInfo.CurrentCulture);
                         string[] ips = ip.Split('.');
                         // Replaces the first octet with 0 so the remainder can be compared with
                         // the radio ID in dotted form. This assumes the address has at least four
@@ -339,7 +339,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                         string ipnew = "0." + ips[1] + "." + ips[2] + "." + ips[3];
 
                         string ipaddr;
-                        ConvertRadioID2IPAddr(radioid1, out ipaddr);
+                        ConvertRadioID2IPAddr(radioIdText, out ipaddr);
                          
                         if (ips[0] == (CAI.Value + 1).ToString(CultureInfo.CurrentCulture)
                             && ipnew.Equals(ipaddr))
@@ -1411,13 +1411,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 return false;
             }
 
-            foreach (PCRTemplate temp in selectedTemplates)
+            foreach (PCRTemplate template in selectedTemplates)
             {
-                PCRTemplate tempObj = temp;
                 // Every template must be in this family or family code 128. Casting a null
                 // ProductFamily to int throws.
-                if (tempObj.ProductFamily == ProductFamily.KENWOOD_DMR_PORTABLE_SERIES
-                    || (int)tempObj.ProductFamily == 128)
+                if (template.ProductFamily == ProductFamily.KENWOOD_DMR_PORTABLE_SERIES
+                    || (int)template.ProductFamily == 128)
                 {
                     continue;
                 }
@@ -1425,13 +1424,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                 return false;
             }
 
-            foreach (PCRTemplate temp in selectedTemplates)
+            foreach (PCRTemplate template in selectedTemplates)
             {
-                PCRTemplate tempObj = temp;
                 // Upgrade also needs a TANAPA number, a known region, a model number and a
                 // codeplug version on every template.
-                if (string.IsNullOrEmpty(tempObj.TanapaNumber) || tempObj.RegionName == RegionName.Unknown
-                    || string.IsNullOrEmpty(tempObj.ModelNumber) || string.IsNullOrEmpty(tempObj.CodeplugVersion))
+                if (string.IsNullOrEmpty(template.TanapaNumber) || template.RegionName == RegionName.Unknown
+                    || string.IsNullOrEmpty(template.ModelNumber) || string.IsNullOrEmpty(template.CodeplugVersion))
                 {
                     return false;
                 }
@@ -1612,13 +1610,13 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             }
             else
             {
-                int num = Convert.ToInt32(radioID, NumberFormatInfo.InvariantInfo);
+                int radioIdValue = Convert.ToInt32(radioID, NumberFormatInfo.InvariantInfo);
 
                 for (int i = 0; i < 4; i++)
                 {
-                    int octet = num & 0xFF;
+                    int octet = radioIdValue & 0xFF;
                     ipAddr = string.Format(CultureInfo.CurrentCulture, "{0}.{1}", octet, ipAddr);
-                    num >>= 8;
+                    radioIdValue >>= 8;
                 }
 
                 ipAddr = ipAddr.TrimEnd('.');
@@ -1678,24 +1676,24 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             if (ip != null)
             {
                 // The index of each '.' in IP.
-                int index1 = -1;
+                int dotIndex = -1;
 
                 for (int i = 0; i < 4; i++)
                 {
-                    int index2 = index1 + 1;
+                    int segmentStart = dotIndex + 1;
 
                     // If i is 3, it means the ip is the last segment.
                     if (i != 3)
                     {
-                        index1 = ip.IndexOf(".", index2, StringComparison.CurrentCulture);
+                        dotIndex = ip.IndexOf(".", segmentStart, StringComparison.CurrentCulture);
 
-                        if (index1 == -1)
+                        if (dotIndex == -1)
                         {
                             res = false;
                             break;
                         }
 
-                        string pScope = ip.Substring(index2, index1 - index2);
+                        string pScope = ip.Substring(segmentStart, dotIndex - segmentStart);
 
                         // truncate the leading "0" of the segment
                         if (pScope.StartsWith("0", StringComparison.CurrentCulture) && pScope.Length > 1)
@@ -1711,8 +1709,8 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
                             if (formatedScope.Length != pScope.Length)
                             {
-                                ip = ip.Substring(0, index2) + formatedScope + ip.Substring(index1);
-                                index1 -= (pScope.Length - formatedScope.Length);
+                                ip = ip.Substring(0, segmentStart) + formatedScope + ip.Substring(dotIndex);
+                                dotIndex -= (pScope.Length - formatedScope.Length);
                             }
                         }
 
@@ -1722,7 +1720,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                             break;
                         }
 
-                        // Non-digits return false. The next segment reuses index1 after any
+                        // Non-digits return false. The next segment reuses dotIndex after any
                         // truncation above.
                         int scopeParam;
                         if (!int.TryParse(pScope, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out scopeParam))
@@ -1739,7 +1737,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                                 if (autoCorrect)
                                 {
                                     pScope = "223";
-                                    ip = ip.Substring(0, index2) + pScope + ip.Substring(index1);
+                                    ip = ip.Substring(0, segmentStart) + pScope + ip.Substring(dotIndex);
                                 }
                                 else
                                 {
@@ -1751,7 +1749,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                                 if (autoCorrect)
                                 {
                                     pScope = "1";
-                                    ip = ip.Substring(0, index2) + pScope + ip.Substring(index1);
+                                    ip = ip.Substring(0, segmentStart) + pScope + ip.Substring(dotIndex);
                                 }
                                 else
                                 {
@@ -1766,7 +1764,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                                 if (autoCorrect)
                                 {
                                     pScope = "192";
-                                    ip = ip.Substring(0, index2) + pScope + ip.Substring(index1);
+                                    ip = ip.Substring(0, segmentStart) + pScope + ip.Substring(dotIndex);
                                 }
                                 else
                                 {
@@ -1783,7 +1781,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                                 if (autoCorrect)
                                 {
                                     pScope = "255";
-                                    ip = ip.Substring(0, index2) + pScope + ip.Substring(index1);
+                                    ip = ip.Substring(0, segmentStart) + pScope + ip.Substring(dotIndex);
                                 }
                                 else
                                 {
@@ -1803,12 +1801,12 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                                 if (scopeParam > 255 && bluetoothEnable == false)
                                 {
                                     pScope = "255";
-                                    ip = ip.Substring(0, index2) + pScope + ip.Substring(index1);
+                                    ip = ip.Substring(0, segmentStart) + pScope + ip.Substring(dotIndex);
                                 }
                                 else if (scopeParam > 254 && bluetoothEnable == true)
                                 {
                                     pScope = "254";
-                                    ip = ip.Substring(0, index2) + pScope + ip.Substring(index1);
+                                    ip = ip.Substring(0, segmentStart) + pScope + ip.Substring(dotIndex);
                                 }
                             }
                             else
@@ -1823,7 +1821,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                     else
                     {
                         // Get the last segment
-                        string pScope = ip.Substring(index2);
+                        string pScope = ip.Substring(segmentStart);
                         if (pScope.Length == 0)
                         {
                             res = false;
@@ -1852,7 +1850,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
 
                             if (formatedScope.Length != pScope.Length)
                             {
-                                ip = ip.Substring(0, index2) + formatedScope;
+                                ip = ip.Substring(0, segmentStart) + formatedScope;
                             }
                         }
 
@@ -1862,7 +1860,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                             if (autoCorrect)
                             {
                                 pScope = "1";
-                                ip = ip.Substring(0, index2) + pScope;
+                                ip = ip.Substring(0, segmentStart) + pScope;
                             }
                             else
                             {
@@ -1874,7 +1872,7 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
                             if (autoCorrect)
                             {
                                 pScope = "253";
-                                ip = ip.Substring(0, index2) + pScope;
+                                ip = ip.Substring(0, segmentStart) + pScope;
                             }
                             else
                             {
