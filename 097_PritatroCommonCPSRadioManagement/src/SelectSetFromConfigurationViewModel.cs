@@ -87,9 +87,9 @@ namespace Pritatro.CommonCPS.RadioManagement.PCRManageSystem
                 // Disposing the wait cursor restores the cursor even when Execute throws.
                 using (var wc = new WaitCursor())
                 {
-                    object obj = ServiceProxy.CommandHandler.SelectSetsFromConfigurationCommand.Execute(new object[] { this.ChooseConfigurationContext, this.SystemID });
+                    object result = ServiceProxy.CommandHandler.SelectSetsFromConfigurationCommand.Execute(new object[] { this.ChooseConfigurationContext, this.SystemID });
                     // When the result is false, the dialog stays open and no message is set.
-                    if (Convert.ToBoolean(obj))
+                    if (Convert.ToBoolean(result))
                     {
                         CloseCommand.Execute();
                     }
