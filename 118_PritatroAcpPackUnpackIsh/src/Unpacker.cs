@@ -268,11 +268,11 @@ namespace Pritatro.Acp.PackUnpack.Ish
             if (image.Length != layout.Size)
                 throw new IOException();
 
-            byte b, tmp;
-            char val;
+            byte b, nibble;
+            char digit;
             bool endFound = false;
 
-            StringBuilder str = new StringBuilder(layout.Size);
+            StringBuilder digits = new StringBuilder(layout.Size);
 
             for (int b_i = 0; b_i < layout.Size; b_i++)
             {
@@ -282,25 +282,25 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 for (int i = 2; i > 0; i--)
                 {
                     if (i == 2)
-                        tmp = (byte)((b >> 4) & 0x0F);
+                        nibble = (byte)((b >> 4) & 0x0F);
                     else
-                        tmp = (byte)(b & 0x0F);
+                        nibble = (byte)(b & 0x0F);
 
                     // BCD digits must be 0 to 9. BCH also allows A to F.
-                    if ((layout.Encoding == StringEncoding.Bcd) && (tmp > 9))
-                        throw new InvalidDataException(string.Format("Invalid BCD character {0} for field {1}", tmp, layout.Name));
+                    if ((layout.Encoding == StringEncoding.Bcd) && (nibble > 9))
+                        throw new InvalidDataException(string.Format("Invalid BCD character {0} for field {1}", nibble, layout.Name));
 
-                    val = bchLookupTable[tmp];
+                    digit = bchLookupTable[nibble];
 
                     // With front justification, decoding stops at the first terminator digit. With
                     // rear justification every nibble is kept.
-                    if ((layout.Justification == StringFieldLayout.JustificationEnum.Front) && (val == layout.Terminator))
+                    if ((layout.Justification == StringFieldLayout.JustificationEnum.Front) && (digit == layout.Terminator))
                     {
                         endFound = true;
                         break;
                     }
 
-                    str.Append(val);
+                    digits.Append(digit);
                 }
 
                 if (endFound)
@@ -323,21 +323,21 @@ namespace Pritatro.Acp.PackUnpack.Ish
                 //Defect 113545: STRING_RAD_INFO_PATH_FLASH_CODE_STR details are getting truncated during read
                 throw new IOException();
             }
-            string str = enc.GetString(image);
+            string decodedText = enc.GetString(image);
 
             if (layout.Justification == StringFieldLayout.JustificationEnum.Front)
             {
                 // With front justification, the text is cut at the first terminator; without a
                 // terminator the whole decoded string is returned.
-                if (str.IndexOf(layout.Terminator) >= 0)
-                    return str.Substring(0, str.IndexOf(layout.Terminator));
+                if (decodedText.IndexOf(layout.Terminator) >= 0)
+                    return decodedText.Substring(0, decodedText.IndexOf(layout.Terminator));
                 else
-                    return str;
+                    return decodedText;
             }
             else /* JustificationEnum.Rear */
             {
                 // With rear justification, leading terminator characters are stripped as padding.
-                return str.TrimStart(layout.Terminator);
+                return decodedText.TrimStart(layout.Terminator);
             }
         }
 
@@ -650,7 +650,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
                 if (layout == null)
                 {
-                    string str = string.Format("Cannot find layout for ISH type {0} ({1})", item.Type.Value, item.Type.Name);
+                    string message = string.Format("Cannot find layout for ISH type {0} ({1})", item.Type.Value, item.Type.Name);
                     // A missing layout aborts the whole unpack; the formatted text is not passed
                     // to the exception.
                     throw new StructureLayoutNotFoundException();
@@ -675,7 +675,7 @@ namespace Pritatro.Acp.PackUnpack.Ish
 
                 if (layout == null)
                 {
-                    string str = string.Format("Cannot find layout for ISH type {0} ({1})", headerItem.Type.Value, headerItem.Type.Name);
+                    string message = string.Format("Cannot find layout for ISH type {0} ({1})", headerItem.Type.Value, headerItem.Type.Name);
                     throw new StructureLayoutNotFoundException();
                 }
 

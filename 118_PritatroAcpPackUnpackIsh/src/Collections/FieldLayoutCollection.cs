@@ -157,13 +157,13 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
             // first Ish type, byte offset from bit 18, bit offset from bit 29. Byte 3, bit 7 gives
             // 0xC0000 | 0xE0000000 from those two parts. The comparer reads only bits 18 to 31, so
             // any layout at that byte and bit is returned.
-            int tmp = (parent.Parent).IshTypes[0].Value & 0xFFFF |
+            int searchKey = (parent.Parent).IshTypes[0].Value & 0xFFFF |
                 (int)parent.AreaType << 16 & 0x1FFC0000 |
                 byteOffset << 18 & 0x1FFC0000 |
                 bitOffset << 29;
 
             FieldLayout fl;
-            if (list.TryGetValue(tmp, out fl))
+            if (list.TryGetValue(searchKey, out fl))
                 return fl;
 
             return null;

@@ -115,30 +115,30 @@ namespace Pritatro.Acp.PackUnpack.Encodings
 			int		charCount = 0;
 			byte		value;
 
-			int		byteIndex2 = byteIndex;
-			int		charIndex2 = charIndex;
+			int		bytePos = byteIndex;
+			int		charPos = charIndex;
 
 
 			if(this.startNibble == Nibble.Lower)
 			{
-				value = this.GetNibble(bytes[byteIndex2], Nibble.Lower);
-				chars[charIndex2] = this.GetBinaryCodedChar(value);
+				value = this.GetNibble(bytes[bytePos], Nibble.Lower);
+				chars[charPos] = this.GetBinaryCodedChar(value);
 				charCount++;
-				charIndex2++;
-				byteIndex2++;
+				charPos++;
+				bytePos++;
 			}
 
-			for(int lastPosition = byteIndex+byteCount-1; byteIndex2 <= lastPosition;byteIndex2++)
+			for(int lastPosition = byteIndex+byteCount-1; bytePos <= lastPosition;bytePos++)
 			{
-				value = this.GetNibble(bytes[byteIndex2], Nibble.Upper);
-				chars[charIndex2] = this.GetBinaryCodedChar(value);
+				value = this.GetNibble(bytes[bytePos], Nibble.Upper);
+				chars[charPos] = this.GetBinaryCodedChar(value);
 				charCount++;
-				charIndex2++;
+				charPos++;
 
-				value = this.GetNibble(bytes[byteIndex2], Nibble.Lower);
-				chars[charIndex2] = this.GetBinaryCodedChar(value);
+				value = this.GetNibble(bytes[bytePos], Nibble.Lower);
+				chars[charPos] = this.GetBinaryCodedChar(value);
 				charCount++;
-				charIndex2++;
+				charPos++;
 			}
 			return charCount;
 		}
@@ -277,45 +277,45 @@ namespace Pritatro.Acp.PackUnpack.Encodings
 				
 			int		byteCount = 0;
 			byte		value;
-			byte		value2 = 0;
+			byte		packedByte = 0;
 
-			int		byteIndex2 = byteIndex;
-			int		charIndex2 = charIndex;
+			int		bytePos = byteIndex;
+			int		charPos = charIndex;
 
 			// A leading Lower character fills a whole byte with its value, leaving the upper half
 			// zero, then pairing restarts on the next byte.
 			if(this.startNibble == Nibble.Lower)
 			{
-				value = this.GetBinaryCodedValue(chars[charIndex2]);
-				bytes[byteIndex2] = value;
+				value = this.GetBinaryCodedValue(chars[charPos]);
+				bytes[bytePos] = value;
 				byteCount++;
-				charIndex2++;
-				byteIndex2++;
+				charPos++;
+				bytePos++;
 			}
 
 			bool		isUpper = true;
 			int		lastPos = charIndex+charCount-1;
 
-			while(charIndex2 <= lastPos)
+			while(charPos <= lastPos)
 			{
-				value = this.GetBinaryCodedValue(chars[charIndex2]);
+				value = this.GetBinaryCodedValue(chars[charPos]);
 				if(isUpper)
 				{
 					// The upper half is written at once, so an odd trailing character still leaves
 					// a byte with a zero low half.
-					value2 = (byte)(value<<4);
-					bytes[byteIndex2] = value2;
+					packedByte = (byte)(value<<4);
+					bytes[bytePos] = packedByte;
 					byteCount++;
 				}
 				else
 				{
-					// value2 still holds the shifted upper half from the previous pass and is
+					// packedByte still holds the shifted upper half from the previous pass and is
 					// combined with the low half here.
-					value2 = (byte)(value2|value);
-					bytes[byteIndex2] = value2;
-					byteIndex2++;
+					packedByte = (byte)(packedByte|value);
+					bytes[bytePos] = packedByte;
+					bytePos++;
 				}
-				charIndex2++;
+				charPos++;
 				isUpper = !isUpper;
 			}
 			// Counts bytes started, so a trailing upper-only byte is included; for example "123"
