@@ -62,29 +62,29 @@ namespace TELTERA.RadioFeatures.Constraints.Wifi_List
             IList<INode> nodeList = new List<INode>();
             foreach (INode node in result.Keys)
             {
-                IStrField field = node as IStrField;
-                if (field != null)
+                IStrField ssidField = node as IStrField;
+                if (ssidField != null)
                 {
                     // An empty SSID is counted like any other value, but the second pass reports
                     // it as missing rather than as a duplicate.
-                    if (dict.ContainsKey(field.Value))
+                    if (dict.ContainsKey(ssidField.Value))
                     {
-                        dict[field.Value] = dict[field.Value] + 1;
+                        dict[ssidField.Value] = dict[ssidField.Value] + 1;
                     }
                     else
                     {
-                        dict[field.Value] = 1;
+                        dict[ssidField.Value] = 1;
                     }
                     nodeList.Add(node);
                 }
             }
             foreach (INode node in nodeList)
             {
-                IStrField field2 = node as IStrField;
-                if (field2 != null)
+                IStrField ssidField = node as IStrField;
+                if (ssidField != null)
                 {
                     // Empty is checked first, so a blank SSID never gets the uniqueness error.
-                    if (String.IsNullOrEmpty(field2.Value))
+                    if (String.IsNullOrEmpty(ssidField.Value))
                     {
                         node.SendInvalidError(CPSErrorCodes.ERR_TELTERA_WIFI_SSID_MUST_BE_INPUTTED);
                         // Only failures are written back; entries that pass keep whatever result
@@ -94,7 +94,7 @@ namespace TELTERA.RadioFeatures.Constraints.Wifi_List
                     else
                     {
                         //has the same value
-                        if (dict[field2.Value] > 1)
+                        if (dict[ssidField.Value] > 1)
                         {
                             node.SendInvalidError(CPSErrorCodes.ERR_TELTERA_WIFI_SSID_MUST_BE_UNIQUE);
                             result[node] = false;
