@@ -402,15 +402,15 @@ namespace TELTERA.Utility
 						foreach (IRecord wifiItem in wifiSet)
 						{
 							IField wifiSSID = wifiItem.GetField("TELTERAWiFiSSID");
-							string str = string.Format(CultureInfo.InvariantCulture, ssidFormat, System.Security.SecurityElement.Escape((wifiSSID as IStrField).Value), i.ToString(CultureInfo.InvariantCulture));
-							xml.AppendLine(str);
+							string formattedLine = string.Format(CultureInfo.InvariantCulture, ssidFormat, System.Security.SecurityElement.Escape((wifiSSID as IStrField).Value), i.ToString(CultureInfo.InvariantCulture));
+							xml.AppendLine(formattedLine);
 
 							IField wifiEncryption = wifiItem.GetField("TELTERAWiFiEncryption");
 							FieldInfo info = typeof(Definitions).GetField(wifiEncryption.Name);
 							int index = (wifiEncryption as IListField).ValueChoiceMap.First(m => m.Value.Name == (wifiEncryption as IListField).Value).Key;
 							string encrypt = (info.GetValue(null) as string[])[index];
-							str = string.Format(CultureInfo.InvariantCulture, encryptionFormat, encrypt, i.ToString(CultureInfo.InvariantCulture));
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, encryptionFormat, encrypt, i.ToString(CultureInfo.InvariantCulture));
+							xml.AppendLine(formattedLine);
 
 							IField wifiPwd = wifiItem.GetField("TELTERAWiFiPassword");
 							// Every entry writes both a PSK and a WEP parameter. The one that does
@@ -420,16 +420,16 @@ namespace TELTERA.Utility
 							{
 								pwd = System.Security.SecurityElement.Escape((wifiPwd as IStrField).Value);
 							}
-							str = string.Format(CultureInfo.InvariantCulture, pskFormat, pwd, i.ToString(CultureInfo.InvariantCulture));
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, pskFormat, pwd, i.ToString(CultureInfo.InvariantCulture));
+							xml.AppendLine(formattedLine);
 
 							pwd = notConfig;
 							if ((wifiEncryption as IListField).Value == TELTERAWiFiEncryption_Lov.ID_TELTERAWifiEncryption_Lov_WEP.Key)
 							{
 								pwd = System.Security.SecurityElement.Escape((wifiPwd as IStrField).Value);
 							}
-							str = string.Format(CultureInfo.InvariantCulture, wepFormat, pwd, i.ToString(CultureInfo.InvariantCulture));
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, wepFormat, pwd, i.ToString(CultureInfo.InvariantCulture));
+							xml.AppendLine(formattedLine);
 
 							i++;
 						}
@@ -479,27 +479,27 @@ namespace TELTERA.Utility
 							xml.AppendLine(packageFormat);							
 
 							IField wlPackageLabel = wlItem.GetField("TELTERAWhiteListLabel");
-							string str = string.Format(CultureInfo.InvariantCulture, packageLabelFormat, (wlPackageLabel as IStrField).Value);
-							xml.AppendLine(str);
+							string formattedLine = string.Format(CultureInfo.InvariantCulture, packageLabelFormat, (wlPackageLabel as IStrField).Value);
+							xml.AppendLine(formattedLine);
 
 							IField wlPackageHash = wlItem.GetField("TELTERAWhiteListHash");
-							str = string.Format(CultureInfo.InvariantCulture, packageHashFormat, (wlPackageHash as IStrField).Value);
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, packageHashFormat, (wlPackageHash as IStrField).Value);
+							xml.AppendLine(formattedLine);
 
 							IField wlPackageID = wlItem.GetField("TELTERAWhiteListID");
-							str = string.Format(CultureInfo.InvariantCulture, packageIDFormat, (wlPackageID as IStrField).Value);
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, packageIDFormat, (wlPackageID as IStrField).Value);
+							xml.AppendLine(formattedLine);
 
 							IField wlPackageVersion = wlItem.GetField("TELTERAWhiteListVersion");
-							str = string.Format(CultureInfo.InvariantCulture, packageVersionFormat, (wlPackageVersion as IStrField).Value);
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, packageVersionFormat, (wlPackageVersion as IStrField).Value);
+							xml.AppendLine(formattedLine);
 
 							IField wlPackageNetworkMode = wlItem.GetField("TELTERAWhiteListNetworkMode");
 							FieldInfo info = typeof(Definitions).GetField(wlPackageNetworkMode.Name);
 							int index = (wlPackageNetworkMode as IListField).ValueChoiceMap.First(m => m.Value.Name == (wlPackageNetworkMode as IListField).Value).Key;
 							string mode = (info.GetValue(null) as string[])[index];
-							str = string.Format(CultureInfo.InvariantCulture, packageNetworkModeFormat, mode);
-							xml.AppendLine(str);
+							formattedLine = string.Format(CultureInfo.InvariantCulture, packageNetworkModeFormat, mode);
+							xml.AppendLine(formattedLine);
 						}
 					}
 					line = "</msiApplicationWhitelist>";
@@ -519,8 +519,8 @@ namespace TELTERA.Utility
 			// Matches a leaf element on one line whose text is a single token of letters, digits,
 			// brackets or slashes, e.g. ">/Radios/Foo</". Text starting with "/" is treated as a
 			// field path to fill in; any other token is kept as it is.
-			string value = @">[A-Za-z0-9\[\]/]+</";
-			Regex data = new Regex(value);
+			string dataPattern = @">[A-Za-z0-9\[\]/]+</";
+			Regex data = new Regex(dataPattern);
 			using (StreamReader reader = EmbeddedResourceManager.GetStreamReader(typeof(TELTERA_ContextForReadWriteTargetHelper).Assembly, "TELTERA.Utility.ConfigurationTemplate.xml"))
 			{
 				while (!reader.EndOfStream)
@@ -539,34 +539,34 @@ namespace TELTERA.Utility
 					}
 					else if (!string.IsNullOrEmpty(data.Match(line).Value))
 					{
-                        string str1 = data.Match(line).Value;
+                        string matchText = data.Match(line).Value;
                         // Drops the leading ">" and the trailing "</", so ">/A/B</" becomes
                         // "/A/B". That token is later swapped for the field value with
                         // line.Replace, which changes every occurrence of it in the line.
-                        string str2 = str1.Substring(1, str1.Length - 3);
-                        if(str2.StartsWith("/", StringComparison.Ordinal))
+                        string token = matchText.Substring(1, matchText.Length - 3);
+                        if(token.StartsWith("/", StringComparison.Ordinal))
                         {
                             IField field = null;
                             // With a document the whole path is looked up from the root. With only
                             // a record, just the last path segment is used as the field name on
                             // that record.
                             if (document != null)
-                                field = document.Root.GetField(str2);
+                                field = document.Root.GetField(token);
                             else if (record != null)
                             {
-                                int index = str2.LastIndexOf("/", StringComparison.Ordinal);
-                                string fieldRead = str2.Substring(index + 1, str2.Length - index - 1);
+                                int index = token.LastIndexOf("/", StringComparison.Ordinal);
+                                string fieldRead = token.Substring(index + 1, token.Length - index - 1);
                                 // ModelNumber and ProductIdentifier are not read from the record.
                                 // Fixed values are written in their place, and the line is emitted
                                 // straight away.
                                 if (string.Equals(fieldRead, "ModelNumber", StringComparison.Ordinal))
                                 {
-                                    xml.AppendLine(line.Replace(str2, "HK2062A"));
+                                    xml.AppendLine(line.Replace(token, "HK2062A"));
                                     continue;
                                 }
                                 if (string.Equals(fieldRead, "ProductIdentifier", StringComparison.Ordinal))
                                 {
-                                    xml.AppendLine(line.Replace(str2, "Si500"));
+                                    xml.AppendLine(line.Replace(token, "Si500"));
                                     continue;
                                 }
 
@@ -578,9 +578,9 @@ namespace TELTERA.Utility
                             if (field is IBoolField)
                             {
                                 if ((field as IBoolField).Value)
-                                    xml.AppendLine(line.Replace(str2, "true"));
+                                    xml.AppendLine(line.Replace(token, "true"));
                                 else
-                                    xml.AppendLine(line.Replace(str2, "false"));
+                                    xml.AppendLine(line.Replace(token, "false"));
                             }
                             else if (field is IListField)
                             {
@@ -591,15 +591,15 @@ namespace TELTERA.Utility
                                 // indexing throws if the key is past the end of the array.
                                 int index = (field as IListField).ValueChoiceMap.First(m => m.Value.Name == (field as IListField).Value).Key;
                                 string enumStr = (info.GetValue(null) as string[])[index];
-                                xml.AppendLine(line.Replace(str2, enumStr));
+                                xml.AppendLine(line.Replace(token, enumStr));
                             }
                             else if (field is IStrField)
                             {
-                                xml.AppendLine(line.Replace(str2, (field as IStrField).Value));
+                                xml.AppendLine(line.Replace(token, (field as IStrField).Value));
                             }
                             else if (field is IIntegerField)
                             {
-                                xml.AppendLine(line.Replace(str2, (field as IIntegerField).Value.ToString(CultureInfo.InvariantCulture)));
+                                xml.AppendLine(line.Replace(token, (field as IIntegerField).Value.ToString(CultureInfo.InvariantCulture)));
                             }
                         }
                         else
@@ -616,13 +616,13 @@ namespace TELTERA.Utility
 						int index1 = line.IndexOf("\"", StringComparison.Ordinal);
 						int index2 = line.LastIndexOf("\"", StringComparison.Ordinal);
 						int indexEnd = line.IndexOf("<", StringComparison.Ordinal);
-						string record1 = line.Substring(indexEnd + 1, indexStart - indexEnd - 2);
-						string end = string.Format(CultureInfo.InvariantCulture, "</{0}>", record1);
-						string record1Value = line.Substring(index1 + 1, index2 - index1 - 1);
-						IField record1Field = document.Root.GetField(record1Value);
-						if (record1Field is IBoolField)
+						string recordName = line.Substring(indexEnd + 1, indexStart - indexEnd - 2);
+						string end = string.Format(CultureInfo.InvariantCulture, "</{0}>", recordName);
+						string visiblePath = line.Substring(index1 + 1, index2 - index1 - 1);
+						IField visibleField = document.Root.GetField(visiblePath);
+						if (visibleField is IBoolField)
 						{
-                            if ((record1Field as IBoolField).Value)
+                            if ((visibleField as IBoolField).Value)
                                 xml.AppendLine(line.Remove(indexStart - 1, index2 - indexStart + 2));
                             else
                             {
@@ -655,12 +655,12 @@ namespace TELTERA.Utility
                 using (StreamReader reader = new StreamReader(file))
                 {
                     string startline = "";
-                    string value = @">[A-Za-z0-9\[\]/]+</";
-                    Regex data = new Regex(value);
-                    string value1 = @"<[A-Za-z0-9]+>";
-                    Regex start = new Regex(value1);
-                    string value2 = @"</[A-Za-z0-9]+>";
-                    Regex end = new Regex(value2);
+                    string dataPattern = @">[A-Za-z0-9\[\]/]+</";
+                    Regex data = new Regex(dataPattern);
+                    string startPattern = @"<[A-Za-z0-9]+>";
+                    Regex start = new Regex(startPattern);
+                    string endPattern = @"</[A-Za-z0-9]+>";
+                    Regex end = new Regex(endPattern);
                     while (!reader.EndOfStream)
                     {
                         string line = reader.ReadLine();
@@ -682,40 +682,40 @@ namespace TELTERA.Utility
                             int index = line.IndexOf("<", StringComparison.Ordinal);
                             int indexEnd = line.IndexOf(">", StringComparison.Ordinal);
                             int lastIndex = line.LastIndexOf("<", StringComparison.Ordinal);
-                            string record1 = line.Substring(index + 1, indexEnd - index - 1);
-                            string record1Value = line.Substring(indexEnd + 1, lastIndex - indexEnd - 1);
+                            string name = line.Substring(index + 1, indexEnd - index - 1);
+                            string innerText = line.Substring(indexEnd + 1, lastIndex - indexEnd - 1);
                             string path = startline;
                             if (path.Length > 0)
                                 path += ".";
-                            path += record1;
+                            path += name;
 
                             // A leaf whose path is not in the template map throws. Leaves the
                             // template keeps as literals map to "", and GetField is then called
                             // with that empty name.
                             if (mapping.ContainsKey(path))
                             {
-                                string value3 = mapping[path];
-                                IField record1Field = record.GetField(value3);
-                                if (record1Field is IStrField)
+                                string fieldName = mapping[path];
+                                IField field = record.GetField(fieldName);
+                                if (field is IStrField)
                                 {
-                                    (record1Field as IStrField).Value = record1Value;
+                                    (field as IStrField).Value = innerText;
                                 }
-                                else if (record1Field is IBoolField)
+                                else if (field is IBoolField)
                                 {
-                                    (record1Field as IBoolField).Value = bool.Parse(record1Value);
+                                    (field as IBoolField).Value = bool.Parse(innerText);
                                 }
-                                else if (record1Field is IIntegerField)
+                                else if (field is IIntegerField)
                                 {
-                                    (record1Field as IIntegerField).Value = Int32.Parse(record1Value, CultureInfo.InvariantCulture);
+                                    (field as IIntegerField).Value = Int32.Parse(innerText, CultureInfo.InvariantCulture);
                                 }
-                                else if (record1Field is IListField)
+                                else if (field is IListField)
                                 {
-                                    FieldInfo info = typeof(Definitions).GetField(record1Field.Name);
+                                    FieldInfo info = typeof(Definitions).GetField(field.Name);
                                     // IndexOf returns -1 for an unknown value, so the
                                     // ValueChoiceMap lookup then fails. Like every other failure
                                     // in this method, that surfaces as the generic format error.
-                                    int idx = (info.GetValue(null) as string[]).ToList().IndexOf(record1Value);
-                                    (record1Field as IListField).Value = (record1Field as IListField).ValueChoiceMap[idx].Value.Name;
+                                    int idx = (info.GetValue(null) as string[]).ToList().IndexOf(innerText);
+                                    (field as IListField).Value = (field as IListField).ValueChoiceMap[idx].Value.Name;
                                 }
                             }
                             else
@@ -725,10 +725,10 @@ namespace TELTERA.Utility
                         }
                         else if (!string.IsNullOrEmpty(start.Match(line).Value))
                         {
-                            string value3 = start.Match(line).Value.Substring(1, start.Match(line).Value.Length - 2);
+                            string name = start.Match(line).Value.Substring(1, start.Match(line).Value.Length - 2);
                             if (startline.Length > 0)
                                 startline += ".";
-                            startline += value3;
+                            startline += name;
                             if (!mapping.ContainsKey(startline))
                                 throw new Exception("Invalid format");
                         }
@@ -736,10 +736,10 @@ namespace TELTERA.Utility
                         {
                             // A closing tag pops only its own trailing segment. Turns "A.B" into
                             // "A" when "</B>" is read.
-                            string value3 = end.Match(line).Value.Substring(2, end.Match(line).Value.Length - 3);
-                            if (startline.EndsWith(value3, StringComparison.Ordinal))
+                            string name = end.Match(line).Value.Substring(2, end.Match(line).Value.Length - 3);
+                            if (startline.EndsWith(name, StringComparison.Ordinal))
                             {
-                                startline = startline.Remove(startline.Length - value3.Length, value3.Length);
+                                startline = startline.Remove(startline.Length - name.Length, name.Length);
                                 if (startline.Length > 0)
                                     startline = startline.Remove(startline.Length - 1);
                             }
@@ -766,12 +766,12 @@ namespace TELTERA.Utility
 		private static Dictionary<string, string> GetTemplateDictionary()
 		{
 			Dictionary<string, string> mapping = new Dictionary<string, string>();
-			string value = @">[A-Za-z0-9\[\]/]+</";
-			Regex data = new Regex(value);
-			string value1 = @"<[A-Za-z0-9]+>";
-			Regex start = new Regex(value1);
-			string value2 = @"</[A-Za-z0-9]+>";
-			Regex end = new Regex(value2);
+			string dataPattern = @">[A-Za-z0-9\[\]/]+</";
+			Regex data = new Regex(dataPattern);
+			string startPattern = @"<[A-Za-z0-9]+>";
+			Regex start = new Regex(startPattern);
+			string endPattern = @"</[A-Za-z0-9]+>";
+			Regex end = new Regex(endPattern);
 			using (StreamReader reader = EmbeddedResourceManager.GetStreamReader(
                 typeof(TELTERA_ContextForReadWriteTargetHelper).Assembly, "TELTERA.Utility.ConfigurationTemplate.xml"))
 			{
@@ -789,17 +789,17 @@ namespace TELTERA.Utility
 				}
 				else if (!string.IsNullOrEmpty(data.Match(line).Value))
 				{
-                    string str1 = data.Match(line).Value;
-                    string str2 = str1.Substring(1, str1.Length - 3);
-                    if (str2.StartsWith("/", StringComparison.Ordinal))
+                    string matchText = data.Match(line).Value;
+                    string token = matchText.Substring(1, matchText.Length - 3);
+                    if (token.StartsWith("/", StringComparison.Ordinal))
                     {
                         string name = start.Match(line).Value.Substring(1, start.Match(line).Value.Length - 2);
-                        int index = str2.LastIndexOf("/", StringComparison.Ordinal);
-                        string value3 = str2.Substring(index + 1, str2.Length - index - 1);
+                        int index = token.LastIndexOf("/", StringComparison.Ordinal);
+                        string fieldName = token.Substring(index + 1, token.Length - index - 1);
                         // For "<Leaf>/X/Y/Field</Leaf>" under the path "A", this adds "A.Leaf"
                         // mapped to "Field". A leaf at the top level gets a key with a leading
                         // dot, e.g. ".Leaf".
-                        mapping.Add(startline + "." + name, value3);
+                        mapping.Add(startline + "." + name, fieldName);
                     }
                     else
                     {
