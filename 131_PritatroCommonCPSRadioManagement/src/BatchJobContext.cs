@@ -234,8 +234,7 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             get
             {
                 // For example, 42 gives "  42 " followed by the localized job-count text.
-                string str = string.Format("  {0} " + Resources.General_JobCount, JobCount);
-                return str;
+                return string.Format("  {0} " + Resources.General_JobCount, JobCount);
             }
         }
     }

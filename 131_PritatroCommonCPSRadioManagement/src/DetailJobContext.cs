@@ -305,12 +305,12 @@ namespace Pritatro.CommonCPS.RadioManagement.MasterDetailJob
             {
                 // The executed date is first converted to local time in the current culture, so
                 // the search matches the time the user sees.
-                var input1 = data.ExecutedDate.Value.ToLocalTime();
+                var localExecutedDate = data.ExecutedDate.Value.ToLocalTime();
 
                 // The 'u' pattern gives e.g. "2020-01-02 03:04:05Z"; removing the last 4
                 // characters leaves "2020-01-02 03:0", so the seconds and zone marker cannot be
                 // matched.
-                fieldInputString = input1.GetDateTimeFormats('u')[0];
+                fieldInputString = localExecutedDate.GetDateTimeFormats('u')[0];
                 
                 fieldInputString = fieldInputString.Remove(fieldInputString.Length - 4);
 
