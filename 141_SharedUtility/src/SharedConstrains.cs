@@ -403,10 +403,10 @@ namespace SharedUtility
         {
             SharedSystemType_A21320 dataProfileType = ConvertToSharedSystemType(systemType);
             bool isAutoGenerateIPAddress = !(autoGenerateIPs == false);
-            bool natEnable1 = natEnable == true;
+            bool isNatEnabled = natEnable == true;
             // The .Value calls throw InvalidOperationException when the assignment type or packet
             // data mode is null. The conversion above throws first when systemType is null.
-            return bluetoothEnable == true && ConDataProBTDUNPeerIPAddressesIsApplicable_Internal_A41127(dataProfileType, isAutoGenerateIPAddress, bluetoothDunPeerIpAssignmentType.Value, natEnable1, packetDataMode.Value);
+            return bluetoothEnable == true && ConDataProBTDUNPeerIPAddressesIsApplicable_Internal_A41127(dataProfileType, isAutoGenerateIPAddress, bluetoothDunPeerIpAssignmentType.Value, isNatEnabled, packetDataMode.Value);
 
         }
 
@@ -1477,22 +1477,22 @@ namespace SharedUtility
 
             if (Utility.ValidateIPFormat(airInterfaceIP, out error))
             {
-                bool bluetoothEnable1 = (bluetoothEnable == true);
+                bool isBluetoothEnabled = (bluetoothEnable == true);
                 // A null or non-PREDETERMINED type is treated as DYNAMIC. Any ARS mode other than
                 // the two enabled ones, including null, is treated as AUTODISABLE, which skips the
                 // registration-server check.
-                BluetoothDunPeerIpAssignmentType assignmentType1 = (assignmentType == BluetoothDunPeerIpAssignmentType.PREDETERMINED) ? BluetoothDunPeerIpAssignmentType.PREDETERMINED : BluetoothDunPeerIpAssignmentType.DYNAMIC;
-                AstroSystemARSMode arsMode1 = AstroSystemARSMode.AUTODISABLE;
+                BluetoothDunPeerIpAssignmentType effectiveAssignmentType = (assignmentType == BluetoothDunPeerIpAssignmentType.PREDETERMINED) ? BluetoothDunPeerIpAssignmentType.PREDETERMINED : BluetoothDunPeerIpAssignmentType.DYNAMIC;
+                AstroSystemARSMode effectiveArsMode = AstroSystemARSMode.AUTODISABLE;
                 if (arsMode == AstroSystemARSMode.ENABLEDEVICE || arsMode == AstroSystemARSMode.AUTOENABLE)
                 {
-                    arsMode1 = arsMode.Value;
+                    effectiveArsMode = arsMode.Value;
                 }
 
                 // || stops at the first failing group, so the error returned is the one from that
                 // group.
-                if (!SharedCon_ValidateDataProfileAirInterfaceIP_BT(bluetoothEnable1, assignmentType1, airInterfaceIP, bluetoothDUNPeerIP, bluetoothDunSubscriberIP, out error) ||
+                if (!SharedCon_ValidateDataProfileAirInterfaceIP_BT(isBluetoothEnabled, effectiveAssignmentType, airInterfaceIP, bluetoothDUNPeerIP, bluetoothDunSubscriberIP, out error) ||
                     !SharedCon_ValidateDataProfileAirInterfaceIP_DataPrf_SerialLink1(airInterfaceIP, subscriberIP, peerIP, out error) ||
-                    !SharedCon_ValidateDataProfileAirInterfaceIP_DataWide_SerialLink1(airInterfaceIP, dataWideSubscriberIP, dataWidePeerIP, autoRegServerIP, arsMode1, out error))
+                    !SharedCon_ValidateDataProfileAirInterfaceIP_DataWide_SerialLink1(airInterfaceIP, dataWideSubscriberIP, dataWidePeerIP, autoRegServerIP, effectiveArsMode, out error))
                 {
                     successful = false;
                 }

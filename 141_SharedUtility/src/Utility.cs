@@ -195,7 +195,7 @@ namespace SharedUtility
             if (ip != null)
             {
                 int startIP = -1;
-                int endIP, num;
+                int endIP, octetValue;
                 string segmentIP;
                 char[] c = { '0' };
                 for (int count = 0; count < 4; count++)
@@ -217,16 +217,16 @@ namespace SharedUtility
                         // check ip has 0 at first bit, like 001.108.021.003
                         if (segmentIP.StartsWith("0", StringComparison.Ordinal) && segmentIP.Length > 1)
                         {
-                            string temp = segmentIP.TrimStart(c);
-                            if (temp.Length == 0)
+                            string strippedSegment = segmentIP.TrimStart(c);
+                            if (strippedSegment.Length == 0)
                             {
-                                temp = "0";
+                                strippedSegment = "0";
                             }
 
-                            if (temp.Length != segmentIP.Length)
+                            if (strippedSegment.Length != segmentIP.Length)
                             {
-                                ip = ip.Substring(0, endIP) + temp + ip.Substring(startIP);
-                                startIP -= segmentIP.Length - temp.Length;
+                                ip = ip.Substring(0, endIP) + strippedSegment + ip.Substring(startIP);
+                                startIP -= segmentIP.Length - strippedSegment.Length;
                             }
                         }
 
@@ -238,7 +238,7 @@ namespace SharedUtility
 
                         // segmentIP still holds the unstripped text, which parses to the same
                         // number; non-digits return false.
-                        if (!int.TryParse(segmentIP, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out num))
+                        if (!int.TryParse(segmentIP, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out octetValue))
                         {
                             result = false;
                             break;
@@ -246,7 +246,7 @@ namespace SharedUtility
 
                         if (count == 0)
                         {
-                            if (num > 223)
+                            if (octetValue > 223)
                             {
                                 if (autoCorrect)
                                 {
@@ -261,7 +261,7 @@ namespace SharedUtility
                                     return false;
                                 }
                             }
-                            else if (num < 1)
+                            else if (octetValue < 1)
                             {
                                 if (autoCorrect)
                                 {
@@ -276,7 +276,7 @@ namespace SharedUtility
 
                             // Checked after the range clamp, so only an input of exactly 127 is
                             // replaced with 192; the error paths leave ip unchanged.
-                            if (num == 127)
+                            if (octetValue == 127)
                             {
                                 if (autoCorrect)
                                 {
@@ -291,7 +291,7 @@ namespace SharedUtility
                         }
                         else if (count == 1)
                         {
-                            if (num > 255)
+                            if (octetValue > 255)
                             {
                                 if (autoCorrect)
                                 {
@@ -310,12 +310,12 @@ namespace SharedUtility
                             {
                                 // Bluetooth on caps the third octet at 254, off caps it at 255;
                                 // when bluetoothEnable is null no limit applies.
-                                if (num > 255 && bluetoothEnable == false)
+                                if (octetValue > 255 && bluetoothEnable == false)
                                 {
                                     segmentIP = "255";
                                     ip = ip.Substring(0, endIP) + segmentIP + ip.Substring(startIP);
                                 }
-                                else if (num > 254 && bluetoothEnable == true)
+                                else if (octetValue > 254 && bluetoothEnable == true)
                                 {
                                     segmentIP = "254";
                                     ip = ip.Substring(0, endIP) + segmentIP + ip.Substring(startIP);
@@ -323,11 +323,11 @@ namespace SharedUtility
                             }
                             else
                             {
-                                if (num > 255 && bluetoothEnable == false)
+                                if (octetValue > 255 && bluetoothEnable == false)
                                 {
                                     return false;
                                 }
-                                else if (num > 254 && bluetoothEnable == true)
+                                else if (octetValue > 254 && bluetoothEnable == true)
                                 {
                                     return false;
                                 }
@@ -345,28 +345,28 @@ namespace SharedUtility
 
                         // Parsed before the zeros are stripped, so "007" gives 7; text after the
                         // last dot may contain a fourth dot, which makes the parse fail.
-                        if (!int.TryParse(segmentIP, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out num))
+                        if (!int.TryParse(segmentIP, NumberStyles.Integer, NumberFormatInfo.InvariantInfo, out octetValue))
                         {
                             result = false;
                             break;
                         }
                         if (segmentIP.StartsWith("0", StringComparison.Ordinal) && segmentIP.Length > 0)
                         {
-                            string temp = segmentIP.TrimStart(c);
-                            if (temp.Length == 0)
+                            string strippedSegment = segmentIP.TrimStart(c);
+                            if (strippedSegment.Length == 0)
                             {
-                                temp = "0";
+                                strippedSegment = "0";
                             }
 
-                            if (temp.Length != segmentIP.Length)
+                            if (strippedSegment.Length != segmentIP.Length)
                             {
-                                ip = ip.Substring(0, endIP) + temp;
+                                ip = ip.Substring(0, endIP) + strippedSegment;
                             }
                         }
 
                         // The last octet must be 1-253 and is clamped to that range when
                         // autoCorrect is set; e.g. 0 becomes 1 and 254 becomes 253.
-                        if (num < 1)
+                        if (octetValue < 1)
                         {
                             if (autoCorrect)
                             {
@@ -378,7 +378,7 @@ namespace SharedUtility
                                 result = false;
                             }
                         }
-                        else if (num > 253)
+                        else if (octetValue > 253)
                         {
                             if (autoCorrect)
                             {
