@@ -23,7 +23,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
         /// <summary>
         /// Builds one table with the columns Index, Description, Conventional and Trunking. Every
         /// row is first written as a set of cell values, and then a name and a localized
-        /// description are attached to it. The report text uses the report language (culture1). The
+        /// description are attached to it. The report text uses the report language (reportCulture). The
         /// application's UI culture is used only to recognise the on-screen button names. The whole
         /// table is added to RptXMLData at the end. For non-mobile radios the table gets its title
         /// and column headers but no rows.
@@ -33,11 +33,11 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
             _table currTable = new _table();
             AcpReports acpreport = new AcpReports();
             // Report language and UI language can differ. Every resource lookup meant for the
-            // printed report passes culture1 rather than the thread culture.
-            CultureInfo culture1 = new CultureInfo(SeldeTro.AppInfoManager.ReportsLangSelection);
+            // printed report passes reportCulture rather than the thread culture.
+            CultureInfo reportCulture = new CultureInfo(SeldeTro.AppInfoManager.ReportsLangSelection);
             // A right-to-left report language reverses the order of the value cells, so Trunking
             // is added before Conventional.
-            bool isRightToLeft = culture1.TextInfo.IsRightToLeft;
+            bool isRightToLeft = reportCulture.TextInfo.IsRightToLeft;
 
             O2InnerRecset ControlHeadfeature = null;
             Pritatro.MackinawCPS.CoreFeatures.KeypadMicAndAccessories.KMButtonInnerRecset KMButtonThreeWays = null;
@@ -83,11 +83,11 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                 keypadButtons = (controlSetting[0][10710].EmbeddedRecset as KeypadButtonInnerRecset);
             }
 
-            currTable.TableTitle = AppResources.ResourceManager.GetString("Buttons_and_Controls", culture1);
-            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Index_Id", culture1));
-            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Description_Id", culture1));
-            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Conventional_Id", culture1));
-            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Trunking_ID", culture1));
+            currTable.TableTitle = AppResources.ResourceManager.GetString("Buttons_and_Controls", reportCulture);
+            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Index_Id", reportCulture));
+            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Description_Id", reportCulture));
+            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Conventional_Id", reportCulture));
+            currTable.ColTitle.Add(AppResources.ResourceManager.GetString("Trunking_ID", reportCulture));
             _RecSet recset = null;
             _UIFields field = null;
             // A single running row number is shared across all sections. RecNo therefore keeps
@@ -113,7 +113,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         int emerButtonValue = uiItem.CHO2EmergencyButtonFeature_A41272Value;
                         // The emergency button has a single assignment, so the same name fills
                         // both the conventional and the trunking cell.
-                        string FcnAssignmentName = (string)uiItem.CHO2EmergencyButtonFeature_A41272.Converter.Convert(emerButtonValue, null, null, culture1);
+                        string FcnAssignmentName = (string)uiItem.CHO2EmergencyButtonFeature_A41272.Converter.Convert(emerButtonValue, null, null, reportCulture);
 
                         // The nesting covers all four combinations of UI direction and report
                         // direction. In every branch the final cell order depends only on
@@ -175,7 +175,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         }
 
                         field.UIFieldName = ((O2Inner)UIItem).O2InnerSection.CHO2EmergencyButtonName_A41270.ToString();
-                        field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ORANGEBUTTON", culture1);
+                        field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ORANGEBUTTON", reportCulture);
                         recset.UIFields.Add(field);
                         currTable.RecSet.Add(recset);
                     }
@@ -185,12 +185,12 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                 col++;
                 // All multifunction knob settings share one record. It holds the press behaviour
                 // (when visible), the primary function and the secondary function.
-                recset.RecTitle = AcgResources.ResourceManager.GetString("ID_MULTIFUNCTIONKNOB", culture1);
+                recset.RecTitle = AcgResources.ResourceManager.GetString("ID_MULTIFUNCTIONKNOB", reportCulture);
                 recset.RecNo = col.ToString();
 
                 O2MFKAssignmentControlInnerRecset MultifunctionKnabCtrl = null;
-                O2MFKAssignmentControlInnerSection feature = null;
-                O2MFKAssignmentControlInnerSection feature2 = null;
+                O2MFKAssignmentControlInnerSection primaryFeature = null;
+                O2MFKAssignmentControlInnerSection secondaryFeature = null;
 
                 var trkConfMultifunctionKnob = FeatureManager.GetFeature(4115)[0] as ControlHeadO2;
                 // The press behaviour row is added only when that setting is not statically hidden
@@ -198,31 +198,31 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                 if (trkConfMultifunctionKnob != null && !trkConfMultifunctionKnob.O2MultiFunctionKnob.RadErgoControlO2MFKButtonPress_A42217.HiddenStatic)
                 {
                     field = new _UIFields();
-                    int value1 = trkConfMultifunctionKnob.O2MultiFunctionKnob.RadErgoControlO2MFKButtonPress_A42217.Value;
-                    string name1 = (string)trkConfMultifunctionKnob.O2MultiFunctionKnob.RadErgoControlO2MFKButtonPress_A42217.Converter.Convert(value1, null, null, culture1);
+                    int pressBehaviorValue = trkConfMultifunctionKnob.O2MultiFunctionKnob.RadErgoControlO2MFKButtonPress_A42217.Value;
+                    string pressBehaviorName = (string)trkConfMultifunctionKnob.O2MultiFunctionKnob.RadErgoControlO2MFKButtonPress_A42217.Converter.Convert(pressBehaviorValue, null, null, reportCulture);
 
                     if (isRightToLeft)
                     {
                         if (!trunkingfeature.Parent.HiddenStatic)
                         {
-                            AddFieldValue(ref field, name1);
+                            AddFieldValue(ref field, pressBehaviorName);
                         }
                         else
                         {
                             AddFieldValue(ref field, "");
                         }
-                        AddFieldValue(ref field, name1);
+                        AddFieldValue(ref field, pressBehaviorName);
                     }
                     else
                     {
-                        AddFieldValue(ref field, name1);
+                        AddFieldValue(ref field, pressBehaviorName);
                         if (!trunkingfeature.Parent.HiddenStatic)
                         {
-                            AddFieldValue(ref field, name1);
+                            AddFieldValue(ref field, pressBehaviorName);
                         }
                     }
                     field.UIFieldName = "MFKPressBehavior";
-                    field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_MFKPRESSBEHAVIOR", culture1);
+                    field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_MFKPRESSBEHAVIOR", reportCulture);
                     recset.UIFields.Add(field);
                 }
 
@@ -233,65 +233,65 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                     MultifunctionKnabCtrl = trkConfMultifunctionKnob[10721].EmbeddedRecset as O2MFKAssignmentControlInnerRecset;
                     if (MultifunctionKnabCtrl != null)
                     {
-                        feature = MultifunctionKnabCtrl[0][10726] as O2MFKAssignmentControlInnerSection;
-                        feature2 = MultifunctionKnabCtrl[1][10726] as O2MFKAssignmentControlInnerSection;
+                        primaryFeature = MultifunctionKnabCtrl[0][10726] as O2MFKAssignmentControlInnerSection;
+                        secondaryFeature = MultifunctionKnabCtrl[1][10726] as O2MFKAssignmentControlInnerSection;
                     }
                 }
 
-                // feature and feature2 are dereferenced without a null check. The knob recset must
+                // primaryFeature and secondaryFeature are dereferenced without a null check. The knob recset must
                 // exist and hold at least two entries whenever this runs.
                 field = new _UIFields();
-                int value2 = feature.RadErgoControlO2MFKFeatureAssignment_A41275.Value;
-                string name2 = (string)feature.RadErgoControlO2MFKFeatureAssignment_A41275.Converter.Convert(value2, null, null, culture1);
+                int primaryFunctionValue = primaryFeature.RadErgoControlO2MFKFeatureAssignment_A41275.Value;
+                string primaryFunctionName = (string)primaryFeature.RadErgoControlO2MFKFeatureAssignment_A41275.Converter.Convert(primaryFunctionValue, null, null, reportCulture);
                 if (isRightToLeft)
                 {
                     if (!trunkingfeature.Parent.HiddenStatic)
                     {
-                        AddFieldValue(ref field, name2);
+                        AddFieldValue(ref field, primaryFunctionName);
                     }
                     else
                     {
                         AddFieldValue(ref field, "");
                     }
-                    AddFieldValue(ref field, name2);
+                    AddFieldValue(ref field, primaryFunctionName);
                 }
                 else
                 {
-                    AddFieldValue(ref field, name2);
+                    AddFieldValue(ref field, primaryFunctionName);
                     if (!trunkingfeature.Parent.HiddenStatic)
                     {
-                        AddFieldValue(ref field, name2);
+                        AddFieldValue(ref field, primaryFunctionName);
                     }
                 }
                 field.UIFieldName = "PrimaryFunction";
-                field.UIFieldDes = AppResources.ResourceManager.GetString("Primary_Function", culture1);
+                field.UIFieldDes = AppResources.ResourceManager.GetString("Primary_Function", reportCulture);
                 recset.UIFields.Add(field);
 
                 field = new _UIFields();
-                int value3 = feature2.RadErgoControlO2MFKFeatureAssignment_A41275.Value;
-                string name3 = (string)feature2.RadErgoControlO2MFKFeatureAssignment_A41275.Converter.Convert(value3, null, null, culture1);
+                int secondaryFunctionValue = secondaryFeature.RadErgoControlO2MFKFeatureAssignment_A41275.Value;
+                string secondaryFunctionName = (string)secondaryFeature.RadErgoControlO2MFKFeatureAssignment_A41275.Converter.Convert(secondaryFunctionValue, null, null, reportCulture);
                 if (isRightToLeft)
                 {
                     if (!trunkingfeature.Parent.HiddenStatic)
                     {
-                        AddFieldValue(ref field, name3);
+                        AddFieldValue(ref field, secondaryFunctionName);
                     }
                     else
                     {
                         AddFieldValue(ref field, "");
                     }
-                    AddFieldValue(ref field, name3);
+                    AddFieldValue(ref field, secondaryFunctionName);
                 }
                 else
                 {
-                    AddFieldValue(ref field, name3);
+                    AddFieldValue(ref field, secondaryFunctionName);
                     if (!trunkingfeature.Parent.HiddenStatic)
                     {
-                        AddFieldValue(ref field, name3);
+                        AddFieldValue(ref field, secondaryFunctionName);
                     }
                 }
                 field.UIFieldName = "SecondaryFunction";
-                field.UIFieldDes = AppResources.ResourceManager.GetString("Secondary_Function", culture1);
+                field.UIFieldDes = AppResources.ResourceManager.GetString("Secondary_Function", reportCulture);
                 recset.UIFields.Add(field);
 
                 currTable.RecSet.Add(recset);
@@ -312,8 +312,8 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         int ConConValue = (int)uiItem.RadErgoCfgKMConventionalKMButtonFeature_A19646Value;
                         int TrkConValue = (int)uiItem.RadErgoCfgKMTrunkingKMButtonFeature_A19746Value;
 
-                        string ConvConAssignmentName = (string)uiItem.RadErgoCfgKMConventionalKMButtonFeature_A19646.Converter.Convert(ConConValue, null, null, culture1);
-                        string TrkConAssignmentName = (string)uiItem.RadErgoCfgKMTrunkingKMButtonFeature_A19746.Converter.Convert(TrkConValue, null, null, culture1);
+                        string ConvConAssignmentName = (string)uiItem.RadErgoCfgKMConventionalKMButtonFeature_A19646.Converter.Convert(ConConValue, null, null, reportCulture);
+                        string TrkConAssignmentName = (string)uiItem.RadErgoCfgKMTrunkingKMButtonFeature_A19746.Converter.Convert(TrkConValue, null, null, reportCulture);
 
                         if (!Thread.CurrentThread.CurrentUICulture.TextInfo.IsRightToLeft)
                         {
@@ -387,22 +387,22 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
 
                         if (uiName == AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", culture1);
+                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_SIDETOPBUTTON", reportCulture);
                         }
 
                         else if (uiName == AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", culture1);
+                            field.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEMIDDLEBUTTON", reportCulture);
                         }
                         else if (uiName == AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", culture1);
+                            field.UIFieldDes = AppResources.ResourceManager.GetString("ID_SIDEBOTTOMBUTTON", reportCulture);
                         }
                         else
                         {
                             // Any button name that matches none of the three side button names
                             // gets the generic description.
-                            field.UIFieldDes = AppResources.ResourceManager.GetString("ID_O5BUTTON", culture1);
+                            field.UIFieldDes = AppResources.ResourceManager.GetString("ID_O5BUTTON", reportCulture);
                         }
 
                         recset.UIFields.Add(field);
@@ -415,7 +415,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                     // All navigation buttons share one record, with one field per button.
                     recset = new _RecSet();
                     col++;
-                    recset.RecTitle = AcgResources.ResourceManager.GetString("ID_NAVIGATIONCONTROLS", culture1);
+                    recset.RecTitle = AcgResources.ResourceManager.GetString("ID_NAVIGATIONCONTROLS", reportCulture);
                     recset.RecNo = col.ToString();
 
                     foreach (FeatureNode UIItem in UpDownButtons)
@@ -423,7 +423,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         field = new _UIFields();
                         O2NavigationControlsTableInnerSection uiItem = ((IAcpFeatureNode)UIItem)[10725] as O2NavigationControlsTableInnerSection;
                         int UpDownValue = (int)uiItem.RadErgoControlO2UpDownButton_A41278Value;
-                        string UpDownAssignmentName = (string)uiItem.RadErgoControlO2UpDownButton_A41278.Converter.Convert(UpDownValue, null, null, culture1);
+                        string UpDownAssignmentName = (string)uiItem.RadErgoControlO2UpDownButton_A41278.Converter.Convert(UpDownValue, null, null, reportCulture);
                         if (isRightToLeft)
                         {
                             if (!trunkingfeature.Parent.HiddenStatic)
@@ -450,9 +450,9 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         // A name that matches neither the up nor the down resource leaves
                         // UIFieldDes unset for that field.
                         if (uiName == AcgResources.ResourceManager.GetString("ID_UPBUTTON", Thread.CurrentThread.CurrentUICulture))
-                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_UPBUTTON", culture1);
+                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_UPBUTTON", reportCulture);
                         else if (uiName == AppResources.ResourceManager.GetString("Down_Button", Thread.CurrentThread.CurrentUICulture))
-                            field.UIFieldDes = AppResources.ResourceManager.GetString("Down_Button", culture1);
+                            field.UIFieldDes = AppResources.ResourceManager.GetString("Down_Button", reportCulture);
                         recset.UIFields.Add(field);
                     }
                     currTable.RecSet.Add(recset);
@@ -473,8 +473,8 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                     DataButtonInnerSection uiItem = UIItem[10209] as DataButtonInnerSection;
                     int ConConValue = (int)uiItem.RadErgoCfgKMConventionalKMDatatButtonFeature_A22603Value;
                     int TrkConValue = (int)uiItem.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605Value;
-                    string ConvConAssignmentName = (string)uiItem.RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Converter.Convert(ConConValue, null, null, culture1);
-                    string TrkConAssignmentName = (string)uiItem.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Converter.Convert(TrkConValue, null, null, culture1);
+                    string ConvConAssignmentName = (string)uiItem.RadErgoCfgKMConventionalKMDatatButtonFeature_A22603.Converter.Convert(ConConValue, null, null, reportCulture);
+                    string TrkConAssignmentName = (string)uiItem.RadErgoCfgKMTrunkingKMDatatButtonFeature_A22605.Converter.Convert(TrkConValue, null, null, reportCulture);
 
                     string ConvConAssignmentIndex = uiItem.RadErgoCfgKMConventionalKMDatatButtonIndex_A41423_UIValue;
                     string TrkConAssignmentIndex = uiItem.RadErgoCfgKMTrunkingKMDatatButtonIndex_A41424_UIValue;
@@ -482,9 +482,9 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                     // indexSeparator so the printout shows which action it is. For example, the
                     // name, then the separator, then "3" when the index is 3. Conventional and
                     // trunking are checked separately.
-                    if (ConvConAssignmentName == AcgResources.ResourceManager.GetString("ID_ACTIONCONSOLIDATION", culture1))
+                    if (ConvConAssignmentName == AcgResources.ResourceManager.GetString("ID_ACTIONCONSOLIDATION", reportCulture))
                         ConvConAssignmentName = ConvConAssignmentName + indexSeparator + ConvConAssignmentIndex;
-                    if (TrkConAssignmentName == AcgResources.ResourceManager.GetString("ID_ACTIONCONSOLIDATION", culture1))
+                    if (TrkConAssignmentName == AcgResources.ResourceManager.GetString("ID_ACTIONCONSOLIDATION", reportCulture))
                         TrkConAssignmentName = TrkConAssignmentName + indexSeparator + TrkConAssignmentIndex;
 
                     if (!Thread.CurrentThread.CurrentUICulture.TextInfo.IsRightToLeft)
@@ -550,7 +550,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                     }
 
                     field.UIFieldName = ((AcpFieldBase)(UIItem[10209] as DataButtonInnerSection).RadErgoCfgKMDataButtonName_A22601).UIName;
-                    field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_DATABUTTON_1", culture1);
+                    field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_DATABUTTON_1", reportCulture);
                     recset.UIFields.Add(field);
                     currTable.RecSet.Add(recset);
                 }
@@ -561,7 +561,7 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                 {
                     recset = new _RecSet();
                     col++;
-                    recset.RecTitle = AppResources.ResourceManager.GetString("Keypad_Buttons", culture1);
+                    recset.RecTitle = AppResources.ResourceManager.GetString("Keypad_Buttons", reportCulture);
                     recset.RecNo = col.ToString();
                     // This counter numbers only the keypad buttons that do not match a digit, star
                     // or pound name. The first such button gets "1" appended, the next "2", and so
@@ -572,12 +572,12 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         field = new _UIFields();
                         KeypadButtonInnerSection uiItem = UIItem[10709] as KeypadButtonInnerSection;
                         int ButtonValue = (int)(UIItem[10709] as KeypadButtonInnerSection).RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071Value;
-                        string ButtonAssignmentName = (string)(UIItem[10709] as KeypadButtonInnerSection).RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071.Converter.Convert(ButtonValue, null, null, culture1);
+                        string ButtonAssignmentName = (string)(UIItem[10709] as KeypadButtonInnerSection).RadErgCtrlKeypadGeneralKeypadButtonFeature_A41071.Converter.Convert(ButtonValue, null, null, reportCulture);
                         string ButtonAssignmentIndex = (UIItem[10709] as KeypadButtonInnerSection).RadErgCtrlKeypadGeneralKeypadButtonIndex_41415_UIValue;
 
                         // A relay pattern assignment gets its index appended, in the same way as
                         // the data button consolidated action.
-                        if (ButtonAssignmentName == AcgResources.ResourceManager.GetString("ID_RELAYPATTERN", culture1))
+                        if (ButtonAssignmentName == AcgResources.ResourceManager.GetString("ID_RELAYPATTERN", reportCulture))
                             ButtonAssignmentName = ButtonAssignmentName + indexSeparator + ButtonAssignmentIndex;
 
                         // The keypad has a single assignment, shown in both columns. The trunking
@@ -617,56 +617,56 @@ namespace SpecialFeatures.AcpXMLCoreEngineLib
                         // culture, the same way as the side buttons.
                         if (uiName == AcgResources.ResourceManager.GetString("ID_ZERO0", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ZERO0", culture1);
+                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_ZERO0", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("One1_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("One1_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("One1_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Two2_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Two2_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Two2_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Three3_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Three3_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Three3_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Four4_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Four4_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Four4_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Five5_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Five5_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Five5_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Six6_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Six6_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Six6_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Seven7_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Seven7_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Seven7_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Eight8_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Eight8_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Eight8_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Nine9_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Nine9_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Nine9_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("Star_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Star_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("Star_Id", reportCulture);
                         }
                         else if (uiName == MTFResources.ResourceManager.GetString("PoundHash_Id", Thread.CurrentThread.CurrentUICulture))
                         {
-                            field.UIFieldDes = MTFResources.ResourceManager.GetString("PoundHash_Id", culture1);
+                            field.UIFieldDes = MTFResources.ResourceManager.GetString("PoundHash_Id", reportCulture);
                         }
                         else
                         {
                             KeyPadButtonCount += 1;
-                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_KEYPADBUTTON", culture1) + KeyPadButtonCount;
+                            field.UIFieldDes = AcgResources.ResourceManager.GetString("ID_KEYPADBUTTON", reportCulture) + KeyPadButtonCount;
                         }
                         recset.UIFields.Add(field);
                     }

@@ -114,7 +114,7 @@ namespace SpecialFeatures.Comms
             ushort type;
             ushort Id;
             byte partitionNumber = 0;
-            byte[] temp;
+            byte[] payload;
 
             foreach (KeyValuePair<int, MemoryStream> pair in codeplug)
             {
@@ -123,8 +123,8 @@ namespace SpecialFeatures.Comms
                 {
                     type = this.ReadUInt16FromStream(pair.Value);
                     Id = this.ReadUInt16FromStream(pair.Value);
-                    temp = new byte[this.ReadUInt16FromStream(pair.Value)];
-                    pair.Value.Read(temp, 0, temp.Length);
+                    payload = new byte[this.ReadUInt16FromStream(pair.Value)];
+                    pair.Value.Read(payload, 0, payload.Length);
 
                     // A stream key other than 0, 1 or 2 reuses the partition number of the
                     // previous key, or 0 before any match.
@@ -144,7 +144,7 @@ namespace SpecialFeatures.Comms
                     // Astro radios
                     header = new IshHeader(partitionNumber, type, Id);
 
-                    data = new IshItem(temp.Length, temp, SequenceManagerResult.No);
+                    data = new IshItem(payload.Length, payload, SequenceManagerResult.No);
                     collection.Add(header, data);
                 }
 

@@ -591,7 +591,7 @@ namespace SpecialFeatures.Model_Configuration
         {
             // -1 is returned only for an attribute no case handles. Visibility is rejected before
             // the try so that its specific message is kept.
-            int tmp = -1;
+            int attributeValue = -1;
             if (attributeToRetrieve == RecsetAttributeTypes.Visibility)
             {
                 throw new Exception("Cannot return an int for " + attributeToRetrieve.ToString() + " in GetRecordsetDataFromEngine");
@@ -602,19 +602,19 @@ namespace SpecialFeatures.Model_Configuration
                 switch (attributeToRetrieve)
                 {
                     case RecsetAttributeTypes.MaxRecords:
-                        tmp = m_MTE.ModelTieringData.MaxRecords;
+                        attributeValue = m_MTE.ModelTieringData.MaxRecords;
                         break;
 
                     case RecsetAttributeTypes.MaxPoolRecords:
-                        tmp = m_MTE.ModelTieringData.MaxPoolRecords;
+                        attributeValue = m_MTE.ModelTieringData.MaxPoolRecords;
                         break;
 
                     case RecsetAttributeTypes.MinRecords:
-                        tmp = m_MTE.ModelTieringData.MinRecords;
+                        attributeValue = m_MTE.ModelTieringData.MinRecords;
                         break;
 
                     case RecsetAttributeTypes.DefaultRecords:
-                        tmp = m_MTE.ModelTieringData.DefaultRecords;
+                        attributeValue = m_MTE.ModelTieringData.DefaultRecords;
                         break;
                 }
             }
@@ -623,7 +623,7 @@ namespace SpecialFeatures.Model_Configuration
                 // Any lookup failure is replaced by one generic message.
                 throw new Exception("Error: Required data cannot be found."); //super critical, this should ALWAYS return true
             }
-            return tmp;
+            return attributeValue;
         }
 
         internal bool GetRecordsetVisibilityFromEngine(string strFullyQualifiedRecordsetName, RecsetAttributeTypes attributeToRetrieve)
@@ -1215,18 +1215,18 @@ namespace SpecialFeatures.Model_Configuration
                     // null-checked.
                     for (int i = 0; i < (acpField as AcpListField).Items.Count; i++)
                     {
-                        string tmp = (acpField as AcpListField).Items[i].ItemName;
+                        string itemName = (acpField as AcpListField).Items[i].ItemName;
                         // In the xml the recref fields are passed with < or >
                         // removing these before comparing them with values read from field.
                         if ((acpField as AcpRecRefField) != null && !((acpField as AcpListField).Items[i] as AcpRecRefItem != null))
                         {
-                            tmp = tmp.Replace("<", string.Empty);
-                            tmp = tmp.Replace(">", string.Empty);
+                            itemName = itemName.Replace("<", string.Empty);
+                            itemName = itemName.Replace(">", string.Empty);
                         }
                         // Record reference items are stored with angle brackets in the tiering
                         // file, so the brackets are stripped before matching. Example: "<Zone 1>"
                         // is compared as "Zone 1".
-                        if (GetIndex(m_MTE.ModelTieringData.ValueList, tmp) > -1)   //current item is not to be displayed (tiered out)
+                        if (GetIndex(m_MTE.ModelTieringData.ValueList, itemName) > -1)   //current item is not to be displayed (tiered out)
                         {
                             (acpField as AcpListField).Items[i].ItemVisibility = false;
                         }
@@ -1295,10 +1295,10 @@ namespace SpecialFeatures.Model_Configuration
                     {
                         if (acpField.Name.Contains("DispMenuConventionalSelectedMenuItems_A21736"))
                         {
-                            string[] temp = Pritatro.MackinawCPS.CoreFeatures.MenuItems.LOVs.DispMenuConventionalSelectedMenuItems_A21736LovStrs;
-                            for (int j = 0; j < temp.Length; j++)
+                            string[] menuItemLovStrs = Pritatro.MackinawCPS.CoreFeatures.MenuItems.LOVs.DispMenuConventionalSelectedMenuItems_A21736LovStrs;
+                            for (int j = 0; j < menuItemLovStrs.Length; j++)
                             {
-                                if (temp[j].Equals(arrMenuItemStrs[i]))
+                                if (menuItemLovStrs[j].Equals(arrMenuItemStrs[i]))
                                 {
                                     ListItem item = new ListItem((acpField as AcpListField), arrMenuItemStrs[i]);
                                     (acpField as AcpListField).Items.Add(item);
@@ -1307,10 +1307,10 @@ namespace SpecialFeatures.Model_Configuration
                         }
                         else if (acpField.Name.Contains("DispMenuTrunkingSelectedMenuItems_A21735"))
                         {
-                            string[] temp = Pritatro.MackinawCPS.CoreFeatures.MenuItems.LOVs.DispMenuTrunkingSelectedMenuItems_A21735LovStrs;
-                            for (int j = 0; j < temp.Length; j++)
+                            string[] menuItemLovStrs = Pritatro.MackinawCPS.CoreFeatures.MenuItems.LOVs.DispMenuTrunkingSelectedMenuItems_A21735LovStrs;
+                            for (int j = 0; j < menuItemLovStrs.Length; j++)
                             {
-                                if (temp[j].Equals(arrMenuItemStrs[i]))
+                                if (menuItemLovStrs[j].Equals(arrMenuItemStrs[i]))
                                 {
                                     ListItem item = new ListItem((acpField as AcpListField), arrMenuItemStrs[i]);
                                     (acpField as AcpListField).Items.Add(item);
@@ -1668,7 +1668,7 @@ namespace SpecialFeatures.Model_Configuration
                 }
                 if (bSetDefaultValue)
                 {
-                    int tmp = -1;
+                    int matchIndex = -1;
                     // The default is the entry of Values at the same position as the matching item
                     // name, so Items and Values must stay in the same order. If no name matches,
                     // the default is left unchanged.
@@ -1676,16 +1676,16 @@ namespace SpecialFeatures.Model_Configuration
                     {
                         if (f.Items[i].ItemName.Equals(strValue))
                         {
-                            tmp = i;
+                            matchIndex = i;
                             break;
                         }
                     }
-                    if (tmp > -1)
+                    if (matchIndex > -1)
                     {
                         int j = 0;
                         foreach (int val in f.Values)
                         {
-                            if (j == tmp)
+                            if (j == matchIndex)
                             {
                                 f.DefaultValue = val;
                                 f.DefaultSetByTiering = true;
@@ -1747,7 +1747,7 @@ namespace SpecialFeatures.Model_Configuration
         {
             // Returns the position in LOV of the first entry whose resolved text equals y, or -1
             // when none does.
-            int tmp = -1;
+            int foundIndex = -1;
             int i = -1;
             char c09 = (char)9;
             char c160 = (char)160;
@@ -1773,7 +1773,7 @@ namespace SpecialFeatures.Model_Configuration
                     i++;
                     if (tmpString == compValue)
                     {
-                        tmp = i;
+                        foundIndex = i;
                         break;
                     }
                 }
@@ -1782,7 +1782,7 @@ namespace SpecialFeatures.Model_Configuration
                     //well, this is the place that is trapping all failed finds right now, but it is working as intended
                 }
             }
-            return tmp;
+            return foundIndex;
         }
 
         /// <summary>
@@ -2659,12 +2659,12 @@ namespace SpecialFeatures.Model_Configuration
                 {
                     if (s != null)
                     {
-                        string tmp = s.Trim();
+                        string option = s.Trim();
                         // Customization options are trimmed, blank ones are skipped, and any
                         // option already decided by an earlier step keeps its computed value.
-                        if ((tmp != string.Empty) && (!m_dictAllOptions.ContainsKey(tmp)))
+                        if ((option != string.Empty) && (!m_dictAllOptions.ContainsKey(option)))
                         {
-                            m_dictAllOptions.Add(tmp, true);
+                            m_dictAllOptions.Add(option, true);
                         }
                     }
                 }

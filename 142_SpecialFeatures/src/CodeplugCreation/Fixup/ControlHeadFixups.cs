@@ -1671,10 +1671,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 {
                     cnvsystems.AddRecord(cnvsystems.CreateDefaultRecord());
                 }
-                var rec1 = cnvsystems[innerRecordIndex][10036] as ConventionalShepherdListInnerSection;
-                if (rec1 != null)
+                var shepherdSection = cnvsystems[innerRecordIndex][10036] as ConventionalShepherdListInnerSection;
+                if (shepherdSection != null)
                 {
-                    rec1.RadErgoCfgCnvBtnListType_A21164.SetValue(typeId);
+                    shepherdSection.RadErgoCfgCnvBtnListType_A21164.SetValue(typeId);
                 }
             }
         }
@@ -1688,10 +1688,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 {
                     trkSystems.AddRecord(trkSystems.CreateDefaultRecord());
                 }
-                var rec1 = trkSystems[innerRecordIndex][10038] as TrunkingShepherdListInnerSection;
-                if (rec1 != null)
+                var shepherdSection = trkSystems[innerRecordIndex][10038] as TrunkingShepherdListInnerSection;
+                if (shepherdSection != null)
                 {
-                    rec1.RadErgoCfgTrkBtnListType_A21167.SetValue(typeId);
+                    shepherdSection.RadErgoCfgTrkBtnListType_A21167.SetValue(typeId);
                 }
             }
         }

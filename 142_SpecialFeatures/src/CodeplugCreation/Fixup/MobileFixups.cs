@@ -41,9 +41,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             if (null != txPowerLevel && txPowerLevel.Count < 18)
             {
                 // This is the row count before padding. Only rows added in this call (index >=
-                // temp) get band and power defaults, so rows that already existed keep their
+                // originalRowCount) get band and power defaults, so rows that already existed keep their
                 // values.
-                int temp = txPowerLevel.Count;
+                int originalRowCount = txPowerLevel.Count;
                 while (txPowerLevel.Count < 18)
                 {
                     txPowerLevel.AddRecord(txPowerLevel.CreateDefaultRecord());
@@ -58,7 +58,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                 // CreateDefaultRecord.
                 for (int i = 10; i < 18; i++)
                 {
-                    if (i >= temp)
+                    if (i >= originalRowCount)
                     {
                         Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection refSection = txPowerLevel[i][10104]
                              as Pritatro.MackinawCPS.CoreFeatures.RadioWide.TxPowerLevelsByFrequencyRangeInnerSection;

@@ -399,21 +399,21 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     while (outerRecset.Count < 2)
                         outerRecset.AddRecord(outerRecset.CreateDefaultRecord());
 
-                    PortableSideUpDownArrowButtonInner innerRecset1 = outerRecset[0] as PortableSideUpDownArrowButtonInner;
-                    PortableSideUpDownArrowButtonInnerSection temp1 = innerRecset1.PortableSideUpDownArrowButtonInnerSection;
+                    PortableSideUpDownArrowButtonInner upArrowRow = outerRecset[0] as PortableSideUpDownArrowButtonInner;
+                    PortableSideUpDownArrowButtonInnerSection upArrowSection = upArrowRow.PortableSideUpDownArrowButtonInnerSection;
 
-                    temp1.BtnSideArrowButtonName_A41567.SetValue(CommonResources.AcgResources.ID_UPARROW);
-                    temp1.BtnSideUpDownArrowButtonMFBBCO_A41633.SetValue(PortableCons.BEO_Sideknob_UpArrow99);
-                    temp1.BtnSideUpDownArrowButtonPrimaryFunction_A41568.SetValue(PortableCons.EmulationMode_Sideknob_UpArrow64);
-                    temp1.BtnSideUpDownArrowButtonSecondaryFunction_A41592.SetValue(PortableCons.RotaryBehavoir_Sideknob_UpArrow87);
+                    upArrowSection.BtnSideArrowButtonName_A41567.SetValue(CommonResources.AcgResources.ID_UPARROW);
+                    upArrowSection.BtnSideUpDownArrowButtonMFBBCO_A41633.SetValue(PortableCons.BEO_Sideknob_UpArrow99);
+                    upArrowSection.BtnSideUpDownArrowButtonPrimaryFunction_A41568.SetValue(PortableCons.EmulationMode_Sideknob_UpArrow64);
+                    upArrowSection.BtnSideUpDownArrowButtonSecondaryFunction_A41592.SetValue(PortableCons.RotaryBehavoir_Sideknob_UpArrow87);
 
-                    PortableSideUpDownArrowButtonInner innerRecset2 = outerRecset[1] as PortableSideUpDownArrowButtonInner;
-                    PortableSideUpDownArrowButtonInnerSection temp2 = innerRecset2.PortableSideUpDownArrowButtonInnerSection;
+                    PortableSideUpDownArrowButtonInner downArrowRow = outerRecset[1] as PortableSideUpDownArrowButtonInner;
+                    PortableSideUpDownArrowButtonInnerSection downArrowSection = downArrowRow.PortableSideUpDownArrowButtonInnerSection;
 
-                    temp2.BtnSideArrowButtonName_A41567.SetValue(CommonResources.AcgResources.ID_DOWNARROW);
-                    temp2.BtnSideUpDownArrowButtonMFBBCO_A41633.SetValue(PortableCons.BEO_Sideknob_DownArrow100);
-                    temp2.BtnSideUpDownArrowButtonPrimaryFunction_A41568.SetValue(PortableCons.EmulationMode_Sideknob_DownArrow65);
-                    temp2.BtnSideUpDownArrowButtonSecondaryFunction_A41592.SetValue(PortableCons.RotaryBehavoir_Sideknob_DownArrow88);
+                    downArrowSection.BtnSideArrowButtonName_A41567.SetValue(CommonResources.AcgResources.ID_DOWNARROW);
+                    downArrowSection.BtnSideUpDownArrowButtonMFBBCO_A41633.SetValue(PortableCons.BEO_Sideknob_DownArrow100);
+                    downArrowSection.BtnSideUpDownArrowButtonPrimaryFunction_A41568.SetValue(PortableCons.EmulationMode_Sideknob_DownArrow65);
+                    downArrowSection.BtnSideUpDownArrowButtonSecondaryFunction_A41592.SetValue(PortableCons.RotaryBehavoir_Sideknob_DownArrow88);
 
 
                 }
@@ -433,42 +433,42 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     while (embeddedRecset.Count < maxItemInList)
                         embeddedRecset.AddRecord(embeddedRecset.CreateDefaultRecord());
 
-                    SignalIndependentProductIndependentNonProgrammableButtonListInner innerRecset1 = embeddedRecset[maxItemInList - 3] as SignalIndependentProductIndependentNonProgrammableButtonListInner;
+                    SignalIndependentProductIndependentNonProgrammableButtonListInner upArrowRow = embeddedRecset[maxItemInList - 3] as SignalIndependentProductIndependentNonProgrammableButtonListInner;
 
-                    if (innerRecset1 != null)
+                    if (upArrowRow != null)
                     {
-                        innerRecset1.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(PortableCons.BEO_Sideknob_UpArrow99);
+                        upArrowRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(PortableCons.BEO_Sideknob_UpArrow99);
                         // Only an exact "APX3000" model id maps the arrows to the data button;
                         // every other model gets S_38.
                         if (ConstraintHelper.UtilityMack.ProductModelId.Equals("APX3000"))
                         {
-                            innerRecset1.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(PortableCons.DataButton230);
+                            upArrowRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(PortableCons.DataButton230);
                         }
                         else
                         {
-                            innerRecset1.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(CommonResources.MTFResources.S_38);
+                            upArrowRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(CommonResources.MTFResources.S_38);
                         }
                     }
 
-                    SignalIndependentProductIndependentNonProgrammableButtonListInner innerRecset2 = embeddedRecset[maxItemInList - 2] as SignalIndependentProductIndependentNonProgrammableButtonListInner;
-                    if (innerRecset2 != null)
+                    SignalIndependentProductIndependentNonProgrammableButtonListInner downArrowRow = embeddedRecset[maxItemInList - 2] as SignalIndependentProductIndependentNonProgrammableButtonListInner;
+                    if (downArrowRow != null)
                     {
-                        innerRecset2.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(PortableCons.BEO_Sideknob_DownArrow100);
+                        downArrowRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(PortableCons.BEO_Sideknob_DownArrow100);
                         if (ConstraintHelper.UtilityMack.ProductModelId.Equals("APX3000"))
                         {
-                            innerRecset2.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(CommonResources.MTFResources.DataButton230);
+                            downArrowRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(CommonResources.MTFResources.DataButton230);
                         }
                         else
                         {
-                            innerRecset2.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(CommonResources.MTFResources.S_38);
+                            downArrowRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(CommonResources.MTFResources.S_38);
                         }
                     }
 
-                    SignalIndependentProductIndependentNonProgrammableButtonListInner innerRecset3 = embeddedRecset[maxItemInList - 1] as SignalIndependentProductIndependentNonProgrammableButtonListInner;
-                    if (innerRecset3 != null)
+                    SignalIndependentProductIndependentNonProgrammableButtonListInner utmsButtonRow = embeddedRecset[maxItemInList - 1] as SignalIndependentProductIndependentNonProgrammableButtonListInner;
+                    if (utmsButtonRow != null)
                     {
-                        innerRecset3.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(PortableCons.BEO_Smartext_UTMS46);
-                        innerRecset3.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(PortableCons.DataButton_UTMS231);
+                        utmsButtonRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonBCO_A19777.SetValue(PortableCons.BEO_Smartext_UTMS46);
+                        utmsButtonRow.SignalIndependentProductIndependentNonProgrammableButtonListInnerSection.RadErgoCfgSignalIndependentProductIndependentNonProgrammableButtonFeature_A19778.SetValue(PortableCons.DataButton_UTMS231);
                     }
                 }
             }

@@ -502,9 +502,9 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             Dictionary<string, object> recordsets = data as Dictionary<string, object>;
             if (recordsets != null)
             {
-                object obj;
-                recordsets.TryGetValue(FeatureIDs.SecureWide.ToString(CultureInfo.InvariantCulture), out obj);
-                SecureWideRecset recordset = obj as SecureWideRecset;
+                object secureWideEntry;
+                recordsets.TryGetValue(FeatureIDs.SecureWide.ToString(CultureInfo.InvariantCulture), out secureWideEntry);
+                SecureWideRecset recordset = secureWideEntry as SecureWideRecset;
                 // ADP is enabled only when both the incoming record and the current record use
                 // software keys and the ADP field is visible; the change goes through a task so it
                 // can be undone.

@@ -54,7 +54,6 @@ namespace SpecialFeatures.Flashport.FlashRadio
         public static bool CheckPCIFieldsValue(string modelNumber, string upgradeFileVersion, string flashcode = "")
         {
             List<KeyValuePair<string, bool>> listPciField = null;
-            bool flag = true;
             using (var modelTech = new ModelTiering(modelNumber, flashcode))
             {
                 listPciField = modelTech.GetPCIBitsToBeSet(upgradeFileVersion);
@@ -66,14 +65,13 @@ namespace SpecialFeatures.Flashport.FlashRadio
                 foreach (KeyValuePair<string, bool> fieldDetail in listPciField)
                 {
                     // Every listed field is checked against the value the list pairs with it.
-                    var temp = FindAndcheckPCIFieldValue(fieldDetail.Key, fieldDetail.Value);
-                    if (!temp)
+                    if (!FindAndcheckPCIFieldValue(fieldDetail.Key, fieldDetail.Value))
                     {
                         return false;
                     }
                 }
             }
-            return flag;
+            return true;
         }
 
         /// <summary>
@@ -149,7 +147,6 @@ namespace SpecialFeatures.Flashport.FlashRadio
         public static bool FindAndcheckPCIFieldValue(string fieldName, bool fieldValue)
         {
 
-            bool flag = true;
             foreach (var recordset in FeatureManager.Features)
             {
                 if (recordset != null)
@@ -203,7 +200,7 @@ namespace SpecialFeatures.Flashport.FlashRadio
             }
             // A name that matches no field counts as passing, so a missing field never fails the
             // check.
-            return flag;
+            return true;
         }
             
     }

@@ -64,8 +64,8 @@ namespace SpecialFeatures.SystemCertificates.List
             // megaCompare
             if (AppInfoManager.AppMode == ApplicationMode.MegaCodeplugSelected)
             {
-                Object obj = AppInfoManager.ComparatorDocument.GetFeature(SystemCertificateListCID);
-                RecNavToolbarPageSystemCertificateTbl.MySecondaryRecordsetDataSource = (IAcpRecordset)obj;
+                Object comparatorRecordset = AppInfoManager.ComparatorDocument.GetFeature(SystemCertificateListCID);
+                RecNavToolbarPageSystemCertificateTbl.MySecondaryRecordsetDataSource = (IAcpRecordset)comparatorRecordset;
             }
             else
             {
@@ -80,8 +80,8 @@ namespace SpecialFeatures.SystemCertificates.List
             {
                 base.OnLoaded(sender, e);
 
-                Object obj = RecNavToolbarPageSystemCertificateTbl.MyRecordsetDataSource;
-                this.currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+                Object dataSource = RecNavToolbarPageSystemCertificateTbl.MyRecordsetDataSource;
+                this.currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
                 isLoaded = true;
                 // AcpTextBoxFileBrowser.SelectVAFileDialog is static and so shared by every file
                 // browser; OnUnloaded sets it back to null.
@@ -155,8 +155,8 @@ namespace SpecialFeatures.SystemCertificates.List
         {
             SystemCertificateList record = null;
 
-            Object obj = RecNavToolbarPageSystemCertificateTbl.MyRecordsetDataSource;
-            this.currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(obj);
+            Object dataSource = RecNavToolbarPageSystemCertificateTbl.MyRecordsetDataSource;
+            this.currentCollection = (CollectionView)CollectionViewSource.GetDefaultView(dataSource);
 
             // With nothing current the first record becomes current; on an empty list CurrentItem
             // stays null.

@@ -114,13 +114,13 @@ namespace SpecialFeatures.Ucl.Contact
 
         internal bool IsDefaultNode()
         {
-            bool flag = false;
+            bool isDefault = false;
             // A node is default only when both the system alias and the primary ID are 0.
             if (CallListMDC != null && CallListMDC.UclMDCCnv_SystemAlias_A00028Value == 0 && CallListMDC.UclMDCCnv_PrimaryID_A00030Value == 0)
             {
-                flag = true;
+                isDefault = true;
             }
-            return flag;
+            return isDefault;
         }
     }
     #endregion

@@ -718,12 +718,12 @@ namespace SpecialFeatures.Ucl.Contact
 		public override void SetupDependencies()
         {
 			// references to:	 `\Hotlists\PhoneCallHotList\HotListPhone\UclPhoneHotList_CallID_A00050
-			Ucl.HotList.PhoneCallHotList node50 =
+			Ucl.HotList.PhoneCallHotList firstHotListRecord =
 					((SeldeTro.FeatureManager.GetFeature(2220)[0] as Ucl.HotList.UclPhoneCallHotList).PhoneCallHotList.EmbeddedRecset as Ucl.HotList.PhoneCallHotListRecset)[0] as Ucl.HotList.PhoneCallHotList;
 			// Changes to the number or the category notify the call ID field of the first phone
 			// hot list record, feature 2220.
-			uclPhone_PhoneNumber_A00033.AddDependentObject(node50.HotListPhone.UclPhoneHotList_CallID_A00050Object);
-			uclPhone_ListinfoPhoneCategory_A00034.AddDependentObject(node50.HotListPhone.UclPhoneHotList_CallID_A00050Object);
+			uclPhone_PhoneNumber_A00033.AddDependentObject(firstHotListRecord.HotListPhone.UclPhoneHotList_CallID_A00050Object);
+			uclPhone_ListinfoPhoneCategory_A00034.AddDependentObject(firstHotListRecord.HotListPhone.UclPhoneHotList_CallID_A00050Object);
 		}
 		#endregion
 

@@ -70,8 +70,8 @@ namespace SpecialFeatures.Ucl.Contact
             // old comparison source.
             if (AppInfoManager.AppMode == ApplicationMode.COMPARATOR_MODE)
             {
-                var o = AppInfoManager.ComparatorDocument.GetFeature(2200);
-                RecNavToolbarPageUclContact.MySecondaryRecordsetDataSource = o;
+                var comparatorRecordset = AppInfoManager.ComparatorDocument.GetFeature(2200);
+                RecNavToolbarPageUclContact.MySecondaryRecordsetDataSource = comparatorRecordset;
             }
             else
             {

@@ -62,15 +62,15 @@ namespace SpecialFeatures.Ucl.HotList
                 RecNavToolbarPhoneCallHotListHotList.MyDataPresenter = PhoneCallHotListDataPresenter;
 
                 //Loads the expanders
-                AcpExpander temp = null;
+                AcpExpander expander = null;
                 // Only AcpExpander children are registered; other children of the panel are
                 // skipped.
                 foreach (var item in MyStackPanel.Children)
                 {
-                    temp = item as AcpExpander;
-                    if (temp != null)
+                    expander = item as AcpExpander;
+                    if (expander != null)
                     {
-                        Expanders.Add(temp);
+                        Expanders.Add(expander);
                     }
                 }
 
@@ -141,12 +141,12 @@ namespace SpecialFeatures.Ucl.HotList
         /// </summary>
         private void OnModeClick(object sender, RoutedEventArgs e)
         {
-            object obj = sender as AcpRecNavToolbar;
-            if (obj != null && ((AcpRecNavToolbar)obj).Name == RecNavToolbarPhoneCallHotListName)
+            AcpRecNavToolbar toolbar = sender as AcpRecNavToolbar;
+            if (toolbar != null && toolbar.Name == RecNavToolbarPhoneCallHotListName)
             {
-                if (((AcpRecNavToolbar)obj).TableMode == true)
+                if (toolbar.TableMode == true)
                 {
-                    ((AcpRecNavToolbar)obj).TableMode = false;
+                    toolbar.TableMode = false;
                     var dataSource = RecNavToolbarPhoneCallHotListHotList.MyRecordsetDataSource;
                     if (dataSource != null)
                     {
@@ -156,12 +156,12 @@ namespace SpecialFeatures.Ucl.HotList
                         var cv = System.Windows.Data.CollectionViewSource.GetDefaultView(dataSource) as System.Windows.Data.CollectionView;
                         var item = (PhoneCallHotList) cv.CurrentItem;
                         cv.MoveCurrentTo(item);
-                        ((AcpRecNavToolbar)obj).SyncDataSources();                        
+                        toolbar.SyncDataSources();                        
                     }
                 }
                 else
                 {
-                    ((AcpRecNavToolbar)obj).TableMode = true;
+                    toolbar.TableMode = true;
                 }
             }
         }

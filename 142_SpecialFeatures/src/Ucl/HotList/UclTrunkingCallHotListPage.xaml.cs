@@ -148,13 +148,13 @@ namespace SpecialFeatures.Ucl.HotList
                 }
 
                 CollectionView collectionview;
-                object datasource1 = null;
-                datasource1 = RecNavToolbarTrunkingCallHotListHotList.MyRecordsetDataSource;
+                object childDatasource = null;
+                childDatasource = RecNavToolbarTrunkingCallHotListHotList.MyRecordsetDataSource;
                 // When the child record set is not yet bound, the data presenter is not attached,
                 // and table mode has no grid.
-                if (datasource1 != null)
+                if (childDatasource != null)
                 {
-                    collectionview = (CollectionView)CollectionViewSource.GetDefaultView(datasource1);
+                    collectionview = (CollectionView)CollectionViewSource.GetDefaultView(childDatasource);
                     RecNavToolbarTrunkingCallHotListHotList.MyDataPresenter = this.TrunkingCallHotListDataPresenter;
                 }
 

@@ -78,22 +78,22 @@ namespace SpecialFeatures.Ucl.HotList
 				{
                     CollectionView cViewTemp = (CollectionView)CollectionViewSource.GetDefaultView(activeRecordset);
                 }
-                object activeRecordset1 = null;
-                activeRecordset1 = RecNavToolbarTrunkingT2CallHotListHotList.MyRecordsetDataSource;
-				if(activeRecordset1 != null)
+                object childRecordset = null;
+                childRecordset = RecNavToolbarTrunkingT2CallHotListHotList.MyRecordsetDataSource;
+				if(childRecordset != null)
 				{
-					CollectionView cViewTemp1 = (CollectionView)CollectionViewSource.GetDefaultView(activeRecordset1);
+					CollectionView childView = (CollectionView)CollectionViewSource.GetDefaultView(childRecordset);
 				
 					RecNavToolbarTrunkingT2CallHotListHotList.MyDataPresenter = TrunkingT2CallHotListDataPresenter;
 				}
-				AcpExpander tempObj = null;
+				AcpExpander expander = null;
 
 				foreach (var item in MyStackPanel.Children)
 				{
-					tempObj = item as AcpExpander;
-					if (tempObj != null)
+					expander = item as AcpExpander;
+					if (expander != null)
 					{
-						this.Expanders.Add(tempObj);
+						this.Expanders.Add(expander);
 					}
 				}
 				// Assumes MyStackPanel has at least one child, which the XAML declares; removing
@@ -197,12 +197,12 @@ namespace SpecialFeatures.Ucl.HotList
 		{
 			// Feature 2200 is read as the contact recordset; when it is not of that type, no
 			// refresh happens.
-			UclContactRecset obj = FeatureManager.GetFeature( 2200 ) as UclContactRecset;
-			if(obj!=null)
+			UclContactRecset recset = FeatureManager.GetFeature( 2200 ) as UclContactRecset;
+			if(recset!=null)
 			{
-				foreach(UclContact uclContact1 in obj)
+				foreach(UclContact contact in recset)
 				{
-					((Recordset)(object)uclContact1.TrunkingT2CallList.EmbeddedRecset).RefreshKeyMap();
+					((Recordset)contact.TrunkingT2CallList.EmbeddedRecset).RefreshKeyMap();
 				}
 			}
 		}

@@ -515,16 +515,16 @@ namespace SpecialFeatures.Ucl.UclWide
 
             public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
             {
-                string str = (string)value;
+                string label = (string)value;
 
                 // Labels are matched by exact string equality against the current resource text. A
                 // label from another culture, or a null value, falls through to 0.
-                if (str == CommonResources.AppResources.Trunk_A25) { return 1; }
-                if (str == CommonResources.AppResources.Trunk_T2) { return 2; }
-                if (str == CommonResources.AppResources.Conv_MDC) { return 3; }
-                if (str == CommonResources.AppResources.Conv_ASTRO) { return 4; }
-                if (str == CommonResources.AppResources.Mobile_Phone) { return 7; }
-                if (str == CommonResources.AppResources.Work_Phone) { return 8; }
+                if (label == CommonResources.AppResources.Trunk_A25) { return 1; }
+                if (label == CommonResources.AppResources.Trunk_T2) { return 2; }
+                if (label == CommonResources.AppResources.Conv_MDC) { return 3; }
+                if (label == CommonResources.AppResources.Conv_ASTRO) { return 4; }
+                if (label == CommonResources.AppResources.Mobile_Phone) { return 7; }
+                if (label == CommonResources.AppResources.Work_Phone) { return 8; }
                 // Any unmatched text becomes 0, which Convert turns back into the default label.
                 // So 0 survives a round trip, for example 0 to the default label and back to 0.
                 return 0;

@@ -398,16 +398,16 @@ namespace SpecialFeatures.VoiceAnnouncements.Wide
         private IAcpRecordset GetFeature(int id)
         {
             // Stays null unless both the parent recordset and its container document are present.
-            IAcpRecordset tmp = null;
+            IAcpRecordset feature = null;
 
             // Either link may be missing, for example while the section is not yet attached to a
             // recordset or document; in that case the lookup is skipped and null is returned
             // instead of throwing.
             if(this.ParentRecset != null && this.ParentRecset.ContainerDoc != null)
             {
-                tmp = this.ParentRecset.ContainerDoc.GetFeature(id);
+                feature = this.ParentRecset.ContainerDoc.GetFeature(id);
             }
-            return tmp;
+            return feature;
         }
 
         /// <summary>
