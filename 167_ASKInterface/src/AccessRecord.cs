@@ -15,8 +15,8 @@ namespace ASK.Interface
         {
             this.AccessName = Read(record, "AccessName", trimValues);
             this.FieldCode = Read(record, "FieldCode", trimValues);
-            string num = Read(record, "LimitedDataRecordNum", true);
-            this.LimitedDataRecordNum = string.IsNullOrEmpty(num) ? 0 : int.Parse(num, CultureInfo.InvariantCulture);
+            string limitedDataRecordNumText = Read(record, "LimitedDataRecordNum", true);
+            this.LimitedDataRecordNum = string.IsNullOrEmpty(limitedDataRecordNumText) ? 0 : int.Parse(limitedDataRecordNumText, CultureInfo.InvariantCulture);
             this.OTAPStatus = string.Equals(Read(record, "OTAPStatus", true), "true", StringComparison.OrdinalIgnoreCase);
         }
 
