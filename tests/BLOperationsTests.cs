@@ -74,16 +74,16 @@ namespace Tests
             // A flag of the family's one-record set, and a list whose records have a name: the
             // ASTRO zones, the networks of the TELTERA Wi-Fi list.
             IRecord wide = TopSet(doc, astro ? "RadioWide" : "Si500").First();
-            IField flag = wide.GetField(astro ? "RadWideRadioKilled_A41559" : "PhotoCapture");
+            IField flagField = wide.GetField(astro ? "RadWideRadioKilled_A41559" : "PhotoCapture");
             IRecSet records = astro ? TopSet(doc, "Zones") : WifiNetworks(doc);
             string name = astro ? "ZnChanCfgZoneZoneName_A9724" : "TELTERAWiFiSSID";
             IRecord kept = records.First();
             IRecord deleted = records.Skip(1).First();
-            bool flagValue = !(bool)flag.GetFieldValue();
+            bool flagValue = !(bool)flagField.GetFieldValue();
 
             InAction(doc, () => operations.BatchSetFieldsValueInOneOperation(doc, new List<KeyValuePair<IField, object>>
             {
-                new KeyValuePair<IField, object>(flag, flagValue),
+                new KeyValuePair<IField, object>(flagField, flagValue),
                 new KeyValuePair<IField, object>(kept.GetField(name), "North"),
             }));
             IRecord added = null;
@@ -101,7 +101,7 @@ namespace Tests
             Assert.Equal(changed.Select(record => record.UUID).OrderBy(uuid => uuid), updates.Keys.OrderBy(uuid => uuid));
             Assert.Equal(new[] { RecordModifier.MODIFIED_RECORD, RecordModifier.MODIFIED_RECORD, RecordModifier.CREATED_RECORD, RecordModifier.DELETED_RECORD },
                 changed.Select(record => updates[record.UUID].recordModifier).ToArray());
-            Assert.Equal(flagValue.ToString(), SavedValue(updates[wide.UUID], flag.Name));
+            Assert.Equal(flagValue.ToString(), SavedValue(updates[wide.UUID], flagField.Name));
             Assert.Equal("North", SavedValue(updates[kept.UUID], name));
         }
 

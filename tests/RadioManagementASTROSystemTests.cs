@@ -24,8 +24,8 @@ namespace Tests
         public void TheSystemsListShowsEachSystemOfTheServersRadiosOnce()
         {
             RadioManagementLocalServiceTests.UiThreadHere();
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             IDeviceService radioService = ServiceContainer.Instance.RadioService;
             APXCodeplug both = new APXCodeplug();
             both.APXRadioSystems.Add(new APXRadioSystem { SystemName = "North", SystemId = 0x1A2, SystemType = AstroSystemType.TRUNKING });

@@ -66,9 +66,9 @@ namespace Tests
             CompositionContainer container = new CompositionContainer();
             container.ComposeExportedValue<IEventAggregator>(new EventAggregator());
             ServiceLocator.SetLocatorProvider(() => new MefServiceLocatorAdapter(container));
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
-            return local;
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            return localService;
         }
 
         static void WaitBatchOp(ICommandImplementation command)

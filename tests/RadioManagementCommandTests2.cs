@@ -30,8 +30,8 @@ namespace Tests
             RuntimeInfo.PACIdentifier = PACIdentifier.TELTERA;
             var aggregator = new EventAggregator();
             InteractionFactory.CreateInstance(aggregator);
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             return aggregator;
         }
 

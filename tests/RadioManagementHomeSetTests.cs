@@ -37,10 +37,10 @@ namespace Tests
                 RadioManagementLocalServiceTests.UiThreadHere();
                 RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
                 LocalServiceProxy.GetInstance().UpdateLocalService();
-                IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
-                Assert.True(((ILocalService)local).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                IPBBDenaliLocalService localService = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)localService).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
                 string name = "Patrol " + Guid.NewGuid().ToString("N").Substring(0, 6);
-                local.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "2 Panels, 5 Widgets", Activities = "0 Panels, 0 Widgets" });
+                localService.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "2 Panels, 5 Widgets", Activities = "0 Panels, 0 Widgets" });
 
                 var list = new Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet.MainViewModel(new EventAggregator());
                 list.OnNavigatedTo(new NavigationContext(new Uri("TELTERAHomeSetMainView", UriKind.Relative)));
@@ -120,10 +120,10 @@ namespace Tests
                 RadioManagementLocalServiceTests.UiThreadHere();
                 RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
                 LocalServiceProxy.GetInstance().UpdateLocalService();
-                IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
-                Assert.True(((ILocalService)local).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                IPBBDenaliLocalService localService = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)localService).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
                 string name = "Patrol " + Guid.NewGuid().ToString("N").Substring(0, 6);
-                local.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "0 Panels, 0 Widgets", Activities = "0 Panels, 0 Widgets" });
+                localService.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "0 Panels, 0 Widgets", Activities = "0 Panels, 0 Widgets" });
                 var list = new Pritatro.CommonCPS.RadioManagement.TELTERAHomeSet.MainViewModel(aggregator);
                 var editor = new MainViewModel(aggregator);
                 Func<PBBUIHomeSet> shown = () => list.Items == null ? null : list.Items.Cast<PBBUIHomeSet>().FirstOrDefault(h => h.Name == name);

@@ -39,8 +39,8 @@ namespace Tests
             CompositionContainer container = new RadioManagementCoreTests.CatalogBootstrapper().Compose();
             ServiceLocator.SetLocatorProvider(() => new MefServiceLocatorAdapter(container));
             container.GetExportedValue<RadioManagementControlViewModel>();
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             UserConfig.Settings.LastGroup = string.Empty;
             return container;
         }

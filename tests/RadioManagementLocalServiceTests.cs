@@ -93,9 +93,9 @@ namespace Tests
         [Fact]
         public void ConnectOpensASessionWithTheServersInformation()
         {
-            ILocalService local = Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
-            Assert.True(local.IsConnected);
+            ILocalService localService = Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            Assert.True(localService.IsConnected);
             Assert.Equal("2.1.0", ServerAccessor.GetInstance().GetServerVersion().ToString());
         }
 
@@ -108,8 +108,8 @@ namespace Tests
                 .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
                 .SelectMany(n => n.GetIPProperties().UnicastAddresses).Select(a => a.Address)
                 .First(a => a.AddressFamily == AddressFamily.InterNetwork).ToString();
-            ILocalService local = Connected(address, "guess");
-            Assert.False(local.Connect(false));
+            ILocalService localService = Connected(address, "guess");
+            Assert.False(localService.Connect(false));
             Assert.NotEqual(ConnectionFailureReasonID.None, RuntimeInfo.ConnectionFailureReason);
         }
 
@@ -122,11 +122,11 @@ namespace Tests
             try
             {
                 UiThreadHere();
-                ILocalService local = Connected("127.0.0.1", "secret");
-                Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                ILocalService localService = Connected("127.0.0.1", "secret");
+                Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
 
                 Group all = new Group { Name = "All" };
-                ObservableCollection<RadioBase> view = local.GetRadios(all, WorkMode.PROGRAMMING);
+                ObservableCollection<RadioBase> view = localService.GetRadios(all, WorkMode.PROGRAMMING);
                 RuntimeInfo.ActiveDataContext = new CacheCollectionView(view);
                 Assert.True(PumpUntil(() => ((IViewCache)view).LoadingState == (int)LoadingStates.Completed), "loading " + ((IViewCache)view).LoadingState);
 
@@ -136,7 +136,7 @@ namespace Tests
                 Assert.True(PumpUntil(() => view.Count == 2), "radios in the view: " + view.Count);
                 Assert.Equal(new[] { "SN-1", "SN-2" }, view.Select(r => r.SerialNumber).OrderBy(s => s));
 
-                ObservableCollection<RadioBase> paged = local.GetRadios(all, WorkMode.PROGRAMMING);
+                ObservableCollection<RadioBase> paged = localService.GetRadios(all, WorkMode.PROGRAMMING);
                 Assert.True(PumpUntil(() => paged.Count == 2), "radios paged: " + paged.Count);
 
                 Radio radio = radioService.GetRadio(first.Uuid, true);
@@ -164,11 +164,11 @@ namespace Tests
                 UiThreadHere();
                 Connected("127.0.0.1", "secret");
                 LocalServiceProxy.GetInstance().UpdateLocalService();
-                IPBBDenaliLocalService local = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
-                Assert.True(((ILocalService)local).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                IPBBDenaliLocalService localService = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)localService).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
 
-                local.AddTELTERAPassword(new TELTERAPassword { PasswordID = "PW1", PasswordAlias = "Site A", PasswordValue = "Secret1!" });
-                ObservableCollection<PBBUIPassword> view = local.GetTELTERAPassword();
+                localService.AddTELTERAPassword(new TELTERAPassword { PasswordID = "PW1", PasswordAlias = "Site A", PasswordValue = "Secret1!" });
+                ObservableCollection<PBBUIPassword> view = localService.GetTELTERAPassword();
                 Assert.True(PumpUntil(() => view.Count == 1), "passwords in the view: " + view.Count);
                 Assert.Equal("Site A", view[0].PasswordAlias);
 
@@ -190,8 +190,8 @@ namespace Tests
         [Fact]
         public void ApplicationLicenceSubmitIsRefusedByTheLicenceServer()
         {
-            ILocalService local = Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             string address = Environment.GetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS");
             Environment.SetEnvironmentVariable("RM_LICENSING_SERVER_ADDRESS", "https://localhost/");
             try

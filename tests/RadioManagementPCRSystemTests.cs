@@ -25,8 +25,8 @@ namespace Tests
         [Fact]
         public void NavigatingToTheModuleListsTheGroupsAndOpensTheLastOne()
         {
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             Group parent = ServiceContainer.Instance.GroupService.AddGroup(null);
             Group child = ServiceContainer.Instance.GroupService.AddGroup(parent.ID);
             UserConfig.Settings.LastGroup = child.ID.ToString();

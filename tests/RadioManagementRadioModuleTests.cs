@@ -40,8 +40,8 @@ namespace Tests
         public void TheRadioModuleListsTheServersRadios()
         {
             RadioManagementLocalServiceTests.UiThreadHere();
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             IDeviceService radioService = ServiceContainer.Instance.RadioService;
             radioService.AddRadio(new APXRadio { SerialNumber = "SN-R1", ModelNumber = "H98UCF9PW6AN" });
             radioService.AddRadio(new APXRadio { SerialNumber = "SN-R2", ModelNumber = "H98UCF9PW6AN" });
@@ -59,8 +59,8 @@ namespace Tests
         [Fact]
         public void TheSystemKeyModuleUploadsAKeyFileAndReportsAWrongOne()
         {
-            ILocalService local = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
-            Assert.True(local.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            ILocalService localService = RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            Assert.True(localService.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
 

@@ -25,9 +25,9 @@ namespace Tests
             byte[] pcm = new byte[samples * 2];
             for (int i = 0; i < samples; i++)
             {
-                short s = (short)(8000 * Math.Sin(2 * Math.PI * 440 * i / 8000.0));
-                pcm[2 * i] = (byte)s;
-                pcm[2 * i + 1] = (byte)(s >> 8);
+                short sample = (short)(8000 * Math.Sin(2 * Math.PI * 440 * i / 8000.0));
+                pcm[2 * i] = (byte)sample;
+                pcm[2 * i + 1] = (byte)(sample >> 8);
             }
             return pcm;
         }
