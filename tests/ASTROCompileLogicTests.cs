@@ -55,7 +55,7 @@ namespace Tests
             IRecord record = ((IRecSetOperation)set).AppendRecordWiChildSet();
             doc.IsCurConfiguationWiMVO = true;
             DocumentFactorySingleTon.Factory.BeginEditDocument(doc);
-            return (IField)((INodeSet)record)[fieldName];
+            return ((INodeSet)record)[fieldName];
         }
 
         private static object PackThenUnpack(string setName, string fieldType, string fieldName, object value)
@@ -65,7 +65,7 @@ namespace Tests
             field.SetFieldValue(value);
             converter.Pack(field);
             object cpValue = field.CPValue;
-            field.SetFieldValue(fieldType == "StringField" ? (object)string.Empty : Activator.CreateInstance(value.GetType()));
+            field.SetFieldValue(fieldType == "StringField" ? string.Empty : Activator.CreateInstance(value.GetType()));
             field.CPValue = cpValue;
             converter.UnPack(field);
             Assert.Equal(value, field.GetFieldValue());

@@ -141,8 +141,8 @@ namespace Tests
         public void RadioBecomesADocumentAndGoesBackWithItsValues()
         {
             IBLDocument doc = RadioData_Operations.SingleInstance.EMRadioToBLDocument(AstroRadio("QA01648"), ProductFamily.ASTRO);
-            IField firmware = (IField)((INodeSet)doc.CurRadio)["RadInfoGeneralFirmwareVersion_A8124"];
-            Assert.Equal("481CSN0001", ((IField)((INodeSet)doc.CurRadio)["RadInfoGeneralSerialNumber_A9122"]).GetFieldValue());
+            IField firmware = ((INodeSet)doc.CurRadio)["RadInfoGeneralFirmwareVersion_A8124"];
+            Assert.Equal("481CSN0001", ((INodeSet)doc.CurRadio)["RadInfoGeneralSerialNumber_A9122"].GetFieldValue());
             Assert.Equal("R02.10.00", firmware.GetFieldValue());
             // The radio's option is on in the document's virtual options.
             Assert.Equal(true, VirtualOption(doc, "RadInfoLabtoolQA01648ASKEnable_A37150"));

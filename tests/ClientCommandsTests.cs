@@ -85,7 +85,7 @@ namespace Tests
             IOperations operations = BLOperationsForTest_Factory.SingleInstance;
             IBLDocument doc = operations.CreateDefaultConfiguration(ProductFamily.ASTRO, BLCompileConstructorTests.AstroMvo());
             IRecord radioWide = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
-            Assert.True(operations.TrySetFieldValueByStringValue((IField)((INodeSet)radioWide)["RadWideRadioKilled_A41559"], "True"));
+            Assert.True(operations.TrySetFieldValueByStringValue(((INodeSet)radioWide)["RadWideRadioKilled_A41559"], "True"));
             return doc;
         }
 
@@ -187,7 +187,7 @@ namespace Tests
                 using (ShellForm shell = StartShell())
                 {
                     shell.ReloadUIPerInputDoc(doc);
-                    shell.JumpToSelectedField((IField)zones[0]["ZnChanCfgZoneZoneName_A9724"]);
+                    shell.JumpToSelectedField(zones[0]["ZnChanCfgZoneZoneName_A9724"]);
                     Assert.Same(zones, shell.CurSelectedRecSet);
 
                     MenuItem(shell, "BEdit", "AddMore10Records").PerformClick();
@@ -211,7 +211,7 @@ namespace Tests
                 using (ShellForm shell = StartShell())
                 {
                     shell.ReloadUIPerInputDoc(doc);
-                    shell.JumpToSelectedField((IField)second["ZnChanCfgZoneZoneName_A9724"]);
+                    shell.JumpToSelectedField(second["ZnChanCfgZoneZoneName_A9724"]);
 
                     MenuItem(shell, "BEdit", "MoveUpRecord").PerformClick();
 
@@ -233,7 +233,7 @@ namespace Tests
                 IBLDocument doc = CmdOpenPBA.OpenPBA(pbaFile, ProductFamily.ASTRO);
                 IRecord radioWide = doc.Root.GetRecSetOfTopLevel("RadioWide")[0];
                 // Opening made the virtual model and option records, which the save creates.
-                Assert.True(BLOperationsForTest_Factory.SingleInstance.TrySetFieldValueByStringValue((IField)radioWide["RadWideRadioKilled_A41559"], "False"));
+                Assert.True(BLOperationsForTest_Factory.SingleInstance.TrySetFieldValueByStringValue(radioWide["RadWideRadioKilled_A41559"], "False"));
                 OnUiThread(() =>
                 {
                     using (ShellForm shell = StartShell())

@@ -134,7 +134,7 @@ namespace Tests
 
             // Packages keep their derived columns through the dispatch, and share the package columns.
             var firmware = new ASTROFirmware { PackageName = "APX R22", PackageVersion = "22.10", TargetModel = "apx_portable_omap", Comment = "field trial", ReferenceCount = 3, FileUuid = Guid.NewGuid() };
-            var firmwareSummary = Assert.IsType<ASTROFirmwareSummary>(((Package)firmware).AutoConverToSummary());
+            var firmwareSummary = Assert.IsType<ASTROFirmwareSummary>(firmware.AutoConverToSummary());
             Assert.Equal(new object[] { firmware.Uuid, "APX R22", "22.10", "apx_portable_omap", "field trial", 3, firmware.FileUuid },
                 new object[] { firmwareSummary.Uuid, firmwareSummary.PackageName, firmwareSummary.PackageVersion, firmwareSummary.TargetModel, firmwareSummary.Comment, firmwareSummary.ReferenceCount, firmwareSummary.FileUuid });
             var plain = new Package { Comment = "plain" };

@@ -186,7 +186,7 @@ namespace Tests
             {
                 SystemKeyHelper.DeleteAllKeysForTestcase();
                 SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(KeyType.LocalKey, 100) }, false, false);
-                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>((KeyType)0, 200) }, false, false, KeyAccessLevelType.Read);
+                SystemKeyHelper.AddMockKeyForTestcase(new List<KeyValuePair<KeyType, int>> { new KeyValuePair<KeyType, int>(0, 200) }, false, false, KeyAccessLevelType.Read);
                 SignedIn();
                 RadiosViewModel list = RadioManagementHostTests.OpenRadioList();
                 byte[] flashCode = RadioFeatureOperationFactory.GetInstance().AstroEncodeFlashCode("800088-000000-8");

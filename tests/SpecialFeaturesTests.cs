@@ -260,7 +260,7 @@ namespace Tests
             Assert.Equal(ACPInflateDeflateErrorCodes.DEFLATE_INFLATE_SUCCESS, new ACPVoiceAnnouncementInflateDeflate().DeflateFile(wav, mva));
 
             FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly, typeof(VoiceAnnouncementListRecSet).Assembly);
-            VoiceAnnouncementListRecSet list = (VoiceAnnouncementListRecSet)FeatureManager.GetFeature((int)FeatureManager.Ids.VoiceAnnouncementList);
+            VoiceAnnouncementListRecSet list = (VoiceAnnouncementListRecSet)FeatureManager.GetFeature(FeatureManager.Ids.VoiceAnnouncementList);
             int before = list.Count;
             VoiceAnnouncementListRecSet.voiceFiles = new[] { mva };
             VoiceAnnouncementListRecSet.vaCount = 0;
