@@ -569,7 +569,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
 
                 // Arrow up, down and direction are valid only if some radio or DEK VIP output uses
                 // 10, 11 or 12 respectively; PTT accepts any of the three.
-                case 135://Arrow Up
+                case BCO_UP_ARROW://Arrow Up
                     foreach (FeatureNode itemValue in RadioVIPFeatureFeature)
                     {
                         if ((((itemValue as IAcpFeatureNode)[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 10)
@@ -586,7 +586,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadE5
                     }
                     return false;
 
-                case 136://Arrow Down
+                case BCO_DOWN_ARROW://Arrow Down
                     foreach (FeatureNode itemValue in RadioVIPFeatureFeature)
                     {
                         if ((((itemValue as IAcpFeatureNode)[10207] as RadioVIPInnerSection).RadVipOutputFeature_A20947).Value == 11)

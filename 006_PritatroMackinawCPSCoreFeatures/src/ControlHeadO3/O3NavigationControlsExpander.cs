@@ -50,9 +50,8 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             this.radErgoControlO3NaviControlFeature_A41375.DifferentiatedUserView = DifferentiatedUserViewType.Generic;
             this.radErgoControlO3NaviControlFeature_A41375.DataTransferOrder = 6;
             this.FeatureSectionName = "Navigation Controls";
-            // O3NavigationControlsTableInner looks this section up by the same Id, 10733. If one
-            // changes without the other, that getter returns null.
-            this.Id = 10733;
+            // O3NavigationControlsTableInner looks this section up by the same Id, 10733.
+            this.Id = DEC_RadErgoControlO3NaviControlFeature;
             this.UIName = CommonResources.AcgResources.ID_NAVIGATIONCONTROLS;
             this.DataTransferOrder = 20;
         }
@@ -85,7 +84,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
             // These four values must stay identical to the ones in Init(), so a section looks the
             // same whichever Init built it.
             this.FeatureSectionName = "Navigation Controls";
-            this.Id = 10733;
+            this.Id = DEC_RadErgoControlO3NaviControlFeature;
             this.UIName = CommonResources.AcgResources.ID_NAVIGATIONCONTROLS;
             this.DataTransferOrder = 20;
         }
@@ -301,7 +300,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ControlHeadO3
 
         public O3NavigationControlsTableInnerSection O3NavigationControlsTableInnerSection
         {
-            get { return this[10733] as O3NavigationControlsTableInnerSection; }
+            get { return this[O3NavigationControlsTableInnerSection.DEC_RadErgoControlO3NaviControlFeature] as O3NavigationControlsTableInnerSection; }
         }
 
         #endregion Component Getters

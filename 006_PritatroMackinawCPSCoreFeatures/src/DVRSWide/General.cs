@@ -97,7 +97,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
             this.FeatureSectionName = "General";
             // Id 10758 and DataTransferOrder 1 identify this section among its siblings.
             // Init(producerFields) sets the same values, and both places must change together.
-            this.Id = 10758;
+            this.Id = NODE_ID;
             this.UIName = CommonResources.AcgResources.ID_GENERAL;
             this.DataTransferOrder = 1;
         }
@@ -162,7 +162,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.DVRSWide
             // 10758, the name "General" and transfer order 1 the same as after the parameterless
             // Init.
             this.FeatureSectionName = "General";
-            this.Id = 10758;
+            this.Id = NODE_ID;
             this.UIName = CommonResources.AcgResources.ID_GENERAL;
             this.DataTransferOrder = 1;
         }

@@ -61,7 +61,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
             trkSysControlChannelsTxFrequencyMHz_A9535.DifferentiatedUserView = DifferentiatedUserViewType.None;
             trkSysControlChannelsTxFrequencyMHz_A9535.DataTransferOrder = 101;
             FeatureSectionName = "Control Channels";
-            Id = 10170;
+            Id = FEATURE_SECTIONID;
             UIName = AcgResources.ID_CONTROLCHANNELS;
             DataTransferOrder = 1;
         }
@@ -90,7 +90,7 @@ namespace Pritatro.MackinawCPS.CoreFeatures.TrunkingSystem
                 }
             }
             FeatureSectionName = "Control Channels";
-            Id = 10170;
+            Id = FEATURE_SECTIONID;
             UIName = AcgResources.ID_CONTROLCHANNELS;
             DataTransferOrder = 1;
         }
