@@ -613,7 +613,7 @@ namespace BL.Utility
                         int iTempVal = uiCPValue[i];
                         // More than four bytes, or a high byte at or above 0x80 in the top
                         // position, does not fit a positive int.
-                        iReturn += (int)Math.Pow(256, iLength - i - 1) * iTempVal;
+                        iReturn += (int)Math.Pow(UINT_256, iLength - i - 1) * iTempVal;
                     }
                 }
                 else
@@ -622,7 +622,7 @@ namespace BL.Utility
                     for (int i = iLength - 1; !(i < 0); i--)
                     {
                         int iTempVal = uiCPValue[i];
-                        iReturn += (int)Math.Pow(256, i) * iTempVal;
+                        iReturn += (int)Math.Pow(UINT_256, i) * iTempVal;
                     }
                 }
             }
@@ -745,7 +745,7 @@ namespace BL.Utility
                     for (int i = 0; i < iLength; i++)
                     {
                         ulong iTempVal = uiCPValue[i];
-                        iReturn += (ulong)Math.Pow(256, iLength - i - 1) * iTempVal;
+                        iReturn += (ulong)Math.Pow(UINT_256, iLength - i - 1) * iTempVal;
                     }
                 }
                 else
@@ -753,7 +753,7 @@ namespace BL.Utility
                     for (int i = iLength - 1; !(i < 0); i--)
                     {
                         ulong iTempVal = uiCPValue[i];
-                        iReturn += (ulong)Math.Pow(256, i) * iTempVal;
+                        iReturn += (ulong)Math.Pow(UINT_256, i) * iTempVal;
                     }
                 }
             }
