@@ -260,14 +260,14 @@ namespace SpecialFeatures.CodeplugCreation
 				byteList.Add(255);
 
 				// BBF Sec File Path 256 bytes
-				if (Encoding.ASCII.GetByteCount("CODEPLUG/codeplug.pba") > 256)
+				if (Encoding.ASCII.GetByteCount("CODEPLUG/codeplug.pba") > Byte256)
 				{
 					throw new CodeplugCreationException("BBF Section File Path exceeds 256 bytes.",
 					                                    CommonResources.AppResources.Unable_to_pack_codeplug_image_bbf);
 				}
 				byteList.AddRange(Encoding.ASCII.GetBytes("CODEPLUG/codeplug.pba"));
 				// pad blanks
-				for (int i = Encoding.ASCII.GetByteCount("CODEPLUG/codeplug.pba"); i < 256; i++)
+				for (int i = Encoding.ASCII.GetByteCount("CODEPLUG/codeplug.pba"); i < Byte256; i++)
 				{
 					byteList.Add(0);
 				}
