@@ -65,7 +65,7 @@ namespace Tests
             string directory = Environment.CurrentDirectory;
             try
             {
-                // The signing reads privkey.pem from the working folder, with the product's password.
+                // The signing reads privkey.pem from the working folder, with the PrivateKeyPassword setting.
                 Environment.CurrentDirectory = folder;
                 AsymmetricCipherKeyPair pair = WritePemKey("privkey.pem", "PRIVATE_KEY_PASSWORD");
                 parser.FileSignature(scxmlFile, signatureFile, Path.Combine(folder, "cacert.pem"));

@@ -1,6 +1,7 @@
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.OpenSsl;
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Xml.Linq;
@@ -271,7 +272,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib
       {
          byte[] input = File.ReadAllBytes(filePath);
          string pkey = File.ReadAllText(@"privkey.pem");
-         byte[] sign = input.Sign(pkey, "PRIVATE_KEY_PASSWORD");
+         byte[] sign = input.Sign(pkey, ConfigurationManager.AppSettings["PrivateKeyPassword"]);
          File.WriteAllBytes(signaturePath, sign);
       }
 
