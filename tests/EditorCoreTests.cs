@@ -7,6 +7,7 @@ using SeldeTro;
 using SeldeTro.UndoRedo;
 using Xunit;
 using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalSystem;
+using CnvPer = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Ergonomics = Pritatro.MackinawCPS.CoreFeatures.RadioErgonomicsWide;
 using ExtMic = Pritatro.MackinawCPS.CoreFeatures.ExternalMicNoiseReductionProfile;
 using Kmf = Pritatro.MackinawCPS.CoreFeatures.SecureKMFProfile;
@@ -174,6 +175,20 @@ namespace Tests
             color.Value = Zones.ZnChanCfgChannelColorBacklightSelection_43749_Lov.Orange;
             Change(backlight, 1);
             Assert.True(color.Valid);
+        }
+
+        [Fact]
+        public void FlatAudioIsInvalidWhileTheDvrsHardwareIsEnabled()
+        {
+            NewCodeplug();
+            CnvPer.Advanced advanced = ((CnvPer.ConventionalPersonality)FeatureManager.GetFeature(2059)[0]).Advanced;
+            AcpField<bool> flatAudio = advanced.CnvPerAdvancedAnalogFlatAudio_A7443;
+            Change(advanced.CnvPerAdvancedAnalogWidebandData_A1994, false);
+            Change(flatAudio, true);
+            Assert.True(flatAudio.Valid);
+
+            Change(advanced.RefDVRSWide.General.RadErgoWideDigitalVehicularRepeaterSystemDVRSHardwareEnable_A7911, true);
+            Assert.False(flatAudio.Valid);
         }
 
         [Fact]

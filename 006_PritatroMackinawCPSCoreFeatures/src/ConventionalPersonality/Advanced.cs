@@ -218,11 +218,9 @@ namespace Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality
         public override void SetConstraints()
         {
             this.cnvPerAdvancedAnalogFlatAudio_A7443.IsApplicable = ConventionalPersonalityConstraints.ConDVRSIsEnAndAnalogFlatAudioApp;
-            this.cnvPerAdvancedAnalogFlatAudio_A7443.IsValid = ConventionalPersonalityConstraints.ConDVRSIsEnAndAnalogFlatAudioValid;
-            // This second assignment to IsValid replaces the delegate set on the previous line.
-            // After this method runs, only ConAnalogFlatIsDisabledOrAnalogwideIsDisabled is
-            // attached.
-            this.cnvPerAdvancedAnalogFlatAudio_A7443.IsValid = ConventionalPersonalityConstraints.ConAnalogFlatIsDisabledOrAnalogwideIsDisabled;
+            // Flat audio must pass both rules: the DVRS-enabled rule and the rule that it is not on
+            // together with analog wideband data.
+            this.cnvPerAdvancedAnalogFlatAudio_A7443.IsValid = (self) => ConventionalPersonalityConstraints.ConDVRSIsEnAndAnalogFlatAudioValid(self) && ConventionalPersonalityConstraints.ConAnalogFlatIsDisabledOrAnalogwideIsDisabled(self);
             this.cnvPerAdvancedDisableHighPassFilter_A7864.IsApplicable = ConventionalPersonalityConstraints.ConAnalogFlatAudioIsEnabled;
             this.cnvPerAdvancedAnalogWidebandData_A1994.IsValid = ConventionalPersonalityConstraints.ConAnalogWidebandDataIsEnable;
             this.cnvPerAdvancedAnalogWidebandData_A1994.IsApplicable = ConventionalPersonalityConstraints.ConAdvancedAnalogWidebandDataApplicable;
