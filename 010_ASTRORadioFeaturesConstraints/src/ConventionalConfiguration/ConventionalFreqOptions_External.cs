@@ -766,9 +766,8 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
             IRecord astroRec = talkgroupTablePt.Parent as IRecord;
             // The rule fires only when talkgroups are enabled and the selection type is strapped.
             // It then rejects a selected talkgroup of 65535 unless the unmute rule is normal
-            // squelch, and a talkgroup of 0 unless the rule is selective squelch. For example, TG
-            // 65535 under selective squelch is invalid, and TG 0 under selective squelch is
-            // accepted.
+            // squelch, and a talkgroup of 0 when the rule is selective squelch. For example, TG
+            // 65535 under selective squelch is invalid, and so is TG 0 under selective squelch.
             IListField rxUnMuteRuleObj = astroRec.GetChild("CnvPerSignalingASTRORxUnmuteRule_A9042") as IListField; //
             #endregion
             //NORMAL SQUELCH alert tone TG=65535 SELECTIVE SQUELCH alert tone TG may be anything but zero
@@ -779,7 +778,7 @@ namespace ASTRO.RadioFeatures.Constraints.ConventionalConfiguration
                   rxUnMuteRuleObj.Value != CnvPerSignalingASTRORxUnmuteRule_A9042_Lov.ID_NORMALSQUELCH.Key)
                   ||
                   ((curRecord.GetChild("AstTlkgrpLstTalkgroupListTalkgroupID_A9282") as IIntegerField).Value == 0 &&
-                  rxUnMuteRuleObj.Value != CnvPerSignalingASTRORxUnmuteRule_A9042_Lov.ID_SELECTIVESQUELCH.Key)))
+                  rxUnMuteRuleObj.Value == CnvPerSignalingASTRORxUnmuteRule_A9042_Lov.ID_SELECTIVESQUELCH.Key)))
             {
                 (self as INodeInteraction).SendInvalidError(enumASTROfeaError.ERROR_ASTRO_DEFAULT_ALERT_TONE_TG_INVALID);
                 result = false;

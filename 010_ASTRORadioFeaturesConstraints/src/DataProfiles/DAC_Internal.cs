@@ -89,17 +89,8 @@ namespace ASTRO.RadioFeatures.Constraints.DataProfiles
                 return false;
             }
 
-            // Once the first check passes, the result depends only on the port list: a prepended
-            // list is accepted, and anything else is refused with the _7145 error code.
-            if (portList.IsValuePrepend)
-            {
-                return true;
-            }
-            else
-            {
-                self.SendInvalidError(CPSErrorCodes.DataProOperModeSelInvalid_7145);
-                return false;
-            }
+            // Once the first check passes, every mode is accepted.
+            return true;
 
         }
 

@@ -17,8 +17,8 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
         [HostNodeAttribute(HostNodeType.PassiveValueSetter, SectionId.DataWideWiFiNetworkEncryptedNetworkPassword_42517)]
         public static void ConClearAllWiFiPWD(INode self)
         {
-            // This setter resets the password to its default on every path, whether or not Wi-Fi
-            // is enabled and for every security type.
+            // This setter resets the password to its default when Wi-Fi is disabled or the security
+            // type is none; a secured network keeps the password entered.
             var dataWide = self.GetIntraTopSetRecord(SectionId.DataWide);
             var wifiEnable = dataWide.GetField(SectionId.DataWideWIFIEnable_42506) as IBoolField;
             var pwdNode = self as IStrField;
@@ -41,7 +41,7 @@ namespace ASTRO.RadioFeatures.Constraints.Data_Wide
                 }
                 else
                 {
-                    pwdNode.Value = pwdNode.Default;
+                    pwdNode.Value = pwdNode.Value;
                 }
             }
         }
