@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Text;
 using BL.Compile.Core.Ish.Exceptions;
+using BL.Compile.Interface;
 using BL.Compile.Service;
 using BL.Constructor.Service;
 using BL.Core.Interface;
@@ -98,6 +101,26 @@ namespace Tests
         {
             Assert.True(CompileServiceSingleton.Instance.IsSupportedCPVersion(ProductFamily.ASTRO, "R01.00.00"));
             Assert.False(CompileServiceSingleton.Instance.IsSupportedCPVersion(ProductFamily.ASTRO, "R02.00.00"));
+        }
+
+        [Fact]
+        public void ByteArrayFileConvertsWithItsPartitionType()
+        {
+            // A file as the byte-array save writes it: "PARTITION", the partition type, the image
+            // length big-endian, then the image: one ISH item of type 901, ID 0, with two bytes.
+            byte[] image = { 0x03, 0x85, 0x00, 0x00, 0x00, 0x02, 0xAB, 0xCD };
+            byte[] header = { (byte)PartitionType.Config, 0, 0, 0, (byte)image.Length };
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, Encoding.ASCII.GetBytes("PARTITION").Concat(header).Concat(image).ToArray());
+
+            PbaObject pba = CompileServiceSingleton.Instance.ConverterPba(path, "R01.00.00", "R01.00.00", ProductFamily.ASTRO);
+            File.Delete(path);
+
+            // ASTRO's configuration partition is partition 1.
+            DataPartition partition = pba.CodeplugData.DataPartitions.Single();
+            Assert.Equal(1, partition.PartitionID);
+            Assert.Equal(901, partition.DataBlocks.Single().BlockType);
+            Assert.Equal(new byte[] { 0xAB, 0xCD }, partition.DataBlocks.Single().PacketValue);
         }
 
         [Fact]

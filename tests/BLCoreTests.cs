@@ -2,6 +2,7 @@ using System.Linq;
 using BL.Core;
 using BL.Core.Interface;
 using BL.Core.Service;
+using BL.Utility;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
 
@@ -116,6 +117,13 @@ namespace Tests
             Assert.Same(name, change.Node);
             Assert.Equal("East", change.OldValues["StrValue"]);
             Assert.Equal("Harbour", change.NewValues["StrValue"]);
+        }
+
+        [Fact]
+        public void SetOfTheRadioHasTheUiTypeOfItsLayout()
+        {
+            Assert.Equal(MetaDataType.SetOfRadioLayout, GlobalConst.GetMetaDataType("DeviceInfo"));
+            Assert.Equal(GlobalConst.RadioSetType, GlobalConst.GetUiType("DeviceInfo"));
         }
     }
 }

@@ -200,6 +200,20 @@ namespace Tests
         }
 
         [Fact]
+        public void LoadedRecordsOfOneSetAreAllFound()
+        {
+            IRecSet zones;
+            IBLDocument doc = BLCoreTests.BuildDocument(out zones);
+
+            using (BL.Operations.Utility.FindLoadedRecordsVisitor visitor = new BL.Operations.Utility.FindLoadedRecordsVisitor())
+            {
+                doc.Root.Accept(visitor);
+
+                Assert.Equal(zones.Select(record => record.UUID), visitor.LoadedRecords["Zones"]);
+            }
+        }
+
+        [Fact]
         public void SetsCopiedFromAnotherConfigurationKeepTheirReferencesToEachOther()
         {
             // A channel of one copied set refers to a personality of a set copied after it; the

@@ -871,19 +871,20 @@ namespace BL.Compile.Service
             CompileContext conpileContext = new CompileContext(null, null, CompileActivity.Packing, null);
             conpileContext.CPLayoutVersion = CPLayoutVersion;
             conpileContext.ProductFamily = productFamily;
-            CompileManager compilemanager = compileContext.RFHandlerService.GetCompileManager();
-            bool isBigEndian = compilemanager.IsBigEndian(compileContext.ProductFamily);
+            CompileManager compilemanager = conpileContext.RFHandlerService.GetCompileManager();
+            bool isBigEndian = compilemanager.IsBigEndian(conpileContext.ProductFamily);
+            CPLayout cplayout = CompileMetadataServiceSingleton.Instance.CPLayout.GetCPLayout(productFamily, CPLayoutVersion, string.Empty);
            
-            KeyValuePair<CPLBlock, CPLField> layout = CPLayoutManager.FindFieldLayoutByName(cpLayout, fieldName);
+            KeyValuePair<CPLBlock, CPLField> layout = CPLayoutManager.FindFieldLayoutByName(cplayout, fieldName);
 
-            string partitionType = CPLayoutManager.FindPartitionTypeByBlockName(cpLayout, layout.Key.Name);
-            bool containIshIndicator = compileManager.ContainIshIndicatorByPartition(compileContext.ProductFamily, partitionType);
+            string partitionType = CPLayoutManager.FindPartitionTypeByBlockName(cplayout, layout.Key.Name);
+            bool containIshIndicator = compilemanager.ContainIshIndicatorByPartition(conpileContext.ProductFamily, partitionType);
             
             CPFieldData fieldData = PBAParser.ReadField(block, Blockoffset, new FieldParameters()
             {
                 ProductFamily = conpileContext.ProductFamily,
-                cpLayoutStd = _cpLayoutStd,
-                IsBigEndian = this.isBigEndian,
+                cpLayoutStd = compilemanager.GetCPLayoutStdByProductFamilty(conpileContext.ProductFamily),
+                IsBigEndian = isBigEndian,
                 FieldLayout = (layout.Value.Convert() as FieldLayout),
                 BlkType = layout.Key.CPBlkParamList[0].IshType,
                 ContainISHIndicator = containIshIndicator,
@@ -903,8 +904,9 @@ namespace BL.Compile.Service
             conpileContext.ProductFamily = productFamily;
             CompileManager compilemanager = compileContext.RFHandlerService.GetCompileManager();
             bool isBigEndian = compilemanager.IsBigEndian(compileContext.ProductFamily);
+            CPLayout cplayout = CompileMetadataServiceSingleton.Instance.CPLayout.GetCPLayout(productFamily, CPLayoutVersion, string.Empty);
 
-            KeyValuePair<CPLBlock, CPLField> layout = CPLayoutManager.FindFieldLayoutByName(cpLayout, FieldList[0].Key);
+            KeyValuePair<CPLBlock, CPLField> layout = CPLayoutManager.FindFieldLayoutByName(cplayout, FieldList[0].Key);
             if (layout.Key == null) { throw new Exception(" the field name  can not to be found"); }
             int Size = layout.Key.CPBlkParamList[0].BlockSize;
             block = new byte[Size];

@@ -148,9 +148,9 @@ namespace BL.Compile.Service
                         // Assumes each block holds at least the 14-byte header. A shorter block
                         // makes this copy throw.
                         Array.Copy(search, localBuffer, localBuffer.Length);
-                        // The type byte is read back with one added to it before the cast. This
-                        // has to stay matched with how the type is written in SavePackedByteArray.
-                        PartitionType partitionType = (PartitionType)(localBuffer[buffer.Length] + 1);
+                        // The type byte is cast back as SavePackedByteArray wrote it. This has
+                        // to stay matched with how the type is written there.
+                        PartitionType partitionType = (PartitionType)localBuffer[buffer.Length];
                         AccessRights accessRights = AccessRights.rw;
                         // A UI partition is loaded read-only. Every other type is loaded
                         // read-write.

@@ -80,9 +80,9 @@ namespace BL.Constructor.ModelTiering
                     Assembly objLibrary = Assembly.LoadFrom(filePath);
                     ModelTieringClass.Add(pac, objLibrary.GetType(string.Format(CultureInfo.InvariantCulture, @"{0}.ModelTiering.Special.ModelTiering", pac)));
                 }
-            }
 
-            return ModelTieringClass[pac];
+                return ModelTieringClass[pac];
+            }
         }
 
         /// <summary>
@@ -99,9 +99,9 @@ namespace BL.Constructor.ModelTiering
                     Assembly objLibrary = Assembly.LoadFrom(filePath);
                     ModelTieringAssembly.Add(pac, objLibrary);
                 }
-            }
 
-            return ModelTieringAssembly[pac];
+                return ModelTieringAssembly[pac];
+            }
         }
         
         /// <summary>

@@ -95,9 +95,10 @@ namespace BL.Utility
                 case "Radios":
                     return RadioType;
                 case "AdvancedSystemKeyInfo":
-                    // AdvancedSystemKeyInfo maps to the set-of-radio type here. GetMetaDataType
-                    // also maps DeviceInfo and ExtendedFields to that layout, but GetUiType does
-                    // not.
+                case "DeviceInfo":
+                case "ExtendedFields":
+                    // The sets GetMetaDataType gives the set-of-radio layout have the set-of-radio
+                    // type.
                     return RadioSetType;
                 default:
                     return SetType;

@@ -5,20 +5,24 @@ namespace BL.Operations.Utility
 {
     public class FindLoadedRecordsVisitor : Visitor
     {
-        private Dictionary<string, string> loadedRecords = new Dictionary<string, string>();
-        public Dictionary<string, string> LoadedRecords
+        private Dictionary<string, List<string>> loadedRecords = new Dictionary<string, List<string>>();
+        public Dictionary<string, List<string>> LoadedRecords
         {
             get { return loadedRecords; }
         }
 
         /// <summary>
-        /// Records each visited record as record-set name to UUID.
+        /// Records each visited record under its record-set name, in visiting order.
         /// </summary>
         public override void VisitRecord(IRecord record)
         {
-            // Dictionary.Add throws on a duplicate key, so two records whose record sets share a
-            // name would fail here; the map holds one UUID per record-set name.
-            loadedRecords.Add(record.RecSet.Name, record.UUID);
+            // A record set holds many records, so each set name keeps the UUIDs of all of them.
+            if (!loadedRecords.ContainsKey(record.RecSet.Name))
+            {
+                loadedRecords.Add(record.RecSet.Name, new List<string>());
+            }
+
+            loadedRecords[record.RecSet.Name].Add(record.UUID);
         }
 
     }
