@@ -7,10 +7,12 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using BL.Core.Interface;
+using BL.Core.Service;
 using BL.Operations;
 using BL.Operations.Interface;
 using BL.OperationsForTest;
 using Client;
+using Client.Commands;
 using Client.Commands.AFile;
 using Client.Commands.CExport;
 using Client.Commands.CompileTest;
@@ -123,6 +125,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ProductLineLeftUnchosenIsTheOneOffered()
+        {
+            IBLDocument doc = BLOperationsForTest_Factory.SingleInstance.CreateDefaultConfiguration(ProductFamily.TELTERA, BLOperationsTests.TelteraMvo());
+            OnUiThread(() =>
+            {
+                using (ShellForm shell = StartShell())
+                {
+                    shell.ReloadUIPerInputDoc(doc);
+                    // Select is clicked with none of the dialog's choices chosen.
+                    Assert.Equal("TELTERA", new SelectProductLineViewModel().SelectedProductLine);
+                }
+            });
+        }
+
+        [Fact]
         public void PbaWrittenByTheCompileOpensAsADocument()
         {
             string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
@@ -223,6 +240,34 @@ namespace Tests
         }
 
         [Fact]
+        public void UndoRevertsOnlyTheLastEdit()
+        {
+            IBLDocument doc = AstroDocument();
+            IRecSet zones = doc.Root.GetRecSetOfTopLevel("Zones");
+            object secondName = zones[1]["ZnChanCfgZoneZoneName_A9724"].GetFieldValue();
+            foreach (var edit in new[] { new { Zone = zones[0], Name = "North" }, new { Zone = zones[1], Name = "South" } })
+            {
+                doc.BeginAction();
+                Assert.True(BLOperationsForTest_Factory.SingleInstance.TrySetFieldValueByStringValue(edit.Zone["ZnChanCfgZoneZoneName_A9724"], edit.Name));
+                doc.EndAction();
+            }
+            OnUiThread(() =>
+            {
+                using (ShellForm shell = StartShell())
+                {
+                    shell.ReloadUIPerInputDoc(doc);
+
+                    MenuItem(shell, "BEdit", "Undo").PerformClick();
+
+                    Assert.Equal("Undo: done", shell.StatusText);
+                }
+            });
+            Assert.Equal("North", zones[0]["ZnChanCfgZoneZoneName_A9724"].GetFieldValue());
+            Assert.Equal(secondName, zones[1]["ZnChanCfgZoneZoneName_A9724"].GetFieldValue());
+            Assert.Equal(true, doc.Root.GetRecSetOfTopLevel("RadioWide")[0]["RadWideRadioKilled_A41559"].GetFieldValue());
+        }
+
+        [Fact]
         public void SaveBackStoresTheEditOfAnOpenedPba()
         {
             string pbaFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pba");
@@ -282,6 +327,31 @@ namespace Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void DisableConstraintTurnsConstraintsOffForNewDocuments()
+        {
+            try
+            {
+                OnUiThread(() =>
+                {
+                    using (ShellForm shell = StartShell())
+                    {
+                        MenuItem(shell, "DocTest", "DisableConstraint").PerformClick();
+                        Assert.Equal("DisableConstraint: done", shell.StatusText);
+                    }
+                });
+
+                using (IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO))
+                {
+                    Assert.Equal(ConstraintLevel.Off, ((IBLDocumentInternal)doc).DocConstraintLevel);
+                }
+            }
+            finally
+            {
+                DocumentFactorySingleTon.Factory.SetConstraintLevelForApplicaton(ConstraintLevel.DefaultConstraint);
             }
         }
 

@@ -124,11 +124,11 @@ namespace Client.Commands
         {
             get
             {
-                // With no selection this returns "ASTRO", so CurProductFamily gives ASTRO
-                // even when that name is not among the current choices.
+                // With no selection this returns the first of the choices, so CurProductFamily
+                // gives the family offered for the current PAC type.
                 if (string.IsNullOrEmpty(selectedProductLine))
                 {
-                    return "ASTRO";
+                    return ProductLineChoices[0];
                 }
                 return selectedProductLine;
             }

@@ -8,8 +8,8 @@ namespace Client.Commands.BEdit
     {
         public void DoAction(object arg)
         {
-            // Reverts every operation, not just the last one.
-            PureUIControllerSingleTon.Instance.BLDocument.UndoAllOperations();
+            // Reverts the last operation only.
+            PureUIControllerSingleTon.Instance.BLDocument.Undo();
             PureUIControllerSingleTon.Instance.RefreshUIPerDocChange();
         }
 

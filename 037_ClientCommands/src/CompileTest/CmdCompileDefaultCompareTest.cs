@@ -306,9 +306,10 @@ namespace Client.Commands.CompileTest
             finally
             {
                 // Runs in every case, including success, so a reused instance prompts again or
-                // needs fresh values before the next run.
+                // needs fresh values before the next run, and derives its MVO anew.
                 productFamily = ProductFamily.NotSpecified;
                 CPVersion = String.Empty;
+                mvo = null;
             }
         }
 

@@ -24,9 +24,9 @@ namespace Client.Commands.DocTest
         public void DoAction(object arg)
         {
 
-            // The level passed is FullConstraint, so after this runs the factory applies full
-            // constraints to every document it handles.
-            DocumentFactorySingleTon.Factory.SetConstraintLevelForApplicaton(ConstraintLevel.FullConstraint);
+            // The level passed is Off, so after this runs the factory applies no constraints to
+            // every document it handles.
+            DocumentFactorySingleTon.Factory.SetConstraintLevelForApplicaton(ConstraintLevel.Off);
         }
     }
 }
