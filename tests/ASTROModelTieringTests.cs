@@ -67,5 +67,16 @@ namespace Tests
             Assert.Equal("800000-000000-3-000000-000000", flashcode);
             Assert.True(MVOHandlerFactory.Instance(PACType.ASTRO).ValidateModelNumberAndFlashcode(VersionEntry("R18.00.00", flashcode)));
         }
+
+        [Fact]
+        public void DefaultConfigurationWithoutMVOTakesItsRadioAsPortableAndMobile()
+        {
+            // No MVO (as a template has) leaves no model number: the tiering builds its NOMVO
+            // options, and the radio, which no model types, is taken as both kinds.
+            IBLDocument doc = BLLoaderFactory.Instance(PACType.ASTRO).GenerateDefaultConfiguration(ProductFamily.ASTRO, null, false);
+            IRecord model = ((IRecSetInternal)((INodePath)((IRecSetInternal)doc.ConfigurationSet).DefRecord).GetRecSetByAbsOrRelPath("VirtualRadioModel")).DefRecord;
+            Assert.True(((BLField<bool>)model.GetField("RadInfoGeneralIsPortable")).DefaultOriginal);
+            Assert.True(((BLField<bool>)model.GetField("RadInfoGeneralIsMobile")).DefaultOriginal);
+        }
     }
 }

@@ -100,5 +100,26 @@ namespace Tests
             Assert.Single(found);
             Assert.Equal("484C" + stamp, context.Radios.Single().SerialNumber);
         }
+
+        // A new query whose type dialog is cancelled gets no condition and no editor; with a type
+        // chosen, the editor opens on the query's first condition.
+        [Fact]
+        public void ANewQueryGetsItsFirstConditionOnlyWithAChosenTypeAndBeforeTheEditorOpens()
+        {
+            EventAggregator aggregator = Interaction();
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            bool choose = false;
+            int shownConditions = -1;
+            aggregator.GetEvent<ShowChooseQueryTypeDialogRequestEvent>().Subscribe(c => { if (choose) { c.RootQueryCondition.QueryType = c.Query.QueryType = DataMiningQueryType.RadioProfile; c.IsQueryTypeChose = true; } });
+            aggregator.GetEvent<ShowQueryEditorRequestedEvent>().Subscribe(c => shownConditions = c.RootQueryCondition.NodeListForUI.Count);
+
+            var cancelled = (QueryEditorContext)handler.AddQueryCommand.Execute(new object[] { null });
+            Assert.Equal(-1, shownConditions);
+            Assert.Empty(cancelled.RootQueryCondition.NodeListForUI);
+
+            choose = true;
+            handler.AddQueryCommand.Execute(new object[] { null });
+            Assert.Equal(1, shownConditions);
+        }
     }
 }

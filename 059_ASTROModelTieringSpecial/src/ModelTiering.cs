@@ -20,7 +20,7 @@ namespace ASTRO.ModelTiering.Special
 {
     public class ModelTiering : ModelTieringBase, IModelTiering, IDisposable
     {
-        protected string m_strModelNumber;
+        protected string m_strModelNumber = string.Empty;
         protected Dictionary<string, bool> m_dictAllOptions;
         protected Dictionary<string, int> m_dictFreqBand_FCVal;
         protected FlashcodeTable m_FcodeTable;
@@ -488,11 +488,13 @@ namespace ASTRO.ModelTiering.Special
 
                 string modelType = string.Empty;
 
+                // With no model number (no MVO, or one rejected for upgrade) the type stays
+                // empty, as the engine answers for a model it does not know: ANY below.
                 if (mte != null)
                 {
                     modelType = mte.GetModelNumberType(m_strModelNumber);
                 }
-                else
+                else if (!string.IsNullOrEmpty(m_strModelNumber))
                 {
                     if (IsModelMobile)
                     {

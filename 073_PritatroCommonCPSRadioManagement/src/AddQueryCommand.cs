@@ -39,12 +39,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
             if (queryEditorContext.IsQueryTypeChose)
             {
+                // The first condition, of the chosen type, is added before the editor opens on it.
+                AddQueryConditionCommand addQueryConditformAndionCommand = new AddQueryConditionCommand();
+                addQueryConditformAndionCommand.Execute(queryEditorContext);
+
                 InteractionFactory.GetInstance().ShowQueryEditor(queryEditorContext);
             }
-
-            // A first condition is added whether or not a query type was chosen in the dialog.
-            AddQueryConditionCommand addQueryConditformAndionCommand = new AddQueryConditionCommand();
-            addQueryConditformAndionCommand.Execute(queryEditorContext);
             
             return queryEditorContext;
         }
