@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using BL.Constructor.Service;
 using BL.Core.Interface;
 using System.Runtime.Remoting.Messaging;
@@ -317,6 +319,56 @@ namespace Tests
             Assert.False(handler.CompleteJobCommand.CanExecute(new List<RadioBase>()));
             CommonException error = Assert.Throws<CommonException>(() => handler.CompleteJobCommand.Execute(new List<RadioBase>()));
             Assert.Equal(CommonErrorCode.RMO_CatchCommonExpWithLogging_ModuleSource, error.ErrorCode);
+        }
+
+        // Flash Port, asked before any radio is chosen (the list's first evaluation passes none),
+        // is disabled.
+        [Fact]
+        public void FlashPortWithoutASelectionIsDisabled()
+        {
+            CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+            Assert.False(handler.AstroPrepareFlashPortCommand.CanExecute((object)null));
+        }
+
+        // A set saved from the configuration editor whose progress dialog closes as the save
+        // reports 100, before the save's worker is through: the save succeeds and no error shows.
+        [Fact]
+        public void ASetSavedAsItsProgressDialogClosesShowsNoError()
+        {
+            PACIdentifier pac = RuntimeInfo.PACIdentifier;
+            RuntimeInfo.PACIdentifier = PACIdentifier.TELTERA;
+            try
+            {
+                Connected();
+                RadioManagementLocalServiceTests.UiThreadHere();
+                CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+                TestInteraction interaction = TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+                {
+                    { "ShowProgressDialog", a =>
+                        {
+                            // The dialog closes on 100 while the worker still runs its handlers.
+                            var progress = (ProgressContext)a[0];
+                            progress.RateValueChanaged += rate => Thread.Sleep(rate < 100 ? 0 : 500);
+                            return SpinWait.SpinUntil(() => progress.Rate >= 100, 60000);
+                        } },
+                });
+                var created = (Pritatro.CommonCPS.RadioManagement.UIModels.Configuration)handler.AddConfigurationCommand.Execute(new AddConfigurationContext { Configuration = new Pritatro.CommonCPS.RadioManagement.UIModels.Configuration(null) { Name = "Fleet", ProductFamily = ProductFamily.TELTERA } });
+                SetCategory category = created.TopSetCategories.First(c => c.Sets.Count > 0);
+                created.BLDocument.BeginAction();
+                ((IStrField)category.Sets[0].BLRecord.GetField("SetName")).Value = "Edited";
+                created.BLDocument.EndAction();
+
+                Assert.True((bool)handler.SaveConfigEditorCommand.Execute(category));
+
+                // A save error would be shown through the UI thread's dispatcher.
+                Stopwatch shown = Stopwatch.StartNew();
+                RadioManagementLocalServiceTests.PumpUntil(() => interaction.Asked.Contains("ShowNotificationDialog") || shown.ElapsedMilliseconds > 2000);
+                Assert.DoesNotContain("ShowNotificationDialog", interaction.Asked);
+            }
+            finally
+            {
+                RuntimeInfo.PACIdentifier = pac;
+            }
         }
     }
 }

@@ -21,11 +21,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
         public override bool CanExecute(params object[] paras)
         {
             bool result = true;
-            // This runs outside the try, so a null or non-collection parameter throws here instead
-            // of returning false.
-            var items = (paras[0] as System.Collections.ICollection).Cast<RadioBase>().ToList();
             try
             {
+                var items = (paras[0] as System.Collections.ICollection).Cast<RadioBase>().ToList();
                 var validate = this.LocalService;
                 result = (UIValidateService as IASTROUIValidationService).CanFlashPort(items);
             }

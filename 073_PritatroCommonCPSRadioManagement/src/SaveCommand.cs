@@ -378,13 +378,11 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 };
                 bw.RunWorkerAsync();
                 InteractionFactory.GetInstance().ShowProgressDialog(this.progressContext);
-                // ShowProgressDialog is expected to block until the dialog closes. If the worker
-                // has not yet pushed Rate to 100, the wait keeps the UI thread here until the
-                // worker's finally block signals, so saveSuccess is final before it is read.
-                if (this.progressContext.Rate < 100.0)
-                {
-                    resetEvent.WaitOne();
-                }
+                // ShowProgressDialog is expected to block until the dialog closes. The wait keeps
+                // the UI thread here until the worker's finally block signals, even when the dialog
+                // closed on Rate 100 before that, so saveSuccess is final before it is read and the
+                // event is not disposed before the worker sets it.
+                resetEvent.WaitOne();
                 SetEditorUpdateNotifier.OnPerConfigurationSaveWithOverride(uiConfiguration);
                 return this.saveSuccess;
             }
@@ -438,10 +436,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                 };
                 bw.RunWorkerAsync();
                 InteractionFactory.GetInstance().ShowProgressDialog(this.progressContext);
-                if (this.progressContext.Rate < 100.0)
-                {
-                    resetEvent.WaitOne();
-                }
+                resetEvent.WaitOne();
                 return this.saveSuccess;
             }
         }
