@@ -23,12 +23,15 @@ using Pritatro.CommonCPS.Server.EntityModel;
 using Xunit;
 using OldPCRValidationService = Pritatro.CommonCPS.RadioManagement.Infrastructure.Services.PCRValidationService;
 using OldServerAccessor = Pritatro.CommonCPS.RadioManagement.Infrastructure.Server.IServerAccessor;
+using ConfigManagement = Pritatro.CommonCPS.RadioManagement.ConfigManagement;
+using UIModels = Pritatro.CommonCPS.RadioManagement.UIModels;
 
 namespace Tests
 {
     /// <summary>
     /// The older job screen (131) and licence screens (091, 092) as MEF joins them, against the
-    /// server stand-in started in-process and the licence server stand-in.
+    /// server stand-in started in-process and the licence server stand-in; and the configuration
+    /// editor's call list and talkgroup pick list (075).
     /// </summary>
     public class RadioManagementOldScreensTests
     {
@@ -141,6 +144,32 @@ namespace Tests
             Assert.Empty(context.EIDDetailList);
             Assert.Empty(context.AvailableDeviceList);
             Assert.Single(dialogs.Notifications);
+        }
+
+        [Fact]
+        public void QuikCallIICallListShowsBothCodesOfATwoToneCallAndCodeAOfALongTone()
+        {
+            System.Reflection.MethodInfo make = typeof(ConfigManagement.SetEditorUpdateNotifier).Assembly.GetType("Pritatro.CommonCPS.RadioManagement.ConfigManagement.PcrCallIdField")
+                .GetMethod("Make", new[] { typeof(RecordSummary), typeof(List<Field>) });
+            Func<string, string> shown = format => ((UIModels.PureTextField)make.Invoke(null, new object[] { new RecordSummary { RecordType = "QuikCallIICalls" },
+                new List<Field> { new Field { Name = "QU_CODEA", Value = "One1_Id" }, new Field { Name = "QU_CODEB", Value = "Two2_Id" }, new Field { Name = "QU_CALLFORMAT", Value = format } } })).Text;
+
+            Assert.Equal("1-2", shown("TWO_TONE"));
+            Assert.Equal("1", shown("LONG_TONE"));
+        }
+
+        [Fact]
+        public void TalkgroupPickListOfAPersonalityWithNoTalkgroupsYetOpensEmpty()
+        {
+            BL.Core.Interface.IBLDocument doc = BL.Core.Service.DocumentFactorySingleTon.Factory.CreateBLDocument(BL.Core.Interface.DocMode.Edit, ProductFamily.ASTRO);
+            BL.Core.Service.DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
+            BL.Core.Interface.IRecSet personalityTalkgroups = BL.Core.Service.ElementFactorySingleton.Factory.CreateRecSet("TrkPerTalkgroups", 0, 16);
+            doc.Root.AddChild(personalityTalkgroups);
+            Type talkgroups = typeof(ConfigManagement.SetEditorUpdateNotifier).Assembly.GetType("Pritatro.CommonCPS.RadioManagement.ConfigManagement.SetCategoryTrunkingPersonalityTalkgroup");
+            ConfigManagement.SetCategoryOpBase category = (ConfigManagement.SetCategoryOpBase)Activator.CreateInstance(talkgroups, personalityTalkgroups, "TrkPerTalkgroupRef");
+
+            UIModels.AddSetWithReferContext context = (UIModels.AddSetWithReferContext)category.PreAddOneSet();
+            Assert.Empty(context.SetCategory.Sets);
         }
 
         private class DialogsShown : ISystemDialogService, IPCRRadioLicenseRecoverService

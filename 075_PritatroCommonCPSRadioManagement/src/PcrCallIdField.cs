@@ -55,8 +55,8 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
                     var callFormat = fieldList.Where(rc => rc.Name == "QU_CALLFORMAT").Select(rc => rc.Value).First();
                     string callId;
 
-                    // In TWO_TONE format only code A is shown; every other format shows "A-B".
-                    if (callFormat == PCR.RadioFeatures.Consts.QU_CALLFORMAT_Lov.TWO_TONE.Key)
+                    // In LONG_TONE format only code A is shown; every other format shows "A-B".
+                    if (callFormat == PCR.RadioFeatures.Consts.QU_CALLFORMAT_Lov.LONG_TONE.Key)
                     {
                         callId = RFResources.ResourceManager.GetString(codeA);
                     }
@@ -250,9 +250,9 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             {
                 get
                 {
-                    // The display form matches what the setter accepts: "A" for TWO_TONE, "A-B"
+                    // The display form matches what the setter accepts: "A" for LONG_TONE, "A-B"
                     // otherwise.
-                    if (typeField.Value == PCR.RadioFeatures.Consts.QU_CALLFORMAT_Lov.TWO_TONE.Key)
+                    if (typeField.Value == PCR.RadioFeatures.Consts.QU_CALLFORMAT_Lov.LONG_TONE.Key)
                     {
                         return RFResources.ResourceManager.GetString(codeAField.Value);
                     }

@@ -389,6 +389,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             IRecord topRecord = ConfigEditorUtility.GetTelePortTopRecord(newDoc);
             // Only the single new top record is named, within the set that holds it.
             InitAddedSetName(topRecord.RecSet, 1);
+            set.Name = topRecord.RecSet[0][ConfigEditorConst.SetName].StrValue();
             ActiveSet = set;
         }
 

@@ -20,6 +20,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             IRecord topRecord = ConfigEditorUtility.GetTelePortTopRecord(activeDocument);
             // Exactly one entry is added, so its name is initialised with a count of 1.
             InitAddedSetName(topRecord.RecSet, 1);
+            activeSet.Name = topRecord.RecSet[0][ConfigEditorConst.SetName].StrValue();
             ActiveSet = activeSet;
         }
 

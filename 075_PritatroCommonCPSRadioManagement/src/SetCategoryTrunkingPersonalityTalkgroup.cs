@@ -93,10 +93,11 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigManagement
             }
 
             // May be null when the category is empty or the reference field has no selectable
-            // records; the foreach below then throws.
+            // records; the pick list then offers nothing.
             IRecSet FNETalkgroupRecSet = GetReferFNETalkgroupRecSet(trkPerTalkgroupRecSet, refFieldName);
             ObservableCollectionFast<Set> sets = new ObservableCollectionFast<Set>();
 
+            if (FNETalkgroupRecSet != null)
             foreach (IRecord record in FNETalkgroupRecSet)
             {
                 bool skip = false;

@@ -68,8 +68,7 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
             // Property changes on the context re-evaluate OK. Replacing SelectedSets also raises
             // this, assuming the context notifies on that property.
             this.AddSetContext.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.AddSetContext_PropertyChanged);
-            // This subscribes only to the SelectedSets collection present at construction. After
-            // UpdateSelectedItems replaces the collection, edits to the new one do not reach
+            // UpdateSelectedItems refills this same collection, so every selection change reaches
             // SelectedSets_CollectionChanged.
             this.AddSetContext.SelectedSets.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(this.SelectedSets_CollectionChanged);
             this.AddSetCommand = new Microsoft.Practices.Prism.Commands.DelegateCommand(this.AddSet, this.CanAddSet);
@@ -150,19 +149,15 @@ namespace Pritatro.CommonCPS.RadioManagement.ConfigurationEditor
         /// <param name="uiModelBases">The UI model bases.</param>
         private void UpdateSelectedItems(List<UIModelBase> uiModelBases)
         {
-            // The selection is copied into a new collection instead of being edited in place.
+            // The selection is gathered first, then copied into the context's own collection.
             var sets = new ObservableCollectionFast<Set>();
             foreach (var uiModelBase in uiModelBases)
             {
                 // Every item must be a Set; any other UIModelBase makes this cast throw.
                 sets.Add((Set)uiModelBase);
             }
-            // An empty selection leaves the previous SelectedSets unchanged, so clearing the
-            // selection in the view never empties the context's selection.
-            if (sets.Count > 0)
-            {
-                this.AddSetContext.SelectedSets = sets;
-            }
+            // An empty selection empties it too; the Reset re-checks OK through CollectionChanged.
+            this.AddSetContext.SelectedSets.Reset(sets);
         }
 
         #endregion //UpdateSelectedItems
