@@ -11,6 +11,7 @@ using System.Windows;
 using System.Windows.Threading;
 using commonLicensing;
 using Pritatro.Common.CustomException;
+using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.LocalService;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
@@ -149,6 +150,64 @@ namespace Tests
             finally
             {
                 RuntimeInfo.ActiveDataContext = null;
+            }
+        }
+
+        // A subgroup view whose subgroup cannot be read fails that load only: the subgroup's own
+        // provider still stops at its group, while a load running beside it, and the next load,
+        // still take in the subgroups.
+        [Fact]
+        public void AFailedSubgroupLoadLeavesTheSubgroupViewToOtherLoads()
+        {
+            GroupViewModes mode = LocalServiceUtility.ViewMode;
+            LocalServiceUtility.ViewMode = GroupViewModes.Subgroups;
+            try
+            {
+                Group parent = new Group(Guid.NewGuid());
+                parent.Children.Add(new Group(Guid.NewGuid()));
+                bool nestedWalks = true, besideWalks = false;
+                ManualResetEventSlim fetching = new ManualResetEventSlim(), answered = new ManualResetEventSlim();
+                Thread beside = new Thread(() => { fetching.Wait(); besideWalks = LocalServiceUtility.NeedToProcessSubgroups(parent.ID); answered.Set(); });
+                beside.Start();
+                Assert.Throws<AggregateException>(() => LocalServiceUtility.ProcessSubgroups(parent, new List<RadioBase>(), subgroup => new UnreadableGroup(() =>
+                {
+                    nestedWalks = LocalServiceUtility.NeedToProcessSubgroups(subgroup.ID);
+                    fetching.Set();
+                    answered.Wait();
+                })));
+                Assert.False(nestedWalks);
+                Assert.True(besideWalks);
+                Assert.True(LocalServiceUtility.NeedToProcessSubgroups(parent.ID));
+            }
+            finally
+            {
+                LocalServiceUtility.ViewMode = mode;
+            }
+        }
+
+        // A group whose radios the server cannot count, as when the connection drops.
+        private class UnreadableGroup : IItemsProvider<RadioBase>
+        {
+            private readonly Action counting;
+
+            public UnreadableGroup(Action counting)
+            {
+                this.counting = counting;
+            }
+
+            public IList<RadioBase> FetchRange(int startIndex, int length, out int milliseconds)
+            {
+                throw new NotSupportedException();
+            }
+
+            public int GetTotalCount()
+            {
+                this.counting();
+                throw new TimeoutException();
+            }
+
+            public void SetValidator(RadioBase item)
+            {
             }
         }
 

@@ -30,6 +30,11 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </summary>
         public static GroupViewModes ViewMode { get; set; }
 
+        /// <summary>
+        /// Set while one call's subgroups are fetched; only the work that call starts sees it.
+        /// </summary>
+        private static readonly System.Threading.AsyncLocal<bool> fetchingSubgroups = new System.Threading.AsyncLocal<bool>();
+
         #endregion
         /// <summary>
         /// Special Columns Value converter for CSV Output
@@ -83,9 +88,9 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
         /// </returns>
         public static bool NeedToProcessSubgroups(Guid? groupId)
         {
-            // Subgroups are walked only outside "This" mode and only for a real group ID; a null
-            // ID always returns false.
-            return ViewMode != GroupViewModes.This && groupId.HasValue;
+            // Subgroups are walked only outside "This" mode, not from inside a subgroup fetch, and
+            // only for a real group ID; a null ID always returns false.
+            return ViewMode != GroupViewModes.This && !fetchingSubgroups.Value && groupId.HasValue;
         }
 
         /// <summary>
@@ -104,24 +109,27 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             List<T> items,
             Func<Guid?, IItemsProvider<T>> provider)
         {
-            // ViewMode is a shared static. It is switched to This while the subgroups are fetched,
-            // so a provider that checks NeedToProcessSubgroups returns only its own group instead
-            // of recursing again. It is not restored if the loop throws, and concurrent callers
-            // see each other's changes.
+            // While the subgroups are fetched, a provider that checks NeedToProcessSubgroups returns
+            // only its own group instead of recursing again. The flag flows only into this call's
+            // own work, so other callers and the shared ViewMode are untouched, and it is cleared
+            // even if the loop throws.
             if (NeedToProcessSubgroups(groupId))
             {
-                ViewMode = GroupViewModes.This;
+                fetchingSubgroups.Value = true;
+                try
+                {
+                    // The root group is excluded here because the caller is expected to fill in
+                    // its own items. Subgroups run in parallel, so the order of items in the list
+                    // is not defined.
+                    Parallel.ForEach(
+                        GetSubgroupList(groupId).Where(x => x.Uuid != groupId),
+                        subgroup => ProcessGroup(provider(subgroup.Uuid), items));
+                }
+                finally
+                {
+                    fetchingSubgroups.Value = false;
+                }
 
-                // The root group is excluded here because the caller is expected to fill in its
-                // own items. Subgroups run in parallel, so the order of items in the list is not
-                // defined.
-                Parallel.ForEach(
-                    GetSubgroupList(groupId).Where(x => x.Uuid != groupId),
-                    subgroup => ProcessGroup(provider(subgroup.Uuid), items));
-
-                // This sets Subgroups rather than restoring the earlier value; the earlier value
-                // can only have been something other than This to reach this branch.
-                ViewMode = GroupViewModes.Subgroups;
                 return true;
             }
 
@@ -148,13 +156,18 @@ namespace Pritatro.CommonCPS.RadioManagement.LocalService
             // querying the server.
             if (NeedToProcessSubgroups(group.ID))
             {
-                ViewMode = GroupViewModes.This;
+                fetchingSubgroups.Value = true;
+                try
+                {
+                    Parallel.ForEach(
+                        GetSubgroupList(group).Where(x => x.ID != group.ID),
+                        subgroup => ProcessGroup(provider(subgroup), items));
+                }
+                finally
+                {
+                    fetchingSubgroups.Value = false;
+                }
 
-                Parallel.ForEach(
-                    GetSubgroupList(group).Where(x => x.ID != group.ID),
-                    subgroup => ProcessGroup(provider(subgroup), items));
-
-                ViewMode = GroupViewModes.Subgroups;
                 return true;
             }
 
