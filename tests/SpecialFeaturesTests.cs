@@ -231,6 +231,29 @@ namespace Tests
         }
 
         [Fact]
+        public void FixupTurnsOnLteHardwareOfAnOlderCodeplugOnlyOnAnAlohaRadio()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            var lte = ((Pritatro.MackinawCPS.CoreFeatures.DataWide.DataWide)FeatureManager.GetFeature(FeatureId.DataWide)[0]).LTE;
+            string model = ((RadioInformation)FeatureManager.GetFeature(FeatureID.RadioInformation)[0]).General.RadInfoGeneralModelNumber_A8539Value;
+            try
+            {
+                lte.DataWideLTEHWEnable.SetValue(false);
+                ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, "H55TGT9PW8AN");
+                DataWideFixups.UnpackFixupForDataWideLTEHWEnable(new Version(32, 0));
+                Assert.False(lte.DataWideLTEHWEnable.Value);
+
+                ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, "H35UCT9PW8AN");
+                DataWideFixups.UnpackFixupForDataWideLTEHWEnable(new Version(32, 0));
+                Assert.True(lte.DataWideLTEHWEnable.Value);
+            }
+            finally
+            {
+                ConstraintHelper.UtilityMack.ReinitializeAndSetFlagsBasedOnModel(0, model);
+            }
+        }
+
+        [Fact]
         public void FixupNumbersTheToneAliasesOnlyOfAnOlderCodeplugVersion()
         {
             FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);

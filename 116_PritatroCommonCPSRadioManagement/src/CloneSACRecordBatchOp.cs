@@ -213,10 +213,10 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
             _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.RadioCheckTX, sourceItem.RadioCheckTX));
             _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.StatusCall, sourceItem.StatusCall));
             _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.SystemAllCallTx, sourceItem.SystemAllCallTx));
-            // TxInhibit is filled from KillRX and RxInhibit from KillTx; the pairing here is what
+            // TxInhibit is filled from KillTx and RxInhibit from KillRX; the pairing here is what
             // the service receives.
-            _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.TxInhibit, sourceItem.KillRX));
-            _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.RxInhibit, sourceItem.KillTx));
+            _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.TxInhibit, sourceItem.KillTx));
+            _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.RxInhibit, sourceItem.KillRX));
             _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.ReceiveIndividualVoiceCall, sourceItem.ReceiveIndividualVoiceCall));
             _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.ReceiveRemoteMonitor, sourceItem.ReceiveRemoteMonitor));
             _SourceItemValue.Add(new KeyValuePair<SACRecordFieldType, object>(SACRecordFieldType.ReceiveRevive, sourceItem.ReceiveStunRevive));

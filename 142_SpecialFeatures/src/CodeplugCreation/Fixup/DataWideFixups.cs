@@ -25,7 +25,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
             // For Aloha Radio, initial code plug read should treat the non visible field as if Checked
             // regardless of what is actually on the codeplug.
             //TASK 00843002: Make LTE_HW_Enable Checkbox default to True
-            if (ConstraintHelper.UtilityMack.IsAPXNextOrAloha)
+            if (ConstraintHelper.UtilityMack.IsAlohaRadio)
             {
                 // Only fix and save this for clone reading or import data.
                 if (codeplugVersion.Major < 33)
@@ -38,7 +38,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                     if (datraWideFeature?.LTE.DataWideLTEHWEnable != null)
                     {
                         // The stored value is overwritten with true whatever the codeplug held,
-                        // but only for APXNEXT codeplugs below major version 33.
+                        // but only for Aloha codeplugs below major version 33.
                         datraWideFeature.LTE.DataWideLTEHWEnable.Value = true;
                     }
                 }
