@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using BL.Compile.Interface;
+using BL.Core.Interface;
+using BL.Core.Service;
 using BL.RFHooks;
 using Pritatro.Common.Communication.CommonUtil;
 using Pritatro.Common.Communication.Pba;
@@ -97,6 +99,60 @@ namespace Tests
             Assert.True(read.Codeplug.UpgradeAbility);
             Assert.Equal(new BLVersion("R01.00.00"), new BLVersion(read.Codeplug.CodeplugVersion));
             Assert.Equal("R09.01.00", read.Codeplug.BBFBundleVersion);
+        }
+
+        // The columns taken from an opened configuration: the user login unit ID switch is read
+        // from its own field, not from the radio alias switch.
+        [Fact]
+        public void ColumnsTakeTheLoginUnitIdSwitchFromItsOwnField()
+        {
+            string[][] sets =
+            {
+                new[] { "SecureWide", "BoolField", "SecWideGeneralOTAREnable_A7966", "BoolField", "SecWideASTROOTARASTROOTAREnable_A7496", "ListField", "SecWideGeneralSecureOperation_A9067" },
+                new[] { "RadioWide", "BoolField", "TrunkingRadioInhibited_A19483", "BoolField", "RadInfoFrequencyRangesAllowInvalidFrequencies_A12493",
+                    "BoolField", "RadWideBluetoothBluetoothEnable_A37028", "BoolField", "RadWideUserInformationandPasswordsRadioAliasEnable_A8830",
+                    "BoolField", "RadWideUserInformationandUserLoginUnitIDEnable_41305", "IntegerField", "RadWideUserInformationandUserLoginUnitIDTextSize_41309",
+                    "ListField", "RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453", "StringField", "RadWideLabtoolRadioPassword_A8837",
+                    "BoolField", "RadWideLabtoolRadioReadPasswordEnable_A8869", "BoolField", "RadWideLabtoolRadioWritePasswordEnable_A8889",
+                    "BoolField", "RadWideLabtoolArchiveReadPasswordEnable_A7462" },
+                new[] { "DataWide", "ListField", "DataWideGeneralBTDUNPeerIPAddressAssignmentType_A41124" },
+                new[] { "VirtualRadioOptions", "StringField", "RadInfoFLASHportFLASHcode_A8132" },
+                new[] { "VirtualRadioModel", "StringField", "RadInfoGeneralModelNumber_A8539" },
+                new[] { "Radios", "IntegerField", "SecWideASTROOTARIndividualASTROOTARRadioID_A8284", "StringField", "DataWideGeneralPeerIPAddress1_A8524",
+                    "StringField", "DataWideGeneralSubscriberIPAddress1_A9222", "StringField", "RadWideBluetoothFriendlyName_A41181",
+                    "StringField", "DataWideGeneralBTDUNPeerIPAddress_A41123", "StringField", "DataWideGeneralBTDUNSUIPAddress_A41120",
+                    "StringField", "RadInfoGeneralCodeplugVersion_A7683", "StringField", "RadWideUserInformationandPasswordsSoftIDUsername_A9169",
+                    "StringField", "RadWideUserInformationandPasswordsRadioAlias_A8829", "IntegerField", "RadWideGeneralOwnerSystemID_A37153",
+                    "ListField", "RadWideGeneralOwnerAdvancedKeyType_A38663", "IntegerField", "RadWideGeneralOwnerWACNID_A38656",
+                    "BoolField", "RadWideGeneralASKRequired_A37152", "StringField", "RadWideUserInformationandUserLoginUnitID_41306",
+                    "StringField", "RadInfoGeneralSerialNumber_A9122" },
+            };
+            IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
+            foreach (string[] fields in sets)
+            {
+                IRecSet set = ElementFactorySingleton.Factory.CreateRecSet(fields[0], 0, 1);
+                doc.Root.AddChild(set);
+                for (int i = 1; i < fields.Length; i += 2)
+                {
+                    IField field = ElementFactorySingleton.Factory.CreateField(fields[i], fields[i + 1]);
+                    if (field is IListField)
+                    {
+                        ((IListField)field).ValueChoiceMap = new List<KeyValuePair<int, ValueChoiceInfo>>();
+                    }
+                    set.AddChild(field);
+                }
+                ((IRecSetOperation)set).AppendRecordWiChildSet();
+            }
+            ((IBoolField)doc.Root.GetRecSetOfTopLevel("RadioWide")[0].GetField("RadWideUserInformationandUserLoginUnitIDEnable_41305")).Value = true;
+            doc.IsCurConfiguationWiMVO = true;
+            DocumentFactorySingleTon.Factory.BeginEditDocument(doc);
+
+            CMDBLLLogicManager manager = RFHandlerFactory.Instance().GetCMDBLLLogicManager(PACType.ASTRO);
+            APXCodeplug codeplug = new APXCodeplug();
+            manager.PopulateColumns(new CruncherData { Radio = new APXRadio { ProductFamily = (long)ProductFamily.ASTRO }, Codeplug = codeplug }, doc);
+            Assert.True(codeplug.UserLoginUnitIDEnable);
+            Assert.False(codeplug.RadioAliasEnable);
         }
     }
 }

@@ -50,5 +50,13 @@ namespace Tests
             Assert.Contains("Error number: -1", notNumeric.ToString());
             Assert.DoesNotContain("Error details", notNumeric.ToString());
         }
+
+        // Details are plain text: a brace in them is no format item.
+        [Fact]
+        public void DetailsWithBracesAppearAsGiven()
+        {
+            AcpException ex = AcpException.CreateNewException("No_Info", "value {0} of {x}", AcpException.SeverityLevel.Error, null);
+            Assert.Contains("Error details: value {0} of {x}", ex.ToString());
+        }
     }
 }

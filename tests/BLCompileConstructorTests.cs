@@ -2,7 +2,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using BL.Compile.Core.Ish;
 using BL.Compile.Core.Ish.Exceptions;
+using BL.Compile.Core.Ish.Layouts;
+using BL.Compile.Definitions.CPElement;
 using BL.Compile.Interface;
 using BL.Compile.Service;
 using BL.Constructor.Service;
@@ -133,6 +136,46 @@ namespace Tests
 
             Assert.IsType<PackUnpackException>(refused.InnerException);
             Assert.StartsWith("Invalid CRC", refused.InnerException.Message);
+        }
+
+        [Fact]
+        public void ListEntriesAfterADeletedOneMoveUp()
+        {
+            // Of three list entries the first is deleted: the new first entry's next is the old third,
+            // and an entry appended after them gets a name of its own.
+            CPBlockType block = new CPBlockType(new CompositeLayout("Zone", new CompositeType("Zone", 5, false), 4), 5);
+            ICPRecord record = block.AppendOneDefaultRecord();
+            List<ICPListEntry> entries = record.AppendDefaultListEntries(3);
+            record.DelListEntry(0);
+            record.AppendOneDefaultListEntry();
+
+            Assert.Same(entries[2], record.CPListEntries[0].Next());
+            Assert.Equal(3, record.CPListEntries.Select(entry => entry.Name).Distinct().Count());
+        }
+
+        [Fact]
+        public void ListTypeWithoutALayoutIsNotFound()
+        {
+            Partition partition = new Partition(PartitionType.Config, AccessRights.rw, 0);
+
+            Assert.Null(partition.Layouts.Find((IshType)new ListHeaderType("Zones", 5, false)));
+        }
+
+        [Fact]
+        public void RecursiveSearchDoesNotTakeAnEmptySetAsFilled()
+        {
+            IRecSet zones;
+            IBLDocument doc = BLCoreTests.BuildDocument(out zones);
+            while (zones.TotalNum > 0)
+            {
+                ((IRecSetOperation)zones).DelRecord(zones[0]);
+            }
+
+            using (FindSameSetVisitor visitor = new FindSameSetVisitor("Zones", true))
+            {
+                doc.Root.Accept(visitor);
+                Assert.False(visitor.Exist);
+            }
         }
     }
 }

@@ -49,5 +49,22 @@ namespace Tests
             string config = "<configuration><appSettings><add key=\"Server\" value=\"old\" /></appSettings></configuration>";
             Assert.Equal(config, Run(config, "1", "{file}", "/configuration/appSettings", "Server"));
         }
+
+        // A key the file does not hold is reported by a non-zero exit code.
+        [Fact]
+        public void MissingKeyEndsWithExitCodeOne()
+        {
+            string config = "<configuration><appSettings><add key=\"Server\" value=\"old\" /></appSettings></configuration>";
+            System.Environment.ExitCode = 0;
+            try
+            {
+                Assert.Equal(config, Run(config, "1", "{file}", "/configuration/appSettings", "Missing", "new"));
+                Assert.Equal(1, System.Environment.ExitCode);
+            }
+            finally
+            {
+                System.Environment.ExitCode = 0;
+            }
+        }
     }
 }

@@ -370,5 +370,42 @@ namespace Tests
                 RuntimeInfo.PACIdentifier = pac;
             }
         }
+
+        // A configuration saved under a new name whose progress dialog closes as the save reports
+        // 100, before the save's worker is through: the server's refusal (the stand-in keeps no
+        // such save) is what the dialog reports, not a failure of the worker's own signal.
+        [Fact]
+        public void ASaveAsClosingItsProgressDialogReportsTheServersError()
+        {
+            PACIdentifier pac = RuntimeInfo.PACIdentifier;
+            RuntimeInfo.PACIdentifier = PACIdentifier.TELTERA;
+            try
+            {
+                Connected();
+                RadioManagementLocalServiceTests.UiThreadHere();
+                CommandHandler handler = CommandHandlerFactory.GetCommandHandlerInstance;
+                TestInteraction.Set(new Dictionary<string, Func<object[], object>>
+                {
+                    { "ShowProgressDialog", a =>
+                        {
+                            // The dialog closes on 100 while the worker still runs its handlers.
+                            var progress = (ProgressContext)a[0];
+                            progress.RateValueChanaged += rate => Thread.Sleep(rate < 100 ? 0 : 500);
+                            return SpinWait.SpinUntil(() => progress.Rate >= 100, 60000);
+                        } },
+                });
+                var created = (Pritatro.CommonCPS.RadioManagement.UIModels.Configuration)handler.AddConfigurationCommand.Execute(new AddConfigurationContext { Configuration = new Pritatro.CommonCPS.RadioManagement.UIModels.Configuration(null) { Name = "Fleet", ProductFamily = ProductFamily.TELTERA } });
+                var context = new SaveAsConfigurationContext { Configuration = created, NewConfigurationName = "Fleet " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+
+                Assert.False((bool)handler.SaveAsConfigurationCommand.Execute(context));
+
+                Assert.True(RadioManagementLocalServiceTests.PumpUntil(() => context.IsCommandCompleted), "save not completed");
+                Assert.Equal(Resources.RMC_SetSave_Error + "\r\n" + ResourceHelper.GetCommonErrorMessageByID(CommonErrorCode.ExchangeData_Failure.ToString(), null), context.ExceptionMessage);
+            }
+            finally
+            {
+                RuntimeInfo.PACIdentifier = pac;
+            }
+        }
     }
 }

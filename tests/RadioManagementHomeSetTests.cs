@@ -6,7 +6,9 @@ using System.IO;
 using System.Linq;
 using Microsoft.Practices.Prism.MefExtensions;
 using Microsoft.Practices.Prism.Events;
+using Pritatro.CommonCPS.RadioManagement;
 using Pritatro.CommonCPS.RadioManagement.ActivityBuilderLib;
+using Pritatro.CommonCPS.RadioManagement.Command;
 using Pritatro.CommonCPS.RadioManagement.Events;
 using Pritatro.CommonCPS.RadioManagement.Global;
 using Microsoft.Practices.Prism.Regions;
@@ -158,6 +160,74 @@ namespace Tests
                 RuntimeInfo.ProductFamily = family;
                 LocalServiceProxy.GetInstance().UpdateLocalService();
                 handler.SetValue(ServiceProxy.GetInstance(), null);
+            }
+        }
+
+        // A home set whose Name cell is committed with the name it has keeps it, with no
+        // duplicate-name error.
+        [Fact]
+        public void AHomeSetsNameCommittedUnchangedIsKept()
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
+            try
+            {
+                RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+                IPBBDenaliLocalService localService = (IPBBDenaliLocalService)LocalServiceProxy.GetInstance().LocalService;
+                Assert.True(((ILocalService)localService).Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+                string name = "Patrol " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                localService.NewTELTERAHomeSet(new TELTERAHomeSet { PackageName = name, HomeLayout = "0 Panels, 0 Widgets", Activities = "0 Panels, 0 Widgets" });
+                PBBUIHomeSet homeSet = localService.ListTELTERAHomeSets().Single(h => h.Name == name);
+                var commands = (TELTERADenaliCommonCommandHandler)CommandHandlerFactory.GetCommandHandlerInstance;
+
+                var edited = (PBBUIHomeSet)commands.TELTERAEditHomeSetColumnCommand.Execute(homeSet, "Name", name);
+                Assert.Equal(name, edited.Name);
+            }
+            finally
+            {
+                RuntimeInfo.ProductFamily = family;
+                LocalServiceProxy.GetInstance().UpdateLocalService();
+            }
+        }
+
+        // An edited home set whose signing fails (the working folder's key is sealed with another
+        // password) is not reported saved, and the editor is not reloaded as if it were.
+        [Fact]
+        public void AHomeSetWhoseSigningFailsIsNotReportedSaved()
+        {
+            ProductFamily family = RuntimeInfo.ProductFamily;
+            RuntimeInfo.ProductFamily = ProductFamily.TELTERA;
+            string directory = Environment.CurrentDirectory;
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            try
+            {
+                var aggregator = new EventAggregator();
+                var container = new CompositionContainer();
+                container.ComposeExportedValue<IEventAggregator>(aggregator);
+                ServiceLocator.SetLocatorProvider(() => new MefServiceLocatorAdapter(container));
+                bool reloaded = false;
+                aggregator.GetEvent<ReloadHomeSetRequestedEvent>().Subscribe(p => reloaded = true, ThreadOption.PublisherThread, true, null);
+                Func<string, ActivitySet> set = panel => new ActivitySet
+                {
+                    Name = "Patrol",
+                    HomeLayout = new HomeLayout { Name = "Home", LstHLPanel = new List<HLPanel> { new HLPanel { Name = panel, pagenum = "1" } } },
+                    Activities = new Activities { LstActivity = new List<Activity>() }
+                };
+                ActivitySet edited = set("Map"), saved = set("Main");
+                var homeSet = new PBBUIHomeSet(new TELTERAHomeSetPackageSummary { PackageName = "Patrol" });
+                var commands = (TELTERADenaliCommonCommandHandler)CommandHandlerFactory.GetCommandHandlerInstance;
+                Environment.CurrentDirectory = folder;
+                RadioManagementFoundationTests2.WritePemKey("privkey.pem", "another password");
+
+                Assert.ThrowsAny<Exception>(() => commands.TELTERAPrepareSaveHomeSetCommand.Execute(edited, saved, homeSet));
+                Assert.False(reloaded);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = directory;
+                Directory.Delete(folder, true);
+                RuntimeInfo.ProductFamily = family;
             }
         }
     }

@@ -276,6 +276,39 @@ namespace Tests
         }
 
         [Fact]
+        public void DynamicZoneWithoutAChannelListIsPassedOverWhenInactiveChannelNamesAreBlanked()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            ((RadioWide)FeatureManager.GetFeature(FeatureID.RadioWide)[0]).Labtool.RadWideLabtoolDynamicZoneScanCapability_42749.Value = true;
+            var zone = (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignment)FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.FeatureIDs.ZONEASSIGNMENTRS)[0];
+            zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value = true;
+            zone.Channels.EmbeddedRecset = null;
+
+            ZoneChannelAssignmentFixups.RefreshDynChannelName();
+        }
+
+        [Fact]
+        public void ZoneCloneFixupRunTwiceLowersThePersonalityMaximumOnlyOncePerDynamicZone()
+        {
+            FeatureManager.NewDocument(typeof(ToneSignalingListRecset).Assembly);
+            var zone = (Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment.ZoneChannelAssignment)FeatureManager.GetFeature(Pritatro.MackinawCPS.CoreFeatures.FeatureIDs.ZONEASSIGNMENTRS)[0];
+            zone.Zone.ZnChanCfgZoneZoneCloningEnable_43119.Value = true;
+            zone.Zone.ZnChanCfgZoneDynamicZoneEnable_A41257.Value = true;
+            int min = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonalityRecset._Min;
+            try
+            {
+                ZoneCloningFixups.ZoneToZoneCloneFixup(new ContainerTask("clone"));
+                ZoneCloningFixups.ZoneToZoneCloneFixup(new ContainerTask("clone again"));
+
+                Assert.Equal(5000 - 16, FeatureManager.GetFeature(2059).Max);
+            }
+            finally
+            {
+                Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality.ConventionalPersonalityRecset._Min = min;
+            }
+        }
+
+        [Fact]
         public void WavCompressedByZalraTiaIsImportedIntoTheVoiceAnnouncementList()
         {
             string wav = Path.Combine(dir, "Welcome.wav"), mva = Path.Combine(dir, "Welcome.mva");

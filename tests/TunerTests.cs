@@ -94,6 +94,7 @@ namespace Tests
             byte[] values = null;
             Assert.Equal(SequenceManagerResult.RcmpIncorrectMode, tuner.SoftPot(0x03, 1, ref values));
             Assert.True(tuner.EnterTestMode());
+            Assert.True((bool)ReadRadioStep(tuner, "ReadModelSerialAndOtherVersion"));
 
             tuner.TxPowerLevelIndex(0);
             Assert.Equal(SequenceManagerResult.Success, tuner.SoftPot(0x03, 1, ref values));
@@ -120,6 +121,26 @@ namespace Tests
             tuner.TxPowerLevelIndex(0);
             tuner.SoftPot(0x03, 1, ref values);
             Assert.Equal(new byte[] { 0, 100, 0, 110, 0, 104, 0, 106 }, values);
+            tuner.SeqMgr.ClosePort();
+        }
+
+        // A single softpot write goes only to the radio that was read; another radio keeps its values.
+        [Fact]
+        public void SingleSoftpotWriteToAnotherRadioIsRefused()
+        {
+            TuningManager tuner = new TuningManager();
+            tuner.SeqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(radio.Port));
+            tuner.SeqMgr.OpenPort();
+            Assert.True(tuner.EnterTestMode());
+            Assert.True((bool)ReadRadioStep(tuner, "ReadModelSerialAndOtherVersion"));
+            tuner.Radio.SerialNumber = "478CTA0099";
+
+            long[] high = { 100, 110, 104, 106, 0 };
+            Assert.False(tuner.Program(1, 0, ref high, 4));
+            byte[] values = null;
+            tuner.TxPowerLevelIndex(0);
+            tuner.SoftPot(0x03, 1, ref values);
+            Assert.Equal(new byte[] { 0, 100, 0, 102, 0, 104, 0, 106 }, values);
             tuner.SeqMgr.ClosePort();
         }
 

@@ -209,7 +209,7 @@ namespace PriteRel
             // while an empty code or empty details are omitted.
             if (!string.IsNullOrEmpty(ErrorCode))
             {
-                builder.AppendFormat(" " + AcpResources.Error_Code.AcpStringFormat(ErrorCode));
+                builder.Append(" " + AcpResources.Error_Code.AcpStringFormat(ErrorCode));
                 builder.AppendLine();
             }
 
@@ -219,7 +219,7 @@ namespace PriteRel
             builder.AppendLine();
             if (!string.IsNullOrEmpty(ErrorDetails))
             {
-                builder.AppendFormat("  " + AcpResources.Error_Details.AcpStringFormat(ErrorDetails));
+                builder.Append("  " + AcpResources.Error_Details.AcpStringFormat(ErrorDetails));
                 builder.AppendLine();
             }
 

@@ -472,6 +472,8 @@ namespace MackinawTuner
                         }
                         else if (winMain.TunMgr.CountForUHFR1 != 0)
                         {
+                            MINVALUE = winMain.TunMgr.freqListUhfR1PorT[0];
+                            MAXVALUE = winMain.TunMgr.freqListUhfR1PorT[winMain.TunMgr.freqListUhfR1PorT.Count - 1];
                         }
                         else if (winMain.TunMgr.CountForUHFR2 != 0)
                         {

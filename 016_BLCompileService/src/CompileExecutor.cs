@@ -902,8 +902,8 @@ namespace BL.Compile.Service
             CompileContext conpileContext = new CompileContext(null, null, CompileActivity.Packing, null);
             conpileContext.CPLayoutVersion = CPLayoutVersion;
             conpileContext.ProductFamily = productFamily;
-            CompileManager compilemanager = compileContext.RFHandlerService.GetCompileManager();
-            bool isBigEndian = compilemanager.IsBigEndian(compileContext.ProductFamily);
+            CompileManager compilemanager = conpileContext.RFHandlerService.GetCompileManager();
+            bool isBigEndian = compilemanager.IsBigEndian(conpileContext.ProductFamily);
             CPLayout cplayout = CompileMetadataServiceSingleton.Instance.CPLayout.GetCPLayout(productFamily, CPLayoutVersion, string.Empty);
 
             KeyValuePair<CPLBlock, CPLField> layout = CPLayoutManager.FindFieldLayoutByName(cplayout, FieldList[0].Key);

@@ -141,9 +141,9 @@ namespace BL.Constructor.Service
                 }
 
             }
-            // Reached when no nested record set is empty. This includes a set with no children, or
-            // whose grandchildren are not record sets, so such a set counts as filled.
-            return true;
+            // Reached when no nested record set is empty. A set with no children has no linked
+            // entity and is not filled; one whose grandchildren are not record sets counts as filled.
+            return set.Children.Length > 0;
         }
         #endregion
 

@@ -485,8 +485,7 @@ namespace ASTRO.CMDBLL.SpecialLogic
                 codeplug.SecureOperation = SecWideGeneralSecureOperation_A9067_Lov.ID_SOFTWARE.Value;
             }
             codeplug.UserLoginUnitID = (radioRecord.GetField("RadWideUserInformationandUserLoginUnitID_41306") as IStrField).Value;
-            // This reads the radio alias enable field, not a field for the login unit ID.
-            codeplug.UserLoginUnitIDEnable = (radioWideRecord.GetField("RadWideUserInformationandPasswordsRadioAliasEnable_A8830") as IBoolField).Value;
+            codeplug.UserLoginUnitIDEnable = (radioWideRecord.GetField("RadWideUserInformationandUserLoginUnitIDEnable_41305") as IBoolField).Value;
             codeplug.UserLoginUnitIDTextSize = (radioWideRecord.GetField("RadWideUserInformationandUserLoginUnitIDTextSize_41309") as IIntegerField).Value;
 
             IListField dataWideUserInformationandPasswordsSoftIDUsernameLovValueSize = radioWideRecord.GetField("RadWideUserInformationandPasswordsSoftIDUsernameDisplayTextSize_A23453") as IListField;

@@ -120,7 +120,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             {
                 case "Name":
                     newPkg.Name = CommonBase.Utility.Utility.GetActualValue(result.ToString());
-                    // Rejects an empty name or any name already used by a listed home set.
+                    // Rejects an empty name or any name already used by another listed home set.
                     if (ValidateHomeSet(newPkg as PBBUIHomeSet, out Error))
                     {
                         pc = PackageColumns.Name;
@@ -171,8 +171,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
 
             IPBBDenaliLocalService telteraLocalService = this.LocalService as IPBBDenaliLocalService;
-            // Name comparison is exact and case-sensitive.
-            var sameNameHomeSet = telteraLocalService.ListTELTERAHomeSets().FirstOrDefault(l => (l.Name == homeSet.Name));
+            // Name comparison is exact and case-sensitive; the edited home set itself is skipped.
+            var sameNameHomeSet = telteraLocalService.ListTELTERAHomeSets().FirstOrDefault(l => (l.Name == homeSet.Name) && (l.Uuid != homeSet.Uuid));
             if (sameNameHomeSet == null)
             {
                 error = string.Empty;

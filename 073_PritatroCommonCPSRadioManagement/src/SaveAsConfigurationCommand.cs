@@ -138,12 +138,9 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
                 InteractionFactory.GetInstance().ShowProgressDialog(progressContext);
 
-                // Waits only if the dialog returned before the worker reached 100; otherwise
-                // DoWork has already passed its finally.
-                if (progressContext.Rate < 100)
-                {
-                    resetEvent.WaitOne();
-                }
+                // Waits for the worker's signal even when the dialog closed on Rate 100 before
+                // that, so the event is not disposed before the worker sets it.
+                resetEvent.WaitOne();
 
                 // The batch apply runs only when the save succeeded; the return value below
                 // reports whether a save error was recorded.

@@ -159,11 +159,12 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
                     catch (CommonException)
                     {
                         // Any CommonException raised while saving or checking is reported as a
-                        // duplicate activity set name.
+                        // duplicate activity set name, and the save counts as failed.
                         MessageBox.Show(
                                         Resources.RMC_TELTERA_HAVE_SAME_ACTIVITYSETNAME,
                                         Resources.Validator_MessageBox_Caption,
                                         MessageBoxButton.OK);
+                        return false;
                     }
                 }
 
@@ -181,7 +182,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
 
         /// <summary>
         /// Builds the archive in a temp folder, uploads it for an existing package, then removes
-        /// the temp folder. Every exception is swallowed, so a failed save is silent to the caller.
+        /// the temp folder. Every exception is passed on to the caller, so a failed save is not
+        /// reported as saved.
         /// </summary>
         private void SaveActivitySetToFile(PBBUIHomeSet SelectHomeSet, ActivitySet CurrentActivitySet)
         {
@@ -302,6 +304,7 @@ namespace Pritatro.CommonCPS.RadioManagement.Command
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

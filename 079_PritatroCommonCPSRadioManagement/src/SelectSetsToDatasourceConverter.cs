@@ -17,12 +17,22 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
     /// </summary>
     public class SelectSetsToDatasourceConverter : IMultiValueConverter
     {    
+        // The sets of the last call and the change handler that call attached to them.
+        private ObservableCollection<Set> handledSets;
+        private NotifyCollectionChangedEventHandler handledSetsChanged;
+
         /// <summary>
         /// convert from Sets and Listfield to CollectionView of Sets
         /// </summary>
         /// <returns>CollectionView of Sets</returns>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
+            // A new evaluation of the binding replaces the last one, so its handler is detached.
+            if (this.handledSets != null)
+            {
+                this.handledSets.CollectionChanged -= this.handledSetsChanged;
+            }
+
             if ((values == null) || (values.Length != 2) || (values[0] == DependencyProperty.UnsetValue) || (values[1] == DependencyProperty.UnsetValue) || (values[1] == null))
             {
                 return null;
@@ -54,7 +64,8 @@ namespace Pritatro.CommonCPS.RadioManagement.Converters
             }
 
             // handling the change event
-            sets.CollectionChanged += (sender, e) =>
+            this.handledSets = sets;
+            sets.CollectionChanged += this.handledSetsChanged = (sender, e) =>
                 {
                     switch (e.Action)
                     {

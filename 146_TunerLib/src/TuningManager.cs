@@ -430,6 +430,7 @@ namespace TunerLib {
                     result = Program(44, 0, ref sftptArray, Radio.PaSaturationReferenceNo);
                     ClearArrays(ref freqArray, ref sftptArray);
                 }
+                isWritingToDevice = false;
             }
             return result;
         }
@@ -2066,11 +2067,12 @@ namespace TunerLib {
             bool result = false;
             if(sequenceResult == SequenceManagerResult.Success) {
                 // The serial and model check runs here only for single writes. ProgramAllSoftpots
-                // sets IsWritingToDevice after doing the check itself. The result of this check
-                // does not stop the write.
+                // sets IsWritingToDevice after doing the check itself. A mismatch stops the write.
                 if(!IsWritingToDevice)      //Check this condition in case of save all softpots.
                 {
                     result = CheckSerialModelNumberMatch();
+                    if(!result)
+                        return false;
                 }
                 // Tx power has one softpot type with three levels, so the level index must be
                 // selected before the write reaches the intended table. The subtype values map as

@@ -245,8 +245,8 @@ namespace SpecialFeatures.RadioLanguagePack
                         }
                     }
                     // Keeps only the highest PackageVersion per language ID. The comparison is
-                    // ordinal on strings, so "10.0" sorts before "9.0".
-                    if (existedLp != null && string.Compare(existedLp.PackageVersion, lp.PackageVersion) < 0)
+                    // numeric per version component, so "10.0" sorts after "9.0".
+                    if (existedLp != null && new Version(existedLp.PackageVersion).CompareTo(new Version(lp.PackageVersion)) < 0)
                     {
                         languageResult.Remove(existedLp);
                         languageResult.Add(lp);

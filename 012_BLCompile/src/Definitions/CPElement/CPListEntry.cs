@@ -39,6 +39,17 @@ namespace BL.Compile.Definitions.CPElement
         }
 
         /// <summary>
+        /// Gives the entry the index and name an entry appended at that position gets.
+        /// </summary>
+        internal void ResetIndex(int idx)
+        {
+            _idx = idx;
+            Name = FullName = Parent.Name + "[Entry " + idx + "]";
+            foreach (ICPField field in this)
+                field.FullName = FullName + "[" + field.FieldName + "]";
+        }
+
+        /// <summary>
         /// Each copied field is re-parented to this entry and renamed under this entry's full name,
         /// so the field's path points at the copy and not at the source.
         /// </summary>

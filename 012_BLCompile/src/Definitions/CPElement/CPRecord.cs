@@ -247,10 +247,12 @@ namespace BL.Compile.Definitions.CPElement
         public void DelListEntry(int index)
         {
             // A negative index passes this check and then fails inside RemoveAt. The remaining
-            // entries keep their stored indexes, so neighbour lookups go by the old positions.
+            // entries are renumbered to their new positions, as the block type does for records.
             if (_cpListEntries.Count() <= index)
                 throw new Exception("not found!!");
             _cpListEntries.RemoveAt(index);
+            for (int i = index; i < _cpListEntries.Count; i++)
+                (_cpListEntries[i] as CPListEntry).ResetIndex(i);
         }
 
         public override bool Marked

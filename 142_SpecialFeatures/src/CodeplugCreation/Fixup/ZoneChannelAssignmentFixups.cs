@@ -55,7 +55,7 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
                                 }
                             }
                             // Runs after the names change so the key map reflects them.
-                            chanRecset.RefreshKeyMap();
+                            chanRecset?.RefreshKeyMap();
                         }
                     }
                 }

@@ -227,9 +227,10 @@ namespace SpecialFeatures.CodeplugCreation.Fixup
 
             var convPersFeat = (Recordset)FeatureManager.GetFeature(2059);
             // Each clone-enabled zone reserves 16 personalities. With 3 such zones the minimum is
-            // 1 + 3*16 = 49; if 2 are dynamic the maximum drops by 32.
+            // 1 + 3*16 = 49; if 2 are dynamic the maximum is the default 5000 less 32, so a
+            // second run does not lower it again.
             int minVal = 1 + _ActualAllocatedDynamicZones * 16;
-            int maxVal = convPersFeat.Max - (_NewDynamicZones * 16);
+            int maxVal = 5000 - (_NewDynamicZones * 16);
 
             if (Task != null)
             {

@@ -708,6 +708,7 @@ namespace SpecialFeatures.Ucl.Contact
             this.uclAstro25Trk_CustomizedHomeSystemID_A00016.DataTransferOrder = 3;
             this.uclAstro25Trk_CustomizedHomeSystemID_A00016.ShowHexValue = true;
             this.uclAstro25Trk_CustomizedHomeSystemID_A00016.KeyNameField = true;
+            this.isHotListItem = new AcpField<Boolean>(this, "IsHotListItem", AppResources.Hot_Listed);
             this.FeatureSectionName = "Astro 25 Trunking IDs";
             this.UIName = AppResources.Astro_25_Trunking_IDs;
             // DataTransferOrder sets the order of transfer. Within the section, alias is 1, custom
@@ -790,6 +791,10 @@ namespace SpecialFeatures.Ucl.Contact
                     this.uclAstro25Trk_CustomizedHomeSystemID_A00016.DataTransferOrder = 3;
                     this.uclAstro25Trk_CustomizedHomeSystemID_A00016.ShowHexValue = true;
                     this.uclAstro25Trk_CustomizedHomeSystemID_A00016.KeyNameField = true;
+                }
+                if (producerFields.Contains("IsHotListItem"))
+                {
+                    this.isHotListItem = new AcpField<Boolean>(this, "IsHotListItem", AppResources.Hot_Listed);
                 }
             }
             this.FeatureSectionName = "Astro 25 Trunking IDs";

@@ -248,8 +248,8 @@ namespace BL.Compile.Core.Ish.Collections
 
 
         /// <summary>
-        /// A null type or a type of another kind throws InvalidCastException, and so does a list
-        /// type with no matching entry, while a composite type with no entry returns null.
+        /// A null type or a type of another kind throws InvalidCastException, while a composite or
+        /// list type with no entry returns null.
         /// </summary>
         public StructureLayout Find(IshType ishType)
         {
@@ -271,15 +271,15 @@ namespace BL.Compile.Core.Ish.Collections
                     {
                         return global;
                     }
+                    return null;
                 }
-                // Reached for a header type that was not found as well, but a header type is not
-                // expected to also be a listlet type, so that path ends in the throw.
                 if (ishType is ListListletType)
                 {
                     if (this.listletListLayouts.TryGetValue(ishType.Value, out global))
                     {
                         return global;
                     }
+                    return null;
                 }
             }
             throw new InvalidCastException();
