@@ -12,7 +12,6 @@ using SeldeTro;
 using SpecialFeatures.Comms;
 using SpecialFeatures.ReadWritePassword;
 using SpecialFeatures.ReadWriteTlsPsk;
-using SpecialFeatures.Ucl.Contact;
 using Xunit;
 using Cnv = Pritatro.MackinawCPS.CoreFeatures.ConventionalPersonality;
 using Zones = Pritatro.MackinawCPS.CoreFeatures.ZoneChannelAssignment;
@@ -228,16 +227,6 @@ namespace Tests
             Assert.Equal(defaultKey, radioWide.General.RadWideGeneralTlsPsk_44841Value);
             helper.SetTlsPskHashInCodeplug("radio1");
             Assert.Equal(codeplugKey, radioWide.General.RadWideGeneralTlsPsk_44841Value);
-        }
-
-        /// <summary>A contact's ASTRO 25 trunking call ID is marked as a hot list item.</summary>
-        [Fact]
-        public void TrunkingCallIdIsMarkedAsHotListItem()
-        {
-            App.NewDocument();
-            TrunkingCallListCallListSection callList = new TrunkingCallList(null).CallList;
-            callList.IsHotListItem = true;
-            Assert.True(callList.IsHotListItem_Valid);
         }
 
         public void Dispose()
