@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using ASTRO.RadioFeatures.CompileLogic.Fixups;
 using BL.Compile.Interface;
 using BL.Compile.Service;
 using BL.Core;
@@ -100,6 +101,50 @@ namespace Tests
             byte[] packed = ((ByteArrayValue)id.CPValue).Data.ToArray();
             converter.UnPack(id);
             Assert.Equal(packed, ((IBinaryField)id).BinValue);
+        }
+
+        // A set with the fields (type, name ...); one added under another set is embedded in its
+        // records.
+        private static IRecSet PlainSet(INode parent, string setName, params string[] fields)
+        {
+            IRecSet set = ElementFactorySingleton.Factory.CreateRecSet(setName, 0, 4);
+            if (parent is IRecSet)
+            {
+                set.RecSetType = SetType.SpecificEmbedded;
+            }
+            parent.AddChild(set);
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                set.AddChild(ElementFactorySingleton.Factory.CreateField(fields[i], fields[i + 1]));
+            }
+            return set;
+        }
+
+        [Fact]
+        public void ADisabledZoneChannelTakesTheFirstChannelThoughNoAnnouncementIsSpoken()
+        {
+            // A trunking codeplug whose voice announcements hold no text-to-speech entry.
+            IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
+            DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
+            IRecSet personalities = PlainSet(doc.Root, "ConventionalPersonality");
+            IRecSet voice = PlainSet(doc.Root, "VoiceAnnouncementWide");
+            PlainSet(voice, "VoiceCommandTTSDataList", "StringField", "TTSVoiceAnnouncementFilename");
+            IRecSet zones = PlainSet(doc.Root, "Zones", "ReferField", "ZoneVoiceAnnouncementID_A21514");
+            PlainSet(zones, "Channel", "ListField", "ZnChanCfgChannelsChannelType_A22241",
+                "ReferField", "ZnChanCfgChannelsConventionalChannelReference_A20560", "ReferField", "ChannelAnnouncementID_A20175");
+            IRecord personality = ((IRecSetOperation)personalities).AppendRecordWiChildSet();
+            ((IRecSetOperation)voice).AppendRecordWiChildSet();
+            IRecord zone = ((IRecSetOperation)zones).AppendRecordWiChildSet();
+            IRecord channel = ((IRecSetOperation)zone.GetChild("Channel")).AppendRecordWiChildSet();
+            doc.IsCurConfiguationWiMVO = true;
+            DocumentFactorySingleTon.Factory.BeginEditDocument(doc);
+            ((IListField)channel.GetField("ZnChanCfgChannelsChannelType_A22241")).Value = "ID_CNV";
+            IRefField reference = (IRefField)channel.GetField("ZnChanCfgChannelsConventionalChannelReference_A20560");
+            reference.AvaiRefSetTypeLstOriginal = new[] { "ConventionalPersonality" };
+            reference.Value = "ID_DISABLED";
+
+            PackingFixups.ZoneChannelListFixup(doc, null);
+            Assert.Equal(personality.UUID, reference.Value);
         }
     }
 }

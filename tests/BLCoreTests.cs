@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using BL.Core;
 using BL.Core.Interface;
@@ -117,6 +118,22 @@ namespace Tests
             Assert.Same(name, change.Node);
             Assert.Equal("East", change.OldValues["StrValue"]);
             Assert.Equal("Harbour", change.NewValues["StrValue"]);
+        }
+
+        [Fact]
+        public void RetrievedConstraintLogIsKeptWhenLoggingStartsAgain()
+        {
+            IRecord wifi = TELTERATests.Record(TELTERATests.BuildConfiguration(), "/WiFiList[0]/Wifi[0]");
+            ConsACCSingleTon.Factory.ConsAccStart();
+            ((IStrField)((INodeSet)wifi)["TELTERAWiFiPassword"]).Value = "s3cret";
+            IList<string[]> log = ConsACCSingleTon.Factory.ConsAccStopAndRetrieveLastLog();
+            int logged = log.Count;
+
+            ConsACCSingleTon.Factory.ConsAccStart();
+            ConsACCSingleTon.Factory.ConsAccStopAndRetrieveLastLog();
+
+            Assert.NotEqual(0, logged);
+            Assert.Equal(logged, log.Count);
         }
 
         [Fact]

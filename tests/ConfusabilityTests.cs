@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Reflection;
 using ConfusabilityBridge;
+using Features.Zone_Channel_Assignment;
+using SeldeTro;
 using Xunit;
 
 namespace Tests
@@ -20,6 +23,16 @@ namespace Tests
                 Assert.Empty(evaluation.getConfusedWith("Fire", 99));
                 Assert.True(evaluation.lookup("Police", "Fire") < 50);
             }
+        }
+
+        [Fact]
+        public void ARadioShowingSpanishJudgesAnnouncementsInSpanish()
+        {
+            // Spanish (Mexico), the plain Spanish of the display languages, is item 2.
+            Pritatro.MackinawCPS.App.NewDocument();
+            ((Pritatro.MackinawCPS.CoreFeatures.DisplayAndMenu.DisplayAndMenu)FeatureManager.GetFeature(2010)[0]).Advanced.DispMenuAdvancedLanguageSelection_A8386Value = 2;
+            MethodInfo languageCode = typeof(VoiceAnnouncementCollisionChecker).GetMethod("GetLanguageCode", BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.Equal("spm", languageCode.Invoke(null, null));
         }
     }
 }

@@ -65,5 +65,23 @@ namespace Tests
                 File.Delete(DBFile);
             }
         }
+
+        [Fact]
+        public void AnInstanceKeepsReadingItsOwnPacAfterAnotherPacIsOpened()
+        {
+            File.Delete(DBFile);
+            try
+            {
+                IDataAccessService service = DataAccessService.Instance(PACType.MSSA);
+                service.AddRecords(new List<DBNode> { NewRecord("tg1", new DBField { Name = "Name", Value = "Fire" }) }, "Talkgroups", "Set");
+                DataAccessService.Instance(PACType.LSR);
+
+                Assert.Single(service.RetriveOneSet("Talkgroups", false).ChildNodesList);
+            }
+            finally
+            {
+                File.Delete(DBFile);
+            }
+        }
     }
 }

@@ -1,5 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.Threading;
+using Pritatro.CommonCPS.RadioManagement.BatchOp;
+using Pritatro.CommonCPS.RadioManagement.Global;
 using Pritatro.CommonCPS.RadioManagement.SharedServices;
+using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.MackinawCPS;
 using Xunit;
 
@@ -26,6 +31,27 @@ namespace Tests
             // A mobile's options are other codes: the portable's enable no band of a mobile.
             Assert.True(ServiceUtility.FilterByBandBasedOnSource("M30TXS9PW1AN", "002100-000000-5", sourceBands));
             Assert.False(ServiceUtility.FilterByBandBasedOnSource("M30TXS9PW1AN", "002000-000000-6", null));
+        }
+
+        /// <summary>
+        /// Recovering every radio's licence counts one item for each radio the server keeps, so
+        /// the job's progress reaches its last radio.
+        /// </summary>
+        [Fact]
+        public void RecoveringEveryRadioLicenceReportsProgressUpToTheLastRadio()
+        {
+            RadioManagementLocalServiceTests.Connected("127.0.0.1", "secret");
+            IServerAccessor accessor = ServerAccessor.GetInstance();
+            Assert.True(accessor.Connect(false), RuntimeInfo.ConnectionFailureReason.ToString());
+            accessor.AddRadio(new APXRadio { SerialNumber = "485C" + DateTime.UtcNow.Ticks, ModelNumber = "H98UCF9PW6AN" });
+
+            RecoverAllRadioFeaturesBatchOp recover = new RecoverAllRadioFeaturesBatchOp();
+            List<int> progress = new List<int>();
+            recover.ProgressChanged += (sender, e) => { lock (progress) { progress.Add(e.ProgressPercentage); } };
+            recover.RunWorkerAsync();
+
+            Assert.True(SpinWait.SpinUntil(() => { lock (progress) { return progress.Contains(100); } }, 20000));
+            Assert.Equal(1, recover.TotalItemCount);
         }
     }
 }

@@ -191,6 +191,24 @@ namespace Tests
             Assert.NotEqual(ConnectionFailureReasonID.None, RuntimeInfo.ConnectionFailureReason);
         }
 
+        // A foreground connect to this machine signs in the Windows way; a server error while it
+        // finishes (the stand-in keeps no user permissions) fails it with a reason, not an exception.
+        [Fact]
+        public void AWindowsConnectThatMeetsAServerErrorReturnsFalseWithAReason()
+        {
+            IServerAccessor accessor = this.ConnectedAccessor();
+            accessor.ServerConnectedEventHandler = (sender, e) => accessor.GetUserPermissions();
+            try
+            {
+                Assert.False(accessor.Connect(false));
+                Assert.Equal(ConnectionFailureReasonID.ExchangeDataFailure, RuntimeInfo.ConnectionFailureReason);
+            }
+            finally
+            {
+                accessor.ServerConnectedEventHandler = null;
+            }
+        }
+
         // A new user's refused sign-ins and password changes leave no connection open: the
         // stand-in under Mono takes ten at once, and a password change past them waited for ever.
         [Fact]

@@ -144,6 +144,53 @@ namespace Tests
             tuner.SeqMgr.ClosePort();
         }
 
+        // Tuning Tx power low or mid puts the radio on that power level, the one whose values the
+        // page reads and writes.
+        [Fact]
+        public void TuningTxPowerLowOrMidSelectsThatPowerLevel()
+        {
+            TuningManager tuner = new TuningManager();
+            tuner.SeqMgr = new CommunicationManager().CreateTunerSequenceManager(RadioParam(radio.Port));
+            tuner.SeqMgr.OpenPort();
+            byte[] values = null;
+            Assert.True(tuner.InitMessage(1, 3, 27205000, 41));
+            Assert.Equal(SequenceManagerResult.Success, tuner.SoftPot(0x03, 1, ref values));
+            Assert.Equal(new byte[] { 0, 40, 0, 42, 0, 44, 0, 46 }, values);
+            values = null;
+            Assert.True(tuner.InitMessage(1, 1, 27205000, 71));
+            Assert.Equal(SequenceManagerResult.Success, tuner.SoftPot(0x03, 1, ref values));
+            Assert.Equal(new byte[] { 0, 70, 0, 72, 0, 74, 0, 76 }, values);
+            tuner.SeqMgr.ClosePort();
+        }
+
+        // A second radio read by the same tuner, on the same VHF channels, gets its own front end
+        // filter values written back, not those of the first.
+        [Fact]
+        public void ASecondRadioGetsItsOwnFrontEndFilterValuesWrittenBack()
+        {
+            TuningManager tuner = new TuningManager();
+            FrontEndFilterRadio seqMgr = new FrontEndFilterRadio(RadioParam(radio.Port));
+            tuner.SeqMgr = seqMgr;
+            seqMgr.OpenPort();
+            tuner.IsMackinawPortable = true;
+            Assert.True(tuner.EnterTestMode());
+            foreach (byte value in new byte[] { 10, 20 })
+            {
+                // ReadRadio's steps (ReadRadio itself shows WPF message boxes), on a radio whose
+                // channels have a front end filter.
+                tuner.Radio = new Tuner2Lib.Radio();
+                Assert.True((bool)ReadRadioStep(tuner, "ReadFreqISHItem"));
+                tuner.Radio.IsRxFrontAvailable = true;
+                seqMgr.FrontEndFilter = new byte[] { 0, value, 0, value, 0, value, 0, value };
+                ReadRadioStep(tuner, "ExtractSoftpotArray", tuner.Radio);
+                tuner.CheckBand();
+            }
+            long[] values = new long[25];
+            tuner.MoveBackSoftporArrayForFEF(ref values);
+            Assert.Equal(new long[] { 20, 20, 20 }, values.Take(tuner.CountForVHF));
+            seqMgr.ClosePort();
+        }
+
         [Fact]
         public void MovedPaBiasValueIsWrittenBackToTheHighBandSlot()
         {
@@ -226,6 +273,26 @@ namespace Tests
             Assert.Equal(new short[] { -849, -812, -790, 0 }, tuner.Radio.TxCharKValArray.Take(4));
             Assert.Equal(new short[] { 5000, 4980, 4960, 0 }, tuner.Radio.TxCharMValArray.Take(4));
             tuner.SeqMgr.ClosePort();
+        }
+
+        /// <summary>The stand-in radio with a front end filter (softpot type 3), whose values it reads all.</summary>
+        private class FrontEndFilterRadio : TunerSequenceManager, ITunerSequenceManager
+        {
+            public byte[] FrontEndFilter;
+
+            public FrontEndFilterRadio(TcpParam param) : base(new TcpRcmpWrapper(param))
+            {
+            }
+
+            public new SequenceManagerResult SoftPot(byte operation, byte type, ref byte[] values)
+            {
+                if (operation == 0x03 && type == 3)
+                {
+                    values = (byte[])FrontEndFilter.Clone();
+                    return SequenceManagerResult.Success;
+                }
+                return base.SoftPot(operation, type, ref values);
+            }
         }
 
         [Fact]

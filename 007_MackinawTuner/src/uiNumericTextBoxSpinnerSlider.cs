@@ -322,7 +322,9 @@ namespace MackinawTuner
             // Every call resets Step to 1, overwriting any earlier Step.
             Step = 1;
 
-            // Sets only the slider's limits; the Min and Max used by the buttons stay unchanged.
+            // Sets the Min and Max used by the buttons and the slider's limits.
+            Min = min;
+            Max = max;
             NumericTxtBoxSlider.Minimum = min;
             NumericTxtBoxSlider.Maximum = max;
         }

@@ -780,11 +780,11 @@ namespace BL.Compile.Service
                     }
                 }
                 // For the Security partition, when no length is requested and the entry is an
-                // ASTRO one, the block is looked up in the layout of the security partition
-                // version whenever that version differs from the entry's version.
+                // ASTRO one that carries a security partition version, the block is looked up in
+                // the layout of that version whenever it differs from the entry's version.
                 if (partitionType == PartitionType.Security.ToString()
                     && validationInfo.LengthInBits == 0
-                    && compileContext.MVOEntry is ASTROMVOEntry)
+                    && compileContext.MVOEntry is ASTROMVOEntryExt)
                 {
                     ASTROMVOEntryExt mvoext = compileContext.MVOEntry as ASTROMVOEntryExt;
                     if (GlobalUtility.CompareVersion(mvoext.SecuirtyPartitionVersion, mvoext.Version.ToString()) != 0)
@@ -1068,7 +1068,7 @@ namespace BL.Compile.Service
             try
             {
                 cpContext.DictFieldStatus = CompileMetadataServiceSingleton.Instance.CPLayout.
-                    GenFieldStatusMap(cpContext.ProductFamily, cpContext.CPLayoutVersion, cpContext.MVOEntry.IDString);
+                    GenFieldStatusMap(cpContext.ProductFamily, cpContext.CPLayoutVersion, cpContext.MVOEntry == null ? string.Empty : cpContext.MVOEntry.IDString);
                 using (ConvertCP2BLVisitor visitor = new ConvertCP2BLVisitor(cpContext))
                 {
                     bldoc.Root.Accept(visitor);
@@ -1090,7 +1090,7 @@ namespace BL.Compile.Service
                 // resets it even when the conversion throws.
                 bldoc.IsPacking = true;
                 cpContext.DictFieldStatus = CompileMetadataServiceSingleton.Instance.CPLayout.GenFieldStatusMap(
-                    cpContext.ProductFamily, cpContext.CPLayoutVersion, cpContext.MVOEntry.IDString);
+                    cpContext.ProductFamily, cpContext.CPLayoutVersion, cpContext.MVOEntry == null ? string.Empty : cpContext.MVOEntry.IDString);
                 using (ConvertBL2CPVisitor visitor = new ConvertBL2CPVisitor(cpContext))
                 {
                     bldoc.Root.Accept(visitor);

@@ -16,10 +16,10 @@ namespace BL.Constructor.Attribute
     public class ChoiceMapHelper<T> where T : struct, IConvertible
     {
         /// <summary>
-        /// This field is static, so each GetInstance call replaces the limit for every instance of
-        /// this T. Lists already cached for a pac keep the filtering from their first load.
+        /// Each instance keeps the limit it was created with. Lists already cached for a pac keep
+        /// the filtering from their first load.
         /// </summary>
-        private static string _supportedMaxReleaseVer = string.Empty;
+        private string _supportedMaxReleaseVer = string.Empty;
         private static object lockObj = new object();
         /// <summary>
         /// Each closed generic type has its own cache, because static fields are not shared across
@@ -29,8 +29,7 @@ namespace BL.Constructor.Attribute
 
         public static ChoiceMapHelper<T> GetInstance(string supportedMaxReleaseVer)
         {
-            _supportedMaxReleaseVer = supportedMaxReleaseVer;
-            return new ChoiceMapHelper<T>();
+            return new ChoiceMapHelper<T>() { _supportedMaxReleaseVer = supportedMaxReleaseVer };
         }
 
         /// <summary>

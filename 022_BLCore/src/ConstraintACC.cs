@@ -60,7 +60,7 @@ namespace BL.Core
         public IList<string[]> ConsAccStopAndRetrieveLastLog()
         {
             logConsAcc = false;
-            return accConsLog;
+            return new List<string[]>(accConsLog);
         }
 
         /// <summary>

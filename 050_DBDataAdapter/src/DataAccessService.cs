@@ -11,22 +11,19 @@ using Pritatro.CommonCPS.Server.EntityModel;
 namespace DB.DataAdapter
 {
     /// <summary>
-    /// Every call to Instance replaces the shared provider and pac type, so all instances,
-    /// including ones created earlier, use whichever pac type was passed most recently.
+    /// Each instance keeps the provider and pac type it was created for.
     /// </summary>
     public class DataAccessService : IDataAccessService
     {
-        private static PACType curPac;
-        static IDataProvider DBService = null;
+        private PACType curPac;
+        IDataProvider DBService = null;
         /// <summary>
         /// Builds a new provider on each call; callers such as LoadRefSetVisitor call this
-        /// repeatedly, and each call also resets the static state.
+        /// repeatedly.
         /// </summary>
         public static IDataAccessService Instance(PACType pacType)
         {
-            curPac = pacType;
-            DBService = DataAccessServiceCreator.CreateLowDAL(pacType);
-            return new DataAccessService();
+            return new DataAccessService() { curPac = pacType, DBService = DataAccessServiceCreator.CreateLowDAL(pacType) };
         }
         /// <summary>
         /// Returns null when setName is null or empty; with isRecursion the returned tree has its

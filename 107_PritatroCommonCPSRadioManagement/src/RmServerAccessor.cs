@@ -253,7 +253,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
             }
 
             // IsConnecting is set before the lock is taken, and the finally block below clears it
-            // on every exit path, including the rethrows for unsupported authentication methods.
+            // on every exit path, including an exception that leaves Connect.
             RuntimeInfo.IsConnecting = true;
             lock (connectLock)
             {
@@ -401,8 +401,8 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     if (commonExp.ErrorCode == CommonErrorCode.AuthenticationFailed)
                     {
                         // For AuthenticationFailed, the reason depends on the authentication
-                        // method; any method other than certificate or user name throws instead of
-                        // returning false.
+                        // method; any method other than certificate or user name (Windows, for
+                        // one) is reported as an exchange data failure.
                         if (RuntimeInfo.AuthenticationMethodType == Global.AuthMethod.CertificateAuthentication.ToString())
                         {
                             RuntimeInfo.ConnectionFailureReason = ConnectionFailureReasonID.CertificateFileNotValid;
@@ -413,7 +413,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                         }
                         else
                         {
-                            throw new Exception("Not supported");
+                            RuntimeInfo.ConnectionFailureReason = ConnectionFailureReasonID.ExchangeDataFailure;
                         }
                     }
                     else if (commonExp.ErrorCode == CommonErrorCode.ClientInCompatible)
@@ -462,7 +462,7 @@ namespace Pritatro.CommonCPS.RadioManagement.SharedServices
                     }
                     else
                     {
-                        throw new Exception("Not supported");
+                        RuntimeInfo.ConnectionFailureReason = ConnectionFailureReasonID.ExchangeDataFailure;
                     }
 
                     return false;

@@ -855,9 +855,8 @@ namespace Pritatro.Cps.Acp.Communication
 
                         substringPos += itemOffset;
                     }
-                    // The tail is sent only when at least two bytes remain, so a single trailing
-                    // byte, at offset ItemSize - 1, is never sent.
-                    if (substringPos < pair.Value.ItemSize - 1)    // -1 to ignore the zero based index
+                    // The tail is whatever remains after the full chunks, down to a single byte.
+                    if (substringPos < pair.Value.ItemSize)
                     {
                         byte[] substring = new byte[pair.Value.ItemSize - substringPos];
                         Buffer.BlockCopy(pair.Value.Data, substringPos, substring, 0, substring.Length);
@@ -1224,8 +1223,8 @@ namespace Pritatro.Cps.Acp.Communication
                 RcmpWrapper.SendRequest(rcmpShoppingList[pos]);
 
                 RcmpReadIshIDSet readSet = rcmpShoppingList[pos] as RcmpReadIshIDSet;
-                // NoData counts as an empty answer rather than an error. Any other failure is
-                // skipped without notice.
+                // NoData counts as an empty answer rather than an error. Any other failure ends
+                // the read.
                 if (readSet.ReplyResult == RcmpReplyResult.Successful ||
                     readSet.ReplyResult == RcmpReplyResult.NoData)
                 {
@@ -1260,7 +1259,8 @@ namespace Pritatro.Cps.Acp.Communication
                 }
                 else
                 {
-                    ++pos;
+                    throw new CommOperationException(ExceptionMessages.ReadCodeplugFailed,
+                        "Unable to read ISH ID set. RcmpReadIshIDSet.ReplyResult = " + readSet.ReplyResult);
                 }
 
                 if (progressReport != null)
@@ -1399,8 +1399,8 @@ namespace Pritatro.Cps.Acp.Communication
                         substringPos += itemOffset;
                     }
 
-                    // As on the write path, a tail of exactly one byte is not requested.
-                    if (substringPos < pair.Value.ItemSize - 1)    // -1 to ignore the zero based index
+                    // As on the write path, the tail is requested down to a single byte.
+                    if (substringPos < pair.Value.ItemSize)
                     {
                         rcmpShoppingList.Add(new RcmpReadIshItem(pair.Key.PartitionNumber, pair.Key.IshType,
                             pair.Key.IshID, (ushort)(pair.Value.ItemSize - substringPos), (ushort)substringPos));
@@ -1771,10 +1771,10 @@ namespace Pritatro.Cps.Acp.Communication
             // match the destination address and the CSD version number and
             // ModelNumber.
             byte[] msgBuf = new byte[1024];
-            // msgBuf is rebound to the shared static DdiltMsg, so the 1024-byte buffer allocated
-            // above is discarded and the two address bytes written below change DdiltMsg itself
-            // for every later call and every instance.
-            msgBuf = DdiltMsg;
+            // msgBuf is rebound to a copy of the shared static DdiltMsg, so the 1024-byte buffer
+            // allocated above is discarded and the two address bytes written below change only
+            // this call's message.
+            msgBuf = (byte[])DdiltMsg.Clone();
 
             // Convert the address to big endian
             byte[] addrptr = BitConverter.GetBytes(CsdAddress);

@@ -41,9 +41,9 @@ namespace Pritatro.CommonCPS.RadioManagement.BatchOp
                 TotalRadioCount = 1;
             }
 
-            // This sets only the capacity; the list stays empty. Progress comes from the radios
-            // actually returned by the server.
-            SelectedItems = new List<string>(TotalRadioCount);
+            // One placeholder item per radio, so the job count and progress follow the radio
+            // count.
+            SelectedItems = new string[TotalRadioCount];
         }
 
         public int TotalRadioCount

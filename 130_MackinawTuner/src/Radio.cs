@@ -625,11 +625,8 @@ namespace Tuner2Lib
         int pxErrorNo;
 
 
-        /// <summary>
-        /// This array has no initializer and stays null until assigned, unlike its neighbours.
-        /// </summary>
         [System.Runtime.Serialization.DataMember]
-        public long[] RxFrontEnd2ByteSftPotArray;
+        public long[] RxFrontEnd2ByteSftPotArray = new long[25];
 
         /// <summary>
         /// The constructor resets band and count fields that already start false or 0, so a new

@@ -158,7 +158,7 @@ namespace TunerLib {
         /// <returns></returns>
         public bool ReadRadio() {
             // A new Radio is created for each read, so the counters and arrays start from empty.
-            // The VHF front-end dictionary is not cleared, and keys from an earlier radio remain.
+            // The VHF front-end dictionary is emptied when the softpots are read.
             Radio = new Tuner2Lib.Radio();
             LogManager.OutputInitialLines();
 
@@ -232,12 +232,12 @@ namespace TunerLib {
             Receive(valc);
 
             byte preempDisValue = 00; //Control           
-            // Power levels here use 2 for low and 1 for mid. CommonMessageInitialization and
-            // SoftpotReadAll use 3 for low.
+            // Power levels here use 3 for low and 1 for mid, as CommonMessageInitialization and
+            // SoftpotReadAll do.
             if(type == 1) {
                 if(subType == 3) { //TX-power-Low
-                    preempDisValue = 02;
-                } else if(subType == 2) { //TX-power-Mid
+                    preempDisValue = 03;
+                } else if(subType == 1) { //TX-power-Mid
                     preempDisValue = 01;
                 } else {
                     preempDisValue = 0; //TX-power-High
@@ -245,7 +245,7 @@ namespace TunerLib {
             } else if(type == 4 || type == 39) { //Tx-current-limit or tx-voltage-limit
                 preempDisValue = 0; //TX-power-High
             } else {
-                preempDisValue = 02; //TX-power-Low
+                preempDisValue = 03; //TX-power-Low
             }
             TxPowerLevelIndex(preempDisValue);
 
@@ -1396,8 +1396,9 @@ namespace TunerLib {
                 ConvertSptByteArrayToLongArray(ref Radio.RxFrontEnd2ByteSftPotArray, ref Radio.RxFrontEndSftPotArray, noOfSoftpotsRetrieved);
                 // This keeps the front-end filter value for each VHF frequency, keyed by
                 // frequency, so that MoveBackSoftporArrayForFEF can put the VHF values back after
-                // UpdateSoftporArrayForFEF has shifted them out. Existing keys are left unchanged,
-                // so the first reading is kept.
+                // UpdateSoftporArrayForFEF has shifted them out. It holds this radio's values only;
+                // within a read, existing keys are left unchanged, so the first reading is kept.
+                frontEndFilterFreqSftpotForVHFDic.Clear();
                 for(int i = 0; i < Radio.BandVHFFreqNo; i++) {
                     if(!frontEndFilterFreqSftpotForVHFDic.ContainsKey(Radio.BandVHFFreqArray[i])) {
                         frontEndFilterFreqSftpotForVHFDic.Add(Radio.BandVHFFreqArray[i], Radio.RxFrontEnd2ByteSftPotArray[i]);

@@ -422,8 +422,9 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                 return;
             }
 
-            // On trunking, a missing VoiceAnnouncementWide record or an empty TTS list skips the
-            // whole fixup, including the channel and talkgroup defaults.
+            // On trunking, a missing VoiceAnnouncementWide record or TTS list skips the whole fixup,
+            // including the channel and talkgroup defaults. An empty TTS list only leaves the
+            // announcements unresolved.
             if (zoneList.Document.ProductLine == ProductFamily.ASTRO)
             {
                 IRecSet vaWideRecordSet = doc.Root.GetRecSetOfTopLevel(TopSetID.VoiceAnnouncementWide);
@@ -432,7 +433,7 @@ namespace ASTRO.RadioFeatures.CompileLogic.Fixups
                     return;
                 }
                 vaWideList = vaWideRecordSet[0].GetChild(ChildSetID.VoiceCommandTTSDataList) as IRecSet;
-                if (!vaWideList.Any())
+                if (vaWideList == null)
                 {
                     return;
                 }

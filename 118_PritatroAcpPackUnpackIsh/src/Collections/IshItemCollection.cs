@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Pritatro.Acp.PackUnpack.Ish.Collections
 {
@@ -201,10 +202,10 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
         {
             get
             {
-                // Multi-instance stores add one per type key, not one per item, so three items of
-                // one multi-instance type add 1.
-                return this.siComposites.Count + this.miComposites.Count +
-                    this.siListHeaders.Count + this.miListHeaders.Count + this.miListListlets.Count;
+                // Multi-instance stores add one per item, so three items of one multi-instance
+                // type add 3.
+                return this.siComposites.Count + this.miComposites.Values.Sum(l => l.Count) +
+                    this.siListHeaders.Count + this.miListHeaders.Values.Sum(l => l.Count) + this.miListListlets.Values.Sum(l => l.Count);
             }
         }
 
@@ -364,8 +365,8 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
 
         int ICollection<CompositeItem>.Count
         {
-            // Counts type keys, as the combined Count does.
-            get { return this.siComposites.Count + this.miComposites.Count; }
+            // Counts items, as the combined Count does.
+            get { return this.siComposites.Count + this.miComposites.Values.Sum(l => l.Count); }
         }
 
         IEnumerator<CompositeItem> IEnumerable<CompositeItem>.GetEnumerator()
@@ -460,7 +461,7 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
 
         int ICollection<ListHeaderItem>.Count
         {
-            get { return this.siListHeaders.Count + this.miListHeaders.Count; }
+            get { return this.siListHeaders.Count + this.miListHeaders.Values.Sum(l => l.Count); }
         }
 
         IEnumerator<ListHeaderItem> IEnumerable<ListHeaderItem>.GetEnumerator()
@@ -535,8 +536,8 @@ namespace Pritatro.Acp.PackUnpack.Ish.Collections
 
         int ICollection<ListListletItem>.Count
         {
-            // Counts listlet type keys, not listlets.
-            get { return this.miListListlets.Count; }
+            // Counts listlets, not listlet type keys.
+            get { return this.miListListlets.Values.Sum(l => l.Count); }
         }
 
         IEnumerator<ListListletItem> IEnumerable<ListListletItem>.GetEnumerator()

@@ -64,11 +64,12 @@ namespace Features.Zone_Channel_Assignment
         {
             var featureSection = SeldeTro.FeatureManager.GetFeature(2010)[0].FeatureSectionsCollection.ToList().FirstOrDefault(i => i.FeatureSectionName.Contains("Advanced"));
             string displayLanguage = featureSection?.FieldsCollection.FirstOrDefault(j => j.Name.Contains("DispMenuAdvancedLanguageSelection_A8386"))?.ToString();
-            // All three Spanish variants share the "spm" code.
+            // All four Spanish variants share the "spm" code.
             Dictionary<string, string> languageMap = new Dictionary<string, string>
             {
                 { CommonResources.AcgResources.ID_ENGLISH, "enu" },
                 { CommonResources.AcgResources.ID_ENGLISH_AU, "ena" },
+                { CommonResources.AcgResources.ID_SPANISH, "spm" },
                 { CommonResources.AcgResources.ID_SPANISH_AR, "spm" },
                 { CommonResources.AcgResources.ID_SPANISH_CL, "spm" },
                 { CommonResources.AcgResources.ID_SPANISH_CO, "spm" },
