@@ -103,34 +103,17 @@ namespace Tests
             Assert.Equal(packed, ((IBinaryField)id).BinValue);
         }
 
-        // A set with the fields (type, name ...); one added under another set is embedded in its
-        // records.
-        private static IRecSet PlainSet(INode parent, string setName, params string[] fields)
-        {
-            IRecSet set = ElementFactorySingleton.Factory.CreateRecSet(setName, 0, 4);
-            if (parent is IRecSet)
-            {
-                set.RecSetType = SetType.SpecificEmbedded;
-            }
-            parent.AddChild(set);
-            for (int i = 0; i < fields.Length; i += 2)
-            {
-                set.AddChild(ElementFactorySingleton.Factory.CreateField(fields[i], fields[i + 1]));
-            }
-            return set;
-        }
-
         [Fact]
         public void ADisabledZoneChannelTakesTheFirstChannelThoughNoAnnouncementIsSpoken()
         {
             // A trunking codeplug whose voice announcements hold no text-to-speech entry.
             IBLDocument doc = DocumentFactorySingleTon.Factory.CreateBLDocument(DocMode.Edit, ProductFamily.ASTRO);
             DocumentFactorySingleTon.Factory.BeginConstructDocument(doc);
-            IRecSet personalities = PlainSet(doc.Root, "ConventionalPersonality");
-            IRecSet voice = PlainSet(doc.Root, "VoiceAnnouncementWide");
-            PlainSet(voice, "VoiceCommandTTSDataList", "StringField", "TTSVoiceAnnouncementFilename");
-            IRecSet zones = PlainSet(doc.Root, "Zones", "ReferField", "ZoneVoiceAnnouncementID_A21514");
-            PlainSet(zones, "Channel", "ListField", "ZnChanCfgChannelsChannelType_A22241",
+            IRecSet personalities = ASTROConstraintsTests.PlainSet(doc.Root, "ConventionalPersonality");
+            IRecSet voice = ASTROConstraintsTests.PlainSet(doc.Root, "VoiceAnnouncementWide");
+            ASTROConstraintsTests.PlainSet(voice, "VoiceCommandTTSDataList", "StringField", "TTSVoiceAnnouncementFilename");
+            IRecSet zones = ASTROConstraintsTests.PlainSet(doc.Root, "Zones", "ReferField", "ZoneVoiceAnnouncementID_A21514");
+            ASTROConstraintsTests.PlainSet(zones, "Channel", "ListField", "ZnChanCfgChannelsChannelType_A22241",
                 "ReferField", "ZnChanCfgChannelsConventionalChannelReference_A20560", "ReferField", "ChannelAnnouncementID_A20175");
             IRecord personality = ((IRecSetOperation)personalities).AppendRecordWiChildSet();
             ((IRecSetOperation)voice).AppendRecordWiChildSet();

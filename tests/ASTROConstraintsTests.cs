@@ -57,7 +57,7 @@ namespace Tests
 
         // A set with the fields (type, name ...) and no rules, for calling a rule directly; a set
         // added under another set is embedded in its records and shares their top set.
-        private static IRecSet PlainSet(INode parent, string setName, params string[] fields)
+        internal static IRecSet PlainSet(INode parent, string setName, params string[] fields)
         {
             IRecSet set = ElementFactorySingleton.Factory.CreateRecSet(setName, 0, 16);
             if (parent is IRecSet)
